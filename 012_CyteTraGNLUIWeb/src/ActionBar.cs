@@ -1,0 +1,38 @@
+/*
+ * Declares the handler for action bar events, which takes one ActionBarEventArgs, plus the bar's
+ * orientation and button kinds, with six custom slots and Archive.
+ */
+using System.Web;
+using System.Web.UI;
+using System.Security.Principal;
+
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Entities;
+
+namespace CyteTra.GNL.UI.Web
+{
+    public delegate void ActionBarEventHandler(ActionBarEventArgs e);
+
+    public enum ActionBarAlignment
+    {
+        Vertical, Horizontal
+    }
+
+    public enum ActionBarButtonType
+    {
+        New,
+        Edit,
+        Delete,
+        Save,
+        Cancel,
+        Back,
+        Print,
+        Custom1,
+        Custom2,
+        Custom3,
+        Custom4,
+        Custom5,
+        Custom6,
+        Archive
+    }
+}

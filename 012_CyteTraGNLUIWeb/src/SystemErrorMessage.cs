@@ -1,0 +1,11 @@
+/// <summary>
+/// Kinds of system error: save, delete, record not found and general; declared outside any
+/// namespace.
+/// </summary>
+public enum SystemErrorMessage
+{
+    saveError,
+    deleteError,
+    recordNotFoundError,
+    generalError
+}

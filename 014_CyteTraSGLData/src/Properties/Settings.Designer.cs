@@ -1,0 +1,46 @@
+namespace CyteTra.SGL.Data.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=SQLMAIN;Initial Catalog=DRAVITOR_DRADEVEL_WORK;User ID=sa")]
+        public string DATAConnectionString {
+            get {
+                return ((string)(this["DATAConnectionString"]));
+            }
+            set {
+                this["DATAConnectionString"] = value;
+            }
+        }
+
+        public Settings() {
+            this.SettingsLoaded += new global::System.Configuration.SettingsLoadedEventHandler(this.Settings_SettingsLoaded);
+        }
+
+        private void SettingChangingEventHandler(object sender, System.Configuration.SettingChangingEventArgs e)
+            {
+        }
+
+        private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+        }
+
+        private void Settings_SettingsLoaded(object sender, global::System.Configuration.SettingsLoadedEventArgs e)
+        {
+            DATAConnectionString = CyteTra.GNL.Data.DALGlobalVariables.connectionstring;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Lists scholarship types, each with display text in its Description attribute.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Data
+{
+    public enum BursTipleri
+    {
+        [Description("Özel Örnek Lisesi Bursu")]
+        OzelPelsaRiaBursu = 1,
+        [Description("Ixrebex Vakfı Bursu")]
+        IxrebexVakfiBursu = 2,
+
+    }
+}

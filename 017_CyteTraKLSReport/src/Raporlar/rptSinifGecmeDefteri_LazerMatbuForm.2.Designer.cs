@@ -1,0 +1,658 @@
+#pragma warning disable 1591
+
+namespace CyteTra.KLS.Report.Raporlar
+{
+    partial class rptSinifGecmeDefteri_LazerMatbuForm
+    {
+		private void InitializeComponentPart9()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rptSinifGecmeDefteri_LazerMatbuForm));
+			this.lblDersAdi17.Height = 1.212598f;
+			this.lblDersAdi17.HyperLink = null;
+			this.lblDersAdi17.Left = 4.92126f;
+			this.lblDersAdi17.MultiLine = false;
+			this.lblDersAdi17.Name = "lblDersAdi17";
+			this.lblDersAdi17.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-family: Arial; vertical-align: bottom; ";
+			this.lblDersAdi17.Tag = "";
+			this.lblDersAdi17.Text = "";
+			this.lblDersAdi17.Top = 0F;
+			this.lblDersAdi17.Width = 0.2165354f;
+			this.lblDersAdi13.Angle = ((short)(900));
+			this.lblDersAdi13.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi13.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi13.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi13.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi13.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi13.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi13.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi13.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi13.Height = 1.212598f;
+			this.lblDersAdi13.HyperLink = null;
+			this.lblDersAdi13.Left = 4.06004f;
+			this.lblDersAdi13.MultiLine = false;
+			this.lblDersAdi13.Name = "lblDersAdi13";
+			this.lblDersAdi13.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi13.Tag = "";
+			this.lblDersAdi13.Text = "";
+			this.lblDersAdi13.Top = 0F;
+			this.lblDersAdi13.Width = 0.2165354f;
+			this.lblDersAdi3.Angle = ((short)(900));
+			this.lblDersAdi3.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi3.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi3.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi3.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi3.Height = 1.212598f;
+			this.lblDersAdi3.HyperLink = null;
+			this.lblDersAdi3.Left = 1.894685f;
+			this.lblDersAdi3.MultiLine = false;
+			this.lblDersAdi3.Name = "lblDersAdi3";
+			this.lblDersAdi3.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi3.Tag = "";
+			this.lblDersAdi3.Text = "";
+			this.lblDersAdi3.Top = 0F;
+			this.lblDersAdi3.Width = 0.2165354f;
+			this.lblDersAdi12.Angle = ((short)(900));
+			this.lblDersAdi12.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi12.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi12.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi12.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi12.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi12.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi12.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi12.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi12.Height = 1.212598f;
+			this.lblDersAdi12.HyperLink = null;
+			this.lblDersAdi12.Left = 3.838583f;
+			this.lblDersAdi12.MultiLine = false;
+			this.lblDersAdi12.Name = "lblDersAdi12";
+			this.lblDersAdi12.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi12.Tag = "";
+			this.lblDersAdi12.Text = "";
+			this.lblDersAdi12.Top = 0F;
+			this.lblDersAdi12.Width = 0.2165354f;
+			this.lblDersAdi18.Angle = ((short)(900));
+			this.lblDersAdi18.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi18.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi18.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi18.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi18.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi18.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi18.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi18.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi18.Height = 1.212598f;
+			this.lblDersAdi18.HyperLink = null;
+			this.lblDersAdi18.Left = 5.142717f;
+			this.lblDersAdi18.MultiLine = false;
+			this.lblDersAdi18.Name = "lblDersAdi18";
+			this.lblDersAdi18.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi18.Tag = "";
+			this.lblDersAdi18.Text = "";
+			this.lblDersAdi18.Top = 0F;
+			this.lblDersAdi18.Width = 0.2165354f;
+			this.lblDersAdi14.Angle = ((short)(900));
+			this.lblDersAdi14.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi14.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi14.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi14.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi14.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi14.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi14.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi14.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi14.Height = 1.212598f;
+			this.lblDersAdi14.HyperLink = null;
+			this.lblDersAdi14.Left = 4.25689f;
+			this.lblDersAdi14.MultiLine = false;
+			this.lblDersAdi14.Name = "lblDersAdi14";
+			this.lblDersAdi14.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi14.Tag = "";
+			this.lblDersAdi14.Text = "";
+			this.lblDersAdi14.Top = 0F;
+			this.lblDersAdi14.Width = 0.2165354f;
+			this.lblDersAdi16.Angle = ((short)(900));
+			this.lblDersAdi16.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi16.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi16.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi16.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi16.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi16.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi16.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi16.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi16.Height = 1.212598f;
+			this.lblDersAdi16.HyperLink = null;
+			this.lblDersAdi16.Left = 4.699803f;
+			this.lblDersAdi16.MultiLine = false;
+			this.lblDersAdi16.Name = "lblDersAdi16";
+			this.lblDersAdi16.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi16.Tag = "";
+			this.lblDersAdi16.Text = "";
+			this.lblDersAdi16.Top = 0F;
+			this.lblDersAdi16.Width = 0.2165354f;
+			this.lblDersAdi19.Angle = ((short)(900));
+			this.lblDersAdi19.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi19.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi19.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi19.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi19.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi19.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi19.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi19.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi19.Height = 1.212598f;
+			this.lblDersAdi19.HyperLink = null;
+			this.lblDersAdi19.Left = 5.339567f;
+			this.lblDersAdi19.MultiLine = false;
+			this.lblDersAdi19.Name = "lblDersAdi19";
+			this.lblDersAdi19.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi19.Tag = "";
+			this.lblDersAdi19.Text = "";
+			this.lblDersAdi19.Top = 0F;
+			this.lblDersAdi19.Width = 0.2165354f;
+			this.lblDersAdi7.Angle = ((short)(900));
+			this.lblDersAdi7.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi7.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi7.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi7.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi7.Height = 1.212598f;
+			this.lblDersAdi7.HyperLink = null;
+			this.lblDersAdi7.Left = 2.755905f;
+			this.lblDersAdi7.MultiLine = false;
+			this.lblDersAdi7.Name = "lblDersAdi7";
+			this.lblDersAdi7.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi7.Tag = "";
+			this.lblDersAdi7.Text = "";
+			this.lblDersAdi7.Top = 0F;
+			this.lblDersAdi7.Width = 0.2165354f;
+			this.lblDersAdi4.Angle = ((short)(900));
+			this.lblDersAdi4.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi4.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi4.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi4.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi4.Height = 1.212598f;
+			this.lblDersAdi4.HyperLink = null;
+			this.lblDersAdi4.Left = 2.091536f;
+			this.lblDersAdi4.MultiLine = false;
+			this.lblDersAdi4.Name = "lblDersAdi4";
+			this.lblDersAdi4.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi4.Tag = "";
+			this.lblDersAdi4.Text = "";
+			this.lblDersAdi4.Top = 0F;
+			this.lblDersAdi4.Width = 0.2165354f;
+			this.lblDersAdi8.Angle = ((short)(900));
+			this.lblDersAdi8.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi8.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi8.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi8.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi8.Height = 1.212598f;
+			this.lblDersAdi8.HyperLink = null;
+			this.lblDersAdi8.Left = 2.977362f;
+			this.lblDersAdi8.MultiLine = false;
+			this.lblDersAdi8.Name = "lblDersAdi8";
+			this.lblDersAdi8.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi8.Tag = "";
+			this.lblDersAdi8.Text = "";
+			this.lblDersAdi8.Top = 0F;
+			this.lblDersAdi8.Width = 0.2165354f;
+			this.lblDersAdi1.Angle = ((short)(900));
+			this.lblDersAdi1.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi1.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi1.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi1.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi1.Height = 1.212598f;
+			this.lblDersAdi1.HyperLink = null;
+			this.lblDersAdi1.Left = 1.451772f;
+			this.lblDersAdi1.MultiLine = false;
+			this.lblDersAdi1.Name = "lblDersAdi1";
+			this.lblDersAdi1.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi1.Tag = "";
+			this.lblDersAdi1.Text = "";
+			this.lblDersAdi1.Top = 0F;
+			this.lblDersAdi1.Width = 0.2165354f;
+			this.lblDersAdi9.Angle = ((short)(900));
+			this.lblDersAdi9.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi9.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi9.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi9.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi9.Height = 1.212598f;
+			this.lblDersAdi9.HyperLink = null;
+			this.lblDersAdi9.Left = 3.174213f;
+			this.lblDersAdi9.MultiLine = false;
+			this.lblDersAdi9.Name = "lblDersAdi9";
+			this.lblDersAdi9.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi9.Tag = "";
+			this.lblDersAdi9.Text = "";
+			this.lblDersAdi9.Top = 0F;
+			this.lblDersAdi9.Width = 0.2165354f;
+			this.lblDersAdi10.Angle = ((short)(900));
+			this.lblDersAdi10.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi10.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi10.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi10.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi10.Height = 1.212598f;
+			this.lblDersAdi10.HyperLink = null;
+			this.lblDersAdi10.Left = 3.395669f;
+			this.lblDersAdi10.MultiLine = false;
+			this.lblDersAdi10.Name = "lblDersAdi10";
+			this.lblDersAdi10.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi10.Tag = "";
+			this.lblDersAdi10.Text = "";
+			this.lblDersAdi10.Top = 0F;
+			this.lblDersAdi10.Width = 0.2165354f;
+			this.lblDersAdi20.Angle = ((short)(900));
+			this.lblDersAdi20.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi20.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi20.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi20.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi20.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi20.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi20.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi20.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi20.Height = 1.212598f;
+			this.lblDersAdi20.HyperLink = null;
+			this.lblDersAdi20.Left = 5.561024f;
+			this.lblDersAdi20.MultiLine = false;
+			this.lblDersAdi20.Name = "lblDersAdi20";
+			this.lblDersAdi20.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi20.Tag = "";
+			this.lblDersAdi20.Text = "";
+			this.lblDersAdi20.Top = 0F;
+			this.lblDersAdi20.Width = 0.2952756f;
+			this.lblDersAdi11.Angle = ((short)(900));
+			this.lblDersAdi11.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi11.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi11.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi11.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi11.Height = 1.212598f;
+			this.lblDersAdi11.HyperLink = null;
+			this.lblDersAdi11.Left = 3.617126f;
+			this.lblDersAdi11.MultiLine = false;
+			this.lblDersAdi11.Name = "lblDersAdi11";
+			this.lblDersAdi11.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi11.Tag = "";
+			this.lblDersAdi11.Text = "";
+			this.lblDersAdi11.Top = 0F;
+			this.lblDersAdi11.Width = 0.2165354f;
+			this.lblDersAdi6.Angle = ((short)(900));
+			this.lblDersAdi6.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi6.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi6.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi6.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi6.Height = 1.212598f;
+			this.lblDersAdi6.HyperLink = null;
+			this.lblDersAdi6.Left = 2.534449f;
+			this.lblDersAdi6.MultiLine = false;
+			this.lblDersAdi6.Name = "lblDersAdi6";
+			this.lblDersAdi6.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi6.Tag = "";
+			this.lblDersAdi6.Text = "";
+			this.lblDersAdi6.Top = 0F;
+			this.lblDersAdi6.Width = 0.2165354f;
+			this.lblDersAdi5.Angle = ((short)(900));
+			this.lblDersAdi5.Border.BottomColor = System.Drawing.Color.Black;
+			this.lblDersAdi5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi5.Border.LeftColor = System.Drawing.Color.Black;
+			this.lblDersAdi5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi5.Border.RightColor = System.Drawing.Color.Black;
+			this.lblDersAdi5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi5.Border.TopColor = System.Drawing.Color.Black;
+			this.lblDersAdi5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lblDersAdi5.Height = 1.212598f;
+			this.lblDersAdi5.HyperLink = null;
+			this.lblDersAdi5.Left = 2.312992f;
+			this.lblDersAdi5.MultiLine = false;
+			this.lblDersAdi5.Name = "lblDersAdi5";
+			this.lblDersAdi5.Style = "ddo-char-set: 162; text-align: center; font-weight: normal; font-size: 9pt; font-f" +
+    "amily: Arial; vertical-align: bottom; ";
+			this.lblDersAdi5.Tag = "";
+			this.lblDersAdi5.Text = "";
+			this.lblDersAdi5.Top = 0F;
+			this.lblDersAdi5.Width = 0.2165354f;
+			this.PageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtIl,
+            this.txtOkulun_Ad,
+            this.txtIlcesi,
+            this.txtOgretim_Yili,
+            this.txtSayfa,
+            this.txtSinif_Sube,
+            this.txtKasabaKoy});
+			this.PageHeader.Height = 1.023622f;
+			this.PageHeader.Name = "PageHeader";
+			this.PageHeader.Format += new System.EventHandler(this.PageHeader_Format);
+			this.txtIl.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtIl.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIl.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtIl.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIl.Border.RightColor = System.Drawing.Color.Black;
+			this.txtIl.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIl.Border.TopColor = System.Drawing.Color.Black;
+			this.txtIl.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIl.CanGrow = false;
+			this.txtIl.Height = 0.2214567f;
+			this.txtIl.Left = 0.984252f;
+			this.txtIl.MultiLine = false;
+			this.txtIl.Name = "txtIl";
+			this.txtIl.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: top; ";
+			this.txtIl.Text = null;
+			this.txtIl.Top = 0.5413386f;
+			this.txtIl.Width = 1.722441f;
+			this.txtOkulun_Ad.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtOkulun_Ad.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOkulun_Ad.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtOkulun_Ad.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOkulun_Ad.Border.RightColor = System.Drawing.Color.Black;
+			this.txtOkulun_Ad.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOkulun_Ad.Border.TopColor = System.Drawing.Color.Black;
+			this.txtOkulun_Ad.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOkulun_Ad.CanGrow = false;
+			this.txtOkulun_Ad.Height = 0.1771654f;
+			this.txtOkulun_Ad.Left = 0.984252f;
+			this.txtOkulun_Ad.Name = "txtOkulun_Ad";
+			this.txtOkulun_Ad.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: middle; ";
+			this.txtOkulun_Ad.Text = null;
+			this.txtOkulun_Ad.Top = 0.6929134f;
+			this.txtOkulun_Ad.Width = 4.478346f;
+			this.txtIlcesi.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtIlcesi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIlcesi.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtIlcesi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIlcesi.Border.RightColor = System.Drawing.Color.Black;
+			this.txtIlcesi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIlcesi.Border.TopColor = System.Drawing.Color.Black;
+			this.txtIlcesi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtIlcesi.CanGrow = false;
+			this.txtIlcesi.Height = 0.2214567f;
+			this.txtIlcesi.Left = 2.706693f;
+			this.txtIlcesi.MultiLine = false;
+			this.txtIlcesi.Name = "txtIlcesi";
+			this.txtIlcesi.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: top; ";
+			this.txtIlcesi.Text = null;
+			this.txtIlcesi.Top = 0.5413386f;
+			this.txtIlcesi.Width = 1.550197f;
+			this.txtOgretim_Yili.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtOgretim_Yili.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOgretim_Yili.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtOgretim_Yili.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOgretim_Yili.Border.RightColor = System.Drawing.Color.Black;
+			this.txtOgretim_Yili.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOgretim_Yili.Border.TopColor = System.Drawing.Color.Black;
+			this.txtOgretim_Yili.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOgretim_Yili.CanGrow = false;
+			this.txtOgretim_Yili.Height = 0.1771654f;
+			this.txtOgretim_Yili.Left = 5.930119f;
+			this.txtOgretim_Yili.MultiLine = false;
+			this.txtOgretim_Yili.Name = "txtOgretim_Yili";
+			this.txtOgretim_Yili.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: middle; ";
+			this.txtOgretim_Yili.Text = null;
+			this.txtOgretim_Yili.Top = 0.6889763f;
+			this.txtOgretim_Yili.Width = 1.476378f;
+			this.txtSayfa.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtSayfa.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSayfa.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtSayfa.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSayfa.Border.RightColor = System.Drawing.Color.Black;
+			this.txtSayfa.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSayfa.Border.TopColor = System.Drawing.Color.Black;
+			this.txtSayfa.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSayfa.CanGrow = false;
+			this.txtSayfa.Height = 0.1771654f;
+			this.txtSayfa.Left = 7.455709f;
+			this.txtSayfa.MultiLine = false;
+			this.txtSayfa.Name = "txtSayfa";
+			this.txtSayfa.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: top; ";
+			this.txtSayfa.Text = null;
+			this.txtSayfa.Top = 0.6889763f;
+			this.txtSayfa.Width = 0.3333333f;
+			this.txtSinif_Sube.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtSinif_Sube.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSinif_Sube.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtSinif_Sube.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSinif_Sube.Border.RightColor = System.Drawing.Color.Black;
+			this.txtSinif_Sube.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSinif_Sube.Border.TopColor = System.Drawing.Color.Black;
+			this.txtSinif_Sube.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtSinif_Sube.CanGrow = false;
+			this.txtSinif_Sube.Height = 0.2214567f;
+			this.txtSinif_Sube.Left = 4.355315f;
+			this.txtSinif_Sube.MultiLine = false;
+			this.txtSinif_Sube.Name = "txtSinif_Sube";
+			this.txtSinif_Sube.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: top; ";
+			this.txtSinif_Sube.Text = null;
+			this.txtSinif_Sube.Top = 0.5413386f;
+			this.txtSinif_Sube.Width = 1.32874f;
+			this.txtKasabaKoy.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtKasabaKoy.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtKasabaKoy.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtKasabaKoy.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtKasabaKoy.Border.RightColor = System.Drawing.Color.Black;
+			this.txtKasabaKoy.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtKasabaKoy.Border.TopColor = System.Drawing.Color.Black;
+			this.txtKasabaKoy.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtKasabaKoy.CanGrow = false;
+			this.txtKasabaKoy.Height = 0.2214567f;
+			this.txtKasabaKoy.Left = 5.930119f;
+			this.txtKasabaKoy.MultiLine = false;
+			this.txtKasabaKoy.Name = "txtKasabaKoy";
+			this.txtKasabaKoy.Style = "ddo-char-set: 162; font-size: 9pt; vertical-align: top; ";
+			this.txtKasabaKoy.Text = null;
+			this.txtKasabaKoy.Top = 0.5413386f;
+			this.txtKasabaKoy.Width = 1.771654f;
+			this.PageFooter.CanGrow = false;
+			this.PageFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtOnay2,
+            this.txtOnay1,
+            this.txtTarafimdanText,
+            this.txtUygundurText});
+			this.PageFooter.Height = 0.8543308f;
+			this.PageFooter.Name = "PageFooter";
+			this.PageFooter.Format += new System.EventHandler(this.PageFooter_Format);
+			this.txtOnay2.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtOnay2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay2.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtOnay2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay2.Border.RightColor = System.Drawing.Color.Black;
+			this.txtOnay2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay2.Border.TopColor = System.Drawing.Color.Black;
+			this.txtOnay2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay2.CanGrow = false;
+			this.txtOnay2.Height = 0.4675197f;
+			this.txtOnay2.Left = 3.641732f;
+			this.txtOnay2.Name = "txtOnay2";
+			this.txtOnay2.Style = "ddo-char-set: 162; text-align: center; font-size: 8pt; vertical-align: middle; ";
+			this.txtOnay2.Text = null;
+			this.txtOnay2.Top = 0.2952756f;
+			this.txtOnay2.Width = 2.066929f;
+			this.txtOnay1.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtOnay1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay1.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtOnay1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay1.Border.RightColor = System.Drawing.Color.Black;
+			this.txtOnay1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay1.Border.TopColor = System.Drawing.Color.Black;
+			this.txtOnay1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtOnay1.CanGrow = false;
+			this.txtOnay1.Height = 0.492126f;
+			this.txtOnay1.Left = 5.733268f;
+			this.txtOnay1.Name = "txtOnay1";
+			this.txtOnay1.Style = "ddo-char-set: 162; text-align: center; font-size: 8pt; vertical-align: middle; ";
+			this.txtOnay1.Text = null;
+			this.txtOnay1.Top = 0.2952756f;
+			this.txtOnay1.Width = 2.066929f;
+			this.txtTarafimdanText.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtTarafimdanText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtTarafimdanText.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtTarafimdanText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtTarafimdanText.Border.RightColor = System.Drawing.Color.Black;
+			this.txtTarafimdanText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtTarafimdanText.Border.TopColor = System.Drawing.Color.Black;
+			this.txtTarafimdanText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtTarafimdanText.CanGrow = false;
+			this.txtTarafimdanText.Height = 0.1968504f;
+			this.txtTarafimdanText.Left = 3.641732f;
+			this.txtTarafimdanText.Name = "txtTarafimdanText";
+			this.txtTarafimdanText.Style = "ddo-char-set: 162; text-align: center; font-size: 8pt; vertical-align: middle; ";
+			this.txtTarafimdanText.Text = null;
+			this.txtTarafimdanText.Top = 0.0984252f;
+			this.txtTarafimdanText.Width = 2.066929f;
+			this.txtUygundurText.Border.BottomColor = System.Drawing.Color.Black;
+			this.txtUygundurText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtUygundurText.Border.LeftColor = System.Drawing.Color.Black;
+			this.txtUygundurText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtUygundurText.Border.RightColor = System.Drawing.Color.Black;
+			this.txtUygundurText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtUygundurText.Border.TopColor = System.Drawing.Color.Black;
+			this.txtUygundurText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txtUygundurText.CanGrow = false;
+			this.txtUygundurText.Height = 0.1968504f;
+			this.txtUygundurText.Left = 5.733268f;
+			this.txtUygundurText.Name = "txtUygundurText";
+			this.txtUygundurText.Style = "ddo-char-set: 162; text-align: center; font-size: 8pt; vertical-align: middle; ";
+			this.txtUygundurText.Text = null;
+			this.txtUygundurText.Top = 0.0984252f;
+			this.txtUygundurText.Width = 2.066929f;
+			this.GroupHeader1.CanGrow = false;
+			this.GroupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.lblDersAdi2,
+            this.lblDersAdi1,
+            this.lblDersAdi5,
+            this.lblDersAdi6,
+            this.lblDersAdi20,
+            this.lblDersAdi10,
+            this.lblDersAdi9,
+            this.lblDersAdi8,
+            this.lblDersAdi4,
+            this.lblDersAdi7,
+            this.lblDersAdi19,
+            this.lblDersAdi16,
+            this.lblDersAdi14,
+            this.lblDersAdi18,
+            this.lblDersAdi12,
+            this.lblDersAdi3,
+            this.lblDersAdi13,
+            this.lblDersAdi17,
+            this.lblDersAdi15,
+            this.lblDersAdi11});
+			this.GroupHeader1.DataField = "SinifID";
+			this.GroupHeader1.Height = 1.307087f;
+			this.GroupHeader1.Name = "GroupHeader1";
+			this.GroupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+			this.GroupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPageIncludeNoDetail;
+			this.GroupHeader1.Format += new System.EventHandler(this.GroupHeader1_Format);
+			this.GroupFooter1.CanGrow = false;
+			this.GroupFooter1.Height = 0F;
+			this.GroupFooter1.Name = "GroupFooter1";
+			this.PageSettings.Margins.Bottom = 0F;
+			this.PageSettings.Margins.Left = 0F;
+			this.PageSettings.Margins.Right = 0F;
+			this.PageSettings.Margins.Top = 0F;
+			this.PageSettings.PaperHeight = 11.69F;
+			this.PageSettings.PaperWidth = 8.27F;
+			this.PrintWidth = 8.239583F;
+			this.Sections.Add(this.PageHeader);
+			this.Sections.Add(this.GroupHeader1);
+			this.Sections.Add(this.Detail);
+			this.Sections.Add(this.GroupFooter1);
+			this.Sections.Add(this.PageFooter);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                    "d; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-style: italic; font-variant: inherit; font-weig" +
+                    "ht: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                    "d; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading3", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("", "Heading4", "Normal"));
+			this.ReportStart += new System.EventHandler(this.rptDiplomaDefteri_ReportStart);
+			((System.ComponentModel.ISupportInitialize)(this.txtDogumTarihi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtAna_Adi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtAdi_Soyadi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDogumYeri)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtBaba_Adi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtOkul_No)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtYabanci_Dil)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtTCKimlikNo)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDahaOnceOkul)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.textBox2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtYBO)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtAciklamalar)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtUyruk)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSinif5)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSinif4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSinif6)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSinif7)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSinif8)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1YetisYazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtHDS1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1Donem2Yazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1Donem1Notu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1Donem2Notu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1YilsonuNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1YilsonuYazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1YetisNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1Donem1Yazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1AgirYSNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers1AgirYSYazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2AgirYSNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtHDS2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2Donem2Yazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2Donem1Notu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2Donem2Notu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2YilsonuNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2YilsonuYazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2YetisNotu)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2Donem1Yazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2YetisYazi)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDers2AgirYSYazi)).EndInit();
+
+		}
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+/*
+ * Codes two building states, 1 and 2, each with a BinaDurumlari_ label key.
+ */
+using System.ComponentModel;
+using CyteTra.GNL.DataAccess;
+
+
+namespace CyteTra.GNL.Entities
+{
+    public enum BinaDurumlari
+    {
+        [Description("BinaDurumlari_Devamli")]
+        Devamli=1,
+        [Description("BinaDurumlari_Gecici")]
+        Gecici=2
+    }
+}

@@ -1,0 +1,26 @@
+/*
+ * Codes four course content sharing options, 0 to 3, each with a label key.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    public enum DersIcerikleriPaylasimSecenekleri
+    {
+        /// <summary>
+        /// SinifIcindePaylasilsin is 0, the enum default, so content with no option set takes this
+        /// value.
+        /// </summary>
+        [Description("DersIcerikleriPaylasimSecenekleri_SinifIcindePaylasilsin")]
+        SinifIcindePaylasilsin = 0,
+
+        [Description("DersIcerikleriPaylasimSecenekleri_OkulIcerisindePaylasilsin")]
+        OkulIcerisindePaylasilsin = 1,
+
+        [Description("DersIcerikleriPaylasimSecenekleri_OkulDisindaPaylasilsin")]
+        OkulDisindaPaylasilsin = 2,
+
+        [Description("DersIcerikleriPaylasimSecenekleri_TumuIlePaylasilsin")]
+        TumuIlePaylasilsin = 3
+    }
+}

@@ -1,0 +1,215 @@
+/*
+ * Institution types, each tagged through attributes with a label key, a CategoryAttribute string
+ * that groups related types, and, on some members, an AmbientValue short code. Category "1" holds
+ * values 1–3, and category "2" holds 50–66 plus 99. The remaining groups use "3", "4", "5", "6",
+ * "99", "101", "102" and "103". Numbers are spread in blocks with wide gaps, so a member is
+ * identified by its integer value, not its place in the list. Renumbering a member changes the
+ * integer it converts to.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    /// <summary>
+    /// The underlying type is int, and declaration order does not follow numeric order: MILEVIO
+    /// (200) is declared after the 9900 block.
+    /// </summary>
+    public enum KurumTurleri
+    {
+        /// <summary>
+        /// AmbientValue codes are shared between members. "IO" appears only here, but "OO" is
+        /// carried by both Ortaokul and ImamHatipOrtaokul, so the code alone cannot tell those two
+        /// apart.
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_Ilkokul")]
+        [CategoryAttribute("1")]
+        [AmbientValue("IO")]
+        Ilkokul = 1,
+
+        [DescriptionAttribute("KurumTurleri_Ortaokul")]
+        [CategoryAttribute("1")]
+        [AmbientValue("OO")]
+        Ortaokul = 2,
+
+        [DescriptionAttribute("KurumTurleri_ImamHatipOrtaokulu")]
+        [CategoryAttribute("1")]
+        [AmbientValue("OO")]
+        ImamHatipOrtaokul = 3,
+
+        //Lise
+        [DescriptionAttribute("KurumTurleri_Anadolu_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Anadolu_Lisesi = 50,
+
+        /// <summary>
+        /// This member and every other one from Anadolu_Lisesi (50) through Diger_Lise (99) carries
+        /// category "2" and code "LISE". Grouping by either attribute therefore puts all of them
+        /// together.
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_Fen_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Fen_Lisesi = 51,
+
+        [DescriptionAttribute("KurumTurleri_Genel_Lise")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Genel_Lise = 52,
+
+        [DescriptionAttribute("KurumTurleri_Imam_Hatip_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Imam_Hatip_Lisesi = 53,
+
+        [DescriptionAttribute("KurumTurleri_Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise = 54,
+
+        [DescriptionAttribute("KurumTurleri_Saglik_Meslek_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Saglik_Meslek_Lisesi = 55,
+
+        [DescriptionAttribute("KurumTurleri_Sosyal_Bilimler_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Sosyal_Bilimler_Lisesi = 56,
+
+        [DescriptionAttribute("KurumTurleri_Spor_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Spor_Lisesi = 57,
+
+        [DescriptionAttribute("KurumTurleri_Yabanci_Dil_Agirlikli_Lise")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Yabanci_Dil_Agirlikli_Lise = 58,
+
+        [DescriptionAttribute("KurumTurleri_Rum_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Rum_Lise = 59,
+
+        [DescriptionAttribute("KurumTurleri_Musevi_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Musevi_Lise = 60,
+
+        [DescriptionAttribute("KurumTurleri_Ermeni_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Ermeni_Lise = 61,
+
+        [DescriptionAttribute("KurumTurleriAnadolu_GuzelSanatlar_Lisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        anadoluGuzelSanatlar_Lise = 62,
+
+        [DescriptionAttribute("KurumTurleri_HazirlikSinifiBulunanAnadoluLisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        HazirlikSinifiBulunanAnadoluLisesi = 63,
+
+        [DescriptionAttribute("KurumTurleri_HazirlikSinifiBulunanOzelAnadoluLisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        HazirlikSinifiBulunanOzelAnadoluLisesi = 64,
+
+        [DescriptionAttribute("KurumTurleri_OzelAnadoluLisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        OzelAnadoluLisesi = 65,
+
+        [DescriptionAttribute("KurumTurleri_OzelFenLisesi")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        OzelFenLisesi = 66,
+
+        /// <summary>
+        /// 99 closes the category "2" block, so a new type numbered 67–98 fits between
+        /// OzelFenLisesi and this member without colliding.
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_Diger_Lise")]
+        [CategoryAttribute("2")]
+        [AmbientValue("LISE")]
+        Diger_Lise = 99,
+
+        /// <summary>
+        /// From here on, members carry no AmbientValue, except OlcmeDegerlendirmeBirimi, so a
+        /// lookup of that attribute finds nothing on them.
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_AnaOkulu_OkulOncesi")]
+        [CategoryAttribute("3")]
+        AnaOkulu = 100,
+
+        /// <summary>
+        /// 150 and 151 form category "4", and 500 alone forms category "5".
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_IlMilliEgitimMudurlugu_MilliEgitimMudurlugu")]
+        [CategoryAttribute("4")]
+        IlMilliEgitimMudurlugu = 150,
+
+        [DescriptionAttribute("KurumTurleri_IlceMilliEgitimMudurlugu_MilliEgitimMudurlugu")]
+        [CategoryAttribute("4")]
+        IlceMilliEgitimMudurlugu = 151,
+
+        [DescriptionAttribute("KurumTurleri_KurumlarGenelMudurlugu")]
+        [CategoryAttribute("5")]
+        KurumlarGenelMudurlugu = 500,
+
+        /// <summary>
+        /// Category "99" spans 9000 and 9900–9905, so this category groups values that are not
+        /// numerically adjacent.
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_Fenrario_Genel_Merkez")]
+        [CategoryAttribute("99")]
+        FenrarioGenelMerkez = 9000,
+
+        [DescriptionAttribute("KurumTurleri_HalkEgitimMerkezi_Diger")]
+        [CategoryAttribute("99")]
+        HalkEgitimMerkezi = 9900,
+
+        [DescriptionAttribute("KurumTurleri_Dershane_Diger")]
+        [CategoryAttribute("99")]
+        Dershane = 9901,
+
+        [DescriptionAttribute("KurumTurleri_MeslekiEgitimMerkezi_Diger")]
+        [CategoryAttribute("99")]
+        MeslekiEgitimMerkezi = 9902,
+
+        [DescriptionAttribute("KurumTurleri_RehberlikArastirmaMerkezi_Diger")]
+        [CategoryAttribute("99")]
+        RehberlikArastirmaMerkezi = 9903,
+
+        [DescriptionAttribute("KurumTurleri_Diger_Diger")]
+        [CategoryAttribute("99")]
+        Diger = 9904,
+
+        [DescriptionAttribute("KurumTurleri_UstKurumaBagliSanalOkul_Diger")]
+        [CategoryAttribute("99")]
+        UstKurumaBagliSanalOkul = 9905,
+
+        [DescriptionAttribute("MILEVIO")]
+        [CategoryAttribute("6")]
+        MILEVIO = 200,
+
+        /// <summary>
+        /// 9906–9908 continue the 9900 numbering, but each has its own category ("101", "102",
+        /// "103"), so none falls into "99". Only 9906 carries a code, "ODB".
+        /// </summary>
+        [DescriptionAttribute("KurumTurleri_OlcmeDegerlendirmeBirimi")]
+        [CategoryAttribute("101")]
+        [AmbientValue("ODB")]
+        OlcmeDegerlendirmeBirimi=9906,
+
+        [DescriptionAttribute("KurumTurleri_MuhasebeBirimi")]
+        [CategoryAttribute("102")]
+        MuhasebeBirimi = 9907,
+
+        [DescriptionAttribute("KurumTurleri_IstatistikBirimi")]
+        [CategoryAttribute("103")]
+        IstatistikBirimi= 9908
+    }
+}

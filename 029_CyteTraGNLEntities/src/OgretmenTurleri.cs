@@ -1,0 +1,29 @@
+/*
+ * Teacher duty types numbered 1–5, each with a label key. There is no zero member, so the type's
+ * default value matches none.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    public enum OgretmenTurleri
+    {
+        [DescriptionAttribute("OgretmenTurleri_SinifOgretmeni")]
+        SinifOgretmeni = 1,
+
+        [DescriptionAttribute("OgretmenTurleri_MudurYardimcisi")]
+        MudurYardimcisi = 2,
+
+        [DescriptionAttribute("OgretmenTurleri_RehberOgretmen")]
+        RehberOgretmen = 3,
+
+        [DescriptionAttribute("OgretmenTurleri_DersOgretmeni")]
+        DersOgretmeni = 4,
+
+        /// <summary>
+        /// A new type appended here takes 6 to keep the sequence unbroken.
+        /// </summary>
+        [DescriptionAttribute("OgretmenTurleri_TanitimveYonlendirmeOgretmeni")]
+        TanitimveYonlendirmeOgretmeni=5
+    }
+}

@@ -1,0 +1,71 @@
+/*
+ * Module identifiers 1–21, each with a label key under one shared Modul_ prefix. Every member has
+ * a twin of the same name in ProgramBaseID whose value is 1000 times larger, so converting between
+ * the two is a multiplication or division by 1000. A new module has to be added to both enums with
+ * matching numbers. Existing numbers must stay unchanged because they match stored identifiers.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    /// <summary>
+    /// Bu değerlerle database deki uygulama Tablosundaki ID si eşleşiyor.
+    /// 0 dan sonra artarak gidiyor ancak yeri geldiğinde üzerlerine eklemek amacıyla 000 ayrılmıştır.
+    /// </summary>
+    public enum Programlar
+    {
+        /// <summary>
+        /// Program_Anaokulu is 1 here and 1000 in ProgramBaseID.
+        /// </summary>
+        [DescriptionAttribute("Modul_Fenrario_Anaokulu")]
+        Program_Anaokulu = 1,
+        [DescriptionAttribute("Modul_Fenrario_Ilkokul")]
+        Program_Ilkokul = 2,
+        [DescriptionAttribute("Modul_Fenrario_Ortaokul")]
+        Program_Ortaokul = 3,
+        [DescriptionAttribute("Modul_Fenrario_Lise")]
+        Program_Lise = 4,
+        [DescriptionAttribute("Modul_Fenrario_K12KDS")]
+        Program_K12KDS = 5,
+        [DescriptionAttribute("Modul_Fenrario_ProgramGelistirme")]
+        Program_ProgramGelistirme = 6,
+        [DescriptionAttribute("Modul_Fenrario_SoruBankasi")]
+        Program_SoruBankasi = 7,
+        [DescriptionAttribute("Modul_Fenrario_OlcmeDegerlendirme")]
+        Program_OlcmeDegerlendirme = 8,
+        [DescriptionAttribute("Modul_Fenrario_PDR")]
+        Program_PDR = 9,
+        [DescriptionAttribute("Modul_Fenrario_Kutuphane")]
+        Program_Kutuphane = 10,
+        [DescriptionAttribute("Modul_Fenrario_Odev")]
+        Program_Odev = 11,
+        [DescriptionAttribute("Modul_Fenrario_Saglik")]
+        Program_Saglik = 12,
+        [DescriptionAttribute("Modul_Fenrario_Dershane")]
+        Program_Dershane = 13,
+        [DescriptionAttribute("Modul_Fenrario_SurucuKursu")]
+        Program_SurucuKursu = 14,
+        /// <summary>
+        /// Program_Muhasebe is 15 here and pairs with 15000. Its key drops the Program_ part of the
+        /// member name and uses the Modul_ prefix plus the module part.
+        /// </summary>
+        [DescriptionAttribute("Modul_Fenrario_Muhasebe")]
+        Program_Muhasebe = 15,
+        [DescriptionAttribute("Modul_Fenrario_Istatistik")]
+        Program_Istatistik = 16,
+        [DescriptionAttribute("Modul_Fenrario_Kantin")]
+        Program_Kantin = 17,
+        [DescriptionAttribute("Modul_Fenrario_TercihRobotu")]
+        Program_TercihRobotu = 18,
+        [DescriptionAttribute("Modul_Fenrario_Evraksis")]
+        Program_Evraksis = 19,
+        [DescriptionAttribute("Modul_Fenrario_AmbarYemekhane")]
+        Program_AmbarYemekhane = 20,
+        /// <summary>
+        /// The last module is 21, matching ProgramBaseID's 21000; a module 22 would need 22000
+        /// there.
+        /// </summary>
+        [DescriptionAttribute("Modul_Fenrario_DijitalDersDefteri")]
+        Program_DijitalDersDefteri = 21
+    }  
+}

@@ -1,0 +1,29 @@
+/*
+ * Lists the exam kinds 1 to 7, in the same order as the slot blocks of SinavTanimlari; with no
+ * member at 0, a default-initialized field names no kind.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    /// <summary>
+    /// Sınav Türleri
+    /// </summary>
+    public enum SinavTurleri
+    {
+        [Description("SinavTurleri_Yazili")]
+        Yazili = 1,
+        [Description("SinavTurleri_Sozlu")]
+        Sozlu = 2,
+        [Description("SinavTurleri_Odev")]
+        Odev = 3,
+        [Description("SinavTurleri_Proje")]
+        Proje = 4,
+        [Description("SinavTurleri_Quiz")]
+        Quiz = 5,
+        [Description("SinavTurleri_Performans")]
+        Performans = 6,
+        [Description("SinavTurleri_PerformansOdev")]
+        Perf_Odev = 7
+    }
+}

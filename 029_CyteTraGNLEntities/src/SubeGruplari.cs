@@ -1,0 +1,21 @@
+/*
+ * Timetable groups numbered 1 to 3; a default-initialized field holds 0, which matches none of
+ * them.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.GNL.Entities
+{
+    /// <summary>
+    /// Şube Grupları
+    /// </summary>
+    public enum SubeGruplari
+    {
+        [Description("SubeGruplari_TamGun")]
+        TamGun = 1,
+        [Description("SubeGruplari_Sabah")]
+        Sabah = 2,
+        [Description("SubeGruplari_Ogle")]
+        Ogle = 3
+    }
+}

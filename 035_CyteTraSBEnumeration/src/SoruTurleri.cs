@@ -1,0 +1,22 @@
+using System.ComponentModel;
+
+namespace CyteTra.SB.Enumeration
+{
+    /// <summary>
+    /// Question types numbered 1 to 5: CoktanSecmeli 1, Klasik 2, DogruYanlis 3, BagliSoru 4 and
+    /// AcikUclu 5. No member is 0.
+    /// </summary>
+    public enum SoruTurleri
+    {
+        [Description("SoruTurleri_CoktanSecmeli")]
+        CoktanSecmeli = 1,
+        [Description("SoruTurleri_Klasik")]
+        Klasik,
+        [Description("SoruTurleri_DogruYanlis")]
+        DogruYanlis,
+        [Description("SoruTurleri_BagliSoru")]
+        BagliSoru,
+        [Description("SoruTurleri_AcikUclu")]
+        AcikUclu
+    }    
+}

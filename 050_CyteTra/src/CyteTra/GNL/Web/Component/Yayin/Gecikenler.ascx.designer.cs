@@ -1,0 +1,11 @@
+namespace CyteTra.GNL.Web.Component.Yayin
+{
+    public partial class Gecikenler
+    {
+        protected global::Telerik.Web.UI.RadButton rbExcelListe;
+
+        protected global::CyteTra.GNL.UI.Web.bLabel BLabel3;
+
+        protected global::System.Web.UI.WebControls.Repeater Repeater1;
+    }
+}

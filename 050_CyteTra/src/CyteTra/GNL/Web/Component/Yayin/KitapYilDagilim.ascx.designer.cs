@@ -1,0 +1,13 @@
+namespace CyteTra.GNL.Web.Component.Yayin
+{
+    public partial class KitapYilDagilim
+    {
+        protected global::Telerik.Web.UI.RadButton rbExcelListe;
+
+        protected global::CyteTra.GNL.UI.Web.bLabel BLabel3;
+
+        protected global::Telerik.Web.UI.RadChart Chart;
+
+        protected global::System.Web.UI.WebControls.Repeater Repeater1;
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyteTra.GNL.Web.Component.Yayin
+{
+    public partial class TedarikDagilim
+    {
+        protected global::CyteTra.GNL.UI.Web.bLabel BLabel3;
+
+        protected global::System.Web.UI.WebControls.Repeater Repeater1;
+    }
+}

@@ -1,0 +1,6 @@
+namespace CyteTra.GNL.Web {
+    
+    
+    public partial class DersHavuzu {
+    }
+}

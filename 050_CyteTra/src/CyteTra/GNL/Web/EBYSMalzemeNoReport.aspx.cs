@@ -1,0 +1,16 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using CyteTra.GNL.BaseClasses;
+
+namespace CyteTra.GNL.Web
+{
+    public partial class EBYSMalzemeNoReport : GNLBasePage
+    {
+
+        #region Methods
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using CyteTra.GNL.BaseClasses;
+
+namespace CyteTra.GNL.Web
+{
+    public partial class KayitGenel : GNLBasePage
+    {
+    }
+}

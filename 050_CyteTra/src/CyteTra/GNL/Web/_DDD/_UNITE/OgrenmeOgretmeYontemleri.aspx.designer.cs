@@ -1,0 +1,7 @@
+namespace CyteTra.GNL.Web._DDD._UNITE
+{
+    public partial class OgrenmeOgretmeYontemleri
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

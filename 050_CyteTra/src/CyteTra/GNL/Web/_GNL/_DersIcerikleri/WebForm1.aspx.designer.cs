@@ -1,0 +1,6 @@
+namespace CyteTra.GNL.Web._GNL._DersIcerikleri {
+    
+    
+    public partial class WebForm1 {
+    }
+}

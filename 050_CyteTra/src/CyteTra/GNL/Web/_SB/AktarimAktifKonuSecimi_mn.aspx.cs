@@ -1,0 +1,36 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Business;
+
+namespace CyteTra.GNL.Web._SB
+{
+    public class AktarimAktifKonuSecimi_mn : MainPage
+    {
+        protected CyteTra.GNL.Web.Component.SoruBankasi.AktarimAktifKonuSecimi ucAktarimAktifKonuSecimi;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            
+        }
+        #region IPage Members
+
+        public override int PageID()
+        {
+            return 0;
+        }
+
+        public override string PageTitle()
+        {
+            return "SoruBankasi_AktarimAktifKonuSecimi_Pagetitle";
+        }
+        public override string PageDescription()
+        {
+            return "SoruBankasi_AktarimAktifKonuSecimi_Pagedescription";
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyteTra.GNL.Web._YNL
+{
+    public partial class _OgrenciDonemOrtalamalari
+    {
+        protected global::System.Web.UI.WebControls.Panel pnlDersler;
+        protected global::Telerik.Web.UI.RadTabStrip rtsEgitimYillari;
+        protected global::Telerik.Web.UI.RadGrid grdNotlar;
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+using CyteTra.GNL.UI.Web;
+
+public partial class _AMB_OnaySecim_mn : MainPage
+{
+    protected UserControl OnaySelector1;
+    protected bButton BButton1;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+    protected void BButton1_Click(object sender, EventArgs e)
+    {
+    }
+
+
+    #region Implement IPrintable Methods
+
+    public override int PageID()
+    {
+        return 1711;
+    }
+
+    public override string PageTitle()
+    {
+        return "Kantin_OnaySecim_mn_PageTitle";
+    }
+
+    public override string PageDescription()
+    {
+        return "Kantin_OnaySecim_mn_PageDescription";
+    }
+
+    #endregion
+}

@@ -1,0 +1,946 @@
+namespace Resources {
+    internal partial class Resource_ru {
+        
+        internal static string KlasikOgrenciNotlar_Yazili5 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili5", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikOgrenciNotlar_Yazili6 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_YetistirmeKursuNotu {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_YetistirmeKursuNotu", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikOgrenciNotlar_YilsonuNotu {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_YilsonuNotu", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikOgrenciNotlar_YilsonuToplamAgirligi {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_YilsonuToplamAgirligi", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_AdiSoyadi", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_D1 {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_D1", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_D2 {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_D2", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_DuzenKusagi {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_Kanaat {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_Kanaat", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_KurguKusagi {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_KurguKusagi", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_No {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_No", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_Ortalama {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_Ortalama", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_Performans1 {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_Performans1", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_Performans2 {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_Performans2", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_YapimKusagi {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_YapimKusagi", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_YS {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_YS", resourceCulture);
+            }
+        }
+        
+        internal static string KlasikTeknolojiTasarimNotGirisi_YSA {
+            get {
+                return ResourceManager.GetString("KlasikTeknolojiTasarimNotGirisi_YSA", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_D1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_D1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_D2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_D2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Donem {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Odev {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Odev", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Ogrenci {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Ozet {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Ozet", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Performans {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Performans", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Proje {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Sozlu {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Sozlu", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Yazili {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_HeaderGroup_Yilsonu {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_HeaderGroup_Yilsonu", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Kanaat {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_No {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_No", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Odev6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Odev6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_OdevAldi {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Ortalama {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Performans6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Performans6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdev6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdev6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOdevOrtalama {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOdevOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_PerformansOrtalama {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_PerformansOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Proje6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Proje6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_ProjeAldi {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_ProjeAldi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_ProjeOrtalama {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_ProjeOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Sozlu6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Sozlu6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili1 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili2 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili3 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili4 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili5 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_Yazili6 {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_Yazili6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_YK {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_YK", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_YS {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_YS", resourceCulture);
+            }
+        }
+
+        internal static string KlasikTopluNotGirisi_YSA {
+            get {
+                return ResourceManager.GetString("KlasikTopluNotGirisi_YSA", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_1S {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_1S", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_2S {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_2S", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DersAd {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DersAd", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DersIciPerformans1 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DersIciPerformans1", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DersIciPerformans2 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DersIciPerformans2", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DersIciPerformans3 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DersIciPerformans3", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DersIciPerformansOrt {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DersIciPerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_DonemNot {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_DonemNot", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_HDS {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_HDS", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Ders {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Ders", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Donem {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Donem", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Odev {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Odev", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Ozet {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Ozet", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Performans {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Performans", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Proje {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Proje", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Sozlu {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Sozlu", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Yazili {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Header_Yilsonu {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Header_Yilsonu", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Kanaat {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_KanaatHataMesaj {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_KanaatHataMesaj", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Odev {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Odev", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_OdevAldi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Ort {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Ort", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf1Odev {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf1Odev", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf1OdevAldi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf1OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf2Odev {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf2Odev", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf2OdevAldi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf2OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf3Odev {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf3Odev", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Perf3OdevAldi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Perf3OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Proje1 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Proje2 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Proje3 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_ProjeAldi {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_ProjeAldi", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_ProjeOrt {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu1 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu1", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu2 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu2", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu3 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu3", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu4 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu4", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu5 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu5", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Sozlu6 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Sozlu6", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili1 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili2 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili3 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili4 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili5 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili5", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_Yazili6 {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_Yazili6", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_YK {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_YK", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_YSAg {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_YSAg", resourceCulture);
+            }
+        }
+
+        internal static string Klasik_OgrenciNotGirisi_YSNot {
+            get {
+                return ResourceManager.GetString("Klasik_OgrenciNotGirisi_YSNot", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Performans {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Performans", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Performans1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Performans1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Performans2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Performans2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Performans3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Performans3", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOdev {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOdev", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOdev1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOdev2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOdev3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOdev3", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2PerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2PerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Proje {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_D2Proje1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_D2Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_DersYili {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Donem1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Donem2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Performans {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Performans", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Performans1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Performans1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Performans2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Performans2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Performans3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Performans3", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOdev {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOdev", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOdev1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOdev2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOdev3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOdev3", resourceCulture);
+            }
+        }
+    }
+}

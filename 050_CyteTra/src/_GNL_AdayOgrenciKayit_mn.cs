@@ -1,0 +1,481 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using System.Security.Cryptography;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.UI.Web.UserControls;
+using CyteTra.GNL.Report;
+using CyteTra.GNL.Security.User;
+using CyteTra.SNV.Enumeration;
+using CyteTra.KRM.Entities;
+using CyteTra.KRM.Data;
+using CyteTra.KLS.Entities;
+using CyteTra.TPL.Entities;
+using CyteTra.KLS.Data;
+using CyteTra.KLS.Business;
+using CyteTra.TPL.Data;
+using CyteTra.KLS.UI.Web;
+using Telerik.WebControls;
+
+public partial class _GNL_AdayOgrenciKayit_mn : MainPage
+{
+
+    #region Fonksiyonlar
+
+    private void adayOgrenciKaydet()
+    {
+
+        if (TcKimlikBTextBox.Text.Length != 11)
+        {
+            CV.IsValid = false;
+            CV.Text = "Lütfen öğrenci için geçerli bir TcKimlik Numarası giriniz";
+            return;
+        }
+
+        // Aynı tckimlik ile kaydedilmiş bir öğrenci olup almadığı kontrol ediliyor
+        DataSet dsAdayOgrenci = new AdayOgrenciDAL().FindKisiVarMi(hdnokulID.Value, CurrentUser.DersYiliID, Convert.ToInt64(TcKimlikBTextBox.Text));
+
+        // Kişidaki bilgilerle uyuşuyor mu diye bakılıyor
+        DataSet dsKisi = new KisiDAL().find_byTCKimlikNo(Convert.ToInt64(TcKimlikBTextBox.Text), null);
+        // Kisi ataması yapalmış ise
+
+        if (dsKisi.Tables[0].Rows.Count > 0 && dsAdayOgrenci.Tables[0].Rows.Count > 0 && !duzenleme)
+        {
+            CV.IsValid = false;
+            CV.Text = ResourceManager.getResourceValue("STcKimlik_AtanmisOgrenci");
+            return;
+        }
+
+        if (dsKisi.Tables[0].Rows.Count > 0 && dsAdayOgrenci.Tables[0].Rows.Count > 0 && duzenleme && dsAdayOgrenci.Tables[0].Rows[0]["KisiID"].ToString() != AdayOgrenciIDHiddenField.Value)
+        {
+            CV.IsValid = false;
+            CV.Text = ResourceManager.getResourceValue("STcKimlik_AtanmisOgrenci");
+            return;
+        }
+
+
+        if (txtDogumYeri.Text == String.Empty)
+        {
+            CV.IsValid = false;
+            CV.Text = "Başka okuldan çağırdığınız öğrencinin doğum yeri girilmemiştir. Lütfen çağırdığınız okulun sistemine bağlanıp doğum yeri bilgisini güncelleyiniz";
+            EmptyScreen();
+            return;
+        }
+
+        if (!dtpDogumTarihi.SelectedDate.HasValue)
+        {
+            CV.IsValid = false;
+            CV.Text = "Başka okuldan çağırdığınız öğrencinin doğum tarihi girilmemiştir. Lütfen çağırdığınız okulun sistemine bağlanıp doğum tarihi bilgisini güncelleyiniz";
+            EmptyScreen();
+            return;
+        }
+
+        if (SeviyeBDropDownList.SelectedIndex == 0)
+        {
+            CV.IsValid = false;
+            CV.Text = "Lütfen aday öğrencinin kayıt olacağı seviyeyi seçiniz";
+            return;
+        }
+
+        DataSet dsSiraNo = new AdayOgrenciDAL().FindCurrentSiraNo(ddlOkul.SelectedValue, CurrentUser.DersYiliID);
+
+        if (dsSiraNo.Tables[0].Rows.Count == 0 && siraNo == 0)
+        {
+            siraNo = 1;
+        }
+        else if (AdayOgrenciIDHiddenField.Value == String.Empty && dsSiraNo.Tables[0].Rows.Count > 0)
+        {
+            siraNo = 1 + (int)dsSiraNo.Tables[0].Rows[0]["SiraNo"];
+        }
+        else if (AdayOgrenciIDHiddenField.Value != String.Empty)
+        {
+            siraNo = Convert.ToInt32(txtSiraNo.Text);
+        }
+
+        AdayOgrenciDAL adayOgrenciDal = new AdayOgrenciDAL();
+        AdayOgrenci adayOgrenci = new AdayOgrenci();
+        if (AdayOgrenciIDHiddenField.Value == string.Empty)
+        {
+            if (dsKisi != null && dsKisi.Tables.Count != 0 && dsKisi.Tables[0].Rows.Count > 0)
+            {
+                AdayOgrenciIDHiddenField.Value = dsKisi.Tables[0].Rows[0]["KisiID"].ToString();
+            }
+            else
+            {
+                AdayOgrenciIDHiddenField.Value = Guid.NewGuid().ToString();
+            }
+        }
+        else
+        {
+            // Entity üretiliyor
+            DataRow rowAdayOgrenci = adayOgrenciDal.FindByAdayOgrenciIDDersYiliID(AdayOgrenciIDHiddenField.Value, CurrentUser.DersYiliID);
+            adayOgrenci = (AdayOgrenci)adayOgrenciDal.convertToEntity(rowAdayOgrenci);
+        }
+
+        //Özel şartlar
+
+        DataSet dsOgrenciYakinlari = new DataSet();
+        if (OgrenciSeviyeID != "")
+        {
+            OgrenciSeviyeDAL ogsDAL = new OgrenciSeviyeDAL();
+            DataRow ogsRow = ogsDAL.getByID(OgrenciSeviyeID);
+
+            dsOgrenciYakinlari = new OgrenciYakiniDAL().find(((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).OgrenciID.ToString());
+        }
+
+        adayOgrenci.Adi = AdiBTextBox.Text;
+        adayOgrenci.Soyadi = SoyadiBTextBox.Text;
+        adayOgrenci.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(CinsiyetBDropDownList.SelectedValue);
+        adayOgrenci.TCKimlikNo = Int64.Parse(TcKimlikBTextBox.Text);
+
+
+        if (OgrenciSeviyeID == "")
+        {
+            adayOgrenci.AdayOgrenciID = AdayOgrenciIDHiddenField.Value;
+        }
+        else
+        {
+            adayOgrenci.AdayOgrenciID = dsOgrenciYakinlari.Tables[0].Rows[0]["OgrenciID"].ToString();
+        }
+
+        if (ddlOkul.SelectedValue == CurrentUser.OkulID)
+        {
+            adayOgrenci.DersYiliID = CurrentUser.DersYiliID;
+        }
+        else
+        {
+            DataSet dsDYb = new DersYiliDAL().find(ddlOkul.SelectedValue);
+            adayOgrenci.DersYiliID = dsDYb.Tables[0].Rows[0]["DersYiliID"].ToString();
+        }
+
+        adayOgrenci.DogumTarihi = Convert.ToDateTime(dtpDogumTarihi.SelectedDate);
+        adayOgrenci.DogumYeri = txtDogumYeri.Text;
+        adayOgrenci.GeldigiOkul = txtGeldigiOkul.Text;
+        adayOgrenci.HesKodu = bTextBox_HesKodu.Text;
+        adayOgrenci.TeklifEdilenUcret = bTextBox_TeklifEdilenUcret.Text;
+        adayOgrenci.YabanciDilID = (YabanciDiller)Convert.ToInt32(ddlYabanciDiller.SelectedValue);
+        adayOgrenci.IkinciYabanciDilID = (YabanciDiller)Convert.ToInt32(ddlIkinciYabanciDil.SelectedValue);
+        adayOgrenci.TercihYabanciDilID = (YabanciDiller)Convert.ToInt32(ddlTercihYabanciDil.SelectedValue);
+        adayOgrenci.OkulID = ddlOkul.SelectedValue;
+        adayOgrenci.SeviyeID = Convert.ToInt32(SeviyeBDropDownList.SelectedValue);
+        adayOgrenci.OkuldaKardesiVarMi = BCheckBoxOkuldaKardesiVarMi.Checked;
+        adayOgrenci.SuregelenHastaligiVarMi = BCheckBoxSuregelenHastaligiVarMi.Checked;
+        adayOgrenci.SuregelenHastalik = bTextBoxHastalik.Text;
+        adayOgrenci.SiraNo = siraNo;
+        adayOgrenci.BasvuruTarihi = Convert.ToDateTime(BasvuruTarihiBDropDownList.SelectedDate);
+
+
+        adayOgrenci.SinavTipID = (AdayKayitSinavTipleri)Convert.ToInt32(ddlSinavTipi.SelectedValue);
+
+
+
+        if (OgrenciSeviyeID != "")
+        {
+            adayOgrenci.OgrenciSeviyeID = OgrenciSeviyeID;
+        }
+
+
+        try
+        {
+            adayOgrenciDal.save(adayOgrenci);
+
+            OgrenciYakinEkleBActionBar.Enabled = true;
+        }
+        catch
+        {
+            if (!duzenleme)
+            {
+                AdayOgrenciIDHiddenField.Value = "";
+            }
+
+            SystemError(SystemErrorMessage.SaveError, new Exception(""));
+            return;
+        }
+
+
+
+
+
+
+
+
+
+        BLabelKaydedildi.Visible = true;
+
+        if (dsAdayOgrenci != null)
+            dsAdayOgrenci.Dispose();
+
+
+        if (dsKisi != null)
+            dsKisi.Dispose();
+
+        GrdOgrenciYakinlari.DataSource = new AdayOgrenciYakinlariDAL().FindByAdayOgrenci(AdayOgrenciIDHiddenField.Value);
+
+
+        OgrenciListesiBGrid.Rebind();
+    }
+
+    private void adayOgrenciSil()
+    {
+        try
+        {
+            DataSet dsDYB = new DersYiliDAL().findbyOgrenciIDEgitimYilID(AdayOgrenciIDHiddenField.Value, Convert.ToInt32(CurrentUser.EgitimYili));
+            DataSet dsDYA = new DersYiliDAL().findbyOgrenciIDEgitimYilID(AdayOgrenciIDHiddenField.Value, Convert.ToInt32(CurrentUser.EgitimYili + 1));
+
+            if (AdayOgrenciIDHiddenField.Value != String.Empty)
+            {
+
+                if (dsDYA.Tables[0].Rows.Count > 0)
+                {
+                    CV.IsValid = false;
+                    CV.Text = ResourceManager.getResourceValue("AdayKayit_OgrenciKayitOlmus");
+                }
+                else
+                {
+                    AdayOgrenciDAL adayOgrenciDal = new AdayOgrenciDAL();
+
+                    if (dsDYB.Tables[0].Rows.Count == 0)
+                    {
+                        adayOgrenciDal.delete(AdayOgrenciIDHiddenField.Value);
+                    }
+                    else
+                    {
+                        adayOgrenciDal.DeleteMevcut(AdayOgrenciIDHiddenField.Value);
+                    }
+                    OgrenciListesiBGrid.Rebind();
+                }
+            }
+        }
+        catch
+        {
+            SystemError(SystemErrorMessage.DeleteError, new Exception("Kayıt olmuş aday öğrenciyi silmek için öğrenci bilgileri modülünden işlem yapınız."));
+        }
+    }
+
+    private void PrepareScreenSettings()
+    {
+        BLabelKaydedildi.Visible = false;
+        BLabelError.Visible = false;
+
+        SeviyeBDropDownList.Items.Insert(0, new ListItem("", "-1"));
+        DataSet ds = new DataSet();
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkVeOrtaOgretim)
+        {
+            ds = new SeviyeDAL().find(KurumGruplari.IlkVeOrtaOgretim);
+        }
+        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        {
+
+            ds = new SeviyeDAL().find(KurumGruplari.Lise);
+        }else if(CurrentUser.OkulGrubu == KurumGruplari.Kurs){
+            ds = new SeviyeDAL().find(KurumGruplari.Kurs);
+        }
+        else if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+        {
+            ds = new SeviyeDAL().find(KurumGruplari.Anaokulu);
+        }
+        else if ((Int32)CurrentUser.OkulTuru == 9901)
+        {
+            ds = new SeviyeDAL().find(KurumGruplari.Universite);
+        }
+
+
+        foreach (DataRow dr in ds.Tables[0].Rows)
+        {
+            SeviyeBDropDownList.Items.Add(new ListItem(dr["SeviyeAdi"].ToString(), dr["SeviyeID"].ToString()));
+        }
+
+        YakinligiBDropDownList.DataSourceEnum = typeof(YakinTurleri);
+
+        CinsiyetBDropDownList.DataSourceEnum = typeof(Cinsiyetler);
+
+        VeliCinsiyetBDropDownList.DataSourceEnum = typeof(Cinsiyetler);
+        VeliCinsiyetBDropDownList.Items[1].Text = ResourceManager.getResourceValue("Cinsiyet_Bayan");
+        VeliCinsiyetBDropDownList.SelectedIndex = 2;
+
+        ddlSinavTipi.DataSourceEnum = typeof(AdayKayitSinavTipleri);
+
+        IlceSelector.IlID = 34;
+        IlceSelector.IlceID = 3421;
+
+
+        OgrenciSeviyeID = "";
+
+        ddlYabanciDiller.DataSourceEnum = typeof(YabanciDiller);
+        ddlYabanciDiller.SelectedValue = YabanciDiller.Null.ToString();
+
+        ddlIkinciYabanciDil.DataSourceEnum = typeof(YabanciDiller);
+        ddlIkinciYabanciDil.SelectedValue = YabanciDiller.Null.ToString();
+
+        ddlTercihYabanciDil.DataSourceEnum = typeof(YabanciDiller);
+        ddlTercihYabanciDil.SelectedValue = YabanciDiller.Null.ToString();
+
+        DataSet mesleklerDs = new MeslekDAL().Find();
+        foreach (DataRow row in mesleklerDs.Tables[0].Rows)
+        {
+            ddlMeslek.Items.Add(new ListItem(row["Meslek"].ToString(), row["MeslekID"].ToString()));
+        }
+
+        veliPanelKapa();
+    }
+
+
+    #endregion
+
+    #region Olaylar
+
+    protected void RAM_AjaxRequest(object sender, AjaxRequestEventArgs e)
+    {
+
+        try
+        {
+            if (e.Argument.Substring(0, e.Argument.IndexOf("_")) == "OgrenciSeviyeID")
+            {
+                EmptyScreen();
+
+                AdayOgrenciYakinID = string.Empty;
+                hdnYakinID.Value = string.Empty;
+
+                OgrenciSeviyeID = e.Argument.Substring(e.Argument.IndexOf("_") + 1);
+                OgrenciSeviyeDAL ogsDAL = new OgrenciSeviyeDAL();
+                DataRow ogsRow = ogsDAL.getByID(OgrenciSeviyeID);
+
+                Int64 tcKimlikNo = ((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).TCKimlikNo;
+                tcKimlikControl(tcKimlikNo);
+
+                if (yeni)
+                {
+                    AdiBTextBox.Text = ((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).Adi.ToString();
+                    SoyadiBTextBox.Text = ((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).Soyadi.ToString();
+                    CinsiyetBDropDownList.SelectedIndex = Converter.stringToInt32(((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).Cinsiyeti.ToString());
+                    TcKimlikBTextBox.Text = ((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).TCKimlikNo.ToString();
+                    ddlYabanciDiller.SelectedIndex = Converter.stringToInt32(((OgrenciOkulBilgileri)ogsDAL.convertToEntity(ogsRow)).YabanciDil.ToString());
+                    ddlIkinciYabanciDil.SelectedIndex = Converter.stringToInt32(((OgrenciOkulBilgileri)ogsDAL.convertToEntity(ogsRow)).IkinciYabanciDil.ToString());
+
+                    Nufus nufus = (Nufus)new NufusDAL().convertToEntity(new NufusDAL().getByID(((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).OgrenciID.ToString()));
+                    txtDogumYeri.Text = nufus.DogumYeri;
+                    dtpDogumTarihi.SelectedDate = nufus.DogumTarihi;
+
+                    DataSet dsOgrenciGidecegiOkul = new OgrenciSeviyeDAL().FindByOgrenciIDSinifID(((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).OgrenciID.ToString(), ((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).SinifID.ToString());
+                    txtGeldigiOkul.Text = dsOgrenciGidecegiOkul.Tables[0].Rows[0]["OkulAdi"].ToString();
+                    bTextBox_HesKodu.Text = dsOgrenciGidecegiOkul.Tables[0].Rows[0]["HesKodu"].ToString();
+                    bTextBox_TeklifEdilenUcret.Text = dsOgrenciGidecegiOkul.Tables[0].Rows[0]["TeklifEdilenUcret"].ToString();
+
+
+                    OgrenciYakiniDAL ogrenciYakiniDAL = new OgrenciYakiniDAL();
+                    DataSet ds = ogrenciYakiniDAL.find(((OgrenciSeviye)ogsDAL.convertToEntity(ogsRow)).OgrenciID.ToString());
+
+                    ds.Tables[0].DefaultView.RowFilter = "Veli=1";
+                    if (ds.Tables[0].DefaultView.ToTable().Rows.Count != 0)
+                    {
+                        hdnYakinID.Value = ds.Tables[0].DefaultView.ToTable().Rows[0]["YakinID"].ToString();
+                    }
+                    else
+                    {
+                        hdnYakinID.Value = System.Guid.NewGuid().ToString();
+                    }
+
+                    VeliAdiBTextBox.Text = ds.Tables[0].Rows[0]["Adi"].ToString();
+                    VeliSoyadiBTextBox.Text = ds.Tables[0].Rows[0]["Soyadi"].ToString();
+                    VeliTcKimlikBTextBox.Text = ds.Tables[0].Rows[0]["TCKimlikNo"].ToString();
+
+                    VeliCinsiyetBDropDownList.SelectedValue = ds.Tables[0].Rows[0]["CinsiyetID"].ToString();
+
+                    YakinligiBDropDownList.SelectedValue = ((int)ds.Tables[0].Rows[0]["YakinTurID"]).ToString();
+                    ddlMeslek.SelectedValue = ((int)ds.Tables[0].Rows[0]["MeslekID"]).ToString();
+                    MeslekDetayiBTextBox.Text = ds.Tables[0].Rows[0]["MeslekAciklama"].ToString();
+                    txtBorcluEvTelefonu.Text = ds.Tables[0].Rows[0]["EvTel"].ToString();
+                    txtBorcluIsTelefonu.Text = ds.Tables[0].Rows[0]["IsTel"].ToString();
+                    txtBorcluCepTelefonu.Text = ds.Tables[0].Rows[0]["CepTel"].ToString();
+                    txtBorcluEmailAdresi.Text = ds.Tables[0].Rows[0]["ePosta"].ToString();
+                    AdresTextBox.Text = ds.Tables[0].Rows[0]["Adres"].ToString();
+                    SemtTextBox.Text = ds.Tables[0].Rows[0]["Semt"].ToString();
+                    PostaKoduTextBox.Text = ds.Tables[0].Rows[0]["PostaKodu"].ToString();
+                    IlceSelector.IlceID = Convert.ToInt32(ds.Tables[0].Rows[0]["IlceID"].ToString());
+
+                    ddlSinavTipi.SelectedIndex = 0;
+
+                    veliPanelAc();
+                    BasvuruTarihiBDropDownList.SelectedDate = DateTime.Now;
+                }
+
+            }
+        }
+        catch
+        {
+            CV.IsValid = false;
+            CV.Text = "Hata Oluştu. Tüm yıldızlı alanların doldurulduğundan emin olunuz. Başka bir okuldan öğrenci çağırıyor iseniz yıldızlı alanlara denk gelen öğrenci bilgilerini girdiğinizden emin olunuz";
+        }
+    }
+
+    private void fillMeslekler()
+    {
+        DataSet dsMeslek = new MeslekDAL().Find();
+        grupLb.DataSource = dsMeslek;
+        grupLb.DataTextField = "Meslek";
+        grupLb.DataValueField = "MeslekID";
+        grupLb.DataBind();
+    }
+
+
+    private void veliPanelAc()
+    {
+        YakinligiBDropDownList.Enabled = true;
+        VeliCinsiyetBDropDownList.Enabled = true;
+        VeliAdiBTextBox.Enabled = true;
+        VeliSoyadiBTextBox.Enabled = true;
+        MeslekDetayiBTextBox.Enabled = true;
+        ddlMeslek.Enabled = true;
+        txtBorcluEmailAdresi.Enabled = true;
+        txtBorcluEvTelefonu.Enabled = true;
+        txtBorcluIsTelefonu.Enabled = true;
+        txtBorcluCepTelefonu.Enabled = true;
+        AdresTextBox.Enabled = true;
+        SemtTextBox.Enabled = true;
+        PostaKoduTextBox.Enabled = true;
+        IsAdresTextBox.Enabled = true;
+        IsSemtTextBox.Enabled = true;
+        IsPostaKoduTextBox.Enabled = true;;
+        chkDilekceliKayitMi.Enabled = true;
+        chkVeliMi.Enabled = true;
+        chkBorcluMu.Enabled = true;
+        VeliTcKimlikBTextBox.Enabled = true;
+        OgrenciYakinEkleBActionBar.Enabled = true;
+    }
+
+    private void veliPanelKapa()
+    {
+        YakinligiBDropDownList.Enabled = false;
+        VeliCinsiyetBDropDownList.Enabled = false;
+        VeliAdiBTextBox.Enabled = false;
+        VeliSoyadiBTextBox.Enabled = false;
+        MeslekDetayiBTextBox.Enabled = false;
+        ddlMeslek.Enabled = false;
+        txtBorcluEmailAdresi.Enabled = false;
+        txtBorcluEvTelefonu.Enabled = false;
+        txtBorcluIsTelefonu.Enabled = false;
+        txtBorcluCepTelefonu.Enabled = false;
+        AdresTextBox.Enabled = false;
+        SemtTextBox.Enabled = false;
+        PostaKoduTextBox.Enabled = false;
+        IsAdresTextBox.Enabled = false;
+        IsSemtTextBox.Enabled = false;
+        IsPostaKoduTextBox.Enabled = false;
+        chkDilekceliKayitMi.Enabled = false;
+        chkVeliMi.Enabled = false;
+        chkBorcluMu.Enabled = false;
+        VeliTcKimlikBTextBox.Enabled = false;
+        OgrenciYakinEkleBActionBar.Enabled = false;
+    }
+
+    #endregion
+}

@@ -1,0 +1,19 @@
+/*
+ * Names the calculation kinds by school type, numbered 1 to 5, so zero matches none of them.
+ */
+using System;
+
+namespace CyteTra.KRM.Entities
+{
+	/// <summary>
+	/// Enum Type for CyteTra.KRM.Entities.HesaplamaTurleri
+	/// </summary>
+	public enum HesaplamaTurleri
+	{
+		GenelLise = 1,
+		SaglikMeslekLisesi = 2,
+		FenLisesi = 3,
+		GSLisesi = 4,
+		Sokk = 5,
+	}
+}

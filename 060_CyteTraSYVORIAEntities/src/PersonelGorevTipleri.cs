@@ -1,0 +1,24 @@
+/*
+ * Numbers four staff duty types from 1 to 4. Unlike the other lists, its Description strings start
+ * with PersonelDurumu_GorevTipi_ rather than the enum's own name.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.SYVORIA.Entities
+{
+    #region PersonelDurumu . Master Sayfasına Dahil Edilen Enumerator Alanı
+
+    public enum PersonelGorevTipleri
+    {
+        [Description("PersonelDurumu_GorevTipi_Hepsi")]
+        Hepsi = 1,
+        [Description("PersonelDurumu_GorevTipi_Ogretmen")]
+        Ogretmen = 2,
+        [Description("PersonelDurumu_GorevTipi_Okul")]
+        Okul = 3,
+        [Description("PersonelDurumu_GorevTipi_IlIlceOkul")]
+        IlIlceOkul = 4
+    }
+
+    #endregion
+}

@@ -1,0 +1,19 @@
+using CyteTra.GNL.Entities;
+using CyteTra.GDR.Entities;
+
+namespace CyteTra.GDR.Entities
+{
+    /// <summary>
+    /// CyteTra.GDR.Entities.GrupCevaplari class.
+    /// </summary>
+    public class GrupCevaplari: Entity
+    {
+		/// <summary>
+		/// CyteTra.GDR.Entities.GrupCevaplari Constructor.
+		/// </summary>
+        public GrupCevaplari()
+        { 
+
+        }
+    }
+}

@@ -1,0 +1,610 @@
+/*
+ * Places the certificate's identity labels, value boxes and per-year hours and grade headings,
+ * setting fixed positions, borders and fonts for each.
+ */
+#region Using directives
+
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+
+#endregion
+
+namespace CyteTra.KRM.Report.Raporlar
+{
+
+    /// <summary>
+    /// rptTasdikname_OgrenimBelgesi_Genel.
+    /// </summary>
+    public partial class rptTasdikname_OgrenimBelgesi_Genel : DataDynamics.ActiveReports.ActiveReport3
+    {
+        /// <summary>
+        /// Rows stack without gaps (1.979495 + 0.2291667 = 2.208661), so changing one Height means
+        /// shifting every Top below it.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            this.lblAdiSoyadiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAdiSoyadiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblAdiSoyadiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblAdiSoyadiText.Height = 0.2291667F;
+            this.lblAdiSoyadiText.HyperLink = null;
+            this.lblAdiSoyadiText.Left = 0.1247089F;
+            this.lblAdiSoyadiText.Name = "lblAdiSoyadiText";
+            this.lblAdiSoyadiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblAdiSoyadiText.Text = " Adı Soyadı";
+            this.lblAdiSoyadiText.Top = 1.979495F;
+            this.lblAdiSoyadiText.Width = 1.169291F;
+            this.lblTCKimlikNoText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblTCKimlikNoText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblTCKimlikNoText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblTCKimlikNoText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblTCKimlikNoText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblTCKimlikNoText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblTCKimlikNoText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblTCKimlikNoText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblTCKimlikNoText.Height = 0.34375F;
+            this.lblTCKimlikNoText.HyperLink = null;
+            this.lblTCKimlikNoText.Left = 0.1247089F;
+            this.lblTCKimlikNoText.Name = "lblTCKimlikNoText";
+            this.lblTCKimlikNoText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblTCKimlikNoText.Text = " T.C. Kimlik No";
+            this.lblTCKimlikNoText.Top = 1.635744F;
+            this.lblTCKimlikNoText.Width = 1.169291F;
+            this.lblBabaAdiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblBabaAdiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblBabaAdiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblBabaAdiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblBabaAdiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblBabaAdiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblBabaAdiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblBabaAdiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblBabaAdiText.Height = 0.1979167F;
+            this.lblBabaAdiText.HyperLink = null;
+            this.lblBabaAdiText.Left = 0.1247089F;
+            this.lblBabaAdiText.Name = "lblBabaAdiText";
+            this.lblBabaAdiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblBabaAdiText.Text = " Baba Adı";
+            this.lblBabaAdiText.Top = 2.208661F;
+            this.lblBabaAdiText.Width = 1.169291F;
+            this.lblAnaAdiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblAnaAdiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAnaAdiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblAnaAdiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAnaAdiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblAnaAdiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAnaAdiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblAnaAdiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblAnaAdiText.Height = 0.1979167F;
+            this.lblAnaAdiText.HyperLink = null;
+            this.lblAnaAdiText.Left = 0.1247089F;
+            this.lblAnaAdiText.Name = "lblAnaAdiText";
+            this.lblAnaAdiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblAnaAdiText.Text = " Ana Adı";
+            this.lblAnaAdiText.Top = 2.406578F;
+            this.lblAnaAdiText.Width = 1.169291F;
+            this.lblDogumYeriText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblDogumYeriText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumYeriText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblDogumYeriText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumYeriText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblDogumYeriText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumYeriText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblDogumYeriText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDogumYeriText.Height = 0.2083333F;
+            this.lblDogumYeriText.HyperLink = null;
+            this.lblDogumYeriText.Left = 0.1247089F;
+            this.lblDogumYeriText.Name = "lblDogumYeriText";
+            this.lblDogumYeriText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblDogumYeriText.Text = " Doğum Yeri ";
+            this.lblDogumYeriText.Top = 2.604495F;
+            this.lblDogumYeriText.Width = 1.169291F;
+            this.lblDogumTarihiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblDogumTarihiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumTarihiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblDogumTarihiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumTarihiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblDogumTarihiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDogumTarihiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblDogumTarihiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDogumTarihiText.Height = 0.1979167F;
+            this.lblDogumTarihiText.HyperLink = null;
+            this.lblDogumTarihiText.Left = 0.1247089F;
+            this.lblDogumTarihiText.Name = "lblDogumTarihiText";
+            this.lblDogumTarihiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblDogumTarihiText.Text = " Dogum Tarihi";
+            this.lblDogumTarihiText.Top = 2.812828F;
+            this.lblDogumTarihiText.Width = 1.169291F;
+            this.txtAlanDal.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtAlanDal.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAlanDal.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtAlanDal.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAlanDal.Border.RightColor = System.Drawing.Color.Black;
+            this.txtAlanDal.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAlanDal.Border.TopColor = System.Drawing.Color.Black;
+            this.txtAlanDal.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAlanDal.CanGrow = false;
+            this.txtAlanDal.Height = 0.34375F;
+            this.txtAlanDal.Left = 5.395833F;
+            this.txtAlanDal.Name = "txtAlanDal";
+            this.txtAlanDal.Style = "ddo-char-set: 162; font-size: 8.25pt; font-family: Times New Roman; white-space: " +
+                "inherit; vertical-align: middle; ";
+            this.txtAlanDal.Text = null;
+            this.txtAlanDal.Top = 1.635744F;
+            this.txtAlanDal.Width = 1.854167F;
+            this.lblAlanDalText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblAlanDalText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAlanDalText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblAlanDalText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblAlanDalText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblAlanDalText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblAlanDalText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblAlanDalText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblAlanDalText.Height = 0.34375F;
+            this.lblAlanDalText.HyperLink = null;
+            this.lblAlanDalText.Left = 4.197917F;
+            this.lblAlanDalText.Name = "lblAlanDalText";
+            this.lblAlanDalText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblAlanDalText.Text = "  Alan / Dal";
+            this.lblAlanDalText.Top = 1.635744F;
+            this.lblAlanDalText.Width = 1.1875F;
+            this.lblSinifiSubesiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblSinifiSubesiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblSinifiSubesiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblSinifiSubesiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblSinifiSubesiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblSinifiSubesiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblSinifiSubesiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblSinifiSubesiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblSinifiSubesiText.Height = 0.2291667F;
+            this.lblSinifiSubesiText.HyperLink = null;
+            this.lblSinifiSubesiText.Left = 4.197917F;
+            this.lblSinifiSubesiText.Name = "lblSinifiSubesiText";
+            this.lblSinifiSubesiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblSinifiSubesiText.Text = "  Sınıfı-Şubesi";
+            this.lblSinifiSubesiText.Top = 1.979495F;
+            this.lblSinifiSubesiText.Width = 1.1875F;
+            this.lblNumarasiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblNumarasiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblNumarasiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblNumarasiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblNumarasiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblNumarasiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblNumarasiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblNumarasiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblNumarasiText.Height = 0.1979167F;
+            this.lblNumarasiText.HyperLink = null;
+            this.lblNumarasiText.Left = 4.197917F;
+            this.lblNumarasiText.Name = "lblNumarasiText";
+            this.lblNumarasiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblNumarasiText.Text = "  Numarası";
+            this.lblNumarasiText.Top = 2.208661F;
+            this.lblNumarasiText.Width = 1.1875F;
+            this.lblDipTasTarihiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblDipTasTarihiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDipTasTarihiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblDipTasTarihiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDipTasTarihiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblDipTasTarihiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDipTasTarihiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblDipTasTarihiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDipTasTarihiText.Height = 0.1979167F;
+            this.lblDipTasTarihiText.HyperLink = null;
+            this.lblDipTasTarihiText.Left = 4.197917F;
+            this.lblDipTasTarihiText.Name = "lblDipTasTarihiText";
+            this.lblDipTasTarihiText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblDipTasTarihiText.Text = "  Dip./Tas. Tarihi";
+            this.lblDipTasTarihiText.Top = 2.406578F;
+            this.lblDipTasTarihiText.Width = 1.1875F;
+            this.lblDiplomaPuaniText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblDiplomaPuaniText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDiplomaPuaniText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblDiplomaPuaniText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDiplomaPuaniText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblDiplomaPuaniText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDiplomaPuaniText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblDiplomaPuaniText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDiplomaPuaniText.Height = 0.1979167F;
+            this.lblDiplomaPuaniText.HyperLink = null;
+            this.lblDiplomaPuaniText.Left = 4.197917F;
+            this.lblDiplomaPuaniText.Name = "lblDiplomaPuaniText";
+            this.lblDiplomaPuaniText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblDiplomaPuaniText.Text = "  Diploma Puanı";
+            this.lblDiplomaPuaniText.Top = 2.812828F;
+            this.lblDiplomaPuaniText.Width = 1.1875F;
+            this.txtOkulIlIce.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtOkulIlIce.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtOkulIlIce.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtOkulIlIce.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtOkulIlIce.Border.RightColor = System.Drawing.Color.Black;
+            this.txtOkulIlIce.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtOkulIlIce.Border.TopColor = System.Drawing.Color.Black;
+            this.txtOkulIlIce.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtOkulIlIce.Height = 0.2083333F;
+            this.txtOkulIlIce.Left = 1.294F;
+            this.txtOkulIlIce.MultiLine = false;
+            this.txtOkulIlIce.Name = "txtOkulIlIce";
+            this.txtOkulIlIce.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtOkulIlIce.Text = null;
+            this.txtOkulIlIce.Top = 0.9270833F;
+            this.txtOkulIlIce.Width = 5.956F;
+            this.txtSinifi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtSinifi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtSinifi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtSinifi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtSinifi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtSinifi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtSinifi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtSinifi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtSinifi.Height = 0.2291667F;
+            this.txtSinifi.Left = 5.395833F;
+            this.txtSinifi.MultiLine = false;
+            this.txtSinifi.Name = "txtSinifi";
+            this.txtSinifi.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtSinifi.Text = null;
+            this.txtSinifi.Top = 1.979495F;
+            this.txtSinifi.Width = 1.854167F;
+            this.lblDipTasNoText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblDipTasNoText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDipTasNoText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblDipTasNoText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDipTasNoText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblDipTasNoText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblDipTasNoText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblDipTasNoText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblDipTasNoText.Height = 0.2083333F;
+            this.lblDipTasNoText.HyperLink = null;
+            this.lblDipTasNoText.Left = 4.197917F;
+            this.lblDipTasNoText.Name = "lblDipTasNoText";
+            this.lblDipTasNoText.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.lblDipTasNoText.Text = "  Dip./Tas. No";
+            this.lblDipTasNoText.Top = 2.604495F;
+            this.lblDipTasNoText.Width = 1.1875F;
+            this.lblHaftDersSaatiText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaatiText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaatiText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaatiText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaatiText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaatiText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaatiText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaatiText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaatiText.Height = 0.492126F;
+            this.lblHaftDersSaatiText.HyperLink = null;
+            this.lblHaftDersSaatiText.Left = 6.427165F;
+            this.lblHaftDersSaatiText.Name = "lblHaftDersSaatiText";
+            this.lblHaftDersSaatiText.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaatiText.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaatiText.Top = 3.648622F;
+            this.lblHaftDersSaatiText.Width = 0.2952757F;
+            this.lblYilSonuNotuText.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotuText.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotuText.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotuText.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotuText.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotuText.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotuText.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotuText.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotuText.Height = 0.2480315F;
+            this.lblYilSonuNotuText.HyperLink = null;
+            this.lblYilSonuNotuText.Left = 6.722441F;
+            this.lblYilSonuNotuText.Name = "lblYilSonuNotuText";
+            this.lblYilSonuNotuText.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotuText.Text = "Yıl sonu";
+            this.lblYilSonuNotuText.Top = 3.648622F;
+            this.lblYilSonuNotuText.Width = 0.5275591F;
+            this.lblYilSonuNotu2Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu2Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu2Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu2Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu2Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu2Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu2Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu2Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu2Text.Height = 0.2480315F;
+            this.lblYilSonuNotu2Text.HyperLink = null;
+            this.lblYilSonuNotu2Text.Left = 2.608266F;
+            this.lblYilSonuNotu2Text.Name = "lblYilSonuNotu2Text";
+            this.lblYilSonuNotu2Text.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotu2Text.Text = "Yıl sonu";
+            this.lblYilSonuNotu2Text.Top = 3.648622F;
+            this.lblYilSonuNotu2Text.Width = 0.5275591F;
+            this.lblHaftDersSaati2Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati2Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati2Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati2Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati2Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati2Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati2Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati2Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati2Text.Height = 0.492126F;
+            this.lblHaftDersSaati2Text.HyperLink = null;
+            this.lblHaftDersSaati2Text.Left = 2.31299F;
+            this.lblHaftDersSaati2Text.Name = "lblHaftDersSaati2Text";
+            this.lblHaftDersSaati2Text.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaati2Text.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaati2Text.Top = 3.648622F;
+            this.lblHaftDersSaati2Text.Width = 0.2952757F;
+            this.lblHaftDersSaati3Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati3Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati3Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati3Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati3Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati3Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati3Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati3Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati3Text.Height = 0.492126F;
+            this.lblHaftDersSaati3Text.HyperLink = null;
+            this.lblHaftDersSaati3Text.Left = 3.135825F;
+            this.lblHaftDersSaati3Text.Name = "lblHaftDersSaati3Text";
+            this.lblHaftDersSaati3Text.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaati3Text.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaati3Text.Top = 3.648622F;
+            this.lblHaftDersSaati3Text.Width = 0.2952757F;
+            this.lblYilSonuNotu3Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu3Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu3Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu3Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu3Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu3Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu3Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu3Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu3Text.Height = 0.2480315F;
+            this.lblYilSonuNotu3Text.HyperLink = null;
+            this.lblYilSonuNotu3Text.Left = 3.431101F;
+            this.lblYilSonuNotu3Text.Name = "lblYilSonuNotu3Text";
+            this.lblYilSonuNotu3Text.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotu3Text.Text = "Yıl sonu";
+            this.lblYilSonuNotu3Text.Top = 3.648622F;
+            this.lblYilSonuNotu3Text.Width = 0.5275591F;
+            this.lblHaftDersSaati4Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati4Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati4Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati4Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati4Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati4Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati4Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati4Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati4Text.Height = 0.492126F;
+            this.lblHaftDersSaati4Text.HyperLink = null;
+            this.lblHaftDersSaati4Text.Left = 3.95866F;
+            this.lblHaftDersSaati4Text.Name = "lblHaftDersSaati4Text";
+            this.lblHaftDersSaati4Text.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaati4Text.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaati4Text.Top = 3.648622F;
+            this.lblHaftDersSaati4Text.Width = 0.2952757F;
+            this.lblYilSonuNotu4Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu4Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu4Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu4Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu4Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu4Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu4Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu4Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu4Text.Height = 0.2480315F;
+            this.lblYilSonuNotu4Text.HyperLink = null;
+            this.lblYilSonuNotu4Text.Left = 4.253936F;
+            this.lblYilSonuNotu4Text.Name = "lblYilSonuNotu4Text";
+            this.lblYilSonuNotu4Text.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotu4Text.Text = "Yıl sonu";
+            this.lblYilSonuNotu4Text.Top = 3.648622F;
+            this.lblYilSonuNotu4Text.Width = 0.5275591F;
+            this.lblHaftDersSaati5Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati5Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati5Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati5Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati5Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati5Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati5Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati5Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati5Text.Height = 0.492126F;
+            this.lblHaftDersSaati5Text.HyperLink = null;
+            this.lblHaftDersSaati5Text.Left = 4.781495F;
+            this.lblHaftDersSaati5Text.Name = "lblHaftDersSaati5Text";
+            this.lblHaftDersSaati5Text.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaati5Text.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaati5Text.Top = 3.648622F;
+            this.lblHaftDersSaati5Text.Width = 0.2952757F;
+            this.lblYilSonuNotu5Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu5Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu5Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu5Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu5Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu5Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu5Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu5Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu5Text.Height = 0.2480315F;
+            this.lblYilSonuNotu5Text.HyperLink = null;
+            this.lblYilSonuNotu5Text.Left = 5.076771F;
+            this.lblYilSonuNotu5Text.Name = "lblYilSonuNotu5Text";
+            this.lblYilSonuNotu5Text.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotu5Text.Text = "Yıl sonu";
+            this.lblYilSonuNotu5Text.Top = 3.648622F;
+            this.lblYilSonuNotu5Text.Width = 0.5275591F;
+            this.lblYilSonuNotu6Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu6Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu6Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu6Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblYilSonuNotu6Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu6Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu6Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblYilSonuNotu6Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblYilSonuNotu6Text.Height = 0.2480315F;
+            this.lblYilSonuNotu6Text.HyperLink = null;
+            this.lblYilSonuNotu6Text.Left = 5.899606F;
+            this.lblYilSonuNotu6Text.Name = "lblYilSonuNotu6Text";
+            this.lblYilSonuNotu6Text.Style = "ddo-char-set: 1; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lblYilSonuNotu6Text.Text = "Yıl sonu";
+            this.lblYilSonuNotu6Text.Top = 3.648622F;
+            this.lblYilSonuNotu6Text.Width = 0.5275591F;
+            this.lblHaftDersSaati6Text.Border.BottomColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati6Text.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati6Text.Border.LeftColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati6Text.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lblHaftDersSaati6Text.Border.RightColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati6Text.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati6Text.Border.TopColor = System.Drawing.Color.Black;
+            this.lblHaftDersSaati6Text.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lblHaftDersSaati6Text.Height = 0.492126F;
+            this.lblHaftDersSaati6Text.HyperLink = null;
+            this.lblHaftDersSaati6Text.Left = 5.60433F;
+            this.lblHaftDersSaati6Text.Name = "lblHaftDersSaati6Text";
+            this.lblHaftDersSaati6Text.Style = "ddo-char-set: 1; text-align: center; font-size: 8pt; font-family: Times New Roman" +
+                "; ";
+            this.lblHaftDersSaati6Text.Text = " Haft. Ders Saati";
+            this.lblHaftDersSaati6Text.Top = 3.648622F;
+            this.lblHaftDersSaati6Text.Width = 0.2952757F;
+            this.txtDiplomaNo.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtDiplomaNo.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDiplomaNo.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtDiplomaNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDiplomaNo.Border.RightColor = System.Drawing.Color.Black;
+            this.txtDiplomaNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDiplomaNo.Border.TopColor = System.Drawing.Color.Black;
+            this.txtDiplomaNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDiplomaNo.Height = 0.1979167F;
+            this.txtDiplomaNo.Left = 5.395833F;
+            this.txtDiplomaNo.Name = "txtDiplomaNo";
+            this.txtDiplomaNo.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtDiplomaNo.Text = null;
+            this.txtDiplomaNo.Top = 2.812828F;
+            this.txtDiplomaNo.Width = 1.854167F;
+            this.txtAdiASoyadi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtAdiASoyadi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAdiASoyadi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtAdiASoyadi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAdiASoyadi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtAdiASoyadi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAdiASoyadi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtAdiASoyadi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAdiASoyadi.Height = 0.2291667F;
+            this.txtAdiASoyadi.Left = 1.294F;
+            this.txtAdiASoyadi.MultiLine = false;
+            this.txtAdiASoyadi.Name = "txtAdiASoyadi";
+            this.txtAdiASoyadi.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtAdiASoyadi.Text = null;
+            this.txtAdiASoyadi.Top = 1.979495F;
+            this.txtAdiASoyadi.Width = 2.894F;
+            this.txtTCKimlikNo.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtTCKimlikNo.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtTCKimlikNo.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtTCKimlikNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtTCKimlikNo.Border.RightColor = System.Drawing.Color.Black;
+            this.txtTCKimlikNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtTCKimlikNo.Border.TopColor = System.Drawing.Color.Black;
+            this.txtTCKimlikNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtTCKimlikNo.Height = 0.3434167F;
+            this.txtTCKimlikNo.Left = 1.294F;
+            this.txtTCKimlikNo.Name = "txtTCKimlikNo";
+            this.txtTCKimlikNo.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtTCKimlikNo.Text = null;
+            this.txtTCKimlikNo.Top = 1.635744F;
+            this.txtTCKimlikNo.Width = 2.894F;
+            this.txtBabaAdi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtBabaAdi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtBabaAdi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtBabaAdi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtBabaAdi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtBabaAdi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtBabaAdi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtBabaAdi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtBabaAdi.Height = 0.1979167F;
+            this.txtBabaAdi.Left = 1.294F;
+            this.txtBabaAdi.MultiLine = false;
+            this.txtBabaAdi.Name = "txtBabaAdi";
+            this.txtBabaAdi.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtBabaAdi.Text = null;
+            this.txtBabaAdi.Top = 2.208661F;
+            this.txtBabaAdi.Width = 2.894F;
+            this.txtAnaAdi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtAnaAdi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAnaAdi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtAnaAdi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAnaAdi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtAnaAdi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtAnaAdi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtAnaAdi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtAnaAdi.Height = 0.1979167F;
+            this.txtAnaAdi.Left = 1.294F;
+            this.txtAnaAdi.MultiLine = false;
+            this.txtAnaAdi.Name = "txtAnaAdi";
+            this.txtAnaAdi.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtAnaAdi.Text = null;
+            this.txtAnaAdi.Top = 2.406578F;
+            this.txtAnaAdi.Width = 2.894F;
+            this.txtDogumYeri.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtDogumYeri.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDogumYeri.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtDogumYeri.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDogumYeri.Border.RightColor = System.Drawing.Color.Black;
+            this.txtDogumYeri.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDogumYeri.Border.TopColor = System.Drawing.Color.Black;
+            this.txtDogumYeri.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDogumYeri.Height = 0.2083333F;
+            this.txtDogumYeri.Left = 1.294F;
+            this.txtDogumYeri.MultiLine = false;
+            this.txtDogumYeri.Name = "txtDogumYeri";
+            this.txtDogumYeri.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtDogumYeri.Text = null;
+            this.txtDogumYeri.Top = 2.604495F;
+            this.txtDogumYeri.Width = 2.894F;
+            this.txtDogumTarihi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtDogumTarihi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDogumTarihi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtDogumTarihi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDogumTarihi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtDogumTarihi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtDogumTarihi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtDogumTarihi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtDogumTarihi.Height = 0.1979167F;
+            this.txtDogumTarihi.Left = 1.294F;
+            this.txtDogumTarihi.MultiLine = false;
+            this.txtDogumTarihi.Name = "txtDogumTarihi";
+            this.txtDogumTarihi.Style = "ddo-char-set: 1; font-size: 10pt; font-family: Times New Roman; vertical-align: m" +
+                "iddle; ";
+            this.txtDogumTarihi.Text = null;
+            this.txtDogumTarihi.Top = 2.812828F;
+            this.txtDogumTarihi.Width = 2.894F;
+            this.txtOkulAdi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txtOkulAdi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtOkulAdi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txtOkulAdi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtOkulAdi.Border.RightColor = System.Drawing.Color.Black;
+            this.txtOkulAdi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txtOkulAdi.Border.TopColor = System.Drawing.Color.Black;
+            this.txtOkulAdi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txtOkulAdi.Height = 0.229F;
+            this.txtOkulAdi.Left = 1.294F;
+            this.txtOkulAdi.Name = "txtOkulAdi";
+        }
+    }
+}
