@@ -352,13 +352,13 @@ namespace CyteTra.OGT.Data
         }
 
         /// <summary>
-        /// Any type other than Müdür passes at once without a database call. Otherwise it counts
+        /// Any type other than Mudur passes at once without a database call. Otherwise it counts
         /// that year's rows whose type is the literal 1 bound below (not the idareciTuru argument)
         /// and returns true only when the count is zero.
         /// </summary>
         public bool checkTekMudurPerDersYili(string idareciID, string dersYiliID, IdareciTurleri idareciTuru)
         {
-            if (idareciTuru != IdareciTurleri.Müdür)
+            if (idareciTuru != IdareciTurleri.Mudur)
                 return true;
 
             StringBuilder str = new StringBuilder();

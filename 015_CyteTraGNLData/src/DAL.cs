@@ -75,9 +75,9 @@ namespace CyteTra.GNL.Data
                 }
             }
 
-            // Every command this class runs goes through this GenericDatabase with the SqlClient
-            // factory, so all the wrappers below reach SQL Server with the string resolved above.
-            _DALDatabase = new GenericDatabase(connstring, System.Data.SqlClient.SqlClientFactory.Instance);
+            // Every command this class runs goes through this GenericDatabase with the factory that
+            // the providerName of the "CyteTra" connection string names (MySqlConnector for MariaDB).
+            _DALDatabase = new GenericDatabase(connstring, DbProviderFactories.GetFactory(ConfigurationManager.ConnectionStrings["CyteTra"].ProviderName));
 
 
 

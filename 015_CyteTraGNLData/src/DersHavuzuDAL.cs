@@ -14,7 +14,6 @@ using CyteTra.GNL.Entities;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using CyteTra.GNL.Data.Exceptions;
 
 namespace CyteTra.GNL.Data
 {
@@ -634,7 +633,7 @@ namespace CyteTra.GNL.Data
 
         /// <summary>
         /// Reads the first row's DersSabitID and parses it into DersSabitleri. When no row comes
-        /// back, the result is Normal_Ders.
+        /// back, the result is Diger.
         /// </summary>
         public DersSabitleri Get_DersGrubu(string DersHavuzuID)
         {
@@ -646,7 +645,7 @@ namespace CyteTra.GNL.Data
             if (ds.Tables[0].Rows.Count > 0)
                 return (DersSabitleri)Enum.Parse(typeof(DersSabitleri), ds.Tables[0].Rows[0]["DersSabitID"].ToString());
             else
-                return DersSabitleri.Normal_Ders;
+                return DersSabitleri.Diger;
         }
 
         /// <summary>

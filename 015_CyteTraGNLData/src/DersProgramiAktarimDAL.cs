@@ -286,7 +286,7 @@ VALUES (NEWID(), @DonemID, @DersSirasi, @HaftaGunu, @SinifDersID, @DersSaatID)")
                     TakdirTesekkurNotu = new Notlar(),
                     SinifGecmePuani = 0m,
                     TakdirTesekkurPuani = 0m,
-                    SinavSekli = SinavSekilleri.GenelSinav,
+                    SinavSekli = SinavSekilleri.Yazili,
                     UstDersID = string.Empty,
                     HaftalikDersSaati = 2m,
                     AlanDalDersi = false,

@@ -14,7 +14,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.HelperClasses;
 
 namespace CyteTra.GNL.Data
 {

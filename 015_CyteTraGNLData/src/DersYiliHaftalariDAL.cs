@@ -11,7 +11,6 @@ using System.Text;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.HelperClasses;
 
 namespace CyteTra.GNL.Data
 {

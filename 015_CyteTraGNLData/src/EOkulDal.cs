@@ -95,6 +95,31 @@ namespace CyteTra.GNL.Data
             get { return TABLENAME; }
         }
 
+        /// <summary>
+        /// EOkul_Siniflar rows are keyed by SinifID and written only through the XML procedures
+        /// below: there is no get procedure, delete takes the base's PRC_Genel_Delete path, and the
+        /// generic Save is not offered.
+        /// </summary>
+        public override string GetIDFieldName
+        {
+            get { return "SinifID"; }
+        }
+
+        public override string GetGetProcedureName
+        {
+            get { return string.Empty; }
+        }
+
+        public override string GetDeleteProcedureName
+        {
+            get { return string.Empty; }
+        }
+
+        public override string Save(System.Collections.IDictionary parameterArray, DbTransaction transaction)
+        {
+            throw new NotSupportedException("EOkulDal saves through its SaveXML methods.");
+        }
+
         #endregion
 
         #region E-Okul VBS Entegrasyonu

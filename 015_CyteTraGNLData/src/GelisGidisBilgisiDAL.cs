@@ -342,7 +342,7 @@ namespace CyteTra.GNL.Data
         }
 
         /// <summary>
-        /// Sends the diploma XML with the numeric values of GelisGidisIslemTurleri.Ayrilma and
+        /// Sends the diploma XML with the numeric values of GelisGidisIslemTurleri.OkuldanAyrilma and
         /// GelisGidisBelgeTurleri.Diploma, so the values the procedure works with follow the C#
         /// enums; deleteDiploma is passed as a plain flag.
         /// </summary>
@@ -350,7 +350,7 @@ namespace CyteTra.GNL.Data
         {
             DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVEDIPLOMAXML);
             AddInParameter(dbCommand, "DiplomaXML", DbType.Xml, diplomaXML);
-            AddInParameter(dbCommand, "AyrilmaValue", DbType.Int32, Convert.ToInt32(GelisGidisIslemTurleri.Ayrilma));
+            AddInParameter(dbCommand, "AyrilmaValue", DbType.Int32, Convert.ToInt32(GelisGidisIslemTurleri.OkuldanAyrilma));
             AddInParameter(dbCommand, "DiplomaValue", DbType.Int32, Convert.ToInt32(GelisGidisBelgeTurleri.Diploma));
             AddInParameter(dbCommand, "DeleteDiploma", DbType.Boolean, deleteDiploma);
             ExecuteNonQuery(dbCommand);

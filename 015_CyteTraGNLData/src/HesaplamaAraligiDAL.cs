@@ -218,11 +218,11 @@ namespace CyteTra.GNL.Data
         /// </summary>
         public string GetDiplomaDereceText(string dersYiliID, decimal diplomaNotu, out DiplomaDereceleri diplomaDereceID) 
         {
-            // The out value starts at TamDeğer and keeps it whenever no range matches, so callers
-            // then get TamDeğer together with an empty text.
-            diplomaDereceID = DiplomaDereceleri.TamDeğer;
+            // The out value starts at Belirtilmemis and keeps it whenever no range matches, so callers
+            // then get Belirtilmemis together with an empty text.
+            diplomaDereceID = DiplomaDereceleri.Belirtilmemis;
 
-            DataSet dsHesapAralik = find(dersYiliID, AralikTurleri.DiplomaDerecesi);
+            DataSet dsHesapAralik = find(dersYiliID, AralikTurleri.Diploma);
 
             // A missing or empty result returns an empty string at once.
             if (dsHesapAralik != null && dsHesapAralik.Tables.Count > 0 && dsHesapAralik.Tables[0].Rows.Count > 0)

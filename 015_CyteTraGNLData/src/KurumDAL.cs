@@ -12,8 +12,6 @@ using System.Data.Common;
 using System.Data;
 using System.Xml.XPath;
 
-using CyteTra.Data;
-using CyteTra.Exceptions;
 using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Data

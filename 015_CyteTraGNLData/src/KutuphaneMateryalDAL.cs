@@ -9,7 +9,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 
-using CyteTra.Data;
 
 using CyteTra.GNL.Entities;
 

@@ -8,7 +8,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 
-using CyteTra.Data;
 
 using CyteTra.GNL.Entities;
 
@@ -66,6 +65,48 @@ namespace CyteTra.GNL.Data
         #endregion
 
         #region Methods
+        /// <summary>
+        /// Writes one licence row through PROCEDURE_SAVE; the key is input-output so the procedure
+        /// hands back the ID of a new row.
+        /// </summary>
+        public override string save(Entity entity, DbTransaction transaction)
+        {
+            Lisans lisans = (Lisans)entity;
+            DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
+            AddParameter(dbCommand, FIELD_LISANSID, DbType.Guid, ParameterDirection.InputOutput, FIELD_LISANSID, DataRowVersion.Default, GuidIDConverter(lisans.ID));
+            AddInParameter(dbCommand, FIELD_DETAY, DbType.String, lisans.Detay);
+            ExecuteNonQuery(dbCommand, transaction);
+            return GetParameterValue(dbCommand, FIELD_LISANSID).ToString();
+        }
+
+        public override Entity convertToEntity(DataRow dataRow)
+        {
+            if (dataRow == null)
+            {
+                return null;
+            }
+            Lisans lisans = (Lisans)getInstance();
+            lisans.ID = dataRow[FIELD_LISANSID].ToString();
+            lisans.Detay = dataRow[FIELD_DETAY].ToString();
+            return lisans;
+        }
+
+        public DataSet find(string KurumID, short sayfaNo, short kayitSayisi)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND);
+            AddInParameter(cmd, FIELD_KURUMID, DbType.Guid, GuidIDConverter(KurumID));
+            AddInParameter(cmd, "pageNo", DbType.Int16, sayfaNo);
+            AddInParameter(cmd, "pageRecCount", DbType.Int16, kayitSayisi);
+            return ExecuteDataSet(cmd);
+        }
+
+        public DataSet findByOkulID(string OkulID)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND_BYOKULID);
+            AddInParameter(cmd, FIELD_OKULID, DbType.Guid, GuidIDConverter(OkulID));
+            return ExecuteDataSet(cmd);
+        }
+
         /// <summary>
         /// Delegates to the paged find with page 1 and a record count of 0, the same defaults
         /// KurumDAL.find(kurumID) uses.

@@ -7,7 +7,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 
-using CyteTra.Data;
 
 using CyteTra.GNL.Entities;
 

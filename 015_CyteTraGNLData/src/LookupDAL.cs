@@ -7,9 +7,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 
-using CyteTra.Data;
-using CyteTra.Data.Common;
-using CyteTra.Exceptions;
 using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Data

@@ -16,10 +16,8 @@ using System.Text;
 using CyteTra.GNL.Entities;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Microsoft.Practices.EnterpriseLibrary.Data.Instrumentation;
 
 namespace CyteTra.GNL.Data
 {

@@ -104,10 +104,10 @@ namespace CyteTra.GNL.Data
 
         public OgrenciAciklama GetOgrenciAciklama(string OgrenciID, string DersYiliID)
         {
-            // Asks for page 1 with a page size of 1 of the Genel type, so at most one note comes
+            // Asks for page 1 with a page size of 1 of the Dusunceler type, so at most one note comes
             // back, the first in the procedure's order. Returns null when there is none, and
             // requires the result to contain a first table.
-            DataSet OgrenciAciklamaDataSet = this.find(OgrenciID, DersYiliID, OgrenciAciklamaTurleri.Genel, 1, 1);
+            DataSet OgrenciAciklamaDataSet = this.find(OgrenciID, DersYiliID, OgrenciAciklamaTurleri.Dusunceler, 1, 1);
             if (OgrenciAciklamaDataSet.Tables[0].Rows.Count > 0)
             {
                 return (OgrenciAciklama)this.convertToEntity(OgrenciAciklamaDataSet.Tables[0].Rows[0]);

@@ -78,9 +78,9 @@ namespace CyteTra.GNL.Data
             // DYS and OKLS fill DalAdi and DalIsimID with constant placeholders, KRS selects real
             // department and branch columns, and any other program adds neither, so callers see a
             // different column set for each program.
-            if (usedProgram == Programlar.DYS || usedProgram == Programlar.OKLS)//DYS || OKLS
+            if (usedProgram == Programlar.Program_Ilkokul || usedProgram == Programlar.Program_Ortaokul)//DYS || OKLS
                 sbQuery.AppendLine(",'' as DalAdi,0 AS DalIsimID");
-            else if (usedProgram == Programlar.KRS)//KRS
+            else if (usedProgram == Programlar.Program_Lise)//KRS
                 sbQuery.AppendLine(",KAB.AlanBolumID,KAB.AlanBolumAdi,KD.DalID,KD.DalAdi");
             sbQuery.AppendLine("FROM GNL_OgrenciSeviyeleri OS");
             sbQuery.AppendLine("INNER JOIN GNL_Ogrenciler OGR ON OGR.OgrenciID = OS.OgrenciID");
@@ -92,9 +92,9 @@ namespace CyteTra.GNL.Data
             sbQuery.AppendLine("LEFT JOIN GNL_YabanciDiller YD ON YD.YabanciDilID = OOB.YabanciDilID");
             // The joins follow the same program split as the columns; KAB and KD are joined only
             // for KRS, which is why their columns can be selected only then.
-            if (usedProgram == Programlar.DYS || usedProgram == Programlar.OKLS)//DYS || OKLS
+            if (usedProgram == Programlar.Program_Ilkokul || usedProgram == Programlar.Program_Ortaokul)//DYS || OKLS
                 sbQuery.AppendLine("LEFT JOIN KLS_OgrenciSeviyeleri KOS ON OS.OgrenciSeviyeID = KOS.OgrenciSeviyeID");
-            else if (usedProgram == Programlar.KRS)//KRS
+            else if (usedProgram == Programlar.Program_Lise)//KRS
             {
                 sbQuery.AppendLine("LEFT JOIN KRM_OgrenciSeviyeleri KOS ON OS.OgrenciSeviyeID = KOS.OgrenciSeviyeID");
                 sbQuery.AppendLine("LEFT JOIN KRM_AlanBolumler KAB ON KAB.AlanBolumID = KOS.AlanBolumID");

@@ -113,12 +113,12 @@ namespace CyteTra.GNL.Data
         #region Bireysel Methods
 
         /// <summary>
-        /// Sets the sort to NotFisiSiralamaTurleri.OgrenciAdSoyad and forwards through the
+        /// Sets the sort to NotFisiSiralamaTurleri.Adi and forwards through the
         /// single-ID overload to the list overload.
         /// </summary>
         public DataSet find(string sinifID, Donemler donemID, OgrenciArsivTurleri ogrenciArsivTurID, string dersHavuzuID)
         {
-            return find(sinifID, donemID, ogrenciArsivTurID, dersHavuzuID, NotFisiSiralamaTurleri.OgrenciAdSoyad);
+            return find(sinifID, donemID, ogrenciArsivTurID, dersHavuzuID, NotFisiSiralamaTurleri.Adi);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Xml;
-using CyteTra.GNL.Common;
 using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Data

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Text;
 using CyteTra.GNL.Entities;
-using DBConfig_;
 
 namespace CyteTra.GNL.Data
 {

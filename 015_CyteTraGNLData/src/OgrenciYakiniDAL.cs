@@ -16,21 +16,11 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CyteTra.GNL.Entities;
 using System.Xml;
-using CyteTra.GNL.Data.OkulTakip;
 using System.Xml.Serialization;
-using CyteTra.GNL.Entities.Abstract;
-using CyteTra.GNL.Data.SistemYonetimi;
 using CyteTra.GNL.Security;
-using CyteTra.GNL.Logging;
 using System.Transactions;
 using Newtonsoft.Json;
-using CyteTra.GNL.Data.Sinav;
-using CyteTra.GNL.Data.Muhasebe;
-using CyteTra.GNL.Data.KullaniciYetkileri;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Data.Sms;
-using CyteTra.GNL.Message.Sms;
-using CyteTra.GNL.Message.Email;
 
 namespace CyteTra.GNL.Data
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
-using CyteTra.GNL.Common;
 using System.Dynamic;
 
 namespace CyteTra.GNL.Data

@@ -86,7 +86,7 @@ namespace CyteTra.GNL.Data
         /// <summary>
         /// Shared by both find overloads and cast to int when bound as KurumGrupID.
         /// </summary>
-        private KurumGruplari kurumGrubu = KurumGruplari.SME;
+        private KurumGruplari kurumGrubu = KurumGruplari.IlkOgretim;
 
         public override DataSet find()
         {

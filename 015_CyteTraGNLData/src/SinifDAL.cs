@@ -276,9 +276,9 @@ namespace CyteTra.GNL.Data
             selectQuery.AppendLine("INNER JOIN SNV_SinavOkullari SNVO ON SNVO.SinavID = SNV.SinavID ");
             // Restricts exam schools to those where @KisiID is a school user, but only when roller
             // holds none of Okul, IlceTemsilcisi or IlTemsilcisi. roller is dereferenced here, so
-            // it must not be null. Example: roller containing Rol.Okul skips the join and sees
+            // it must not be null. Example: roller containing Rol.Okul_Yoneticisi skips the join and sees
             // every school of the exam.
-            if (!roller.Contains(Rol.Okul) && !roller.Contains(Rol.IlceTemsilcisi) && !roller.Contains(Rol.IlTemsilcisi))
+            if (!roller.Contains(Rol.Okul_Yoneticisi) && !roller.Contains(Rol.Ilce_ALRINIA_Yoneticisi) && !roller.Contains(Rol.Il_ALRINIA_Yoneticisi))
                 selectQuery.AppendLine("INNER JOIN GNL_OkulKullanicilari OK ON OK.OkulID = SNVO.OkulID AND OK.KisiID = @KisiID ");
 
             selectQuery.AppendLine("INNER JOIN GNL_Okullar O ON O.OkulID = SNVO.OkulID ");
@@ -482,35 +482,35 @@ namespace CyteTra.GNL.Data
 
         /// <summary>
         /// The last level depends on OkulGrubu and OkulTuru. In the Ilkogretim group,
-        /// IlkOgretimOkulu maps to SinifIV and YatiliBolgeOrtaOkulu or Ortaokul map to SinifViii;
+        /// Ilkokul maps to Ilkokul_4 and ImamHatipOrtaokul or Ortaokul map to Ortaokul_4;
         /// any other OkulTuru adds no level condition, leaving every non-virtual class. Every other
-        /// group maps to Sinif12.
+        /// group maps to Lise_4.
         /// </summary>
         private void sadeceSonSeviyeSiniflari(StringBuilder sb, SinifDalParameters selectorParameters)
         {
             sb.AppendLine("AND S.Sanal = 0");
-            if (selectorParameters.OkulGrubu == KurumGruplari.Ilkogretim)
+            if (selectorParameters.OkulGrubu == KurumGruplari.IlkOgretim)
             {
                 switch (selectorParameters.OkulTuru)
                 {
-                    case KurumTurleri.IlkOgretimOkulu:
-                        sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.SinifIV).ToString());
+                    case KurumTurleri.Ilkokul:
+                        sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.Ilkokul_4).ToString());
                         break;
-                    case KurumTurleri.YatiliBolgeOrtaOkulu:
+                    case KurumTurleri.ImamHatipOrtaokul:
                     case KurumTurleri.Ortaokul:
-                        sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.SinifViii).ToString());
+                        sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.Ortaokul_4).ToString());
                         break;
                 }
             }
             else
             {
-                sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.Sinif12).ToString());
+                sb.AppendLine("AND S.SeviyeID = " + ((int)Seviyeler.Lise_4).ToString());
             }
         }
 
         private void isAnaOkulu(StringBuilder sb)
         {
-            sb.AppendLine("AND SEV.KurumGrupID = " + ((int)KurumGruplari.Ogrenciler).ToString());
+            sb.AppendLine("AND SEV.KurumGrupID = " + ((int)KurumGruplari.OkulOncesi).ToString());
             sb.AppendLine("AND S.Sanal < (CASE WHEN @isGercekSinif = 0 THEN 2 ELSE 1 END)");
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Common;
 
 namespace CyteTra.GNL.Data
 {

@@ -1,4 +1,3 @@
-using CyteTra.GNL.Common;
 using System;
 using System.Data.Common;
 using CyteTra.GNL.Entities;

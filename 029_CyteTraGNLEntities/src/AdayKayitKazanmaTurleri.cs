@@ -2,7 +2,6 @@
  * Codes two admission choices, 1 and 2; zero, the default, names neither.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

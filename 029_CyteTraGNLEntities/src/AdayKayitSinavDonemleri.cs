@@ -4,7 +4,6 @@
  * prefix, unlike the __GENEL_Ay keys that Aylar itself uses.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

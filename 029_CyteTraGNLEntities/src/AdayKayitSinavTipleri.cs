@@ -2,7 +2,6 @@
  * Codes five admission exam types, 1 to 5, each with a Description label key.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

@@ -3,7 +3,6 @@
  * keys in AdayKayitSinavDonemleri.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

@@ -3,7 +3,6 @@
  * matches no kind.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

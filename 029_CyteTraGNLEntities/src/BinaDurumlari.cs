@@ -2,7 +2,6 @@
  * Codes two building states, 1 and 2, each with a BinaDurumlari_ label key.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 
 namespace CyteTra.GNL.Entities

@@ -3,7 +3,6 @@
  * BinaIstatistikTurleri_IsinmaTurIstatistigi.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

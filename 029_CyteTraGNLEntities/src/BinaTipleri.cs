@@ -2,7 +2,6 @@
  * Codes two building construction types, 1 and 2, with BinaTipleri_ label keys.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

@@ -3,7 +3,6 @@
  * Devlet_Hayirsever is its own value 3.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

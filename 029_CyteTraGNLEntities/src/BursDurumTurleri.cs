@@ -3,7 +3,6 @@
  * differs from the member name.
  */
 using System.ComponentModel;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities
 {

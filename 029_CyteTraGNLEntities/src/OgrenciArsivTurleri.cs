@@ -1,6 +1,6 @@
 /*
- * Student archive kinds numbered 1–4, each with a label key. There is no zero member, so the
- * type's default value 0 names no archive.
+ * Student archive kinds numbered 1–4, each with a label key. Arastirilmadi, the type's default
+ * value 0, names no archive: a search given it does not filter by archive.
  */
 using System.ComponentModel;
 
@@ -8,6 +8,8 @@ namespace CyteTra.GNL.Entities
 {
     public enum OgrenciArsivTurleri
     {
+        Arastirilmadi = 0,
+
         [DescriptionAttribute("OgrenciArsivTurleri_Normal")]
         Normal = 1,
 

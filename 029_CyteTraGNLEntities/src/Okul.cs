@@ -58,7 +58,7 @@ namespace CyteTra.GNL.Entities
 			set { _AdresID = value; }
 		}
 
-		private TercihliAlanSecmeOkulTurleri _TercihliAlanSecmeOkulTurID = TercihliAlanSecmeOkulTurleri.Bulunmuyor;
+		private TercihliAlanSecmeOkulTurleri _TercihliAlanSecmeOkulTurID = TercihliAlanSecmeOkulTurleri.Belirtilmemis;
 		public TercihliAlanSecmeOkulTurleri TercihliAlanSecmeOkulTurID
 		{
 			get { return _TercihliAlanSecmeOkulTurID; }

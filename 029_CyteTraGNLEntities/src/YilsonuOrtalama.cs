@@ -3,7 +3,7 @@
  * arithmetic averages for each term, for the course cut and for the whole year, the total lesson
  * hours and weights beside them, and certificate numbers. Every value is stored, not computed, so
  * whoever fills the object must keep the averages in step with their totals. Unset fields read 0,
- * false, an empty string, Sonuclar.Gecti or BasariBelgeleri.BasariBelgesiYok.
+ * false, an empty string, Sonuclar.Gecti or BasariBelgeleri.Belirtilmemis.
  */
 namespace CyteTra.GNL.Entities
 {
@@ -26,14 +26,14 @@ namespace CyteTra.GNL.Entities
 			set { _SonucID = value; }
 		}
 
-		private BasariBelgeleri _Donem1BasariBelgesi = BasariBelgeleri.BasariBelgesiYok;
+		private BasariBelgeleri _Donem1BasariBelgesi = BasariBelgeleri.Belirtilmemis;
 		public BasariBelgeleri Donem1BasariBelgesi
 		{
 			get { return _Donem1BasariBelgesi; }
 			set { _Donem1BasariBelgesi = value; }
 		}
 
-		private BasariBelgeleri _Donem2BasariBelgesi = BasariBelgeleri.BasariBelgesiYok;
+		private BasariBelgeleri _Donem2BasariBelgesi = BasariBelgeleri.Belirtilmemis;
 		public BasariBelgeleri Donem2BasariBelgesi
 		{
 			get { return _Donem2BasariBelgesi; }

@@ -9,7 +9,7 @@ namespace CyteTra.GNL.Security.User
 {
     public class ModulBilgisi
     {
-        private ProgramStatu _modulStatu = ProgramStatu.SadeceOkunur;
+        private ProgramStatu _modulStatu = ProgramStatu.Satin_Almamis;
 
         public ProgramStatu ModulStatu
         {
@@ -17,7 +17,7 @@ namespace CyteTra.GNL.Security.User
             set { _modulStatu = value; }
         }
 
-        private Programlar _modul = Programlar.SinifGecmeSinir;
+        private Programlar _modul = Programlar.Program_K12KDS;
 
         public Programlar Modul
         {

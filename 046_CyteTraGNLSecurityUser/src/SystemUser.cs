@@ -88,8 +88,8 @@ namespace CyteTra.GNL.Security.User
         private string _Password = "";
         private string _DersYiliID = string.Empty;
         private string _AktifOgrenciID = string.Empty;
-        private Donemler _Donem = Donemler.GuzDonemi;
-        private Tedrisatlar _Tedrisat = Tedrisatlar.Seyyar;
+        private Donemler _Donem = Donemler.Donem1;
+        private Tedrisatlar _Tedrisat = Tedrisatlar.Normal;
         public static string SESSIONUSERKEY = "CURRENTUSER";
         public static string SESSION_KEY_SORU_BANKASI = "SESSION_KEY_SORU_BANKASI";
         public static string SESSION_KEY_DERSYILI = "SESSION_KEY_DERSYILI";
@@ -144,8 +144,8 @@ namespace CyteTra.GNL.Security.User
             get { return _AktifSinavUygulamaSekli; }
             set { _AktifSinavUygulamaSekli = value; }
         }
-        private SinavTurleri _AktifSinavTuru = SinavTurleri.YazliSinav;
-        public SinavTurleri AktifSinavTuru
+        private CyteTra.SNV.Enumeration.SinavTurleri _AktifSinavTuru = CyteTra.SNV.Enumeration.SinavTurleri.Yazili;
+        public CyteTra.SNV.Enumeration.SinavTurleri AktifSinavTuru
         {
             get { return _AktifSinavTuru; }
             set { _AktifSinavTuru = value; }
@@ -219,21 +219,21 @@ namespace CyteTra.GNL.Security.User
         }
 
 
-        private OgretmenArsivTurleri _OgretmenArsivTuru = OgretmenArsivTurleri.AktifArsiv;
+        private OgretmenArsivTurleri _OgretmenArsivTuru = OgretmenArsivTurleri.Normal;
         public OgretmenArsivTurleri OgretmenArsivTuru
         {
           get { return _OgretmenArsivTuru; }
           set { _OgretmenArsivTuru = value; }
         }
 
-        private OgrenciArsivTurleri _Arsiv = OgrenciArsivTurleri.AktifArsiv;
+        private OgrenciArsivTurleri _Arsiv = OgrenciArsivTurleri.Normal;
         public OgrenciArsivTurleri ArsivTuru
         {
             get { return _Arsiv; }
             set { _Arsiv= value; }
         }
 
-        private EgitimYillari _EgitimYili = EgitimYillari.BirinciYil;
+        private EgitimYillari _EgitimYili = EgitimYillari.Yil_1990_1991;
         public EgitimYillari EgitimYili
         {
             get { return _EgitimYili; }
@@ -331,14 +331,14 @@ namespace CyteTra.GNL.Security.User
             set { _OkulID = value; }
         }
 
-        private KurumTurleri _OkulTuru = KurumTurleri.BILSAMERKEZI;
+        private KurumTurleri _OkulTuru = KurumTurleri.Diger;
         public KurumTurleri OkulTuru
         {
             get { return _OkulTuru; }
             set { _OkulTuru = value; }
         }
 
-        private KurumGruplari _OkulGrubu = KurumGruplari.küçükOrtaÖğretim;
+        private KurumGruplari _OkulGrubu = KurumGruplari.IlkOgretim;
         public KurumGruplari OkulGrubu
         {
             get { return _OkulGrubu; }
@@ -505,13 +505,13 @@ namespace CyteTra.GNL.Security.User
 
         /// <summary>
         /// Scans every entry and keeps the status of the last one whose Modul matches, e.g. two
-        /// entries for the same module yield the later one's status; with no match the read-only
+        /// entries for the same module yield the later one's status; with no match the not-purchased
         /// default is returned. ModulBilgileri must not be null, or the foreach throws.
         /// </summary>
         public ProgramStatu ReadProgramStatus(Programlar modul)
         {
-            //Eðer bilgileri okunamazsa Sadece Okunur olarak dönecek 
-            ProgramStatu stat = ProgramStatu.SadeceOkunur;
+            //Eðer bilgileri okunamazsa Satin Almamis olarak dönecek 
+            ProgramStatu stat = ProgramStatu.Satin_Almamis;
 
             foreach (ModulBilgisi modulBilgi in this.ModulBilgileri)
             {
@@ -623,9 +623,9 @@ namespace CyteTra.GNL.Security.User
         {
           
           DersYiliID = string.Empty;
-          EgitimYili = EgitimYillari.BirinciYil;
-          Donem = Donemler.GuzDonemi;
-          Tedrisat = Tedrisatlar.Seyyar;
+          EgitimYili = EgitimYillari.Yil_1990_1991;
+          Donem = Donemler.Donem1;
+          Tedrisat = Tedrisatlar.Normal;
           DevamsizlikSabahOgleAyri = false;
 
           DataSet dsAktifDersYili = new DersYiliDAL().findAktifDersYili(_OkulID);//untiscope fark etmez ana kurum için okulid görevli okulun dersyili
@@ -652,9 +652,9 @@ namespace CyteTra.GNL.Security.User
         {
 
           DersYiliID = string.Empty;
-          EgitimYili = EgitimYillari.BirinciYil;
-          Donem = Donemler.GuzDonemi;
-          Tedrisat = Tedrisatlar.Seyyar;
+          EgitimYili = EgitimYillari.Yil_1990_1991;
+          Donem = Donemler.Donem1;
+          Tedrisat = Tedrisatlar.Normal;
           DevamsizlikSabahOgleAyri = false;
 
           DataSet dsSonDersYili = new DersYiliDAL().find(_OkulID);//unitscope fark etmez ana kurum için okulid görevli okulun dersyili
@@ -680,7 +680,7 @@ namespace CyteTra.GNL.Security.User
 
         /// <summary>
         /// Replaces ModulBilgileri with an empty list, so every later ReadProgramStatus call
-        /// returns the read-only default.
+        /// returns the not-purchased default.
         /// </summary>
         private void FillProgramStatus()
         {

@@ -10,11 +10,12 @@ using System;
 namespace CyteTra.OGT.Entities
 {
     /// <summary>
-    /// Numbering starts at 1, so 0 is not a member; the Ogretmen field is therefore initialised to
+    /// BELIRTILMEMIS, 0, names no archive (a search given it does not filter); the Ogretmen field is initialised to
     /// Normal.
     /// </summary>
     public enum OgretmenArsivTurleri
     {
+        BELIRTILMEMIS = 0,
         [System.ComponentModel.Description("OgretmenArsivTurleri_Normal")]
         Normal = 1,
         [System.ComponentModel.Description("OgretmenArsivTurleri_Arsiv")]

@@ -26,8 +26,8 @@ namespace CyteTra.OGT.Entities
         /// Both enum fields start at a fixed member from CyteTra.GNL.Entities, so a new entry
         /// already has a code and a period even if none was chosen.
         /// </summary>
-        private CyteTra.GNL.Entities.DevamsizlikKodlari _DevamsizlikKodu = CyteTra.GNL.Entities.DevamsizlikKodlari.Temeloglutan;
-        private CyteTra.GNL.Entities.DevamsizlikPeriyodlari _DevamsizlikPeriyodu = CyteTra.GNL.Entities.DevamsizlikPeriyodlari.Tamgun;
+        private CyteTra.GNL.Entities.DevamsizlikKodlari _DevamsizlikKodu = CyteTra.GNL.Entities.DevamsizlikKodlari.Devamsiz_Tam;
+        private CyteTra.GNL.Entities.DevamsizlikPeriyodlari _DevamsizlikPeriyodu = CyteTra.GNL.Entities.DevamsizlikPeriyodlari.TamGun;
       
         private string _Aciklama = string.Empty;
         #endregion

@@ -16,7 +16,6 @@ using System.Linq;
 using System.Text;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Entities.AkademikTakipFormlari;
-using CyteTra.GNL.Entities.Others;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace CyteTra.GNL.Data.AkademikTakipFormlari

@@ -14,21 +14,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Collections;
 using System.Text;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Cariler;
-using CyteTra.GNL.Entities.Cariler.Kimlik;
-using CyteTra.GNL.Entities.Ders;
-using CyteTra.GNL.Entities.Ders.Hesaplananlar;
-using CyteTra.GNL.Entities.Ders.Tanimlamalar;
-using CyteTra.GNL.Entities.Ders.Tanimlamalar.Hesaplamalar;
-using CyteTra.GNL.Entities.Genel;
-using CyteTra.GNL.Entities.Genel.Arsivler;
-using CyteTra.GNL.Entities.Genel.Hesaplananlar;
-using CyteTra.GNL.Entities.Genel.Tanimlamalar;
-using CyteTra.GNL.Entities.Genel.Tanimlamalar.Hesaplamalar;
-using CyteTra.GNL.Entities.Ogretmen;
-using CyteTra.GNL.Entities.Ogrenci;
-using CyteTra.GNL.Entities.Seviye;
-using CyteTra.GNL.Entities.Seviye.Hesaplananlar;
 
 namespace CyteTra.GNL.Data.AkademikTakipFormlari
 { 

@@ -9,7 +9,6 @@ using System;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Entities.AraKarne;
 using System.Data;
-using CyteTra.GNL.Utilities;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -10,7 +10,6 @@ using System;
 using CyteTra.GNL.Entities;
 using System.Data;
 using System.Data.Common;
-using CyteTra.GNL.Utilities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CyteTra.GNL.Entities.AraKarne;
 

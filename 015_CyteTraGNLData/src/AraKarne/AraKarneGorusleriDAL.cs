@@ -13,7 +13,6 @@ using System.Data.Common;
 
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Entities.AraKarne;
-using CyteTra.GNL.Entities.AraKarne.Collections;
 
 namespace CyteTra.GNL.Data.AraKarne
 {

@@ -3,9 +3,7 @@
  * keeps the status out of XML serialization, and UpdateFrom copies it from another instance.
  */
 using System.Data.Common;
-using CyteTra.FENRARIO.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.HddSynchronization;
 using System.Xml.Serialization;
 
 namespace CyteTra.GNL.Data.HddSynchronization

@@ -20,7 +20,7 @@ namespace CyteTra.GNL.Data.HddSynchronization
                 // A value other than NoResult is returned as set. With NoResult, no errors gives
                 // Successful. A ServerError gives Failed even when ErrorList also has items, and
                 // ErrorList items alone give CompletedWithErrors.
-                if (_ResultType == ApiResultType.NoResult)
+                if (_ResultType == ApiResultType.NotSet)
                 {
                     if (!ErrorFound)
                         return ApiResultType.Successful;

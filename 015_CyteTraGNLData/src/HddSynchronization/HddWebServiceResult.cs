@@ -14,12 +14,10 @@ using System.Xml.Serialization;
 
 using CyteTra.GNL.Security.Cryptography;
 using RenvoVan.Serializers;
-using RenvoVan.HtmlHelpers;
 
 
 namespace CyteTra.GNL.Data.HddSynchronization
 {
-    using CyteTra.GNL.Extensions.CultureInfo;
 
 
     [DesignerCategory("code"), XmlType(AnonymousType = true)]

@@ -3,7 +3,6 @@
  * KriterAciklama text and two integer fields.
  */
 using System;
-using CyteTra.GNL.DataAccess;
 
 namespace CyteTra.GNL.Entities.AkadamikTakipFormu
 {

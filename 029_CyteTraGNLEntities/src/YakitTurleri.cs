@@ -1,0 +1,10 @@
+/*
+ * Heating fuel types of a building (Bina.YakitTuru).
+ */
+namespace CyteTra.GNL.Entities
+{
+    public enum YakitTurleri
+    {
+        Diger = 0
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * How an exam is given. IlkDefaGetiril, the default 0, means that no way has been read yet for
+ * the signed-in user. Online is 2: the exam list keeps students and parents out of an exam of
+ * way 2 while it runs. The others are numbered in order.
+ */
+namespace CyteTra.SNV.Enumeration
+{
+    public enum SinavUygulamaSekilleri
+    {
+        IlkDefaGetiril = 0,
+        Optik = 1,
+        Online = 2,
+        YaziliKlasik = 3,
+        Elektronik = 4,
+        CEVAP_KITAPCIGI_UZERINDEN = 5
+    }
+}

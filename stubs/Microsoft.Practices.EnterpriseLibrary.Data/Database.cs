@@ -1,0 +1,298 @@
+// Stand-in for Enterprise Library's Data block (not served by any registry): a small working
+// replacement that hands every call on to ADO.NET through the DbProviderFactory it is given.
+// Only the members that CyteTra calls are here.
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data
+{
+    /// <summary>How UpdateDataSet treats a failing row.</summary>
+    public enum UpdateBehavior { Standard, Continue, Transactional }
+
+    public abstract class Database
+    {
+        private readonly string connectionString;
+        private readonly DbProviderFactory factory;
+
+        protected Database(string connectionString, DbProviderFactory dbProviderFactory)
+        {
+            this.connectionString = connectionString;
+            this.factory = dbProviderFactory ?? throw new ArgumentNullException(nameof(dbProviderFactory));
+        }
+
+        public string ConnectionString => connectionString;
+        public DbProviderFactory DbProviderFactory => factory;
+
+        public virtual DbConnection CreateConnection()
+        {
+            DbConnection connection = factory.CreateConnection();
+            connection.ConnectionString = connectionString;
+            return connection;
+        }
+
+        public virtual string BuildParameterName(string name) => name;
+
+        // ---- commands ----
+        public DbCommand GetSqlStringCommand(string query) => CreateCommand(CommandType.Text, query);
+
+        public DbCommand GetStoredProcCommand(string storedProcedureName) => CreateCommand(CommandType.StoredProcedure, storedProcedureName);
+
+        public DbCommand GetStoredProcCommand(string storedProcedureName, params object[] parameterValues)
+        {
+            DbCommand command = GetStoredProcCommand(storedProcedureName);
+            AssignParameters(command, parameterValues);
+            return command;
+        }
+
+        public DbCommand GetStoredProcCommandWithSourceColumns(string storedProcedureName, params string[] sourceColumns)
+        {
+            DbCommand command = GetStoredProcCommand(storedProcedureName);
+            using (DbConnection connection = CreateConnection())
+            {
+                command.Connection = connection;
+                DiscoverParameters(command);
+            }
+            int i = 0;
+            foreach (DbParameter parameter in command.Parameters)
+                if (parameter.Direction == ParameterDirection.Input || parameter.Direction == ParameterDirection.InputOutput)
+                {
+                    if (i < sourceColumns.Length) parameter.SourceColumn = sourceColumns[i];
+                    i++;
+                }
+            return command;
+        }
+
+        private DbCommand CreateCommand(CommandType type, string text)
+        {
+            DbCommand command = factory.CreateCommand();
+            command.CommandType = type;
+            command.CommandText = text;
+            return command;
+        }
+
+        // ---- parameters ----
+        public virtual void AddParameter(DbCommand command, string name, DbType dbType, int size, ParameterDirection direction, bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = BuildParameterName(name);
+            parameter.DbType = dbType;
+            parameter.Size = size;
+            parameter.Direction = direction;
+            parameter.IsNullable = nullable;
+            ((IDbDataParameter)parameter).Precision = precision;
+            ((IDbDataParameter)parameter).Scale = scale;
+            parameter.SourceColumn = sourceColumn;
+            parameter.SourceVersion = sourceVersion;
+            parameter.Value = value ?? DBNull.Value;
+            command.Parameters.Add(parameter);
+        }
+
+        public void AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, string sourceColumn, DataRowVersion sourceVersion, object value)
+            => AddParameter(command, name, dbType, 0, direction, false, 0, 0, sourceColumn, sourceVersion, value);
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType)
+            => AddParameter(command, name, dbType, ParameterDirection.Input, string.Empty, DataRowVersion.Default, null);
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType, object value)
+            => AddParameter(command, name, dbType, ParameterDirection.Input, string.Empty, DataRowVersion.Default, value);
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType, string sourceColumn, DataRowVersion sourceVersion)
+            => AddParameter(command, name, dbType, 0, ParameterDirection.Input, true, 0, 0, sourceColumn, sourceVersion, null);
+
+        public void AddOutParameter(DbCommand command, string name, DbType dbType, int size)
+            => AddParameter(command, name, dbType, size, ParameterDirection.Output, true, 0, 0, string.Empty, DataRowVersion.Default, DBNull.Value);
+
+        public virtual object GetParameterValue(DbCommand command, string name)
+        {
+            string wanted = name.TrimStart('@', '?');
+            foreach (DbParameter parameter in command.Parameters)
+                if (string.Equals(parameter.ParameterName.TrimStart('@', '?'), wanted, StringComparison.OrdinalIgnoreCase))
+                    return parameter.Value;
+            throw new ArgumentException("No parameter named " + name, nameof(name));
+        }
+
+        public void SetParameterValue(DbCommand command, string parameterName, object value)
+        {
+            string wanted = parameterName.TrimStart('@', '?');
+            foreach (DbParameter parameter in command.Parameters)
+                if (string.Equals(parameter.ParameterName.TrimStart('@', '?'), wanted, StringComparison.OrdinalIgnoreCase))
+                    parameter.Value = value ?? DBNull.Value;
+        }
+
+        /// <summary>Asks the provider's command builder for the procedure's parameters.</summary>
+        public void DiscoverParameters(DbCommand command)
+        {
+            bool open = command.Connection.State != ConnectionState.Open;
+            if (open) command.Connection.Open();
+            try
+            {
+                DbCommandBuilder builder = factory.CreateCommandBuilder();
+                var derive = builder?.GetType().GetMethod("DeriveParameters", new[] { command.GetType() });
+                if (derive == null) throw new NotSupportedException("The provider cannot discover parameters.");
+                derive.Invoke(null, new object[] { command });
+            }
+            finally
+            {
+                if (open) command.Connection.Close();
+            }
+        }
+
+        private void AssignParameters(DbCommand command, object[] values)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                command.Connection = connection;
+                DiscoverParameters(command);
+            }
+            command.Connection = null;
+            int i = 0;
+            foreach (DbParameter parameter in command.Parameters)
+            {
+                if (parameter.Direction == ParameterDirection.ReturnValue) continue;
+                if (i < values.Length) parameter.Value = values[i] ?? DBNull.Value;
+                i++;
+            }
+        }
+
+        // ---- running ----
+        private T Run<T>(DbCommand command, DbTransaction transaction, Func<DbCommand, T> action)
+        {
+            if (transaction != null)
+            {
+                command.Connection = transaction.Connection;
+                command.Transaction = transaction;
+                return action(command);
+            }
+            using (DbConnection connection = CreateConnection())
+            {
+                connection.Open();
+                command.Connection = connection;
+                try { return action(command); }
+                finally { command.Connection = null; }
+            }
+        }
+
+        private DbCommand Prepared(DbTransaction transaction, string storedProcedureName, object[] parameterValues)
+            => GetStoredProcCommand(storedProcedureName, parameterValues);
+
+        public int ExecuteNonQuery(DbCommand command) => Run(command, null, c => c.ExecuteNonQuery());
+        public int ExecuteNonQuery(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteNonQuery());
+        public int ExecuteNonQuery(CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText));
+        public int ExecuteNonQuery(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText), transaction);
+        public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(Prepared(null, storedProcedureName, parameterValues));
+        public int ExecuteNonQuery(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+
+        public object ExecuteScalar(DbCommand command) => Run(command, null, c => c.ExecuteScalar());
+        public object ExecuteScalar(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteScalar());
+        public object ExecuteScalar(CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText));
+        public object ExecuteScalar(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText), transaction);
+        public object ExecuteScalar(string storedProcedureName, params object[] parameterValues) => ExecuteScalar(Prepared(null, storedProcedureName, parameterValues));
+        public object ExecuteScalar(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteScalar(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+
+        /// <summary>Without a transaction the reader owns its connection and closes it with itself.</summary>
+        public IDataReader ExecuteReader(DbCommand command)
+        {
+            DbConnection connection = CreateConnection();
+            connection.Open();
+            command.Connection = connection;
+            try { return command.ExecuteReader(CommandBehavior.CloseConnection); }
+            catch { connection.Close(); throw; }
+        }
+        public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => (IDataReader)c.ExecuteReader());
+        public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText));
+        public IDataReader ExecuteReader(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText), transaction);
+        public IDataReader ExecuteReader(string storedProcedureName, params object[] parameterValues) => ExecuteReader(Prepared(null, storedProcedureName, parameterValues));
+        public IDataReader ExecuteReader(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteReader(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+
+        public DbDataAdapter GetDataAdapter() => factory.CreateDataAdapter();
+
+        /// <summary>This replacement keeps no instrumentation, so there is no provider.</summary>
+        public object GetInstrumentationEventProvider() => null;
+
+        public void LoadDataSet(DbCommand command, DataSet dataSet, string[] tableNames, DbTransaction transaction)
+        {
+            Run(command, transaction, c =>
+            {
+                using (DbDataAdapter adapter = factory.CreateDataAdapter())
+                {
+                    adapter.SelectCommand = c;
+                    string systemName = "Table";
+                    for (int i = 0; i < tableNames.Length; i++)
+                        adapter.TableMappings.Add(i == 0 ? systemName : systemName + i, tableNames[i]);
+                    return adapter.Fill(dataSet);
+                }
+            });
+        }
+        public void LoadDataSet(DbCommand command, DataSet dataSet, string[] tableNames) => LoadDataSet(command, dataSet, tableNames, null);
+        public void LoadDataSet(DbCommand command, DataSet dataSet, string tableName) => LoadDataSet(command, dataSet, new[] { tableName }, null);
+        public void LoadDataSet(DbCommand command, DataSet dataSet, string tableName, DbTransaction transaction) => LoadDataSet(command, dataSet, new[] { tableName }, transaction);
+        public void LoadDataSet(CommandType commandType, string commandText, DataSet dataSet, string[] tableNames) => LoadDataSet(CreateCommand(commandType, commandText), dataSet, tableNames, null);
+        public void LoadDataSet(DbTransaction transaction, CommandType commandType, string commandText, DataSet dataSet, string[] tableNames) => LoadDataSet(CreateCommand(commandType, commandText), dataSet, tableNames, transaction);
+        public void LoadDataSet(string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(Prepared(null, storedProcedureName, parameterValues), dataSet, tableNames, null);
+        public void LoadDataSet(DbTransaction transaction, string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(Prepared(transaction, storedProcedureName, parameterValues), dataSet, tableNames, transaction);
+
+        public DataSet ExecuteDataSet(DbCommand command, DbTransaction transaction)
+        {
+            DataSet dataSet = new DataSet();
+            dataSet.Locale = System.Globalization.CultureInfo.InvariantCulture;
+            LoadDataSet(command, dataSet, new[] { "Table" }, transaction);
+            return dataSet;
+        }
+        public DataSet ExecuteDataSet(DbCommand command) => ExecuteDataSet(command, (DbTransaction)null);
+        public DataSet ExecuteDataSet(CommandType commandType, string commandText) => ExecuteDataSet(CreateCommand(commandType, commandText));
+        public DataSet ExecuteDataSet(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteDataSet(CreateCommand(commandType, commandText), transaction);
+        public DataSet ExecuteDataSet(string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(Prepared(null, storedProcedureName, parameterValues));
+        public DataSet ExecuteDataSet(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+
+        public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
+        {
+            foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
+                if (c != null) { c.Connection = transaction.Connection; c.Transaction = transaction; }
+            return Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, false);
+        }
+
+        public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, UpdateBehavior updateBehavior)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                connection.Open();
+                DbTransaction transaction = updateBehavior == UpdateBehavior.Transactional ? connection.BeginTransaction() : null;
+                foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
+                    if (c != null) { c.Connection = connection; c.Transaction = transaction; }
+                try
+                {
+                    int rows = Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, updateBehavior == UpdateBehavior.Continue);
+                    transaction?.Commit();
+                    return rows;
+                }
+                catch
+                {
+                    transaction?.Rollback();
+                    throw;
+                }
+            }
+        }
+
+        private int Update(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, bool continueOnError)
+        {
+            using (DbDataAdapter adapter = factory.CreateDataAdapter())
+            {
+                adapter.InsertCommand = insertCommand;
+                adapter.UpdateCommand = updateCommand;
+                adapter.DeleteCommand = deleteCommand;
+                adapter.ContinueUpdateOnError = continueOnError;
+                return adapter.Update(dataSet.Tables[tableName]);
+            }
+        }
+    }
+
+    /// <summary>A Database for any ADO.NET provider: parameter names pass as they are written.</summary>
+    public class GenericDatabase : Database
+    {
+        public GenericDatabase(string connectionString, DbProviderFactory dbProviderFactory)
+            : base(connectionString, dbProviderFactory)
+        {
+        }
+    }
+}
