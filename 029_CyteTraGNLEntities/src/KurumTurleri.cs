@@ -210,6 +210,9 @@ namespace CyteTra.GNL.Entities
 
         [DescriptionAttribute("KurumTurleri_IstatistikBirimi")]
         [CategoryAttribute("103")]
-        IstatistikBirimi= 9908
+        IstatistikBirimi= 9908,
+        // Foreign-national student courses that SeviyeHelper tests for; no member above means them.
+        [DescriptionAttribute("KurumTurleri_YabanciUyrukluOgrenciler")]
+        YabanciUyrukluOgrenciler = 9909
     }
 }

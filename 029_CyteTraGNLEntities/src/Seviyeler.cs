@@ -172,5 +172,14 @@ namespace CyteTra.GNL.Entities
         [Description("Ihtisas_3_Sınıf")]
         [AmbientValue("Seviyeler_Category_IGMGI3")]
         MILEVIO_Ihtisas_3_Sinif = 113,
+        // Foreign-national student levels that SeviyeHelper lists; no member above means them.
+        [Description("Seviyeler_YUO_A")]
+        YUO_A = 24,
+        [Description("Seviyeler_YUO_B")]
+        YUO_B = 25,
+        [Description("Seviyeler_YUO_C")]
+        YUO_C = 26,
+        [Description("Seviyeler_YUO_Vize")]
+        YUO_Vize = 27,
     }
 }

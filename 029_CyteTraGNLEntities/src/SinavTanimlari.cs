@@ -116,5 +116,18 @@ namespace CyteTra.GNL.Entities
         Perf_Odev_5 = 45,
         [Description("SinavTanimlari_Perf_Odev_6")]
         Perf_Odev_6 = 46,
+        // Oral/performance slots 7-12 that the e-school grade import fills; Sozlu_1-6 stop at 6.
+        [Description("SinavTanimlari_Sozlu_7")]
+        Sozlu_7 = 47,
+        [Description("SinavTanimlari_Sozlu_8")]
+        Sozlu_8 = 48,
+        [Description("SinavTanimlari_Sozlu_9")]
+        Sozlu_9 = 49,
+        [Description("SinavTanimlari_Sozlu_10")]
+        Sozlu_10 = 50,
+        [Description("SinavTanimlari_Sozlu_11")]
+        Sozlu_11 = 51,
+        [Description("SinavTanimlari_Sozlu_12")]
+        Sozlu_12 = 52,
     }
 }

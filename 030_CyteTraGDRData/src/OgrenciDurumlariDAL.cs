@@ -12,6 +12,8 @@ using System.Data.Common;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GDR.Entities;
+// GNL.Entities also has an OgrenciDurumlari (an enum); this DAL means the GDR entity.
+using OgrenciDurumlari = CyteTra.GDR.Entities.OgrenciDurumlari;
 
 namespace CyteTra.GDR.Data
 {

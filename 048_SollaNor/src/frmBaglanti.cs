@@ -78,7 +78,7 @@ namespace SollaNor
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            frmAnaMenu.GetForm.EOkulBLLTemp = new EOkulBLL(BaglantiSekli.Uzak, txtWebURL.Text);
+            frmAnaMenu.GetForm.EOkulBLLTemp = new EOkulBLL(BaglantiSekli.WebService, txtWebURL.Text); // was BaglantiSekli.Uzak; this constructor always sets WebService
             if (frmAnaMenu.GetForm.EOkulBLLTemp.ping())
             {
                 try
@@ -176,7 +176,7 @@ namespace SollaNor
 
             // Runs even when both saves failed. The new process reads the saved values at startup,
             // and the current process is then killed.
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\SollaNor.exe");
+            System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "SollaNor.exe"));
             System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 

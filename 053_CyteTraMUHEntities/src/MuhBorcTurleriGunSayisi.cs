@@ -3,7 +3,6 @@
  * Entity subclass.
  */
 using System;
-using CyteTra.GNL.Interface;
 using System.Data.SqlClient;
 using System.Data.Common;
 using CyteTra.GNL.Entities;

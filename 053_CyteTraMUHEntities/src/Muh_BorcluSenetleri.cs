@@ -2,7 +2,6 @@
  * Holds one promissory-note row as plain auto-properties, with no base class, checks or behavior.
  */
 using System;
-using CyteTra.GNL.Interface;
 using System.Data.SqlClient;
 using System.Data.Common;
 using CyteTra.GNL.Entities;

@@ -13,7 +13,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Data.Common;
 
-using CyteTra.GNL.Entities.Constants;
 using CyteTra.GNL.Entities;
 
 using CyteTra.GNL.Data;

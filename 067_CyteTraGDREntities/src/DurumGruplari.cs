@@ -15,5 +15,15 @@ namespace CyteTra.GDR.Entities
         { 
 
         }
+
+        public string ID { get; set; }
+
+        public string OkulID { get; set; }
+
+        public int EgitimYilID { get; set; }
+
+        public string DurumGrubu { get; set; }
+
+        public int Sira { get; set; }
     }
 }

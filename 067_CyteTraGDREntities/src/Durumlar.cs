@@ -15,5 +15,13 @@ namespace CyteTra.GDR.Entities
         { 
 
         }
+
+        public string ID { get; set; }
+
+        public string DurumGrupID { get; set; }
+
+        public string Durum { get; set; }
+
+        public int Sira { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using CyteTra.GNL.Entities;
 using CyteTra.GDR.Entities;
 
@@ -15,5 +16,23 @@ namespace CyteTra.GDR.Entities
         { 
 
         }
+
+        public string ID { get; set; }
+
+        public string OgrenciSeviyeID { get; set; }
+
+        public string OgretmenID { get; set; }
+
+        public DateTime Tarih { get; set; }
+
+        public string DurumGrupID { get; set; }
+
+        public string DurumDurumID { get; set; }
+
+        public string DurumCevapID { get; set; }
+
+        public bool CevapDeger { get; set; }
+
+        public DateTime KayitTarihi { get; set; }
     }
 }

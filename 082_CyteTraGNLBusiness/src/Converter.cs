@@ -95,7 +95,7 @@ public class Converter
     /// gives 0.34, so the result is 12.34. Because Floor goes down, -1.234 becomes -2 + 0.76 =
     /// -1.24.
     /// </summary>
-    public static decimal DecimalRound(decimal Number, int DecimalPoint, bool isRound)
+    public static decimal DecimalRound(decimal Number, int DecimalPoint, bool isRound = true)
     {
         decimal result;
         if (isRound)

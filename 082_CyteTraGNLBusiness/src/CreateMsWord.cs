@@ -97,7 +97,7 @@ public class CreateMsWord
 
             // The "m" prefix keeps the relationship id from starting with a digit, which an XML ID
             // may not do. The same id links this part to the altChunk snippet.
-            AlternativeFormatImportPart chunk = mainPart.AddExtendedPart("http://schemas.openxmlformats.org/officeDocument/2006/relationships/aFChunk",
+            ExtendedPart chunk = mainPart.AddExtendedPart("http://schemas.openxmlformats.org/officeDocument/2006/relationships/aFChunk", // was AlternativeFormatImportPart; AddExtendedPart returns ExtendedPart
                 "application/xhtml+xml", "/JaneDoe.xhtml", aFChunkRelID);
             chunk.FeedData(xHtmlStream);
 

@@ -596,38 +596,38 @@ namespace CyteTra.GNL.Business
                             // are the four oral scores, 5–6 the two assignments, 8–10 the three
                             // projects and 12–17 the six other performance scores. Fields 7 and 11
                             // are not read in this branch.
-                            if ((program == (int)TYEProgramlari.IlkogretimIkinciKademe) || (program == (int)TYEProgramlari.ImamHatipOrtaokul))
+                            if ((program == (int)KurumTurleri.Ortaokul) || (program == (int)KurumTurleri.ImamHatipOrtaokul)) // was TYEProgramlari.IlkogretimIkinciKademe, TYEProgramlari.ImamHatipOrtaokul
                             {
                                 tempPuan = strArray[1].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_1, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi1
                                 tempPuan = strArray[2].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi2, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_2, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi2
                                 tempPuan = strArray[3].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi3, tempPuan, program, donem); ;
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_3, tempPuan, program, donem); ; // was SinavTanimlari.SozluPerformansSinavi3
                                 tempPuan = strArray[4].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi4, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_4, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi4
                                 tempPuan = strArray[5].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansOdev1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Perf_Odev_1, tempPuan, program, donem); // was SinavTanimlari.PerformansOdev1
                                 tempPuan = strArray[6].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansOdev2, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Perf_Odev_2, tempPuan, program, donem); // was SinavTanimlari.PerformansOdev2
                                 tempPuan = strArray[8].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_1, tempPuan, program, donem); // was SinavTanimlari.PerformansProje1
                                 tempPuan = strArray[9].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje2, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_2, tempPuan, program, donem); // was SinavTanimlari.PerformansProje2
                                 tempPuan = strArray[10].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje3, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_3, tempPuan, program, donem); // was SinavTanimlari.PerformansProje3
                                 tempPuan = strArray[12].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_1, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger1
                                 tempPuan = strArray[13].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger2, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_2, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger2
                                 tempPuan = strArray[14].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger3, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_3, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger3
                                 tempPuan = strArray[15].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger4, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_4, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger4
                                 tempPuan = strArray[16].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger5, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_5, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger5
                                 tempPuan = strArray[17].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger6, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_6, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger6
 
                             }
                             else
@@ -637,42 +637,42 @@ namespace CyteTra.GNL.Business
                                 // example, "Course|80|75|..." saves 80 as oral score 1 and 75 as
                                 // oral score 2.
                                 tempPuan = strArray[1].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_1, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi1
                                 tempPuan = strArray[2].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi2, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_2, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi2
                                 tempPuan = strArray[3].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi3, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_3, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi3
                                 tempPuan = strArray[4].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi4, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_4, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi4
                                 tempPuan = strArray[5].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi5, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_5, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi5
                                 tempPuan = strArray[6].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi6, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_6, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi6
                                 tempPuan = strArray[7].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi7, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_7, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi7
                                 tempPuan = strArray[8].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi8, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_8, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi8
                                 tempPuan = strArray[9].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi9, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_9, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi9
                                 tempPuan = strArray[10].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi10, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_10, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi10
                                 tempPuan = strArray[11].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi11, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_11, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi11
                                 tempPuan = strArray[12].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.SozluPerformansSinavi12, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Sozlu_12, tempPuan, program, donem); // was SinavTanimlari.SozluPerformansSinavi12
                                 tempPuan = strArray[13].ToString();
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansOdev1, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Perf_Odev_1, tempPuan, program, donem); // was SinavTanimlari.PerformansOdev1
                                 // The three projects and the first three other scores are saved
                                 // with an empty score, which OgrenciNotlariXML writes as Puan
                                 // "-1". Any earlier value for these entries is therefore
                                 // overwritten on every import.
                                 tempPuan = "";
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje1, tempPuan, program, donem);
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje2, tempPuan, program, donem);
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansProje3, tempPuan, program, donem);
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger1, tempPuan, program, donem);
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger2, tempPuan, program, donem);
-                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.PerformansDiger3, tempPuan, program, donem);
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_1, tempPuan, program, donem); // was SinavTanimlari.PerformansProje1
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_2, tempPuan, program, donem); // was SinavTanimlari.PerformansProje2
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Proje_3, tempPuan, program, donem); // was SinavTanimlari.PerformansProje3
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_1, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger1
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_2, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger2
+                                _eOkulOgrenciNotlariniKayitEt(ogrenciSeviyeID, sinifDersID, SinavTanimlari.Performans_3, tempPuan, program, donem); // was SinavTanimlari.PerformansDiger3
 
                             }
                         }
@@ -806,7 +806,7 @@ namespace CyteTra.GNL.Business
                 // The web-service proxy has its own OkulKurum type, different from the local one.
                 // Only these three ID fields are copied across, so any other field of the local
                 // type stays at its default.
-                CyteTra.GNL.Business.EOKULWebService.OkulKurum OK = WebCall.find_by_OgrenciSeviyeokulID(okulID, sessionID);
+                OkulKurum OK = WebCall.find_by_OgrenciSeviyeokulID(okulID, sessionID); // was CyteTra.GNL.Business.EOKULWebService.OkulKurum (the proxy uses this type)
                  return new OkulKurum
                 {
                     KurumTurID = OK.KurumTurID,
@@ -1417,7 +1417,7 @@ namespace CyteTra.GNL.Business
         {
             if (Baglanti == BaglantiSekli.WebService)
             {
-                CyteTra.GNL.Business.EOKULWebService.Fotograf foto2 = new CyteTra.GNL.Business.EOKULWebService.Fotograf();
+                CyteTra.GNL.Entities.Fotograf foto2 = new CyteTra.GNL.Entities.Fotograf(); // was CyteTra.GNL.Business.EOKULWebService.Fotograf (the proxy uses this type)
                 foto2.Fotografi = foto.Fotografi;
                 foto2.KisiID=foto.KisiID;
                 WebCall.OgrenciFotografSave(foto2, sessionID);
@@ -1466,39 +1466,39 @@ namespace CyteTra.GNL.Business
             switch (EOkulOgrenimDurumu)
             {
                 case "İlköğretim Öğrencisi":
-                    moduleCode = (int)OgrenimDurumlari.İlköğretim;
+                    moduleCode = (int)OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.İlköğretim
                     break;
                 case "Doktora": moduleCode = (int)OgrenimDurumlari.Doktora;
                     break;
-                case "İlkokul": moduleCode = (int)OgrenimDurumlari.İlkokul;
+                case "İlkokul": moduleCode = (int)OgrenimDurumlari.IlkOkul; // was OgrenimDurumlari.İlkokul
                     break;
                 // "İlköğretim Öğrencisi" and "İlköğretim" map to the same value, as do "Doktora"
                 // and "Lisansüstü", so the mapping can't be reversed to get the original label.
-                case "İlköğretim": moduleCode = (int)OgrenimDurumlari.İlköğretim;
+                case "İlköğretim": moduleCode = (int)OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.İlköğretim
                     break;
-                case "Lisans": moduleCode = (int)OgrenimDurumlari.Lisans;
+                case "Lisans": moduleCode = (int)OgrenimDurumlari.Universite; // was OgrenimDurumlari.Lisans
                     break;
                 case "Lisansüstü": moduleCode = (int)OgrenimDurumlari.Doktora;
                     break;
                 case "Lise": moduleCode = (int)OgrenimDurumlari.Lise;
                     break;
                 case "Okuma Yazma Biliyor":
-                    moduleCode = (int)OgrenimDurumlari.Okuryazar;
+                    moduleCode = (int)OgrenimDurumlari.OkumaYazmaBiliyor; // was OgrenimDurumlari.Okuryazar
                     break;
                 case "Okuma Yazma Bilmiyor":
-                    moduleCode = (int)OgrenimDurumlari.Okuryazarlasma;
+                    moduleCode = (int)OgrenimDurumlari.OkumaYazmaBilmiyor; // was OgrenimDurumlari.Okuryazarlasma
                     break;
                 case "Ortaokul":
-                    moduleCode = (int)OgrenimDurumlari.OrtaÖğretim;
+                    moduleCode = (int)OgrenimDurumlari.OrtaOkul; // was OgrenimDurumlari.OrtaÖğretim
                     break;
                 case "Yüksek Okul (2 Yıllık)":
                     moduleCode = (int)OgrenimDurumlari.YuksekOkul;
                     break;
                 case "3 Yıllık Eğitim Enstitüsü":
-                    moduleCode = (int)OgrenimDurumlari.UzmanlıkÖğrencisi;
+                    moduleCode = (int)OgrenimDurumlari.UcYillikEgitimEnstitusu; // was OgrenimDurumlari.UzmanlıkÖğrencisi
                     break;
                 default:
-                    moduleCode = (int)OgrenimDurumlari.DigerOgrenimDurumlari;
+                    moduleCode = (int)OgrenimDurumlari.Belirtilmemis; // was OgrenimDurumlari.DigerOgrenimDurumlari
                     break;
             }
             return moduleCode;

@@ -12,7 +12,7 @@ namespace CyteTra.GNL.Business
     {
         public static VeriTabaniHatalari GetError(Exception ex)
         {
-            VeriTabaniHatalari errorNumber = VeriTabaniHatalari.Hatasiz;
+            VeriTabaniHatalari errorNumber = VeriTabaniHatalari.Undefined; // was VeriTabaniHatalari.Hatasiz
             if (ex is SqlException)
             {
 

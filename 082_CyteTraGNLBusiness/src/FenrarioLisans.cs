@@ -7,6 +7,7 @@
  * Kurum row and throw otherwise.
  */
 using System;
+using System.Data;
 using System.Management;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.Cryptography;

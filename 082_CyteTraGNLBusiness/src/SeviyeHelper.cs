@@ -27,76 +27,76 @@ namespace CyteTra.GNL.Business
             if (okulGrubu == KurumGruplari.OkulOncesi)
             {
                 DataRow dr = dt.NewRow();
-                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.AnaOkul2_4);
-                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.AnaOkul2_4).ToString();
+                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Anaokulu_2_Yas); // was Seviyeler.AnaOkul2_4
+                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.Anaokulu_2_Yas).ToString(); // was Seviyeler.AnaOkul2_4
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.AnaOkul3_6);
-                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.AnaOkul3_6).ToString();
+                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Anaokulu_3_Yas); // was Seviyeler.AnaOkul3_6
+                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.Anaokulu_3_Yas).ToString(); // was Seviyeler.AnaOkul3_6
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.AnaOkul4_6);
-                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.AnaOkul4_6).ToString();
+                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Anaokulu_4_Yas); // was Seviyeler.AnaOkul4_6
+                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.Anaokulu_4_Yas).ToString(); // was Seviyeler.AnaOkul4_6
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.AnaOkul5_6);
-                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.AnaOkul5_6).ToString();
+                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Anaokulu_5_Yas); // was Seviyeler.AnaOkul5_6
+                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.Anaokulu_5_Yas).ToString(); // was Seviyeler.AnaOkul5_6
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
-                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.AnaOkul6_7);
-                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.AnaOkul6_7).ToString();
+                dr["SeviyeAdi"] = ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Anaokulu_6_Yas); // was Seviyeler.AnaOkul6_7
+                dr["SeviyeID"] = Convert.ToInt32(Seviyeler.Anaokulu_6_Yas).ToString(); // was Seviyeler.AnaOkul6_7
                 dt.Rows.Add(dr);
 
                 return dt;
             }
-            else if (okulGrubu == KurumGruplari.İlköğretim)
+            else if (okulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlköğretim
             {
                 // Up to and including the 2011 year, a primary school's range starts at Anasinifi;
                 // for later years it starts at Ilkokul1. The graduation flag overrides both cases
                 // to leave Ilkokul4 alone.
-                if (okulTuru == KurumTurleri.IlkOgretim)
+                if (okulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
                 {
-                    if (egitimYili > EgitimYillari._2011)
-                        enumMin = Seviyeler.Ilkokul1;
+                    if (egitimYili > EgitimYillari.Yil_2011_2012) // was EgitimYillari._2011
+                        enumMin = Seviyeler.Ilkokul_1; // was Seviyeler.Ilkokul1
                     else
-                        enumMin = Seviyeler.Anasinifi;
+                        enumMin = Seviyeler.AnaSinifi; // was Seviyeler.Anasinifi
 
                     if (isForMezuniyetIslemleri)
-                        enumMin = Seviyeler.Ilkokul4;
+                        enumMin = Seviyeler.Ilkokul_4; // was Seviyeler.Ilkokul4
 
-                    enumMax = Seviyeler.Ilkokul4;
+                    enumMax = Seviyeler.Ilkokul_4; // was Seviyeler.Ilkokul4
                 }
                 else
                 {
                     // Any type in the primary group other than IlkOgretim gets Ortaokul5 to
                     // Ortaokul8.
-                    enumMin = Seviyeler.Ortaokul5;
+                    enumMin = Seviyeler.Ortaokul_1; // was Seviyeler.Ortaokul5
 
                     if (isForMezuniyetIslemleri)
-                        enumMin = Seviyeler.Ortaokul8;
+                        enumMin = Seviyeler.Ortaokul_4; // was Seviyeler.Ortaokul8
 
-                    enumMax = Seviyeler.Ortaokul8;
+                    enumMax = Seviyeler.Ortaokul_4; // was Seviyeler.Ortaokul8
                 }
             }
-            else if (okulGrubu == KurumGruplari.MTAL)
+            else if (okulGrubu == KurumGruplari.MILEVIO) // was KurumGruplari.MTAL
             {
-                enumMin = Seviyeler.MTAL1;
+                enumMin = Seviyeler.MILEVIO_Ana_Sinifi; // was Seviyeler.MTAL1
                 
                 if(isForMezuniyetIslemleri)
-                    enumMin = Seviyeler.MTAL13;
+                    enumMin = Seviyeler.MILEVIO_Ihtisas_3_Sinif; // was Seviyeler.MTAL13
 
-                enumMax = Seviyeler.MTAL13;
+                enumMax = Seviyeler.MILEVIO_Ihtisas_3_Sinif; // was Seviyeler.MTAL13
             }
-            else if (okulGrubu == KurumGruplari.DYO || okulGrubu == KurumGruplari.DYO_İÖO)
+            else if (okulGrubu == KurumGruplari.Diger || okulGrubu == KurumGruplari.Diger) // was KurumGruplari.DYO, KurumGruplari.DYO_İÖO
             {
                 // DYO groups get the whole span from Anasinifi to Lise4, and the graduation flag
                 // has no effect here.
-                enumMin = Seviyeler.Anasinifi;
-                enumMax = Seviyeler.Lise4;
+                enumMin = Seviyeler.AnaSinifi; // was Seviyeler.Anasinifi
+                enumMax = Seviyeler.Lise_4; // was Seviyeler.Lise4
             }
             else if (okulTuru == KurumTurleri.YabanciUyrukluOgrenciler)
             {
@@ -127,12 +127,12 @@ namespace CyteTra.GNL.Business
             {
                 // Every remaining group falls back to the high-school range from Lise_Hazirlik to
                 // Lise4.
-                enumMin = Seviyeler.Lise_Hazirlik;
+                enumMin = Seviyeler.LiseHazirlik; // was Seviyeler.Lise_Hazirlik
 
                 if (isForMezuniyetIslemleri)
-                    enumMin = Seviyeler.Lise3;
+                    enumMin = Seviyeler.Lise_3; // was Seviyeler.Lise3
 
-                enumMax = Seviyeler.Lise4;
+                enumMax = Seviyeler.Lise_4; // was Seviyeler.Lise4
             }
 
 

@@ -59,7 +59,7 @@ namespace CyteTra.GNL.Business
             // The high-school test relies on the numeric order of KurumTurleri: any type from
             // AnadoluLisesi up to, but not including, AnaOkulu counts, plus SinavLisesi.
             // Reordering that enum changes which types land in this branch.
-            if (grup == KurumGruplari.Lise || (tur >= KurumTurleri.AnadoluLisesi && tur < KurumTurleri.AnaOkulu) || tur == KurumTurleri.SinavLisesi)
+            if (grup == KurumGruplari.OrtaOgretim || (tur >= KurumTurleri.Anadolu_Lisesi && tur < KurumTurleri.AnaOkulu) || tur == KurumTurleri.Fen_Lisesi) // was KurumGruplari.Lise, KurumTurleri.AnadoluLisesi, KurumTurleri.SinavLisesi
             {
                 if (!SeviyeKoduLiseIleUyumlu(kod))
                 {
@@ -69,7 +69,7 @@ namespace CyteTra.GNL.Business
                 return MapLiseKodToSeviye(kod);
             }
 
-            if (tur == KurumTurleri.IlkOgretim)
+            if (tur == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
             {
                 if (!SeviyeKoduIlkokulIleUyumlu(kod))
                 {
@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Business
 
             // Ortaokul and İOOO share the middle-school codes. Any other type that matched no
             // group above returns null.
-            if (tur == KurumTurleri.Ortaokul || tur == KurumTurleri.İOOO)
+            if (tur == KurumTurleri.Ortaokul || tur == KurumTurleri.ImamHatipOrtaokul) // was KurumTurleri.İOOO
             {
                 if (!SeviyeKoduOrtaokulIleUyumlu(kod))
                 {
@@ -184,20 +184,20 @@ namespace CyteTra.GNL.Business
             {
                 case "LH":
                 case "H":
-                    return Seviyeler.Lise_Hazirlik;
+                    return Seviyeler.LiseHazirlik; // was Seviyeler.Lise_Hazirlik
                 case "L1":
                 case "9":
-                    return Seviyeler.Lise1;
+                    return Seviyeler.Lise_1; // was Seviyeler.Lise1
                 case "L2":
                 case "10":
-                    return Seviyeler.Lise2;
+                    return Seviyeler.Lise_2; // was Seviyeler.Lise2
                 case "L3":
                 case "11":
-                    return Seviyeler.Lise3;
+                    return Seviyeler.Lise_3; // was Seviyeler.Lise3
                 case "L4":
                 case "HAN":
                 case "12":
-                    return Seviyeler.Lise4;
+                    return Seviyeler.Lise_4; // was Seviyeler.Lise4
             }
 
             return null;
@@ -246,7 +246,7 @@ namespace CyteTra.GNL.Business
 
             if (s == "AS" || s == "ANA" || s == "ANASINIFI")
             {
-                return Seviyeler.Anasinifi;
+                return Seviyeler.AnaSinifi; // was Seviyeler.Anasinifi
             }
 
             var mLead = Regex.Match(s, @"^(?:D|A)?(\d)");
@@ -258,15 +258,15 @@ namespace CyteTra.GNL.Business
             switch (mLead.Groups[1].Value)
             {
                 case "2":
-                    return Seviyeler.AnaOkul2_4;
+                    return Seviyeler.Anaokulu_2_Yas; // was Seviyeler.AnaOkul2_4
                 case "3":
-                    return Seviyeler.AnaOkul3_6;
+                    return Seviyeler.Anaokulu_3_Yas; // was Seviyeler.AnaOkul3_6
                 case "4":
-                    return Seviyeler.AnaOkul4_6;
+                    return Seviyeler.Anaokulu_4_Yas; // was Seviyeler.AnaOkul4_6
                 case "5":
-                    return Seviyeler.AnaOkul5_6;
+                    return Seviyeler.Anaokulu_5_Yas; // was Seviyeler.AnaOkul5_6
                 case "6":
-                    return Seviyeler.AnaOkul6_7;
+                    return Seviyeler.Anaokulu_6_Yas; // was Seviyeler.AnaOkul6_7
             }
 
             return null;
@@ -278,16 +278,16 @@ namespace CyteTra.GNL.Business
             {
                 case "I1":
                 case "1":
-                    return Seviyeler.Ilkokul1;
+                    return Seviyeler.Ilkokul_1; // was Seviyeler.Ilkokul1
                 case "I2":
                 case "2":
-                    return Seviyeler.Ilkokul2;
+                    return Seviyeler.Ilkokul_2; // was Seviyeler.Ilkokul2
                 case "I3":
                 case "3":
-                    return Seviyeler.Ilkokul3;
+                    return Seviyeler.Ilkokul_3; // was Seviyeler.Ilkokul3
                 case "I4":
                 case "4":
-                    return Seviyeler.Ilkokul4;
+                    return Seviyeler.Ilkokul_4; // was Seviyeler.Ilkokul4
             }
 
             return null;
@@ -299,16 +299,16 @@ namespace CyteTra.GNL.Business
             {
                 case "O1":
                 case "5":
-                    return Seviyeler.Ortaokul5;
+                    return Seviyeler.Ortaokul_1; // was Seviyeler.Ortaokul5
                 case "O2":
                 case "6":
-                    return Seviyeler.Ortaokul6;
+                    return Seviyeler.Ortaokul_2; // was Seviyeler.Ortaokul6
                 case "O3":
                 case "7":
-                    return Seviyeler.Ortaokul7;
+                    return Seviyeler.Ortaokul_3; // was Seviyeler.Ortaokul7
                 case "O4":
                 case "8":
-                    return Seviyeler.Ortaokul8;
+                    return Seviyeler.Ortaokul_4; // was Seviyeler.Ortaokul8
             }
 
             return null;

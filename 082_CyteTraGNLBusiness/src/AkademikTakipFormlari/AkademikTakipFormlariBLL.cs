@@ -43,12 +43,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // so a DBNull there does not throw.
             AkademikTakipForm atform = new AkademikTakipForm()
             {
-                AkademikTakipFormID = (Guid)dataRow[AkademikTakipFormlariDAL.FIELD_AKADEMIKTAKIPFORMID],
-                DersYiliID = (Guid)dataRow[AkademikTakipFormlariDAL.FIELD_DERSYILIID],
-                Tarih = (DateTime)dataRow[AkademikTakipFormlariDAL.FIELD_TARIH],
-                Aciklama = dataRow[AkademikTakipFormlariDAL.FIELD_ACIKLAMA].ToString(),
-                isVeliGorsun = (bool)dataRow[AkademikTakipFormlariDAL.FIELD_ISVELIGORSUN],
-                isOgrenciGorsun = (bool)dataRow[AkademikTakipFormlariDAL.FIELD_ISOGRENCIGORSUN]
+                AkademikTakipFormID = (Guid)dataRow[DAL.FIELD_AKADEMIKTAKIPFORMID],
+                DersYiliID = (Guid)dataRow[DAL.FIELD_DERSYILIID],
+                Tarih = (DateTime)dataRow[DAL.FIELD_TARIH],
+                Aciklama = dataRow[DAL.FIELD_ACIKLAMA].ToString(),
+                isVeliGorsun = (bool)dataRow[DAL.FIELD_ISVELIGORSUN],
+                isOgrenciGorsun = (bool)dataRow[DAL.FIELD_ISOGRENCIGORSUN]
             };
 
             return atform;
@@ -61,12 +61,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Keys match the columns ConvertToEntity reads, so converting an entity back yields
             // one entry per column, six in all. A null entity fails with NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_AKADEMIKTAKIPFORMID, yeniTakipFormu.AkademikTakipFormID);
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_DERSYILIID, yeniTakipFormu.DersYiliID);
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_TARIH, yeniTakipFormu.Tarih);
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_ACIKLAMA, yeniTakipFormu.Aciklama);
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_ISVELIGORSUN, yeniTakipFormu.isVeliGorsun);
-            parameters.Add(AkademikTakipFormlariDAL.FIELD_ISOGRENCIGORSUN, yeniTakipFormu.isOgrenciGorsun);
+            parameters.Add(DAL.FIELD_AKADEMIKTAKIPFORMID, yeniTakipFormu.AkademikTakipFormID);
+            parameters.Add(DAL.FIELD_DERSYILIID, yeniTakipFormu.DersYiliID);
+            parameters.Add(DAL.FIELD_TARIH, yeniTakipFormu.Tarih);
+            parameters.Add(DAL.FIELD_ACIKLAMA, yeniTakipFormu.Aciklama);
+            parameters.Add(DAL.FIELD_ISVELIGORSUN, yeniTakipFormu.isVeliGorsun);
+            parameters.Add(DAL.FIELD_ISOGRENCIGORSUN, yeniTakipFormu.isOgrenciGorsun);
 
             return parameters;
         }

@@ -45,12 +45,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Aciklama alone is read through ToString and does not fail on type.
             AkademikTakipForm atform = new AkademikTakipForm()
             {
-                AkademikTakipFormID = (Guid)dataRow[AkademikTakipFormlariONLINEDAL.FIELD_AKADEMIKTAKIPFORMID],
-                DersYiliID = (Guid)dataRow[AkademikTakipFormlariONLINEDAL.FIELD_DERSYILIID],
-                Tarih = (DateTime)dataRow[AkademikTakipFormlariONLINEDAL.FIELD_TARIH],
-                Aciklama = dataRow[AkademikTakipFormlariONLINEDAL.FIELD_ACIKLAMA].ToString(),
-                isVeliGorsun = (bool)dataRow[AkademikTakipFormlariONLINEDAL.FIELD_ISVELIGORSUN],
-                isOgrenciGorsun = (bool)dataRow[AkademikTakipFormlariONLINEDAL.FIELD_ISOGRENCIGORSUN]
+                AkademikTakipFormID = (Guid)dataRow[DAL.FIELD_AKADEMIKTAKIPFORMID],
+                DersYiliID = (Guid)dataRow[DAL.FIELD_DERSYILIID],
+                Tarih = (DateTime)dataRow[DAL.FIELD_TARIH],
+                Aciklama = dataRow[DAL.FIELD_ACIKLAMA].ToString(),
+                isVeliGorsun = (bool)dataRow[DAL.FIELD_ISVELIGORSUN],
+                isOgrenciGorsun = (bool)dataRow[DAL.FIELD_ISOGRENCIGORSUN]
             };
 
             return atform;
@@ -66,12 +66,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // turned into an entity and back therefore gives a dictionary with the same six
             // values. A null form throws NullReferenceException at the first property read.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_AKADEMIKTAKIPFORMID, yeniTakipFormu.AkademikTakipFormID);
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_DERSYILIID, yeniTakipFormu.DersYiliID);
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_TARIH, yeniTakipFormu.Tarih);
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_ACIKLAMA, yeniTakipFormu.Aciklama);
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_ISVELIGORSUN, yeniTakipFormu.isVeliGorsun);
-            parameters.Add(AkademikTakipFormlariONLINEDAL.FIELD_ISOGRENCIGORSUN, yeniTakipFormu.isOgrenciGorsun);
+            parameters.Add(DAL.FIELD_AKADEMIKTAKIPFORMID, yeniTakipFormu.AkademikTakipFormID);
+            parameters.Add(DAL.FIELD_DERSYILIID, yeniTakipFormu.DersYiliID);
+            parameters.Add(DAL.FIELD_TARIH, yeniTakipFormu.Tarih);
+            parameters.Add(DAL.FIELD_ACIKLAMA, yeniTakipFormu.Aciklama);
+            parameters.Add(DAL.FIELD_ISVELIGORSUN, yeniTakipFormu.isVeliGorsun);
+            parameters.Add(DAL.FIELD_ISOGRENCIGORSUN, yeniTakipFormu.isOgrenciGorsun);
             
             return parameters;
         }

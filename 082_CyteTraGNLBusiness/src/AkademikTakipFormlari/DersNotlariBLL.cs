@@ -37,11 +37,11 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // throws InvalidCastException.
             DersNotu formulkriterilgi = new DersNotu();
 
-            formulkriterilgi.DersNotID = (Guid)dataRow[DersNotlariDAL.FIELD_DERSNOTID];
-            formulkriterilgi.AkademikTakipFormID = (Guid)dataRow[DersNotlariDAL.FIELD_AKADEMIKTAKIPFORMID];
-            formulkriterilgi.OkulOgretmenID = (Guid)dataRow[DersNotlariDAL.FIELD_OKULOGRETMENID];
-            formulkriterilgi.OgrenciSeviyeID = (Guid)dataRow[DersNotlariDAL.FIELD_OGRENCISEVIYEID];
-            formulkriterilgi.DersHavuzuID = (Guid)dataRow[DersNotlariDAL.FIELD_DERSHAVUZUID];
+            formulkriterilgi.DersNotID = (Guid)dataRow[DAL.FIELD_DERSNOTID];
+            formulkriterilgi.AkademikTakipFormID = (Guid)dataRow[DAL.FIELD_AKADEMIKTAKIPFORMID];
+            formulkriterilgi.OkulOgretmenID = (Guid)dataRow[DAL.FIELD_OKULOGRETMENID];
+            formulkriterilgi.OgrenciSeviyeID = (Guid)dataRow[DAL.FIELD_OGRENCISEVIYEID];
+            formulkriterilgi.DersHavuzuID = (Guid)dataRow[DAL.FIELD_DERSHAVUZUID];
 
             return formulkriterilgi;
         }
@@ -54,12 +54,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Holds six entries keyed by the DAL constants. A null grade throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(DersNotlariDAL.FIELD_DERSNOTID, yeniDersNotu.DersNotID);
-            parameters.Add(DersNotlariDAL.FIELD_AKADEMIKTAKIPFORMID, yeniDersNotu.AkademikTakipFormID);
-            parameters.Add(DersNotlariDAL.FIELD_OKULOGRETMENID, yeniDersNotu.OkulOgretmenID);
-            parameters.Add(DersNotlariDAL.FIELD_OGRENCISEVIYEID, yeniDersNotu.OgrenciSeviyeID);
-            parameters.Add(DersNotlariDAL.FIELD_DERSHAVUZUID, yeniDersNotu.DersHavuzuID);
-            parameters.Add(DersNotlariDAL.FIELD_DERSTAMPUANI, yeniDersNotu.DersTamPuani);
+            parameters.Add(DAL.FIELD_DERSNOTID, yeniDersNotu.DersNotID);
+            parameters.Add(DAL.FIELD_AKADEMIKTAKIPFORMID, yeniDersNotu.AkademikTakipFormID);
+            parameters.Add(DAL.FIELD_OKULOGRETMENID, yeniDersNotu.OkulOgretmenID);
+            parameters.Add(DAL.FIELD_OGRENCISEVIYEID, yeniDersNotu.OgrenciSeviyeID);
+            parameters.Add(DAL.FIELD_DERSHAVUZUID, yeniDersNotu.DersHavuzuID);
+            parameters.Add(DAL.FIELD_DERSTAMPUANI, yeniDersNotu.DersTamPuani);
 
             return parameters;
         }

@@ -38,12 +38,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // column type.
             DersNotu formulkriterilgi = new DersNotu()
             {
-                DersNotID = (Guid)dataRow[DersNotlariONLINEDAL.FIELD_DERSNOTID],
-                AkademikTakipFormID = (Guid)dataRow[DersNotlariONLINEDAL.FIELD_AKADEMIKTAKIPFORMID],
-                OkulOgretmenID = (Guid)dataRow[DersNotlariONLINEDAL.FIELD_OKULOGRETMENID],
-                OgrenciSeviyeID = (Guid)dataRow[DersNotlariONLINEDAL.FIELD_OGRENCISEVIYEID],
-                DersHavuzuID = (Guid)dataRow[DersNotlariONLINEDAL.FIELD_DERSHAVUZUID],
-                DersTamPuani = dataRow[DersNotlariONLINEDAL.FIELD_DERSTAMPUANI].ToString()
+                DersNotID = (Guid)dataRow[DAL.FIELD_DERSNOTID],
+                AkademikTakipFormID = (Guid)dataRow[DAL.FIELD_AKADEMIKTAKIPFORMID],
+                OkulOgretmenID = (Guid)dataRow[DAL.FIELD_OKULOGRETMENID],
+                OgrenciSeviyeID = (Guid)dataRow[DAL.FIELD_OGRENCISEVIYEID],
+                DersHavuzuID = (Guid)dataRow[DAL.FIELD_DERSHAVUZUID],
+                DersTamPuani = dataRow[DAL.FIELD_DERSTAMPUANI].ToString()
             };
 
             return formulkriterilgi;
@@ -56,12 +56,12 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Six entries, keyed by the same constants ConvertToEntity reads. A null argument
             // throws NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(DersNotlariONLINEDAL.FIELD_DERSNOTID, yeniDersNotu.DersNotID);
-            parameters.Add(DersNotlariONLINEDAL.FIELD_AKADEMIKTAKIPFORMID, yeniDersNotu.AkademikTakipFormID);
-            parameters.Add(DersNotlariONLINEDAL.FIELD_OKULOGRETMENID, yeniDersNotu.OkulOgretmenID);
-            parameters.Add(DersNotlariONLINEDAL.FIELD_OGRENCISEVIYEID, yeniDersNotu.OgrenciSeviyeID);
-            parameters.Add(DersNotlariONLINEDAL.FIELD_DERSHAVUZUID, yeniDersNotu.DersHavuzuID);
-            parameters.Add(DersNotlariONLINEDAL.FIELD_DERSTAMPUANI, yeniDersNotu.DersTamPuani);
+            parameters.Add(DAL.FIELD_DERSNOTID, yeniDersNotu.DersNotID);
+            parameters.Add(DAL.FIELD_AKADEMIKTAKIPFORMID, yeniDersNotu.AkademikTakipFormID);
+            parameters.Add(DAL.FIELD_OKULOGRETMENID, yeniDersNotu.OkulOgretmenID);
+            parameters.Add(DAL.FIELD_OGRENCISEVIYEID, yeniDersNotu.OgrenciSeviyeID);
+            parameters.Add(DAL.FIELD_DERSHAVUZUID, yeniDersNotu.DersHavuzuID);
+            parameters.Add(DAL.FIELD_DERSTAMPUANI, yeniDersNotu.DersTamPuani);
 
             return parameters;
         }

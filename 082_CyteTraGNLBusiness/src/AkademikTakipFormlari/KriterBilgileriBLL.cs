@@ -37,10 +37,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // integer column of another width, throws InvalidCastException.
             KriterBilgisi kriterbilgisi = new KriterBilgisi();
 
-            kriterbilgisi.KriterBilgiID = (Guid)dataRow[KriterBilgileriDAL.FIELD_KRITERBILGIID];
-            kriterbilgisi.DersNotID = (Guid)dataRow[KriterBilgileriDAL.FIELD_DERSNOTID];
-            kriterbilgisi.KriterTanimID = (Guid)dataRow[KriterBilgileriDAL.FIELD_KRITERTANIMID];
-            kriterbilgisi.TanimDegeri = (int)dataRow[KriterBilgileriDAL.FIELD_TANIMDEGERI];
+            kriterbilgisi.KriterBilgiID = (Guid)dataRow[DAL.FIELD_KRITERBILGIID];
+            kriterbilgisi.DersNotID = (Guid)dataRow[DAL.FIELD_DERSNOTID];
+            kriterbilgisi.KriterTanimID = (Guid)dataRow[DAL.FIELD_KRITERTANIMID];
+            kriterbilgisi.TanimDegeri = (int)dataRow[DAL.FIELD_TANIMDEGERI];
 
             return kriterbilgisi;
         }
@@ -53,10 +53,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Four entries keyed by the same constants ConvertToEntity uses; a null entity throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(KriterBilgileriDAL.FIELD_KRITERBILGIID, yeniKriterBilgisi.KriterBilgiID);
-            parameters.Add(KriterBilgileriDAL.FIELD_DERSNOTID, yeniKriterBilgisi.DersNotID);
-            parameters.Add(KriterBilgileriDAL.FIELD_KRITERTANIMID, yeniKriterBilgisi.KriterTanimID);
-            parameters.Add(KriterBilgileriDAL.FIELD_TANIMDEGERI, yeniKriterBilgisi.TanimDegeri);
+            parameters.Add(DAL.FIELD_KRITERBILGIID, yeniKriterBilgisi.KriterBilgiID);
+            parameters.Add(DAL.FIELD_DERSNOTID, yeniKriterBilgisi.DersNotID);
+            parameters.Add(DAL.FIELD_KRITERTANIMID, yeniKriterBilgisi.KriterTanimID);
+            parameters.Add(DAL.FIELD_TANIMDEGERI, yeniKriterBilgisi.TanimDegeri);
 
             return parameters;
         }

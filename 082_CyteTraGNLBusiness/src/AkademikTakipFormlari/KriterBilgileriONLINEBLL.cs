@@ -39,10 +39,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // any Guid column.
             KriterBilgisi kriterbilgisi = new KriterBilgisi()
             {
-                KriterBilgiID = (Guid)dataRow[KriterBilgileriONLINEDAL.FIELD_KRITERBILGIID],
-                DersNotID = (Guid)dataRow[KriterBilgileriONLINEDAL.FIELD_DERSNOTID],
-                KriterTanimID = (Guid)dataRow[KriterBilgileriONLINEDAL.FIELD_KRITERTANIMID],
-                TanimDegeri = (int)dataRow[KriterBilgileriONLINEDAL.FIELD_TANIMDEGERI]
+                KriterBilgiID = (Guid)dataRow[DAL.FIELD_KRITERBILGIID],
+                DersNotID = (Guid)dataRow[DAL.FIELD_DERSNOTID],
+                KriterTanimID = (Guid)dataRow[DAL.FIELD_KRITERTANIMID],
+                TanimDegeri = (int)dataRow[DAL.FIELD_TANIMDEGERI]
             };
 
             return kriterbilgisi;
@@ -56,10 +56,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Four entries keyed like the columns ConvertToEntity reads; a null argument throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(KriterBilgileriONLINEDAL.FIELD_KRITERBILGIID, yeniKriterBilgisi.KriterBilgiID);
-            parameters.Add(KriterBilgileriONLINEDAL.FIELD_DERSNOTID, yeniKriterBilgisi.DersNotID);
-            parameters.Add(KriterBilgileriONLINEDAL.FIELD_KRITERTANIMID, yeniKriterBilgisi.KriterTanimID);
-            parameters.Add(KriterBilgileriONLINEDAL.FIELD_TANIMDEGERI, yeniKriterBilgisi.TanimDegeri);
+            parameters.Add(DAL.FIELD_KRITERBILGIID, yeniKriterBilgisi.KriterBilgiID);
+            parameters.Add(DAL.FIELD_DERSNOTID, yeniKriterBilgisi.DersNotID);
+            parameters.Add(DAL.FIELD_KRITERTANIMID, yeniKriterBilgisi.KriterTanimID);
+            parameters.Add(DAL.FIELD_TANIMDEGERI, yeniKriterBilgisi.TanimDegeri);
 
             return parameters;
         }

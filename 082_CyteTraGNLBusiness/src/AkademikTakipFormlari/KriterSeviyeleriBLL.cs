@@ -35,9 +35,9 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // of another width, throws InvalidCastException.
             KriterSeviyesi kriterseviyesi = new KriterSeviyesi();
 
-            kriterseviyesi.KriterSeviyeID = (Guid)dataRow[KriterSeviyeleriDAL.FIELD_KRITERSEVIYEID];
-            kriterseviyesi.KriterTanimID = (Guid)dataRow[KriterSeviyeleriDAL.FIELD_KRITERTANIMID];
-            kriterseviyesi.SeviyeID = (int)dataRow[KriterSeviyeleriDAL.FIELD_SEVIYEID];
+            kriterseviyesi.KriterSeviyeID = (Guid)dataRow[DAL.FIELD_KRITERSEVIYEID];
+            kriterseviyesi.KriterTanimID = (Guid)dataRow[DAL.FIELD_KRITERTANIMID];
+            kriterseviyesi.SeviyeID = (int)dataRow[DAL.FIELD_SEVIYEID];
 
             return kriterseviyesi;
         }
@@ -50,9 +50,9 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Holds three entries keyed like the row columns; a null entity throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(KriterSeviyeleriDAL.FIELD_KRITERSEVIYEID, yeniKriterSeviyesi.KriterSeviyeID);
-            parameters.Add(KriterSeviyeleriDAL.FIELD_KRITERTANIMID, yeniKriterSeviyesi.KriterTanimID);
-            parameters.Add(KriterSeviyeleriDAL.FIELD_SEVIYEID, yeniKriterSeviyesi.SeviyeID);
+            parameters.Add(DAL.FIELD_KRITERSEVIYEID, yeniKriterSeviyesi.KriterSeviyeID);
+            parameters.Add(DAL.FIELD_KRITERTANIMID, yeniKriterSeviyesi.KriterTanimID);
+            parameters.Add(DAL.FIELD_SEVIYEID, yeniKriterSeviyesi.SeviyeID);
 
             return parameters;
         }

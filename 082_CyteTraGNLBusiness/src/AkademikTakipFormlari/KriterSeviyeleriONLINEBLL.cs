@@ -37,9 +37,9 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // throws InvalidCastException, as does a DBNull in either Guid column.
             KriterSeviyesi kriterseviyesi = new KriterSeviyesi()
             {
-                KriterSeviyeID = (Guid)dataRow[KriterSeviyeleriONLINEDAL.FIELD_KRITERSEVIYEID],
-                KriterTanimID = (Guid)dataRow[KriterSeviyeleriONLINEDAL.FIELD_KRITERTANIMID],
-                SeviyeID = (int)dataRow[KriterSeviyeleriONLINEDAL.FIELD_SEVIYEID]
+                KriterSeviyeID = (Guid)dataRow[DAL.FIELD_KRITERSEVIYEID],
+                KriterTanimID = (Guid)dataRow[DAL.FIELD_KRITERTANIMID],
+                SeviyeID = (int)dataRow[DAL.FIELD_SEVIYEID]
             };
 
             return kriterseviyesi;
@@ -53,9 +53,9 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Three entries under the keys ConvertToEntity reads; a null argument throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(KriterSeviyeleriONLINEDAL.FIELD_KRITERSEVIYEID, yeniKriterSeviyesi.KriterSeviyeID);
-            parameters.Add(KriterSeviyeleriONLINEDAL.FIELD_KRITERTANIMID, yeniKriterSeviyesi.KriterTanimID);
-            parameters.Add(KriterSeviyeleriONLINEDAL.FIELD_SEVIYEID, yeniKriterSeviyesi.SeviyeID);
+            parameters.Add(DAL.FIELD_KRITERSEVIYEID, yeniKriterSeviyesi.KriterSeviyeID);
+            parameters.Add(DAL.FIELD_KRITERTANIMID, yeniKriterSeviyesi.KriterTanimID);
+            parameters.Add(DAL.FIELD_SEVIYEID, yeniKriterSeviyesi.SeviyeID);
 
             return parameters;
         }

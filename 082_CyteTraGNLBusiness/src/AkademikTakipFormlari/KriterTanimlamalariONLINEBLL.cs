@@ -41,10 +41,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // InvalidCastException on DBNull.
             KriterTanimlama kriteruTanim = new KriterTanimlama()
             {
-                KriterTanimID = (Guid)dataRow[KriterTanimlamalariONLINEDAL.FIELD_KRITERTANIMID],
-                DersYiliID = (Guid)dataRow[KriterTanimlamalariONLINEDAL.FIELD_DERSYILIID],
-                Aciklama = dataRow[KriterTanimlamalariONLINEDAL.FIELD_ACIKLAMA].ToString(),
-                Sira = int.Parse(dataRow[KriterTanimlamalariONLINEDAL.FIELD_SIRA].ToString())
+                KriterTanimID = (Guid)dataRow[DAL.FIELD_KRITERTANIMID],
+                DersYiliID = (Guid)dataRow[DAL.FIELD_DERSYILIID],
+                Aciklama = dataRow[DAL.FIELD_ACIKLAMA].ToString(),
+                Sira = int.Parse(dataRow[DAL.FIELD_SIRA].ToString())
             };
 
             return kriteruTanim;
@@ -58,10 +58,10 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             // Four entries keyed by the constants ConvertToEntity reads; a null definition throws
             // NullReferenceException.
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters.Add(KriterTanimlamalariONLINEDAL.FIELD_KRITERTANIMID, yeniKriterTanimla.KriterTanimID);
-            parameters.Add(KriterTanimlamalariONLINEDAL.FIELD_DERSYILIID, yeniKriterTanimla.DersYiliID);
-            parameters.Add(KriterTanimlamalariONLINEDAL.FIELD_ACIKLAMA, yeniKriterTanimla.Aciklama);
-            parameters.Add(KriterTanimlamalariONLINEDAL.FIELD_SIRA, yeniKriterTanimla.Sira);
+            parameters.Add(DAL.FIELD_KRITERTANIMID, yeniKriterTanimla.KriterTanimID);
+            parameters.Add(DAL.FIELD_DERSYILIID, yeniKriterTanimla.DersYiliID);
+            parameters.Add(DAL.FIELD_ACIKLAMA, yeniKriterTanimla.Aciklama);
+            parameters.Add(DAL.FIELD_SIRA, yeniKriterTanimla.Sira);
 
             return parameters;
         }

@@ -99,11 +99,11 @@ namespace CyteTra.GNL.Business.AkademikTakipFormlari
             bool isDeleteAuthAccess = true;
             // This test runs before the course-teacher check, so matching any listed role, or
             // being the class teacher, yields false even for someone who is also a course teacher.
-            if(roller.IndexOf(Rol.Administrator) == 0 
-                || roller.IndexOf(Rol.Proje_Yönetimi) == 0
-                || roller.IndexOf(Rol.Sistem_Danışmanı) == 0
+            if(roller.IndexOf(Rol.Sistem_ADMIN) == 0  // was Rol.Administrator
+                || roller.IndexOf(Rol.Sistem_ADMIN) == 0 // was Rol.Proje_Yönetimi
+                || roller.IndexOf(Rol.Sistem_ADMIN) == 0 // was Rol.Sistem_Danışmanı
                 || isSinifOgretmeni
-                || roller.IndexOf(Rol.PsikolojikDanismanA) == 0
+                || roller.IndexOf(Rol.PDR_Uzmani) == 0 // was Rol.PsikolojikDanismanA
                 )
             {
                 isDeleteAuthAccess = false;

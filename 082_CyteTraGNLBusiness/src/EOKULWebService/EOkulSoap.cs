@@ -6,6 +6,7 @@ namespace CyteTra.GNL.Business.EOKULWebService {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Data;
+    using CyteTra.GNL.Entities;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.ServiceModel;
+using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Business.EOKULWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,57 @@
+#!/usr/bin/env bash
+# Starts the site: MariaDB with the schema and seed data (scripts/db.sh), the web project built
+# into the site's bin/, the licence-service stand-in (refuses every call), Debian's
+# fastcgi-mono-server4 on 127.0.0.1:9000 and nginx on 127.0.0.1:8080 in front of it; prints the
+# address. Logs and pid files go to .data/run/.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+ROOT="$PWD"
+SITE="$ROOT/050_CyteTra/src/CyteTra/GNL/Web"
+RUN="$ROOT/.data/run"
+PORT="${CYTETRA_WEB_PORT:-8080}"
+mkdir -p "$RUN"
+
+scripts/db.sh
+dotnet build 050_CyteTra/CyteTra.GNL.Web.csproj -v q -clp:NoSummary -nologo
+
+stop() { [ -f "$RUN/$1.pid" ] && kill "$(cat "$RUN/$1.pid")" 2>/dev/null || true; rm -f "$RUN/$1.pid"; }
+stop licence; stop fastcgi
+[ -f "$RUN/nginx.pid" ] && nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
+
+python3 stubs/LicenceServer/licence_server.py 8091 >"$RUN/licence.log" 2>&1 &
+echo $! >"$RUN/licence.pid"
+
+MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:9000 \
+  /loglevels=Standard /logfile="$RUN/fastcgi.log" >"$RUN/fastcgi.out" 2>&1 &
+echo $! >"$RUN/fastcgi.pid"
+
+cat >"$RUN/nginx.conf" <<NGINX
+pid $RUN/nginx.pid;
+error_log $RUN/nginx.err;
+events {}
+http {
+  access_log $RUN/nginx.access;
+  client_body_temp_path $RUN/tmp; fastcgi_temp_path $RUN/tmp; proxy_temp_path $RUN/tmp;
+  uwsgi_temp_path $RUN/tmp; scgi_temp_path $RUN/tmp;
+  include /etc/nginx/mime.types;
+  server {
+    listen 127.0.0.1:$PORT;
+    root $SITE;
+    location = / { return 302 /Login.aspx; }
+    location / {
+      index Login.aspx;
+      fastcgi_pass 127.0.0.1:9000;
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_param PATH_INFO "";
+    }
+  }
+}
+NGINX
+mkdir -p "$RUN/tmp"
+nginx -p "$RUN" -c "$RUN/nginx.conf"
+
+for i in $(seq 1 60); do
+  curl -s -o /dev/null "http://127.0.0.1:$PORT/Login.aspx" && break; sleep 1
+done
+echo "CyteTra: http://127.0.0.1:$PORT/Login.aspx"
