@@ -19,6 +19,11 @@ namespace CyteTra.SNV.Enumeration
         ALTIN_ANAOKULU = 10,
         ALTIN_ANAOKULU_POTANSYEL = 11,
         TYT = 107,
-        AYT = 108
+        AYT = 108,
+        // Exam groups that the DDD assessment query lists next to type 301, which it names as a
+        // literal; numbered after it.
+        FormGrubu = 302,
+        OlcmeDegerlendirmeGrubu = 303,
+        SenaryoGrubu = 304
     }
 }

@@ -159,7 +159,7 @@ namespace CyteTra.DDD.Data
                 sb.AppendLine(string.Format("AND E.OkulOgretmenID = @{0}", FIELD_OKULOGRETMENID));
                 // Only approved activities qualify; the enum value is written into the SQL as its
                 // byte number.
-                sb.AppendLine(string.Format("AND E.EtkinlikDurumID = {0}", (byte)EtkinlikDurumlari.Onaylanmis));
+                sb.AppendLine(string.Format("AND E.EtkinlikDurumID = {0}", (byte)EtkinlikDurumlari.Onaylandi)); // was EtkinlikDurumlari.Onaylanmis
 
                 // Drops activities already attached to this plan relation for the same process
                 // type and content type, so an activity is offered once per plan slot but still
@@ -242,7 +242,7 @@ namespace CyteTra.DDD.Data
                 sb.AppendLine(string.Format("AND DY.EgitimYilID = {0}", (int)egitimYili));
                 sb.AppendLine("AND E.EtkinlikDurumID IN ");
                 // Both sent and approved activities are listed; every other status is excluded.
-                sb.AppendLine(string.Format("({0},{1})", (byte)EtkinlikDurumlari.OnayaGonderilmis, (byte)EtkinlikDurumlari.Onaylanmis));
+                sb.AppendLine(string.Format("({0},{1})", (byte)EtkinlikDurumlari.OnayaGonderilmis, (byte)EtkinlikDurumlari.Onaylandi)); // was EtkinlikDurumlari.Onaylanmis
                 sb.AppendLine(" ORDER BY E.OnayaGonderimTarihi DESC");
 
                 DbCommand cmd = GetSqlStringCommand(sb.ToString());

@@ -178,7 +178,7 @@ namespace CyteTra.DDD.Data
                 sbSQL.AppendLine("AND E.EtkinlikDurumID IN ");
                 // The two waiting states are written into the SQL as their byte enum values, not
                 // sent as parameters, so changing the enum changes which statuses match.
-                sbSQL.AppendLine(String.Format("({0},{1})", (byte)EtkinlikDurumu.BekliyorOkul, (byte)EtkinlikDurumu.BekliyorBakanlik));
+                sbSQL.AppendLine(String.Format("({0},{1})", (byte)EtkinlikDurumlari.OnayaGonderilmis, (byte)EtkinlikDurumlari.IncelemeAsamasi)); // was EtkinlikDurumu.BekliyorOkul, EtkinlikDurumu.BekliyorBakanlik
                 sbSQL.AppendLine("ORDER BY E.OnayaGonderimTarihi DESC");
 
                 DbCommand cmd = GetSqlStringCommand(sbSQL.ToString());

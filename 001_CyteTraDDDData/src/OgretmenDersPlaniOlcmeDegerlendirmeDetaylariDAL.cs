@@ -222,7 +222,7 @@ namespace CyteTra.DDD.Data
                 sbSql.AppendLine(string.Format("AND ODD.OlcmeDegerlendirmeIcerikTurID = {0}", (byte)OlcmeDegerlendirmeIcerikTurleri.Odev));
                 sbSql.AppendLine(")");
                 // Only assignments of type OdevTipleri.Program are listed.
-                sbSql.AppendLine(string.Format("AND OT.OdevTipID = {0}", (byte)OdevTipleri.Program));
+                sbSql.AppendLine(string.Format("AND OT.OdevTipID = {0}", (byte)CyteTra.ODV.Entities.OdevTipleri.Program));
                 // An assignment tagged with both the node and one of its children yields two
                 // joined rows, and grouping by every selected column folds them into one. Example:
                 // tags on N and its child C, with dugumId N, give two rows before GROUP BY and one
@@ -263,7 +263,7 @@ namespace CyteTra.DDD.Data
                 sbSql.AppendLine("AND SR.DugumID = @DugumID");
                 // Three named exam types are accepted, plus type 301, which is written as a
                 // literal.
-                sbSql.AppendLine(string.Format("AND SNV.SinavTurID IN ({0},{1},{2},{3})", (int)SinavTurleri.FormGrubu, (int)SinavTurleri.OlcmeDegerlendirmeGrubu, (int)SinavTurleri.SenaryoGrubu, 301));
+                sbSql.AppendLine(string.Format("AND SNV.SinavTurID IN ({0},{1},{2},{3})", (int)CyteTra.SNV.Enumeration.SinavTurleri.FormGrubu, (int)CyteTra.SNV.Enumeration.SinavTurleri.OlcmeDegerlendirmeGrubu, (int)CyteTra.SNV.Enumeration.SinavTurleri.SenaryoGrubu, 301));
                 // Leaves out exams already stored as exam-type details of this plan item under the
                 // same assessment type.
                 sbSql.AppendLine("AND SNV.SinavID NOT IN (");

@@ -108,7 +108,7 @@ namespace CyteTra.KRM.Data
             AddInParameter(dbCommand, FIELD_DERSKESIMIPUANAGIRLIGI, DbType.Decimal, KRMOgrenciYilsonuNot.DersKesimiPuanAgirligi);
             // FIELD_YILSONUNPUANI is the inherited column name; it is sent here next to the KRM
             // weight for the same score.
-            AddInParameter(dbCommand, FIELD_YILSONUNPUANI, DbType.Decimal, KRMOgrenciYilsonuNot.YilSonuPuani);
+            AddInParameter(dbCommand, FIELD_YILSONUPUANI, DbType.Decimal, KRMOgrenciYilsonuNot.YilSonuPuani); // was FIELD_YILSONUNPUANI
             AddInParameter(dbCommand, FIELD_YILSONUPUANAGIRLIGI, DbType.Decimal, KRMOgrenciYilsonuNot.YilSonuPuanAgirligi);
             AddInParameter(dbCommand, FIELD_BECERIPUANI, DbType.Decimal, KRMOgrenciYilsonuNot.BeceriPuani);
             // Uses the same transaction as base.save, so both writes commit or roll back together.
@@ -139,7 +139,7 @@ namespace CyteTra.KRM.Data
             KRMOgrenciYilsonuNot.BeceriSinavPuani = (decimal) dataRow[FIELD_BECERISINAVPUANI];
             KRMOgrenciYilsonuNot.DersKesimiPuani = (decimal) dataRow[FIELD_DERSKESIMIPUANI];
             KRMOgrenciYilsonuNot.DersKesimiPuanAgirligi = (decimal) dataRow[FIELD_DERSKESIMIPUANAGIRLIGI];
-            KRMOgrenciYilsonuNot.YilSonuPuani = (decimal) dataRow[FIELD_YILSONUNPUANI];
+            KRMOgrenciYilsonuNot.YilSonuPuani = (decimal) dataRow[FIELD_YILSONUPUANI]; // was FIELD_YILSONUNPUANI
             KRMOgrenciYilsonuNot.YilSonuPuanAgirligi = (decimal) dataRow[FIELD_YILSONUPUANAGIRLIGI];
             KRMOgrenciYilsonuNot.BeceriPuani = (decimal) dataRow[FIELD_BECERIPUANI];
             return KRMOgrenciYilsonuNot;

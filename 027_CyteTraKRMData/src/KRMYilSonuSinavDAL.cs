@@ -200,7 +200,7 @@ namespace CyteTra.KRM.Data
         /// </summary>
         public DataSet find_NotFisi(string sinifID, OgrenciArsivTurleri ogrenciArsivTurID, string dersHavuzuID)
         {
-            return find_NotFisi(sinifID, ogrenciArsivTurID, dersHavuzuID, NotFisiSiralamaTurleri.NotFisiForYilsonuSinavlari);
+            return find_NotFisi(sinifID, ogrenciArsivTurID, dersHavuzuID, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.NotFisiForYilsonuSinavlari
         }
 
         /// <summary>

@@ -213,6 +213,9 @@ namespace CyteTra.GNL.Entities
         IstatistikBirimi= 9908,
         // Foreign-national student courses that SeviyeHelper tests for; no member above means them.
         [DescriptionAttribute("KurumTurleri_YabanciUyrukluOgrenciler")]
-        YabanciUyrukluOgrenciler = 9909
+        YabanciUyrukluOgrenciler = 9909,
+        // Dormitories, which the header (Component_Header) tests for; no member above means them.
+        [DescriptionAttribute("KurumTurleri_KiYurdu")]
+        KiYurdu = 9910
     }
 }

@@ -66,6 +66,9 @@ namespace CyteTra.GNL.Entities
         /// there.
         /// </summary>
         [DescriptionAttribute("Modul_Fenrario_DijitalDersDefteri")]
-        Program_DijitalDersDefteri = 21
+        Program_DijitalDersDefteri = 21,
+        // The program that the header names (Component_Header); no member above means it.
+        [DescriptionAttribute("Modul_Fenrario_EFenrario")]
+        EFenrario = 22
     }  
 }

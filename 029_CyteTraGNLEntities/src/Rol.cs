@@ -133,6 +133,34 @@ namespace CyteTra.GNL.Entities
         /// unbroken.
         /// </summary>
         [DescriptionAttribute("Roller_Belletmen")]
-        Belletmen = 44 //>---Belletmen
+        Belletmen = 44, //>---Belletmen
+        // Roles that the header (Component_Header) names and no member above means; their numbers
+        // are not known from the code.
+        [DescriptionAttribute("Roller_OkulKullanicisi")]
+        OkulKullanicisi = 45,
+        [DescriptionAttribute("Roller_OdevOgretmeni")]
+        OdevOgretmeni = 46,
+        [DescriptionAttribute("Roller_OdevDenetmeni")]
+        OdevDenetmeni = 47,
+        [DescriptionAttribute("Roller_OdevTakipKoordinatoru")]
+        OdevTakipKoordinatoru = 48,
+        [DescriptionAttribute("Roller_OdevTakipYonetici")]
+        OdevTakipYonetici = 49,
+        [DescriptionAttribute("Roller_OdevTakipRaporOkuyucu")]
+        OdevTakipRaporOkuyucu = 50,
+        [DescriptionAttribute("Roller_OdevTakipEditor")]
+        OdevTakipEditor = 51,
+        [DescriptionAttribute("Roller_OdevTakipIdareci")]
+        OdevTakipIdareci = 52,
+        [DescriptionAttribute("Roller_OdevIdaresi")]
+        OdevIdaresi = 53,
+        [DescriptionAttribute("Roller_EFenrarioOkulYoneticisi")]
+        EFenrarioOkulYoneticisi = 54,
+        [DescriptionAttribute("Roller_EbilsaEditor")]
+        EbilsaEditor = 55,
+        [DescriptionAttribute("Roller_SabotajYonetici")]
+        SabotajYonetici = 56,
+        [DescriptionAttribute("Roller_SabotajOgretmen")]
+        SabotajOgretmen = 57
     }
 }

@@ -1,6 +1,6 @@
 /*
- * Timetable groups numbered 1 to 3; a default-initialized field holds 0, which matches none of
- * them.
+ * Timetable groups numbered 1 to 3, and Deneme (4) for classes made for trial exams; a
+ * default-initialized field holds 0, which matches none of them.
  */
 using System.ComponentModel;
 
@@ -16,6 +16,8 @@ namespace CyteTra.GNL.Entities
         [Description("SubeGruplari_Sabah")]
         Sabah = 2,
         [Description("SubeGruplari_Ogle")]
-        Ogle = 3
+        Ogle = 3,
+        [Description("SubeGruplari_Deneme")]
+        Deneme = 4
     }
 }

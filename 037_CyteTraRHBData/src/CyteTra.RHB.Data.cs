@@ -106,6 +106,15 @@ namespace CyteTra.RHB.Data
             get  { return PROCEDURE_GET; }
         }
 
+        /// <summary>
+        /// No delete procedure: the base class deletes a link through its generic path by table
+        /// and ID column.
+        /// </summary>
+        public override string getDeleteProcedureName
+        {
+            get { return string.Empty; }
+        }
+
         public override string getIDFieldName
         {
             get  { return FIELD_ENVANTERTESTID; }

@@ -154,7 +154,7 @@ namespace CyteTra.RHB.Data
         /// </summary>
         public override Entity getInstance()
         {
-            return new Entities.Gorusme();
+            return new Entities.GrupGorusmeleri(); // was new Entities.Gorusme(), which convertToEntity's cast rejects
         }
 
         #region EKLENENLER

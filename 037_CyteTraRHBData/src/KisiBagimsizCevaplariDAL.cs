@@ -71,6 +71,35 @@ namespace CyteTra.RHB.Data
         {
             get { return TABLE_NAME; }
         }
+
+        /// <summary>
+        /// Answers are written in bulk through SaveXML and removed through SilKisiBagimsizTestCevap:
+        /// there is no get procedure, and no single answer is saved or read as an entity.
+        /// </summary>
+        public override string getIDFieldName
+        {
+            get { return FIELD_KISIBAGIMSIZCEVAPID; }
+        }
+
+        public override string getGetProcedureName
+        {
+            get { return string.Empty; }
+        }
+
+        public override string save(Entity entity, DbTransaction transaction)
+        {
+            throw new NotSupportedException("KisiBagimsizCevaplariDAL saves through SaveXML.");
+        }
+
+        public override Entity convertToEntity(DataRow dataRow)
+        {
+            throw new NotSupportedException("KisiBagimsizCevaplariDAL reads no answer entities.");
+        }
+
+        public override Entity getInstance()
+        {
+            throw new NotSupportedException("KisiBagimsizCevaplariDAL reads no answer entities.");
+        }
 	    
         #endregion
 	

@@ -116,6 +116,19 @@ namespace CyteTra.RHB.Data
             get { return TABLE_NAME; }
         }
 
+        /// <summary>
+        /// Sessions are keyed by KisiBagimsizTestID; there is no get procedure.
+        /// </summary>
+        public override string getIDFieldName
+        {
+            get { return FIELD_KISIBAGIMSIZTESTID; }
+        }
+
+        public override string getGetProcedureName
+        {
+            get { return string.Empty; }
+        }
+
         public override Entity getInstance()
         {
             return new KisiBagimsizTest();

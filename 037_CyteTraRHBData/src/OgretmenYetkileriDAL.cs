@@ -194,7 +194,7 @@ namespace CyteTra.RHB.Data
 
             // Both null and Hepsi mean no level filter. Any other value, whatever its number, adds
             // an equality test on SN.SeviyeID using that enum's integer value.
-            if (sinifSeviyesi.HasValue && sinifSeviyesi.Value != Seviyeler.Hepsi)
+            if (sinifSeviyesi.HasValue && sinifSeviyesi.Value != Seviyeler.None) // was Seviyeler.Hepsi
                 sbSQL.AppendLine("AND SN.SeviyeID = @SeviyeID");
 
             sbSQL.AppendLine("ORDER BY SN.SeviyeID,SN.SinifKodu ");
@@ -206,7 +206,7 @@ namespace CyteTra.RHB.Data
 
             // This test must match the one that added the SQL clause, because a clause naming
             // @SeviyeID with no bound parameter fails at execution.
-            if (sinifSeviyesi.HasValue && sinifSeviyesi.Value != Seviyeler.Hepsi)
+            if (sinifSeviyesi.HasValue && sinifSeviyesi.Value != Seviyeler.None) // was Seviyeler.Hepsi
                 AddInParameter(cmd, "SeviyeID", DbType.Int32, (int)sinifSeviyesi.Value);
 
             // Returns one table ordered by level and then class code, which is the order the
@@ -331,8 +331,8 @@ namespace CyteTra.RHB.Data
             AddInParameter(cmd, "ArsivTuru", DbType.Int32, (int)arsivTuru);
             // The two result codes are bound as parameters from GnlSabitler constants, so the SQL
             // holds no literal result values.
-            AddInParameter(cmd, "SonucYapildi", DbType.Int32, (int)GnlSabitler.GorusmeSonucu.YAPILDI);
-            AddInParameter(cmd, "SonucSevk", DbType.Int32, (int)GnlSabitler.GorusmeSonucu.SEVK);
+            AddInParameter(cmd, "SonucYapildi", DbType.Int32, (int)GorusmeSonuclari.Yapıldı); // was GnlSabitler.GorusmeSonucu.YAPILDI
+            AddInParameter(cmd, "SonucSevk", DbType.Int32, (int)GorusmeSonuclari.Sevk); // was GnlSabitler.GorusmeSonucu.SEVK
             return ExecuteDataSet(cmd);
         }
 

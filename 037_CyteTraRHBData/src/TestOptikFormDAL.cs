@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.Concrete;
 using CyteTra.GNL.Entities;
 using CyteTra.RHB.Entities;
 

@@ -19,6 +19,9 @@ namespace CyteTra.ODV.Entities
         [Description("OdevTipleri_PerformansOdevi")]
         Performans_Odevi = 4,
         [Description("OdevTipleri_DijitalOdevi")]
-        Dijital_Odevi = 5
+        Dijital_Odevi = 5,
+        // Assignments set by the lesson plan programme; the DDD assessment query lists only these.
+        [Description("OdevTipleri_Program")]
+        Program = 6
     }
 }

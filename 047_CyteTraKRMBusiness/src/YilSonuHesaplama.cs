@@ -73,7 +73,7 @@ namespace CyteTra.KRM.Business
                 // Numeric values round-trip through Puanlar.FromString and ToString, and then
                 // SeperatorToSqlSeperator sets the decimal separator the attribute uses.
                 myValue = Puanlar.FromString(value).ToString();
-                myValue = myValue.SeperatorToSqlSeperator();
+                myValue = Converter.SeperatorToSqlSeperator(myValue); // was myValue.SeperatorToSqlSeperator()
             }
 
             xmlWritter.WriteAttributeString(fieldName, myValue);

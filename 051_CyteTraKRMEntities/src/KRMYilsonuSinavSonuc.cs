@@ -57,7 +57,7 @@ public class KRMYilsonuSinavSonuc : CyteTra.GNL.Entities.Entity
 	/// Starts at Gecerli, so a new record reads as that outcome before any result is stored.
 	/// Despite the ID suffix, it holds the Sonuclar enum, not a string key.
 	/// </summary>
-	private CyteTra.GNL.Entities.Sonuclar _SonucID = CyteTra.GNL.Entities.Sonuclar.Gecerli;
+	private CyteTra.GNL.Entities.Sonuclar _SonucID = CyteTra.GNL.Entities.Sonuclar.Gecti; // was Sonuclar.Gecerli
 	public CyteTra.GNL.Entities.Sonuclar SonucID
 	{
 		get

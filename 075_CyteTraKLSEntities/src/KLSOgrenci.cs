@@ -18,7 +18,7 @@ namespace CyteTra.KLS.Entities
     /// AtladigiSeviye defaults to Seviyeler.Seviye1, so an unfilled record reports Seviye1 and
     /// cannot be told apart by this field alone from one where Seviye1 was set.
     /// </summary>
-    private Seviyeler _AtladigiSeviye = Seviyeler.Seviye1;
+    private Seviyeler _AtladigiSeviye = Seviyeler.Ilkokul_1; // was Seviyeler.Seviye1
     private bool _Tasimali = false;
     private string _TasimaliOkulAdi = string.Empty;
 

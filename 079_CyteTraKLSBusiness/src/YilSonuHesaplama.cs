@@ -69,11 +69,11 @@ namespace CyteTra.KLS.Business
             // rounds to the Dorduncu digit with the caller's isRound. From 2012-2013 up to that
             // year, it uses YilSonuPuanYuvarlansin. Earlier years round to the Ikinci digit with
             // the year's flag. isRound only has an effect in the first branch.
-            if (dersYili.EgitimYili >= EgitimYilList.y2021_2022)
+            if (dersYili.EgitimYili >= EgitimYillari.Yil_2021_2022) // was EgitimYilList.y2021_2022
             {
                 result = Converter.DecimalRound(yValue, (int)YuvarlamaHanesi.Dorduncu, isRound);
             }
-            else if (dersYili.EgitimYili >= EgitimYilList.y2012_2013)
+            else if (dersYili.EgitimYili >= EgitimYillari.Yil_2012_2013) // was EgitimYilList.y2012_2013
             {
                 // Here isRound is ignored. When the year flag is true, scores go to the Ikinci
                 // digit. When it is false, scores go to the Dorduncu digit with rounding forced
@@ -109,7 +109,7 @@ namespace CyteTra.KLS.Business
             // From 2012-2013 on, grades ignore YilSonuNotYuvarlansin and use Math.Round, which
             // sends midpoints to the even digit. Earlier years use Converter.DecimalRound at the
             // Ikinci digit with the year's grade-rounding flag.
-            if (dersYili.EgitimYili >= EgitimYilList.y2012_2013)
+            if (dersYili.EgitimYili >= EgitimYillari.Yil_2012_2013) // was EgitimYilList.y2012_2013
             {
                 result = Math.Round(yValue, (int)YuvarlamaHanesi.Dorduncu);
             }
@@ -260,8 +260,8 @@ namespace CyteTra.KLS.Business
             OrtalamaHesapTurleri takdirTesekkurHesap = dersYili.TakdirTesekkurHesap;
             // NotlarinOrtalamasi selects the grade-average ranges for both thanks and honour. Any
             // other setting selects the score-average ranges.
-            AralikTurleri tesekkurAralik = takdirTesekkurHesap == OrtalamaHesapTurleri.NotlarinOrtalamasi ? AralikTurleri.NotOrtalamasiTesekkur : AralikTurleri.PuanlarinOrtalamasiTesekkur;
-            AralikTurleri takdirAralik = takdirTesekkurHesap == OrtalamaHesapTurleri.NotlarinOrtalamasi ? AralikTurleri.NotOrtalamasiTakdir : AralikTurleri.PuanlarinOrtalamasiTakdir;
+            AralikTurleri tesekkurAralik = takdirTesekkurHesap == OrtalamaHesapTurleri.AritmetikOrtalama ? AralikTurleri.Tesekkur_Aritmetik : AralikTurleri.Tesekkur_Agirlikli; // was OrtalamaHesapTurleri.NotlarinOrtalamasi, AralikTurleri.NotOrtalamasiTesekkur, AralikTurleri.PuanlarinOrtalamasiTesekkur
+            AralikTurleri takdirAralik = takdirTesekkurHesap == OrtalamaHesapTurleri.AritmetikOrtalama ? AralikTurleri.Takdir_Aritmetik : AralikTurleri.Takdir_Agirlikli; // was OrtalamaHesapTurleri.NotlarinOrtalamasi, AralikTurleri.NotOrtalamasiTakdir, AralikTurleri.PuanlarinOrtalamasiTakdir
 
             aralikler = new HesaplamaAraligiDAL().find(dersYiliID, tesekkurAralik);
             // Only the first range row is used. With no row, the thanks limits keep their previous

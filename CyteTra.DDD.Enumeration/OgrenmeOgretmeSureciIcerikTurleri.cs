@@ -1,0 +1,19 @@
+/*
+ * What one learning-teaching process entry of a lesson plan holds: a note, a picture, a web address or a link to an activity element.
+ */
+using System.ComponentModel;
+
+namespace CyteTra.DDD.Enumeration
+{
+    public enum OgrenmeOgretmeSureciIcerikTurleri : byte
+    {
+        [Description("OgrenmeOgretmeSureciIcerikTurleri_Not")]
+        Not = 1,
+        [Description("OgrenmeOgretmeSureciIcerikTurleri_Resim")]
+        Resim = 2,
+        [Description("OgrenmeOgretmeSureciIcerikTurleri_WebAdresi")]
+        WebAdresi = 3,
+        [Description("OgrenmeOgretmeSureciIcerikTurleri_EtkinlikUnsuruIliski")]
+        EtkinlikUnsuruIliski = 4
+    }
+}
