@@ -15,6 +15,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Entities;
+using Bina = CyteTra.SNV.Entities.Bina;
 
 namespace CyteTra.SNV.Data
 {

@@ -19,8 +19,6 @@
 #endregion
 
 #region Custom Namespace
-	using CyteTra.Enumeration;
-	using CyteTra.GNL.Paging;
 	using CyteTra.GNL.Entities;
 	using CyteTra.SNV.Entities;
 

@@ -1839,6 +1839,47 @@ namespace CyteTra.SNV.Data
 
         #endregion
 
+        #region Kayit ve ders basari istatistikleri
+        private const string PROCEDURE_SAVE_BYSINAVOGRENCIIDUSERIDSINAVIDOKULIDOKULSEVIYEID = "PRC_SNV_SinavOgrencileri_Save_BySinavOgrenciIDUserIDSinavIDOkulIDOkulSeviyeID";
+        private const string PROCEDURE_FIND_DERSBASARIISTATISTIKLERI_GROUPBYSINAVID = "PRC_SNV_SinavOgrencileri_Find_DersBasariIstatistikleri_GroupBySinavID";
+        private const string PROCEDURE_FIND_DERSBASARIISTATISTIKLERI = "PRC_SNV_SinavOgrencileri_Find_DersBasariIstatistikleri";
+
+        /// <summary>
+        /// Registers a user for an exam in one school level and returns the exam-student key that
+        /// the procedure settles on.
+        /// </summary>
+        public string Save_BySinavOgrenciIDUserIDSinavIDOkulIDOkulSeviyeID(string sinavOgrenciID, string userID, string sinavID, string okulID, string okulSeviyeID)
+        {
+            DbCommand command = GetStoredProcCommand(PROCEDURE_SAVE_BYSINAVOGRENCIIDUSERIDSINAVIDOKULIDOKULSEVIYEID);
+            AddParameter(command, FIELD_SINAVOGRENCIID, DbType.Guid, ParameterDirection.InputOutput, FIELD_SINAVOGRENCIID, DataRowVersion.Default, GuidIDConverter(sinavOgrenciID));
+            AddInParameter(command, "UserID", DbType.Guid, GuidIDConverter(userID));
+            AddInParameter(command, SP_FIELD_SINAVID, DbType.Guid, GuidIDConverter(sinavID));
+            AddInParameter(command, SP_FIELD_OKULID, DbType.Guid, GuidIDConverter(okulID));
+            AddInParameter(command, "OkulSeviyeID", DbType.Guid, GuidIDConverter(okulSeviyeID));
+            ExecuteNonQuery(command);
+            return GetParameterValue(command, FIELD_SINAVOGRENCIID).ToString();
+        }
+
+        public DataSet FindDersBasariIstatistikleriGroupBySinavID(string okulID, string userID, EgitimYillari egitimYilID, string dersID)
+        {
+            DbCommand command = GetStoredProcCommand(PROCEDURE_FIND_DERSBASARIISTATISTIKLERI_GROUPBYSINAVID);
+            AddInParameter(command, SP_FIELD_OKULID, DbType.Guid, GuidIDConverter(okulID));
+            AddInParameter(command, "UserID", DbType.Guid, GuidIDConverter(userID));
+            AddInParameter(command, SP_FIELD_EGITIMYILID, DbType.Int32, (int)egitimYilID);
+            AddInParameter(command, "DersID", DbType.Guid, GuidIDConverter(dersID));
+            return ExecuteDataSet(command);
+        }
+
+        public DataSet FindDersBasariIstatistikleri(string okulID, string userID, EgitimYillari egitimYilID)
+        {
+            DbCommand command = GetStoredProcCommand(PROCEDURE_FIND_DERSBASARIISTATISTIKLERI);
+            AddInParameter(command, SP_FIELD_OKULID, DbType.Guid, GuidIDConverter(okulID));
+            AddInParameter(command, "UserID", DbType.Guid, GuidIDConverter(userID));
+            AddInParameter(command, SP_FIELD_EGITIMYILID, DbType.Int32, (int)egitimYilID);
+            return ExecuteDataSet(command);
+        }
+        #endregion
+
         #endregion
     }
 }

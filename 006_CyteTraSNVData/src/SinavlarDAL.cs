@@ -19,6 +19,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Enumeration;
 using System.Xml;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 namespace CyteTra.SNV.Data
 {
     /// <summary>

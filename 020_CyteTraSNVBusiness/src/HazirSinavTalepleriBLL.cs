@@ -11,6 +11,7 @@ using System.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

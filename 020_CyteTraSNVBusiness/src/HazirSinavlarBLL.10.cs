@@ -16,6 +16,7 @@ using CyteTra.SNV.Entities;
 using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Data;
 using CyteTra.GNL.Entities;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -55,7 +56,7 @@ namespace CyteTra.SNV.Business
                 // Returns the analysis object that carries the rows, field positions, lesson
                 // blocks and booklet answer keys through every later step. autoRealign is switched
                 // on for this single-file path.
-                var analiz = TespitEtOptikSatirlari(hazirSinav, satirlar, dosyaBytes, dosyaAdi, autoRealign: true, progressCallback, messageCallback);
+                var analiz = TespitEtOptikSatirlari(hazirSinav, satirlar, dosyaBytes, dosyaAdi, bolumKategoriKisitiUygula: true, progressCallback, messageCallback); // named autoRealign before
                 // Matching and net computation may replace analiz.Satirlar with padded rows, so
                 // every step below reads rows from analiz and not from the local satirlar array.
                 TamamlaOptikAnalizi(analiz, okulID, egitimYiliID, hazirSinavID, progressCallback, messageCallback);

@@ -16,7 +16,6 @@ using System.Linq;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Common;
 using CyteTra.SNV.Entities;
 using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Data;

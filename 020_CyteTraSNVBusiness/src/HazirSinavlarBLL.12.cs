@@ -23,6 +23,7 @@ using CyteTra.SNV.Entities;
 using CyteTra.GNL.Entities;
 using CyteTra.OD.Business;
 using Quartz;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

@@ -22,6 +22,7 @@ using CyteTra.OD.Business;
 using CyteTra.SNV.Entities;
 using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Data;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -762,7 +763,7 @@ namespace CyteTra.SNV.Business
         {
             Dictionary<string, DallanoKayitliOgrenci> kayitliOgrenciler = new Dictionary<string, DallanoKayitliOgrenci>(StringComparer.Ordinal);
             CyteTra.GNL.Data.OgrenciOkulBilgileriDAL ogrenciOkulDAL = new CyteTra.GNL.Data.OgrenciOkulBilgileriDAL();
-            DataSet ogrenciRoster = ogrenciOkulDAL.GetOgrenciBilgileriBySinavID(hazirSinavID, okulID, (int)egitimYiliID);
+            DataTable ogrenciRoster = ogrenciOkulDAL.GetOgrenciBilgileriBySinavID(hazirSinavID, okulID, (int)egitimYiliID);
             foreach (KeyValuePair<string, DataRow> roster in BuildOgrenciRosterByTcKey(ogrenciRoster))
             {
                 DataRow ogrenci = roster.Value;

@@ -22,6 +22,7 @@ using System.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Entities;
 using CyteTra.OD.Business;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -131,15 +132,15 @@ namespace CyteTra.SNV.Business
                 // in.
                 if (sinavTurID == CyteTra.SNV.Enumeration.SinavTurleri.ALTIN_ANAOKULU)
                 {
-                    seviyeID = Seviyeler.ALTIN_SABLON;
+                    seviyeID = Seviyeler.AnaSinifi; // was ALTIN_SABLON
                 }
                 else if (sinavTurID == CyteTra.SNV.Enumeration.SinavTurleri.ALTIN_ANAOKULU_POTANSYEL)
                 {
-                    seviyeID = Seviyeler.ILKOKUL;
+                    seviyeID = Seviyeler.Ilkokul_1; // was ILKOKUL
                 }
                 else
                 {
-                    seviyeID = Seviyeler.ORTAOKUL_SABLON;
+                    seviyeID = Seviyeler.Ortaokul_1; // was ORTAOKUL_SABLON
                 }
                 // An empty result here leaves havuzDersRowsAll empty, so every course ends in the
                 // no-matching-course warning.

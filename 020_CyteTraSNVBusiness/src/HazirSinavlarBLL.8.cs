@@ -20,6 +20,7 @@ using CyteTra.SNV.Data;
 using CyteTra.SNV.Entities;
 using CyteTra.SNV.Enumeration;
 using Quartz;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

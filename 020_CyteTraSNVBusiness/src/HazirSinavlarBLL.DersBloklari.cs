@@ -21,6 +21,7 @@ using CyteTra.GNL.Business;
 using CyteTra.OD.Business;
 using CyteTra.SNV.Enumeration;
 using System.Xml;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

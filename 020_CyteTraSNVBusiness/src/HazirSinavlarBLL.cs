@@ -22,6 +22,7 @@ using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -650,7 +651,7 @@ namespace CyteTra.SNV.Business
         {
             // Both a missing level and ALRINIASeviyeID0 fall back to a guess made from the exam type
             // and institution type.
-            if (!hazirSinav.SeviyeID.HasValue || hazirSinav.SeviyeID.Value == Seviyeler.ALRINIASeviyeID0)
+            if (!hazirSinav.SeviyeID.HasValue || hazirSinav.SeviyeID.Value == Seviyeler.None) // was ALRINIASeviyeID0
                 return TahminiSeviye(hazirSinav.SinavTurID, okulTuru);
 
             Seviyeler hazirSeviyesi = hazirSinav.SeviyeID.Value;
@@ -678,7 +679,7 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public static string SeviyeGosterimAdi(Seviyeler? seviye)
         {
-            if (!seviye.HasValue || seviye.Value == Seviyeler.ALRINIASeviyeID0 || DershaneSeviyesiMi(seviye.Value))
+            if (!seviye.HasValue || seviye.Value == Seviyeler.None || DershaneSeviyesiMi(seviye.Value)) // was ALRINIASeviyeID0
                 return String.Empty;
 
             string adi = ResourceManager.getEnumDescription(typeof(Seviyeler), seviye.Value);
@@ -712,10 +713,10 @@ namespace CyteTra.SNV.Business
         /// </summary>
         private static bool DershaneSeviyesiMi(Seviyeler seviye)
         {
-            return seviye == Seviyeler.ALRINIASeviyeID19 ||
-                   seviye == Seviyeler.ALRINIASeviyeID20 ||
-                   seviye == Seviyeler.ALRINIASeviyeID21 ||
-                   seviye == Seviyeler.ALRINIASeviyeID22;
+            return seviye == Seviyeler.LGS || // was ALRINIASeviyeID19
+                   seviye == Seviyeler.TYT || // was ALRINIASeviyeID20
+                   seviye == Seviyeler.AYT || // was ALRINIASeviyeID21
+                   seviye == Seviyeler.Dershane_Diger; // was ALRINIASeviyeID22
         }
 
         /// <summary>
@@ -724,8 +725,8 @@ namespace CyteTra.SNV.Business
         private static Seviyeler VarsayilanOkulSeviyesi(SinavTurleri sinavTurID)
         {
             return sinavTurID == SinavTurleri.TYT || sinavTurID == SinavTurleri.AYT
-                ? Seviyeler.ALRINIASeviyeID14
-                : Seviyeler.ALRINIASeviyeID9;
+                ? Seviyeler.Lise_4 // was ALRINIASeviyeID14
+                : Seviyeler.Ortaokul_4; // was ALRINIASeviyeID9
         }
 
         /// <summary>
@@ -736,11 +737,11 @@ namespace CyteTra.SNV.Business
             switch (sinavTurID)
             {
                 case SinavTurleri.LGS:
-                    return Seviyeler.ALRINIASeviyeID19;
+                    return Seviyeler.LGS; // was ALRINIASeviyeID19
                 case SinavTurleri.TYT:
-                    return Seviyeler.ALRINIASeviyeID20;
+                    return Seviyeler.TYT; // was ALRINIASeviyeID20
                 case SinavTurleri.AYT:
-                    return Seviyeler.ALRINIASeviyeID21;
+                    return Seviyeler.AYT; // was ALRINIASeviyeID21
                 default:
                     return VarsayilanOkulSeviyesi(sinavTurID);
             }

@@ -21,6 +21,7 @@ using System.Data.SqlClient;
 using CyteTra.GNL.Entities;
 using System.Web;
 using System.Collections;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

@@ -17,6 +17,7 @@ using CyteTra.SNV.Entities;
 
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {

@@ -25,6 +25,7 @@ using CyteTra.SNV.Data;
 using CyteTra.SNV.Entities;
 using CyteTra.SNV.Enumeration;
 using CyteTra.OD.Business;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -1462,21 +1463,21 @@ namespace CyteTra.SNV.Business
                     switch (drOgrenciler[0][cinsiyetColumn].ToString().Trim())
                     {
                         case cinsiyetErkek:
-                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.E;
+                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.Erkek; // was E
                             break;
 
                         case cinsiyetKiz:
-                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.K;
+                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.Kiz; // was K
                             break;
 
                         default:
-                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.E;
+                            ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.Erkek; // was E
                             break;
                     }
                 }
                 else
                 {
-                    ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.E;
+                    ogrenciSeviyeBll.Cinsiyeti = Cinsiyetler.Erkek; // was E
                 }
 
                 if (!string.IsNullOrEmpty(adSoyadColumnName) && drOgrenciler[0].Table.Columns.Contains(adSoyadColumnName))
@@ -1748,7 +1749,7 @@ namespace CyteTra.SNV.Business
                 // created.
                 string kod = "";
                 // LGS, TYT ve AYT sınavlarında seviye ve sınıf kodu sınav türünden belirlenir.
-                if ((int)okul.KurumTuru == (int)DGKurumTuru.KurumsalYapı)
+                if ((int)okul.KurumTuru == (int)KurumTurleri.Dershane) // was DGKurumTuru.KurumsalYapı
                 {
 
                     // For institutions of type KurumsalYapı, LGS, TYT and AYT exams get a fixed

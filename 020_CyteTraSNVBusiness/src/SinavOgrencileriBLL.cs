@@ -156,19 +156,19 @@ namespace CyteTra.SNV.Business
 
             // Each column is read through ToString(), so a DBNull value becomes an empty string in
             // the string properties.
-            this.SinavOgrenciID = dataRow[SinavOgrencileriDAL.FIELD_SINAVOGRENCIID].ToString();
-            this.SinavSinifID = dataRow[SinavOgrencileriDAL.FIELD_SINAVSINIFID].ToString();
-            this.OgrenciSeviyeID = dataRow[SinavOgrencileriDAL.FIELD_OGRENCISEVIYEID].ToString();
-            this.SinavKitapcikID = dataRow[SinavOgrencileriDAL.FIELD_SINAVKITAPCIKID].ToString();
-            this.SinavaGirecegiOkulID = dataRow[SinavOgrencileriDAL.FIELD_SINAVAGIRILECEKOKULID].ToString();
-            this.SinavOkulID = dataRow[SinavOgrencileriDAL.FIELD_SINAVOKULID].ToString();
+            this.SinavOgrenciID = dataRow[DAL.FIELD_SINAVOGRENCIID].ToString();
+            this.SinavSinifID = dataRow[DAL.FIELD_SINAVSINIFID].ToString();
+            this.OgrenciSeviyeID = dataRow[DAL.FIELD_OGRENCISEVIYEID].ToString();
+            this.SinavKitapcikID = dataRow[DAL.FIELD_SINAVKITAPCIKID].ToString();
+            this.SinavaGirecegiOkulID = dataRow[DAL.FIELD_SINAVAGIRILECEKOKULID].ToString();
+            this.SinavOkulID = dataRow[DAL.FIELD_SINAVOKULID].ToString();
             // Unlike MekanYeriSiraNo, an empty value is not turned into zero here. The column must
             // hold text that parses as an Int64, or Convert throws a FormatException.
-            this.OgrenciNumarasi = Convert.ToInt64(dataRow[SinavOgrencileriDAL.FIELD_OGRENCINUMARASI].ToString());
+            this.OgrenciNumarasi = Convert.ToInt64(dataRow[DAL.FIELD_OGRENCINUMARASI].ToString());
             // An empty or DBNull seat number becomes 0. For example, DBNull gives "" and then 0,
             // while "12" gives 12.
-            this.MekanYeriSiraNo = dataRow[SinavOgrencileriDAL.FIELD_MEKANYERISIRANO].ToString() == string.Empty ? 0 : Convert.ToInt32(dataRow[SinavOgrencileriDAL.FIELD_MEKANYERISIRANO].ToString());
-            this.SinifKodu = dataRow[SinavOgrencileriDAL.FIELD_SINIFKODU].ToString();
+            this.MekanYeriSiraNo = dataRow[DAL.FIELD_MEKANYERISIRANO].ToString() == string.Empty ? 0 : Convert.ToInt32(dataRow[DAL.FIELD_MEKANYERISIRANO].ToString());
+            this.SinifKodu = dataRow[DAL.FIELD_SINIFKODU].ToString();
         }
 
         /// <summary>
@@ -181,16 +181,16 @@ namespace CyteTra.SNV.Business
             // loaded and then saved therefore sends each property back to its own column.
             Dictionary<string, Object> sinavOgrencileriDictionary = new Dictionary<string, Object>();
 
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINAVOGRENCIID, this.SinavOgrenciID);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINAVSINIFID, this.SinavSinifID);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_OGRENCISEVIYEID, this.OgrenciSeviyeID);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINAVKITAPCIKID, this.SinavKitapcikID);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINAVAGIRILECEKOKULID, this.SinavaGirecegiOkulID);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINAVOKULID, this.SinavOkulID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINAVOGRENCIID, this.SinavOgrenciID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINAVSINIFID, this.SinavSinifID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_OGRENCISEVIYEID, this.OgrenciSeviyeID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINAVKITAPCIKID, this.SinavKitapcikID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINAVAGIRILECEKOKULID, this.SinavaGirecegiOkulID);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINAVOKULID, this.SinavOkulID);
             // The numeric values go into the dictionary as long and int, not as strings.
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_OGRENCINUMARASI, this.OgrenciNumarasi);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_MEKANYERISIRANO, this.MekanYeriSiraNo);
-            sinavOgrencileriDictionary.Add(SinavOgrencileriDAL.FIELD_SINIFKODU, this.SinifKodu);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_OGRENCINUMARASI, this.OgrenciNumarasi);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_MEKANYERISIRANO, this.MekanYeriSiraNo);
+            sinavOgrencileriDictionary.Add(DAL.FIELD_SINIFKODU, this.SinifKodu);
 
             return sinavOgrencileriDictionary;
         }

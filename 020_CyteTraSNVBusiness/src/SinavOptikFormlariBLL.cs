@@ -87,11 +87,11 @@ namespace CyteTra.SNV.Business
             // values.
             if (dataRow == null) return;
 
-            this.OptikFormKodu = dataRow[SinavOptikFormlariDAL.SP_FIELD_OPTIKFORMKODU].ToString();
-            this.SinavOptikFormID = dataRow[SinavOptikFormlariDAL.FIELD_SINAVOPTIKFORMID].ToString();
-            this.SinavID = dataRow[SinavOptikFormlariDAL.FIELD_SINAVID].ToString();
+            this.OptikFormKodu = dataRow[DAL.SP_FIELD_OPTIKFORMKODU].ToString();
+            this.SinavOptikFormID = dataRow[DAL.FIELD_SINAVOPTIKFORMID].ToString();
+            this.SinavID = dataRow[DAL.FIELD_SINAVID].ToString();
             // Convert.ToInt32 throws on a DBNull value, so this column must be filled.
-            this.OptikFormID = Convert.ToInt32(dataRow[SinavOptikFormlariDAL.FIELD_OPTIKFORMID]);
+            this.OptikFormID = Convert.ToInt32(dataRow[DAL.FIELD_OPTIKFORMID]);
         }
 
         /// <summary>
@@ -101,9 +101,9 @@ namespace CyteTra.SNV.Business
         public override IDictionary ConvertToParameterArray()
         {
             IDictionary parameters = new Dictionary<string, object>();
-            parameters.Add(SinavOptikFormlariDAL.FIELD_SINAVOPTIKFORMID, this.SinavOptikFormID);
-            parameters.Add(SinavOptikFormlariDAL.FIELD_SINAVID, this.SinavID);
-            parameters.Add(SinavOptikFormlariDAL.FIELD_OPTIKFORMID, this.OptikFormID);
+            parameters.Add(DAL.FIELD_SINAVOPTIKFORMID, this.SinavOptikFormID);
+            parameters.Add(DAL.FIELD_SINAVID, this.SinavID);
+            parameters.Add(DAL.FIELD_OPTIKFORMID, this.OptikFormID);
             return parameters;
         }
 
@@ -139,12 +139,12 @@ namespace CyteTra.SNV.Business
             while (reader.Read())
             {
                 SinavOptikFormlariBLL sinavOptikForm=new SinavOptikFormlariBLL();
-                sinavOptikForm.SinavOptikFormID = reader[SinavOptikFormlariDAL.FIELD_SINAVOPTIKFORMID].ToString();
-                sinavOptikForm.SinavID = reader[SinavOptikFormlariDAL.FIELD_SINAVID].ToString();
+                sinavOptikForm.SinavOptikFormID = reader[DAL.FIELD_SINAVOPTIKFORMID].ToString();
+                sinavOptikForm.SinavID = reader[DAL.FIELD_SINAVID].ToString();
                 // This is a direct unboxing cast, not Convert, so the column must arrive as a
                 // boxed Int32. Any other numeric type throws InvalidCastException.
-                sinavOptikForm.OptikFormID =(int) reader[SinavOptikFormlariDAL.FIELD_OPTIKFORMID];
-                sinavOptikForm.OptikFormKodu= reader[SinavOptikFormlariDAL.SP_FIELD_OPTIKFORMKODU].ToString();
+                sinavOptikForm.OptikFormID =(int) reader[DAL.FIELD_OPTIKFORMID];
+                sinavOptikForm.OptikFormKodu= reader[DAL.SP_FIELD_OPTIKFORMKODU].ToString();
                 sinavOptikForm.SinavOptikFormDetaylari = SinavOptikFormDetaylariBLL.FindBySinavOptikFormIDUseList(sinavOptikForm.SinavOptikFormID);
                 sinavOptikFormList.Add(sinavOptikForm);
             }

@@ -90,15 +90,15 @@ namespace CyteTra.SNV.Business
             if (dataRow == null)
                 return;
 
-            this.SinavSinifID = dataRow[SinavSiniflariDAL.FIELD_SINAVSINIFID].ToString();
-            this.SinavID = dataRow[SinavSiniflariDAL.FIELD_SINAVID].ToString();
-            this.MekanID = dataRow[SinavSiniflariDAL.FIELD_MEKANID].ToString();
-            this.SinifKodu = dataRow[SinavSiniflariDAL.FIELD_SINIFKODU].ToString();
-            this.Aciklama = dataRow[SinavSiniflariDAL.FIELD_ACIKLAMA].ToString();
+            this.SinavSinifID = dataRow[DAL.FIELD_SINAVSINIFID].ToString();
+            this.SinavID = dataRow[DAL.FIELD_SINAVID].ToString();
+            this.MekanID = dataRow[DAL.FIELD_MEKANID].ToString();
+            this.SinifKodu = dataRow[DAL.FIELD_SINIFKODU].ToString();
+            this.Aciklama = dataRow[DAL.FIELD_ACIKLAMA].ToString();
             // The date is turned into text and parsed back. A DBNull column becomes an empty
             // string, which Convert.ToDateTime rejects with FormatException, so this column must
             // be filled.
-            SinavTarihi = Convert.ToDateTime(dataRow[SinavSiniflariDAL.FIELD_SINAVTARIHI].ToString());
+            SinavTarihi = Convert.ToDateTime(dataRow[DAL.FIELD_SINAVTARIHI].ToString());
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace CyteTra.SNV.Business
         public override IDictionary ConvertToParameterArray()
         {
             IDictionary parameters = new Dictionary<string, object>();
-            parameters.Add(SinavSiniflariDAL.FIELD_SINAVSINIFID, this.SinavSinifID);
-            parameters.Add(SinavSiniflariDAL.FIELD_SINAVID, this.SinavID);
-            parameters.Add(SinavSiniflariDAL.FIELD_MEKANID, this.MekanID);
-            parameters.Add(SinavSiniflariDAL.FIELD_SINIFKODU, this.SinifKodu);
-            parameters.Add(SinavSiniflariDAL.FIELD_ACIKLAMA, this.Aciklama);
-            parameters.Add(SinavSiniflariDAL.FIELD_SINAVTARIHI, this.SinavTarihi);
+            parameters.Add(DAL.FIELD_SINAVSINIFID, this.SinavSinifID);
+            parameters.Add(DAL.FIELD_SINAVID, this.SinavID);
+            parameters.Add(DAL.FIELD_MEKANID, this.MekanID);
+            parameters.Add(DAL.FIELD_SINIFKODU, this.SinifKodu);
+            parameters.Add(DAL.FIELD_ACIKLAMA, this.Aciklama);
+            parameters.Add(DAL.FIELD_SINAVTARIHI, this.SinavTarihi);
             return parameters;
         }
 

@@ -104,25 +104,25 @@ namespace CyteTra.SNV.Business
             if (dataRow == null)
                 return;
 
-            this.SinavSoruID = dataRow[SinavSorulariDAL.FIELD_SINAVSORUID].ToString();
-            this.SinavID = dataRow[SinavSorulariDAL.FIELD_SINAVID].ToString();
-            this.SoruID = dataRow[SinavSorulariDAL.FIELD_SORUID].ToString();
+            this.SinavSoruID = dataRow[DAL.FIELD_SINAVSORUID].ToString();
+            this.SinavID = dataRow[DAL.FIELD_SINAVID].ToString();
+            this.SoruID = dataRow[DAL.FIELD_SORUID].ToString();
             // The status number is cast to the enum without validation, so a value outside
             // SinavSoruDurumlari still loads as an undefined enum value.
-            this.SinavSoruDurumu = ((SinavSoruDurumlari)Convert.ToInt32(dataRow[SinavSorulariDAL.FIELD_SINAVSORUDURUMID].ToString()));
-            this.SinavDersID = dataRow[SinavSorulariDAL.FIELD_SINAVDERSID].ToString();
-            if (dataRow[SinavSorulariDAL.FIELD_SORUPUANI] == null) return;
+            this.SinavSoruDurumu = ((SinavSoruDurumlari)Convert.ToInt32(dataRow[DAL.FIELD_SINAVSORUDURUMID].ToString()));
+            this.SinavDersID = dataRow[DAL.FIELD_SINAVDERSID].ToString();
+            if (dataRow[DAL.FIELD_SORUPUANI] == null) return;
             // DBNull prints as an empty string, so a missing score leaves SoruPuani as it was,
             // which is null on a new object.
-            if (dataRow[SinavSorulariDAL.FIELD_SORUPUANI].ToString()!=String.Empty)
+            if (dataRow[DAL.FIELD_SORUPUANI].ToString()!=String.Empty)
             {
-                this.SoruPuani = Convert.ToDecimal(dataRow[SinavSorulariDAL.FIELD_SORUPUANI].ToString());
+                this.SoruPuani = Convert.ToDecimal(dataRow[DAL.FIELD_SORUPUANI].ToString());
             }
             // An empty or DBNull answer keeps the previous value, which is String.Empty on a new
             // object.
-            if (dataRow[SinavSorulariDAL.FIELD_ACIKUCLUCEVAP].ToString() != String.Empty)
+            if (dataRow[DAL.FIELD_ACIKUCLUCEVAP].ToString() != String.Empty)
             {
-                this.AcikUcluCevap = dataRow[SinavSorulariDAL.FIELD_ACIKUCLUCEVAP].ToString();
+                this.AcikUcluCevap = dataRow[DAL.FIELD_ACIKUCLUCEVAP].ToString();
             }
         }
 
@@ -133,13 +133,13 @@ namespace CyteTra.SNV.Business
         public override IDictionary ConvertToParameterArray()
         {
             IDictionary parameters = new Dictionary<string, object>();
-            parameters.Add(SinavSorulariDAL.FIELD_SINAVSORUID, this.SinavSoruID);
-            parameters.Add(SinavSorulariDAL.FIELD_SINAVID, this.SinavID);
-            parameters.Add(SinavSorulariDAL.FIELD_SORUID, this.SoruID);
-            parameters.Add(SinavSorulariDAL.FIELD_SINAVSORUDURUMID, this.SinavSoruDurumu);
-            parameters.Add(SinavSorulariDAL.FIELD_SINAVDERSID, this.SinavDersID);
-            parameters.Add(SinavSorulariDAL.FIELD_SORUPUANI, this.SoruPuani);
-            parameters.Add(SinavSorulariDAL.FIELD_ACIKUCLUCEVAP, this.AcikUcluCevap);
+            parameters.Add(DAL.FIELD_SINAVSORUID, this.SinavSoruID);
+            parameters.Add(DAL.FIELD_SINAVID, this.SinavID);
+            parameters.Add(DAL.FIELD_SORUID, this.SoruID);
+            parameters.Add(DAL.FIELD_SINAVSORUDURUMID, this.SinavSoruDurumu);
+            parameters.Add(DAL.FIELD_SINAVDERSID, this.SinavDersID);
+            parameters.Add(DAL.FIELD_SORUPUANI, this.SoruPuani);
+            parameters.Add(DAL.FIELD_ACIKUCLUCEVAP, this.AcikUcluCevap);
             return parameters;
         }
 
@@ -152,7 +152,7 @@ namespace CyteTra.SNV.Business
         {
             // Calls a static DAL member, not the shared instance; the XML and the exam ID are
             // passed through unchanged.
-            return SinavSorulariDAL.FindForCreateBosSorular_SoruSayilari(xml, sinavID);
+            return DAL.FindForCreateBosSorular_SoruSayilari(xml, sinavID);
         }
 
         public static DataSet FindBySinavIDSinavDersID(string sinavID, string SinavDersID)
@@ -222,10 +222,10 @@ namespace CyteTra.SNV.Business
         public bool IsSinavSorulariTamam(string sinavID)
         {
             bool retVal = false;
-            DataSet ds=SinavSorulariDAL.IsSinavSorulariTamam(sinavID);
+            DataSet ds=DAL.IsSinavSorulariTamam(sinavID);
             if(ds.Tables.Count>0 && ds.Tables[0].Rows.Count>0)
             {
-                retVal = Convert.ToBoolean(ds.Tables[0].Rows[0][SinavSorulariDAL.SP_FIELD_ISSINAVSORULARITAMAM].ToString());
+                retVal = Convert.ToBoolean(ds.Tables[0].Rows[0][DAL.SP_FIELD_ISSINAVSORULARITAMAM].ToString());
             }
             return retVal;
         }
@@ -269,7 +269,7 @@ namespace CyteTra.SNV.Business
         /// </summary>
         public static void createMultipleSinav(string dugumlerXML, string sinavID, string soruYazarlari, DateTime? yillikPlanTarihiBaslangic, DateTime? yillikPlanTarihiBitis, DateTime? soruTarihiBaslangic, DateTime? soruTarihiBitis, string whereClauseForSoru)
         {
-            SinavSorulariDAL.createMultipleSinav(dugumlerXML,sinavID,soruYazarlari, yillikPlanTarihiBaslangic, yillikPlanTarihiBitis, soruTarihiBaslangic, soruTarihiBitis, whereClauseForSoru);
+            DAL.createMultipleSinav(dugumlerXML,sinavID,soruYazarlari, yillikPlanTarihiBaslangic, yillikPlanTarihiBitis, soruTarihiBaslangic, soruTarihiBitis, whereClauseForSoru);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace CyteTra.SNV.Business
             {
                 try
                 {
-                    SinavSorulariDAL.Change(sinavSoruID, soruID, transaction);
+                    DAL.Change(sinavSoruID, soruID, transaction);
                     transaction.Commit();
                     retVal = true;
                 }
@@ -408,25 +408,25 @@ namespace CyteTra.SNV.Business
         public static void DeleteBySinavID(string sinavID, DbTransaction dbTransaction)
         {
             // Removes every question of the exam, and it needs the caller's transaction.
-            SinavSorulariDAL.DeleteBySinavID(sinavID, dbTransaction);
+            DAL.DeleteBySinavID(sinavID, dbTransaction);
         }
 
         public static void DeleteBySinavDersID(string sinavDersId)
         {
             // Removes every question of the SinavDersID with no transaction; exceptions propagate.
-            SinavSorulariDAL.DeleteBySinavDersID(sinavDersId);
+            DAL.DeleteBySinavDersID(sinavDersId);
         }
 
         public static void DeleteBySinavDersIDBilgisayarNo(string sinavDersId ,string bilgisayarNo)
         {
             // Narrows the deletion of the SinavDersID's questions to the given bilgisayarNo; it
             // uses no transaction.
-            SinavSorulariDAL.DeleteBySinavDersIDBilgisayarNo(sinavDersId, bilgisayarNo);
+            DAL.DeleteBySinavDersIDBilgisayarNo(sinavDersId, bilgisayarNo);
         }
 
         public static DataTable FindBySinavIDSinavDersIDSoruID(string sinavId, string sinavDersId, string soruId)
         {
-           return SinavSorulariDAL.FindBySinavIDSinavDersIDSoruID(sinavId, sinavDersId, soruId);
+           return DAL.FindBySinavIDSinavDersIDSoruID(sinavId, sinavDersId, soruId);
         }
     }
 }

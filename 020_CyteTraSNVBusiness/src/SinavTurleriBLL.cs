@@ -87,15 +87,15 @@ namespace CyteTra.SNV.Business
 
             // Only the ID gets a DBNull check. A DBNull in KurumGrupID or SecenekSayisi becomes an
             // empty string, and Convert.ToInt32 rejects that with FormatException.
-            if (dataRow[SinavTurleriDAL.FIELD_SINAVTURID]!=DBNull.Value)
-                SinavTurID=Convert.ToInt32(dataRow[SinavTurleriDAL.FIELD_SINAVTURID].ToString());
+            if (dataRow[DAL.FIELD_SINAVTURID]!=DBNull.Value)
+                SinavTurID=Convert.ToInt32(dataRow[DAL.FIELD_SINAVTURID].ToString());
 
             // The cast does not validate, so an unknown group number still loads as an undefined
             // KurumGruplari value.
-            KurumGrupID=(KurumGruplari)Convert.ToInt32(dataRow[SinavTurleriDAL.FIELD_KURUMGRUPID].ToString());
-            SinavTurAdi = dataRow[SinavTurleriDAL.FIELD_SINAVTURADI].ToString();
-            SinavTurAciklama = dataRow[SinavTurleriDAL.FIELD_SINAVTURACIKLAMA].ToString();
-            SecenekSayisi=Convert.ToInt32(dataRow[SinavTurleriDAL.FIELD_SECENEKSAYISI].ToString());
+            KurumGrupID=(KurumGruplari)Convert.ToInt32(dataRow[DAL.FIELD_KURUMGRUPID].ToString());
+            SinavTurAdi = dataRow[DAL.FIELD_SINAVTURADI].ToString();
+            SinavTurAciklama = dataRow[DAL.FIELD_SINAVTURACIKLAMA].ToString();
+            SecenekSayisi=Convert.ToInt32(dataRow[DAL.FIELD_SECENEKSAYISI].ToString());
         }
 
         public override IDictionary ConvertToParameterArray()
@@ -103,12 +103,12 @@ namespace CyteTra.SNV.Business
             IDictionary parameters = new Dictionary<string, object>();
             // A null ID leaves the key out entirely rather than sending a null value. For example,
             // a new type yields four entries and a loaded one yields five.
-            if(SinavTurID.HasValue) parameters.Add(SinavTurleriDAL.FIELD_SINAVTURID, SinavTurID);
+            if(SinavTurID.HasValue) parameters.Add(DAL.FIELD_SINAVTURID, SinavTurID);
             // An explicit int cast, so the DAL receives a number rather than the enum.
-            parameters.Add(SinavTurleriDAL.FIELD_KURUMGRUPID, (int)KurumGrupID);
-            parameters.Add(SinavTurleriDAL.FIELD_SINAVTURADI, SinavTurAdi);
-            parameters.Add(SinavTurleriDAL.FIELD_SINAVTURACIKLAMA, SinavTurAciklama);
-            parameters.Add(SinavTurleriDAL.FIELD_SECENEKSAYISI, SecenekSayisi);
+            parameters.Add(DAL.FIELD_KURUMGRUPID, (int)KurumGrupID);
+            parameters.Add(DAL.FIELD_SINAVTURADI, SinavTurAdi);
+            parameters.Add(DAL.FIELD_SINAVTURACIKLAMA, SinavTurAciklama);
+            parameters.Add(DAL.FIELD_SECENEKSAYISI, SecenekSayisi);
             return parameters;
         }
 

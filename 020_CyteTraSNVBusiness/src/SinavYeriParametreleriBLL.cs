@@ -22,8 +22,8 @@ namespace CyteTra.SNV.Business
                 return;
 
             SinavYeriParametreleri sinavYeriParametrelerEntity = new SinavYeriParametreleri();
-            sinavYeriParametrelerEntity.SinavYeriParametreID = (Guid)dataRow[SinavYeriParametreDAL.FIELD_SINAVYERIPARAMETREID];
-            sinavYeriParametrelerEntity.ParametreAciklama = dataRow[SinavYeriParametreDAL.FIELD_PARAMETREACIKLAMA].ToString();
+            sinavYeriParametrelerEntity.SinavYeriParametreID = (Guid)dataRow[DAL.FIELD_SINAVYERIPARAMETREID];
+            sinavYeriParametrelerEntity.ParametreAciklama = dataRow[DAL.FIELD_PARAMETREACIKLAMA].ToString();
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace CyteTra.SNV.Business
         public static IDictionary ConvertToParameterArray(SinavYeriParametreleri sinavYeriParametre)
         {
             IDictionary parameters = new Dictionary<string, object>();
-            parameters.Add(SinavYeriParametreDAL.FIELD_SINAVYERIPARAMETREID, sinavYeriParametre.SinavYeriParametreID);
-            parameters.Add(SinavYeriParametreDAL.FIELD_PARAMETREACIKLAMA, sinavYeriParametre.ParametreAciklama);
+            parameters.Add(DAL.FIELD_SINAVYERIPARAMETREID, sinavYeriParametre.SinavYeriParametreID);
+            parameters.Add(DAL.FIELD_PARAMETREACIKLAMA, sinavYeriParametre.ParametreAciklama);
             return parameters;
         }
 

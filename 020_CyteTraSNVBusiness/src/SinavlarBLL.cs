@@ -18,6 +18,7 @@ using CyteTra.SNV.Entities;
 using CyteTra.SNV.Data;
 using CyteTra.OD.Business.App_Entities;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.SNV.Business
 {
@@ -883,7 +884,7 @@ namespace CyteTra.SNV.Business
         public static DataTable Find(string okulOgretmenId, EgitimYillari egitimYili, string okulId, string kisiId, List<Rol> roller, string OgrenciVeliSinavVisible)
         {
             DataTable dataTableSinavList = null;
-            if (roller.IndexOf(Rol.SNV_KurumYoneticisi) >= 0 || roller.IndexOf(Rol.SNV_OkulYoneticisi) >= 0 || roller.IndexOf(Rol.Fenrario_AltKurumYoneticisi) >= 0)
+            if (roller.IndexOf(Rol.Kurum_Yoneticisi) >= 0 || roller.IndexOf(Rol.Okul_Yoneticisi) >= 0 || roller.IndexOf(Rol.EFenrarioOkulYoneticisi) >= 0) // were SNV_KurumYoneticisi, SNV_OkulYoneticisi, Fenrario_AltKurumYoneticisi
             {
                 dataTableSinavList = DAL.FindForKurumYoneticisiOkulYoneticisi(okulOgretmenId, egitimYili, okulId, kisiId);
 
@@ -894,7 +895,7 @@ namespace CyteTra.SNV.Business
 
                 return dataTableSinavList;
             }
-            else if (roller.IndexOf(Rol.SNV_Ogretmen) >= 0 || roller.IndexOf(Rol.SNV_BransOgretmeni) >= 0 || roller.IndexOf(Rol.Fenrario_AltKurumOgretmeni) >= 0 || roller.IndexOf(Rol.Fenrario_AltKurumSinavPlanlayicisi) >= 0)
+            else if (roller.IndexOf(Rol.Ogretmen) >= 0 || roller.IndexOf(Rol.Ogretmen) >= 0 || roller.IndexOf(Rol.Ogretmen) >= 0 || roller.IndexOf(Rol.Sinav_Gorevlisi) >= 0) // were SNV_Ogretmen, SNV_BransOgretmeni, Fenrario_AltKurumOgretmeni, Fenrario_AltKurumSinavPlanlayicisi
             {
                 dataTableSinavList = DAL.FindForOgretmen(okulOgretmenId, egitimYili, okulId, kisiId);
 
@@ -903,7 +904,7 @@ namespace CyteTra.SNV.Business
 
                 return dataTableSinavList;
             }
-            else if (roller.IndexOf(Rol.SNV_Ogrenci) >= 0 || roller.IndexOf(Rol.SNV_VeliOgrenci) >= 0)
+            else if (roller.IndexOf(Rol.Ogrenci) >= 0 || roller.IndexOf(Rol.Yakin) >= 0) // were SNV_Ogrenci, SNV_VeliOgrenci
             {
                 dataTableSinavList = DAL.FindForOgrenci(okulOgretmenId, egitimYili, okulId, kisiId, OgrenciVeliSinavVisible);
 

@@ -471,7 +471,7 @@ namespace CyteTra.KA.Business
             // The full namespace is needed because inside this class the bare name DAL resolves to
             // the static DugumDAL field, not to the general data-access class that hands out
             // transactions.
-            using (IDbTransaction transaction = new CyteTra.GNL.Data.DAL().getTransaction())
+            using (System.Data.Common.DbTransaction transaction = new CyteTra.GNL.Data.DAL().getTransaction())
             {
                 try
                 {

@@ -12,7 +12,6 @@ using System.Data.Common;
 using CyteTra.GNL.Entities;
 using System.Data;
 using CyteTra.KA.Data;
-using CyteTra.KA.Business.XML;
 
 namespace CyteTra.KA.Business
 {

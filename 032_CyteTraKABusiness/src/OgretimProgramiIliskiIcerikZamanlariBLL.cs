@@ -14,7 +14,6 @@ using System.Collections.Generic;
 
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.KA.Business.XML;
 using CyteTra.KA.Data;
 
 namespace CyteTra.KA.Business

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using CyteTra.GNL.Entities;
-using CyteTra.KA.Business.XML;
 using CyteTra.KA.Data;
 
 namespace CyteTra.KA.Business

@@ -9,6 +9,10 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikAltGrupIliskileri : Entity
    {
+       private string _AltGrupIliskiID;
+       private string _AltGrupID;
+       private string _AltGrup;
+       private string _RubrikID;
        public string AltGrupIliskiID
        {
            get{return _AltGrupIliskiID;}

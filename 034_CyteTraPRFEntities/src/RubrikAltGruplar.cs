@@ -8,6 +8,8 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikAltGruplar : Entity
    {
+       private string _AltGrupID;
+       private string _AltGrup;
        public string AltGrupID
        {
            get{return _AltGrupID;}

@@ -9,6 +9,10 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikDegTipIliskileri : Entity
    {
+       private string _DegTipIliskiID;
+       private string _DegerlendirmeTipiID;
+       private string _DegerlendirmeTipi;
+       private string _RubrikID;
        public string DegTipIliskiID
        {
            get{return _DegTipIliskiID;}

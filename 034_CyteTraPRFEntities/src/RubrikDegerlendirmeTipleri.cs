@@ -8,6 +8,8 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikDegerlendirmeTipleri : Entity
    {
+       private string _DegerlendirmeTipiID;
+       private string _DegerlendirmeTipi;
        public string DegerlendirmeTipiID
        {
            get{return _DegerlendirmeTipiID;}

@@ -9,6 +9,13 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikDegerlendirmeleri : Entity
    {
+       private string _RubrikOgrenciID;
+       private string _RubrikKazanimID;
+       private string _RubrikDegerlendirmeID;
+       private string _KazanimAciklama;
+       private bool _TamEdinilmis;
+       private DateTime _SonKayitTarihi;
+       private string _KaydedenKisiID;
        public string RubrikOgrenciID
        {
            get{return _RubrikOgrenciID;}

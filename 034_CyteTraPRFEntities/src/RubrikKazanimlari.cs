@@ -9,6 +9,13 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikKazanimlari : Entity
    {
+       private string _AltGrupIliskiID;
+       private string _KazanimAciklama;
+       private int _Sirasi;
+       private string _RubrikKazanimID;
+       private string _RubrikID;
+       private string _KazanimID;
+       private string _DegTipIliskiID;
        public string AltGrupIliskiID
        {
            get{return _AltGrupIliskiID;}

@@ -8,6 +8,11 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikOgrencileri : Entity
    {
+       private string _RubrikOgrenciID;
+       private string _RubrikID;
+       private string _SinifID;
+       private string _OgrenciID;
+       private string _Aciklama;
        /// <summary>
        /// RubrikDegerlendirmeleri records carry this same ID to point back at the assignment.
        /// </summary>

@@ -8,6 +8,9 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikSiniflari : Entity
    {
+       private string _RubrikSinifID;
+       private string _SinifID;
+       private string _RubrikID;
        public string RubrikSinifID
        {
            get{return _RubrikSinifID;}

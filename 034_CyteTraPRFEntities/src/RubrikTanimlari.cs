@@ -10,6 +10,16 @@ namespace CyteTra.PRF.Entities
 {
    public partial class RubrikTanimlari : Entity
    {
+       private string _RubrikID;
+       private string _RubrikAdi;
+       private string _OgrenmeAlani;
+       private int _RubrikKodu;
+       private int _SeviyeID;
+       private string _DersHavuzuID;
+       private string _DersYiliID;
+       private DateTime _DonemBas;
+       private DateTime _DonemBit;
+       private string _OkulID;
        public string RubrikID
        {
            get{return _RubrikID;}

@@ -1,6 +1,7 @@
 /*
  * Lifecycle event codes with gaps. Values 1 to 7 run in declaration order from YeniSoruKayit to
- * AnaKurumaOnayaGonderildi, then come Onaylandi 10, SoruIptal 11 and SoruKullanildi 20.
+ * AnaKurumaOnayaGonderildi, then come Onaylandi 10, SoruIptal 11, SoruKullanildi 20 and
+ * OkulSoruBankasinaAktarildi 21.
  */
 using System.ComponentModel;
 
@@ -32,6 +33,8 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruYasamDongusuDurumlari_SoruIptal")]
         SoruIptal = 11,
         [Description("SoruYasamDongusuDurumlari_SoruKullanildi")]
-        SoruKullanildi = 20
+        SoruKullanildi = 20,
+        [Description("SoruYasamDongusuDurumlari_OkulSoruBankasinaAktarildi")]
+        OkulSoruBankasinaAktarildi = 21
     }
 }

@@ -8,6 +8,11 @@ namespace CyteTra.SB.Enumeration
 {
     public enum ZorlukDereceleri
     {
+        /// <summary>
+        /// 0, no band: a search criterion that filters on no difficulty.
+        /// </summary>
+        [Description("ZorlukDereceleri_TumKategoriler")]
+        TumKategoriler = 0,
         [Description("ZorlukDereceleri_CokKolay")]
         CokKolay = 100,
         [Description("ZorlukDereceleri_Kolay")]

@@ -76,6 +76,10 @@ override public String Save(IDictionary parameterArray, DbTransaction transactio
 	return (GetParameterValue(cmd, FIELD_SORUID)).ToString();
 }
 
+	override public String GetDeleteProcedureName
+	{
+		get {return PROCEDURE_DELETE; }
+	}
 	override public String GetGetProcedureName
 	{
 		get {return PROCEDURE_GET; }

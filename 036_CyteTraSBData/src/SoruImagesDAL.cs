@@ -47,6 +47,26 @@ public void SaveXML(string xml, String soruId, DbTransaction transaction)
 	ExecuteNonQuery(cmd, transaction);
 }
 
+public override string Save(System.Collections.IDictionary parameterArray, DbTransaction transaction)
+{
+	// Writes the three values of SoruImagesBLL.ConvertToParameterArray and returns the key that
+	// the procedure settles on.
+	DbCommand cmd = GetStoredProcCommand(PROCEDURE_SAVE);
+	AddParameter(cmd, FIELD_SORUIMAGEID, DbType.Guid, ParameterDirection.InputOutput, FIELD_SORUIMAGEID, DataRowVersion.Default, GuidIDConverter((parameterArray[FIELD_SORUIMAGEID]).ToString()));
+	AddInParameter(cmd, FIELD_SORUID, DbType.Guid, GuidIDConverter((parameterArray[FIELD_SORUID]).ToString()));
+	AddInParameter(cmd, FIELD_ID, DbType.String, parameterArray[FIELD_ID]);
+	ExecuteNonQuery(cmd, transaction);
+	return (GetParameterValue(cmd, FIELD_SORUIMAGEID)).ToString();
+}
+
+public override string GetDeleteProcedureName
+{
+    get { return PROCEDURE_DELETE; }
+}
+public override string GetGetProcedureName
+{
+    get { return PROCEDURE_GET; }
+}
 public override string GetIDFieldName
 {
     get { return FIELD_SORUIMAGEID; }

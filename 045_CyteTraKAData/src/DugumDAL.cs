@@ -210,6 +210,14 @@ namespace CyteTra.KA.Data
             get { return TABLE_NAME; }
         }
         /// <summary>
+        /// Saving from a parameter array is not supported; use the XML overload, as in the
+        /// curriculum data layer's own DugumDAL.
+        /// </summary>
+        public override string Save(System.Collections.IDictionary parameterArray, DbTransaction transaction)
+        {
+            throw new NotSupportedException();
+        }
+        /// <summary>
         /// Saves a node tree in one procedure call inside the caller's transaction, so a
         /// caller-side rollback also undoes this save. The output parameter must be declared before
         /// execution and read only afterwards. The returned string is the Guid the procedure writes

@@ -15,6 +15,7 @@ using System.Data.Common;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.OD.Data
 {

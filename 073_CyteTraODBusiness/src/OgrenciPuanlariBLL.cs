@@ -11,7 +11,6 @@ using System.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.OD.Data;
-using CyteTra.OD.Enumeration;
 using CyteTra.SNV.Enumeration;
 
 namespace CyteTra.OD.Business

@@ -15,6 +15,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.OD.Data;
 using CyteTra.OD.Enumeration;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 namespace CyteTra.OD.Business
 {
     /// <summary>

@@ -10,7 +10,6 @@ using System.Data;
 using System.Data.Common;
 using CyteTra.GNL.Entities;
 using CyteTra.OD.Data;
-using CyteTra.OD.Enumeration;
 namespace CyteTra.OD.Business
 {
     /// <summary>
