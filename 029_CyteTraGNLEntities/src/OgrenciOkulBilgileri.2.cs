@@ -1,3 +1,0 @@
-namespace CyteTra.GNL.Entities
-{
-}
