@@ -1,0 +1,116 @@
+/*
+ * Shared base of the hand-written table adapters (Dosya, DersProgramlari, OgrenciDevamsizlikSaatleri
+ * ...): a DAL, so every adapter runs on the same provider and connection string as the other data
+ * classes. Fill loads a command's first result into a typed table, Run and Scalar execute inside
+ * the adapter's transaction when one is set. BeginTransaction opens one on the adapter's connection;
+ * SetTransaction/SetConnection let two adapters share one.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+
+namespace CyteTra.GNL.Data
+{
+    public class TableAdapterDAL : DAL
+    {
+        private DbTransaction _transaction;
+        private DbConnection _connection;
+
+        /// <summary>Opens the adapter's connection (see GetConnection) and begins a transaction
+        /// on it; Fill, Run and Scalar then run inside it.</summary>
+        public void BeginTransaction()
+        {
+            DbConnection connection = GetConnection();
+            if (connection.State != ConnectionState.Open)
+                connection.Open();
+            _transaction = connection.BeginTransaction();
+        }
+
+        public DbTransaction GetTransaction()
+        {
+            return _transaction;
+        }
+
+        public void SetTransaction(ref DbTransaction transaction)
+        {
+            _transaction = transaction;
+        }
+
+        /// <summary>The adapter's connection, created unopened on first use; the caller closes it.</summary>
+        public DbConnection GetConnection()
+        {
+            if (_connection == null)
+                _connection = CreateConnection();
+            return _connection;
+        }
+
+        public void SetConnection(ref DbConnection connection)
+        {
+            _connection = connection;
+        }
+
+        /// <summary>
+        /// Loads the first result of cmd into table; the table belongs to no DataSet, so callers
+        /// may add it to theirs.
+        /// </summary>
+        protected T Fill<T>(T table, DbCommand cmd) where T : DataTable
+        {
+            DataSet ds = _transaction == null ? ExecuteDataSet(cmd) : ExecuteDataSet(cmd, _transaction);
+            if (ds.Tables.Count > 0)
+                table.Load(ds.Tables[0].CreateDataReader());
+            return table;
+        }
+
+        protected int Run(DbCommand cmd)
+        {
+            return _transaction == null ? ExecuteNonQuery(cmd) : ExecuteNonQuery(cmd, _transaction);
+        }
+
+        protected object Scalar(DbCommand cmd)
+        {
+            return _transaction == null ? ExecuteScalar(cmd) : ExecuteScalar(cmd, _transaction);
+        }
+    }
+
+    /// <summary>
+    /// A DataTable whose rows are TRow: table[i] and foreach give typed rows. Columns come from the
+    /// loaded result.
+    /// </summary>
+    public class TypedDataTable<TRow> : DataTable, IEnumerable<TRow> where TRow : DataRow
+    {
+        private readonly Func<DataRowBuilder, TRow> _newRow;
+
+        public TypedDataTable(string tableName, Func<DataRowBuilder, TRow> newRow) : base(tableName)
+        {
+            _newRow = newRow;
+        }
+
+        public TRow this[int index]
+        {
+            get { return (TRow)Rows[index]; }
+        }
+
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+        {
+            return _newRow(builder);
+        }
+
+        protected override Type GetRowType()
+        {
+            return typeof(TRow);
+        }
+
+        public IEnumerator<TRow> GetEnumerator()
+        {
+            foreach (DataRow row in Rows)
+                yield return (TRow)row;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}
