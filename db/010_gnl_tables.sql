@@ -53,7 +53,8 @@ CREATE TABLE GNL_Okullar (
   SmtpHost VARCHAR(200) NULL,
   SmtpPort INT NULL,
   SmtpEnableSsl TINYINT(1) NULL,
-  GeriBildirimEposta VARCHAR(200) NULL
+  GeriBildirimEposta VARCHAR(200) NULL,
+  LisansOkulTurID INT NOT NULL DEFAULT 0
 );
 
 CREATE TABLE GNL_OkulKullanicilari (
@@ -75,5 +76,23 @@ CREATE TABLE GNL_DersYillari (
   DonemID INT NOT NULL,
   TedrisatID INT NOT NULL,
   Aktif TINYINT(1) NOT NULL DEFAULT 0,
-  DevamsizlikSabahOgleAyri TINYINT(1) NOT NULL DEFAULT 0
+  DevamsizlikSabahOgleAyri TINYINT(1) NOT NULL DEFAULT 0,
+  -- Read by DersYiliDAL.convertToEntity (the header's year combo) and YetkilendirmeAktifMi.
+  TakdirTesekkurHesapID INT NOT NULL DEFAULT 1,
+  OnKayitTurID INT NOT NULL DEFAULT 1,
+  Donem1BaslangicTarihi DATETIME NULL,
+  Donem1BitisTarihi DATETIME NULL,
+  Donem2BaslangicTarihi DATETIME NULL,
+  Donem2BitisTarihi DATETIME NULL,
+  Donem1AcikGun DECIMAL(6,2) NOT NULL DEFAULT 0,
+  Donem2AcikGun DECIMAL(6,2) NOT NULL DEFAULT 0,
+  YilSonuHesapla TINYINT(1) NOT NULL DEFAULT 0,
+  DevamsizliktanBasarisiz TINYINT(1) NOT NULL DEFAULT 0,
+  SorumlulukSinavSayisi TINYINT UNSIGNED NOT NULL DEFAULT 0,
+  YilSonuPuanYuvarlansin TINYINT(1) NOT NULL DEFAULT 0,
+  OkulDurumPuani DECIMAL(6,2) NOT NULL DEFAULT 0,
+  YilSonuNotYuvarlansin TINYINT(1) NOT NULL DEFAULT 0,
+  YilSonuPuanSinavSonraYuvarlansin TINYINT(1) NOT NULL DEFAULT 0,
+  YilSonuNotSinavSonraYuvarlansin TINYINT(1) NOT NULL DEFAULT 0,
+  YetkilendirmeAktifMi TINYINT(1) NOT NULL DEFAULT 0
 );

@@ -51,7 +51,9 @@ NGINX
 mkdir -p "$RUN/tmp"
 nginx -p "$RUN" -c "$RUN/nginx.conf"
 
-for i in $(seq 1 60); do
-  curl -s -o /dev/null "http://127.0.0.1:$PORT/Login.aspx" && break; sleep 1
+# The first request compiles the site's resources and pages (a minute or so); -f waits past the
+# 502s nginx gives while fastcgi-mono-server4 starts.
+for i in $(seq 1 180); do
+  curl -sf -o /dev/null "http://127.0.0.1:$PORT/Login.aspx" && break; sleep 1
 done
 echo "CyteTra: http://127.0.0.1:$PORT/Login.aspx"

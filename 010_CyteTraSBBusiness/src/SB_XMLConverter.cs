@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using System.Data;
-using CyteTra.GNL.UI.Web;
 
 namespace CyteTra.SB.Business
 {

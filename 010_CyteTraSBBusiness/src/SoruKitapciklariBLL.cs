@@ -12,7 +12,6 @@ using System.Collections;
 using System.Data;
 using System.Data.Common;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.UI.Web.Component.Editor;
 using CyteTra.GNL.Entities;
 using CyteTra.SB.Data;
 using CyteTra.SB.Enumeration;

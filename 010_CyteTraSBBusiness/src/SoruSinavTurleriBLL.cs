@@ -24,7 +24,7 @@ namespace CyteTra.SB.Business
         /// <summary>
         /// A new instance is Normal until it is assigned or loaded.
         /// </summary>
-        private SoruSinavTuru _SinavTurID = SoruSinavTuru.Normal;
+        private SoruSinavTuru _SinavTurID = SoruSinavTuru.Diger; // was Normal
         public SoruSinavTuru SinavTurID
         {
             get { return _SinavTurID; }

@@ -136,22 +136,22 @@ namespace CyteTra.SB.Business
 
                     // For example, a question at SeviyeYDI2 yields 4 and one at
                     // SeviyeATanimlanmayan3 yields 5.
-                    case Seviyeler.SeviyeKOI1:
-                    case Seviyeler.SeviyeKOI2:
-                    case Seviyeler.SeviyeKOI3:
-                    case Seviyeler.SeviyeKOI4:
-                    case Seviyeler.SeviyeYDI1:
-                    case Seviyeler.SeviyeYDI2:
-                    case Seviyeler.SeviyeYDI3:
-                    case Seviyeler.SeviyeYDI4:
+                    case Seviyeler.Ortaokul_1: // was SeviyeKOI1
+                    case Seviyeler.Ortaokul_2: // was SeviyeKOI2
+                    case Seviyeler.Ortaokul_3: // was SeviyeKOI3
+                    case Seviyeler.Ortaokul_4: // was SeviyeKOI4
+                    case Seviyeler.Ilkokul_1: // was SeviyeYDI1
+                    case Seviyeler.Ilkokul_2: // was SeviyeYDI2
+                    case Seviyeler.Ilkokul_3: // was SeviyeYDI3
+                    case Seviyeler.Ilkokul_4: // was SeviyeYDI4
                         addNumber = 4;
                         break;
 
-                    case Seviyeler.SeviyeATanimlanmayan1:
-                    case Seviyeler.SeviyeATanimlanmayan2:
-                    case Seviyeler.SeviyeATanimlanmayan3:
-                    case Seviyeler.SeviyeATanimlanmayan4:
-                    case Seviyeler.SeviyeATanimlanmayan5:
+                    case Seviyeler.LiseHazirlik: // was SeviyeATanimlanmayan1
+                    case Seviyeler.Lise_1: // was SeviyeATanimlanmayan2
+                    case Seviyeler.Lise_2: // was SeviyeATanimlanmayan3
+                    case Seviyeler.Lise_3: // was SeviyeATanimlanmayan4
+                    case Seviyeler.Lise_4: // was SeviyeATanimlanmayan5
                         addNumber = 5;
                         break;
                 }

@@ -110,20 +110,20 @@ namespace CyteTra.GNL.UI.Web
 
         protected void KullaniciRoluneGoreAktifSoruBankasiAta()
         {
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.OkulMudur) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.OkulMudur_BasYrd) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.OkulMudur_Yrd) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeKomisyonu) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeKomisyonu_Baskan) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeKomisyonu_Uye) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.IlceMillTk) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.IlceMillTkBaskani) ||
-                this.CurrentUser.Kullanici.IsInRole(Rol.IlceMillTkUyesi)
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.OkulMudur
+                this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || // was Rol.OkulMudur_BasYrd
+                this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || // was Rol.OkulMudur_Yrd
+                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Kordinatoru) || // was Rol.OlcmeDegerlendirmeKomisyonu
+                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Kordinatoru) || // was Rol.OlcmeDegerlendirmeKomisyonu_Baskan
+                this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || // was Rol.OlcmeDegerlendirmeKomisyonu_Uye
+                this.CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) || // was Rol.IlceMillTk
+                this.CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) || // was Rol.IlceMillTkBaskani
+                this.CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) // was Rol.IlceMillTkUyesi
                 )
             {
                 this.CurrentUser.AktifSoruBankaID = this.CurrentUser.OkulSoruBankaID;
             }
-            else if (this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeKomisyonu_NobetciUye))
+            else if (this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Memuru)) // was Rol.OlcmeDegerlendirmeKomisyonu_NobetciUye
             {
                 this.CurrentUser.AktifSoruBankaID = this.CurrentUser.UserSoruBankaID;
             }
@@ -153,6 +153,20 @@ namespace CyteTra.GNL.UI.Web
             get
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["TelreNia"] != null && System.Configuration.ConfigurationManager.AppSettings["TelreNia"].ToString().ToUpper() == "TRUE")
+                    return true;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Whether this installation is a police college, read from the PolisKoleji appSetting in
+        /// the same way as TelreNia; the KRM year-end calculation takes it as its polisKoleji flag.
+        /// </summary>
+        public bool PolisKoleji
+        {
+            get
+            {
+                if (System.Configuration.ConfigurationManager.AppSettings["PolisKoleji"] != null && System.Configuration.ConfigurationManager.AppSettings["PolisKoleji"].ToString().ToUpper() == "TRUE")
                     return true;
                 return false;
             }
@@ -958,12 +972,12 @@ namespace CyteTra.GNL.UI.Web
         {
             switch (CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.ilkogretim:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.ilkogretim
                     return "D";
-                case KurumGruplari.ortaogretim:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.ortaogretim
                     return "E";
-                case KurumGruplari.ilkogretim_ortaogretim:
-                    if (seviye == Seviyeler._5_Sinif || seviye == Seviyeler._6_Sinif || seviye == Seviyeler._7_Sinif || seviye == Seviyeler._8_Sinif || seviye == Seviyeler._9_Sinif || seviye == Seviyeler._10_Sinif || seviye == Seviyeler._11_Sinif || seviye == Seviyeler._12_Sinif)
+                case KurumGruplari.IlkVeOrtaOgretim: // was KurumGruplari.ilkogretim_ortaogretim
+                    if (seviye == Seviyeler.Ortaokul_1 || seviye == Seviyeler.Ortaokul_2 || seviye == Seviyeler.Ortaokul_3 || seviye == Seviyeler.Ortaokul_4 || seviye == Seviyeler.Lise_1 || seviye == Seviyeler.Lise_2 || seviye == Seviyeler.Lise_3 || seviye == Seviyeler.Lise_4) // was Seviyeler._7_Sinif, Seviyeler._8_Sinif, Seviyeler._9_Sinif, Seviyeler._10_Sinif, Seviyeler._11_Sinif, Seviyeler._12_Sinif, Seviyeler._5_Sinif, Seviyeler._6_Sinif
                         return "D";
                     else
                         return "E";
@@ -975,12 +989,12 @@ namespace CyteTra.GNL.UI.Web
         {
             switch (CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.ilkogretim:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.ilkogretim
                     return 4;
-                case KurumGruplari.ortaogretim:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.ortaogretim
                     return 5;
-                case KurumGruplari.ilkogretim_ortaogretim:
-                    if (seviye == Seviyeler._5_Sinif || seviye == Seviyeler._6_Sinif || seviye == Seviyeler._7_Sinif || seviye == Seviyeler._8_Sinif || seviye == Seviyeler._9_Sinif || seviye == Seviyeler._10_Sinif || seviye == Seviyeler._11_Sinif || seviye == Seviyeler._12_Sinif)
+                case KurumGruplari.IlkVeOrtaOgretim: // was KurumGruplari.ilkogretim_ortaogretim
+                    if (seviye == Seviyeler.Ortaokul_1 || seviye == Seviyeler.Ortaokul_2 || seviye == Seviyeler.Ortaokul_3 || seviye == Seviyeler.Ortaokul_4 || seviye == Seviyeler.Lise_1 || seviye == Seviyeler.Lise_2 || seviye == Seviyeler.Lise_3 || seviye == Seviyeler.Lise_4) // was Seviyeler._7_Sinif, Seviyeler._8_Sinif, Seviyeler._9_Sinif, Seviyeler._10_Sinif, Seviyeler._11_Sinif, Seviyeler._12_Sinif, Seviyeler._5_Sinif, Seviyeler._6_Sinif
                         return 4;
                     else
                         return 5;

@@ -34,15 +34,15 @@ namespace CyteTra.GNL.UI.Web
 
 			if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) ||
 				CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) ||
-				CurrentUser.Kullanici.IsInRole(Rol.OkulMuduruYardimcisi) ||
-				CurrentUser.Kullanici.IsInRole(Rol.BUCG_Yonetici) ||
-				CurrentUser.Kullanici.IsInRole(Rol.Özel_Rehberlik_Uzmanı) ||
-				CurrentUser.Kullanici.IsInRole(Rol.Idari_Amir) ||
-				CurrentUser.Kullanici.IsInRole(Rol.Rehber_Ogretmen) ||
-				CurrentUser.Kullanici.IsInRole(Rol.Sinav_Uzmani) ||
-				CurrentUser.Kullanici.IsInRole(Rol.Branş_Öğretmeni_Sınav_Uzmanı))
+				CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || // was Rol.OkulMuduruYardimcisi
+				CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || // was Rol.BUCG_Yonetici
+				CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || // was Rol.Özel_Rehberlik_Uzmanı
+				CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.Idari_Amir
+				CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || // was Rol.Rehber_Ogretmen
+				CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || // was Rol.Sinav_Uzmani
+				CurrentUser.Kullanici.IsInRole(Rol.Sinav_Gorevlisi)) // was Rol.Branş_Öğretmeni_Sınav_Uzmanı
 				CurrentUser.AktifSoruBankaID = CurrentUser.OkulSoruBankaID;
-			else if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci_Seminery))
+			else if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Ogrenci_Seminery
 				CurrentUser.AktifSoruBankaID = CurrentUser.UserSoruBankaID;
 
 			if (string.IsNullOrEmpty(CurrentUser.AktifSoruBankaID))
@@ -53,18 +53,18 @@ namespace CyteTra.GNL.UI.Web
 		{
 			switch (CurrentUser.OkulGrubu)
 			{
-				case KurumGruplari.Ilkogretim:
+				case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkogretim
 					return "D";
-				case KurumGruplari.Ortaogretim:
+				case KurumGruplari.OrtaOgretim: // was KurumGruplari.Ortaogretim
 
 					return "E";
-				case KurumGruplari.LiseBolumu:
+				case KurumGruplari.IlkVeOrtaOgretim: // was KurumGruplari.LiseBolumu
 					switch (seviye)
 					{
-						case Seviyeler.BesinciSinif:
-						case Seviyeler.AltinciSinif:
-						case Seviyeler.YedinciSinif:
-						case Seviyeler.SekizinciSinif:
+						case Seviyeler.Ortaokul_1: // was Seviyeler.BesinciSinif
+						case Seviyeler.Ortaokul_2: // was Seviyeler.AltinciSinif
+						case Seviyeler.Ortaokul_3: // was Seviyeler.YedinciSinif
+						case Seviyeler.Ortaokul_4: // was Seviyeler.SekizinciSinif
 							return "D";
 						default:
 							return "E";
@@ -77,11 +77,11 @@ namespace CyteTra.GNL.UI.Web
 		{
 			switch (CurrentUser.OkulGrubu)
 			{
-				case KurumGruplari.Ilkogretim:
+				case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkogretim
 					return 5;
-				case KurumGruplari.Ortaogretim:
+				case KurumGruplari.OrtaOgretim: // was KurumGruplari.Ortaogretim
 					return 5;
-				case KurumGruplari.LiseBolumu:
+				case KurumGruplari.IlkVeOrtaOgretim: // was KurumGruplari.LiseBolumu
 					return 5;
 				default:
 					return 5;

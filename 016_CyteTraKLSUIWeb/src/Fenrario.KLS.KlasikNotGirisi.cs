@@ -73,7 +73,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             sb.Append("var Donem = " + Convert.ToInt32(Donem).ToString() + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
-            sb.Append("var KurumGrubu = \"" + KurumGruplari.Klasik.ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim.ToString() + "\";"); // was KurumGruplari.Klasik
             sb.Append("var AutoLockDonem = 1;");
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Normal).ToString() + ";");
             sb.Append("</script>");
@@ -225,22 +225,22 @@ namespace CyteTra.KLS.UI.Web
 
                 // Each exam cell is passed with this row's OgrenciDonemNotID and its
                 // SinavTanimlari value, which links the detail to the ITEM written above.
-                notDetayAdd(detailWriter, item[S1], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S1);
-                notDetayAdd(detailWriter, item[S2], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S2);
-                notDetayAdd(detailWriter, item[S3], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S3);
-                notDetayAdd(detailWriter, item[S4], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S4);
-                notDetayAdd(detailWriter, item[S5], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S5);
-                notDetayAdd(detailWriter, item[S6], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.S6);
+                notDetayAdd(detailWriter, item[S1], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_1); // was SinavTanimlari.S1
+                notDetayAdd(detailWriter, item[S2], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_2); // was SinavTanimlari.S2
+                notDetayAdd(detailWriter, item[S3], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_3); // was SinavTanimlari.S3
+                notDetayAdd(detailWriter, item[S4], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_4); // was SinavTanimlari.S4
+                notDetayAdd(detailWriter, item[S5], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_5); // was SinavTanimlari.S5
+                notDetayAdd(detailWriter, item[S6], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Sozlu_6); // was SinavTanimlari.S6
 
-                notDetayAdd(detailWriter, item[Y1], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y1);
-                notDetayAdd(detailWriter, item[Y2], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y2);
-                notDetayAdd(detailWriter, item[Y3], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y3);
-                notDetayAdd(detailWriter, item[Y4], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y4);
-                notDetayAdd(detailWriter, item[Y5], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y5);
-                notDetayAdd(detailWriter, item[Y6], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Y6); 
+                notDetayAdd(detailWriter, item[Y1], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_1); // was SinavTanimlari.Y1
+                notDetayAdd(detailWriter, item[Y2], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_2); // was SinavTanimlari.Y2
+                notDetayAdd(detailWriter, item[Y3], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_3); // was SinavTanimlari.Y3
+                notDetayAdd(detailWriter, item[Y4], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_4); // was SinavTanimlari.Y4
+                notDetayAdd(detailWriter, item[Y5], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_5); // was SinavTanimlari.Y5
+                notDetayAdd(detailWriter, item[Y6], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Yazili_6); // was SinavTanimlari.Y6
 
 
-                notDetayAdd(detailWriter, item[ODEV], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Odev);
+                notDetayAdd(detailWriter, item[ODEV], ogrenciDonemNotID, GNL.Entities.SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
                 #endregion NotDetay İşlemleri
             }
             // Both writers are closed here, which flushes their buffered output into the

@@ -253,7 +253,7 @@ namespace CyteTra.KLS.UI.Web {
 				NormalizeMuafDisplay(item, D2, D2P);
 
 				// Otomatik aktarimlarda onceki notu attribute'ta tutuyoruz
-				string HDSClientIDPart = (Donem == Donemler.I_Donem ? D1 : D2);
+				string HDSClientIDPart = (Donem == Donemler.Donem1 ? D1 : D2); // was Donemler.I_Donem
 				// When the active term's grade column is absent, no attribute is written;
 				// Controls[0] is the box placed by the column template.
 				if (notGrid.MasterTableView.Columns.FindByUniqueNameSafe(HDSClientIDPart) != null) {
@@ -310,7 +310,7 @@ namespace CyteTra.KLS.UI.Web {
 		/// return that blank grade.
 		/// </summary>
 		protected string GetDonemNotuForSaveFromPuanOrt(GridDataItem item) {
-			string donemNotField = Donem == Donemler.I_Donem ? D1 : D2;
+			string donemNotField = Donem == Donemler.Donem1 ? D1 : D2; // was Donemler.I_Donem
 			bNotTextBox donemNotTb = (bNotTextBox)((GridEditableItem)item)[donemNotField].Controls[0];
 			string not = donemNotTb != null ? donemNotTb.Text.Trim() : "";
 
@@ -348,8 +348,8 @@ namespace CyteTra.KLS.UI.Web {
 		/// way, the term grade box still decides M or R: average 85 with grade M saves the M value.
 		/// </summary>
 		protected string GetDonemPuanOrtForSaveFromGrid(GridDataItem item) {
-			string donemNotField = Donem == Donemler.I_Donem ? D1 : D2;
-			string donemPuanField = Donem == Donemler.I_Donem ? D1P : D2P;
+			string donemNotField = Donem == Donemler.Donem1 ? D1 : D2; // was Donemler.I_Donem
+			string donemPuanField = Donem == Donemler.Donem1 ? D1P : D2P; // was Donemler.I_Donem
 
 			bNotTextBox donemNotTb = (bNotTextBox)((GridEditableItem)item)[donemNotField].Controls[0];
 			bNotTextBox donemPuanTb = (bNotTextBox)((GridEditableItem)item)[donemPuanField].Controls[0];

@@ -69,7 +69,7 @@ namespace CyteTra.KLS.UI.Web
             buff.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             buff.Append("var Donem = " + ((int)Donem) + ";");
             buff.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            buff.Append("var KurumGrubu = \"" + KurumGruplari.Ilkogretim + "\";");
+            buff.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim + "\";"); // was KurumGruplari.Ilkogretim
             // This screen sets 1, while the technology/design screen sets 0.
             buff.Append("var AutoLockDonem = 1;");
             buff.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.GorselSanatlar) + ";");
@@ -86,7 +86,7 @@ namespace CyteTra.KLS.UI.Web
             if (e.Item is GridHeaderItem)
             {
                 GridHeaderItem header = e.Item as GridHeaderItem;
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                     header[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem1ResourceKey);
                 else
                     header[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem2ResourceKey);
@@ -99,10 +99,10 @@ namespace CyteTra.KLS.UI.Web
                 // is null and the next line throws NullReferenceException. Only the current term's
                 // box starts out enabled.
                 bNotTextBox donem1TB = ((GridEditableItem)dataItem)["Donem1_DonemNotu"].Controls[0] as bNotTextBox;
-                donem1TB.Enabled = (Donem == Donemler.BirinciDonem);
+                donem1TB.Enabled = (Donem == Donemler.Donem1); // was Donemler.BirinciDonem
 
                 bNotTextBox donem2TB = ((GridEditableItem)dataItem)["Donem2_DonemNotu"].Controls[0] as bNotTextBox;
-                donem2TB.Enabled = (Donem == Donemler.IkinciDonem);
+                donem2TB.Enabled = (Donem == Donemler.Donem2); // was Donemler.IkinciDonem
 
                 bNotTextBox puanOrtTB = ((GridEditableItem)dataItem)[PUAN_ORT].Controls[0] as bNotTextBox;
                 // Puanlar.ToString reformats the score text for display; save reads the PUAN_ORT
@@ -117,7 +117,7 @@ namespace CyteTra.KLS.UI.Web
                 // row whose average reads 85 gets its box disabled, which overrides the enabling
                 // above. The other term's box stays disabled in every case.
                 bNotTextBox donemNotTB = ((GridEditableItem)dataItem)[DONEM_NOT].Controls[0] as bNotTextBox;
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                 {
                     donemNotTB.Text = ((TextBox)(((GridEditableItem)dataItem)["Donem1_DonemNotu"].Controls[0] as bNotTextBox)).Text;
                     donem1TB.Enabled = puanOrtTB.Text.Trim() == "";
@@ -185,7 +185,7 @@ namespace CyteTra.KLS.UI.Web
 
                 // The term-grade attribute comes from the current term's column, the same one the
                 // shown cell was copied from at binding.
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                     xml.WriteAttributeString(DONEM_NOT,
                         ((TextBox)(bNotTextBox)dataItem["Donem1_DonemNotu"].Controls[0]).Text.Trim());
                 else
@@ -198,13 +198,13 @@ namespace CyteTra.KLS.UI.Web
 
                 // Each row adds seven detail scores, all keyed by onNotID: three performance,
                 // three performance homework and one yearly project.
-                notDetayAdd(xml_dt, dataItem[PERF1], onNotID, SinavTanimlari.Performans1);
-                notDetayAdd(xml_dt, dataItem[PERF2], onNotID, SinavTanimlari.Performans2);
-                notDetayAdd(xml_dt, dataItem[PERF3], onNotID, SinavTanimlari.Performans3);
-                notDetayAdd(xml_dt, dataItem[PERF1_ODEV_PUAN], onNotID, SinavTanimlari.Performans1Odev);
-                notDetayAdd(xml_dt, dataItem[PERF2_ODEV_PUAN], onNotID, SinavTanimlari.Performans2Odev);
-                notDetayAdd(xml_dt, dataItem[PERF3_ODEV_PUAN], onNotID, SinavTanimlari.Performans3Odev);
-                notDetayAdd(xml_dt, dataItem[PROJE1], onNotID, SinavTanimlari.YillikProje1);
+                notDetayAdd(xml_dt, dataItem[PERF1], onNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
+                notDetayAdd(xml_dt, dataItem[PERF2], onNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+                notDetayAdd(xml_dt, dataItem[PERF3], onNotID, SinavTanimlari.Performans_3); // was SinavTanimlari.Performans3
+                notDetayAdd(xml_dt, dataItem[PERF1_ODEV_PUAN], onNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Performans1Odev
+                notDetayAdd(xml_dt, dataItem[PERF2_ODEV_PUAN], onNotID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.Performans2Odev
+                notDetayAdd(xml_dt, dataItem[PERF3_ODEV_PUAN], onNotID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.Performans3Odev
+                notDetayAdd(xml_dt, dataItem[PROJE1], onNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.YillikProje1
             }
 
             // Both writers must be closed before their builders are read, because Close ends open

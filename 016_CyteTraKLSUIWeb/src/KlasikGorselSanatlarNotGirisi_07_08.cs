@@ -85,7 +85,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + (ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili)).Substring(0, 4) + "';");
             sb.Append("var Donem = " + ((Int32)Donem).ToString() + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
-            sb.Append("var KurumGrubu = \"" + (KurumGruplari.Normal).ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + (KurumGruplari.IlkOgretim).ToString() + "\";"); // was KurumGruplari.Normal
             sb.Append("var AutoLockDonem = 1;");
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.GorselSanatlar).ToString() + ";");
 
@@ -109,7 +109,7 @@ namespace CyteTra.KLS.UI.Web
 
                 // The term-grade header gets a resource text chosen by the current term. The early
                 // return keeps header items out of the data-row handling below.
-                if (Donem == CyteTra.GNL.Entities.Donemler.Birinci)
+                if (Donem == CyteTra.GNL.Entities.Donemler.Donem1) // was Donemler.Birinci
                     item[DONEM_NOT].Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(Donem1ResourceKey);
                 else
                     item[DONEM_NOT].Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(Donem2ResourceKey);
@@ -122,7 +122,7 @@ namespace CyteTra.KLS.UI.Web
 
                 // Only the current term's score box stays editable. In the second term the
                 // first-term box is disabled, and otherwise the second-term box is.
-                if (Donem == CyteTra.GNL.Entities.Donemler.Ikinci)
+                if (Donem == CyteTra.GNL.Entities.Donemler.Donem2) // was Donemler.Ikinci
                     ((item[D1P].Controls[0] as bNotTextBox) as WebControl).Enabled = false;
                 else
                     ((item[D2P].Controls[0] as bNotTextBox) as WebControl).Enabled = false;
@@ -179,7 +179,7 @@ namespace CyteTra.KLS.UI.Web
                 // The term score is read from the current term's box, the same one left enabled
                 // during binding.
                 String donemNotu = "";
-                if (Donem == Donemler.Birinci)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci
                     donemNotu = ((item[D1P].Controls[0] as bNotTextBox) as TextBox).Text.Trim();
                 else
                     donemNotu = ((item[D2P].Controls[0] as bNotTextBox) as TextBox).Text.Trim();
@@ -194,7 +194,7 @@ namespace CyteTra.KLS.UI.Web
                 xwOgrenciDonemNot.WriteAttributeString("DonemID", ((Int32)Donem).ToString());
                 // KANAAT is always written empty for this course.
                 xwOgrenciDonemNot.WriteAttributeString(KANAAT, "");
-                if (Donem == Donemler.Birinci)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci
                     xwOgrenciDonemNot.WriteAttributeString(DONEM_NOT, ((item["Donem1_DonemNotu"].Controls[0] as bNotTextBox) as TextBox).Text.Trim());
                 else
                     xwOgrenciDonemNot.WriteAttributeString(DONEM_NOT, ((item["Donem2_DonemNotu"].Controls[0] as bNotTextBox) as TextBox).Text.Trim());
@@ -206,11 +206,11 @@ namespace CyteTra.KLS.UI.Web
 
                 // Five detail rows are added per student: exam, performance 1 and 2, and project 1
                 // and 2, all keyed by the same term-note ID.
-                notDetayAdd(xwOgrenciDonemNotDetay, item[Y1], ogrenciDonemNotID, SinavTanimlari.Sinav);
-                notDetayAdd(xwOgrenciDonemNotDetay, item[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans1);
-                notDetayAdd(xwOgrenciDonemNotDetay, item[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans2);
-                notDetayAdd(xwOgrenciDonemNotDetay, item[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje1);
-                notDetayAdd(xwOgrenciDonemNotDetay, item[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje2);
+                notDetayAdd(xwOgrenciDonemNotDetay, item[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav
+                notDetayAdd(xwOgrenciDonemNotDetay, item[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
+                notDetayAdd(xwOgrenciDonemNotDetay, item[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+                notDetayAdd(xwOgrenciDonemNotDetay, item[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
+                notDetayAdd(xwOgrenciDonemNotDetay, item[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.Proje2
             }
 
             // Both writers must be ended and closed before their StringBuilders are read.

@@ -99,7 +99,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             sb.Append("var Donem = " + (int)Donem + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            sb.Append("var KurumGrubu = \"" + KurumGruplari.AnaOkul.ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + KurumGruplari.OkulOncesi.ToString() + "\";"); // was KurumGruplari.AnaOkul
             sb.Append("var AutoLockDonem = 1;");
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.GorselSanatlar) + ";");
 
@@ -245,13 +245,13 @@ namespace CyteTra.KLS.UI.Web
 
                 // detay nodelarý ekleniyor
                 notDetayAdd(detayXw, ((GridEditableItem)dataItem)[Y1], ogrdonemnotiID, SinavTanimlari.Yazili_1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1], ogrdonemnotiID, SinavTanimlari.PerformansOdevi_1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2], ogrdonemnotiID, SinavTanimlari.PerformansOdevi_2);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3], ogrdonemnotiID, SinavTanimlari.PerformansOdevi_3);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF4], ogrdonemnotiID, SinavTanimlari.PerformansOdevi_4);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF5], ogrdonemnotiID, SinavTanimlari.PerformansOdevi_5);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE1], ogrdonemnotiID, SinavTanimlari.Muzik_Projesi_1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE2], ogrdonemnotiID, SinavTanimlari.Muzik_Projesi_2);
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1], ogrdonemnotiID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.PerformansOdevi_1
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2], ogrdonemnotiID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.PerformansOdevi_2
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3], ogrdonemnotiID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.PerformansOdevi_3
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF4], ogrdonemnotiID, SinavTanimlari.Perf_Odev_4); // was SinavTanimlari.PerformansOdevi_4
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF5], ogrdonemnotiID, SinavTanimlari.Perf_Odev_5); // was SinavTanimlari.PerformansOdevi_5
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE1], ogrdonemnotiID, SinavTanimlari.Proje_1); // was SinavTanimlari.Muzik_Projesi_1
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE2], ogrdonemnotiID, SinavTanimlari.Proje_2); // was SinavTanimlari.Muzik_Projesi_2
             } // end of grid
             // Both writers must be closed before ToString is read. Closing ends the root element
             // and flushes the buffered output into the StringBuilder.

@@ -121,7 +121,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             sb.Append("var Donem = " + (int)Donem + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            sb.Append("var KurumGrubu = \"" + KurumGruplari.AnaOkul.ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + KurumGruplari.OkulOncesi.ToString() + "\";"); // was KurumGruplari.AnaOkul
             sb.Append("var AutoLockDonem = 1;");
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Muzik) + ";");
 
@@ -248,9 +248,9 @@ namespace CyteTra.KLS.UI.Web
                 xw.WriteEndElement();
 
                 // detay nodelarý ekleniyor
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1], ogrDonemNotID, SinavTanimlari.PerformansOdevi_1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2], ogrDonemNotID, SinavTanimlari.PerformansOdevi_2);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3], ogrDonemNotID, SinavTanimlari.PerformansOdevi_3);
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1], ogrDonemNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.PerformansOdevi_1
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2], ogrDonemNotID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.PerformansOdevi_2
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3], ogrDonemNotID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.PerformansOdevi_3
                 // Written-exam details exist only for level 5 and up, matching the wider script
                 // layout. Lower levels save no Y1 or Y2 rows.
                 if ((int)Sinif().Seviye > 4)
@@ -261,11 +261,11 @@ namespace CyteTra.KLS.UI.Web
 
                 // Homework scores and project scores are saved whatever their checkbox states. The
                 // checkboxes only lock the fields on screen.
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Muzik_Performans1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Muzik_Performans2);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Muzik_Performans3);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE1], ogrDonemNotID, SinavTanimlari.Muzik_Projesi_1);
-                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE2], ogrDonemNotID, SinavTanimlari.Muzik_Projesi_2);
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF1_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Muzik_Performans1
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF2_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.Muzik_Performans2
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PERF3_ODEV_PUAN], ogrDonemNotID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.Muzik_Performans3
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE1], ogrDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Muzik_Projesi_1
+                notDetayAdd(detayXw, ((GridEditableItem)dataItem)[PROJE2], ogrDonemNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.Muzik_Projesi_2
 
             } // end of grid
             // Both writers must be closed before ToString is read, so the root elements are ended

@@ -101,7 +101,7 @@ namespace CyteTra.KLS.UI.Web
             variables.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             variables.Append("var Donem = " + ((int)Donem) + ";");
             variables.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            variables.Append("var KurumGrubu = \"" + KurumGruplari.Fenrario + "\";");
+            variables.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim + "\";"); // was KurumGruplari.Fenrario
             variables.Append("var AutoLockDonem = 1;");
             variables.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Normal) + ";");
             variables.Append("</script>");
@@ -254,24 +254,24 @@ namespace CyteTra.KLS.UI.Web
 				writerToplu.WriteAttributeString("Hesaplandi", "0");
 				writerToplu.WriteEndElement();
 
-				notDetayAdd(writerDetaylar, Items[PERF1], ItemsID, SinavTanimlari.Performans1);
-				notDetayAdd(writerDetaylar, Items[PERF2], ItemsID, SinavTanimlari.Performans2);
-				notDetayAdd(writerDetaylar, Items[PERF3], ItemsID, SinavTanimlari.Performans3);
+				notDetayAdd(writerDetaylar, Items[PERF1], ItemsID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
+				notDetayAdd(writerDetaylar, Items[PERF2], ItemsID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+				notDetayAdd(writerDetaylar, Items[PERF3], ItemsID, SinavTanimlari.Performans_3); // was SinavTanimlari.Performans3
                 // The Y1–Y4 details are written only for levels above 4, matching the columns
                 // registerVariables sends to the browser.
                 if ((int)Sinif().Seviye > 4)
 				{
-					notDetayAdd(writerDetaylar, Items[Y1], ItemsID, SinavTanimlari.Y1);
-					notDetayAdd(writerDetaylar, Items[Y2], ItemsID, SinavTanimlari.Y2);
-					notDetayAdd(writerDetaylar, Items[Y3], ItemsID, SinavTanimlari.Y3);
-					notDetayAdd(writerDetaylar, Items[Y4], ItemsID, SinavTanimlari.Y4);
+					notDetayAdd(writerDetaylar, Items[Y1], ItemsID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Y1
+					notDetayAdd(writerDetaylar, Items[Y2], ItemsID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Y2
+					notDetayAdd(writerDetaylar, Items[Y3], ItemsID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Y3
+					notDetayAdd(writerDetaylar, Items[Y4], ItemsID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Y4
 				}
-				notDetayAdd(writerDetaylar, Items[PERF1_ODEV_PUAN], ItemsID, SinavTanimlari.Performans1Odev);
-				notDetayAdd(writerDetaylar, Items[PERF2_ODEV_PUAN], ItemsID, SinavTanimlari.Performans2Odev);
-				notDetayAdd(writerDetaylar, Items[PERF3_ODEV_PUAN], ItemsID, SinavTanimlari.Performans3Odev);
-				notDetayAdd(writerDetaylar, Items[PROJE1], ItemsID, SinavTanimlari.Proje1);
-				notDetayAdd(writerDetaylar, Items[PROJE2], ItemsID, SinavTanimlari.Proje2);
-				notDetayAdd(writerDetaylar, Items[PROJE3], ItemsID, SinavTanimlari.Proje3);
+				notDetayAdd(writerDetaylar, Items[PERF1_ODEV_PUAN], ItemsID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Performans1Odev
+				notDetayAdd(writerDetaylar, Items[PERF2_ODEV_PUAN], ItemsID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.Performans2Odev
+				notDetayAdd(writerDetaylar, Items[PERF3_ODEV_PUAN], ItemsID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.Performans3Odev
+				notDetayAdd(writerDetaylar, Items[PROJE1], ItemsID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
+				notDetayAdd(writerDetaylar, Items[PROJE2], ItemsID, SinavTanimlari.Proje_2); // was SinavTanimlari.Proje2
+				notDetayAdd(writerDetaylar, Items[PROJE3], ItemsID, SinavTanimlari.Proje_3); // was SinavTanimlari.Proje3
 			}
 			// The root elements are ended and the writers closed before ToString is called below,
 			// so all buffered XML is flushed into the StringBuilders.

@@ -124,7 +124,7 @@ namespace CyteTra.KLS.UI.Web
             scriptTag.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
             // KurumGrubu, AutoLockDonem and DersTuru are fixed here and do not depend on the class
             // or the year.
-            scriptTag.Append("var KurumGrubu = \"" + KurumGruplari.Ilkogretim_Okullari.ToString() + "\";");
+            scriptTag.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim.ToString() + "\";"); // was KurumGruplari.Ilkogretim_Okullari
             scriptTag.Append("var AutoLockDonem = 1;");
             scriptTag.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Normal).ToString() + ";");
             scriptTag.Append("var YilSonuYuvarlansin = " + ((currentDersYili.YilSonuPuanYuvarlansin) ? "1" : "0"));
@@ -142,8 +142,8 @@ namespace CyteTra.KLS.UI.Web
                 GridDataItem dataItem = e.Item as GridDataItem;
                 // Each term's exam box is passed with a flag that is true only for the term being
                 // entered; on a first-term grid D1P gets true and D2P gets false.
-                LockDonemAlani(dataItem[D1P].Controls[0] as bNotTextBox, Donem == Donemler.Birinci_Donem);
-                LockDonemAlani(dataItem[D2P].Controls[0] as bNotTextBox, Donem == Donemler.Ýkinci_Donem);
+                LockDonemAlani(dataItem[D1P].Controls[0] as bNotTextBox, Donem == Donemler.Donem1); // was Donemler.Birinci_Donem
+                LockDonemAlani(dataItem[D2P].Controls[0] as bNotTextBox, Donem == Donemler.Donem2); // was Donemler.Ýkinci_Donem
             }
         }
         /// <summary>Girlen verileri kayýt eder.</summary>
@@ -201,7 +201,7 @@ namespace CyteTra.KLS.UI.Web
                 ogrenciDonemNot.WriteAttributeString("DonemID", ((int)Donem).ToString());
                 // Any term other than the first is saved from the second-term columns, so the
                 // grade and the average always come from the column pair that matches Donem.
-                if (Donem == Donemler.Birinci_Donem)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci_Donem
                 {
                     bNotTextBox prmTB1 = (bNotTextBox)dataItem["Donem1_DonemNotu"].Controls[0];
                     bNotTextBox prmTB2 = (bNotTextBox)dataItem[D1P].Controls[0];
@@ -236,26 +236,26 @@ namespace CyteTra.KLS.UI.Web
 
                 // Each score cell goes to the detail document tagged with its SinavTanimlari value
                 // and keyed by the row's OgrenciDonemNotID.
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF1], ogrenciDonemNotID, SinavTanimlari.P1);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF2], ogrenciDonemNotID, SinavTanimlari.P2);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF3], ogrenciDonemNotID, SinavTanimlari.P3);
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.P1
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.P2
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF3], ogrenciDonemNotID, SinavTanimlari.Performans_3); // was SinavTanimlari.P3
                 // The Y1 to Y4 details are written only for levels above 4, matching the level
                 // split in registerVariables.
                 if ((byte)Sinif().Seviye > 4)
                 {
-                    notDetayAdd(ogrenciNotDetay, dataItem[Y1], ogrenciDonemNotID, SinavTanimlari.YA_Yazili1);
-                    notDetayAdd(ogrenciNotDetay, dataItem[Y2], ogrenciDonemNotID, SinavTanimlari.YA_Yazili2);
-                    notDetayAdd(ogrenciNotDetay, dataItem[Y3], ogrenciDonemNotID, SinavTanimlari.YA_Yazili3);
-                    notDetayAdd(ogrenciNotDetay, dataItem[Y4], ogrenciDonemNotID, SinavTanimlari.YA_Yazili4);
+                    notDetayAdd(ogrenciNotDetay, dataItem[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.YA_Yazili1
+                    notDetayAdd(ogrenciNotDetay, dataItem[Y2], ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.YA_Yazili2
+                    notDetayAdd(ogrenciNotDetay, dataItem[Y3], ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.YA_Yazili3
+                    notDetayAdd(ogrenciNotDetay, dataItem[Y4], ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.YA_Yazili4
                 }
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF1_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.P1_Odev_Puan);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF2_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.P2_Odev_Puan);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF3_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.P3_Odev_Puan);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF4_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.P4_Odev_Puan);
-                notDetayAdd(ogrenciNotDetay, dataItem[PERF5_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.P5_Odev_Puan);
-                notDetayAdd(ogrenciNotDetay, dataItem[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje1);
-                notDetayAdd(ogrenciNotDetay, dataItem[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje2);
-                notDetayAdd(ogrenciNotDetay, dataItem[PROJE3], ogrenciDonemNotID, SinavTanimlari.Proje3);
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF1_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.P1_Odev_Puan
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF2_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.P2_Odev_Puan
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF3_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.P3_Odev_Puan
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF4_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.Perf_Odev_4); // was SinavTanimlari.P4_Odev_Puan
+                notDetayAdd(ogrenciNotDetay, dataItem[PERF5_ODEV_PUAN], ogrenciDonemNotID, SinavTanimlari.Perf_Odev_5); // was SinavTanimlari.P5_Odev_Puan
+                notDetayAdd(ogrenciNotDetay, dataItem[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
+                notDetayAdd(ogrenciNotDetay, dataItem[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.Proje2
+                notDetayAdd(ogrenciNotDetay, dataItem[PROJE3], ogrenciDonemNotID, SinavTanimlari.Proje_3); // was SinavTanimlari.Proje3
 
                 // Year-end cells are read only from rows where a control with the AYSN ID is
                 // found; other rows add nothing to that document.

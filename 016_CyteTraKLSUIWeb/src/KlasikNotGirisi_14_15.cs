@@ -21,7 +21,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.KLS.Data;
 using CyteTra.KLS.Business;
-using CyteTra.KLS.Business.Enums;
 using CyteTra.KLS.Entities;
 
 namespace CyteTra.KLS.UI.Web
@@ -98,7 +97,7 @@ namespace CyteTra.KLS.UI.Web
             // Final-year high school classes count the five performance columns individually in
             // PuanlarColumns2018; other levels count the single combined project/performance
             // average column instead.
-            if (sinif.Seviye == Seviyeler.LiseSon)
+            if (sinif.Seviye == Seviyeler.Lise_4) // was Seviyeler.LiseSon
             {
                 sb.Append("var PuanlarColumns2018 =  new Array(" + this.y1Column.ToString() + ", " + this.y2Column.ToString() + ", " + this.y3Column.ToString() + ", " + this.y4Column.ToString() + ", " + this.performans1Column.ToString() + ", " + this.performans2Column.ToString() + ", " + this.performans3Column.ToString() + ", " + this.performans4Column.ToString() + ", " + this.performans5Column.ToString() + ");");
             }
@@ -110,12 +109,12 @@ namespace CyteTra.KLS.UI.Web
 
             // Picks the graded column set and the parallel LockedColumns and AllowedColumns flag
             // arrays, which hold one entry per grid column position, 23 in every branch.
-            if (sinif.Seviye == Seviyeler.LiseSon)
+            if (sinif.Seviye == Seviyeler.Lise_4) // was Seviyeler.LiseSon
             {
                 // && binds tighter than ||, so a user in the Okutman role takes this branch
                 // whatever the course id; anyone else needs a non-empty course id other than 111.
                 // The else branch keeps only Y1 and Y2 among the written exams.
-                if (!string.IsNullOrEmpty(dersSabitId) && dersSabitID != 111.ToString() || CurrentUser.IsInRole(Rol.Okutman.ToString()))
+                if (!string.IsNullOrEmpty(dersSabitId) && dersSabitID != 111.ToString() || CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.Okutman
                 {
                     sb.Append("var PuanlarColumns =  new Array(" + this.y1Column.ToString() + ", " + this.y2Column.ToString() + ", " + this.y3Column.ToString() + ", " + this.y4Column.ToString() + ", " + this.performans1Column.ToString() + ", " + this.performans2Column.ToString() + ", " + this.performans3Column.ToString() + ", " + this.performans4Column.ToString() + ", " + this.performans5Column.ToString() + ");");
                     sb.Append("var LockedColumns  =  new	Array(	'',	'',	'',	'',	'',	'',	'',	'',	'',	'',	'1','1','1','1','1', '',  '','1','1','1','1','1','');");
@@ -165,7 +164,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), dersYil.EgitimYili).Substring(0, 4) + "';");
             sb.Append("var Donem = " + ((int)Donem).ToString() + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
-            sb.Append("var KurumGrubu = \"" + CyteTra.GNL.Entities.KurumGruplari.Okul + "\";");
+            sb.Append("var KurumGrubu = \"" + CyteTra.GNL.Entities.KurumGruplari.IlkOgretim + "\";"); // was KurumGruplari.Okul
             sb.Append("var AutoLockDonem = 1;");
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Normal).ToString() + ";");
             // Emitted as 1 or 0 from the year's YilSonuPuanYuvarlansin flag so the client can test
@@ -196,9 +195,9 @@ namespace CyteTra.KLS.UI.Web
                 // The second argument is true only for the field of the term being edited: with
                 // Donem Birinci, D1P gets true and D2P false. Both cells are cast to bNotTextBox,
                 // so each must hold one as its first control.
-                LockDonemAlani((gridDataItem[D1P].Controls[0] as bNotTextBox), this.Donem == CyteTra.GNL.Entities.Donemler.Birinci);
+                LockDonemAlani((gridDataItem[D1P].Controls[0] as bNotTextBox), this.Donem == CyteTra.GNL.Entities.Donemler.Donem1); // was Donemler.Birinci
 
-                LockDonemAlani((gridDataItem[D2P].Controls[0] as bNotTextBox), this.Donem == CyteTra.GNL.Entities.Donemler.Ikinci);
+                LockDonemAlani((gridDataItem[D2P].Controls[0] as bNotTextBox), this.Donem == CyteTra.GNL.Entities.Donemler.Donem2); // was Donemler.Ikinci
 
                 // Averages are computed only for levels whose enum value is above 4 (1 << 2), and
                 // only when both the term average column and the first written exam column exist
@@ -228,10 +227,10 @@ namespace CyteTra.KLS.UI.Web
         /// </summary>
         protected bool check2018Yonetmelik(EgitimYillari egitimYili, Donemler donem)
         {
-            if (donem == Donemler.Ikinci && egitimYili == EgitimYillari.Y2017_2018)
+            if (donem == Donemler.Donem2 && egitimYili == EgitimYillari.Yil_2017_2018) // was Donemler.Ikinci, EgitimYillari.Y2017_2018
                 return true;
 
-            if (egitimYili > EgitimYillari.Y2017_2018)
+            if (egitimYili > EgitimYillari.Yil_2017_2018) // was EgitimYillari.Y2017_2018
                 return true;
 
             return false;
@@ -306,17 +305,17 @@ namespace CyteTra.KLS.UI.Web
 
                 // Exam detail entries for the five performance, four written and two project cells
                 // all hang off the same term grade id.
-                notDetayAdd(writerNotDetay, dataItem[PERF1], ogrenciDonemNotID, SinavTanimlari.H1Performans);
-                notDetayAdd(writerNotDetay, dataItem[PERF2], ogrenciDonemNotID, SinavTanimlari.H2Performans);
-                notDetayAdd(writerNotDetay, dataItem[PERF3], ogrenciDonemNotID, SinavTanimlari.H3Performans);
-                notDetayAdd(writerNotDetay, dataItem[PERF4], ogrenciDonemNotID, SinavTanimlari.H4Performans);
-                notDetayAdd(writerNotDetay, dataItem[PERF5], ogrenciDonemNotID, SinavTanimlari.H5Performans);
-                notDetayAdd(writerNotDetay, dataItem[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili1);
-                notDetayAdd(writerNotDetay, dataItem[Y2], ogrenciDonemNotID, SinavTanimlari.Yazili2);
-                notDetayAdd(writerNotDetay, dataItem[Y3], ogrenciDonemNotID, SinavTanimlari.Yazili3);
-                notDetayAdd(writerNotDetay, dataItem[Y4], ogrenciDonemNotID, SinavTanimlari.Yazili4);
-                notDetayAdd(writerNotDetay, dataItem[PROJE1], ogrenciDonemNotID, SinavTanimlari.ProjeNot1);
-                notDetayAdd(writerNotDetay, dataItem[PROJE2], ogrenciDonemNotID, SinavTanimlari.ProjeNot2);
+                notDetayAdd(writerNotDetay, dataItem[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.H1Performans
+                notDetayAdd(writerNotDetay, dataItem[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.H2Performans
+                notDetayAdd(writerNotDetay, dataItem[PERF3], ogrenciDonemNotID, SinavTanimlari.Performans_3); // was SinavTanimlari.H3Performans
+                notDetayAdd(writerNotDetay, dataItem[PERF4], ogrenciDonemNotID, SinavTanimlari.Performans_4); // was SinavTanimlari.H4Performans
+                notDetayAdd(writerNotDetay, dataItem[PERF5], ogrenciDonemNotID, SinavTanimlari.Performans_5); // was SinavTanimlari.H5Performans
+                notDetayAdd(writerNotDetay, dataItem[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Yazili1
+                notDetayAdd(writerNotDetay, dataItem[Y2], ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Yazili2
+                notDetayAdd(writerNotDetay, dataItem[Y3], ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Yazili3
+                notDetayAdd(writerNotDetay, dataItem[Y4], ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Yazili4
+                notDetayAdd(writerNotDetay, dataItem[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.ProjeNot1
+                notDetayAdd(writerNotDetay, dataItem[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.ProjeNot2
 
                 // Year-end results are collected only for rows that carry the AYSN control; when
                 // no row does, an empty OgrenciYilSonuNot document is written.

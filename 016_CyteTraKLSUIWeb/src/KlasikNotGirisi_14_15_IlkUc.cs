@@ -78,7 +78,7 @@ namespace CyteTra.KLS.UI.Web
             sb.Append("var DersYili = '" + (ResourceManager.getEnumDescription(typeof(EgitimYillari), dersYiliEntity.EgitimYili)).Substring(0, 4) + "';");
             sb.Append("var Donem = " + ((Int32)Donem).ToString() + ";");
             sb.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
-            sb.Append("var KurumGrubu = \"" + (KurumGruplari.Normal).ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + (KurumGruplari.IlkOgretim).ToString() + "\";"); // was KurumGruplari.Normal
             sb.Append("var AutoLockDonem = 1;");
             // The course type sent to the script is Normal.
             sb.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.Normal).ToString() + ";");
@@ -210,7 +210,7 @@ namespace CyteTra.KLS.UI.Web
 
                 // One exam detail row is written per student from hdnY1. Its text is taken raw,
                 // without HTML decoding.
-                notDetayAddIlkUc(xwOgrenciDonemNotDetay, item["hdnY1"], ogrenciDonemNotID, SinavTanimlari.Sinav);
+                notDetayAddIlkUc(xwOgrenciDonemNotDetay, item["hdnY1"], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav
             }
 
             xwOgrenciYilSonuNot.WriteEndElement();

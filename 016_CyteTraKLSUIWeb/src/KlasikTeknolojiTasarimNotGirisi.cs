@@ -49,7 +49,7 @@ namespace CyteTra.KLS.UI.Web
             // In the first term there are two project columns and AddColumnSource lists four
             // sources. In the second term only Proje1Column is declared, so Proje2Column is not
             // defined in that script at all.
-            if (Donem == Donemler.BirinciDonem)
+            if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
             {
                 buff.Append("var ProjeColumns = new Array(" + proje1Column + ", " + proje2Column + ");");
                 buff.Append("var Proje1Column = " + proje1Column + ";");
@@ -73,7 +73,7 @@ namespace CyteTra.KLS.UI.Web
             buff.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             buff.Append("var Donem = " + ((int)Donem) + ";");
             buff.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            buff.Append("var KurumGrubu = \"" + KurumGruplari.Ilkogretim + "\";");
+            buff.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim + "\";"); // was KurumGruplari.Ilkogretim
             // Set to 0 here, unlike the visual arts screen.
             buff.Append("var AutoLockDonem = 0;");
             buff.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.TeknolojiTasarim) + ";");
@@ -89,7 +89,7 @@ namespace CyteTra.KLS.UI.Web
             if (e.Item is GridHeaderItem)
             {
                 GridHeaderItem header = e.Item as GridHeaderItem;
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                     header[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem1ResourceKey);
                 else
                     header[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem2ResourceKey);
@@ -101,10 +101,10 @@ namespace CyteTra.KLS.UI.Web
                 // A first control that is not a bNotTextBox gives null here, and the next line
                 // then throws. Only the current term's box starts enabled.
                 bNotTextBox donem1TB = ((GridEditableItem)dataItem)["Donem1_DonemNotu"].Controls[0] as bNotTextBox;
-                donem1TB.Enabled = (Donem == Donemler.BirinciDonem);
+                donem1TB.Enabled = (Donem == Donemler.Donem1); // was Donemler.BirinciDonem
 
                 bNotTextBox donem2TB = ((GridEditableItem)dataItem)["Donem2_DonemNotu"].Controls[0] as bNotTextBox;
-                donem2TB.Enabled = (Donem == Donemler.IkinciDonem);
+                donem2TB.Enabled = (Donem == Donemler.Donem2); // was Donemler.IkinciDonem
 
                 bNotTextBox puanOrtTB = ((GridEditableItem)dataItem)[PUAN_ORT].Controls[0] as bNotTextBox;
                 // Score text is shown through Puanlar.ToString, and save reads it back with
@@ -118,7 +118,7 @@ namespace CyteTra.KLS.UI.Web
                 // editable only while the score average is blank, so an average of 72 disables it.
                 // The other term's box is never enabled.
                 bNotTextBox donemNotTB = ((GridEditableItem)dataItem)[DONEM_NOT].Controls[0] as bNotTextBox;
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                 {
 
                     donemNotTB.Text = ((TextBox)(((GridEditableItem)dataItem)["Donem1_DonemNotu"].Controls[0] as bNotTextBox)).Text;
@@ -180,7 +180,7 @@ namespace CyteTra.KLS.UI.Web
 
                 // The attribute value comes from the current term's own column, not from the shown
                 // DONEM_NOT cell.
-                if (Donem == Donemler.BirinciDonem)
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                     xml.WriteAttributeString(DONEM_NOT,
                         ((TextBox)(bNotTextBox)dataItem["Donem1_DonemNotu"].Controls[0]).Text.Trim());
                 else
@@ -192,13 +192,13 @@ namespace CyteTra.KLS.UI.Web
                 xml.WriteEndElement();
 
                 // Each row writes three details: two performance scores and project 1.
-                notDetayAdd(xml_dt, dataItem[PERF1], onNotID, SinavTanimlari.Performans1);
-                notDetayAdd(xml_dt, dataItem[PERF2], onNotID, SinavTanimlari.Performans2);
-                notDetayAdd(xml_dt, dataItem[PROJE1], onNotID, SinavTanimlari.YillikProje1);
+                notDetayAdd(xml_dt, dataItem[PERF1], onNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
+                notDetayAdd(xml_dt, dataItem[PERF2], onNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+                notDetayAdd(xml_dt, dataItem[PROJE1], onNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.YillikProje1
                 // Project 2 is saved only in the first term, matching the columns the script
                 // declares for that term.
-                if (Donem == Donemler.BirinciDonem)
-                    notDetayAdd(xml_dt, dataItem[PROJE2], onNotID, SinavTanimlari.YillikProje2);
+                if (Donem == Donemler.Donem1) // was Donemler.BirinciDonem
+                    notDetayAdd(xml_dt, dataItem[PROJE2], onNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.YillikProje2
             }
 
             // Closing flushes buffered output and ends open elements; the builders are read only

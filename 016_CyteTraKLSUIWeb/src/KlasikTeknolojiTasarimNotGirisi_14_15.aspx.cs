@@ -88,7 +88,7 @@ namespace CyteTra.KLS.UI.Web
             variables.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             variables.Append("var Donem = " + ((int)Donem) + ";");
             variables.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye) + ";");
-            variables.Append("var KurumGrubu = \"" + KurumGruplari.Fenrario + "\";");
+            variables.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim + "\";"); // was KurumGruplari.Fenrario
             variables.Append("var AutoLockDonem = 1;");
             // DersTuru tells the browser this is the TeknolojiTasarim course type, where the 2006
             // page sends Normal.
@@ -208,13 +208,13 @@ namespace CyteTra.KLS.UI.Web
 
 				// Saves five performance and two project details. This page has no assignment
 				// scores and no Y1–Y4, and PROJE2 is written in both terms.
-				notDetayAdd(writerDetaylar, Items[PERF1], ItemsID, SinavTanimlari.Performans1);
-				notDetayAdd(writerDetaylar, Items[PERF2], ItemsID, SinavTanimlari.Performans2);
-				notDetayAdd(writerDetaylar, Items[PERF3], ItemsID, SinavTanimlari.Performans3);
-				notDetayAdd(writerDetaylar, Items[PERF4], ItemsID, SinavTanimlari.Performans4);
-				notDetayAdd(writerDetaylar, Items[PERF5], ItemsID, SinavTanimlari.Performans5);
-				notDetayAdd(writerDetaylar, Items[PROJE1], ItemsID, SinavTanimlari.Proje1);
-				notDetayAdd(writerDetaylar, Items[PROJE2], ItemsID, SinavTanimlari.Proje2);
+				notDetayAdd(writerDetaylar, Items[PERF1], ItemsID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
+				notDetayAdd(writerDetaylar, Items[PERF2], ItemsID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+				notDetayAdd(writerDetaylar, Items[PERF3], ItemsID, SinavTanimlari.Performans_3); // was SinavTanimlari.Performans3
+				notDetayAdd(writerDetaylar, Items[PERF4], ItemsID, SinavTanimlari.Performans_4); // was SinavTanimlari.Performans4
+				notDetayAdd(writerDetaylar, Items[PERF5], ItemsID, SinavTanimlari.Performans_5); // was SinavTanimlari.Performans5
+				notDetayAdd(writerDetaylar, Items[PROJE1], ItemsID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
+				notDetayAdd(writerDetaylar, Items[PROJE2], ItemsID, SinavTanimlari.Proje_2); // was SinavTanimlari.Proje2
 			}
 			// The writers are closed before ToString so the buffered XML reaches the
 			// StringBuilders.

@@ -84,7 +84,7 @@ namespace CyteTra.KLS.UI.Web
             builder.Append("var YS_AgirlikYS_Puan_column = " + aysPuanColumn.ToString() + ";");
             // With Donemler.Birinci, two project columns are emitted and AddColumnSource has three
             // entries. Otherwise only Proje1Column exists and AddColumnSource has two entries.
-            if (Donem == Donemler.Birinci)
+            if (Donem == Donemler.Donem1) // was Donemler.Birinci
             {
                 builder.Append("var ProjeColumns = new Array(" + proje1Column.ToString() + ", " + proje2Column.ToString() + ");");
                 builder.Append("var Proje1Column = " + proje1Column.ToString() + ";");
@@ -110,7 +110,7 @@ namespace CyteTra.KLS.UI.Web
             builder.Append("var DersYili = '" + CyteTra.GNL.Business.ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
             builder.Append("var Donem = " + ((int)Donem).ToString() + ";");
             builder.Append("var Seviye = " + Convert.ToInt32(sinif.Seviye).ToString() + ";");
-            builder.Append("var KurumGrubu = \"" + KurumGruplari.Okul.ToString() + "\";");
+            builder.Append("var KurumGrubu = \"" + KurumGruplari.IlkOgretim.ToString() + "\";"); // was KurumGruplari.Okul
             builder.Append("var AutoLockDonem = 1;");
             builder.Append("var DersTuru = " + Convert.ToInt32(DersTurleri.TeknolojiTasarim).ToString() + ";");
             // Loads the DersYili record for CurrentUser.DersYiliID on every call, only to read
@@ -132,7 +132,7 @@ namespace CyteTra.KLS.UI.Web
                 GridHeaderItem item = e.Item as GridHeaderItem;
                 // The header of the DONEM_NOT column is labelled with the resource for the Donem
                 // being edited.
-                if (Donem == Donemler.Birinci)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci
                     item[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem1ResourceKey);
                 else
                     item[DONEM_NOT].Text = ResourceManager.getResourceValue(Donem2ResourceKey);
@@ -142,7 +142,7 @@ namespace CyteTra.KLS.UI.Web
                 GridDataItem item = e.Item as GridDataItem;
                 // Only the current Donem's score box stays editable: under Donemler.Birinci the
                 // D2Puan box is disabled, otherwise the D1Puan box is.
-                if (Donem == Donemler.Birinci)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci
                     (((GridEditableItem)item)[D2Puan].Controls[0] as bNotTextBox).Enabled = false;
                 else
                     (((GridEditableItem)item)[D1Puan].Controls[0] as bNotTextBox).Enabled = false;
@@ -205,7 +205,7 @@ namespace CyteTra.KLS.UI.Web
                 writerDonemNot.WriteAttributeString("DonemID", ((int)Donem).ToString());
 
                 // Donem Notu
-                if (Donem == Donemler.Birinci)
+                if (Donem == Donemler.Donem1) // was Donemler.Birinci
                     writerDonemNot.WriteAttributeString(DONEM_NOT, ((bNotTextBox)item["Donem1_DonemNotu"].Controls[0]).Text.Trim());
                 else
                     writerDonemNot.WriteAttributeString(DONEM_NOT, ((bNotTextBox)item["Donem2_DonemNotu"].Controls[0]).Text.Trim());
@@ -217,13 +217,13 @@ namespace CyteTra.KLS.UI.Web
                 writerDonemNot.WriteEndElement();
 
                 //> --Performans
-                notDetayAdd(writerDonemNotDetay, item[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans1);
+                notDetayAdd(writerDonemNotDetay, item[PERF1], ogrenciDonemNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.Performans1
                 // Performance and project cells are passed on with the row's OgrenciDonemNotID, so
                 // detail records link to the term record written above.
-                notDetayAdd(writerDonemNotDetay, item[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans2);
-                notDetayAdd(writerDonemNotDetay, item[PERF3], ogrenciDonemNotID, SinavTanimlari.Performans3);
-                notDetayAdd(writerDonemNotDetay, item[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje1);
-                notDetayAdd(writerDonemNotDetay, item[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje2);
+                notDetayAdd(writerDonemNotDetay, item[PERF2], ogrenciDonemNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.Performans2
+                notDetayAdd(writerDonemNotDetay, item[PERF3], ogrenciDonemNotID, SinavTanimlari.Performans_3); // was SinavTanimlari.Performans3
+                notDetayAdd(writerDonemNotDetay, item[PROJE1], ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
+                notDetayAdd(writerDonemNotDetay, item[PROJE2], ogrenciDonemNotID, SinavTanimlari.Proje_2); // was SinavTanimlari.Proje2
             }
 
             // Closing each writer writes its buffered output into its StringBuilder; the ToString

@@ -13,6 +13,9 @@ namespace CyteTra.GNL.Entities
     /// </summary>
     public enum EgitimYillari
     {
+        // No curriculum year chosen (the default); the report options start from it.
+        [Description("")]
+        Mufredatsiz = 0,
         [Description("1990 - 1991")]
         Yil_1990_1991 = 1990,
 

@@ -21,7 +21,10 @@ namespace CyteTra.GNL.Entities
         Idareci = 4,
 
         [Description("KisiTipleri_Personel")]
-        Personel = 5
+        Personel = 5,
+        // Sales representative, whose password list hides the student column; no member above means it.
+        [Description("KisiTipleri_Plasiyer")]
+        Plasiyer = 11
     }
     /// <summary>
     /// Values 1 to 5 match KisiTipleri in number, but value 3 is Veli here with the key

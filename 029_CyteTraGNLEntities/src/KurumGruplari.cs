@@ -7,6 +7,8 @@ namespace CyteTra.GNL.Entities
 {
     public enum KurumGruplari
     {
+        // No group chosen yet (the default); the report options start from it.
+        Bilinmiyor = 0,
         [Description("KurumGruplari_IlkOgretim")]
         IlkOgretim = 1,
 
@@ -24,6 +26,9 @@ namespace CyteTra.GNL.Entities
 
         [Description("MILEVIO")]
         MILEVIO = 6,
+        // A school that holds both primary and secondary levels; no member above means it.
+        [Description("KurumGruplari_IlkVeOrtaOgretim")]
+        IlkVeOrtaOgretim = 7,
 
         /// <summary>
         /// Values 7 to 98 are unassigned, so a new group must pick a free number explicitly.

@@ -24,6 +24,9 @@ namespace CyteTra.GNL.Entities
         /// A new type appended here takes 6 to keep the sequence unbroken.
         /// </summary>
         [DescriptionAttribute("OgretmenTurleri_TanitimveYonlendirmeOgretmeni")]
-        TanitimveYonlendirmeOgretmeni=5
+        TanitimveYonlendirmeOgretmeni=5,
+        // Assistant class teacher, which the grade-sheet reports print; no member above means it.
+        [DescriptionAttribute("OgretmenTurleri_SinifOgretmeniYardimcisi")]
+        SinifOgretmeniYardimcisi = 6
     }
 }

@@ -129,5 +129,10 @@ namespace CyteTra.GNL.Entities
         Sozlu_11 = 51,
         [Description("SinavTanimlari_Sozlu_12")]
         Sozlu_12 = 52,
+        // Make-up exam and achievement columns that the grade sheet asks for; no member above means them.
+        [Description("SinavTanimlari_EkSinav_D12")]
+        EkSinav_D12 = 53,
+        [Description("SinavTanimlari_KAZANAN")]
+        KAZANAN = 54,
     }
 }

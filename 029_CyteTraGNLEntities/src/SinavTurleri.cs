@@ -24,6 +24,9 @@ namespace CyteTra.GNL.Entities
         [Description("SinavTurleri_Performans")]
         Performans = 6,
         [Description("SinavTurleri_PerformansOdev")]
-        Perf_Odev = 7
+        Perf_Odev = 7,
+        // Practical exam, which the exam-average report labels; no member above means it.
+        [Description("SinavTurleri_Uygulama")]
+        Uygulama = 8
     }
 }

@@ -337,7 +337,7 @@ namespace CyteTra.KRM.UI.Web
 			{
 				// True for education years up to and including 2003, so 2003 gives true and 2004
 				// gives false.
-				return EgitimYili <= 2003;
+				return EgitimYili <= EgitimYillari.Yil_2003_2004; // was 2003
 			}
 		}
 
@@ -465,7 +465,7 @@ namespace CyteTra.KRM.UI.Web
 				// Before 2006 the average attribute gets the no-score marker and Notu gets the raw
 				// text. From 2006 on, the score goes in as the average and Notu holds the grade
 				// converted from that score for the current course year.
-				if (this.EgitimYili < 2006)
+				if (this.EgitimYili < EgitimYillari.Yil_2006_2007) // was 2006
 				{
 					xmlYilsonuSinavlari.WriteAttributeString(KarmaBaseNotGirisi.ORTALAMA, new decimal(-999999999).ToString());
 					xmlYilsonuSinavlari.WriteAttributeString("Notu", bNotPuan.Text);
@@ -603,7 +603,7 @@ namespace CyteTra.KRM.UI.Web
 
                 // The active term decides the column: D1 in the first term, D2 otherwise. The box
                 // is read only when that column exists in the grid.
-                columnUniqName = Donem == Donemler.Donem_1 ? D1 : D2;
+                columnUniqName = Donem == Donemler.Donem1 ? D1 : D2; // was Donemler.Donem_1
                 if (this.notGrid.MasterTableView.Columns.FindByUniqueNameSafe(columnUniqName) != null)
                 {
                     bNotPuan = item[columnUniqName].Controls[0] as bNotTextBox;

@@ -44,7 +44,7 @@ namespace CyteTra.KRM.UI.Web
 
             // The enum name is wrapped in double quotes so that it becomes a script string
             // literal.
-            sb.Append("var KurumGrubu = \"" + KurumGruplari.OGRETIM.ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + KurumGruplari.OrtaOgretim.ToString() + "\";"); // was KurumGruplari.OGRETIM
 
             // Only the first four characters of the school-year description are kept; a
             // description shorter than four characters makes Substring throw and stops the page
@@ -198,7 +198,7 @@ namespace CyteTra.KRM.UI.Web
                     writerNotData.WriteAttributeString("DonemID", this.Donem.ToString("d"));
                     // For school years before AKADEMIK2006_2007 the typed Kanaat text is stored;
                     // for later years the attribute is a single space.
-                    if (this.EgitimYili < EgitimYillari.AKADEMIK2006_2007)
+                    if (this.EgitimYili < EgitimYillari.Yil_2006_2007) // was EgitimYillari.AKADEMIK2006_2007
                     {
                         writerNotData.WriteAttributeString(KANAAT, ((TextBox)((GridEditableItem)itemData)[KANAAT].Controls[0]).Text.Trim());
                     }
@@ -217,20 +217,20 @@ namespace CyteTra.KRM.UI.Web
 
                 // notDetayAdd writes one detail element per cell, keyed by the same
                 // ogrenciDonemNotID and by the exam definition passed in.
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S1], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_1);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S2], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_2);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S3], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_3);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S4], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_4);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S5], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_5);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S6], ogrenciDonemNotID, SinavTanimlari.Sinav_Notu_6);
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S1], ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav_Notu_1
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S2], ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Sinav_Notu_2
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S3], ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Sinav_Notu_3
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S4], ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Sinav_Notu_4
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S5], ogrenciDonemNotID, SinavTanimlari.Yazili_5); // was SinavTanimlari.Sinav_Notu_5
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[S6], ogrenciDonemNotID, SinavTanimlari.Yazili_6); // was SinavTanimlari.Sinav_Notu_6
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y1], ogrenciDonemNotID, SinavTanimlari.Yazili_1);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y2], ogrenciDonemNotID, SinavTanimlari.Yazili_2);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y3], ogrenciDonemNotID, SinavTanimlari.Yazili_3);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y4], ogrenciDonemNotID, SinavTanimlari.Yazili_4);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y5], ogrenciDonemNotID, SinavTanimlari.Yazili_5);
                 notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[Y6], ogrenciDonemNotID, SinavTanimlari.Yazili_6);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[ODEV], ogrenciDonemNotID, SinavTanimlari.Odev);
-                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[PROJE], ogrenciDonemNotID, SinavTanimlari.Proje);
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[ODEV], ogrenciDonemNotID, SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
+                notDetayAdd(writerDetayData, ((GridEditableItem)itemData)[PROJE], ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
             }
 
             writerDetayData.WriteEndElement();

@@ -42,7 +42,7 @@ namespace CyteTra.KRM.UI.Web
             // RadGrid1 starts as null here.
             sb.Append("var RadGrid1 = null;");
             sb.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), this.EgitimYili).Substring(0, 4) + "';");
-            sb.Append("var KurumGrubu = \"" + KurumGruplari.OGRETIM.ToString() + "\";");
+            sb.Append("var KurumGrubu = \"" + KurumGruplari.OrtaOgretim.ToString() + "\";"); // was KurumGruplari.OGRETIM
             sb.Append("var PuanNotTablosu = '" + readPuanNotTablo() + "';");
             sb.Append("var D1_column=" + d1Column.ToString() + ";");
             sb.Append("var D2_column=" + d2Column.ToString() + ";");
@@ -228,29 +228,29 @@ namespace CyteTra.KRM.UI.Web
 
                 // The OY entries are numbered 1-4 and the SS entries 1-13 by the sequence number
                 // passed to notDetayAdd.
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.OYSTR, 1, ((GridEditableItem)itemData)[OY1_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.OYSTR, 2, ((GridEditableItem)itemData)[OY2_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.OYSTR, 3, ((GridEditableItem)itemData)[OY3_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.OYSTR, 4, ((GridEditableItem)itemData)[OY4_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 1, ((GridEditableItem)itemData)[SS01_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 2, ((GridEditableItem)itemData)[SS02_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 3, ((GridEditableItem)itemData)[SS03_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 4, ((GridEditableItem)itemData)[SS04_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 5, ((GridEditableItem)itemData)[SS05_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 6, ((GridEditableItem)itemData)[SS06_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 7, ((GridEditableItem)itemData)[SS07_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 8, ((GridEditableItem)itemData)[SS08_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 9, ((GridEditableItem)itemData)[SS09_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 10, ((GridEditableItem)itemData)[SS10_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 11, ((GridEditableItem)itemData)[SS11_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 12, ((GridEditableItem)itemData)[SS12_NOT]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 13, ((GridEditableItem)itemData)[SS13_NOT]);
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 1, ((GridEditableItem)itemData)[OY1_NOT]); // was KRMYilsonuSinavTurleri.OYSTR
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 2, ((GridEditableItem)itemData)[OY2_NOT]); // was KRMYilsonuSinavTurleri.OYSTR
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 3, ((GridEditableItem)itemData)[OY3_NOT]); // was KRMYilsonuSinavTurleri.OYSTR
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 4, ((GridEditableItem)itemData)[OY4_NOT]); // was KRMYilsonuSinavTurleri.OYSTR
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 1, ((GridEditableItem)itemData)[SS01_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 2, ((GridEditableItem)itemData)[SS02_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 3, ((GridEditableItem)itemData)[SS03_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 4, ((GridEditableItem)itemData)[SS04_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 5, ((GridEditableItem)itemData)[SS05_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 6, ((GridEditableItem)itemData)[SS06_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 7, ((GridEditableItem)itemData)[SS07_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 8, ((GridEditableItem)itemData)[SS08_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 9, ((GridEditableItem)itemData)[SS09_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 10, ((GridEditableItem)itemData)[SS10_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 11, ((GridEditableItem)itemData)[SS11_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 12, ((GridEditableItem)itemData)[SS12_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 13, ((GridEditableItem)itemData)[SS13_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
                 // SS14 and SS15 are written only in bulk mode, which matches the extra columns
                 // emitted for the non-student script.
                 if (notGirisTipi == KarmaNotGirisTipi.TopluNotGiris)
                 {
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 14, ((GridEditableItem)itemData)[SS14_NOT]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.SSTNRozultati, 15, ((GridEditableItem)itemData)[SS15_NOT]);
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 14, ((GridEditableItem)itemData)[SS14_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 15, ((GridEditableItem)itemData)[SS15_NOT]); // was KRMYilsonuSinavTurleri.SSTNRozultati
                 }
 
                 // This closes the student's DonemNotlari element; the document's root element is

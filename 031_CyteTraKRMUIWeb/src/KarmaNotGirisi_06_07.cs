@@ -44,7 +44,7 @@ namespace CyteTra.KRM.UI.Web
             // Keeps only the first four characters of the school-year description; a description
             // shorter than four characters makes Substring throw ArgumentOutOfRangeException.
             str.Append("var DersYili = '" + ResourceManager.getEnumDescription(typeof(EgitimYillari), EgitimYili).Substring(0, 4) + "';");
-            str.Append("var KurumGrubu = \"" + KurumGruplari.Karma_Lisesi.ToString() + "\";");
+            str.Append("var KurumGrubu = \"" + KurumGruplari.OrtaOgretim.ToString() + "\";"); // was KurumGruplari.Karma_Lisesi
             // Hands the browser the same score-to-grade table that save loads on the server, so
             // grades shown while typing can be derived from the same table.
             str.Append("var PuanNotTablosu = '" + readPuanNotTablo() + "';");
@@ -200,32 +200,32 @@ namespace CyteTra.KRM.UI.Web
                 writer.WriteEndElement();
 
                 // olcme degerlendirme sinav sonuc --------------
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme, 1, gridItem[OY1_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme, 2, gridItem[OY2_PUAN]);
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 1, gridItem[OY1_PUAN]); // was KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 2, gridItem[OY2_PUAN]); // was KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme
                 if (notGirisTipi == KarmaNotGirisTipi.TopluNotGiris)
                 {
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme, 3, gridItem[OY3_PUAN]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme, 4, gridItem[OY4_PUAN]);
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 3, gridItem[OY3_PUAN]); // was KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, 4, gridItem[OY4_PUAN]); // was KRMYilsonuSinavTurleri.ÖlçmeDeğerlendirme
                 }
 
                 // genel sinav sonuc ------------------------
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 1, gridItem[SS01_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 2, gridItem[SS02_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 3, gridItem[SS03_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 4, gridItem[SS04_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 5, gridItem[SS05_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 6, gridItem[SS06_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 7, gridItem[SS07_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 8, gridItem[SS08_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 9, gridItem[SS09_PUAN]);
-                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 10, gridItem[SS10_PUAN]);
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 1, gridItem[SS01_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 2, gridItem[SS02_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 3, gridItem[SS03_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 4, gridItem[SS04_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 5, gridItem[SS05_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 6, gridItem[SS06_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 7, gridItem[SS07_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 8, gridItem[SS08_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 9, gridItem[SS09_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 10, gridItem[SS10_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
                 if (notGirisTipi == KarmaNotGirisTipi.TopluNotFisiGirisi)
                 {
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 11, gridItem[SS11_PUAN]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 12, gridItem[SS12_PUAN]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 13, gridItem[SS13_PUAN]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 14, gridItem[SS14_PUAN]);
-                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sınav, 15, gridItem[SS15_PUAN]);
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 11, gridItem[SS11_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 12, gridItem[SS12_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 13, gridItem[SS13_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 14, gridItem[SS14_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
+                    notDetayAdd(writer, KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, 15, gridItem[SS15_PUAN]); // was KRMYilsonuSinavTurleri.Sınav
                 }
 
                 writer.WriteEndElement();

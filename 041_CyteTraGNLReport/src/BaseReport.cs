@@ -337,7 +337,7 @@ namespace CyteTra.GNL.Report
 
             // Example: LogoLeft 20 and LogoTop 10 place the image at about 0.79 in and 0.39 in; a
             // 300 x 150 pixel logo at 96 dpi is drawn 3.125 in by 1.5625 in, its native size.
-            foreach (Page objSyfa in rpt.Document.Pages)
+            foreach (DataDynamics.ActiveReports.Document.Page objSyfa in rpt.Document.Pages)
             {
                 //Logo  resmini, sayfaya çiziyoruz...Koordinat bilgileri inch bazındadir...
                 objSyfa.DrawImage(logo, true, LogoLeft / 25.4f, LogoTop / 25.4f, logo.Width / logo.HorizontalResolution, logo.Height / logo.VerticalResolution, string.Empty);

@@ -43,7 +43,7 @@ namespace CyteTra.GNL.Report
             AddInParameter(command, "ArsivTurID", DbType.Int32, (int)_arsivTuru);
             // Maps the enum to the procedure's IDs: Giden becomes 2 and every other value becomes
             // 1, so a new enum member would be sent as 1.
-            byte islemTuruID = (byte)(_islemTuru == GelisGidisIslemTurleri.Giden?2:1);
+            byte islemTuruID = (byte)(_islemTuru == GelisGidisIslemTurleri.OkuldanAyrilma?2:1); // was GelisGidisIslemTurleri.Giden
             AddInParameter(command, "GelisGidisIslemTurID",DbType.Byte,islemTuruID);
             return ExecuteDataSet(command);
         }

@@ -9,7 +9,6 @@ using System.Data;
 using MektupRaporlari = CyteTra.GNL.Report.GNL.Raporlar;
 using System.Data.Common;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.KLS;
 using System;
 
 namespace CyteTra.GNL.Report

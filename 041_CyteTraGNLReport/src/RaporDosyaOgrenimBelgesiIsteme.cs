@@ -28,7 +28,7 @@ namespace CyteTra.GNL.Report
         /// Fixed at the Giden enum value cast to byte, so every query from this report uses that
         /// one operation type.
         /// </summary>
-        const byte gelisGidisID = (byte)GelisGidisIslemTurleri.Giden;
+        const byte gelisGidisID = (byte)GelisGidisIslemTurleri.OkuldanAyrilma; // was GelisGidisIslemTurleri.Giden
 
         #endregion
 

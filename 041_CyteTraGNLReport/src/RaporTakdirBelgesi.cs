@@ -32,13 +32,13 @@ namespace CyteTra.GNL.Report
             // For any kind not listed here, _reportName stays as the base constructor left it.
             switch (opts.belgeTuru)
             {
-                case BasariBelgeleri.TeşekkürBelgesi:
+                case BasariBelgeleri.Tesekkur_Belgesi: // was BasariBelgeleri.TeşekkürBelgesi
                     _reportName = "TesekkurBelgesi";
                     break;
-                case BasariBelgeleri.OnurBelgesi:
+                case BasariBelgeleri.Onur_Belgesi: // was BasariBelgeleri.OnurBelgesi
                     _reportName = "OnurBelgesi";
                     break;
-                case BasariBelgeleri.ÜstünBaşarıBelgesi:
+                case BasariBelgeleri.Ustun_basari_Belgesi: // was BasariBelgeleri.ÜstünBaşarıBelgesi
                     _reportName = "UstunBasariBelgesi";
                     break;
             }

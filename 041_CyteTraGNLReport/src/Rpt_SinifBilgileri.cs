@@ -103,7 +103,7 @@ namespace CyteTra.GNL.Report
             // When nothing matches, one blank entry is returned so a report can bind to index 0;
             // mergeList then yields "".
             if (list.Count == 0)
-                list.Add(new ReportOgretmenBilgisi(string.Empty, string.Empty, Entities.OgretmenTurleri.Ogretmen, Entities.Cinsiyetler.Erkek));
+                list.Add(new ReportOgretmenBilgisi(string.Empty, string.Empty, Entities.OgretmenTurleri.DersOgretmeni, Entities.Cinsiyetler.Erkek)); // was OgretmenTurleri.Ogretmen
 
             return list;
         }
@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Report
 
         private string _tcKimlikNo = string.Empty;
 
-        private Entities.OgretmenTurleri _ogretmenTuru = Entities.OgretmenTurleri.Ogretmen;
+        private Entities.OgretmenTurleri _ogretmenTuru = Entities.OgretmenTurleri.DersOgretmeni; // was OgretmenTurleri.Ogretmen
 
         private Entities.Cinsiyetler _cinsiyeti = Entities.Cinsiyetler.Erkek;
         #endregion

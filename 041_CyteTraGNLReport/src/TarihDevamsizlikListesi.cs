@@ -15,7 +15,7 @@ namespace CyteTra.GNL.Report
 {
     public class RaporTarihDevamsizlikListesiOptions
     {
-        public OgrenciArsivTurleri OgrenciArsivTuru = OgrenciArsivTurleri.Okulda;
+        public OgrenciArsivTurleri OgrenciArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Okulda
         public string DersYiliID = string.Empty;
         public EgitimYillari EgitimYili;
         public DateTime BaslangicTarih;

@@ -70,10 +70,10 @@ namespace CyteTra.GNL.Report
             // formatted with an empty word.
             switch (opts.duzensizlikTuru)
             {
-                case DuzensizlikTurleri.odulListe: 
+                case DuzensizlikTurleri.Olumlu: // was DuzensizlikTurleri.odulListe
                     sTuru = ResourceManager.getResourceValue("rptAyrintiliCezaOdulListe_Odul");
                     break;
-                case DuzensizlikTurleri.cezaListe:
+                case DuzensizlikTurleri.Olumsuz: // was DuzensizlikTurleri.cezaListe
                     sTuru = ResourceManager.getResourceValue("rptAyrintiliCezaOdulListe_Ceza");
                     break;
             }

@@ -34,16 +34,16 @@ namespace CyteTra.GNL.Report
             string baslik = string.Empty;
             switch (opts.duzensizlikTuru)
             {
-                case DuzensizlikTurleri.Odul:
+                case DuzensizlikTurleri.Olumlu: // was DuzensizlikTurleri.Odul
                     baslik = ResourceManager.getResourceValue("rptGunlukListeler_Odul");
                     break;
-                case DuzensizlikTurleri.Ceza:
+                case DuzensizlikTurleri.Olumsuz: // was DuzensizlikTurleri.Ceza
                     baslik = ResourceManager.getResourceValue("rptGunlukListeler_Ceza");
                     break;
-                case DuzensizlikTurleri.Duzensizlik:
+                case DuzensizlikTurleri.Gec: // was DuzensizlikTurleri.Duzensizlik
                     baslik = ResourceManager.getResourceValue("rptGunlukListeler_Duzensizlik");
                     lblListeDesc.Visible = true;
-                    lblListeDesc.Text = "( " + ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Duzensizlik) + " )";
+                    lblListeDesc.Text = "( " + ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec) + " )"; // was DuzensizlikTurleri.Duzensizlik
                     break;
             }
             // If the type matches none of the cases, baslik stays empty and the title is formatted
@@ -57,8 +57,8 @@ namespace CyteTra.GNL.Report
             LblNumara.Text = ResourceManager.getResourceValue("rptGunlukListeler_Numara");
             LblAdi.Text = ResourceManager.getResourceValue("rptGunlukListeler_Adi");
             LblSoyadi.Text = ResourceManager.getResourceValue("rptGunlukListeler_Soyadi");
-            if (opts.duzensizlikTuru == DuzensizlikTurleri.Duzensizlik)
-                LblCezaSayisi.Text = string.Format(ResourceManager.getResourceValue("rptGunlukListeler_Sayisi"), ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Duzensizlik));
+            if (opts.duzensizlikTuru == DuzensizlikTurleri.Gec) // was DuzensizlikTurleri.Duzensizlik
+                LblCezaSayisi.Text = string.Format(ResourceManager.getResourceValue("rptGunlukListeler_Sayisi"), ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec)); // was DuzensizlikTurleri.Duzensizlik
             else
                 LblCezaSayisi.Text = string.Format(ResourceManager.getResourceValue("rptGunlukListeler_Sayisi"),baslik);
             lblPuani.Text = ResourceManager.getResourceValue("rptGunlukListeler_Puani");

@@ -73,14 +73,14 @@ public class Component_Menu : System.Web.UI.UserControl
                 objRPItem.Attributes.Add("Value", "#");
                 switch (((CyteTra.GNL.Security.User.SystemUser)Thread.CurrentPrincipal).SelectedProgram)
                 {
-                    case Programlar.KutuphaneOtomasyonu:
+                    case Programlar.Program_Kutuphane: // was Programlar.KutuphaneOtomasyonu
                         if (xn.Attributes["Text"].Value == "Menu_Kutuphane")
                         {
                             objRPItem.Expanded = true;
                             objRPItem.Selected = true;
                         }
                         break;
-                    case Programlar.MuhasebeSozlesmeTakipSistemi:
+                    case Programlar.Program_Muhasebe: // was Programlar.MuhasebeSozlesmeTakipSistemi
                         if (xn.Attributes["Text"].Value == "Menu_Sozlesmeler")
                         {
                             objRPItem.Expanded = true;
@@ -88,10 +88,10 @@ public class Component_Menu : System.Web.UI.UserControl
                         }
                         break;
                     default:
-                        if (!user.IsInRole(Convert.ToString(Rol.Ogrenci)) && !user.IsInRole(Convert.ToString(Rol.Veli)) && !user.IsInRole(Convert.ToString(Rol.MuhasebePersonel)))
+                        if (!user.IsInRole(Convert.ToString(Rol.Ogrenci)) && !user.IsInRole(Convert.ToString(Rol.Yakin)) && !user.IsInRole(Convert.ToString(Rol.Muhasebe_Gorevlisi))) // was Rol.Veli, Rol.MuhasebePersonel
                         {
                             //Öðretmen veya idari personel ise
-                            if (user.IsInRole(Convert.ToString(Rol.Ogretmen)) || user.IsInRole(Convert.ToString(Rol.IdariPersonel)))
+                            if (user.IsInRole(Convert.ToString(Rol.Ogretmen)) || user.IsInRole(Convert.ToString(Rol.Personel))) // was Rol.IdariPersonel
                             {
                                 if (xn.Attributes["Text"].Value == "Menu_PDR_Servisi")
                                 {
@@ -210,7 +210,7 @@ public class Component_Menu : System.Web.UI.UserControl
         {
             if (mo.Modul == modul)
             {
-                if (mo.ModulStatu == ProgramStatu.Initialized)
+                if (mo.ModulStatu == ProgramStatu.Satin_Almis_ve_Yetkili) // was ProgramStatu.Initialized
                 {
                     result = true;
                     break;

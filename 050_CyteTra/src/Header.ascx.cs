@@ -165,7 +165,7 @@ using CyteTra.GNL.Security.User;
             // eğer kullanıcı öğrenci değilse ve clientApp de ögretmen ise şimdilik roluna göre
             // OkulOgretmenId ile kullandıklarımız var
             // İlk önce Yerel Öğretmen Kullanıcısını eklediğimiz için sonra burda bu bilgiden OkulOgretmenId yi buluyoruz
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Öğrenci))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Öğrenci
             {
 
                 // The DataSet is disposed in finally even if the lookup throws. Only the first
@@ -229,7 +229,7 @@ using CyteTra.GNL.Security.User;
             CurrentUser.Kullanici.Rolleri = newKullaniciByMostRecentOkulKisiId.Rolleri;
 
             if (this.CurrentUser.Kullanici.Rolleri.Count == 1 
-                && this.CurrentUser.IsInRole(Rol.Yakın.ToString()))
+                && this.CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Yakın
             {
                 // The student's school must be selected in ddlOkul first, because OkulChanged
                 // reads ddlOkul.SelectedValue.
@@ -242,7 +242,7 @@ using CyteTra.GNL.Security.User;
                 setCurrentUserValuesForDersYiliChanged(currentStudentMostRecentOkulInfo["DersYiliID"].ToString(), null);
                 dersyiliDdl.Enabled = arsivDdl.Enabled = donemDdl.Enabled = false;
             }
-            else if (this.CurrentUser.IsInRole(Rol.Yakın.ToString()) && !string.IsNullOrEmpty(CurrentUser.Kullanici.OkulOgretmenID))
+            else if (this.CurrentUser.IsInRole(Rol.Yakin.ToString()) && !string.IsNullOrEmpty(CurrentUser.Kullanici.OkulOgretmenID)) // was Rol.Yakın
             { 
                 CurrentUser.AktifOgrenciID = (sender as RadComboBox).SelectedValue;
             }
@@ -567,10 +567,10 @@ using CyteTra.GNL.Security.User;
                 // Only the listed staff roles, plus the Sabotaj roles while the EFenrario program
                 // is selected, may change year, archive type and term; every other user gets these
                 // combos locked.
-                if ( CurrentUser.IsInRole(Rol.İdareci.ToString()) || 
-                     CurrentUser.IsInRole(Rol.Öğretmen.ToString()) || 
+                if ( CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) ||  // was Rol.İdareci
+                     CurrentUser.IsInRole(Rol.Ogretmen.ToString()) ||  // was Rol.Öğretmen
                      CurrentUser.IsInRole(Rol.OkulKullanicisi.ToString()) || 
-                     CurrentUser.IsInRole(Rol.OkulYoneticisi.ToString()) || 
+                     CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) ||  // was Rol.OkulYoneticisi
                      CurrentUser.IsInRole(Rol.OdevOgretmeni.ToString()) || 
                      CurrentUser.IsInRole(Rol.OdevDenetmeni.ToString()) ||
                      CurrentUser.IsInRole(Rol.OdevTakipKoordinatoru.ToString()) || 
@@ -741,7 +741,7 @@ using CyteTra.GNL.Security.User;
                 return;
             }
 
-            if (CurrentUser.IsInRole(Rol.Öğrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakın.ToString()))
+            if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Öğrenci, Rol.Yakın
             {
                 dsOkullar = new SystemUserDAL().FindCalisilacakOkullarForOgrenci(CurrentUser.Kullanici.ID, CurrentUser.ModuleIDs);
             }
@@ -795,23 +795,23 @@ using CyteTra.GNL.Security.User;
         {
             List<OkulKullanici> roller = new KisiDAL().FindTumRollerByID(CurrentUser.Kullanici.ID);
 
-            if (AllRolesSame(roller, Rol.Öğrenci))
+            if (AllRolesSame(roller, Rol.Ogrenci)) // was Rol.Öğrenci
             {
                 selectOkulOgrenciDersYiliForOnlyOgrenci();
             }
-            else if (RolControl(roller, Rol.Öğrenci) && RolControl(roller, Rol.Yakın))
+            else if (RolControl(roller, Rol.Ogrenci) && RolControl(roller, Rol.Yakin)) // was Rol.Öğrenci, Rol.Yakın
             {
                 selectOkulOgrenciDersYiliForOnlyOgrenci();
             }
-            else if (AllRolesSame(roller, Rol.Yakın))
+            else if (AllRolesSame(roller, Rol.Yakin)) // was Rol.Yakın
             {
                 selectOkulOgrenciDersYiliForOnlyYakinRole();
             }
-            else if (RolControl(roller, Rol.Yakın) && RolControl(roller, Rol.EbilsaEditor))
+            else if (RolControl(roller, Rol.Yakin) && RolControl(roller, Rol.EbilsaEditor)) // was Rol.Yakın
             {
                 selectOkulOgrenciDersYiliForYakinOrOgretmenRole();
             }
-            else if (RolControl(roller, Rol.Yakın) && (RolControl(roller, Rol.SabotajYonetici) || RolControl(roller, Rol.SabotajOgretmen)))
+            else if (RolControl(roller, Rol.Yakin) && (RolControl(roller, Rol.SabotajYonetici) || RolControl(roller, Rol.SabotajOgretmen))) // was Rol.Yakın
             {
                 selectOkulOgrenciDersYiliForYakinOrOgretmenRole();
             }
@@ -835,7 +835,7 @@ using CyteTra.GNL.Security.User;
                 donemDdl.Visible = false;
                 imgBtnDonem.Visible = false;
             }
-            if (CurrentUser.SelectedProgram == Programlar.KTP)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Kutuphane) // was Programlar.KTP
             {
                 donemDdl.Visible = false;
                 imgBtnDonem.Visible = false;

@@ -103,8 +103,8 @@ namespace CyteTra.SB.Business.AppEntities
         private string _SinavKitapcikSoruID = string.Empty;
         private string _SoruIcerik = string.Empty;
         private string _SoruCozumu = string.Empty;
-        private CevapYerlesimSekilleri _CevapYerlesimSekli = CevapYerlesimSekilleri.CevapSikkiHepsi;
-        private SoruTurleri _SoruTuru = SoruTurleri.AciklamaliCokluSecimli;
+        private CevapYerlesimSekilleri _CevapYerlesimSekli = CevapYerlesimSekilleri.AyriSatirlarda; // was CevapSikkiHepsi
+        private SoruTurleri _SoruTuru = SoruTurleri.CoktanSecmeli; // was AciklamaliCokluSecimli
         /// <summary>
         /// Starts at -1 rather than 0, so the value 0 is never present by default.
         /// </summary>

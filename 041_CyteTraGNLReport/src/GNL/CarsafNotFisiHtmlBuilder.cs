@@ -375,7 +375,7 @@ namespace CyteTra.GNL.Report.GNL
         private static void Baslik(StringBuilder sb, ReportOkulBilgileri okul, DataRow ilk, CarsafNotFisiHtmlOptions o, int blokNo, int blokSayisi)
         {
             string okulAdi = okul == null ? "" : okul.Baslik;
-            string donemBaslik = o.Donem == Donemler.DonemIki
+            string donemBaslik = o.Donem == Donemler.Donem2 // was Donemler.DonemIki
                 ? RaporHtml.Res("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2")
                 : RaporHtml.Res("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1");
 

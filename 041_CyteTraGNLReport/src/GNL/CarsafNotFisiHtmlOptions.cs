@@ -14,8 +14,8 @@ namespace CyteTra.GNL.Report.GNL {
     public sealed class CarsafNotFisiHtmlOptions {
         public string DersYiliID;
         public List<string> SinifIdList = new List<string>();
-        public Donemler Donem = Donemler.BirinciDonem;
-        public NotFisiSiralamaTurleri OrderBy = NotFisiSiralamaTurleri.OrderByNumber;
+        public Donemler Donem = Donemler.Donem1; // was Donemler.BirinciDonem
+        public NotFisiSiralamaTurleri OrderBy = NotFisiSiralamaTurleri.Numarasi; // was NotFisiSiralamaTurleri.OrderByNumber
         public List<SinavTanimlari> Notlar = new List<SinavTanimlari>();
         public int DersPerSayfa = 3;
         public int OgrenciArsivTuru;

@@ -194,7 +194,7 @@ namespace CyteTra.GNL.Report.GNL
             // Two spaces sit between code and name; Trim removes them when either part is empty,
             // so a missing code leaves just the name.
             string dersEtiket = (dersKodu + "  " + dersAdi).Trim();
-            string donemEtiket = o.Donem == Donemler.DONEM2
+            string donemEtiket = o.Donem == Donemler.Donem2 // was Donemler.DONEM2
                 ? RaporHtml.Res("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2")
                 : RaporHtml.Res("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1");
 
@@ -297,13 +297,13 @@ namespace CyteTra.GNL.Report.GNL
             // PuanOrtalamasi column; if neither exists the cell is empty.
             if (o.PuanDonemiMi)
             {
-                string kolon = (o.Donem == Donemler.DONEM2) ? "Donem2_PuanOrtalamasi" : "Donem1_PuanOrtalamasi";
+                string kolon = (o.Donem == Donemler.Donem2) ? "Donem2_PuanOrtalamasi" : "Donem1_PuanOrtalamasi"; // was Donemler.DONEM2
                 if (!row.Table.Columns.Contains(kolon)) kolon = "PuanOrtalamasi";
                 if (!row.Table.Columns.Contains(kolon)) return "";
                 return RaporHtml.FormatPuan4(row[kolon], false);
             }
 
-            string harfKolon = (o.Donem == Donemler.DONEM2) ? "Donem2_DonemNotu" : "Donem1_DonemNotu";
+            string harfKolon = (o.Donem == Donemler.Donem2) ? "Donem2_DonemNotu" : "Donem1_DonemNotu"; // was Donemler.DONEM2
             if (!row.Table.Columns.Contains(harfKolon)) return "";
             // In letter mode only the first character of the trimmed value is used; for example "
             // B " gives 'B', which is passed to Notlar.
@@ -425,7 +425,7 @@ namespace CyteTra.GNL.Report.GNL
         {
             // The class teacher is asked for by teacher type, using the other OgretmenAdi
             // overload.
-            string ogretmen = OgretmenAdi(sinifBilgileri, sinifId, OgretmenTurleri.SINIF_OGRETMENI);
+            string ogretmen = OgretmenAdi(sinifBilgileri, sinifId, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SINIF_OGRETMENI
             if (!string.IsNullOrEmpty(ogretmen) && ogretmen.Trim().Length > 0)
                 return ogretmen;
 

@@ -24,7 +24,7 @@ namespace CyteTra.GNL.Report.GNL
         public bool Fotografli;
 
         // Dönem
-        public Donemler Donem = Donemler.DonemBir;
+        public Donemler Donem = Donemler.Donem1; // was Donemler.DonemBir
 
         // Başlık seçenekleri
         public System.DateTime ListeTarihi = System.DateTime.Now;

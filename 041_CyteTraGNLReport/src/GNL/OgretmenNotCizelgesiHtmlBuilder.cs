@@ -434,7 +434,7 @@ namespace CyteTra.GNL.Report.GNL
         {
             // Calls the overload that filters by teacher type, so this looks for the class's class
             // teacher rather than the course teacher.
-            string ogretmen = OgretmenAdi(sinifBilgileri, sinifId, OgretmenTurleri.SinifOgretmenleri);
+            string ogretmen = OgretmenAdi(sinifBilgileri, sinifId, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SinifOgretmenleri
             if (!String.IsNullOrEmpty(ogretmen) && ogretmen.Trim().Length > 0) return ogretmen;
             if (okul != null && okul.MudurYardimcisiBilgisi != null && okul.MudurYardimcisiBilgisi.Count > 0)
                 return RaporHtml.SafeStr(okul.MudurYardimcisiBilgisi[0].AdSoyad);

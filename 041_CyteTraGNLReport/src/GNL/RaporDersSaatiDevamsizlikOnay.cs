@@ -8,6 +8,7 @@ using System;
 using DataDynamics.ActiveReports;
 using System.Data;
 using CyteTra.GNL.Report.Raporlar;
+using CyteTra.GNL.Report.GNL.Raporlar;
 
 namespace CyteTra.GNL.Report.GNL
 {

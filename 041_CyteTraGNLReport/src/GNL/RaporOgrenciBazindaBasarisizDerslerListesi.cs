@@ -6,6 +6,7 @@ using CyteTra.GNL.Data.Util;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report.Raporlar;
+using CyteTra.GNL.Report.GNL.Raporlar;
 using CyteTra.GNL.Options;
 
 namespace CyteTra.GNL.Report.GNL
@@ -120,7 +121,7 @@ namespace CyteTra.GNL.Report.GNL
 
             // Both branches send the same XML and order string. They differ in the procedure and
             // the extra parameters.
-            if (options.kurumGrup == KurumGruplari.Ortaogretim)
+            if (options.kurumGrup == KurumGruplari.OrtaOgretim) // was KurumGruplari.Ortaogretim
             {
                 cmd = GetStoredProcCommand(PROCEDURE_REPORT);
 

@@ -14,6 +14,7 @@ using CyteTra.GNL.Data.Util;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Options;
 using CyteTra.GNL.Report.Raporlar;
+using CyteTra.GNL.Report.GNL.Raporlar;
 
 namespace CyteTra.GNL.Report.GNL
 {

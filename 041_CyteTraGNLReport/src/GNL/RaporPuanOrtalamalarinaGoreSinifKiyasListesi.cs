@@ -13,6 +13,7 @@ using CyteTra.GNL.Data.Util;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report.Raporlar;
+using CyteTra.GNL.Report.GNL.Raporlar;
 using CyteTra.GNL.Options;
 
 namespace CyteTra.GNL.Report.GNL

@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Report.GNL
 
             // BasarisizDahil and YilSonunaGoreKabul reach the query only on the non-Klasik path.
             // For Klasik institutions they have no effect.
-            if (options.KurumGrup == KurumGruplari.Klasik)
+            if (options.KurumGrup == KurumGruplari.IlkOgretim) // was KurumGruplari.Klasik
 			{
                 dtSet = dal.find_sinifBasariAnaliziKLS(options.SiniflarXML, options.ReportNo, options.DonemNo);
 			}

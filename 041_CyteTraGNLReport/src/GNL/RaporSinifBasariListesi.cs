@@ -22,8 +22,8 @@ namespace CyteTra.GNL.Report.GNL
         /// These defaults apply unless the caller overwrites them, so a caller that never sets
         /// ArsivTuru reports on the current-student archive.
         /// </summary>
-        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.GuncelOgrenciArsivTuru;
-        public EgitimYillari EgitimYili = EgitimYillari.Yil2006;
+        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.GuncelOgrenciArsivTuru
+        public EgitimYillari EgitimYili = EgitimYillari.Yil_2006_2007; // was EgitimYillari.Yil2006
         public int NotTuru;
         public short NotPuan;
         public KurumGruplari KurumGrup;
@@ -106,7 +106,7 @@ namespace CyteTra.GNL.Report.GNL
 
             // The two branches differ in DAL class and in the two extra flags. The table-naming
             // block after them is shared, so both DALs must keep the same table order.
-            if (options.KurumGrup == KurumGruplari.Klasik)
+            if (options.KurumGrup == KurumGruplari.IlkOgretim) // was KurumGruplari.Klasik
             {
                 CyteTra.KLS.Data.KLSOgrenciDonemNotDAL dal = new CyteTra.KLS.Data.KLSOgrenciDonemNotDAL();
                 dtSet = dal.Find_Rapor_SinifBasariListesi(options.DersYiliID, options.SiniflarXML, options.NotTuru, options.ArsivTuru, options.NotPuan);

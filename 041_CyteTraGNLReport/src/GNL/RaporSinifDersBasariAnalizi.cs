@@ -22,8 +22,8 @@ namespace CyteTra.GNL.Report.GNL
         /// ArsivTuru defaults to the current-student archive and EgitimYili to Yil2006. A caller
         /// that sets neither gets these values.
         /// </summary>
-        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.GuncelOgrenciArsivTuru;
-        public EgitimYillari EgitimYili = EgitimYillari.Yil2006;
+        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.GuncelOgrenciArsivTuru
+        public EgitimYillari EgitimYili = EgitimYillari.Yil_2006_2007; // was EgitimYillari.Yil2006
         public KurumGruplari KurumGrup;
         public bool BasarisizDahil;
         public bool YilSonunaGoreKabul;
@@ -92,7 +92,7 @@ namespace CyteTra.GNL.Report.GNL
 
             // Both branches pass year, classes, period and archive type. Only the non-Klasik query
             // also receives BasarisizDahil and YilSonunaGoreKabul.
-            if (options.KurumGrup == KurumGruplari.Klasik)
+            if (options.KurumGrup == KurumGruplari.IlkOgretim) // was KurumGruplari.Klasik
             {
                 dtSet = dal.Find_Rapor_SinifDersBasariAnaliziKLS(options.DersYiliID, options.SiniflarXML, options.Donem, options.ArsivTuru);
             }

@@ -106,7 +106,7 @@ namespace CyteTra.GNL.Report.GNL {
                 else if (options.notTuru == 2) s = Puanlar.ToStringWithDecimals4(o.Donem2AritmetikOrtalama);
                 else if (options.notTuru == 3) s = Puanlar.ToStringWithDecimals4(o.YilsonuAritmetikOrtalama);
             }
-            else if (options.KurumGrubu == KurumGruplari.YabanciDil) {
+            else if (options.KurumGrubu == KurumGruplari.OrtaOgretim) { // was KurumGruplari.YabanciDil
                 DataRow r = krmDAL.getByID(seviyeId);
                 if (r == null) return "";
                 KRMYilSonuOrtalama o = krmDAL.convertToEntity(r) as KRMYilSonuOrtalama;

@@ -303,7 +303,7 @@ namespace CyteTra.GNL.Report.GNL
         public DateTime Tarih;
         public string DersYiliID;
         public EgitimYillari EgitimYili;
-        public NotFisiSiralamaTurleri Siralama = NotFisiSiralamaTurleri.AdinaGoreSiralaKucukten;
+        public NotFisiSiralamaTurleri Siralama = NotFisiSiralamaTurleri.Adi; // was NotFisiSiralamaTurleri.AdinaGoreSiralaKucukten
         public int donemID;
         public bool IsSinifBazinda = true;
         public string dersGrupTanimId = string.Empty;
@@ -444,7 +444,7 @@ namespace CyteTra.GNL.Report.GNL
     {
         public String DersYiliID;
         public String Tarih;
-        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Aktifler;
+        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Aktifler
         public int RaporTuru = 1;
         public EgitimYillari EgitimYili = EgitimYillari.Mufredatsiz;
 
@@ -910,7 +910,7 @@ namespace CyteTra.GNL.Report.GNL
         public string Tarih;
         public string sinifIDXML;
         public int listeTuru;
-        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Aktifler;
+        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Aktifler
         public EgitimYillari EgitimYili = EgitimYillari.Mufredatsiz;
         public bool BeklemelilerCiksin;
     }

@@ -17,7 +17,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.Raporlar.Options;
 
 
 namespace CyteTra.GNL.Report.Raporlar 

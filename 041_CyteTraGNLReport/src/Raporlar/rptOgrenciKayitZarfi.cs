@@ -368,7 +368,7 @@ namespace CyteTra.GNL.Report.Raporlar
         /// </summary>
         private void pageHeader_Format(object sender, EventArgs e)
         {
-            if (okulBilg != null && _options.ProgramTuru == Programlar.OkulOncesi)
+            if (okulBilg != null && _options.ProgramTuru == Programlar.Program_Anaokulu) // was Programlar.OkulOncesi
             {
                 txtMezOldOkul.Text = okulBilg.OkulAdi;
             }

@@ -24,7 +24,7 @@ namespace CyteTra.GNL.Report.Raporlar
 		/// Kept by the constructor; only Tarih is read later, in detail_Format, while ShowPhoto is
 		/// applied at construction.
 		/// </summary>
-		private CyteTra.GNL.Report.Raporlar.RaporOgrenciNufusSuretiOptions _options;
+		private CyteTra.GNL.Report.RaporOgrenciNufusSuretiOptions _options;
 
         /// <summary>
         /// Set in ReportStart and read on every detail format to fill the footer address; it stays

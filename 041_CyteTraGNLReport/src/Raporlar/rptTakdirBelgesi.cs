@@ -39,7 +39,7 @@ namespace CyteTra.GNL.Report.Raporlar
             _options = options;
             // Only the value box is hidden here; the label and colon on that row keep their own
             // visibility.
-            if (options.belgeTuru == Entities.BasariBelgeleri.UstunBasariBelgesi)
+            if (options.belgeTuru == Entities.BasariBelgeleri.Ustun_basari_Belgesi) // was BasariBelgeleri.UstunBasariBelgesi
                 fldDersYili.Visible = false;
         }
 
@@ -71,15 +71,15 @@ namespace CyteTra.GNL.Report.Raporlar
                 // The default branch covers UstunBasariBelgesi and any other value of belgeTuru.
                 switch (_options.belgeTuru)
                 {
-                    case Entities.BasariBelgeleri.OnurBelgesi:
+                    case Entities.BasariBelgeleri.Onur_Belgesi: // was BasariBelgeleri.OnurBelgesi
                         icerik += "ONUR BELGESİ";
                         icerik += " ile ödüllendirilmiştir.";
                         break;
-                    case Entities.BasariBelgeleri.TakdirBelgesi:
+                    case Entities.BasariBelgeleri.Takdir_Belgesi: // was BasariBelgeleri.TakdirBelgesi
                         icerik += "TAKDİR BELGESİ'ni";
                         icerik += " almaya hak kazanmıştır.";
                         break;
-                    case Entities.BasariBelgeleri.TesekkurBelgesi:
+                    case Entities.BasariBelgeleri.Tesekkur_Belgesi: // was BasariBelgeleri.TesekkurBelgesi
                         icerik += "TEŞEKKÜR BELGESİ'ni";
                         icerik += " almaya hak kazanmıştır.";
                         break;

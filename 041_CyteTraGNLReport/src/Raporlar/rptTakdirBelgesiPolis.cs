@@ -71,19 +71,19 @@ namespace CyteTra.GNL.Report.Raporlar
                 {
                     switch (_options.belgeTuru)
                     {
-                        case CyteTra.GNL.Entities.BasariBelgeleri.TakdirBelgesi:
+                        case CyteTra.GNL.Entities.BasariBelgeleri.Takdir_Belgesi: // was BasariBelgeleri.TakdirBelgesi
                             metin = "            Okulumuz öğrencilerinden {sinif} Sınıfı {numara} numaralı {adsoyad} {dersyili} ders yılı " +
                                               "{donem}. döneminde okul içinde ve okul dışında, arkadaşlarına ve çevresine örnek olacak erdemli " +
                                               "davranışlarından ve derslerindeki gayret ve başarısından dolayı bu TAKDİR BELGESİ'ni almaya hak " +
                                               "kazanmıştır. {tarih}";
                             break;
-                        case CyteTra.GNL.Entities.BasariBelgeleri.TesekkurBelgesi:
+                        case CyteTra.GNL.Entities.BasariBelgeleri.Tesekkur_Belgesi: // was BasariBelgeleri.TesekkurBelgesi
                             metin = "            Okulumuz öğrencilerinden {sinif} Sınıfı {numara} numaralı {adsoyad} {dersyili} ders yılı " +
                                              "{donem}. döneminde okul içinde ve okul dışında, arkadaşlarına ve çevresine örnek olacak erdemli " +
                                              "davranışlarından ve derslerindeki gayret ve başarısından dolayı bu TEŞEKKÜR BELGESİ'ni almaya hak " +
                                              "kazanmıştır. {tarih}";
                             break;
-                        case CyteTra.GNL.Entities.BasariBelgeleri.OnurBelgesi:
+                        case CyteTra.GNL.Entities.BasariBelgeleri.Onur_Belgesi: // was BasariBelgeleri.OnurBelgesi
                             metin = "            Okulumuz öğrencilerinden {sinif} Sınıfı {numara} numaralı {adsoyad} {dersyili} ders yılı " +
                                              "{donem}. döneminde okul içinde ve okul dışında, arkadaşlarına ve çevresine örnek olacak erdemli " +
                                              "davranışları ile gösterdiği üstün başarısından dolayı bu ONUR BELGESİ ile ödüllendirilmiştir. {tarih}";

@@ -43,10 +43,10 @@ namespace CyteTra.GNL.Report.Raporlar
             // Caption assignment must follow InitializeComponent, since the labels are created
             // there and would otherwise be null; it also overrides the designer's fixed caption
             // text.
-            this.lblOzurluText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzurluText"));
-            this.lblGecText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliGecText"));
-            this.lblOzursuzText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzursuzText"));
-            this.lblToplamText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliToplamText"));
+            this.lblOzurluText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzurluText"));
+            this.lblGecText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliGecText"));
+            this.lblOzursuzText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzursuzText"));
+            this.lblToplamText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliToplamText"));
         }
 
         public rptYillikDevamsizliklar(bool isArakarne)
@@ -55,10 +55,10 @@ namespace CyteTra.GNL.Report.Raporlar
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            this.lblOzurluText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzurluText"));
-            this.lblGecText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliGecText"));
-            this.lblOzursuzText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzursuzText"));
-            this.lblToplamText.Text = GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliToplamText"));
+            this.lblOzurluText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzurluText"));
+            this.lblGecText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliGecText"));
+            this.lblOzursuzText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliOzursuzText"));
+            this.lblToplamText.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue(("Rpt_NoktaliToplamText"));
             _isAraKarne = isArakarne;
         }
 

@@ -930,5 +930,917 @@ namespace Resources {
                 return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SinifveDonem", resourceCulture);
             }
         }
+
+        internal static string KLSTeknolojiTasarimCiz_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YapimKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YapimKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YapimKusagi1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YapimKusagi1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersinAdi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersYili {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Donem1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Donem2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KanaatNotu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KanaatNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Kusak1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Kusak1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Kusak2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Kusak2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KusakNo1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KusakNo1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KusakNo2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KusakNo2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_OdevD1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_OdevD1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Ortalama {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Perf1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Perf2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Rakamla {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Rakamla", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Sinif {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YapimKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YapimKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Yaziyla {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Yaziyla", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YilSonuAgirlik {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YilSonuAgirlik", resourceCulture);
+            }
+        }
+
+        internal static string KLS_MezunOlamayanlar_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("KLS_MezunOlamayanlar_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KLS_MezunOlamayanlar_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("KLS_MezunOlamayanlar_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KLS_OkulBirincileri_rpt_2_3_hesapla {
+            get {
+                return ResourceManager.GetString("KLS_OkulBirincileri_rpt_2_3_hesapla", resourceCulture);
+            }
+        }
+
+        internal static string KLS_OkulBirincileri_rpt_Pagedescription {
+            get {
+                return ResourceManager.GetString("KLS_OkulBirincileri_rpt_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string KLS_OkulBirincileri_rpt_Pagetitle {
+            get {
+                return ResourceManager.GetString("KLS_OkulBirincileri_rpt_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string KLS_OkulBirincileri_rpt_Secenekler {
+            get {
+                return ResourceManager.GetString("KLS_OkulBirincileri_rpt_Secenekler", resourceCulture);
+            }
+        }
+
+        internal static string KLS_OkulBirincileri_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("KLS_OkulBirincileri_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string KLS_SinifSecimi {
+            get {
+                return ResourceManager.GetString("KLS_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string KLS_TopluNotGirisi_KanaatMsg {
+            get {
+                return ResourceManager.GetString("KLS_TopluNotGirisi_KanaatMsg", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonDersEkleme_DersSecimiHdr {
+            get {
+                return ResourceManager.GetString("KomisyonDersEkleme_DersSecimiHdr", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonDersEkleme_DersSecimiMsg {
+            get {
+                return ResourceManager.GetString("KomisyonDersEkleme_DersSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonEkleme_KomisyonAdi {
+            get {
+                return ResourceManager.GetString("KomisyonEkleme_KomisyonAdi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonEkleme_KomisyonAdiMsg {
+            get {
+                return ResourceManager.GetString("KomisyonEkleme_KomisyonAdiMsg", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonlaraGoreSoruSayilari_SoruDurumu {
+            get {
+                return ResourceManager.GetString("KomisyonlaraGoreSoruSayilari_SoruDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Bransi {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_DersAdi {
+            get {
+                return ResourceManager.GetString("Komisyonlar_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Ders_Silme_Msg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Ders_Silme_Msg", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonDersleri {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonDersleri", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonDersleriSecimiHdr {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonDersleriSecimiHdr", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonDersleriSecimiMsg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonDersleriSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Komisyonlar {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Komisyonlar", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonSecimiHdr {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonSecimiHdr", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonSecimiMsg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonUyeleri {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonUyeleri", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonUyeleriSecimiHdr {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonUyeleriSecimiHdr", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomisyonUyeleriSecimiMsg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomisyonUyeleriSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Komisyon_Silme_Msg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Komisyon_Silme_Msg", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KomsiyonAdi {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KomsiyonAdi", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("Komisyonlar_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Seviye {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_SoruBankasiAdi {
+            get {
+                return ResourceManager.GetString("Komisyonlar_SoruBankasiAdi", resourceCulture);
+            }
+        }
+
+        internal static string Komisyonlar_Uye_Silme_Msg {
+            get {
+                return ResourceManager.GetString("Komisyonlar_Uye_Silme_Msg", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_Adi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_Adi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_BekleyenSoruSayisi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_BekleyenSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_IadeEttigiSoruSayisi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_IadeEttigiSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_KomisyonAdi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_KomisyonAdi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_OnayladigiSoruSayisi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_OnayladigiSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_Soyadi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonSoruIstatistik_ToplamSoruSayisi {
+            get {
+                return ResourceManager.GetString("KomisyonSoruIstatistik_ToplamSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_Adi {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_Adi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_Bransi {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_OgretmenSecimiHdr {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_OgretmenSecimiHdr", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_OgretmenSecimiMsg {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_OgretmenSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string KomisyonUyeEkleme_Soyadi {
+            get {
+                return ResourceManager.GetString("KomisyonUyeEkleme_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string KonuAnalizleriGenel_Rpt_ReportHeader {
+            get {
+                return ResourceManager.GetString("KonuAnalizleriGenel_Rpt_ReportHeader", resourceCulture);
+            }
+        }
+
+        internal static string KonuAnalizleriGenel_Rpt_ReportHeader2 {
+            get {
+                return ResourceManager.GetString("KonuAnalizleriGenel_Rpt_ReportHeader2", resourceCulture);
+            }
+        }
+
+        internal static string KonuAnalizleri_OgrenciKonu_YaziliRpt_Header {
+            get {
+                return ResourceManager.GetString("KonuAnalizleri_OgrenciKonu_YaziliRpt_Header", resourceCulture);
+            }
+        }
+
+        internal static string KonuSecimi_Goster {
+            get {
+                return ResourceManager.GetString("KonuSecimi_Goster", resourceCulture);
+            }
+        }
+
+        internal static string KonuSecimi_KonuSeciniz {
+            get {
+                return ResourceManager.GetString("KonuSecimi_KonuSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Koruma_Dernegi {
+            get {
+                return ResourceManager.GetString("Koruma_Dernegi", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Category_Gecmez {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Category_Gecmez", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Category_Hayir {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Category_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Category_OrtalamaIle {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Category_OrtalamaIle", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Category_Sorumlu {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Category_Sorumlu", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Category_UstDers {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Category_UstDers", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Gecmez {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Gecmez", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Hayir {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_OrtalamaIle {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_OrtalamaIle", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Sorumlu {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Sorumlu", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_UstDers {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_UstDers", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersDonemAnalizi_PageDescription {
+            get {
+                return ResourceManager.GetString("KRMDersDonemAnalizi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersDonemAnalizi_PageTitle {
+            get {
+                return ResourceManager.GetString("KRMDersDonemAnalizi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Evet {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Evet", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Hayir {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaSira {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaSira", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_SinifBazinda {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_SinifBazinda", resourceCulture);
+            }
+        }
+
+        internal static string KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("KRMGecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string KRMGrupDonemAnalizi_PageDescription {
+            get {
+                return ResourceManager.GetString("KRMGrupDonemAnalizi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KRMGrupDonemAnalizi_PageTitle {
+            get {
+                return ResourceManager.GetString("KRMGrupDonemAnalizi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_ALRINIA2007MatrixKarnesi {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_ALRINIA2007MatrixKarnesi", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_ALRINIA2009Karne {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_ALRINIA2009Karne", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_OncekiYillarCiksin {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_OncekiYillarCiksin", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PolisKolejiOzelKarne {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PolisKolejiOzelKarne", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PolisKolejiOzelKarne2 {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PolisKolejiOzelKarne2", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_AlaniBolumu {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_AlaniBolumu", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_DersYili {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_DiplomaPuani {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_DiplomaPuani", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise1 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise1", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise2 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise2", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise3 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise3", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise4 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise4", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Aktar {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_BaslangicDiplomaNoLabel {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_BaslangicDiplomaNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_BeceriNotuOlmayanlarKontrolEdilsin {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_BeceriNotuOlmayanlarKontrolEdilsin", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Belirlenecekler {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Belirlenecekler", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaBaslangicNoHatali {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaBaslangicNoHatali", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaBilgileriniTemizle {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaBilgileriniTemizle", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaBilgileriniTemizleSoru {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaBilgileriniTemizleSoru", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaDerecesi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaDerecesi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaHakKazananlarListesi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaHakKazananlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaNo {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaNo", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaTarihiHatali {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaTarihiHatali", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaTarihiLabel {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DiplomaVerilisTarihiHatali {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DiplomaVerilisTarihiHatali", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_DuzenlemeTarihi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_DuzenlemeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_HarcListesiSubat {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_HarcListesiSubat", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_HarcListesiYaz {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_HarcListesiYaz", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Lise1 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Lise1", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Lise2 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Lise2", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Lise3 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Lise3", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Lise4 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Lise4", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Liste {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Liste", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_OgretimSuresi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_OgretimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_OYSGirenlerAlinmasin {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_OYSGirenlerAlinmasin", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_OYSGirenlerAlinmasinMesaj {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_OYSGirenlerAlinmasinMesaj", resourceCulture);
+            }
+        }
     }
 }

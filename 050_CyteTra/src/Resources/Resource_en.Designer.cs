@@ -1,3 +1,4 @@
+using System;
 #pragma warning disable 1591
 
 namespace Resources {
@@ -1110,6 +1111,26859 @@ namespace Resources {
         internal static string AdayOgrenciBursBasvurulari_PageTitle {
             get {
                 return ResourceManager.GetString("AdayOgrenciBursBasvurulari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlariKayit_KaydetOgrenciGorusmeNotlari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlariKayit_KaydetOgrenciGorusmeNotlari", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlariKayit_OgrenciGorusmeNotlariKayitTableHeader {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlariKayit_OgrenciGorusmeNotlariKayitTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlariKayit_SilOgrenciGorusmeNotlari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlariKayit_SilOgrenciGorusmeNotlari", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlariKayit_YeniOgrenciGorusmeNotlari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlariKayit_YeniOgrenciGorusmeNotlari", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_BaslikGerekli {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_BaslikGerekli", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_Baslik_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_Baslik_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_EklenmeTarihi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_EklenmeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_GorusmeNotu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_GorusmeNotu", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_NotGerekli {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_NotGerekli", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusmeNotlari_Not_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusmeNotlari_Not_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusme_AdayOgrenciGorusmeNotlari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusme_AdayOgrenciGorusmeNotlari", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusme_AdayOgrenciGorusulenler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusme_AdayOgrenciGorusulenler", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciGorusme_OgrenciBilgiTableHeader {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciGorusme_OgrenciBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_AdayOgrenci {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_AdayOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_AdayOgrenciler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_AdayOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_AdayOgrenciYakinlari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_AdayOgrenciYakinlari", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_OgrenciBilgiTableHeader {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_OgrenciBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_OgrenciVeliBilgiTableHeader {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_OgrenciVeliBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_mn_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_OgrenciKaydet {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_OgrenciKaydet", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_OgrenciSil {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_OgrenciSil", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_OgrenciYakinKaydet {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_OgrenciYakinKaydet", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_OgrenciYakinSil {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_OgrenciYakinSil", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_YeniOgrenci {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_YeniOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciKayit_YeniOgrenciYakini {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciKayit_YeniOgrenciYakini", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrencininAdibLabel_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrencininAdibLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrencininGeldigiOkulbLabel_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrencininGeldigiOkulbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrencininSoyadibLabel_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrencininSoyadibLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciOnaylama_mn_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciOnaylama_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciOnaylama_mn_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciOnaylama_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_AltRaporBaslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_AltRaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Burslu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_DBSIleGeldi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_DBSIleGeldi", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_DigerSecenekler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_DigerSecenekler", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_FMNetPuani {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_FMNetPuani", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_KayitDurumunaGore {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_KayitDurumunaGore", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Kurum {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Kurum", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_KurumdakiAnaokulundan {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_KurumdakiAnaokulundan", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_KurumdakiIlkogretim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_KurumdakiIlkogretim", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_OgrenciTanimaCalismasi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_OgrenciTanimaCalismasi", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Okul {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Okul", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_OYPBaslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_OYPBaslik", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor1Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor1Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor2Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor2Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor3Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor3Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor4Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor4Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor5Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor5Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor6Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor6Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor7Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor7Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Rapor8Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Rapor8Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_rpt_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_rpt_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_SBSBaslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_SBSBaslik", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_SBSIleGelenOgrenciler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_SBSIleGelenOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_TMNetPuani {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_TMNetPuani", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_Ucretli {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_Ucretli", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_UstRaporBaslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_UstRaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciRaporlari_YuzdelikDilim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciRaporlari_YuzdelikDilim", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciSecim_mn_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciSecim_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciSecim_mn_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciSecim_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenciTCKimlikNo {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenciTCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenci_DogumTarihiYeri {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenci_DogumTarihiYeri", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenci_info_Seviye {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenci_info_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenci_KaporaTarihi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenci_KaporaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string AdayOgrenci_KaporaTutari {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdayOgrenci_KaporaTutari", resourceCulture);
+            }
+        }
+
+        internal static string Aday_mn_OnayGrubaKayitli {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Aday_mn_OnayGrubaKayitli", resourceCulture);
+            }
+        }
+
+        internal static string Aday_OgrenciVeliOlarakAtanamz {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Aday_OgrenciVeliOlarakAtanamz", resourceCulture);
+            }
+        }
+
+        internal static string Addresser_Adres {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Addresser_Adres", resourceCulture);
+            }
+        }
+
+        internal static string Addresser_Header {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Addresser_Header", resourceCulture);
+            }
+        }
+
+        internal static string Addresser_Irtibat {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Addresser_Irtibat", resourceCulture);
+            }
+        }
+
+        internal static string Addresser_PostaKodu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Addresser_PostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Addresser_Semt {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Addresser_Semt", resourceCulture);
+            }
+        }
+
+        internal static string AdibLabel_Caption {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AdibLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlikAyrintilari_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlikAyrintilari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlikAyrintilari_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlikAyrintilari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlikler_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlikler_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlikler_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlikler_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_BelgePowerpoint {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_BelgePowerpoint", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_BelgeResim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_BelgeResim", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_BelgeWord {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_BelgeWord", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_CalismaSuresi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_CalismaSuresi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_Derecesi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_Derecesi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_Etkinlik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_Etkinlik", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_GecmisKayitlar {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_GecmisKayitlar", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_SorumluOgretmen {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_SorumluOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string AkademikEtkinlik_Tarih {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikEtkinlik_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlariTanimlama_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlariTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlariTanimlama_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlariTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_AkademikGelisim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_AkademikGelisim", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_AkademikGucluYonler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_AkademikGucluYonler", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_AkademikZayifYonler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_AkademikZayifYonler", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_Enstruman {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_Enstruman", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_KisiselGelisim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_KisiselGelisim", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_KisiselGucluYonler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_KisiselGucluYonler", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_KisiselZayifYonler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_KisiselZayifYonler", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_Kulup {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_Kulup", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_LisansliSpor {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_LisansliSpor", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_OkuduguKitap {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_OkuduguKitap", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_PageDescription {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_PageTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_RehberlikDegerlendirmesi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_RehberlikDegerlendirmesi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipFormlari_Spor {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipFormlari_Spor", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_ATFError {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_ATFError", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_ATFSilConfirm {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_ATFSilConfirm", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Baslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Dersler {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_DersPuani {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_DersPuani", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_DersTamPuani {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_DersTamPuani", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_FormBaslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_FormBaslik", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_GrupBos {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_GrupBos", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_KriterError {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_KriterError", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_KriterSilConfirm {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_KriterSilConfirm", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_LabelError {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_LabelError", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_LabelSuccess {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_LabelSuccess", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_MiniTestDegerlendirmeNotu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_MiniTestDegerlendirmeNotu", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_OgrenciDersBilgileri {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_OgrenciDersBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_OgrenciGorsun {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_OgrenciGorsun", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_OgretmenSec {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_OgretmenSec", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_PDRBireysel {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_PDRBireysel", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_PDRCalismaSayisi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_PDRCalismaSayisi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_PDRGrup {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_PDRGrup", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_PdrGrupError {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_PdrGrupError", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Sec {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Sec", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_SinifOgretmeniGorusu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_SinifOgretmeniGorusu", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_BilgilendirmeFormu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_BilgilendirmeFormu", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_DersNotuKriterDegerGiris {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_DersNotuKriterDegerGiris", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_Kriter {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_Kriter", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_PDRBireyselGiris {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_PDRBireyselGiris", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_PdrGrupCalismasi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_PdrGrupCalismasi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tab_Tanim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tab_Tanim", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tanimlamalar {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tanimlamalar", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_Tarih {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_VeliGorsun {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_VeliGorsun", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipForm_YeniTanimlama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipForm_YeniTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipGrupCalismasi_Icerik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipGrupCalismasi_Icerik", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipGrup_Tanimlama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipGrup_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipKriter_Baslik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipKriter_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipKriter_Sira {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipKriter_Sira", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipKriter_SiraSec {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipKriter_SiraSec", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipKriter_Tanimlama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipKriter_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipTanimlama_AtanmisSiniflar {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipTanimlama_AtanmisSiniflar", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipTanimlama_DersKodu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipTanimlama_DersKodu", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipTanimlama_MudurYardimcisi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipTanimlama_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakipTanimlama_SinifOgretmeni {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakipTanimlama_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakip_YeniGrupCalismasiTanimlama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakip_YeniGrupCalismasiTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string AkademikTakip_YeniKriterTanimlama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("AkademikTakip_YeniKriterTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_DeleteMsg {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_DeleteMsg", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_Aciklama {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_BelgeResim {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_BelgeResim", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_BelgeSunum {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_BelgeSunum", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_BelgeUrl {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_BelgeUrl", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_BelgeWord {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_BelgeWord", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_CalismaSuresi {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_CalismaSuresi", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_IsOdullu {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_IsOdullu", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_NewTitle {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_NewTitle", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_NewTitleIcerik {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_NewTitleIcerik", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_Ogretmen {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_OgretmenSec {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_OgretmenSec", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrintiTanimlama_Tarih {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrintiTanimlama_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikAyrinti_ListeAl {
+            get {
+                return global::Resources.Resource_en.ResourceManager.GetString("Akademik_EtkinlikAyrinti_ListeAl", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_Baslik
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_ButonPassiveToActive
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_ButonPassiveToActive", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_LabelError
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_LabelError", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_LabelEtkinlikBasliklari
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_LabelEtkinlikBasliklari", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_LabelEtkinlikler
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_LabelEtkinlikler", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_LabelSecBaslik
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_LabelSecBaslik", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_LabelSuccess
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_LabelSuccess", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_NewTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_NewTitle", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_NewTitleIcerik
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_NewTitleIcerik", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_NodeError
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_NodeError", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_ParentSecError
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_ParentSecError", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_Sira
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_Sira", resourceCulture);
+            }
+        }
+
+        internal static string Akademik_EtkinlikTanimlama_YeniAnaBaslik
+        {
+            get
+            {
+                return ResourceManager.GetString("Akademik_EtkinlikTanimlama_YeniAnaBaslik", resourceCulture);
+            }
+        }
+
+        internal static string aKisiKullaniciAtama_Error
+        {
+            get
+            {
+                return ResourceManager.GetString("aKisiKullaniciAtama_Error", resourceCulture);
+            }
+        }
+
+        internal static string aKisiyeKendisiYakin_Error
+        {
+            get
+            {
+                return ResourceManager.GetString("aKisiyeKendisiYakin_Error", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_CokluKazanim
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_CokluKazanim", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Ekle
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_FullDugumName
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_FullDugumName", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Kaldir
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Kaldir", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_KazanimAciklama
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_KazanimAciklama", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Kazanimlar
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Kazanimlar", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_KazanimMessage
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_KazanimMessage", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_KazanimSecilmemis
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_KazanimSecilmemis", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_KonuBazindaSoruSecimi
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_KonuBazindaSoruSecimi", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_KullanimYeri
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_KullanimYeri", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Message
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Message", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_SecilenKazanimlar
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_SecilenKazanimlar", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_SoruNo
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_SoruNo", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_SoruTasnifNo
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_SoruTasnifNo", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_TasnifNoMessage
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_TasnifNoMessage", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Test
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Test", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_TumunuGoster
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_TumunuGoster", resourceCulture);
+            }
+        }
+
+        internal static string AktarimAktifKonuSecimi_Unite
+        {
+            get
+            {
+                return ResourceManager.GetString("AktarimAktifKonuSecimi_Unite", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AcilKisiAdiSoyadi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AcilKisiAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AcilKisiCepTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AcilKisiCepTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_ActionBar_Aktar
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_ActionBar_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AdiSoyadiTanimliDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AdiSoyadiTanimliDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneAdi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneAdi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneAdiBirdenFazla
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneAdiBirdenFazla", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneBabaAyriBirdenFazla
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneBabaAyriBirdenFazla", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneBabaAyriMi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneBabaAyriMi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneCep
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneCep", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEgitimDurumu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEgitimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEposta
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEposta", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneEvTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneEvTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneFaks
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneFaks", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneIsTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneIsTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneSagmi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneSagmi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnnetcBirdenFazla
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnnetcBirdenFazla", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneTckimlik
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneTckimlik", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_AnneTCNoBos
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_AnneTCNoBos", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaAdi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaAdi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaAdiBirdenFazla
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaAdiBirdenFazla", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaCep
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaCep", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEgitimDurumu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEgitimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEposta
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEposta", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaEvTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaEvTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaFaks
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaFaks", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaIsTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaIsTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaSagmi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaSagmi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabatcBirdenFazla
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabatcBirdenFazla", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaTckimlik
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaTckimlik", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BabaTCNoBos
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BabaTCNoBos", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BelirttiğinizIlilcebulunamadi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BelirttiğinizIlilcebulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_BirdenFazlaTanimli
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_BirdenFazlaTanimli", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_CinsiyetBilgileriniYanlis
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_CinsiyetBilgileriniYanlis", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_CinsiyetiTanimliDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_CinsiyetiTanimliDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_EksikAlanlar
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_EksikAlanlar", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_Eposta
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_Eposta", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_Info
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_Info", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_K12KDSOgrenciVarmi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_K12KDSOgrenciVarmi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_K12KDSdravitorleAyniMi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_K12KDSdravitorleAyniMi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_NumarasiTanimliDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_NumarasiTanimliDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_OgrenciPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_OgrenciPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_OgrenciTCNoBos
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_OgrenciTCNoBos", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_OgrenciTelefon
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_OgrenciTelefon", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_OkulnoOncedenKayitli
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_OkulnoOncedenKayitli", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_OkulnoSayiDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_OkulnoSayiDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_PageDescription
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_PageTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_TcKimlikNoTekrar
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_TcKimlikNoTekrar", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_TcNoSayiDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_TcNoSayiDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_TelefonUzunlugu17Karakter
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_TelefonUzunlugu17Karakter", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinAdiSoyadi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinCep
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinCep", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinCinsiyet
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinCinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinCinsiyetiTanimliDegil
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinCinsiyetiTanimliDegil", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEgitimDurumu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEgitimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEposta
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEposta", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinEvTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinEvTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinFaks
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinFaks", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsAdresi
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsAdresi", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsIl
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsIl", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsIlce
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsIlce", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsPostaKodu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsSemt
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinIsTelefonu
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinIsTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinMeslek
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinMeslek", resourceCulture);
+            }
+        }
+
+        internal static string Aktarim_YakinTcKimlik
+        {
+            get
+            {
+                return ResourceManager.GetString("Aktarim_YakinTcKimlik", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_AmacAdi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_AmacAdi", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Bilisim
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Bilisim", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Cancel
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Cancel", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_DilAlani
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_DilAlani", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_dt_PageDescription
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_dt_PageTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Duzenle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Ekle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_KazanimAdi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_KazanimAdi", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_OzbakimBecerileri
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_OzbakimBecerileri", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Psikomotor
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Psikomotor", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_Sil
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_Sil", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_SilMSG
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_SilMSG", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanimTanimlama_SosyalDuygusal
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanimTanimlama_SosyalDuygusal", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanim_mn_BilisselAlan
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanim_mn_BilisselAlan", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanim_mn_DilAlani
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanim_mn_DilAlani", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanim_mn_OzbakimBecerileri
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanim_mn_OzbakimBecerileri", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanim_mn_Psikomotor
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanim_mn_Psikomotor", resourceCulture);
+            }
+        }
+
+        internal static string AlanAmacKazanim_mn_SosyalDuygusal
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanAmacKazanim_mn_SosyalDuygusal", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_AlanAdiIsRequired
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_AlanAdiIsRequired", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_AlanBolumDuzenleme
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_AlanBolumDuzenleme", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_AlanBolumSilinsinmi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_AlanBolumSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_DalAdiIsRequired
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_DalAdiIsRequired", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_DalDuzenleme
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_DalDuzenleme", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_DalSilinsinmi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_DalSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_DeleteTooltip
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_DeleteTooltip", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_NewTooltip
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_NewTooltip", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_PageDescription
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_PageTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_SeciliAlanYok
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_SeciliAlanYok", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_SeciliDalYok
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_SeciliDalYok", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumDal_mn_UpdateTooltip
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumDal_mn_UpdateTooltip", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumeGoreOgrenciListesi_rpt_PageDescription
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumeGoreOgrenciListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AlanBolumeGoreOgrenciListesi_rpt_PageTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanBolumeGoreOgrenciListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_Alan
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_Alan", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_AlanGerekli
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_AlanGerekli", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_Alanlar
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_Alanlar", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_AlanOrtalamasi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_AlanOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_AlanOrtalamasiGerekli
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_AlanOrtalamasiGerekli", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_AlanSeciniz
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_AlanSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_DersAdi
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_DersEkle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_DersEkle", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_Dersler
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_DersSeciniz
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_DersSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_PageDescription
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_PageTitle
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_Seviye
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string AlanDersleri_mn_Seviyeler
+        {
+            get
+            {
+                return ResourceManager.GetString("AlanDersleri_mn_Seviyeler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transcript of your already existing students.
+        /// </summary>
+        internal static string AlternatifKarneKriterTanimlama_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("AlternatifKarneKriterTanimlama_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alternative Report Criterias.
+        /// </summary>
+        internal static string AlternatifKarneKriterTanimlama_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("AlternatifKarneKriterTanimlama_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders.
+        /// </summary>
+        internal static string AlternatifKarneKriter_DersSecimi {
+            get {
+                return ResourceManager.GetString("AlternatifKarneKriter_DersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alternative Report Criteria.
+        /// </summary>
+        internal static string AlternatifKarneKriter_Header {
+            get {
+                return ResourceManager.GetString("AlternatifKarneKriter_Header", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kriter Tanim.
+        /// </summary>
+        internal static string AlternatifKarneKriter_KriterTanim {
+            get {
+                return ResourceManager.GetString("AlternatifKarneKriter_KriterTanim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transcript of your already existing students.
+        /// </summary>
+        internal static string AlternatifKarneListe_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("AlternatifKarneListe_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alternative Reports.
+        /// </summary>
+        internal static string AlternatifKarneListe_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("AlternatifKarneListe_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transcript of your already existing students.
+        /// </summary>
+        internal static string AlternatifKarne_CogulSinifSec {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_CogulSinifSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Durumu.
+        /// </summary>
+        internal static string AlternatifKarne_Durum {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_Durum", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gelişmekte.
+        /// </summary>
+        internal static string AlternatifKarne_Gelismekte {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_Gelismekte", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geliştirmesi Gerek.
+        /// </summary>
+        internal static string AlternatifKarne_GelismesiGerek {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_GelismesiGerek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gelişmiş.
+        /// </summary>
+        internal static string AlternatifKarne_Gelismis {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_Gelismis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kriter.
+        /// </summary>
+        internal static string AlternatifKarne_Kriter {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_Kriter", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transcript.
+        /// </summary>
+        internal static string AlternatifKarne_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alternative Report.
+        /// </summary>
+        internal static string AlternatifKarne_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You must select a class..
+        /// </summary>
+        internal static string AlternatifKarne_SinifBos_LabelError {
+            get {
+                return ResourceManager.GetString("AlternatifKarne_SinifBos_LabelError", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Altın.
+        /// </summary>
+        internal static string Altin {
+            get {
+                return ResourceManager.GetString("Altin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Can Do By Himself.
+        /// </summary>
+        internal static string AnaOkuluGozlemSonucu_BagimsizYapabiliyor {
+            get {
+                return ResourceManager.GetString("AnaOkuluGozlemSonucu_BagimsizYapabiliyor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Specified.
+        /// </summary>
+        internal static string AnaOkuluGozlemSonucu_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("AnaOkuluGozlemSonucu_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Haven&apos;t Learnt Yet.
+        /// </summary>
+        internal static string AnaOkuluGozlemSonucu_HenuzYapamiyor {
+            get {
+                return ResourceManager.GetString("AnaOkuluGozlemSonucu_HenuzYapamiyor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Can Do With Teacher&apos;s Help.
+        /// </summary>
+        internal static string AnaOkuluGozlemSonucu_YardimlaYapabiliyor {
+            get {
+                return ResourceManager.GetString("AnaOkuluGozlemSonucu_YardimlaYapabiliyor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parents are separated?.
+        /// </summary>
+        internal static string AnneBabaAyriDurumu {
+            get {
+                return ResourceManager.GetString("AnneBabaAyriDurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Report Types.
+        /// </summary>
+        internal static string AraKarne_KarneTurleriLegend {
+            get {
+                return ResourceManager.GetString("AraKarne_KarneTurleriLegend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score Breakdown List.
+        /// </summary>
+        internal static string AraKarne_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("AraKarne_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score Breakdown List.
+        /// </summary>
+        internal static string AraKarne_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("AraKarne_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Donation.
+        /// </summary>
+        internal static string ArsaAlimSekilleri_Bagis {
+            get {
+                return ResourceManager.GetString("ArsaAlimSekilleri_Bagis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Other.
+        /// </summary>
+        internal static string ArsaAlimSekilleri_Diger {
+            get {
+                return ResourceManager.GetString("ArsaAlimSekilleri_Diger", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Expropriation.
+        /// </summary>
+        internal static string ArsaAlimSekilleri_Kamulastirma {
+            get {
+                return ResourceManager.GetString("ArsaAlimSekilleri_Kamulastirma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Purchase.
+        /// </summary>
+        internal static string ArsaAlimSekilleri_SatinAlma {
+            get {
+                return ResourceManager.GetString("ArsaAlimSekilleri_SatinAlma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Send.
+        /// </summary>
+        internal static string ArsiveGonderme_Gonder {
+            get {
+                return ResourceManager.GetString("ArsiveGonderme_Gonder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You have to select both of them (from which and to which).
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_MessageBox_ArsivSecimiDuzeltMessageText {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_MessageBox_ArsivSecimiDuzeltMessageText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Warning.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_MessageBox_UyariTitleText {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_MessageBox_UyariTitleText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You can specify students to be transferred and enter a specific date from which to arriving or to cut the transfer operation. If you want a specific date to be taken action to select a date and perform the desired work.
+        ///&lt;br&gt;
+        ///&lt;br&gt;
+        ///In addition you can also give every transfer process. &lt;br&gt;
+        ///&lt;br&gt;
+        ///&lt;li&gt;If your student&apos;s school changes due to relocation in general you can use this operation.&lt;/li&gt;
+        ///&lt;li&gt;If you activate the transferred students by clicking &quot;Reverse Transfer Operation&quot;.&lt;/li&gt;	
+        ///&lt;li&gt;If you &quot;Do not delete Regist [rest of string was truncated]&quot;;.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_Aciklama {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transfer.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_AktarCaption {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_AktarCaption", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Info: 
+        ///Main Data Transfer Cancelled On The Cancel Operation.
+        ///Check the &quot;Do not remove registration records&quot; if you do not want the registration data to be erased from the database.
+        ///If you only perform the registration records to be transferred, the data will not be erased from the database.
+        ///.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_AktarimBasarili {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_AktarimBasarili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Moves Date.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_Ayrilma {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_Ayrilma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to From what archive.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HangiArsivden {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HangiArsivden", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to To what archive.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HangiArsive {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HangiArsive", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to An error occurred while deleting the attendance or registration data. While transferring students the, atteandance or registration data could not be deleted. Inform the system administrator please..
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HATA_GelisGidisKaydiYapilamadi {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HATA_GelisGidisKaydiYapilamadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to .
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HATA_GelisGidisSilmeYapilamadi {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HATA_GelisGidisSilmeYapilamadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to .
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HATA_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HATA_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You must select a student to transfer..
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_HATA_OgrenciSecilmemis {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_HATA_OgrenciSecilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Explanations.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_LegendHeader {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_LegendHeader", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Graduated.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_Mezun {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_Mezun", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Regular Student.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_Normal {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_Normal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You can perform data transfer operation If you have more than one archive.
+        ///<br>
+        ///<br>
+        ///You can determine from which archive to which archive you want to move each student individually(or a class that consists of many students)..
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Data Transfer Operations To The Archive.
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Confirm the operation below. If you make a mistake data to be related to many people, the source of this problem might be you are selected the wrong archive. Please check that you have selected the correct archive..
+        /// </summary>
+        internal static string ArsivlerArasiAktarim_mn_TasdiknameSorguMesaj {
+            get {
+                return ResourceManager.GetString("ArsivlerArasiAktarim_mn_TasdiknameSorguMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parental Consent.
+        /// </summary>
+        internal static string ASerbest_Anne_Baba {
+            get {
+                return ResourceManager.GetString("ASerbest_Anne-Baba", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to BCG.
+        /// </summary>
+        internal static string AsiTipleri_BCG {
+            get {
+                return ResourceManager.GetString("AsiTipleri_BCG", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Child Polio.
+        /// </summary>
+        internal static string AsiTipleri_CocukFelci {
+            get {
+                return ResourceManager.GetString("AsiTipleri_CocukFelci", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DBT.
+        /// </summary>
+        internal static string AsiTipleri_DBT {
+            get {
+                return ResourceManager.GetString("AsiTipleri_DBT", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Other.
+        /// </summary>
+        internal static string AsiTipleri_Diger {
+            get {
+                return ResourceManager.GetString("AsiTipleri_Diger", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to MMR (Measles).
+        /// </summary>
+        internal static string AsiTipleri_Kizamik {
+            get {
+                return ResourceManager.GetString("AsiTipleri_Kizamik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Varicella.
+        /// </summary>
+        internal static string AsiTipleri_SuCicegi {
+            get {
+                return ResourceManager.GetString("AsiTipleri_SuCicegi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T.D. Vaccine.
+        /// </summary>
+        internal static string AsiTipleri_Tetanoz {
+            get {
+                return ResourceManager.GetString("AsiTipleri_Tetanoz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Military Permit.
+        /// </summary>
+        internal static string AskerlikBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("AskerlikBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Military Permit.
+        /// </summary>
+        internal static string AskerlikBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("AskerlikBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You are not authorized.
+        /// </summary>
+        internal static string Authorization_Message {
+            get {
+                return ResourceManager.GetString("Authorization_Message", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Very Good.
+        /// </summary>
+        internal static string AyirtEtmeGuclugu_CokIyi {
+            get {
+                return ResourceManager.GetString("AyirtEtmeGuclugu_CokIyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Very Weak.
+        /// </summary>
+        internal static string AyirtEtmeGuclugu_CokKotu {
+            get {
+                return ResourceManager.GetString("AyirtEtmeGuclugu_CokKotu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Good.
+        /// </summary>
+        internal static string AyirtEtmeGuclugu_Iyi {
+            get {
+                return ResourceManager.GetString("AyirtEtmeGuclugu_Iyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Weak.
+        /// </summary>
+        internal static string AyirtEtmeGuclugu_Kotu {
+            get {
+                return ResourceManager.GetString("AyirtEtmeGuclugu_Kotu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Moderate.
+        /// </summary>
+        internal static string AyirtEtmeGuclugu_Orta {
+            get {
+                return ResourceManager.GetString("AyirtEtmeGuclugu_Orta", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to August.
+        /// </summary>
+        internal static string Aylar_Agustos {
+            get {
+                return ResourceManager.GetString("Aylar_Agustos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to December.
+        /// </summary>
+        internal static string Aylar_Aralik {
+            get {
+                return ResourceManager.GetString("Aylar_Aralik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to With Scholarship.
+        /// </summary>
+        internal static string Aylar_Burslu {
+            get {
+                return ResourceManager.GetString("Aylar_Burslu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to October.
+        /// </summary>
+        internal static string Aylar_Ekim {
+            get {
+                return ResourceManager.GetString("Aylar_Ekim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to September.
+        /// </summary>
+        internal static string Aylar_Eylul {
+            get {
+                return ResourceManager.GetString("Aylar_Eylul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to June.
+        /// </summary>
+        internal static string Aylar_Haziran {
+            get {
+                return ResourceManager.GetString("Aylar_Haziran", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Primary Success.
+        /// </summary>
+        internal static string Aylar_IlkOgretimBasariBurslu {
+            get {
+                return ResourceManager.GetString("Aylar_IlkOgretimBasariBurslu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to November.
+        /// </summary>
+        internal static string Aylar_Kasim {
+            get {
+                return ResourceManager.GetString("Aylar_Kasim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to March.
+        /// </summary>
+        internal static string Aylar_Mart {
+            get {
+                return ResourceManager.GetString("Aylar_Mart", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to May.
+        /// </summary>
+        internal static string Aylar_Mayis {
+            get {
+                return ResourceManager.GetString("Aylar_Mayis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to April.
+        /// </summary>
+        internal static string Aylar_Nisan {
+            get {
+                return ResourceManager.GetString("Aylar_Nisan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to January.
+        /// </summary>
+        internal static string Aylar_Ocak {
+            get {
+                return ResourceManager.GetString("Aylar_Ocak", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to February.
+        /// </summary>
+        internal static string Aylar_Subat {
+            get {
+                return ResourceManager.GetString("Aylar_Subat", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to July.
+        /// </summary>
+        internal static string Aylar_Temmuz {
+            get {
+                return ResourceManager.GetString("Aylar_Temmuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to With Fees.
+        /// </summary>
+        internal static string Aylar_Ucretli {
+            get {
+                return ResourceManager.GetString("Aylar_Ucretli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Fees.
+        /// </summary>
+        internal static string Aylar_Ucretsiz {
+            get {
+                return ResourceManager.GetString("Aylar_Ucretsiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not specified.
+        /// </summary>
+        internal static string AyrilmaNedenleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("AyrilmaNedenleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Literature Book.
+        /// </summary>
+        internal static string A_Kitabi {
+            get {
+                return ResourceManager.GetString("A_Kitabi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Go Back.
+        /// </summary>
+        internal static string BackButtonText {
+            get {
+                return ResourceManager.GetString("BackButtonText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Making a Backup (backup in some way to ensure that the file when you&apos;re done ).
+        /// </summary>
+        internal static string BackupRestore_BackUpOperation {
+            get {
+                return ResourceManager.GetString("BackupRestore_BackUpOperation", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Backup or Restore Backup.
+        /// </summary>
+        internal static string BackupRestore_PageDescription {
+            get {
+                return ResourceManager.GetString("BackupRestore_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Backup And Restore.
+        /// </summary>
+        internal static string BackupRestore_PageTitle {
+            get {
+                return ResourceManager.GetString("BackupRestore_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Returning the backup.
+        /// </summary>
+        internal static string BackupRestore_RestoreBackUp {
+            get {
+                return ResourceManager.GetString("BackupRestore_RestoreBackUp", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The data to be taken back will be deleted and the backup file will be replaced with the existing data. If you want to keep your existing data to be back to the backup as another data choose &quot;New backup from database&quot;. &lt;br&gt;&lt;br&gt; Do you want to back?.
+        /// </summary>
+        internal static string BackupRestore_RestoreMesaj {
+            get {
+                return ResourceManager.GetString("BackupRestore_RestoreMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Restore Completed.
+        /// </summary>
+        internal static string BackupRestore_RestoreOperation {
+            get {
+                return ResourceManager.GetString("BackupRestore_RestoreOperation", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Taking Backup.
+        /// </summary>
+        internal static string BackupRestore_TakeBackUp {
+            get {
+                return ResourceManager.GetString("BackupRestore_TakeBackUp", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Last Backup:.
+        /// </summary>
+        internal static string Backup_EnsonYedekTarihiText {
+            get {
+                return ResourceManager.GetString("Backup_EnsonYedekTarihiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Makes backups and returns in case of a failure.
+        /// </summary>
+        internal static string Backup_PageDescription {
+            get {
+                return ResourceManager.GetString("Backup_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Backup.
+        /// </summary>
+        internal static string Backup_PageTitle {
+            get {
+                return ResourceManager.GetString("Backup_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Download File Backup.
+        /// </summary>
+        internal static string Backup_YedegiIndir {
+            get {
+                return ResourceManager.GetString("Backup_YedegiIndir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Back Up.
+        /// </summary>
+        internal static string Backup_Yedekle {
+            get {
+                return ResourceManager.GetString("Backup_Yedekle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Made an ampullar.
+        /// </summary>
+        internal static string Backup_YedeklenmistirMessage {
+            get {
+                return ResourceManager.GetString("Backup_YedeklenmistirMessage", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodAciklama {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to X Starting.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodBaslangicX {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodBaslangicX", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Y Starting.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodBaslangicY {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodBaslangicY", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Barcode Length.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodBoyu {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodBoyu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Barcode Width.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodEni {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodEni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Define Barcode.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_BarkodTanimlama {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_BarkodTanimlama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Vertical Spacing.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_DikeyBosluk {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_DikeyBosluk", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Width.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_Genislik {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_Genislik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Page Size.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_KagitBoyutu {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_KagitBoyutu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Description of Barcode which is created in Printing module.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Barcode Definition and Modification.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number of Barcodes as Row.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_SatirdakiBarkodSayisi {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_SatirdakiBarkodSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number of Barcodes as Column.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_SutundakiBarkodSayisi {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_SutundakiBarkodSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Defined Barcodes.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_TanimlanmisBarkodlar {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_TanimlanmisBarkodlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Horizontal Spacing.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_YatayBosluk {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_YatayBosluk", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Height.
+        /// </summary>
+        internal static string BarkodTanimlari_mn_Yukseklik {
+            get {
+                return ResourceManager.GetString("BarkodTanimlari_mn_Yukseklik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select Period.
+        /// </summary>
+        internal static string BasariBelgeleriIstatistigi_rpt_DonemSecimi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleriIstatistigi_rpt_DonemSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Statistics of Merit Certificates.
+        /// </summary>
+        internal static string BasariBelgeleriIstatistigi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("BasariBelgeleriIstatistigi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Statistic of Merit Certificates.
+        /// </summary>
+        internal static string BasariBelgeleriIstatistigi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("BasariBelgeleriIstatistigi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Specified.
+        /// </summary>
+        internal static string BasariBelgeleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Specified.
+        /// </summary>
+        internal static string BasariBelgeleri_Category_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Category_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Honorary Degree.
+        /// </summary>
+        internal static string BasariBelgeleri_Category_Onur_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Category_Onur_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Commendation Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Category_Takdir_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Category_Takdir_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Appreciation Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Category_Tesekkur_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Category_Tesekkur_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Merit Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Category_Ustun_Basari_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Category_Ustun_Basari_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Honorary Degree.
+        /// </summary>
+        internal static string BasariBelgeleri_Onur_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Onur_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Commendation Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Takdir_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Takdir_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Appreciation Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Tesekkur_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Tesekkur_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Merit Certificate.
+        /// </summary>
+        internal static string BasariBelgeleri_Ustun_Basari_Belgesi {
+            get {
+                return ResourceManager.GetString("BasariBelgeleri_Ustun_Basari_Belgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Rate and Grade Point Averages of Past Exams - District.
+        /// </summary>
+        internal static string BasariListeleri_IlceGecmisSinavlar {
+            get {
+                return ResourceManager.GetString("BasariListeleri_IlceGecmisSinavlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Rate and Grade Point Averages of Past Exams - School.
+        /// </summary>
+        internal static string BasariListeleri_OkulGecmisSinavlar {
+            get {
+                return ResourceManager.GetString("BasariListeleri_OkulGecmisSinavlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to General Analysis.
+        /// </summary>
+        internal static string BasariListesi_GenelAnalizler {
+            get {
+                return ResourceManager.GetString("BasariListesi_GenelAnalizler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name Order.
+        /// </summary>
+        internal static string BasariListesi_Isim_BazindaSirali {
+            get {
+                return ResourceManager.GetString("BasariListesi_Isim_BazindaSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Classifications.
+        /// </summary>
+        internal static string BasariListesi_Kategoriler {
+            get {
+                return ResourceManager.GetString("BasariListesi_Kategoriler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number Order.
+        /// </summary>
+        internal static string BasariListesi_Numara_BazindaSirali {
+            get {
+                return ResourceManager.GetString("BasariListesi_Numara_BazindaSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School Order.
+        /// </summary>
+        internal static string BasariListesi_Okul_BazindaSirali {
+            get {
+                return ResourceManager.GetString("BasariListesi_Okul_BazindaSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Analysis - School.
+        /// </summary>
+        internal static string BasariListesi_Okul_SinifAnalizleri {
+            get {
+                return ResourceManager.GetString("BasariListesi_Okul_SinifAnalizleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class - School.
+        /// </summary>
+        internal static string BasariListesi_Okul_Siniflar {
+            get {
+                return ResourceManager.GetString("BasariListesi_Okul_Siniflar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Test Order.
+        /// </summary>
+        internal static string BasariListesi_Sinav_BazindaSirali {
+            get {
+                return ResourceManager.GetString("BasariListesi_Sinav_BazindaSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Order.
+        /// </summary>
+        internal static string BasariListesi_Sinif_BazindaSirali {
+            get {
+                return ResourceManager.GetString("BasariListesi_Sinif_BazindaSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Save.
+        /// </summary>
+        internal static string BasariSinirlariTanimlama_Save {
+            get {
+                return ResourceManager.GetString("BasariSinirlariTanimlama_Save", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lesson Success list.
+        /// </summary>
+        internal static string BasariSiralariListesi_DersBasariListesi {
+            get {
+                return ResourceManager.GetString("BasariSiralariListesi_DersBasariListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Point List - School.
+        /// </summary>
+        internal static string BasariSiralariListesi_OkulPuanListesi {
+            get {
+                return ResourceManager.GetString("BasariSiralariListesi_OkulPuanListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Point List.
+        /// </summary>
+        internal static string BasariSiralariListesi_PuanListesi {
+            get {
+                return ResourceManager.GetString("BasariSiralariListesi_PuanListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Test-Based Point List.
+        /// </summary>
+        internal static string BasariSiralariListesi_TestBazindaPuanListesi {
+            get {
+                return ResourceManager.GetString("BasariSiralariListesi_TestBazindaPuanListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Order.
+        /// </summary>
+        internal static string BasariSirali {
+            get {
+                return ResourceManager.GetString("BasariSirali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students having Lessons wehere ha Failed.
+        /// </summary>
+        internal static string BasarisizDerseGoreOgrenci_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("BasarisizDerseGoreOgrenci_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students having Lessons wehere ha Failed.
+        /// </summary>
+        internal static string BasarisizDerseGoreOgrenci_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("BasarisizDerseGoreOgrenci_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Based.
+        /// </summary>
+        internal static string BasarisizDerseGoreOgrenci_SinifBazinda {
+            get {
+                return ResourceManager.GetString("BasarisizDerseGoreOgrenci_SinifBazinda", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lesson.
+        /// </summary>
+        internal static string BasarisizDerslerGrid_Svy {
+            get {
+                return ResourceManager.GetString("BasarisizDerslerGrid_Svy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Criterias.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciler_Kriter {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciler_Kriter", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students With Failing Grades.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciler_PageDescription {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciler_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students With Failing Grades.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciler_PageTitle {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciler_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Freeloaders Only.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciler_SadeceBasarisizlar {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciler_SadeceBasarisizlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Whole Class.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciler_TumSinif {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciler_TumSinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 1st Semester.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_BirinciDonem {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_BirinciDonem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Semester.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_Donem {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_Donem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2nd Semester.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_IkinciDonem {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_IkinciDonem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Counts of Students with Failing Grades on Exam Date.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_pagedescription {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_pagedescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Counts of Students with Failing Grades on Exam Date.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_pagetitle {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_pagetitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Year End.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_Yilsonu {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_Yilsonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Show Percentages.
+        /// </summary>
+        internal static string BasarisizDersSayilarinaGoreOgrenciSayilari_YuzdeGoster {
+            get {
+                return ResourceManager.GetString("BasarisizDersSayilarinaGoreOgrenciSayilari_YuzdeGoster", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Rates and Grade Averages - District Written Verbal.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_Baslik {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Rates and Grade Averages.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_PageDescription {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Success Rates and Grade Averages.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_PageTitle {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please select your score types.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_PuanTipleri {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_PuanTipleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Verbal.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_Sozlu {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_Sozlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Written.
+        /// </summary>
+        internal static string BasariYuzdeleriNotOrtalamalariYaziliSozlu_Yazili {
+            get {
+                return ResourceManager.GetString("BasariYuzdeleriNotOrtalamalariYaziliSozlu_Yazili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Elections.
+        /// </summary>
+        internal static string BaskanlikSecim_Secimler {
+            get {
+                return ResourceManager.GetString("BaskanlikSecim_Secimler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Inquire about Your Application.
+        /// </summary>
+        internal static string BasvuruAra {
+            get {
+                return ResourceManager.GetString("BasvuruAra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Application Code.
+        /// </summary>
+        internal static string BasvuruKodu {
+            get {
+                return ResourceManager.GetString("BasvuruKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Send.
+        /// </summary>
+        internal static string bbutton_SendSMS_Text {
+            get {
+                return ResourceManager.GetString("bbutton_SendSMS_Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Discharge.
+        /// </summary>
+        internal static string bcheckboxOptikFormDegerlendirme_Iptal {
+            get {
+                return ResourceManager.GetString("bcheckboxOptikFormDegerlendirme_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_YilSonuKontroluGecenler {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_YilSonuKontroluGecenler", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_YilSonuKontroluKalanlar {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_YilSonuKontroluKalanlar", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_YilSonuNotlariHesaplanmamis {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_YilSonuNotlariHesaplanmamis", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_IlkOgretimeAktarma {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_IlkOgretimeAktarma", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_Aktar {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_Geri {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_SonucKodu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_SonucKodu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_YeniSinif {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_YeniSinif", resourceCulture);
+            }
+        }
+
+        internal static string bLabelSinavYok_Text {
+            get {
+                return ResourceManager.GetString("bLabelSinavYok_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_DersAdi_Text {
+            get {
+                return ResourceManager.GetString("blabel_DersAdi_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_Haber_Text {
+            get {
+                return ResourceManager.GetString("blabel_Haber_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_istatistikTuru_Text {
+            get {
+                return ResourceManager.GetString("blabel_istatistikTuru_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_OgretmenAdi_Text {
+            get {
+                return ResourceManager.GetString("blabel_OgretmenAdi_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_sinavlar_Seviye_Text {
+            get {
+                return ResourceManager.GetString("blabel_sinavlar_Seviye_Text", resourceCulture);
+            }
+        }
+
+        internal static string blabel_sinavlar_SinavTuru_Text {
+            get {
+                return ResourceManager.GetString("blabel_sinavlar_SinavTuru_Text", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabelPassWordChange_Text {
+            get {
+                return ResourceManager.GetString("bLegendLabelPassWordChange_Text", resourceCulture);
+            }
+        }
+
+        internal static string blegendLabel_DersUyari {
+            get {
+                return ResourceManager.GetString("blegendLabel_DersUyari", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_devamsizlikDetaylari {
+            get {
+                return ResourceManager.GetString("bLegendLabel_devamsizlikDetaylari", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_devamsizlikToplamlari {
+            get {
+                return ResourceManager.GetString("bLegendLabel_devamsizlikToplamlari", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_GorevliUyari {
+            get {
+                return ResourceManager.GetString("bLegendLabel_GorevliUyari", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_haberler {
+            get {
+                return ResourceManager.GetString("bLegendLabel_haberler", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_KullaniciKayit {
+            get {
+                return ResourceManager.GetString("bLegendLabel_KullaniciKayit", resourceCulture);
+            }
+        }
+
+        internal static string bLegendLabel_LoginUyari {
+            get {
+                return ResourceManager.GetString("bLegendLabel_LoginUyari", resourceCulture);
+            }
+        }
+
+        internal static string bLegendSoruLisans_Text {
+            get {
+                return ResourceManager.GetString("bLegendSoruLisans_Text", resourceCulture);
+            }
+        }
+
+        internal static string bLinkButtonHelp_Aciklama {
+            get {
+                return ResourceManager.GetString("bLinkButtonHelp_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string BLinkButton_KurumLogo {
+            get {
+                return ResourceManager.GetString("BLinkButton_KurumLogo", resourceCulture);
+            }
+        }
+
+        internal static string bLinkButton_showLastReportError {
+            get {
+                return ResourceManager.GetString("bLinkButton_showLastReportError", resourceCulture);
+            }
+        }
+
+        internal static string blinkButton_SifreUnuttum_Text {
+            get {
+                return ResourceManager.GetString("blinkButton_SifreUnuttum_Text", resourceCulture);
+            }
+        }
+
+        internal static string bLinkButton_SinavPuanHesaplama_Iptal {
+            get {
+                return ResourceManager.GetString("bLinkButton_SinavPuanHesaplama_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string bLinkButton_SinavVeliRaporlariniHazirlama {
+            get {
+                return ResourceManager.GetString("bLinkButton_SinavVeliRaporlariniHazirlama", resourceCulture);
+            }
+        }
+
+        internal static string BolumKategoriAdi {
+            get {
+                return ResourceManager.GetString("BolumKategoriAdi", resourceCulture);
+            }
+        }
+
+        internal static string BolumKategorileri_BolumKategoriAdi {
+            get {
+                return ResourceManager.GetString("BolumKategorileri_BolumKategoriAdi", resourceCulture);
+            }
+        }
+
+        internal static string BolumSabitleri_BolumAdi {
+            get {
+                return ResourceManager.GetString("BolumSabitleri_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string BolumSabitleri_BolumKodu {
+            get {
+                return ResourceManager.GetString("BolumSabitleri_BolumKodu", resourceCulture);
+            }
+        }
+
+        internal static string BolumubLabel_Caption {
+            get {
+                return ResourceManager.GetString("BolumubLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string BorcluDosyaGoruntuleme_FtpAdresi {
+            get {
+                return ResourceManager.GetString("BorcluDosyaGoruntuleme_FtpAdresi", resourceCulture);
+            }
+        }
+
+        internal static string BorcluDosyaGoruntuleme_FtpDosya {
+            get {
+                return ResourceManager.GetString("BorcluDosyaGoruntuleme_FtpDosya", resourceCulture);
+            }
+        }
+
+        internal static string BorcluDosyaGoruntuleme_FtpKullaniciAdi {
+            get {
+                return ResourceManager.GetString("BorcluDosyaGoruntuleme_FtpKullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string BorcluDosyaGoruntuleme_FtpSifre {
+            get {
+                return ResourceManager.GetString("BorcluDosyaGoruntuleme_FtpSifre", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BasNumara {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BasNumara", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BitNumara {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BitNumara", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BosNumaralar {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BosNumaralar", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Geri {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Goster {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Goster", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Ileri {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_KullanimSayisi {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_KullanimSayisi", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_OgrenciSorguBasligi {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_OgrenciSorguBasligi", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_OgrNo {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_OgrNo", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_SayfaGit {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_SayfaGit", resourceCulture);
+            }
+        }
+
+        internal static string BosOgreniNumaralari_mn_Yazdir {
+            get {
+                return ResourceManager.GetString("BosOgreniNumaralari_mn_Yazdir", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_CancelButton {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_CancelButton", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_CurrentFileName {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_CurrentFileName", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_TimeElapsed {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_TimeElapsed", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_TimeEstimated {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_TimeEstimated", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_Total {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_Total", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_TotalFiles {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_TotalFiles", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_TransferSpeed {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_TransferSpeed", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_Uploaded {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_Uploaded", resourceCulture);
+            }
+        }
+
+        internal static string bRadProgressArea_UploadedFiles {
+            get {
+                return ResourceManager.GetString("bRadProgressArea_UploadedFiles", resourceCulture);
+            }
+        }
+
+        internal static string BranslaraGoreOgretmenler_BransAdi {
+            get {
+                return ResourceManager.GetString("BranslaraGoreOgretmenler_BransAdi", resourceCulture);
+            }
+        }
+
+        internal static string BranslaraGoreOgretmenler_OkulBrans {
+            get {
+                return ResourceManager.GetString("BranslaraGoreOgretmenler_OkulBrans", resourceCulture);
+            }
+        }
+
+        internal static string BranslaraGoreOgretmenler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("BranslaraGoreOgretmenler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BranslaraGoreOgretmenler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("BranslaraGoreOgretmenler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Btn_Tumu {
+            get {
+                return ResourceManager.GetString("Btn_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string bUpload_Ekle {
+            get {
+                return ResourceManager.GetString("bUpload_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string bUpload_Kaldir {
+            get {
+                return ResourceManager.GetString("bUpload_Kaldir", resourceCulture);
+            }
+        }
+
+        internal static string bUpload_Sec {
+            get {
+                return ResourceManager.GetString("bUpload_Sec", resourceCulture);
+            }
+        }
+
+        internal static string bUpload_Sil {
+            get {
+                return ResourceManager.GetString("bUpload_Sil", resourceCulture);
+            }
+        }
+
+        internal static string bUpload_Temizle {
+            get {
+                return ResourceManager.GetString("bUpload_Temizle", resourceCulture);
+            }
+        }
+
+        internal static string BursBasvurusuYapmisMi {
+            get {
+                return ResourceManager.GetString("BursBasvurusuYapmisMi", resourceCulture);
+            }
+        }
+
+        internal static string BursluOgrenci_Burslu {
+            get {
+                return ResourceManager.GetString("BursluOgrenci_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrencilerListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrencilerListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrencilerListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrencilerListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_BursluCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_BursluCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_GunduzluCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_GunduzluCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_KaynastirmaCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_KaynastirmaCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_ServisliCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_ServisliCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_TarihLabelText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_TarihLabelText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_TasimaliCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_TasimaliCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_YatiliCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_YatiliCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatiliOgrListesi_YemekliCheckText {
+            get {
+                return ResourceManager.GetString("BursluYatiliOgrListesi_YemekliCheckText", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Burslu {
+            get {
+                return ResourceManager.GetString("BursluYatili_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Gunduzlu {
+            get {
+                return ResourceManager.GetString("BursluYatili_Gunduzlu", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Kaynastirma {
+            get {
+                return ResourceManager.GetString("BursluYatili_Kaynastirma", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Servisli {
+            get {
+                return ResourceManager.GetString("BursluYatili_Servisli", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Tasimali {
+            get {
+                return ResourceManager.GetString("BursluYatili_Tasimali", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Yatili {
+            get {
+                return ResourceManager.GetString("BursluYatili_Yatili", resourceCulture);
+            }
+        }
+
+        internal static string BursluYatili_Yemekli {
+            get {
+                return ResourceManager.GetString("BursluYatili_Yemekli", resourceCulture);
+            }
+        }
+
+        internal static string Burslu_Degil {
+            get {
+                return ResourceManager.GetString("Burslu_Degil", resourceCulture);
+            }
+        }
+
+        internal static string BursOnaylama_PageDescription {
+            get {
+                return ResourceManager.GetString("BursOnaylama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BursOnaylama_PageTitle {
+            get {
+                return ResourceManager.GetString("BursOnaylama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string bViever_YetkiMsg {
+            get {
+                return ResourceManager.GetString("bViever_YetkiMsg", resourceCulture);
+            }
+        }
+
+        internal static string bViewer_Duzenle {
+            get {
+                return ResourceManager.GetString("bViewer_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string B_Kitabi {
+            get {
+                return ResourceManager.GetString("B_Kitabi", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_DersPerformansOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_DersPerformansOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayAllPages {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayAllPages", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayMudurYrd {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayMudurYrd", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayOgretmen {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_PerformansOdevOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_PerformansOdevOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_ProjeOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_ProjeOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_CiktiTuru {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_CiktiTuru", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Donemler {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Donemler", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_NotSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_NotSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_OtomatikSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_OtomatikSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Sinavlar {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Siralama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Ad {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Ad", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_DersIciPerformans {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_DersIciPerformans", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_DersIciPerformansOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_DersIciPerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Donem1 {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Donem2 {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Duz {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Duz", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_LaserMatbu {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_LaserMatbu", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_ManualSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_ManualSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Numara {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Numara", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_OtomatikSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_OtomatikSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_PerOdev {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_PerOdev", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_PerOdevOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_PerOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Proje {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Proje", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_ProjeOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Soyad {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Validator_OrtalamaKullanilamaz {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Validator_OrtalamaKullanilamaz", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Validator_SinifRequired {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Validator_SinifRequired", resourceCulture);
+            }
+        }
+
+        internal static string CevapSikHizalama_Orta {
+            get {
+                return ResourceManager.GetString("CevapSikHizalama_Orta", resourceCulture);
+            }
+        }
+
+        internal static string CevapSikHizalama_Ust {
+            get {
+                return ResourceManager.GetString("CevapSikHizalama_Ust", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_AyriSatirlarda {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_AyriSatirlarda", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_IkiliGruplama {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_IkiliGruplama", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_Klasik {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_Klasik", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_Sutunlu2 {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_Sutunlu2", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_Sutunlu3 {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_Sutunlu3", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_Sutunlu4 {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_Sutunlu4", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_Sutunlu5 {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_Sutunlu5", resourceCulture);
+            }
+        }
+
+        internal static string CevapYerlesimSekilleri_TekSatirda {
+            get {
+                return ResourceManager.GetString("CevapYerlesimSekilleri_TekSatirda", resourceCulture);
+            }
+        }
+
+        internal static string Chart_BosVeri {
+            get {
+                return ResourceManager.GetString("Chart_BosVeri", resourceCulture);
+            }
+        }
+
+        internal static string CiltDurumlari_Normal {
+            get {
+                return ResourceManager.GetString("CiltDurumlari_Normal", resourceCulture);
+            }
+        }
+
+        internal static string CiltDurumlari_Yeni {
+            get {
+                return ResourceManager.GetString("CiltDurumlari_Yeni", resourceCulture);
+            }
+        }
+
+        internal static string CiltDurumlari_Yipranmis {
+            get {
+                return ResourceManager.GetString("CiltDurumlari_Yipranmis", resourceCulture);
+            }
+        }
+
+        internal static string CiltDurumlari_Yirtilmis {
+            get {
+                return ResourceManager.GetString("CiltDurumlari_Yirtilmis", resourceCulture);
+            }
+        }
+
+        internal static string CinsiyetbLabel_Caption {
+            get {
+                return ResourceManager.GetString("CinsiyetbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_E {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_E", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_Erkek {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_K {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_K", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_Kiz {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyet_Bay {
+            get {
+                return ResourceManager.GetString("Cinsiyet_Bay", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyet_Bayan {
+            get {
+                return ResourceManager.GetString("Cinsiyet_Bayan", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyet_Erkek {
+            get {
+                return ResourceManager.GetString("Cinsiyet_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyet_Kadin {
+            get {
+                return ResourceManager.GetString("Cinsiyet_Kadin", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamIcerikUploader_DosyaSecimiMsg {
+            get {
+                return ResourceManager.GetString("CokluOrtamIcerikUploader_DosyaSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamIcerikUploader_DosyaSecimiTtl {
+            get {
+                return ResourceManager.GetString("CokluOrtamIcerikUploader_DosyaSecimiTtl", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamIcerikUploader_DosyaTurleriNot {
+            get {
+                return ResourceManager.GetString("CokluOrtamIcerikUploader_DosyaTurleriNot", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamIcerikUploader_Yukle {
+            get {
+                return ResourceManager.GetString("CokluOrtamIcerikUploader_Yukle", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamIcerik_OnIzleme {
+            get {
+                return ResourceManager.GetString("CokluOrtamIcerik_OnIzleme", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_AdetSonucBulunmustur {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_AdetSonucBulunmustur", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_AnahtarKelimeler {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_AnahtarKelimeler", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_AnahtarKelimelerErrMsg {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_AnahtarKelimelerErrMsg", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_Ara {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_Ara", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_AramasiSonucu {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_AramasiSonucu", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_ArasiSonuclar {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_ArasiSonuclar", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_Ekleyen {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_Ekleyen", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_Geri {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_Geri", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_Ileri {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_Izlenme {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_Izlenme", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_OySayisi {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_OySayisi", resourceCulture);
+            }
+        }
+
+        internal static string CokluOrtamlar_OyVer {
+            get {
+                return ResourceManager.GetString("CokluOrtamlar_OyVer", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_SinifGecmePuani {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_SinifGecmePuani", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_Sirala {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_Sirala", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_TakdirTesekkurNotu {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_TakdirTesekkurNotu", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_TakdirTesekkurPuani {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_TakdirTesekkurPuani", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_VarsayilanDersleriIsle {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_VarsayilanDersleriIsle", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_dt_VarsayilanDerslerIslensinmi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_dt_VarsayilanDerslerIslensinmi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_AlanDalDersi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_AlanDalDersi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_Ders {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_Ders", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersAdi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersAgirligi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersAgirligi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersAgirligiRequired {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersAgirligiRequired", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersinIslenecegiSiniflar {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersinIslenecegiSiniflar", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersKodu {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersKodu", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersKoduRequired {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersKoduRequired", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_DersRequired {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_DersRequired", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_Hata_AyniAltDerstenKayitVar {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_Hata_AyniAltDerstenKayitVar", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_Hata_AyniDerstenKayitVar {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_Hata_AyniDerstenKayitVar", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_Hata_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_Hata_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_HDSRequired {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_HDSRequired", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_KazanimDersKodu {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_KazanimDersKodu", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_OrtalamaHesabinaGirsin {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_OrtalamaHesabinaGirsin", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_PuanNotGirilsin {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_PuanNotGirilsin", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SecilenlerSiniflar {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SecilenlerSiniflar", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SecmeliDers {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SecmeliDers", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SeviyeRequired {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SeviyeRequired", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_Seviyesi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_Seviyesi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinavSayisi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinavSayisi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinavSekli {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinavSekli", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinifGecmeNotu {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinifGecmeNotu", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinifGecmePuani {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinifGecmePuani", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinifListesi {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinifListesi", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_SinifSec {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_SinifSec", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_TakdirTesekkurNotu {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_TakdirTesekkurNotu", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_TakdirTesekkurPuani {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_TakdirTesekkurPuani", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_mn_UstDersBilgileri {
+            get {
+                return ResourceManager.GetString("DersHavuzu_mn_UstDersBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_sort_PageDescription {
+            get {
+                return ResourceManager.GetString("DersHavuzu_sort_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersHavuzu_sort_PageTitle {
+            get {
+                return ResourceManager.GetString("DersHavuzu_sort_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikArama_PageDescription {
+            get {
+                return ResourceManager.GetString("DersIcerikArama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikArama_PageTitle {
+            get {
+                return ResourceManager.GetString("DersIcerikArama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleriPaylasimSecenekleri_OkulDisindaPaylasilsin {
+            get {
+                return ResourceManager.GetString("DersIcerikleriPaylasimSecenekleri_OkulDisindaPaylasilsin", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleriPaylasimSecenekleri_OkulIcerisindePaylasilsin {
+            get {
+                return ResourceManager.GetString("DersIcerikleriPaylasimSecenekleri_OkulIcerisindePaylasilsin", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleriPaylasimSecenekleri_SinifIcindePaylasilsin {
+            get {
+                return ResourceManager.GetString("DersIcerikleriPaylasimSecenekleri_SinifIcindePaylasilsin", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleriPaylasimSecenekleri_TumuIlePaylasilsin {
+            get {
+                return ResourceManager.GetString("DersIcerikleriPaylasimSecenekleri_TumuIlePaylasilsin", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Aciklama {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DersAdi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DersIceriginiSilmekIstiyorMusunuz {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DersIceriginiSilmekIstiyorMusunuz", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DersIcerikArama {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DersIcerikArama", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DersIcerikKayit {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DersIcerikKayit", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Dosya {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Dosya", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaAdi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaAdi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaBaslik {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaBaslik", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaBoyutu {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaBoyutu", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaBoyutuLimitiAsti {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaBoyutuLimitiAsti", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaKayit {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaKayit", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaResim {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaResim", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaSecilmedi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaSecilmedi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaSilinsinMi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaSilinsinMi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaTipi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaTipi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaTuru {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaTuru", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaTuruBaslik {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaTuruBaslik", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaURL {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaURL", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DosyaUzantisi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DosyaUzantisi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DuzenlemeTarihi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DuzenlemeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_DuzenleyenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_DuzenleyenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_EklemeTarihi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_EklemeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_EkleyenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_EkleyenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Audio {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Audio", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Document {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Document", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Ebook {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Ebook", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Econtent {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Econtent", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Game {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Game", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Picture {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Picture", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_SmartBoardFile {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_SmartBoardFile", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_FileTypes_Video {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_FileTypes_Video", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Indir {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Indir", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Konu {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Konu", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_KonuGirilmedi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_KonuGirilmedi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_KonuKazanim {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_KonuKazanim", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Konular {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Konular", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_OgrenciGormesin {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_OgrenciGormesin", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_PageDescription {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_PageTitle {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Paylasim {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Paylasim", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_SayfayaGit {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_SayfayaGit", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_Secenek {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_Secenek", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_SinifDersSecimi {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_SinifDersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_ToplamHaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_ToplamHaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerikleri_URLBaslik {
+            get {
+                return ResourceManager.GetString("DersIcerikleri_URLBaslik", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_AramaBtn {
+            get {
+                return ResourceManager.GetString("DersIcerik_AramaBtn", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_AramaIcinDersSecilmeli {
+            get {
+                return ResourceManager.GetString("DersIcerik_AramaIcinDersSecilmeli", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_AramaIcinSinifSecilmeli {
+            get {
+                return ResourceManager.GetString("DersIcerik_AramaIcinSinifSecilmeli", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_BuYilaAitButunIceriklerdeAra {
+            get {
+                return ResourceManager.GetString("DersIcerik_BuYilaAitButunIceriklerdeAra", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_DersIcerikDosyalari {
+            get {
+                return ResourceManager.GetString("DersIcerik_DersIcerikDosyalari", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_Between {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_Between", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_Contains {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_Contains", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_DoesNotContain {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_DoesNotContain", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_EndsWith {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_EndsWith", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_EqualTo {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_EqualTo", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_GreaterThan {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_GreaterThan", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_GreaterThanOrEqualTo {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_GreaterThanOrEqualTo", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_IsEmpty {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_IsEmpty", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_IsNull {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_IsNull", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_LessThan {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_LessThan", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_LessThanOrEqualTo {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_LessThanOrEqualTo", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_NoFilter {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_NoFilter", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_NotBetween {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_NotBetween", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_NotEqualTo {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_NotEqualTo", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_NotIsEmpty {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_NotIsEmpty", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_NotIsNull {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_NotIsNull", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_Filters_StartsWith {
+            get {
+                return ResourceManager.GetString("DersIcerik_Filters_StartsWith", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_FiltrelemeSecenekleri {
+            get {
+                return ResourceManager.GetString("DersIcerik_FiltrelemeSecenekleri", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_GecmisYillardakiIceriklerdeAra {
+            get {
+                return ResourceManager.GetString("DersIcerik_GecmisYillardakiIceriklerdeAra", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_SadeceSinifaAitSeviyelerdeAra {
+            get {
+                return ResourceManager.GetString("DersIcerik_SadeceSinifaAitSeviyelerdeAra", resourceCulture);
+            }
+        }
+
+        internal static string DersIcerik_SadeceSinifaAtananIceriklerdeAra {
+            get {
+                return ResourceManager.GetString("DersIcerik_SadeceSinifaAtananIceriklerdeAra", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_EslesmeYok {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_EslesmeYok", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_OgeSecili {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_OgeSecili", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_Ogretmen {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_OkulAdi {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_SecimYapiniz {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_SecimYapiniz", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_Seviye {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_TumunuSec {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_TumunuSec", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_TumuSecili {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_TumuSecili", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_VerdigiDersler {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_VerdigiDersler", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreOgretmenler_YetkiliOlduguDersler {
+            get {
+                return ResourceManager.GetString("DerslereGoreOgretmenler_YetkiliOlduguDersler", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreSinifBasarilari__PageDescription {
+            get {
+                return ResourceManager.GetString("DerslereGoreSinifBasarilari _PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DerslereGoreSinifBasarilari__PageTitle {
+            get {
+                return ResourceManager.GetString("DerslereGoreSinifBasarilari _PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersOrtalamaYilaGore_PageDescription {
+            get {
+                return ResourceManager.GetString("DersOrtalamaYilaGore_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersOrtalamaYilaGore_PageTitle {
+            get {
+                return ResourceManager.GetString("DersOrtalamaYilaGore_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Ders {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Ders", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_DersPlaniDuzenleme {
+            get {
+                return ResourceManager.GetString("DersProgramlari_DersPlaniDuzenleme", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_DersProgramiHazirlama {
+            get {
+                return ResourceManager.GetString("DersProgramlari_DersProgramiHazirlama", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_DersSaati {
+            get {
+                return ResourceManager.GetString("DersProgramlari_DersSaati", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_DersSirasi {
+            get {
+                return ResourceManager.GetString("DersProgramlari_DersSirasi", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Donem {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Ekle {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Ekle_Tooltip {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Ekle_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_HaftalikDersProgrami {
+            get {
+                return ResourceManager.GetString("DersProgramlari_HaftalikDersProgrami", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Kaldir {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Kaldir", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Kaldir_Tooltip {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Kaldir_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_PageDescription {
+            get {
+                return ResourceManager.GetString("DersProgramlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_PageTitle {
+            get {
+                return ResourceManager.GetString("DersProgramlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersProgramlari_Sinif {
+            get {
+                return ResourceManager.GetString("DersProgramlari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlikOnay_mn_LutfenRaporSuresiniGiriniz {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlikOnay_mn_LutfenRaporSuresiniGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlikOnay_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlikOnay_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlikOnay_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlikOnay_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlikOnay_Onayla {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlikOnay_Onayla", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlikSaatleri_Genel {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlikSaatleri_Genel", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_Aciklama {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_Adi {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_AktifDersSaatiIcerisindeDegilsiniz {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_AktifDersSaatiIcerisindeDegilsiniz", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_Baslik {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DersProgramiBulunamadi {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DersProgramiBulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DersSaatiSecimi {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DersSaatiSecimi", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikBulunamadi {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikBulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Diger {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Diger", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Gec {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Gec", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Izinli {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Izinli", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Var {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Var", resourceCulture);
+            }
+        }
+
+        internal static string DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Yok {
+            get {
+                return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizlikDurumu_Yok", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsız Öğrenci Listesi.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_DevamsizOgrenciListesi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_DevamsizOgrenciListesi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Getir.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_Getir {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Getir", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numarasi.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_Numarasi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Numarasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sadece ilgili öğretmenlerin Ders Seçmesi Mümkündür.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_OgretmenYetkiYok {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_OgretmenYetkiYok", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to mn_PageDescription.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_PageDescription {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_PageDescription", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to mn_PageTitle.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_PageTitle {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_PageTitle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖGRENCININ RAPORLU GÜN SAYISI.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_RaporluGunSayisi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_RaporluGunSayisi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıf.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_Sinif {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Sinif", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_Sinifi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Sinifi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadi.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_Soyadi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_Soyadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih ve Sinif Seçimi.
+        /// </summary>
+        internal static string DersSaatiDevamsizlik_mn_TarihveSinifSecimi {
+            get {
+								return ResourceManager.GetString("DersSaatiDevamsizlik_mn_TarihveSinifSecimi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to
+        ///Lütfen devam etmeden önce derslerin tanımlandığı 
+        ///ders saatleri kontrol edin. Ders saatlerinde değişiklik olursa
+        ///gerekli parametreleri kaydedin.                                                                                                                   
+        ///
+        ///   .
+        /// </summary>
+        internal static string DersSaatleriKaydedilmemis {
+            get {
+								return ResourceManager.GetString("DersSaatleriKaydedilmemis", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başlangıç saati , Bitiş Saatinden büyük olamaz.
+        /// </summary>
+        internal static string DersSaatleri_BaslangicBitisZamaniHatali {
+            get {
+								return ResourceManager.GetString("DersSaatleri_BaslangicBitisZamaniHatali", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başlangıç Saati.
+        /// </summary>
+        internal static string DersSaatleri_BaslangicSaati {
+            get {
+								return ResourceManager.GetString("DersSaatleri_BaslangicSaati", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bitiş Saati.
+        /// </summary>
+        internal static string DersSaatleri_BitisSaati {
+            get {
+								return ResourceManager.GetString("DersSaatleri_BitisSaati", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Saati.
+        /// </summary>
+        internal static string DersSaatleri_DersSaati {
+            get {
+								return ResourceManager.GetString("DersSaatleri_DersSaati", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to  Ders Saatı Seçilmedi.
+        /// </summary>
+        internal static string DersSaatleri_DersSaatiSecilmedi {
+            get {
+								return ResourceManager.GetString("DersSaatleri_DersSaatiSecilmedi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Şube Grubu.
+        /// </summary>
+        internal static string DersSaatleri_SubeGrubu {
+            get {
+								return ResourceManager.GetString("DersSaatleri_SubeGrubu", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Adı.
+        /// </summary>
+        internal static string DersSelector_DersAdi {
+            get {
+								return ResourceManager.GetString("DersSelector_DersAdi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Kodu.
+        /// </summary>
+        internal static string DersSelector_DersKodu {
+            get {
+								return ResourceManager.GetString("DersSelector_DersKodu", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Öğretmeni.
+        /// </summary>
+        internal static string DersSelector_DersOgretmeni {
+            get {
+								return ResourceManager.GetString("DersSelector_DersOgretmeni", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Durum Sözlüğ.
+        /// </summary>
+        internal static string DersSelector_HDS {
+            get {
+								return ResourceManager.GetString("DersSelector_HDS", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıf Bulunamadı.
+        /// </summary>
+        internal static string DersSelector_SinifBulunamadi {
+            get {
+								return ResourceManager.GetString("DersSelector_SinifBulunamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Listesi.
+        /// </summary>
+        internal static string DersSelector_SinifDersListesi {
+            get {
+								return ResourceManager.GetString("DersSelector_SinifDersListesi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıflar ve Dersleri.
+        /// </summary>
+        internal static string DersSelector_SiniflarVeDersleri {
+            get {
+								return ResourceManager.GetString("DersSelector_SiniflarVeDersleri", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinif Listesi.
+        /// </summary>
+        internal static string DersSelector_SinifListesi {
+            get {
+								return ResourceManager.GetString("DersSelector_SinifListesi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string DersUygulamaSureleri_Aciklama {
+            get {
+								return ResourceManager.GetString("DersUygulamaSureleri_Aciklama", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Saat.
+        /// </summary>
+        internal static string DersUygulamaSureleri_Saat {
+            get {
+								return ResourceManager.GetString("DersUygulamaSureleri_Saat", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tanımlama İşlemleri.
+        /// </summary>
+        internal static string DersUygulamaSureleri_TanimlamaIslemleri {
+            get {
+								return ResourceManager.GetString("DersUygulamaSureleri_TanimlamaIslemleri", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yaptığınız değişiklikler kaydedilmeyecek. Devam etmek istediğinize emin misiniz?.
+        /// </summary>
+        internal static string DersYiliBActionBar_Cancel_ConfirmationMessage {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_Cancel_ConfirmationMessage", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kaydı silmek istediğinize emin misiniz?.
+        /// </summary>
+        internal static string DersYiliBActionBar_Delete_ConfirmationMessage {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_Delete_ConfirmationMessage", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Önceden Eğitim Yılı için tanımlanmış ölçme standartlarınız varsa eklendiğini, Uzman İl, İlçe Standartlarının eklenmeyeceğini ve varolan İl, İlçe, Kurum Standartları kaldırılacağını unutmayınız. Devam etmek istediğinize emin misiniz?.
+        /// </summary>
+        internal static string DersYiliBActionBar_LoadStandarts_ConfirmationMessage {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_LoadStandarts_ConfirmationMessage", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ölçme Standartlarını Yükle.
+        /// </summary>
+        internal static string DersYiliBActionBar_LoadStandarts_Text {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_LoadStandarts_Text", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Önceden Eğitim Yılı için tanımlanmış ölçme standartlarınız varsa eklendiğini, Uzman İl, İlçe Standartlarının eklenmeyeceğini ve varolan İl, İlçe, Kurum Standartları kaldırılacağını unutmayınız. .
+        /// </summary>
+        internal static string DersYiliBActionBar_LoadStandarts_ToolTip {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_LoadStandarts_ToolTip", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yaptığınız değişiklikler kaydedilmeyecek. Devam etmek istediğinize emin misiniz?.
+        /// </summary>
+        internal static string DersYiliBActionBar_Save_ConfirmationMessage {
+            get {
+								return ResourceManager.GetString("DersYiliBActionBar_Save_ConfirmationMessage", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geçmiş Yıl Sınıflarını Aktar.
+        /// </summary>
+        internal static string DersYili_GecmisYilSiniflariAktar {
+            get {
+								return ResourceManager.GetString("DersYili_GecmisYilSiniflariAktar", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açık Gün Sayısı.
+        /// </summary>
+        internal static string DersYili_mn_AcikGunSayisi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_AcikGunSayisi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Baþlangýç Tarihi.
+        /// </summary>
+        internal static string DersYili_mn_BaslangicTarihi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_BaslangicTarihi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bitiþ Tarihi.
+        /// </summary>
+        internal static string DersYili_mn_BitisTarihi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_BitisTarihi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eğitim Yılı Tanımlama İşlemi.
+        /// </summary>
+        internal static string DersYili_mn_ContentTableHeader {
+            get {
+								return ResourceManager.GetString("DersYili_mn_ContentTableHeader", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Saatleri.
+        /// </summary>
+        internal static string DersYili_mn_DersSaatleri {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersSaatleri", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Uygulama Saatleri.
+        /// </summary>
+        internal static string DersYili_mn_DersUygulamaSureleri {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersUygulamaSureleri", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý Dönem Deðerleri.
+        /// </summary>
+        internal static string DersYili_mn_DersYiliDonemTableHeader {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersYiliDonemTableHeader", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Yýlý.
+        /// </summary>
+        internal static string DersYili_mn_DersYiliID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersYiliID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý Parametreleri.
+        /// </summary>
+        internal static string DersYili_mn_DersYiliParametrelerTableHeader {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersYiliParametrelerTableHeader", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý Bilgilerini Ayarla.
+        /// </summary>
+        internal static string DersYili_mn_DersYiliTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersYiliTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý Tarihleri.
+        /// </summary>
+        internal static string DersYili_mn_DersYiliTarihleriTableHeader {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DersYiliTarihleriTableHeader", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devam Sýnav Müdürü Ayarlarý.
+        /// </summary>
+        internal static string DersYili_mn_DevamsizlikTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DevamsizlikTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsýzlýktan Baþarýsýz.
+        /// </summary>
+        internal static string DersYili_mn_DevamsizliktanBasarisiz {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DevamsizliktanBasarisiz", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to I. Dönem .
+        /// </summary>
+        internal static string DersYili_mn_Donem1 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Donem1", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to II. Dönem.
+        /// </summary>
+        internal static string DersYili_mn_Donem2 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Donem2", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem.
+        /// </summary>
+        internal static string DersYili_mn_DonemID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_DonemID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý.
+        /// </summary>
+        internal static string DersYili_mn_EgitimYilID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_EgitimYilID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu. Kayýtlar oluþturulamadý , Yapýlan bilgi sýfýrlandý.
+        /// </summary>
+        internal static string DersYili_mn_Hata_KayitYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_KayitYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Puan nNot Ayarlarý Kaydedilemedi.
+        /// </summary>
+        internal static string DersYili_mn_Hata_PuanNotKayitYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_PuanNotKayitYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Puan nNot Ayarlarý Kaydedilemedi , Ders Yýlý tanýmsýz.
+        /// </summary>
+        internal static string DersYili_mn_Hata_PuanNotKayit_DersYiliTanimsiz {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_PuanNotKayit_DersYiliTanimsiz", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Kaydedilen Puan nNot Ayarý Okunamadý.
+        /// </summary>
+        internal static string DersYili_mn_Hata_PuanNotOkunamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_PuanNotOkunamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Puan Not Sýnýf Geçme Ayarlarý Kaydedilemedi.
+        /// </summary>
+        internal static string DersYili_mn_Hata_PuanNot_SinifGecme_KayitYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_PuanNot_SinifGecme_KayitYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Ýlgili eðitim yýlý silme iþlemi yapýlamadý.
+        /// </summary>
+        internal static string DersYili_mn_Hata_SilmeYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_SilmeYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to  Hata Oluþtu. Takdir Teþekkür  Kaydý Baþarýsýz. .
+        /// </summary>
+        internal static string DersYili_mn_Hata_TakdirTesekkur_KayitYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_TakdirTesekkur_KayitYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Takvim bilgileri güncellenemedi.
+        /// </summary>
+        internal static string DersYili_mn_HATA_TakvimBilgileriGuncellenemedi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_HATA_TakvimBilgileriGuncellenemedi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hata Oluþtu, Takvim bilgileri eklenemedi.
+        /// </summary>
+        internal static string DersYili_mn_Hata_TakvimKayitYapilamadi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Hata_TakvimKayitYapilamadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ýdareci Ayarlarý.
+        /// </summary>
+        internal static string DersYili_mn_IdareciTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_IdareciTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ön Kayýt Tanýmlarýný Ayarla.
+        /// </summary>
+        internal static string DersYili_mn_OnKayitTurID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_OnKayitTurID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to mn_PageDescription.
+        /// </summary>
+        internal static string DersYili_mn_PageDescription {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PageDescription", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to mn_PageTitle.
+        /// </summary>
+        internal static string DersYili_mn_PageTitle {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PageTitle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Puan nNot Ayarlarý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNotLink {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNotLink", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Puan, Not Ayarlarý (M.E.B. Belirleneceði).
+        /// </summary>
+        internal static string DersYili_mn_PuanNotTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNotTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan/Dal  Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_AlanDalGecmeOrtalamasi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_AlanDalGecmeOrtalamasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Op. Nots, Yýl Sonu Puan, Yýl Sonu Not Hesaplamalarý, Sýnýf Geçme Not Ortalamasýnda, Ýstatistiklerde, Öðrenci, Veli, Öðretmen ve Yönetici Ve®-Al Modüllerinde Etkilediði Seviyeleri.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_EtkiledigiSeviyeler {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_EtkiledigiSeviyeler", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 1. Sýnýf.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise1 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise1", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan/Dal Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise1ADG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise1ADG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise1SG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise1SG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2. Sýnýf.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise2 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise2", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan/Dal Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise2ADG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise2ADG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise2SG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise2SG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 3. Sýnýf.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise3 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise3", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan/Dal Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise3ADG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise3ADG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise3SG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise3SG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 4. Sýnýf.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise4 {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise4", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan/Dal Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise4ADG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise4ADG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Lise4SG {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Lise4SG", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Seviye.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_Seviye {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_Seviye", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf / Alan / Dal Geçme .
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_SinifAlanDalGecmeTableHeader {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_SinifAlanDalGecmeTableHeader", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf / Alan / Dal Geçme , Ayarlarý. (11 Ýptal edilmistir) .
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_SinifAlanDalGecmeTableHeader_iptal {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_SinifAlanDalGecmeTableHeader_iptal", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sýnýf Geçme Not Ortalamasý.
+        /// </summary>
+        internal static string DersYili_mn_PuanNot_SinifGecmeOrtalamasi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_PuanNot_SinifGecmeOrtalamasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sorumluluk Sýnav Sayýsý.
+        /// </summary>
+        internal static string DersYili_mn_SorumlulukSinavSayisi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_SorumlulukSinavSayisi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hesap.
+        /// </summary>
+        internal static string DersYili_mn_TakdirTesekkurHesapID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_TakdirTesekkurHesapID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Takdir-Teþekkür,BT Ayarlarý.
+        /// </summary>
+        internal static string DersYili_mn_TakdirTesekkurTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_TakdirTesekkurTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eðitim Yýlý Takvimi.
+        /// </summary>
+        internal static string DersYili_mn_TakvimTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_TakvimTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Takvim Tablo Adý.
+        /// </summary>
+        internal static string DersYili_mn_Takvim_TabloAdi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Takvim_TabloAdi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öðretim.
+        /// </summary>
+        internal static string DersYili_mn_TedrisatID {
+            get {
+								return ResourceManager.GetString("DersYili_mn_TedrisatID", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Var.
+        /// </summary>
+        internal static string DersYili_mn_Var {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Var", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Veli Deðerlendirmesi Maddeleri.
+        /// </summary>
+        internal static string DersYili_mn_VeliDegerlendirmeMaddeTab {
+            get {
+								return ResourceManager.GetString("DersYili_mn_VeliDegerlendirmeMaddeTab", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yetkilendirmeyi Aktif Mi? (M.E.B. Belirleneceði) 1: Evet, 0: Hayýr.
+        /// </summary>
+        internal static string DersYili_mn_YetkilendirmeAktifMi {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YetkilendirmeAktifMi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yýl Sonu Not Hesapla.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuHesapla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuHesapla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yýl Sonu Not Hesaplanýrken, Sýnav Sorumluluklarý Yuvarlanacak mý? 1: Evet, 0: Hayýr.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuNotOYSSSYuvarla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuNotOYSSSYuvarla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yýl Sonu Not Yuvarlama Seçeneðini Seçiniz.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuNotYuvarlaBLabel {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuNotYuvarlaBLabel", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2 Basamak Aþaðý Yuvarla.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuNotYuvarlaOpt_IkiBasamakYurut {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuNotYuvarlaOpt_IkiBasamakYurut", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Her Hangi Bir Yuvarlama Yapma!.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuNotYuvarlaOpt_Yuvarla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuNotYuvarlaOpt_Yuvarla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yýl Sonu Puan Hesaplanýrken, Sýnav Sorumluluklarý Yuvarlanacak mý? 1: Evet, 0: Hayýr.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuPuanOYSSSYuvarla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuPuanOYSSSYuvarla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yýl Sonu Puan Yuvarlama Seçeneðini Seçiniz.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuPuanYuvarla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuPuanYuvarla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2 Basamak Aþaðý Yuvarla.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuPuanYuvarlaOpt_IkiBasamakYurut {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuPuanYuvarlaOpt_IkiBasamakYurut", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Her Hangi Bir Yuvarlama Yapma!.
+        /// </summary>
+        internal static string DersYili_mn_YilSonuPuanYuvarlaOpt_Yuvarla {
+            get {
+								return ResourceManager.GetString("DersYili_mn_YilSonuPuanYuvarlaOpt_Yuvarla", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yok.
+        /// </summary>
+        internal static string DersYili_mn_Yok {
+            get {
+								return ResourceManager.GetString("DersYili_mn_Yok", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Başarısız Bildirimi.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_Konu {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_Konu", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to mn_PageDescription.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_PageDescription {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_PageDescription", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Başarısız Bildirimi.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_PageTitle {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_PageTitle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DEVAMSIZLIK HAFTALIK BİLGİLENDİRME RAPORU.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_RaporBilgisi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_RaporBilgisi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to S A Y I :.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_Sayi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_Sayi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to T A R İ H :.
+        /// </summary>
+        internal static string DevamsizlikBasarisizBildirimi_rpt_Tarih {
+            get {
+								return ResourceManager.GetString("DevamsizlikBasarisizBildirimi_rpt_Tarih", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_Aciklama {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_Aciklama", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ad.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_Adi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_Adi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detay Açıklama.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_DetayAciklama {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_DetayAciklama", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_DetayTarih {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_DetayTarih", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Adı.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_DevamsizlikAdi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_DevamsizlikAdi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Periyot.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_DevamsizlikPeriyot {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_DevamsizlikPeriyot", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numarası.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_Numarasi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_Numarasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_Sinifi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_Sinifi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_Soyadi {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_Soyadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_ToplamTur {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_ToplamTur", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Saat.
+        /// </summary>
+        internal static string DevamsizlikBilgisiGun_mn_ToplamValue {
+            get {
+								return ResourceManager.GetString("DevamsizlikBilgisiGun_mn_ToplamValue", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ad.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Adi {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Adi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numarası.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Numarasi {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Numarasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Düzenlenmesi.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_PageDescription {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_PageDescription", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Düzenlenmesi.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_PageTitle {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_PageTitle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Sinifi {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Sinifi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Soyadi {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Soyadi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tara.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Tara {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Tara", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 1. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari1 {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari1", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uyarı1 Tarih Temizle.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari1Temizle {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari1Temizle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari2 {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari2", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uyarı2 Tarih Temizle.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari2Temizle {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari2Temizle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 3.Uyarı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari3 {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari3", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uyarı3 Tarih Temizle.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari3Temizle {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari3Temizle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 4. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari4 {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari4", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uyarı4 Tarih Temizle.
+        /// </summary>
+        internal static string DevamsizlikDuzenleme_mn_Uyari4Temizle {
+            get {
+								return ResourceManager.GetString("DevamsizlikDuzenleme_mn_Uyari4Temizle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ara.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Ara {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Ara", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kaydet.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_ButtonSave {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_ButtonSave", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Kısaltmaları.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_DevamsizlikAciklamasi {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_DevamsizlikAciklamasi", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Detayları.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_DevamsizlikDetaylari {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_DevamsizlikDetaylari", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geç.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Gec {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Gec", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ad.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_LabelAd {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_LabelAd", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numarası.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_LabelOgrenciNo {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_LabelOgrenciNo", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyad.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_LabelSoyad {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_LabelSoyad", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_LabelSınıf {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_LabelSınıf", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Period:.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Label_Periyod {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Label_Periyod", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lütfen öğrenci numarasını giriniz.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_OgrenciNumarasiValidator {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_OgrenciNumarasiValidator", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Girişi.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_PageDescription {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_PageDescription", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Girişi.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_PageTitle {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_PageTitle", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Saatler.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Saatler {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Saatler", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih:.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Tarih {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Tarih", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 1. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Uyari1 {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Uyari1", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Uyari2 {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Uyari2", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 3. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Uyari3 {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Uyari3", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 4. Uyarı.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Uyari4 {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Uyari4", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uyarılar.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Uyarilar {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Uyarilar", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Var.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Var {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Var", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yok.
+        /// </summary>
+        internal static string DevamsizlikEsnek_mn_Yok {
+            get {
+								return ResourceManager.GetString("DevamsizlikEsnek_mn_Yok", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string DevamsizlikGun_mn_Aciklama {
+            get {
+								return ResourceManager.GetString("DevamsizlikGun_mn_Aciklama", resourceCulture);
+            
+			}
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ad.
+        /// </summary>
+        internal static string DevamsizlikGun_mn_Adi {
+            get {
+				return ResourceManager.GetString("DevamsizlikGun_mn_Adi", resourceCulture);
+            
+			}
+        }
+
+        internal static string DevamsizlikSiniriniAsanlar_rpt_Ozurlu {
+            get {
+                return ResourceManager.GetString("DevamsizlikSiniriniAsanlar_rpt_Ozurlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unexcused absence.
+        /// </summary>
+        internal static string DevamsizlikSiniriniAsanlar_rpt_Ozursuz {
+            get {
+                return ResourceManager.GetString("DevamsizlikSiniriniAsanlar_rpt_Ozursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This list shows students exceeded the defined limits.
+        /// </summary>
+        internal static string DevamsizlikSiniriniAsanlar_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DevamsizlikSiniriniAsanlar_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Exceeded Absence Limit Report.
+        /// </summary>
+        internal static string DevamsizlikSiniriniAsanlar_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DevamsizlikSiniriniAsanlar_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sorting.
+        /// </summary>
+        internal static string DevamsizlikSiniriniAsanlar_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("DevamsizlikSiniriniAsanlar_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Inactive.
+        /// </summary>
+        internal static string DevamsizlikTurleri_Etkisiz {
+            get {
+                return ResourceManager.GetString("DevamsizlikTurleri_Etkisiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Excused.
+        /// </summary>
+        internal static string DevamsizlikTurleri_Ozurlu {
+            get {
+                return ResourceManager.GetString("DevamsizlikTurleri_Ozurlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Unexcused.
+        /// </summary>
+        internal static string DevamsizlikTurleri_Ozursuz {
+            get {
+                return ResourceManager.GetString("DevamsizlikTurleri_Ozursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Settings of Absence.
+        /// </summary>
+        internal static string Devamsizlik_Ayarlari {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Ayarlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Absence Noticee.
+        /// </summary>
+        internal static string Devamsizlik_Bildirim {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Bildirim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Absence Notice text.
+        /// </summary>
+        internal static string Devamsizlik_Bildirim_Metni {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Bildirim_Metni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Absence Entry Limit.
+        /// </summary>
+        internal static string Devamsizlik_Giris_Siniri {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Giris_Siniri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Date must be full.
+        /// </summary>
+        internal static string Devamsizlik_Gun_mn_TarihbCustomValidator {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Gun_mn_TarihbCustomValidator", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Date.
+        /// </summary>
+        internal static string Devamsizlik_Tarih {
+            get {
+                return ResourceManager.GetString("Devamsizlik_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Defined.
+        /// </summary>
+        internal static string Dinler_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("Dinler_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Buddhist.
+        /// </summary>
+        internal static string Dinler_Budist {
+            get {
+                return ResourceManager.GetString("Dinler_Budist", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Different.
+        /// </summary>
+        internal static string Dinler_Diger {
+            get {
+                return ResourceManager.GetString("Dinler_Diger", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hindu.
+        /// </summary>
+        internal static string Dinler_Hindu {
+            get {
+                return ResourceManager.GetString("Dinler_Hindu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Christian.
+        /// </summary>
+        internal static string Dinler_Hristiyan {
+            get {
+                return ResourceManager.GetString("Dinler_Hristiyan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Islam.
+        /// </summary>
+        internal static string Dinler_Islam {
+            get {
+                return ResourceManager.GetString("Dinler_Islam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Jewish.
+        /// </summary>
+        internal static string Dinler_Musevi {
+            get {
+                return ResourceManager.GetString("Dinler_Musevi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to There is no active form about diploma printing.
+        /// </summary>
+        internal static string DiplomaBasimi_AktifFormYokMesaj {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_AktifFormYokMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Field Section .
+        /// </summary>
+        internal static string DiplomaBasimi_AlaniBolumuLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_AlaniBolumuLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mother&apos;s Name.
+        /// </summary>
+        internal static string DiplomaBasimi_AnaAdiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_AnaAdiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Father Name.
+        /// </summary>
+        internal static string DiplomaBasimi_BabaAdiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_BabaAdiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sex.
+        /// </summary>
+        internal static string DiplomaBasimi_CinsiyetiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_CinsiyetiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Previously Graduated School.
+        /// </summary>
+        internal static string DiplomaBasimi_DahaOnceMezunOldOkulLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DahaOnceMezunOldOkulLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Info of Hitherto Graduated Schools.
+        /// </summary>
+        internal static string DiplomaBasimi_DahaOnceMznOldOkulBilgKontText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DahaOnceMznOldOkulBilgKontText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Detail.
+        /// </summary>
+        internal static string DiplomaBasimi_Detay {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_Detay", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Degree.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaDerecesiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaDerecesiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Security Id.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaGuvenlikNo {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaGuvenlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Save Diploma Security Id.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaGuvenlikNoKaydet {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaGuvenlikNoKaydet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Degree.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaNotuLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaNotuLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Number.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaNumarasiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaNumarasiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Mark.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaPuaniLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaPuaniLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Date of Diploma.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomaTarihiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomaTarihiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School giving the diploma.
+        /// </summary>
+        internal static string DiplomaBasimi_DiplomayiVerenOkulLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DiplomayiVerenOkulLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Birth Date.
+        /// </summary>
+        internal static string DiplomaBasimi_DogumTarihiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DogumTarihiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Birth Place.
+        /// </summary>
+        internal static string DiplomaBasimi_DogumYeriLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_DogumYeriLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Male.
+        /// </summary>
+        internal static string DiplomaBasimi_ErkekRadioText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_ErkekRadioText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Second Foreign Language.
+        /// </summary>
+        internal static string DiplomaBasimi_IkinciYabanciDilLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_IkinciYabanciDilLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Town.
+        /// </summary>
+        internal static string DiplomaBasimi_IlceLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_IlceLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to City.
+        /// </summary>
+        internal static string DiplomaBasimi_IlLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_IlLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Print in lower case.
+        /// </summary>
+        internal static string DiplomaBasimi_IsimlerKucukHarfText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_IsimlerKucukHarfText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Female.
+        /// </summary>
+        internal static string DiplomaBasimi_KizRadioText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_KizRadioText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to List Options.
+        /// </summary>
+        internal static string DiplomaBasimi_ListeSecenekleri {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_ListeSecenekleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Principal&apos;s Deputy.
+        /// </summary>
+        internal static string DiplomaBasimi_MudurYardLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_MudurYardLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Selecting Student.
+        /// </summary>
+        internal static string DiplomaBasimi_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Educational Period.
+        /// </summary>
+        internal static string DiplomaBasimi_OgrenimSuresiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_OgrenimSuresiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Years.
+        /// </summary>
+        internal static string DiplomaBasimi_OgrenimSuresi_YILText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_OgrenimSuresi_YILText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to City and Town of School.
+        /// </summary>
+        internal static string DiplomaBasimi_OkulBulunduguIlIlceLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_OkulBulunduguIlIlceLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Principal At That Time.
+        /// </summary>
+        internal static string DiplomaBasimi_OkulMuduruLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_OkulMuduruLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page is for printing diploma.
+        /// </summary>
+        internal static string DiplomaBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Printing.
+        /// </summary>
+        internal static string DiplomaBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Standardized Diploma.
+        /// </summary>
+        internal static string DiplomaBasimi_SablonluDiploma {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_SablonluDiploma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Only field section diplomas.
+        /// </summary>
+        internal static string DiplomaBasimi_SadeceDipAlanCheckText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_SadeceDipAlanCheckText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grade.
+        /// </summary>
+        internal static string DiplomaBasimi_Sinif {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Id Number.
+        /// </summary>
+        internal static string DiplomaBasimi_TCKimlikNoLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_TCKimlikNoLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Language of Preference.
+        /// </summary>
+        internal static string DiplomaBasimi_TercihYabanciDilLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_TercihYabanciDilLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Issue Date.
+        /// </summary>
+        internal static string DiplomaBasimi_VerilisTarihiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_VerilisTarihiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to     Foreign Language.
+        /// </summary>
+        internal static string DiplomaBasimi_YabanciDilLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaBasimi_YabanciDilLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Full Name.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_AdiSoyadiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_AdiSoyadiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Edited By.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_DuzenleyenLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_DuzenleyenLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Will be printed on new page.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_HerSayfadaCikacakLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_HerSayfadaCikacakLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Control Officer.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_KontrolSyvoriaLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_KontrolSyvoriaLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ministry&apos;s Principal.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_SYVORIAMudurLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_SYVORIAMudurLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Principal.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_MudurLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_MudurLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 
+        ///Other Principal deputy.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_MudurYardDigerLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_MudurYardDigerLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Principal deputy.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_MudurYardLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_MudurYardLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Approval.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_OnayiLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_OnayiLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to These approvals will be valid for Diploma Book report.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_OnaylarDipDefGecerliText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_OnaylarDipDefGecerliText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Will be printed at the end of report.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_RaporSonundaCikacakLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_RaporSonundaCikacakLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branch Principal.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_SubeMudLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_SubeMudLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Edited by.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_TarafimdanDuzenLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_TarafimdanDuzenLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Title.
+        /// </summary>
+        internal static string DiplomaDefteri_Onaylar_UnvaniLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_Onaylar_UnvaniLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to I accord the diploma -1331- in the subject of delivery to the Postal Services and delivery to the student of High Education and Diploma Regulation.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_AciklamaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_AciklamaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Full Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Adi_SoyadiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Adi_SoyadiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Will. Mark.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_AgirlikliYsNotText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_AgirlikliYsNotText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mother&apos;s Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Ana_AdiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Ana_AdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Father&apos;s Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Baba_AdiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Baba_AdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grade.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DereceText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DereceText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Book.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DiplomaDefteriText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DiplomaDefteriText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DiplomaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DiplomaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Receipt of the Diploma Certificate.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DiplomayiTeslimAlanText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DiplomayiTeslimAlanText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Point of 4-5 Grade.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DipNot45sinifText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DipNot45sinifText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Birth Information.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Dogum_BilgileriText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Dogum_BilgileriText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Edited By.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_DuzenleyenText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_DuzenleyenText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Town.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_IlcesiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_IlcesiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to City.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_IliText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_IliText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Quarter.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_KasabaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_KasabaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Quarter-Village.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Kasaba_KoyText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Kasaba_KoyText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Control Officer.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_KontrolMemuruText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_KontrolMemuruText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Village.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_KoyText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_KoyText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mark of the School.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_NotText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_NotText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number of the Diploma.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_NumarasiText_NumarasiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_NumarasiText_NumarasiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Academic Year.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Ogretim_YiliText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Ogretim_YiliText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name of School.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Okulun_AdText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Okulun_AdText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No of School.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Okul_NoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Okul_NoText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDefteri_rptKLS_RText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_RText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Page.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_SayfaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_SayfaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 9th.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif4Text {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif4Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 10th.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif5Text {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif5Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 11th.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif6Text {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif6Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 12th.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif7Text {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif7Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 13th.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif8Text {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif8Text", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grade And Section.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Sinif_SubeText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Sinif_SubeText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branch Principal.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_SubeMuduruText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_SubeMuduruText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Date.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_TarihiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_TarihiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Id Number.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to It Is Appropriate.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_UygundurText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_UygundurText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Foreign Language.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_Yabanci_DilText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_Yabanci_DilText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Year.
+        /// </summary>
+        internal static string DiplomaDefteri_rptKLS_YText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rptKLS_YText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to List Description.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_AciklamaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_AciklamaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student&apos;s Name And Last Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mother&apos;s Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_AnaAdiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_AnaAdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Father&apos;s Name.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_BabaAdiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_BabaAdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Section.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_BolumText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_BolumText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select Print Section.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_CiktiTuruLegendLabel {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_CiktiTuruLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DIPLOMA BOOK.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_DiplomaDefteriText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_DiplomaDefteriText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Degree.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_DiplomaDereceText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_DiplomaDereceText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma of.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_DiplomaninText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_DiplomaninText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to To take diploma of.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_DiplomayıAlaninText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_DiplomayıAlaninText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Birth Place and Date.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_DogumYerTarText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_DogumYerTarText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to All.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_HepsiRadioText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_HepsiRadioText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Every grade will be printed on new page.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_HerSiniftaSayfaBasiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_HerSiniftaSayfaBasiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Start page No.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_IlkSayfaNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_IlkSayfaNoText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to List end explanation.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_ListeSonuAciklama {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_ListeSonuAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to List End Explanation.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_ListeSonuAciklamaLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_ListeSonuAciklamaLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Type Of List.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_ListeTuruText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_ListeTuruText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to With Regular.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_NormalGecenlerText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_NormalGecenlerText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No | Education.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_NosuText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_NosuText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Degree.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_NotuText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_NotuText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student&apos;s.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_OgrencininText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_OgrencininText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Has Completed His Education.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_OgrenimHakKazanmistir {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_OgrenimHakKazanmistir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Academic Year.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_OgretimYiliText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_OgretimYiliText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name of the School.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_OkulAdiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_OkulAdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No Of The School.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_OkulNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_OkulNoText", resourceCulture);
+            }
+        }  
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page is about diploma book printing.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diploma Book Report.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Parameters.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_Parametreler {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_Parametreler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mark.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_PuaniText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_PuaniText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Page No.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_SayfaNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_SayfaNoText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Order Number.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_SiraNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_SiraNoText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to With Makeup.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_SokkGecenlerText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_SokkGecenlerText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Result.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_SonucYazi {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_SonucYazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Date.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_TarihiText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_TarihiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Id Number.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Print All Approvals in Intermediate Grades.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_TumOnaylarAraSiniflardaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_TumOnaylarAraSiniflardaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Foreign Language.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_YabanciDilText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YabanciDilText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to With Training Course.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_YetistirmeKursuGecenlerText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YetistirmeKursuGecenlerText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Intermediate Year Ending Average.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_YilsonuBasOrtText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YilsonuBasOrtText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Intermediate Year Ending Marks.
+        /// </summary>
+        internal static string DiplomaDefteri_rpt_YilsonuBasPuanlariText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YilsonuBasPuanlariText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not Defined.
+        /// </summary>
+        internal static string DiplomaDereceleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Passing.
+        /// </summary>
+        internal static string DiplomaDereceleri_Gecer {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Gecer", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Good.
+        /// </summary>
+        internal static string DiplomaDereceleri_Iyi {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Iyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Moderate.
+        /// </summary>
+        internal static string DiplomaDereceleri_Orta {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Orta", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Excellent.
+        /// </summary>
+        internal static string DiplomaDereceleri_Pekiyi {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Pekiyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string DiplomaKayitOrnegi_mn_Adi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Degree.
+        /// </summary>
+        internal static string DiplomaKayitOrnegi_mn_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_DiplomaNumarasi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_DiplomaNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_DiplomaPuani {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_DiplomaPuani", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_DiplomaTarihi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_DiplomaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Goster {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Goster", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Liste {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Liste", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_ListeTuru {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_ListeTuru_Fotografli {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_ListeTuru_Fotografli", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_ListeTuru_Fotografsiz {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_ListeTuru_Fotografsiz", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_OgrenciSeciniz {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_OgrenciSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Sinifi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayitOrnegi_mn_Tarih {
+            get {
+                return ResourceManager.GetString("DiplomaKayitOrnegi_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayMahsusBelge_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaKayMahsusBelge_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaKayMahsusBelge_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaKayMahsusBelge_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Bold {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Bold", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_DiplamaLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_DiplamaLabelText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_FontAdi {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_FontAdi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_FontBoyu {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_FontBoyu", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_FontRengi {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_FontRengi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Genislik {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Genislik", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Italic {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Italic", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_SabitDeger {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_SabitDeger", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Sol {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Sol", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_StandardlarButtonText {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_StandardlarButtonText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Ust {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Ust", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_Yukseklik {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_Yukseklik", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanAdi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanGenisligi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanGenisligi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanYuksekligi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanYuksekligi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontAdi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontAdi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontBoyu {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontBoyu", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontRengi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontRengi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_ItalikYazi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_ItalikYazi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_KoyuYazi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_KoyuYazi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_SabitDegeri {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_SabitDegeri", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_SolBosluk {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_SolBosluk", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_UstBosluk {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_UstBosluk", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_VarYok {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_VarYok", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParam_StandardParamYukleMesaj {
+            get {
+                return ResourceManager.GetString("DiplomaParam_StandardParamYukleMesaj", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Adi1 {
+            get {
+                return ResourceManager.GetString("Diploma_Adi1", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Adi2 {
+            get {
+                return ResourceManager.GetString("Diploma_Adi2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_AdiSoyadi1 {
+            get {
+                return ResourceManager.GetString("Diploma_AdiSoyadi1", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_AdiSoyadi2 {
+            get {
+                return ResourceManager.GetString("Diploma_AdiSoyadi2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_AlaniBolumu {
+            get {
+                return ResourceManager.GetString("Diploma_AlaniBolumu", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_AnaAdi {
+            get {
+                return ResourceManager.GetString("Diploma_AnaAdi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_AnneKimlikNumarasi {
+            get {
+                return ResourceManager.GetString("Diploma_AnneKimlikNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_BabaAdi1 {
+            get {
+                return ResourceManager.GetString("Diploma_BabaAdi1", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_BabaAdi2 {
+            get {
+                return ResourceManager.GetString("Diploma_BabaAdi2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_BabaKimlikNumarasi {
+            get {
+                return ResourceManager.GetString("Diploma_BabaKimlikNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DahaOnceMezunOlduguOkul {
+            get {
+                return ResourceManager.GetString("Diploma_DahaOnceMezunOlduguOkul", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaDerecesi {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaDerecesi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaGuvenlikNo {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaGuvenlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaninVerilisTarihi {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaninVerilisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaNumarasi {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaPuani {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaPuani", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaTarihi {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaVeriliAy2 {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaVeriliAy2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaVeriliGun2 {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaVeriliGun2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaVeriliYil2 {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaVeriliYil2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomaVeriliYil4 {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomaVeriliYil4", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DiplomayiVerenOkul {
+            get {
+                return ResourceManager.GetString("Diploma_DiplomayiVerenOkul", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DogumTarihi {
+            get {
+                return ResourceManager.GetString("Diploma_DogumTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DogumYeri {
+            get {
+                return ResourceManager.GetString("Diploma_DogumYeri", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_DogumYeriVeTarihi {
+            get {
+                return ResourceManager.GetString("Diploma_DogumYeriVeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_ErkekIseKiziCizilecek {
+            get {
+                return ResourceManager.GetString("Diploma_ErkekIseKiziCizilecek", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_MILEVIOOkulNumarasi {
+            get {
+                return ResourceManager.GetString("Diploma_MILEVIOOkulNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Il {
+            get {
+                return ResourceManager.GetString("Diploma_Il", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Ilce {
+            get {
+                return ResourceManager.GetString("Diploma_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_KizIseOgluCizilecek {
+            get {
+                return ResourceManager.GetString("Diploma_KizIseOgluCizilecek", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("Diploma_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OgrenimSuresi {
+            get {
+                return ResourceManager.GetString("Diploma_OgrenimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkuduguYabanciDil {
+            get {
+                return ResourceManager.GetString("Diploma_OkuduguYabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkulMuduru {
+            get {
+                return ResourceManager.GetString("Diploma_OkulMuduru", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkulNo {
+            get {
+                return ResourceManager.GetString("Diploma_OkulNo", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkulNumarasi {
+            get {
+                return ResourceManager.GetString("Diploma_OkulNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkulunBulunduguIlceIl {
+            get {
+                return ResourceManager.GetString("Diploma_OkulunBulunduguIlceIl", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_OkulunBulunduguIlIlce {
+            get {
+                return ResourceManager.GetString("Diploma_OkulunBulunduguIlIlce", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_SabitBilgi1 {
+            get {
+                return ResourceManager.GetString("Diploma_SabitBilgi1", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_SabitBilgi2 {
+            get {
+                return ResourceManager.GetString("Diploma_SabitBilgi2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_SabitBilgi3 {
+            get {
+                return ResourceManager.GetString("Diploma_SabitBilgi3", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_SabitBilgi4 {
+            get {
+                return ResourceManager.GetString("Diploma_SabitBilgi4", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_SabitBilgi5 {
+            get {
+                return ResourceManager.GetString("Diploma_SabitBilgi5", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Soyadi1 {
+            get {
+                return ResourceManager.GetString("Diploma_Soyadi1", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_Soyadi2 {
+            get {
+                return ResourceManager.GetString("Diploma_Soyadi2", resourceCulture);
+            }
+        }
+
+        internal static string Diploma_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("Diploma_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Disiplin_AciklamaGiriniz {
+            get {
+                return ResourceManager.GetString("Disiplin_AciklamaGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Disiplin_DavranisPuanGiriniz {
+            get {
+                return ResourceManager.GetString("Disiplin_DavranisPuanGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Disiplin_TarihBosGecilemez {
+            get {
+                return ResourceManager.GetString("Disiplin_TarihBosGecilemez", resourceCulture);
+            }
+        }
+
+        internal static string DnevnikBilgisi_mn_AyLabel {
+            get {
+                return ResourceManager.GetString("DnevnikBilgisi_mn_AyLabel", resourceCulture);
+            }
+        }
+
+        internal static string DnevnikBilgisi_mn_DnevnikLabel {
+            get {
+                return ResourceManager.GetString("DnevnikBilgisi_mn_DnevnikLabel", resourceCulture);
+            }
+        }
+
+        internal static string Dock_Sinavlarim {
+            get {
+                return ResourceManager.GetString("Dock_Sinavlarim", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_AdaGore {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_AdaGore", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_ListeTarihi {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_ListeTarihi_ {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_ListeTarihi:", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_NoyaGore {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_NoyaGore", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_Siralama {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string DonemlerDevamsizlikListesi_SoyadaGore {
+            get {
+                return ResourceManager.GetString("DonemlerDevamsizlikListesi_SoyadaGore", resourceCulture);
+            }
+        }
+
+        internal static string Donemler_Donem1 {
+            get {
+                return ResourceManager.GetString("Donemler_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string Donemler_Donem2 {
+            get {
+                return ResourceManager.GetString("Donemler_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string DosyadanOgrenciAktarim_DeselectAll {
+            get {
+                return ResourceManager.GetString("DosyadanOgrenciAktarim_DeselectAll", resourceCulture);
+            }
+        }
+
+        internal static string DosyadanOgrenciAktarim_SelectAll {
+            get {
+                return ResourceManager.GetString("DosyadanOgrenciAktarim_SelectAll", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiGonderme_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiGonderme_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiGonderme_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiGonderme_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiIsteme_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiIsteme_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiIsteme_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiIsteme_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Akilli_Tahta_Kaydi {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Akilli_Tahta_Kaydi", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Dokuman {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Dokuman", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_E_icerik {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_E_icerik", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_E_kitap {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_E_kitap", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Oyun {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Oyun", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Resim {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Resim", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Ses {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Ses", resourceCulture);
+            }
+        }
+
+        internal static string DosyaTurleri_Video {
+            get {
+                return ResourceManager.GetString("DosyaTurleri_Video", resourceCulture);
+            }
+        }
+
+        internal static string Download_Indir {
+            get {
+                return ResourceManager.GetString("Download_Indir", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_Baslangic {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_BaslangicPuan {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_BaslangicPuan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_BaslangicTarihi {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_BaslangicTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_Bitis {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_BitisPuan {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_BitisPuan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_BitisTarihi {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_BitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_CezaOdul {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_CezaOdul", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_Donem {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeParametreleri {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeTarihi {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeTuru {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeTur_Ayrintili {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeTur_Ayrintili", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeTur_Genel {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeTur_Genel", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_ListeTur_Tumu {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_ListeTur_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_PageDescription {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_PageTitle {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_PuanTip_DurumPuani {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_PuanTip_DurumPuani", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanGunlukListe_TarihAralik {
+            get {
+                return ResourceManager.GetString("DurumPuanGunlukListe_TarihAralik", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_Aciklama {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_Davranis {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_Davranis", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_DavranisGirilmeli {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_DavranisGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_DavranisTipi {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_DavranisTipi", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_Duzenle {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_DuzensizlikTuru {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_DuzensizlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_KayitSecilmemis {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_KayitSecilmemis", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_KayitSilinsinmi {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_KayitSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_OkulDurumPuani {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_OkulDurumPuani", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_OkulDurumPuaniDuzenle {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_OkulDurumPuaniDuzenle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_OkulDurumPuaniKaydet {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_OkulDurumPuaniKaydet", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_OkulDurumPuaniSifirdanBuyukOlmali {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_OkulDurumPuaniSifirdanBuyukOlmali", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_Puan {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_Puan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_PuanGirilmeli {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_PuanGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_PuanSifirdanBuyukOlmali {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_PuanSifirdanBuyukOlmali", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_Sec {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_Sec", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuanTanimlama_VarsayilanPuan {
+            get {
+                return ResourceManager.GetString("DurumPuanTanimlama_VarsayilanPuan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_DavranisPuanListe_Davranis {
+            get {
+                return ResourceManager.GetString("DurumPuan_DavranisPuanListe_Davranis", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_DavranisPuanListe_Donem {
+            get {
+                return ResourceManager.GetString("DurumPuan_DavranisPuanListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_DavranisPuanListe_ListeParametreleri {
+            get {
+                return ResourceManager.GetString("DurumPuan_DavranisPuanListe_ListeParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_BaslangicPuan {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_BaslangicPuan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_BitisPuan {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_BitisPuan", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_DavranisTur {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_DavranisTur", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_Donem {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_ListeParametreleri {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_ListeParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_PageDescription {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_PageTitle {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgrPuanListe_Tumu {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgrPuanListe_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgtVerilenPuanListe_DavranisTur {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgtVerilenPuanListe_DavranisTur", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgtVerilenPuanListe_Donem {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgtVerilenPuanListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgtVerilenPuanListe_ListeParametreleri {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgtVerilenPuanListe_ListeParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgtVerilenPuanListe_PageDescription {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgtVerilenPuanListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_OgtVerilenPuanListe_PageTitle {
+            get {
+                return ResourceManager.GetString("DurumPuan_OgtVerilenPuanListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_SinifPuanListe_Donem {
+            get {
+                return ResourceManager.GetString("DurumPuan_SinifPuanListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_SinifPuanListe_ListeParametreleri {
+            get {
+                return ResourceManager.GetString("DurumPuan_SinifPuanListe_ListeParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_SinifPuanListe_PageDescription {
+            get {
+                return ResourceManager.GetString("DurumPuan_SinifPuanListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DurumPuan_SinifPuanListe_PageTitle {
+            get {
+                return ResourceManager.GetString("DurumPuan_SinifPuanListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_KucukResim {
+            get {
+                return ResourceManager.GetString("DuyuruListe_KucukResim", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_Okul {
+            get {
+                return ResourceManager.GetString("DuyuruListe_Okul", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_PageDescription {
+            get {
+                return ResourceManager.GetString("DuyuruListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_PageTitle {
+            get {
+                return ResourceManager.GetString("DuyuruListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_Roller {
+            get {
+                return ResourceManager.GetString("DuyuruListe_Roller", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_Tarih {
+            get {
+                return ResourceManager.GetString("DuyuruListe_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string DuyuruListe_Title {
+            get {
+                return ResourceManager.GetString("DuyuruListe_Title", resourceCulture);
+            }
+        }
+
+        internal static string Duyuru_PageDescription {
+            get {
+                return ResourceManager.GetString("Duyuru_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Duyuru_PageTitle {
+            get {
+                return ResourceManager.GetString("Duyuru_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DuzensizlikTurleri_Gec {
+            get {
+                return ResourceManager.GetString("DuzensizlikTurleri_Gec", resourceCulture);
+            }
+        }
+
+        internal static string DuzensizlikTurleri_Olumlu {
+            get {
+                return ResourceManager.GetString("DuzensizlikTurleri_Olumlu", resourceCulture);
+            }
+        }
+
+        internal static string DuzensizlikTurleri_Olumsuz {
+            get {
+                return ResourceManager.GetString("DuzensizlikTurleri_Olumsuz", resourceCulture);
+            }
+        }
+
+        internal static string D_Kitabi {
+            get {
+                return ResourceManager.GetString("D_Kitabi", resourceCulture);
+            }
+        }
+
+        internal static string EgitimYiliSelector_EgitimYili {
+            get {
+                return ResourceManager.GetString("EgitimYiliSelector_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string ehberlik_OgretmenYetkileri_mn_Ogretmenler {
+            get {
+                return ResourceManager.GetString("ehberlik_OgretmenYetkileri_mn_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string EksikBilgi_Uyari {
+            get {
+                return ResourceManager.GetString("EksikBilgi_Uyari", resourceCulture);
+            }
+        }
+
+        internal static string EMailButtonText {
+            get {
+                return ResourceManager.GetString("EMailButtonText", resourceCulture);
+            }
+        }
+
+        internal static string EMailButtonToolTip {
+            get {
+                return ResourceManager.GetString("EMailButtonToolTip", resourceCulture);
+            }
+        }
+
+        internal static string EmailListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("EmailListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EmailListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("EmailListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Email_Alici {
+            get {
+                return ResourceManager.GetString("Email_Alici", resourceCulture);
+            }
+        }
+
+        internal static string Email_Durum {
+            get {
+                return ResourceManager.GetString("Email_Durum", resourceCulture);
+            }
+        }
+
+        internal static string Email_Icerik {
+            get {
+                return ResourceManager.GetString("Email_Icerik", resourceCulture);
+            }
+        }
+
+        internal static string Email_Konu {
+            get {
+                return ResourceManager.GetString("Email_Konu", resourceCulture);
+            }
+        }
+
+        internal static string Email_Tarih {
+            get {
+                return ResourceManager.GetString("Email_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_BaslangicBitisTarihi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_BaslangicBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_EnvanterAciklama {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_EnvanterAciklama", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_EnvanterAdi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_EnvanterAdi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_EnvanterAra {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_EnvanterAra", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_EnvanterNo {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_EnvanterNo", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciCikar {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciCikar", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciSinifKodu {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciSinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_TestAciklama {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_TestAciklama", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_TestNo {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_TestNo", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_VeliGorebilirCevaplayabilir {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_VeliGorebilirCevaplayabilir", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOlustur_mn_YeniTestSiraNo {
+            get {
+                return ResourceManager.GetString("EnvanterOlustur_mn_YeniTestSiraNo", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOnlineSinav_Geri {
+            get {
+                return ResourceManager.GetString("EnvanterOnlineSinav_Geri", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOnlineSinav_Kaydet {
+            get {
+                return ResourceManager.GetString("EnvanterOnlineSinav_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOnlineSinav_SoruMetni {
+            get {
+                return ResourceManager.GetString("EnvanterOnlineSinav_SoruMetni", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterOnlineSinav_SoruNo {
+            get {
+                return ResourceManager.GetString("EnvanterOnlineSinav_SoruNo", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_Aktif {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_Aktif", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_EnvanterAdi {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_EnvanterAdi", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_EnvanterBasTarih {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_EnvanterBasTarih", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_EnvanterBitTarih {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_EnvanterBitTarih", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_EnvanterID {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_EnvanterID", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_EnvanterNo {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_EnvanterNo", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_Islemler {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_Islemler", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_OnlineSinavlar {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_OnlineSinavlar", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_SinavaGir {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_SinavaGir", resourceCulture);
+            }
+        }
+
+        internal static string EnvanterSinav_mn_SonucGor {
+            get {
+                return ResourceManager.GetString("EnvanterSinav_mn_SonucGor", resourceCulture);
+            }
+        }
+
+        internal static string EokulNotAktarimi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("EokulNotAktarimi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EokulNotAktarimi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("EokulNotAktarimi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string ErisimEngellendi_Baslik {
+            get {
+                return ResourceManager.GetString("ErisimEngellendi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string ErisimEngellendi_Baslik2 {
+            get {
+                return ResourceManager.GetString("ErisimEngellendi_Baslik2", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_BadRequest {
+            get {
+                return ResourceManager.GetString("ErrorHandler_BadRequest", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorDescription {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorDescription", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorDetail {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorDetail", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorNumber {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorNumber", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_FileNotFound {
+            get {
+                return ResourceManager.GetString("ErrorHandler_FileNotFound", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_Footer {
+            get {
+                return ResourceManager.GetString("ErrorHandler_Footer", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_Header {
+            get {
+                return ResourceManager.GetString("ErrorHandler_Header", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_InternalServerError {
+            get {
+                return ResourceManager.GetString("ErrorHandler_InternalServerError", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_RequestTimeout {
+            get {
+                return ResourceManager.GetString("ErrorHandler_RequestTimeout", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_RequiresAuthentication {
+            get {
+                return ResourceManager.GetString("ErrorHandler_RequiresAuthentication", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ServiceUnavailable {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ServiceUnavailable", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_URLRequestedTooLong {
+            get {
+                return ResourceManager.GetString("ErrorHandler_URLRequestedTooLong", resourceCulture);
+            }
+        }
+
+        internal static string ersGrupTanimi_mn_Silinsi {
+            get {
+                return ResourceManager.GetString("ersGrupTanimi_mn_Silinsi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Alan {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Alan", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_AltiCizgiliMi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_AltiCizgiliMi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Barkod_Tipi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Barkod_Tipi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Bilgi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Bilgi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_BilgiTuru {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_BilgiTuru", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_DikeyBosluk {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_DikeyBosluk", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EgikMi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EgikMi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketAciklama {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketAciklama", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketBaslangicX {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketBaslangicX", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketBaslangicY {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketBaslangicY", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketBilgisiSil {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketBilgisiSil", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketBoyu {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketBoyu", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketDizayn {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketDizayn", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketDizayni {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketDizayni", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketEni {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketEni", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketIciSolveSagBosluk {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketIciSolveSagBosluk", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketIciUstVeAltBosluk {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketIciUstVeAltBosluk", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_EtiketTanimlama {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_EtiketTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_FontAdi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_FontAdi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_FontBoyutu {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_FontBoyutu", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Genislik {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Genislik", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_KagitBoyutu {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_KagitBoyutu", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_KalinMi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_KalinMi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Sabit {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Sabit", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_SatirdakiEtiketSayisi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_SatirdakiEtiketSayisi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_SutundakiEtiketSayisi {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_SutundakiEtiketSayisi", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_TanimlanmisEtiketler {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_TanimlanmisEtiketler", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_YatayBosluk {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_YatayBosluk", resourceCulture);
+            }
+        }
+
+        internal static string EtiketTanimlari_mn_Yukseklik {
+            get {
+                return ResourceManager.GetString("EtiketTanimlari_mn_Yukseklik", resourceCulture);
+            }
+        }
+
+        internal static string Etiket_mn_EksiksizError {
+            get {
+                return ResourceManager.GetString("Etiket_mn_EksiksizError", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikKomisyonTanimlamalari_PageDescription {
+            get {
+                return ResourceManager.GetString("EtkinlikKomisyonTanimlamalari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikKomisyonTanimlamalari_PageTitle {
+            get {
+                return ResourceManager.GetString("EtkinlikKomisyonTanimlamalari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlikler_GenelFotograflar_Aciklama {
+            get {
+                return ResourceManager.GetString("Etkinlikler_GenelFotograflar_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlikler_GenelFotograflar_EklenmeTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlikler_GenelFotograflar_EklenmeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlikler_GenelFotograflar_Resim {
+            get {
+                return ResourceManager.GetString("Etkinlikler_GenelFotograflar_Resim", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlikler_GenelFotograflar_ResimSec {
+            get {
+                return ResourceManager.GetString("Etkinlikler_GenelFotograflar_ResimSec", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlikler_GenelFotograflar_ResimYukle {
+            get {
+                return ResourceManager.GetString("Etkinlikler_GenelFotograflar_ResimYukle", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTanimlamalari_PageDescription {
+            get {
+                return ResourceManager.GetString("EtkinlikTanimlamalari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTanimlamalari_PageTitle {
+            get {
+                return ResourceManager.GetString("EtkinlikTanimlamalari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Balo {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Balo", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Fuar {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Fuar", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Gezi {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Gezi", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Kamp {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Kamp", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Kermes {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Kermes", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Konferans {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Konferans", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Konser {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Konser", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Seminer {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Seminer", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Sergi {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Sergi", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Sunu {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Sunu", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Tiyatro {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Tiyatro", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Turnuva {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Turnuva", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Yarışma {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Yarışma", resourceCulture);
+            }
+        }
+
+        internal static string EtkinlikTurleri_Yemek {
+            get {
+                return ResourceManager.GetString("EtkinlikTurleri_Yemek", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimlama_BaslangicTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimlama_BaslangicTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimlama_Baslik {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimlama_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimlama_BitisTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimlama_BitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimlama_Detay {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimlama_Detay", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimlama_EtkinlikTuru {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimlama_EtkinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimla_mn_UyariBaslangicTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimla_mn_UyariBaslangicTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimla_mn_UyariBaslik {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimla_mn_UyariBaslik", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimla_mn_UyariBitisTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimla_mn_UyariBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_EtkinlikTanimla_mn_UyariDetay {
+            get {
+                return ResourceManager.GetString("Etkinlik_EtkinlikTanimla_mn_UyariDetay", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_Aciklama {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_EklenmeTarihi {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_EklenmeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_mn_EtkinlikFotograflari {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_mn_EtkinlikFotograflari", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_PageDescription {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_PageTitle {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_GenelFotograflar_YeniKayit {
+            get {
+                return ResourceManager.GetString("Etkinlik_GenelFotograflar_YeniKayit", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_PageDescription {
+            get {
+                return ResourceManager.GetString("Etkinlik_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Etkinlik_PageTitle {
+            get {
+                return ResourceManager.GetString("Etkinlik_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtudDerslikTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("EtudDerslikTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtudDerslikTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("EtudDerslikTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutDerslikTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutDerslikTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutDerslikTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutDerslikTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutListe_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutListe_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutOgrenciDevamsizlik_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutOgrenciDevamsizlik_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutOgrenciDevamsizlik_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutOgrenciDevamsizlik_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlamaAyarlari_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutTanimlamaAyarlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlamaAyarlari_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlamaAyarlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Adi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Adi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Baslangic {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_BaslangicZamani {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_BaslangicZamani", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Bilgiler {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_BinaAciklamasi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_BinaAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Bitis {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_BitisZamani {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_BitisZamani", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_btnDersliktekiEtutler {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_btnDersliktekiEtutler", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_btnOgretmenGenelEtutleri {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_btnOgretmenGenelEtutleri", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_btnOgretmenOzelEtutleri {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_btnOgretmenOzelEtutleri", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_cmbYeni {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_cmbYeni", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Ders {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Ders", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Derslik {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Derslik", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikAciklama {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikAciklama", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikAciklamaError {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikAciklamaError", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikBinasi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikBinasi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikBinasiTanimlama {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikBinasiTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikBinasiTanimlamaError {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikBinasiTanimlamaError", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Derslikler {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Derslikler", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikListesi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikListesi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikSec {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikSec", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DerslikSec_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DerslikSec_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Derslik_ListeBaslik {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Derslik_ListeBaslik", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DersSec {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DersSec", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_DersSec_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_DersSec_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_EtutBitisTarihi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_EtutBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_EtutListesi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_EtutListesi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Kapasite {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Kapasite", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_KapasiteError {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_KapasiteError", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Konu {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Konu", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_ListeBaslik {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_ListeBaslik", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OgrenciKayit {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OgrenciKayit", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OgrenciKayit_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OgrenciKayit_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OgrenciKayit_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OgrenciKayit_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Ogretmen {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OgretmenSec {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OgretmenSec", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OgretmenSec_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OgretmenSec_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_OnceBinaSeciniz {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_OnceBinaSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Soyadi {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_TekrarBilgileri {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_TekrarBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_TekrarCmbAylik {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_TekrarCmbAylik", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_TekrarCmbGunluk {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_TekrarCmbGunluk", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_TekrarCmbHaftalik {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_TekrarCmbHaftalik", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_TekrarCmbTekrarYok {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_TekrarCmbTekrarYok", resourceCulture);
+            }
+        }
+
+        internal static string EtutTanimlama_Tekrarlansin {
+            get {
+                return ResourceManager.GetString("EtutTanimlama_Tekrarlansin", resourceCulture);
+            }
+        }
+
+        internal static string Excel_Aktarim {
+            get {
+                return ResourceManager.GetString("Excel_Aktarim", resourceCulture);
+            }
+        }
+
+        internal static string ExportButtonText {
+            get {
+                return ResourceManager.GetString("ExportButtonText", resourceCulture);
+            }
+        }
+
+        internal static string FaaliyetPlanlari_PageDescription {
+            get {
+                return ResourceManager.GetString("FaaliyetPlanlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string FaaliyetPlanlari_PageTitle {
+            get {
+                return ResourceManager.GetString("FaaliyetPlanlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string FileUploader_Information {
+            get {
+                return ResourceManager.GetString("FileUploader_Information", resourceCulture);
+            }
+        }
+
+        internal static string Font_Secimi_Aciklama {
+            get {
+                return ResourceManager.GetString("Font_Secimi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string FotografSecim_PageDescription {
+            get {
+                return ResourceManager.GetString("FotografSecim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string FotografSecim_PageTitle {
+            get {
+                return ResourceManager.GetString("FotografSecim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_DosyaAdi {
+            get {
+                return ResourceManager.GetString("FotografUploader_DosyaAdi", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_DosyaKaydedilemedi {
+            get {
+                return ResourceManager.GetString("FotografUploader_DosyaKaydedilemedi", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_GecersizDosyaMesaji {
+            get {
+                return ResourceManager.GetString("FotografUploader_GecersizDosyaMesaji", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_GecersizDosyaMesaji1 {
+            get {
+                return ResourceManager.GetString("FotografUploader_GecersizDosyaMesaji1", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Gonder {
+            get {
+                return ResourceManager.GetString("FotografUploader_Gonder", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Iptal {
+            get {
+                return ResourceManager.GetString("FotografUploader_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Kaydet {
+            get {
+                return ResourceManager.GetString("FotografUploader_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Mesaj {
+            get {
+                return ResourceManager.GetString("FotografUploader_Mesaj", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Onay {
+            get {
+                return ResourceManager.GetString("FotografUploader_Onay", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Resim {
+            get {
+                return ResourceManager.GetString("FotografUploader_Resim", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Vazgec {
+            get {
+                return ResourceManager.GetString("FotografUploader_Vazgec", resourceCulture);
+            }
+        }
+
+        internal static string Fotograf_Degistir {
+            get {
+                return ResourceManager.GetString("Fotograf_Degistir", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_Detay {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_Detay", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_Ozet {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_Ozet", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_pagedescription {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_pagetitle {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_RaporTuru {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_RaporTuru", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarIstatistigi_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarIstatistigi_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_DersYiliText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_DersYiliText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_DevamsizCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_DevamsizCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_GecenlerLabel {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_GecenlerLabel", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_KalanlarLabel {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_KalanlarLabel", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_NormalCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_NormalCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_NormalKalanlarCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_NormalKalanlarCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_OrtalamaIleCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_OrtalamaIleCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_SOKKCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_SOKKCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_SOKKKalanlarCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_SOKKKalanlarCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GecenlerKalanlarListesi_rpt_SorumluCheckText {
+            get {
+                return ResourceManager.GetString("GecenlerKalanlarListesi_rpt_SorumluCheckText", resourceCulture);
+            }
+        }
+
+        internal static string GeciciMezuniyetBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GeciciMezuniyetBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GeciciMezuniyetBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GeciciMezuniyetBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleriIlIlce_DersHeader {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleriIlIlce_DersHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleriIlIlce_DersHeaderSinav {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleriIlIlce_DersHeaderSinav", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_IlIlceDers {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_IlIlceDers", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_IlIlceSinavDers {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_IlIlceSinavDers", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_OgrenciPuanlari_LYS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_OgrenciPuanlari_LYS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_OgrenciPuanlari_SBS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_OgrenciPuanlari_SBS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_OgrenciPuanlari_TEOGS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_OgrenciPuanlari_TEOGS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_OgrenciPuanlari_YGS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_OgrenciPuanlari_YGS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_LYS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_LYS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_STS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_STS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_TEOGS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_TEOGS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_TYT {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_TYT", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_YAZILI {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_YAZILI", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_YGS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_YGS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ogrenci_YKS {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ogrenci_YKS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_Ortalama {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_SinavKazanimAnalizi {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_SinavKazanimAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavAnalizleri_SinavKonuAnalizi {
+            get {
+                return ResourceManager.GetString("GecmisSinavAnalizleri_SinavKonuAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisSinavlar_OgrenciPuanlari_OrtalamaSirali_TEOGS {
+            get {
+                return ResourceManager.GetString("GecmisSinavlar_OgrenciPuanlari_OrtalamaSirali_TEOGS", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_BirinciDonemDahilEt {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_BirinciDonemDahilEt", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Evet {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Evet", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_HangiYillar {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_HangiYillar", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Hayir {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_ilk4ten {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_ilk4ten", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Ortalama {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaHesapla {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaHesapla", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaSira {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_OrtalamaSira", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_SinifBazinda {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_SinifBazinda", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_TumYillar {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtalamalarinaGoreOgrenciListesi_rpt_TumYillar", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilOrtListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GecmisYilOrtListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Adi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_AnahtarButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_AnahtarButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_AnahtarTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_AnahtarTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Iptal {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_IptalMesaj {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_IptalMesaj", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_ListeTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_ListeTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_NotGosterBButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_NotGosterBButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_YilSonuTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_YilSonuTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_YilSonuTableHeaderEmpty {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_YilSonuTableHeaderEmpty", resourceCulture);
+            }
+        }
+
+        internal static string GeldigiGittigiOkul_Sec_GeldigiOkul {
+            get {
+                return ResourceManager.GetString("GeldigiGittigiOkul_Sec_GeldigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string GeldigiGittigiOkul_Sec_GittigiOkul {
+            get {
+                return ResourceManager.GetString("GeldigiGittigiOkul_Sec_GittigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string GeldigiGittigiOkul_Sec_Iptal {
+            get {
+                return ResourceManager.GetString("GeldigiGittigiOkul_Sec_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string GeldigiGittigiOkul_Sec_OkulSecimi {
+            get {
+                return ResourceManager.GetString("GeldigiGittigiOkul_Sec_OkulSecimi", resourceCulture);
+            }
+        }
+
+        internal static string GeldigiGittigiOkul_Sec_Sec {
+            get {
+                return ResourceManager.GetString("GeldigiGittigiOkul_Sec_Sec", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_Gonderen {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_Gonderen", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_Konu {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_Konu", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_Sil {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_Sil", resourceCulture);
+            }
+        }
+
+        internal static string GelenMesajlar_Tarih {
+            get {
+                return ResourceManager.GetString("GelenMesajlar_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlarinaGoreVeliler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GelirDurumlarinaGoreVeliler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlarinaGoreVeliler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GelirDurumlarinaGoreVeliler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Belirsiz {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Belirsiz", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Dusuk {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Dusuk", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_GeliriYok {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_GeliriYok", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Orta {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Orta", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Yuksek {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Yuksek", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Denklik {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Denklik", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Diger {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Diploma {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Diploma", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_GeciciMezuniyetBelgesi {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_GeciciMezuniyetBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Karne {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Karne", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Nakil {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Nakil", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_NufusCuzdani {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_NufusCuzdani", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Tasdikname {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Tasdikname", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_TasdiknameKaybedenler {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_TasdiknameKaybedenler", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisIslemTurleri_GeciciMezuniyet {
+            get {
+                return ResourceManager.GetString("GelisGidisIslemTurleri_GeciciMezuniyet", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisIslemTurleri_OkulaGelme {
+            get {
+                return ResourceManager.GetString("GelisGidisIslemTurleri_OkulaGelme", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisIslemTurleri_OkuldanAyrilma {
+            get {
+                return ResourceManager.GetString("GelisGidisIslemTurleri_OkuldanAyrilma", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisIslemTurleri_TasdiknameKaybedenler {
+            get {
+                return ResourceManager.GetString("GelisGidisIslemTurleri_TasdiknameKaybedenler", resourceCulture);
+            }
+        }
+
+        internal static string GelisimRaporu_PageDescription {
+            get {
+                return ResourceManager.GetString("GelisimRaporu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GelisimRaporu_PageTitle {
+            get {
+                return ResourceManager.GetString("GelisimRaporu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GelisNedenleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelisNedenleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GENELGunCumartesi {
+            get {
+                return ResourceManager.GetString("GENELGunCumartesi", resourceCulture);
+            }
+        }
+
+        internal static string GeriBildirim_Aciklama {
+            get {
+                return ResourceManager.GetString("GeriBildirim_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string GeriBildirim_Baslik {
+            get {
+                return ResourceManager.GetString("GeriBildirim_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_Alici {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_Alici", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_Konu {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_Konu", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_MesajIletisimBilgisi {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_MesajIletisimBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_MesajinizBasariylailetilmistir {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_MesajinizBasariylailetilmistir", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_Sil {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_Sil", resourceCulture);
+            }
+        }
+
+        internal static string GidenMesajlar_Tarih {
+            get {
+                return ResourceManager.GetString("GidenMesajlar_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Ders {
+            get {
+                return ResourceManager.GetString("GNL_Ders", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Donem {
+            get {
+                return ResourceManager.GetString("GNL_Donem", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Grafik_Degerlendirme_Yapilmamis {
+            get {
+                return ResourceManager.GetString("GNL_Grafik_Degerlendirme_Yapilmamis", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Ogrenci {
+            get {
+                return ResourceManager.GetString("GNL_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string GNL_OgrenciYakini_YakinSilme_Hata {
+            get {
+                return ResourceManager.GetString("GNL_OgrenciYakini_YakinSilme_Hata", resourceCulture);
+            }
+        }
+
+        internal static string GNL_OkulBilgisi_mn_DosyaBoyutuLimitiAsti {
+            get {
+                return ResourceManager.GetString("GNL_OkulBilgisi_mn_DosyaBoyutuLimitiAsti", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Reports_DevamsizlikBasarisizBildirimi_Konu {
+            get {
+                return ResourceManager.GetString("GNL_Reports_DevamsizlikBasarisizBildirimi_Konu", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Reports_DevamsizlikBasarisizBildirimi_Sayi {
+            get {
+                return ResourceManager.GetString("GNL_Reports_DevamsizlikBasarisizBildirimi_Sayi", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Reports_DevamsizlikBasarisizBildirimi_Tarih {
+            get {
+                return ResourceManager.GetString("GNL_Reports_DevamsizlikBasarisizBildirimi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Seviye {
+            get {
+                return ResourceManager.GetString("GNL_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string GNL_Sinif {
+            get {
+                return ResourceManager.GetString("GNL_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Aciklama {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_ActionBar_Ara {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_ActionBar_Ara", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_ActionBar_Ara_ToolTip {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_ActionBar_Ara_ToolTip", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Ad {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Ad", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Adi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_AdSoyad {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Ara {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Ara", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Iptal {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Kullanici {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Kullanici", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_KulupGrid_KulupAdi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_KulupGrid_KulupAdi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_PageDescription {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_PageTitle {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_KurumYoneticisi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_KurumYoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_Ogrenci {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_Ogretmen {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_OkulYoneticisi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_OkulYoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_OkulYoneticiYardimcisi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_OkulYoneticiYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_Personel {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_Personel", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_Yakin {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_Yakin", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Rol_Yonetici {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Rol_Yonetici", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Sec {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Sec", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Secilenler {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Secilenler", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_SecimFiltresi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_SecimFiltresi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Sil {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Sil", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Sinif {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_SinifGrid_Seviye {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_SinifGrid_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_SinifGrid_SinifKodu {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_SinifGrid_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Soyad {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Soyadi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Tab_Kisi {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Tab_Kisi", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Tab_Kulup {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Tab_Kulup", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Tab_Ogretmen {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Tab_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Tab_Sinif {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Tab_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_Tamam {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_Tamam", resourceCulture);
+            }
+        }
+
+        internal static string GonderileceklerSecimi_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("GonderileceklerSecimi_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_Adi {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_CalistigiOlduguKurum {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_CalistigiOlduguKurum", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_checkbox {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_checkbox", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_GorevliKimlikKartiSecimiMsg {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_GorevliKimlikKartiSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_GorevliListesiSecimiMsg {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_GorevliListesiSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_GorevliOlduguKurum {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_GorevliOlduguKurum", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_MekanAciklama {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_MekanAciklama", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_SinavGorevliKarti {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_SinavGorevliKarti", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_Soyadi {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string GorevlilerListesiRpt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("GorevlilerListesiRpt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Gorev_OkulOgretmen {
+            get {
+                return ResourceManager.GetString("Gorev_OkulOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_SinifDersSecimi {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_SinifDersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_OgrenciUrunDosyasi {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_OgrenciUrunDosyasi", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_Proje {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_Proje", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_GorusmeIstatistikleri {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_GorusmeIstatistikleri", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_GorusmeNedeni {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_GorusmeNedeni", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_GorusmeNedeniveSinif {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_GorusmeNedeniveSinif", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_GorusmeToplami {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_GorusmeToplami", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_lbLegend {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_lbLegend", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeIstatistikleri_mn_SinifAdi {
+            get {
+                return ResourceManager.GetString("GorusmeIstatistikleri_mn_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_Aciklama {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_BaslangicZamani {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_BaslangicZamani", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_BitisZamani {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_BitisZamani", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_Ders {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_Ders", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_Gorus {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_Gorus", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_Ogrenci {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeKaydi_VeliAdi {
+            get {
+                return ResourceManager.GetString("GorusmeKaydi_VeliAdi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeSonuclari_Yapildi {
+            get {
+                return ResourceManager.GetString("GorusmeSonuclari_Yapildi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeSonuclari_Yapilmadi {
+            get {
+                return ResourceManager.GetString("GorusmeSonuclari_Yapilmadi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeTipleri_Kendisi {
+            get {
+                return ResourceManager.GetString("GorusmeTipleri_Kendisi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeTipleri_Velisi {
+            get {
+                return ResourceManager.GetString("GorusmeTipleri_Velisi", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Ay {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Ay", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Baslangic {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Bitis {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Bugun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Bugun", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Cizelge {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Cizelge", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Gun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Gun", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Hafta {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Hafta", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Iptal {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Kaydet {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_Konu {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_Konu", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_OlayDuzenle {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_OlayDuzenle", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_OlayEkle {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_OlayEkle", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_OlaySil {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_OlaySil", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_OncekiGun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_OncekiGun", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_SilmekIstiyormusun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_SilmekIstiyormusun", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_SonrakiGun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_SonrakiGun", resourceCulture);
+            }
+        }
+
+        internal static string GorusmeZamanCizelgesi_TumGun {
+            get {
+                return ResourceManager.GetString("GorusmeZamanCizelgesi_TumGun", resourceCulture);
+            }
+        }
+
+        internal static string GrupSiraliListele {
+            get {
+                return ResourceManager.GetString("GrupSiraliListele", resourceCulture);
+            }
+        }
+
+        internal static string HaberDuyuruDokumanListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("HaberDuyuruDokumanListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HaberDuyuruDokumanListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("HaberDuyuruDokumanListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_BaslikGirilmedi {
+            get {
+                return ResourceManager.GetString("HaberListe_BaslikGirilmedi", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_HaberBasligi {
+            get {
+                return ResourceManager.GetString("HaberListe_HaberBasligi", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_HaberIcerigi {
+            get {
+                return ResourceManager.GetString("HaberListe_HaberIcerigi", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_HaberOnemi {
+            get {
+                return ResourceManager.GetString("HaberListe_HaberOnemi", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_HaberTarihi {
+            get {
+                return ResourceManager.GetString("HaberListe_HaberTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_PageDescription {
+            get {
+                return ResourceManager.GetString("HaberListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_PageTitle {
+            get {
+                return ResourceManager.GetString("HaberListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_ZorunluOnay {
+            get {
+                return ResourceManager.GetString("HaberListe_ZorunluOnay", resourceCulture);
+            }
+        }
+
+        internal static string HaberListe_ZorunluOnay_Description {
+            get {
+                return ResourceManager.GetString("HaberListe_ZorunluOnay_Description", resourceCulture);
+            }
+        }
+
+        internal static string haber_Close {
+            get {
+                return ResourceManager.GetString("haber_Close", resourceCulture);
+            }
+        }
+
+        internal static string haber_Onay {
+            get {
+                return ResourceManager.GetString("haber_Onay", resourceCulture);
+            }
+        }
+
+        internal static string Haber_PageDescription {
+            get {
+                return ResourceManager.GetString("Haber_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Haber_PageTitle {
+            get {
+                return ResourceManager.GetString("Haber_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string haber_Red {
+            get {
+                return ResourceManager.GetString("haber_Red", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_0 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_0", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_1 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_1", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_2 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_2", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_3 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_3", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_4 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_4", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_5 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_5", resourceCulture);
+            }
+        }
+
+        internal static string HaftaninGunleri_6 {
+            get {
+                return ResourceManager.GetString("HaftaninGunleri_6", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_DisSevkA4 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_DisSevkA4", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_DisSevkA5 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_DisSevkA5", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_Hastanin {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_Hastanin", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaninAdiSoyadi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaninAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaninYakinligi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaninYakinligi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevk2A5 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevk2A5", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkA4 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkA4", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkA5 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkA5", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkTuru {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkTuru", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_IlgiliBilgiler {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_IlgiliBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_Kendisi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_Kendisi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunAdi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunAdi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunKayitTarihi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunKayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunNosu {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunNosu", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumKayitCikisNo {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumKayitCikisNo", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumKayitCikisTarihi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumKayitCikisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisinin {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisinin", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisininAdiSoyadi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisininAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisininUnvani {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisininUnvani", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_SaglikKurulusunun {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_SaglikKurulusunun", resourceCulture);
+            }
+        }
+
+        internal static string Header_Anasayfa {
+            get {
+                return ResourceManager.GetString("Header_Anasayfa", resourceCulture);
+            }
+        }
+
+        internal static string Header_ArsivSecimi {
+            get {
+                return ResourceManager.GetString("Header_ArsivSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_Cikis {
+            get {
+                return ResourceManager.GetString("Header_Cikis", resourceCulture);
+            }
+        }
+
+        internal static string Header_DersYiliSecimi {
+            get {
+                return ResourceManager.GetString("Header_DersYiliSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_GeriBildirimHata {
+            get {
+                return ResourceManager.GetString("Header_GeriBildirimHata", resourceCulture);
+            }
+        }
+
+        internal static string Header_GeriBildirimiletildi {
+            get {
+                return ResourceManager.GetString("Header_GeriBildirimiletildi", resourceCulture);
+            }
+        }
+
+        internal static string Header_Haberlesme {
+            get {
+                return ResourceManager.GetString("Header_Haberlesme", resourceCulture);
+            }
+        }
+
+        internal static string Header_HizliArama {
+            get {
+                return ResourceManager.GetString("Header_HizliArama", resourceCulture);
+            }
+        }
+
+        internal static string Header_HizliAramaAciklama {
+            get {
+                return ResourceManager.GetString("Header_HizliAramaAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Header_IstekOneri {
+            get {
+                return ResourceManager.GetString("Header_IstekOneri", resourceCulture);
+            }
+        }
+
+        internal static string Header_Lisans {
+            get {
+                return ResourceManager.GetString("Header_Lisans", resourceCulture);
+            }
+        }
+
+        internal static string Header_OkulSecimi {
+            get {
+                return ResourceManager.GetString("Header_OkulSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_OturumuKapat {
+            get {
+                return ResourceManager.GetString("Header_OturumuKapat", resourceCulture);
+            }
+        }
+
+        internal static string Header_Yonetmelikler {
+            get {
+                return ResourceManager.GetString("Header_Yonetmelikler", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_HesapKodu {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_HesapKodu", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_HesapTanimi {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_HesapTanimi", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_HesapTuru {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_HesapTuru", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HesapKodlari_mn_Sec {
+            get {
+                return ResourceManager.GetString("HesapKodlari_mn_Sec", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKiloKayit_Ogrenciler {
+            get {
+                return ResourceManager.GetString("HizliBoyKiloKayit_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKiloKayit_Secenekler {
+            get {
+                return ResourceManager.GetString("HizliBoyKiloKayit_Secenekler", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Adi {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Adi", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_BasTarih {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_BasTarih", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_BitTarih {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_BitTarih", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Boy {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Boy", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Kilo {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Kilo", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Numara {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Numara", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Sinif {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Soyadi {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Tarih {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string HizliBoyKilo_Uyari {
+            get {
+                return ResourceManager.GetString("HizliBoyKilo_Uyari", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayitDalLabel_Caption {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayitDalLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Adi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Cinsiyet {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_DalAdi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_DalAdi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Dal_Caption {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Dal_Caption", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_DogumTarihi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_DogumTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Erkek {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_AdBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_AdBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_NoBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_NoBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_SinifBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_SinifBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_SoyadBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_SoyadBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_KayitHatasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_KayitHatasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Kiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_NumaraKullanilmis {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_NumaraKullanilmis", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciBilgiTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciListeTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciListeTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciVeliAnneHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciVeliAnneHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciVeliBabaHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciVeliBabaHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OrtakDerslerAtansin {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OrtakDerslerAtansin", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SilmeHatasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SilmeHatasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SilmeHatasi_OgrenciSecilmemis {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SilmeHatasi_OgrenciSecilmemis", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifBilgiColTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifBilgiColTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifbLabel_Caption {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifSecimTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifSecimTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Toplam {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_YabanciDil {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string HizmetSiniflari_Egitim_Hizmetleri {
+            get {
+                return ResourceManager.GetString("HizmetSiniflari_Egitim_Hizmetleri", resourceCulture);
+            }
+        }
+
+        internal static string HizmetSiniflari_Genel_Idari_Hizmetler {
+            get {
+                return ResourceManager.GetString("HizmetSiniflari_Genel_Idari_Hizmetler", resourceCulture);
+            }
+        }
+
+        internal static string HizmetSiniflari_Saglik_Hizmetleri {
+            get {
+                return ResourceManager.GetString("HizmetSiniflari_Saglik_Hizmetleri", resourceCulture);
+            }
+        }
+
+        internal static string HizmetSiniflari_Teknik_Hizmetler {
+            get {
+                return ResourceManager.GetString("HizmetSiniflari_Teknik_Hizmetler", resourceCulture);
+            }
+        }
+
+        internal static string HizmetSiniflari_Yardimci_Hizmetler {
+            get {
+                return ResourceManager.GetString("HizmetSiniflari_Yardimci_Hizmetler", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Adi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Bransi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Gorevi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Soyadi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Unvani {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Unvani", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_Bransi {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_rpt_Description {
+            get {
+                return ResourceManager.GetString("IdareciListesi_rpt_Description", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_Gorevi {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_IdareciTuru {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_IdareciTuru", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_Ogretmen {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_Onay {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_Onay", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("IdareciListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_TCKimlik {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_TCKimlik", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_Unvani {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_Unvani", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListesi_Rpt_YanBransi {
+            get {
+                return ResourceManager.GetString("IdareciListesi_Rpt_YanBransi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListe_YeniIdareci {
+            get {
+                return ResourceManager.GetString("IdareciListe_YeniIdareci", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_IdareciColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_IdareciColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_OnayColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_OnayColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_SecColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_SecColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Koordinator {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Koordinator", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Mudur {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Mudur_Bas_Yardimcisi {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Mudur_Bas_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Mudur_Yardimcisi {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Mudur_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_Aciklama {
+            get {
+                return ResourceManager.GetString("Idareci_mn_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_Bransi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_DeleteMesaj {
+            get {
+                return ResourceManager.GetString("Idareci_mn_DeleteMesaj", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_Gorevi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_IdareciBilgisi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_IdareciBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_IdareciTuru {
+            get {
+                return ResourceManager.GetString("Idareci_mn_IdareciTuru", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_IdareciTuruRequiredField {
+            get {
+                return ResourceManager.GetString("Idareci_mn_IdareciTuruRequiredField", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_OgretmenBilgisi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_OgretmenBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_OgretmenCustomValidator {
+            get {
+                return ResourceManager.GetString("Idareci_mn_OgretmenCustomValidator", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_OgretmenSecimi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_OgretmenSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_Onay {
+            get {
+                return ResourceManager.GetString("Idareci_mn_Onay", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_OnayRequiredField {
+            get {
+                return ResourceManager.GetString("Idareci_mn_OnayRequiredField", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Idareci_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Idareci_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_TumuSecili {
+            get {
+                return ResourceManager.GetString("Idareci_mn_TumuSecili", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_UniqueKeyCustomValidator {
+            get {
+                return ResourceManager.GetString("Idareci_mn_UniqueKeyCustomValidator", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_Unvan {
+            get {
+                return ResourceManager.GetString("Idareci_mn_Unvan", resourceCulture);
+            }
+        }
+
+        internal static string Idareci_mn_YanBransi {
+            get {
+                return ResourceManager.GetString("Idareci_mn_YanBransi", resourceCulture);
+            }
+        }
+
+        internal static string IftiharListesi_rpt_IftiharListesiLegendLabel {
+            get {
+                return ResourceManager.GetString("IftiharListesi_rpt_IftiharListesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string IftiharListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("IftiharListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string IftiharListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("IftiharListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_1_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_1_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_2_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_2_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_3_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_3_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_4_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_4_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_5_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_5_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_6_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_6_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_7_Sınıf {
+            get {
+                return ResourceManager.GetString("MILEVIO_7_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_AnaSinifi {
+            get {
+                return ResourceManager.GetString("MILEVIO_AnaSinifi", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_Bolge {
+            get {
+                return ResourceManager.GetString("MILEVIO_Bolge", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_Hazırlık_Sınıfı_1 {
+            get {
+                return ResourceManager.GetString("MILEVIO_Hazırlık_Sınıfı_1", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_Hazırlık_Sınıfı_2 {
+            get {
+                return ResourceManager.GetString("MILEVIO_Hazırlık_Sınıfı_2", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_OtomatikSayac {
+            get {
+                return ResourceManager.GetString("MILEVIO_OtomatikSayac", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_SinifDegistirSeviyeKontrolu {
+            get {
+                return ResourceManager.GetString("MILEVIO_SinifDegistirSeviyeKontrolu", resourceCulture);
+            }
+        }
+
+        internal static string MILEVIO_Sube {
+            get {
+                return ResourceManager.GetString("MILEVIO_Sube", resourceCulture);
+            }
+        }
+
+        internal static string Ihtisas_1_Sınıf {
+            get {
+                return ResourceManager.GetString("Ihtisas_1_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string Ihtisas_2_Sınıf {
+            get {
+                return ResourceManager.GetString("Ihtisas_2_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string Ihtisas_3_Sınıf {
+            get {
+                return ResourceManager.GetString("Ihtisas_3_Sınıf", resourceCulture);
+            }
+        }
+
+        internal static string IkinciYabanciDilbLabel_Caption {
+            get {
+                return ResourceManager.GetString("IkinciYabanciDilbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_DersAdi {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_DersBazinda {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_DersBazinda", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_DersBazinda_Liste_Header {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_DersBazinda_Liste_Header", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_DogruyaGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_DogruyaGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_KatilimOraniOrder {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_KatilimOraniOrder", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_Listele {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_Listele", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_MainPanel_Header {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_MainPanel_Header", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_NeteGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_NeteGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_Okullar_PuanDerslerBazindaReportHeader {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_Okullar_PuanDerslerBazindaReportHeader", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_OkulTurleri_PuanDerslerBazinda {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_OkulTurleri_PuanDerslerBazinda", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_OkulTurleri_PuanDerslerBazindaReportHeader {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_OkulTurleri_PuanDerslerBazindaReportHeader", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_PuanBazinda {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_PuanBazinda", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_PuanDerslerBazinda {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_PuanDerslerBazinda", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_PuanDerslerBazindaReportHeader {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_PuanDerslerBazindaReportHeader", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_PuanTuru {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_PuanTuru", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTipleri_DersBazinda_IlceAdinaGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTipleri_DersBazinda_IlceAdinaGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTipleri_DersBazinda_NetSayisinaGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTipleri_DersBazinda_NetSayisinaGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTipleri_OkulTuruPuanBazinda_OkulTuruneGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTipleri_OkulTuruPuanBazinda_OkulTuruneGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTipleri_PuanBazinda_IlceAdinaGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTipleri_PuanBazinda_IlceAdinaGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTipleri_PuanBazinda_PuanaGore {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTipleri_PuanBazinda_PuanaGore", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_SiralamaTuru {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_SiralamaTuru", resourceCulture);
+            }
+        }
+
+        internal static string IlBazindaBasariSiralari_VeliGSM {
+            get {
+                return ResourceManager.GetString("IlBazindaBasariSiralari_VeliGSM", resourceCulture);
+            }
+        }
+
+        internal static string IlceListeleri_EnBasariliOgrenci_IlceSecimiMSG {
+            get {
+                return ResourceManager.GetString("IlceListeleri_EnBasariliOgrenci_IlceSecimiMSG", resourceCulture);
+            }
+        }
+
+        internal static string IlceListesiListe_EnBasariliOgrenci_ListeBasligi {
+            get {
+                return ResourceManager.GetString("IlceListesiListe_EnBasariliOgrenci_ListeBasligi", resourceCulture);
+            }
+        }
+
+        internal static string IlceSYVORIASelector_Ilceler {
+            get {
+                return ResourceManager.GetString("IlceSYVORIASelector_Ilceler", resourceCulture);
+            }
+        }
+
+        internal static string IlceSYVORIASelector_Tumu {
+            get {
+                return ResourceManager.GetString("IlceSYVORIASelector_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string IlceSelector_Il {
+            get {
+                return ResourceManager.GetString("IlceSelector_Il", resourceCulture);
+            }
+        }
+
+        internal static string IlceSelector_Ilce {
+            get {
+                return ResourceManager.GetString("IlceSelector_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string IlceSelector_Loading {
+            get {
+                return ResourceManager.GetString("IlceSelector_Loading", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimKurumlariBilgiFormu_PageDescription {
+            get {
+                return ResourceManager.GetString("IlkogretimKurumlariBilgiFormu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimKurumlariBilgiFormu_PageTitle {
+            get {
+                return ResourceManager.GetString("IlkogretimKurumlariBilgiFormu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_AgirlikliOrtalama {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_AgirlikliOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_AritmatikOrtalama {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_AritmatikOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_DilekceTarihi {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_DilekceTarihi", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_GerekliBilgiler {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_GerekliBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_KurumAdi {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_KurumAdi", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_ListeTarihi {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_Ortalama {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_pagedescription {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotDurumCizelgesi_rpt_pagetitle {
+            get {
+                return ResourceManager.GetString("IlkogretimNotDurumCizelgesi_rpt_pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotTipleri_DersEtkinlikleriKatilim {
+            get {
+                return ResourceManager.GetString("IlkogretimNotTipleri_DersEtkinlikleriKatilim", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotTipleri_PerformansGorevi {
+            get {
+                return ResourceManager.GetString("IlkogretimNotTipleri_PerformansGorevi", resourceCulture);
+            }
+        }
+
+        internal static string IlkogretimNotTipleri_Projeler {
+            get {
+                return ResourceManager.GetString("IlkogretimNotTipleri_Projeler", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_BasariYuzdesi {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_BasariYuzdesi", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Baslik {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Erkek {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Gece {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Gece", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Gunduz {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Gunduz", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_il {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_il", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_ilce {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_ilce", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Kiz {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_OgrenciSayilari {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_OgrenciSayilari", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_OgretimSekli {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_OgretimSekli", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_OgretimYili {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_OkulAdi {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Siniflar {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_SubeBasinaDusOgrSayisi {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_SubeBasinaDusOgrSayisi", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_SubeSayilari {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_SubeSayilari", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Tasinan {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Tasinan", resourceCulture);
+            }
+        }
+
+        internal static string IlkOgrKurBilgiFormu_rpt_Toplam {
+            get {
+                return ResourceManager.GetString("IlkOgrKurBilgiFormu_rpt_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Adana {
+            get {
+                return ResourceManager.GetString("Iller_Adana", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Adiyaman {
+            get {
+                return ResourceManager.GetString("Iller_Adiyaman", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Afyonkarahisar {
+            get {
+                return ResourceManager.GetString("Iller_Afyonkarahisar", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Agri {
+            get {
+                return ResourceManager.GetString("Iller_Agri", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Aksaray {
+            get {
+                return ResourceManager.GetString("Iller_Aksaray", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Amasya {
+            get {
+                return ResourceManager.GetString("Iller_Amasya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Ankara {
+            get {
+                return ResourceManager.GetString("Iller_Ankara", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Antalya {
+            get {
+                return ResourceManager.GetString("Iller_Antalya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Ardahan {
+            get {
+                return ResourceManager.GetString("Iller_Ardahan", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Artvin {
+            get {
+                return ResourceManager.GetString("Iller_Artvin", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Aydin {
+            get {
+                return ResourceManager.GetString("Iller_Aydin", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Baku {
+            get {
+                return ResourceManager.GetString("Iller_Baku", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Balikesir {
+            get {
+                return ResourceManager.GetString("Iller_Balikesir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bartin {
+            get {
+                return ResourceManager.GetString("Iller_Bartin", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Batman {
+            get {
+                return ResourceManager.GetString("Iller_Batman", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Batum {
+            get {
+                return ResourceManager.GetString("Iller_Batum", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bayburt {
+            get {
+                return ResourceManager.GetString("Iller_Bayburt", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("Iller_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bilecik {
+            get {
+                return ResourceManager.GetString("Iller_Bilecik", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bingol {
+            get {
+                return ResourceManager.GetString("Iller_Bingol", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Biskek {
+            get {
+                return ResourceManager.GetString("Iller_Biskek", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bitlis {
+            get {
+                return ResourceManager.GetString("Iller_Bitlis", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bogra {
+            get {
+                return ResourceManager.GetString("Iller_Bogra", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bolu {
+            get {
+                return ResourceManager.GetString("Iller_Bolu", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Burdur {
+            get {
+                return ResourceManager.GetString("Iller_Burdur", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Bursa {
+            get {
+                return ResourceManager.GetString("Iller_Bursa", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Canakkale {
+            get {
+                return ResourceManager.GetString("Iller_Canakkale", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Cankiri {
+            get {
+                return ResourceManager.GetString("Iller_Cankiri", resourceCulture);
+            }
+        }
+
+        internal static string Iller_CelalAbad {
+            get {
+                return ResourceManager.GetString("Iller_CelalAbad", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Chittagong {
+            get {
+                return ResourceManager.GetString("Iller_Chittagong", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Corum {
+            get {
+                return ResourceManager.GetString("Iller_Corum", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Denizli {
+            get {
+                return ResourceManager.GetString("Iller_Denizli", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Dhaka {
+            get {
+                return ResourceManager.GetString("Iller_Dhaka", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Diyarbakir {
+            get {
+                return ResourceManager.GetString("Iller_Diyarbakir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Donetsk {
+            get {
+                return ResourceManager.GetString("Iller_Donetsk", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Duzce {
+            get {
+                return ResourceManager.GetString("Iller_Duzce", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Edirne {
+            get {
+                return ResourceManager.GetString("Iller_Edirne", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Elazig {
+            get {
+                return ResourceManager.GetString("Iller_Elazig", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Erzincan {
+            get {
+                return ResourceManager.GetString("Iller_Erzincan", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Erzurum {
+            get {
+                return ResourceManager.GetString("Iller_Erzurum", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Eskisehir {
+            get {
+                return ResourceManager.GetString("Iller_Eskisehir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Gaziantep {
+            get {
+                return ResourceManager.GetString("Iller_Gaziantep", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Gazimagusa {
+            get {
+                return ResourceManager.GetString("Iller_Gazimagusa", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Gence {
+            get {
+                return ResourceManager.GetString("Iller_Gence", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Giresun {
+            get {
+                return ResourceManager.GetString("Iller_Giresun", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Girne {
+            get {
+                return ResourceManager.GetString("Iller_Girne", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Gumushane {
+            get {
+                return ResourceManager.GetString("Iller_Gumushane", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Hakkari {
+            get {
+                return ResourceManager.GetString("Iller_Hakkari", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Hatay {
+            get {
+                return ResourceManager.GetString("Iller_Hatay", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Igdir {
+            get {
+                return ResourceManager.GetString("Iller_Igdir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Isparta {
+            get {
+                return ResourceManager.GetString("Iller_Isparta", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Istanbul {
+            get {
+                return ResourceManager.GetString("Iller_Istanbul", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Izmir {
+            get {
+                return ResourceManager.GetString("Iller_Izmir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kahramanmaras {
+            get {
+                return ResourceManager.GetString("Iller_Kahramanmaras", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Karabuk {
+            get {
+                return ResourceManager.GetString("Iller_Karabuk", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Karaman {
+            get {
+                return ResourceManager.GetString("Iller_Karaman", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kars {
+            get {
+                return ResourceManager.GetString("Iller_Kars", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kastamonu {
+            get {
+                return ResourceManager.GetString("Iller_Kastamonu", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kayseri {
+            get {
+                return ResourceManager.GetString("Iller_Kayseri", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kiev {
+            get {
+                return ResourceManager.GetString("Iller_Kiev", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kilis {
+            get {
+                return ResourceManager.GetString("Iller_Kilis", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kirikkale {
+            get {
+                return ResourceManager.GetString("Iller_Kirikkale", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kirklareli {
+            get {
+                return ResourceManager.GetString("Iller_Kirklareli", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kirsehir {
+            get {
+                return ResourceManager.GetString("Iller_Kirsehir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kisinev {
+            get {
+                return ResourceManager.GetString("Iller_Kisinev", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kizilorda {
+            get {
+                return ResourceManager.GetString("Iller_Kizilorda", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kocaeli {
+            get {
+                return ResourceManager.GetString("Iller_Kocaeli", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Konya {
+            get {
+                return ResourceManager.GetString("Iller_Konya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kutahya {
+            get {
+                return ResourceManager.GetString("Iller_Kutahya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Kutaisi {
+            get {
+                return ResourceManager.GetString("Iller_Kutaisi", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Lefke {
+            get {
+                return ResourceManager.GetString("Iller_Lefke", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Malatya {
+            get {
+                return ResourceManager.GetString("Iller_Malatya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Manisa {
+            get {
+                return ResourceManager.GetString("Iller_Manisa", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Mardin {
+            get {
+                return ResourceManager.GetString("Iller_Mardin", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Mersin {
+            get {
+                return ResourceManager.GetString("Iller_Mersin", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Mugla {
+            get {
+                return ResourceManager.GetString("Iller_Mugla", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Mus {
+            get {
+                return ResourceManager.GetString("Iller_Mus", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Nahcivan {
+            get {
+                return ResourceManager.GetString("Iller_Nahcivan", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Nevsehir {
+            get {
+                return ResourceManager.GetString("Iller_Nevsehir", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Nigde {
+            get {
+                return ResourceManager.GetString("Iller_Nigde", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Oddesa {
+            get {
+                return ResourceManager.GetString("Iller_Oddesa", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Ordu {
+            get {
+                return ResourceManager.GetString("Iller_Ordu", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Os {
+            get {
+                return ResourceManager.GetString("Iller_Os", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Osmaniye {
+            get {
+                return ResourceManager.GetString("Iller_Osmaniye", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Rize {
+            get {
+                return ResourceManager.GetString("Iller_Rize", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Sakarya {
+            get {
+                return ResourceManager.GetString("Iller_Sakarya", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Samsun {
+            get {
+                return ResourceManager.GetString("Iller_Samsun", resourceCulture);
+            }
+        }
+
+        internal static string Iller_SanliUrfa {
+            get {
+                return ResourceManager.GetString("Iller_SanliUrfa", resourceCulture);
+            }
+        }
+
+        internal static string Iller_SarayBosna {
+            get {
+                return ResourceManager.GetString("Iller_SarayBosna", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Siirt {
+            get {
+                return ResourceManager.GetString("Iller_Siirt", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Sinop {
+            get {
+                return ResourceManager.GetString("Iller_Sinop", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Sirnak {
+            get {
+                return ResourceManager.GetString("Iller_Sirnak", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Sivas {
+            get {
+                return ResourceManager.GetString("Iller_Sivas", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Sumgayit {
+            get {
+                return ResourceManager.GetString("Iller_Sumgayit", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Tekirdag {
+            get {
+                return ResourceManager.GetString("Iller_Tekirdag", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Tiflis {
+            get {
+                return ResourceManager.GetString("Iller_Tiflis", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Tokat {
+            get {
+                return ResourceManager.GetString("Iller_Tokat", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Trabzon {
+            get {
+                return ResourceManager.GetString("Iller_Trabzon", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Tunceli {
+            get {
+                return ResourceManager.GetString("Iller_Tunceli", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Turkistan {
+            get {
+                return ResourceManager.GetString("Iller_Turkistan", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Usak {
+            get {
+                return ResourceManager.GetString("Iller_Usak", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Van {
+            get {
+                return ResourceManager.GetString("Iller_Van", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Yalova {
+            get {
+                return ResourceManager.GetString("Iller_Yalova", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Yozgat {
+            get {
+                return ResourceManager.GetString("Iller_Yozgat", resourceCulture);
+            }
+        }
+
+        internal static string Iller_Zonguldak {
+            get {
+                return ResourceManager.GetString("Iller_Zonguldak", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_Authentication {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_Authentication", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_btnCikis {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_btnCikis", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_btnTest {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_btnTest", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_DBName {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_DBName", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_DBNameRequired {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_DBNameRequired", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_Header {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_Header", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_Password {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_Password", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_PasswordRequired {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_PasswordRequired", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_ServerName {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_ServerName", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_ServerNameRequired {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_ServerNameRequired", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_SQLAuth {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_SQLAuth", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_UserName {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_UserName", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_UserNameRequired {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_UserNameRequired", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndConnection_WindowsAuth {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndConnection_WindowsAuth", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_btnInstall {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_btnInstall", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_Fax {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_Fax", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_Header {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_Header", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_ALRINIACode {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_ALRINIACode", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_Phone {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_Phone", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_SchoolName {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_SchoolName", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LgndSchool_SchoolType {
+            get {
+                return ResourceManager.GetString("InstallationStart_LgndSchool_SchoolType", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_LutfenBekleyiniz {
+            get {
+                return ResourceManager.GetString("InstallationStart_LutfenBekleyiniz", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_PageDescription {
+            get {
+                return ResourceManager.GetString("InstallationStart_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_PageTitle {
+            get {
+                return ResourceManager.GetString("InstallationStart_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_ServerConnectionNotSuccessful {
+            get {
+                return ResourceManager.GetString("InstallationStart_ServerConnectionNotSuccessful", resourceCulture);
+            }
+        }
+
+        internal static string InstallationStart_ServerConnectionSuccessful {
+            get {
+                return ResourceManager.GetString("InstallationStart_ServerConnectionSuccessful", resourceCulture);
+            }
+        }
+
+        internal static string InstallCauses_ConnectionStringVarBaglanamadi {
+            get {
+                return ResourceManager.GetString("InstallCauses_ConnectionStringVarBaglanamadi", resourceCulture);
+            }
+        }
+
+        internal static string InstallCauses_ConnectionStringYok {
+            get {
+                return ResourceManager.GetString("InstallCauses_ConnectionStringYok", resourceCulture);
+            }
+        }
+
+        internal static string InstallCauses_LisansGecersiz {
+            get {
+                return ResourceManager.GetString("InstallCauses_LisansGecersiz", resourceCulture);
+            }
+        }
+
+        internal static string IOKBilgiFormu_dt_EgitimOgretim {
+            get {
+                return ResourceManager.GetString("IOKBilgiFormu_dt_EgitimOgretim", resourceCulture);
+            }
+        }
+
+        internal static string IOKBilgiFormu_dt_ListeAl {
+            get {
+                return ResourceManager.GetString("IOKBilgiFormu_dt_ListeAl", resourceCulture);
+            }
+        }
+
+        internal static string IOKBilgiFormu_dt_OgretmenPersonelBina {
+            get {
+                return ResourceManager.GetString("IOKBilgiFormu_dt_OgretmenPersonelBina", resourceCulture);
+            }
+        }
+
+        internal static string IOKBilgiFormu_dt_OnaySec {
+            get {
+                return ResourceManager.GetString("IOKBilgiFormu_dt_OnaySec", resourceCulture);
+            }
+        }
+
+        internal static string IsinmaTurleri_Diger {
+            get {
+                return ResourceManager.GetString("IsinmaTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string IsinmaTurleri_Kaloriferli {
+            get {
+                return ResourceManager.GetString("IsinmaTurleri_Kaloriferli", resourceCulture);
+            }
+        }
+
+        internal static string IsinmaTurleri_Sobali {
+            get {
+                return ResourceManager.GetString("IsinmaTurleri_Sobali", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_EnCokOkunanlar {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_EnCokOkunanlar", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_EnCokOkuyanlar {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_EnCokOkuyanlar", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_Gecikenler {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_Gecikenler", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_KitapSayilariYayinTuruneGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_KitapSayilariYayinTuruneGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkumaSayilariSinifaGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkumaSayilariSinifaGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkumaSayilariTumeGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkumaSayilariTumeGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkunmaSayilariCinsiyetOgrenci {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkunmaSayilariCinsiyetOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkunmaSayilariCinsiyetTum {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkunmaSayilariCinsiyetTum", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkunmaSayilariYayinAyYilaGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkunmaSayilariYayinAyYilaGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_OkunmaSayilariYayinTuruneGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_OkunmaSayilariYayinTuruneGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_TedarikYolunaGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_TedarikYolunaGore", resourceCulture);
+            }
+        }
+
+        internal static string IstatistikCesitleri_TumKitapOranlariYillaraGore {
+            get {
+                return ResourceManager.GetString("IstatistikCesitleri_TumKitapOranlariYillaraGore", resourceCulture);
+            }
+        }
+
+        internal static string Istatistikler_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Istatistikler_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Istatistikler_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Istatistikler_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_Il {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_Il", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_Ilce {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_Ilce_OkulTurleri {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_Ilce_OkulTurleri", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_Il_OkulTurleri {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_Il_OkulTurleri", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_Okul {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_Okul", resourceCulture);
+            }
+        }
+
+        internal static string Istatistik_BilgiTypes_OkulTuru {
+            get {
+                return ResourceManager.GetString("Istatistik_BilgiTypes_OkulTuru", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_GecmisSinavAnalizi_Ilce {
+            get {
+                return ResourceManager.GetString("Izleme_GecmisSinavAnalizi_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_GecmisSinavAnalizi_Ogrenci {
+            get {
+                return ResourceManager.GetString("Izleme_GecmisSinavAnalizi_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_GecmisSinavAnalizleri_Pagedescription {
+            get {
+                return ResourceManager.GetString("Izleme_GecmisSinavAnalizleri_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_GecmisSinavAnalizleri_Pagetitle {
+            get {
+                return ResourceManager.GetString("Izleme_GecmisSinavAnalizleri_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_KazanimAnalizleriEkran_Pagedescription {
+            get {
+                return ResourceManager.GetString("Izleme_KazanimAnalizleriEkran_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_KazanimAnalizleriEkran_Pagetitle {
+            get {
+                return ResourceManager.GetString("Izleme_KazanimAnalizleriEkran_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_KazanimAnalizleri_Pagedescription {
+            get {
+                return ResourceManager.GetString("Izleme_KazanimAnalizleri_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_KazanimAnalizleri_Pagetitle {
+            get {
+                return ResourceManager.GetString("Izleme_KazanimAnalizleri_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_OgrenciTumSinavlari_Listeleri_Description {
+            get {
+                return ResourceManager.GetString("Izleme_OgrenciTumSinavlari_Listeleri_Description", resourceCulture);
+            }
+        }
+
+        internal static string Izleme_OgrenciTumSinavlari_Listeleri_Page_Title {
+            get {
+                return ResourceManager.GetString("Izleme_OgrenciTumSinavlari_Listeleri_Page_Title", resourceCulture);
+            }
+        }
+
+        internal static string izleme_Print {
+            get {
+                return ResourceManager.GetString("izleme_Print", resourceCulture);
+            }
+        }
+
+        internal static string izleme_Yazdir {
+            get {
+                return ResourceManager.GetString("izleme_Yazdir", resourceCulture);
+            }
+        }
+
+        internal static string IZL_SinavTuru {
+            get {
+                return ResourceManager.GetString("IZL_SinavTuru", resourceCulture);
+            }
+        }
+
+        internal static string JurnalBilgisi_mn_DersAdiLabel {
+            get {
+                return ResourceManager.GetString("JurnalBilgisi_mn_DersAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string JurnalBilgisi_mn_OgretmenAdiLabel {
+            get {
+                return ResourceManager.GetString("JurnalBilgisi_mn_OgretmenAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string JurnalBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("JurnalBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string JurnalBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("JurnalBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_IsinmaTuru {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_IsinmaTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_KatSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_KatSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaBilgisi_info_YakitTuru {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_YakitTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaKullanimi_info_KullanimSekli {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_KullanimSekli", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaKullanimi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaKullanimi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIABinaKullanimi_info_Sayisi {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_Sayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Dallar {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Dallar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Erkek {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_GenelToplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_GenelToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Kiz {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Dallar {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Dallar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Erkek {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Kiz {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_ToplamTam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_ToplamTam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_Seviye {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_info_ToplamDevamsizlik {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_ToplamDevamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_Seviyeler {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIADevamTakipCizelgesi_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAKullaniciEkrani_info_IlkOgretim {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_IlkOgretim", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAKullaniciEkrani_info_OkulOncesi {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_OkulOncesi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAKullaniciEkrani_info_OrtaOgretim {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_OrtaOgretim", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAKullaniciEkrani_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAKullaniciEkrani_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_BransAdi {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_BransAdi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_BransKodu {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_BransKodu", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Mevcut", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Norm {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Norm", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_OgretmenNormunaEsasDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_OgretmenNormunaEsasDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Sozlesmeli {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Sozlesmeli", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Tarama {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Tarama", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Tarama_Tooltip {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Tarama_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_ToplamDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_ToplamDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_info_YoneticininGirecegiDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_YoneticininGirecegiDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Brans {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Brans", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransAdi {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransAdi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransEkle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransEkle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransKodu {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransKodu", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransLegend {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransLegend", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransSil {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransSil", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_BransSilMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransSilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Ekle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Legend {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Legend", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Mevcut", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Norm {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Norm", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_OgretmenNormunaEsasDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_OgretmenNormunaEsasDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Sozlesmeli {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Sozlesmeli", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_ToplamDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_ToplamDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIANormDurumu_mn_YoneticininGirecegiDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_YoneticininGirecegiDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_KizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_KizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOgrenciIstatistikleri_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Ders {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Ders", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_ButceGelirKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_ButceGelirKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_ButceGiderKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_ButceGiderKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_Gelir {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_Gelir", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_GercekTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_GercekTutar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_Gider {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_Gider", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_info_TahminiTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_TahminiTutar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_ButceGelirKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_ButceGelirKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_ButceGiderKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_ButceGiderKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_Gelir {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_Gelir", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_GercekTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_GercekTutar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_Gider {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_Gider", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulButcesi_mn_TahminiTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_TahminiTutar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_Ihtiyac {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Ihtiyac", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_IhtiyacKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_IhtiyacKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Mevcut", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_Ihtiyac {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Ihtiyac", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Mevcut", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulIhtiyaclari_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_BursluErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_BursluKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_BursluToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Devam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Devam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_KizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Seviye {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_SinifMevcudu {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_SinifMevcudu", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_SubeSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_SubeSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Tarama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Tarama", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Tarama_Tooltip {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Tarama_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_YatiliErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_YatiliKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_info_YatiliToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Hesapla_IlIlce {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Hesapla_IlIlce", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_KizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Seviye {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Seviyeler {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_SubeSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_SubeSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilBasindakiToplamOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilBasindakiToplamOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilSonundakiOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilSonundakiOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_AyrilanOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_AyrilanOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_BirOncekiSenedenDevamEdenOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_BirOncekiSenedenDevamEdenOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_MezunOlanOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_MezunOlanOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_OkulSayilari {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_OkulSayilari", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_Siniflar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSeviyeOgrenciSayilari_YeniOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSeviyeOgrenciSayilari_YeniOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_SosyalEtkinlik {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_SosyalEtkinlik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_info_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_info_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_info_Ogretmen {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_info_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_AsilSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_AsilSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_BosSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_BosSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_EgitimSinifi {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_EgitimSinifi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_Gorev {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_Gorev", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_Ihtiyac {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_Ihtiyac", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_Mevcut", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_OkulYonetici {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_OkulYonetici", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_OlmasiGereken {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_OlmasiGereken", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAPersonelDurumu_mn_VekilSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAPersonelDurumu_mn_VekilSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", resourceCulture);
+            }
+        }
+
+        internal static string Menu_AdayOgrenciAtamalari {
+            get {
+                return ResourceManager.GetString("Menu_AdayOgrenciAtamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_EtiketBasimi {
+            get {
+                return ResourceManager.GetString("Menu_EtiketBasimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkokul {
+            get {
+                return ResourceManager.GetString("Menu_Ilkokul", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rehberlik_OptikFormTanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Rehberlik_OptikFormTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_RubrikBasimi {
+            get {
+                return ResourceManager.GetString("Menu_RubrikBasimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yapilan_Odeme_Detaylari {
+            get {
+                return ResourceManager.GetString("Menu_Yapilan_Odeme_Detaylari", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_From {
+            get {
+                return ResourceManager.GetString("MesajGoster_From", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_Ilet {
+            get {
+                return ResourceManager.GetString("MesajGoster_Ilet", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_MessageDate {
+            get {
+                return ResourceManager.GetString("MesajGoster_MessageDate", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_MessageType {
+            get {
+                return ResourceManager.GetString("MesajGoster_MessageType", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_PageDescription {
+            get {
+                return ResourceManager.GetString("MesajGoster_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_PageTitle {
+            get {
+                return ResourceManager.GetString("MesajGoster_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_Subject {
+            get {
+                return ResourceManager.GetString("MesajGoster_Subject", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_To {
+            get {
+                return ResourceManager.GetString("MesajGoster_To", resourceCulture);
+            }
+        }
+
+        internal static string MesajGoster_Yanitla {
+            get {
+                return ResourceManager.GetString("MesajGoster_Yanitla", resourceCulture);
+            }
+        }
+
+        internal static string MesajHavuzu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("MesajHavuzu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_OgrenciyeDuyuru {
+            get {
+                return ResourceManager.GetString("MesajTipleri_OgrenciyeDuyuru", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_OgrenciyeOzelMesaj {
+            get {
+                return ResourceManager.GetString("MesajTipleri_OgrenciyeOzelMesaj", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_OlcmeDegerlendirmeGorevlilerineDuyuru {
+            get {
+                return ResourceManager.GetString("MesajTipleri_OlcmeDegerlendirmeGorevlilerineDuyuru", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_SinavGorevlisineDuyuru {
+            get {
+                return ResourceManager.GetString("MesajTipleri_SinavGorevlisineDuyuru", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_SinavIptalDuyurusu {
+            get {
+                return ResourceManager.GetString("MesajTipleri_SinavIptalDuyurusu", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_SinavKurumlarinaDuyuru {
+            get {
+                return ResourceManager.GetString("MesajTipleri_SinavKurumlarinaDuyuru", resourceCulture);
+            }
+        }
+
+        internal static string MesajTipleri_SinavTarihDegisikligiDuyurusu {
+            get {
+                return ResourceManager.GetString("MesajTipleri_SinavTarihDegisikligiDuyurusu", resourceCulture);
+            }
+        }
+
+        internal static string MesajTurleri_Normal {
+            get {
+                return ResourceManager.GetString("MesajTurleri_Normal", resourceCulture);
+            }
+        }
+
+        internal static string MesajTurleri_Onemli {
+            get {
+                return ResourceManager.GetString("MesajTurleri_Onemli", resourceCulture);
+            }
+        }
+
+        internal static string MesajTurleri_Onemsiz {
+            get {
+                return ResourceManager.GetString("MesajTurleri_Onemsiz", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_EklentiIptal {
+            get {
+                return ResourceManager.GetString("Mesaj_EklentiIptal", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_EklentiKaldır {
+            get {
+                return ResourceManager.GetString("Mesaj_EklentiKaldır", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_EklentiSeçiniz {
+            get {
+                return ResourceManager.GetString("Mesaj_EklentiSeçiniz", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_KisiSec {
+            get {
+                return ResourceManager.GetString("Mesaj_KisiSec", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_KonuGir {
+            get {
+                return ResourceManager.GetString("Mesaj_KonuGir", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_MesajGonderimTamamlandi {
+            get {
+                return ResourceManager.GetString("Mesaj_MesajGonderimTamamlandi", resourceCulture);
+            }
+        }
+
+        internal static string Mesaj_MesajGonderimYapiliyor {
+            get {
+                return ResourceManager.GetString("Mesaj_MesajGonderimYapiliyor", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_Meslegi {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_Meslegi", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_Meslek {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_Meslek", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_MeslekAciklama {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_MeslekAciklama", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_OkulVeMeslek {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_OkulVeMeslek", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MesleklereGoreVeliler_rpt_Veliler {
+            get {
+                return ResourceManager.GetString("MesleklereGoreVeliler_rpt_Veliler", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_EgitimYili {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_GosterilecekBilgi {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_GosterilecekBilgi", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_GrafikGenişliği {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_GrafikGenişliği", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_GrafikTekCok {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_GrafikTekCok", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_GrafikYuksekligi {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_GrafikYuksekligi", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_Il {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_Il", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_Ilce {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_KurumTuru {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_KurumTuru", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_ListeBilgisi {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_ListeBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_ListeTuru {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_PageDescription {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string mevcutlar_SubeKizErkekSayilari_PageTitle {
+            get {
+                return ResourceManager.GetString("mevcutlar_SubeKizErkekSayilari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama1 {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama1", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama2 {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama2", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama3 {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_Aciklama3", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string MezuniyetDurumuBildirmeBelgesi_rpt_BabaAdi {
+            get {
+                return ResourceManager.GetString("MezuniyetDurumuBildirmeBelgesi_rpt_BabaAdi", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonAlanTipleri_Dinamik {
+            get {
+                return ResourceManager.GetString("MuhSablonAlanTipleri_Dinamik", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonAlanTipleri_Sabit {
+            get {
+                return ResourceManager.GetString("MuhSablonAlanTipleri_Sabit", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonSatirTipi_Detail {
+            get {
+                return ResourceManager.GetString("MuhSablonSatirTipi_Detail", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonSatirTipi_Footer {
+            get {
+                return ResourceManager.GetString("MuhSablonSatirTipi_Footer", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonTextYonleri_Orta {
+            get {
+                return ResourceManager.GetString("MuhSablonTextYonleri_Orta", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonTextYonleri_Sag {
+            get {
+                return ResourceManager.GetString("MuhSablonTextYonleri_Sag", resourceCulture);
+            }
+        }
+
+        internal static string MuhSablonTextYonleri_Sol {
+            get {
+                return ResourceManager.GetString("MuhSablonTextYonleri_Sol", resourceCulture);
+            }
+        }
+
+        internal static string MUH_AdayOgrenciSec_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_AdayOgrenciSec_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_AdayOgrenciSec_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_AdayOgrenciSec_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_AylaraGoreTaksitOdemeRaporu_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_AylaraGoreTaksitOdemeRaporu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_AylaraGoreTaksitOdemeRaporu_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_AylaraGoreTaksitOdemeRaporu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BankaGrupTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BankaGrupTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BankaGrupTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BankaGrupTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BankaHavalesi {
+            get {
+                return ResourceManager.GetString("MUH_BankaHavalesi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BankaTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BankaTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BankaTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BankaTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcDosyasiOlusturma_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BorcDosyasiOlusturma_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcDosyasiOlusturma_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BorcDosyasiOlusturma_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiGoruntuleme_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiGoruntuleme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiGoruntuleme_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiGoruntuleme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiOlusturma_BorcTuru {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiOlusturma_BorcTuru", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiOlusturma_BorcTuruAidat {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiOlusturma_BorcTuruAidat", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiOlusturma_KurumOkulSinifSecimi {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiOlusturma_KurumOkulSinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiOlusturma_OdemePlani {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiOlusturma_OdemePlani", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcluDosyasiOlusturma_SozlesmeTarihi {
+            get {
+                return ResourceManager.GetString("MUH_BorcluDosyasiOlusturma_SozlesmeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcTuruneGoreBorcAlacakListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BorcTuruneGoreBorcAlacakListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcTuruneGoreBorcAlacakListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BorcTuruneGoreBorcAlacakListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcTuruTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BorcTuruTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcTuruTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BorcTuruTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcuOlanOlmayanOgrenciListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_BorcuOlanOlmayanOgrenciListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_BorcuOlanOlmayanOgrenciListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_BorcuOlanOlmayanOgrenciListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Cek {
+            get {
+                return ResourceManager.GetString("MUH_Cek", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Diger {
+            get {
+                return ResourceManager.GetString("MUH_Diger", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_AlanAdi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_AlanSatiri {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_AlanSatiri", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_AlanSirasi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_AlanSirasi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_AlanTipi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_AlanTipi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_AlanUzunlugu {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_AlanUzunlugu", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_BankaSecimi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_BankaSecimi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_BorcluOgrenciListesi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_BorcluOgrenciListesi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_BoslukKarakteri {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_BoslukKarakteri", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_DosyaTipi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_DosyaTipi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_FooterMi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_FooterMi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_Sablon {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_Sablon", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_SablonAlanlari {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_SablonAlanlari", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_SablonSecimi {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_SablonSecimi", resourceCulture);
+            }
+        }
+
+        internal static string MUH_DosyaSablonlari_TextYonu {
+            get {
+                return ResourceManager.GetString("MUH_DosyaSablonlari_TextYonu", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_FaturaListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_FaturaListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaOlusturSozlesme_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_FaturaOlusturSozlesme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaOlusturSozlesme_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_FaturaOlusturSozlesme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaOlustur_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_FaturaOlustur_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaOlustur_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_FaturaOlustur_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_FaturaTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturaTanimlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_FaturaTanimlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturayaGoreAlacakBorcListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_FaturayaGoreAlacakBorcListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_FaturayaGoreAlacakBorcListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_FaturayaGoreAlacakBorcListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_GelirGiderTuruTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_GelirGiderTuruTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_GelirGiderTuruTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_GelirGiderTuruTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_IndirimGrupTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_IndirimGrupTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_IndirimGrupTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_IndirimGrupTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_IndirimTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_IndirimTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_IndirimTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_IndirimTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KadimFormuListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_KadimFormuListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KadimFormuListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_KadimFormuListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KasaIslemleri_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_KasaIslemleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KasaIslemleri_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_KasaIslemleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KayitFormlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_KayitFormlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KayitFormlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_KayitFormlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KMH {
+            get {
+                return ResourceManager.GetString("MUH_KMH", resourceCulture);
+            }
+        }
+
+        internal static string MUH_KrediKarti {
+            get {
+                return ResourceManager.GetString("MUH_KrediKarti", resourceCulture);
+            }
+        }
+
+        internal static string MUH_MailOrder {
+            get {
+                return ResourceManager.GetString("MUH_MailOrder", resourceCulture);
+            }
+        }
+
+        internal static string MUH_MakbuzTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_MakbuzTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_MakbuzTanimlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_MakbuzTanimlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_MuhasebeOzetBilgileri_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_MuhasebeOzetBilgileri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_MuhasebeOzetBilgileri_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_MuhasebeOzetBilgileri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Nakit {
+            get {
+                return ResourceManager.GetString("MUH_Nakit", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemePlaniTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OdemePlaniTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemePlaniTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OdemePlaniTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemeTuruneGoreYapilanOdemelerRaporu_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OdemeTuruneGoreYapilanOdemelerRaporu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemeTuruneGoreYapilanOdemelerRaporu_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OdemeTuruneGoreYapilanOdemelerRaporu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemeVeFaturaIslemleri_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OdemeVeFaturaIslemleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdemeVeFaturaIslemleri_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OdemeVeFaturaIslemleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdenmemisTaksitListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OdenmemisTaksitListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OdenmemisTaksitListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OdenmemisTaksitListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciBilgiGuncelle_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciBilgiGuncelle_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciBilgiGuncelle_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciBilgiGuncelle_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciCariDurumRaporu_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciCariDurumRaporu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciCariDurumRaporu_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciCariDurumRaporu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciKayitVeOdeme_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciKayitVeOdeme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciKayitVeOdeme_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciKayitVeOdeme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Muh_OgrencilereGoreOdemeListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("Muh_OgrencilereGoreOdemeListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Muh_OgrencilereGoreOdemeListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("Muh_OgrencilereGoreOdemeListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciSec_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciSec_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_OgrenciSec_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_OgrenciSec_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Parametreler_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_Parametreler_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Parametreler_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_Parametreler_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_Senet {
+            get {
+                return ResourceManager.GetString("MUH_Senet", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SenetTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SenetTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SenetTanimlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SenetTanimlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeAdetleriveToplamlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeAdetleriveToplamlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeAdetleriveToplamlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeAdetleriveToplamlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeBirlestirmeIslemleri_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeBirlestirmeIslemleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeBirlestirmeIslemleri_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeBirlestirmeIslemleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeGoster_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeGoster_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeGoster_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeGoster_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIptali_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIptali_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIptali_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIptali_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIslemleri_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIslemleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIslemleri_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIslemleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIstatistigi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIstatistigi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeIstatistigi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeIstatistigi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_SozlesmeTanimlari_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_SozlesmeTanimlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TahsilatDosyasiAlma_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_TahsilatDosyasiAlma_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TahsilatDosyasiAlma_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_TahsilatDosyasiAlma_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluFaturaBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_TopluFaturaBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluFaturaBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_TopluFaturaBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluFaturaOlustur_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_TopluFaturaOlustur_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluFaturaOlustur_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_TopluFaturaOlustur_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluKalanBorcListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_TopluKalanBorcListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluKalanBorcListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_TopluKalanBorcListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluOdemeOlustur_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_TopluOdemeOlustur_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_TopluOdemeOlustur_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_TopluOdemeOlustur_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_YapilacakTahsilatlarListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_YapilacakTahsilatlarListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_YapilacakTahsilatlarListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_YapilacakTahsilatlarListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string MUH_YoneticiRaporu_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("MUH_YoneticiRaporu_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string MUH_YoneticiRaporu_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("MUH_YoneticiRaporu_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string NakilBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("NakilBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string NakilBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("NakilBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_AdBelirsiz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_AdBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_BasvuruTarihi {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_BasvuruTarihi", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeciciSubesi {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeciciSubesi", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeciciSubesiHata {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeciciSubesiHata", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeldigiOkulNo {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeldigiOkulNo", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeldigiOkulNoBelirsiz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeldigiOkulNoBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeldigiOkulSubeBelirsiz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeldigiOkulSubeBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeldigiOkulSubesi {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeldigiOkulSubesi", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_GeldigiOkulTur {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_GeldigiOkulTur", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_IlceSeciniz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_IlceSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilBasvurusuYapanOgrenciler {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilBasvurusuYapanOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilBilgileri {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilDurumu {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilDurumu", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilDurumu_Beklemede {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilDurumu_Beklemede", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilDurumu_Onay {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilDurumu_Onay", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilDurumu_Redd {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilDurumu_Redd", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilGelebilir {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilGelebilir", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_NakilNedeni {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_NakilNedeni", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OgrenciKaydiVar {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OgrenciKaydiVar", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OgrenciNakil {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OgrenciNakil", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OgrenciNakilBilgileri {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OgrenciNakilBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OkulAdi {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OkulAdiBelirsiz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OkulAdiBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OkulAdresi {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OkulAdresi", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OkulAdresiBelirsiz {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OkulAdresiBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string NakilGelenBasvurulari_OkulEmail {
+            get {
+                return ResourceManager.GetString("NakilGelenBasvurulari_OkulEmail", resourceCulture);
+            }
+        }
+
+        internal static string ProjeTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("ProjeTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string ProjeyiUygulayanOkullar_PageDescription {
+            get {
+                return ResourceManager.GetString("ProjeyiUygulayanOkullar_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string ProjeyiUygulayanOkullar_PageTitle {
+            get {
+                return ResourceManager.GetString("ProjeyiUygulayanOkullar_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string pt_AskerlikBelgesi_KayitYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("pt_AskerlikBelgesi_KayitYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HATA_BaslangicDegeri0olmalidir {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HATA_BaslangicDegeri0olmalidir", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderAciklamaBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderAciklamaBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderBaslangicPuanBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderBaslangicPuanBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderBitisPuanBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderBitisPuanBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderNotBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderNotBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_LegendLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_LegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_TabloAdi {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_TabloAdi", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Etkisiz {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Etkisiz", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Gecer {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Gecmez {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Gecmez", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Iyi {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Iyi", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Orta {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Orta", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_XML_Pekiyi {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_XML_Pekiyi", resourceCulture);
+            }
+        }
+
+        internal static string PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_Donem {
+            get {
+                return ResourceManager.GetString("PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_Donem", resourceCulture);
+            }
+        }
+
+        internal static string PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_Seviye {
+            get {
+                return ResourceManager.GetString("PuanOrtalamalarinaGoreSinifKiyasListesi_rpt_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_GENEL {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_GENEL", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_IL {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_IL", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_ILCE {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_ILCE", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_OKUL {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_OKUL", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_SINIF {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_SINIF", resourceCulture);
+            }
+        }
+
+        internal static string PuanSiralamaTipleri_SINIFOKUL_Gorunsun {
+            get {
+                return ResourceManager.GetString("PuanSiralamaTipleri_SINIFOKUL_Gorunsun", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOgrenci_PageDescription {
+            get {
+                return ResourceManager.GetString("RandevuTakipOgrenci_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOgrenci_PageTitle {
+            get {
+                return ResourceManager.GetString("RandevuTakipOgrenci_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOgrenci_VeliRandevulari {
+            get {
+                return ResourceManager.GetString("RandevuTakipOgrenci_VeliRandevulari", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOgretmen_PageDescription {
+            get {
+                return ResourceManager.GetString("RandevuTakipOgretmen_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOgretmen_PageTitle {
+            get {
+                return ResourceManager.GetString("RandevuTakipOgretmen_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOnay_Description {
+            get {
+                return ResourceManager.GetString("RandevuTakipOnay_Description", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOnay_PageDescription {
+            get {
+                return ResourceManager.GetString("RandevuTakipOnay_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOnay_PageTitle {
+            get {
+                return ResourceManager.GetString("RandevuTakipOnay_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakipOnay_Title {
+            get {
+                return ResourceManager.GetString("RandevuTakipOnay_Title", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_Aciklama {
+            get {
+                return ResourceManager.GetString("RandevuTakip_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_Baslangic {
+            get {
+                return ResourceManager.GetString("RandevuTakip_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_Bitis {
+            get {
+                return ResourceManager.GetString("RandevuTakip_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_ErisimEngellendi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_ErisimEngellendi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_GirisUyari {
+            get {
+                return ResourceManager.GetString("RandevuTakip_GirisUyari", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_HangiDers {
+            get {
+                return ResourceManager.GetString("RandevuTakip_HangiDers", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_HangiGun {
+            get {
+                return ResourceManager.GetString("RandevuTakip_HangiGun", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_mn_ActionMessage {
+            get {
+                return ResourceManager.GetString("RandevuTakip_mn_ActionMessage", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_mn_LutfenOgretmenSeciniz {
+            get {
+                return ResourceManager.GetString("RandevuTakip_mn_LutfenOgretmenSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_Ogrenci {
+            get {
+                return ResourceManager.GetString("RandevuTakip_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_Ogretmen {
+            get {
+                return ResourceManager.GetString("RandevuTakip_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_Aciklama {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_Cikis {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_Cikis", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_Kaydet {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OgretmenAdi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OgretmenAdi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OgretmenSoyadi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OgretmenSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_Onay {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_Onay", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OnayBekleyenVeliRandevulari {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OnayBekleyenVeliRandevulari", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_OnaylananVeliRandevulari {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_OnaylananVeliRandevulari", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_RandevuBaslangici {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_RandevuBaslangici", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_RandevuBitisi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_RandevuBitisi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_VeliAdi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_VeliAdi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_onay_VeliSoyadi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_onay_VeliSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_PageDescription {
+            get {
+                return ResourceManager.GetString("RandevuTakip_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_PageTitle {
+            get {
+                return ResourceManager.GetString("RandevuTakip_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_RandevuBilgileri {
+            get {
+                return ResourceManager.GetString("RandevuTakip_RandevuBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_RandevuBilgisi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_RandevuBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_RandevuDetayi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_RandevuDetayi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_RandevuIptal {
+            get {
+                return ResourceManager.GetString("RandevuTakip_RandevuIptal", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_TarihUygunDegil {
+            get {
+                return ResourceManager.GetString("RandevuTakip_TarihUygunDegil", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_TarihUygunDegilOnayliRandevu {
+            get {
+                return ResourceManager.GetString("RandevuTakip_TarihUygunDegilOnayliRandevu", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_TarihUygunDegilOnaysizRandevu {
+            get {
+                return ResourceManager.GetString("RandevuTakip_TarihUygunDegilOnaysizRandevu", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_UyariTakvimAraligiDisinda {
+            get {
+                return ResourceManager.GetString("RandevuTakip_UyariTakvimAraligiDisinda", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_VeliRandevulari {
+            get {
+                return ResourceManager.GetString("RandevuTakip_VeliRandevulari", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_YedekRandevuTalebi {
+            get {
+                return ResourceManager.GetString("RandevuTakip_YedekRandevuTalebi", resourceCulture);
+            }
+        }
+
+        internal static string RandevuTakip_YeniRandevuEkle {
+            get {
+                return ResourceManager.GetString("RandevuTakip_YeniRandevuEkle", resourceCulture);
+            }
+        }
+
+        internal static string Rapolar_ImzaSahibi {
+            get {
+                return ResourceManager.GetString("Rapolar_ImzaSahibi", resourceCulture);
+            }
+        }
+
+        internal static string RapordaYerAlinmasiIstenenNot {
+            get {
+                return ResourceManager.GetString("RapordaYerAlinmasiIstenenNot", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_Devamsiz {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_Devamsiz", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_EnAz {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_EnAz", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_EnFazla {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_EnFazla", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_Gec {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_Gec", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_RaporSecenekleri {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_RaporSecenekleri", resourceCulture);
+            }
+        }
+
+        internal static string RaporDevamsizlikSaatleriListesi_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("RaporDevamsizlikSaatleriListesi_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA3 {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA3", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA4 {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA4", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_LazerMatbuForm {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_LazerMatbuForm", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_MatbuForm {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_MatbuForm", resourceCulture);
+            }
+        }
+
+        internal static string RaporFotografTurleri_Fotografli {
+            get {
+                return ResourceManager.GetString("RaporFotografTurleri_Fotografli", resourceCulture);
+            }
+        }
+
+        internal static string RaporFotografTurleri_Fotografsiz {
+            get {
+                return ResourceManager.GetString("RaporFotografTurleri_Fotografsiz", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Adres {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Adres", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_BasTabibHavalesi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_BasTabibHavalesi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_BasTabibinAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_BasTabibinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_DisRaporBaslik {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_DisRaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_EmekliSicilNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_EmekliSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Gorevi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaAdSoyadYakinligi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaAdSoyadYakinligi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaninSaglikKarneNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaninSaglikKarneNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaninTCKimlikNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaninTCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KadroDerece {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KadroDerece", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Karar {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Karar", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KayitCikisNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KayitCikisNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KayitCikisTarihi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KayitCikisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Kendisi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Kendisi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KurumKayitTarihiNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KurumKayitTarihiNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Kurumu {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Kurumu", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KurumYetkilisiSoyadAdUnvan {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KurumYetkilisiSoyadAdUnvan", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MebsisNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MemurAdSoyadTcKimlikNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MemurAdSoyadTcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MuayeneEden {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MuayeneEden", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_OnaylayaninAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_OnaylayaninAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_RaporBaslik {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SagAlt {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SagAlt", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SaglikKurulusu {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SaglikKurulusu", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SagUst {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SagUst", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SolAlt {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SolAlt", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SolUst {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SolUst", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_TabibinAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_TabibinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Tedavi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Tedavi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_TedaviGiderleri {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_TedaviGiderleri", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Teshis {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Teshis", resourceCulture);
+            }
+        }
+
+        internal static string RaporIstekTurleri_Kendisinin {
+            get {
+                return ResourceManager.GetString("RaporIstekTurleri_Kendisinin", resourceCulture);
+            }
+        }
+
+        internal static string RaporIstekTurleri_Velisinin {
+            get {
+                return ResourceManager.GetString("RaporIstekTurleri_Velisinin", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_ImzaSahibiUnvani {
+            get {
+                return ResourceManager.GetString("Raporlar_ImzaSahibiUnvani", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_RaporBaslik1 {
+            get {
+                return ResourceManager.GetString("Raporlar_RaporBaslik1", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_RaporBaslik2 {
+            get {
+                return ResourceManager.GetString("Raporlar_RaporBaslik2", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_RaporBaslik3 {
+            get {
+                return ResourceManager.GetString("Raporlar_RaporBaslik3", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_RaporParametreleri {
+            get {
+                return ResourceManager.GetString("Raporlar_RaporParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string Raporlar_RaporParametreleriniKaydet {
+            get {
+                return ResourceManager.GetString("Raporlar_RaporParametreleriniKaydet", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_Almadi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_Almadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_DipAciklama {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_DipAciklama", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_Okudu {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_Okudu", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_OkulYazisi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_OkulYazisi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_Okumadi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_Okumadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_Yapmadi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_Yapmadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesiAnadoluEk1_Yapti {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesiAnadoluEk1_Yapti", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Adres {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Adres", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AIHLVeliDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AIHLVeliDilekce", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AlaniBolumu {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AlaniBolumu", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AnadoluVeliDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AnadoluVeliDilekce", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AnadoluVeliTercihYazi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AnadoluVeliTercihYazi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BabaAdi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BabaAdi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BelgeDili {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BelgeDili", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Belgenin {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Belgenin", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BelgeNumarasi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BelgeNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BelgeTarihi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BelgeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BirinciYabanciDili {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BirinciYabanciDili", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DipAciklama {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DipAciklama", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DisiplinCezasi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DisiplinCezasi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DisiplinCezasiAciklama {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DisiplinCezasiAciklama", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DisiplinCezasiAlipAlmadigi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DisiplinCezasiAlipAlmadigi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DogumYeriveTarihi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DogumYeriveTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Ekler {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Ekler", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_ePosta {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_EsasAlinanPuan {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_EsasAlinanPuan", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_EsasAlinanPuanAciklama {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_EsasAlinanPuanAciklama", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_FenLisesiArz {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_FenLisesiArz", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_FenLisesiDilek {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_FenLisesiDilek", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_FenLisesiDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_FenLisesiDilekce", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_NSeviye3 {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_NSeviye3", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_NSeviye4 {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_NSeviye4", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_NSeviye5 {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_NSeviye5", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_OgrenciCevap {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_OgrenciCevap", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_OgrenciCevaplari {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_OgrenciCevaplari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_OgrenciSeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_OgrenciSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_OptikDetayTikla {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_OptikDetayTikla", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_SecilebilecekSiklar {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_SecilebilecekSiklar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_Sube {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_Sube", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_TesteKatilanKisiler {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_TesteKatilanKisiler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_TesteKatilanOgrenciler {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_TesteKatilanOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_mn_TestSecimi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_mn_TestSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_OgrenciNumarasıBulanamadi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_OgrenciNumarasıBulanamadi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_OgrenciTesteAktarilmis {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_OgrenciTesteAktarilmis", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_OptikDosyaBilgileriHatali {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_OptikDosyaBilgileriHatali", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciCevaplari_OptikDosyaSec {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciCevaplari_OptikDosyaSec", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciFihrist_NumarasiSinifi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciFihrist_NumarasiSinifi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciFihrist_SinifiNumarasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciFihrist_SinifiNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_AnneBilgileriLbl {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_AnneBilgileriLbl", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_BabaBilgileriLbl {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_BabaBilgileriLbl", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_Devamsizliklar {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_Devamsizliklar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_Disiplin {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_Disiplin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_DogumTarihiYeri {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_DogumTarihiYeri", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_Iletisim {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_Iletisim", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_Notlar {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_OkulNoSinif {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_OkulNoSinif", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_Testler {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_Testler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciProfil_VeliBilgileriLbl {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciProfil_VeliBilgileriLbl", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgrenciSecimleri_ArkadaşSEcim {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgrenciSecimleri_ArkadaşSEcim", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_Error {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_Error", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_AtananlariGoster {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_AtananlariGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_DogruSecimYap {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_DogruSecimYap", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_Ogretmenler {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_SecilenOgrenciler {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_SecilenOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OgretmenYetkileri_mn_Yeni {
+            get {
+                return ResourceManager.GetString("Rehberlik_OgretmenYetkileri_mn_Yeni", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Ogretmen_AktarilacakOkulTanimlama {
+            get {
+                return ResourceManager.GetString("Rehberlik_Ogretmen_AktarilacakOkulTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_ADISOYADI {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_ADISOYADI", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_CEPTELEFONU {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_CEPTELEFONU", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_CINSIYET {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_CINSIYET", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_GIRMEDI {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_GIRMEDI", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_KITAPCIK {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_KITAPCIK", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_OGRENCINO {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_OGRENCINO", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_OKULKODU {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_OKULKODU", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_SINAVGRUBU {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_SINAVGRUBU", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_SINIF {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_SINIF", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_SUBE {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_SUBE", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormAlanDBKarsiliklari_TCKIMLIKNO {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormAlanDBKarsiliklari_TCKIMLIKNO", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormBasimi_LeftMargin {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormBasimi_LeftMargin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormBasimi_Liste {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormBasimi_Liste", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormBasimi_ope120_Aciklama {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormBasimi_ope120_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormBasimi_TopMargin {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormBasimi_TopMargin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormBasimi_ygsMAC_Aciklama {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormBasimi_ygsMAC_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormDetaySeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormDetaySeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormlar_Karakter {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormlar_Karakter", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormlar_Sayi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormlar_Sayi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_AlanAdi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_Baslangic {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BaslangicBuyukOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BaslangicBuyukOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BaslangicDegerleriEsitOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BaslangicDegerleriEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BaslangicSifirOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BaslangicSifirOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_Bitis {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BitisDegerleriEsitOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BitisDegerleriEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BitisSifirOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BitisSifirOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BolumAdi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_BolumKategoriAdi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_BolumKategoriAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_FarkliKolonBaslangicBitisEsitOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_FarkliKolonBaslangicBitisEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_FormSecimiMsg {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_FormSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_FormSilmeMsg {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_FormSilmeMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_FormSilmeTtl {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_FormSilmeTtl", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_KayitBasariliMsg {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_KayitBasariliMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikDosya {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikDosya", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikDosyaDetaylari {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikDosyaDetaylari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikDosyaDetaylariDuzenleme {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikDosyaDetaylariDuzenleme", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikDosyaYukleme {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikDosyaYukleme", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikFormAdi {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikFormAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikFormAdiGiriniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikFormAdiGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikFormDetaylari {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikFormDetaylari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikFormKodu {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikFormKodu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_OptikFormlar {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_OptikFormlar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_SinavdaKullanilmayanDersMsg {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_SinavdaKullanilmayanDersMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_SinavOptikFormlariEkle {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_SinavOptikFormlariEkle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_SinavOptikFormlariSil {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_SinavOptikFormlariSil", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_Sira {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_Sira", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_SoruSayisiAlanUzunluguEsitDegilMsg {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_SoruSayisiAlanUzunluguEsitDegilMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_TcKimlikNoAciklama {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_TcKimlikNoAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikFormTanimlari_Uzunluk {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikFormTanimlari_Uzunluk", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikOgrenciCevapAktar {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikOgrenciCevapAktar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikTanimlari_mn_HataGrupTanimSil {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikTanimlari_mn_HataGrupTanimSil", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_OptikYukle {
+            get {
+                return ResourceManager.GetString("Rehberlik_OptikYukle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_BaslikTanimlansin {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_BaslikTanimlansin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PopupDesc {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PopupDesc", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PopupTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PopupTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PuanTabloAdi {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PuanTabloAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_PuanTablosuTanimlama {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_PuanTablosuTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_TanimlanmisTablo {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_TanimlanmisTablo", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTablolari_mn_TestTuruSec {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTablolari_mn_TestTuruSec", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTabloTurleri_mn_Erkek {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTabloTurleri_mn_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTabloTurleri_mn_Genel {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTabloTurleri_mn_Genel", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTabloTurleri_mn_Kiz {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTabloTurleri_mn_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTanimlari_Alan {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTanimlari_Alan", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_PuanTanimlari_Cinsiyet {
+            get {
+                return ResourceManager.GetString("Rehberlik_PuanTanimlari_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_GorusmeNedeniSeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_GorusmeNedeniSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_GorusmeTipiSeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_GorusmeTipiSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_OgrenciSeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_OgrenciSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_RehberlikOgretmeniSeciniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleriZamanCizelgesiForm_RehberlikOgretmeniSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_AdresVeTelefon {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_AdresVeTelefon", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_BekleyenSevkler {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_BekleyenSevkler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_Evet {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_Evet", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GizliUyari {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GizliUyari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GorusmeBilgiError {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GorusmeBilgiError", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GorusmeNedeniKullaniliyor {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GorusmeNedeniKullaniliyor", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GorusmeninOzeti {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GorusmeninOzeti", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GorusulenKisi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GorusulenKisi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GrupKategoriSilinsinmi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GrupKategoriSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_GrupYorumSilinsinmi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_GrupYorumSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_HataSecenekIsaretle {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_HataSecenekIsaretle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_HataTestTurSec {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_HataTestTurSec", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_Hayir {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_Isi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_Isi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_KategoriSilinsinmi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_KategoriSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_KayitTamamlandi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_KayitTamamlandi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_Konu {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_Konu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_ListeBasligi {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_ListeBasligi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_MesajSevkKaydedilemez {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_MesajSevkKaydedilemez", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_MesajSevkVar {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_MesajSevkVar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_RehberlikGorusmeleri_mn_MesajSevkYok {
+            get {
+                return ResourceManager.GetString("Rehberlik_RehberlikGorusmeleri_mn_MesajSevkYok", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_OgrenciSinifi {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_OgrenciSinifi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Orani {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Orani", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Puan_ {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Puan:", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_SayfaNo {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_SayfaNo", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Sayisi {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Sayisi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Sinif {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Siralayiniz {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Siralayiniz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Siralayiniz2 {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Siralayiniz2", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_SNo {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_SNo", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_SonBirHafta {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_SonBirHafta", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_SoruSayisi {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_SoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_TestiSorulari {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_TestiSorulari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_TestNoTarih {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_TestNoTarih", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_TestSil {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_TestSil", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_TestSilinsinmi {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_TestSilinsinmi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Toplami {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Toplami", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_ToplamSoru {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_ToplamSoru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_TplOgrenciSayi {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_TplOgrenciSayi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Ucuncu {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Ucuncu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_Yonerge {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_Yonerge", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_mn_YonergeMenu {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_mn_YonergeMenu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_Testler_ToplamPuan {
+            get {
+                return ResourceManager.GetString("Rehberlik_Testler_ToplamPuan", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSecim_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSecim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSecim_PageDescription1 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSecim_PageDescription1", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSecim_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSecim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_BesinciSecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_BesinciSecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_BirinciSecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_BirinciSecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_DorduncuSecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_DorduncuSecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_IkinciSecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_IkinciSecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_Aciklamalar {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_Aciklamalar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_BolumBazinda {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_BolumBazinda", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_BosDoluForm {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_BosDoluForm", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_CizgiGrafigi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_CizgiGrafigi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_Goruntulensin {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_Goruntulensin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_GrafikAl {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_GrafikAl", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_GrafikTipi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_GrafikTipi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_KisiPuanlari {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_KisiPuanlari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_ListeAciklamasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_ListeAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_ListelAciklamasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_ListelAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_ListelemeSecenekleri {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_ListelemeSecenekleri", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_MeslekOnerisi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_MeslekOnerisi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciBazinda {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciBazinda", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciCevapListe {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciCevapListe", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciDetayliTopluIstatistik {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciDetayliTopluIstatistik", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciDetaysizTopluIstatistik {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciDetaysizTopluIstatistik", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrencileriGoster {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrencileriGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciPuanlari {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciPuanlari", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgrenciSonucRaporu {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgrenciSonucRaporu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OgretmenGorsun {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OgretmenGorsun", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OneriYoksaGosterme {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OneriYoksaGosterme", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_OnlineTest {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_OnlineTest", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_Puanlanmasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_Puanlanmasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SinifBazinda {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SinifBazinda", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SinifSecimi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SonucBelgePuan {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SonucBelgePuan", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SonucListedeCiksin {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SonucListedeCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SoruBazindaBolum {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SoruBazindaBolum", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SoruBazindaTum {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SoruBazindaTum", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_SutunGrafigi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_SutunGrafigi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_TesteKatilanTumOgrenciler {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_TesteKatilanTumOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_Yanitlanmasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_Yanitlanmasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_mn_Yorumlanmasi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_mn_Yorumlanmasi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_SecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_SecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_Sinif {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_toplampuani {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_toplampuani", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_UcuncuSecenOgrenci {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_UcuncuSecenOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestSonuclari_Yonerge {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestSonuclari_Yonerge", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Aciklamalar {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Aciklamalar", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_BolumeBagliMi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_BolumeBagliMi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_GrubaBagliMi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_GrubaBagliMi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_HesaplamaTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_HesaplamaTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_NedirNicin {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_NedirNicin", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Ogretmeni {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Ogretmeni", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_OlumluMu {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_OlumluMu", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_PuanTabloBagliMi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_PuanTabloBagliMi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye1 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye1", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye10 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye10", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye11 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye11", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye12 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye12", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye13 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye13", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye14 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye14", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye15 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye15", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye16 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye16", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye17 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye17", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye18 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye18", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye19 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye19", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye2 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye2", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye20 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye20", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye21 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye21", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye22 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye22", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye23 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye23", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye24 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye24", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye25 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye25", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye3 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye3", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye4 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye4", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye5 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye5", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye6 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye6", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye7 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye7", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye8 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye8", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_Seviye9 {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_Seviye9", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_SeviyeTanimPuan {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_SeviyeTanimPuan", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_SeviyeTanimSecenek {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_SeviyeTanimSecenek", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_SinifaBagliMi {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_SinifaBagliMi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_SoruAciklama {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_SoruAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_TabloTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_TabloTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_TanimlanmisTestTurleri {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_TanimlanmisTestTurleri", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_TestAciklama {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_TestAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_TestTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_TestTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_TestTuruTanimlama {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_TestTuruTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_mn_UygulamaTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_mn_UygulamaTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_SoruTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_SoruTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_TanimlanmisTestler {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_TanimlanmisTestler", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestTurleri_TestTuruBosOlamaz {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestTurleri_TestTuruBosOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_TestUygulanacakKisileriEkle {
+            get {
+                return ResourceManager.GetString("Rehberlik_TestUygulanacakKisileriEkle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_BesSecenekliHayirKarsizimEvet {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_BesSecenekliHayirKarsizimEvet", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_BurdonDikkatTesti {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_BurdonDikkatTesti", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_DogruYanlis {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_DogruYanlis", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_EvetHayir {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_EvetHayir", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_HayirKararsizimEvet {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_HayirKararsizimEvet", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_KarakterSecenekli {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_KarakterSecenekli", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_ArkadasaGore {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_ArkadasaGore", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_ArkadasaGoreSecim {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_ArkadasaGoreSecim", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_KarakterSira {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_KarakterSira", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_NumerikSira {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_NumerikSira", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_PuanTersDeger {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_PuanTersDeger", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_UygulamaTuru {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_UygulamaTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_mn_UygulamaTuruTanimlama {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_mn_UygulamaTuruTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_NumerikSecenekli {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_NumerikSecenekli", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_SoruCevap {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_SoruCevap", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_UygunlugaGoreAlti {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_UygunlugaGoreAlti", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_UygunlugaGoreBesKarakter {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_UygunlugaGoreBesKarakter", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_UygunlugaGoreBesNumerik {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_UygunlugaGoreBesNumerik", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_UygunlugaGoreBesNumerikBaslangic {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_UygunlugaGoreBesNumerikBaslangic", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_UygunlugaGoreTek {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_UygunlugaGoreTek", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_ZamanaGoreBes {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_ZamanaGoreBes", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_ZamanaGoreDort {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_ZamanaGoreDort", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_UygulamaTurleri_ZamanaGoreUc {
+            get {
+                return ResourceManager.GetString("Rehberlik_UygulamaTurleri_ZamanaGoreUc", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_YNL_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("Rehberlik_YNL_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_YNL_OgrenciTestSonuc {
+            get {
+                return ResourceManager.GetString("Rehberlik_YNL_OgrenciTestSonuc", resourceCulture);
+            }
+        }
+
+        internal static string Rehberlik_YNL_Optik {
+            get {
+                return ResourceManager.GetString("Rehberlik_YNL_Optik", resourceCulture);
+            }
+        }
+
+        internal static string ReportWizard_TumListeler_SinavaKatilimOranlari {
+            get {
+                return ResourceManager.GetString("ReportWizard_TumListeler_SinavaKatilimOranlari", resourceCulture);
+            }
+        }
+
+        internal static string ReportWizard_TumListeler_SinavBazindaKazanimAnalizi {
+            get {
+                return ResourceManager.GetString("ReportWizard_TumListeler_SinavBazindaKazanimAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string ReportWizard_TumListeler_SinavBazindaKonuAnalizi {
+            get {
+                return ResourceManager.GetString("ReportWizard_TumListeler_SinavBazindaKonuAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string Report_GondermeYazisi {
+            get {
+                return ResourceManager.GetString("Report_GondermeYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Report_Legend {
+            get {
+                return ResourceManager.GetString("Report_Legend", resourceCulture);
+            }
+        }
+
+        internal static string Report_Onizleme {
+            get {
+                return ResourceManager.GetString("Report_Onizleme", resourceCulture);
+            }
+        }
+
+        internal static string Report_SeviyeAraliklari {
+            get {
+                return ResourceManager.GetString("Report_SeviyeAraliklari", resourceCulture);
+            }
+        }
+
+        internal static string Report_TransKript1 {
+            get {
+                return ResourceManager.GetString("Report_TransKript1", resourceCulture);
+            }
+        }
+
+        internal static string Report_TransKript2 {
+            get {
+                return ResourceManager.GetString("Report_TransKript2", resourceCulture);
+            }
+        }
+
+        internal static string Report_TransKript3 {
+            get {
+                return ResourceManager.GetString("Report_TransKript3", resourceCulture);
+            }
+        }
+
+        internal static string Report_Yazdir {
+            get {
+                return ResourceManager.GetString("Report_Yazdir", resourceCulture);
+            }
+        }
+
+        internal static string RevirBildirim_Detaylar {
+            get {
+                return ResourceManager.GetString("RevirBildirim_Detaylar", resourceCulture);
+            }
+        }
+
+        internal static string RevirBildirim_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("RevirBildirim_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RevirBildirim_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("RevirBildirim_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_BaslangicTarihi {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_BaslangicTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_BitisTarihi {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_BitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_Revir {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_Revir", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_Secim {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_Secim", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_SecimOgrenci {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_SecimOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string RevirDefteri_rpt_SecimOgtPer {
+            get {
+                return ResourceManager.GetString("RevirDefteri_rpt_SecimOgtPer", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_KayitSayisi {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_KayitSayisi", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_Liste5 {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_Liste5", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_Liste6 {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_Liste6", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListesi_Siralama {
+            get {
+                return ResourceManager.GetString("RevirHastaListesi_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListe_Liste1 {
+            get {
+                return ResourceManager.GetString("RevirHastaListe_Liste1", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListe_Liste2 {
+            get {
+                return ResourceManager.GetString("RevirHastaListe_Liste2", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListe_Liste3 {
+            get {
+                return ResourceManager.GetString("RevirHastaListe_Liste3", resourceCulture);
+            }
+        }
+
+        internal static string RevirHastaListe_Liste4 {
+            get {
+                return ResourceManager.GetString("RevirHastaListe_Liste4", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("RevirKagidi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_CikisSaati {
+            get {
+                return ResourceManager.GetString("RevirKagidi_CikisSaati", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_GirisSaati {
+            get {
+                return ResourceManager.GetString("RevirKagidi_GirisSaati", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_HastaListesi {
+            get {
+                return ResourceManager.GetString("RevirKagidi_HastaListesi", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_KayitTarihi {
+            get {
+                return ResourceManager.GetString("RevirKagidi_KayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_Numara {
+            get {
+                return ResourceManager.GetString("RevirKagidi_Numara", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("RevirKagidi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("RevirKagidi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_Secenekler {
+            get {
+                return ResourceManager.GetString("RevirKagidi_Secenekler", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_Sikayetler {
+            get {
+                return ResourceManager.GetString("RevirKagidi_Sikayetler", resourceCulture);
+            }
+        }
+
+        internal static string RevirKagidi_SinifKodu {
+            get {
+                return ResourceManager.GetString("RevirKagidi_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string RevirListesiSiralamaTurleri_Adi {
+            get {
+                return ResourceManager.GetString("RevirListesiSiralamaTurleri_Adi", resourceCulture);
+            }
+        }
+
+        internal static string RevirListesiSiralamaTurleri_Numarasi {
+            get {
+                return ResourceManager.GetString("RevirListesiSiralamaTurleri_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string RevirListesiSiralamaTurleri_SinifKodu {
+            get {
+                return ResourceManager.GetString("RevirListesiSiralamaTurleri_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string RevirListesiSiralamaTurleri_Soyadi {
+            get {
+                return ResourceManager.GetString("RevirListesiSiralamaTurleri_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string Rhb_Goster {
+            get {
+                return ResourceManager.GetString("Rhb_Goster", resourceCulture);
+            }
+        }
+
+        internal static string RHB_SoruTanimlari_OptikFormOgrenciAktarma {
+            get {
+                return ResourceManager.GetString("RHB_SoruTanimlari_OptikFormOgrenciAktarma", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_OgrenciKulanici1 {
+            get {
+                return ResourceManager.GetString("RKullanici_OgrenciKulanici1", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_OgrenciKulanici2 {
+            get {
+                return ResourceManager.GetString("RKullanici_OgrenciKulanici2", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_OgrenciTC {
+            get {
+                return ResourceManager.GetString("RKullanici_OgrenciTC", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_OkulaYetkiYok {
+            get {
+                return ResourceManager.GetString("RKullanici_OkulaYetkiYok", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_Varsayilan {
+            get {
+                return ResourceManager.GetString("RKullanici_Varsayilan", resourceCulture);
+            }
+        }
+
+        internal static string RKullanici_YakinKulanici {
+            get {
+                return ResourceManager.GetString("RKullanici_YakinKulanici", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ambar_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Ambar_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Fenrario_ADMIN {
+            get {
+                return ResourceManager.GetString("Roller_Fenrario_ADMIN", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Doktor {
+            get {
+                return ResourceManager.GetString("Roller_Doktor", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Egitim_Denetmeni {
+            get {
+                return ResourceManager.GetString("Roller_Egitim_Denetmeni", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Egitim_Denetmenleri_Baskani {
+            get {
+                return ResourceManager.GetString("Roller_Egitim_Denetmenleri_Baskani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Egitim_Denetmenleri_Baskan_Yardimcisi {
+            get {
+                return ResourceManager.GetString("Roller_Egitim_Denetmenleri_Baskan_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Egitim_Kordinatoru {
+            get {
+                return ResourceManager.GetString("Roller_Egitim_Kordinatoru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Etud_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Etud_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Guvenlik_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Guvenlik_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Halkla_Iliskiler {
+            get {
+                return ResourceManager.GetString("Roller_Halkla_Iliskiler", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Hemsire {
+            get {
+                return ResourceManager.GetString("Roller_Hemsire", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ilce_ALRINIA {
+            get {
+                return ResourceManager.GetString("Roller_Ilce_ALRINIA", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ilce_ALRINIA_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Ilce_ALRINIA_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ilce_Sube_Muduru {
+            get {
+                return ResourceManager.GetString("Roller_Ilce_Sube_Muduru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Il_ALRINIA {
+            get {
+                return ResourceManager.GetString("Roller_Il_ALRINIA", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Il_ALRINIA_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Il_ALRINIA_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Il_Milli_Egitim_Mudur_Yardimcisi {
+            get {
+                return ResourceManager.GetString("Roller_Il_Milli_Egitim_Mudur_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Il_Sube_Muduru {
+            get {
+                return ResourceManager.GetString("Roller_Il_Sube_Muduru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Insan_Kaynaklari {
+            get {
+                return ResourceManager.GetString("Roller_Insan_Kaynaklari", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kantin_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Kantin_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kantin_Personeli {
+            get {
+                return ResourceManager.GetString("Roller_Kantin_Personeli", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kayit_Goruntuleme_Yetkilisi {
+            get {
+                return ResourceManager.GetString("Roller_Kayit_Goruntuleme_Yetkilisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kurum_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Kurum_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kutuphane_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Kutuphane_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Kutuphane_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Kutuphane_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Muhasebe_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Muhasebe_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Muhasebe_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Muhasebe_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Nobetci_Ogrenci {
+            get {
+                return ResourceManager.GetString("Roller_Nobetci_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ogrenci {
+            get {
+                return ResourceManager.GetString("Roller_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ogrenci_Isleri_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Ogrenci_Isleri_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Ogretmen {
+            get {
+                return ResourceManager.GetString("Roller_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Okul_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Okul_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Okul_Yonetici_Yardimcisi {
+            get {
+                return ResourceManager.GetString("Roller_Okul_Yonetici_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_OlcmeDegerlendirme_Kordinatoru {
+            get {
+                return ResourceManager.GetString("Roller_OlcmeDegerlendirme_Kordinatoru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_OlcmeDegerlendirme_Memuru {
+            get {
+                return ResourceManager.GetString("Roller_OlcmeDegerlendirme_Memuru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_OlcmeDegerlendirme_Uzmani {
+            get {
+                return ResourceManager.GetString("Roller_OlcmeDegerlendirme_Uzmani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Olcme_Degerlendirme_Memuru {
+            get {
+                return ResourceManager.GetString("Roller_Olcme_Degerlendirme_Memuru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Olcme_Degerlendirme_Uzmani {
+            get {
+                return ResourceManager.GetString("Roller_Olcme_Degerlendirme_Uzmani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_PDR_Kordinatoru {
+            get {
+                return ResourceManager.GetString("Roller_PDR_Kordinatoru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_PDR_Uzmani {
+            get {
+                return ResourceManager.GetString("Roller_PDR_Uzmani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Personel {
+            get {
+                return ResourceManager.GetString("Roller_Personel", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Program_Gelistirme_Komisyon_Baskani {
+            get {
+                return ResourceManager.GetString("Roller_Program_Gelistirme_Komisyon_Baskani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Program_Gelistirme_Komisyon_Uyesi {
+            get {
+                return ResourceManager.GetString("Roller_Program_Gelistirme_Komisyon_Uyesi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Program_Gelistirme_Kordinatoru {
+            get {
+                return ResourceManager.GetString("Roller_Program_Gelistirme_Kordinatoru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Program_Gelistirme_Uzmani {
+            get {
+                return ResourceManager.GetString("Roller_Program_Gelistirme_Uzmani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Rehberlik_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Rehberlik_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Rehberlik_Koordinatörü {
+            get {
+                return ResourceManager.GetString("Roller_Rehberlik_Koordinatörü", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Saglik_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Saglik_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Sinav_Gorevlisi {
+            get {
+                return ResourceManager.GetString("Roller_Sinav_Gorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Sistem_ADMIN {
+            get {
+                return ResourceManager.GetString("Roller_Sistem_ADMIN", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Soru_Bankasi_Komisyon_Baskani {
+            get {
+                return ResourceManager.GetString("Roller_Soru_Bankasi_Komisyon_Baskani", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Soru_Bankasi_Komisyon_Uyesi {
+            get {
+                return ResourceManager.GetString("Roller_Soru_Bankasi_Komisyon_Uyesi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Soru_Bankasi_Yoneticisi {
+            get {
+                return ResourceManager.GetString("Roller_Soru_Bankasi_Yoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Soru_Editoru {
+            get {
+                return ResourceManager.GetString("Roller_Soru_Editoru", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Yakin {
+            get {
+                return ResourceManager.GetString("Roller_Yakin", resourceCulture);
+            }
+        }
+
+        internal static string Roller_Zumre_Baskani {
+            get {
+                return ResourceManager.GetString("Roller_Zumre_Baskani", resourceCulture);
+            }
+        }
+
+        internal static string RolYetkilendirme_GetAllAnaMenu {
+            get {
+                return ResourceManager.GetString("RolYetkilendirme_GetAllAnaMenu", resourceCulture);
+            }
+        }
+
+        internal static string RolYetkilendirme_GetAllRoleMenu {
+            get {
+                return ResourceManager.GetString("RolYetkilendirme_GetAllRoleMenu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlgiliMakama {
+            get {
+                return ResourceManager.GetString("Rpt_IlgiliMakama", resourceCulture);
+            }
+        }
+
+        internal static string RubriklerTab_KriterTanimlama {
+            get {
+                return ResourceManager.GetString("RubriklerTab_KriterTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string RubriklerTab_ModelTanimlama {
+            get {
+                return ResourceManager.GetString("RubriklerTab_ModelTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string RubriklerTab_RubrikBasimi {
+            get {
+                return ResourceManager.GetString("RubriklerTab_RubrikBasimi", resourceCulture);
+            }
+        }
+
+        internal static string RubriklerTab_RubrikDegerlendirme {
+            get {
+                return ResourceManager.GetString("RubriklerTab_RubrikDegerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string RubriklerTab_RubrikTanimlama {
+            get {
+                return ResourceManager.GetString("RubriklerTab_RubrikTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rubrikler_Liste1 {
+            get {
+                return ResourceManager.GetString("Rubrikler_Liste1", resourceCulture);
+            }
+        }
+
+        internal static string Rubrikler_Liste2 {
+            get {
+                return ResourceManager.GetString("Rubrikler_Liste2", resourceCulture);
+            }
+        }
+
+        internal static string Rubrikler_Liste3 {
+            get {
+                return ResourceManager.GetString("Rubrikler_Liste3", resourceCulture);
+            }
+        }
+
+        internal static string RubrikTanimlari_CheckDegerlendirmeTipMsg {
+            get {
+                return ResourceManager.GetString("RubrikTanimlari_CheckDegerlendirmeTipMsg", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_AltDuzeylereAta {
+            get {
+                return ResourceManager.GetString("Rubrik_AltDuzeylereAta", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_AltGrup {
+            get {
+                return ResourceManager.GetString("Rubrik_AltGrup", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_AltGruplar {
+            get {
+                return ResourceManager.GetString("Rubrik_AltGruplar", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_AltGrupTanimlama {
+            get {
+                return ResourceManager.GetString("Rubrik_AltGrupTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DegerlendirmeTipi {
+            get {
+                return ResourceManager.GetString("Rubrik_DegerlendirmeTipi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DegerlendirmeTipleri {
+            get {
+                return ResourceManager.GetString("Rubrik_DegerlendirmeTipleri", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DegerlendirmeTipleriGiriniz {
+            get {
+                return ResourceManager.GetString("Rubrik_DegerlendirmeTipleriGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DegTipTanimlama {
+            get {
+                return ResourceManager.GetString("Rubrik_DegTipTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DersKazanimlari {
+            get {
+                return ResourceManager.GetString("Rubrik_DersKazanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_DonemAraligi {
+            get {
+                return ResourceManager.GetString("Rubrik_DonemAraligi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_IsaretKaldir {
+            get {
+                return ResourceManager.GetString("Rubrik_IsaretKaldir", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Kazanim {
+            get {
+                return ResourceManager.GetString("Rubrik_Kazanim", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_KazanimAciklama {
+            get {
+                return ResourceManager.GetString("Rubrik_KazanimAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_KazanimIliskilendir {
+            get {
+                return ResourceManager.GetString("Rubrik_KazanimIliskilendir", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_ListeIcinOgrenciSec {
+            get {
+                return ResourceManager.GetString("Rubrik_ListeIcinOgrenciSec", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_OgrenmeAlani {
+            get {
+                return ResourceManager.GetString("Rubrik_OgrenmeAlani", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_Donem {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_Donem", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_Numarasi {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_OgretmeninAdi {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_OgretmeninAdi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_Sayfa {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rapor_Sinifi {
+            get {
+                return ResourceManager.GetString("Rubrik_Rapor_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikArama {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikArama", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikDegerlendirme_PageDescription {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikDegerlendirme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikDegerlendirme_PageTitle {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikDegerlendirme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikKazanimIliskilendirme {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikKazanimIliskilendirme", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikKazanimlari {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikKazanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikKodu {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikKodu", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Rubrikler_PageTitle {
+            get {
+                return ResourceManager.GetString("Rubrik_Rubrikler_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikOgrencileri {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikOgrencileri", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikTanimi {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikTanimi", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikTanimlari {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikTanimlari_PageDescription {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikTanimlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_RubrikTanimlari_PageTitle {
+            get {
+                return ResourceManager.GetString("Rubrik_RubrikTanimlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_TamEdinilmemis {
+            get {
+                return ResourceManager.GetString("Rubrik_TamEdinilmemis", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_TamEdinilmemisKAzanimIsaretleme {
+            get {
+                return ResourceManager.GetString("Rubrik_TamEdinilmemisKAzanimIsaretleme", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_TamEdinilmis {
+            get {
+                return ResourceManager.GetString("Rubrik_TamEdinilmis", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Tanimlama_Kazanim_Hata_Mesaji {
+            get {
+                return ResourceManager.GetString("Rubrik_Tanimlama_Kazanim_Hata_Mesaji", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_Tanimlama_Kazanim_Uyari_Mesaji {
+            get {
+                return ResourceManager.GetString("Rubrik_Tanimlama_Kazanim_Uyari_Mesaji", resourceCulture);
+            }
+        }
+
+        internal static string Rubrik_TanimlanmisRubrikler {
+            get {
+                return ResourceManager.GetString("Rubrik_TanimlanmisRubrikler", resourceCulture);
+            }
+        }
+
+        internal static string Silme_Msg {
+            get {
+                return ResourceManager.GetString("Silme_Msg", resourceCulture);
+            }
+        }
+
+        internal static string sinavlar_Ders_Basarilari_Text {
+            get {
+                return ResourceManager.GetString("sinavlar_Ders_Basarilari_Text", resourceCulture);
+            }
+        }
+
+        internal static string sinavlar_Sinavlar_Text {
+            get {
+                return ResourceManager.GetString("sinavlar_Sinavlar_Text", resourceCulture);
+            }
+        }
+
+        internal static string sinavlar_Sinif_Basarilari_Text {
+            get {
+                return ResourceManager.GetString("sinavlar_Sinif_Basarilari_Text", resourceCulture);
+            }
+        }
+
+        internal static string SinavNotAktarimi_Puan {
+            get {
+                return ResourceManager.GetString("SinavNotAktarimi_Puan", resourceCulture);
+            }
+        }
+
+        internal static string SinavNotAktarimi_PuanNotu {
+            get {
+                return ResourceManager.GetString("SinavNotAktarimi_PuanNotu", resourceCulture);
+            }
+        }
+
+        internal static string SinavNotAktarimi_tcKIMlikNo {
+            get {
+                return ResourceManager.GetString("SinavNotAktarimi_tcKIMlikNo", resourceCulture);
+            }
+        }
+
+        internal static string SinifBaskanSecimi_BosOylar {
+            get {
+                return ResourceManager.GetString("SinifBaskanSecimi_BosOylar", resourceCulture);
+            }
+        }
+
+        internal static string SMS_Gonder {
+            get {
+                return ResourceManager.GetString("SMS_Gonder", resourceCulture);
+            }
+        }
+
+        internal static string SoyadibLabel_Caption {
+            get {
+                return ResourceManager.GetString("SoyadibLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string String {
+            get {
+                return ResourceManager.GetString("String", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_ListeDikey {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_ListeDikey", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_ListeNot {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_ListeNot", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_ListePuan {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_ListePuan", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_ListeTuru {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_ListeYatay {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_ListeYatay", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_PageDescription {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SubeNotListeleri_PageTitle {
+            get {
+                return ResourceManager.GetString("SubeNotListeleri_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_AgirlikliOrt {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_AgirlikliOrt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_AgirlikToplami {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_AgirlikToplami", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_Detay {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_Detay", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_DilekceBasimi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_DilekceBasimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_Goster {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_Goster", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_GrdDersAdi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_GrdDersAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_GrdHaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_GrdHaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_GrdYilSonuPuanAgirligi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_GrdYilSonuPuanAgirligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_GrdYilSonuPuani {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_GrdYilSonuPuani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_Liste {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_Liste", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_Numarasi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_PageDescription {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_PageTitle {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_SecDersOrt {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_SecDersOrt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_Sinif {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_SinifKodu {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_SinifKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknikLiseGecis_HakKazananlar_YilSonuPuanOrt {
+            get {
+                return ResourceManager.GetString("TeknikLiseGecis_HakKazananlar_YilSonuPuanOrt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TeknolojiTasarimNotGirisi_dt_SinifDersSecimi {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_SinifDersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TEOGS {
+            get {
+                return ResourceManager.GetString("TEOGS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TercihliAlanSecmeOkulTuru_Anadolu_Turu_Lise {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Anadolu_Turu_Lise", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TercihliAlanSecmeOkulTuru_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TercihliAlanSecmeOkulTuru_Genel_Lise {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Genel_Lise", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TercihliAlanSecmeOkulTuru_Mesleki_ve_OrtaOgretim_Kurumu {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Mesleki_ve_OrtaOgretim_Kurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesekkurBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesekkurBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesekkurBelgesi_rpt_TesekkurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesekkurBelgesi_rpt_TesekkurBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesekkurBelgesi_rpt_TesekkurTuruText {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurTuruText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string Tesekkur_rpt_TesekkurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("Tesekkur_rpt_TesekkurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_BolumTanimlari {
+            get {
+                return ResourceManager.GetString("TestParametreleri_BolumTanimlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_GrupTanimlari {
+            get {
+                return ResourceManager.GetString("TestParametreleri_GrupTanimlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_HesaplamaTurleri {
+            get {
+                return ResourceManager.GetString("TestParametreleri_HesaplamaTurleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_OptikFormTanimlari {
+            get {
+                return ResourceManager.GetString("TestParametreleri_OptikFormTanimlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_PuanTablolari {
+            get {
+                return ResourceManager.GetString("TestParametreleri_PuanTablolari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_SoruTanimlari {
+            get {
+                return ResourceManager.GetString("TestParametreleri_SoruTanimlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_TestTurleri {
+            get {
+                return ResourceManager.GetString("TestParametreleri_TestTurleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TestParametreleri_UygulamaTurleri {
+            get {
+                return ResourceManager.GetString("TestParametreleri_UygulamaTurleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesvikAlanOgrenciler_PageDescription {
+            get {
+                return ResourceManager.GetString("TesvikAlanOgrenciler_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TesvikAlanOgrenciler_PageTitle {
+            get {
+                return ResourceManager.GetString("TesvikAlanOgrenciler_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TKLSKarneBasimi_KarneTarihiText {
+            get {
+                return ResourceManager.GetString("TKLSKarneBasimi_KarneTarihiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string tOgretmenSifreVerme_Degismesin {
+            get {
+                return ResourceManager.GetString("tOgretmenSifreVerme_Degismesin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string tOgretmenSifreVerme_UzerineYaz {
+            get {
+                return ResourceManager.GetString("tOgretmenSifreVerme_UzerineYaz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_Adet {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_Adet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_Arama {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_Arama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_GeriAlma {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_GeriAlma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_IslemAciklama {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_IslemAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_SatisFiyati {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_SatisFiyati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_SatisToplam {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_SatisToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_SatisveIadeler {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_SatisveIadeler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_Tarih {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_TarihBaslangic {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_TarihBaslangic", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_TarihBitis {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_TarihBitis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_Terminal {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_Terminal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_Toplam {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_ToplamSatis {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_ToplamSatis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplamSatisRaporu_UrunAdi {
+            get {
+                return ResourceManager.GetString("ToplamSatisRaporu_UrunAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplantiTutanagi_DersYiliLabelText {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_DersYiliLabelText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplantiTutanagi_DevamsizCheckText {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_DevamsizCheckText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplantiTutanagi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplantiTutanagi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string ToplantiTutanagi_SinavNo {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_SinavNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_BilgiSec {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_BilgiSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_BilgiSecilmedi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_BilgiSecilmedi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_GeldigiOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_GeldigiOkul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_GittigiOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_GittigiOkul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_KayitBulunamadi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_KayitBulunamadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiDegistirme_mn_YeniBilgi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_YeniBilgi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_ActBar_Geri {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_ActBar_Geri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgigirisi_ActBar_Ileri {
+            get {
+                return ResourceManager.GetString("TopluBilgigirisi_ActBar_Ileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_AnneMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_AnneMeslegi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Asilar {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Asilar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_BabaMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BabaMeslegi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_BilgiGirisi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BilgiGirisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_BilgiGrisi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BilgiGrisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_BilgiSecimi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BilgiSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Bolum {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Bolum", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Boy {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Boy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_BoyKiloTarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BoyKiloTarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Burslu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Burslu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Cinsiyet {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Cinsiyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_DavranisNotu1 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_DavranisNotu1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_DavranisNotu2 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_DavranisNotu2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_DavranisPuani {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_DavranisPuani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Din {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Din", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Gel_BelgeCinsi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_BelgeCinsi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Gel_OkulAdi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_OkulAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Gel_Tarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Git_BelgeCinsi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_BelgeCinsi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Git_OkulAdi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_OkulAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Git_Tarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Grid_Aciklama {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Grid_Bilgi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Bilgi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Grid_Sec {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Sec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Gunduzlu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gunduzlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_HepsiniSec {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_HepsiniSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_IkinciYabanciDil {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_IkinciYabanciDil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_KabulEdildigiSinif {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KabulEdildigiSinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_KanGurubu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KanGurubu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_KayitDurum {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KayitDurum", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_KayitTarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KayitTarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Kilo {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Kilo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Kulup {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Kulup", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Kulup2 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Kulup2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Legent_Bilgiler {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Legent_Bilgiler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Legent_DegistirilecekBilgiler {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Legent_DegistirilecekBilgiler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_MedeniHal {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_MedeniHal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_MezunOlduguOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_MezunOlduguOkul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_mn_OgrenciSecilmedi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_OgrenciSecilmedi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_NBO_Il {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NBO_Il", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_NBO_Ilce {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NBO_Ilce", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_NotmatikKimlikGecerli {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NotmatikKimlikGecerli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_OgrenciGetir {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_OgrenciGetir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_OgretimSuresi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_OgretimSuresi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Parali {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Parali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_PostaKodu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_PostaKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Secim {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Secim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_SecmeliDers {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_SecmeliDers", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Sehir {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Sehir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Semt {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Semt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Servis {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Servis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_SosyalEtkinlik {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_SosyalEtkinlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Tasimali {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Tasimali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_UlasimSekli {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_UlasimSekli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Uyruk {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Uyruk", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_VeliMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_VeliMeslegi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_YabanciDil {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_YabanciDil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_YaptigiToplumHizmetSaat {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_YaptigiToplumHizmetSaat", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Yatili {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Yatili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluBilgiGirisi_Yemek {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Yemek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDavranisGirisi_mn_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluDavranisGirisi_mn_NotGirisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDavranisGirisi_mn_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluDavranisGirisi_mn_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_AtanmamisDerslerIslensinmi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_AtanmamisDerslerIslensinmi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_AtanmamisDerslerMevcut {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_AtanmamisDerslerMevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_DersIsle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_DersIsle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_Hata_DerslerIslenemedi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Hata_DerslerIslenemedi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_Hata_ZorunluDerslerIslenemedi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Hata_ZorunluDerslerIslenemedi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_No {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_No", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_Sinif {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_SinifDersiVeyaOgrenciYok {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_SinifDersiVeyaOgrenciYok", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDersIsleme_mn_ZorunluDerslerIslensinmi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_ZorunluDerslerIslensinmi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_DersGetir {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_DersGetir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_DonemSec_Donem1 {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_DonemSec_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.String.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_DonemSec_Donem2 {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_DonemSec_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_Grid_DersAdi {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_Grid_DersAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course Code.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_Grid_DersKodu {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_Grid_DersKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_Grid_SinifKodu {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_Grid_SinifKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Calculate.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_HesaplaBtnText {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_HesaplaBtnText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Courses.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_Legend_Dersler {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_Legend_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Period.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_Legend_Donemler {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_Legend_Donemler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NULL.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mass Period Average.
+        /// </summary>
+        internal static string TopluDonemOrtalamasiHesaplama_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasiHesaplama_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ok.
+        /// </summary>
+        internal static string TopluDonemOrtalamasi_Tamam {
+            get {
+                return ResourceManager.GetString("TopluDonemOrtalamasi_Tamam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You have selected {0} piece of record..
+        /// </summary>
+        internal static string TopluFaturaOlustur_AdetKayitSecildi {
+            get {
+                return ResourceManager.GetString("TopluFaturaOlustur_AdetKayitSecildi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lıst and Lock.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Back.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_BtnGeri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_BtnGeri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forward.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_BtnIleri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_BtnIleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Academic Year.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_EgitimYili {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_EgitimYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Show.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Goster {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Goster", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lock.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Kilit {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Kilit", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_No {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_No", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page, allows you to collectively calculate and lock past academic year average of the «Academic Average In Education Prgoram» table contents , and facility that will simplify the admission process of students allocated to COVİT-19 class from the practices conducted in the Department of Foreign Languages whose admissions have been conducted at their previous school.
+        ///.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to List and Lock Past Academic Year Average Values.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Sec {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Sec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Sinifi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Result Code.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_SonucKodu {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_SonucKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Last Name.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Desciption.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaKarmaLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaKarmaLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Desciption.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Desciption On Process.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Academic Year.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Academic Year On Process.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_Ogrenciler {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_Ogrenciler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Students On Process.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_OgrenciSecimLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_OgrenciSecimLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Operation.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Tab_KilitIslemleri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Tab_KilitIslemleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Selectıon.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_Tab_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Tab_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to All Years.
+        /// </summary>
+        internal static string TopluGecmisYilOrtKilit_mn_TumYillar {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TumYillar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course.
+        /// </summary>
+        internal static string TopluGorusDersGrid_Ders {
+            get {
+                return ResourceManager.GetString("TopluGorusDersGrid_Ders", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class.
+        /// </summary>
+        internal static string TopluGorusDersGrid_Sinif {
+            get {
+                return ResourceManager.GetString("TopluGorusDersGrid_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Maximum Points.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_AdiSoaydiToplam {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_AdiSoaydiToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Import.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Aktar {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Aktar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Put Minus Sign into Mother and Father’s Section.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_AnneBabaEksiIsaretiKoy {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_AnneBabaEksiIsaretiKoy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Empty.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Bos {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Bos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Ders {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ders", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Courses.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Dersler {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course Selection.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_DersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Period.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Donem {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 1. Period.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Donem1 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2. Period.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Donem2 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Add.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Ekle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ekle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Back.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Geri {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Geri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Opinion On Process.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_GorusIsleme {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_GorusIsleme", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forward.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Ileri {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Ogretmen {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ogretmen", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teachers.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Ogretmenler {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ogretmenler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Selection.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_OgretmenSecimi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_OgretmenSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page is used for inserting and updating in Opinions module, decription tables of “Subject Evaluation Event Opinions” and “Study Habits and Weaknesses”.
+        ///.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Opinion Edits.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Template 1.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Sablon1 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Template 2.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Sablon2 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Template 3.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Sablon3 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon3", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Template 4.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Sablon4 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon4", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Template 5.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Sablon5 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon5", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Save to Template.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_SablonaVer {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_SablonaVer", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Add from Template.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_SablondanAl {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_SablondanAl", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Clear Form.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Temizle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Temizle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Click Save Button to Save.‏.
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Val_DegerelendirmeKaydet {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_DegerelendirmeKaydet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Click on the Grid and Choose a Course..
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Val_DersSec {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_DersSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Click Save Button to Save..
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Val_GorusKaydet {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_GorusKaydet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Select a Teacher..
+        /// </summary>
+        internal static string TopluGorusIsleme_mn_Val_OgretmenSec {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_OgretmenSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number.
+        /// </summary>
+        internal static string TopluGorusIsle_Numarasi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsle_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string TopluGorusIsle_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsle_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name Last Name.
+        /// </summary>
+        internal static string TopluGorusOgretmenGrid_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("TopluGorusOgretmenGrid_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NULL.
+        /// </summary>
+        internal static string TopluKlupAtama_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluKlupAtama_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mass Club Allocation.
+        /// </summary>
+        internal static string TopluKlupAtama_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluKlupAtama_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The Desired Quota Has Been Exceeded! Please specify another club..
+        /// </summary>
+        internal static string TopluKulupAtama_KontenjanAsimiMsg {
+            get {
+                return ResourceManager.GetString("TopluKulupAtama_KontenjanAsimiMsg", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NULL.
+        /// </summary>
+        internal static string TopluKulupAtama_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluKulupAtama_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mass Club Allocation.
+        /// </summary>
+        internal static string TopluKulupAtama_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluKulupAtama_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course Selection.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_DersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Back.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forward.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Load List.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_ListeAl {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_ListeAl", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grades Entry.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page is used to insert and update  the grades entered by teachers,  display the name of the selected class,  execute the updates sent from the teacher’s interface to Assessment, Additional Exam and Grades in a one-batch process..
+        /// </summary>
+        internal static string TopluNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Batch Grades Entry.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Performance Tasks.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_PerfBelYonCalismalar {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_PerfBelYonCalismalar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Exams.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_SinavTarihleri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_SinavTarihleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Selection.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Send SMS.
+        /// </summary>
+        internal static string TopluNotGirisi_dt_SMSGonderme {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_SMSGonderme", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Ders {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Ders", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course Selection.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_DersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Period.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Donem {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Donem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Back.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Geri {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Geri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Header_Ogrenci {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Header_Ogrenci", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Task.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Header_Perf_Odev {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Header_Perf_Odev", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Project.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Header_Proje {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Header_Proje", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Forward.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Ileri {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Ileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_No {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_No", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Task.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Odev {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Odev", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Task Operation.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_OdevIsleme {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_OdevIsleme", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_OgrenciBaslik {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_OgrenciBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This page is used to insert and update Subject Course Projects끤 form Projects. Project information such as the score of the student and grading are inserted and updated..
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Task Insert.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Project.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Proje {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Proje", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Project Desription.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_ProjeAciklama {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_ProjeAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Sinif {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Selection.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Last Name.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Course Selection.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Val_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Val_DersSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Selection.
+        /// </summary>
+        internal static string TopluOdevIsleme_mn_Val_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Val_SinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NULL.
+        /// </summary>
+        internal static string TopluOdevListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluOdevListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Overall Task List.
+        /// </summary>
+        internal static string TopluOdevListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluOdevListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Information.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Bilgi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Bilgi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Express.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Deger {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Deger", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Subjects.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Dersler {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Frequency.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Frekans {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Frekans", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Booklet.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Kitapcik {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Kitapcik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Not {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Not", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Notlar {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Notlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Get &quot;Students Score&quot; From CSV File.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OgrCevaplariniCSVDosyasindanAl {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OgrCevaplariniCSVDosyasindanAl", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Students Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OgrenciPuanlari {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OgrenciPuanlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number Of Students.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Number.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OgrNo {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OgrNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Send &quot;Student Scores&quot; to Text File.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OgrPuanlariniTextDosyayaGonder {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OgrPuanlariniTextDosyayaGonder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Okul {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Okul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School-Subject-Class Selection.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_OkulDersSinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_OkulDersSinifSecimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Puan {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Puanlar {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Puanlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Score Distribution.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SinifNotDagilimi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SinifNotDagilimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Approve.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SinifOnayla {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SinifOnayla", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Would You Like To Approve The Selected Class?.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SinifOnayMsg {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SinifOnayMsg", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Class Point Distribution.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SinifPuanDagilimi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SinifPuanDagilimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Question Information.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SoruBilgileri {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SoruBilgileri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Question Scores.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SoruPuanlari {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SoruPuanlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Question Ranking.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_SoruSiralari {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_SoruSiralari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Retry.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Telafi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Telafi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Test Statistics.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_TestIstatistikleri {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_TestIstatistikleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total Points.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_ToplamPuan {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_ToplamPuan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Point/Score.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_TPS {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_TPS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Select Correct Booklet Value From List..
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_UyariTextKitapcik {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_UyariTextKitapcik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You Cannot Enter Student Answer Since Course Has Not Been Taught To The Student In Curriculum (Belirlenme Yontemi PerfOdev) ..
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_UyariTextYetki {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_UyariTextYetki", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Percent.
+        /// </summary>
+        internal static string TopluOgrenciCevapGirisi_Yuzdesi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciCevapGirisi_Yuzdesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to by Using Mass Picture Transfer, Picture File To Be Transferred to Directory File Should Be Created under the Uploaded Path In Account Settings And Should Be Named..
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarimDescription {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarimDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Batch Student Photograph Transfer.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarimTitle {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarimTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Import.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_Aktar {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_Aktar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The Record Photo Could Not Be found (Pictures need to be .jpg)!.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_DosyaIcerisindeFotografYok {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_DosyaIcerisindeFotografYok", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Select a File!.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_DosyaSeciniz {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_DosyaSeciniz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Show.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_Goster {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_Goster", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Operational Description.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_IslemAciklama {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_IslemAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Operation Result.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_IslemSonucu {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_IslemSonucu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Select a Class..
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_SinifSecimiUyari {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_SinifSecimiUyari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Upload.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_Yukle {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_Yukle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Upload Process Has Been Completed Successfully!.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_YuklemeBasarili {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_YuklemeBasarili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Upload Process Has Faced with a Problem!.
+        /// </summary>
+        internal static string TopluOgrenciFotoAktarim_YuklemeBasarisiz {
+            get {
+                return ResourceManager.GetString("TopluOgrenciFotoAktarim_YuklemeBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_GeriActionButton {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_GeriActionButton", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_IleriActionButton {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_IleriActionButton", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 42ncı Madde Uyarınca Verilen Notlar.
+        /// </summary>
+        internal static string TopluOgrenciNotGirisi_dt_Madde42Label {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_Madde42Label", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_ToplamDevamsizlik {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_ToplamDevamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_Uyari {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_Uyari", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_UyariSinirlari {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_UyariSinirlari", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_Uyarı1Label {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_Uyarı1Label", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_Uyarı2Label {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_Uyarı2Label", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_Uyarı3Label {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_Uyarı3Label", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_Uyarı4Label {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_Uyarı4Label", resourceCulture);
+            }
+        }
+
+        internal static string Veliye_Devamsizlik_Mektubu_YeniMektup {
+            get {
+                return ResourceManager.GetString("Veliye_Devamsizlik_Mektubu_YeniMektup", resourceCulture);
+            }
+        }
+
+        internal static string Veli_AcilDurum {
+            get {
+                return ResourceManager.GetString("Veli_AcilDurum", resourceCulture);
+            }
+        }
+
+        internal static string Veli_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("Veli_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_AnneBabaAyriMi {
+            get {
+                return ResourceManager.GetString("Veli_AnneBabaAyriMi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_AnneBilgileri {
+            get {
+                return ResourceManager.GetString("Veli_AnneBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Veli_BabaBilgileri {
+            get {
+                return ResourceManager.GetString("Veli_BabaBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Veli_BirKereKayitOlabilir {
+            get {
+                return ResourceManager.GetString("Veli_BirKereKayitOlabilir", resourceCulture);
+            }
+        }
+
+        internal static string Veli_BirYakinTuruAtanabilir {
+            get {
+                return ResourceManager.GetString("Veli_BirYakinTuruAtanabilir", resourceCulture);
+            }
+        }
+
+        internal static string Veli_CepTelefon {
+            get {
+                return ResourceManager.GetString("Veli_CepTelefon", resourceCulture);
+            }
+        }
+
+        internal static string Veli_DogumTarihi {
+            get {
+                return ResourceManager.GetString("Veli_DogumTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Email {
+            get {
+                return ResourceManager.GetString("Veli_Email", resourceCulture);
+            }
+        }
+
+        internal static string Veli_EvAdres {
+            get {
+                return ResourceManager.GetString("Veli_EvAdres", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Ililce {
+            get {
+                return ResourceManager.GetString("Veli_Ililce", resourceCulture);
+            }
+        }
+
+        internal static string Veli_IsAdres {
+            get {
+                return ResourceManager.GetString("Veli_IsAdres", resourceCulture);
+            }
+        }
+
+        internal static string Veli_IsTelefon {
+            get {
+                return ResourceManager.GetString("Veli_IsTelefon", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Kardes1 {
+            get {
+                return ResourceManager.GetString("Veli_Kardes1", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Kardes2 {
+            get {
+                return ResourceManager.GetString("Veli_Kardes2", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Kardes3 {
+            get {
+                return ResourceManager.GetString("Veli_Kardes3", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Kardes4 {
+            get {
+                return ResourceManager.GetString("Veli_Kardes4", resourceCulture);
+            }
+        }
+
+        internal static string Veli_KardesBilgileri {
+            get {
+                return ResourceManager.GetString("Veli_KardesBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Veli_KardeslerinAdiSoyadi {
+            get {
+                return ResourceManager.GetString("Veli_KardeslerinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_KardeslerinOgrenimi {
+            get {
+                return ResourceManager.GetString("Veli_KardeslerinOgrenimi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_KardeslerinYasi {
+            get {
+                return ResourceManager.GetString("Veli_KardeslerinYasi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Meslegi {
+            get {
+                return ResourceManager.GetString("Veli_Meslegi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_OgrenciBilgileri {
+            get {
+                return ResourceManager.GetString("Veli_OgrenciBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Veli_OgrenciBilgisiGorsun {
+            get {
+                return ResourceManager.GetString("Veli_OgrenciBilgisiGorsun", resourceCulture);
+            }
+        }
+
+        internal static string Veli_OgrenciKardesBilgisi {
+            get {
+                return ResourceManager.GetString("Veli_OgrenciKardesBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Veli_OgrenciTelGir {
+            get {
+                return ResourceManager.GetString("Veli_OgrenciTelGir", resourceCulture);
+            }
+        }
+
+        internal static string Veli_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("Veli_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Veli_PostaKodu {
+            get {
+                return ResourceManager.GetString("Veli_PostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string Veli_SaglikDurumu {
+            get {
+                return ResourceManager.GetString("Veli_SaglikDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Veli_SehirDisiTelGir {
+            get {
+                return ResourceManager.GetString("Veli_SehirDisiTelGir", resourceCulture);
+            }
+        }
+
+        internal static string Veli_SehirIciTelGir {
+            get {
+                return ResourceManager.GetString("Veli_SehirIciTelGir", resourceCulture);
+            }
+        }
+
+        internal static string Veli_Semti {
+            get {
+                return ResourceManager.GetString("Veli_Semti", resourceCulture);
+            }
+        }
+
+        internal static string Veli_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("Veli_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Veli_VeliBilgileri {
+            get {
+                return ResourceManager.GetString("Veli_VeliBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Versiyon_Guncel {
+            get {
+                return ResourceManager.GetString("Versiyon_Guncel", resourceCulture);
+            }
+        }
+
+        internal static string Versiyon_Indir {
+            get {
+                return ResourceManager.GetString("Versiyon_Indir", resourceCulture);
+            }
+        }
+
+        internal static string Versiyon_Surum {
+            get {
+                return ResourceManager.GetString("Versiyon_Surum", resourceCulture);
+            }
+        }
+
+        internal static string VTH_OgrenciDersineAltDersEklenemez {
+            get {
+                return ResourceManager.GetString("VTH_OgrenciDersineAltDersEklenemez", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDilbLabel_Caption {
+            get {
+                return ResourceManager.GetString("YabanciDilbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Almanca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Almanca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Arapca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Arapca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Bulgarca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Bulgarca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Cince {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Cince", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Danimarkaca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Danimarkaca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Diger {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Diger", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Farsca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Farsca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Fransizca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Fransizca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Hollandaca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Hollandaca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Ingilizce {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Ingilizce", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Irlandaca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Irlandaca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Ispanyolca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Ispanyolca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Italyanca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Italyanca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Japonca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Japonca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Latince {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Latince", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Lehce {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Lehce", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Macarca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Macarca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Portekizce {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Portekizce", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Rumence {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Rumence", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Rusca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Rusca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Sirpca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Sirpca", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Turkce {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Turkce", resourceCulture);
+            }
+        }
+
+        internal static string YabanciDiller_Yunanca {
+            get {
+                return ResourceManager.GetString("YabanciDiller_Yunanca", resourceCulture);
+            }
+        }
+
+        internal static string YakinBilgiMeslek {
+            get {
+                return ResourceManager.GetString("YakinBilgiMeslek", resourceCulture);
+            }
+        }
+
+        internal static string YakinKullaniciAtama_Error {
+            get {
+                return ResourceManager.GetString("YakinKullaniciAtama_Error", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Amcasi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Amcasi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Ananesi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Ananesi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Anne {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Anne", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Baba {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Baba", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Buyukannesi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Buyukannesi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Buyukbabasi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Buyukbabasi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Dayisi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Dayisi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Dedesi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Dedesi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Diger {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Halasi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Halasi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Kardes {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Kardes", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_SehirDisi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_SehirDisi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_SehirIci {
+            get {
+                return ResourceManager.GetString("YakinTurleri_SehirIci", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Teyzesi {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Teyzesi", resourceCulture);
+            }
+        }
+
+        internal static string YakinTurleri_Yenge {
+            get {
+                return ResourceManager.GetString("YakinTurleri_Yenge", resourceCulture);
+            }
+        }
+
+        internal static string Yakin_MeslekTanimlama {
+            get {
+                return ResourceManager.GetString("Yakin_MeslekTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string YakitTurleri_Diger {
+            get {
+                return ResourceManager.GetString("YakitTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string YakitTurleri_Dogalgaz {
+            get {
+                return ResourceManager.GetString("YakitTurleri_Dogalgaz", resourceCulture);
+            }
+        }
+
+        internal static string YakitTurleri_FuelOil {
+            get {
+                return ResourceManager.GetString("YakitTurleri_FuelOil", resourceCulture);
+            }
+        }
+
+        internal static string YakitTurleri_Komur {
+            get {
+                return ResourceManager.GetString("YakitTurleri_Komur", resourceCulture);
+            }
+        }
+
+        internal static string YakitTurleri_Odun {
+            get {
+                return ResourceManager.GetString("YakitTurleri_Odun", resourceCulture);
+            }
+        }
+
+        internal static string YapilanOdemeDetaylari_PageDescription {
+            get {
+                return ResourceManager.GetString("YapilanOdemeDetaylari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string YapilanOdemeDetaylari_PageTitle {
+            get {
+                return ResourceManager.GetString("YapilanOdemeDetaylari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YapimAsamasinda_Baslik {
+            get {
+                return ResourceManager.GetString("YapimAsamasinda_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string YapimAsamasinda_Baslik2 {
+            get {
+                return ResourceManager.GetString("YapimAsamasinda_Baslik2", resourceCulture);
+            }
+        }
+
+        internal static string YapimAsamasinda_Description {
+            get {
+                return ResourceManager.GetString("YapimAsamasinda_Description", resourceCulture);
+            }
+        }
+
+        internal static string YapimAsamasinda_Title {
+            get {
+                return ResourceManager.GetString("YapimAsamasinda_Title", resourceCulture);
+            }
+        }
+
+        internal static string Yardim_PageDescription {
+            get {
+                return ResourceManager.GetString("Yardim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Yardim_PageTitle {
+            get {
+                return ResourceManager.GetString("Yardim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YayinDurumlari_AzYipranmis {
+            get {
+                return ResourceManager.GetString("YayinDurumlari_AzYipranmis", resourceCulture);
+            }
+        }
+
+        internal static string YayinDurumlari_CokYipranmis {
+            get {
+                return ResourceManager.GetString("YayinDurumlari_CokYipranmis", resourceCulture);
+            }
+        }
+
+        internal static string YayinDurumlari_Eski {
+            get {
+                return ResourceManager.GetString("YayinDurumlari_Eski", resourceCulture);
+            }
+        }
+
+        internal static string YayinDurumlari_Yeni {
+            get {
+                return ResourceManager.GetString("YayinDurumlari_Yeni", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_BarkodNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_BarkodNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_BasimYeri {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_BasimYeri", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_BasimYili {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_BasimYili", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_CiltNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_CiltNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_CiltSayi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_CiltSayi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_DemirbasNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_DemirbasNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_DeweyNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_DeweyNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_ISBNNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_ISBNNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_KutuphaneAdi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_KutuphaneAdi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_TasnifNo {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_TasnifNo", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YayinAdi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YayinAdi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarAdi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarAdi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarAdiSoyadi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarSoyadi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarSoyadiAdi {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarSoyadiAdi", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarSoyadiIlkHarfAdiIlkHarf {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarSoyadiIlkHarfAdiIlkHarf", resourceCulture);
+            }
+        }
+
+        internal static string YayinKucukSelector_YazarSoyadIlkUcHarf {
+            get {
+                return ResourceManager.GetString("YayinKucukSelector_YazarSoyadIlkUcHarf", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Aciklama {
+            get {
+                return ResourceManager.GetString("Yayinlar_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BarkodNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_BarkodNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BarkodNoBosOlamaz {
+            get {
+                return ResourceManager.GetString("Yayinlar_BarkodNoBosOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BarkodNoKullanilmis {
+            get {
+                return ResourceManager.GetString("Yayinlar_BarkodNoKullanilmis", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BasimBilgileri {
+            get {
+                return ResourceManager.GetString("Yayinlar_BasimBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BolumNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_BolumNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_BulunduguYer {
+            get {
+                return ResourceManager.GetString("Yayinlar_BulunduguYer", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Ceviren {
+            get {
+                return ResourceManager.GetString("Yayinlar_Ceviren", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_CiltBilgileri {
+            get {
+                return ResourceManager.GetString("Yayinlar_CiltBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_CiltCesidi {
+            get {
+                return ResourceManager.GetString("Yayinlar_CiltCesidi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_CiltDurumu {
+            get {
+                return ResourceManager.GetString("Yayinlar_CiltDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_CiltNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_CiltNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_CiltSayisi {
+            get {
+                return ResourceManager.GetString("Yayinlar_CiltSayisi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DergiAboneBaslangic {
+            get {
+                return ResourceManager.GetString("Yayinlar_DergiAboneBaslangic", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DergiAboneBitis {
+            get {
+                return ResourceManager.GetString("Yayinlar_DergiAboneBitis", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Derleyen {
+            get {
+                return ResourceManager.GetString("Yayinlar_Derleyen", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DeweyAdiRfv {
+            get {
+                return ResourceManager.GetString("Yayinlar_DeweyAdiRfv", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DeweyNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_DeweyNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DeweyNoRfv {
+            get {
+                return ResourceManager.GetString("Yayinlar_DeweyNoRfv", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Dil {
+            get {
+                return ResourceManager.GetString("Yayinlar_Dil", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Disarida {
+            get {
+                return ResourceManager.GetString("Yayinlar_Disarida", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DiziAdi {
+            get {
+                return ResourceManager.GetString("Yayinlar_DiziAdi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_DolapNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_DolapNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_FarkliKaydet {
+            get {
+                return ResourceManager.GetString("Yayinlar_FarkliKaydet", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_FarliKaydet {
+            get {
+                return ResourceManager.GetString("Yayinlar_FarliKaydet", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Fiyati {
+            get {
+                return ResourceManager.GetString("Yayinlar_Fiyati", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Fotograf {
+            get {
+                return ResourceManager.GetString("Yayinlar_Fotograf", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Hazirlayan {
+            get {
+                return ResourceManager.GetString("Yayinlar_Hazirlayan", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Iceride {
+            get {
+                return ResourceManager.GetString("Yayinlar_Iceride", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Iletisim {
+            get {
+                return ResourceManager.GetString("Yayinlar_Iletisim", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_ISBN {
+            get {
+                return ResourceManager.GetString("Yayinlar_ISBN", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_KacinciBasim {
+            get {
+                return ResourceManager.GetString("Yayinlar_KacinciBasim", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_KayitTarihi {
+            get {
+                return ResourceManager.GetString("Yayinlar_KayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Konusu {
+            get {
+                return ResourceManager.GetString("Yayinlar_Konusu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_MuhasebeKodu {
+            get {
+                return ResourceManager.GetString("Yayinlar_MuhasebeKodu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_NeredenKimden {
+            get {
+                return ResourceManager.GetString("Yayinlar_NeredenKimden", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Niteligi {
+            get {
+                return ResourceManager.GetString("Yayinlar_Niteligi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Notlar {
+            get {
+                return ResourceManager.GetString("Yayinlar_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OduncDurumu {
+            get {
+                return ResourceManager.GetString("Yayinlar_OduncDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OkuyucuGrubu {
+            get {
+                return ResourceManager.GetString("Yayinlar_OkuyucuGrubu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OkuyucuGrubu_Cocuk {
+            get {
+                return ResourceManager.GetString("Yayinlar_OkuyucuGrubu_Cocuk", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OkuyucuGrubu_Genc {
+            get {
+                return ResourceManager.GetString("Yayinlar_OkuyucuGrubu_Genc", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OkuyucuGrubu_Yetiskin {
+            get {
+                return ResourceManager.GetString("Yayinlar_OkuyucuGrubu_Yetiskin", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Olcusu {
+            get {
+                return ResourceManager.GetString("Yayinlar_Olcusu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_OrjinalDili {
+            get {
+                return ResourceManager.GetString("Yayinlar_OrjinalDili", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_ParaBirimi {
+            get {
+                return ResourceManager.GetString("Yayinlar_ParaBirimi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_RafNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_RafNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Resimleyen {
+            get {
+                return ResourceManager.GetString("Yayinlar_Resimleyen", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_SayfaSayisi {
+            get {
+                return ResourceManager.GetString("Yayinlar_SayfaSayisi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_SicilNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_SicilNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_SiraNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TasnifNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_TasnifNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TedarikBilgileri {
+            get {
+                return ResourceManager.GetString("Yayinlar_TedarikBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TedarikTarihi {
+            get {
+                return ResourceManager.GetString("Yayinlar_TedarikTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TedarikYolu {
+            get {
+                return ResourceManager.GetString("Yayinlar_TedarikYolu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TesellumNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_TesellumNo", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_TesellumTarihi {
+            get {
+                return ResourceManager.GetString("Yayinlar_TesellumTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_VerilebilirYayinAdedi {
+            get {
+                return ResourceManager.GetString("Yayinlar_VerilebilirYayinAdedi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinAdedi {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinAdedi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinAdi {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinAdi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinAdiRFV {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinAdiRFV", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinBilgileri {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinDurumu {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinDurumu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Yayinevi {
+            get {
+                return ResourceManager.GetString("Yayinlar_Yayinevi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinEviRFV {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinEviRFV", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinNotu {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinNotu", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinSayilari {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinSayilari", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinTuru {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinTuru", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinYeri {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinYeri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YayinYili {
+            get {
+                return ResourceManager.GetString("Yayinlar_YayinYili", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YazarBilgileri {
+            get {
+                return ResourceManager.GetString("Yayinlar_YazarBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_YazarIzlenimi {
+            get {
+                return ResourceManager.GetString("Yayinlar_YazarIzlenimi", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Yazarlari {
+            get {
+                return ResourceManager.GetString("Yayinlar_Yazarlari", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_Yorumlar {
+            get {
+                return ResourceManager.GetString("Yayinlar_Yorumlar", resourceCulture);
+            }
+        }
+
+        internal static string Yayinlar_ZimmetNo {
+            get {
+                return ResourceManager.GetString("Yayinlar_ZimmetNo", resourceCulture);
+            }
+        }
+
+        internal static string YazarTurleri_CeviriYapan {
+            get {
+                return ResourceManager.GetString("YazarTurleri_CeviriYapan", resourceCulture);
+            }
+        }
+
+        internal static string YazarTurleri_Derleyen {
+            get {
+                return ResourceManager.GetString("YazarTurleri_Derleyen", resourceCulture);
+            }
+        }
+
+        internal static string YazarTurleri_Hazirlayan {
+            get {
+                return ResourceManager.GetString("YazarTurleri_Hazirlayan", resourceCulture);
+            }
+        }
+
+        internal static string YazarTurleri_Resimleyen {
+            get {
+                return ResourceManager.GetString("YazarTurleri_Resimleyen", resourceCulture);
+            }
+        }
+
+        internal static string YazarTurleri_Yazar {
+            get {
+                return ResourceManager.GetString("YazarTurleri_Yazar", resourceCulture);
+            }
+        }
+
+        internal static string YAZILI_A4 {
+            get {
+                return ResourceManager.GetString("YAZILI_A4", resourceCulture);
+            }
+        }
+
+        internal static string YAZILI_A4_KAZANIM {
+            get {
+                return ResourceManager.GetString("YAZILI_A4_KAZANIM", resourceCulture);
+            }
+        }
+
+        internal static string YAZILI_A4_KAZANIM_PUANSIZ {
+            get {
+                return ResourceManager.GetString("YAZILI_A4_KAZANIM_PUANSIZ", resourceCulture);
+            }
+        }
+
+        internal static string YAZILI_IO {
+            get {
+                return ResourceManager.GetString("YAZILI_IO", resourceCulture);
+            }
+        }
+
+        internal static string YAZILI_LISE {
+            get {
+                return ResourceManager.GetString("YAZILI_LISE", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiMessage {
+            get {
+                return ResourceManager.GetString("YemekListesiMessage", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Baslik {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Bilgiler {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Cikis {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Cikis", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Duzenle {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Kaydet {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Liste {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Liste", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Okul {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Okul", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_PageTitle {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Sil {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Sil", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Tarih {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_YemekListeleri {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_YemekListeleri", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Yeni {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Yeni", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_Yenile {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_Yenile", resourceCulture);
+            }
+        }
+
+        internal static string YemekListesiTanimlama_YeniListeEkle {
+            get {
+                return ResourceManager.GetString("YemekListesiTanimlama_YeniListeEkle", resourceCulture);
+            }
+        }
+
+        internal static string YeniBasvuru {
+            get {
+                return ResourceManager.GetString("YeniBasvuru", resourceCulture);
+            }
+        }
+
+        internal static string YeniKayitliOgrenciler_PageDescription {
+            get {
+                return ResourceManager.GetString("YeniKayitliOgrenciler_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string YeniKayitliOgrenciler_PageTitle {
+            get {
+                return ResourceManager.GetString("YeniKayitliOgrenciler_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_EmailGonder {
+            get {
+                return ResourceManager.GetString("YeniMesaj_EmailGonder", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_EmailGonderilemeyenler {
+            get {
+                return ResourceManager.GetString("YeniMesaj_EmailGonderilemeyenler", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_EMailGonderilenler {
+            get {
+                return ResourceManager.GetString("YeniMesaj_EMailGonderilenler", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_EPostaHataMsg {
+            get {
+                return ResourceManager.GetString("YeniMesaj_EPostaHataMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_BCC {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_BCC", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_CC {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_CC", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Gonder {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Gonder", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_GonderEmail {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_GonderEmail", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_GonderenBilgileri {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_GonderenBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_KayitHata {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_KayitHata", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Kimden {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Kimden", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Kime {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Kime", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Konu {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Konu", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_MesajTuru {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_MesajTuru", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Tarih {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string YeniMesaj_mn_Upload {
+            get {
+                return ResourceManager.GetString("YeniMesaj_mn_Upload", resourceCulture);
+            }
+        }
+
+        internal static string YeniOgretimProgramlari_TekDersGuncelle {
+            get {
+                return ResourceManager.GetString("YeniOgretimProgramlari_TekDersGuncelle", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinavEkle {
+            get {
+                return ResourceManager.GetString("YeniSinavEkle", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_BilgiKopyala {
+            get {
+                return ResourceManager.GetString("YeniSinav_BilgiKopyala", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_BitisTarihiHatali {
+            get {
+                return ResourceManager.GetString("YeniSinav_BitisTarihiHatali", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapA {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapA", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapAnahtari {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapAnahtari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapAnahtari_Liste {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapAnahtari_Liste", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapAnahtari_ListeOzet {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapAnahtari_ListeOzet", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapB {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapB", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapC {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapC", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_CevapD {
+            get {
+                return ResourceManager.GetString("YeniSinav_CevapD", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Delete {
+            get {
+                return ResourceManager.GetString("YeniSinav_Delete", resourceCulture);
+            }
+        }
+
+        internal static string yeniSinav_DeleteERROR {
+            get {
+                return ResourceManager.GetString("yeniSinav_DeleteERROR", resourceCulture);
+            }
+        }
+
+        internal static string yeniSinav_DeleteOK {
+            get {
+                return ResourceManager.GetString("yeniSinav_DeleteOK", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_DersAdi {
+            get {
+                return ResourceManager.GetString("YeniSinav_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_DigerOgretmenlerGorsun {
+            get {
+                return ResourceManager.GetString("YeniSinav_DigerOgretmenlerGorsun", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_DogruSilenYanlisSayisi {
+            get {
+                return ResourceManager.GetString("YeniSinav_DogruSilenYanlisSayisi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_GercekYGS {
+            get {
+                return ResourceManager.GetString("YeniSinav_GercekYGS", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Hesapla {
+            get {
+                return ResourceManager.GetString("YeniSinav_Hesapla", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_HesaplamaHatasi {
+            get {
+                return ResourceManager.GetString("YeniSinav_HesaplamaHatasi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_HesaplamaTamamlandi {
+            get {
+                return ResourceManager.GetString("YeniSinav_HesaplamaTamamlandi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Iptal {
+            get {
+                return ResourceManager.GetString("YeniSinav_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IptalMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_IptalMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IptalSuccessMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_IptalSuccessMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsAlistirma {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsAlistirma", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_isAltKurumHidden {
+            get {
+                return ResourceManager.GetString("YeniSinav_isAltKurumHidden", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_isAltKurumHidden_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_isAltKurumHidden_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsKayitliKonu {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsKayitliKonu", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsKayitliKonu_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsKayitliKonu_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsKayitliSoru {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsKayitliSoru", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsKitapcikCevapAnahtariOptikFormVisible {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsKitapcikCevapAnahtariOptikFormVisible", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_isNotAktarildi {
+            get {
+                return ResourceManager.GetString("YeniSinav_isNotAktarildi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsOgrenciVeliOrtalamaHidden {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsOgrenciVeliOrtalamaHidden", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsOgrenciVeliOrtalamaHidden_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsOgrenciVeliOrtalamaHidden_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsOlcmeDegerlendirmeRolesAdd {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsOlcmeDegerlendirmeRolesAdd", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_isOnKayitSinavi {
+            get {
+                return ResourceManager.GetString("YeniSinav_isOnKayitSinavi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsPuanaGoreSiralama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsPuanaGoreSiralama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsPuanaGoreSiralama_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsPuanaGoreSiralama_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsSinavOgrencisiToOgrenciSave {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsSinavOgrencisiToOgrenciSave", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsSinavOgrencisiToOgrenciSave_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsSinavOgrencisiToOgrenciSave_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsVeliSiralamaHidden {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsVeliSiralamaHidden", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_IsVeliSiralamaHidden_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_IsVeliSiralamaHidden_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_KitapcikSayisi {
+            get {
+                return ResourceManager.GetString("YeniSinav_KitapcikSayisi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_KonuAdi {
+            get {
+                return ResourceManager.GetString("YeniSinav_KonuAdi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_NOT {
+            get {
+                return ResourceManager.GetString("YeniSinav_NOT", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OgrenciBilgileri {
+            get {
+                return ResourceManager.GetString("YeniSinav_OgrenciBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OgrenciCevaplari {
+            get {
+                return ResourceManager.GetString("YeniSinav_OgrenciCevaplari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OgrenciDegerlendirme {
+            get {
+                return ResourceManager.GetString("YeniSinav_OgrenciDegerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OgrenciSoruIncele {
+            get {
+                return ResourceManager.GetString("YeniSinav_OgrenciSoruIncele", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OgrenciVeliSinavVisible {
+            get {
+                return ResourceManager.GetString("YeniSinav_OgrenciVeliSinavVisible", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OptikForm {
+            get {
+                return ResourceManager.GetString("YeniSinav_OptikForm", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_OrtalamaHesaplansin {
+            get {
+                return ResourceManager.GetString("YeniSinav_OrtalamaHesaplansin", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_PuanHesabi {
+            get {
+                return ResourceManager.GetString("YeniSinav_PuanHesabi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_PuanlarYuvarlansin {
+            get {
+                return ResourceManager.GetString("YeniSinav_PuanlarYuvarlansin", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SaveOK {
+            get {
+                return ResourceManager.GetString("YeniSinav_SaveOK", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Sayin {
+            get {
+                return ResourceManager.GetString("YeniSinav_Sayin", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SayinOgrencimiz {
+            get {
+                return ResourceManager.GetString("YeniSinav_SayinOgrencimiz", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SeciliTelafiSinavi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SeciliTelafiSinavi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavAciklamasi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavAciklamasi_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavAciklamasi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavaGirmeyenlerSilinsin {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavaGirmeyenlerSilinsin", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavBilgileri {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavBitisSaati {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavBitisSaati", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavBitisTarihi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavDeleteMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavDeleteMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavDisable {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavDisable", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavDuyurulari {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavDuyurulari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavDuyuruMsgGenel {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavDuyuruMsgGenel", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavDuyurusu {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavDuyurusu", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavKitapcigi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavKitapcigi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavKodu {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavKodu", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Sinavlar {
+            get {
+                return ResourceManager.GetString("YeniSinav_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavOkullari {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavOkullari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavOptikDosyalari {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavOptikDosyalari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSaati {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSaati", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSec {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSec", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSeviyesi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSeviyesi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSonuclari {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSonuclari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSonuclariIcinMesajGonderilsinMi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSonuclariIcinMesajGonderilsinMi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSonuclariYonlendirmeMail {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSonuclariYonlendirmeMail", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSonuclariYonlendirmeMesaj {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSonuclariYonlendirmeMesaj", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSonuclariYonlendirmeSMS {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSonuclariYonlendirmeSMS", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSoruSecimTuru {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSoruSecimTuru", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSoruSecimTuru_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSoruSecimTuru_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavSuresi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavSuresi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavTarihi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavTarihi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavTuru {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavTuru", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SinavVeliRaporlariniHazirlamaMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_SinavVeliRaporlariniHazirlamaMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SiraA {
+            get {
+                return ResourceManager.GetString("YeniSinav_SiraA", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SiraB {
+            get {
+                return ResourceManager.GetString("YeniSinav_SiraB", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SiraC {
+            get {
+                return ResourceManager.GetString("YeniSinav_SiraC", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SiraD {
+            get {
+                return ResourceManager.GetString("YeniSinav_SiraD", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SiralamadaYasKontrolu {
+            get {
+                return ResourceManager.GetString("YeniSinav_SiralamadaYasKontrolu", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SMS {
+            get {
+                return ResourceManager.GetString("YeniSinav_SMS", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SonBasimOnayTarihi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SonBasimOnayTarihi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SoruNumaralandirmaBicimi {
+            get {
+                return ResourceManager.GetString("YeniSinav_SoruNumaralandirmaBicimi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SoruPuani {
+            get {
+                return ResourceManager.GetString("YeniSinav_SoruPuani", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_SoruSil2 {
+            get {
+                return ResourceManager.GetString("YeniSinav_SoruSil2", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TarihindeGirmisOldugunuz {
+            get {
+                return ResourceManager.GetString("YeniSinav_TarihindeGirmisOldugunuz", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Tarihindeki {
+            get {
+                return ResourceManager.GetString("YeniSinav_Tarihindeki", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TekDersIcinDersHavuzuSec {
+            get {
+                return ResourceManager.GetString("YeniSinav_TekDersIcinDersHavuzuSec", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TelafiSinavi {
+            get {
+                return ResourceManager.GetString("YeniSinav_TelafiSinavi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TelafiSinaviOgrenciAktarimiMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_TelafiSinaviOgrenciAktarimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TelafiSinaviSecMsg {
+            get {
+                return ResourceManager.GetString("YeniSinav_TelafiSinaviSecMsg", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TelafiSinavi_Aciklama {
+            get {
+                return ResourceManager.GetString("YeniSinav_TelafiSinavi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TelafiSinavSecimi {
+            get {
+                return ResourceManager.GetString("YeniSinav_TelafiSinavSecimi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TeogsAciklamasi {
+            get {
+                return ResourceManager.GetString("YeniSinav_TeogsAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TestAdi {
+            get {
+                return ResourceManager.GetString("YeniSinav_TestAdi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TopluOgrenciCevaplari {
+            get {
+                return ResourceManager.GetString("YeniSinav_TopluOgrenciCevaplari", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TumSeviyelerdenDersHavuzuSecimi {
+            get {
+                return ResourceManager.GetString("YeniSinav_TumSeviyelerdenDersHavuzuSecimi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_TYT {
+            get {
+                return ResourceManager.GetString("YeniSinav_TYT", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_UygulamaSekli {
+            get {
+                return ResourceManager.GetString("YeniSinav_UygulamaSekli", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_YeniSinav {
+            get {
+                return ResourceManager.GetString("YeniSinav_YeniSinav", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_Yetkilisi {
+            get {
+                return ResourceManager.GetString("YeniSinav_Yetkilisi", resourceCulture);
+            }
+        }
+
+        internal static string YeniSinav_YGS {
+            get {
+                return ResourceManager.GetString("YeniSinav_YGS", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimPlaniListesi_YerlesimPlaniListesi {
+            get {
+                return ResourceManager.GetString("YerlesimPlaniListesi_YerlesimPlaniListesi", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimPlaniListesi_YerlesimPlaniListesiCarsaf_A4 {
+            get {
+                return ResourceManager.GetString("YerlesimPlaniListesi_YerlesimPlaniListesiCarsaf_A4", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimPlaniListesi_YerlesimPlaniListesiCarsaf_GenisForm {
+            get {
+                return ResourceManager.GetString("YerlesimPlaniListesi_YerlesimPlaniListesiCarsaf_GenisForm", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimYerleri_Belde {
+            get {
+                return ResourceManager.GetString("YerlesimYerleri_Belde", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimYerleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("YerlesimYerleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimYerleri_Koy {
+            get {
+                return ResourceManager.GetString("YerlesimYerleri_Koy", resourceCulture);
+            }
+        }
+
+        internal static string YerlesimYerleri_Sehir {
+            get {
+                return ResourceManager.GetString("YerlesimYerleri_Sehir", resourceCulture);
+            }
+        }
+
+        internal static string YGS {
+            get {
+                return ResourceManager.GetString("YGS", resourceCulture);
+            }
+        }
+
+        internal static string YGSSinavi {
+            get {
+                return ResourceManager.GetString("YGSSinavi", resourceCulture);
+            }
+        }
+
+        internal static string YGSTumSinavlarPuan_A5 {
+            get {
+                return ResourceManager.GetString("YGSTumSinavlarPuan_A5", resourceCulture);
+            }
+        }
+
+        internal static string YGSTumSinavlar_A5 {
+            get {
+                return ResourceManager.GetString("YGSTumSinavlar_A5", resourceCulture);
+            }
+        }
+
+        internal static string YGS_A4_KazanimAnalizli {
+            get {
+                return ResourceManager.GetString("YGS_A4_KazanimAnalizli", resourceCulture);
+            }
+        }
+
+        internal static string YGS_A4_KonuAnalizli {
+            get {
+                return ResourceManager.GetString("YGS_A4_KonuAnalizli", resourceCulture);
+            }
+        }
+
+        internal static string YGS_A4_KonuAnalizsiz {
+            get {
+                return ResourceManager.GetString("YGS_A4_KonuAnalizsiz", resourceCulture);
             }
         }
     }

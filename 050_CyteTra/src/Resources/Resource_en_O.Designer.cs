@@ -1,3 +1,4 @@
+using System;
 #pragma warning disable 1591
 
 namespace Resources {
@@ -13,7 +14,7 @@ namespace Resources {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.Application.StronglyTypedResourceProxyBuilder", "12.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resource_en_O {
+    internal partial class Resource_en_O {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -1533,6 +1534,12011 @@ namespace Resources {
         internal static string OdevListesi_KabulEdilen {
             get {
                 return ResourceManager.GetString("OdevListesi_KabulEdilen", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_KabulEdilmemis {
+            get {
+                return ResourceManager.GetString("OdevListesi_KabulEdilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_NotIleDegerlendirilsin {
+            get {
+                return ResourceManager.GetString("OdevListesi_NotIleDegerlendirilsin", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Numarasi {
+            get {
+                return ResourceManager.GetString("OdevListesi_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Odev {
+            get {
+                return ResourceManager.GetString("OdevListesi_Odev", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OdevKonulari {
+            get {
+                return ResourceManager.GetString("OdevListesi_OdevKonulari", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OdevListesi {
+            get {
+                return ResourceManager.GetString("OdevListesi_OdevListesi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OdevNotOrtalama {
+            get {
+                return ResourceManager.GetString("OdevListesi_OdevNotOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OdevTipi {
+            get {
+                return ResourceManager.GetString("OdevListesi_OdevTipi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OdevListesi_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OgrenciSayilari {
+            get {
+                return ResourceManager.GetString("OdevListesi_OgrenciSayilari", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("OdevListesi_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OgretimProUyari {
+            get {
+                return ResourceManager.GetString("OdevListesi_OgretimProUyari", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_OgretmenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OdevListesi_OgretmenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Ogretmenler {
+            get {
+                return ResourceManager.GetString("OdevListesi_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_PnlArama {
+            get {
+                return ResourceManager.GetString("OdevListesi_PnlArama", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_PnlOdevler {
+            get {
+                return ResourceManager.GetString("OdevListesi_PnlOdevler", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_SeviyeAdi {
+            get {
+                return ResourceManager.GetString("OdevListesi_SeviyeAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Seviyeler {
+            get {
+                return ResourceManager.GetString("OdevListesi_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_SinavTanimi {
+            get {
+                return ResourceManager.GetString("OdevListesi_SinavTanimi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_SinifAdi {
+            get {
+                return ResourceManager.GetString("OdevListesi_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Siniflar {
+            get {
+                return ResourceManager.GetString("OdevListesi_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Tanim {
+            get {
+                return ResourceManager.GetString("OdevListesi_Tanim", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_Tarih {
+            get {
+                return ResourceManager.GetString("OdevListesi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_TeslimTarihi {
+            get {
+                return ResourceManager.GetString("OdevListesi_TeslimTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OdevListesi_VerilenOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("OdevListesi_VerilenOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_GorenSayisi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_GorenSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_OdevListesi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_OdevListesi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_OdevSayisi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_OdevSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_OgretmenAdi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_OgretmenAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_OnaySayisi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_OnaySayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_SeviyeAdi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_SeviyeAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_SinifAdi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOgretmenListesi_YapanSayisi {
+            get {
+                return ResourceManager.GetString("OdevOgretmenListesi_YapanSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOnayTipleri_Degerlendirilmemis {
+            get {
+                return ResourceManager.GetString("OdevOnayTipleri_Degerlendirilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OdevOnayTipleri_EksikYapti {
+            get {
+                return ResourceManager.GetString("OdevOnayTipleri_EksikYapti", resourceCulture);
+            }
+        }
+
+        internal static string OdevOnayTipleri_KabulEdildi {
+            get {
+                return ResourceManager.GetString("OdevOnayTipleri_KabulEdildi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOnayTipleri_KabulEdilmedi {
+            get {
+                return ResourceManager.GetString("OdevOnayTipleri_KabulEdilmedi", resourceCulture);
+            }
+        }
+
+        internal static string OdevOnayTipleri_Yapmadi {
+            get {
+                return ResourceManager.GetString("OdevOnayTipleri_Yapmadi", resourceCulture);
+            }
+        }
+
+        internal static string OdevParametre_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevParametre_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevParametre_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevParametre_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Alanlar {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Alanlar", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Almayanlar {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Almayanlar", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_DersAdi {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Donem {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Donem", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Goster {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Goster", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Hepsi {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Hepsi", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_ListeTuru {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Odev {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Odev", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_OdevSayisi {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_OdevSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Odev_1 {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Odev_1", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Odev_2 {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Odev_2", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Odev_3 {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Odev_3", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Odev_HerhangiBiri {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Odev_HerhangiBiri", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_OgretimYili {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Proje {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Proje", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_ProjeOdev {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_ProjeOdev", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Secenekler {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Secenekler", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_SinifBazindaSayfaBasi {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_SinifBazindaSayfaBasi", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_SiralamaAd {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_SiralamaAd", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_SiralamaNumara {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_SiralamaNumara", resourceCulture);
+            }
+        }
+
+        internal static string OdevProAlanAlmayanListesi_rpt_SiralamaSoyad {
+            get {
+                return ResourceManager.GetString("OdevProAlanAlmayanListesi_rpt_SiralamaSoyad", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevAtama_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevAtama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevAtama_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevAtama_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevDegerlendirme_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevDegerlendirme_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevDegerlendirme_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevDegerlendirme_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevDegerlendirme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevDegerlendirme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OdevTakip_OdevDegerlendirme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OdevTakip_OdevDegerlendirme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OdevTipleri_DijitalOdevi {
+            get {
+                return ResourceManager.GetString("OdevTipleri_DijitalOdevi", resourceCulture);
+            }
+        }
+
+        internal static string OdevTipleri_DonemOdevi {
+            get {
+                return ResourceManager.GetString("OdevTipleri_DonemOdevi", resourceCulture);
+            }
+        }
+
+        internal static string OdevTipleri_EvOdevi {
+            get {
+                return ResourceManager.GetString("OdevTipleri_EvOdevi", resourceCulture);
+            }
+        }
+
+        internal static string OdevTipleri_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("OdevTipleri_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string OdevTipleri_ProjeOdevi {
+            get {
+                return ResourceManager.GetString("OdevTipleri_ProjeOdevi", resourceCulture);
+            }
+        }
+
+        internal static string OduncDurumlari_Ciltte {
+            get {
+                return ResourceManager.GetString("OduncDurumlari_Ciltte", resourceCulture);
+            }
+        }
+
+        internal static string OduncDurumlari_Depoda {
+            get {
+                return ResourceManager.GetString("OduncDurumlari_Depoda", resourceCulture);
+            }
+        }
+
+        internal static string OduncDurumlari_Kayip {
+            get {
+                return ResourceManager.GetString("OduncDurumlari_Kayip", resourceCulture);
+            }
+        }
+
+        internal static string OduncDurumlari_Yururlukte {
+            get {
+                return ResourceManager.GetString("OduncDurumlari_Yururlukte", resourceCulture);
+            }
+        }
+
+        internal static string OduncDurumlari_YururlukteDegil {
+            get {
+                return ResourceManager.GetString("OduncDurumlari_YururlukteDegil", resourceCulture);
+            }
+        }
+
+        internal static string OduncIade_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OduncIade_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OduncIade_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OduncIade_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OEbeveynCalismaDurumu {
+            get {
+                return ResourceManager.GetString("OEbeveynCalismaDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OGRAkademikBasariGrafigi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRAkademikBasariGrafigi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRAkademikBasariGrafigi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRAkademikBasariGrafigi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrBelgeKayMahsusBelge_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrBelgeKayMahsusBelge_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrBelgeKayMahsusBelge_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrBelgeKayMahsusBelge_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_DersVeYariyil {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_DersVeYariyil", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_GösterilecekVeriYok {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_GösterilecekVeriYok", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_SinifOrtalamasi {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_SinifOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_Sozlu {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_Sozlu", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersBasariGrafigi_Yazili {
+            get {
+                return ResourceManager.GetString("OGRDersBasariGrafigi_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_Ara {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_Ara", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_DersAdi {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_Dersler {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_Konu {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_Konu", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_OkulDisindaPaylasilanlar {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_OkulDisindaPaylasilanlar", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_OkulIcerisindePaylasinlar {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_OkulIcerisindePaylasinlar", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_PaylasimSecenekleri {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_PaylasimSecenekleri", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_SinifIcindePaylasilanlar {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_SinifIcindePaylasilanlar", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_Tumu {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string OGRDersIcerikleri_TumuIlePaylasilanlar {
+            get {
+                return ResourceManager.GetString("OGRDersIcerikleri_TumuIlePaylasilanlar", resourceCulture);
+            }
+        }
+
+        internal static string OGRDevamsizlikBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRDevamsizlikBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRDevamsizlikBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRDevamsizlikBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Carsamba {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Carsamba", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Cuma {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Cuma", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Cumartesi {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Cumartesi", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_DersAdi {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_GunTarih {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_GunTarih", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Not {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Not", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Odev {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Odev", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_OgretmenImza {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_OgretmenImza", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Pazar {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Pazar", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Pazartesi {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Pazartesi", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Persembe {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Persembe", resourceCulture);
+            }
+        }
+
+        internal static string OGRDnevnikBilgisi_Sali {
+            get {
+                return ResourceManager.GetString("OGRDnevnikBilgisi_Sali", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVermeOgrenci_PageDescription {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVermeOgrenci_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVermeOgrenci_PageTitle {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVermeOgrenci_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVermeYakin_PageDescription {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVermeYakin_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVermeYakin_PageTitle {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVermeYakin_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVerme_OgrenciListeAciklama {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVerme_OgrenciListeAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVerme_OgretmenListeAciklama {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVerme_OgretmenListeAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgreciVeliSifreVerme_YakinListeAciklama {
+            get {
+                return ResourceManager.GetString("OgreciVeliSifreVerme_YakinListeAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAciklama_mn {
+            get {
+                return ResourceManager.GetString("OgrenciAciklama_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAciklama_mn_Tarih {
+            get {
+                return ResourceManager.GetString("OgrenciAciklama_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAciklama_mn_TarihUyari {
+            get {
+                return ResourceManager.GetString("OgrenciAciklama_mn_TarihUyari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdayKayit_DersYili {
+            get {
+                return ResourceManager.GetString("OgrenciAdayKayit_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdayKayit_DersYiliSec {
+            get {
+                return ResourceManager.GetString("OgrenciAdayKayit_DersYiliSec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdayKayit_SinifSec {
+            get {
+                return ResourceManager.GetString("OgrenciAdayKayit_SinifSec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAday_OnayYapildiMi {
+            get {
+                return ResourceManager.GetString("OgrenciAday_OnayYapildiMi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_AdresKopyalaMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_AdresKopyalaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_IletisimKopyala {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_IletisimKopyala", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_IletisimKopyalaAnne {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_IletisimKopyalaAnne", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_IletisimKopyalaBaba {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_IletisimKopyalaBaba", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_IletisimKopyalaMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_IletisimKopyalaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAdres_mn_TelefonKopyalaMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciAdres_mn_TelefonKopyalaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_AlanAdi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_AlanOrtalamasi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_AlanOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_AlanTercihiYapilmadi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_AlanTercihiYapilmadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_DersAdi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Detay {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Detay", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Dilekce {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Dilekce", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Goster {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Goster", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Seviye {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Sinifi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Tercih {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Tercih", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_Tercih2 {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_Tercih2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_YilSonuBasari {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_YilSonuBasari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_YilsonuNotu {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_YilsonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciAlanTercihleri_mn_YilsonuOrtalamasi {
+            get {
+                return ResourceManager.GetString("OgrenciAlanTercihleri_mn_YilsonuOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciArsivTurleri_AyrilmaArsivi {
+            get {
+                return ResourceManager.GetString("OgrenciArsivTurleri_AyrilmaArsivi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciArsivTurleri_Mezunlar {
+            get {
+                return ResourceManager.GetString("OgrenciArsivTurleri_Mezunlar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciArsivTurleri_MuhasebeOnaysiz {
+            get {
+                return ResourceManager.GetString("OgrenciArsivTurleri_MuhasebeOnaysiz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciArsivTurleri_Normal {
+            get {
+                return ResourceManager.GetString("OgrenciArsivTurleri_Normal", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciArsivTurleri_SinavaGirecekAdayOgrenciArsivi {
+            get {
+                return ResourceManager.GetString("OgrenciArsivTurleri_SinavaGirecekAdayOgrenciArsivi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_BasarisizDersSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_BasarisizDersSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Donem1 {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Donem2 {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_ListeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_ListeTuru {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_ListeTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Numara {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Numara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_OgrenciBazinda {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_OgrenciBazinda", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_SinifBazinda {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_SinifBazinda", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBazindaBasarisizDerslerListesi_rpt_Yilsonu {
+            get {
+                return ResourceManager.GetString("OgrenciBazindaBasarisizDerslerListesi_rpt_Yilsonu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgileriGuncelle_mn_Listele {
+            get {
+                return ResourceManager.GetString("OgrenciBilgileriGuncelle_mn_Listele", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgileriGuncelle_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciBilgileriGuncelle_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgileriGuncelle_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciBilgileriGuncelle_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgileriGuncelle_mn_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciBilgileriGuncelle_mn_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgi_CocukBuOkuldaDegil {
+            get {
+                return ResourceManager.GetString("OgrenciBilgi_CocukBuOkuldaDegil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBilgi_OgrenciBulunamadi {
+            get {
+                return ResourceManager.GetString("OgrenciBilgi_OgrenciBulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciBoyKiloListesi_Ay {
+            get {
+                return ResourceManager.GetString("OgrenciBoyKiloListesi_Ay", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCariDurumRaporu_rpt_EgitimYili {
+            get {
+                return ResourceManager.GetString("OgrenciCariDurumRaporu_rpt_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCepTel_Giriniz {
+            get {
+                return ResourceManager.GetString("OgrenciCepTel_Giriniz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Aciklama {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Ceza {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Ceza", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaBilgiTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaDetay {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaDetay", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaDetayi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaDetayi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaDetayTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaDetayTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaIptali {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaIptali", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaKarari {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaKarari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaSebebi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaSebebi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaTuru {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_CezaTuruAciklama {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_CezaTuruAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_DavranisPuani {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_DavranisPuani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_DavranisPuaniIadeMi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_DavranisPuaniIadeMi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_DavranisPuaniIadesi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_DavranisPuaniIadesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_DusulenDP {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_DusulenDP", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_DusulenPuan {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_DusulenPuan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_HATA_AciklamaBelirtilmelidir {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_HATA_AciklamaBelirtilmelidir", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_HATA_AktifDersYiliDisi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_HATA_AktifDersYiliDisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_HATA_DusulenDavranisPuaniKalanPuandanBuyukOlamaz {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_HATA_DusulenDavranisPuaniKalanPuandanBuyukOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_HATA_TarihBelirtilmemis {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_HATA_TarihBelirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Hukumlu {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Hukumlu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_IadeKararNo {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_IadeKararNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_IadeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_IadeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Iptal {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_IptalAciklama {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_IptalAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_IptalEt {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_IptalEt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_KararAciklama {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_KararAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_KararTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_KararTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Not {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Not", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_OdulBelgesiAlamaz {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_OdulBelgesiAlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_OgrProfileTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_OgrProfileTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Sebep {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Sebep", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_SilOnayMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_SilOnayMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Tarih {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Tarihi {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_Tutuklu {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_Tutuklu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciCeza_mn_VCezalarTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciCeza_mn_VCezalarTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_Grid1Don {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_Grid1Don", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_Grid2Don {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_Grid2Don", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_GridBilgisi {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_GridBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_GridDavranis {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_GridDavranis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_GridNo {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_GridNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_KopyalaToolTip {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_KopyalaToolTip", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDavranisNotBilgisi_mn_LegentNotlar {
+            get {
+                return ResourceManager.GetString("OgrenciDavranisNotBilgisi_mn_LegentNotlar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDegerlendirme_Bilgileri {
+            get {
+                return ResourceManager.GetString("OgrenciDegerlendirme_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_Cancel {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_Cancel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_Delete {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_Delete", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_DeleteFromAllYears {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_DeleteFromAllYears", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_DeleteFromAllYearsMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_DeleteFromAllYearsMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_DeleteMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_DeleteMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDelete_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciDelete_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_BaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_BaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_DersAdColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_DersAdColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_DersKodColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_DersKodColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_HDSColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_HDSColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_SecColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_SecColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_SinifGecmeNotColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_SinifGecmeNotColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDersIsleme_sel_DerslerGrid_TakdirTesekkurColumn {
+            get {
+                return ResourceManager.GetString("OgrenciDersIsleme_sel_DerslerGrid_TakdirTesekkurColumn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_AnneBabaAyri {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_AnneBabaAyri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_BankaKartNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_BankaKartNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_Durumu {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_GirisNotPuan {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_GirisNotPuan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KabulEdildigiSinif {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KabulEdildigiSinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KacinciCocuk {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KacinciCocuk", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KardesSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KardesSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KarnemNetBilgiGonderimi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KarnemNetBilgiGonderimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KarnemNetLegend {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KarnemNetLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KarnemNetSifresi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KarnemNetSifresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KarnemNetSifreTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KarnemNetSifreTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KaynastirmaTuru {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KaynastirmaTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KontenjanAsimi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KontenjanAsimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KullaniciAktif {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KullaniciAktif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KullaniciLegend {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KullaniciLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_KullaniciSifre {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_KullaniciSifre", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_Kulup_1Donem {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_Kulup_1Donem", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_Kulup_2Donem {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_Kulup_2Donem", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_Kulup_Kopyala {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_Kulup_Kopyala", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_mn {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_OkuldakiKardesSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_OkuldakiKardesSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_Servis {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_Servis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_UlasimSekli {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_UlasimSekli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDetay_ValidatorKullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciDetay_ValidatorKullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDevamsizlik_DeleteMessage {
+            get {
+                return ResourceManager.GetString("OgrenciDevamsizlik_DeleteMessage", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDevamsizlik_DeleteUyari {
+            get {
+                return ResourceManager.GetString("OgrenciDevamsizlik_DeleteUyari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDiger_mn {
+            get {
+                return ResourceManager.GetString("OgrenciDiger_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_BelgeAlan {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_BelgeAlan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_KayitliOgrenci {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_KayitliOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_Madde31a_Saglik {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_Madde31a_Saglik", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_Madde31b_ZorunluOgrenimCagiDisi {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_Madde31b_ZorunluOgrenimCagiDisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_Mezun {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_Mezun", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_NaklenGelen {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_NaklenGelen", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_NaklenGiden {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_NaklenGiden", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_OgrenimBelgesi {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_OgrenimBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciDurumlari_Olum {
+            get {
+                return ResourceManager.GetString("OgrenciDurumlari_Olum", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciEtkinlik_mn {
+            get {
+                return ResourceManager.GetString("OgrenciEtkinlik_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciEtudProgrami_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciEtudProgrami_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciEtudProgrami_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciEtudProgrami_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciEtutProgrami_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciEtutProgrami_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciEtutProgrami_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciEtutProgrami_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciFihrist_FihristHarfleri {
+            get {
+                return ResourceManager.GetString("OgrenciFihrist_FihristHarfleri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciFihrist_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciFihrist_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciFihrist_Tumu {
+            get {
+                return ResourceManager.GetString("OgrenciFihrist_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_Ara {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_Ara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_Durum {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_Durum", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_EgitimYili {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_OgrenciSorgulama {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_OgrenciSorgulama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_SinifAdi {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYillar_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYillar_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYilOrtalamalari_mn_OgrProfileTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYilOrtalamalari_mn_OgrProfileTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYilOrtalamalari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYilOrtalamalari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYilOrtalamalari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYilOrtalamalari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGecmisYilOrtalamalari_mn_YilSonuOrtTableHeader {
+            get {
+                return ResourceManager.GetString("OgrenciGecmisYilOrtalamalari_mn_YilSonuOrtTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGelirDurumlari_rpt_Artan {
+            get {
+                return ResourceManager.GetString("OgrenciGelirDurumlari_rpt_Artan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGelirDurumlari_rpt_Azalan {
+            get {
+                return ResourceManager.GetString("OgrenciGelirDurumlari_rpt_Azalan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGelirDurumlari_rpt_Baslik {
+            get {
+                return ResourceManager.GetString("OgrenciGelirDurumlari_rpt_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciGelirDurumlari_rpt_BaslikText {
+            get {
+                return ResourceManager.GetString("OgrenciGelirDurumlari_rpt_BaslikText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_MenuBActionBar_Notlar {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_MenuBActionBar_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_Notlar {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_NufusBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_NufusBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_NufusTab {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_NufusTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OdevTakip {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OdevTakip", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_Odev_OdevTakipCizelgesi {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_Odev_OdevTakipCizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciDetayBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciDetayBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciGelisGidisBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciGelisGidisBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciIletisimAdresBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciIletisimAdresBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciTab {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_OgrenciVeliYakinBilgileriPanel {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_OgrenciVeliYakinBilgileriPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_SilKitapMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_SilKitapMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_SilSinavMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_SilSinavMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_SilSSFaturaMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_SilSSFaturaMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_YakiniTab {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_YakiniTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKazanimAnaliziYazili_Header {
+            get {
+                return ResourceManager.GetString("OgrenciKazanimAnaliziYazili_Header", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKazanimDegerlendirmeListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciKazanimDegerlendirmeListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKazanimDegerlendirmeListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciKazanimDegerlendirmeListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKriterSelector_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKriterSelector_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKriterSelector_Numarasi {
+            get {
+                return ResourceManager.GetString("OgrenciKriterSelector_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKriterSelector_Sinifi {
+            get {
+                return ResourceManager.GetString("OgrenciKriterSelector_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BaslangicAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BaslangicAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BaslangicNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BaslangicNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BaslangicSinifi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BaslangicSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BaslangicSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BaslangicSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BitisAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BitisAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BitisNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BitisNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BitisSinifi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BitisSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_BitisSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_BitisSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciAdresi1 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciAdresi1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciAdresi2 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciAdresi2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciIl {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciIl", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciIlSemt {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciIlSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciPostaKodu {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciSemt {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciSemtIl {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciSemtIl", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciSinifi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_OgrenciSoyadiAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_OgrenciSoyadiAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliEvAdresi1 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliEvAdresi1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliEvAdresi2 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliEvAdresi2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliEvAdresi3 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliEvAdresi3", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliEvPostaKodu {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliEvPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliIsAdresi1 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliIsAdresi1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliIsAdresi2 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliIsAdresi2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliIsAdresi3 {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliIsAdresi3", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliIsPostaKodu {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliIsPostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKucukSelector_VeliSoyadiAdi {
+            get {
+                return ResourceManager.GetString("OgrenciKucukSelector_VeliSoyadiAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKulupleri_KulupSecimi {
+            get {
+                return ResourceManager.GetString("OgrenciKulupleri_KulupSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_AdiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_AdiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_AileSrNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_AileSrNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_AlanDalText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_AlanDalText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_AlOgrBelgeTuruText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_AlOgrBelgeTuruText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_AnaAdiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_AnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_BabaAdiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_BursluYatiliText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_BursluYatiliText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_CiltNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_CiltNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_DogumYeriveTarihiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_DogumYeriveTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_DosyaGondermeTarihveSayisiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_DosyaGondermeTarihveSayisiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_DosyaIstemeTarihveSayisiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_DosyaIstemeTarihveSayisiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_DosyaIstOkulAdiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_DosyaIstOkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_GeldigiOkulAdiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_GeldigiOkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_GetirdigiOgrBelgeninTuruText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_GetirdigiOgrBelgeninTuruText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_IlveIlceText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_IlveIlceText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_KabulEdildigiSinifveTarihText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_KabulEdildigiSinifveTarihText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_KanGrubuText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_KanGrubuText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_KayitNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_KayitNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_KutukDefteriRadioText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_KutukDefteriRadioText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_ListeTuru2iRadioText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_ListeTuru2iRadioText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_MahalleKoyText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_MahalleKoyText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_NufusBilgileriText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_NufusBilgileriText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_OgrBelTarihveNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_OgrBelTarihveNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_OgrKutukDefText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_OgrKutukDefText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_OkuldanAyrilmaDurumuText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_OkuldanAyrilmaDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_OkulKayitKabulDurumuText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_OkulKayitKabulDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_OkulNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_OkulNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_SinavlaveyaSinavsizAlınText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_SinavlaveyaSinavsizAlınText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_SinifiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_SinifText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_SiraNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_SiraNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_SoyadiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_SoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_VerildigiYerText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_VerildigiYerText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKunyeDefteri_rpt_VerilisNedeniveTarihiText {
+            get {
+                return ResourceManager.GetString("OgrenciKunyeDefteri_rpt_VerilisNedeniveTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKutuphane_mn {
+            get {
+                return ResourceManager.GetString("OgrenciKutuphane_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrencileriLiseyeAktarma_DonemSorunlu {
+            get {
+                return ResourceManager.GetString("OgrencileriLiseyeAktarma_DonemSorunlu", resourceCulture);
+            }
+        }
+
+        internal static string OgrencileriLiseyeAktarma_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrencileriLiseyeAktarma_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrencileriLiseyeAktarma_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrencileriLiseyeAktarma_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrencileriLiseyeAktarma_OkulTuruTanımliDegil {
+            get {
+                return ResourceManager.GetString("OgrencileriLiseyeAktarma_OkulTuruTanımliDegil", resourceCulture);
+            }
+        }
+
+        internal static string OgrencileriLiseyeAktarma_TargetEgitimYiliSinifTanimliDegil {
+            get {
+                return ResourceManager.GetString("OgrencileriLiseyeAktarma_TargetEgitimYiliSinifTanimliDegil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_MekanBilgisi {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_MekanBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_MekanKodu {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_MekanKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_OgrenciListesiSecimiMsg {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_OgrenciListesiSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_OgrenciSinavGirisKartlariMsg {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_OgrenciSinavGirisKartlariMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_OkuguguOkul {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_OkuguguOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_OkulAdi {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_SinavGirisKarti {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_SinavGirisKarti", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_SinavGirisKarti1 {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_SinavGirisKarti1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_SinifKodu {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleriRpt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciListeleriRpt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListeleri_Ogrenci {
+            get {
+                return ResourceManager.GetString("OgrenciListeleri_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciListesi_ListeAl {
+            get {
+                return ResourceManager.GetString("OgrenciListesi_ListeAl", resourceCulture);
+            }
+        }
+
+        internal static string OgrencininTaninALRINIAYazisiLegendLabel {
+            get {
+                return ResourceManager.GetString("OgrencininTaninALRINIAYazisiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenciniz {
+            get {
+                return ResourceManager.GetString("Ogrenciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgrencinizDersineGecKatilmistir {
+            get {
+                return ResourceManager.GetString("OgrencinizDersineGecKatilmistir", resourceCulture);
+            }
+        }
+
+        internal static string OgrencinizDersineKatimamistir {
+            get {
+                return ResourceManager.GetString("OgrencinizDersineKatimamistir", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNobLabel_Caption {
+            get {
+                return ResourceManager.GetString("OgrenciNobLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisiKlasik_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisiKlasik_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_20072008_BaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_20072008_BaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_BaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_BaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KapatButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KapatButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KatilmayanlarAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KatilmayanlarAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KatilmayanlarBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KatilmayanlarBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_BaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_BaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_1 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_2 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_3 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_3", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_4 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_4", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_5 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_5", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_6 {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_MaddeNo_20072008_Label_6", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_OrnekButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_OrnekButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_SinavlarAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_SinavlarAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_SinavlarBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_SinavlarBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAciklama1Label {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAciklama1Label", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAciklama2Label {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAciklama2Label", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAltLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAltLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_AdSoyadLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_AdSoyadLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_AraKarneNotlariButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_AraKarneNotlariButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_BasariDurumuButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_BasariDurumuButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DersEkleButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DersEkleButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DersHavuzundanDersEkle {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DersHavuzundanDersEkle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviyeDersSelector_OgrenciDersSec {
+            get {
+                return ResourceManager.GetString("OgrenciSeviyeDersSelector_OgrenciDersSec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviyeDersSelector_OgrenciSeviyesiSec {
+            get {
+                return ResourceManager.GetString("OgrenciSeviyeDersSelector_OgrenciSeviyesiSec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviyeDersSelector_SeviyeDersYili {
+            get {
+                return ResourceManager.GetString("OgrenciSeviyeDersSelector_SeviyeDersYili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_AdiRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_AdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_AlanBolumIsmi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_AlanBolumIsmi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_AlanDalDegisikligi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_AlanDalDegisikligi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Ara {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Ara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursAciklama {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursAldigiKurumAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursAldigiKurumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursDurumu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Burslu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursOrani {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursOrani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursuVerenKurum {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursuVerenKurum", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DalIsmi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DalIsmi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu1Range {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu1Range", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu2Range {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu2Range", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisPuani {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisPuani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_ePosta {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_ePosta2 {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_ePosta2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_ePostaSifresi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_ePostaSifresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Gunduzlu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Gunduzlu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaBelgeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaBelgeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaLegend {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaSeriBelgeNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaSeriBelgeNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KalanStaj {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KalanStaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KayitTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KayitYenileme {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KayitYenileme", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KimlikParasi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KimlikParasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MeslekLisesiGirisli {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MeslekLisesiGirisli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MezuniyetTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MezuniyetTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MezunOlduguOkul {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MezunOlduguOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OdemeYapildi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OdemeYapildi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OgretimSuresi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OgretimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkuduguKitapSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkuduguKitapSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNo {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoBul_ToolTip {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoBul_ToolTip", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoValidator {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoValidator", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Parali {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Parali", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SinifRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SinifRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SosyalEtkinlik {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SosyalEtkinlik", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SosyalEtkinlikSaati {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SosyalEtkinlikSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SoyadiRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SoyadiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_StajLegend {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_StajLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_StajSuresi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_StajSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TasdiknameNedeni {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TasdiknameNedeni", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Tasimali {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Tasimali", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TasimaliOkulAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TasimaliOkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TCKimlikNoRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TCKimlikNoRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Tesvikli {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Tesvikli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TesvikMiktari {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TesvikMiktari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_YabanciDil {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_YapilanStaj {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_YapilanStaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yasamiyor {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yasamiyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yatili {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yatili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yemekli {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yemekli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSevk_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciSevk_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSevk_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciSevk_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Agirlik {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Agirlik", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_AyrintiGoster {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_AyrintiGoster", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_AyrintiKaldir {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_AyrintiKaldir", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_AyrintiyiKaldir {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_AyrintiyiKaldir", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Bolumu {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Bolumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_BosBirakilan {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_BosBirakilan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_BosBirakilanSoruSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_BosBirakilanSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_DersAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_DogruCevap {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_DogruCevap", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_DuzenleyenOkul {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_DuzenleyenOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Konu {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Konu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_KullandigiSure {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_KullandigiSure", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Net {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Net", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_OgrencininAldigiPuan {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_OgrencininAldigiPuan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Puan {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Puan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_PuanTipKodu {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_PuanTipKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavAciklamasi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavaKatilan {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavaKatilan", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavBilgisi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavBolumleri {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavBolumleri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavKodu {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavKonuDagilimi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavKonuDagilimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavSonucBelgesi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavSonucBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SinavTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SinavTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Sira {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Sira", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_SoruSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_SoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_Suresi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_Suresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_ToplamSinavPuani {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_ToplamSinavPuani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_ToplamSoruSayisi {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_ToplamSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavBilgileri_YanlisCevap {
+            get {
+                return ResourceManager.GetString("OgrenciSinavBilgileri_YanlisCevap", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavlari_mn {
+            get {
+                return ResourceManager.GetString("OgrenciSinavlari_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavlari_TumSinavTurleri {
+            get {
+                return ResourceManager.GetString("OgrenciSinavlari_TumSinavTurleri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinifBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciSinifBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Ad {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Ad", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Baslangic {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Bitis {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_JavaArray {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_JavaArray", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Numara {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Numara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Soyad {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Aciklama {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_AidatTanimi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_AidatTanimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_BankaAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_BankaAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_FaturaNo {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_FaturaNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_FaturaSeri {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_FaturaSeri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_FaturaTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_FaturaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_FisNo {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_FisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Indirim {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Indirim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_KalanTutar {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_KalanTutar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_KDV {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_KDV", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_KDVOrani {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_KDVOrani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_NetTutar {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_NetTutar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_ODEMEPLANI {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_ODEMEPLANI", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OdemeSekli {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OdemeSekli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OdemeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OdemeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OGRENCIBILGILERI {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OGRENCIBILGILERI", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OgrenciCariDurumRaporu {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OgrenciCariDurumRaporu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_OGRENCISOZLESMEBILGILERI {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_OGRENCISOZLESMEBILGILERI", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Okul {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Okul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Sinifi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_SozlesmeNo {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_SozlesmeNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_TaksitNo {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_TaksitNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_TaksitTutari {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_TaksitTutari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Toplam {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_ToplamOdeme {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_ToplamOdeme", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_ToplamTutar {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_ToplamTutar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_Tutar {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_Tutar", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_VadeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_VadeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeAidatListesi_YapilanOdemeler {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeAidatListesi_YapilanOdemeler", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeTutanagi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeTutanagi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozlesmeTutanagi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciSozlesmeTutanagi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozTutanagi_rpt_Ek10Text {
+            get {
+                return ResourceManager.GetString("OgrenciSozTutanagi_rpt_Ek10Text", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozTutanagi_rpt_OgrDoldurText {
+            get {
+                return ResourceManager.GetString("OgrenciSozTutanagi_rpt_OgrDoldurText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozTutanagi_rpt_TarihImzaText {
+            get {
+                return ResourceManager.GetString("OgrenciSozTutanagi_rpt_TarihImzaText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSozTutanagi_StdMetinYukleButtonText {
+            get {
+                return ResourceManager.GetString("OgrenciSozTutanagi_StdMetinYukleButtonText", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciTestleri_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciTestleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciTestleri_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciTestleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_AdSoyad {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_KullaniciAtaButton {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_KullaniciAtaButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_Numarasi {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_Ogrenci {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_Sifre {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_Sifre", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_SifreButton {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_SifreButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliSifreVerme_YakinlikTuru {
+            get {
+                return ResourceManager.GetString("OgrenciVeliSifreVerme_YakinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciVeliyeBildirim {
+            get {
+                return ResourceManager.GetString("OgrenciVeliyeBildirim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgisi_VelayetSahibi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgisi_VelayetSahibi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Adres {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Adres", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_ePosta {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Telefon {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Telefon", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_VelayetSahibi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_VelayetSahibi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Veli {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Veli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_YakinlikTuru {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_YakinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniListe_Yakinlari {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniListe_Yakinlari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniListe_YeniYakin {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniListe_YeniYakin", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Aciklama {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_AEvSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_AEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_AIsSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_AIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_AnneBabaVeliEmailAdresiBosOlamaz {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_AnneBabaVeliEmailAdresiBosOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_AnneBabaVeliEmailAdresiBosUyari {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_AnneBabaVeliEmailAdresiBosUyari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_AyniOkulda {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_AyniOkulda", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_BEvSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_BEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_BirlikteAyri {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_BirlikteAyri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_BIsSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_BIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_CalismaStatusu {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_CalismaStatusu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_GelirDurumu {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_GelirDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_IsyeriUnvani {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_IsyeriUnvani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KarnemNETSifresi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KarnemNETSifresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciAktif {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciAktif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciLegend {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciSifre {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciSifre", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Meslek {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Meslek", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_MeslekDetayi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_MeslekDetayi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_MeslekveDetayi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_MeslekveDetayi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_Adres {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_Adres", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_AdresGiriniz {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_AdresGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_AdresPanel {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_AdresPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_DeleteMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_DeleteMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_Iletisim {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_Iletisim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_IletisimPanel {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_IletisimPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_NufusPanel {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_NufusPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_NufusTab {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_NufusTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_OgrenciYakiniPanel {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_OgrenciYakiniPanel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_pnlSecenekler {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_pnlSecenekler", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_ProfilTab {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_ProfilTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Oz {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Oz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Uvey {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Uvey", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_ValidatorKullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_ValidatorKullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_VelayetSahibi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_VelayetSahibi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Veli {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Veli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_VergiNo {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_VergiNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_VEvSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_VEvSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_VIsSemt {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_VIsSemt", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_YakinlikTuru {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_YakinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakin_mn {
+            get {
+                return ResourceManager.GetString("OgrenciYakin_mn", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Aday_SinifAc {
+            get {
+                return ResourceManager.GetString("Ogrenci_Aday_SinifAc", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Etkinlik_Bilgileri {
+            get {
+                return ResourceManager.GetString("Ogrenci_Etkinlik_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_ExcelAktarim {
+            get {
+                return ResourceManager.GetString("Ogrenci_ExcelAktarim", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_ExcelAktarimAciklama {
+            get {
+                return ResourceManager.GetString("Ogrenci_ExcelAktarimAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_ExcelAktarimTanimlamaAciklama {
+            get {
+                return ResourceManager.GetString("Ogrenci_ExcelAktarimTanimlamaAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OEvIlceGiriniz {
+            get {
+                return ResourceManager.GetString("Ogrenci_OEvIlceGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OEvIlGiriniz {
+            get {
+                return ResourceManager.GetString("Ogrenci_OEvIlGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_Iptal {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_KulupAsagi {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_KulupAsagi", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_Kulupler {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_Kulupler", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_KulupSecimi {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_KulupSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_KulupSecimiAciklama {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_KulupSecimiAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_KulupYukari {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_KulupYukari", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_SecilenKulupler {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_SecilenKulupler", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_OgrenciKulupleri_Tamam {
+            get {
+                return ResourceManager.GetString("Ogrenci_OgrenciKulupleri_Tamam", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_CancelButtonCaption {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_CancelButtonCaption", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_OKButtonCaption {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_OKButtonCaption", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_SemtGiriniz {
+            get {
+                return ResourceManager.GetString("Ogrenci_SemtGiriniz", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Veli_Aktiflik_Durumu {
+            get {
+                return ResourceManager.GetString("Ogrenci_Veli_Aktiflik_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Veli_Ders_notlari_Aktiflik_Durumu {
+            get {
+                return ResourceManager.GetString("Ogrenci_Veli_Ders_notlari_Aktiflik_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Veli_Sinavlar_Aktiflik_Durumu {
+            get {
+                return ResourceManager.GetString("Ogrenci_Veli_Sinavlar_Aktiflik_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_Veli_Sinav_Ekranlari_Aktiflik_Durum_Msj {
+            get {
+                return ResourceManager.GetString("Ogrenci_Veli_Sinav_Ekranlari_Aktiflik_Durum_Msj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_EslesmeYok {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_EslesmeYok", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_OgeSecili {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_OgeSecili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_Okul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_Okul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_OkulVeOgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_OkulVeOgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_SecimYapiniz {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_SecimYapiniz", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_TumunuSec {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_TumunuSec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_TumuSecili {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_TumuSecili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlarinaGoreVeliler_rpt_Veliler {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlarinaGoreVeliler_rpt_Veliler", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Doktora {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Doktora", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_IkiYillikEgitimEnstitusu {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_IkiYillikEgitimEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_IlkOgretim {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_IlkOgretim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_IlkOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_IlkOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Lisans {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Lisans", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Lise {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Lise", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OkumaYazmaBiliyor {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OkumaYazmaBiliyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OkumaYazmaBilmiyor {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OkumaYazmaBilmiyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OrtaOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OrtaOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_UcYillikEgitimEnstitusu {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_UcYillikEgitimEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Universite {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Universite", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_YuksekLisans {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_YuksekLisans", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_YuksekOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_YuksekOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiAktarim_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramiAktarim_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiAktarim_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramiAktarim_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGirme_DersSaati {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGirme_DersSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_DeselectAll {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_DeselectAll", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_ErrorMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_ErrorMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Geri {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Geri", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Guncel {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Guncel", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Guncelle {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Guncelle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_GuncellemeBasarili {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_GuncellemeBasarili", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_GuncellemeBasarisiz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_GuncellemeBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_GuncellemeIslemiTamamlandiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_GuncellemeIslemiTamamlandiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_GuncellensinMi {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_GuncellensinMi", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Ileri {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_OgretimProgramiFarkliMi {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_OgretimProgramiFarkliMi", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_OgretimProgramiGuncellemeDurumu {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_OgretimProgramiGuncellemeDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_OgretimProgramiSecilmedi {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_OgretimProgramiSecilmedi", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_SelectAll {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_SelectAll", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Sorgula {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Sorgula", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_SorgulamaIslemiTamamlandiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_SorgulamaIslemiTamamlandiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_WebServiceTimeoutMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_WebServiceTimeoutMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiGuncelleme_Yeni {
+            get {
+                return ResourceManager.GetString("OgretimProgramiGuncelleme_Yeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_DersSaatiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_DersSaatiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_DersSablonuSecimiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_DersSablonuSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_DersSeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_DersSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_DuzeySecimiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_DuzeySecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_DuzeySeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_DuzeySeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_KurumTuru {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_KurumTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_Model {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_Model", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_ModelEkle {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_ModelEkle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_ModelSecimiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_ModelSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_ModelSeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_ModelSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_OgretimProgramiParametreleri {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_OgretimProgramiParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_PlanGoster {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_PlanGoster", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SablonDers {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SablonDers", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SablonSeviye {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SablonSeviye", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SecimEkrani {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SecimEkrani", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SeviyeSecimiMsg {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SeviyeSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SeviyeSeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SeviyeSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_SureGirilecekDuzey {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_SureGirilecekDuzey", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_Tamam {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_Tamam", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_ToplamIslenmeSaati {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_ToplamIslenmeSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiParametreSecme_Vazgec {
+            get {
+                return ResourceManager.GetString("OgretimProgramiParametreSecme_Vazgec", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiSecme_DersSeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiSecme_DersSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramiSecme_ModelSeciniz {
+            get {
+                return ResourceManager.GetString("OgretimProgramiSecme_ModelSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgrami_Header {
+            get {
+                return ResourceManager.GetString("OgretimProgrami_Header", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgrami_Rapor {
+            get {
+                return ResourceManager.GetString("OgretimProgrami_Rapor", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgrami_Sorusayilari {
+            get {
+                return ResourceManager.GetString("OgretimProgrami_Sorusayilari", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlariRubrik_OPModelTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramlariRubrik_OPModelTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlariRubrik_OPTanimlama_Pagetitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramlariRubrik_OPTanimlama_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_KazanimSecimi_Pagedescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_KazanimSecimi_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_KazanimSecimi_Pagetitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_KazanimSecimi_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPKazanimSecimi_Pagedescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPKazanimSecimi_Pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPKazanimSecimi_Pagetitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPKazanimSecimi_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPModelTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPModelTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPModelTanimlama_Pagetitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPModelTanimlama_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPTanimlama_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPTanimlama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretimProgramlari_OPTanimlama_Pagetitle {
+            get {
+                return ResourceManager.GetString("OgretimProgramlari_OPTanimlama_Pagetitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adress.
+        /// </summary>
+        internal static string OgretmenAdres_mn {
+            get {
+                return ResourceManager.GetString("OgretmenAdres_mn", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Archive.
+        /// </summary>
+        internal static string OgretmenArsivTurleri_Arsiv {
+            get {
+                return ResourceManager.GetString("OgretmenArsivTurleri_Arsiv", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Normal.
+        /// </summary>
+        internal static string OgretmenArsivTurleri_Normal {
+            get {
+                return ResourceManager.GetString("OgretmenArsivTurleri_Normal", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dersler.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_Dersler {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_Donem {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_Donem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_DonemLegend {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_DonemLegend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DERS.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_Grid_DersAdi {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_Grid_DersAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sev.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_Grid_SeviyeID {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_Grid_SeviyeID", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to GRUP.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_Grid_SinifKodu {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_Grid_SinifKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kırılım.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_KirilimLegend {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_KirilimLegend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Görüntüleme Seçenekleri.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_ListeSecenekleri {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_ListeSecenekleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Seçimi.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_OgretmenSec {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_OgretmenSec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Her Farklı Derste Sayfa Başı.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_optHerFarkliDersteSayfaBasi {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_optHerFarkliDersteSayfaBasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Her Sınıfta Sayfa Başı.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_optHerSiniftaSayfaBasi {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_optHerSiniftaSayfaBasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to .
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Bazında Ödev Listesi.
+        /// </summary>
+        internal static string OgretmenBazindaOdevListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenBazindaOdevListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Bilgileri.
+        /// </summary>
+        internal static string OgretmenBilgileri_dt_OgretmenBilgileri_Legend {
+            get {
+                return ResourceManager.GetString("OgretmenBilgileri_dt_OgretmenBilgileri_Legend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Name.
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ALRINIA ID.
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_MebsisNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Please Enter Last 5 Character (For Contract Teacher Last 4 Digit).
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Profile.
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Lastname.
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to PUBLIC ID NO.
+        /// </summary>
+        internal static string OgretmenBilgisi_dt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Profile.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adress Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_AdresPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_AdresPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Archive File.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_ArsivdenAl {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_ArsivdenAl", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure you want to archive the this teacher file ?.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_ArsiveGonder {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_ArsiveGonder", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Profession.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_Bransi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher list.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lessons Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_DerslerPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_DerslerPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Others Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_DigerPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_DigerPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Emeritus Register No.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_EmekliSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_EmekliSicilNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to E-School Operating Authority.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_EOkulIslemYetkilisi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_EOkulIslemYetkilisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Previous Profession.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_EskiGorevi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_EskiGorevi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Duty Status.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_GorevDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_GorevDurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Assignment.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_Gorevi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_Gorevi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Service Class.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Staff Status Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KadroDurumuPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KadroDurumuPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Username.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Active Teacher.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KullaniciAktif {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KullaniciAktif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KullaniciLegend {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KullaniciLegend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to User Password.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KullaniciSifre {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KullaniciSifre", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Register Number.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_KurumSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KurumSicilNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ALRINIA ID.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_MebsisNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Graduation Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_MezuniyetPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_MezuniyetPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Census Information Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_NufusBilgisiPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_NufusBilgisiPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Education Status.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Information Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_OgretmenBilgisiPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgretmenBilgisiPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Save.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_OgretmenKayit {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgretmenKayit", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Delete.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_OgretmenKayitSil {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgretmenKayitSil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TEACHER INFORMATION MANAGEMENT.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Information.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Health Card Certificate Number.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_SaglikKarneNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SaglikKarneNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Certificate End Date.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_SaglikKarnesiBitisTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SaglikKarnesiBitisTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Register Panel.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_SicilPanel {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SicilPanel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Social Security Number.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_SigortaSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SigortaSicilNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Record  Can Not Deleted ! Please Change Teacher Status As Undefined.
+        /// </summary>
+        internal static string ogretmenBilgisi_mn_Silinemedi {
+            get {
+                return ResourceManager.GetString("ogretmenBilgisi_mn_Silinemedi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure you want to delete this teacher record?....
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to General Information.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabAdres {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabAdres", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Lessons.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabDersler {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabDersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Others.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabDiger {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabDiger", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Staff Status.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabKadroDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabKadroDurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Graduation.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabMezuniyet {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabMezuniyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Census Information.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabNufus {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabNufus", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher&apos;s Information.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabOgretmenBilgisi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabOgretmenBilgisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Register.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TabSicil {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabSicil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This is not a valid public id_no.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_TCKimlikNoValidator {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TCKimlikNoValidator", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tax Department.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_VergiDairesi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_VergiDairesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tax No.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_VergiNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_VergiNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Secondary Profession.
+        /// </summary>
+        internal static string OgretmenBilgisi_mn_YanBransi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_YanBransi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Enseignant.
+        /// </summary>
+        internal static string OgretmenBilgisi_UnvanFra {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_UnvanFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher .
+        /// </summary>
+        internal static string OgretmenBilgisi_UnvanIng {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_UnvanIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Acil Tıp Teknisyenliği.
+        /// </summary>
+        internal static string OgretmenBrans_AcilTipTeknisyenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_AcilTipTeknisyenligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adalet ve Adli Tıp Meslek Dersleri.
+        /// </summary>
+        internal static string OgretmenBrans_AdaletMLMeslekDersleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_AdaletMLMeslekDersleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Almanca.
+        /// </summary>
+        internal static string OgretmenBrans_Almanca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Almanca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ana-Çocuk Sağl./Tüm ve Dif. Hast..
+        /// </summary>
+        internal static string OgretmenBrans_AnaCocukSagligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_AnaCocukSagligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Anestezi.
+        /// </summary>
+        internal static string OgretmenBrans_Anestezi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Anestezi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Astronomi.
+        /// </summary>
+        internal static string OgretmenBrans_Astronomi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Astronomi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Beden Eğitimi.
+        /// </summary>
+        internal static string OgretmenBrans_BedenEgitimi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BedenEgitimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Belirtilmemiş.
+        /// </summary>
+        internal static string OgretmenBrans_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Beslenme ve Diyetisyenlik(Ev Y. ve B.T).
+        /// </summary>
+        internal static string OgretmenBrans_BesGidaTekEvYveBes {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BesGidaTekEvYveBes", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bilgisayar.
+        /// </summary>
+        internal static string OgretmenBrans_Bilgisayar {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Bilgisayar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Biyoloji.
+        /// </summary>
+        internal static string OgretmenBrans_Biyoloji {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Biyoloji", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Biyoloji(Alm.).
+        /// </summary>
+        internal static string OgretmenBrans_BiyolojiAlm {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BiyolojiAlm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Biologie(Fra.).
+        /// </summary>
+        internal static string OgretmenBrans_BiyolojiFra {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BiyolojiFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Biologie(Ing.).
+        /// </summary>
+        internal static string OgretmenBrans_BiyolojiIng {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BiyolojiIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Büro Yön. ve Sekreterlik Grb.Öğr..
+        /// </summary>
+        internal static string OgretmenBrans_BuroYonveSekreterlikGrb {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_BuroYonveSekreterlikGrb", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Çevre Sağlığı.
+        /// </summary>
+        internal static string OgretmenBrans_CevreSagligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_CevreSagligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Coğrafya.
+        /// </summary>
+        internal static string OgretmenBrans_Cografya {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Cografya", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dekoratif Sanatlar.
+        /// </summary>
+        internal static string OgretmenBrans_DekoratifSanatlar {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DekoratifSanatlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Deri Teknolojisi.
+        /// </summary>
+        internal static string OgretmenBrans_DeriTeknolojisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DeriTeknolojisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devredilen Personelin Branşı.
+        /// </summary>
+        internal static string OgretmenBrans_DevredilenPersonelinBransi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DevredilenPersonelinBransi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Din Kültürü ve Ahlak Bilgisi.
+        /// </summary>
+        internal static string OgretmenBrans_DinKultveAhlBil {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DinKultveAhlBil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Diş Protez Teknisyenliği.
+        /// </summary>
+        internal static string OgretmenBrans_DisProtez {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DisProtez", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dokum Teknolojisi ve Endüstriyel Dokum.
+        /// </summary>
+        internal static string OgretmenBrans_DokumEndustriyelDokum {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_DokumEndustriyelDokum", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eğitim Araçları.
+        /// </summary>
+        internal static string OgretmenBrans_EgitimAraclari {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_EgitimAraclari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Elektrik.
+        /// </summary>
+        internal static string OgretmenBrans_Elektrik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Elektrik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ele., Tlksn. ve Haberle..
+        /// </summary>
+        internal static string OgretmenBrans_ElektronikTelekominikas {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ElektronikTelekominikas", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to El Sanatları ve Dekoratif San..
+        /// </summary>
+        internal static string OgretmenBrans_ElSanatlariDekoratifSan {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ElSanatlariDekoratifSan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Endüstriyel Boya ve Dekorasyon / Boya.
+        /// </summary>
+        internal static string OgretmenBrans_EndustriyelBoyaDekoras {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_EndustriyelBoyaDekoras", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to EOH Sınıfı Dışı.
+        /// </summary>
+        internal static string OgretmenBrans_EOHSinifiDisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_EOHSinifiDisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Felsefe.
+        /// </summary>
+        internal static string OgretmenBrans_Felsefe {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Felsefe", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fen Bilgisi/Alm.Sınfı.
+        /// </summary>
+        internal static string OgretmenBrans_FenBilgisiAlm {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FenBilgisiAlm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fen Bilgisi/Fen ve Tekno..
+        /// </summary>
+        internal static string OgretmenBrans_FenBilgisiFenveTeknoloji {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FenBilgisiFenveTeknoloji", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fen Bilgisi/Fra.Sınfı.
+        /// </summary>
+        internal static string OgretmenBrans_FenBilgisiFra {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FenBilgisiFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fen Bilgisi/Ing.Sınfı.
+        /// </summary>
+        internal static string OgretmenBrans_FenBilgisiIng {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FenBilgisiIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fizik.
+        /// </summary>
+        internal static string OgretmenBrans_Fizik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Fizik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fizik(Alm.).
+        /// </summary>
+        internal static string OgretmenBrans_FizikAlm {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FizikAlm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Physique(Fra.).
+        /// </summary>
+        internal static string OgretmenBrans_FizikFra {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FizikFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Physics(Ing.).
+        /// </summary>
+        internal static string OgretmenBrans_FizikIng {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_FizikIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Fransızca.
+        /// </summary>
+        internal static string OgretmenBrans_Fransizca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Fransizca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gazetecilik ve Halkla İlişkiler.
+        /// </summary>
+        internal static string OgretmenBrans_GazetecilikHalklaIliskiler {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GazetecilikHalklaIliskiler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gemi İnşaa(Teknik Lise Tgm).
+        /// </summary>
+        internal static string OgretmenBrans_GemiInsaa {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GemiInsaa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Genel Ziraat(Tarımsal TKP).
+        /// </summary>
+        internal static string OgretmenBrans_GenelZiraat {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GenelZiraat", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gıda Kontrolü ve Analiz.
+        /// </summary>
+        internal static string OgretmenBrans_GidaKontrolveAnalizleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GidaKontrolveAnalizleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gıda Teknolojisi.
+        /// </summary>
+        internal static string OgretmenBrans_GidaTeknolojisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GidaTeknolojisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Giyim, Hzr. Giyim ve Moda ve Taş.Gru. A, B Ve C.
+        /// </summary>
+        internal static string OgretmenBrans_GiyimHazirGiyimModaTas {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GiyimHazirGiyimModaTas", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Görme Engelliler Sınıf Öğretmenliği.
+        /// </summary>
+        internal static string OgretmenBrans_GormeEngellilerSinifiOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GormeEngellilerSinifiOgretmenligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Güverte.
+        /// </summary>
+        internal static string OgretmenBrans_Guverte {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Guverte", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Güverte Avlama.
+        /// </summary>
+        internal static string OgretmenBrans_GuverteAvlama {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_GuverteAvlama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Halıcılık Kursu.
+        /// </summary>
+        internal static string OgretmenBrans_HalicilikKursu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_HalicilikKursu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Felemenkçe.
+        /// </summary>
+        internal static string OgretmenBrans_Hollandaca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Hollandaca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Arapça Meslek Dersi (İHL).
+        /// </summary>
+        internal static string OgretmenBrans_IHLArapcaMeslekDersi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IHLArapcaMeslekDersi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İHL.
+        /// </summary>
+        internal static string OgretmenBrans_IHLMeslekDersleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IHLMeslekDersleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İlköğretim Matematik Öğretmenliği.
+        /// </summary>
+        internal static string OgretmenBrans_IlkogretimMatematikOgr {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IlkogretimMatematikOgr", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İngilizce.
+        /// </summary>
+        internal static string OgretmenBrans_Ingilizce {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Ingilizce", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İş Eğitimi(Ev Ekonomisi).
+        /// </summary>
+        internal static string OgretmenBrans_IsEgitimiEvEkonomisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsEgitimiEvEkonomisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İş Eğitimi(Tarım).
+        /// </summary>
+        internal static string OgretmenBrans_IsEgitimiTarim {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsEgitimiTarim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İş Eğitimi(Ticaret).
+        /// </summary>
+        internal static string OgretmenBrans_IsEgitimiTicaret {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsEgitimiTicaret", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İş Eğitimi ve Teknik Eğitimi.
+        /// </summary>
+        internal static string OgretmenBrans_IsEgitIsveTekEgit {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsEgitIsveTekEgit", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İşitme Engelliler Sınıf Öğretmenliği.
+        /// </summary>
+        internal static string OgretmenBrans_IsitmeEngellilerSinifiOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsitmeEngellilerSinifiOgretmenligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İşletme Bilgisi.
+        /// </summary>
+        internal static string OgretmenBrans_IsletmeBilgisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_IsletmeBilgisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İspanyolca.
+        /// </summary>
+        internal static string OgretmenBrans_Ispanyolca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Ispanyolca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İtalyanca.
+        /// </summary>
+        internal static string OgretmenBrans_Italyanca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Italyanca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Japonca.
+        /// </summary>
+        internal static string OgretmenBrans_Japonca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Japonca", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kamu Yönetimi.
+        /// </summary>
+        internal static string OgretmenBrans_KamuYonetimi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KamuYonetimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kimya.
+        /// </summary>
+        internal static string OgretmenBrans_Kimya {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Kimya", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kimya(Alm.).
+        /// </summary>
+        internal static string OgretmenBrans_KimyaAlm {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KimyaAlm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Chimie(Fra.).
+        /// </summary>
+        internal static string OgretmenBrans_KimyaFra {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KimyaFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Chemistry(Ing.).
+        /// </summary>
+        internal static string OgretmenBrans_KimyaIng {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KimyaIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Klasik Ciltçilik.
+        /// </summary>
+        internal static string OgretmenBrans_KlasikCiltcilik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KlasikCiltcilik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kooperatifcilik Grubu.
+        /// </summary>
+        internal static string OgretmenBrans_KooperatifcilikGrubu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KooperatifcilikGrubu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kuaförlük Cilt Bakımı.
+        /// </summary>
+        internal static string OgretmenBrans_KuaforlukCiltBakimi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KuaforlukCiltBakimi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kurs Öğretmenliği.
+        /// </summary>
+        internal static string OgretmenBrans_KursOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_KursOgretmenligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kütüphanecilik.
+        /// </summary>
+        internal static string OgretmenBrans_Kutuphanecilik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Kutuphanecilik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Laborantlık.
+        /// </summary>
+        internal static string OgretmenBrans_Laborantlik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Laborantlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Laboratuar.
+        /// </summary>
+        internal static string OgretmenBrans_Laboratuvar {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Laboratuvar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Latince.
+        /// </summary>
+        internal static string OgretmenBrans_Latince {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Latince", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Liman İşletmecilği.
+        /// </summary>
+        internal static string OgretmenBrans_LimanIsletmeciligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_LimanIsletmeciligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Maden.
+        /// </summary>
+        internal static string OgretmenBrans_Maden {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Maden", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mahalli İdareler Grubu.
+        /// </summary>
+        internal static string OgretmenBrans_MahalliIdarelerGrubu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MahalliIdarelerGrubu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Makine Ressamlığı.
+        /// </summary>
+        internal static string OgretmenBrans_MakineRessamligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MakineRessamligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Makine Teknik Resmi.
+        /// </summary>
+        internal static string OgretmenBrans_MakineTeknikResmi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MakineTeknikResmi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Makine Teşviye Kalıp ve CNC.
+        /// </summary>
+        internal static string OgretmenBrans_MakineTesviyeKalip {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MakineTesviyeKalip", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Matbaa.
+        /// </summary>
+        internal static string OgretmenBrans_Matbaa {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Matbaa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Matematik.
+        /// </summary>
+        internal static string OgretmenBrans_Matematik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Matematik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Matematik(Alm.).
+        /// </summary>
+        internal static string OgretmenBrans_MatematikAlm {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MatematikAlm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Math(Fra.).
+        /// </summary>
+        internal static string OgretmenBrans_MatematikFra {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MatematikFra", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mathematics(Ing.).
+        /// </summary>
+        internal static string OgretmenBrans_MatematikIng {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MatematikIng", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Medikal Bakım.
+        /// </summary>
+        internal static string OgretmenBrans_MedikalBakim {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MedikalBakim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Metal İşleri.
+        /// </summary>
+        internal static string OgretmenBrans_MetalIsleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MetalIsleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Meteoroloji,Mes.Lis.Mes.Lis.,Sağlık.
+        /// </summary>
+        internal static string OgretmenBrans_MeteorolojiMesLisMesDersleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MeteorolojiMesLisMesDersleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Milli Güvenlik.
+        /// </summary>
+        internal static string OgretmenBrans_MilliGuvenlik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MilliGuvenlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mobilya ve Dekorasyon.
+        /// </summary>
+        internal static string OgretmenBrans_MobilyaveDekorasyon {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MobilyaveDekorasyon", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Model.
+        /// </summary>
+        internal static string OgretmenBrans_Model {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Model", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Motor.
+        /// </summary>
+        internal static string OgretmenBrans_Motor {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Motor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Muhasebe Tasarruf Mevduatı ve Çok Ortaklı Vatandaş.
+        /// </summary>
+        internal static string OgretmenBrans_MTarihMCogVatBilgisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MTarihMCogVatBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_MuhasebeGrubu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MuhasebeGrubu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_MuhasebeKursuHEM {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_MuhasebeKursuHEM", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Muzik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Muzik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Nakis {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Nakis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_OgretmenlikMeslekBilgisiDersleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_OgretmenlikMeslekBilgisiDersleri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_OkulOncesiCocGelEgOg {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_OkulOncesiCocGelEgOg", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Ortopedi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Ortopedi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_OtomatikKumanda {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_OtomatikKumanda", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_OzelEgitimOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_OzelEgitimOgretmenligi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Peyzaj {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Peyzaj", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Psikoloji {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Psikoloji", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Radyoloji {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Radyoloji", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_RadyoTelevizyon {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_RadyoTelevizyon", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Rehabilitasyon {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Rehabilitasyon", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Rehberlik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Rehberlik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_RehberOgretmen {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_RehberOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_ResimGrafik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ResimGrafik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_ResimIsResimGorselSanatlar {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ResimIsResimGorselSanatlar", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Rusca {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Rusca", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SagBilgSagMesBilDers {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SagBilgSagMesBilDers", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SaglikBilgisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SaglikBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SaglikMesLisMeslekDersl {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SaglikMesLisMeslekDersl", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SanatTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SanatTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Seramik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Seramik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SinifOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SinifOgretmenligi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SosyalBilgiler {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SosyalBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SusBitkileri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SusBitkileri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SuslemeTasciligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SuslemeTasciligi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_SuUrunleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_SuUrunleri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TapuKadastroMLMesDesrleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TapuKadastroMLMesDesrleri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Tarih {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TarimMakineleri {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TarimMakineleri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TarimTeknolojisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TarimTeknolojisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TeknikResim {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TeknikResim", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TeknolojiveTasarim {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TeknolojiveTasarim", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Tekstil {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Tekstil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Terzilik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Terzilik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TesisatTeknolojisi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TesisatTeknolojisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TibbiSekreterlik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TibbiSekreterlik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TicaretGrubu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TicaretGrubu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TicaretLisMeslekDer {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TicaretLisMeslekDer", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_ToplumSagligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ToplumSagligi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Trikotaj {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Trikotaj", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TurizmveOtelcilikGrubu {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TurizmveOtelcilikGrubu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_Turkce {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_Turkce", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TurkDiliveEdebiyatiDilveAnlatimTurkEdebiyati {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TurkDiliveEdebiyatiDilveAnlatimTurkEdebiyati", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_TurkHalkOyunlari {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_TurkHalkOyunlari", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_UcakBakimiTekHizmetler {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_UcakBakimiTekHizmetler", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_VeterinerSaglik {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_VeterinerSaglik", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_YapiTeknikResmi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_YapiTeknikResmi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_YapiYapiRessamligiHaritaveKadastro {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_YapiYapiRessamligiHaritaveKadastro", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBrans_ZihinEngellilerSinifOgretmenligi {
+            get {
+                return ResourceManager.GetString("OgretmenBrans_ZihinEngellilerSinifOgretmenligi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersler_DersAdi {
+            get {
+                return ResourceManager.GetString("OgretmenDersler_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersler_HDS {
+            get {
+                return ResourceManager.GetString("OgretmenDersler_HDS", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersler_mn {
+            get {
+                return ResourceManager.GetString("OgretmenDersler_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersler_Sinif {
+            get {
+                return ResourceManager.GetString("OgretmenDersler_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersler_ToplamHDS {
+            get {
+                return ResourceManager.GetString("OgretmenDersler_ToplamHDS", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersPlani_KavramAracIliskilendirme_KayitVar {
+            get {
+                return ResourceManager.GetString("OgretmenDersPlani_KavramAracIliskilendirme_KayitVar", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_DersAdi {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_DersBaslangicBitisSaati {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_DersBaslangicBitisSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_DersSirasi {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_DersSirasi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_Gun {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_Gun", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_Ogretmen {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersProgramlari_SinifKodu {
+            get {
+                return ResourceManager.GetString("OgretmenDersProgramlari_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersYetkileri_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDersYetkileri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDersYetkileri_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDersYetkileri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDetay_Arsiv_Mesaj1 {
+            get {
+                return ResourceManager.GetString("OgretmenDetay_Arsiv_Mesaj1", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDetay_Arsiv_Mesaj2 {
+            get {
+                return ResourceManager.GetString("OgretmenDetay_Arsiv_Mesaj2", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDetay_Arsiv_Title {
+            get {
+                return ResourceManager.GetString("OgretmenDetay_Arsiv_Title", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDevamKayitlari_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDevamKayitlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDevamKayitlari_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDevamKayitlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDevamsizlikListesi_rpt_DevamsizlikGoster {
+            get {
+                return ResourceManager.GetString("OgretmenDevamsizlikListesi_rpt_DevamsizlikGoster", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDevam_GunDagilimli {
+            get {
+                return ResourceManager.GetString("OgretmenDevam_GunDagilimli", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Bulunamadi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Bulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Diger_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Diger_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Gorev_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Gorev_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Kadro_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Kadro_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Sicil_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Sicil_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Ucretli_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Ucretli_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabDiger {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabDiger", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabKadro {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabKadro", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabSicil {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabSicil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDurumlarinaGoreVeliler_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDurumlarinaGoreVeliler_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDurumlarinaGoreVeliler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDurumlarinaGoreVeliler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDuyurusu_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDuyurusu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDuyurusu_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDuyurusu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_BolumAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_EgitimSuresi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_EgitimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_MezuniyetTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_MezuniyetTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_OkulAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_BolumAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_EgitimSuresi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_EgitimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_OkulAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_Tarihi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmeneGoreKulupOgrenciListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmeneGoreKulupOgrenciListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmeneGoreKulupOgrenciListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmeneGoreKulupOgrenciListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_Ay {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_Ay", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_Bugun {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_Bugun", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_Cizelge {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_Cizelge", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_EtutListesi {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_EtutListesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_Gun {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_Gun", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_Hafta {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_Hafta", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_OncekiGun {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_OncekiGun", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_SonrakiGun {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_SonrakiGun", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEtutProgrami_YeniEtut {
+            get {
+                return ResourceManager.GetString("OgretmenEtutProgrami_YeniEtut", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevDurumlari_Asil {
+            get {
+                return ResourceManager.GetString("OgretmenGorevDurumlari_Asil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgretmenGorevDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevDurumlari_Bos {
+            get {
+                return ResourceManager.GetString("OgretmenGorevDurumlari_Bos", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevDurumlari_Vekil {
+            get {
+                return ResourceManager.GetString("OgretmenGorevDurumlari_Vekil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AmbarMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AmbarMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_APKUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_APKUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_ArastirmaciOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_ArastirmaciOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Asci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Asci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AsciYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AsciYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Atase {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Atase", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AtaseYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AtaseYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AtolyeSefi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AtolyeSefi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AyniyatMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AyniyatMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_AyniyatSaymani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_AyniyatSaymani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BakanlikMusaviri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BakanlikMusaviri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Bashemsire {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Bashemsire", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BasimeviMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BasimeviMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BasimeviMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BasimeviMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BasinveHalklaIliskilerMusaviri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BasinveHalklaIliskilerMusaviri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Basmufettis {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Basmufettis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Bastabib {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Bastabib", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BastabipYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BastabipYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Bekci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Bekci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Belletmen {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Belletmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BilgiIslemDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BilgiIslemDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BilgisayarFormatorOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BilgisayarFormatorOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BilgisayarIsletmeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BilgisayarIsletmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BilgisayarveAgSistemleriYoneticisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BilgisayarveAgSistemleriYoneticisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Biolog {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Biolog", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_BolumSefi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_BolumSefi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_CiraklikveYayginEgitimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_CiraklikveYayginEgitimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_CirakMesveTekEgtGelveYFDB {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_CirakMesveTekEgtGelveYFDB", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_CocukGelisimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_CocukGelisimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Cozumleyici {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Cozumleyici", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Dagitici {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Dagitici", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DaireBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DaireBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DaireTabibi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DaireTabibi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Daktilograf {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Daktilograf", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Dekorator {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Dekorator", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DevletKitaplarDonerSermayeMudurYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DevletKitaplarDonerSermayeMudurYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DevletKitaplariDonerSermayesiMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DevletKitaplariDonerSermayesiMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DinOgretimiGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DinOgretimiGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DisIliskilerGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DisIliskilerGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_DisTabibi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_DisTabibi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Diyetisyen {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Diyetisyen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Eczaci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Eczaci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgiticiBilgisayarFormatorOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgiticiBilgisayarFormatorOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimAraclariveDonatimDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimAraclariveDonatimDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimDenetmeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimDenetmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimDenetmenleriBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimDenetmenleriBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimDenetmenleriBaskanYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimDenetmenleriBaskanYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimiArastirmaveGelistirmeDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimiArastirmaveGelistirmeDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimMusaviri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimMusaviri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimTeknolojileriGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimTeknolojileriGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EgitimUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EgitimUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_ErkekTeknikOgretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_ErkekTeknikOgretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_EvEkonomisti {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_EvEkonomisti", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_FilmYapimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_FilmYapimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Fizikci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Fizikci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Fizyoterapist {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Fizyoterapist", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Fotografci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Fotografci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_GenelMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_GenelMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Grafiker {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Grafiker", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HastaneMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HastaneMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Hemsire {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Hemsire", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HemsireYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HemsireYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HizmeticiEgitimDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HizmeticiEgitimDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Hizmetli {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Hizmetli", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HukukMusaviri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HukukMusaviri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HuzureviMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HuzureviMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_HuzureviMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_HuzureviMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IcDenetci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IcDenetci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IdareMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IdareMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IdariAtase {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IdariAtase", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IdariIslerAmiri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IdariIslerAmiri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IdariveMaliIslerDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IdariveMaliIslerDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IHukukMusaviri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IHukukMusaviri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlBilgisayarKoordinatoru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlBilgisayarKoordinatoru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlceMilliEgitimMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlceMilliEgitimMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlceMilliEgitimSubeMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlceMilliEgitimSubeMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlkogretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlkogretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlkogretimMufettisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlkogretimMufettisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlkogretimMufettisleriBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlkogretimMufettisleriBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlkogretimMufettisleriBaskanYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlkogretimMufettisleriBaskanYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlkogretimMufettisYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlkogretimMufettisYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlMilliEgitimMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlMilliEgitimMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlMilliEgitimMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlMilliEgitimMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IlMilliEgitimSubeMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IlMilliEgitimSubeMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IsletmelerDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IsletmelerDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IsletmeMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IsletmeMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IsletmeMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IsletmeMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Istatistikci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Istatistikci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IstValidebagSanOgrtHstBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IstValidebagSanOgrtHstBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_IstValidebagSanOgrtHstBskYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_IstValidebagSanOgrtHstBskYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Kaloriferci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Kaloriferci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Kameraman {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Kameraman", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KampMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KampMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KatGorevlisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KatGorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Kimyager {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Kimyager", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KizTeknikOgretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KizTeknikOgretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KorumaveGuvenlikGorevlisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KorumaveGuvenlikGorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KorumaveGuvenlikSefi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KorumaveGuvenlikSefi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_KurucuMudur {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_KurucuMudur", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Kutuphaneci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Kutuphaneci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Laborant {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Laborant", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_LaborantYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_LaborantYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_LaboratuarSefi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_LaboratuarSefi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Makyajci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Makyajci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MaliHizmetlerUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MaliHizmetlerUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MaliHizmetlirUzmanYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MaliHizmetlirUzmanYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Memur {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Memur", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MilliEgitimMudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MilliEgitimMudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MilliEgitimMudVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MilliEgitimMudVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MilliEgitimMudYrdVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MilliEgitimMudYrdVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mimar {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mimar", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mudur {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurBasyardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurBasyardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurYardimcisiOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurYardimcisiOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MudurYetkiliOgretmen {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MudurYetkiliOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mufettis {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mufettis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MufettisYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MufettisYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MuhasebeMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MuhasebeMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Muhendis {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Muhendis", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MuhendisOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MuhendisOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MULGAAPKBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MULGAAPKBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MULGAAPKUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MULGAAPKUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MULGAGenclikHizmetleriGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MULGAGenclikHizmetleriGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MULGAGenclikHizmveFaalDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MULGAGenclikHizmveFaalDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mustesar {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mustesar", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MustesarYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MustesarYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mutemet {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mutemet", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Mutercim {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Mutercim", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_MutfakGorevlisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_MutfakGorevlisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Ogretmen {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OgretmenEgitimiGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OgretmenEgitimiGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OgretmeneHizmetveSosIslDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OgretmeneHizmetveSosIslDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OgretmenYetistirmeveEgitimiGnMd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OgretmenYetistirmeveEgitimiGnMd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OkuliciBedenEgtSporveIzDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OkuliciBedenEgtSporveIzDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OkulOncesiEgitimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OkulOncesiEgitimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OlcmeDegerlendirmeUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OlcmeDegerlendirmeUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OrtaOgrenimBursveYurtDaiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OrtaOgrenimBursveYurtDaiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OrtaogretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OrtaogretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OzelEgitimveRehberlikDairesiBsk {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OzelEgitimveRehberlikDairesiBsk", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OzelEgRehveDanismaHizGnMd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OzelEgRehveDanismaHizGnMd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OzelKalemMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OzelKalemMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_OzelOgretimKurumlariGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_OzelOgretimKurumlariGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_PersonelGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_PersonelGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_PratisyenDoktor {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_PratisyenDoktor", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Programci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Programci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Psikiyatrist {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Psikiyatrist", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Psikolog {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Psikolog", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Radyoterapist {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Radyoterapist", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Raportor {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Raportor", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikEgitimMerkeziBastabibi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikEgitimMerkeziBastabibi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikEgitimMerkeziBastabipYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikEgitimMerkeziBastabipYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikEgitimMerkeziMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikEgitimMerkeziMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikIsleriDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikIsleriDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SaglikTeknisyeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SaglikTeknisyeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SantralMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SantralMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SatinalmaMemuru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SatinalmaMemuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SavunmaSekreteri {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SavunmaSekreteri", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SavunmaUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SavunmaUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Sayman {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Sayman", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Sef {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Sef", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SefOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SefOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SefVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SefVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Sekreter {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Sekreter", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SivilSavunmaUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SivilSavunmaUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Sofor {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Sofor", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SosyalCalismaci {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SosyalCalismaci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_StratejiGelistirmeBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_StratejiGelistirmeBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SubeMdYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SubeMdYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SubeMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SubeMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_SubeMuduruVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_SubeMuduruVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Tabip {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Tabip", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TalimveTerbiyeKuruluBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TalimveTerbiyeKuruluBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TalimveTerbiyeKuruluUyesi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TalimveTerbiyeKuruluUyesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TalimveTerbiyeKuruluUzmani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TalimveTerbiyeKuruluUzmani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeftisKuruluBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeftisKuruluBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeftisKuruluBaskanYrd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeftisKuruluBaskanYrd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Tekniker {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Tekniker", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeknikerOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeknikerOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeknikRessam {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeknikRessam", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Teknisyen {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Teknisyen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeknisyenOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeknisyenOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TeknisyenYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TeknisyenYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Terzi {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Terzi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TesisMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TesisMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TesisMuduruVekili {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TesisMuduruVekili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_TicaretveTurizmOgretimiGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_TicaretveTurizmOgretimiGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_UstaOgretici {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_UstaOgretici", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Uzman {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Uzman", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_UzmanOzellestirme {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_UzmanOzellestirme", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_UzmanTabip {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_UzmanTabip", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_UzmanTabUzTuzGore {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_UzmanTabUzTuzGore", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_VeriHazirlamaveKontrolIsletmeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_VeriHazirlamaveKontrolIsletmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_VeterinerHekim {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_VeterinerHekim", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_VeterinerSaglikTeknisyeni {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_VeterinerSaglikTeknisyeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_Veznedar {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_Veznedar", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YatirimlarveTesislerDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YatirimlarveTesislerDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YayimlarDairesiBaskani {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YayimlarDairesiBaskani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YoneticiMemur {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YoneticiMemur", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YukogretimYDisEgitimiDisIlGnMd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YukogretimYDisEgitimiDisIlGnMd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YuksekOgretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YuksekOgretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YurtDisiEgitimveDisIlisGnMd {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YurtDisiEgitimveDisIlisGnMd", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorevler_YurtdisiEgitimveOgretimGenelMuduru {
+            get {
+                return ResourceManager.GetString("OgretmenGorevler_YurtdisiEgitimveOgretimGenelMuduru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorusuIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenGorusuIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorusuIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenGorusuIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenimizTarafindanOgrencinizeOdevAtanmistir {
+            get {
+                return ResourceManager.GetString("OgretmenimizTarafindanOgrencinizeOdevAtanmistir", resourceCulture);
+            }
+        }
+
+        internal static string OgretmeninizOdevAtamistir {
+            get {
+                return ResourceManager.GetString("OgretmeninizOdevAtamistir", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKadroDurumu_mn {
+            get {
+                return ResourceManager.GetString("OgretmenKadroDurumu_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_Aciklama {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_BaslangicZamani {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_BaslangicZamani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_BitisZamani {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_BitisZamani", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_Ders {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_Ders", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_Gorus {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_Gorus", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_Ogrenci {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_Ogretmen {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenKaydi_VeliAdi {
+            get {
+                return ResourceManager.GetString("OgretmenKaydi_VeliAdi", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmenler_KayitBasarili {
+            get {
+                return ResourceManager.GetString("Ogretmenler_KayitBasarili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_ArsivTuru {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_ArsivTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Gorevi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenMezuniyet_mn {
+            get {
+                return ResourceManager.GetString("OgretmenMezuniyet_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenNufus_mn {
+            get {
+                return ResourceManager.GetString("OgretmenNufus_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_AksamLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_AksamLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_AksamTeknikerOkulu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_AksamTeknikerOkulu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_EndustriMeslekLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_EndustriMeslekLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_ErkekSanatEnstitusu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_ErkekSanatEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_HemsirecilikOkulu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_HemsirecilikOkulu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_IlkOgretmenOkulu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_IlkOgretmenOkulu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_ImamHatipLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_ImamHatipLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_KimyaMeslekLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_KimyaMeslekLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_KizMeslekLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_KizMeslekLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_KizSanatEnstitusu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_KizSanatEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_MeslekLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_MeslekLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_OgretmenOkulu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_OgretmenOkulu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_OlgunlasmaEnstitusu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_OlgunlasmaEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_SaglikKoleji {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_SaglikKoleji", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_TicaretLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_TicaretLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_YapiMeslekLisesi {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_YapiMeslekLisesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenOgrenimDurumlari_YapiSanatEnstitusu {
+            get {
+                return ResourceManager.GetString("OgretmenOgrenimDurumlari_YapiSanatEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_Sec {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_Sec", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_ArsivTuru {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_ArsivTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenAdi {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenMebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenMebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenSoyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_TCNo {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_TCNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_Tumu {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_Tumu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_ArsivTuru {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_ArsivTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Ogretmenler {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Personeller {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Personeller", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSerbestRaporHazirlama_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenSerbestRaporHazirlama_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSerbestRaporHazirlama_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenSerbestRaporHazirlama_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSicil_mn {
+            get {
+                return ResourceManager.GetString("OgretmenSicil_mn", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_KullaniciAtaButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_KullaniciAtaButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OgretmenGetirButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OgretmenGetirButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OgretmenMektupButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OgretmenMektupButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OtomatikSifreButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OtomatikSifreButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_SifreButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_SifreButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_OgretmenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_OgretmenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_Sifre {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_Sifre", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_Duzenle {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_Indir {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_Indir", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_KitapcikAciklama {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_KitapcikAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_KitapcikAdi {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_KitapcikAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_OlusturulmaTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_OlusturulmaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_Sil {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_Sil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_SilMsg {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_SilMsg", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSoruKitapciklari_SiraNo {
+            get {
+                return ResourceManager.GetString("OgretmenSoruKitapciklari_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSorulariGunluk_Ara {
+            get {
+                return ResourceManager.GetString("OgretmenSorulariGunluk_Ara", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSorulariGunluk_FirstDate {
+            get {
+                return ResourceManager.GetString("OgretmenSorulariGunluk_FirstDate", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSorulariGunluk_LastDate {
+            get {
+                return ResourceManager.GetString("OgretmenSorulariGunluk_LastDate", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSorulariGunluk_Tarih {
+            get {
+                return ResourceManager.GetString("OgretmenSorulariGunluk_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_RehberOgretmen {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_RehberOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_TanitimveYonlendirmeOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_TanitimveYonlendirmeOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmen_DersYetkiDersAdi {
+            get {
+                return ResourceManager.GetString("Ogretmen_DersYetkiDersAdi", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmen_DersYetkiDeselectAll {
+            get {
+                return ResourceManager.GetString("Ogretmen_DersYetkiDeselectAll", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmen_DersYetkiSelectAll {
+            get {
+                return ResourceManager.GetString("Ogretmen_DersYetkiSelectAll", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmen_DersYetkiSoruSayisi {
+            get {
+                return ResourceManager.GetString("Ogretmen_DersYetkiSoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string Ogretmen_DersYetkiYetkili {
+            get {
+                return ResourceManager.GetString("Ogretmen_DersYetkiYetkili", resourceCulture);
+            }
+        }
+
+        internal static string OgretmeSorulariGunluk_TumunuGoster {
+            get {
+                return ResourceManager.GetString("OgretmeSorulariGunluk_TumunuGoster", resourceCulture);
+            }
+        }
+
+        internal static string OGRHaftalikDersProgrami_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRHaftalikDersProgrami_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRHaftalikDersProgrami_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRHaftalikDersProgrami_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRHaftalikDersProgrami_BosMesaj {
+            get {
+                return ResourceManager.GetString("OGRHaftalikDersProgrami_BosMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OGRKaraListeBilgisi {
+            get {
+                return ResourceManager.GetString("OGRKaraListeBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OGRKaraListeyeEkle {
+            get {
+                return ResourceManager.GetString("OGRKaraListeyeEkle", resourceCulture);
+            }
+        }
+
+        internal static string OGRKaraListe_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRKaraListe_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRKaraListe_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRKaraListe_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrnciYakini_mn_VelininTumOgrencileriniKardesYap {
+            get {
+                return ResourceManager.GetString("OgrnciYakini_mn_VelininTumOgrencileriniKardesYap", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformansHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformansHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformansOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformansOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DerslerHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DerslerHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersYillari {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersYillari", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Donem1RadioButton {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Donem1RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Donem2RadioButton {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Donem2RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DonemNotuHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DonemNotuHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_OdevHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_OdevHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdeviHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdeviHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_ProjeHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_ProjeHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_ProjeHeader1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_ProjeHeader1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_ProjeOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_ProjeOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PuanOrtalamaHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PuanOrtalamaHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_SozluHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_SozluHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili4 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_YaziliHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_YaziliHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevim_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROdevim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevim_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROdevim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevlerim_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROdevlerim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevlerim_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROdevlerim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevlerim_Veli_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROdevlerim_Veli_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROdevlerim_Veli_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROdevlerim_Veli_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgili_GizliBilgiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgili_GizliBilgiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_AdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_AdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_AnneAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_AnneAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_BabaAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_BabaAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_Bakiye {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_Bakiye", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_bLabelSMSUyari {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_bLabelSMSUyari", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_blabelTelNo {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_blabelTelNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_blabel_TelSifre {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_blabel_TelSifre", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_BolumuLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_BolumuLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_EvAdresiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_EvAdresiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_EvTelefonuLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_EvTelefonuLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_GizliBilgiAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_GizliBilgiAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_GizliBilgiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_GizliBilgiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_GunuGecmisToplam {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_GunuGecmisToplam", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_IndirimToplamlari {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_IndirimToplamlari", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_Kaydedildi {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_Kaydedildi", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_Kulup1DLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_Kulup1DLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_Kulup2DLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_Kulup2DLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_NumarasiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_NumarasiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_OkulHesabindanGonder {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_OkulHesabindanGonder", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SinifiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SinifiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SinifOgretmeniLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SinifOgretmeniLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_SMSMesaj {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_SMSMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrOgrenciBilgisi_SMSSifreHatali {
+            get {
+                return ResourceManager.GetString("OgrOgrenciBilgisi_SMSSifreHatali", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SoyadLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SoyadLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SozlesmeToplamlari {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SozlesmeToplamlari", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_TahsilEdilenTutar {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_TahsilEdilenTutar", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_TCKimlikNoLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_TCKimlikNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_VeliAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_VeliAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_YabanciDilLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_YabanciDilLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_Donem1RadioButton {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_Donem1RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_Donem2RadioButton {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_Donem2RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_DonemLabel {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_DonemLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_Aciklama {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_Donem {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_Donem", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_Puan {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_Puan", resourceCulture);
+            }
+        }
+
+        internal static string OGROkulDurumPuani_Tarih {
+            get {
+                return ResourceManager.GetString("OGROkulDurumPuani_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OGRSebepAciklama {
+            get {
+                return ResourceManager.GetString("OGRSebepAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_Aciklama {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_OgrenciBilgisi {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_OgrenciBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_Plaka {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_Plaka", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_ServisBilgileri {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_ServisBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_ServisBulunamadi {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_ServisBulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_ServisNo {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_ServisNo", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_ServisSoforuCepTelefonu {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_ServisSoforuCepTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string OGRServisTakibi_ServisSoforuYrdCepTelefonu {
+            get {
+                return ResourceManager.GetString("OGRServisTakibi_ServisSoforuYrdCepTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string OGRSinavTarihleri_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRSinavTarihleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRSinavTarihleri_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRSinavTarihleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRSosyalBasariGrafigi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRSosyalBasariGrafigi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRSosyalBasariGrafigi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRSosyalBasariGrafigi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRSosyalEtkinlikProgrami_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRSosyalEtkinlikProgrami_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRSosyalEtkinlikProgrami_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRSosyalEtkinlikProgrami_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercihOgrenciUyari {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercihOgrenciUyari", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_Info {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_Info", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_KayitSecilmemis {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_KayitSecilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_KontenjanıDolanKulupleri {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_KontenjanıDolanKulupleri", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_Max6TercihYapilabilir {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_Max6TercihYapilabilir", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_MoveDown {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_MoveDown", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_MoveUp {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_MoveUp", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_OgrenciYerlesenKulupler {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_OgrenciYerlesenKulupler", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_Onay {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_Onay", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_SecilebilecekKulupler {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_SecilebilecekKulupler", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_SecilmisKulupler {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_SecilmisKulupler", resourceCulture);
+            }
+        }
+
+        internal static string OGRVeliKulupTercih_TercihlerOnaylanmamis {
+            get {
+                return ResourceManager.GetString("OGRVeliKulupTercih_TercihlerOnaylanmamis", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_AyHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_AyHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_DersKonu {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_DersKonu", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_EkimHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_EkimHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_EylülHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_EylülHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_No {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_Odev {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_Odev", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_OgrenciListesi {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_OgrenciListesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_Tarih {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OGTOgretmenGridBilgisi_mn_AyHeader {
+            get {
+                return ResourceManager.GetString("OGTOgretmenGridBilgisi_mn_AyHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgtPerRevirBilgiFormu_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgtPerRevirBilgiFormu_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgtPerRevirBilgiFormu_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgtPerRevirBilgiFormu_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgtPerSaglikFormu_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgtPerSaglikFormu_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgtPerSaglikFormu_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgtPerSaglikFormu_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adi_Soyadi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adres {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adres", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adres_Il {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adres_Il", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adres_Ilce {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adres_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adres_PostaKodu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adres_PostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Adres_Semt {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Adres_Semt", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_CepTelefon {
+            get {
+                return ResourceManager.GetString("OGTSerbest_CepTelefon", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_AyrilmaNedeni {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_AyrilmaNedeni", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_Dusunce {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_Dusunce", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_GeldigiIl {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_GeldigiIl", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_GeldigiOkul {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_GeldigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_GelisNedeni {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_GelisNedeni", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_GorevinKanunMaddesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_GorevinKanunMaddesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_IlkGoreveBasladigiIl {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_IlkGoreveBasladigiIl", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_KurumaGirisTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_KurumaGirisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_KurumDisiKurslar {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_KurumDisiKurslar", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_KurumIciKurslar {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_KurumIciKurslar", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_MezuniyetTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_MezuniyetTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_StajBitisTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_StajBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_Stajyer {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_Stajyer", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_ZorunluBolgeHizmetAciklamasi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_ZorunluBolgeHizmetAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Diger_ZorunluBolgeHizmeti {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Diger_ZorunluBolgeHizmeti", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_ePosta {
+            get {
+                return ResourceManager.GetString("OGTSerbest_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_Brans {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_Brans", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_EmekliSicilNo {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_EmekliSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_EskiGorev {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_EskiGorev", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_EskiGorevKodu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_EskiGorevKodu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_Gorev {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_Gorev", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_Gorev_Kodu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_Gorev_Kodu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_Hizmet_Sinifi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_Hizmet_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_KurumSicilNo {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_KurumSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_MebsisNumarasi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_MebsisNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_Ogrenim_Durumu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_Ogrenim_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_SaglikKarnesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_SaglikKarnesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_SaglikKarnesiBitisTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_SaglikKarnesiBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_SigortaSicilNo {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_SigortaSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_VergiDairesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_VergiDairesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_VergiNo {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_VergiNo", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_YabanciDilleri {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_YabanciDilleri", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Genel_YanBrans {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Genel_YanBrans", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Aile_Sira_No {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Aile_Sira_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Ana_Adi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Ana_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Askerlik_Subesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Askerlik_Subesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Baba_Adi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Baba_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Cilt {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Cilt", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Cuzdan_Seri_No {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Cuzdan_Seri_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Dini {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Dini", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Dogum_Tarih {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Dogum_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Dogum_Yeri {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Dogum_Yeri", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Ilce {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Ili {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Ili", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Kan_Grubu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Kan_Grubu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Kayit_No {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Kayit_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Mahalle_Koy {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Mahalle_Koy", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Medeni_Hali {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Medeni_Hali", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Sira_No {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Sira_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Uyrugu {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Uyrugu", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Verildigi_Yer {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Verildigi_Yer", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Verilis_Nedeni {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Verilis_Nedeni", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Nufus_Verilis_Tarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Nufus_Verilis_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AskerdenDonusTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AskerdenDonusTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AskereGidisTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AskereGidisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AtanmaOnaySayisi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AtanmaOnaySayisi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AtanmaOnayTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AtanmaOnayTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AyrilmaAciklamasi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AyrilmaAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AyrilmaOnaySayisi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AyrilmaOnaySayisi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_AyrilmaOnayTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_AyrilmaOnayTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_Derecesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_Derecesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_EmekliDerecesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_EmekliDerecesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_EmekliKademesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_EmekliKademesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_IldeGoreveBaslamaTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_IldeGoreveBaslamaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_IlkGoreveBasladigiTarih {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_IlkGoreveBasladigiTarih", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_Kademesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_Kademesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_KadroDerecesi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_KadroDerecesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_KidemYili {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_KidemYili", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_KurumaGelisTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_KurumaGelisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_KurumdanAyrilmaTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_KurumdanAyrilmaTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_SonTerfiTarihi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_SonTerfiTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Sicil_TerfiEngeli {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Sicil_TerfiEngeli", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Soyadi {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_TC_KimlikNo {
+            get {
+                return ResourceManager.GetString("OGTSerbest_TC_KimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OGTSerbest_Telefon {
+            get {
+                return ResourceManager.GetString("OGTSerbest_Telefon", resourceCulture);
+            }
+        }
+
+        internal static string OIlceSeciniz {
+            get {
+                return ResourceManager.GetString("OIlceSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OIlSeciniz {
+            get {
+                return ResourceManager.GetString("OIlSeciniz", resourceCulture);
+            }
+        }
+
+        internal static string OKS_BURS {
+            get {
+                return ResourceManager.GetString("OKS_BURS", resourceCulture);
+            }
+        }
+
+        internal static string OkulaGelisDonusTurleri_AilesiGetiripGoturuyor {
+            get {
+                return ResourceManager.GetString("OkulaGelisDonusTurleri_AilesiGetiripGoturuyor", resourceCulture);
+            }
+        }
+
+        internal static string OkulaGelisDonusTurleri_Diger {
+            get {
+                return ResourceManager.GetString("OkulaGelisDonusTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string OkulaGelisDonusTurleri_Servis {
+            get {
+                return ResourceManager.GetString("OkulaGelisDonusTurleri_Servis", resourceCulture);
+            }
+        }
+
+        internal static string OkulaGelisDonus_KendisiGeliyor {
+            get {
+                return ResourceManager.GetString("OkulaGelisDonus_KendisiGeliyor", resourceCulture);
+            }
+        }
+
+        internal static string OkulaKayitDurumlari_AilesiYanindan {
+            get {
+                return ResourceManager.GetString("OkulaKayitDurumlari_AilesiYanindan", resourceCulture);
+            }
+        }
+
+        internal static string OkulaKayitDurumlari_Diger {
+            get {
+                return ResourceManager.GetString("OkulaKayitDurumlari_Diger", resourceCulture);
+            }
+        }
+
+        internal static string OkulaKayitDurumlari_DigerBirOkuldan {
+            get {
+                return ResourceManager.GetString("OkulaKayitDurumlari_DigerBirOkuldan", resourceCulture);
+            }
+        }
+
+        internal static string OkulaKayitDurumlari_YetistirmeYurdundan {
+            get {
+                return ResourceManager.GetString("OkulaKayitDurumlari_YetistirmeYurdundan", resourceCulture);
+            }
+        }
+
+        internal static string OkulBasariAnalizi_rpt_pagedescription {
+            get {
+                return ResourceManager.GetString("OkulBasariAnalizi_rpt_pagedescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulBasariAnalizi_rpt_pagetitle {
+            get {
+                return ResourceManager.GetString("OkulBasariAnalizi_rpt_pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulBasariAnalizi_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("OkulBasariAnalizi_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OkulBasariSiralari_SiralamaTipleri_PuanBazinda_OkulAdinaGore {
+            get {
+                return ResourceManager.GetString("OkulBasariSiralari_SiralamaTipleri_PuanBazinda_OkulAdinaGore", resourceCulture);
+            }
+        }
+
+        internal static string OkulBazindaBasariSiralari_SiralamaTipleri_DersBazinda_OkulAdinaGore {
+            get {
+                return ResourceManager.GetString("OkulBazindaBasariSiralari_SiralamaTipleri_DersBazinda_OkulAdinaGore", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_AlriniaKodu {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_AlriniaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AdresIletisimTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AdresIletisimTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_BaslikOlustur {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_BaslikOlustur", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_BaslikTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_BaslikTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_DosyaUzantisiKontol {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_DosyaUzantisiKontol", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_EOkulBilgisiTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_EOkulBilgisiTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_EOkulKullaniciAdi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_EOkulKullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_EOkulKullaniciSifresi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_EOkulKullaniciSifresi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_ePosta {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_FransizcaOkul {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_FransizcaOkul", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_GeriBildirimEposta {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_GeriBildirimEposta", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_IngilizceOkul {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_IngilizceOkul", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_KampusBilgisiTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_KampusBilgisiTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_KampusSecimi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_KampusSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_KasabaKoy {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_KasabaKoy", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_Logo {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_Logo", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_LogoAciklama {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_LogoAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKodu {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKoduRequired {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKoduRequired", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKurumTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKurumTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OgretimSuresi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OgretimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulAdiRequired {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulAdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulSilinemediMsg {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulSilinemediMsg", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SilMesajKontol {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SilMesajKontol", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SilMesajKontrol {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SilMesajKontrol", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SmtpHostname {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SmtpHostname", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SmtpPort {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SmtpPort", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SmtpUserName {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SmtpUserName", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SmtpUserPass {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SmtpUserPass", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SSL {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SSL", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TelefonHeader {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TelefonHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TercihliOkulTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TercihliOkulTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TercihliOkulTuru_Tooltip {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TercihliOkulTuru_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_WebSayfasi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_WebSayfasi", resourceCulture);
+            }
+        }
+
+        internal static string OkulFaaliyetPlani_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulFaaliyetPlani_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulFaaliyetPlani_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulFaaliyetPlani_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulHedefleri_Grafik {
+            get {
+                return ResourceManager.GetString("OkulHedefleri_Grafik", resourceCulture);
+            }
+        }
+
+        internal static string OkulHedefleri_HedefBelirlemeOgrenci {
+            get {
+                return ResourceManager.GetString("OkulHedefleri_HedefBelirlemeOgrenci", resourceCulture);
+            }
+        }
+
+        internal static string OkulHedefleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulHedefleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulHedefleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulHedefleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulHedefleri_Tablo {
+            get {
+                return ResourceManager.GetString("OkulHedefleri_Tablo", resourceCulture);
+            }
+        }
+
+        internal static string OkulIciListeler_EnBasariliOgrenci_ListeBasligi {
+            get {
+                return ResourceManager.GetString("OkulIciListeler_EnBasariliOgrenci_ListeBasligi", resourceCulture);
+            }
+        }
+
+        internal static string OkulIciListeler_EnBasariliOgrenci_ListeBasligiReportHeader {
+            get {
+                return ResourceManager.GetString("OkulIciListeler_EnBasariliOgrenci_ListeBasligiReportHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Ders_Araci {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Ders_Araci", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Donanim {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Donanim", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Kitap_Dergi {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Kitap_Dergi", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OkulListesi_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_CustomValidatorHata {
+            get {
+                return ResourceManager.GetString("OkulListesi_CustomValidatorHata", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_Geri {
+            get {
+                return ResourceManager.GetString("OkulListesi_Geri", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulListesi_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulListesi_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulListesi_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_Tamam {
+            get {
+                return ResourceManager.GetString("OkulListesi_Tamam", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_TamamBtn_Hata_Text {
+            get {
+                return ResourceManager.GetString("OkulListesi_TamamBtn_Hata_Text", resourceCulture);
+            }
+        }
+
+        internal static string OkulSinavOgrencileri_DagitimYapilmamis {
+            get {
+                return ResourceManager.GetString("OkulSinavOgrencileri_DagitimYapilmamis", resourceCulture);
+            }
+        }
+
+        internal static string OkulSirali {
+            get {
+                return ResourceManager.GetString("OkulSirali", resourceCulture);
+            }
+        }
+
+        internal static string OkulTelefonTurleri_Faks {
+            get {
+                return ResourceManager.GetString("OkulTelefonTurleri_Faks", resourceCulture);
+            }
+        }
+
+        internal static string OkulTelefonTurleri_Telefon {
+            get {
+                return ResourceManager.GetString("OkulTelefonTurleri_Telefon", resourceCulture);
+            }
+        }
+
+        internal static string Okul_Ogrenci_Ders_Liste_Excel {
+            get {
+                return ResourceManager.GetString("Okul_Ogrenci_Ders_Liste_Excel", resourceCulture);
+            }
+        }
+
+        internal static string OK_AnneAdiGirilmeli {
+            get {
+                return ResourceManager.GetString("OK_AnneAdiGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OK_AnneBilgileri {
+            get {
+                return ResourceManager.GetString("OK_AnneBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OK_AnneSoyadiGirilmeli {
+            get {
+                return ResourceManager.GetString("OK_AnneSoyadiGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OK_BabaAdiGirilmeli {
+            get {
+                return ResourceManager.GetString("OK_BabaAdiGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OK_BabaBilgileri {
+            get {
+                return ResourceManager.GetString("OK_BabaBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OK_BabaSoyadiGirilmeli {
+            get {
+                return ResourceManager.GetString("OK_BabaSoyadiGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OK_BasvurulanOkul {
+            get {
+                return ResourceManager.GetString("OK_BasvurulanOkul", resourceCulture);
+            }
+        }
+
+        internal static string OK_DokuzuncuSinifKaydı {
+            get {
+                return ResourceManager.GetString("OK_DokuzuncuSinifKaydı", resourceCulture);
+            }
+        }
+
+        internal static string OK_EmailValidation {
+            get {
+                return ResourceManager.GetString("OK_EmailValidation", resourceCulture);
+            }
+        }
+
+        internal static string OK_EpostaGirilmeli {
+            get {
+                return ResourceManager.GetString("OK_EpostaGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OK_EvAdresi {
+            get {
+                return ResourceManager.GetString("OK_EvAdresi", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitAnneBabaKontrol {
+            get {
+                return ResourceManager.GetString("OK_KayitAnneBabaKontrol", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitAnneBabaVeliKontrol {
+            get {
+                return ResourceManager.GetString("OK_KayitAnneBabaVeliKontrol", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitBasarili {
+            get {
+                return ResourceManager.GetString("OK_KayitBasarili", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitBasarisiz {
+            get {
+                return ResourceManager.GetString("OK_KayitBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitOlacagiSinif {
+            get {
+                return ResourceManager.GetString("OK_KayitOlacagiSinif", resourceCulture);
+            }
+        }
+
+        internal static string OK_KayitOnayi {
+            get {
+                return ResourceManager.GetString("OK_KayitOnayi", resourceCulture);
+            }
+        }
+
+        internal static string OK_OdemeSorumlusuUyari {
+            get {
+                return ResourceManager.GetString("OK_OdemeSorumlusuUyari", resourceCulture);
+            }
+        }
+
+        internal static string OK_OEAdresiKullan {
+            get {
+                return ResourceManager.GetString("OK_OEAdresiKullan", resourceCulture);
+            }
+        }
+
+        internal static string OK_OgrenciBilgileri {
+            get {
+                return ResourceManager.GetString("OK_OgrenciBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OK_OnayGerektirmektedir {
+            get {
+                return ResourceManager.GetString("OK_OnayGerektirmektedir", resourceCulture);
+            }
+        }
+
+        internal static string OK_Sag {
+            get {
+                return ResourceManager.GetString("OK_Sag", resourceCulture);
+            }
+        }
+
+        internal static string OK_VeliBelirleyiniz {
+            get {
+                return ResourceManager.GetString("OK_VeliBelirleyiniz", resourceCulture);
+            }
+        }
+
+        internal static string OK_VeliBilgileri {
+            get {
+                return ResourceManager.GetString("OK_VeliBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OlcmeBaglanti_PageDescription {
+            get {
+                return ResourceManager.GetString("OlcmeBaglanti_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OlcmeBaglanti_PageTitle {
+            get {
+                return ResourceManager.GetString("OlcmeBaglanti_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OlcmeDegerlendirme_mn_OgrGetir {
+            get {
+                return ResourceManager.GetString("OlcmeDegerlendirme_mn_OgrGetir", resourceCulture);
+            }
+        }
+
+        internal static string OlcmeKullaniciAktarma_PageDescription {
+            get {
+                return ResourceManager.GetString("OlcmeKullaniciAktarma_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OlcmeKullaniciAktarma_PageTitle {
+            get {
+                return ResourceManager.GetString("OlcmeKullaniciAktarma_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_AktarilacakKisi {
+            get {
+                return ResourceManager.GetString("Olcme_AktarilacakKisi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_AktarilacakKisiler {
+            get {
+                return ResourceManager.GetString("Olcme_AktarilacakKisiler", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_AktarimKriterleri {
+            get {
+                return ResourceManager.GetString("Olcme_AktarimKriterleri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_K12KDSOkullar {
+            get {
+                return ResourceManager.GetString("Olcme_K12KDSOkullar", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_Geri {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_Geri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_Ileri {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_KazanimEdinmeOranlari_rpt_SinavSecimi {
+            get {
+                return ResourceManager.GetString("Olcme_KazanimEdinmeOranlari_rpt_SinavSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_DravitorOkullar
+        {
+            get
+            {
+                return ResourceManager.GetString("Olcme_DravitorOkullar", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavaAitOlcmeDegerlendirme_Pagetitle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavaAitOlcmeDegerlendirme_Pagetitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_Geri {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_Ileri {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_NotGirisi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_ogrenciler {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_Sinavlar {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavNotGirisi_mn_SinavSecimi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavNotGirisi_mn_SinavSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_Analiz {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_Analiz", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_Evet {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_Evet", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_Hayir {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_LegendBaraj {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_LegendBaraj", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_PuanGir {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_PuanGir", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_SinifBazinda {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_SinifBazinda", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavSonucu_rpt_Tarih {
+            get {
+                return ResourceManager.GetString("Olcme_SinavSonucu_rpt_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_Ders {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_Ders", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_DersSinifSecimi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_DersSinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_Error {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_Error", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinavDetaylari {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinavDetaylari", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinavTanimi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinavTanimi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinavTanimiRequired {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinavTanimiRequired", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinavTarihi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinavTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinavTuru {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinavTuru", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_Sinif {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SinifDersSecimiRequired {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SinifDersSecimiRequired", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SoruSayisi {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SoruSayisi", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_dt_SoruSayisiRequired {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_dt_SoruSayisiRequired", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_Message {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_Message", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_MessageHeader {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_MessageHeader", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_SoruDuzenle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_SoruDuzenle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_mn_Yenile {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_mn_Yenile", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_KazanimEkleTooltip {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_KazanimEkleTooltip", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_PageDescription {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_SinavBilgileri {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_SinavBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_Soru {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_Soru", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_Toplam {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SinavTanimlama_Soru_Yenile {
+            get {
+                return ResourceManager.GetString("Olcme_SinavTanimlama_Soru_Yenile", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_Ad {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_Ad", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_ListeGetir {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_ListeGetir", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_Numara {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_Numara", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_OgrGetir {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_OgrGetir", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_Puan {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_Puan", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_PuanGir {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_PuanGir", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string Olcme_SiraliListeler_rpt_Soyad {
+            get {
+                return ResourceManager.GetString("Olcme_SiraliListeler_rpt_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_Adi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_DersAdi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_Detay {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_Detay", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_GonderilmeTarihi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_GonderilmeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_IslemAciklamasi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_IslemAciklamasi", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_SoruDetayi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_SoruDetayi", resourceCulture);
+            }
+        }
+
+        internal static string OnaylananSorular_Soyadi {
+            get {
+                return ResourceManager.GetString("OnaylananSorular_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_DiplomaDefteri_PageDescription {
+            get {
+                return ResourceManager.GetString("Onaylar_DiplomaDefteri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_DiplomaDefteri_PageTitle {
+            get {
+                return ResourceManager.GetString("Onaylar_DiplomaDefteri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_PageDescription {
+            get {
+                return ResourceManager.GetString("Onaylar_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_PageTitle {
+            get {
+                return ResourceManager.GetString("Onaylar_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Onay_HerIkisi {
+            get {
+                return ResourceManager.GetString("Onay_HerIkisi", resourceCulture);
+            }
+        }
+
+        internal static string Onay_MüdürOnayiCiksin {
+            get {
+                return ResourceManager.GetString("Onay_MüdürOnayiCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Onay_MüdürYOnayiCiksin {
+            get {
+                return ResourceManager.GetString("Onay_MüdürYOnayiCiksin", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitAdayOgrenciGorusmeBasvulariSonuclari_PageDescription {
+            get {
+                return ResourceManager.GetString("OnKayitAdayOgrenciGorusmeBasvulariSonuclari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitAdayOgrenciGorusmeBasvulariSonuclari_PageTitle {
+            get {
+                return ResourceManager.GetString("OnKayitAdayOgrenciGorusmeBasvulariSonuclari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitBasvurulariListesiExcel_PageDescription {
+            get {
+                return ResourceManager.GetString("OnKayitBasvurulariListesiExcel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitBasvurulariListesiExcel_PageTitle {
+            get {
+                return ResourceManager.GetString("OnKayitBasvurulariListesiExcel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitBasvurulariListesi_PageDescription {
+            get {
+                return ResourceManager.GetString("OnKayitBasvurulariListesi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitBasvurulariListesi_PageTitle {
+            get {
+                return ResourceManager.GetString("OnKayitBasvurulariListesi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitSayfalari_PageDescription {
+            get {
+                return ResourceManager.GetString("OnKayitSayfalari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitSayfalari_PageTitle {
+            get {
+                return ResourceManager.GetString("OnKayitSayfalari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_IlkOgretimDiplomaNotunaGore {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_IlkOgretimDiplomaNotunaGore", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_MeslekLisesiTercihliOnKayitProgrami {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_MeslekLisesiTercihliOnKayitProgrami", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_TeknikLiseTercihliOnKayit {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_TeknikLiseTercihliOnKayit", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_KayitliOgrYokMessageText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_KayitliOgrYokMessageText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_OgrenciTablodaVarMessageText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_OgrenciTablodaVarMessageText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_UyariTitleText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_UyariTitleText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrEkleButtonText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrEkleButtonText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrEkleLegendLabel {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrEkleLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrNumarasiLabelText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrNumarasiLabelText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnayBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnayBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnurTuruText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnurTuruText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OOdemeSorumlusu {
+            get {
+                return ResourceManager.GetString("OOdemeSorumlusu", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_ADISOYADI {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_ADISOYADI", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_CEPTELEFONU {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_CEPTELEFONU", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_CINSIYET {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_CINSIYET", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_GIRMEDI {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_GIRMEDI", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_KITAPCIK {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_KITAPCIK", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_OGRENCINO {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_OGRENCINO", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_OKULKODU {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_OKULKODU", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_SINAVGRUBU {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_SINAVGRUBU", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_SINIF {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_SINIF", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_SUBE {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_SUBE", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormAlanDBKarsiliklari_TCKIMLIKNO {
+            get {
+                return ResourceManager.GetString("OptikFormAlanDBKarsiliklari_TCKIMLIKNO", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_AlanAdi {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Baslangic {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BaslangicBuyukOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BaslangicBuyukOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BaslangicDegerleriEsitOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BaslangicDegerleriEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BaslangicSifirOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BaslangicSifirOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FenrarioFormSilinemezMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FenrarioFormSilinemezMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Bitis {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BitisDegerleriEsitOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BitisDegerleriEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BitisSifirOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BitisSifirOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BolumAdi {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_BolumKategoriAdi {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_BolumKategoriAdi", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FarkliKolonBaslangicBitisEsitOlamaz {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FarkliKolonBaslangicBitisEsitOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSecilmediMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSecilmediMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSecilmediSilMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSecilmediSilMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSecimiMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSecimiMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSilmeMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSilmeMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSilmeTtl {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSilmeTtl", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_FormSilMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_FormSilMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_KayitBasariliMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_KayitBasariliMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Kopyala {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Kopyala", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_KopyalanacakOptikFormBilgileri {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_KopyalanacakOptikFormBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_OptikFormAdi {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_OptikFormAdi", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_OptikFormKodu {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_OptikFormKodu", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_OptikFormlar {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_OptikFormlar", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_SinavdaKullanilmayanDersMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_SinavdaKullanilmayanDersMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_SinavOptikFormlariEkle {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_SinavOptikFormlariEkle", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_SinavOptikFormlariSil {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_SinavOptikFormlariSil", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_SinavTurAciklama {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_SinavTurAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Sira {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Sira", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_SoruSayisiAlanUzunluguEsitDegilMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_SoruSayisiAlanUzunluguEsitDegilMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_TcKimlikNoAciklama {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_TcKimlikNoAciklama", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Uzunluk {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Uzunluk", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_Varsayilan {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_Varsayilan", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_VarsayilanFormMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_VarsayilanFormMsg", resourceCulture);
+            }
+        }
+
+        internal static string OptikFormTanimlari_VarsayilanFormSecilmediMsg {
+            get {
+                return ResourceManager.GetString("OptikFormTanimlari_VarsayilanFormSecilmediMsg", resourceCulture);
+            }
+        }
+
+        internal static string Optik_KayitliOlmayanOgrenciMsg {
+            get {
+                return ResourceManager.GetString("Optik_KayitliOlmayanOgrenciMsg", resourceCulture);
+            }
+        }
+
+        internal static string Optik_OgrenciSeviyeIDOlmayanOgrenciMsg {
+            get {
+                return ResourceManager.GetString("Optik_OgrenciSeviyeIDOlmayanOgrenciMsg", resourceCulture);
+            }
+        }
+
+        internal static string Optik_TCFarkliKurumlardaKayitli {
+            get {
+                return ResourceManager.GetString("Optik_TCFarkliKurumlardaKayitli", resourceCulture);
+            }
+        }
+
+        internal static string OrtakSinavSecimi_Aciklama {
+            get {
+                return ResourceManager.GetString("OrtakSinavSecimi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OrtakSinavSecimi_SinavKayededildi {
+            get {
+                return ResourceManager.GetString("OrtakSinavSecimi_SinavKayededildi", resourceCulture);
+            }
+        }
+
+        internal static string OrtalamaHesapTurleri_AgirlikliOrtalama {
+            get {
+                return ResourceManager.GetString("OrtalamaHesapTurleri_AgirlikliOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OrtalamaHesapTurleri_AritmetikOrtalama {
+            get {
+                return ResourceManager.GetString("OrtalamaHesapTurleri_AritmetikOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OVK_EpostaGirilmeli {
+            get {
+                return ResourceManager.GetString("OVK_EpostaGirilmeli", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_DersYili {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_GirmesiGerekenler {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_GirmesiGerekenler", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_LabelDersler {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_LabelDersler", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_labelOgrenciler {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_labelOgrenciler", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrencileriGetir {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrencileriGetir", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrGrid_Adi {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrGrid_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrGrid_Nosu {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrGrid_Nosu", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrGrid_Notlari {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrGrid_Notlari", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrGrid_Sinifi {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrGrid_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_OgrGrid_Soyadi {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_OgrGrid_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_Tarih {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OYS_DilekceGirisVeBasimi_TumOgrencileriGetir {
+            get {
+                return ResourceManager.GetString("OYS_DilekceGirisVeBasimi_TumOgrencileriGetir", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_DersSacimi {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_DersSacimi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_IkiyeBolunsunMu {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_IkiyeBolunsunMu", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_NotGirisi {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_SinifSacimi {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_SinifSacimi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_NotGirisi_SozluPuanGirisiYapilabilsin {
+            get {
+                return ResourceManager.GetString("OYS_NotGirisi_SozluPuanGirisiYapilabilsin", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_DersleriGetir {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_DersleriGetir", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_DersSecimi {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_DersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_OgrencileriGetir {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_OgrencileriGetir", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_PageDescription {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_PageTitle {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_SinifSecimi {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_SorumlulukSinavinaGireceklerDeGelsinMi {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_SorumlulukSinavinaGireceklerDeGelsinMi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ders_SorumluOlduguDerslerCiksin {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ders_SorumluOlduguDerslerCiksin", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ogrenci_PageDescription {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ogrenci_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ogrenci_PageTitle {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ogrenci_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sinavina_Girecekler_Ogrenci_SayfaBasi {
+            get {
+                return ResourceManager.GetString("OYS_Sinavina_Girecekler_Ogrenci_SayfaBasi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sonuclari_ListeTarihi {
+            get {
+                return ResourceManager.GetString("OYS_Sonuclari_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sonuclari_PageDescription {
+            get {
+                return ResourceManager.GetString("OYS_Sonuclari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sonuclari_PageTitle {
+            get {
+                return ResourceManager.GetString("OYS_Sonuclari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OYS_Sonuclari_SinavSirasiText {
+            get {
+                return ResourceManager.GetString("OYS_Sonuclari_SinavSirasiText", resourceCulture);
+            }
+        }
+
+        internal static string _OdevIstatistikleri_PageDescription {
+            get {
+                return ResourceManager.GetString(" OdevIstatistikleri_PageDescription", resourceCulture);
             }
         }
     }

@@ -1587,5 +1587,2657 @@ namespace Resources {
                 return ResourceManager.GetString("Menu_Devamsizlik_Bildirim_Ayarlari", resourceCulture);
             }
         }
+
+        internal static string menu_hdd_Brans_DersSayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_Brans_DersSayilari", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_Brans_OgretmenSayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_Brans_OgretmenSayilari", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_FazlaDersVerenOgretmenSayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_FazlaDersVerenOgretmenSayilari", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_OgretmenDersSayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_OgretmenDersSayilari", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_Ogretmen_BransDers_Sayilar {
+            get {
+                return ResourceManager.GetString("menu_hdd_Ogretmen_BransDers_Sayilar", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_Ogretmen_BransDers_Sayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_Ogretmen_BransDers_Sayilari", resourceCulture);
+            }
+        }
+
+        internal static string menu_hdd_Ogretmen_SinifSayilari {
+            get {
+                return ResourceManager.GetString("menu_hdd_Ogretmen_SinifSayilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_HDD_WEB_Aktarimi {
+            get {
+                return ResourceManager.GetString("Menu_HDD_WEB_Aktarimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Hedef_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Hedef_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Hesaplama_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Hesaplama_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Hızlı_Öğrenci_Kayıt {
+            get {
+                return ResourceManager.GetString("Menu_Hızlı_Öğrenci_Kayıt", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Iade_Edilen_Etkinlik {
+            get {
+                return ResourceManager.GetString("Menu_Iade_Edilen_Etkinlik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Iade_Edilen_Evrak {
+            get {
+                return ResourceManager.GetString("Menu_Iade_Edilen_Evrak", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Iade_Edilen_Sorular {
+            get {
+                return ResourceManager.GetString("Menu_Iade_Edilen_Sorular", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Icerik_Arama_Motoru {
+            get {
+                return ResourceManager.GetString("Menu_Icerik_Arama_Motoru", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Icerik_Ekleme_Motoru {
+            get {
+                return ResourceManager.GetString("Menu_Icerik_Ekleme_Motoru", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Icerik_Istatistikleri {
+            get {
+                return ResourceManager.GetString("Menu_Icerik_Istatistikleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Icerik_Listeleme {
+            get {
+                return ResourceManager.GetString("Menu_Icerik_Listeleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Iftihar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Iftihar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ihtiyaclar {
+            get {
+                return ResourceManager.GetString("Menu_Ihtiyaclar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkokul {
+            get {
+                return ResourceManager.GetString("Menu_Ilkokul", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkögretim_Mezunlarinin_Ortaögretime_Kayit_Yuzdeleri {
+            get {
+                return ResourceManager.GetString("Menu_Ilkögretim_Mezunlarinin_Ortaögretime_Kayit_Yuzdeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Insaatlar {
+            get {
+                return ResourceManager.GetString("Menu_Insaatlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Insaat_Butcesi {
+            get {
+                return ResourceManager.GetString("Menu_Insaat_Butcesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Isletmeler {
+            get {
+                return ResourceManager.GetString("Menu_Isletmeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistikler {
+            get {
+                return ResourceManager.GetString("Menu_Istatistikler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istirahat_Raporu {
+            get {
+                return ResourceManager.GetString("Menu_Istirahat_Raporu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Izleme {
+            get {
+                return ResourceManager.GetString("Menu_Izleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_KadimFormuListesi {
+            get {
+                return ResourceManager.GetString("Menu_KadimFormuListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kagit_Sarf_Tutanagi {
+            get {
+                return ResourceManager.GetString("Menu_Kagit_Sarf_Tutanagi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kagit_Sarf_Tutanagi_ {
+            get {
+                return ResourceManager.GetString("Menu_Kagit_Sarf_Tutanagi_", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kantin {
+            get {
+                return ResourceManager.GetString("Menu_Kantin", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne {
+            get {
+                return ResourceManager.GetString("Menu_Karne", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karnem {
+            get {
+                return ResourceManager.GetString("Menu_Karnem", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne_Davranis_Notlari {
+            get {
+                return ResourceManager.GetString("Menu_Karne_Davranis_Notlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne_Davranış_Notları {
+            get {
+                return ResourceManager.GetString("Menu_Karne_Davranış_Notları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne_Ders_Notları {
+            get {
+                return ResourceManager.GetString("Menu_Karne_Ders_Notları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne_Öğretmen_Görüşleri {
+            get {
+                return ResourceManager.GetString("Menu_Karne_Öğretmen_Görüşleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kartlı_Devamsızlık_Takibi {
+            get {
+                return ResourceManager.GetString("Menu_Kartlı_Devamsızlık_Takibi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kartlı_Geçiş_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Kartlı_Geçiş_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kart_Tanımlama {
+            get {
+                return ResourceManager.GetString("Menu_Kart_Tanımlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_KasaGelirGiderListesi {
+            get {
+                return ResourceManager.GetString("Menu_KasaGelirGiderListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kasalar {
+            get {
+                return ResourceManager.GetString("Menu_Kasalar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_KasaListeler {
+            get {
+                return ResourceManager.GetString("Menu_KasaListeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kaydını_Yaptırmış_Öğrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Kaydını_Yaptırmış_Öğrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kayit_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Kayit_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kazanimlar {
+            get {
+                return ResourceManager.GetString("Menu_Kazanimlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kazanim_Aciklamalari {
+            get {
+                return ResourceManager.GetString("Menu_Kazanim_Aciklamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kazanim_Analizleri {
+            get {
+                return ResourceManager.GetString("Menu_Kazanim_Analizleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kaza_Bildirim_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Kaza_Bildirim_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_KesilenFaturayaGoreAlacakBorcListesi {
+            get {
+                return ResourceManager.GetString("Menu_KesilenFaturayaGoreAlacakBorcListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kesin_Kayıt_Şube_Atama {
+            get {
+                return ResourceManager.GetString("Menu_Kesin_Kayıt_Şube_Atama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_KGS_Parametreleri {
+            get {
+                return ResourceManager.GetString("Menu_KGS_Parametreleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kisa_Mesajlar_SMS_ {
+            get {
+                return ResourceManager.GetString("Menu_Kisa_Mesajlar(SMS)", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kitaplik_Arsivi {
+            get {
+                return ResourceManager.GetString("Menu_Kitaplik_Arsivi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klasik_Sinav_Cevap_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Klasik_Sinav_Cevap_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klasik_Sinav_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Klasik_Sinav_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kluplere_Göre_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Kluplere_Göre_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kluplere_Ogrenci_Dagitim {
+            get {
+                return ResourceManager.GetString("Menu_Kluplere_Ogrenci_Dagitim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klup_Takvim {
+            get {
+                return ResourceManager.GetString("Menu_Klup_Takvim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klup_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Klup_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klup_Tanımlama {
+            get {
+                return ResourceManager.GetString("Menu_Klup_Tanımlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klup_Yoklama {
+            get {
+                return ResourceManager.GetString("Menu_Klup_Yoklama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Koda_Göre_Devamsızlık_Girişi {
+            get {
+                return ResourceManager.GetString("Menu_Koda_Göre_Devamsızlık_Girişi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Komisyon_Soru_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Komisyon_Soru_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Komisyon_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Komisyon_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Konu_Bazli_Soru_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Konu_Bazli_Soru_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Konu_Kazanim_Basarilari {
+            get {
+                return ResourceManager.GetString("Menu_Konu_Kazanim_Basarilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kriterlere_Gore_Aday_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Kriterlere_Gore_Aday_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kriter_Tanımlama {
+            get {
+                return ResourceManager.GetString("Menu_Kriter_Tanımlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kullanici_Istatistikleri {
+            get {
+                return ResourceManager.GetString("Menu_Kullanici_Istatistikleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kullanıcı_Yetkileri {
+            get {
+                return ResourceManager.GetString("Menu_Kullanıcı_Yetkileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kullanıcı_Şifreleri {
+            get {
+                return ResourceManager.GetString("Menu_Kullanıcı_Şifreleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurula_Girecek_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Kurula_Girecek_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurulum_ve_Lisans_İşlemleri {
+            get {
+                return ResourceManager.GetString("Menu_Kurulum_ve_Lisans_İşlemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurul_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Kurul_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurum_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Kurum_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurum_Kümeleri {
+            get {
+                return ResourceManager.GetString("Menu_Kurum_Kümeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurum_Okul_Sayilari {
+            get {
+                return ResourceManager.GetString("Menu_Kurum-Okul_Sayilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurum_Şablonları {
+            get {
+                return ResourceManager.GetString("Menu_Kurum_Şablonları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kutuphane {
+            get {
+                return ResourceManager.GetString("Menu_Kutuphane", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kutuphane_AylikAlinmalar {
+            get {
+                return ResourceManager.GetString("Menu_Kutuphane_AylikAlinmalar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kutuphane_Okullari {
+            get {
+                return ResourceManager.GetString("Menu_Kutuphane_Okullari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kütüphane {
+            get {
+                return ResourceManager.GetString("Menu_Kütüphane", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kütüphane_İşlemlerim {
+            get {
+                return ResourceManager.GetString("Menu_Kütüphane_İşlemlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LGS_LYS_Basari_Durumu {
+            get {
+                return ResourceManager.GetString("Menu_LGS_LYS_Basari_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LGS_LYS_Sonuc_Grafigi {
+            get {
+                return ResourceManager.GetString("Menu_LGS/LYS_Sonuc_Grafigi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Limit_Miktarlar {
+            get {
+                return ResourceManager.GetString("Menu_Limit_Miktarlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Lise_Mezunlarinin_Üniversiteye_Kayit_Yuzdeleri {
+            get {
+                return ResourceManager.GetString("Menu_Lise_Mezunlarinin_Üniversiteye_Kayit_Yuzdeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Listeler {
+            get {
+                return ResourceManager.GetString("Menu_Listeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LYS {
+            get {
+                return ResourceManager.GetString("Menu_LYS", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LYSLGS_Sonuc_Grafigi {
+            get {
+                return ResourceManager.GetString("Menu_LYSLGS_Sonuc_Grafigi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LYS_Kisa_Yoldan_Puan_Hesaplama_Katsayilari {
+            get {
+                return ResourceManager.GetString("Menu_LYS_Kisa_Yoldan_Puan_Hesaplama_Katsayilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_LYS_Yerlestirme_Oran_ve_Hedefleri {
+            get {
+                return ResourceManager.GetString("Menu_LYS_Yerlestirme_Oran_ve_Hedefleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Malzemeler {
+            get {
+                return ResourceManager.GetString("Menu_Malzemeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mal_Cikisi {
+            get {
+                return ResourceManager.GetString("Menu_Mal_Cikisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mal_Geri_Verme {
+            get {
+                return ResourceManager.GetString("Menu_Mal_Geri_Verme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mal_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Mal_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mal_Hareketleri {
+            get {
+                return ResourceManager.GetString("Menu_Mal_Hareketleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Matrix_Analoji_Testleri {
+            get {
+                return ResourceManager.GetString("Menu_Matrix_Analoji_Testleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Matrix_Analoji_Testleri_Uygulama {
+            get {
+                return ResourceManager.GetString("Menu_Matrix_Analoji_Testleri_Uygulama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Matrix_Analoji_Test_Sorulari {
+            get {
+                return ResourceManager.GetString("Menu_Matrix_Analoji_Test_Sorulari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Medya_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Medya_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MEIS_Formu_ {
+            get {
+                return ResourceManager.GetString("Menu_MEIS_Formu_", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MekanTanimlama {
+            get {
+                return ResourceManager.GetString("Menu_MekanTanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mekan_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Mekan_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mektupla_Bildirimler {
+            get {
+                return ResourceManager.GetString("Menu_Mektupla_Bildirimler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MesajHavuzu {
+            get {
+                return ResourceManager.GetString("Menu_MesajHavuzu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesajlar {
+            get {
+                return ResourceManager.GetString("Menu_Mesajlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesajlarım {
+            get {
+                return ResourceManager.GetString("Menu_Mesajlarım", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesajla_Bildirimler {
+            get {
+                return ResourceManager.GetString("Menu_Mesajla_Bildirimler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesaj_Gruplari_Gonderme {
+            get {
+                return ResourceManager.GetString("Menu_Mesaj_Gruplari_Gonderme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesaj_Gruplari_Olusturma {
+            get {
+                return ResourceManager.GetString("Menu_Mesaj_Gruplari_Olusturma", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesaj_Gönder {
+            get {
+                return ResourceManager.GetString("Menu_Mesaj_Gönder", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesaj_Yetkileri {
+            get {
+                return ResourceManager.GetString("Menu_Mesaj_Yetkileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesleki_Eğitimlerim {
+            get {
+                return ResourceManager.GetString("Menu_Mesleki_Eğitimlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesleki_Eğitim_Not_Çizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Mesleki_Eğitim_Not_Çizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesleki_Faaliyet_Analizlerim {
+            get {
+                return ResourceManager.GetString("Menu_Mesleki_Faaliyet_Analizlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesleklere_göre_Veliler {
+            get {
+                return ResourceManager.GetString("Menu_Mesleklere_göre_Veliler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mevcutlar {
+            get {
+                return ResourceManager.GetString("Menu_Mevcutlar", resourceCulture);
+            }
+        }
+
+        internal static string menu_mevcutlar_SubeKizErkekSayilari {
+            get {
+                return ResourceManager.GetString("menu_mevcutlar_SubeKizErkekSayilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyet {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyet", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyete_Hak_Kazananlar {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyete_Hak_Kazananlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyet_Durumu_Bildirme_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyet_Durumu_Bildirme_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyet_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyet_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezunlar_Arsivine_Aktarma {
+            get {
+                return ResourceManager.GetString("Menu_Mezunlar_Arsivine_Aktarma", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezunların_Liseye_Kayıt_Durumları {
+            get {
+                return ResourceManager.GetString("Menu_Mezunların_Liseye_Kayıt_Durumları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezunların_Ortaokula_Kayıt_Durumları {
+            get {
+                return ResourceManager.GetString("Menu_Mezunların_Ortaokula_Kayıt_Durumları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezun_Olamayanlar_ {
+            get {
+                return ResourceManager.GetString("Menu_Mezun_Olamayanlar_", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezun_Olamayanların_Basarisiz_Dersleri {
+            get {
+                return ResourceManager.GetString("Menu_Mezun_Olamayanların_Basarisiz_Dersleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Modeller {
+            get {
+                return ResourceManager.GetString("Menu_Modeller", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MorpaKampus {
+            get {
+                return ResourceManager.GetString("Menu_MorpaKampus", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MuhasebeOzetBilgileri {
+            get {
+                return ResourceManager.GetString("Menu_MuhasebeOzetBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_BorcuOlanOlmayanListesi {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_BorcuOlanOlmayanListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_FirmaCariHesap {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_FirmaCariHesap", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_GecmisDonemAlacagi_Toplu {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_GecmisDonemAlacagi_Toplu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_GenelBilgiRapor {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_GenelBilgiRapor", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_GiderFaturaGirisi {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_GiderFaturaGirisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_IndirimListeleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_IndirimListeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Indirim_Toplu {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Indirim_Toplu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_KasaIslemleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_KasaIslemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Mesajlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Mesajlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_OdemeBilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_OdemeBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_OdemeVeFaturaIslemleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_OdemeVeFaturaIslemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_OgrenciBilgiGuncelle {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_OgrenciBilgiGuncelle", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_OtomatikTaksitTahsilatSistemi {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_OtomatikTaksitTahsilatSistemi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_BankaGrupTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_BankaGrupTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_BankaTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_BankaTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_BorcTuruTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_BorcTuruTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_FaaliyetTanimlamalari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_FaaliyetTanimlamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_FaturaDizaynları {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_FaturaDizaynları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_FirmaTanimlamalari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_FirmaTanimlamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_GelirGiderTuruTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_GelirGiderTuruTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_IndirimGrupTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_IndirimGrupTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_IndirimTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_IndirimTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_KasaTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_KasaTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_KayitFormuDizaynlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_KayitFormuDizaynlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_MakbuzDizaynları {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_MakbuzDizaynları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_OdemePlaniTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_OdemePlaniTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_Parametreler {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_Parametreler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_SenetMailOrderDizaynlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_SenetMailOrderDizaynlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sabit_Bilgiler_SozlesmeDizaynları {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sabit_Bilgiler_SozlesmeDizaynları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_SozlesmeAdetleriveToplamlari {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_SozlesmeAdetleriveToplamlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_SozlesmeBirlestirmeIslemleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_SozlesmeBirlestirmeIslemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_SozlesmeIslemleri {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_SozlesmeIslemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Muhasebe_Sozlesme_Islemler {
+            get {
+                return ResourceManager.GetString("Menu_Muhasebe_Sozlesme_Islemler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Toplantilari_Basvuru_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Toplantilari_Basvuru_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Toplantilari_Randevular {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Toplantilari_Randevular", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Toplantilari_SabitBilgiler {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Toplantilari_SabitBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Toplantilari_SabitBilgiler_Kurum {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Toplantilari_SabitBilgiler_Kurum", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Online_Sinav_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Online_Sinav_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Online_Test_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Online_Test_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Online_Test_Veli_Anketleri {
+            get {
+                return ResourceManager.GetString("Menu_Online_Test_Veli_Anketleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onur_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Onur_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onur_Belgesi_Alanlar {
+            get {
+                return ResourceManager.GetString("Menu_Onur_Belgesi_Alanlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Optik_Form_Basimi {
+            get {
+                return ResourceManager.GetString("Menu_Optik_Form_Basimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Optik_Form_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Optik_Form_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Organizasyon_Semasi {
+            get {
+                return ResourceManager.GetString("Menu_Organizasyon_Semasi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ortalamali_Listeler {
+            get {
+                return ResourceManager.GetString("Menu_Ortalamali_Listeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ortalama_Yukseltme_Sinavlari {
+            get {
+                return ResourceManager.GetString("Menu_Ortalama_Yukseltme_Sinavlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ortaokul {
+            get {
+                return ResourceManager.GetString("Menu_Ortaokul", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Otomatik_Eposta_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Otomatik_Eposta_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Otomatik_Kisa_Mesaj_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Otomatik_Kisa_Mesaj_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Karnesi {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Karnesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ozel_Egitim_Alan_Ogrencilerin_Ihtiyaca_göre_yuzdesi {
+            get {
+                return ResourceManager.GetString("Menu_Ozel_Egitim_Alan_Ogrencilerin_Ihtiyaca_göre_yuzdesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ozet_Bilgiler {
+            get {
+                return ResourceManager.GetString("Menu_Ozet_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Oz_Akran_Grup_Degerlendirmeleri {
+            get {
+                return ResourceManager.GetString("Menu_Oz/Akran/Grup_Degerlendirmeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Parametreler {
+            get {
+                return ResourceManager.GetString("Menu_Parametreler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR {
+            get {
+                return ResourceManager.GetString("Menu_PDR", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Grup_Görusmeleri {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Grup_Görusmeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Görusmeleri {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Görusmeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Servisi {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Servisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Servisine_Sevk {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Servisine_Sevk", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Testim {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Testim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Testleri {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Testleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Testlerim {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Testlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_Yonelim_Testleri {
+            get {
+                return ResourceManager.GetString("Menu_PDR_Yonelim_Testleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_PDR_İşlemlerim {
+            get {
+                return ResourceManager.GetString("Menu_PDR_İşlemlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Performans_Odevleri {
+            get {
+                return ResourceManager.GetString("Menu_Performans_Odevleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Performans_Takip_Sinav_Sonuc_ve_Hedefleri {
+            get {
+                return ResourceManager.GetString("Menu_Performans_Takip_Sinav_Sonuc_ve_Hedefleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personele_Serbest_Mektup {
+            get {
+                return ResourceManager.GetString("Menu_Personele_Serbest_Mektup", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Bilgileri_Güncelleme {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Bilgileri_Güncelleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Bilgi_Girişi {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Bilgi_Girişi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Devamsizlik_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Devamsizlik_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Odemeleri {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Odemeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Odeme_Parametreleri {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Odeme_Parametreleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_durumu {
+            get {
+                return ResourceManager.GetString("Menu_Personel_durumu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Hasta_Sevk_Kağıdı {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Hasta_Sevk_Kağıdı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Kartlari {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Kartlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Kartları {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Kartları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Kartlı_Geçiş_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Kartlı_Geçiş_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Mesajları {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Mesajları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Sicil_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Sicil_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Personel_Özlük_Bilgi_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Personel_Özlük_Bilgi_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Portfolyolar {
+            get {
+                return ResourceManager.GetString("Menu_Portfolyolar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_POSOgrenciTanimlari {
+            get {
+                return ResourceManager.GetString("Menu_POSOgrenciTanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Potansiyel_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Potansiyel_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Program_Gelistirme {
+            get {
+                return ResourceManager.GetString("Menu_Program_Gelistirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Program_Yetkileri {
+            get {
+                return ResourceManager.GetString("Menu_Program_Yetkileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Proje_Odevleri {
+            get {
+                return ResourceManager.GetString("Menu_Proje_Odevleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Puan_Ortalamalarina_Göre_Subelar {
+            get {
+                return ResourceManager.GetString("Menu_Puan_Ortalamalarina_Göre_Subelar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Puan_Ortalamalarina_Göre_Subeler {
+            get {
+                return ResourceManager.GetString("Menu_Puan_Ortalamalarina_Göre_Subeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Puan_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Puan_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Raporlar {
+            get {
+                return ResourceManager.GetString("Menu_Raporlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_RehberlikOgretmenGorusleri {
+            get {
+                return ResourceManager.GetString("Menu_RehberlikOgretmenGorusleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rehberlik_Servisine_Yönlendirme {
+            get {
+                return ResourceManager.GetString("Menu_Rehberlik_Servisine_Yönlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Revir_Bilgilendirme_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Revir_Bilgilendirme_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Revir_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Revir_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Revir_Hasta_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Revir_Hasta_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Revir_Kagidi {
+            get {
+                return ResourceManager.GetString("Menu_Revir_Kagidi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Revir_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Revir_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rezervasyonlar {
+            get {
+                return ResourceManager.GetString("Menu_Rezervasyonlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rezervasyonlarım {
+            get {
+                return ResourceManager.GetString("Menu_Rezervasyonlarım", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rezervasyon_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Rezervasyon_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_RolKisiYetkilendirme {
+            get {
+                return ResourceManager.GetString("Menu_RolKisiYetkilendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Rubrikler {
+            get {
+                return ResourceManager.GetString("Menu_Rubrikler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sabit_Bilgiler {
+            get {
+                return ResourceManager.GetString("Menu_Sabit_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Saglik {
+            get {
+                return ResourceManager.GetString("Menu_Saglik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Saglikli_Beslenme {
+            get {
+                return ResourceManager.GetString("Menu_Saglikli_Beslenme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Saglik_Bilgilerim {
+            get {
+                return ResourceManager.GetString("Menu_Saglik_Bilgilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SatisAnalizi {
+            get {
+                return ResourceManager.GetString("Menu_SatisAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sayisal_YGS1_YGS2__Oran_ve_Hedefleri {
+            get {
+                return ResourceManager.GetString("Menu_Sayisal(YGS1-YGS2)_Oran_ve_Hedefleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık_Bilgilerim {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık_Bilgilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık_Durum_Takip {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık_Durum_Takip", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık_Servisine_Sevk {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık_Servisine_Sevk", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sağlık_İşlemlerim {
+            get {
+                return ResourceManager.GetString("Menu_Sağlık_İşlemlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SBS {
+            get {
+                return ResourceManager.GetString("Menu_SBS", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SBS_Oran_ve_Hedefleri {
+            get {
+                return ResourceManager.GetString("Menu_SBS_Oran_ve_Hedefleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SBS_Sonuc_Grafigi {
+            get {
+                return ResourceManager.GetString("Menu_SBS_Sonuc_Grafigi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Secmeli_Ders_Karnesi {
+            get {
+                return ResourceManager.GetString("Menu_Secmeli_Ders_Karnesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Liste_Hazırlama {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Liste_Hazırlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Rapor {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Rapor", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Saglik_Raporu {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Saglik_Raporu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Soru_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Soru_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Test_Kisi_ve_Cevaplari {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Test_Kisi_ve_Cevaplari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Test_Parametreleri {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Test_Parametreleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Test_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Test_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Test_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Test_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SeviyelereGore_DersOrtalama {
+            get {
+                return ResourceManager.GetString("Menu_SeviyelereGore_DersOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seviyelere_Göre_Aday_Öğrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Seviyelere_Göre_Aday_Öğrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seviyelere_Göre_Şubeler {
+            get {
+                return ResourceManager.GetString("Menu_Seviyelere_Göre_Şubeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seçmeli_Ders_Becerileri {
+            get {
+                return ResourceManager.GetString("Menu_Seçmeli_Ders_Becerileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seçmeli_Ders_Öğrencileri {
+            get {
+                return ResourceManager.GetString("Menu_Seçmeli_Ders_Öğrencileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinava_Ait_Olcme_Degerlendirme {
+            get {
+                return ResourceManager.GetString("Menu_Sinava_Ait_Olcme_Degerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinava_Girecek_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Sinava_Girecek_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SinavDersleri {
+            get {
+                return ResourceManager.GetString("Menu_SinavDersleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinavin_Yapilacagi_Dersler {
+            get {
+                return ResourceManager.GetString("Menu_Sinavin_Yapilacagi_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinavlar {
+            get {
+                return ResourceManager.GetString("Menu_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Analizleri__il_ilce_bazli_ {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Analizleri_(il-ilce_bazli)", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Analizleri__okul_bazli_ {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Analizleri_(okul_bazli)", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Basari_Durumlari {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Basari_Durumlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Basvuru_Dilekcesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Basvuru_Dilekcesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Okullari_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Okullari_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Ortalamalari {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Ortalamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Takvimi {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Takvimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Tarihleri {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Tarihleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Yerleri_Planlama {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Yerleri_Planlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Yerleri_Planlama_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Yerleri_Planlama_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Yerleri_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Yerleri_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SinifDersBazindaOdevListesi {
+            get {
+                return ResourceManager.GetString("Menu_SinifDersBazindaOdevListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SinifDersOrtalamalari {
+            get {
+                return ResourceManager.GetString("Menu_SinifDersOrtalamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Siniflara_Gore_OgrenciKulupleri {
+            get {
+                return ResourceManager.GetString("Menu_Siniflara_Gore_OgrenciKulupleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Siniflara_Göre_Ogrenci_Klupleri {
+            get {
+                return ResourceManager.GetString("Menu_Siniflara_Göre_Ogrenci_Klupleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SinifOgretmenGorusleri {
+            get {
+                return ResourceManager.GetString("Menu_SinifOgretmenGorusleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Baskanlik_Secimlerim {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Baskanlik_Secimlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Bazinda_Yayin_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Bazinda_Yayin_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Bilgilerim {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Bilgilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Devamsizlik_Kayitlari {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Devamsizlik_Kayitlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Gecme_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Gecme_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Kiyas_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Kiyas_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Ayarları {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Ayarları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Durumu {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Günlüğü {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Günlüğü", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Ici_Mesajlar {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Ici_Mesajlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sistem_Kullanım_Raporu {
+            get {
+                return ResourceManager.GetString("Menu_Sistem_Kullanım_Raporu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SMSGonderilenListesi {
+            get {
+                return ResourceManager.GetString("Menu_SMSGonderilenListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SMSHavuzu {
+            get {
+                return ResourceManager.GetString("Menu_SMSHavuzu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SOK_Tanim {
+            get {
+                return ResourceManager.GetString("Menu_SOK_Tanim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SOK_Toplantilari {
+            get {
+                return ResourceManager.GetString("Menu_SOK_Toplantilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sonuc_Cizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Sonuc_Cizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sonuc_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sonuc_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sonuc_Tablosu {
+            get {
+                return ResourceManager.GetString("Menu_Sonuc_Tablosu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavlari {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumlu_MudurYardimcilari {
+            get {
+                return ResourceManager.GetString("Menu_Sorumlu_MudurYardimcilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Arama_ve_Inceleme {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Arama_ve_Inceleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Bankam {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Bankam", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Bankasi {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Bankasi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Bankasi_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Bankasi_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Girisleri {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Girisleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Kitapcigi_Hazirlama {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Kitapcigi_Hazirlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Kitapciklari {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Kitapciklari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Kitapçıkları {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Kitapçıkları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Onayi {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Onayi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Onayları {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Onayları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Onay_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Onay_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Soru_Tanımlama {
+            get {
+                return ResourceManager.GetString("Menu_Soru_Tanımlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Başarı_Durumu {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Başarı_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Başarı_Durumum {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Başarı_Durumum", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Etkinlikler {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Etkinlikler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Etkinliklerim {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Etkinliklerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Etkinlikler_Kurulu {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Etkinlikler_Kurulu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Etkinliklik_Saatleri_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Etkinliklik_Saatleri_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Faaaliyet_Analizlerim {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Faaaliyet_Analizlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Faaliyetler {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Faaliyetler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Faaliyetlerim {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Faaliyetlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Faaliyetler_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Faaliyetler_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Faaliyet_Tanimlama {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Faaliyet_Tanimlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Klupler {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Klupler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Klüpler {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Klüpler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Klüplerim {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Klüplerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SozlesmeIstatistigi {
+            get {
+                return ResourceManager.GetString("Menu_SozlesmeIstatistigi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sozlesmeler {
+            get {
+                return ResourceManager.GetString("Menu_Sozlesmeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SozlesmeListesi {
+            get {
+                return ResourceManager.GetString("Menu_SozlesmeListesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_YonetimListeleri {
+            get {
+                return ResourceManager.GetString("Menu_YonetimListeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yuklemeler {
+            get {
+                return ResourceManager.GetString("Menu_Yuklemeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yöneltme_Öneri_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Yöneltme_Öneri_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yöneticiler_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Yöneticiler_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yönlendirme {
+            get {
+                return ResourceManager.GetString("Menu_Yönlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yönlendirme_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Yönlendirme_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yönlendirme_Raporlari {
+            get {
+                return ResourceManager.GetString("Menu_Yönlendirme_Raporlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yıllık_Ders_Planı {
+            get {
+                return ResourceManager.GetString("Menu_Yıllık_Ders_Planı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yıllık_Ders_Planım {
+            get {
+                return ResourceManager.GetString("Menu_Yıllık_Ders_Planım", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yıllık_Devamsızlık_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Yıllık_Devamsızlık_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Yılsonu_Not_Girişleri {
+            get {
+                return ResourceManager.GetString("Menu_Yılsonu_Not_Girişleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_ZiyaretciDefteriAyarlar {
+            get {
+                return ResourceManager.GetString("Menu_ZiyaretciDefteriAyarlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Zumre_Tanim {
+            get {
+                return ResourceManager.GetString("Menu_Zumre_Tanim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Zumre_Toplantilari {
+            get {
+                return ResourceManager.GetString("Menu_Zumre_Toplantilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Zümre_Toplanti_Tutanaklari {
+            get {
+                return ResourceManager.GetString("Menu_Zümre_Toplanti_Tutanaklari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Zümre_Toplantılarım {
+            get {
+                return ResourceManager.GetString("Menu_Zümre_Toplantılarım", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Çalışma_Takvimim {
+            get {
+                return ResourceManager.GetString("Menu_Çalışma_Takvimim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödevler {
+            get {
+                return ResourceManager.GetString("Menu_Ödevler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödevlerim {
+            get {
+                return ResourceManager.GetString("Menu_Ödevlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödev_Analizleri {
+            get {
+                return ResourceManager.GetString("Menu_Ödev_Analizleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödev_Analizlerim {
+            get {
+                return ResourceManager.GetString("Menu_Ödev_Analizlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödev_Atama {
+            get {
+                return ResourceManager.GetString("Menu_Ödev_Atama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödev_Değerlendirme {
+            get {
+                return ResourceManager.GetString("Menu_Ödev_Değerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ödev_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Ödev_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Önceki_Devamsızlık_Girişi {
+            get {
+                return ResourceManager.GetString("Menu_Önceki_Devamsızlık_Girişi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrencilerim {
+            get {
+                return ResourceManager.GetString("Menu_Öğrencilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrencinin_Aldığı_Belgeler {
+            get {
+                return ResourceManager.GetString("Menu_Öğrencinin_Aldığı_Belgeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenciye_Göre_Devamsızlık_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenciye_Göre_Devamsızlık_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Arama {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Arama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Başarı_Analizlerim {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Başarı_Analizlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Belgeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Belgeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Bilgilerim {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Bilgilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Bilgi_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Bilgi_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Bilgi_Kontrol_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Bilgi_Kontrol_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Ceza_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Ceza_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Ders_Grupları {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Ders_Grupları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Ders_Grup_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Ders_Grup_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Ders_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Ders_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Devamsızlık_Girişleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Devamsızlık_Girişleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Devamsızlık_Tablosu {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Devamsızlık_Tablosu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Devamsızlık_Toplamları {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Devamsızlık_Toplamları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Doğum_Günü_Mesajı {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Doğum_Günü_Mesajı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Durum_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Durum_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Görüşleri_İşleme {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Görüşleri_İşleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Hasta_Sevk_Kağıdı {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Hasta_Sevk_Kağıdı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_KaraListe {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_KaraListe", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Kartlı_Geçiş_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Kartlı_Geçiş_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Kayıt_Yenileme_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Kayıt_Yenileme_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Kayıt_Zarfı {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Kayıt_Zarfı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Künye_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Künye_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Not_Girişi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Not_Girişi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Numaraları {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Numaraları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Nüfus_Sureti {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Nüfus_Sureti", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Sözleşme_Tutanağı {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Sözleşme_Tutanağı", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Veli_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Veli_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_ÖSYM_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_ÖSYM_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenci_Şube_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenci_Şube_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenim_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenim_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenim_Belgesi_EK3 {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenim_Belgesi_EK3", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğrenim_Belg__Kayıp_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğrenim_Belg._Kayıp_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmenler_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmenler_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Başarı_Analizlerim {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Başarı_Analizlerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Bilgilerim {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Bilgilerim", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Ders_Programları {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Ders_Programları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Ders_Yetkileri {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Ders_Yetkileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Görüşleri_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Görüşleri_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Not_Çizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Not_Çizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Öğretmen_Çocukları {
+            get {
+                return ResourceManager.GetString("Menu_Öğretmen_Çocukları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İzin_Durum {
+            get {
+                return ResourceManager.GetString("Menu_İzin_Durum", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İzin_Talep {
+            get {
+                return ResourceManager.GetString("Menu_İzin_Talep", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İzin_Tanimlari {
+            get {
+                return ResourceManager.GetString("Menu_İzin_Tanimlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İzin_İşlemleri {
+            get {
+                return ResourceManager.GetString("Menu_İzin_İşlemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İçerik_Arama_Motoru {
+            get {
+                return ResourceManager.GetString("Menu_İçerik_Arama_Motoru", resourceCulture);
+            }
+        }
+
+        internal static string Menu_İşlemler {
+            get {
+                return ResourceManager.GetString("Menu_İşlemler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şehit_Çocukları {
+            get {
+                return ResourceManager.GetString("Menu_Şehit_Çocukları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şubelere_Göre_Dersler {
+            get {
+                return ResourceManager.GetString("Menu_Şubelere_Göre_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şubeye_Göre_Devamsızlıklar {
+            get {
+                return ResourceManager.GetString("Menu_Şubeye_Göre_Devamsızlıklar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şubeye_Göre_Notlar {
+            get {
+                return ResourceManager.GetString("Menu_Şubeye_Göre_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Başkanlık_Seçimleri {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Başkanlık_Seçimleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Devamsızlık_Cetveli {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Devamsızlık_Cetveli", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Devamsızlık_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Devamsızlık_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Tanımlama {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Tanımlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Öğrencilerine_Ders_Atama {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Öğrencilerine_Ders_Atama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Öğrenci_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Öğrenci_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şube_Öğrenci_Sayıları {
+            get {
+                return ResourceManager.GetString("Menu_Şube_Öğrenci_Sayıları", resourceCulture);
+            }
+        }
+
+        internal static string Menu_ŞÖK_Toplanti_Tutanaklari {
+            get {
+                return ResourceManager.GetString("Menu_ŞÖK_Toplanti_Tutanaklari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_ŞÖK_Toplantılarım {
+            get {
+                return ResourceManager.GetString("Menu_ŞÖK_Toplantılarım", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Şınıf_Şube_Not_Çizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Şınıf/Şube_Not_Çizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavPuanlari_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciSinavPuanlari_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSinavPuanlari_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciSinavPuanlari_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string ProjeSecipUygulama_PageDescription {
+            get {
+                return ResourceManager.GetString("ProjeSecipUygulama_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string ProjeSecipUygulama_PageTitle {
+            get {
+                return ResourceManager.GetString("ProjeSecipUygulama_PageTitle", resourceCulture);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
@@ -1045,6 +1046,16739 @@ namespace Resources {
         internal static string BirUstSinifaGecirme_dt_DersYiliAcmaOnayMesaji {
             get {
                 return ResourceManager.GetString("BirUstSinifaGecirme_dt_DersYiliAcmaOnayMesaji", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_DersYiliOlusturuluyor {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_DersYiliOlusturuluyor", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_DevamEtButton {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_DevamEtButton", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_Gecenler {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_Gecenler", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_GecenlerOption {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_GecenlerOption", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_GecilecekDersYiliYokMesaji {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_GecilecekDersYiliYokMesaji", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_GecilecekYil {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_GecilecekYil", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_Ileri {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_IptalButton {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_IptalButton", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_IslemAciklama {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_IslemAciklama", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_Kalanlar {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_Kalanlar", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_KalanlarOption {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_KalanlarOption", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_OgrencilerYeniYilaAktarilsinmi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_OgrencilerYeniYilaAktarilsinmi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_SinifAdi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_SinifKodu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_SiniflariOtomatikBul {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_SiniflariOtomatikBul", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_SinifMevcudu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_SinifMevcudu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_SinifSeviyesi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_SinifSeviyesi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_TanimlanmamisEgitimYili {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_TanimlanmamisEgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_dt_YilSonuNotlariHesaplanmamis {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_dt_YilSonuNotlariHesaplanmamis", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_Aktar {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_Geri {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_SonucKodu {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_SonucKodu", resourceCulture);
+            }
+        }
+
+        internal static string BirUstSinifaGecirme_mn_YeniSinif {
+            get {
+                return ResourceManager.GetString("BirUstSinifaGecirme_mn_YeniSinif", resourceCulture);
+            }
+        }
+
+        internal static string BolumubLabel_Caption {
+            get {
+                return ResourceManager.GetString("BolumubLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BasNumara {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BasNumara", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BitNumara {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BitNumara", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_BosNumaralar {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_BosNumaralar", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Geri {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Goster {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Goster", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_Ileri {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_KullanimSayisi {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_KullanimSayisi", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_OgrenciSorguBasligi {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_OgrenciSorguBasligi", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_OgrNo {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_OgrNo", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string BosOgrenciNumaralari_mn_SayfaGit {
+            get {
+                return ResourceManager.GetString("BosOgrenciNumaralari_mn_SayfaGit", resourceCulture);
+            }
+        }
+
+        internal static string BosOgreniNumaralari_mn_Yazdir {
+            get {
+                return ResourceManager.GetString("BosOgreniNumaralari_mn_Yazdir", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_DersPerformansOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_DersPerformansOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayAllPages {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayAllPages", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayMudurYrd {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayMudurYrd", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Checkbox_OnayOgretmen {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Checkbox_OnayOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_PerformansOdevOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_PerformansOdevOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_CheckBox_ProjeOrtalama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_CheckBox_ProjeOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_CiktiTuru {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_CiktiTuru", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Donemler {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Donemler", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_NotSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_NotSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_OtomatikSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_OtomatikSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Sinavlar {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Legend_Siralama {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Legend_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Ad {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Ad", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_DersIciPerformans {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_DersIciPerformans", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_DersIciPerformansOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_DersIciPerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Donem1 {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Donem2 {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Duz {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Duz", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_LaserMatbu {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_LaserMatbu", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_ManualSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_ManualSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Numara {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Numara", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_OtomatikSecim {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_OtomatikSecim", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_PerOdev {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_PerOdev", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_PerOdevOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_PerOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Proje {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Proje", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_ProjeOrt {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_RadioButton_Soyad {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_RadioButton_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Validator_OrtalamaKullanilamaz {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Validator_OrtalamaKullanilamaz", resourceCulture);
+            }
+        }
+
+        internal static string CarsafNotFisi_rpt_Validator_SinifRequired {
+            get {
+                return ResourceManager.GetString("CarsafNotFisi_rpt_Validator_SinifRequired", resourceCulture);
+            }
+        }
+
+        internal static string Chart_BosVeri {
+            get {
+                return ResourceManager.GetString("Chart_BosVeri", resourceCulture);
+            }
+        }
+
+        internal static string CinsiyetbLabel_Caption {
+            get {
+                return ResourceManager.GetString("CinsiyetbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_Erkek {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string Cinsiyetler_Kiz {
+            get {
+                return ResourceManager.GetString("Cinsiyetler_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_DevamsizlikParamTitle {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_DevamsizlikParamTitle", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_DevamsizlikSinirTitle {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_DevamsizlikSinirTitle", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_DevamsizlikSureTitle {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_DevamsizlikSureTitle", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_Hata_DersYiliTanimsiz {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_Hata_DersYiliTanimsiz", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_InformationMessageTitle {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_InformationMessageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_KayitOkunamadi {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_KayitOkunamadi", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_OzursuzDevamsizlik_Label {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_OzursuzDevamsizlik_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_SabahOgleAyri {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_SabahOgleAyri", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_SabahOgleAyrı_InformationMessage {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_SabahOgleAyrı_InformationMessage", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_Table_Baslangic_Label {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_Table_Baslangic_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_Table_Bitis_Label {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_Table_Bitis_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_Table_Devamsizlik_Label {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_Table_Devamsizlik_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_TabloAdi {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_TabloAdi", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_TamGun {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_TamGun", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_TamGunInformationMessage {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_TamGunInformationMessage", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_ToplamDevamsizlik_Label {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_ToplamDevamsizlik_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Devamsizlik_UyariText {
+            get {
+                return ResourceManager.GetString("Component_Devamsizlik_UyariText", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_AyrilmaNedeni_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_AyrilmaNedeni_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_Dusunce_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_Dusunce_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_GeldigiIl_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_GeldigiIl_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_GeldigiOkul_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_GeldigiOkul_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_GelisNeden_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_GelisNeden_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_GorevinKanunMaddesi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_GorevinKanunMaddesi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_IlkGoreveBasladigiIl_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_IlkGoreveBasladigiIl_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_LegendDigerLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_LegendDigerLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_MezuniyetTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_MezuniyetTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_StajBitisTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_StajBitisTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_Stajyer_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_Stajyer_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_ZorunluBolgeHizmetAciklama_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_ZorunluBolgeHizmetAciklama_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Diger_ZorunluBolgeHizmet_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Diger_ZorunluBolgeHizmet_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Gorev_Ilce_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Gorev_Ilce_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Gorev_ALRINIAKodu_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Gorev_ALRINIAKodu_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Gorev_OkulAdi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Gorev_OkulAdi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Kadro_Ilce_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Kadro_Ilce_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Kadro_ALRINIAKodu_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Kadro_ALRINIAKodu_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_Kadro_OkulAdi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_Kadro_OkulAdi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_LegendGorevliLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_LegendGorevliLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Kadro_LegendKadroluLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Kadro_LegendKadroluLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AskerdenDonusTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AskerdenDonusTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AskereGidisTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AskereGidisTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AtanmaOnaySayisi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AtanmaOnaySayisi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AtanmaOnayTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AtanmaOnayTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AyrilmaAciklamasi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AyrilmaAciklamasi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AyrilmaOnaySayisi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AyrilmaOnaySayisi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_AyrilmaOnayTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_AyrilmaOnayTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_Derece_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_Derece_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_EmDerece_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_EmDerece_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_EmKademe_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_EmKademe_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_IldeGoreveBasladigiTarih_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_IldeGoreveBasladigiTarih_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_IlkGoreveBasladigiTarih_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_IlkGoreveBasladigiTarih_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_Kademe_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_Kademe_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_KadroDerece_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_KadroDerece_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_KidemYili_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_KidemYili_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_KurumaGelisTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_KurumaGelisTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_KurumdanAyrilmaTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_KurumdanAyrilmaTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendAskerlikLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendAskerlikLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendGelisLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendGelisLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendGidisLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendGidisLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendGorevBaslangicLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendGorevBaslangicLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendKademeKidemLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendKademeKidemLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_LegendTerfiLabel {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_LegendTerfiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_SonTerfiTarihi_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_SonTerfiTarihi_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_Ogretmen_Sicil_TerfiEngeli_Label {
+            get {
+                return ResourceManager.GetString("Component_Ogretmen_Sicil_TerfiEngeli_Label", resourceCulture);
+            }
+        }
+
+        internal static string Component_OncekiDevamsizlik_Label_Donem1 {
+            get {
+                return ResourceManager.GetString("Component_OncekiDevamsizlik_Label_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string Component_OncekiDevamsizlik_Label_Donem2 {
+            get {
+                return ResourceManager.GetString("Component_OncekiDevamsizlik_Label_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string Component_OncekiDevamsizlik_Label_OncekiOzurlu {
+            get {
+                return ResourceManager.GetString("Component_OncekiDevamsizlik_Label_OncekiOzurlu", resourceCulture);
+            }
+        }
+
+        internal static string Component_OncekiDevamsizlik_Label_OncekiOzursuz {
+            get {
+                return ResourceManager.GetString("Component_OncekiDevamsizlik_Label_OncekiOzursuz", resourceCulture);
+            }
+        }
+
+        internal static string Component_TakdirTesekkur_Agirlikli {
+            get {
+                return ResourceManager.GetString("Component_TakdirTesekkur_Agirlikli", resourceCulture);
+            }
+        }
+
+        internal static string Component_TakdirTesekkur_AltLimitBLabel {
+            get {
+                return ResourceManager.GetString("Component_TakdirTesekkur_AltLimitBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Component_TakdirTesekkur_Aritmetik {
+            get {
+                return ResourceManager.GetString("Component_TakdirTesekkur_Aritmetik", resourceCulture);
+            }
+        }
+
+        internal static string Component_TakdirTesekkur_Hata_DersYiliTanimsiz {
+            get {
+                return ResourceManager.GetString("Component_TakdirTesekkur_Hata_DersYiliTanimsiz", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDefteri_rpt_TumOnaylarAraSiniflardaText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_TumOnaylarAraSiniflardaText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDefteri_rpt_YabanciDilText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDefteri_rpt_YetistirmeKursuGecenlerText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YetistirmeKursuGecenlerText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDefteri_rpt_YilsonuBasOrtText {
+            get {
+                return ResourceManager.GetString("DiplomaDefteri_rpt_YilsonuBasOrtText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDereceleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDereceleri_Gecer {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDereceleri_Iyi {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Iyi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDereceleri_Orta {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Orta", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaDereceleri_Pekiyi {
+            get {
+                return ResourceManager.GetString("DiplomaDereceleri_Pekiyi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_DiplamaLabelText {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_DiplamaLabelText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_PageDescription {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_PageTitle {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParametreleri_StandardlarButtonText {
+            get {
+                return ResourceManager.GetString("DiplomaParametreleri_StandardlarButtonText", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanAdi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanAdi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanGenisligi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanGenisligi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_AlanYuksekligi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_AlanYuksekligi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontAdi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontAdi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontBoyu {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontBoyu", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_FontRengi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_FontRengi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_ItalikYazi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_ItalikYazi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_KoyuYazi {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_KoyuYazi", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_SabitDegeri {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_SabitDegeri", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_SolBosluk {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_SolBosluk", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_UstBosluk {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_UstBosluk", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParamGrid_VarYok {
+            get {
+                return ResourceManager.GetString("DiplomaParamGrid_VarYok", resourceCulture);
+            }
+        }
+
+        internal static string DiplomaParam_StandardParamYukleMesaj {
+            get {
+                return ResourceManager.GetString("DiplomaParam_StandardParamYukleMesaj", resourceCulture);
+            }
+        }
+
+        internal static string DnevnikBilgisi_mn_AyLabel {
+            get {
+                return ResourceManager.GetString("DnevnikBilgisi_mn_AyLabel", resourceCulture);
+            }
+        }
+
+        internal static string DnevnikBilgisi_mn_DnevnikLabel {
+            get {
+                return ResourceManager.GetString("DnevnikBilgisi_mn_DnevnikLabel", resourceCulture);
+            }
+        }
+
+        internal static string Donemler_Donem1 {
+            get {
+                return ResourceManager.GetString("Donemler_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string Donemler_Donem2 {
+            get {
+                return ResourceManager.GetString("Donemler_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiGonderme_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiGonderme_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiGonderme_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiGonderme_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiIsteme_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiIsteme_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string DosyaOgrenimBelgesiIsteme_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("DosyaOgrenimBelgesiIsteme_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string EgitimYiliSelector_EgitimYili {
+            get {
+                return ResourceManager.GetString("EgitimYiliSelector_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_BadRequest {
+            get {
+                return ResourceManager.GetString("ErrorHandler_BadRequest", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorDescription {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorDescription", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorDetail {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorDetail", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ErrorNumber {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ErrorNumber", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_FileNotFound {
+            get {
+                return ResourceManager.GetString("ErrorHandler_FileNotFound", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_Footer {
+            get {
+                return ResourceManager.GetString("ErrorHandler_Footer", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_Header {
+            get {
+                return ResourceManager.GetString("ErrorHandler_Header", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_InternalServerError {
+            get {
+                return ResourceManager.GetString("ErrorHandler_InternalServerError", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_RequestTimeout {
+            get {
+                return ResourceManager.GetString("ErrorHandler_RequestTimeout", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_RequiresAuthentication {
+            get {
+                return ResourceManager.GetString("ErrorHandler_RequiresAuthentication", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_ServiceUnavailable {
+            get {
+                return ResourceManager.GetString("ErrorHandler_ServiceUnavailable", resourceCulture);
+            }
+        }
+
+        internal static string ErrorHandler_URLRequestedTooLong {
+            get {
+                return ResourceManager.GetString("ErrorHandler_URLRequestedTooLong", resourceCulture);
+            }
+        }
+
+        internal static string FotografSecim_PageDescription {
+            get {
+                return ResourceManager.GetString("FotografSecim_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string FotografSecim_PageTitle {
+            get {
+                return ResourceManager.GetString("FotografSecim_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_DosyaAdi {
+            get {
+                return ResourceManager.GetString("FotografUploader_DosyaAdi", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_DosyaKaydedilemedi {
+            get {
+                return ResourceManager.GetString("FotografUploader_DosyaKaydedilemedi", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_GecersizDosyaMesaji {
+            get {
+                return ResourceManager.GetString("FotografUploader_GecersizDosyaMesaji", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Gonder {
+            get {
+                return ResourceManager.GetString("FotografUploader_Gonder", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Iptal {
+            get {
+                return ResourceManager.GetString("FotografUploader_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Kaydet {
+            get {
+                return ResourceManager.GetString("FotografUploader_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Mesaj {
+            get {
+                return ResourceManager.GetString("FotografUploader_Mesaj", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Onay {
+            get {
+                return ResourceManager.GetString("FotografUploader_Onay", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Resim {
+            get {
+                return ResourceManager.GetString("FotografUploader_Resim", resourceCulture);
+            }
+        }
+
+        internal static string FotografUploader_Vazgec {
+            get {
+                return ResourceManager.GetString("FotografUploader_Vazgec", resourceCulture);
+            }
+        }
+
+        internal static string Fotograf_Degistir {
+            get {
+                return ResourceManager.GetString("Fotograf_Degistir", resourceCulture);
+            }
+        }
+
+        internal static string GeciciMezuniyetBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("GeciciMezuniyetBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GeciciMezuniyetBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("GeciciMezuniyetBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_dt_AnahtarButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_dt_AnahtarButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_dt_AnahtarTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_dt_AnahtarTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_dt_ListeTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_dt_ListeTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_dt_NotGosterBButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_dt_NotGosterBButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_dt_YilSonuTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_dt_YilSonuTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Adi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_AnahtarButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_AnahtarButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_AnahtarTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_AnahtarTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Iptal {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_IptalMesaj {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_IptalMesaj", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_ListeTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_ListeTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_NotGosterBButton {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_NotGosterBButton", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_YilSonuTableHeader {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_YilSonuTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string GecmisYilSonuOrt_mn_YilSonuTableHeaderEmpty {
+            get {
+                return ResourceManager.GetString("GecmisYilSonuOrt_mn_YilSonuTableHeaderEmpty", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Belirsiz {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Belirsiz", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Dusuk {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Dusuk", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_GeliriYok {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_GeliriYok", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Orta {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Orta", resourceCulture);
+            }
+        }
+
+        internal static string GelirDurumlari_Yuksek {
+            get {
+                return ResourceManager.GetString("GelirDurumlari_Yuksek", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Denklik {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Denklik", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Diger {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Diger", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Diploma {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Diploma", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Nakil {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Nakil", resourceCulture);
+            }
+        }
+
+        internal static string GelisGidisBelgeTurleri_Tasdikname {
+            get {
+                return ResourceManager.GetString("GelisGidisBelgeTurleri_Tasdikname", resourceCulture);
+            }
+        }
+
+        internal static string GelisNedenleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("GelisNedenleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_dt_SinifDersSecimi {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_dt_SinifDersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string GorselSanatlarNotGirisi_Proje {
+            get {
+                return ResourceManager.GetString("GorselSanatlarNotGirisi_Proje", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_DisSevkA4 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_DisSevkA4", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_DisSevkA5 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_DisSevkA5", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_Hastanin {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_Hastanin", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaninAdiSoyadi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaninAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaninYakinligi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaninYakinligi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_Hastanın {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_Hastanın", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkA4 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkA4", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkA5 {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkA5", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_HastaSevkTuru {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_HastaSevkTuru", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_IlgiliBilgiler {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_IlgiliBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_Kendisi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_Kendisi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunAdi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunAdi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunKayitTarihi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunKayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurulusunNosu {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurulusunNosu", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumKayitCikisNo {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumKayitCikisNo", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumKayitCikisTarihi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumKayitCikisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisinin {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisinin", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisininAdiSoyadi {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisininAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_KurumYetkilisininUnvani {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_KurumYetkilisininUnvani", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HastaSevkKagidi_rpt_SaglikKurulusunun {
+            get {
+                return ResourceManager.GetString("HastaSevkKagidi_rpt_SaglikKurulusunun", resourceCulture);
+            }
+        }
+
+        internal static string Header_ArsivSecimi {
+            get {
+                return ResourceManager.GetString("Header_ArsivSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_Cikis {
+            get {
+                return ResourceManager.GetString("Header_Cikis", resourceCulture);
+            }
+        }
+
+        internal static string Header_DersYiliSecimi {
+            get {
+                return ResourceManager.GetString("Header_DersYiliSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_Haberlesme {
+            get {
+                return ResourceManager.GetString("Header_Haberlesme", resourceCulture);
+            }
+        }
+
+        internal static string Header_IstekOneri {
+            get {
+                return ResourceManager.GetString("Header_IstekOneri", resourceCulture);
+            }
+        }
+
+        internal static string Header_OkulSecimi {
+            get {
+                return ResourceManager.GetString("Header_OkulSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Header_OturumuKapat {
+            get {
+                return ResourceManager.GetString("Header_OturumuKapat", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Adi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Cinsiyet {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_DalAdi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_DalAdi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Erkek {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_AdBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_AdBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_NoBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_NoBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_SinifBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_SinifBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_HATA_SoyadBelirsiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_HATA_SoyadBelirsiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_KayitHatasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_KayitHatasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Kiz {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_NumaraKullanilmis {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_NumaraKullanilmis", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Numarasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciBilgiTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciBilgiTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OgrenciListeTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OgrenciListeTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_OrtakDerslerAtansin {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_OrtakDerslerAtansin", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SilmeHatasi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SilmeHatasi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SilmeHatasi_OgrenciSecilmemis {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SilmeHatasi_OgrenciSecilmemis", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifBilgiColTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifBilgiColTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifbLabel_Caption {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifbLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_SinifSecimTableHeader {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_SinifSecimTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_Toplam {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string HizliOgrenciKayit_mn_YabanciDil {
+            get {
+                return ResourceManager.GetString("HizliOgrenciKayit_mn_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Adi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Bransi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Gorevi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Soyadi {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string IdareciBilgi_Unvani {
+            get {
+                return ResourceManager.GetString("IdareciBilgi_Unvani", resourceCulture);
+            }
+        }
+
+        internal static string IdareciListe_YeniIdareci {
+            get {
+                return ResourceManager.GetString("IdareciListe_YeniIdareci", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_IdareciColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_IdareciColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_OnayColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_OnayColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciOnay_SecColumnText {
+            get {
+                return ResourceManager.GetString("IdareciOnay_SecColumnText", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Mudur {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string IdareciTurleri_Mudur_Bas_Yardimcisi {
+            get {
+                return ResourceManager.GetString("IdareciTurleri_Mudur_Bas_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_D1 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_D1", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_D1Puan {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_D1Puan", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_D2 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_D2", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_D2Puan {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_D2Puan", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_DersAd {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_DersAd", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_DersiBirakti {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_DersiBirakti", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_DersKod {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_DersKod", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_DonemNot {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_DonemNot", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_ElleSorumluluk {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_ElleSorumluluk", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_HDS {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_HDS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Ders {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Ders", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_DersKesimi {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_DersKesimi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Donem {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Donem", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Odev {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Odev", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_OYS {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_OYS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Ozet {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Ozet", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Proje {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Proje", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Sozlu {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Sozlu", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_SS {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_SS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_Yazili {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Header_YilSonu {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Header_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Kanaat {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_NT {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_NT", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Odev {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Odev", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_OdevAldi {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Onay {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Onay", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Ortalama {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_OY1 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_OY1", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_OY2 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_OY2", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_OY3 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_OY3", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_OY4 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_OY4", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Proje {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Proje", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_ProjeAldi {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_ProjeAldi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S1 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S1", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S2 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S2", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S3 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S3", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S4 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S4", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S5 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S5", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_S6 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_S6", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SinifGecmeNotu {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SinifGecmeNotu", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Sonuc {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Sonuc", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS01 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS01", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS02 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS02", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS03 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS03", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS04 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS04", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS05 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS05", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS06 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS06", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS07 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS07", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS08 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS08", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS09 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS09", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS10 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS10", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS11 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS11", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS12 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS12", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS13 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS13", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS14 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS14", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_SS15 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_SS15", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y1 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y1", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y2 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y2", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y3 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y3", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y4 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y4", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y5 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y5", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_Y6 {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_Y6", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_YK {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_YK", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_YS {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_YS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_OgrenciNotGirisi_YSPuan {
+            get {
+                return ResourceManager.GetString("Karma_OgrenciNotGirisi_YSPuan", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_1S {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_1S", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_1SPuani {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_1SPuani", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_2S {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_2S", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_2SPuani {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_2SPuani", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_AG {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_AG", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_BC {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_BC", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_DersKesimi {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_DersKesimi", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_Donem {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_Donem", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_Ogrenci {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_OYS {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_OYS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_Ozet {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_Ozet", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_SS {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_SS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_Header_YilSonu {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_Header_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_No {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_No", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_NT {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_NT", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_OY1 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_OY1", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_OY2 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_OY2", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_OY3 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_OY3", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_OY4 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_OY4", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS01 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS01", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS02 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS02", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS03 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS03", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS04 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS04", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS05 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS05", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS06 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS06", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS07 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS07", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS08 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS08", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS09 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS09", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS10 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS10", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS11 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS11", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS12 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS12", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS13 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS13", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS14 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS14", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_SS15 {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_SS15", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_YK {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_YK", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_YS {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_YS", resourceCulture);
+            }
+        }
+
+        internal static string Karma_TopluNotGirisi_YSPuani {
+            get {
+                return ResourceManager.GetString("Karma_TopluNotGirisi_YSPuani", resourceCulture);
+            }
+        }
+
+        internal static string KarneBasimiKRM_rpt_Aciklama1Text {
+            get {
+                return ResourceManager.GetString("KarneBasimiKRM_rpt_Aciklama1Text", resourceCulture);
+            }
+        }
+
+        internal static string KarneBasimiKRM_rpt_Aciklama2Text {
+            get {
+                return ResourceManager.GetString("KarneBasimiKRM_rpt_Aciklama2Text", resourceCulture);
+            }
+        }
+
+        internal static string KarneBasimiKRM_rpt_Aciklama3Text {
+            get {
+                return ResourceManager.GetString("KarneBasimiKRM_rpt_Aciklama3Text", resourceCulture);
+            }
+        }
+
+        internal static string KarneBasimiKRM_rpt_Aciklama4Text {
+            get {
+                return ResourceManager.GetString("KarneBasimiKRM_rpt_Aciklama4Text", resourceCulture);
+            }
+        }
+
+        internal static string KarneBasimiKRM_rpt_KarneCekmedenOnceText {
+            get {
+                return ResourceManager.GetString("KarneBasimiKRM_rpt_KarneCekmedenOnceText", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Dil_ve_konusma_guclugu_olanlar {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Dil_ve_konusma_guclugu_olanlar", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Egitilebilir_zihinsel_ogrenme_yetersizligi {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Egitilebilir_zihinsel_ogrenme_yetersizligi", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Gorme_yetersizligi {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Gorme_yetersizligi", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Isitme_yetersizligi {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Isitme_yetersizligi", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Ortopedik_yetersizlik {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Ortopedik_yetersizlik", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Otistik {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Otistik", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Ozel_ve_ustun_yetenekliler {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Ozel_ve_ustun_yetenekliler", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Uyum_guclugu_olanlar {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Uyum_guclugu_olanlar", resourceCulture);
+            }
+        }
+
+        internal static string KaynastirmaTurleri_Yok {
+            get {
+                return ResourceManager.GetString("KaynastirmaTurleri_Yok", resourceCulture);
+            }
+        }
+
+        internal static string KiraDurumlari_Odeniyor {
+            get {
+                return ResourceManager.GetString("KiraDurumlari_Odeniyor", resourceCulture);
+            }
+        }
+
+        internal static string KiraDurumlari_Odenmiyor {
+            get {
+                return ResourceManager.GetString("KiraDurumlari_Odenmiyor", resourceCulture);
+            }
+        }
+
+        internal static string KisiAdres_EvAdresi {
+            get {
+                return ResourceManager.GetString("KisiAdres_EvAdresi", resourceCulture);
+            }
+        }
+
+        internal static string KisiAdres_IsAdresi {
+            get {
+                return ResourceManager.GetString("KisiAdres_IsAdresi", resourceCulture);
+            }
+        }
+
+        internal static string KisiTelefonTurleri_CepTelefon {
+            get {
+                return ResourceManager.GetString("KisiTelefonTurleri_CepTelefon", resourceCulture);
+            }
+        }
+
+        internal static string KisiTelefonTurleri_EvFaks {
+            get {
+                return ResourceManager.GetString("KisiTelefonTurleri_EvFaks", resourceCulture);
+            }
+        }
+
+        internal static string KisiTelefonTurleri_EvTelefon {
+            get {
+                return ResourceManager.GetString("KisiTelefonTurleri_EvTelefon", resourceCulture);
+            }
+        }
+
+        internal static string KisiTelefonTurleri_IsFaks {
+            get {
+                return ResourceManager.GetString("KisiTelefonTurleri_IsFaks", resourceCulture);
+            }
+        }
+
+        internal static string KisiTelefonTurleri_IsTelefon {
+            get {
+                return ResourceManager.GetString("KisiTelefonTurleri_IsTelefon", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_Adi {
+            get {
+                return ResourceManager.GetString("Kisi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_AdiRequired {
+            get {
+                return ResourceManager.GetString("Kisi_AdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_Cinsiyet {
+            get {
+                return ResourceManager.GetString("Kisi_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_ePosta {
+            get {
+                return ResourceManager.GetString("Kisi_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_Soyadi {
+            get {
+                return ResourceManager.GetString("Kisi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_SoyadiRequired {
+            get {
+                return ResourceManager.GetString("Kisi_SoyadiRequired", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("Kisi_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_TCKimlikNoRequired {
+            get {
+                return ResourceManager.GetString("Kisi_TCKimlikNoRequired", resourceCulture);
+            }
+        }
+
+        internal static string Kisi_Yasamiyor {
+            get {
+                return ResourceManager.GetString("Kisi_Yasamiyor", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Devamsizliktan_Basarisiz {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Devamsizliktan_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Gecti {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Kaldi {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Kaldi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Not_Ortalamasiyla_Gecti {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Not_Ortalamasiyla_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Sorumlu_Gecti {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Sorumlu_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Sube_Ogretmenler_Kuruluyla_Gecti {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Sube_Ogretmenler_Kuruluyla_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string KlasikKarne_Sube_Ogretmenler_Kuruluyla_Kaldi {
+            get {
+                return ResourceManager.GetString("KlasikKarne_Sube_Ogretmenler_Kuruluyla_Kaldi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_DersAdi {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_Donem {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_DonemDropdownConfirmation {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_DonemDropdownConfirmation", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_HDS {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_HDS", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_SinifAdi {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikNotFisi_Siralama {
+            get {
+                return ResourceManager.GetString("KlasikNotFisi_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotGirisi_CalismaYili {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotGirisi_CalismaYili", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotGirisi_Donem {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotGirisi_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotGirisi_GridBanner {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotGirisi_GridBanner", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_DersAdi {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_DonemNotu1 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_DonemNotu1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_DonemNotu2 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_DonemNotu2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_HaftalıkSaat {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_HaftalıkSaat", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_OdevAldi {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_OdevAldi", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_PageDescription {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_PageTitle {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu1 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu2 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu3 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu4 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu4", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu5 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu5", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Sozlu6 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Sozlu6", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Yazili1 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Yazili2 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Yazili3 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string KlasikOgrenciNotlar_Yazili4 {
+            get {
+                return ResourceManager.GetString("KlasikOgrenciNotlar_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_PerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_PerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Proje {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_Proje1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_SinifveDonem {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_SinifveDonem", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlarCiz_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlarCiz_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_DersAdi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_DersYili {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem1_Rk {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem1_Rk", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem1_Yz {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem1_Yz", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem2_Rk {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem2_Rk", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Donem2_Yz {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Donem2_Yz", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Kanaat {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Ortalama {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Performans {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Performans", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Performans1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Performans1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Performans2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Performans2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Performans3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Performans3", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOdev {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOdev", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOdev1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOdev2 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOdev3 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOdev3", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_PerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_PerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Proje {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Proje1 {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Sinif {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_YilSonuAgirlik {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_YilSonuAgirlik", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_YilSonu_Rk {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_YilSonu_Rk", resourceCulture);
+            }
+        }
+
+        internal static string KLSGorselSanatlar_YilSonu_Yz {
+            get {
+                return ResourceManager.GetString("KLSGorselSanatlar_YilSonu_Yz", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DavranisNotlari {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DavranisNotlari", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DavranisNotlariKarnedeCikmasin {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DavranisNotlariKarnedeCikmasin", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DavranisNotlariKarnedeCiksin {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DavranisNotlariKarnedeCiksin", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DersNotlari {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DersNotlari", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DersNotlariDereceIle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DersNotlariDereceIle", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DersNotlariRakamIle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DersNotlariRakamIle", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DersNotlariYaziIle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DersNotlariYaziIle", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DevamsizliktanKalanlar {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DevamsizliktanKalanlar", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_DogrudanGecenler {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_DogrudanGecenler", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_GecmisYillarinOrtalamalari {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_GecmisYillarinOrtalamalari", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_GecmisYilOrtalamalariKarnedeCikmasin {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_GecmisYilOrtalamalariKarnedeCikmasin", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_GecmisYilOrtalamalariKarnedeCiksin {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_GecmisYilOrtalamalariKarnedeCiksin", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_HangiKarnelerBasilsin {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_HangiKarnelerBasilsin", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_Kalanlar {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_Kalanlar", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_KarneText {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_KarneText", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_KarneTuru {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_KarneTuru", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_KarneTuruText {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_KarneTuruText", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_ALRINIA2007MatrixKarnesi {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_ALRINIA2007MatrixKarnesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_SokkIleGecenler {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_SokkIleGecenler", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_SokkIleKalanlar {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_SokkIleKalanlar", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_YilsonuNotlari {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_YilsonuNotlari", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_YilsonuNotlariDereceIle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_YilsonuNotlariDereceIle", resourceCulture);
+            }
+        }
+
+        internal static string KLSKarneBasimi_YilsonuNotlariYaziIle {
+            get {
+                return ResourceManager.GetString("KLSKarneBasimi_YilsonuNotlariYaziIle", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_DersYili_Donem {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_DersYili_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Donem1Notu {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Donem1Notu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Donem2Notu {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Donem2Notu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Rakamla {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Rakamla", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_RaporAdi {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_RaporAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_SinifVeDers {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_SinifVeDers", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Tarih {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Toplam {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_XKanaatNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_XKanaatNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_Yazıyla {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_Yazıyla", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_YilSonuAgirlik {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_YilSonuAgirlik", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_YilSonuBasariDurumu {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_YilSonuBasariDurumu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisiBilesikDers_YilSonuNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisiBilesikDers_YilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_1SomestriNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_1SomestriNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_2SomestriNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_2SomestriNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_DersIciPerformans {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_DersIciPerformans", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_DersinAdi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_DersYili_Donem {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_DersYili_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Kanaat {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Ortalama {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Perf1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Perf2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Perf3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Perf3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_PerfOdev1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_PerfOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_PerfOdev2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_PerfOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_PerfOdev3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_PerfOdev3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Proje {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Proje1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Proje2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Proje3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Rakamla {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Rakamla", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_SinifveSube {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_SinifveSube", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_Yaziyla {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_Yaziyla", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_YilSonuNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_YilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_13_YSAgirlikliNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_13_YSAgirlikliNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_1SomestriNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_1SomestriNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_2SomestriNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_2SomestriNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_DersIciPerformans {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_DersIciPerformans", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_DersIciPerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_DersIciPerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_DersinAdi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_DersYili_Donem {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_DersYili_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Kanaat {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Kanaat", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Ortalama {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Perf1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Perf2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Perf3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Perf3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_PerfOdev1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_PerfOdev1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_PerfOdev2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_PerfOdev2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_PerfOdev3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_PerfOdev3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Proje {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Proje1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Proje2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Proje3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_ProjeOrt {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Rakamla {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Rakamla", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_SinifveSube {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_SinifveSube", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Returns the string for the given name, from the current resource.
+        /// </summary>
+        internal static string KLSOgretmenNotCiz_Performans {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Performans", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Performans {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Performans", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_PerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_PerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2PerformansOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2PerformansOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_PerformansOdev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_PerformansOdev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2PerformansOdev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2PerformansOdev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2PerformansOdevOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2PerformansOdevOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_YilSonuNotu {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_YilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_ProjeOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2ProjeOrt {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2ProjeOrt", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf1Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf1Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf1Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf1Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf2Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf2Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf2Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf2Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Perf3Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Perf3Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Perf3Odev {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Perf3Odev", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Proje {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Proje {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Proje", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Proje1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Proje1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Proje1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Proje2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Proje2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Proje2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Proje3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Proje3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Proje3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Yazili {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Yazili {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Yazili", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Donem1Notu {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Donem1Notu", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Donem2Notu {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Donem2Notu", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Yazili1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Yazili1 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Yazili2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Yazili2 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Yazili3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_D2Yazili3 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_D2Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yazili {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yazili1 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yazili2 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yazili3 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yazili4 {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_Yaziyla {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_Yaziyla", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Gecmez {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Gecmez", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Hayir {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_OrtalamaIle {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_OrtalamaIle", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_Sorumlu {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_Sorumlu", resourceCulture);
+            }
+        }
+
+        internal static string KRMDersBasarilari_UstDers {
+            get {
+                return ResourceManager.GetString("KRMDersBasarilari_UstDers", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_ALRINIA2007MatrixKarnesi {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_ALRINIA2007MatrixKarnesi", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_OncekiYillarCiksin {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_OncekiYillarCiksin", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PageDescription {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string KRMKarneBasimi_PageTitle {
+            get {
+                return ResourceManager.GetString("KRMKarneBasimi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_YilSonuNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_YilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_YSAgirlikliNotu {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_YSAgirlikliNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_LazerMatbu_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_LazerMatbu_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_LazerMatbu_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_LazerMatbu_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSNotFisi_Duz_48_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSNotFisi_Duz_48_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_RaporAdi13 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_RaporAdi13", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_RaporAdi48 {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_RaporAdi48", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_Sinif {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_DersYili {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSOgretmenNotCiz_DersinAdi {
+            get {
+                return ResourceManager.GetString("KLSOgretmenNotCiz_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Sinif {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersYili {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_RMAciklama {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_RMAciklama", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersinAdi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_SinifveDonem {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SinifveDonem", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_Numarasi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_Ogrencinin {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_AdSoyad {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_DersYili {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_D2SinifPerformans {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_D2SinifPerformans", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_SinifPerformans {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SinifPerformans", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_KurguKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_KurguKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_KurguKusagi1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_KurguKusagi1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_DuzenKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_DuzenKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_DuzenKusagi1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_DuzenKusagi1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YapimKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YapimKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_YapimKusagi1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_YapimKusagi1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_D2SinifPerformans2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_D2SinifPerformans2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_SinifPerformans1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SinifPerformans1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_SinifPerformans2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_SinifPerformans2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_D2SinifPerformans1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_D2SinifPerformans1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_Donem1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarimCiz_Donem2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarimCiz_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string KLS_TopluNotGirisi_KanaatMsg {
+            get {
+                return ResourceManager.GetString("KLS_TopluNotGirisi_KanaatMsg", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Donem1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Donem2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YilSonu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KusakNo1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KusakNo1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KusakNo2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KusakNo2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Perf1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Perf1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Perf2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Perf2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Kusak1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Kusak1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Kusak2 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Kusak2", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_OdevD1 {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_OdevD1", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Ortalama {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Uygundur {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Yaziyla {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Yaziyla", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_KanaatNotu {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_KanaatNotu", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YilSonuAgirlik {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YilSonuAgirlik", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasariliOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasariliOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_Rakamla {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_Rakamla", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasarisizOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasarisizOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_BasariOrani {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_YapimKusagi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_YapimKusagi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string KLSTeknolojiTasarim_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("KLSTeknolojiTasarim_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_SiraNo {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_Sinif {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_DersAdi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_DersYili_Donem {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_DersYili_Donem", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_ProjeAlmayanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_ProjeAlmayanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_OdevAlmayanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_OdevAlmayanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_OdevAlanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_OdevAlanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_ProjeAlanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_ProjeAlanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_OdevAlanlarAlmayanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_OdevAlanlarAlmayanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_ProjeAlanlarAlmayanlarListesi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_ProjeAlanlarAlmayanlarListesi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_Notlar {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_1_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_1_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_2_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_2_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KLSOdevProjeAlanAlmayanlar_3_PerformansOdevi {
+            get {
+                return ResourceManager.GetString("KLSOdevProjeAlanAlmayanlar_3_PerformansOdevi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_Aktar {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_mn_BaslangicDiplomaNoLabel {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_mn_BaslangicDiplomaNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise1 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise1", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise2 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise2", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise3 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise3", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_Lise4 {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_Lise4", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_AlaniBolumu {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_AlaniBolumu", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string KRMMezuniyeteHakKazananlar_DersYili {
+            get {
+                return ResourceManager.GetString("KRMMezuniyeteHakKazananlar_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Binasının Bulunduğu Kat Sayısı.
+        /// </summary>
+        internal static string SYVORIABinaBilgisi_info_KatSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_KatSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bina bilgileri.
+        /// </summary>
+        internal static string SYVORIABinaBilgisi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bina Bilgisi.
+        /// </summary>
+        internal static string SYVORIABinaBilgisi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yakıt Türü.
+        /// </summary>
+        internal static string SYVORIABinaBilgisi_info_YakitTuru {
+            get {
+                return ResourceManager.GetString("SYVORIABinaBilgisi_info_YakitTuru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Binanın Kullanımı.
+        /// </summary>
+        internal static string SYVORIABinaKullanimi_info_KullanimSekli {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_KullanimSekli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Binanın kullanım bilgileri.
+        /// </summary>
+        internal static string SYVORIABinaKullanimi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Binanın Kullanımı.
+        /// </summary>
+        internal static string SYVORIABinaKullanimi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Say??s? .
+        /// </summary>
+        internal static string SYVORIABinaKullanimi_info_Sayisi {
+            get {
+                return ResourceManager.GetString("SYVORIABinaKullanimi_info_Sayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dallar.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Dallar {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Dallar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Erkek.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Erkek {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Erkek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Genel Toplam.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_GenelToplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_GenelToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grafik.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Grafik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to K?z.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Kiz {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Kiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dallara göre öğrenci sayıları.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dallara Göre Öğrenci Sayıları.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tablo.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Tablo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Schools By Students&apos;.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Dallar {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Dallar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Male.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Erkek {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Erkek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Schools By Students.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Calculate.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure to calculate departments?.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Female.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Kiz {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Kiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Enter number of students by school&apos;s departments..
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Schools By Students.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to GrandTotal.
+        /// </summary>
+        internal static string SYVORIADallaraGoreOgrenciSayilari_mn_ToplamTam {
+            get {
+                return ResourceManager.GetString("SYVORIADallaraGoreOgrenciSayilari_mn_ToplamTam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grafik.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Grafik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kurumun Öğrenci Devam Takip Çizelgesi.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Devam Takip Çizelgesi.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Seviye.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_Seviye {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tablo.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Tablo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam Devamsızlık.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_info_ToplamDevamsizlik {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_info_ToplamDevamsizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Attendance.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Calculate.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure to calculate student attendance chart?.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Attendance Chart.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Attendance Chart.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Levels.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_Seviyeler {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Seviyeler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total.
+        /// </summary>
+        internal static string SYVORIADevamTakipCizelgesi_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIADevamTakipCizelgesi_mn_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İlköğretim.
+        /// </summary>
+        internal static string SYVORIAKullaniciEkrani_info_IlkOgretim {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_IlkOgretim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Öncesi.
+        /// </summary>
+        internal static string SYVORIAKullaniciEkrani_info_OkulOncesi {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_OkulOncesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ortaöğretim.
+        /// </summary>
+        internal static string SYVORIAKullaniciEkrani_info_OrtaOgretim {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_OrtaOgretim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulun bilgilerinin girildiği sayfa..
+        /// </summary>
+        internal static string SYVORIAKullaniciEkrani_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Bilgileri.
+        /// </summary>
+        internal static string SYVORIAKullaniciEkrani_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAKullaniciEkrani_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş Adı.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_BransAdi {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_BransAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş Kodu.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_BransKodu {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_BransKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mevcut.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Mevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Norm.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_Norm {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Norm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Norm&apos;una Esas Ders Saati.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_OgretmenNormunaEsasDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_OgretmenNormunaEsasDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branşa GöreNorm Durumu.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branşa Göre Norm Durumu.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sözleşmeli.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_Sozlesmeli {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Sozlesmeli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam Ders Saati.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_ToplamDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_ToplamDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yöneticininnin Gireceği Ders Saati.
+        /// </summary>
+        internal static string SYVORIANormDurumu_info_YoneticininGirecegiDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_info_YoneticininGirecegiDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Brans {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Brans", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş Name.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransAdi {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Add Branch.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransEkle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransEkle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş Code.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransKodu {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branş Information.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransLegend {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransLegend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Delete Branch.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransSil {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransSil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure to delete branch information?.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_BransSilMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_BransSilMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Add.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Ekle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Ekle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branches by Norm Status.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Legend {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Legend", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Existing.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Mevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Norm.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Norm {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Norm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Teacher Norm&apos;s Course Schedule.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_OgretmenNormunaEsasDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_OgretmenNormunaEsasDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Enter number of employees by departments..
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Branches by Norm Status.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Contracted.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Sozlesmeli {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Sozlesmeli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total Course Hours.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_ToplamDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_ToplamDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yönetici&apos;nin Gireceği Ders Saati.
+        /// </summary>
+        internal static string SYVORIANormDurumu_mn_YoneticininGirecegiDersSaati {
+            get {
+                return ResourceManager.GetString("SYVORIANormDurumu_mn_YoneticininGirecegiDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Girilen öğrenci mevcudu.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grafik.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Grafik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İstatistik Türü.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Girilen öğrenci mevcudu(Kız).
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_KizSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulun Öğrenci mevcutları.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci İstatistikleri.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tablo.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Tablo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Erkek Sayısı.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Statistics.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Calculate.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure to calculate statistics of students?.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Statistic Type.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kız Sayısı.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_KizSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Number.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Student Statistics.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOgrenciIstatistikleri_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOgrenciIstatistikleri_mn_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Derss.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Ders {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Ders", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Donem 1 Not Ortalaması.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Donem 2 Not Ortalaması.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grafik.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Grafik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulun Akademik Not Ortalamaları.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Akademik Not Ortalamaları.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tablo.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_Tablo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yil Sonu Not Ortalaması.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Grubu.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem 1 Ortalama.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem 2 Ortalama.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hesapla.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_Hesapla {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_Hesapla", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulun Akademik Not Ortalamaları Hesaplansın Mı?.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_HesaplaMesaj {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_HesaplaMesaj", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dersleri ile İlgili Akademik Notlar.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Akademik Not Ortalamalari.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yıl Sonu Ortalama.
+        /// </summary>
+        internal static string SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bütçe Gelir Kalemi.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_ButceGelirKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_ButceGelirKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bütçe Gider Kalemi.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_ButceGiderKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_ButceGiderKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gelir.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_Gelir {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_Gelir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ger?ek Tutar.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_GercekTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_GercekTutar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gider.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_Gider {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_Gider", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul bütçesi.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Bütçesi.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tahmini Tutar.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_info_TahminiTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_info_TahminiTutar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Budget Income Item.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_ButceGelirKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_ButceGelirKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Budget Expenditure Item.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_ButceGiderKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_ButceGiderKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Income.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_Gelir {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_Gelir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Actual Price.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_GercekTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_GercekTutar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Expense.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_Gider {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_Gider", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School&apos;s budget.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_GridBanner", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School&apos;s Budget.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School&apos;s Budget.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Approximately amount.
+        /// </summary>
+        internal static string SYVORIAOkulButcesi_mn_TahminiTutar {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulButcesi_mn_TahminiTutar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to IhtiyacList&apos;nin verileri.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_Ihtiyac {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Ihtiyac", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İhtiyaç Kalemi.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_IhtiyacKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_IhtiyacKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mevcut.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Mevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul İhtiyaçlarının sayıları.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul İhtiyaçları.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İhtiyaç.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_Ihtiyac {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Ihtiyac", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Need Item.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Existing.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_Mevcut {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Mevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Enter school&apos;s needs quantities.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to School Needs.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Total.
+        /// </summary>
+        internal static string SYVORIAOkulIhtiyaclari_mn_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulIhtiyaclari_mn_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Burslu Erkek Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_BursluErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluErkekSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Bursluyken Okulda Bulunan Kız Öğrenci Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_BursluKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluKizSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_BursluToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_BursluToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulda Bulunan Erkek Öğrenci Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Grafik.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_Grafik {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Grafik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Mevcudu Şubeler ve Eğitim Seviyelerine göre Tablo.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_GridBanner {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_GridBanner", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulda Bulunan Kız Öğrenci Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_KizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_KizSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul mevcudunun girildiği sayfa.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_PageDescription {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_PageDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Mevcudu Bilgileri.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_PageTitle {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_PageTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Seviye.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_Seviye {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıf Mevcudu.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_SinifMevcudu {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_SinifMevcudu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to  Şube Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_SubeSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_SubeSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tablo.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_Tablo {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Tablo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_Toplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yatılı Erkek Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_YatiliErkekSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliErkekSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yatılıyken Okulda Bulunan Kız Öğrenci Sayısı.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_YatiliKizSayisi {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliKizSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string SYVORIAOkulMevcudu_info_YatiliToplam {
+            get {
+                return ResourceManager.GetString("SYVORIAOkulMevcudu_info_YatiliToplam", resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluKizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluKizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_BursluToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_BursluToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_ErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_ErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_GridBanner {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_GridBanner", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Hesapla {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Hesapla", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_HesaplaMesaj {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_HesaplaMesaj", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_KizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_KizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_PageDescription {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_PageDescription", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_PageTitle {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_PageTitle", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Seviye {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Seviye", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Seviyeler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Seviyeler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_SubeSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_SubeSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_Toplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_Toplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliKizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliKizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulMevcudu_mn_YatiliToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulMevcudu_mn_YatiliToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_PageDescription {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_PageDescription", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_PageTitle {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_PageTitle", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_PageDescription {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_PageDescription", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_PageTitle {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_PageTitle", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_SosyalEtkinlik {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_SosyalEtkinlik", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_Grafik {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_Grafik", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_PageDescription {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_PageDescription", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_PageTitle {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_PageTitle", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_Tablo {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_Tablo", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_GridBanner {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_GridBanner", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_Hesapla {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_Hesapla", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_HesaplaMesaj {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_HesaplaMesaj", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_PageDescription {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_PageDescription", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_PageTitle {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_PageTitle", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Acik_Ogretim_Icin_Ek2_Belgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Acik_Ogretim_Icin_Ek2_Belgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Akademik_Not_Cizelgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Akademik_Not_Cizelgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_AlanDala_Gore_Ogrenci_Sayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_AlanDala_Gore_Ogrenci_Sayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alanlara_Yonelme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alanlara_Yonelme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alanlar_ve_Dersleri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alanlar_ve_Dersleri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alan_Bolume_Gore_Ogrenci_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alan_Bolume_Gore_Ogrenci_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alan_Bolum_Ogrenci_Sayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alan_Bolum_Ogrenci_Sayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alan_Degistiren_Ogrenciler_ {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alan_Degistiren_Ogrenciler_", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Alt_Dersler_Not_Fisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Alt_Dersler_Not_Fisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ana_Okulu_Butcesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ana_Okulu_Butcesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ara_Karne {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ara_Karne", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Arsivler_Arasi_Ogrenci_Aktarimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Arsivler_Arasi_Ogrenci_Aktarimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Askerlik_Belgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Askerlik_Belgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Basarisiz_Derslerine_gore_Ogrenci_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Basarisiz_Derslerine_gore_Ogrenci_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Basarisiz_Ders_Sayilarina_Gore_Ogrenci_Sayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Basarisiz_Ders_Sayilarina_Gore_Ogrenci_Sayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Basari_Belgeleri_Istatistigi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Basari_Belgeleri_Istatistigi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Beceri_Sinavi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Beceri_Sinavi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Beceri_Sinavlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Beceri_Sinavlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Belgeler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Belgeler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Belli_Bir_Tarihte_Devamsizlik_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Belli_Bir_Tarihte_Devamsizlik_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Bina_Kullanim_Durumlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Bina_Kullanim_Durumlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Bina_ve_Arsa_Bilgileri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Bina_ve_Arsa_Bilgileri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Bir_Ust_Sinifa_Gecirme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Bir_Ust_Sinifa_Gecirme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Bolumler_ve_Kontenjanlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Bolumler_ve_Kontenjanlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Bos_Ogrenci_Numaralarini_Bulma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Bos_Ogrenci_Numaralarini_Bulma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Burslu_Yatili_Ogrenci_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Burslu_Yatili_Ogrenci_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Carsaf_Not_Fisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Carsaf_Not_Fisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Cesitli_Ogrenci_Istatistigi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Cesitli_Ogrenci_Istatistigi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Davranis_Notlari_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Davranis_Notlari_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ders_Basari_Analizi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ders_Basari_Analizi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ders_Grubu_Olusturma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ders_Grubu_Olusturma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ders_Grup_Tanimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ders_Grup_Tanimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ders_Havuzu {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ders_Havuzu", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ders_Yili_Bilgileri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ders_Yili_Bilgileri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devamsizliktan_Basarisiz_Bildirimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devamsizliktan_Basarisiz_Bildirimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devamsizlik_Bildirimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devamsizlik_Bildirimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devamsizlik_Bilgileri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devamsizlik_Bilgileri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devamsizlik_Sinirini_Asanlar {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devamsizlik_Sinirini_Asanlar", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devamsizlik_Uyarilarinin_Bildirimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devamsizlik_Uyarilarinin_Bildirimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Devam_Takip_Cizelgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Devam_Takip_Cizelgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diger_Okullara_Ogrenci_Aktarma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diger_Okullara_Ogrenci_Aktarma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diplomasini_Kaybedenlere_Mahsus_Belge {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diplomasini_Kaybedenlere_Mahsus_Belge", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diploma_Basimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diploma_Basimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diploma_Defteri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diploma_Defteri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diploma_Kayit_Ornegi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diploma_Kayit_Ornegi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diploma_İslemleri_Basimi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diploma_İslemleri_Basimi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Diploma_İslemleri_Parametreler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Diploma_İslemleri_Parametreler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Donemlere_Gore_Devamsizlik_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Donemlere_Gore_Devamsizlik_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Dosya_ve_Ogrenim_Belgesi_Gonderme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Dosya_ve_Ogrenim_Belgesi_Gonderme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Dosya_ve_Ogrenim_Belgesi_Isteme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Dosya_ve_Ogrenim_Belgesi_Isteme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Durum_Puani_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Durum_Puani_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Durum_Puani_Tanimlama {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Durum_Puani_Tanimlama", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Esnek_Devamsizlik_Girisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Esnek_Devamsizlik_Girisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_GecenlerKalanlar_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_GecenlerKalanlar_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_GecenlerKalanlar_Sayisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_GecenlerKalanlar_Sayisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gecici_Mezuniyet_Belgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gecici_Mezuniyet_Belgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gecmis_Yil_Ortalamalarina_Gore_Ogrenci_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gecmis_Yil_Ortalamalarina_Gore_Ogrenci_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gecmis_Yil_Ortalamalari_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gecmis_Yil_Ortalamalari_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gec_Isleme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gec_Isleme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gonderilen_Mesaj_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gonderilen_Mesaj_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gorsel_Sanatlar_Dersi_Not_Girisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gorsel_Sanatlar_Dersi_Not_Girisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gruba_Kisa_Mesaj_Gonderme {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gruba_Kisa_Mesaj_Gonderme", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Grup_Islemleri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Grup_Islemleri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Grup_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Grup_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Grup_Not_Fisi_Girisi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Grup_Not_Fisi_Girisi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Grup_Olusturma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Grup_Olusturma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gunluk_Listeler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gunluk_Listeler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Gun_Bazinda_Devamsizlik {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Gun_Bazinda_Devamsizlik", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Hangi_Derslerden_OYS {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Hangi_Derslerden_OYS", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Hizli_Ogrenci_Kayit {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Hizli_Ogrenci_Kayit", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Iftihar_Listesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Iftihar_Listesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilce_Ogrenci_Davranislarini_Degerlendirme_Kurulu {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilce_Ogrenci_Davranislarini_Degerlendirme_Kurulu", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkogretim_Cagi_Nufus_Tespit_Formu {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilkogretim_Cagi_Nufus_Tespit_Formu", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkogretim_Kurumlari_Bilgi_Formu {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilkogretim_Kurumlari_Bilgi_Formu", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkogretim_Kurumlari_Sinif_Gecme_Defteri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilkogretim_Kurumlari_Sinif_Gecme_Defteri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkogretim_Not_Durum_Cizelgesi {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilkogretim_Not_Durum_Cizelgesi", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ilkogretim_Okulundan_Ogrenci_Alma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Ilkogretim_Okulundan_Ogrenci_Alma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistikler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistikler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_AkademikNotDurumlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_AkademikNotDurumlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_AlanBolumeGoreOgrenciSayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_AlanBolumeGoreOgrenciSayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_AnaOkuluButceleri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_AnaOkuluButceleri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_BinaArsaBilgileri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_BinaArsaBilgileri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_BinaKullanimDurumlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_BinaKullanimDurumlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_CesitliOgrenciIstatistikleri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_CesitliOgrenciIstatistikleri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_DevamsizlikDurumlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_DevamsizlikDurumlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_NormDurumlari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_NormDurumlari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_OgrenciSayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_OgrenciSayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_OkulButceleri {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_OkulButceleri", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_OkulIhtiyaclari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_OkulIhtiyaclari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_OkulMevcudu {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_OkulMevcudu", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_SosyalEtkinlikler {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_SosyalEtkinlikler", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Istatistik_YillaraGoreOgrenciSayilari {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Istatistik_YillaraGoreOgrenciSayilari", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karma {
+            get {
+                return global::Resources.Resource_ru.ResourceManager.GetString("Menu_Karma", global::Resources.Resource_ru.resourceCulture);
+            }
+        }
+
+        internal static string Menu_Karne {
+            get {
+                return ResourceManager.GetString("Menu_Karne", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kisa_Mesaj_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Kisa_Mesaj_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Klasik {
+            get {
+                return ResourceManager.GetString("Menu_Klasik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Koda_Gore_Devamsizlik {
+            get {
+                return ResourceManager.GetString("Menu_Koda_Gore_Devamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kullanici_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Kullanici_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kuluplere_Gore_Ogrenci_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Kuluplere_Gore_Ogrenci_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurula_Girecek_Ogrenciler {
+            get {
+                return ResourceManager.GetString("Menu_Kurula_Girecek_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Kurum_Bilgisi {
+            get {
+                return ResourceManager.GetString("Menu_Kurum_Bilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Listeler {
+            get {
+                return ResourceManager.GetString("Menu_Listeler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Loglarin_Goruntulenmesi {
+            get {
+                return ResourceManager.GetString("Menu_Loglarin_Goruntulenmesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_MEIS_Formu_Bilgileri_Basimi {
+            get {
+                return ResourceManager.GetString("Menu_MEIS_Formu_Bilgileri_Basimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mesaj_Parametreleri {
+            get {
+                return ResourceManager.GetString("Menu_Mesaj_Parametreleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyete_Hak_Kazananlar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyete_Hak_Kazananlar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyet_Durumu_Bildirme_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyet_Durumu_Bildirme_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezuniyet_ve_Diploma {
+            get {
+                return ResourceManager.GetString("Menu_Mezuniyet_ve_Diploma", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezunlar_Arsivine_Ogrenci_Aktarma {
+            get {
+                return ResourceManager.GetString("Menu_Mezunlar_Arsivine_Ogrenci_Aktarma", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezun_Olamayanlar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Mezun_Olamayanlar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezun_Olamayan_Ogrencilerin_Basarisiz_Dersleri {
+            get {
+                return ResourceManager.GetString("Menu_Mezun_Olamayan_Ogrencilerin_Basarisiz_Dersleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Mezun_olanlar_listesi {
+            get {
+                return ResourceManager.GetString("Menu_Mezun_olanlar_listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Nakil_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Nakil_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Nakil_Icin_Ogrenim_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Nakil_Icin_Ogrenim_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Norm_Durumu {
+            get {
+                return ResourceManager.GetString("Menu_Norm_Durumu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Bildirimi {
+            get {
+                return ResourceManager.GetString("Menu_Not_Bildirimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Bildirimi_Derslere_Gore {
+            get {
+                return ResourceManager.GetString("Menu_Not_Bildirimi_Derslere_Gore", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Fisi {
+            get {
+                return ResourceManager.GetString("Menu_Not_Fisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Fisi_Giris_ve_Basimi {
+            get {
+                return ResourceManager.GetString("Menu_Not_Fisi_Giris_ve_Basimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Ilan_Cizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Not_Ilan_Cizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Not_Ortalamasina_Gore_Ogrenci_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Not_Ortalamasina_Gore_Ogrenci_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Odev_AlanlarAlmayanlar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Odev_AlanlarAlmayanlar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Odev_Proje_Alan_Ogrenciler_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Odev_Proje_Alan_Ogrenciler_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrencilerin_Yoneldikleri_Alanlar {
+            get {
+                return ResourceManager.GetString("Menu_Ogrencilerin_Yoneldikleri_Alanlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_BasariGrafikleri {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_BasariGrafikleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Bazinda_Devamsizlik {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Bazinda_Devamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Bazinda_Not_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Bazinda_Not_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Bilgileri_Kayit {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Bilgileri_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Davranislari_Bilgi_Toplama_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Davranislari_Bilgi_Toplama_Formu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_DevamsizlikBilgisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_DevamsizlikBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Dnevnik {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Dnevnik", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Dogum_Gunu_Mesajlari {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Dogum_Gunu_Mesajlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Durum_Puani_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Durum_Puani_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Hasta_Sevk_Kagidi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Hasta_Sevk_Kagidi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Kayit_Zarfi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Kayit_Zarfi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Kunye_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Kunye_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_NotBilgisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_NotBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Nufus_Sureti {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Nufus_Sureti", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Ogrenci {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_OgrenciBilgisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_OgrenciBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_OgretmenGorusBilgisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_OgretmenGorusBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Sayilari {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Sayilari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_SinavTarihleri {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_SinavTarihleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenci_Sozlesme_Tutanagi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenci_Sozlesme_Tutanagi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenim_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenim_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenim_Belgesini_Kaybedenlere_Mahsus_Belge {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenim_Belgesini_Kaybedenlere_Mahsus_Belge", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenim_Hakki_Biten_Ogrencilerin_Belirlenmesi {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenim_Hakki_Biten_Ogrencilerin_Belirlenmesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogrenim_Hakki_Kullanmamis_Sayilacak_Ogrenciler_ {
+            get {
+                return ResourceManager.GetString("Menu_Ogrenim_Hakki_Kullanmamis_Sayilacak_Ogrenciler_", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmenlere_Ozel_Mesaj_Gonderme {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmenlere_Ozel_Mesaj_Gonderme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_DavranisNotlari {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_DavranisNotlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_KullaniciHaklari {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_KullaniciHaklari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_NotBilgisi {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_NotBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_NotFisi {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_NotFisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_OgretmenGorusleri {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_OgretmenGorusleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_OgretmenVeliDegerlendirme {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_OgretmenVeliDegerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OgretmenSifre_SifreDagitimi {
+            get {
+                return ResourceManager.GetString("Menu_OgretmenSifre_SifreDagitimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Bilgi_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Bilgi_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Diger_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Diger_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Gorusleri_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Gorusleri_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Hasta_Sevk_Kagidi {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Hasta_Sevk_Kagidi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Jurnal {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Jurnal", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ogretmen_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Ogretmen_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Basari_Analizi {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Basari_Analizi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Birincilerinin_Tespiti {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Birincilerinin_Tespiti", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Durum_Puani_Bildirimi {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Durum_Puani_Bildirimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Ihtiyaclari {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Ihtiyaclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Okul_Mevcudu {
+            get {
+                return ResourceManager.GetString("Menu_Okul_Mevcudu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Olumlu_Davranis_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Olumlu_Davranis_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Olumsuz_Davranis_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Olumsuz_Davranis_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Aktarma {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Aktarma", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Hesaplama {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Hesaplama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Listeleri {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Listeleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onkayit_Ogrenci_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Onkayit_Ogrenci_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Onur_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Onur_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ortalama_Yukseltme_Sinavlari {
+            get {
+                return ResourceManager.GetString("Menu_Ortalama_Yukseltme_Sinavlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Dilekce_Girisi_ve_Basimi {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Dilekce_Girisi_ve_Basimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Girmesi_Gerekenler {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Girmesi_Gerekenler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Kagit_Sarf_Tutanagi {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Kagit_Sarf_Tutanagi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Not_Girisi_Alt_Dersler_Dahil {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Not_Girisi_Alt_Dersler_Dahil", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Sinavina_Girecekler_Ders {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Sinavina_Girecekler_Ders", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Sinavina_Girecekler_Ogrenci {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Sinavina_Girecekler_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_OYS_Sonunda_Ortalamasi_Dusenler {
+            get {
+                return ResourceManager.GetString("Menu_OYS_Sonunda_Ortalamasi_Dusenler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ozel_Servis_Programlari {
+            get {
+                return ResourceManager.GetString("Menu_Ozel_Servis_Programlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sabit_Bilgiler {
+            get {
+                return ResourceManager.GetString("Menu_Sabit_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Secmeli_Dersler_Dilekce_Basimi {
+            get {
+                return ResourceManager.GetString("Menu_Secmeli_Dersler_Dilekce_Basimi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Semtlere_Koylere__Gore_Tasimali_Ogrenci_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Semtlere_Koylere__Gore_Tasimali_Ogrenci_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Mektup_Hazirlama {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Mektup_Hazirlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Serbest_Rapor_Hazirlama {
+            get {
+                return ResourceManager.GetString("Menu_Serbest_Rapor_Hazirlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Servis_listesi {
+            get {
+                return ResourceManager.GetString("Menu_Servis_listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seviye_Tespit_Sinavina_Girmesi_Gerekenler {
+            get {
+                return ResourceManager.GetString("Menu_Seviye_Tespit_Sinavina_Girmesi_Gerekenler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seviye_Tespit_Sinavi_Not_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Seviye_Tespit_Sinavi_Not_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Seviye_Tespit_Sinavlari {
+            get {
+                return ResourceManager.GetString("Menu_Seviye_Tespit_Sinavlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinavlar {
+            get {
+                return ResourceManager.GetString("Menu_Sinavlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Not_Cizelgesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Not_Cizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinav_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_Sinav_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SinifDers_Basari_Analizi {
+            get {
+                return ResourceManager.GetString("Menu_SinifDers_Basari_Analizi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Basari_Analizi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Basari_Analizi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Basari_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Basari_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Bilgileri {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Bilgileri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Devamsizlik_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Devamsizlik_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Gecme_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Gecme_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sinif_Not_Analizi {
+            get {
+                return ResourceManager.GetString("Menu_Sinif_Not_Analizi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SOKK_Degerlendirme_Tutanagi_ek9 {
+            get {
+                return ResourceManager.GetString("Menu_SOKK_Degerlendirme_Tutanagi_ek9", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SOKK_Kurul_Karari_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_SOKK_Kurul_Karari_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SOKK_Toplantı_Tutanagi {
+            get {
+                return ResourceManager.GetString("Menu_SOKK_Toplantı_Tutanagi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavina_Girecekler_Ders {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavina_Girecekler_Ders", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavina_Girecekler_Ogrenci {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavina_Girecekler_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavi_Kagit_Sarf_Tutanagi {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavi_Kagit_Sarf_Tutanagi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavi_Not_Girisi_Alt_dersler_dahil {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavi_Not_Girisi_Alt_dersler_dahil", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavi_Sonuclari {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavi_Sonuclari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sorumluluk_Sinavlari {
+            get {
+                return ResourceManager.GetString("Menu_Sorumluluk_Sinavlari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Sosyal_Etkinlikler {
+            get {
+                return ResourceManager.GetString("Menu_Sosyal_Etkinlikler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_SubeOgretmenlerKurulu_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_SubeOgretmenlerKurulu_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tahmini_Butce {
+            get {
+                return ResourceManager.GetString("Menu_Tahmini_Butce", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Takdir_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Takdir_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tasdikname {
+            get {
+                return ResourceManager.GetString("Menu_Tasdikname", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tasdiknamesini_Kaybedenlere_Mahsus_Belge {
+            get {
+                return ResourceManager.GetString("Menu_Tasdiknamesini_Kaybedenlere_Mahsus_Belge", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tasdikname_Alanlar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Tasdikname_Alanlar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tasdikname_Defteri {
+            get {
+                return ResourceManager.GetString("Menu_Tasdikname_Defteri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Teknik_Liseye_Gecis {
+            get {
+                return ResourceManager.GetString("Menu_Teknik_Liseye_Gecis", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Teknik_Liseye_Gecis_Dersleri {
+            get {
+                return ResourceManager.GetString("Menu_Teknik_Liseye_Gecis_Dersleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Teknik_Liseye_Gecmeye_Hak_Kazananlar {
+            get {
+                return ResourceManager.GetString("Menu_Teknik_Liseye_Gecmeye_Hak_Kazananlar", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Teknoloji_ve_Tasarim_Dersi_Not_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Teknoloji_ve_Tasarim_Dersi_Not_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tercihli_Onkayit_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Tercihli_Onkayit_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Tesekkur_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Tesekkur_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Bilgi_Degistirme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Bilgi_Degistirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Bilgi_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Bilgi_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Ders_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Ders_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Gecmis_Yil_Ortalamalari_Kilit_Islemleri {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Gecmis_Yil_Ortalamalari_Kilit_Islemleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Gecmis_Yil_Sonu_Ortalamalari {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Gecmis_Yil_Sonu_Ortalamalari", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Istatistikler {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Istatistikler", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Not_Girisi {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Not_Girisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Odev_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Odev_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Odev_Proje_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Odev_Proje_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Ogrenci_Davranis_Bilgileri_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Ogrenci_Davranis_Bilgileri_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Onceki_Toplam_Devamsizlik_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Onceki_Toplam_Devamsizlik_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Sinif_Degistirme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Sinif_Degistirme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_Staj_Isleme {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_Staj_Isleme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Toplu_TC_Kimlik_No_Sorgulama {
+            get {
+                return ResourceManager.GetString("Menu_Toplu_TC_Kimlik_No_Sorgulama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Transcript {
+            get {
+                return ResourceManager.GetString("Menu_Transcript", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ustun_Basari_Belgesi {
+            get {
+                return ResourceManager.GetString("Menu_Ustun_Basari_Belgesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ust_Dersler_Not_Fisi {
+            get {
+                return ResourceManager.GetString("Menu_Ust_Dersler_Not_Fisi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Ust_Kurul_Karar_Listesi {
+            get {
+                return ResourceManager.GetString("Menu_Ust_Kurul_Karar_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Uyari_Mektubu_Hazirlama {
+            get {
+                return ResourceManager.GetString("Menu_Uyari_Mektubu_Hazirlama", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Veliye_Devamsizlik_Uyari_Mektubu {
+            get {
+                return ResourceManager.GetString("Menu_Veliye_Devamsizlik_Uyari_Mektubu", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Veliye_Ozel_Mesaj_Gonderme {
+            get {
+                return ResourceManager.GetString("Menu_Veliye_Ozel_Mesaj_Gonderme", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Veli_BasariGrafikleri {
+            get {
+                return ResourceManager.GetString("Menu_Veli_BasariGrafikleri", resourceCulture);
+            }
+        }
+
+        internal static string Menu_Veli_Degerlendirme_Formu {
+            get {
+                return ResourceManager.GetString("Menu_Veli_Degerlendirme_Formu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKayit_mn_YakiniTab {
+            get {
+                return ResourceManager.GetString("OgrenciKayit_mn_YakiniTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciKulupleri_KulupSecimi {
+            get {
+                return ResourceManager.GetString("OgrenciKulupleri_KulupSecimi", resourceCulture);
+            }
+        }
+
+        internal static string OgrencininTaninALRINIAYazisiLegendLabel {
+            get {
+                return ResourceManager.GetString("OgrencininTaninALRINIAYazisiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNobLabel_Caption {
+            get {
+                return ResourceManager.GetString("OgrenciNobLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_BaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_BaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KapatButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KapatButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KatilmayanlarAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KatilmayanlarAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_KatilmayanlarBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_KatilmayanlarBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_OrnekButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_OrnekButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_SinavlarAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_SinavlarAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_SinavlarBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_SinavlarBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAciklama1Label {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAciklama1Label", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAciklama2Label {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAciklama2Label", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuAltLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuAltLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_Madde42_YariyilNotuBaslikLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_Madde42_YariyilNotuBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_AdSoyadLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_AdSoyadLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_AraKarneNotlariButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_AraKarneNotlariButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_BasariDurumuButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_BasariDurumuButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DersEkleButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DersEkleButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DerslerContextMenu_TumDersleriSil {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DerslerContextMenu_TumDersleriSil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_DonemDropdownConfirmation {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_DonemDropdownConfirmation", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_GrafikButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_GrafikButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_Madde42Button {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_Madde42Button", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_Madde42Label {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_Madde42Label", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_NotHesaplaButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_NotHesaplaButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_OgrenciNoLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_OgrenciNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_SinifLabel {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_SinifLabel", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_YazdirButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_YazdirButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_mn_YilDropdownConfirmation {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_mn_YilDropdownConfirmation", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_SatirSil_ConfirmationMessage {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_SatirSil_ConfirmationMessage", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotBilgisi_TumDersleriSil_ConfirmationMessage {
+            get {
+                return ResourceManager.GetString("OgrenciNotBilgisi_TumDersleriSil_ConfirmationMessage", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotFisiGirisi_mn_EnterTusuKullanilsin {
+            get {
+                return ResourceManager.GetString("OgrenciNotFisiGirisi_mn_EnterTusuKullanilsin", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotFisiGirisi_mn_OnaylaButton {
+            get {
+                return ResourceManager.GetString("OgrenciNotFisiGirisi_mn_OnaylaButton", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotFisiGirisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciNotFisiGirisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotFisiGirisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciNotFisiGirisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AgirlikliOrtalama {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AgirlikliOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AgirlikliPuanOrtalama {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AgirlikliPuanOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AgirlikPuanToplami {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AgirlikPuanToplami", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AgirlikToplami {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AgirlikToplami", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AlanDersOrtalama {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AlanDersOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_AlanDersPuanOrtalama {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_AlanDersPuanOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_BasariBelgesi {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_BasariBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_Donem1 {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_Donem2 {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_NotOrtalama {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_NotOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_Sonuc {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_Sonuc", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNotOrtalamalari_YilSonu {
+            get {
+                return ResourceManager.GetString("OgrenciNotOrtalamalari_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNufusSureti_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciNufusSureti_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciNufusSureti_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciNufusSureti_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_OkulNo {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_OkulNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciProfil_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciProfil_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_Geri {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_Geri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_OgrenciSinifi {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_OgrenciSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSecim_sel_Sec {
+            get {
+                return ResourceManager.GetString("OgrenciSecim_sel_Sec", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_Ara {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_Ara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_AramaKriteleri {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_AramaKriteleri", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_Ogrenciler {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_Ogrenciler", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_OgrenciSinifi {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_OgrenciSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_OgrenciSoyadi {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_OgrenciSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSelector_TcKimlikNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciSelector_TcKimlikNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_AdiRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_AdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_AlanDalDegisikligi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_AlanDalDegisikligi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Burslu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_BursOrani {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_BursOrani", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DalIsmi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DalIsmi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu1 {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu1", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu1Range {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu1Range", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu2 {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu2", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_DavranisNotu2Range {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_DavranisNotu2Range", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_ePosta {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Gunduzlu {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Gunduzlu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaBelgeTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaBelgeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaLegend {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_IsyeriAcmaSeriBelgeNumarasi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_IsyeriAcmaSeriBelgeNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KalanStaj {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KalanStaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KayitTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KayitTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KayitYenileme {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KayitYenileme", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_KimlikParasi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_KimlikParasi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MeslekLisesiGirisli {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MeslekLisesiGirisli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MezuniyetTarihi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MezuniyetTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_MezunOlduguOkul {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_MezunOlduguOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNo {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoBul_ToolTip {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoBul_ToolTip", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_OkulNoValidator {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_OkulNoValidator", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Parali {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Parali", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SinifRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SinifRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SosyalEtkinlik {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SosyalEtkinlik", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SosyalEtkinlikSaati {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SosyalEtkinlikSaati", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_SoyadiRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_SoyadiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_StajLegend {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_StajLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_StajSuresi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_StajSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TasdiknameNedeni {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TasdiknameNedeni", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Tasimali {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Tasimali", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TasimaliOkulAdi {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TasimaliOkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_TCKimlikNoRequired {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_TCKimlikNoRequired", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_YabanciDil {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_YapilanStaj {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_YapilanStaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yasamiyor {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yasamiyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yatili {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yatili", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSeviye_Yemekli {
+            get {
+                return ResourceManager.GetString("OgrenciSeviye_Yemekli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Ad {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Ad", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Baslangic {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Baslangic", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Bitis {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Bitis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_JavaArray {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_JavaArray", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Numara {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Numara", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Sinif {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciSiralamaAnahtari_Soyad {
+            get {
+                return ResourceManager.GetString("OgrenciSiralamaAnahtari_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Adi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Adres {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Adres", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Cinsiyet {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_ePosta {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Soyadi {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Telefon {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Telefon", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_Veli {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_Veli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniBilgi_YakinlikTuru {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniBilgi_YakinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniListe_Yakinlari {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniListe_Yakinlari", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakiniListe_YeniYakin {
+            get {
+                return ResourceManager.GetString("OgrenciYakiniListe_YeniYakin", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Aciklama {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_GelirDurumu {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_GelirDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KarnemNETSifresi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KarnemNETSifresi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciAktif {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciAktif", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciLegend {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciLegend", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_KullaniciSifre {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_KullaniciSifre", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Meslek {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Meslek", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_Adres {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_Adres", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_DeleteMesaj {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_DeleteMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_Iletisim {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_Iletisim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_NufusTab {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_NufusTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_mn_ProfilTab {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_mn_ProfilTab", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Uvey {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Uvey", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_ValidatorKullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_ValidatorKullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_Veli {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_Veli", resourceCulture);
+            }
+        }
+
+        internal static string OgrenciYakini_YakinlikTuru {
+            get {
+                return ResourceManager.GetString("OgrenciYakini_YakinlikTuru", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_CancelButtonCaption {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_CancelButtonCaption", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_OKButtonCaption {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_OKButtonCaption", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Ogrenci_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("Ogrenci_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_EylülHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_EylülHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_No {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_No", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_Odev {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_Odev", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_OgrenciListesi {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_OgrenciListesi", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_Tarih {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_AlriniaKodu {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_AlriniaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AdresTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AdresTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_BaslikOlustur {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_BaslikOlustur", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_BaslikTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_BaslikTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_ePosta {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_ePosta", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_KasabaKoy {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_KasabaKoy", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKodu {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKodu", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKoduRequired {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKoduRequired", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_AlriniaKurumTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_AlriniaKurumTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OgretimSuresi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OgretimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulAdiRequired {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulAdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_OkulTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_OkulTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TelefonHeader {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TelefonHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TelefonTab {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TelefonTab", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TercihliOkulTuru {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TercihliOkulTuru", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_TercihliOkulTuru_Tooltip {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_TercihliOkulTuru_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string OkulBilgisi_mn_WebSayfasi {
+            get {
+                return ResourceManager.GetString("OkulBilgisi_mn_WebSayfasi", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Ders_Araci {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Ders_Araci", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Donanim {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Donanim", resourceCulture);
+            }
+        }
+
+        internal static string OkulIhtiyacTurleri_Kitap_Dergi {
+            get {
+                return ResourceManager.GetString("OkulIhtiyacTurleri_Kitap_Dergi", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OkulListesi_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_CustomValidatorHata {
+            get {
+                return ResourceManager.GetString("OkulListesi_CustomValidatorHata", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_Geri {
+            get {
+                return ResourceManager.GetString("OkulListesi_Geri", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_OkulAdi {
+            get {
+                return ResourceManager.GetString("OkulListesi_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("OkulListesi_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("OkulListesi_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_Tamam {
+            get {
+                return ResourceManager.GetString("OkulListesi_Tamam", resourceCulture);
+            }
+        }
+
+        internal static string OkulListesi_TamamBtn_Hata_Text {
+            get {
+                return ResourceManager.GetString("OkulListesi_TamamBtn_Hata_Text", resourceCulture);
+            }
+        }
+
+        internal static string OkulTelefonTurleri_Faks {
+            get {
+                return ResourceManager.GetString("OkulTelefonTurleri_Faks", resourceCulture);
+            }
+        }
+
+        internal static string OkulTelefonTurleri_Telefon {
+            get {
+                return ResourceManager.GetString("OkulTelefonTurleri_Telefon", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_DiplomaDefteri_PageDescription {
+            get {
+                return ResourceManager.GetString("Onaylar_DiplomaDefteri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_DiplomaDefteri_PageTitle {
+            get {
+                return ResourceManager.GetString("Onaylar_DiplomaDefteri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_PageDescription {
+            get {
+                return ResourceManager.GetString("Onaylar_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Onaylar_PageTitle {
+            get {
+                return ResourceManager.GetString("Onaylar_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_IlkOgretimDiplomaNotunaGore {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_IlkOgretimDiplomaNotunaGore", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_MeslekLisesiTercihliOnKayitProgrami {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_MeslekLisesiTercihliOnKayitProgrami", resourceCulture);
+            }
+        }
+
+        internal static string OnKayitTurleri_TeknikLiseTercihliOnKayit {
+            get {
+                return ResourceManager.GetString("OnKayitTurleri_TeknikLiseTercihliOnKayit", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_KayitliOgrYokMessageText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_KayitliOgrYokMessageText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_OgrenciTablodaVarMessageText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_OgrenciTablodaVarMessageText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_MessageBox_UyariTitleText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_MessageBox_UyariTitleText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrEkleButtonText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrEkleButtonText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrEkleLegendLabel {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrEkleLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OgrNumarasiLabelText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OgrNumarasiLabelText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnayBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnayBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_OnurTuruText {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_OnurTuruText", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OnurBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OnurBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OrtalamaHesapTurleri_AgirlikliOrtalama {
+            get {
+                return ResourceManager.GetString("OrtalamaHesapTurleri_AgirlikliOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OrtalamaHesapTurleri_AritmetikOrtalama {
+            get {
+                return ResourceManager.GetString("OrtalamaHesapTurleri_AritmetikOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Duzenle {
+            get {
+                return ResourceManager.GetString("PhoneList_Duzenle", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Ekle {
+            get {
+                return ResourceManager.GetString("PhoneList_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Iptal {
+            get {
+                return ResourceManager.GetString("PhoneList_Iptal", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Irtibat {
+            get {
+                return ResourceManager.GetString("PhoneList_Irtibat", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Kaydet {
+            get {
+                return ResourceManager.GetString("PhoneList_Kaydet", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_Sil {
+            get {
+                return ResourceManager.GetString("PhoneList_Sil", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_TelefonNo {
+            get {
+                return ResourceManager.GetString("PhoneList_TelefonNo", resourceCulture);
+            }
+        }
+
+        internal static string PhoneList_TelefonTuru {
+            get {
+                return ResourceManager.GetString("PhoneList_TelefonTuru", resourceCulture);
+            }
+        }
+
+        internal static string Phone_Header {
+            get {
+                return ResourceManager.GetString("Phone_Header", resourceCulture);
+            }
+        }
+
+        internal static string Phone_Irtibat {
+            get {
+                return ResourceManager.GetString("Phone_Irtibat", resourceCulture);
+            }
+        }
+
+        internal static string Phone_TelefonNo {
+            get {
+                return ResourceManager.GetString("Phone_TelefonNo", resourceCulture);
+            }
+        }
+
+        internal static string Phone_UlkeKodu {
+            get {
+                return ResourceManager.GetString("Phone_UlkeKodu", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_3308 {
+            get {
+                return ResourceManager.GetString("Programlar_Program_3308", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Diploma {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Diploma", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Karma {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Karma", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Klasik {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Klasik", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_SYVORIAOkul {
+            get {
+                return ResourceManager.GetString("Programlar_Program_SYVORIAOkul", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Ogrenci {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Ogretmen_Sifre {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Ogretmen_Sifre", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_OlcmeDegerlendirme {
+            get {
+                return ResourceManager.GetString("Programlar_Program_OlcmeDegerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string Programlar_Program_Yoneltme {
+            get {
+                return ResourceManager.GetString("Programlar_Program_Yoneltme", resourceCulture);
+            }
+        }
+
+        internal static string pt_AskerlikBelgesi_KayitYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("pt_AskerlikBelgesi_KayitYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HATA_BaslangicDegeri0olmalidir {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HATA_BaslangicDegeri0olmalidir", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderAciklamaBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderAciklamaBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderBaslangicPuanBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderBaslangicPuanBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderBitisPuanBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderBitisPuanBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_HeaderNotBLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_HeaderNotBLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_LegendLabel {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_LegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string PuanNotComponent_TabloAdi {
+            get {
+                return ResourceManager.GetString("PuanNotComponent_TabloAdi", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA3 {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA3", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA4 {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_DuzFormA4", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_LazerMatbuForm {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_LazerMatbuForm", resourceCulture);
+            }
+        }
+
+        internal static string RaporDiplomaDefteri_DiplomaDefteriTurleri_MatbuForm {
+            get {
+                return ResourceManager.GetString("RaporDiplomaDefteri_DiplomaDefteriTurleri_MatbuForm", resourceCulture);
+            }
+        }
+
+        internal static string RaporFotografTurleri_Fotografli {
+            get {
+                return ResourceManager.GetString("RaporFotografTurleri_Fotografli", resourceCulture);
+            }
+        }
+
+        internal static string RaporFotografTurleri_Fotografsiz {
+            get {
+                return ResourceManager.GetString("RaporFotografTurleri_Fotografsiz", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Adres {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Adres", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_BasTabibHavalesi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_BasTabibHavalesi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_BasTabibinAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_BasTabibinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_DisRaporBaslik {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_DisRaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_EmekliSicilNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_EmekliSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Gorevi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaAdSoyadYakinligi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaAdSoyadYakinligi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaninSaglikKarneNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaninSaglikKarneNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_HastaninTCKimlikNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_HastaninTCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KadroDerece {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KadroDerece", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Karar {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Karar", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KayitCikisNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KayitCikisNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KayitCikisTarihi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KayitCikisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Kendisi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Kendisi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KurumKayitTarihiNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KurumKayitTarihiNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Kurumu {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Kurumu", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_KurumYetkilisiSoyadAdUnvan {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_KurumYetkilisiSoyadAdUnvan", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MebsisNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MemurAdSoyadTcKimlikNo {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MemurAdSoyadTcKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_MuayeneEden {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_MuayeneEden", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_OnaylayaninAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_OnaylayaninAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_RaporBaslik {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SagAlt {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SagAlt", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SaglikKurulusu {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SaglikKurulusu", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SagUst {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SagUst", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SolAlt {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SolAlt", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_SolUst {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_SolUst", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_TabibinAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_TabibinAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Tedavi {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Tedavi", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_TedaviGiderleri {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_TedaviGiderleri", resourceCulture);
+            }
+        }
+
+        internal static string RaporHastaSevk_Teshis {
+            get {
+                return ResourceManager.GetString("RaporHastaSevk_Teshis", resourceCulture);
+            }
+        }
+
+        internal static string RaporIstekTurleri_Kendisinin {
+            get {
+                return ResourceManager.GetString("RaporIstekTurleri_Kendisinin", resourceCulture);
+            }
+        }
+
+        internal static string RaporIstekTurleri_Velisinin {
+            get {
+                return ResourceManager.GetString("RaporIstekTurleri_Velisinin", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Adres {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Adres", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AIHLVeliDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AIHLVeliDilekce", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AnadoluVeliDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AnadoluVeliDilekce", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_AnadoluVeliTercihYazi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_AnadoluVeliTercihYazi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Belgenin {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Belgenin", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BelgeNumarasi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BelgeNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_BelgeTarihi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_BelgeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DipAciklama {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DipAciklama", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_DisiplinCezasi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_DisiplinCezasi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Ekler {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Ekler", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_FenLisesiDilekce {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_FenLisesiDilekce", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_GidecegiOkul {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_GidecegiOkul", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_HalenDevamEttigiAlanBolum {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_HalenDevamEttigiAlanBolum", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Imza {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Imza", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_KayitlarimizaUygundur {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_KayitlarimizaUygundur", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Konu {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Konu", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_MilliEgitimMudurlugune {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_MilliEgitimMudurlugune", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Mudur {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Muhur {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Muhur", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Nakil {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Nakil", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_NakilGitmekIstedigiOkul {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_NakilGitmekIstedigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_NakilNedeni {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_NakilNedeni", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_NakilYazisi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_NakilYazisi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_Not {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_Not", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciAlanDali {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciAlanDali", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciAnaAdi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciAnaAdi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciBabaAdi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciBabaAdi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciNakilBelgesi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciNakilBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string RaporNakilIcinOgrenimBelgesi_OgrenciNaklineEsasDurumBelgesi {
+            get {
+                return ResourceManager.GetString("RaporNakilIcinOgrenimBelgesi_OgrenciNaklineEsasDurumBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_USTSINIFText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_USTSINIFText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YabanciDilText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YerlestirmeKursuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YerlestirmeKursuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YERLESTIRText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YERLESTIRText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YetistirmeKursuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YetistirmeKursuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YilsonuNotuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YilsonuNotuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YILSONUORTText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YILSONUORTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_10SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_10SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_10SSText {
+            get {
+                return ResourceManager.GetString("Rpt_10SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_11SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_11SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_11SSText {
+            get {
+                return ResourceManager.GetString("Rpt_11SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_12SSText {
+            get {
+                return ResourceManager.GetString("Rpt_12SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_13SSText {
+            get {
+                return ResourceManager.GetString("Rpt_13SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_14SSText {
+            get {
+                return ResourceManager.GetString("Rpt_14SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1DnmNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_1DnmNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1DNotText {
+            get {
+                return ResourceManager.GetString("Rpt_1DNotText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1DNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_1DNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_1OYSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1SSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_1SSnvText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_1SSText {
+            get {
+                return ResourceManager.GetString("Rpt_1SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2DNotText {
+            get {
+                return ResourceManager.GetString("Rpt_2DNotText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2DNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_2DNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2OysSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_2OysSnvText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_2OYSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2SSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_2SSnvText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_2SSText {
+            get {
+                return ResourceManager.GetString("Rpt_2SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_3OysSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_3OysSnvText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_3OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_3OYSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_3SSText {
+            get {
+                return ResourceManager.GetString("Rpt_3SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_4OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_4OYSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_4SSText {
+            get {
+                return ResourceManager.GetString("Rpt_4SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_5SSText {
+            get {
+                return ResourceManager.GetString("Rpt_5SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_6SSText {
+            get {
+                return ResourceManager.GetString("Rpt_6SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_7SSText {
+            get {
+                return ResourceManager.GetString("Rpt_7SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_8SSText {
+            get {
+                return ResourceManager.GetString("Rpt_8SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_9SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_9SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_9SSText {
+            get {
+                return ResourceManager.GetString("Rpt_9SSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AciklamaLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AciklamaLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_AciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AdresText {
+            get {
+                return ResourceManager.GetString("Rpt_AdresText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Adres_EPostaText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_EPostaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Adres_FaksText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_FaksText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Adres_TelefonText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_TelefonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Adres_WebAdresiText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_WebAdresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AgirlikliYilsonuNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_AgirlikliYilsonuNotlariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AitOlduguDonemYilText {
+            get {
+                return ResourceManager.GetString("Rpt_AitOlduguDonemYilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_AdaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_AdaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_NumarayaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_NumarayaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_SinifaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_SinifaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_SoyadaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_SoyadaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_YilsonuBasariOrtaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_YilsonuBasariOrtaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_ADIText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_ALANDALText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ALANDALText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_AlanlarLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_AlanlarLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_AlanText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_AlanText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_BaslikText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_BaslikText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_CinsiyetText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_CinsiyetText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_ErkekOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ErkekOgrenciText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_KızOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_KızOgrenciText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_OGRNOText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_OGRNOText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_OkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_SayfaText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SayfaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_SINIFText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SINIFText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_SiralamaLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SiralamaLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_SNText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SNText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_SOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SOYADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_TarihLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_TarihLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_ToplamOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ToplamOgrenciText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_YABANCIDILText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_YABANCIDILText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_YilsonuBasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_YilsonuBasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanDalText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanDalText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlaniDaliText {
+            get {
+                return ResourceManager.GetString("Rpt_AlaniDaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AnaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarneText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarneText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_AltDerslerCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_AltDerslerCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_BasariOrtalamalariCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_BasariOrtalamalariCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DonemKanaatNotuCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DonemKanaatNotuCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DonemNotlariCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DonemNotlariCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormBasariOranliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormBasariOranliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormBasariSiralamaliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormBasariSiralamaliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormOrtalamaliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormOrtalamaliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_LazerMatbuFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_LazerMatbuFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_LazerMatbuFormRadioButtonKLS {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_LazerMatbuFormRadioButtonKLS", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_MatbuFormGorusluRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_MatbuFormGorusluRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_MatbuFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_MatbuFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_OncekiDevamsizlik {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_OncekiDevamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_OrtText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_OrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_SinifOgrt {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_SinifOgrt", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_TarihBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_TarihBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_UpSubeRehberOgrtText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_UpSubeRehberOgrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_YaziliText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_YaziliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AdiveAdresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AdiveAdresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AskerlikSubesiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AskerlikSubesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgretimSuresiTamamText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgretimSuresiTamamText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgretimTamamladiOgrencilikHakkiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgretimTamamladiOgrencilikHakkiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgrSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgrSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzmAciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzmAciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BabaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BasariDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BasariDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgeninSayisiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgeninSayisiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgSayiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgSayiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgTanzimTarText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgTanzimTarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DersGecmeText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DersGecmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DerslerDevamMecText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DerslerDevamMecText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DevamVardirText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DevamVardirText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DevamYokturText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DevamYokturText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumTText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_EkText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_EkText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_HangiEsasaGoreText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_HangiEsasaGoreText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IkametAdrText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IkametAdrText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IlisigiKesildiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IlisigiKesildiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitDondurduText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitDondurduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KendiIstegiIleText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KendiIstegiIleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_MahalleKoyText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_MahalleKoyText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_MezunText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_MezunText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NormalEgtSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NormalEgtSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NotlarLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NotlarLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NotlarText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NotlarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NufusKaydinaGoreKimligiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NufusKaydinaGoreKimligiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrencilikHakkiVardirText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrencilikHakkiVardirText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrencilikHakkiYokturText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrencilikHakkiYokturText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgretimYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgretimYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrHakkiVardir {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrHakkiVardir", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrHakkiYoktur {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrHakkiYoktur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrTaninALRINIAYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrTaninALRINIAYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuEgtOgrtKurumununText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuEgtOgrtKurumununText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuldanAyrildiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuldanAyrildiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuldanAyrilisNedeniLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuldanAyrilisNedeniLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OncekiTarihlerText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OncekiTarihlerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SabitAileAdrText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SabitAileAdrText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SayisiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SayisiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SayisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SayisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SebebiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SebebiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SinifGecmeText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SinifGecmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SinifSomestrDonemText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SinifSomestrDonemText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_sorumluOgrGECTICheckBoxText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_sorumluOgrGECTICheckBoxText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_YalnizYurtDisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_YalnizYurtDisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_YukumlununOkuOgrBilText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_YukumlununOkuOgrBilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AyrildigiTarihItibariyleText {
+            get {
+                return ResourceManager.GetString("Rpt_AyrildigiTarihItibariyleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BabaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BabaAnaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_BabaAnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AciklamaKolonuRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AciklamaKolonuRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AdaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AdaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AlanDalDetayliRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AlanDalDetayliRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgiCikmasin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgiCikmasin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgiCiksin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgiCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgiLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgiLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgilerCikmasin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgilerCikmasin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgilerCiksin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgilerCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_Beklemeli {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_Beklemeli", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_BursluYatili {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_BursluYatili", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_CiftSutunAciklamaYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_CiftSutunAciklamaYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_CiftSutunRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_CiftSutunRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizlikKolonuRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizlikKolonuRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliklarCikmasinsinRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliklarCikmasinsinRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliklarCiksinRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliklarCiksinRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliktanKalanlarLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliktanKalanlarLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_KayitYenilemeCheck {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_KayitYenilemeCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ListeSekliLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ListeSekliLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ListeTuruLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ListeTuruLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_NumarayaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_NumarayaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_OnayCheck {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_OnayCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_OzelOkullarIcinLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_OzelOkullarIcinLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SecilenOnay {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SecilenOnay", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ShowSummary {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ShowSummary", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ShowTeacherInfo {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ShowTeacherInfo", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SinifOnay {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SinifOnay", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SiralamaliLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SiralamaliLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SoyadaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SoyadaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_TekSutunRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_TekSutunRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifMevcuduText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifMevcuduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOgretmeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifTekrariYapYapmaText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifTekrariYapYapmaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SiraText {
+            get {
+                return ResourceManager.GetString("Rpt_SiraText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SokakText {
+            get {
+                return ResourceManager.GetString("Rpt_SokakText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SorumlulukSinavinaGiripGirmedigiText {
+            get {
+                return ResourceManager.GetString("Rpt_SorumlulukSinavinaGiripGirmedigiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SorumluOlduguDerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_SorumluOlduguDerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SozluNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_SozluNotlariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SrmText {
+            get {
+                return ResourceManager.GetString("Rpt_SrmText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_StajCalismasiText {
+            get {
+                return ResourceManager.GetString("Rpt_StajCalismasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TabipText {
+            get {
+                return ResourceManager.GetString("Rpt_TabipText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirBelgesi_OgrencilerinOdullendirilmesiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirBelgesi_OgrencilerinOdullendirilmesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_AciklamaYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_AciklamaYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_ADISOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_ADISOYADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_AGIRORTText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_AGIRORTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_ALANBOLUMText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_ALANBOLUMText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KararNoText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KararNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KararTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KararTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_LowSinifText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_LowSinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_MudurYardimcisiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_MudurYardimcisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OGRNOText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OGRNOText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OkulMuduruText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OkulMuduruText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_SinifOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_SinifOgretmeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_SINIFText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_SINIFText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_SIRAText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_SIRAText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi_KRM {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi_KRM", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TanzimNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_TanzimNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TanzimTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_TanzimTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_TarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameAltYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameAltYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameKaybedenAltYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameKaybedenAltYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameKaybedenUstYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameKaybedenUstYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameKaybeden_BelgeSayiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameKaybeden_BelgeSayiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameKaybeden_BelgeSeriNoLabel {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameKaybeden_BelgeSeriNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameninVerilisNedeniText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameninVerilisNedeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameOdevText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameOdevText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameOgrenimBelgesiGenelAltYazi {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameOgrenimBelgesiGenelAltYazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameProjeText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameProjeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameTarihiNosuText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameTarihiNosuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameTarihiNoText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameTarihiNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TasdiknameText {
+            get {
+                return ResourceManager.GetString("Rpt_TasdiknameText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_AciklamaBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_AciklamaBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Aciklamalar1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Aciklamalar1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Aciklamalar2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Aciklamalar2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Aciklamalar3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Aciklamalar3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Aciklamalar4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Aciklamalar4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Dnm1NotuText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Dnm1NotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Dnm1PuaniText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Dnm1PuaniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_DonemBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_DonemBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_GenelRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_GenelRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_HazirlikText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_HazirlikText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_HizliBasimCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_HizliBasimCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Lise_1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Lise_1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Lise_2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Lise_2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Lise_3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Lise_3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_Lise_4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_Lise_4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_ListeTuru1RadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_ListeTuru1RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_ListeTuru2RadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_ListeTuru2RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_OgrenimBelgesiCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_OgrenimBelgesiCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_OkulTuruBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_OkulTuruBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_OYSBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_OYSBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_OzurluDevamsizlikBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_OzurluDevamsizlikBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_OzursuzDevamsizlikBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_OzursuzDevamsizlikBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_ParaliParasizBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_ParaliParasizBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_ProjeText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_ProjeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_SinifTekrariBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_SinifTekrariBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_SorumlulukBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_SorumlulukBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_SozluText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_SozluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_TasdiknameArsiviCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_TasdiknameArsiviCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_TasdiknameNoBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_TasdiknameNoBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_TasdiknameTarihiBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_TasdiknameTarihiBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_UygTemrinText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_UygTemrinText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_VerilisNedeniBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_VerilisNedeniBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_YaziliText {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_YaziliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_YilYilDetayliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_YilYilDetayliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Tasdikname_YilYilRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_Tasdikname_YilYilRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("Rpt_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TedaviText {
+            get {
+                return ResourceManager.GetString("Rpt_TedaviText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TelefonNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_TelefonNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi_KRM {
+            get {
+                return ResourceManager.GetString("Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi_KRM", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TeshisText {
+            get {
+                return ResourceManager.GetString("Rpt_TeshisText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpAciklamalarText {
+            get {
+                return ResourceManager.GetString("Rpt_UpAciklamalarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpAciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_UpAciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpAdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpAdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpAlanDalText {
+            get {
+                return ResourceManager.GetString("Rpt_UpAlanDalText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDersAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpDersAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDersinAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpDersinAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_UpDerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDevamText {
+            get {
+                return ResourceManager.GetString("Rpt_UpDevamText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDilText {
+            get {
+                return ResourceManager.GetString("Rpt_UpDilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDonem1Text {
+            get {
+                return ResourceManager.GetString("Rpt_UpDonem1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpDonem2Text {
+            get {
+                return ResourceManager.GetString("Rpt_UpDonem2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpIlgiYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_UpIlgiYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpKodText {
+            get {
+                return ResourceManager.GetString("Rpt_UpKodText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpKonu {
+            get {
+                return ResourceManager.GetString("Rpt_UpKonu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpMudurYardText {
+            get {
+                return ResourceManager.GetString("Rpt_UpMudurYardText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpNoktaliBasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpNoktaliBasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpNoktaliOgrenciBasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpNoktaliOgrenciBasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpOdevText {
+            get {
+                return ResourceManager.GetString("Rpt_UpOdevText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpOgrencininText {
+            get {
+                return ResourceManager.GetString("Rpt_UpOgrencininText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpOgretmenlerText {
+            get {
+                return ResourceManager.GetString("Rpt_UpOgretmenlerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpOgrNoText {
+            get {
+                return ResourceManager.GetString("Rpt_UpOgrNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpOkulMuduruText {
+            get {
+                return ResourceManager.GetString("Rpt_UpOkulMuduruText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpProjeText {
+            get {
+                return ResourceManager.GetString("Rpt_UpProjeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSayi {
+            get {
+                return ResourceManager.GetString("Rpt_UpSayi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSinifOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_UpSinifOgretmeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSinifText {
+            get {
+                return ResourceManager.GetString("Rpt_UpSinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSNText {
+            get {
+                return ResourceManager.GetString("Rpt_UpSNText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSorumluOlduguDerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_UpSorumluOlduguDerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_UpSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_UpYabanciDilText {
+            get {
+                return ResourceManager.GetString("Rpt_UpYabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_VerildigiYerText {
+            get {
+                return ResourceManager.GetString("Rpt_VerildigiYerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_VerilisNedeniText {
+            get {
+                return ResourceManager.GetString("Rpt_VerilisNedeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_VerilisTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_VerilisTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YabanciDili2Text {
+            get {
+                return ResourceManager.GetString("Rpt_YabanciDili2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YabanciDiliText {
+            get {
+                return ResourceManager.GetString("Rpt_YabanciDiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YabanciDilText {
+            get {
+                return ResourceManager.GetString("Rpt_YabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YAPMADIText {
+            get {
+                return ResourceManager.GetString("Rpt_YAPMADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YAPTIText {
+            get {
+                return ResourceManager.GetString("Rpt_YAPTIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YariyilNotu1Text {
+            get {
+                return ResourceManager.GetString("Rpt_YariyilNotu1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YariyilNotu2Text {
+            get {
+                return ResourceManager.GetString("Rpt_YariyilNotu2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yazili6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yazili6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YaziliNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_YaziliNotlariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilBasOrt_OgrencilerLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_YilBasOrt_OgrencilerLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YillikGenelBasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_YillikGenelBasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilSoAgrText {
+            get {
+                return ResourceManager.GetString("Rpt_YilSoAgrText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilSoNoText {
+            get {
+                return ResourceManager.GetString("Rpt_YilSoNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilSonText {
+            get {
+                return ResourceManager.GetString("Rpt_YilSonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilsonuBasariDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_YilsonuBasariDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilsonuBasariNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_YilsonuBasariNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilsonuBasariOrtalamalariText {
+            get {
+                return ResourceManager.GetString("Rpt_YilsonuBasariOrtalamalariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YilSonuNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_YilSonuNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_YkNtText {
+            get {
+                return ResourceManager.GetString("Rpt_YkNtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Yz6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Yz6Text", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_AltBoslukLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_AltBoslukLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_AyarlarLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_AyarlarLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_CikisButton {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_CikisButton", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_DikeyRadioLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_DikeyRadioLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_GosterButton {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_GosterButton", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_KaydetButton {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_KaydetButton", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_PageDescription {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_PageTitle {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_SagBoslukLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_SagBoslukLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_SayfaBoslukTanimiLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_SayfaBoslukTanimiLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_SayfaBoyutSecLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_SayfaBoyutSecLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_SolBeslemeLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_SolBeslemeLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_SolBoslukLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_SolBoslukLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_UstBeslemeLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_UstBeslemeLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_UstBoslukLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_UstBoslukLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_VarsayilanDegerlerButton {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_VarsayilanDegerlerButton", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_YatayRadioLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_YatayRadioLabel", resourceCulture);
+            }
+        }
+
+        internal static string SayfaAyarlariPopUp_YazdirmaYonuLegendLabel {
+            get {
+                return ResourceManager.GetString("SayfaAyarlariPopUp_YazdirmaYonuLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Selectors_SecimiKaldir {
+            get {
+                return ResourceManager.GetString("Selectors_SecimiKaldir", resourceCulture);
+            }
+        }
+
+        internal static string Selectors_TumunuSec {
+            get {
+                return ResourceManager.GetString("Selectors_TumunuSec", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_AnaSinifi {
+            get {
+                return ResourceManager.GetString("Seviyeler_AnaSinifi", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_AS {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_AS", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I1 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I1", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I2 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I2", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I3 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I3", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I4 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I4", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I5 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I5", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I6 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I6", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I7 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I7", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_I8 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_I8", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_L1 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_L1", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_L2 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_L2", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_L3 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_L3", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_L4 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_L4", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Category_LH {
+            get {
+                return ResourceManager.GetString("Seviyeler_Category_LH", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_1 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_1", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_2 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_2", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_3 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_3", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_4 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_4", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_5 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_5", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_6 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_6", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_7 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_7", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_IlkOgretim_8 {
+            get {
+                return ResourceManager.GetString("Seviyeler_IlkOgretim_8", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Lise_1 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Lise_1", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Lise_2 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Lise_2", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Lise_3 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Lise_3", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Lise_4 {
+            get {
+                return ResourceManager.GetString("Seviyeler_Lise_4", resourceCulture);
+            }
+        }
+
+        internal static string Seviyeler_Lise_Hazirlik {
+            get {
+                return ResourceManager.GetString("Seviyeler_Lise_Hazirlik", resourceCulture);
+            }
+        }
+
+        internal static string seçerek__işlem_yapmanız_gerekir_ {
+            get {
+                return ResourceManager.GetString("seçerek  işlem yapmanız gerekir.", resourceCulture);
+            }
+        }
+
+        internal static string SinavSekilleri_Yazili {
+            get {
+                return ResourceManager.GetString("SinavSekilleri_Yazili", resourceCulture);
+            }
+        }
+
+        internal static string SinavSekilleri_YaziliSozlu {
+            get {
+                return ResourceManager.GetString("SinavSekilleri_YaziliSozlu", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_DersAdi {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_mn_SinavTanim {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_mn_SinavTanim", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_mn_Tarih {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_mn_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_SinavTuru {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_SinavTuru", resourceCulture);
+            }
+        }
+
+        internal static string SinavTarihleri_Tarihi {
+            get {
+                return ResourceManager.GetString("SinavTarihleri_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_ds_HaftalikDersSaati {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_ds_HaftalikDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_ds_SinifAdi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_ds_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_ds_SinifKodu {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_ds_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_ds_SinifSeviye {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_ds_SinifSeviye", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_dt_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_dt_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_DersEkle {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_DersEkle", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_DersOgretmenKayitHatasi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_DersOgretmenKayitHatasi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_DersOgretmenleriniKaydet {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_DersOgretmenleriniKaydet", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_DersSil_Tooltip {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_DersSil_Tooltip", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_DersSirasi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_DersSirasi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_Hata_BuKoddanBirSinifZatenVar {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_Hata_BuKoddanBirSinifZatenVar", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_Hata_DersSilinemedi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_Hata_DersSilinemedi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_Hata_KayitSilinemedi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_Hata_KayitSilinemedi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_Hata_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_Hata_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_KarneSirasi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_KarneSirasi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_OgretmenKayit {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_OgretmenKayit", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_OgretmenListesi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_OgretmenListesi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_OgretmenSecimButton {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_OgretmenSecimButton", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_OgretmenSecimi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_OgretmenSecimi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_RehberOgretmen {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_RehberOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_Secilenler {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_Secilenler", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifAdi {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifAdiRequired {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifAdiRequired", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifBilgileri {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifBilgileri", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifDersleri {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifDersleri", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifKodu {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifKoduRequired {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifKoduRequired", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifSeviye {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifSeviye", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SinifSeviyeRequired {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SinifSeviyeRequired", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_SiniftanDersiSil {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_SiniftanDersiSil", resourceCulture);
+            }
+        }
+
+        internal static string SinifBilgisi_mn_TanitimYonlendirmeDersiOgretmeni {
+            get {
+                return ResourceManager.GetString("SinifBilgisi_mn_TanitimYonlendirmeDersiOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifDersleri_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifDersleri_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_mn_OgretmenKayit {
+            get {
+                return ResourceManager.GetString("SinifDersleri_mn_OgretmenKayit", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sel_Hata_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sel_Hata_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sel_SinifKodu {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sel_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sort_DersSirasi {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sort_DersSirasi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sort_Hata_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sort_Hata_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sort_KarneSirasi {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sort_KarneSirasi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sort_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sort_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersleri_sort_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifDersleri_sort_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersSelector_DersAdi {
+            get {
+                return ResourceManager.GetString("SinifDersSelector_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersSelector_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("SinifDersSelector_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersSelector_HDS {
+            get {
+                return ResourceManager.GetString("SinifDersSelector_HDS", resourceCulture);
+            }
+        }
+
+        internal static string SinifDersSelector_Sinif {
+            get {
+                return ResourceManager.GetString("SinifDersSelector_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Adi_Soyadi {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Adi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Cezali {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Cezali", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Devamsiz {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Devamsiz", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Faaliyet {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Faaliyet", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Gec {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Gec", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Izinli {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Izinli", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Mazaret {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Mazaret", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Mudur_Yardimcisi {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Mudur_Yardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Nobetci {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Nobetci", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_OncekiOzurlu {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_OncekiOzurlu", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_OncekiOzursuz {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_OncekiOzursuz", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Raporlu {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Raporlu", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_CheckBox_Yatililar {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_CheckBox_Yatililar", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_RadioButton_Ad {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_RadioButton_Ad", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_RadioButton_Numara {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_RadioButton_Numara", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_RadioButton_Soyad {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_RadioButton_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Sevkli {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Sevkli", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Sinif {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Sinif_Ogretmeni {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Sinif_Ogretmeni", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Sınıf_Devamsızlık_Listesi {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Sınıf_Devamsızlık_Listesi", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_SıraNo {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_SıraNo", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Tarih {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string SinifDevamsizlikListesi_Toplam {
+            get {
+                return ResourceManager.GetString("SinifDevamsizlikListesi_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string SinifListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("SinifListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string SinifListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("SinifListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("SinifSelector_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_SinifKodu {
+            get {
+                return ResourceManager.GetString("SinifSelector_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_SinifListesi {
+            get {
+                return ResourceManager.GetString("SinifSelector_SinifListesi", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("SinifSelector_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_SinifSeviyesi {
+            get {
+                return ResourceManager.GetString("SinifSelector_SinifSeviyesi", resourceCulture);
+            }
+        }
+
+        internal static string SinifSelector_TumSeviyeler {
+            get {
+                return ResourceManager.GetString("SinifSelector_TumSeviyeler", resourceCulture);
+            }
+        }
+
+        internal static string SOKKGrid_Sonuc {
+            get {
+                return ResourceManager.GetString("SOKKGrid_Sonuc", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("Sonuclar_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_blank {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_blank", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_DB {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_DB", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_GE {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_GE", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_KA {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_KA", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_NT {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_NT", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_SG {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_SG", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_SOKG {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_SOKG", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Category_SOKK {
+            get {
+                return ResourceManager.GetString("Sonuclar_Category_SOKK", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Devamsizliktan_Basarisiz {
+            get {
+                return ResourceManager.GetString("Sonuclar_Devamsizliktan_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Gecti {
+            get {
+                return ResourceManager.GetString("Sonuclar_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Kaldi {
+            get {
+                return ResourceManager.GetString("Sonuclar_Kaldi", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Not_Ortalamasiyla_Gecti {
+            get {
+                return ResourceManager.GetString("Sonuclar_Not_Ortalamasiyla_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Sorumlu_Gecti {
+            get {
+                return ResourceManager.GetString("Sonuclar_Sorumlu_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Sube_Ogretmenler_Kuruluyla_Gecti {
+            get {
+                return ResourceManager.GetString("Sonuclar_Sube_Ogretmenler_Kuruluyla_Gecti", resourceCulture);
+            }
+        }
+
+        internal static string Sonuclar_Sube_Ogretmenler_Kuruluyla_Kaldi {
+            get {
+                return ResourceManager.GetString("Sonuclar_Sube_Ogretmenler_Kuruluyla_Kaldi", resourceCulture);
+            }
+        }
+
+        internal static string SosyalEtkinlikGruplari_Egzersiz {
+            get {
+                return ResourceManager.GetString("SosyalEtkinlikGruplari_Egzersiz", resourceCulture);
+            }
+        }
+
+        internal static string SosyalEtkinlikGruplari_Gezi {
+            get {
+                return ResourceManager.GetString("SosyalEtkinlikGruplari_Gezi", resourceCulture);
+            }
+        }
+
+        internal static string SosyalEtkinlikGruplari_Halk_Egitim {
+            get {
+                return ResourceManager.GetString("SosyalEtkinlikGruplari_Halk_Egitim", resourceCulture);
+            }
+        }
+
+        internal static string SosyalEtkinlikGruplari_Okul_Etkinligi {
+            get {
+                return ResourceManager.GetString("SosyalEtkinlikGruplari_Okul_Etkinligi", resourceCulture);
+            }
+        }
+
+        internal static string SoyadibLabel_Caption {
+            get {
+                return ResourceManager.GetString("SoyadibLabel_Caption", resourceCulture);
+            }
+        }
+
+        internal static string String1 {
+            get {
+                return ResourceManager.GetString("String1", resourceCulture);
+            }
+        }
+
+        internal static string String2 {
+            get {
+                return ResourceManager.GetString("String2", resourceCulture);
+            }
+        }
+
+        internal static string String3 {
+            get {
+                return ResourceManager.GetString("String3", resourceCulture);
+            }
+        }
+
+        internal static string SystemErrorMessage_deleteError {
+            get {
+                return ResourceManager.GetString("SystemErrorMessage_deleteError", resourceCulture);
+            }
+        }
+
+        internal static string SystemErrorMessage_generalError {
+            get {
+                return ResourceManager.GetString("SystemErrorMessage_generalError", resourceCulture);
+            }
+        }
+
+        internal static string SystemErrorMessage_saveError {
+            get {
+                return ResourceManager.GetString("SystemErrorMessage_saveError", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_AcıklamaBilgileriText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_AcıklamaBilgileriText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_BelgeTarihiText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_BelgeTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_DonemText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_DonemText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_GosterText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_GosterText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_KararNoText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_KararNoText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_KararTarihiText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_KararTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_KonuText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_ListeBasindaAciklamaText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_ListeBasindaAciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_SiniftaSayfaBasiText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_SiniftaSayfaBasiText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_TakdirBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_TakdirBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_TakdirBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_TakdirBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string TakdirBelgesi_rpt_TakdirTuruText {
+            get {
+                return ResourceManager.GetString("TakdirBelgesi_rpt_TakdirTuruText", resourceCulture);
+            }
+        }
+
+        internal static string TakvimComponent_Cumartesi_Harf {
+            get {
+                return ResourceManager.GetString("TakvimComponent_Cumartesi_Harf", resourceCulture);
+            }
+        }
+
+        internal static string TakvimComponent_Pazar_Harf {
+            get {
+                return ResourceManager.GetString("TakvimComponent_Pazar_Harf", resourceCulture);
+            }
+        }
+
+        internal static string TakvimComponent_Tatil_Harf {
+            get {
+                return ResourceManager.GetString("TakvimComponent_Tatil_Harf", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameKaybedenBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("TasdiknameKaybedenBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameKaybedenBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("TasdiknameKaybedenBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Devamsizlik {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Devamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Diger_Nedenlerle_Ayrilan {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Diger_Nedenlerle_Ayrilan", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Diger_Okullara_Nakil {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Diger_Okullara_Nakil", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Diploma {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Diploma", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Disiplin_Cezasi {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Disiplin_Cezasi", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Hastalik {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Hastalik", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Kayit_Dondurma {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Kayit_Dondurma", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Kendi_Istegi_ile {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Kendi_Istegi_ile", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Madde_58_Geregince {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Madde_58_Geregince", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Okuma_Hakki_Bittigi_icin_Ilisigi_Kesilen {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Okuma_Hakki_Bittigi_icin_Ilisigi_Kesilen", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Olum {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Olum", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Teknik_Liseye_Gecis {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Teknik_Liseye_Gecis", resourceCulture);
+            }
+        }
+
+        internal static string TasdiknameNedenleri_Veli_istegi_ile {
+            get {
+                return ResourceManager.GetString("TasdiknameNedenleri_Veli_istegi_ile", resourceCulture);
+            }
+        }
+
+        internal static string Tasdikname_OkulTuru_Legend {
+            get {
+                return ResourceManager.GetString("Tasdikname_OkulTuru_Legend", resourceCulture);
+            }
+        }
+
+        internal static string Tasdikname_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("Tasdikname_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Tasdikname_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("Tasdikname_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Tasdiknma_Aciklamalar_BLabel {
+            get {
+                return ResourceManager.GetString("Tasdiknma_Aciklamalar_BLabel", resourceCulture);
+            }
+        }
+
+        internal static string Tedrisatlar_Ikili {
+            get {
+                return ResourceManager.GetString("Tedrisatlar_Ikili", resourceCulture);
+            }
+        }
+
+        internal static string Tedrisatlar_Normal {
+            get {
+                return ResourceManager.GetString("Tedrisatlar_Normal", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TeknolojiTasarimNotGirisi_dt_SinifDersSecimi {
+            get {
+                return ResourceManager.GetString("TeknolojiTasarimNotGirisi_dt_SinifDersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TercihliAlanSecmeOkulTuru_Anadolu_Turu_Lise {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Anadolu_Turu_Lise", resourceCulture);
+            }
+        }
+
+        internal static string TercihliAlanSecmeOkulTuru_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string TercihliAlanSecmeOkulTuru_Genel_Lise {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Genel_Lise", resourceCulture);
+            }
+        }
+
+        internal static string TercihliAlanSecmeOkulTuru_Mesleki_ve_OrtaOgretim_Kurumu {
+            get {
+                return ResourceManager.GetString("TercihliAlanSecmeOkulTuru_Mesleki_ve_OrtaOgretim_Kurumu", resourceCulture);
+            }
+        }
+
+        internal static string TesekkurBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TesekkurBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TesekkurBelgesi_rpt_TesekkurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string TesekkurBelgesi_rpt_TesekkurBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string TesekkurBelgesi_rpt_TesekkurTuruText {
+            get {
+                return ResourceManager.GetString("TesekkurBelgesi_rpt_TesekkurTuruText", resourceCulture);
+            }
+        }
+
+        internal static string Tesekkur_rpt_TesekkurBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("Tesekkur_rpt_TesekkurBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string TKLSKarneBasimi_KarneTarihiText {
+            get {
+                return ResourceManager.GetString("TKLSKarneBasimi_KarneTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string ToplantiTutanagi_DersYiliLabelText {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_DersYiliLabelText", resourceCulture);
+            }
+        }
+
+        internal static string ToplantiTutanagi_DevamsizCheckText {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_DevamsizCheckText", resourceCulture);
+            }
+        }
+
+        internal static string ToplantiTutanagi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string ToplantiTutanagi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("ToplantiTutanagi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_BilgiSec {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_BilgiSec", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_BilgiSecilmedi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_BilgiSecilmedi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_GeldigiOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_GeldigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_GittigiOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_GittigiOkul", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_KayitBulunamadi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_KayitBulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiDegistirme_mn_YeniBilgi {
+            get {
+                return ResourceManager.GetString("TopluBilgiDegistirme_mn_YeniBilgi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_ActBar_Geri {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_ActBar_Geri", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgigirisi_ActBar_Ileri {
+            get {
+                return ResourceManager.GetString("TopluBilgigirisi_ActBar_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_AnneMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_AnneMeslegi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_BabaMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BabaMeslegi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_BilgiGirisi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BilgiGirisi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_BilgiSecimi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_BilgiSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Bolum {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Bolum", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Burslu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Burslu", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Cinsiyet {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Cinsiyet", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_DavranisNotu1 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_DavranisNotu1", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_DavranisNotu2 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_DavranisNotu2", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Din {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Din", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Gel_BelgeCinsi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_BelgeCinsi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Gel_OkulAdi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Gel_Tarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gel_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Git_BelgeCinsi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_BelgeCinsi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Git_OkulAdi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Git_Tarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Git_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Grid_Aciklama {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Grid_Bilgi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Bilgi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Grid_Sec {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Grid_Sec", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Gunduzlu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Gunduzlu", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_HepsiniSec {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_HepsiniSec", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_KabulEdildigiSinif {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KabulEdildigiSinif", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_KanGurubu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KanGurubu", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_KayitDurum {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KayitDurum", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_KayitTarih {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_KayitTarih", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Kulup {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Kulup", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Kulup2 {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Kulup2", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Legent_Bilgiler {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Legent_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Legent_DegistirilecekBilgiler {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Legent_DegistirilecekBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_MedeniHal {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_MedeniHal", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_MezunOlduguOkul {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_MezunOlduguOkul", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_mn_OgrenciSecilmedi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_OgrenciSecilmedi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_NBO_Il {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NBO_Il", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_NBO_Ilce {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NBO_Ilce", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_NotmatikKimlikGecerli {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_NotmatikKimlikGecerli", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_OgrenciGetir {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_OgrenciGetir", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Parali {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Parali", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_PostaKodu {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_PostaKodu", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Secim {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Secim", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_SecmeliDers {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_SecmeliDers", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Sehir {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Sehir", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Semt {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Semt", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Servis {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Servis", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_SosyalEtkinlik {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_SosyalEtkinlik", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Tasimali {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Tasimali", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_UlasimSekli {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_UlasimSekli", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Uyruk {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Uyruk", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_VeliMeslegi {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_VeliMeslegi", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_YabanciDil {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_YaptigiToplumHizmetSaat {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_YaptigiToplumHizmetSaat", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Yatili {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Yatili", resourceCulture);
+            }
+        }
+
+        internal static string TopluBilgiGirisi_Yemek {
+            get {
+                return ResourceManager.GetString("TopluBilgiGirisi_Yemek", resourceCulture);
+            }
+        }
+
+        internal static string TopluDavranisGirisi_mn_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluDavranisGirisi_mn_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDavranisGirisi_mn_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluDavranisGirisi_mn_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_AtanmamisDerslerIslensinmi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_AtanmamisDerslerIslensinmi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_AtanmamisDerslerMevcut {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_AtanmamisDerslerMevcut", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_DersIsle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_DersIsle", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_Hata_DerslerIslenemedi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Hata_DerslerIslenemedi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_Hata_ZorunluDerslerIslenemedi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Hata_ZorunluDerslerIslenemedi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_No {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_No", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_Sinif {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Sinif", resourceCulture);
+            }
+        }
+
+    ///   Strongly-typed resource class, for looking up localized strings, etc.
+
+        internal static string TopluDersIsleme_mn_SinifDersiVeyaOgrenciYok {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_SinifDersiVeyaOgrenciYok", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string TopluDersIsleme_mn_ZorunluDerslerIslensinmi {
+            get {
+                return ResourceManager.GetString("TopluDersIsleme_mn_ZorunluDerslerIslensinmi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_BtnGeri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_BtnGeri", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_BtnIleri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_BtnIleri", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_EgitimYili {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Kilit {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Kilit", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_No {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_No", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Sec {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Sec", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Sinifi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_SonucKodu {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_SonucKodu", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaKarmaLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaKarmaLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_DersYiliLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TabKilitIslem_OgrenciSecimLegendLabel {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TabKilitIslem_OgrenciSecimLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Tab_KilitIslemleri {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Tab_KilitIslemleri", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_Tab_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_Tab_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGecmisYilOrtKilit_mn_TumYillar {
+            get {
+                return ResourceManager.GetString("TopluGecmisYilOrtKilit_mn_TumYillar", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusDersGrid_Ders {
+            get {
+                return ResourceManager.GetString("TopluGorusDersGrid_Ders", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusDersGrid_Sinif {
+            get {
+                return ResourceManager.GetString("TopluGorusDersGrid_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Aktar {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Aktar", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Bos {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Bos", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Dersler {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_DersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Donem {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Donem1 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Donem2 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Ekle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ekle", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Geri {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_GorusIsleme {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_GorusIsleme", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Ileri {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Ogretmenler {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_OgretmenSecimi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_OgretmenSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Sablon1 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon1", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Sablon2 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon2", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Sablon3 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon3", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Sablon4 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon4", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Sablon5 {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Sablon5", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_SablonaVer {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_SablonaVer", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_SablondanAl {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_SablondanAl", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Temizle {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Temizle", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Val_DegerelendirmeKaydet {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_DegerelendirmeKaydet", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Val_DersSec {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_DersSec", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Val_GorusKaydet {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_GorusKaydet", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsleme_mn_Val_OgretmenSec {
+            get {
+                return ResourceManager.GetString("TopluGorusIsleme_mn_Val_OgretmenSec", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsle_Numarasi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsle_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusIsle_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("TopluGorusIsle_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        internal static string TopluGorusOgretmenGrid_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("TopluGorusOgretmenGrid_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_DersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_Geri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_Geri", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_Ileri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_ListeAl {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_ListeAl", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_SinavTarihleri {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_SinavTarihleri", resourceCulture);
+            }
+        }
+
+        internal static string TopluNotGirisi_dt_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluNotGirisi_dt_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Adi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Adi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_DersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Donem {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Donem", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Geri {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Geri", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Ileri {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Ileri", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_No {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_No", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Odev {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Odev", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_OdevIsleme {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_OdevIsleme", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_OgrenciBaslik {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_OgrenciBaslik", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_POdev1 {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_POdev1", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_POdev2 {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_POdev2", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_POdev3 {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_POdev3", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Proje {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Proje", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_ProjeAciklama {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_ProjeAciklama", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Soyadi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Val_DersSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Val_DersSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOdevIsleme_mn_Val_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOdevIsleme_mn_Val_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_GeriActionButton {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_GeriActionButton", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_IleriActionButton {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_IleriActionButton", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_Madde42Label {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_Madde42Label", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_NotGirisi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_NotGirisi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_OgrenciSecimi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_OgrenciSecimi", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_SinifBaslikLabel {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_SinifBaslikLabel", resourceCulture);
+            }
+        }
+
+        internal static string TopluOgrenciNotGirisi_dt_SinifSecimi {
+            get {
+                return ResourceManager.GetString("TopluOgrenciNotGirisi_dt_SinifSecimi", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Aciklama {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_BelgeTarihi {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_BelgeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Belge_Turu {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Belge_Turu", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Checkbox_HazirlikCiksin {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Checkbox_HazirlikCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Ingilizce {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Ingilizce", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Not {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Not", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_RadioButton_Ad {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_RadioButton_Ad", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_RadioButton_Numara {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_RadioButton_Numara", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_RadioButton_Soyad {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_RadioButton_Soyad", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Seviyeler {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Siralama {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Siralama", resourceCulture);
+            }
+        }
+
+        internal static string Transkript_rpt_Turkce {
+            get {
+                return ResourceManager.GetString("Transkript_rpt_Turkce", resourceCulture);
+            }
+        }
+
+        internal static string UlasimSekilleri_Ailesi {
+            get {
+                return ResourceManager.GetString("UlasimSekilleri_Ailesi", resourceCulture);
+            }
+        }
+
+        internal static string UlasimSekilleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("UlasimSekilleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string UlasimSekilleri_Otobus {
+            get {
+                return ResourceManager.GetString("UlasimSekilleri_Otobus", resourceCulture);
+            }
+        }
+
+        internal static string UlasimSekilleri_Servis {
+            get {
+                return ResourceManager.GetString("UlasimSekilleri_Servis", resourceCulture);
+            }
+        }
+
+        internal static string UlasimSekilleri_Yaya {
+            get {
+                return ResourceManager.GetString("UlasimSekilleri_Yaya", resourceCulture);
+            }
+        }
+
+        internal static string UstunBasariBelgesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("UstunBasariBelgesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string UstunBasariBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("UstunBasariBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string UstunBasariBelgesi_rpt_UstunBasariBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("UstunBasariBelgesi_rpt_UstunBasariBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string UstunBasariBelgesi_rpt_UstunBasariBelgesiLegendLabel {
+            get {
+                return ResourceManager.GetString("UstunBasariBelgesi_rpt_UstunBasariBelgesiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_ABD {
+            get {
+                return ResourceManager.GetString("Uyruklar_ABD", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Afganistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Afganistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_AhiskaTurkleri {
+            get {
+                return ResourceManager.GetString("Uyruklar_AhiskaTurkleri", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Almanya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Almanya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Arnavutluk {
+            get {
+                return ResourceManager.GetString("Uyruklar_Arnavutluk", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Avustralya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Avustralya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Avusturya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Avusturya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Azerbaycan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Azerbaycan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Banglades {
+            get {
+                return ResourceManager.GetString("Uyruklar_Banglades", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Baskirdistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Baskirdistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Belcika {
+            get {
+                return ResourceManager.GetString("Uyruklar_Belcika", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("Uyruklar_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Beyaz_Rusya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Beyaz_Rusya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Birlesik_Arap_Emr {
+            get {
+                return ResourceManager.GetString("Uyruklar_Birlesik_Arap_Emr", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_BosnaHersek {
+            get {
+                return ResourceManager.GetString("Uyruklar_BosnaHersek", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Brezilya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Brezilya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Bulgaristan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Bulgaristan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_CekCumhuriyeti {
+            get {
+                return ResourceManager.GetString("Uyruklar_CekCumhuriyeti", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Cezayir {
+            get {
+                return ResourceManager.GetString("Uyruklar_Cezayir", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Cin {
+            get {
+                return ResourceManager.GetString("Uyruklar_Cin", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Cuvasistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Cuvasistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Dagistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Dagistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Danimarka {
+            get {
+                return ResourceManager.GetString("Uyruklar_Danimarka", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Endonezya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Endonezya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Ermenistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Ermenistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Fas {
+            get {
+                return ResourceManager.GetString("Uyruklar_Fas", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Filipinler {
+            get {
+                return ResourceManager.GetString("Uyruklar_Filipinler", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Filistin {
+            get {
+                return ResourceManager.GetString("Uyruklar_Filistin", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Finlandiya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Finlandiya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Fransa {
+            get {
+                return ResourceManager.GetString("Uyruklar_Fransa", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_GuneyAfrika {
+            get {
+                return ResourceManager.GetString("Uyruklar_GuneyAfrika", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Gurcistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Gurcistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Hindistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Hindistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Hollanda {
+            get {
+                return ResourceManager.GetString("Uyruklar_Hollanda", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Hongkong {
+            get {
+                return ResourceManager.GetString("Uyruklar_Hongkong", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Ingiltere {
+            get {
+                return ResourceManager.GetString("Uyruklar_Ingiltere", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Irak {
+            get {
+                return ResourceManager.GetString("Uyruklar_Irak", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Iran {
+            get {
+                return ResourceManager.GetString("Uyruklar_Iran", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Ispanya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Ispanya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Israil {
+            get {
+                return ResourceManager.GetString("Uyruklar_Israil", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Isvec {
+            get {
+                return ResourceManager.GetString("Uyruklar_Isvec", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Isvicre {
+            get {
+                return ResourceManager.GetString("Uyruklar_Isvicre", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Italya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Italya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Japonya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Japonya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kanada {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kanada", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kazakistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kazakistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kenya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kenya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kirgizistan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kirgizistan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_KKTC {
+            get {
+                return ResourceManager.GetString("Uyruklar_KKTC", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kore {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kore", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Kuveyt {
+            get {
+                return ResourceManager.GetString("Uyruklar_Kuveyt", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Libya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Libya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Litvanya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Litvanya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Lubnan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Lubnan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Macaristan {
+            get {
+                return ResourceManager.GetString("Uyruklar_Macaristan", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Makedonya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Makedonya", resourceCulture);
+            }
+        }
+
+        internal static string Uyruklar_Malezya {
+            get {
+                return ResourceManager.GetString("Uyruklar_Malezya", resourceCulture);
+            }
+        }
+
+        internal static string YillikBasariOrt_UyariLabelText {
+            get {
+                return ResourceManager.GetString("YillikBasariOrt_UyariLabelText", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Ceza {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Ceza", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Devamsiz {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Devamsiz", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Faaliyet {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Faaliyet", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Gec {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Gec", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Izin {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Izin", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Mazaret {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Mazaret", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Nobet {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Nobet", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Raporlu {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Raporlu", resourceCulture);
+            }
+        }
+
+        internal static string YillikDevamsizlik_Sevk {
+            get {
+                return ResourceManager.GetString("YillikDevamsizlik_Sevk", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_BilesikDersNotFisi {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_BilesikDersNotFisi", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_Bos {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_Bos", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_Dolu {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_Dolu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_DoluBosOption {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_DoluBosOption", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_Donem {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_Donem", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_DuzForm {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_DuzForm", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_IstatistikDonemNotu {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_IstatistikDonemNotu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_IstatistikTipi {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_IstatistikTipi", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_IstatistikYilSonuNotu {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_IstatistikYilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_ListeTarihi {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_MatbuForm {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_MatbuForm", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_OgretmenNotCizelgesi {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_OgretmenNotCizelgesi", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_OgretmenNotCizelgesiFoto {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_OgretmenNotCizelgesiFoto", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_RaporParametreleri {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_RaporParametreleri", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNotFisi_rpt_RaporTuru {
+            get {
+                return ResourceManager.GetString("YilSonuNotFisi_rpt_RaporTuru", resourceCulture);
+            }
+        }
+
+        internal static string YilsonuNotFisi_rpt_UstDersNotFisi {
+            get {
+                return ResourceManager.GetString("YilsonuNotFisi_rpt_UstDersNotFisi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Aciklama {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_AD {
+            get {
+                return ResourceManager.GetString("YilSonuNot_AD", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_BasariBelge {
+            get {
+                return ResourceManager.GetString("YilSonuNot_BasariBelge", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_blank {
+            get {
+                return ResourceManager.GetString("YilSonuNot_blank", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Donem1 {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Donem2 {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_EgitimYili {
+            get {
+                return ResourceManager.GetString("YilSonuNot_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_HATA_KayitYapilamadi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_HATA_KayitYapilamadi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_HATA_SeviyeBelirtilmemis {
+            get {
+                return ResourceManager.GetString("YilSonuNot_HATA_SeviyeBelirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_Agirlik {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_Agirlik", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_Aritmetik {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_Aritmetik", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_Bilgiler {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_Bilgiler", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_DigerBilgiler {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_DigerBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_Donem1 {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Header_Donem2 {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Header_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_KAYIT_HATA_OgrenciSeviye {
+            get {
+                return ResourceManager.GetString("YilSonuNot_KAYIT_HATA_OgrenciSeviye", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_KAYIT_HATA_Sinif {
+            get {
+                return ResourceManager.GetString("YilSonuNot_KAYIT_HATA_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_KAYIT_SinifAdi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_KAYIT_SinifAdi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Kilit {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Kilit", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Kullanmadi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Kullanmadi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_MaddeSinifTekrarLabel {
+            get {
+                return ResourceManager.GetString("YilSonuNot_MaddeSinifTekrarLabel", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Not {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Not", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_OgrHak {
+            get {
+                return ResourceManager.GetString("YilSonuNot_OgrHak", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Ort {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Ort", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SeviyeKodu {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SeviyeKodu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SilDesc {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SilDesc", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SilMesaj {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SilMesaj_Kilitli {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SilMesaj_Kilitli", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SinifKodu {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SinifKodu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SinifTekrarDesc {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SinifTekrarDesc", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_SinifTekrarMesaj {
+            get {
+                return ResourceManager.GetString("YilSonuNot_SinifTekrarMesaj", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_Sonuc {
+            get {
+                return ResourceManager.GetString("YilSonuNot_Sonuc", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_YilSonu {
+            get {
+                return ResourceManager.GetString("YilSonuNot_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_YurtDisi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_YurtDisi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_YurtDisi_Disi {
+            get {
+                return ResourceManager.GetString("YilSonuNot_YurtDisi_Disi", resourceCulture);
+            }
+        }
+
+        internal static string YilSonuNot_YurtDisi_Yurt {
+            get {
+                return ResourceManager.GetString("YilSonuNot_YurtDisi_Yurt", resourceCulture);
+            }
+        }
+
+        internal static string ZorunluBolgeHizmetleri_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("ZorunluBolgeHizmetleri_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string ZorunluBolgeHizmetleri_Muaf {
+            get {
+                return ResourceManager.GetString("ZorunluBolgeHizmetleri_Muaf", resourceCulture);
+            }
+        }
+
+        internal static string ZorunluBolgeHizmetleri_Yapmadi {
+            get {
+                return ResourceManager.GetString("ZorunluBolgeHizmetleri_Yapmadi", resourceCulture);
+            }
+        }
+
+        internal static string ZorunluBolgeHizmetleri_Yapti {
+            get {
+                return ResourceManager.GetString("ZorunluBolgeHizmetleri_Yapti", resourceCulture);
+            }
+        }
+
+        internal static string _GENEL_Evet {
+            get {
+                return ResourceManager.GetString("_GENEL_Evet", resourceCulture);
+            }
+        }
+
+        internal static string _GENEL_Hayir {
+            get {
+                return ResourceManager.GetString("_GENEL_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay1 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay1", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay10 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay10", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay11 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay11", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay12 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay12", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay2 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay2", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay3 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay3", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay4 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay4", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay5 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay5", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay6 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay6", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay7 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay7", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay8 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay8", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Ay9 {
+            get {
+                return ResourceManager.GetString("__GENEL_Ay9", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Carsamba {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Carsamba", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Cuma {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Cuma", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Cumartesi {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Cumartesi", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Pazar {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Pazar", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Pazartesi {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Pazartesi", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Persembe {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Persembe", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Sali {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Sali", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Gun_Tatil {
+            get {
+                return ResourceManager.GetString("__GENEL_Gun_Tatil", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Hata_ArdisikDegerKontrol {
+            get {
+                return ResourceManager.GetString("__GENEL_Hata_ArdisikDegerKontrol", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Hata_BaslangicBitisKontrol {
+            get {
+                return ResourceManager.GetString("__GENEL_Hata_BaslangicBitisKontrol", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Hata_BosOlamaz {
+            get {
+                return ResourceManager.GetString("__GENEL_Hata_BosOlamaz", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Hata_NotNumerik_withParam {
+            get {
+                return ResourceManager.GetString("__GENEL_Hata_NotNumerik_withParam", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Hata_OnDegerlerSaklanamadi {
+            get {
+                return ResourceManager.GetString("__GENEL_Hata_OnDegerlerSaklanamadi", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_SayfaDegisiklikKontrolMesaji {
+            get {
+                return ResourceManager.GetString("__GENEL_SayfaDegisiklikKontrolMesaji", resourceCulture);
+            }
+        }
+
+        internal static string __GENEL_Tarih {
+            get {
+                return ResourceManager.GetString("__GENEL_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimBelgesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgrenimBelgesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Belirtilmemis {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Belirtilmemis", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Doktora {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Doktora", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_IlkOgretim {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_IlkOgretim", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_IlkOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_IlkOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Lise {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Lise", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OkumaYazmaBiliyor {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OkumaYazmaBiliyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OkumaYazmaBilmiyor {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OkumaYazmaBilmiyor", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_OrtaOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_OrtaOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_UcYillikEgitimEnstitusu {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_UcYillikEgitimEnstitusu", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_Universite {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_Universite", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_YuksekLisans {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_YuksekLisans", resourceCulture);
+            }
+        }
+
+        internal static string OgrenimDurumlari_YuksekOkul {
+            get {
+                return ResourceManager.GetString("OgrenimDurumlari_YuksekOkul", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenArsivTurleri_Arsiv {
+            get {
+                return ResourceManager.GetString("OgretmenArsivTurleri_Arsiv", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenArsivTurleri_Normal {
+            get {
+                return ResourceManager.GetString("OgretmenArsivTurleri_Normal", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgileri_dt_OgretmenBilgileri_Legend {
+            get {
+                return ResourceManager.GetString("OgretmenBilgileri_dt_OgretmenBilgileri_Legend", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_dt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_dt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_ContentTableHeader {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_ContentTableHeader", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_EmekliSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_EmekliSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_Gorevi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_KurumSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_KurumSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_OgrenımDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgrenımDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_OgretmenKayit {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_OgretmenKayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_SaglikKarneNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SaglikKarneNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_SaglikKarnesiBitisTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SaglikKarnesiBitisTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_SigortaSicilNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SigortaSicilNo", resourceCulture);
+            }
+        }
+
+        internal static string ogretmenBilgisi_mn_Silinemedi {
+            get {
+                return ResourceManager.GetString("ogretmenBilgisi_mn_Silinemedi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_SilMesaj {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_SilMesaj", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_TabAdres {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabAdres", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_TabMezuniyet {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabMezuniyet", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_TabNufus {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabNufus", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_TabOgretmenBilgisi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TabOgretmenBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_TCKimlikNoValidator {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_TCKimlikNoValidator", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_VergiDairesi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_VergiDairesi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_VergiNo {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_VergiNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenBilgisi_mn_YanBransi {
+            get {
+                return ResourceManager.GetString("OgretmenBilgisi_mn_YanBransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_MebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_MebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_dt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_dt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Bulunamadi {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Bulunamadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Diger_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Diger_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Gorev_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Gorev_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Kadro_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Kadro_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_HATA_Ogretmen_Sicil_Kayit {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_HATA_Ogretmen_Sicil_Kayit", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabDiger {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabDiger", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabKadro {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabKadro", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDiger_mn_TabSicil {
+            get {
+                return ResourceManager.GetString("OgretmenDiger_mn_TabSicil", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDuyurusu_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenDuyurusu_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenDuyurusu_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenDuyurusu_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_BolumAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_EgitimSuresi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_EgitimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_MezuniyetTarihi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_MezuniyetTarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_OgrenimDurumu {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_OgrenimDurumu", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitimNew_OkulAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitimNew_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_BolumAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_BolumAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_EgitimSuresi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_EgitimSuresi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_OkulAdi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenEgitim_Tarihi {
+            get {
+                return ResourceManager.GetString("OgretmenEgitim_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorusuIsleme_mn_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenGorusuIsleme_mn_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenGorusuIsleme_mn_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenGorusuIsleme_mn_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_ArsivTuru {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_ArsivTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Gorevi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Gorevi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenListesi_rpt_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenListesi_rpt_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenAdi {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenMebsisNo {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenMebsisNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_OgretmenSoyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_OgretmenSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSecim_sel_TCNo {
+            get {
+                return ResourceManager.GetString("OgretmenSecim_sel_TCNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Adi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Adi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_ArsivTuru {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_ArsivTuru", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Bransi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Bransi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_HizmetSinifi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_HizmetSinifi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Ogretmenler {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Ogretmenler", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Personeller {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Personeller", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_Soyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSelector_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("OgretmenSelector_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OgretmenGetirButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OgretmenGetirButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OgretmenMektupButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OgretmenMektupButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_OtomatikSifreButton {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_OtomatikSifreButton", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_PageDescription {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifreVerme_PageTitle {
+            get {
+                return ResourceManager.GetString("OgretmenSifreVerme_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_KullaniciAdi {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_KullaniciAdi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_OgretmenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_OgretmenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenSifre_Sifre {
+            get {
+                return ResourceManager.GetString("OgretmenSifre_Sifre", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_RehberOgretmen {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_RehberOgretmen", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OgretmenTurleri_TanitimveYonlendirmeOgretmeni {
+            get {
+                return ResourceManager.GetString("OgretmenTurleri_TanitimveYonlendirmeOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformans3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformans3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformansHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformansHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersIciPerformansOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersIciPerformansOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DerslerHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DerslerHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Donem1RadioButton {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Donem1RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Donem2RadioButton {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Donem2RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_DonemNotuHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_DonemNotuHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevi3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevi3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdeviHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdeviHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PerformansOdevOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PerformansOdevOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Proje3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Proje3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_ProjeHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_ProjeHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_ProjeOrtalama {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_ProjeOrtalama", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_PuanOrtalamaHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_PuanOrtalamaHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili1 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili1", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili2 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili2", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili3 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili3", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_Yazili4 {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_Yazili4", resourceCulture);
+            }
+        }
+
+        internal static string OGRNotBilgisi_YaziliHeader {
+            get {
+                return ResourceManager.GetString("OGRNotBilgisi_YaziliHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgili_GizliBilgiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgili_GizliBilgiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_AdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_AdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_AnneAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_AnneAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_BabaAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_BabaAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_BolumuLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_BolumuLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_EvAdresiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_EvAdresiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_EvTelefonuLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_EvTelefonuLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_GizliBilgiAciklamaLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_GizliBilgiAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_GizliBilgiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_GizliBilgiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_NumarasiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_NumarasiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SinifiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SinifiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SinifOgretmeniLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SinifOgretmeniLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_SoyadLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_SoyadLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_TCKimlikNoLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_TCKimlikNoLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_VeliAdiLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_VeliAdiLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgrenciBilgisi_YabanciDilLabel {
+            get {
+                return ResourceManager.GetString("OGROgrenciBilgisi_YabanciDilLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_Donem1RadioButton {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_Donem1RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_Donem2RadioButton {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_Donem2RadioButton", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_DonemLabel {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_DonemLabel", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_PageDescription {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGROgretmenGorusBilgisi_PageTitle {
+            get {
+                return ResourceManager.GetString("OGROgretmenGorusBilgisi_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGRSinavTarihleri_PageDescription {
+            get {
+                return ResourceManager.GetString("OGRSinavTarihleri_PageDescription", resourceCulture);
+            }
+        }
+
+        internal static string OGRSinavTarihleri_PageTitle {
+            get {
+                return ResourceManager.GetString("OGRSinavTarihleri_PageTitle", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_AyHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_AyHeader", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_DersKonu {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_DersKonu", resourceCulture);
+            }
+        }
+
+        internal static string OGTJurnalBilgisi_mn_EkimHeader {
+            get {
+                return ResourceManager.GetString("OGTJurnalBilgisi_mn_EkimHeader", resourceCulture);
             }
         }
     }

@@ -844,5 +844,13012 @@ namespace Resources {
                 return ResourceManager.GetString("rptAyrintiliGecListe_Ders", resourceCulture);
             }
         }
+
+        internal static string rptAyrintiliGecListe_Donem {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Donem", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_ListeBaslik {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_ListeBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_ListeTarihi {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Numara {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Ogretmen {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Sayfa {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Sinif {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Sira {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptAyrintiliGecListe_Tarih {
+            get {
+                return ResourceManager.GetString("rptAyrintiliGecListe_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_BasariBelgeleriIstatistigi {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_BasariBelgeleriIstatistigi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_Erkek {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_GenelToplam {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_GenelToplam", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_Kiz {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_OnurBelgesi {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_OnurBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_sinif {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_TakdirBelgesi {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_TakdirBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_Tarih {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_TesekkurBelgesi {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_TesekkurBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_Toplam {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptBasariBelgeleriIstatistigi_ToplamSeviye {
+            get {
+                return ResourceManager.GetString("rptBasariBelgeleriIstatistigi_ToplamSeviye", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_AdSoyad {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_Baslik {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_DersAdi {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_EgitimYili {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_EgitimYili", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_Numara {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_OgretmenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_OgretmenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_SayfaNo", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_Sinif {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_Sira {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_YilSonuNotu {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_YilSonuNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDerslereGoreOgrenciler_YilSonuPuan {
+            get {
+                return ResourceManager.GetString("rptBasarisizDerslereGoreOgrenciler_YilSonuPuan", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_1DerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_1DerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_2DerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_2DerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_3DerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_3DerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_4DerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_4DerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_5DerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_5DerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_5VeUstuDerstenBasarisiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_5VeUstuDerstenBasarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_BasarisizSayilari {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_BasarisizSayilari", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_Donem1 {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_Donem2 {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_Erkek {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_Kiz {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_OgretimYili {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_SEVİYE {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_SEVİYE", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_SubeSayisi {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_SubeSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_Toplam {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptBasarisizDersSayilarinaGoreOgrenciSayilari_YilSonu {
+            get {
+                return ResourceManager.GetString("rptBasarisizDersSayilarinaGoreOgrenciSayilari_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Aciklama {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_AdiVeSoyadi {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_AdiVeSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Baslik {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_BolumSefi {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_BolumSefi", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_DersinAdi {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Donem1 {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Donem1_2_AritmetikOrt {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Donem1_2_AritmetikOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Donem2 {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_KoordMudurYrd {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_KoordMudurYrd", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Not {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Not", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_OkulMuduru {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_OkulMuduru", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_Puan {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_Puan", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_RakamIle {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_RakamIle", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_YaziIle {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_YaziIle", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_YilSonu {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string rptBeceriSinaviNotFisi_YilSonuBeceriSinavi {
+            get {
+                return ResourceManager.GetString("rptBeceriSinaviNotFisi_YilSonuBeceriSinavi", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_Ayrac {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_Ayrac", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_KullanimSayisi {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_KullanimSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_Sayfa {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_SayfaBaslik {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_SayfaBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptBosOgrenciNumaralari_SayfaBilgisi {
+            get {
+                return ResourceManager.GetString("rptBosOgrenciNumaralari_SayfaBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlariListesi_Degerlendirme {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlariListesi_Degerlendirme", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_Aciklama {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_AdSoyad {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_Sinif {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisNotlari_SiraNo {
+            get {
+                return ResourceManager.GetString("rptDavranisNotlari_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_Davranis {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_Davranis", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_Gec {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_Gec", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_OgrSayisi {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_OgrSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_Toplam {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptDavranisPuanListesi_ToplamPuan {
+            get {
+                return ResourceManager.GetString("rptDavranisPuanListesi_ToplamPuan", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Aciklama {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Cezali {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Cezali", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Devamsiz {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Devamsiz", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_DogalAfet {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_DogalAfet", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Faaliyet {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Faaliyet", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Gec {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Gec", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_HeyetRaporlu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_HeyetRaporlu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Ilkogretim {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Ilkogretim", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Izinli {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Izinli", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Konu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Konu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Mazeret {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Mazeret", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Mudurlugu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Mudurlugu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Nobetci {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Nobetci", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_OkuldanUzaklastirma {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_OkuldanUzaklastirma", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_OkulMuduru {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_OkulMuduru", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_OrtaOgretim {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_OrtaOgretim", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Raporlu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Raporlu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_SaglikKurulu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_SaglikKurulu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Sayi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Sayi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Sayin {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Sayin", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Sevkli {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Sevkli", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Tarih {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Toplamlar {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Toplamlar", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Tutuklanma {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Tutuklanma", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Yangin {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Yangin", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikBasarisizBildirimi_Yazi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikBasarisizBildirimi_Yazi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Adi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Adi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_DersYili {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Numara {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Sayfa {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Sinif {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Soyadi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_Tarih {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_ToplamDevamsiz {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_ToplamDevamsiz", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSaatleriListesi_ToplamGec {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSaatleriListesi_ToplamGec", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_Gec {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_Gec", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_GenelToplam {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_GenelToplam", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_OzurluDev {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_OzurluDev", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_OzursuzDev {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_OzursuzDev", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_Sinifi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_SiraNo {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_VeliCepTelefonu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_VeliCepTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string rptDevamsizlikSiniriniAsanlar_VeliIsTelefonu {
+            get {
+                return ResourceManager.GetString("rptDevamsizlikSiniriniAsanlar_VeliIsTelefonu", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKayitOrnegi_RaporAdi {
+            get {
+                return ResourceManager.GetString("rptDiplomaKayitOrnegi_RaporAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKayitOrnegi_Text {
+            get {
+                return ResourceManager.GetString("rptDiplomaKayitOrnegi_Text", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_AnaAdi {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_AnaAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_BabaAdi {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_BabaAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DersYili {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DiplomaImza {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DiplomaImza", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DiplomaNo {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DiplomaNo", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DipNot {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DipNot", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_DogumYeri {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_DogumYeri", resourceCulture);
+            }
+        }
+
+        internal static string rptDiplomaKazananlar_Dusunceler {
+            get {
+                return ResourceManager.GetString("rptDiplomaKazananlar_Dusunceler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Müdür Yardımcısı. araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   . araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_Nokta {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_Nokta", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_OgrenciAdSoyad {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_OgrenciAdSoyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrencinin araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_Ogrencinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci Sınıf/Şube araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_OgrenciSinifsube {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_OgrenciSinifsube", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Rakamla ...........Yılsonu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_RakamlaYilsonu {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_RakamlaYilsonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sıfır araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_Sifir {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_Sifir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıflar araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_Siniflar {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_Siniflar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Veli Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_VeliAdSoyad {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_VeliAdSoyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Velinin İmzası araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_VeliImza {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_VeliImza", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Velisinin araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_Velisinin {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_Velisinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yazıyla ............Yılsonu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIlkogretimNotDurumCizelgesi_YazıylaYilsonu {
+            get {
+                return ResourceManager.GetString("rptIlkogretimNotDurumCizelgesi_YazıylaYilsonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Numarası araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_Numarasi {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul Doktoru araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_OkulDoktoru {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_OkulDoktoru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul Doktoru/Hemşiresi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_OkulDoktoruHemsire {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_OkulDoktoruHemsire", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   İSTİRAHAT RAPORU araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_RaporBasligi {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_RaporBasligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı/Şubesi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_Sinif {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Tarihine araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_Tarih {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   ............................................................ raporu ile ............................
+        ///tarihleri arası istirahat etmesi gerekmektedir. Bilgilerinize arz ederim.............../.................../2011 araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptIstirahatRaporu_Ogr_Yazi {
+            get {
+                return ResourceManager.GetString("rptIstirahatRaporu_Ogr_Yazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Erkek araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_Erkek {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_Erkek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Kız araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_Kiz {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_Kiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci Sayısı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Şube Sayısı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_SubeSayisi {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_SubeSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Toplam araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_Toplam {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yetersizlik / Yetenek Türü araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKaynastirmaOgrenciSayilari_Yetersizlik_YetenekTuru {
+            get {
+                return ResourceManager.GetString("rptKaynastirmaOgrenciSayilari_Yetersizlik_YetenekTuru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   (* Aynı öğrencinin birden fazla raporu varsa en son tarihli kayıt raporda görünecektir) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Aciklama {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Adı Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Hastalık araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Hastalik {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Hastalik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Hemşire araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Hemsire {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Hemsire", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Hemşire Telefon araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_HemsireTel {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_HemsireTel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Kaza araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Kaza {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Kaza", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KAZA BİLDİRİM FORMU araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_KazaBildirimFormu {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_KazaBildirimFormu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   (!Not: Kaza sonrası yapılan sağlık çalışmaları ile birlikte incelendiğinde doktor raporu alınarak bildirilmelidir.) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Not {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Not", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Saat araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Saat {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Saat", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı/Şubesi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Sinif {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Tarih araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Tarih {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Telefon araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Telefon {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Telefon", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Veli Görüşü araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_VeliGorusu {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_VeliGorusu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yaralanma araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazaBildirimFormu_Yaralanma {
+            get {
+                return ResourceManager.GetString("rptKazaBildirimFormu_Yaralanma", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   (...) Öğretmen Ders Değerlendirme Formu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimDegerlendirmeFormu_Aciklama {
+            get {
+                return ResourceManager.GetString("rptKazanimDegerlendirmeFormu_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yukarıda içeriği ifade edilen konuların öğrenci tarafından kavranma seviyeleri aşağıda yer alan “Değerlendirme Kriterlerine” göre değerlendirilmiştir. [Şube Öğretmenin Adı Soyadı] (...) yılı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimDegerlendirmeFormu_Aciklama2 {
+            get {
+                return ResourceManager.GetString("rptKazanimDegerlendirmeFormu_Aciklama2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   ÖĞRETMEN DERS DEĞERLENDİRME FORMU araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimDegerlendirmeFormu_Baslik {
+            get {
+                return ResourceManager.GetString("rptKazanimDegerlendirmeFormu_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Başlık araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Kazanim {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Kazanim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KAZANIM EDİNME ORANI araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_KazanimEdinmeOrani {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_KazanimEdinmeOrani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KAZANIMLAR araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Kazanimlar {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Kazanimlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KAZANIM %'Sİ araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_KazanimYuzde {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_KazanimYuzde", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KONU araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Konu {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Konu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrencinin araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Ogrencinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   PUAN araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Puan {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   P UAN araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_PuanUst {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_PuanUst", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   SORU araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_Soru {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_Soru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   TOPLAM KAZANIM EDİNME ORANI araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKazanimEdinmeOranlari_ToplamKazanimEdinmeOrani {
+            get {
+                return ResourceManager.GetString("rptKazanimEdinmeOranlari_ToplamKazanimEdinmeOrani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   ÖĞRENCİLERİN DERSE KATILIM DÜZEYLERİ DEĞERLENDİRME CİZELGESİ  araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLSMuzikCizWF_Baslik {
+            get {
+                return ResourceManager.GetString("rptKLSMuzikCizWF_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yılı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLSMuzikCiz_DersYili {
+            get {
+                return ResourceManager.GetString("rptKLSMuzikCiz_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   PÖ Başarılı Yanıtların Öğrenci Bazında Yüzdeleri (%) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLSMuzikCiz_PbycHeader {
+            get {
+                return ResourceManager.GetString("rptKLSMuzikCiz_PbycHeader", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okulun Genelinde Öğrenci Bazında Ortalama (%) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLSMuzikCiz_PbycOrt {
+            get {
+                return ResourceManager.GetString("rptKLSMuzikCiz_PbycOrt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Henüz kurslar sonuçlanmadığı için mezuniyet işlemi gerçekleşmemiştir. araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_Aciklama {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yili araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_DersYili {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrencinin Numarasi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KLS_MezunOlamayanlar araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_ReportName {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_ReportName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_Sinif {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul Numarası araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKLS_MezunOlamayanlar_SiraNo {
+            get {
+                return ResourceManager.GetString("rptKLS_MezunOlamayanlar_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Adsoyad {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Adsoyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınav Notları araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_BaslikAlt {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_BaslikAlt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yılı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_DersYili {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Disiplin Puanı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_DisiplinPuani {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_DisiplinPuani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Numarasi {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ortalama araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Ortalama {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Ortalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ort. Puan araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_OrtalamaPuan {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_OrtalamaPuan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sayfa araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Sayfa {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Sayfa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Sinif {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sıra No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Tarih araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Tarih {
+            get {
+                return ResourceManager.GetString("rptKRMGecmisYilOrtalamalarinaGoreOgrenciListesi_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Henüz kurslar sonuçlanmadığı için mezuniyet işlemi gerçekleşmemiştir. araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_Aciklama {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yili araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_DersYili {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrencinin Numarasi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KRM_MezunOlamayanlar araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_ReportName {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_ReportName", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_Sinif {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul Numarası araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKRM_MezunOlamayanlar_SiraNo {
+            get {
+                return ResourceManager.GetString("rptKRM_MezunOlamayanlar_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Adı Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKulupDagitimListesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptKulupDagitimListesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   KULÜP DAĞITIM LİSTESİ araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKulupDagitimListesi_Baslik {
+            get {
+                return ResourceManager.GetString("rptKulupDagitimListesi_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Numara araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKulupDagitimListesi_Numara {
+            get {
+                return ResourceManager.GetString("rptKulupDagitimListesi_Numara", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sira araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKulupDagitimListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptKulupDagitimListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yerleştirilen Faaliyet Sayısı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptKulupDagitimListesi_YerlestirilenKulupSayisi {
+            get {
+                return ResourceManager.GetString("rptKulupDagitimListesi_YerlestirilenKulupSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Engel Alanları araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Erkek1 {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Erkek1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Erkek (E) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Erkek_E {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Erkek_E", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   a) Görme Yetersizliği (c) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_GormeYetersizligi {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_GormeYetersizligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   b) İşitme Yetersizliği (ç) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_IsitmeYetersizligi {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_IsitmeYetersizligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Kız araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Kiz1 {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Kiz1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci Sayısı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_mezunSayilari1 {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_mezunSayilari1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   f) Normal Eğitim (f) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_NotmalEgitim {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_NotmalEgitim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul öğrencilerinden  araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_OkulOgrencilerinden {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_OkulOgrencilerinden", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   d) Otistik (d) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Otistik {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Otistik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Toplam araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Toplam {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   (öğrenci ) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Toplam1 {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Toplam1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Toplam araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_Toplam_T {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_Toplam_T", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   c) Zihinsel Yetersizlik (a) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_ZihinselYetersizlik {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_ZihinselYetersizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   ÖZEL EĞİTİM araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptMezunOlanOgrenciSayilari_ÖzelEgitim {
+            get {
+                return ResourceManager.GetString("rptMezunOlanOgrenciSayilari_ÖzelEgitim", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıf Seçiniz araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNakilGelenOgrenciListesi_SinifSeciniz {
+            get {
+                return ResourceManager.GetString("rptNakilGelenOgrenciListesi_SinifSeciniz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ara Toplam araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_AraToplam {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_AraToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Norm Durumu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Baslik {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Branşı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_BransAdi {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_BransAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Br kodu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_BransKodu {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_BransKodu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Mevcut araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Mevcut {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Mevcut", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Norm araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Norm {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Norm", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğretmen Normuna Esas Ders Saati araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_OgretmenNormunaEsasDersSaati {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_OgretmenNormunaEsasDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sıra# araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Sira {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sözleşmeli araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Sozlesmeli {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Sozlesmeli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   TARİH araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Tarih {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   TOPLAM araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Toplam {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Toplam Ders Saati araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_ToplamDersSaati {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_ToplamDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yöneticinin araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNormDurumu_Yoneticinin {
+            get {
+                return ResourceManager.GetString("rptNormDurumu_Yoneticinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Başlık araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Kaynaştırma öğrenci notları, özel eğitim öğrenci notlarıyla aynı işleme tabi tutulmadığı için bu dönem listede gözükmemektedir. araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_DipNot {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_DipNot", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yılı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_OgretimYili {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_OgretimYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Okul No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_OkulNo {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_OkulNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sayfa # araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_SayfaNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıf / Şube araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotIlanCizelgesi_SinifSube {
+            get {
+                return ResourceManager.GetString("rptNotIlanCizelgesi_SinifSube", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   (* İlköğretim okulu öğrencilerinin ortalaması 5 ve üzerinde olanlar takdir , 4.50 ile 4.99 arasında olanlar teşekkür, 4.00-4.49 arasındakilerin başarısı teşekkür durumu ile birlikte belirtilmiştir.) 
+        ///(** not: Öğrencilerin öğretmeni tarafından belirlenen öğretmen değerlendirmelerine göre not ortalamalarına bakılmaksızın da yönetici teşekkürü verilebilmektedir.) araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Aciklama {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Adı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Adi {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ders Yili araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_DersYili {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Numarası araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Numarasi {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ortalama araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Ortalama {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Ortalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sayfa # araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_SayfaNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sinifi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Sinifi {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sıra No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Soyadi {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Tarih araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptNotOrtalamasinaGoreOgrenciListesi_Tarih {
+            get {
+                return ResourceManager.GetString("rptNotOrtalamasinaGoreOgrenciListesi_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Boyu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Boy {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Boy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Kilosu araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Kilo {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Kilo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrencinin Adı Soyadı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Öğrenci No araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sınıfı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Sinifi {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Sıra araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Tarih araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Tarih {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Yaşı araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciBoyKiloListesi_Yas {
+            get {
+                return ResourceManager.GetString("rptOgrenciBoyKiloListesi_Yas", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   XXX | cari hesap listesi araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciCariHesapHareketListesi_Title {
+            get {
+                return ResourceManager.GetString("rptOgrenciCariHesapHareketListesi_Title", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ad Soyad araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Ad {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Ad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Ceza araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Ceza {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Ceza", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   2015 - 2016  araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_DersYili {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Devamsız araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Devamsiz {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Devamsiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Etkisiz araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Etkisiz {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Etkisiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Faaliyet araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Faaliyet {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Faaliyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Geç araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Gec {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Gec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Heyet araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Heyet {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Heyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   İzinli araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Izinli {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Izinli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Mazeret araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Mazeret {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Mazeret", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Nöbet araması yerelleştirilmiş bir dize.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Nobet {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Nobet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra No.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Numarasi {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Buraya Kadar.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_OncekiOzurlu1 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_OncekiOzurlu1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to N&apos;Olan Özürlü.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_OncekiOzurlu2 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_OncekiOzurlu2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Buraya kadar.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_OncekiOzursuz1 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_OncekiOzursuz1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to N&apos;Olan Özürsüz.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_OncekiOzursuz2 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_OncekiOzursuz2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Özürlü.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Ozurlu {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Ozurlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Özürsüz.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Ozursuz {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Ozursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Raporlu.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Rapor {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Rapor", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sevkli.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Sevk {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Sevk", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Sinif {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Soyad {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Soyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Toplam {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İlk uyarı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Uyari1 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Uyari1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İkinci uyarı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Uyari2 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Uyari2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Üçüncü Uyarı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Uyari3 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Uyari3", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık limiti aşıldı.
+        /// </summary>
+        internal static string rptOgrenciDevamsizlik_Uyari4 {
+            get {
+                return ResourceManager.GetString("rptOgrenciDevamsizlik_Uyari4", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı Soyadı.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_AdSoyad {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_AdSoyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geliri.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Gelir {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Gelir", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Meslek.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Meslek {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Meslek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numara.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Numara {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Numara", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Sayfa {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Sayfa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Sinif {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Sira {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Tarih {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yakını Adı Soyadı.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_YakinAdSoyad {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_YakinAdSoyad", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yakınlığı.
+        /// </summary>
+        internal static string rptOgrenciGelirDurumlari_Yakinlik {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelirDurumlari_Yakinlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögretmenlerimiz tarafindan Ögrenci hakkindaki görüsleri.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Aciklamalar {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Aciklamalar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögretmenlerimizle ögrenim durumu ile ilgili Ögrenci hakkindaki görüsleri.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_AciklamalarTxt {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_AciklamalarTxt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı Soyadı:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönemi, Okula Devamı, Sosyal Faaliyetlere Katkıları, Hastalık Durumu, Devamsızlık,Not Ortalaması, Karnesine girilen Açıklamalar.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_AraAciklama {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_AraAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrenci Gelisim Raporu.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Baslik {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrencinin ile ilgili becerileri.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Beceriler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Beceriler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Çok İyi.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_CokIyi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_CokIyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders adi, ders kredi, notlar (s/100), honor belgesi alinan tüm ögretmenlerin, dönem sonu ögrenim durumu ile ilgili ögrenci hakkindaki görüsleri.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Dersler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kendi dönemi ile karsilastiricak olursak:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_DevamDevamsizlik {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_DevamDevamsizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ôgrenimini (3) Ek-1 sayili Karne Yönetmeligi hükümleri uyarinca devam ettirir mi?.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Devamli {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Devamli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrencinin (2)Ek1 Sayili Ilk/Ara/Yil Sonu Karne Yönetmeligi hükümleri uyarinca (2).... yili devamsiz kaldigi için ... ders basaramamis olup, ögrencinin duyarli olmasina ragmen ögrencinin durumu / Ögrencinin Karne yönetmeligi geregi  (2) yili binbasarili olup, okuldan uzaklastilmistir.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Devamsiz {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Devamsiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to .... 20..-20.. Ögretim yili ... Dönemi :.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Donemi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Donemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okula gelmedigi günlerin tarihlerini belirtiniz?.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_GecGeldigiGunler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_GecGeldigiGunler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gelistirilmeli.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Gelistirilmeli {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Gelistirilmeli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rapor(lu) oldugu günlerin adedini ve tarihlerini belirtiniz?.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_GelmedigiGunler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_GelmedigiGunler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrenciye onur gelis puanlarini ekleyiniz:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_GorevAldigiSosyalKulupler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_GorevAldigiSosyalKulupler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinif Ögretmeni Syvoria. imza.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Imzalar {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Imzalar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Iyi.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Iyi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Iyi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrencinin Sinif Ögretmemiz tarafından hazırlanan Ögrenci Gelisim Raporu...
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Ogrencinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okudugu kitap:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_OkuduguKitapSayisi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_OkuduguKitapSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Müdürü Imza.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_OkulMuduru {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_OkulMuduru", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okulu:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Okulu {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Okulu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinifi Subesi:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_SinifiSubesi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_SinifiSubesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinif Ögretmeni Görüsü:.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinif Ögretmeni Görüsü.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_SinifOgrGorusu {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_SinifOgrGorusu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Veli.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_Veli {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_Veli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Idaresinin ögrenciye ayirdigi sorumlu ögretmen ayrintilarini belirtir misiniz?.
+        /// </summary>
+        internal static string rptOgrenciGelisimRaporu_VelininGorusu {
+            get {
+                return ResourceManager.GetString("rptOgrenciGelisimRaporu_VelininGorusu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ogrencinin Adi Soyadi.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretim Yılı.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_DersYili {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gönderen.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_GonderenAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_GonderenAdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gönderme Tarihi.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_GondermeTarihi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_GondermeTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Görüşme Nedeni.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_GorusmeNedeni {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_GorusmeNedeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Görüşme Sonucu.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_GorusmeSonucu {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_GorusmeSonucu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Görüşme Tipi.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_GorusmeTipi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_GorusmeTipi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıf Kodu &amp; Numarası.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_SinifKoduNumarasi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_SinifKoduNumarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra no.
+        /// </summary>
+        internal static string rptOgrenciGorusmeleri_Sira {
+            get {
+                return ResourceManager.GetString("rptOgrenciGorusmeleri_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrencinin Adi Soyadi.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cinsiyeti.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_Cinsiyet {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_Cinsiyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dogum Tarihi.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_DogumTarihi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_DogumTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hedefler.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_Hedefler {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_Hedefler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Not:.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_Not {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_Not", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinifi.
+        /// </summary>
+        internal static string rptOgrenciGozlemFormu_Sinifi {
+            get {
+                return ResourceManager.GetString("rptOgrenciGozlemFormu_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Aile Sira No.
+        /// </summary>
+        internal static string rptOgrenciKayitZarfi_KRM_AileSiraNo {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayitZarfi_KRM_AileSiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ara Karne.
+        /// </summary>
+        internal static string rptOgrenciKayit_AraKarne {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_AraKarne", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Belgeler.
+        /// </summary>
+        internal static string rptOgrenciKayit_Belgeler {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_Belgeler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Borçları.
+        /// </summary>
+        internal static string rptOgrenciKayit_DershaneOgrenciBorc {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_DershaneOgrenciBorc", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Özet Bilgi.
+        /// </summary>
+        internal static string rptOgrenciKayit_DershaneOzetBilgi {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_DershaneOzetBilgi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dershane Sözleşmesi.
+        /// </summary>
+        internal static string rptOgrenciKayit_DershaneSozlesme {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_DershaneSozlesme", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık.
+        /// </summary>
+        internal static string rptOgrenciKayit_Devamsizlik {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_Devamsizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Disiplin.
+        /// </summary>
+        internal static string rptOgrenciKayit_Disiplin {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_Disiplin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geçmiş Yıl Ortalamaları.
+        /// </summary>
+        internal static string rptOgrenciKayit_GecmisYilOrtalamalari {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_GecmisYilOrtalamalari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Gozlem Formu.
+        /// </summary>
+        internal static string rptOgrenciKayit_GozlemFormu {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_GozlemFormu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Hasta Sevk Kagidi.
+        /// </summary>
+        internal static string rptOgrenciKayit_HastaSevkKagidi {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_HastaSevkKagidi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Künye Defteri.
+        /// </summary>
+        internal static string rptOgrenciKayit_KunyeDefteri {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_KunyeDefteri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Notları.
+        /// </summary>
+        internal static string rptOgrenciKayit_Notlar {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_Notlar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Belgesi.
+        /// </summary>
+        internal static string rptOgrenciKayit_OgrenciBelgesi {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_OgrenciBelgesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrenci Kayıt Zarfı.
+        /// </summary>
+        internal static string rptOgrenciKayit_OgrenciKayitZarfi {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_OgrenciKayitZarfi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ögrenci Sinavlari.
+        /// </summary>
+        internal static string rptOgrenciKayit_OgrenciSinavlari {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_OgrenciSinavlari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenim Belgesi (Ek3).
+        /// </summary>
+        internal static string rptOgrenciKayit_OgrenimBelgesi_Ek3 {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_OgrenimBelgesi_Ek3", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Transkript.
+        /// </summary>
+        internal static string rptOgrenciKayit_Transkript {
+            get {
+                return ResourceManager.GetString("rptOgrenciKayit_Transkript", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrencilere Göre Ödeme Listesi.
+        /// </summary>
+        internal static string rptOgrencilereGoreOdemeListesiTitle {
+            get {
+                return ResourceManager.GetString("rptOgrencilereGoreOdemeListesiTitle", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Adi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Ödünçleri.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Baslik {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ceza Açıklaması.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_CezaAciklama {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_CezaAciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up the localized string rptOgrenciOduncleri_Cezali.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Cezali {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Cezali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cezalı Gün Sayısı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_CezaliGunSayisi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_CezaliGunSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Eğitim Yılı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_EgitimYili {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_EgitimYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İade Alınacak Tarih.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_IadeAlinacakTarih {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_IadeAlinacakTarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İade Tarihi.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_IadeTarihi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_IadeTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numarası.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Numarasi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Sinifi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Sira {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_Soyadi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Veriliş Tarihi.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_VerildigiTarih {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_VerildigiTarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yayı Adı.
+        /// </summary>
+        internal static string rptOgrenciOduncleri_YayinAdi {
+            get {
+                return ResourceManager.GetString("rptOgrenciOduncleri_YayinAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Ortalama.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFOrtalama {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFOrtalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Sınıf Ortalama.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFSinifOrtalama {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFSinifOrtalama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Toplam Puan.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFSinifToplam {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFSinifToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Soru No.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFSoruNo {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFSoruNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Toplam Soru Puanı.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFToplamSoruPuan {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFToplamSoruPuan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Picefelt  Yüzde.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_PFYuzde {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_PFYuzde", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Puan.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_Puan {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soru No.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_SoruNo {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_SoruNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarihli Sınav.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_TarihliSinav {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_TarihliSinav", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptOgrenciSoruPuanlari_Toplam {
+            get {
+                return ResourceManager.GetString("rptOgrenciSoruPuanlari_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_Aciklama {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_Adi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_Adi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Devamsızlık Listesi.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_Baslik {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Adı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_DevamsizlikAdi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_DevamsizlikAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Tarihi.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_DevamsizlikTarihi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_DevamsizlikTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Adı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikAdi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Listesi.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikListesi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsızlık Tarihi.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikTarihi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_DevamsizlikTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Adı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_OgretmenAdi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_OgretmenAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Soyadı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_OgretmenSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_OgretmenSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Adı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_OkulAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa No.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_SayfaNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra No.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SYVORIA_SiraNo {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SYVORIA_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rapor Tarihi.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_RaporTarihi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_RaporTarihi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa Noo.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_SayfaNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra No.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string rptOgretmenDevamsizlikListesi_Soyadi {
+            get {
+                return ResourceManager.GetString("rptOgretmenDevamsizlikListesi_Soyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Adı.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_DersAdi {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_DersAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ders Öğretmeni.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretim Yılı-Dönemi.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_DersYiliDonemi {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_DersYiliDonemi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ödev Alanlar Listesi.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_OdevAlanlarListesi {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_OdevAlanlarListesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Numarası.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Puan.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_Puan {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_SayfaText {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_SayfaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_Sinif {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra No.
+        /// </summary>
+        internal static string rptOgretmenOdevListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptOgretmenOdevListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Adı Soyadı.
+        /// </summary>
+        internal static string rptOgrPuanListesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Davranış.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Davranis {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Davranis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönem Adı.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Donem {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Donem", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dönemlik Kalan.
+        /// </summary>
+        internal static string rptOgrPuanListesi_DonemDegeri {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_DonemDegeri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geç.
+        /// </summary>
+        internal static string rptOgrPuanListesi_GecDegeri {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_GecDegeri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kalan.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Kalan {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Kalan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Ogretmen {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Ogretmen", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğr No.
+        /// </summary>
+        internal static string rptOgrPuanListesi_OgrNo {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_OgrNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Puan.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Puan {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Sinif {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Tarih {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptOgrPuanListesi_Toplam {
+            get {
+                return ResourceManager.GetString("rptOgrPuanListesi_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Davranış.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_Davranis {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_Davranis", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geç.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_Gec {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_Gec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Sayısı.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_OgrSayisi {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_OgrSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Adı Soyadı.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_OgtAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_OgtAdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Veriliş Raporu.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_RaporBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_Sira {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_Toplam {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam Puan.
+        /// </summary>
+        internal static string rptOgtVerilenPuanListesi_ToplamPuan {
+            get {
+                return ResourceManager.GetString("rptOgtVerilenPuanListesi_ToplamPuan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarılı.
+        /// </summary>
+        internal static string rptOkulBasariAnalizi_Basarili {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_BasariOrani {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Baslik {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_DersYili {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Erkek {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Kiz {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Seviyeler {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Tarih {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Topl {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Topl", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBasariAnalizi_Toplam {
+            get {
+                return ResourceManager.GetString("rptOkulBasariAnalizi_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Adisoyadi {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Adisoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Baslik {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_DersYili {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_DipNotu {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_DipNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_DipPuan {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_DipPuan", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Dogum {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Dogum", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_ilk4 {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_ilk4", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_ilk5 {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_ilk5", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_ilk6 {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_ilk6", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_ilk7 {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_ilk7", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_ilk8 {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_ilk8", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Kacinci {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Kacinci", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_OgrNo {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_OgrNo", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Sinif {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulBirincileri_Tarih {
+            get {
+                return ResourceManager.GetString("rptOkulBirincileri_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_31A {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_31A", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_31B {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_31B", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_E {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_E", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_K {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_K", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_Olum {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_Olum", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_Siniflar {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string rptOkullaIlisigiKesilenOgrenciSayilari_Toplam {
+            get {
+                return ResourceManager.GetString("rptOkullaIlisigiKesilenOgrenciSayilari_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_BursluErkekSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_BursluErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_BursluKızSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_BursluKızSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_BursluToplam {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_BursluToplam", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_ErkekSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_ErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_KizSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_KizSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_Seviye {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_SinifMevcudu {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_SinifMevcudu", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_SiraNo {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_SubeSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_SubeSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_Toplam {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_YatiliErkekSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_YatiliErkekSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_YatiliKızSayisi {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_YatiliKızSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptOkulMevcudu_YatiliToplam {
+            get {
+                return ResourceManager.GetString("rptOkulMevcudu_YatiliToplam", resourceCulture);
+            }
+        }
+
+        internal static string RptOnay_ortalaCheck {
+            get {
+                return ResourceManager.GetString("RptOnay_ortalaCheck", resourceCulture);
+            }
+        }
+
+        internal static string RptOnay_secilecekOnayText {
+            get {
+                return ResourceManager.GetString("RptOnay_secilecekOnayText", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Adi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Adi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Ders {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Ders", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_DersinAdi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OYS_Baslik {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OYS_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OYS_SS_Baslik {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_OYS_SS_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_SinavTuru {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_SinavTuru", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Sinifi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_SorumlulukSinavi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_SorumlulukSinavi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Soyadi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda_Soyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda__OrtalamaYukseltmeSinavi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerDersBazinda__OrtalamaYukseltmeSinavi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Baslik {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Dersler {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_DersYili {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sayfa {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sinif {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sinifi {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sira {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sr {
+            get {
+                return ResourceManager.GetString("rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda_Sr", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_AlanDalBasariOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_AlanDalBasariOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_AlanDalDersleri {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_AlanDalDersleri", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Arz {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Arz", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_BasarisizOlduguDersler {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_BasarisizOlduguDersler", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Bilgi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Bilgi", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_DigerDersler {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_DigerDersler", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Imzasi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Imzasi", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Mudurlugune {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Mudurlugune", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Not {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Not", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Not1 {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Not1", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Not2 {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Not2", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_OkuduguDersGrubu {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_OkuduguDersGrubu", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_OrtalamaIleGecilemeyenler {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_OrtalamaIleGecilemeyenler", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_OYSGirilecekDersler {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_OYSGirilecekDersler", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_SinavaGirilecekDersleriBelirleyen {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_SinavaGirilecekDersleriBelirleyen", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_SinifRehberOgretmeni {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_SinifRehberOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_YilsonuBasariOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_YilsonuBasariOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_Öğrenci {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_Öğrenci", resourceCulture);
+            }
+        }
+
+        internal static string rptOYSDilekceGirisiVeBasimi_ÖğrenciVelisi {
+            get {
+                return ResourceManager.GetString("rptOYSDilekceGirisiVeBasimi_ÖğrenciVelisi", resourceCulture);
+            }
+        }
+
+        internal static string rptPuanOrtalamalarinaGoreSinifKiyasListesi_Dönem {
+            get {
+                return ResourceManager.GetString("rptPuanOrtalamalarinaGoreSinifKiyasListesi_Dönem", resourceCulture);
+            }
+        }
+
+        internal static string rptPuanOrtalamalarinaGoreSinifKiyasListesi_Ortalama {
+            get {
+                return ResourceManager.GetString("rptPuanOrtalamalarinaGoreSinifKiyasListesi_Ortalama", resourceCulture);
+            }
+        }
+
+        internal static string rptPuanOrtalamalarinaGoreSinifKiyasListesi_Seviye {
+            get {
+                return ResourceManager.GetString("rptPuanOrtalamalarinaGoreSinifKiyasListesi_Seviye", resourceCulture);
+            }
+        }
+
+        internal static string rptPuanOrtalamalarinaGoreSinifKiyasListesi_Siniflar {
+            get {
+                return ResourceManager.GetString("rptPuanOrtalamalarinaGoreSinifKiyasListesi_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Aciklama {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_AnaSinifi {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_AnaSinifi", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Asci {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Asci", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_AsciYrd {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_AsciYrd", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Baslik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Beden {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Beden", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_BilgisFormar {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_BilgisFormar", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_BinaBaslik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_BinaBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_BinaSayisi {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_BinaSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Branslar {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Branslar", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Derslik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Derslik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Diger {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Diger", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_DinKulturu {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_DinKulturu", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Doktor {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Doktor", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_FenBilgisi {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_FenBilgisi", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Hemsire {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Hemsire", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Hizmetli {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Hizmetli", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_IsEgitimi {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_IsEgitimi", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_IsinmaSekli {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_IsinmaSekli", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_IslikAtolye {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_IslikAtolye", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Jojman {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Jojman", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Kaloriferci {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Kaloriferci", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Kutuphane {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Kutuphane", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Laboratuvar {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Laboratuvar", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Matematik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Matematik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Memur {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Memur", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Muzik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Muzik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_OgrtBaslik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_OgrtBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Personel {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Personel", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_PersonelBaslik {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_PersonelBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Resim {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Resim", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Secmeli {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Secmeli", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_SinifOgretmenligi {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_SinifOgretmenligi", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Sofor {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Sofor", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Sosyal {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Sosyal", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Tasit {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Tasit", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Teknisyen {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Teknisyen", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Toplam {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_Turkce {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_Turkce", resourceCulture);
+            }
+        }
+
+        internal static string rptRaporIlkogretimKurumlariBilgiFormu_YabanciDil {
+            get {
+                return ResourceManager.GetString("rptRaporIlkogretimKurumlariBilgiFormu_YabanciDil", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_AcilBirDurumdaAranmasiIstenenKisi {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_AcilBirDurumdaAranmasiIstenenKisi", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_AcilDurumdaGidilecekKurulus {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_AcilDurumdaGidilecekKurulus", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_AileDrAdi {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_AileDrAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_AileDrTelCep {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_AileDrTelCep", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_BagliOldugunuzKurum {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_BagliOldugunuzKurum", resourceCulture);
+            }
+        }
+
+        internal static string rptRevirBilgiFormu_DogumdaProblem {
+            get {
+                return ResourceManager.GetString("rptRevirBilgiFormu_DogumdaProblem", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_KayitOlacak {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_KayitOlacak", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Semt {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Semt", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif1 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif1", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif2 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif2", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif3 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif3", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif4 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif4", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif5 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif5", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif6 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif6", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif7 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif7", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Sinif8 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Sinif8", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_SiniflarBaslik {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_SiniflarBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_SiraNo {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Tarih {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Topl {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Topl", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Toplam {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Toplam123 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Toplam123", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Toplam45 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Toplam45", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_Toplam678 {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_Toplam678", resourceCulture);
+            }
+        }
+
+        internal static string rptSemtlereGore_TasimaFormu_ToplamFooter {
+            get {
+                return ResourceManager.GetString("rptSemtlereGore_TasimaFormu_ToplamFooter", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_Ders {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_Ders", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_DersOgretmeni {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_DersOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_Dusunceler {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_Dusunceler", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_OgrenciAdSoyad {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_OgrenciAdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_OgrenciNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_RakamNot {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_RakamNot", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_SayfaNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_SinifSube {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_SinifSube", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_Sira {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavNotCizelgesi_YaziNot {
+            get {
+                return ResourceManager.GetString("rptSinavNotCizelgesi_YaziNot", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_DersAdi {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_DersAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_DersKodu {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_DersKodu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_Donem {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_Donem", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_ListeHeader {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_ListeHeader", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_ListeTarihi {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_ListeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_Sayfa {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_Sinif {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string rptSinavOrtalamalari_Sira {
+            get {
+                return ResourceManager.GetString("rptSinavOrtalamalari_Sira", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Basarili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_BasariOrani {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_DersYili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Erkek {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_FooterToplam {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_FooterToplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Kiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_SeviyeBasariAnalizi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_SeviyeBasariAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Seviyeler {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Seviyeler", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Tarih {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSeviye_Toplam {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSeviye_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Basarili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_DersinAdi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_DersinAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_DersYili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Erkek {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_HDS {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_HDS", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Kiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_NotOrt {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_NotOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_NotOrtKRM {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_NotOrtKRM", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_NotYok {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_NotYok", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_NotYokKRM {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_NotYokKRM", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Ogretmen {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Ogretmen", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Sinif {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_SinifDersBasariAnalizi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_SinifDersBasariAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Sy {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Sy", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Tarih {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Toplam {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinifDers_Yuzde {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinifDers_Yuzde", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Basarili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_BasariOrani {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_BasariOrani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_DersYili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Erkek {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Erkek", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_FooterToplam {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_FooterToplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Kiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Kiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_SinifBasariAnalizi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_SinifBasariAnalizi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Siniflar {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Siniflar", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Tarih {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariAnaliziSinif_Toplam {
+            get {
+                return ResourceManager.GetString("rptSinifBasariAnaliziSinif_Toplam", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Basarili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_BasariYuzde {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_BasariYuzde", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Baslik {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Donem11 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Donem11", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_Donem21 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_Donem21", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_NotOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_NotOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_OgretimYili {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_OkulNo {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_OkulNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_PuanOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_PuanOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_RaporluMuaf {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_RaporluMuaf", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_SayfaNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_SinifSube {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_SinifSube", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_SiraNo {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_ToplamOgr {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_ToplamOgr", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_YilSonu1 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_YilSonu1", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_zayif1 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_zayif1", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_zayif2 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_zayif2", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_zayif3 {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_zayif3", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifBasariListesi_zayifn {
+            get {
+                return ResourceManager.GetString("rptSinifBasariListesi_zayifn", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Basarili {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Basarili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Basarisiz", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Baslik {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_DersDurumu {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_DersDurumu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_DersYili {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_DersYili", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Donem {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Donem", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_E {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_E", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_K {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_K", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Sayfa {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_SinifDurumu {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_SinifDurumu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_T {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_T", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Tarih {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_Y {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_Y", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifDersBasariAnalizi_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSinifDersBasariAnalizi_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_AgirlikliNotu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_AgirlikliNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_AgirlikliPuani {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_AgirlikliPuani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_AlanDal {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_AlanDal", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_BasariNotu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_BasariNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_BasariPuani {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_BasariPuani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_BirinciDonem {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_BirinciDonem", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_DiplomaPuani {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_DiplomaPuani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_IkinciDonem {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_IkinciDonem", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_Notu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_Notu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_OYSSinavi {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_OYSSinavi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_Puani {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_Puani", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_SSSinavi {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_SSSinavi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_YilSonuAgirlikli {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_YilSonuAgirlikli", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2007YiliFormu_YilSonuBasariPuaniNotu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2007YiliFormu_YilSonuBasariPuaniNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Aciklama {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_AlanDal {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_AlanDal", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_AlanDalDersOrt {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_AlanDalDersOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Dersler {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Dersler", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_DiplomaNotu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_DiplomaNotu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_DipNot {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_DipNot", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Donem1AgrOrt {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Donem1AgrOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Donem1Notu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Donem1Notu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Donem2Notu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Donem2Notu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Dönem2AgrOrt {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Dönem2AgrOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_HaftDersSaati {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_HaftDersSaati", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_KayıtlarımızaUygundur {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_KayıtlarımızaUygundur", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Not {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Not", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Notu {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Notu", resourceCulture);
+            }
+        }
+
+        internal static string rptSinifGecmeDefteri2560TabliglerDergisi_Numarasi {
+            get {
+                return ResourceManager.GetString("rptSinifGecmeDefteri2560TabliglerDergisi_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Field11 {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Field11", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Field12 {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Field12", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Field23 {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Field23", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Field34 {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Field34", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Field45 {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Field45", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_GunduzluA {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_GunduzluA", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_KayitliOlan {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_KayitliOlan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_KaynastirmaEgitimineKatilanOgrBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_KaynastirmaEgitimineKatilanOgrBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Kiz {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Kiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_MezunOlanOgrenciSayilariBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_MezunOlanOgrenciSayilariBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_OkullaIlisigiKesilenOgrBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_OkullaIlisigiKesilenOgrBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Parali {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Parali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Parasiz {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Parasiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_SecmeliDerslerdeOkuyanOgrenciSayilariBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_SecmeliDerslerdeOkuyanOgrenciSayilariBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_SubeVeOgrSayBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_SubeVeOgrSayBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Tarih {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Toplam {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_ToplamAB {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_ToplamAB", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YabanciDil {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YabanciDil", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YabanciDillerineGoreOgrenciSayilari {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YabanciDillerineGoreOgrenciSayilari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_Yatili {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_Yatili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YatiliB {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YatiliB", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YeniKayitOlanOgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YeniKayitOlanOgrenciSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YetistirmeKurslariBasariDurumuBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YetistirmeKurslariBasariDurumuBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportMEIS_YilsonuBasariDurumuBaslik {
+            get {
+                return ResourceManager.GetString("rptSubReportMEIS_YilsonuBasariDurumuBaslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_BabaAdi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_BabaAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Baslik {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Dersler {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_HDS {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_HDS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Kisiselsos {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Kisiselsos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Notu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Notu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_OkulNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_OkulNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Okulu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Okulu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Puan {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Rakam {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Rakam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Seviye {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Sinifi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Tarih {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_Yazi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_Yazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Fra_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Fra_YilSonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_BabaAdi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_BabaAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Baslik {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Dersler {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_HDS {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_HDS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Kisiselsos {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Kisiselsos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Notu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Notu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_OkulNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_OkulNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Okulu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Okulu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Puan {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Rakam {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Rakam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Seviye {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Sinifi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Tarih {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_Yazi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_Yazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ger_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ger_YilSonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_BabaAdi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_BabaAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Baslik {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Dersler {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_HDS {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_HDS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Kisiselsos {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Kisiselsos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Notu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Notu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_OkulNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_OkulNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Okulu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Okulu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Puan {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Rakam {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Rakam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Seviye {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Sinifi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Tarih {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_Yazi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_Yazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Ing_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Ing_YilSonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_BabaAdi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_BabaAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Baslik {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Dersler {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Donem1 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Donem2 {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_HDS {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_HDS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Kisiselsos {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Kisiselsos", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Notu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Notu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_OkulNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_OkulNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Okulu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Okulu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Puan {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Puan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Rakam {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Rakam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Seviye {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Sinifi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Tarih {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_TcKimlikNo {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_TcKimlikNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_Yazi {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_Yazi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptSubReportTranskriptYil_Tur_YilSonu {
+            get {
+                return ResourceManager.GetString("rptSubReportTranskriptYil_Tur_YilSonu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_DersYiliEtiket {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_DersYiliEtiket", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_Oglen {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_Oglen", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_OgrenciAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_OgrenciAdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_OgrenciNo {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_OgrenciNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_Sabah {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_Sabah", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_SayfaEtiket {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_SayfaEtiket", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_Sinif {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_SiraNo {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_SiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_SiraNo1 {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_SiraNo1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_Tamgun {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_Tamgun", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_Tarih {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_TarihEtiket {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_TarihEtiket", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTarihDevamsizlik_TarihleriArasindaDevamsizOgrenciler {
+            get {
+                return ResourceManager.GetString("rptTarihDevamsizlik_TarihleriArasindaDevamsizOgrenciler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_DersYili {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_Numarasi {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_Sayfa {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_Sayfa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_Sinifi {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_Sira {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_Tarih {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_TasNo {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_TasNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameDefteri_TasTarih {
+            get {
+                return ResourceManager.GetString("rptTasdiknameDefteri_TasTarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameIleAyrılanOgrenciSayilari_Erkek {
+            get {
+                return ResourceManager.GetString("rptTasdiknameIleAyrılanOgrenciSayilari_Erkek", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameIleAyrılanOgrenciSayilari_Kiz {
+            get {
+                return ResourceManager.GetString("rptTasdiknameIleAyrılanOgrenciSayilari_Kiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameIleAyrılanOgrenciSayilari_tasdiknameSayilari {
+            get {
+                return ResourceManager.GetString("rptTasdiknameIleAyrılanOgrenciSayilari_tasdiknameSayilari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameIleAyrılanOgrenciSayilari_Toplam {
+            get {
+                return ResourceManager.GetString("rptTasdiknameIleAyrılanOgrenciSayilari_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknameKaybedenBelgesi_Mudurlugune {
+            get {
+                return ResourceManager.GetString("rptTasdiknameKaybedenBelgesi_Mudurlugune", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknamesiniKaybedenBelgesi_Mudur {
+            get {
+                return ResourceManager.GetString("rptTasdiknamesiniKaybedenBelgesi_Mudur", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknamesiniKaybedenBelgesi_MudurrptTasdiknamesiniKaybedenBelgesi_Mudur {
+            get {
+                return ResourceManager.GetString("rptTasdiknamesiniKaybedenBelgesi_MudurrptTasdiknamesiniKaybedenBelgesi_Mudur", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdiknamesiniKaybedenBelgesi_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("rptTasdiknamesiniKaybedenBelgesi_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AlanBolumOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AlanBolumOrtalamasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AlaniDali {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_AlaniDali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_BabaAnaAdi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_BabaAnaAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_BeceriNotu {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_BeceriNotu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Dersler {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DiplomaPuani {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DiplomaPuani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DiplomaTarihiNosu {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DiplomaTarihiNosu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DipNot {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DipNot", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DogumYeriYili {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_DogumYeriYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Donem1 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Donem2 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_HaftalıkDersSaati {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_HaftalıkDersSaati", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_IliIlcesi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_IliIlcesi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Benzeri aranan bir dizeyi tr_rpt'date yerelleþtirir.
+        /// </summary>
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OgrenciNumarasi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OgrenciNumarasi", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OgrenimBelgesi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OgrenimBelgesi", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OkulAdi", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OkulMuduru {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OkulMuduru", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS1 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS1", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS2 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS2", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS3 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS3", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS4 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_OYS4", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_PuanOrtlalamasi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_PuanOrtlalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sayfa {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sinif {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sorumlu {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_Sorumlu", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS1 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS1", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS10 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS10", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS11 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS11", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS12 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS12", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS13 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS13", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS14 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS14", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS15 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS15", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS2 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS2", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS3 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS3", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS4 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS4", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS5 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS5", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS6 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS6", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS7 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS7", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS8 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS8", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS9 {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_SS9", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_TCKimlikNo {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_TCKimlikNo", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YetistirmeKursu {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YetistirmeKursu", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuAgrOrt {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuAgrOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuBasariDurumu {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuBasariDurumu", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuBasariOrtalamasi {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuBasariOrtalamasi", resourceCulture);
+            }
+        }
+
+        internal static string rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuToplAgr {
+            get {
+                return ResourceManager.GetString("rptTasdikname_OgrenimBelgesi_YilYil_Yeni_YilSonuToplAgr", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_AdiveSoyadiText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_AdiveSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_AgirlikliYSNotuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_AgirlikliYSNotuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_AnaAdiText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_AnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_BabaAdiText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_DERSLERText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_DERSLERText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_DERSText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_DERSText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_DgmYerTarText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_DgmYerTarText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_Donem1Text {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_Donem1Text", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_Donem2Text {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_Donem2Text", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_DUSUNCELERText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_DUSUNCELERText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_HDDText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_HDDText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_IlceText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_IlceText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_IlText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_IlText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_IMZAText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_IMZAText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_KARARText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_KARARText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_KARARVERText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_KARARVERText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_ALRINIAYazi {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_ALRINIAYazi", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_OgretimYiliText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_OgretimYiliText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_OGRETMENText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_OGRETMENText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_OkulNoText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_OkulNoText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_OkulText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_OkulText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_SINIFTEKText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_SINIFTEKText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_SinifText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_SONUCText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_SONUCText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_SUBEOGRTYazi {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_SUBEOGRTYazi", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_Text {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_Text", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_TOPLAMText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_TOPLAMText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_USTSINIFText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_USTSINIFText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YabanciDilText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YERLESTIRText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YERLESTIRText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YetistirmeKursuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YetistirmeKursuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YilsonuNotuText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YilsonuNotuText", resourceCulture);
+            }
+        }
+
+        internal static string RptToplantiTutanagi_YILSONUORTText {
+            get {
+                return ResourceManager.GetString("RptToplantiTutanagi_YILSONUORTText", resourceCulture);
+            }
+        }
+
+        internal static string rptTopluKalanBorcListesi_Title {
+            get {
+                return ResourceManager.GetString("rptTopluKalanBorcListesi_Title", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_BaslikText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_BaslikText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_DerslerTercihlerText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_DerslerTercihlerText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_DersYiliText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_DersYiliText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_DusuncelerText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_DusuncelerText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_KurulcaVerilenDersText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_KurulcaVerilenDersText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_OdevText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_OdevText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_OgNoText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_OgNoText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_OGRETMENLERText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_OGRETMENLERText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_PerfOdev1Text {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_PerfOdev1Text", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_PerfOdev2Text {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_PerfOdev2Text", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_PerfOdev3Text {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_PerfOdev3Text", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_ProjeText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_ProjeText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_SinifText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string RptTopluOdevListesi_SrText {
+            get {
+                return ResourceManager.GetString("RptTopluOdevListesi_SrText", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_DogumGunu {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_DogumGunu", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Gecer {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_KumYilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_KumYilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Numara {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Sistem {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Sistem", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Skala {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Skala", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Takdir {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Takdir", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Tarih {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_Tesekkur {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_Tesekkur", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Fra_YilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Fra_YilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_DogumGunu {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_DogumGunu", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Gecer {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_KumYilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_KumYilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Sistem {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Sistem", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Skala {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Skala", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Takdir {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Takdir", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Tarih {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_Tesekkur {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_Tesekkur", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ger_YilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ger_YilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_DogumGunu {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_DogumGunu", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Gecer {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_KumYilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_KumYilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Numara {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Sistem {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Sistem", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Skala {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Skala", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Takdir {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Takdir", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Tarih {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_Tesekkur {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_Tesekkur", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Ing_YilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Ing_YilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_DogumGunu {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_DogumGunu", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Gecer {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Gecer", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_KumYilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_KumYilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Numara {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Numara", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_RaporBaslik {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_RaporBaslik", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Sistem {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Sistem", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Skala {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Skala", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Takdir {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Takdir", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Tarih {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Tarih", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_Tesekkur {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_Tesekkur", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptTranskript_Eng_Tur_YilSonuOrt {
+            get {
+                return ResourceManager.GetString("rptTranskript_Eng_Tur_YilSonuOrt", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Aciklama {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_DegerlendirmeGorusleri {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_DegerlendirmeGorusleri", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Evet {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Evet", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Hayir {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Hayir", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Imza {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Imza", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Kismen {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Kismen", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Numarasi {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Numarasi", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_ReportName {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_ReportName", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_Sinifi {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_Sinifi", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_SinifOgretmeniAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_SinifOgretmeniAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptVeliDegerlendirmeFormu_VeliAdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptVeliDegerlendirmeFormu_VeliAdiSoyadi", resourceCulture);
+            }
+        }
+
+        internal static string rptYasVeCinsiyetAnalizi_BagimliOtistikCocuklar {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_BagimliOtistikCocuklar", resourceCulture);
+            }
+        }
+
+        internal static string rptYasVeCinsiyetAnalizi_EgitilebilirZihinselOgrenmeYetersizligi {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_EgitilebilirZihinselOgrenmeYetersizligi", resourceCulture);
+            }
+        }
+
+        internal static string rptYasVeCinsiyetAnalizi_Erkek_E {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Erkek_E", resourceCulture);
+            }
+        }
+
+        internal static string rptYasVeCinsiyetAnalizi_GormeYetmezligi {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_GormeYetmezligi", resourceCulture);
+            }
+        }
+
+        internal static string rptYasVeCinsiyetAnalizi_IsitmeYetersizligi {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_IsitmeYetersizligi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to KIZ.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_Kiz_K {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Kiz_K", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Özel Eğitim Sınıfları.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_OzelEgitimSiniflari {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_OzelEgitimSiniflari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıf.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_Sinif {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Sinif", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Siniflar.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_Siniflar {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Siniflar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Şube Sayısı.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_SubeSayisi {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_SubeSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_Toplam {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TOPLAM.
+        /// </summary>
+        internal static string rptYasVeCinsiyetAnalizi_Toplam_T {
+            get {
+                return ResourceManager.GetString("rptYasVeCinsiyetAnalizi_Toplam_T", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adet.
+        /// </summary>
+        internal static string rptYayinlar_Adet {
+            get {
+                return ResourceManager.GetString("rptYayinlar_Adet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Çevirmen(ler).
+        /// </summary>
+        internal static string rptYayinlar_Cevirmenler {
+            get {
+                return ResourceManager.GetString("rptYayinlar_Cevirmenler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Konusu.
+        /// </summary>
+        internal static string rptYayinlar_Konusu {
+            get {
+                return ResourceManager.GetString("rptYayinlar_Konusu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıra.
+        /// </summary>
+        internal static string rptYayinlar_Sira {
+            get {
+                return ResourceManager.GetString("rptYayinlar_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yayın Adı.
+        /// </summary>
+        internal static string rptYayinlar_YayinAdi {
+            get {
+                return ResourceManager.GetString("rptYayinlar_YayinAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yayın Evi.
+        /// </summary>
+        internal static string rptYayinlar_YayinEvi {
+            get {
+                return ResourceManager.GetString("rptYayinlar_YayinEvi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yazarı.
+        /// </summary>
+        internal static string rptYayinlar_Yazari {
+            get {
+                return ResourceManager.GetString("rptYayinlar_Yazari", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Zimmet No.
+        /// </summary>
+        internal static string rptYayinlar_ZimmetNo {
+            get {
+                return ResourceManager.GetString("rptYayinlar_ZimmetNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarılı.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Basarili {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Basarili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarısız.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Basarisiz {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Basarisiz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Dersler.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Dersler {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Dersler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrencilerin Başarı Durumu.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_OgrencilerinBasariDurumu {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_OgrencilerinBasariDurumu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2008-2009.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Sinif4 {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Sinif4", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2009-2010.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Sinif5 {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Sinif5", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2010-2011.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Sinif6 {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Sinif6", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2011-2012.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Sinif7 {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Sinif7", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to 2012-2013.
+        /// </summary>
+        internal static string rptYetistirmeKurslariBasariDurumu_Sinif8 {
+            get {
+                return ResourceManager.GetString("rptYetistirmeKurslariBasariDurumu_Sinif8", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to AÇIKLAMA.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Aciklama {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Aciklama", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ADI SOYADI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_AdiSoyadi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_AdiSoyadi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ALANI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Alani {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Alani", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to AYLAR.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Aylar {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Aylar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yıllık Devamsızlık Defteri.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Baslik {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DERS YILI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_DersYili {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DEVAMSIZLIK.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Devamsizlik {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Devamsizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to I.DÖNEM.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Donem1 {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Donem1", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to II.DÖNEM.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Donem2 {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Donem2", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to MÜDÜR YARDIMCISI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NUMARASI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Numarasi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Numarasi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖĞRENCİNİN.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Ogrencinin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to OKULUN ADI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_OkulAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖNCEKİ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Onceki {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Onceki", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖZÜRLÜ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Ozurlu {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Ozurlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖZÜRSÜZ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Ozursuz {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Ozursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SAYFA NO.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_SayfaNo {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_SayfaNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Semboller.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Semboller {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Semboller", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SINIFI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Sinifi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TOPLAM.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteriKRM_Toplam {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteriKRM_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to YILLIK DEVAMSIZLIK DEFTERİ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Baslik {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cezalı.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Cezali {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Cezali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DERS YILI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_DersYili {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DÜŞÜNCELER.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Dusunceler {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Dusunceler", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to FAALİYET.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Faaliyet {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Faaliyet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Geç.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Gec {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Gec", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İzinli.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Izinli {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Izinli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Mazeret.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Mazeret {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Mazeret", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to NÖBETÇİ ÖĞR.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Nobetci {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Nobetci", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖĞRENCİNİN.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OgrenciAdi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OgrenciAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖĞR.NO.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OgrNo {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OgrNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖNCEKİ\ÖZÜRLÜ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OncekiOzurlu {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OncekiOzurlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖNCEKİ\ÖZÜRSÜZ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OncekiOzursuz {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OncekiOzursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖNCEKİ\TOPLAM.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OncekiToplam {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OncekiToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖZÜRLÜ TOP.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OzurluToplam {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OzurluToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖZÜRSÜZ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Ozursuz {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Ozursuz", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖZÜRSÜZ TOP.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_OzursuzToplam {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_OzursuzToplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Raporlu.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Raporlu {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Raporlu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to REHB.ÖĞRT.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_RehberOgrt {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_RehberOgrt", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Sayfa {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Sayfa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sevkli.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Sevkli {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Sevkli", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SINIFI.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Sinifi {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Sinifi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TARİH.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Tarih {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Tarih", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TOP.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_Toplam {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to UYARI TARİHLERİ.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_UyariTarihleri {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_UyariTarihleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to YIL/AY.
+        /// </summary>
+        internal static string rptYillikDevamsizlikDefteri_YilAy {
+            get {
+                return ResourceManager.GetString("rptYillikDevamsizlikDefteri_YilAy", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Devamsız Kalan.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_DevamsizKalan {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_DevamsizKalan", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ERKEK.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Erkek_E {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Erkek_E", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to GÖRME YETERSİZLİĞİ.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_GormeYetersizliği {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_GormeYetersizliği", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to İŞİTME YETERSİZLİĞİ.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_IsitmeYetersizliği {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_IsitmeYetersizliği", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to KIZ.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Kiz_K {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Kiz_K", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kurul Geçen.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_KurulGecen {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_KurulGecen", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci Sayısı.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to OTİSTİK.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Otistik {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Otistik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı Geçen.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_SinifiGecen {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_SinifiGecen", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Siniflar.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Siniflar {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Siniflar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Şube Sayısı.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_SubeSayisi {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_SubeSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tekrar.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Tekrar {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Tekrar", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Toplam.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Toplam {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Toplam", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to TOPLAM.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_Toplam_T {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_Toplam_T", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ZİHİNSEL YETERSİZLİK.
+        /// </summary>
+        internal static string rptYilSonuOgrenciBasariDurumu_ZihinselYetersizlik {
+            get {
+                return ResourceManager.GetString("rptYilSonuOgrenciBasariDurumu_ZihinselYetersizlik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ADET.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_Adet {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_Adet", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SINAVA GİREN ÖĞRENCİ ADETLERİ.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_Baslik {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_Baslik", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DERS ADI.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_DersAdi {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_DersAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to DERS YILI.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_DersYili {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_DersYili", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to ÖĞRENCİ SAYISI.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_OgrenciSayisi {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_OgrenciSayisi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to OKUL ADI.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_OkulAdi {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_OkulAdi", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SAYFA.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_Sayfa {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_Sayfa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SEVİYE.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_Seviye {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_Seviye", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to SIRA.
+        /// </summary>
+        internal static string rptYilSonuSinavlariDersleri_Sira {
+            get {
+                return ResourceManager.GetString("rptYilSonuSinavlariDersleri_Sira", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to OKUL.
+        /// </summary>
+        internal static string rptYoneticiRaporu_Okul {
+            get {
+                return ResourceManager.GetString("rptYoneticiRaporu_Okul", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yönetici Raporu.
+        /// </summary>
+        internal static string rptYoneticiRaporu_YoneticiRaporu {
+            get {
+                return ResourceManager.GetString("rptYoneticiRaporu_YoneticiRaporu", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Öğretmen Yorumu 10. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_10SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_10SinifText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 10. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_10SSText {
+            get {
+                return ResourceManager.GetString("Rpt_10SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Öğretmen Yorumu 11. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_11SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_11SinifText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 11. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_11SSText {
+            get {
+                return ResourceManager.GetString("Rpt_11SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 12. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_12SSText {
+            get {
+                return ResourceManager.GetString("Rpt_12SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 13. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_13SSText {
+            get {
+                return ResourceManager.GetString("Rpt_13SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 14. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_14SSText {
+            get {
+                return ResourceManager.GetString("Rpt_14SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Dönem Sonu Notu 1. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_1DNotText {
+            get {
+                return ResourceManager.GetString("Rpt_1DNotText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Dönem Sonu Notu Ders Karnesi 1. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_1DNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_1DNotuText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Sınav Raporu 1. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_1OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_1OYSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre Not SınavRaporu 1. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_1SSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_1SSnvText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 1. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_1SSText {
+            get {
+                return ResourceManager.GetString("Rpt_1SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Dönem Sonu Notu 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2DNotText {
+            get {
+                return ResourceManager.GetString("Rpt_2DNotText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Dönem Sonu Notu Ders Karnesi 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2DNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_2DNotuText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Sınav Raporu 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_2OYSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Veli Sınav Raporu 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2OysSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_2OysSnvText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre Not Sınav Raporu 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2SSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_2SSnvText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 2. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_2SSText {
+            get {
+                return ResourceManager.GetString("Rpt_2SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Veli Sınav Raporu 3. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_3OysSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_3OysSnvText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Sınav Raporu 3. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_3OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_3OYSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 3. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_3SSText {
+            get {
+                return ResourceManager.GetString("Rpt_3SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğretmen Yorum Sınav Raporu 4. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_4OYSText {
+            get {
+                return ResourceManager.GetString("Rpt_4OYSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 4. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_4SSText {
+            get {
+                return ResourceManager.GetString("Rpt_4SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 5. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_5SSText {
+            get {
+                return ResourceManager.GetString("Rpt_5SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 6. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_6SSText {
+            get {
+                return ResourceManager.GetString("Rpt_6SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 7. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_7SSText {
+            get {
+                return ResourceManager.GetString("Rpt_7SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 8. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_8SSText {
+            get {
+                return ResourceManager.GetString("Rpt_8SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Başarı Karnesi Öğretmen Yorumu 9. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_9SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_9SinifText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadına Göre 9. Sınıf Rapor.
+        /// </summary>
+        internal static string Rpt_9SSText {
+            get {
+                return ResourceManager.GetString("Rpt_9SSText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///    Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string Rpt_AciklamaLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AciklamaLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Açıklama.
+        /// </summary>
+        internal static string Rpt_AciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_AciklamaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı Soyadı.
+        /// </summary>
+        internal static string Rpt_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı.
+        /// </summary>
+        internal static string Rpt_AdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adres.
+        /// </summary>
+        internal static string Rpt_AdresText {
+            get {
+                return ResourceManager.GetString("Rpt_AdresText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to E-posta :.
+        /// </summary>
+        internal static string Rpt_Adres_EPostaText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_EPostaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Faks :.
+        /// </summary>
+        internal static string Rpt_Adres_FaksText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_FaksText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Telefon :.
+        /// </summary>
+        internal static string Rpt_Adres_TelefonText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_TelefonText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Web Adresi :.
+        /// </summary>
+        internal static string Rpt_Adres_WebAdresiText {
+            get {
+                return ResourceManager.GetString("Rpt_Adres_WebAdresiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ağırlıklı Ort..
+        /// </summary>
+        internal static string Rpt_AgirlikliOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_AgirlikliOrtText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ağırlıklı Puan.
+        /// </summary>
+        internal static string Rpt_AgirlikliPuanLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AgirlikliPuanLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ağırlıklı Yılsonu Notları.
+        /// </summary>
+        internal static string Rpt_AgirlikliYilsonuNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_AgirlikliYilsonuNotlariText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Aile Sýra No.
+        /// </summary>
+        internal static string Rpt_AileSiraNo {
+            get {
+                return ResourceManager.GetString("Rpt_AileSiraNo", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ait Oldugu Dönem Yil :.
+        /// </summary>
+        internal static string Rpt_AitOlduguDonemYilText {
+            get {
+                return ResourceManager.GetString("Rpt_AitOlduguDonemYilText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Ada Göre.
+        /// </summary>
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_AdaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_AdaGoreRadio", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Numaraya Göre.
+        /// </summary>
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_NumarayaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_NumarayaGoreRadio", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sinifa Göre.
+        /// </summary>
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_SinifaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_SinifaGoreRadio", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyada Göre.
+        /// </summary>
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_SoyadaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_SoyadaGoreRadio", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Yılsonu Başarı Ortalamasına Göre.
+        /// </summary>
+        internal static string Rpt_AlanBolumeGoreOgrenciListesi_YilsonuBasariOrtaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumeGoreOgrenciListesi_YilsonuBasariOrtaGoreRadio", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Adı.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_ADIText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ADIText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan Dal.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_ALANDALText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ALANDALText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alanlar.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_AlanlarLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_AlanlarLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alanı.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_AlanText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_AlanText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Alan(Bölüm) Öğrenci Listesi.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_BaslikText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_BaslikText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Cinsiyeti.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_CinsiyetText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_CinsiyetText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Erkek.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_ErkekOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ErkekOgrenciText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Kız.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_KızOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_KızOgrenciText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Liste Seçenegi.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_ListeSecenekleri {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ListeSecenekleri", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Öğrenci No.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_OGRNOText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_OGRNOText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Okul Adı.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_OkulAdiText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sayfa.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_SayfaText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SayfaText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sınıfı.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_SINIFText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SINIFText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sıralama.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_SiralamaLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SiralamaLegendLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to S/N.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_SNText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SNText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Soyadı.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_SOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_SOYADIText", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_TarihLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_TarihLabel", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Tarih.
+        /// </summary>
+        internal static string Rpt_AlanBolumOgrenciListesi_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_ToplamOgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_ToplamOgrenciText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_YABANCIDILText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_YABANCIDILText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOgrenciListesi_YilsonuBasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOgrenciListesi_YilsonuBasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanBolumOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanBolumOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlanDalText {
+            get {
+                return ResourceManager.GetString("Rpt_AlanDalText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AlaniDaliText {
+            get {
+                return ResourceManager.GetString("Rpt_AlaniDaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AnaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarneText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarneText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_AltDerslerCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_AltDerslerCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_BasariOrtalamalariCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_BasariOrtalamalariCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_BelgeTuru {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_BelgeTuru", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DevamsizlikGoster {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DevamsizlikGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DilSecim {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DilSecim", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DilSecim_Almanca {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DilSecim_Almanca", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DilSecim_Ingilizce {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DilSecim_Ingilizce", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DilSecim_Turkce {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DilSecim_Turkce", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DilSecim_TurkceAlmanca {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DilSecim_TurkceAlmanca", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DonemKanaatNotuCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DonemKanaatNotuCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DonemNotlariCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DonemNotlariCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_KarneOgretmenGorusleriCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_KarneOgretmenGorusleriCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DusunceGoster {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DusunceGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormBasariOranliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormBasariOranliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormBasariSiralamaliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormBasariSiralamaliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormOrtalamaliRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormOrtalamaliRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormRadioButton2 {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormRadioButton2", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormRadioButtonKLS {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormRadioButtonKLS", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormYatayIlkUc_Ogretmen_Goruslu {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormYatayIlkUc_Ogretmen_Goruslu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormYatayOzelRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormYatayOzelRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormYatayRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormYatayRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_DuzFormYatay_Ogretmen_Goruslu {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_DuzFormYatay_Ogretmen_Goruslu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_LazerMatbuFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_LazerMatbuFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_LazerMatbuFormRadioButtonKLS {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_LazerMatbuFormRadioButtonKLS", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_MatbuFormGorusluRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_MatbuFormGorusluRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_MatbuFormRadioButton {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_MatbuFormRadioButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_OncekiDevamsizlik {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_OncekiDevamsizlik", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_OrtText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_OrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_SinifOgrt {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_SinifOgrt", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_TarihBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_TarihBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_UpSinifRehberOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_UpSinifRehberOgretmeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_UpSubeRehberOgrtText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_UpSubeRehberOgrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AraKarne_YaziliText {
+            get {
+                return ResourceManager.GetString("Rpt_AraKarne_YaziliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ArtimetikOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_ArtimetikOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AdiveAdresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AdiveAdresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AskerlikSubesiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AskerlikSubesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgretimSuresiTamamText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgretimSuresiTamamText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgretimTamamladiOgrencilikHakkiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgretimTamamladiOgrencilikHakkiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzamiOgrSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzamiOgrSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_AzmAciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_AzmAciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BabaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BasariDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BasariDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgeninSayisiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgeninSayisiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgSayiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgSayiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_BelgTanzimTarText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_BelgTanzimTarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DersGecmeText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DersGecmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DerslerDevamMecText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DerslerDevamMecText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DevamVardirText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DevamVardirText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DevamYokturText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DevamYokturText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumTText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_DogumYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_DogumYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_EkText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_EkText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_HangiEsasaGoreText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_HangiEsasaGoreText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IkametAdrText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IkametAdrText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IlisigiKesildiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IlisigiKesildiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_IliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_IliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitDondurduText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitDondurduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitYilinaGoreLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitYilinaGoreLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KayitYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KayitYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_KendiIstegiIleText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_KendiIstegiIleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_MahalleKoyText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_MahalleKoyText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_MezunText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_MezunText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NormalEgtSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NormalEgtSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NotlarLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NotlarLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NotlarText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NotlarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_NufusKaydinaGoreKimligiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_NufusKaydinaGoreKimligiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrencilikHakkiVardirText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrencilikHakkiVardirText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrencilikHakkiYokturText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrencilikHakkiYokturText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgretimYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgretimYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrHakkiVardir {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrHakkiVardir", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrHakkiYoktur {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrHakkiYoktur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OgrTaninALRINIAYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OgrTaninALRINIAYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuEgtOgrtKurumununText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuEgtOgrtKurumununText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuldanAyrildiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuldanAyrildiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OkuldanAyrilisNedeniLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OkuldanAyrilisNedeniLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_OncekiTarihlerText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_OncekiTarihlerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SabitAileAdrText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SabitAileAdrText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SayisiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SayisiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SayisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SayisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SebebiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SebebiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SinifGecmeText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SinifGecmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SinifSomestrDonemText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SinifSomestrDonemText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_sorumluOgrGECTICheckBoxText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_sorumluOgrGECTICheckBoxText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_SoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_SoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_YalnizYurtDisiText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_YalnizYurtDisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AskerlikBelgesi_YukumlununOkuOgrBilText {
+            get {
+                return ResourceManager.GetString("Rpt_AskerlikBelgesi_YukumlununOkuOgrBilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_AyrildigiTarihItibariyleText {
+            get {
+                return ResourceManager.GetString("Rpt_AyrildigiTarihItibariyleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BabaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BabaAnaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_BabaAnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BabaAnaText {
+            get {
+                return ResourceManager.GetString("Rpt_BabaAnaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BasariOrtalamalariText {
+            get {
+                return ResourceManager.GetString("Rpt_BasariOrtalamalariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BasariOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_BasariOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BasTabipText {
+            get {
+                return ResourceManager.GetString("Rpt_BasTabipText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BcrNotText {
+            get {
+                return ResourceManager.GetString("Rpt_BcrNotText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BcrText {
+            get {
+                return ResourceManager.GetString("Rpt_BcrText", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_A {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_A", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_B {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_B", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_BD {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_BD", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_BeceriSinavinaEtkisiIs {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_BeceriSinavinaEtkisiIs", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_BeceriSinavinaEtkisiSinav {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_BeceriSinavinaEtkisiSinav", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_BeceriSinaviPuani {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_BeceriSinaviPuani", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Bolumu {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Bolumu", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_C {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_C", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_D {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_D", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Dusunceler {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Dusunceler", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_IsDosyasi {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_IsDosyasi", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_NotCizelgesi_Baslik {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_NotCizelgesi_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Ogrencinin {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Ogrencinin", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_OgretimYili {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_RakamIle {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_RakamIle", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Sayfa {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Sayfa", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_SinavKomisyonuBaskani {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_SinavKomisyonuBaskani", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Sinif {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Sinif", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_TakdirEdilen {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_TakdirEdilen", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Tarihi {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Tarihi", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_Uye {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_Uye", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_YaziIle {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_YaziIle", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_YilSonuBeceriSinaviPuani {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_YilSonuBeceriSinaviPuani", resourceCulture);
+            }
+        }
+
+        internal static string rpt_BeceriSinavi_YSBeceriSinaviNotu {
+            get {
+                return ResourceManager.GetString("rpt_BeceriSinavi_YSBeceriSinaviNotu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BelgeKayipDilekcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_BelgeKayipDilekcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BelgeninText {
+            get {
+                return ResourceManager.GetString("Rpt_BelgeninText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BelgeNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_BelgeNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BelgeSeriNoText {
+            get {
+                return ResourceManager.GetString("Rpt_BelgeSeriNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BelgeTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_BelgeTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BursluYatiliDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_BursluYatiliDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BursluYatiliOgrencilerListesi_BursluYatiliYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_BursluYatiliOgrencilerListesi_BursluYatiliYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_BursluYatiliOgrencilerListesi_OgrAitBilgiler {
+            get {
+                return ResourceManager.GetString("Rpt_BursluYatiliOgrencilerListesi_OgrAitBilgiler", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_AdSoyad {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_AdSoyad", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_No {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_No", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_Notlar {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_Notlar", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_Ogrenci {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_Ogrenci", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_Puanlar {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_Puanlar", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_Rk {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_Rk", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_SiraNo {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_Duz_Yazi {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_Duz_Yazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Donem1 {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Donem2 {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Donem_1 {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Donem_1", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Footer_DuzenlemeTarihi {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Footer_DuzenlemeTarihi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Header_Baslik {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Header_Baslik", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1 {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2 {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Header_OgretimYili {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Header_OgretimYili", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Header_SinifSube {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Header_SinifSube", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_KontrolEdilmistir {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_KontrolEdilmistir", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Mudur {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_SinifOgretmeni {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_SinifOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_Uygundur {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_Uygundur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CarsafNotFisi_LazerMatbu_YilSonu {
+            get {
+                return ResourceManager.GetString("Rpt_CarsafNotFisi_LazerMatbu_YilSonu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CiltNoText {
+            get {
+                return ResourceManager.GetString("Rpt_CiltNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CinsiText {
+            get {
+                return ResourceManager.GetString("Rpt_CinsiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CinsiyetiText {
+            get {
+                return ResourceManager.GetString("Rpt_CinsiyetiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CinsiyetText {
+            get {
+                return ResourceManager.GetString("Rpt_CinsiyetText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_CuzdanSeriNoText {
+            get {
+                return ResourceManager.GetString("Rpt_CuzdanSeriNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DahaOnceMezunOldOkulText {
+            get {
+                return ResourceManager.GetString("Rpt_DahaOnceMezunOldOkulText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DavranislarText {
+            get {
+                return ResourceManager.GetString("Rpt_DavranislarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_BasarizDerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_BasarizDerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_CikisButtonText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_CikisButtonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_DegerTutanagiYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_DegerTutanagiYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_ImzaText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_ImzaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_KararText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_KararText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_KurulGorusText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_KurulGorusText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_NoText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_NoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_OgrencininText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_OgrencininText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_OgrtAdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_OgrtAdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_OkuluText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_OkuluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_OylamaOgrtGridLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_OylamaOgrtGridLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_OylamayaKatilanOgrttext {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_OylamayaKatilanOgrttext", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_RehberOgrtGorusuText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_RehberOgrtGorusuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DegerlendirmeTutanagi_SinifOgrtGorusuText {
+            get {
+                return ResourceManager.GetString("Rpt_DegerlendirmeTutanagi_SinifOgrtGorusuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DersIciPerformansText {
+            get {
+                return ResourceManager.GetString("Rpt_DersIciPerformansText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_DerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DevamsizlikDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_DevamsizlikDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DevamsizText {
+            get {
+                return ResourceManager.GetString("Rpt_DevamsizText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DigerBilgilerText {
+            get {
+                return ResourceManager.GetString("Rpt_DigerBilgilerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_digerText {
+            get {
+                return ResourceManager.GetString("Rpt_digerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiniText {
+            get {
+                return ResourceManager.GetString("Rpt_DiniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenAltYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenAltYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenBelge_IlkogretimOkuluText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenBelge_IlkogretimOkuluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenBelge_IlkokulText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenBelge_IlkokulText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenBelge_OrtaOkulText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenBelge_OrtaOkulText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenlereMahsusBelge_DahaOnceMezunOlduguOkulCheckText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenlereMahsusBelge_DahaOnceMezunOlduguOkulCheckText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybedenUstYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybedenUstYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_AnasininAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_AnasininAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_BolumText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_BolumText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_DilekceText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_DilekceText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_DiplomaDerecesiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_DiplomaDerecesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_DiplomaNoText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_DiplomaNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_DiplomaSuretiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_DiplomaSuretiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_DiplomayiVerenOkulText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_DiplomayiVerenOkulText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_KacYilParasizOkuduText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_KacYilParasizOkuduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_NotText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_NotText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_NumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_NumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_OkulBitirdigiTarihText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_OkulBitirdigiTarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKaybeden_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKaybeden_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKayipDilekcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKayipDilekcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKayitOrnegiText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKayitOrnegiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKayMahsusBelge_BelgeTuruLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKayMahsusBelge_BelgeTuruLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKayMahsusBelge_EgitimSuresiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKayMahsusBelge_EgitimSuresiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaKayMahsusBelge_MezOldOkulLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaKayMahsusBelge_MezOldOkulLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DiplomaPuaniText {
+            get {
+                return ResourceManager.GetString("Rpt_DiplomaPuaniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DipTasNoText {
+            get {
+                return ResourceManager.GetString("Rpt_DipTasNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DipTasTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_DipTasTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DogumTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_DogumTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DogumYeriTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_DogumYeriTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DogumYeriTarText {
+            get {
+                return ResourceManager.GetString("Rpt_DogumYeriTarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DogumYeriText {
+            get {
+                return ResourceManager.GetString("Rpt_DogumYeriText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DogumYeriYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_DogumYeriYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrBelArzYazisiKLS {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrBelArzYazisiKLS", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrBelArzYazisiKRM {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrBelArzYazisiKRM", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrBelIlgiYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrBelIlgiYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesiGondermeTezkeresiText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesiGondermeTezkeresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesiGonderme_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesiGonderme_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesiGonderme_MetinText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesiGonderme_MetinText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesiIstemeTezkeresiText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesiIstemeTezkeresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesiIsteme_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesiIsteme_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_BelgeIstenenOkullarLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_BelgeIstenenOkullarLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_BelgeKaydetCheckText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_BelgeKaydetCheckText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_BelgeNedeniKaydetCheckText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_BelgeNedeniKaydetCheckText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_Diplomalarini {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_Diplomalarini", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_Dosyalarini {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_Dosyalarini", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_GelenSayiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_GelenSayiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_GelenTarihLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_GelenTarihLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_GittigiOkullarLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_GittigiOkullarLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_GonderilecekBelgeler {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_GonderilecekBelgeler", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_IstenenBelgeler {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_IstenenBelgeler", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_ListeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_ListeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_Mudurlugune {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_Mudurlugune", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_NakilBelgelerini {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_NakilBelgelerini", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_Notlarini {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_Notlarini", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_SayiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_SayiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrenimBelgesi_TarihLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrenimBelgesi_TarihLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrGonderme_GittigiOkulGridGittigiOkulNoHeaderText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrGonderme_GittigiOkulGridGittigiOkulNoHeaderText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrGonderme_GittigiOkulNoGridDEVAMButtonText {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrGonderme_GittigiOkulNoGridDEVAMButtonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DosyaOgrGonderme_GittigiOkulNoGridLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_DosyaOgrGonderme_GittigiOkulNoGridLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_DuzenlenmeTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_DuzenlenmeTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_EkYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_EkYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ElindekiBelgeText {
+            get {
+                return ResourceManager.GetString("Rpt_ElindekiBelgeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ErkekOgrMevcuduText {
+            get {
+                return ResourceManager.GetString("Rpt_ErkekOgrMevcuduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecenlerKalanlarListesi_DurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_GecenlerKalanlarListesi_DurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecenlerKalanlarListesi_OgrtYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_GecenlerKalanlarListesi_OgrtYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecenlerKalanlarListesi_UstYazi {
+            get {
+                return ResourceManager.GetString("Rpt_GecenlerKalanlarListesi_UstYazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_Aciklama {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_Aciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_AlanDaliText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_AlanDaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_AltYazi {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_AltYazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_AnaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_AnaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_BabaAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_BabaAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_BaslikText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_BaslikText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_CinsiyetiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_CinsiyetiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_DiplomaNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_DiplomaNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_DiplomaPuaniText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_DiplomaPuaniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_DogumYeriTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_DogumYeriTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_EskiOkuluText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_EskiOkuluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_ImzaText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_ImzaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_MezuniyetTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_MezuniyetTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_MezunOldOkulText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_MezunOldOkulText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_Mudur {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_Mudur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_Muhur {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_Muhur", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_OgrencininText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_OgrencininText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_OgrenimSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_OgrenimSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_OkulNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_OkulNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_OkulunIliIlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_OkulunIliIlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_TCKimlikNoText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_TCKimlikNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GeciciMezuniyetBelgesi_YabanciDiliText {
+            get {
+                return ResourceManager.GetString("Rpt_GeciciMezuniyetBelgesi_YabanciDiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecmisYilOrtListesiText {
+            get {
+                return ResourceManager.GetString("Rpt_GecmisYilOrtListesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecmisYilOrtListesi_ADText {
+            get {
+                return ResourceManager.GetString("Rpt_GecmisYilOrtListesi_ADText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecmisYilOrtListesi_SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_GecmisYilOrtListesi_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecmisYilOrtListesi_SncTex {
+            get {
+                return ResourceManager.GetString("Rpt_GecmisYilOrtListesi_SncTex", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GecmisYilOrtListesi_YBOTex {
+            get {
+                return ResourceManager.GetString("Rpt_GecmisYilOrtListesi_YBOTex", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GIRDIText {
+            get {
+                return ResourceManager.GetString("Rpt_GIRDIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GIRMEDIText {
+            get {
+                return ResourceManager.GetString("Rpt_GIRMEDIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_GorusText {
+            get {
+                return ResourceManager.GetString("Rpt_GorusText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Gun {
+            get {
+                return ResourceManager.GetString("Rpt_Gun", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HaDeSaText {
+            get {
+                return ResourceManager.GetString("Rpt_HaDeSaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HafDerSaatiText {
+            get {
+                return ResourceManager.GetString("Rpt_HafDerSaatiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HaftDersSaatiText {
+            get {
+                return ResourceManager.GetString("Rpt_HaftDersSaatiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidiAltYazi1Text {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidiAltYazi1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidiAltYazi2Text {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidiAltYazi2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidiUstYazi1Text {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidiUstYazi1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidiUstYazi2Text {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidiUstYazi2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidi_AciklamaLabel {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidi_AciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidi_OgrenciSecimiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidi_OgrenciSecimiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HastaSevkKagidi_OKULMUDURU {
+            get {
+                return ResourceManager.GetString("Rpt_HastaSevkKagidi_OKULMUDURU", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HazirlikOkuOkumaText {
+            get {
+                return ResourceManager.GetString("Rpt_HazirlikOkuOkumaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HdsText {
+            get {
+                return ResourceManager.GetString("Rpt_HdsText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_HSText {
+            get {
+                return ResourceManager.GetString("Rpt_HSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_1DOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_1DOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_2DOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_2DOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_IftiharYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_IftiharYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_OkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_SayfaText {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_SayfaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IftiharListesi_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_IftiharListesi_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlceMilliEgitimMuduru {
+            get {
+                return ResourceManager.GetString("Rpt_IlceMilliEgitimMuduru", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_IlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlceText {
+            get {
+                return ResourceManager.GetString("Rpt_IlceText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlgiliMakama {
+            get {
+                return ResourceManager.GetString("Rpt_IlgiliMakama", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlgiYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_IlgiYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IliIlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_IliIlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IliText {
+            get {
+                return ResourceManager.GetString("Rpt_IliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IlTextText {
+            get {
+                return ResourceManager.GetString("Rpt_IlTextText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ImzaMuhurText {
+            get {
+                return ResourceManager.GetString("Rpt_ImzaMuhurText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ImzaText {
+            get {
+                return ResourceManager.GetString("Rpt_ImzaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IsaretliOlanlarBirlesikDersText {
+            get {
+                return ResourceManager.GetString("Rpt_IsaretliOlanlarBirlesikDersText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_IsBuText {
+            get {
+                return ResourceManager.GetString("Rpt_IsBuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KararText {
+            get {
+                return ResourceManager.GetString("Rpt_KararText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KaybettigiBelgeninText {
+            get {
+                return ResourceManager.GetString("Rpt_KaybettigiBelgeninText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KayitNoText {
+            get {
+                return ResourceManager.GetString("Rpt_KayitNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisBursluText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisBursluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisCinsiyetText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisCinsiyetText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisGunduzluText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisGunduzluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisKaynastirmaliText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisKaynastirmaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisServisliText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisServisliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisTasimaliText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisTasimaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisYatiliText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisYatiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisaltilmisYemekliText {
+            get {
+                return ResourceManager.GetString("Rpt_KisaltilmisYemekliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisiSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_KisiSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KisiSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_KisiSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KiziText {
+            get {
+                return ResourceManager.GetString("Rpt_KiziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KizOgrMevcuduText {
+            get {
+                return ResourceManager.GetString("Rpt_KizOgrMevcuduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Konu {
+            get {
+                return ResourceManager.GetString("Rpt_Konu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_ADISOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_ADISOYADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_KullaniciAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_KullaniciAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_KullaniciListesi {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_KullaniciListesi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_NumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_NumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_OgrenciText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_OgrenciText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_OkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_SayfaText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_SayfaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_SifreText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_SifreText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_SIRAText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_SIRAText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KullaniciSifreListesi_TarihText {
+            get {
+                return ResourceManager.GetString("Rpt_KullaniciSifreListesi_TarihText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KuluplereGoreOgrList_KuluplerLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_KuluplereGoreOgrList_KuluplerLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KuluplereGoreOgrList_KulupSecimiLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_KuluplereGoreOgrList_KulupSecimiLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KulupOgrenciListesi_BaslikText {
+            get {
+                return ResourceManager.GetString("Rpt_KulupOgrenciListesi_BaslikText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KulupOgrenciListesi_DersYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_KulupOgrenciListesi_DersYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KulupOgrenciListesi_KulupText {
+            get {
+                return ResourceManager.GetString("Rpt_KulupOgrenciListesi_KulupText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KurulaGirOgr_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_KurulaGirOgr_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KurulaGirOgr_DersAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_KurulaGirOgr_DersAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KurulaGirOgr_OgrNoText {
+            get {
+                return ResourceManager.GetString("Rpt_KurulaGirOgr_OgrNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KurulaGirOgr_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_KurulaGirOgr_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KurulaGirOgr_SOKKYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_KurulaGirOgr_SOKKYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_KutukNoText {
+            get {
+                return ResourceManager.GetString("Rpt_KutukNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MahalleKoyText {
+            get {
+                return ResourceManager.GetString("Rpt_MahalleKoyText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MedeniHaliText {
+            get {
+                return ResourceManager.GetString("Rpt_MedeniHaliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_ADIText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_ADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_DersinAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_DersinAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_DersYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_DersYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_MznOlamayanYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_MznOlamayanYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_SOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_SOYADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_SRText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_SRText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MezunOlamayan_SVYText {
+            get {
+                return ResourceManager.GetString("Rpt_MezunOlamayan_SVYText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MudurluguYazi {
+            get {
+                return ResourceManager.GetString("Rpt_MudurluguYazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MudurText {
+            get {
+                return ResourceManager.GetString("Rpt_MudurText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MudurYardimcisi {
+            get {
+                return ResourceManager.GetString("Rpt_MudurYardimcisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MudurYardText {
+            get {
+                return ResourceManager.GetString("Rpt_MudurYardText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_MuhurText {
+            get {
+                return ResourceManager.GetString("Rpt_MuhurText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiAltYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiAltYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiGondermeYazisiArzYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiGondermeYazisiArzYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiGondermeYazisiNakilYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiGondermeYazisiNakilYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiNotCizelgesi_AdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiNotCizelgesi_AdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiNotCizelgesi_NotCizelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiNotCizelgesi_NotCizelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiNotCizelgesi_OkulNoText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiNotCizelgesi_OkulNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiNotCizelgesi_OkuluText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiNotCizelgesi_OkuluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiNotCizelgesi_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiNotCizelgesi_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiSubReportNotCizelgesi_AgirlikliText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiSubReportNotCizelgesi_AgirlikliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiSubReportNotCizelgesi_AgirlikliYilsonuOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiSubReportNotCizelgesi_AgirlikliYilsonuOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiSubReportNotCizelgesi_HDSText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiSubReportNotCizelgesi_HDSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiSubReportNotCizelgesi_YSNotuText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiSubReportNotCizelgesi_YSNotuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiSubReportNotCizelgesi_YSNotuYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiSubReportNotCizelgesi_YSNotuYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilBelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_NakilBelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilGelenOgrencilerListesi_BasvuruTarihineGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_NakilGelenOgrencilerListesi_BasvuruTarihineGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilGelenOgrencilerListesi_GosterButton {
+            get {
+                return ResourceManager.GetString("Rpt_NakilGelenOgrencilerListesi_GosterButton", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilGelenOgrencilerListesi_SinifaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_NakilGelenOgrencilerListesi_SinifaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NakilGelenOgrencilerListesi_TckimlikNoGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_NakilGelenOgrencilerListesi_TckimlikNoGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliAciklamalarText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliAciklamalarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliDonem1DevamsizliklariText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliDonem1DevamsizliklariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliDonem2DevamsizliklariText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliDonem2DevamsizliklariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliGecText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliGecText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliOncekiDevamsizlikText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliOncekiDevamsizlikText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliOYSText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliOYSText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliOzurluText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliOzurluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliOzursuzText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliOzursuzText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliToplamText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliToplamText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NoktaliUpSorumlulukText {
+            get {
+                return ResourceManager.GetString("Rpt_NoktaliUpSorumlulukText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NosuText {
+            get {
+                return ResourceManager.GetString("Rpt_NosuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSuretiAltYazi {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSuretiAltYazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSuretiText {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSuretiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSureti_Drp_KayitZarfi {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSureti_Drp_KayitZarfi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSureti_Drp_KayitZarfi_NakilBilgili {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSureti_Drp_KayitZarfi_NakilBilgili", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSureti_ListeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSureti_ListeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSureti_ListeTuruLabel {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSureti_ListeTuruLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NufusSureti_ZarfSecimBLabel {
+            get {
+                return ResourceManager.GetString("Rpt_NufusSureti_ZarfSecimBLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_NumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_NumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OdevUygulamaText {
+            get {
+                return ResourceManager.GetString("Rpt_OdevUygulamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OdText {
+            get {
+                return ResourceManager.GetString("Rpt_OdText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ODVTex {
+            get {
+                return ResourceManager.GetString("Rpt_ODVTex", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgluText {
+            get {
+                return ResourceManager.GetString("Rpt_OgluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeGonderme_AciklamaText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeGonderme_AciklamaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenBabasininAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenBabasininAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenKaybettigiOgrBelgeNoTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenKaybettigiOgrBelgeNoTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenOgrencininText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenOgrencininText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenOkuduguYabanciDilText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenOkuduguYabanciDilText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenOkulBitOgrYiliText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenOkulBitOgrYiliText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenOkulNoveSinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenOkulNoveSinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenOkulNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenOkulNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrBelgeKaybedenSonDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrBelgeKaybedenSonDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesiButtonText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesiButtonText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_BelgeIstegiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_BelgeIstegiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_BelgeninSayisiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_BelgeninSayisiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_BelgeSayiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_BelgeSayiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_BelgeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_BelgeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_BelgeTuruLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_BelgeTuruLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_CokluBasimRadio {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_CokluBasimRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_DavranisNotlariCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_DavranisNotlariCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_EkLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_EkLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_IdareciGoster {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_IdareciGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_KonudaOgrIsmiCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_KonudaOgrIsmiCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_KonudaOgrIsmiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_KonudaOgrIsmiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_KonuLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_KonuLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_KonuSayiBilgisiCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_KonuSayiBilgisiCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_Kurum1 {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_Kurum1", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_Kurum2 {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_Kurum2", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_Kurum3 {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_Kurum3", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_KurumLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_KurumLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_MetinLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_MetinLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_OgrenciBelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_OgrenciBelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_OgrenimBelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_OgrenimBelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_OgrenimDonemiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_OgrenimDonemiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_OncekiYillarNotCizelgesiCheckBox {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_OncekiYillarNotCizelgesiCheckBox", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_OtomatikArttirma {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_OtomatikArttirma", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_SayiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_SayiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciBelgesi_TekliBasimRadio {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciBelgesi_TekliBasimRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciHastaSevkKagidiKonu {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciHastaSevkKagidiKonu", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciHastaSevkKagidi_BursluAciklamaCiksinCheck {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciHastaSevkKagidi_BursluAciklamaCiksinCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciHastaSevkKagidi_YatiliAciklamaCiksinCheck {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciHastaSevkKagidi_YatiliAciklamaCiksinCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciHastaSevkKagidi_YatiliAnaBabaCiksinCheck {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciHastaSevkKagidi_YatiliAnaBabaCiksinCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciHastaSevkKagidi_YatiliBursluAciklama {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciHastaSevkKagidi_YatiliBursluAciklama", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciNakilBelgesi_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciNakilBelgesi_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrencininAdiSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrencininAdiSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrencininAdiveSoyadiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrencininAdiveSoyadiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrencininText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrencininText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciNoText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciNufusSureti_FotografGoster {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciNufusSureti_FotografGoster", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSozTutanagi_ListeTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSozTutanagi_ListeTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSozTutanagi_OgrtAdiSoyadiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSozTutanagi_OgrtAdiSoyadiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSozTutanagi_TutanakIcerikSablonuLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSozTutanagi_TutanakIcerikSablonuLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenciSoz_TutanakIcerikSablonuToolTip {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenciSoz_TutanakIcerikSablonuToolTip", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgeKaybedenOgrenimDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgeKaybedenOgrenimDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgeKayipDilekcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgeKayipDilekcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesiKaybedenAltYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesiKaybedenAltYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesiKaybedenUstYaziText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesiKaybedenUstYaziText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesiOgrTuruSecMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesiOgrTuruSecMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_BelgeNumarasiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_BelgeNumarasiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_digerBilgilerLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_digerBilgilerLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_GondermeYazisiBilgileriLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_GondermeYazisiBilgileriLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_IstekLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_IstekLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_IstekNumarasiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_IstekNumarasiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_IstekTarihiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_IstekTarihiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_KayitliSinifiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_KayitliSinifiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_KayitTuruLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_KayitTuruLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_mektupMetinLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_mektupMetinLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_MektupMetinToolTip {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_MektupMetinToolTip", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_NakilBelgesiBilgileriLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_NakilBelgesiBilgileriLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_ogrenimBelgesiBilgileriLegendLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_ogrenimBelgesiBilgileriLegendLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_OgretimYiliLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_OgretimYiliLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimBelgesi_SiniftaOkumaSuresiLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimBelgesi_SiniftaOkumaSuresiLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimDurumuText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimDurumuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrenimSuresiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrenimSuresiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrennciSozTutanagi_OgrHataAciklamaLabel {
+            get {
+                return ResourceManager.GetString("Rpt_OgrennciSozTutanagi_OgrHataAciklamaLabel", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgretimYillariSiniflarText {
+            get {
+                return ResourceManager.GetString("Rpt_OgretimYillariSiniflarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgretmenSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_OgretmenSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgretmenSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_OgretmenSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OgrNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_OgrNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkuldanAyrilanOgrNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_OkuldanAyrilanOgrNotlariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkuldanOgrenciBelgesiTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_OkuldanOgrenciBelgesiTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulGirText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulGirText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulKurumunText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulKurumunText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulMuduru {
+            get {
+                return ResourceManager.GetString("Rpt_OkulMuduru", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulMuduruText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulMuduruText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulNoText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulunAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulunAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulunIliIlcesiText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulunIliIlcesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulunText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulunText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkulunuzdakiNumarasiText {
+            get {
+                return ResourceManager.GetString("Rpt_OkulunuzdakiNumarasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OkuluText {
+            get {
+                return ResourceManager.GetString("Rpt_OkuluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Onay {
+            get {
+                return ResourceManager.GetString("Rpt_Onay", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OncekiYillaraAitYilsonuText {
+            get {
+                return ResourceManager.GetString("Rpt_OncekiYillaraAitYilsonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OnurHakKazananlar_OnurHakKazananlarYazisi {
+            get {
+                return ResourceManager.GetString("Rpt_OnurHakKazananlar_OnurHakKazananlarYazisi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OnurHakKazananlar_OnurHakKazananlarYazisi_KRM {
+            get {
+                return ResourceManager.GetString("Rpt_OnurHakKazananlar_OnurHakKazananlarYazisi_KRM", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ORTText {
+            get {
+                return ResourceManager.GetString("Rpt_ORTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OYSGirGirmeText {
+            get {
+                return ResourceManager.GetString("Rpt_OYSGirGirmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OysSnvText {
+            get {
+                return ResourceManager.GetString("Rpt_OysSnvText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OYSSorumlulukSnvGirGirmeText {
+            get {
+                return ResourceManager.GetString("Rpt_OYSSorumlulukSnvGirGirmeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_OzurluDevamsizText {
+            get {
+                return ResourceManager.GetString("Rpt_OzurluDevamsizText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ParaliParasizText {
+            get {
+                return ResourceManager.GetString("Rpt_ParaliParasizText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_PerfOdevText {
+            get {
+                return ResourceManager.GetString("Rpt_PerfOdevText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_PerformansOdeviText {
+            get {
+                return ResourceManager.GetString("Rpt_PerformansOdeviText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_PerformansText {
+            get {
+                return ResourceManager.GetString("Rpt_PerformansText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_PrjSemText {
+            get {
+                return ResourceManager.GetString("Rpt_PrjSemText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_PRJText {
+            get {
+                return ResourceManager.GetString("Rpt_PRJText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ProgramTuruText {
+            get {
+                return ResourceManager.GetString("Rpt_ProgramTuruText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ProjelerText {
+            get {
+                return ResourceManager.GetString("Rpt_ProjelerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_ProjeText {
+            get {
+                return ResourceManager.GetString("Rpt_ProjeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Protokol {
+            get {
+                return ResourceManager.GetString("Rpt_Protokol", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SaglikRaporu_BelgeTarihiBosKalsin {
+            get {
+                return ResourceManager.GetString("Rpt_SaglikRaporu_BelgeTarihiBosKalsin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SayfaText {
+            get {
+                return ResourceManager.GetString("Rpt_SayfaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sayi {
+            get {
+                return ResourceManager.GetString("Rpt_Sayi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SayiText {
+            get {
+                return ResourceManager.GetString("Rpt_SayiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SeviyeText {
+            get {
+                return ResourceManager.GetString("Rpt_SeviyeText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SevkKagidi_Yazi {
+            get {
+                return ResourceManager.GetString("Rpt_SevkKagidi_Yazi", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinavlarText {
+            get {
+                return ResourceManager.GetString("Rpt_SinavlarText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinavSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_SinavSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinavSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_SinavSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif7Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif7Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sinif8Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sinif8Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifDersSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifDersSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifDersSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifDersSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifiNosuText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifiNosuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifiNoText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifiNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifiSubesiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifiSubesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SiniflaraGoreYilsonuBasariOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_SiniflaraGoreYilsonuBasariOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AciklamaKolonuRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AciklamaKolonuRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AdaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AdaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AlanDalDetayliRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AlanDalDetayliRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgiLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgiLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgilerCikmasin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgilerCikmasin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_AltCizgilerCiksin {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_AltCizgilerCiksin", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_Beklemeli {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_Beklemeli", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_BursluYatili {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_BursluYatili", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_CiftSutunAciklamaYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_CiftSutunAciklamaYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_CiftSutunRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_CiftSutunRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizlikKolonuRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizlikKolonuRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliklarCikmasinsinRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliklarCikmasinsinRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliklarCiksinRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliklarCiksinRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DevamsizliktanKalanlarLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DevamsizliktanKalanlarLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_DuzListeRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_DuzListeRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_FotografliRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_FotografliRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_KayitYenilemeCheck {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_KayitYenilemeCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ListeSekliLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ListeSekliLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ListeTuruLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ListeTuruLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_NumarayaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_NumarayaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_OnayCheck {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_OnayCheck", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_OzelOkullarIcinLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_OzelOkullarIcinLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SecilenOnay {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SecilenOnay", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ShowSummary {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ShowSummary", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_ShowTeacherInfo {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_ShowTeacherInfo", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SinifOnay {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SinifOnay", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SiralamaliLegend {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SiralamaliLegend", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_SoyadaGoreRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_SoyadaGoreRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifListesi_TekSutunRadio {
+            get {
+                return ResourceManager.GetString("Rpt_SinifListesi_TekSutunRadio", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifMevcuduText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifMevcuduText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOgretmeniText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOrtalamasiText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOrtalamasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifOrtText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifOrtText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifRehberOgretmeni {
+            get {
+                return ResourceManager.GetString("Rpt_SinifRehberOgretmeni", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifSelectorNoSelectedRowsMessageText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifSelectorNoSelectedRowsMessageText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifSelectorNoSelectedRowsTitleText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifSelectorNoSelectedRowsTitleText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifTekrariYapYapmaText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifTekrariYapYapmaText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SinifText {
+            get {
+                return ResourceManager.GetString("Rpt_SinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SiraNo {
+            get {
+                return ResourceManager.GetString("Rpt_SiraNo", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SiraText {
+            get {
+                return ResourceManager.GetString("Rpt_SiraText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SokakText {
+            get {
+                return ResourceManager.GetString("Rpt_SokakText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SorumlulukSinavinaGiripGirmedigiText {
+            get {
+                return ResourceManager.GetString("Rpt_SorumlulukSinavinaGiripGirmedigiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SorumluOlduguDerslerText {
+            get {
+                return ResourceManager.GetString("Rpt_SorumluOlduguDerslerText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SorumluText {
+            get {
+                return ResourceManager.GetString("Rpt_SorumluText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sozlu6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sozlu6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SozluNotlariText {
+            get {
+                return ResourceManager.GetString("Rpt_SozluNotlariText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_SrmText {
+            get {
+                return ResourceManager.GetString("Rpt_SrmText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_StajCalismasiText {
+            get {
+                return ResourceManager.GetString("Rpt_StajCalismasiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz1Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz1Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz2Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz2Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz3Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz3Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz4Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz4Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz5Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz5Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_Sz6Text {
+            get {
+                return ResourceManager.GetString("Rpt_Sz6Text", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TabipText {
+            get {
+                return ResourceManager.GetString("Rpt_TabipText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirBelgesi_OgrencilerinOdullendirilmesiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirBelgesi_OgrencilerinOdullendirilmesiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_AciklamaYazisiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_AciklamaYazisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_ADISOYADIText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_ADISOYADIText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_AGIRORTText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_AGIRORTText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_ALANBOLUMText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_ALANBOLUMText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KararNoText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KararNoText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KararTarihiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KararTarihiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_KonuText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_KonuText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_LowSinifText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_LowSinifText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_MudurYardimcisiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_MudurYardimcisiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OGRNOText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OGRNOText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OkulAdiText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OkulAdiText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_OkulMuduruText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_OkulMuduruText", resourceCulture);
+            }
+        }
+
+        internal static string Rpt_TakdirHakKazananlar_SinifOgretmeniText {
+            get {
+                return ResourceManager.GetString("Rpt_TakdirHakKazananlar_SinifOgretmeniText", resourceCulture);
+            }
+        }
     }
 }

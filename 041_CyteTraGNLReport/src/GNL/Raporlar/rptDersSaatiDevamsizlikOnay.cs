@@ -15,7 +15,6 @@ using System.Data;
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using CyteTra.GNL.Business.GNLTableAdapters;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.OGT.Data;

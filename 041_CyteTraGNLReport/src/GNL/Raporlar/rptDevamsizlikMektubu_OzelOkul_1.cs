@@ -37,7 +37,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
         /// InitializeComponent has to run first because it creates the labels and the Detail
         /// section that the following lines fill in.
         /// </summary>
-        public rptDevamsizlikMektubu_OzelOkul_1(RaporDevamsizlikMektubuOptions options, Entities.OnayList onaylar)
+        public rptDevamsizlikMektubu_OzelOkul_1(RaporDevamsizlikMektubuOptions options, OnayList onaylar)
         {
             this.InitializeComponent();
             this.Options = options;

@@ -9,17 +9,17 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 {
 	public class rptDevamsizlikSaatleriListesi : DataDynamics.ActiveReports.ActiveReport3
 	{
-        private Entities.RaporDevamsizlikSaatleriListesiOptions _options;
-        private CyteTra.GNL.Data.ReportOkulBilgileri _okulBilgileri;
+        private RaporDevamsizlikSaatleriListesiOptions _options;
+        private CyteTra.GNL.Report.ReportOkulBilgileri _okulBilgileri;
         /// <summary>
         /// Row counter that starts at 0, so the first detail row shows 1.
         /// </summary>
         private int SiraNo = 0; 
-		public rptDevamsizlikSaatleriListesi(Entities.RaporDevamsizlikSaatleriListesiOptions options)
+		public rptDevamsizlikSaatleriListesi(RaporDevamsizlikSaatleriListesiOptions options)
 		{
             _options = options;
             // Loaded from the options' DersYiliID; only its Baslik is used, as the header title.
-            _okulBilgileri = new CyteTra.GNL.Data.ReportOkulBilgileri(_options.DersYiliID);
+            _okulBilgileri = new CyteTra.GNL.Report.ReportOkulBilgileri(_options.DersYiliID);
 
 			// Must run before the lines below, because it creates every control they assign to.
 			InitializeComponent();

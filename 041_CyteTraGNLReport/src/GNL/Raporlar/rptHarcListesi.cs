@@ -95,8 +95,8 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             if (base.Fields["OgrenciID"].Value == null)
                 return;
 
-            if (rptOptions.KurumGurubu == KurumGruplari.Imam_Hatip_Lisesi ||
-                rptOptions.KurumGurubu == KurumGruplari.Lise)
+            if (rptOptions.KurumGurubu == KurumGruplari.OrtaOgretim || // was KurumGruplari.Imam_Hatip_Lisesi
+                rptOptions.KurumGurubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
             {
                 // Only consecutive duplicates are caught, so records must arrive grouped by
                 // student; IDs A, A, B print as 1, hidden, 2.

@@ -147,19 +147,19 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                         // 8 % 6 = 2, so "… 2". N12 gives 12 % 6 = 0, which becomes 6.
                         if (sayi <= 6)
                         {
-                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.YazıliSinavi) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6);
+                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.Yazili) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6); // was SinavTurleri.YazıliSinavi
                         }
                         else if (sayi <= 12)
                         {
-                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.PerformansSinavi) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6);
+                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.Performans) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6); // was SinavTurleri.PerformansSinavi
                         }
                         else if (sayi <= 18)
                         {
-                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.UygulamaSinavi) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6);
+                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.Uygulama) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6); // was SinavTurleri.UygulamaSinavi
                         }
                         else
                         {
-                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.SozluSinavi) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6);
+                            lbl1.Text = ResourceManager.getEnumDescription(typeof(SinavTurleri), SinavTurleri.Sozlu) + " " + Convert.ToString(sayi % 6 == 0 ? 6 : sayi % 6); // was SinavTurleri.SozluSinavi
                         }  
 					}
 					catch

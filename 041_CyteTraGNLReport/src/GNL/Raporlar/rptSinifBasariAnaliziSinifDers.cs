@@ -65,11 +65,11 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             this.lbSayi1.Text = this.lbSayi2.Text = this.lbSayi3.Text = this.lbSayi4.Text = this.lbSayi5.Text = this.lbSayi6.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifBasariAnaliziSinifDers_Sy");
             // Any KurumGrup other than Okul selects the resource key ending in KRM for both the
             // no-grade and the average headings.
-            if (options.KurumGrup == KurumGruplari.Okul)
+            if (options.KurumGrup == KurumGruplari.IlkOgretim) // was KurumGruplari.Okul
                 this.lbNotYok.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifBasariAnaliziSinifDers_NotYok");
             else
                 this.lbNotYok.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifBasariAnaliziSinifDers_NotYokKRM");
-            if (options.KurumGrup == KurumGruplari.Okul)
+            if (options.KurumGrup == KurumGruplari.IlkOgretim) // was KurumGruplari.Okul
                 this.lbNotOrt.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifBasariAnaliziSinifDers_NotOrt");
             else
                 this.lbNotOrt.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("rptSinifBasariAnaliziSinifDers_NotOrtKRM");

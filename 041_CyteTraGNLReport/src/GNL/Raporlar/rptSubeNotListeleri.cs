@@ -233,7 +233,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                     // Weighted averages are loaded only for Lise and
                     // Mesleki_Ve_Teknik_Anadolu_Lisesi (KLS tables) or, below, for Kres (KRM
                     // tables); for other groups with ListeTuru 2 the average stays empty.
-                    if (options.KurumGrubu == KurumGruplari.Lise || options.KurumGrubu == KurumGruplari.Mesleki_Ve_Teknik_Anadolu_Lisesi)
+                    if (options.KurumGrubu == KurumGruplari.OrtaOgretim || options.KurumGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Mesleki_Ve_Teknik_Anadolu_Lisesi, KurumGruplari.Lise
                     {
                         DataRow dr = klsYilsonuOrtalamalariDAL.getByID(ogrenciSeviyeID);
                         if (dr != null)
@@ -244,7 +244,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
 
                     KRMYilSonuOrtalamaDAL krmYilsonuOrtalamalariDAL = new KRMYilSonuOrtalamaDAL();
                     KRMYilSonuOrtalama krmYilsonuOrtalamalari = null;
-                    if (options.KurumGrubu == KurumGruplari.Kres)
+                    if (options.KurumGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Kres
                     {
                         DataRow dr = krmYilsonuOrtalamalariDAL.getByID(ogrenciSeviyeID);
                         if (dr != null)
@@ -268,7 +268,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                         // Each period picks the arithmetic average for marks (ListeTuru 1) and
                         // otherwise the weighted one; the KLS and KRM checks are exclusive because
                         // only one was loaded for a given KurumGrubu.
-                        if (options.notTuru == (int)NotTurleri.Donem1)
+                        if (options.notTuru == (int)OgrenciBelgeDonemi.Donem1) // was NotTurleri.Donem1
                         {
                             if (options.ListeTuru == 1)
                             {
@@ -288,7 +288,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                             }
                         }
 
-                        if (options.notTuru == (int)NotTurleri.Donem2)
+                        if (options.notTuru == (int)OgrenciBelgeDonemi.Donem2) // was NotTurleri.Donem2
                         {
                             if (options.ListeTuru == 1)
                             {
@@ -308,7 +308,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
                             }
                         }
 
-                        if (options.notTuru == (int)NotTurleri.Yilsonu)
+                        if (options.notTuru == (int)OgrenciBelgeDonemi.YilSonu) // was NotTurleri.Yilsonu
                         {
                             if (options.ListeTuru == 1)
                             {

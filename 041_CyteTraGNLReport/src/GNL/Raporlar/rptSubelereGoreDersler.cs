@@ -83,7 +83,7 @@ namespace CyteTra.GNL.Report.GNL.Raporlar
             }
             sinifDs.Dispose();
 
-            ds = new CyteTra.GNL.Data.SinifOgretmenDAL().find_bySinifOgretmenTur(sinifID, Entities.OgretmenTurleri.ANASINIFI_OGRETMENI);
+            ds = new CyteTra.GNL.Data.SinifOgretmenDAL().find_bySinifOgretmenTur(sinifID, Entities.OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.ANASINIFI_OGRETMENI
             ogretmen = string.Empty;
             tablo = ds.Tables[0];
 

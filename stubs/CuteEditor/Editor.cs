@@ -1,0 +1,39 @@
+// Stand-in for CuteEditor (an HTML editor control), written from CyteTra's callers: a plain
+// multi-line TextBox that keeps the edited HTML in Text.
+using System.Web.UI.WebControls;
+
+namespace CuteEditor
+{
+    public enum AutoConfigure { Default, Full, Simple, Minimal, None }
+    public enum URLType { Default, SiteRelative, Absolute, AbsoluteURL, Unlimited }
+
+    /// <summary>The editor: the HTML posted back is in Text.</summary>
+    public class Editor : TextBox
+    {
+        public Editor() { TextMode = TextBoxMode.MultiLine; Rows = 12; }
+        public AutoConfigure AutoConfigure { get; set; }
+        public string ImageGalleryPath { get; set; }
+        public URLType URLType { get; set; }
+        public bool ShowBottomBar { get; set; } = true;
+        public string SecurityPolicyFile { get; set; }
+        public int MaxHTMLLength { get; set; }
+        public bool AllowPasteHtml { get; set; } = true;
+        public bool EnableStripScriptTags { get; set; } = true;
+        public bool EnableStripStyleTagsCodeInjection { get; set; } = true;
+        public string EditorWysiwygModeCss { get; set; }
+        public string CustomCulture { get; set; }
+        /// <summary>The posted HTML, without script tags when EnableStripScriptTags, cut to MaxHTMLLength.</summary>
+        protected override bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            string old = Text, html = postCollection[postDataKey] ?? "";
+            if (EnableStripScriptTags) html = System.Text.RegularExpressions.Regex.Replace(html, "<script[^>]*>.*?</script>", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+            if (MaxHTMLLength > 0 && html.Length > MaxHTMLLength) html = html.Substring(0, MaxHTMLLength);
+            Text = html;
+            return old != html;
+        }
+
+        /// <summary>The HTML without its tags.</summary>
+        public string PlainText { get { return System.Web.HttpUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(Text ?? "", "<[^>]*>", "")); } }
+    }
+}
+
