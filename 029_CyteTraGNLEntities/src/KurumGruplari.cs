@@ -1,5 +1,5 @@
 /*
- * Lists institution groups in two numbered blocks, 1 to 6 and 99 to 103, with no zero member. Most
+ * Lists institution groups in two numbered blocks, 1 to 7 and 99 to 103, with Bilinmiyor (0) for none. Most
  * keys use the KurumGruplari_ prefix, but value 6 uses literal text matching its member name.
  */
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 /*
- * Teacher duty types numbered 1–5, each with a label key. There is no zero member, so the type's
+ * Teacher duty types numbered 1–6, each with a label key. There is no zero member, so the type's
  * default value matches none.
  */
 using System.ComponentModel;
@@ -21,7 +21,7 @@ namespace CyteTra.GNL.Entities
         DersOgretmeni = 4,
 
         /// <summary>
-        /// A new type appended here takes 6 to keep the sequence unbroken.
+        /// A new type appended after these takes the next number to keep the sequence unbroken.
         /// </summary>
         [DescriptionAttribute("OgretmenTurleri_TanitimveYonlendirmeOgretmeni")]
         TanitimveYonlendirmeOgretmeni=5,
