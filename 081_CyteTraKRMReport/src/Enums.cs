@@ -47,6 +47,7 @@ namespace CyteTra.KRM.Report
         Duz = 1,
         LazerMatbu = 2,
         UstDersNotFisi = 3,
+        BasariOrtalamaBilgisiIle = 4, // named by RaporNotFisi; no other member means it
     } 
    
     public enum SinifGecmeDefteriCiktiTurleri

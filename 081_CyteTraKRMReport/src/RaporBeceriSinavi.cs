@@ -38,7 +38,7 @@ namespace CyteTra.KRM.Report
 
         protected override  DataDynamics.ActiveReports.ActiveReport3 getReport()
         {
-            if (options.raporTuru == BeceriSinaviRaporTurleri.BeceriSinaviNotCizelgesi)
+            if (options.raporTuru == BeceriSinaviRaporTurleri.NotCizelgesi) // was BeceriSinaviRaporTurleri.BeceriSinaviNotCizelgesi
                 return new Raporlar.rptBeceriSinaviNotCizelgesi(options);
             else
                 return new Raporlar.rptBeceriSinaviNotFisi(options);

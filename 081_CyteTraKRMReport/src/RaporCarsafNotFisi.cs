@@ -124,7 +124,7 @@ namespace CyteTra.KRM.Report
 
 
             OgrenciSeviyeDAL ogrSeviyeDAL = new OgrenciSeviyeDAL();
-            DataSet ogrenciler = ogrSeviyeDAL.find_bySinifIDXML(XMLList.getIDListAsXML(base.IDList),(short)OkulTipleri.IlkOgretim,0,(short)raporOptions.ArsivTuru,raporOptions.OrderBy.ToString());
+            DataSet ogrenciler = ogrSeviyeDAL.find_bySinifIDXML(XMLList.getIDListAsXML(base.IDList),(short)KurumGruplari.IlkOgretim,0,(short)raporOptions.ArsivTuru,raporOptions.OrderBy.ToString()); // was OkulTipleri.IlkOgretim
 
             // Each table is copied because a DataTable can belong to only one DataSet, and adding
             // an original would throw. The order Ogrenciler, Dersler, Notlar matches the indices

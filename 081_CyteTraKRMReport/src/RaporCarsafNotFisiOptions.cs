@@ -30,7 +30,7 @@ namespace CyteTra.KRM.Report
         /// Starts at IlkDeger. This value is cast to short and sent to the student lookup, while
         /// OgrenciArsivTuru goes to the grade lookup, so the two archive filters can differ.
         /// </summary>
-        private OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.IlkDeger;
+        private OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.Arastirilmadi; // was OgrenciArsivTurleri.IlkDeger
         public OgrenciArsivTurleri ArsivTuru
         {
             get { return arsivTuru; }

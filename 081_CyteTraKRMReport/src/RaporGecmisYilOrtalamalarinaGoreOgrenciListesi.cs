@@ -20,12 +20,12 @@ namespace CyteTra.KRM.Report
         /// false. EgitimYili and Tarih are not passed to the DAL; the report reads them from this
         /// object.
         /// </summary>
-        public OgrenciArsivTurleri ArsivTurID = OgrenciArsivTurleri.Aktif;
+        public OgrenciArsivTurleri ArsivTurID = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Aktif
         public string DersYiliID;
         public string SiniflarXML;
         public NotFisiSiralamaTurleri? SortKey;
         public bool IsSinifBazinda = true;
-        public EgitimYillari EgitimYili = EgitimYillari.y2006;
+        public EgitimYillari EgitimYili = EgitimYillari.Yil_2006_2007; // was EgitimYillari.y2006
         public string Tarih;
         public bool IsOrtalamaHesapla = true;
         public bool IsBirinciDonemDahil = true;

@@ -30,7 +30,7 @@ namespace CyteTra.KRM.Report
         /// <summary>
         /// Neither constructor assigns this field, so it stays Ilkdonem unless the caller sets it.
         /// </summary>
-        public Donemler donem =  Donemler.Ilkdonem;
+        public Donemler donem =  Donemler.Donem1; // was Donemler.Ilkdonem
 
         public RaporKarneVakifOptions() { }
         public RaporKarneVakifOptions(KarneTuru karneTuru, bool oncekiYillarCiksin, DateTime karneTarihi) 

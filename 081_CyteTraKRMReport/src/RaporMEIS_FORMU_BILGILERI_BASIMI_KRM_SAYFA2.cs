@@ -6,7 +6,6 @@
 using System.Data;
 using CyteTra.GNL.Report;
 
-using CyteTra.GNL.Business.Web;
 using CyteTra.KRM.Data;
 
 

@@ -46,7 +46,7 @@ namespace CyteTra.KRM.Report
         /// Starts at KurumGruplari.Tümü rather than the enum's zero value, so leaving it untouched
         /// keeps the Tümü choice.
         /// </summary>
-        private GNL.Entities.KurumGruplari _kurumGurubu = GNL.Entities.KurumGruplari.Tümü;
+        private GNL.Entities.KurumGruplari _kurumGurubu = GNL.Entities.KurumGruplari.Bilinmiyor; // was KurumGruplari.Tümü
         /// <summary>
         /// Opsiyonel: Sadece Lise, Yüksek, İlkgenç gibi! filtrelenecekse kullanılmalıdır.
         /// </summary>

@@ -112,11 +112,11 @@ namespace CyteTra.KRM.Report
 
             if (reportOptions.FormTipi == RaporTipi.UstDersNotFisi)
             {
-                rpt = new Raporlar.rptNotFisi_UstDers(reportOptions, OgrenciArsivTurleri.Plana);
+                rpt = new Raporlar.rptNotFisi_UstDers(reportOptions, OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Plana
             }
             else if (reportOptions.FormTipi == RaporTipi.Duz)
             {
-                if (reportOptions.Donem == Donemler.YilSonu)
+                if (reportOptions.Donem == Donemler.Donem2) // was Donemler.YilSonu
                 {
                     rpt = new Raporlar.rptNotFisi_D1_2007(reportOptions);
                 }
@@ -142,7 +142,7 @@ namespace CyteTra.KRM.Report
         public override DataSet find()
         {
             OgrenciNotlariDAL dalNot = new OgrenciNotlariDAL();
-            return dalNot.find(reportOptions.SinifID, reportOptions.Donem, reportOptions.OgrenciArsivTuru, reportOptions.DersHavuzuIDList, NotFisiSiralamaTurleri.NMaddi);
+            return dalNot.find(reportOptions.SinifID, reportOptions.Donem, reportOptions.OgrenciArsivTuru, reportOptions.DersHavuzuIDList, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.NMaddi
         }
     }
 }

@@ -157,7 +157,7 @@ namespace CyteTra.KRM.Report
             //OYS tablosu bulunur.
             dsOYSNot = yilSonuSinavlarinaGireceklerDAL.find_forNotGirisi(
                                                             XMLList.getIDListAsXML(reportOptions.DersID),
-                                                            KRMYilsonuSinavTurleri.OYS,
+                                                            KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, // was KRMYilsonuSinavTurleri.OYS
                                                             reportOptions.SinavSirasi,
                                                             1,
                                                             true

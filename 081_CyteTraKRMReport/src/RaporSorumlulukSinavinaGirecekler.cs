@@ -69,19 +69,19 @@ namespace CyteTra.KRM.Report
         /// </summary>
         protected override ActiveReport3 getReport() 
         {
-            if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinaviMektubu)
+            if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavMektubu) // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinaviMektubu
             {
                 return new Raporlar.rptSorumlulukSinaviMektubu(options);
             }
-            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetaysiz)
+            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.DetaysizListe) // was SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetaysiz
             {
                 return new Raporlar.rptSorumlulukSinavinaGirmesiGerekenlerOgrenciDetaysiz(options);
             }
-            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetayli)
+            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.DetayliListe) // was SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetayli
             {
                 return new Raporlar.rptSorumlulukSinavinaGirmesiGerekenlerOgrenciDetayli(options);
             }
-            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.DersRaporu)
+            else if (options.ListeTuru == SorumlulukSinavinaGireceklerListeTuru.DerseGore) // was SorumlulukSinavinaGireceklerListeTuru.DersRaporu
             {
                 return new Raporlar.rptSorumlulukSinavinaGirmesiGerekenlerDers(options);
             }
@@ -115,18 +115,18 @@ namespace CyteTra.KRM.Report
 
             switch (options.ListeTuru)
             {
-                case SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinaviMektubu :
+                case SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavMektubu : // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinaviMektubu
                     // The letter goes through the DAL method rather than this class's procedure,
                     // and siniflarXML is not passed on this path.
                     rtnVal = sorumluSgDAL.findForSorumlulukSinaviMektubu(options.OgrenciXML, options.OrderInt,options.IsSinifBazinda, options.dersYiliID);
                     break;
-                case SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetaysiz :
+                case SorumlulukSinavinaGireceklerListeTuru.DetaysizListe : // was SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetaysiz
                     rtnVal = find_forSorumlulukListe(false);
                     break;
-                case SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetayli:
+                case SorumlulukSinavinaGireceklerListeTuru.DetayliListe: // was SorumlulukSinavinaGireceklerListeTuru.OgrenciRaporuDetayli
                     rtnVal = find_forSorumlulukListe(true);
                     break;
-                case SorumlulukSinavinaGireceklerListeTuru.DersRaporu:
+                case SorumlulukSinavinaGireceklerListeTuru.DerseGore: // was SorumlulukSinavinaGireceklerListeTuru.DersRaporu
                     // No query for the course list: the caller's DataSet is returned as is, so the
                     // rename in buildDataset changes the caller's own table.
                     rtnVal = options.dataSource;

@@ -75,7 +75,7 @@ namespace CyteTra.KRM.Report
 
         protected override DataDynamics.ActiveReports.ActiveReport3 getReport()
         {
-            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi)
+            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi) // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
             {
                 if (rptOptions.listeTuru == ListeTuruYilSonuSinavinaGirecekler.OYS_OgrenciBazinda)
                     return new rptOrtalamaYukseltmeSinavinaGireceklerOgrenciBazinda(rptOptions);
@@ -92,7 +92,7 @@ namespace CyteTra.KRM.Report
 
         protected override void setDataMember(DataDynamics.ActiveReports.ActiveReport3 rpt)
         {
-            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi)
+            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi) // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
             {
                 // The per-student and per-course lists both bind to OGRENCILER; the course list
                 // binds to DERSLER.
@@ -111,7 +111,7 @@ namespace CyteTra.KRM.Report
         {
             DataSet ds = find();
 
-            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi)
+            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi) // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
             {
                 // The per-student procedure returns two tables, named OGRENCILER and DERSLER in
                 // that order; the other two shapes return one table each.
@@ -139,7 +139,7 @@ namespace CyteTra.KRM.Report
             
             // Dispatches to the private query for the chosen shape; each one builds its own
             // command and uses only its own option fields.
-            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi)
+            if (rptOptions.yilSonuSinavTuru == KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi) // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
             {
                 if (rptOptions.listeTuru == ListeTuruYilSonuSinavinaGirecekler.OYS_OgrenciBazinda)
                 {

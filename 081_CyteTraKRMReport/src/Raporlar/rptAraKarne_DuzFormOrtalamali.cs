@@ -359,9 +359,9 @@ namespace CyteTra.KRM.Report.Raporlar
 			// entry of the returned list.
 			object sinifId = Fields["SinifID"].Value;
 			if ( sinifId != System.DBNull.Value ) {
-				lblMudurYard.Text = sinifBilg.getOgretmenList(sinifId.ToString(), OgretmenTurleri.Okmd)[0].AdSoyad;
+				lblMudurYard.Text = sinifBilg.getOgretmenList(sinifId.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.Okmd
 			}
-			lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifId.ToString(), OgretmenTurleri.Okmt)[0].AdSoyad;
+			lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifId.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Okmt
 		}
 
 		/// <summary>

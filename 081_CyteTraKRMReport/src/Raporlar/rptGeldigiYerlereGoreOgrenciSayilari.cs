@@ -16,7 +16,7 @@ namespace CyteTra.KRM.Report.Raporlar
 {
 	public class rptGeldigiYerlereGoreOgrenciSayilari : DataDynamics.ActiveReports.ActiveReport3
 	{   
-		private CyteTra.KRM.Report.Options.RaporMEIS_FORMU_BILGILERI_BASIMI_KRM_SAYFA2_Options optionsSayfa2;
+		private CyteTra.KRM.Report.RaporMEIS_FORMU_BILGILERI_BASIMI_KRM_SAYFA2_Options optionsSayfa2;
 		private System.Data.DataTable dataTable;
 		private DataDynamics.ActiveReports.PageHeader pageHeader;
 		private DataDynamics.ActiveReports.Detail detail;
@@ -41,7 +41,7 @@ namespace CyteTra.KRM.Report.Raporlar
 		/// Use this constructor: detail_Format reads optionsSayfa2, which only this one sets, so
 		/// the parameterless constructor leaves it null.
 		/// </summary>
-		public rptGeldigiYerlereGoreOgrenciSayilari(System.Data.DataTable dt, CyteTra.KRM.Report.Options.RaporMEIS_FORMU_BILGILERI_BASIMI_KRM_SAYFA2_Options opt):this()
+		public rptGeldigiYerlereGoreOgrenciSayilari(System.Data.DataTable dt, CyteTra.KRM.Report.RaporMEIS_FORMU_BILGILERI_BASIMI_KRM_SAYFA2_Options opt):this()
 		{
 			dataTable = dt;
 			this.DataSource = dataTable;

@@ -68,15 +68,15 @@ namespace CyteTra.KRM.Report.Raporlar
             txtSinifiText.Text = ResourceManager.getResourceValue("Rpt_TakdirHakKazananlar_LowSinifText");
             txtAlanBolumText.Text = ResourceManager.getResourceValue("Rpt_TakdirHakKazananlar_ALANBOLUMText");
 
-            if (opts.belgeTuru == BasariBelgeleri.TakdirBelgesi)
+            if (opts.belgeTuru == BasariBelgeleri.Takdir_Belgesi) // was BasariBelgeleri.TakdirBelgesi
             {
                 this.lblHakKazananlarYazisi.Text = ResourceManager.getResourceValue("Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi_KRM");
             }
-            else if (opts.belgeTuru == BasariBelgeleri.TesekkurBelgesi)
+            else if (opts.belgeTuru == BasariBelgeleri.Tesekkur_Belgesi) // was BasariBelgeleri.TesekkurBelgesi
             {
                 this.lblHakKazananlarYazisi.Text = ResourceManager.getResourceValue("Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi_KRM");
             }
-            else if (opts.belgeTuru == BasariBelgeleri.OnurBelgesi)
+            else if (opts.belgeTuru == BasariBelgeleri.Onur_Belgesi) // was BasariBelgeleri.OnurBelgesi
             {
                 // Hides the average column and widens the field column by the same width in both
                 // the header and the detail, so they stay aligned: 2.362205 + 0.8854167 gives
@@ -141,7 +141,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // PuanAgirliklariOrtalamasi. Donem 1 selects the Donem1 column and any other value
             // selects Donem2. For example, Donem = 2 in a later year binds
             // "Donem2PuanAgirliklariOrtalamasi".
-            if (options.EgitimYili <= EgitimYili.Y2006_2007)
+            if (options.EgitimYili <= EgitimYillari.Yil_2006_2007) // was EgitimYili.Y2006_2007
             {
                 if (options.Donem == 1)
                 {

@@ -17,7 +17,6 @@ using System.ComponentModel;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Olcmdg;
 using CyteTra.GNL.Report; 
 
 namespace CyteTra.KRM.Report.Raporlar 
