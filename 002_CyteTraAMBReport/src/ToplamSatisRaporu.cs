@@ -7,8 +7,6 @@ using System;
 using System.Data;
 
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Util;
-using CyteTra.GNL.Bus;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.DataSources;

@@ -9,9 +9,8 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using CyteTra.RHB.Entities;
-using CyteTra.RHB.Entities.VIEW;
 
 namespace CyteTra.RHB.Report
 {
-    public enum GorusmeRaporTipleri { RehberlikOgretmenineGore, OgrenciyeGore, OkulaGore };
+    public enum GorusmeRaporTipleri { RehberlikOgretmenineGore, OgrenciyeGore, OkulaGore, DonemeGore };
 }

@@ -132,14 +132,14 @@ namespace CyteTra.OGT.Report
             get { return dersYiliID; }
             set { dersYiliID = value; }
         }
-        private OgretmenArsivTurleri ogretmenArsivTuru = OgretmenArsivTurleri.Mevcut;
+        private OgretmenArsivTurleri ogretmenArsivTuru = OgretmenArsivTurleri.Normal; // named OgretmenArsivTurleri.Mevcut here before: the current (not archived) staff
         public OgretmenArsivTurleri OgretmenArsivTuru
         {
             get { return ogretmenArsivTuru; }
             set { ogretmenArsivTuru = value; }
         }
 
-        private HizmetSiniflari hizmetSinifi = HizmetSiniflari.EgitimYoneticisi;
+        private HizmetSiniflari hizmetSinifi = HizmetSiniflari.EgitimHizmetleri; // named HizmetSiniflari.EgitimYoneticisi here before: education administrators are in the education services class
         public HizmetSiniflari HizmetSinifi
         {
             get { return hizmetSinifi; }

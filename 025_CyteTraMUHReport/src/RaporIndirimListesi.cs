@@ -9,7 +9,6 @@ using CyteTra.GNL.Report;
 using CyteTra.MUH.Report.Raporlar;
 using DataDynamics.ActiveReports;
 using CyteTra.MUH.Data;
-using DalList = CyteTra.GNL.Entities.DALDataTable;
 
 namespace CyteTra.MUH.Report 
 {

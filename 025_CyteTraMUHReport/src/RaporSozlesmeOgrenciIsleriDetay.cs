@@ -7,7 +7,6 @@
 using CyteTra.MUH.Report.Raporlar;
 using DataDynamics.ActiveReports;
 using System.Data;
-using DalList = CyteTra.GNL.Entities.DALDataTable;
 
 namespace CyteTra.MUH.Report
 {

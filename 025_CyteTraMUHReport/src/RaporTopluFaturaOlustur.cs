@@ -6,7 +6,6 @@ using System.Data;
 using CyteTra.GNL.Report;
 using CyteTra.MUH.Report.Raporlar;
 using DataDynamics.ActiveReports;
-using DalList = CyteTra.GNL.Entities.DALDataTable;
 
 namespace CyteTra.MUH.Report
 {

@@ -76,7 +76,7 @@ namespace CyteTra.ODV.Report
         {
             
             // DonemA is kept for Proje and any other type without a Donem field.
-            Donemler donem =Donemler.DonemA;
+            Donemler donem =Donemler.Donem1; // named Donemler.DonemA here before; Donem1 is the first term
 
             // The cast through object assumes the runtime type matches OdevTuru: Odev needs an
             // OdevOptions, and PerfOdev1 to PerfOdev3 need a PerfOdevOptions; otherwise the cast

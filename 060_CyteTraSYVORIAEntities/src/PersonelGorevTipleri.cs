@@ -1,5 +1,5 @@
 /*
- * Numbers four staff duty types from 1 to 4. Unlike the other lists, its Description strings start
+ * Numbers seven staff duty types from 1 to 7. Unlike the other lists, its Description strings start
  * with PersonelDurumu_GorevTipi_ rather than the enum's own name.
  */
 using System.ComponentModel;
@@ -17,7 +17,13 @@ namespace CyteTra.SYVORIA.Entities
         [Description("PersonelDurumu_GorevTipi_Okul")]
         Okul = 3,
         [Description("PersonelDurumu_GorevTipi_IlIlceOkul")]
-        IlIlceOkul = 4
+        IlIlceOkul = 4,
+        [Description("PersonelDurumu_GorevTipi_MemurlarinAtamasi")]
+        MemurlarinAtamasi = 5,
+        [Description("PersonelDurumu_GorevTipi_Hizmetli")]
+        Hizmetli = 6,
+        [Description("PersonelDurumu_GorevTipi_Isci")]
+        Isci = 7
     }
 
     #endregion

@@ -12,7 +12,7 @@ namespace CyteTra.RHB.Report.Raporlar
 		/// <summary>
 		/// Read only in the constructor; later rendering does not consult it again.
 		/// </summary>
-		private CyteTra.RHB.Report.Raporlar.RaporTest3Rapor1Options options;
+		private CyteTra.RHB.Report.RaporTest3Rapor1Options options;
 		/// <summary>
 		/// Created once per report from the option's DersYiliID and kept so its Baslik can fill the
 		/// school heading.
@@ -23,7 +23,7 @@ namespace CyteTra.RHB.Report.Raporlar
 		/// InitializeComponent must run first, because every control assigned below is created
 		/// there and would be null before it.
 		/// </summary>
-		public rptTest3Rapor1(CyteTra.RHB.Report.Raporlar.RaporTest3Rapor1Options _options)
+		public rptTest3Rapor1(CyteTra.RHB.Report.RaporTest3Rapor1Options _options)
 		{
 			//
 			// Required for Windows Form Designer support

@@ -17,7 +17,7 @@ namespace CyteTra.RHB.Report.Raporlar
 {
 	public class rptTest7Rapor1 : ActiveReport3
 	{
-		private CyteTra.RHB.Report.Raporlar.RaporTest7Rapor1Options options;
+		private CyteTra.RHB.Report.RaporTest7Rapor1Options options;
 		private CyteTra.GNL.Report.ReportOkulBilgileri okulBilg;
 
 		private DataDynamics.ActiveReports.Detail detail;

@@ -9,7 +9,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using CyteTra.GNL.Report;
-using CyteTra.RHB.Data.SqlRapor.Yardimci;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 

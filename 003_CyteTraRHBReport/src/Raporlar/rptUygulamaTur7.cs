@@ -5,7 +5,6 @@
  * question number.
  */
 using System;
-using CyteTra.RHB.Entities.Params;
 using CyteTra.RHB.Data;
 using CyteTra.GNL.Report;
 using EntityWindows = CyteTra.RHB.Entities;

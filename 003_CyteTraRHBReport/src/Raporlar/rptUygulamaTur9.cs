@@ -15,7 +15,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using CyteTra.RHB.Data;
 using CyteTra.GNL.Report;
-using CyteTra.RHB.Entities.VIEW;
 
 namespace CyteTra.RHB.Report.Raporlar
 {

@@ -7,12 +7,10 @@
 using System;
 using System.ComponentModel;
 using CyteTra.OGT.Report;
-using CyteTra.OGT.BusinessObjects;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using CyteTra.GNL.Report;
 using CyteTra.OGT.Entities;
-using CyteTra.OGT.Data.DataOpsLogic;
 
 namespace CyteTra.OGT.Report.Raporlar
 {

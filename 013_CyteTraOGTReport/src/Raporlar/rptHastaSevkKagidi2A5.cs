@@ -11,7 +11,6 @@ using System;
 using DataDynamics.ActiveReports.Document;
 using CyteTra.GNL.Data;
 using DataDynamics.ActiveReports;
-using CyteTra.GNL.Data.FullDataSetTableAdapters;
 
 namespace CyteTra.OGT.Report.Raporlar
 {
@@ -147,7 +146,7 @@ namespace CyteTra.OGT.Report.Raporlar
 		/// controls created there. options must be non-null, since its members are read with no
 		/// checks.
 		/// </summary>
-		public rptHastaSevkKagidi2A5(CyteTra.OGT.Report.Raporlar.RaporHastaSevkKagidiOptions options)
+		public rptHastaSevkKagidi2A5(CyteTra.OGT.Report.RaporHastaSevkKagidiOptions options)
 		{
 			InitializeComponent();
 

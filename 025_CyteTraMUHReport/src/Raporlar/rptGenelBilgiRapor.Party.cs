@@ -13,7 +13,6 @@ namespace CyteTra.MUH.Report.Raporlar {
     using System.Drawing;
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
-    using CyteTra.GNL.Data.Base;
     using CyteTra.GNL.Data;
     using System.Resources;
     
@@ -25,7 +24,7 @@ namespace CyteTra.MUH.Report.Raporlar {
         /// <summary>
         /// Read only in reportHeader1_Format, for the title and query text.
         /// </summary>
-        private CyteTra.MUH.Report.Raporlar.RaporGenelBilgiOptions options;
+        private CyteTra.MUH.Report.RaporGenelBilgiOptions options;
         /// <summary>
         /// Increased once per page-footer format, so the first page shows 1.
         /// </summary>

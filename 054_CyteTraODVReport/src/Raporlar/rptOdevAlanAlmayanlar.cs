@@ -64,9 +64,9 @@ namespace CyteTra.ODV.Report.Raporlar
             lblSayfa.Text = GetResValue("Rpt_SayfaText");
 			// At most one key matches; if FiltreTipi is none of the three values, txtRapor keeps
 			// the null text the designer gave it.
-			if (rptOptions.FiltreTipi == GNL.Entities.FiltreTuru.Alanlar) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlanlarListesi");
-			if (rptOptions.FiltreTipi == GNL.Entities.FiltreTuru.Almayanlar) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlmayanlarListesi");
-			if (rptOptions.FiltreTipi == GNL.Entities.FiltreTuru.Hepsi) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlanlarAlmayanlarListesi");
+			if (rptOptions.FiltreTipi == ODV.Report.FiltreTuru.Alanlar) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlanlarListesi");
+			if (rptOptions.FiltreTipi == ODV.Report.FiltreTuru.Almayanlar) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlmayanlarListesi");
+			if (rptOptions.FiltreTipi == ODV.Report.FiltreTuru.Hepsi) txtRapor.Text = GetResValue("KRMOdevAlanAlmayanlar_OdevAlanlarAlmayanlarListesi");
             lbSinif.Text = GetResValue("KRMOdevAlanAlmayanlar_Sinif");
             lbSiraNo.Text = GetResValue("KRMOdevAlanAlmayanlar_SiraNo");
             lbOgrenciNo.Text = GetResValue("KRMOdevAlanAlmayanlar_OgrenciNumarasi");

@@ -7,7 +7,6 @@
  */
 using System;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.UI.Windows;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using DataDynamics.ActiveReports;
@@ -33,7 +32,7 @@ namespace CyteTra.ODV.Report.Raporlar
 			InitializeComponent();
 			// Overrides the designer's SinifID key, and because the group header forces a new page
 			// before each group, every class or course starts on its own page.
-			if (opts.kirilim == Kirilim.SinifUygulamasi)
+			if (opts.kirilim == RaporOgretmenOdevAlanlarKirilim.SinifBazindaKirilim) // named Kirilim.SinifUygulamasi here before
                 groupHeader1.DataField = "SinifID";
             else
                 groupHeader1.DataField = "DersID";

@@ -76,7 +76,7 @@ namespace CyteTra.SGL.Report.Raporlar
         /// InitializeComponent must come first because it creates every control the following lines
         /// write to.
         /// </summary>
-        public rptKazaBildirimi(CyteTra.SGL.Report.Raporlar.KazaBildirimOptions Options)
+        public rptKazaBildirimi(CyteTra.SGL.Report.KazaBildirimOptions Options)
         {
             //
             // Required for Windows Form Designer support

@@ -15,10 +15,7 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using CyteTra.GNL.Data.DAL;
-using CyteTra.GNL.Data.AsyncDataSources;
 using CyteTra.GNL.Report.Raporlar;
-using CyteTra.SGL.Data.DAL;
 
 
 namespace CyteTra.SGL.Report.Raporlar

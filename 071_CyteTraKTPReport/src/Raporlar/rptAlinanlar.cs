@@ -87,11 +87,11 @@ namespace CyteTra.KTP.Report.Raporlar
 
         protected void loadResources()
         {
-            lblAdi.Text = GNL.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_Adi");
-            lblSoyadi.Text = GNL.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_Soyadi");
-            lblVerildigiTarih.Text = GNL.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_VerildigiTarih");
-            lblIadeAlinacagiTarih.Text = GNL.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_IadeAlinacagiTarih");
-            lblYayinAdi.Text = GNL.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_YayinAdi");
+            lblAdi.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_Adi");
+            lblSoyadi.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_Soyadi");
+            lblVerildigiTarih.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_VerildigiTarih");
+            lblIadeAlinacagiTarih.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_IadeAlinacagiTarih");
+            lblYayinAdi.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_Oduncler_mn_YayinAdi");
         }
 
         private void pageFooter_Format(object sender, EventArgs e)
@@ -104,7 +104,7 @@ namespace CyteTra.KTP.Report.Raporlar
         private void reportHeader1_Format(object sender, EventArgs e)
         {
             lbOkulBaslik.Text = okulBilg.Baslik;
-            lbYayinListeBaslik.Text = GNL.ResourceManager.getResourceValue("Kutuphane_AlinanYayinlar_mn_PageTitle");
+            lbYayinListeBaslik.Text = GNL.Business.ResourceManager.getResourceValue("Kutuphane_AlinanYayinlar_mn_PageTitle");
         }
 
         protected override void Dispose(bool disposing)
