@@ -15,6 +15,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.KLS.Data;
+using CyteTra.KLS.Entities;
 using System.Data;
 using System.Data.Common;
 using CyteTra.KLS.Business;
@@ -278,6 +279,160 @@ namespace CyteTra.KLS.Business
                 takdirAltLimit = Convert.ToDecimal(aralikler.Tables[0].Rows[0]["Baslangic"]);
                 takdirUstLimit = Convert.ToDecimal(aralikler.Tables[0].Rows[0]["Bitis"]);
             }
+        }
+        /// <summary>
+        /// Öğrencinin ders bazında yıl sonu notlarını ve dönem/yıl sonu ortalamalarını hesaplayıp kaydeder.
+        /// </summary>
+        /// <param name="ogrenciSeviyeID">Öğrenci seviye ID</param>
+        /// <param name="dsDersbilgileri">PRC_KLS_OgrenciDersleri_Find ile okunan ders satırları</param>
+        /// <param name="yilSonuHesapla">Yıl sonu hesabı yapılsın mı?</param>
+        /// <param name="donem">Çalıştırılan dönem</param>
+        /// <param name="dbTransaction">İşlemin yürütüleceği transaction</param>
+        private void ogrenciYilSonuHesapla(string ogrenciSeviyeID, DataSet dsDersbilgileri, bool yilSonuHesapla, Donemler donem,
+            DbTransaction dbTransaction)
+        {
+            DataTable dersler = dsDersbilgileri.Tables[0];
+            // Each course row carries its DersYiliID, HaftalikDersSaati, the two term score averages
+            // (Donem1_PuanOrtalamasi, Donem2_PuanOrtalamasi) and the remedial course grade.
+            readDersYiliParameters(dersler.Rows[0]["DersYiliID"].ToString());
+            DataTable notTablosu = new PuanNotTabloDAL().find(dersYili.ID, dbTransaction).Tables[0];
+            // The year-end is worked out only when asked for and once the second term is reached.
+            bool ysHesapla = yilSonuHesapla && donem != Donemler.Donem1;
+
+            // Per period (D1, D2, YS): hours, grade*hours, score*hours, grade sum, course count.
+            decimal[] toplamSaat = new decimal[3], toplamAgirlik = new decimal[3], toplamPuanAgirlik = new decimal[3];
+            decimal[] notToplami = new decimal[3], dersSayisi = new decimal[3];
+            bool tumDerslerBasarili = true;
+
+            StringBuilder xmlData = new StringBuilder();
+            XmlWriter writer = XmlWriter.Create(xmlData);
+            writer.WriteStartElement("KlasikOgrenciYilSonuNotlari");
+            foreach (DataRow dr in dersler.Rows)
+            {
+                decimal saat = dr["HaftalikDersSaati"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["HaftalikDersSaati"]);
+                decimal[] puan = new decimal[3];
+                puan[D1] = dr["Donem1_PuanOrtalamasi"] == DBNull.Value ? Puanlar.Null : Convert.ToDecimal(dr["Donem1_PuanOrtalamasi"]);
+                puan[D2] = dr["Donem2_PuanOrtalamasi"] == DBNull.Value ? Puanlar.Null : Convert.ToDecimal(dr["Donem2_PuanOrtalamasi"]);
+                // The year-end score is the mean of the numeric term scores; with one numeric term
+                // it is that term's score, and with none it stays empty.
+                puan[YS] = Puanlar.Null;
+                if (ysHesapla)
+                {
+                    if (Puanlar.IsNumber(puan[D1]) && Puanlar.IsNumber(puan[D2]))
+                        puan[YS] = puanYuvarlamaKontrolu((puan[D1] + puan[D2]) / 2);
+                    else if (Puanlar.IsNumber(puan[D1]) || Puanlar.IsNumber(puan[D2]))
+                        puan[YS] = puanYuvarlamaKontrolu(Puanlar.IsNumber(puan[D1]) ? puan[D1] : puan[D2]);
+                }
+
+                Notlar ysNotu = Notlar._Bos;
+                for (int d = D1; d <= YS; d++)
+                {
+                    if (d == D2 && donem == Donemler.Donem1)
+                        continue;
+                    if (!Puanlar.IsNumber(puan[d]))
+                        continue;
+                    Notlar notu = Notlar.ConvertFromPuan(puanYuvarlamaKontrolu(puan[d]), notTablosu);
+                    if (d == YS)
+                        ysNotu = notu;
+                    if (!notu.isNumber())
+                        continue;
+                    toplamSaat[d] += saat;
+                    toplamAgirlik[d] += (int)notu * saat;
+                    toplamPuanAgirlik[d] += puan[d] * saat;
+                    notToplami[d] += (int)notu;
+                    dersSayisi[d]++;
+                }
+
+                bool ysVar = ysNotu.isNumber();
+                bool ysBasarili = ysNotu.IsBasarili();
+                Notlar ykNotu = dr["YetistirmeKursuNotu"] == DBNull.Value ? (Notlar)Notlar._Bos : (Notlar)dr["YetistirmeKursuNotu"].ToString();
+                bool ykVar = ysVar && !ysBasarili && ykNotu.isNumber();
+                // A course failed at year end counts as passed when its remedial course grade passes.
+                if (ysVar && !ysBasarili && !ykNotu.IsBasarili())
+                    tumDerslerBasarili = false;
+
+                writer.WriteStartElement("OgrenciYilSonuNot");
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_OGRENCIDERSID, dr["OgrenciDersID"].ToString());
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YILSONUNOTU, ysNotu.ToString().Trim());
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YILSONUPUANI, getDecimalXml(puan[YS]));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YILSONUTOPLAMAGIRLIGI, getToplamAgirligiXml(ysVar ? (int)ysNotu * saat : (decimal?)null, ysVar));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YILSONUTOPLAMPUANAGIRLIGI, getToplamAgirligiXml(puan[YS] * saat, ysVar));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YILSONUBASARILI, ysBasarili ? "1" : "0");
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUNAGIRECEK, ysVar && !ysBasarili ? "1" : "0");
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUNOTU, getYetistirmeKursuNotuXml(ykNotu));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUPUANI, getDecimalXml(ykVar ? GetNotToBaslangicPuan(ykNotu.ToString()) : (decimal?)null));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUAGIRLIGI, getToplamAgirligiXml(ykVar ? (int)ykNotu * saat : (decimal?)null, ykVar));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUPUANAGIRLIGI, getToplamAgirligiXml(ykVar ? GetNotToBaslangicPuan(ykNotu.ToString()) * saat : 0, ykVar));
+                writer.WriteAttributeString(OgrenciYilsonuNotDAL.FIELD_YETISTIRMEKURSUBASARILI, ykNotu.IsBasarili() ? "1" : "0");
+                writer.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUNOTU, getDecimalXml(ysVar ? (int)ysNotu * saat : (decimal?)null));
+                writer.WriteAttributeString(KLSOgrenciYilSonuNotDAL.FIELD_AGIRLIKLIYILSONUPUANI, getDecimalXml(ysVar ? puan[YS] * saat : (decimal?)null));
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+            writer.Close();
+            new KLSOgrenciYilSonuNotDAL().save(xmlData.ToString(), dbTransaction);
+
+            // Student averages: the existing record is read so that fields this calculation does
+            // not own (lock, notes, certificate numbers, course-block values) are kept.
+            YilsonuOrtalamaDAL ortalamaDAL = new YilsonuOrtalamaDAL();
+            YilsonuOrtalama ortalama = (YilsonuOrtalama)ortalamaDAL.convertToEntity(ortalamaDAL.getByID(ogrenciSeviyeID, dbTransaction))
+                ?? new YilsonuOrtalama() { ID = ogrenciSeviyeID };
+            KLSYilsonuOrtalamalariDAL klsOrtalamaDAL = new KLSYilsonuOrtalamalariDAL();
+            DataRow klsRow = klsOrtalamaDAL.getByID(ogrenciSeviyeID, dbTransaction);
+            KLSYilsonuOrtalamalari klsOrtalama = klsRow == null ? new KLSYilsonuOrtalamalari() { ID = ogrenciSeviyeID } : (KLSYilsonuOrtalamalari)klsOrtalamaDAL.convertToEntity(klsRow);
+
+            decimal[] agirlikliOrt = new decimal[3], aritmetikOrt = new decimal[3], puanAgirlikliOrt = new decimal[3];
+            for (int d = D1; d <= YS; d++)
+            {
+                agirlikliOrt[d] = toplamSaat[d] == 0 ? 0 : NotYuvarlamaKontrolu(toplamAgirlik[d] / toplamSaat[d]);
+                aritmetikOrt[d] = dersSayisi[d] == 0 ? 0 : NotYuvarlamaKontrolu(notToplami[d] / dersSayisi[d]);
+                puanAgirlikliOrt[d] = toplamSaat[d] == 0 ? 0 : puanYuvarlamaKontrolu(toplamPuanAgirlik[d] / toplamSaat[d]);
+            }
+
+            ortalama.Donem1AgirlikliOrtalama = agirlikliOrt[D1];
+            ortalama.Donem1AritmetikOrtalama = aritmetikOrt[D1];
+            ortalama.Donem1ToplamDersSaati = toplamSaat[D1];
+            ortalama.Donem1ToplamAgirligi = toplamAgirlik[D1];
+            ortalama.Donem1BasariBelgesi = basariBelgesiBul(ogrenciSeviyeID, Donemler.Donem1, aritmetikOrt[D1], puanAgirlikliOrt[D1], dbTransaction);
+            klsOrtalama.Donem1PuanAgirlikliOrtalama = puanAgirlikliOrt[D1];
+            klsOrtalama.Donem1ToplamPuanAgirligi = toplamPuanAgirlik[D1];
+            if (donem != Donemler.Donem1)
+            {
+                ortalama.Donem2AgirlikliOrtalama = agirlikliOrt[D2];
+                ortalama.Donem2AritmetikOrtalama = aritmetikOrt[D2];
+                ortalama.Donem2ToplamDersSaati = toplamSaat[D2];
+                ortalama.Donem2ToplamAgirligi = toplamAgirlik[D2];
+                ortalama.Donem2BasariBelgesi = basariBelgesiBul(ogrenciSeviyeID, Donemler.Donem2, aritmetikOrt[D2], puanAgirlikliOrt[D2], dbTransaction);
+                klsOrtalama.Donem2PuanAgirlikliOrtalama = puanAgirlikliOrt[D2];
+                klsOrtalama.Donem2ToplamPuanAgirligi = toplamPuanAgirlik[D2];
+            }
+            if (ysHesapla)
+            {
+                ortalama.YilsonuAgirlikliOrtalama = agirlikliOrt[YS];
+                ortalama.YilsonuAritmetikOrtalama = aritmetikOrt[YS];
+                ortalama.YilsonuToplamDersSaati = toplamSaat[YS];
+                ortalama.YilsonuToplamAgirligi = toplamAgirlik[YS];
+                ortalama.SonucID = tumDerslerBasarili ? Sonuclar.Gecti : Sonuclar.Kaldi;
+                klsOrtalama.YilsonuPuanAgirlikliOrtalama = puanAgirlikliOrt[YS];
+                klsOrtalama.YilsonuToplamPuanAgirligi = toplamPuanAgirlik[YS];
+            }
+            ortalamaDAL.save(ortalama, dbTransaction);
+            klsOrtalamaDAL.save(klsOrtalama, dbTransaction);
+        }
+        /// <summary>
+        /// Dönem ortalamasına göre takdir ya da teşekkür belgesini bulur; ceza alan öğrenci belge alamaz.
+        /// </summary>
+        private BasariBelgeleri basariBelgesiBul(string ogrenciSeviyeID, Donemler donem, decimal aritmetikOrtalama, decimal puanAgirlikliOrtalama, DbTransaction transaction)
+        {
+            // The average compared is the one readDersYiliParameters picked the ranges for.
+            decimal ortalama = dersYili.TakdirTesekkurHesap == OrtalamaHesapTurleri.AritmetikOrtalama ? aritmetikOrtalama : puanAgirlikliOrtalama;
+            if (ortalama == 0 || ogrenciYaptirimKontrol(ogrenciSeviyeID, donem, transaction))
+                return BasariBelgeleri.Belirtilmemis;
+            if (DecimalBetween(ortalama, takdirAltLimit, takdirUstLimit))
+                return BasariBelgeleri.Takdir_Belgesi;
+            if (DecimalBetween(ortalama, tesekkurAltLimit, tesekkurUstLimit))
+                return BasariBelgeleri.Tesekkur_Belgesi;
+            return BasariBelgeleri.Belirtilmemis;
         }
         #endregion
 
