@@ -29,7 +29,7 @@ namespace CyteTra.KLS.Report
         private XMLParameter _seviyeler;
         private int _order;
         private DateTime _tarih;
-        private Donemler _donem = Donemler.BirinciDonem;
+        private Donemler _donem = Donemler.Donem1; // was Donemler.BirinciDonem
         private bool _yilsonuOrtCiksin = true;
         private bool _DavranisNotlariCiksin = true;
         private bool _isNot = true;

@@ -635,7 +635,7 @@ namespace CyteTra.KLS.Report
                 // Convert.ToDecimal parses the already formatted average under the current
                 // culture. If parsing or the lookup fails, the catch keeps the value without a
                 // suffix.
-                string diplomaText = haDal.GetDiplomaDereceText(options.DersYili, Convert.ToDecimal(ybo), ref diplomaDereceleri);
+                string diplomaText = haDal.GetDiplomaDereceText(options.DersYili, Convert.ToDecimal(ybo), out diplomaDereceleri);
                 if (!string.IsNullOrEmpty(diplomaText))
                     ybo = ybo + " (" + diplomaText + ")";
             }

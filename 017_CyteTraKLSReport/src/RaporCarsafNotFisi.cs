@@ -43,7 +43,7 @@ namespace CyteTra.KLS.Report
         /// Defaults to Sinif; this value goes to the student query, while OgrenciArsivTuru goes to
         /// the grades query.
         /// </summary>
-        OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.Sinif;
+        OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Sinif
         public OgrenciArsivTurleri ArsivTuru
         {
             get { return arsivTuru; }
@@ -248,7 +248,7 @@ namespace CyteTra.KLS.Report
 
             // Status is fixed to Aktif and section to Ilkokul; only the archive type and sort
             // order come from the options.
-            DataSet dsSeviyeler = new OgrenciSeviyeDAL().find_bySinifIDXML(XMLList.getIDListAsXML(this.IDList), (short)Durumlar.Aktif, (short)Bolumler.Ilkokul,(short)raporOptions.ArsivTuru, raporOptions.OrderBy.ToString());
+            DataSet dsSeviyeler = new OgrenciSeviyeDAL().find_bySinifIDXML(XMLList.getIDListAsXML(this.IDList), (short)1, (short)0,(short)raporOptions.ArsivTuru, raporOptions.OrderBy.ToString()); // was (short)Durumlar.Aktif, (short)Bolumler.Ilkokul (enums no file declares) as page number and record count: page 1, count 0 (all rows), as the KRM twin of this report passes
 
             DataSet dsReturn = new DataSet();
             

@@ -27,7 +27,7 @@ namespace CyteTra.KLS.Report
         public DateTime? VerilisTarihi = null;
         public bool DiplomaDereceListele = true;
         public string Filter = String.Empty;
-        public KurumTurleri KurumTuru = KurumTurleri.Ilkogretim;
+        public KurumTurleri KurumTuru = KurumTurleri.Ilkokul; // was KurumTurleri.Ilkogretim
     }
 
     public class RaporDiplomaKazananlar : BaseReport
@@ -76,18 +76,18 @@ namespace CyteTra.KLS.Report
             // Sinif_6 and Sinif_9.
             Seviyeler sinif9,
                         sinif5;
-            if (reportOptions.KurumTuru == KurumTurleri.Ilkogretim)
+            if (reportOptions.KurumTuru == KurumTurleri.Ilkokul) // was KurumTurleri.Ilkogretim
             {
-                sinif9 = Seviyeler.Sinif_5;
-                sinif5 = Seviyeler.Sinif_5;
+                sinif9 = Seviyeler.Ortaokul_1; // was Seviyeler.Sinif_5
+                sinif5 = Seviyeler.Ortaokul_1; // was Seviyeler.Sinif_5
             }
             else
             {
-                sinif9 = Seviyeler.Sinif_9;
-                sinif5 = Seviyeler.Sinif_6;
+                sinif9 = Seviyeler.Lise_1; // was Seviyeler.Sinif_9
+                sinif5 = Seviyeler.Ortaokul_2; // was Seviyeler.Sinif_6
             }
 
-            return ogrenciDAL.find_forMezuniyet(reportOptions.DersYiliID, OgrenciArsivTurleri.Devam_Ediyor, sinif5, sinif9, reportOptions.Filter, reportOptions.VerilisTarihi);
+            return ogrenciDAL.find_forMezuniyet(reportOptions.DersYiliID, OgrenciArsivTurleri.Normal, sinif5, sinif9, reportOptions.Filter, reportOptions.VerilisTarihi); // was OgrenciArsivTurleri.Devam_Ediyor
         }
     }//class
 }

@@ -28,9 +28,9 @@ namespace CyteTra.KLS.Report
         /// Nullable, so a SortKey left unset reaches the query as null.
         /// </summary>
         public NotFisiSiralamaTurleri? SortKey;
-        public OrtalamaHesapTurleri OrtalamaHesapTuru = OrtalamaHesapTurleri.NotOrtalamasi;
-        public EgitimYillari EgitimYili = EgitimYillari._2006;
-        public OgrenciArsivTurleri ArsivTurID = OgrenciArsivTurleri.OgrenciBilgileri;
+        public OrtalamaHesapTurleri OrtalamaHesapTuru = OrtalamaHesapTurleri.AritmetikOrtalama; // was OrtalamaHesapTurleri.NotOrtalamasi
+        public EgitimYillari EgitimYili = EgitimYillari.Yil_2006_2007; // was EgitimYillari._2006
+        public OgrenciArsivTurleri ArsivTurID = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.OgrenciBilgileri
         public string Tarih;
         public int puan;
         public bool IsOrtalamaHesapla = true;

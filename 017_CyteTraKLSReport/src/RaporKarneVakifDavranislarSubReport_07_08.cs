@@ -49,7 +49,7 @@ namespace CyteTra.KLS.Report
 
         protected override ActiveReport3 getReport()
         {
-            return new rptKarneVakifDavranislarSubReport();
+            return new rptKarneVakifDavranislarSubReport_07_08(); // was rptKarneVakifDavranislarSubReport; rptKarneVakif_07_08 casts this to the _07_08 layout
         }
 
         protected override void setDataMember(ActiveReport3 rpt)

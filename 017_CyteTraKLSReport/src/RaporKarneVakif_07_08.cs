@@ -77,7 +77,7 @@ namespace CyteTra.KLS.Report
                     // Outcomes not listed below fall through the switch, so their rows are kept.
                     switch ((Sonuclar)Convert.ToInt32(ds.Tables[0].Rows[i]["SonucID"]))
                     {
-                        case Sonuclar.DogrudanGecti:
+                        case Sonuclar.Gecti: // was Sonuclar.DogrudanGecti
                             if (!raporKarneVakifOptions_07_08.dogrudanGecenlerinKarnesiBasilsin)
                                 ds.Tables[0].Rows.Remove(ds.Tables[0].Rows[i]);
                             break;
@@ -87,17 +87,17 @@ namespace CyteTra.KLS.Report
                                 ds.Tables[0].Rows.Remove(ds.Tables[0].Rows[i]);
                             break;
 
-                        case Sonuclar.DevamsizliktanKaldi:
+                        case Sonuclar.Devamsizliktan_Basarisiz: // was Sonuclar.DevamsizliktanKaldi
                             if (!raporKarneVakifOptions_07_08.devamsizliktanKalanlarinKarnesiBasilsin)
                                 ds.Tables[0].Rows.Remove(ds.Tables[0].Rows[i]);
                             break;
 
-                        case Sonuclar.SinavlaGecti:
+                        case Sonuclar.Sube_Ogretmenler_Kuruluyla_Gecti: // was Sonuclar.SinavlaGecti
                             if (!raporKarneVakifOptions_07_08.sokkIleGecenlerinKarnesiBasilsin)
                                 ds.Tables[0].Rows.Remove(ds.Tables[0].Rows[i]);
                             break;
 
-                        case Sonuclar.SinavlaKaldi:
+                        case Sonuclar.Sube_Ogretmenler_Kuruluyla_Kaldi: // was Sonuclar.SinavlaKaldi
                             if (!raporKarneVakifOptions_07_08.sokkIleKalanlarinKarnesiBasilsin)
                                 ds.Tables[0].Rows.Remove(ds.Tables[0].Rows[i]);
                             break;

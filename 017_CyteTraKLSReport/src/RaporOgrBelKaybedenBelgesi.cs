@@ -63,7 +63,7 @@ namespace CyteTra.KLS.Report
             // Only OgrenciBelgesi and Diploma build a layout; any other value leaves rpt null.
             switch (_options.KayipBelgeTuru)
             {
-                case KayipBelgeTurleri.OgrenciBelgesi:
+                case KayipBelgeTurleri.OgrenimBelgesi: // was KayipBelgeTurleri.OgrenciBelgesi
 
                     rpt = new CyteTra.KLS.Report.Raporlar.rptOgrBelKaybedenBelgesi(_options, this.OnayList);
                     break;

@@ -9,7 +9,6 @@ using System;
 using CyteTra.GNL.Report;
 using System.Data;
 using System.Data.Common;
-using CyteTra.GNL.BaseClasses;
 using CyteTra.GNL.Data;
 using DataDynamics.ActiveReports;
 using CyteTra.KLS.Report.Raporlar;

@@ -32,8 +32,8 @@ namespace CyteTra.KLS.Report
         /// only through the options.
         /// </summary>
         public bool IsCalculateAll = true;
-        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Ogrenci;
-        public EgitimYillari EgitimYili = EgitimYillari.Yil2006;
+        public OgrenciArsivTurleri ArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Ogrenci
+        public EgitimYillari EgitimYili = EgitimYillari.Yil_2006_2007; // was EgitimYillari.Yil2006
 
         #endregion
     }

@@ -40,7 +40,7 @@ namespace CyteTra.KLS.Report
         public string Semt;
         public RaporSemtlereGoreTasimaliOgrenciListesiTipi tip;
         public EgitimYillari egitimYili;
-        public OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.Ogrenci;        
+        public OgrenciArsivTurleri arsivTuru = OgrenciArsivTurleri.Normal;         // was OgrenciArsivTurleri.Ogrenci
 
         #endregion
     }

@@ -209,7 +209,7 @@ namespace CyteTra.KLS.Report
 			// An empty result leaves the degree box empty, as set on the line above.
 			if (SonucTextbox.Text != null && SonucTextbox.Text.Length > 0)
 			{
-				if (Convert.ToInt32(SonucTextbox.Text) == (int)GNL.Entities.Sonuclar.BASARILI)
+				if (Convert.ToInt32(SonucTextbox.Text) == (int)GNL.Entities.Sonuclar.Gecti) // was Sonuclar.BASARILI
 					SinifGecmeDerecesiTextbox.Text = AgirlikliYilsonuTextbox.Text;
 				else
 					SinifGecmeDerecesiTextbox.Text = "---";
@@ -243,28 +243,28 @@ namespace CyteTra.KLS.Report
 			if (seviyeID == string.Empty) return "";
 			switch ((GNL.Entities.Seviyeler)Convert.ToInt32(seviyeID))
 			{
-				case GNL.Entities.Seviyeler._1:
+				case GNL.Entities.Seviyeler.Ilkokul_1: // was Seviyeler._1
 					seviyeID = "1.";
 					break;
-				case GNL.Entities.Seviyeler._2:
+				case GNL.Entities.Seviyeler.Ilkokul_2: // was Seviyeler._2
 					seviyeID = "2.";
 					break;
-				case GNL.Entities.Seviyeler._3:
+				case GNL.Entities.Seviyeler.Ilkokul_3: // was Seviyeler._3
 					seviyeID = "3.";
 					break;
-				case GNL.Entities.Seviyeler._4:
+				case GNL.Entities.Seviyeler.Ilkokul_4: // was Seviyeler._4
 					seviyeID = "4.";
 					break;
-				case GNL.Entities.Seviyeler._5:
+				case GNL.Entities.Seviyeler.Ortaokul_1: // was Seviyeler._5
 					seviyeID = "5.";
 					break;
-				case GNL.Entities.Seviyeler._6:
+				case GNL.Entities.Seviyeler.Ortaokul_2: // was Seviyeler._6
 					seviyeID = "6.";
 					break;
-				case GNL.Entities.Seviyeler._7:
+				case GNL.Entities.Seviyeler.Ortaokul_3: // was Seviyeler._7
 					seviyeID = "7.";
 					break;
-				case GNL.Entities.Seviyeler._8:
+				case GNL.Entities.Seviyeler.Ortaokul_4: // was Seviyeler._8
 					seviyeID = "8.";
 					break;
 				default:
@@ -295,7 +295,7 @@ namespace CyteTra.KLS.Report
 		/// </summary>
 		private void InitializeComponent()
 		{
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(rptKarneVakif));
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(rptKarneVakif_07_08)); // was typeof(rptKarneVakif), a layout left out of the build
 			this.pageHeader = new DataDynamics.ActiveReports.PageHeader();
 			this.detail = new DataDynamics.ActiveReports.Detail();
 			this.NotlarSubReport = new DataDynamics.ActiveReports.SubReport();

@@ -18,7 +18,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 	
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.Controls;
 
 
 namespace CyteTra.KLS.Report.Raporlar

@@ -14,7 +14,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Data.TableAdapters;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using System.Data.OleDb;

@@ -14,13 +14,8 @@ using System.Drawing;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using CyteTra.KLS.Report.Helper;
 using System.Data.SqlClient;
-using CyteTra.KLS.Data.Helper;
-using CyteTra.KLS.Entities.OzellikleriListeleme;
-using CyteTra.KLS.Entities.RaporParametreOptions;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Entities.SistemTanimlari;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
@@ -343,7 +338,7 @@ namespace CyteTra.KLS.Report.Raporlar
 			// lookup. Its result is later replaced by groupFooter1.
 			lblSinifOgrt.Text	= sinifBilg.getOgretmenList(
 				sinifID.ToString(),
-				OgretmenTurleri.SinifRehberOgr)[0].AdSoyad;
+				OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.SinifRehberOgr
 		}
 
         private void groupFooter2_Format(object sender, EventArgs e)

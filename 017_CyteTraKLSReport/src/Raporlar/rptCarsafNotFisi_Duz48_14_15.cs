@@ -1,3 +1,27 @@
+using System;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using System.Data;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Report;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using System.Collections;
+using System.Drawing.Printing;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data.Common;
+using DataDynamics.ActiveReports.Data.SqlDBCommand;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using DataDynamics.ActiveReports.Toc;
+using CyteTra.KLS.Business;
+using CyteTra.KLS.Entities;
+using CyteTra.KLS.Data;
+using CyteTra.KRM.Data;
+using System.Web;
+using System.Text;
 /*
  * Builds a sheet that repeats a class's student list once for each block of three courses, and
  * fills each row with that student's marks and averages for the block's courses. DataInitialize
@@ -759,7 +783,7 @@ namespace CyteTra.KLS.Report.Raporlar
             arrNotlarLocal[11] = GNL.Business.Puanlar.FromString(notlar[11].ToString());
 
             // Donem 2 ise : Donem1Ortalama, Donem2Ortalama, YilSonuOrtlamasi
-            if (raporOptions.Donem == GNL.Entities.Donemler.DonemIki)
+            if (raporOptions.Donem == GNL.Entities.Donemler.Donem2) // was Donemler.DonemIki
             {
                 // In DonemIki all three averages are returned. In any other term only index 12 is
                 // set, and 13 and 14 stay empty, so those boxes print blank.
@@ -884,5 +908,3530 @@ namespace CyteTra.KLS.Report.Raporlar
             return value == null || value == System.DBNull.Value || value.ToString() == string.Empty;
         }
         #endregion
+
+/*
+ * Fills a class grade sheet's header, subject column captions and footer from resource strings and
+ * the report's options, and averages a student's grades. The caption for the third column under
+ * each subject depends on the term: term two shows separate first-term, second-term and year-end
+ * captions, while term one shows a single term-one caption there. Labels and text boxes in the
+ * group header hold resource keys that are swapped for their resource values, and the class code
+ * is refreshed on every page header. Page size and margins are set when the report starts.
+ */
+
+		/// <summary>
+		/// Builds a field name from the exam kind plus its one-based position in its range, e.g.
+		/// Proje_2 gives "Proje2" and Sınav_3 gives "Yazili3" when the enum values run in order;
+		/// any other kind gives an empty string.
+		/// </summary>
+		private string getNotColumnName(SinavTanimlari tanim)
+		{
+			if (
+				(tanim == SinavTanimlari.Yazili_1) || // was SinavTanimlari.Sınav_1
+				(tanim == SinavTanimlari.Yazili_2) || // was SinavTanimlari.Sınav_2
+				(tanim == SinavTanimlari.Yazili_3) || // was SinavTanimlari.Sınav_3
+				(tanim == SinavTanimlari.Yazili_4) // was SinavTanimlari.Sınav_4
+				)
+				return "Yazili" + Convert.ToString((int)(tanim - SinavTanimlari.Yazili_1) + 1); // was SinavTanimlari.Sınav_1
+			else if (
+				(tanim == SinavTanimlari.Proje_1) ||
+				(tanim == SinavTanimlari.Proje_2)
+				)
+				return "Proje" + Convert.ToString((int)(tanim - SinavTanimlari.Proje_1) + 1);
+			else if (
+				(tanim == SinavTanimlari.Performans_1) ||
+				(tanim == SinavTanimlari.Performans_2) ||
+				(tanim == SinavTanimlari.Performans_3) ||
+				(tanim == SinavTanimlari.Performans_4)||
+				(tanim == SinavTanimlari.Performans_5)
+				)
+				return "Perf" + Convert.ToString((int)(tanim - SinavTanimlari.Performans_1) + 1);
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// Averages only entries that parse as whole numbers after ReportUtilities.TruncateDecimal;
+		/// others, such as empty entries, are skipped.
+		/// </summary>
+		private string findOrtalama(ArrayList list)
+		{ 
+			int a = 0;
+			int counter = 0;
+			bool is_na = true;
+			foreach (string grade in list)
+			{
+				int score = 0;
+				if (int.TryParse(ReportUtilities.TruncateDecimal(grade), out score))
+				{
+					is_na = false;
+					counter++;
+					a += score;
+				}
+			}
+            // An empty list, or one with no parsable grade, gives an empty string, so counter is
+            // never zero at the division below.
+            if (is_na || list.Count == 0)
+                return "";
+            // Math.Round on a decimal rounds halves to the even neighbour, e.g. "84" and "85" sum
+            // to 169, and 169/2 = 84.5 prints as "84".
+            return Convert.ToInt32(Math.Round(Convert.ToDecimal(a) / counter)).ToString();
+		}
+
+		private void formatScreen()
+		{
+			txt_baslik.Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Baslik");
+			lbl_sinif_sube.Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_SinifSube");
+			SinifDAL sinifDAL = new SinifDAL();
+			txt_Sinif_Sube.Text = ReportUtilities.GetFieldValue(this.Fields["SinifKodu"]);
+			lbl_ogretim_yili.Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_OgretimYili");
+			DersYiliDAL dersYiliDAL = new DersYiliDAL();
+			// Looks up the school year record by the option's DersYiliID and shows the description
+			// of its EgitimYili enum value.
+			txt_Ogretim_Yili.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), ((DersYili)dersYiliDAL.convertToEntity(dersYiliDAL.getByID(raporOptions.DersYiliID))).EgitimYili);
+			txt_Donem.Text = (raporOptions.Donem == Donemler.Donem1) ? ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem1") : ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Header_Donem2"); // was Donemler.Dönem_1
+
+			ReportOkulBilgileri okulInfo = new ReportOkulBilgileri(raporOptions.DersYiliID);
+			txt_okul_adi.Text = okulInfo.OkulAdi;
+			// Takes the first principal entry, so MudurBilgisi must hold at least one item.
+			Mudur_AdSoyad = okulInfo.MudurBilgisi[0].AdSoyad;
+
+			if (raporOptions.Donem == Donemler.Donem2) // was Donemler.Dönem_2
+			{
+				string donem1Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Donem1");
+				string donem2Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Donem2");
+				string ysText = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_YilSonu");
+				
+				Ders1_Donem1.Text = donem1Text;
+				Ders1_Donem2.Text = donem2Text;
+				Ders1_YilSonu.Text = ysText;
+
+				Ders2_Donem1.Text = donem1Text;
+				Ders2_Donem2.Text = donem2Text;
+				Ders2_YilSonu.Text = ysText;
+
+				Ders3_Donem1.Text = donem1Text;
+				Ders3_Donem2.Text = donem2Text;
+				Ders3_YilSonu.Text = ysText;			}
+			else
+			{
+				string text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Donem_1");
+				
+				// In term one only the third column under each subject gets a caption, the
+				// term-one text.
+				Ders1_YilSonu.Text = Ders2_YilSonu.Text = Ders3_YilSonu.Text = text;
+			}
+
+			lbl_duzenleme_tarihi.Text = ResourceManager.getResourceValue("Rpt_CarsafNotFisi_LazerMatbu_Footer_DuzenlemeTarihi");
+			// The issue date is the day the report runs, in the current culture's short date
+			// format.
+			txt_Duzenleme_Tarihi.Text = System.DateTime.Today.ToShortDateString();
+		}
+
+		/// <summary>
+		/// Label and text box texts in the group header are resource keys; each is replaced with
+		/// its resource value.
+		/// </summary>
+		private void bindLocalControls()
+		{
+			foreach (ARControl ctrl in this.GroupHeader1.Controls)
+			{
+				if (ctrl is Label)
+				{
+					string text = ((Label)ctrl).Text;
+					if ((text != null) && (text != string.Empty)
+                        && (text != "1") && (text != "2") && (text != "3") && (text != "4"))
+						((Label)ctrl).Text = ResourceManager.getResourceValue(text);
+				}
+				if (ctrl is TextBox)
+				{
+					string text = ((TextBox)ctrl).Text;
+					if (text != null)
+						((TextBox)ctrl).Text = ResourceManager.getResourceValue(text);
+					else
+						((TextBox)ctrl).Text = string.Empty;
+				}
+			}
+		}
+
+        private void PageHeader_Format(object sender, System.EventArgs e)
+		{
+			// The class code is read again for each page header so every page shows the current
+			// record's class.
+			txt_Sinif_Sube.Text = ReportUtilities.GetFieldValue(this.Fields["SinifKodu"]);
+		}
+
+        private void rptCarsafNotFisi_Duz_ReportStart(object sender, System.EventArgs e)
+		{
+			PageSettings.PaperKind = PaperKind.A4;
+			PageSettings.Margins.Left = 0.18f;
+			PageSettings.Margins.Right = 0f;
+			PageSettings.Margins.Top = .36f;
+			PageSettings.Margins.Bottom = .36f;
+			PageSettings.Orientation = PageOrientation.Landscape;
+			// The A4 size is given in inches, 11.69 by 8.27, with landscape orientation set above.
+			PageSettings.PaperHeight = 1169 * 0.01f;
+			PageSettings.PaperWidth = 827 * 0.01f;
+            this.PrintWidth = 10.667f;
+
+		}
+
+        /// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			// Only managed components are released when disposing is true; the base class cleanup
+			// always runs.
+			if( disposing )
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+/*
+ * Builds the grade-sheet layout in code: a fixed-height detail row with a sequence number, school
+ * number and name, then eleven grade cells and three result cells for each of three courses, with
+ * Detail_Format handling each row.
+ */
+
+		/// <summary>
+		/// Controls are created and put in BeginInit before any properties are set; the remaining
+		/// property setup runs in InitializeComponentPart2 to Part5, called in that order at the
+		/// end.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.Detail = new DataDynamics.ActiveReports.Detail();
+            this.lbl_Ton = new DataDynamics.ActiveReports.Label();
+            this.Field1 = new DataDynamics.ActiveReports.TextBox();
+            this.txt_sirano = new DataDynamics.ActiveReports.TextBox();
+            this.txt_Ogno = new DataDynamics.ActiveReports.TextBox();
+            this.txt_AdiSoyadi = new DataDynamics.ActiveReports.TextBox();
+            this.D1_1 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_2 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_3 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_4 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_Donem1_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D1_Donem2_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D1_YilSonu_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D1_5 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_6 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_7 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_8 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_9 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_10 = new DataDynamics.ActiveReports.TextBox();
+            this.D1_11 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_1 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_2 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_3 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_4 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_5 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_6 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_7 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_8 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_9 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_10 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_11 = new DataDynamics.ActiveReports.TextBox();
+            this.D2_Donem1_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D2_Donem2_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D2_YilSonu_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D3_1 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_2 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_3 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_4 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_5 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_6 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_7 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_8 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_9 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_10 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_11 = new DataDynamics.ActiveReports.TextBox();
+            this.D3_Donem1_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D3_Donem2_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.D3_YilSonu_Rk = new DataDynamics.ActiveReports.TextBox();
+            this.GroupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.txt_Ders1 = new DataDynamics.ActiveReports.TextBox();
+            this.Ders1_Donem1 = new DataDynamics.ActiveReports.Label();
+            this.Ders1_Donem2 = new DataDynamics.ActiveReports.Label();
+            this.Ders1_YilSonu = new DataDynamics.ActiveReports.Label();
+            this.lbl_Notlar1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not4 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Rk1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Rk2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_Ogrenci = new DataDynamics.ActiveReports.Label();
+            this.lbl_AdiSoyadi = new DataDynamics.ActiveReports.Label();
+            this.lbl_Nosu = new DataDynamics.ActiveReports.Label();
+            this.lbl_SiraNo = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Rk3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not5 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not6 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not7 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not8 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not9 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not10 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not11 = new DataDynamics.ActiveReports.Label();
+            this.txt_Ders2 = new DataDynamics.ActiveReports.TextBox();
+            this.Ders2_Donem1 = new DataDynamics.ActiveReports.Label();
+            this.Ders2_Donem2 = new DataDynamics.ActiveReports.Label();
+            this.Ders2_YilSonu = new DataDynamics.ActiveReports.Label();
+            this.lbl_Notlar2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not4 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Rk1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Rk2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Rk3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not5 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not6 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not7 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not8 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not9 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not10 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D2_Not11 = new DataDynamics.ActiveReports.Label();
+            this.txt_Ders3 = new DataDynamics.ActiveReports.TextBox();
+            this.Ders3_Donem1 = new DataDynamics.ActiveReports.Label();
+            this.Ders3_Donem2 = new DataDynamics.ActiveReports.Label();
+            this.Ders3_YilSonu = new DataDynamics.ActiveReports.Label();
+            this.lbl_Notlar3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not4 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Rk1 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Rk2 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Rk3 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not5 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not6 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not7 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not8 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not9 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not10 = new DataDynamics.ActiveReports.Label();
+            this.lbl_D3_Not11 = new DataDynamics.ActiveReports.Label();
+            this.GroupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.PageHeader = new DataDynamics.ActiveReports.PageHeader();
+            this.txt_okul_adi = new DataDynamics.ActiveReports.TextBox();
+            this.txt_baslik = new DataDynamics.ActiveReports.TextBox();
+            this.lbl_sinif_sube = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not124 = new DataDynamics.ActiveReports.Label();
+            this.txt_Sinif_Sube = new DataDynamics.ActiveReports.TextBox();
+            this.lbl_ogretim_yili = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not126 = new DataDynamics.ActiveReports.Label();
+            this.txt_Ogretim_Yili = new DataDynamics.ActiveReports.TextBox();
+            this.txt_Donem = new DataDynamics.ActiveReports.TextBox();
+            this.PageFooter = new DataDynamics.ActiveReports.PageFooter();
+            this.lbl_duzenleme_tarihi = new DataDynamics.ActiveReports.Label();
+            this.lbl_D1_Not131 = new DataDynamics.ActiveReports.Label();
+            this.txt_Duzenleme_Tarihi = new DataDynamics.ActiveReports.TextBox();
+            this.txt_devamsiz_aciklama = new DataDynamics.ActiveReports.TextBox();
+            this.OgrOnay11 = new DataDynamics.ActiveReports.TextBox();
+            this.OgrOnay31 = new DataDynamics.ActiveReports.TextBox();
+            this.OgrOnay21 = new DataDynamics.ActiveReports.TextBox();
+            this.txt_OnaySinifOgr = new DataDynamics.ActiveReports.TextBox();
+            this.txt_OnayMdrYrd = new DataDynamics.ActiveReports.TextBox();
+            this.txt_OnayMudur = new DataDynamics.ActiveReports.TextBox();
+            this.lbl_OnaySinifOgr = new DataDynamics.ActiveReports.Label();
+            this.lbl_OnaySinifOgrUnvan = new DataDynamics.ActiveReports.Label();
+            this.lbl_OnayMdrYrd = new DataDynamics.ActiveReports.Label();
+            this.lbl_OnayMdrYrdUnvan = new DataDynamics.ActiveReports.Label();
+            this.lbl_OnayMudurUnvan = new DataDynamics.ActiveReports.Label();
+            this.lbl_OnayMudur = new DataDynamics.ActiveReports.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Ton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Field1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sirano)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ogno)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AdiSoyadi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_Donem1_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_Donem2_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_YilSonu_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_Donem1_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_Donem2_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_YilSonu_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_Donem1_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_Donem2_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_YilSonu_Rk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_Donem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_Donem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_YilSonu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Ogrenci)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_AdiSoyadi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Nosu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_SiraNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_Donem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_Donem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_YilSonu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_Donem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_Donem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_YilSonu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_okul_adi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_baslik)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_sinif_sube)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not124)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Sinif_Sube)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_ogretim_yili)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not126)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ogretim_Yili)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Donem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_duzenleme_tarihi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not131)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Duzenleme_Tarihi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devamsiz_aciklama)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnaySinifOgr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnayMdrYrd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnayMudur)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnaySinifOgr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnaySinifOgrUnvan)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMdrYrd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMdrYrdUnvan)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMudurUnvan)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMudur)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Detail
+            // 
+            this.Detail.ColumnSpacing = 0F;
+            this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.lbl_Ton,
+            this.Field1,
+            this.txt_sirano,
+            this.txt_Ogno,
+            this.txt_AdiSoyadi,
+            this.D1_1,
+            this.D1_2,
+            this.D1_3,
+            this.D1_4,
+            this.D1_Donem1_Rk,
+            this.D1_Donem2_Rk,
+            this.D1_YilSonu_Rk,
+            this.D1_5,
+            this.D1_6,
+            this.D1_7,
+            this.D1_8,
+            this.D1_9,
+            this.D1_10,
+            this.D1_11,
+            this.D2_1,
+            this.D2_2,
+            this.D2_3,
+            this.D2_4,
+            this.D2_5,
+            this.D2_6,
+            this.D2_7,
+            this.D2_8,
+            this.D2_9,
+            this.D2_10,
+            this.D2_11,
+            this.D2_Donem1_Rk,
+            this.D2_Donem2_Rk,
+            this.D2_YilSonu_Rk,
+            this.D3_1,
+            this.D3_2,
+            this.D3_3,
+            this.D3_4,
+            this.D3_5,
+            this.D3_6,
+            this.D3_7,
+            this.D3_8,
+            this.D3_9,
+            this.D3_10,
+            this.D3_11,
+            this.D3_Donem1_Rk,
+            this.D3_Donem2_Rk,
+            this.D3_YilSonu_Rk});
+            this.Detail.Height = 0.1875F;
+            this.Detail.Name = "Detail";
+            this.Detail.CanGrow = false;
+            this.Detail.Format += new System.EventHandler(this.Detail_Format);
+            // 
+            // lbl_Ton
+            // 
+            this.lbl_Ton.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_Ton.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Ton.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_Ton.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Ton.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_Ton.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Ton.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_Ton.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Ton.Height = 0.1805556F;
+            this.lbl_Ton.HyperLink = null;
+            this.lbl_Ton.Left = 0F;
+            this.lbl_Ton.Name = "lbl_Ton";
+            this.lbl_Ton.Style = "ddo-char-set: 162; background-color: #E0E0E0; font-size: 5.25pt; font-family: Aria" +
+                "l; ";
+            this.lbl_Ton.Text = "";
+            this.lbl_Ton.Top = 0F;
+            this.lbl_Ton.Visible = false;
+            this.lbl_Ton.Width = 10.60417F;
+            // 
+            // Field1
+            // 
+            this.Field1.Border.BottomColor = System.Drawing.Color.Black;
+            this.Field1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Field1.Border.LeftColor = System.Drawing.Color.Black;
+            this.Field1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Field1.Border.RightColor = System.Drawing.Color.Black;
+            this.Field1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Field1.Border.TopColor = System.Drawing.Color.Black;
+            this.Field1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Field1.CanGrow = false;
+            this.Field1.Height = 0.1805556F;
+            this.Field1.Left = 0F;
+            this.Field1.Name = "Field1";
+            this.Field1.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.Field1.Text = null;
+            this.Field1.Top = 0F;
+            this.Field1.Width = 0.1875F;
+            // 
+            // txt_sirano
+            // 
+            this.txt_sirano.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_sirano.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_sirano.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_sirano.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_sirano.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_sirano.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_sirano.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_sirano.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_sirano.CanGrow = false;
+            this.txt_sirano.Height = 0.1805556F;
+            this.txt_sirano.Left = 0F;
+            this.txt_sirano.MultiLine = false;
+            this.txt_sirano.Name = "txt_sirano";
+            this.txt_sirano.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.txt_sirano.Text = null;
+            this.txt_sirano.Top = 0F;
+            this.txt_sirano.Width = 0.1375F;
+            // 
+            // txt_Ogno
+            // 
+            this.txt_Ogno.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_Ogno.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ogno.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_Ogno.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ogno.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_Ogno.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_Ogno.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_Ogno.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_Ogno.CanGrow = false;
+            this.txt_Ogno.Height = 0.1805556F;
+            this.txt_Ogno.Left = 0.15F;
+            this.txt_Ogno.MultiLine = false;
+            this.txt_Ogno.Name = "txt_Ogno";
+            this.txt_Ogno.Style = "ddo-char-set: 162; text-align: right; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.txt_Ogno.Text = null;
+            this.txt_Ogno.Top = 0F;
+            this.txt_Ogno.Width = 0.3125F;
+            // 
+            // txt_AdiSoyadi
+            // 
+            this.txt_AdiSoyadi.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_AdiSoyadi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_AdiSoyadi.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_AdiSoyadi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_AdiSoyadi.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_AdiSoyadi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_AdiSoyadi.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_AdiSoyadi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_AdiSoyadi.CanGrow = false;
+            this.txt_AdiSoyadi.Height = 0.1805556F;
+            this.txt_AdiSoyadi.Left = 0.4640256F;
+            this.txt_AdiSoyadi.MultiLine = false;
+            this.txt_AdiSoyadi.Name = "txt_AdiSoyadi";
+            this.txt_AdiSoyadi.Style = "ddo-char-set: 162; font-size: 5.25pt; font-family: Arial; white-space: nowrap; v" +
+                "ertical-align: middle; ";
+            this.txt_AdiSoyadi.Text = null;
+            this.txt_AdiSoyadi.Top = 0F;
+            this.txt_AdiSoyadi.Width = 1.192749F;
+            // 
+            // D1_1
+            // 
+            this.D1_1.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_1.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_1.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_1.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_1.CanGrow = false;
+            this.D1_1.Height = 0.1805556F;
+            this.D1_1.Left = 1.656775F;
+            this.D1_1.MultiLine = false;
+            this.D1_1.Name = "D1_1";
+            this.D1_1.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_1.Text = null;
+            this.D1_1.Top = 0F;
+            this.D1_1.Width = 0.1864337F;
+            // 
+            // D1_2
+            // 
+            this.D1_2.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_2.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_2.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_2.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_2.CanGrow = false;
+            this.D1_2.Height = 0.1805556F;
+            this.D1_2.Left = 1.843209F;
+            this.D1_2.MultiLine = false;
+            this.D1_2.Name = "D1_2";
+            this.D1_2.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_2.Text = null;
+            this.D1_2.Top = 0F;
+            this.D1_2.Width = 0.1864337F;
+            // 
+            // D1_3
+            // 
+            this.D1_3.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_3.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_3.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_3.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_3.CanGrow = false;
+            this.D1_3.Height = 0.1805556F;
+            this.D1_3.Left = 2.029642F;
+            this.D1_3.MultiLine = false;
+            this.D1_3.Name = "D1_3";
+            this.D1_3.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_3.Text = null;
+            this.D1_3.Top = 0F;
+            this.D1_3.Width = 0.1864337F;
+            // 
+            // D1_4
+            // 
+            this.D1_4.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_4.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_4.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_4.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_4.CanGrow = false;
+            this.D1_4.Height = 0.1805556F;
+            this.D1_4.Left = 2.216076F;
+            this.D1_4.MultiLine = false;
+            this.D1_4.Name = "D1_4";
+            this.D1_4.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_4.Text = null;
+            this.D1_4.Top = 0F;
+            this.D1_4.Width = 0.1864337F;
+            // 
+            // D1_Donem1_Rk
+            // 
+            this.D1_Donem1_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_Donem1_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_Donem1_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_Donem1_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_Donem1_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_Donem1_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_Donem1_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_Donem1_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_Donem1_Rk.CanGrow = false;
+            this.D1_Donem1_Rk.Height = 0.1805556F;
+            this.D1_Donem1_Rk.Left = 3.707547F;
+            this.D1_Donem1_Rk.MultiLine = false;
+            this.D1_Donem1_Rk.Name = "D1_Donem1_Rk";
+            this.D1_Donem1_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_Donem1_Rk.Text = null;
+            this.D1_Donem1_Rk.Top = 0F;
+            this.D1_Donem1_Rk.Width = 0.3114337F;
+            // 
+            // D1_Donem2_Rk
+            // 
+            this.D1_Donem2_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_Donem2_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_Donem2_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_Donem2_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_Donem2_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_Donem2_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_Donem2_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_Donem2_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_Donem2_Rk.CanGrow = false;
+            this.D1_Donem2_Rk.Height = 0.1805556F;
+            this.D1_Donem2_Rk.Left = 4.018981F;
+            this.D1_Donem2_Rk.MultiLine = false;
+            this.D1_Donem2_Rk.Name = "D1_Donem2_Rk";
+            this.D1_Donem2_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_Donem2_Rk.Text = null;
+            this.D1_Donem2_Rk.Top = 0F;
+            this.D1_Donem2_Rk.Width = 0.3114337F;
+            // 
+            // D1_YilSonu_Rk
+            // 
+            this.D1_YilSonu_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_YilSonu_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_YilSonu_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_YilSonu_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_YilSonu_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_YilSonu_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_YilSonu_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_YilSonu_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_YilSonu_Rk.CanGrow = false;
+            this.D1_YilSonu_Rk.Height = 0.1805556F;
+            this.D1_YilSonu_Rk.Left = 4.330414F;
+            this.D1_YilSonu_Rk.MultiLine = false;
+            this.D1_YilSonu_Rk.Name = "D1_YilSonu_Rk";
+            this.D1_YilSonu_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_YilSonu_Rk.Text = null;
+            this.D1_YilSonu_Rk.Top = 0F;
+            this.D1_YilSonu_Rk.Width = 0.3114337F;
+            // 
+            // D1_5
+            // 
+            this.D1_5.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_5.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_5.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_5.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_5.CanGrow = false;
+            this.D1_5.Height = 0.1805556F;
+            this.D1_5.Left = 2.40251F;
+            this.D1_5.MultiLine = false;
+            this.D1_5.Name = "D1_5";
+            this.D1_5.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_5.Text = null;
+            this.D1_5.Top = 0F;
+            this.D1_5.Width = 0.1864337F;
+            // 
+            // D1_6
+            // 
+            this.D1_6.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_6.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_6.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_6.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_6.CanGrow = false;
+            this.D1_6.Height = 0.1805556F;
+            this.D1_6.Left = 2.588944F;
+            this.D1_6.MultiLine = false;
+            this.D1_6.Name = "D1_6";
+            this.D1_6.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_6.Text = null;
+            this.D1_6.Top = 0F;
+            this.D1_6.Width = 0.1864337F;
+            // 
+            // D1_7
+            // 
+            this.D1_7.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_7.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_7.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_7.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_7.CanGrow = false;
+            this.D1_7.Height = 0.1805556F;
+            this.D1_7.Left = 2.775378F;
+            this.D1_7.MultiLine = false;
+            this.D1_7.Name = "D1_7";
+            this.D1_7.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_7.Text = null;
+            this.D1_7.Top = 0F;
+            this.D1_7.Width = 0.1864337F;
+            // 
+            // D1_8
+            // 
+            this.D1_8.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_8.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_8.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_8.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_8.CanGrow = false;
+            this.D1_8.Height = 0.1805556F;
+            this.D1_8.Left = 2.961811F;
+            this.D1_8.MultiLine = false;
+            this.D1_8.Name = "D1_8";
+            this.D1_8.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_8.Text = null;
+            this.D1_8.Top = 0F;
+            this.D1_8.Width = 0.1864337F;
+            // 
+            // D1_9
+            // 
+            this.D1_9.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_9.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_9.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_9.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_9.CanGrow = false;
+            this.D1_9.Height = 0.1805556F;
+            this.D1_9.Left = 3.148245F;
+            this.D1_9.MultiLine = false;
+            this.D1_9.Name = "D1_9";
+            this.D1_9.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_9.Text = null;
+            this.D1_9.Top = 0F;
+            this.D1_9.Width = 0.1864337F;
+            // 
+            // D1_10
+            // 
+            this.D1_10.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_10.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_10.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_10.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_10.CanGrow = false;
+            this.D1_10.Height = 0.1805556F;
+            this.D1_10.Left = 3.334679F;
+            this.D1_10.MultiLine = false;
+            this.D1_10.Name = "D1_10";
+            this.D1_10.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_10.Text = null;
+            this.D1_10.Top = 0F;
+            this.D1_10.Width = 0.1864337F;
+            // 
+            // D1_11
+            // 
+            this.D1_11.Border.BottomColor = System.Drawing.Color.Black;
+            this.D1_11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_11.Border.LeftColor = System.Drawing.Color.Black;
+            this.D1_11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D1_11.Border.RightColor = System.Drawing.Color.Black;
+            this.D1_11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_11.Border.TopColor = System.Drawing.Color.Black;
+            this.D1_11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D1_11.CanGrow = false;
+            this.D1_11.Height = 0.1805556F;
+            this.D1_11.Left = 3.521113F;
+            this.D1_11.MultiLine = false;
+            this.D1_11.Name = "D1_11";
+            this.D1_11.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D1_11.Text = null;
+            this.D1_11.Top = 0F;
+            this.D1_11.Width = 0.1864337F;
+            // 
+            // D2_1
+            // 
+            this.D2_1.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_1.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_1.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_1.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_1.CanGrow = false;
+            this.D2_1.Height = 0.1805556F;
+            this.D2_1.Left = 4.639715F;
+            this.D2_1.MultiLine = false;
+            this.D2_1.Name = "D2_1";
+            this.D2_1.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_1.Text = null;
+            this.D2_1.Top = 0F;
+            this.D2_1.Width = 0.1864337F;
+            // 
+            // D2_2
+            // 
+            this.D2_2.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_2.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_2.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_2.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_2.CanGrow = false;
+            this.D2_2.Height = 0.1805556F;
+            this.D2_2.Left = 4.826149F;
+            this.D2_2.MultiLine = false;
+            this.D2_2.Name = "D2_2";
+            this.D2_2.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_2.Text = null;
+            this.D2_2.Top = 0F;
+            this.D2_2.Width = 0.1864337F;
+            // 
+            // D2_3
+            // 
+            this.D2_3.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_3.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_3.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_3.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_3.CanGrow = false;
+            this.D2_3.Height = 0.1805556F;
+            this.D2_3.Left = 5.012583F;
+            this.D2_3.MultiLine = false;
+            this.D2_3.Name = "D2_3";
+            this.D2_3.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_3.Text = null;
+            this.D2_3.Top = 0F;
+            this.D2_3.Width = 0.1864337F;
+            // 
+            // D2_4
+            // 
+            this.D2_4.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_4.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+        }
+
+    /// Summary description for rptCarsafNotFisi_Duz48_14_15.
+
+/*
+ * Lays out the cells for the second and third lessons, then builds the group header that breaks
+ * the page on each Grup value and repeats on every page.
+ */
+
+        /// <summary>
+        /// Cells abut because each Left equals the previous Left plus its width: D2_4 at 5.199017 +
+        /// 0.1864337 gives D2_5 at 5.38545. Only D3_YilSonu_Rk draws a right border, which closes
+        /// the row.
+        /// </summary>
+        void InitializeComponentPart2()
+        {
+            // 
+            // D2_4
+            // 
+            this.D2_4.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_4.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_4.CanGrow = false;
+            this.D2_4.Height = 0.1805556F;
+            this.D2_4.Left = 5.199017F;
+            this.D2_4.MultiLine = false;
+            this.D2_4.Name = "D2_4";
+            this.D2_4.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_4.Text = null;
+            this.D2_4.Top = 0F;
+            this.D2_4.Width = 0.1864337F;
+            // 
+            // D2_5
+            // 
+            this.D2_5.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_5.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_5.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_5.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_5.CanGrow = false;
+            this.D2_5.Height = 0.1805556F;
+            this.D2_5.Left = 5.38545F;
+            this.D2_5.MultiLine = false;
+            this.D2_5.Name = "D2_5";
+            this.D2_5.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_5.Text = null;
+            this.D2_5.Top = 0F;
+            this.D2_5.Width = 0.1864337F;
+            // 
+            // D2_6
+            // 
+            this.D2_6.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_6.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_6.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_6.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_6.CanGrow = false;
+            this.D2_6.Height = 0.1805556F;
+            this.D2_6.Left = 5.571884F;
+            this.D2_6.MultiLine = false;
+            this.D2_6.Name = "D2_6";
+            this.D2_6.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_6.Text = null;
+            this.D2_6.Top = 0F;
+            this.D2_6.Width = 0.1864337F;
+            // 
+            // D2_7
+            // 
+            this.D2_7.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_7.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_7.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_7.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_7.CanGrow = false;
+            this.D2_7.Height = 0.1805556F;
+            this.D2_7.Left = 5.758318F;
+            this.D2_7.MultiLine = false;
+            this.D2_7.Name = "D2_7";
+            this.D2_7.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_7.Text = null;
+            this.D2_7.Top = 0F;
+            this.D2_7.Width = 0.1864337F;
+            // 
+            // D2_8
+            // 
+            this.D2_8.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_8.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_8.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_8.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_8.CanGrow = false;
+            this.D2_8.Height = 0.1805556F;
+            this.D2_8.Left = 5.944752F;
+            this.D2_8.MultiLine = false;
+            this.D2_8.Name = "D2_8";
+            this.D2_8.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_8.Text = null;
+            this.D2_8.Top = 0F;
+            this.D2_8.Width = 0.1864337F;
+            // 
+            // D2_9
+            // 
+            this.D2_9.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_9.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_9.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_9.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_9.CanGrow = false;
+            this.D2_9.Height = 0.1805556F;
+            this.D2_9.Left = 6.131186F;
+            this.D2_9.MultiLine = false;
+            this.D2_9.Name = "D2_9";
+            this.D2_9.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_9.Text = null;
+            this.D2_9.Top = 0F;
+            this.D2_9.Width = 0.1864337F;
+            // 
+            // D2_10
+            // 
+            this.D2_10.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_10.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_10.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_10.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_10.CanGrow = false;
+            this.D2_10.Height = 0.1805556F;
+            this.D2_10.Left = 6.317619F;
+            this.D2_10.MultiLine = false;
+            this.D2_10.Name = "D2_10";
+            this.D2_10.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_10.Text = null;
+            this.D2_10.Top = 0F;
+            this.D2_10.Width = 0.1864337F;
+            // 
+            // D2_11
+            // 
+            this.D2_11.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_11.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_11.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_11.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_11.CanGrow = false;
+            this.D2_11.Height = 0.1805556F;
+            this.D2_11.Left = 6.504053F;
+            this.D2_11.MultiLine = false;
+            this.D2_11.Name = "D2_11";
+            this.D2_11.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_11.Text = null;
+            this.D2_11.Top = 0F;
+            this.D2_11.Width = 0.1864337F;
+            // 
+            // D2_Donem1_Rk
+            // 
+            this.D2_Donem1_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_Donem1_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_Donem1_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_Donem1_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_Donem1_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_Donem1_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_Donem1_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_Donem1_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_Donem1_Rk.CanGrow = false;
+            this.D2_Donem1_Rk.Height = 0.1805556F;
+            this.D2_Donem1_Rk.Left = 6.695244F;
+            this.D2_Donem1_Rk.MultiLine = false;
+            this.D2_Donem1_Rk.Name = "D2_Donem1_Rk";
+            this.D2_Donem1_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_Donem1_Rk.Text = null;
+            this.D2_Donem1_Rk.Top = 0F;
+            this.D2_Donem1_Rk.Width = 0.3114337F;
+            // 
+            // D2_Donem2_Rk
+            // 
+            this.D2_Donem2_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_Donem2_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_Donem2_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_Donem2_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_Donem2_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_Donem2_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_Donem2_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_Donem2_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_Donem2_Rk.CanGrow = false;
+            this.D2_Donem2_Rk.Height = 0.1805556F;
+            this.D2_Donem2_Rk.Left = 7.006678F;
+            this.D2_Donem2_Rk.MultiLine = false;
+            this.D2_Donem2_Rk.Name = "D2_Donem2_Rk";
+            this.D2_Donem2_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_Donem2_Rk.Text = null;
+            this.D2_Donem2_Rk.Top = 0F;
+            this.D2_Donem2_Rk.Width = 0.3114337F;
+            // 
+            // D2_YilSonu_Rk
+            // 
+            this.D2_YilSonu_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D2_YilSonu_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_YilSonu_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D2_YilSonu_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D2_YilSonu_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D2_YilSonu_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_YilSonu_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D2_YilSonu_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D2_YilSonu_Rk.CanGrow = false;
+            this.D2_YilSonu_Rk.Height = 0.1805556F;
+            this.D2_YilSonu_Rk.Left = 7.318111F;
+            this.D2_YilSonu_Rk.MultiLine = false;
+            this.D2_YilSonu_Rk.Name = "D2_YilSonu_Rk";
+            this.D2_YilSonu_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D2_YilSonu_Rk.Text = null;
+            this.D2_YilSonu_Rk.Top = 0F;
+            this.D2_YilSonu_Rk.Width = 0.3114337F;
+            // 
+            // D3_1
+            // 
+            this.D3_1.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_1.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_1.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_1.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_1.CanGrow = false;
+            this.D3_1.Height = 0.1805556F;
+            this.D3_1.Left = 7.622656F;
+            this.D3_1.MultiLine = false;
+            this.D3_1.Name = "D3_1";
+            this.D3_1.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_1.Text = null;
+            this.D3_1.Top = 0F;
+            this.D3_1.Width = 0.1864337F;
+            // 
+            // D3_2
+            // 
+            this.D3_2.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_2.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_2.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_2.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_2.CanGrow = false;
+            this.D3_2.Height = 0.1805556F;
+            this.D3_2.Left = 7.80909F;
+            this.D3_2.MultiLine = false;
+            this.D3_2.Name = "D3_2";
+            this.D3_2.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_2.Text = null;
+            this.D3_2.Top = 0F;
+            this.D3_2.Width = 0.1864337F;
+            // 
+            // D3_3
+            // 
+            this.D3_3.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_3.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_3.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_3.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_3.CanGrow = false;
+            this.D3_3.Height = 0.1805556F;
+            this.D3_3.Left = 7.995523F;
+            this.D3_3.MultiLine = false;
+            this.D3_3.Name = "D3_3";
+            this.D3_3.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_3.Text = null;
+            this.D3_3.Top = 0F;
+            this.D3_3.Width = 0.1864337F;
+            // 
+            // D3_4
+            // 
+            this.D3_4.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_4.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_4.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_4.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_4.CanGrow = false;
+            this.D3_4.Height = 0.1805556F;
+            this.D3_4.Left = 8.181957F;
+            this.D3_4.MultiLine = false;
+            this.D3_4.Name = "D3_4";
+            this.D3_4.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_4.Text = null;
+            this.D3_4.Top = 0F;
+            this.D3_4.Width = 0.1864337F;
+            // 
+            // D3_5
+            // 
+            this.D3_5.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_5.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_5.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_5.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_5.CanGrow = false;
+            this.D3_5.Height = 0.1805556F;
+            this.D3_5.Left = 8.368391F;
+            this.D3_5.MultiLine = false;
+            this.D3_5.Name = "D3_5";
+            this.D3_5.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_5.Text = null;
+            this.D3_5.Top = 0F;
+            this.D3_5.Width = 0.1864337F;
+            // 
+            // D3_6
+            // 
+            this.D3_6.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_6.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_6.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_6.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_6.CanGrow = false;
+            this.D3_6.Height = 0.1805556F;
+            this.D3_6.Left = 8.554825F;
+            this.D3_6.MultiLine = false;
+            this.D3_6.Name = "D3_6";
+            this.D3_6.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_6.Text = null;
+            this.D3_6.Top = 0F;
+            this.D3_6.Width = 0.1864337F;
+            // 
+            // D3_7
+            // 
+            this.D3_7.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_7.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_7.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_7.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_7.CanGrow = false;
+            this.D3_7.Height = 0.1805556F;
+            this.D3_7.Left = 8.741259F;
+            this.D3_7.MultiLine = false;
+            this.D3_7.Name = "D3_7";
+            this.D3_7.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_7.Text = null;
+            this.D3_7.Top = 0F;
+            this.D3_7.Width = 0.1864337F;
+            // 
+            // D3_8
+            // 
+            this.D3_8.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_8.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_8.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_8.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_8.CanGrow = false;
+            this.D3_8.Height = 0.1805556F;
+            this.D3_8.Left = 8.927692F;
+            this.D3_8.MultiLine = false;
+            this.D3_8.Name = "D3_8";
+            this.D3_8.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_8.Text = null;
+            this.D3_8.Top = 0F;
+            this.D3_8.Width = 0.1864337F;
+            // 
+            // D3_9
+            // 
+            this.D3_9.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_9.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_9.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_9.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_9.CanGrow = false;
+            this.D3_9.Height = 0.1805556F;
+            this.D3_9.Left = 9.114126F;
+            this.D3_9.MultiLine = false;
+            this.D3_9.Name = "D3_9";
+            this.D3_9.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_9.Text = null;
+            this.D3_9.Top = 0F;
+            this.D3_9.Width = 0.1864337F;
+            // 
+            // D3_10
+            // 
+            this.D3_10.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_10.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_10.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_10.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_10.CanGrow = false;
+            this.D3_10.Height = 0.1805556F;
+            this.D3_10.Left = 9.30056F;
+            this.D3_10.MultiLine = false;
+            this.D3_10.Name = "D3_10";
+            this.D3_10.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_10.Text = null;
+            this.D3_10.Top = 0F;
+            this.D3_10.Width = 0.1864337F;
+            // 
+            // D3_11
+            // 
+            this.D3_11.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_11.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_11.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_11.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_11.CanGrow = false;
+            this.D3_11.Height = 0.1805556F;
+            this.D3_11.Left = 9.486994F;
+            this.D3_11.MultiLine = false;
+            this.D3_11.Name = "D3_11";
+            this.D3_11.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_11.Text = null;
+            this.D3_11.Top = 0F;
+            this.D3_11.Width = 0.1864337F;
+            // 
+            // D3_Donem1_Rk
+            // 
+            this.D3_Donem1_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_Donem1_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_Donem1_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_Donem1_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_Donem1_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_Donem1_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_Donem1_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_Donem1_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_Donem1_Rk.CanGrow = false;
+            this.D3_Donem1_Rk.Height = 0.1805556F;
+            this.D3_Donem1_Rk.Left = 9.688057F;
+            this.D3_Donem1_Rk.MultiLine = false;
+            this.D3_Donem1_Rk.Name = "D3_Donem1_Rk";
+            this.D3_Donem1_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_Donem1_Rk.Text = null;
+            this.D3_Donem1_Rk.Top = 0F;
+            this.D3_Donem1_Rk.Width = 0.3114337F;
+            // 
+            // D3_Donem2_Rk
+            // 
+            this.D3_Donem2_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_Donem2_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_Donem2_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_Donem2_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_Donem2_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_Donem2_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_Donem2_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_Donem2_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_Donem2_Rk.CanGrow = false;
+            this.D3_Donem2_Rk.Height = 0.1805556F;
+            this.D3_Donem2_Rk.Left = 9.999491F;
+            this.D3_Donem2_Rk.MultiLine = false;
+            this.D3_Donem2_Rk.Name = "D3_Donem2_Rk";
+            this.D3_Donem2_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_Donem2_Rk.Text = null;
+            this.D3_Donem2_Rk.Top = 0F;
+            this.D3_Donem2_Rk.Width = 0.3114337F;
+            // 
+            // D3_YilSonu_Rk
+            // 
+            this.D3_YilSonu_Rk.Border.BottomColor = System.Drawing.Color.Black;
+            this.D3_YilSonu_Rk.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_YilSonu_Rk.Border.LeftColor = System.Drawing.Color.Black;
+            this.D3_YilSonu_Rk.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_YilSonu_Rk.Border.RightColor = System.Drawing.Color.Black;
+            this.D3_YilSonu_Rk.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.D3_YilSonu_Rk.Border.TopColor = System.Drawing.Color.Black;
+            this.D3_YilSonu_Rk.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.D3_YilSonu_Rk.CanGrow = false;
+            this.D3_YilSonu_Rk.Height = 0.1805556F;
+            this.D3_YilSonu_Rk.Left = 10.31092F;
+            this.D3_YilSonu_Rk.MultiLine = false;
+            this.D3_YilSonu_Rk.Name = "D3_YilSonu_Rk";
+            this.D3_YilSonu_Rk.Style = "ddo-char-set: 162; text-align: center; font-size: 5.25pt; font-family: Arial; ver" +
+                "tical-align: middle; ";
+            this.D3_YilSonu_Rk.Text = null;
+            this.D3_YilSonu_Rk.Top = 0F;
+            this.D3_YilSonu_Rk.Width = 0.3114337F;
+            // 
+            // GroupHeader1
+            // 
+            this.GroupHeader1.CanGrow = false;
+            this.GroupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txt_Ders1,
+            this.Ders1_Donem1,
+            this.Ders1_Donem2,
+            this.Ders1_YilSonu,
+            this.lbl_Notlar1,
+            this.lbl_D1_Not1,
+            this.lbl_D1_Not2,
+            this.lbl_D1_Not3,
+            this.lbl_D1_Not4,
+            this.lbl_D1_Rk1,
+            this.lbl_D1_Rk2,
+            this.lbl_Ogrenci,
+            this.lbl_AdiSoyadi,
+            this.lbl_Nosu,
+            this.lbl_SiraNo,
+            this.lbl_D1_Rk3,
+            this.lbl_D1_Not5,
+            this.lbl_D1_Not6,
+            this.lbl_D1_Not7,
+            this.lbl_D1_Not8,
+            this.lbl_D1_Not9,
+            this.lbl_D1_Not10,
+            this.lbl_D1_Not11,
+            this.txt_Ders2,
+            this.Ders2_Donem1,
+            this.Ders2_Donem2,
+            this.Ders2_YilSonu,
+            this.lbl_Notlar2,
+            this.lbl_D2_Not1,
+            this.lbl_D2_Not2,
+            this.lbl_D2_Not3,
+            this.lbl_D2_Not4,
+            this.lbl_D2_Rk1,
+            this.lbl_D2_Rk2,
+            this.lbl_D2_Rk3,
+            this.lbl_D2_Not5,
+            this.lbl_D2_Not6,
+            this.lbl_D2_Not7,
+            this.lbl_D2_Not8,
+            this.lbl_D2_Not9,
+            this.lbl_D2_Not10,
+            this.lbl_D2_Not11,
+            this.txt_Ders3,
+            this.Ders3_Donem1,
+            this.Ders3_Donem2,
+            this.Ders3_YilSonu,
+            this.lbl_Notlar3,
+            this.lbl_D3_Not1,
+            this.lbl_D3_Not2,
+            this.lbl_D3_Not3,
+            this.lbl_D3_Not4,
+            this.lbl_D3_Rk1,
+            this.lbl_D3_Rk2,
+            this.lbl_D3_Rk3,
+            this.lbl_D3_Not5,
+            this.lbl_D3_Not6,
+            this.lbl_D3_Not7,
+            this.lbl_D3_Not8,
+            this.lbl_D3_Not9,
+            this.lbl_D3_Not10,
+            this.lbl_D3_Not11});
+            this.GroupHeader1.DataField = "Grup";
+            this.GroupHeader1.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.FirstDetail;
+            this.GroupHeader1.Height = 0.9375F;
+            this.GroupHeader1.Name = "GroupHeader1";
+            this.GroupHeader1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+            this.GroupHeader1.RepeatStyle = DataDynamics.ActiveReports.RepeatStyle.OnPage;
+            this.GroupHeader1.Format += new System.EventHandler(this.GroupHeader1_Format);
+            // 
+            // txt_Ders1
+            // 
+            this.txt_Ders1.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_Ders1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders1.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_Ders1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders1.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_Ders1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_Ders1.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_Ders1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders1.Height = 0.3333333F;
+            this.txt_Ders1.Left = 1.656807F;
+            this.txt_Ders1.MultiLine = false;
+            this.txt_Ders1.Name = "txt_Ders1";
+            this.txt_Ders1.Style = "ddo-char-set: 162; text-align: center; font-size: 8.25pt; font-family: Times New " +
+                "Roman; vertical-align: middle; ";
+            this.txt_Ders1.Text = null;
+            this.txt_Ders1.Top = 0F;
+            this.txt_Ders1.Width = 2.989583F;
+            // 
+            // Ders1_Donem1
+            // 
+            this.Ders1_Donem1.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders1_Donem1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_Donem1.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders1_Donem1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_Donem1.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders1_Donem1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_Donem1.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders1_Donem1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_Donem1.Height = 0.28125F;
+            this.Ders1_Donem1.HyperLink = null;
+            this.Ders1_Donem1.Left = 3.708859F;
+            this.Ders1_Donem1.MultiLine = false;
+            this.Ders1_Donem1.Name = "Ders1_Donem1";
+            this.Ders1_Donem1.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders1_Donem1.Text = null;
+            this.Ders1_Donem1.Top = 0.34375F;
+            this.Ders1_Donem1.Width = 0.3114337F;
+            // 
+            // Ders1_Donem2
+            // 
+            this.Ders1_Donem2.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders1_Donem2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_Donem2.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders1_Donem2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_Donem2.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders1_Donem2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_Donem2.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders1_Donem2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_Donem2.Height = 0.28125F;
+            this.Ders1_Donem2.HyperLink = null;
+            this.Ders1_Donem2.Left = 4.020293F;
+            this.Ders1_Donem2.MultiLine = false;
+            this.Ders1_Donem2.Name = "Ders1_Donem2";
+            this.Ders1_Donem2.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders1_Donem2.Text = null;
+            this.Ders1_Donem2.Top = 0.34375F;
+            this.Ders1_Donem2.Width = 0.3114337F;
+            // 
+            // Ders1_YilSonu
+            // 
+            this.Ders1_YilSonu.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders1_YilSonu.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_YilSonu.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders1_YilSonu.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders1_YilSonu.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders1_YilSonu.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_YilSonu.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders1_YilSonu.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders1_YilSonu.Height = 0.28125F;
+            this.Ders1_YilSonu.HyperLink = null;
+            this.Ders1_YilSonu.Left = 4.331727F;
+            this.Ders1_YilSonu.MultiLine = false;
+            this.Ders1_YilSonu.Name = "Ders1_YilSonu";
+            this.Ders1_YilSonu.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders1_YilSonu.Text = null;
+            this.Ders1_YilSonu.Top = 0.34375F;
+            this.Ders1_YilSonu.Width = 0.3114337F;
+            // 
+            // lbl_Notlar1
+            // 
+            this.lbl_Notlar1.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_Notlar1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Notlar1.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_Notlar1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Notlar1.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_Notlar1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Notlar1.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_Notlar1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Notlar1.Height = 0.28125F;
+            this.lbl_Notlar1.HyperLink = null;
+            this.lbl_Notlar1.Left = 1.656775F;
+            this.lbl_Notlar1.Name = "lbl_Notlar1";
+            this.lbl_Notlar1.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_Notlar1.Text = "Rpt_CarsafNotFisi_Duz_Puanlar";
+            this.lbl_Notlar1.Top = 0.34375F;
+            this.lbl_Notlar1.Width = 2.052084F;
+            // 
+            // lbl_D1_Not1
+            // 
+            this.lbl_D1_Not1.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not1.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not1.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not1.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not1.Height = 0.2952756F;
+            this.lbl_D1_Not1.HyperLink = null;
+            this.lbl_D1_Not1.Left = 1.656775F;
+            this.lbl_D1_Not1.Name = "lbl_D1_Not1";
+            this.lbl_D1_Not1.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not1.Text = "1";
+            this.lbl_D1_Not1.Top = 0.6397637F;
+            this.lbl_D1_Not1.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not2
+            // 
+            this.lbl_D1_Not2.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not2.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not2.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not2.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not2.Height = 0.2952756F;
+            this.lbl_D1_Not2.HyperLink = null;
+            this.lbl_D1_Not2.Left = 1.843209F;
+            this.lbl_D1_Not2.Name = "lbl_D1_Not2";
+            this.lbl_D1_Not2.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not2.Text = "2";
+            this.lbl_D1_Not2.Top = 0.6397637F;
+            this.lbl_D1_Not2.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not3
+            // 
+            this.lbl_D1_Not3.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not3.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not3.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not3.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not3.Height = 0.2952756F;
+            this.lbl_D1_Not3.HyperLink = null;
+            this.lbl_D1_Not3.Left = 2.029642F;
+            this.lbl_D1_Not3.Name = "lbl_D1_Not3";
+            this.lbl_D1_Not3.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not3.Text = "3";
+            this.lbl_D1_Not3.Top = 0.6397637F;
+            this.lbl_D1_Not3.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not4
+            // 
+            this.lbl_D1_Not4.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not4.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not4.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not4.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not4.Height = 0.2952756F;
+            this.lbl_D1_Not4.HyperLink = null;
+            this.lbl_D1_Not4.Left = 2.216076F;
+            this.lbl_D1_Not4.Name = "lbl_D1_Not4";
+            this.lbl_D1_Not4.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not4.Text = "4";
+            this.lbl_D1_Not4.Top = 0.6397637F;
+            this.lbl_D1_Not4.Width = 0.1864337F;
+            // 
+            // lbl_D1_Rk1
+            // 
+            this.lbl_D1_Rk1.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk1.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk1.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+        }
+
+/*
+ * Sets the position, size, borders and caption of each header cell on the grade sheet, one control
+ * at a time.
+ */
+
+        /// <summary>
+        /// Score labels in a block sit edge to edge: each Left is the previous Left plus the
+        /// 0.1864337 width, e.g. 2.40251 then 2.588944.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
+            this.lbl_D1_Rk1.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Rk1.Height = 0.2952756F;
+            this.lbl_D1_Rk1.HyperLink = null;
+            this.lbl_D1_Rk1.Left = 3.707547F;
+            this.lbl_D1_Rk1.Name = "lbl_D1_Rk1";
+            this.lbl_D1_Rk1.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D1_Rk1.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D1_Rk1.Top = 0.6397637F;
+            this.lbl_D1_Rk1.Width = 0.3114337F;
+            // 
+            // lbl_D1_Rk2
+            // 
+            this.lbl_D1_Rk2.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk2.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk2.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Rk2.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Rk2.Height = 0.2952756F;
+            this.lbl_D1_Rk2.HyperLink = null;
+            this.lbl_D1_Rk2.Left = 4.018981F;
+            this.lbl_D1_Rk2.Name = "lbl_D1_Rk2";
+            this.lbl_D1_Rk2.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D1_Rk2.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D1_Rk2.Top = 0.6397637F;
+            this.lbl_D1_Rk2.Width = 0.3114337F;
+            // 
+            // lbl_Ogrenci
+            // 
+            this.lbl_Ogrenci.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_Ogrenci.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Ogrenci.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_Ogrenci.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Ogrenci.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_Ogrenci.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Ogrenci.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_Ogrenci.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Ogrenci.Height = 0.3333333F;
+            this.lbl_Ogrenci.HyperLink = null;
+            this.lbl_Ogrenci.Left = 0.15F;
+            this.lbl_Ogrenci.Name = "lbl_Ogrenci";
+            this.lbl_Ogrenci.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_Ogrenci.Text = "Rpt_CarsafNotFisi_Duz_Ogrenci";
+            this.lbl_Ogrenci.Top = 0F;
+            this.lbl_Ogrenci.Width = 1.506807F;
+            // 
+            // lbl_AdiSoyadi
+            // 
+            this.lbl_AdiSoyadi.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_AdiSoyadi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_AdiSoyadi.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_AdiSoyadi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_AdiSoyadi.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_AdiSoyadi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_AdiSoyadi.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_AdiSoyadi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_AdiSoyadi.Height = 0.5905512F;
+            this.lbl_AdiSoyadi.HyperLink = null;
+            this.lbl_AdiSoyadi.Left = 0.4640256F;
+            this.lbl_AdiSoyadi.Name = "lbl_AdiSoyadi";
+            this.lbl_AdiSoyadi.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_AdiSoyadi.Text = "Rpt_CarsafNotFisi_Duz_AdSoyad";
+            this.lbl_AdiSoyadi.Top = 0.3444881F;
+            this.lbl_AdiSoyadi.Width = 1.192749F;
+            // 
+            // lbl_Nosu
+            // 
+            this.lbl_Nosu.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_Nosu.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Nosu.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_Nosu.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Nosu.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_Nosu.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Nosu.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_Nosu.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Nosu.Height = 0.5905512F;
+            this.lbl_Nosu.HyperLink = null;
+            this.lbl_Nosu.Left = 0.15F;
+            this.lbl_Nosu.Name = "lbl_Nosu";
+            this.lbl_Nosu.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman;" +
+                " vertical-align: middle; ";
+            this.lbl_Nosu.Text = "Rpt_CarsafNotFisi_Duz_No";
+            this.lbl_Nosu.Top = 0.3444881F;
+            this.lbl_Nosu.Width = 0.3161089F;
+            // 
+            // lbl_SiraNo
+            // 
+            this.lbl_SiraNo.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_SiraNo.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_SiraNo.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_SiraNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_SiraNo.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_SiraNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_SiraNo.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_SiraNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_SiraNo.Height = 0.9350393F;
+            this.lbl_SiraNo.HyperLink = null;
+            this.lbl_SiraNo.Left = 0F;
+            this.lbl_SiraNo.Name = "lbl_SiraNo";
+            this.lbl_SiraNo.Style = "ddo-char-set: 0; text-align: center; font-size: 9pt; font-family: Times New Roman" +
+                "; ";
+            this.lbl_SiraNo.Text = "Rpt_CarsafNotFisi_Duz_SiraNo";
+            this.lbl_SiraNo.Top = 0F;
+            this.lbl_SiraNo.Width = 0.1375F;
+            // 
+            // lbl_D1_Rk3
+            // 
+            this.lbl_D1_Rk3.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk3.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Rk3.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Rk3.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Rk3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Rk3.Height = 0.2952756F;
+            this.lbl_D1_Rk3.HyperLink = null;
+            this.lbl_D1_Rk3.Left = 4.330414F;
+            this.lbl_D1_Rk3.Name = "lbl_D1_Rk3";
+            this.lbl_D1_Rk3.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D1_Rk3.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D1_Rk3.Top = 0.6397637F;
+            this.lbl_D1_Rk3.Width = 0.3114337F;
+            // 
+            // lbl_D1_Not5
+            // 
+            this.lbl_D1_Not5.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not5.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not5.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not5.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not5.Height = 0.2952756F;
+            this.lbl_D1_Not5.HyperLink = null;
+            this.lbl_D1_Not5.Left = 2.40251F;
+            this.lbl_D1_Not5.Name = "lbl_D1_Not5";
+            this.lbl_D1_Not5.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not5.Text = "5";
+            this.lbl_D1_Not5.Top = 0.6397637F;
+            this.lbl_D1_Not5.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not6
+            // 
+            this.lbl_D1_Not6.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not6.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not6.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not6.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not6.Height = 0.2952756F;
+            this.lbl_D1_Not6.HyperLink = null;
+            this.lbl_D1_Not6.Left = 2.588944F;
+            this.lbl_D1_Not6.Name = "lbl_D1_Not6";
+            this.lbl_D1_Not6.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not6.Text = "6";
+            this.lbl_D1_Not6.Top = 0.6397637F;
+            this.lbl_D1_Not6.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not7
+            // 
+            this.lbl_D1_Not7.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not7.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not7.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not7.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not7.Height = 0.2952756F;
+            this.lbl_D1_Not7.HyperLink = null;
+            this.lbl_D1_Not7.Left = 2.775378F;
+            this.lbl_D1_Not7.Name = "lbl_D1_Not7";
+            this.lbl_D1_Not7.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not7.Text = "7";
+            this.lbl_D1_Not7.Top = 0.6397637F;
+            this.lbl_D1_Not7.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not8
+            // 
+            this.lbl_D1_Not8.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not8.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not8.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not8.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not8.Height = 0.2952756F;
+            this.lbl_D1_Not8.HyperLink = null;
+            this.lbl_D1_Not8.Left = 2.961811F;
+            this.lbl_D1_Not8.Name = "lbl_D1_Not8";
+            this.lbl_D1_Not8.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not8.Text = "8";
+            this.lbl_D1_Not8.Top = 0.6397637F;
+            this.lbl_D1_Not8.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not9
+            // 
+            this.lbl_D1_Not9.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not9.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not9.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not9.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not9.Height = 0.2952756F;
+            this.lbl_D1_Not9.HyperLink = null;
+            this.lbl_D1_Not9.Left = 3.148245F;
+            this.lbl_D1_Not9.Name = "lbl_D1_Not9";
+            this.lbl_D1_Not9.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not9.Text = "9";
+            this.lbl_D1_Not9.Top = 0.6397637F;
+            this.lbl_D1_Not9.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not10
+            // 
+            this.lbl_D1_Not10.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not10.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not10.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not10.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not10.Height = 0.2952756F;
+            this.lbl_D1_Not10.HyperLink = null;
+            this.lbl_D1_Not10.Left = 3.334679F;
+            this.lbl_D1_Not10.Name = "lbl_D1_Not10";
+            this.lbl_D1_Not10.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not10.Text = "10";
+            this.lbl_D1_Not10.Top = 0.6397637F;
+            this.lbl_D1_Not10.Width = 0.1864337F;
+            // 
+            // lbl_D1_Not11
+            // 
+            this.lbl_D1_Not11.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not11.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D1_Not11.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not11.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D1_Not11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D1_Not11.Height = 0.2952756F;
+            this.lbl_D1_Not11.HyperLink = null;
+            this.lbl_D1_Not11.Left = 3.521113F;
+            this.lbl_D1_Not11.Name = "lbl_D1_Not11";
+            this.lbl_D1_Not11.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D1_Not11.Text = "11";
+            this.lbl_D1_Not11.Top = 0.6397637F;
+            this.lbl_D1_Not11.Width = 0.1864337F;
+            // 
+            // txt_Ders2
+            // 
+            this.txt_Ders2.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_Ders2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders2.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_Ders2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders2.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_Ders2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_Ders2.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_Ders2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders2.Height = 0.3333333F;
+            this.txt_Ders2.Left = 4.64639F;
+            this.txt_Ders2.MultiLine = false;
+            this.txt_Ders2.Name = "txt_Ders2";
+            this.txt_Ders2.Style = "ddo-char-set: 162; text-align: center; font-size: 8.25pt; font-family: Times New " +
+                "Roman; vertical-align: middle; ";
+            this.txt_Ders2.Text = null;
+            this.txt_Ders2.Top = 0F;
+            this.txt_Ders2.Width = 2.989583F;
+            // 
+            // Ders2_Donem1
+            // 
+            this.Ders2_Donem1.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders2_Donem1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_Donem1.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders2_Donem1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_Donem1.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders2_Donem1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_Donem1.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders2_Donem1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_Donem1.Height = 0.28125F;
+            this.Ders2_Donem1.HyperLink = null;
+            this.Ders2_Donem1.Left = 6.695244F;
+            this.Ders2_Donem1.MultiLine = false;
+            this.Ders2_Donem1.Name = "Ders2_Donem1";
+            this.Ders2_Donem1.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders2_Donem1.Text = null;
+            this.Ders2_Donem1.Top = 0.34375F;
+            this.Ders2_Donem1.Width = 0.3114337F;
+            // 
+            // Ders2_Donem2
+            // 
+            this.Ders2_Donem2.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders2_Donem2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_Donem2.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders2_Donem2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_Donem2.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders2_Donem2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_Donem2.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders2_Donem2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_Donem2.Height = 0.28125F;
+            this.Ders2_Donem2.HyperLink = null;
+            this.Ders2_Donem2.Left = 7.006678F;
+            this.Ders2_Donem2.MultiLine = false;
+            this.Ders2_Donem2.Name = "Ders2_Donem2";
+            this.Ders2_Donem2.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders2_Donem2.Text = null;
+            this.Ders2_Donem2.Top = 0.34375F;
+            this.Ders2_Donem2.Width = 0.3114337F;
+            // 
+            // Ders2_YilSonu
+            // 
+            this.Ders2_YilSonu.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders2_YilSonu.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_YilSonu.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders2_YilSonu.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders2_YilSonu.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders2_YilSonu.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_YilSonu.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders2_YilSonu.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders2_YilSonu.Height = 0.28125F;
+            this.Ders2_YilSonu.HyperLink = null;
+            this.Ders2_YilSonu.Left = 7.324539F;
+            this.Ders2_YilSonu.MultiLine = false;
+            this.Ders2_YilSonu.Name = "Ders2_YilSonu";
+            this.Ders2_YilSonu.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+            this.Ders2_YilSonu.Text = null;
+            this.Ders2_YilSonu.Top = 0.34375F;
+            this.Ders2_YilSonu.Width = 0.3114337F;
+            // 
+            // lbl_Notlar2
+            // 
+            this.lbl_Notlar2.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_Notlar2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Notlar2.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_Notlar2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_Notlar2.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_Notlar2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Notlar2.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_Notlar2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_Notlar2.Height = 0.28125F;
+            this.lbl_Notlar2.HyperLink = null;
+            this.lbl_Notlar2.Left = 4.64316F;
+            this.lbl_Notlar2.Name = "lbl_Notlar2";
+            this.lbl_Notlar2.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_Notlar2.Text = "Rpt_CarsafNotFisi_Duz_Puanlar";
+            this.lbl_Notlar2.Top = 0.34375F;
+            this.lbl_Notlar2.Width = 2.052084F;
+            // 
+            // lbl_D2_Not1
+            // 
+            this.lbl_D2_Not1.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not1.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not1.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not1.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not1.Height = 0.2952756F;
+            this.lbl_D2_Not1.HyperLink = null;
+            this.lbl_D2_Not1.Left = 4.639715F;
+            this.lbl_D2_Not1.Name = "lbl_D2_Not1";
+            this.lbl_D2_Not1.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not1.Text = "1";
+            this.lbl_D2_Not1.Top = 0.6397637F;
+            this.lbl_D2_Not1.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not2
+            // 
+            this.lbl_D2_Not2.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not2.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not2.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not2.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not2.Height = 0.2952756F;
+            this.lbl_D2_Not2.HyperLink = null;
+            this.lbl_D2_Not2.Left = 4.826149F;
+            this.lbl_D2_Not2.Name = "lbl_D2_Not2";
+            this.lbl_D2_Not2.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not2.Text = "2";
+            this.lbl_D2_Not2.Top = 0.6397637F;
+            this.lbl_D2_Not2.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not3
+            // 
+            this.lbl_D2_Not3.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not3.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not3.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not3.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not3.Height = 0.2952756F;
+            this.lbl_D2_Not3.HyperLink = null;
+            this.lbl_D2_Not3.Left = 5.012583F;
+            this.lbl_D2_Not3.Name = "lbl_D2_Not3";
+            this.lbl_D2_Not3.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not3.Text = "3";
+            this.lbl_D2_Not3.Top = 0.6397637F;
+            this.lbl_D2_Not3.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not4
+            // 
+            this.lbl_D2_Not4.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not4.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not4.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not4.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not4.Height = 0.2952756F;
+            this.lbl_D2_Not4.HyperLink = null;
+            this.lbl_D2_Not4.Left = 5.199017F;
+            this.lbl_D2_Not4.Name = "lbl_D2_Not4";
+            this.lbl_D2_Not4.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not4.Text = "4";
+            this.lbl_D2_Not4.Top = 0.6397637F;
+            this.lbl_D2_Not4.Width = 0.1864337F;
+            // 
+            // lbl_D2_Rk1
+            // 
+            this.lbl_D2_Rk1.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk1.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk1.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk1.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk1.Height = 0.2952756F;
+            this.lbl_D2_Rk1.HyperLink = null;
+            this.lbl_D2_Rk1.Left = 6.695244F;
+            this.lbl_D2_Rk1.Name = "lbl_D2_Rk1";
+            this.lbl_D2_Rk1.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D2_Rk1.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D2_Rk1.Top = 0.6397637F;
+            this.lbl_D2_Rk1.Width = 0.3114337F;
+            // 
+            // lbl_D2_Rk2
+            // 
+            this.lbl_D2_Rk2.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk2.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk2.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk2.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk2.Height = 0.2952756F;
+            this.lbl_D2_Rk2.HyperLink = null;
+            this.lbl_D2_Rk2.Left = 7.006678F;
+            this.lbl_D2_Rk2.Name = "lbl_D2_Rk2";
+            this.lbl_D2_Rk2.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D2_Rk2.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D2_Rk2.Top = 0.6397637F;
+            this.lbl_D2_Rk2.Width = 0.3114337F;
+            // 
+            // lbl_D2_Rk3
+            // 
+            this.lbl_D2_Rk3.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk3.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Rk3.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk3.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Rk3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Rk3.Height = 0.2952756F;
+            this.lbl_D2_Rk3.HyperLink = null;
+            this.lbl_D2_Rk3.Left = 7.324539F;
+            this.lbl_D2_Rk3.Name = "lbl_D2_Rk3";
+            this.lbl_D2_Rk3.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.lbl_D2_Rk3.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+            this.lbl_D2_Rk3.Top = 0.6397637F;
+            this.lbl_D2_Rk3.Width = 0.3114337F;
+            // 
+            // lbl_D2_Not5
+            // 
+            this.lbl_D2_Not5.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not5.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not5.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not5.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not5.Height = 0.2952756F;
+            this.lbl_D2_Not5.HyperLink = null;
+            this.lbl_D2_Not5.Left = 5.38545F;
+            this.lbl_D2_Not5.Name = "lbl_D2_Not5";
+            this.lbl_D2_Not5.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not5.Text = "5";
+            this.lbl_D2_Not5.Top = 0.6397637F;
+            this.lbl_D2_Not5.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not6
+            // 
+            this.lbl_D2_Not6.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not6.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not6.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not6.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not6.Height = 0.2952756F;
+            this.lbl_D2_Not6.HyperLink = null;
+            this.lbl_D2_Not6.Left = 5.571884F;
+            this.lbl_D2_Not6.Name = "lbl_D2_Not6";
+            this.lbl_D2_Not6.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not6.Text = "6";
+            this.lbl_D2_Not6.Top = 0.6397637F;
+            this.lbl_D2_Not6.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not7
+            // 
+            this.lbl_D2_Not7.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not7.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not7.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not7.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not7.Height = 0.2952756F;
+            this.lbl_D2_Not7.HyperLink = null;
+            this.lbl_D2_Not7.Left = 5.758318F;
+            this.lbl_D2_Not7.Name = "lbl_D2_Not7";
+            this.lbl_D2_Not7.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not7.Text = "7";
+            this.lbl_D2_Not7.Top = 0.6397637F;
+            this.lbl_D2_Not7.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not8
+            // 
+            this.lbl_D2_Not8.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not8.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not8.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not8.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not8.Height = 0.2952756F;
+            this.lbl_D2_Not8.HyperLink = null;
+            this.lbl_D2_Not8.Left = 5.944752F;
+            this.lbl_D2_Not8.Name = "lbl_D2_Not8";
+            this.lbl_D2_Not8.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not8.Text = "8";
+            this.lbl_D2_Not8.Top = 0.6397637F;
+            this.lbl_D2_Not8.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not9
+            // 
+            this.lbl_D2_Not9.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not9.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not9.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not9.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not9.Height = 0.2952756F;
+            this.lbl_D2_Not9.HyperLink = null;
+            this.lbl_D2_Not9.Left = 6.131186F;
+            this.lbl_D2_Not9.Name = "lbl_D2_Not9";
+            this.lbl_D2_Not9.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not9.Text = "9";
+            this.lbl_D2_Not9.Top = 0.6397637F;
+            this.lbl_D2_Not9.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not10
+            // 
+            this.lbl_D2_Not10.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not10.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not10.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not10.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not10.Height = 0.2952756F;
+            this.lbl_D2_Not10.HyperLink = null;
+            this.lbl_D2_Not10.Left = 6.317619F;
+            this.lbl_D2_Not10.Name = "lbl_D2_Not10";
+            this.lbl_D2_Not10.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not10.Text = "10";
+            this.lbl_D2_Not10.Top = 0.6397637F;
+            this.lbl_D2_Not10.Width = 0.1864337F;
+            // 
+            // lbl_D2_Not11
+            // 
+            this.lbl_D2_Not11.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not11.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.lbl_D2_Not11.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not11.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_D2_Not11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_D2_Not11.Height = 0.2952756F;
+            this.lbl_D2_Not11.HyperLink = null;
+            this.lbl_D2_Not11.Left = 6.504053F;
+            this.lbl_D2_Not11.Name = "lbl_D2_Not11";
+            this.lbl_D2_Not11.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align" +
+                ": middle; ";
+            this.lbl_D2_Not11.Text = "11";
+            this.lbl_D2_Not11.Top = 0.6397637F;
+            this.lbl_D2_Not11.Width = 0.1864337F;
+            // 
+            // txt_Ders3
+            // 
+            this.txt_Ders3.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_Ders3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders3.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_Ders3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders3.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_Ders3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders3.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_Ders3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.txt_Ders3.Height = 0.3333333F;
+            this.txt_Ders3.Left = 7.635973F;
+            this.txt_Ders3.MultiLine = false;
+            this.txt_Ders3.Name = "txt_Ders3";
+            this.txt_Ders3.Style = "ddo-char-set: 162; text-align: center; font-size: 8.25pt; font-family: Times New " +
+                "Roman; vertical-align: middle; ";
+            this.txt_Ders3.Text = null;
+            this.txt_Ders3.Top = 0F;
+            this.txt_Ders3.Width = 2.989583F;
+            // 
+            // Ders3_Donem1
+            // 
+            this.Ders3_Donem1.Border.BottomColor = System.Drawing.Color.Black;
+            this.Ders3_Donem1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders3_Donem1.Border.LeftColor = System.Drawing.Color.Black;
+            this.Ders3_Donem1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+            this.Ders3_Donem1.Border.RightColor = System.Drawing.Color.Black;
+            this.Ders3_Donem1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders3_Donem1.Border.TopColor = System.Drawing.Color.Black;
+            this.Ders3_Donem1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.Ders3_Donem1.Height = 0.28125F;
+            this.Ders3_Donem1.HyperLink = null;
+            this.Ders3_Donem1.Left = 9.688057F;
+            this.Ders3_Donem1.MultiLine = false;
+            this.Ders3_Donem1.Name = "Ders3_Donem1";
+        }
+
+/*
+ * Sets the position, size, borders and fonts of header, footer and grade-column controls, and
+ * hooks up the header and footer Format handlers.
+ */
+
+		/// <summary>
+		/// Positions are in inches; for example, Rk1 at 9.688057 plus width 0.3114337 gives
+		/// 9.999491, where Rk2 starts.
+		/// </summary>
+		private void InitializeComponentPart4()
+		{
+			this.Ders3_Donem1.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+			this.Ders3_Donem1.Text = null;
+			this.Ders3_Donem1.Top = 0.34375F;
+			this.Ders3_Donem1.Width = 0.3114337F;
+			// 
+			// Ders3_Donem2
+			// 
+			this.Ders3_Donem2.Border.BottomColor = System.Drawing.Color.Black;
+			this.Ders3_Donem2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Ders3_Donem2.Border.LeftColor = System.Drawing.Color.Black;
+			this.Ders3_Donem2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Ders3_Donem2.Border.RightColor = System.Drawing.Color.Black;
+			this.Ders3_Donem2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Ders3_Donem2.Border.TopColor = System.Drawing.Color.Black;
+			this.Ders3_Donem2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Ders3_Donem2.Height = 0.28125F;
+			this.Ders3_Donem2.HyperLink = null;
+			this.Ders3_Donem2.Left = 9.999491F;
+			this.Ders3_Donem2.MultiLine = false;
+			this.Ders3_Donem2.Name = "Ders3_Donem2";
+			this.Ders3_Donem2.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+			this.Ders3_Donem2.Text = null;
+			this.Ders3_Donem2.Top = 0.34375F;
+			this.Ders3_Donem2.Width = 0.3114337F;
+			// 
+			// Ders3_YilSonu
+			// 
+			this.Ders3_YilSonu.Border.BottomColor = System.Drawing.Color.Black;
+			this.Ders3_YilSonu.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Ders3_YilSonu.Border.LeftColor = System.Drawing.Color.Black;
+			this.Ders3_YilSonu.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Ders3_YilSonu.Border.RightColor = System.Drawing.Color.Black;
+			this.Ders3_YilSonu.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.Ders3_YilSonu.Border.TopColor = System.Drawing.Color.Black;
+			this.Ders3_YilSonu.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.Ders3_YilSonu.Height = 0.28125F;
+			this.Ders3_YilSonu.HyperLink = null;
+			this.Ders3_YilSonu.Left = 10.31092F;
+			this.Ders3_YilSonu.MultiLine = false;
+			this.Ders3_YilSonu.Name = "Ders3_YilSonu";
+			this.Ders3_YilSonu.Style = "ddo-char-set: 0; text-align: center; font-size: 6pt; vertical-align: middle; ";
+			this.Ders3_YilSonu.Text = null;
+			this.Ders3_YilSonu.Top = 0.34375F;
+			this.Ders3_YilSonu.Width = 0.3114337F;
+			// 
+			// lbl_Notlar3
+			// 
+			this.lbl_Notlar3.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_Notlar3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_Notlar3.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_Notlar3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_Notlar3.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_Notlar3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_Notlar3.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_Notlar3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_Notlar3.Height = 0.28125F;
+			this.lbl_Notlar3.HyperLink = null;
+			this.lbl_Notlar3.Left = 7.635973F;
+			this.lbl_Notlar3.Name = "lbl_Notlar3";
+			this.lbl_Notlar3.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_Notlar3.Text = "Rpt_CarsafNotFisi_Duz_Puanlar";
+			this.lbl_Notlar3.Top = 0.34375F;
+			this.lbl_Notlar3.Width = 2.052084F;
+			// 
+			// lbl_D3_Not1
+			// 
+			this.lbl_D3_Not1.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not1.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not1.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not1.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not1.Height = 0.2952756F;
+			this.lbl_D3_Not1.HyperLink = null;
+			this.lbl_D3_Not1.Left = 7.635973F;
+			this.lbl_D3_Not1.Name = "lbl_D3_Not1";
+			this.lbl_D3_Not1.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not1.Text = "1";
+			this.lbl_D3_Not1.Top = 0.6397637F;
+			this.lbl_D3_Not1.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not2
+			// 
+			this.lbl_D3_Not2.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not2.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not2.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not2.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not2.Height = 0.2952756F;
+			this.lbl_D3_Not2.HyperLink = null;
+			this.lbl_D3_Not2.Left = 7.80909F;
+			this.lbl_D3_Not2.Name = "lbl_D3_Not2";
+			this.lbl_D3_Not2.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not2.Text = "2";
+			this.lbl_D3_Not2.Top = 0.6397637F;
+			this.lbl_D3_Not2.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not3
+			// 
+			this.lbl_D3_Not3.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not3.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not3.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not3.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not3.Height = 0.2952756F;
+			this.lbl_D3_Not3.HyperLink = null;
+			this.lbl_D3_Not3.Left = 7.995523F;
+			this.lbl_D3_Not3.Name = "lbl_D3_Not3";
+			this.lbl_D3_Not3.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not3.Text = "3";
+			this.lbl_D3_Not3.Top = 0.6397637F;
+			this.lbl_D3_Not3.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not4
+			// 
+			this.lbl_D3_Not4.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not4.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not4.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not4.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not4.Height = 0.2952756F;
+			this.lbl_D3_Not4.HyperLink = null;
+			this.lbl_D3_Not4.Left = 8.181957F;
+			this.lbl_D3_Not4.Name = "lbl_D3_Not4";
+			this.lbl_D3_Not4.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not4.Text = "4";
+			this.lbl_D3_Not4.Top = 0.6397637F;
+			this.lbl_D3_Not4.Width = 0.1864337F;
+			// 
+			// lbl_D3_Rk1
+			// 
+			this.lbl_D3_Rk1.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk1.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk1.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Rk1.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Rk1.Height = 0.2952756F;
+			this.lbl_D3_Rk1.HyperLink = null;
+			this.lbl_D3_Rk1.Left = 9.688057F;
+			this.lbl_D3_Rk1.Name = "lbl_D3_Rk1";
+			this.lbl_D3_Rk1.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+				"; vertical-align: middle; ";
+			this.lbl_D3_Rk1.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+			this.lbl_D3_Rk1.Top = 0.6397637F;
+			this.lbl_D3_Rk1.Width = 0.3114337F;
+			// 
+			// lbl_D3_Rk2
+			// 
+			this.lbl_D3_Rk2.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk2.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk2.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Rk2.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Rk2.Height = 0.2952756F;
+			this.lbl_D3_Rk2.HyperLink = null;
+			this.lbl_D3_Rk2.Left = 9.999491F;
+			this.lbl_D3_Rk2.Name = "lbl_D3_Rk2";
+			this.lbl_D3_Rk2.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+				"; vertical-align: middle; ";
+			this.lbl_D3_Rk2.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+			this.lbl_D3_Rk2.Top = 0.6397637F;
+			this.lbl_D3_Rk2.Width = 0.3114337F;
+			// 
+			// lbl_D3_Rk3
+			// 
+			this.lbl_D3_Rk3.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk3.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk3.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Rk3.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Rk3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Rk3.Height = 0.2952756F;
+			this.lbl_D3_Rk3.HyperLink = null;
+			this.lbl_D3_Rk3.Left = 10.31092F;
+			this.lbl_D3_Rk3.Name = "lbl_D3_Rk3";
+			this.lbl_D3_Rk3.Style = "ddo-char-set: 0; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+				"; vertical-align: middle; ";
+			this.lbl_D3_Rk3.Text = "Rpt_CarsafNotFisi_Duz_Rk";
+			this.lbl_D3_Rk3.Top = 0.6397637F;
+			this.lbl_D3_Rk3.Width = 0.3114337F;
+			// 
+			// lbl_D3_Not5
+			// 
+			this.lbl_D3_Not5.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not5.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not5.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not5.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not5.Height = 0.2952756F;
+			this.lbl_D3_Not5.HyperLink = null;
+			this.lbl_D3_Not5.Left = 8.368391F;
+			this.lbl_D3_Not5.Name = "lbl_D3_Not5";
+			this.lbl_D3_Not5.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not5.Text = "5";
+			this.lbl_D3_Not5.Top = 0.6397637F;
+			this.lbl_D3_Not5.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not6
+			// 
+			this.lbl_D3_Not6.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not6.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not6.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not6.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not6.Height = 0.2952756F;
+			this.lbl_D3_Not6.HyperLink = null;
+			this.lbl_D3_Not6.Left = 8.554825F;
+			this.lbl_D3_Not6.Name = "lbl_D3_Not6";
+			this.lbl_D3_Not6.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not6.Text = "6";
+			this.lbl_D3_Not6.Top = 0.6397637F;
+			this.lbl_D3_Not6.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not7
+			// 
+			this.lbl_D3_Not7.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not7.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not7.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not7.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not7.Height = 0.2952756F;
+			this.lbl_D3_Not7.HyperLink = null;
+			this.lbl_D3_Not7.Left = 8.741259F;
+			this.lbl_D3_Not7.Name = "lbl_D3_Not7";
+			this.lbl_D3_Not7.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not7.Text = "7";
+			this.lbl_D3_Not7.Top = 0.6397637F;
+			this.lbl_D3_Not7.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not8
+			// 
+			this.lbl_D3_Not8.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not8.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not8.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not8.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not8.Height = 0.2952756F;
+			this.lbl_D3_Not8.HyperLink = null;
+			this.lbl_D3_Not8.Left = 8.927692F;
+			this.lbl_D3_Not8.Name = "lbl_D3_Not8";
+			this.lbl_D3_Not8.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not8.Text = "8";
+			this.lbl_D3_Not8.Top = 0.6397637F;
+			this.lbl_D3_Not8.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not9
+			// 
+			this.lbl_D3_Not9.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not9.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not9.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not9.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not9.Height = 0.2952756F;
+			this.lbl_D3_Not9.HyperLink = null;
+			this.lbl_D3_Not9.Left = 9.114126F;
+			this.lbl_D3_Not9.Name = "lbl_D3_Not9";
+			this.lbl_D3_Not9.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not9.Text = "9";
+			this.lbl_D3_Not9.Top = 0.6397637F;
+			this.lbl_D3_Not9.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not10
+			// 
+			this.lbl_D3_Not10.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not10.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not10.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not10.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not10.Height = 0.2952756F;
+			this.lbl_D3_Not10.HyperLink = null;
+			this.lbl_D3_Not10.Left = 9.30056F;
+			this.lbl_D3_Not10.Name = "lbl_D3_Not10";
+			this.lbl_D3_Not10.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not10.Text = "10";
+			this.lbl_D3_Not10.Top = 0.6397637F;
+			this.lbl_D3_Not10.Width = 0.1864337F;
+			// 
+			// lbl_D3_Not11
+			// 
+			this.lbl_D3_Not11.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not11.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
+			this.lbl_D3_Not11.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not11.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D3_Not11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D3_Not11.Height = 0.2952756F;
+			this.lbl_D3_Not11.HyperLink = null;
+			this.lbl_D3_Not11.Left = 9.486994F;
+			this.lbl_D3_Not11.Name = "lbl_D3_Not11";
+			this.lbl_D3_Not11.Style = "ddo-char-set: 0; text-align: center; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D3_Not11.Text = "11";
+			this.lbl_D3_Not11.Top = 0.6397637F;
+			this.lbl_D3_Not11.Width = 0.1864337F;
+			// 
+			// GroupFooter1
+			// 
+			this.GroupFooter1.CanGrow = false;
+			this.GroupFooter1.Height = 0F;
+			this.GroupFooter1.Name = "GroupFooter1";
+			// 
+			// PageHeader
+			// 
+			this.PageHeader.CanGrow = false;
+			this.PageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txt_okul_adi,
+            this.txt_baslik,
+            this.lbl_sinif_sube,
+            this.lbl_D1_Not124,
+            this.txt_Sinif_Sube,
+            this.lbl_ogretim_yili,
+            this.lbl_D1_Not126,
+            this.txt_Ogretim_Yili,
+            this.txt_Donem});
+			this.PageHeader.Height = 0.3149606F;
+			this.PageHeader.Name = "PageHeader";
+			this.PageHeader.Format += new System.EventHandler(this.PageHeader_Format);
+			// 
+			// txt_okul_adi
+			// 
+			this.txt_okul_adi.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_okul_adi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_okul_adi.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_okul_adi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_okul_adi.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_okul_adi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_okul_adi.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_okul_adi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_okul_adi.Height = 0.1354167F;
+			this.txt_okul_adi.Left = 0.1476378F;
+			this.txt_okul_adi.Name = "txt_okul_adi";
+			this.txt_okul_adi.Style = "ddo-char-set: 162; text-align: center; font-size: 6.75pt; font-family: Arial; verti" +
+				"cal-align: middle; ";
+			this.txt_okul_adi.Text = null;
+			this.txt_okul_adi.Top = 0F;
+			this.txt_okul_adi.Width = 5.905512F;
+			// 
+			// txt_baslik
+			// 
+			this.txt_baslik.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_baslik.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_baslik.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_baslik.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_baslik.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_baslik.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_baslik.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_baslik.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_baslik.CanGrow = false;
+			this.txt_baslik.Height = 0.1354167F;
+			this.txt_baslik.Left = 6.25F;
+			this.txt_baslik.MultiLine = false;
+			this.txt_baslik.Name = "txt_baslik";
+			this.txt_baslik.Style = "ddo-char-set: 162; text-align: center; font-size: 6.75pt; font-family: Arial; verti" +
+				"cal-align: middle; ";
+			this.txt_baslik.Text = null;
+			this.txt_baslik.Top = 0F;
+			this.txt_baslik.Width = 3.937008F;
+			// 
+			// lbl_sinif_sube
+			// 
+			this.lbl_sinif_sube.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_sinif_sube.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_sinif_sube.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_sinif_sube.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_sinif_sube.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_sinif_sube.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_sinif_sube.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_sinif_sube.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_sinif_sube.Height = 0.1354167F;
+			this.lbl_sinif_sube.HyperLink = null;
+			this.lbl_sinif_sube.Left = 0.1476378F;
+			this.lbl_sinif_sube.Name = "lbl_sinif_sube";
+			this.lbl_sinif_sube.Style = "ddo-char-set: 162; font-size: 6.75pt; font-family: Arial; vertical-align: middle; ";
+			this.lbl_sinif_sube.Text = null;
+			this.lbl_sinif_sube.Top = 0.1476378F;
+			this.lbl_sinif_sube.Width = 1.072917F;
+			// 
+			// lbl_D1_Not124
+			// 
+			this.lbl_D1_Not124.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not124.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not124.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not124.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not124.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not124.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not124.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not124.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not124.Height = 0.1354167F;
+			this.lbl_D1_Not124.HyperLink = null;
+			this.lbl_D1_Not124.Left = 1.181102F;
+			this.lbl_D1_Not124.Name = "lbl_D1_Not124";
+			this.lbl_D1_Not124.Style = "ddo-char-set: 162; text-align: center; font-size: 6.75pt; font-family: Arial; verti" +
+				"cal-align: middle; ";
+			this.lbl_D1_Not124.Text = null;
+			this.lbl_D1_Not124.Top = 0.1476378F;
+			this.lbl_D1_Not124.Width = 0.1666667F;
+			// 
+			// txt_Sinif_Sube
+			// 
+			this.txt_Sinif_Sube.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_Sinif_Sube.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Sinif_Sube.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_Sinif_Sube.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Sinif_Sube.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_Sinif_Sube.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Sinif_Sube.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_Sinif_Sube.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Sinif_Sube.DataField = "SinifKodu";
+			this.txt_Sinif_Sube.Height = 0.1354167F;
+			this.txt_Sinif_Sube.Left = 1.377953F;
+			this.txt_Sinif_Sube.Name = "txt_Sinif_Sube";
+			this.txt_Sinif_Sube.Style = "ddo-char-set: 162; font-size: 6.75pt; font-family: Arial; vertical-align: middle; ";
+			this.txt_Sinif_Sube.Text = null;
+			this.txt_Sinif_Sube.Top = 0.1476378F;
+			this.txt_Sinif_Sube.Width = 1.020833F;
+			// 
+			// lbl_ogretim_yili
+			// 
+			this.lbl_ogretim_yili.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_ogretim_yili.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_ogretim_yili.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_ogretim_yili.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_ogretim_yili.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_ogretim_yili.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_ogretim_yili.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_ogretim_yili.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_ogretim_yili.Height = 0.1354167F;
+			this.lbl_ogretim_yili.HyperLink = null;
+			this.lbl_ogretim_yili.Left = 5.167323F;
+			this.lbl_ogretim_yili.MultiLine = false;
+			this.lbl_ogretim_yili.Name = "lbl_ogretim_yili";
+			this.lbl_ogretim_yili.Style = "ddo-char-set: 162; font-size: 6.75pt; font-family: Arial; vertical-align: middle; ";
+			this.lbl_ogretim_yili.Text = null;
+			this.lbl_ogretim_yili.Top = 0.1476378F;
+			this.lbl_ogretim_yili.Width = 0.9791667F;
+			// 
+			// lbl_D1_Not126
+			// 
+			this.lbl_D1_Not126.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not126.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not126.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not126.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not126.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not126.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not126.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not126.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not126.Height = 0.1354167F;
+			this.lbl_D1_Not126.HyperLink = null;
+			this.lbl_D1_Not126.Left = 6.151575F;
+			this.lbl_D1_Not126.Name = "lbl_D1_Not126";
+			this.lbl_D1_Not126.Style = "ddo-char-set: 162; text-align: center; font-size: 6.75pt; font-family: Arial; verti" +
+				"cal-align: middle; ";
+			this.lbl_D1_Not126.Text = null;
+			this.lbl_D1_Not126.Top = 0.1476378F;
+			this.lbl_D1_Not126.Width = 0.15625F;
+			// 
+			// txt_Ogretim_Yili
+			// 
+			this.txt_Ogretim_Yili.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_Ogretim_Yili.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Ogretim_Yili.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_Ogretim_Yili.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Ogretim_Yili.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_Ogretim_Yili.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Ogretim_Yili.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_Ogretim_Yili.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Ogretim_Yili.CanGrow = false;
+			this.txt_Ogretim_Yili.Height = 0.1354167F;
+			this.txt_Ogretim_Yili.Left = 6.299213F;
+			this.txt_Ogretim_Yili.MultiLine = false;
+			this.txt_Ogretim_Yili.Name = "txt_Ogretim_Yili";
+			this.txt_Ogretim_Yili.Style = "ddo-char-set: 162; font-size: 6.75pt; font-family: Arial; vertical-align: middle; ";
+			this.txt_Ogretim_Yili.Text = null;
+			this.txt_Ogretim_Yili.Top = 0.1476378F;
+			this.txt_Ogretim_Yili.Width = 1.104167F;
+			// 
+			// txt_Donem
+			// 
+			this.txt_Donem.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_Donem.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Donem.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_Donem.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Donem.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_Donem.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Donem.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_Donem.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Donem.CanGrow = false;
+			this.txt_Donem.Height = 0.1354167F;
+			this.txt_Donem.Left = 7.480315F;
+			this.txt_Donem.MultiLine = false;
+			this.txt_Donem.Name = "txt_Donem";
+			this.txt_Donem.Style = "ddo-char-set: 162; font-size: 6.75pt; font-family: Arial; vertical-align: middle; ";
+			this.txt_Donem.Text = null;
+			this.txt_Donem.Top = 0.1476378F;
+			this.txt_Donem.Width = 1.104167F;
+			// 
+			// PageFooter
+			// 
+			this.PageFooter.CanShrink = true;
+			this.PageFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.lbl_duzenleme_tarihi,
+            this.lbl_D1_Not131,
+            this.txt_Duzenleme_Tarihi,
+            this.txt_devamsiz_aciklama,
+            this.OgrOnay11,
+            this.OgrOnay31,
+            this.OgrOnay21,
+            this.txt_OnaySinifOgr,
+            this.txt_OnayMdrYrd,
+            this.txt_OnayMudur,
+            this.lbl_OnaySinifOgr,
+            this.lbl_OnaySinifOgrUnvan,
+            this.lbl_OnayMdrYrd,
+            this.lbl_OnayMdrYrdUnvan,
+            this.lbl_OnayMudurUnvan,
+            this.lbl_OnayMudur});
+			this.PageFooter.Height = 0.9479167F;
+			this.PageFooter.Name = "PageFooter";
+			this.PageFooter.Format += new System.EventHandler(this.PageFooter_Format);
+			// 
+			// lbl_duzenleme_tarihi
+			// 
+			this.lbl_duzenleme_tarihi.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_duzenleme_tarihi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_duzenleme_tarihi.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_duzenleme_tarihi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_duzenleme_tarihi.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_duzenleme_tarihi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_duzenleme_tarihi.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_duzenleme_tarihi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_duzenleme_tarihi.Height = 0.1476378F;
+			this.lbl_duzenleme_tarihi.HyperLink = null;
+			this.lbl_duzenleme_tarihi.Left = 7.875F;
+			this.lbl_duzenleme_tarihi.Name = "lbl_duzenleme_tarihi";
+			this.lbl_duzenleme_tarihi.Style = "font-size: 8pt; font-family: Times New Roman; vertical-align: middle; ";
+			this.lbl_duzenleme_tarihi.Text = null;
+			this.lbl_duzenleme_tarihi.Top = 0.75F;
+			this.lbl_duzenleme_tarihi.Width = 1.377953F;
+			// 
+			// lbl_D1_Not131
+			// 
+			this.lbl_D1_Not131.Border.BottomColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not131.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not131.Border.LeftColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not131.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not131.Border.RightColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not131.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not131.Border.TopColor = System.Drawing.Color.Black;
+			this.lbl_D1_Not131.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.lbl_D1_Not131.Height = 0.1476378F;
+			this.lbl_D1_Not131.HyperLink = null;
+			this.lbl_D1_Not131.Left = 9.25F;
+			this.lbl_D1_Not131.Name = "lbl_D1_Not131";
+			this.lbl_D1_Not131.Style = "text-align: center; font-size: 8pt; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.lbl_D1_Not131.Text = null;
+			this.lbl_D1_Not131.Top = 0.75F;
+			this.lbl_D1_Not131.Width = 0.1583333F;
+			// 
+			// txt_Duzenleme_Tarihi
+			// 
+			this.txt_Duzenleme_Tarihi.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_Duzenleme_Tarihi.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Duzenleme_Tarihi.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_Duzenleme_Tarihi.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Duzenleme_Tarihi.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_Duzenleme_Tarihi.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Duzenleme_Tarihi.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_Duzenleme_Tarihi.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_Duzenleme_Tarihi.Height = 0.1476378F;
+			this.txt_Duzenleme_Tarihi.Left = 9.4375F;
+			this.txt_Duzenleme_Tarihi.Name = "txt_Duzenleme_Tarihi";
+			this.txt_Duzenleme_Tarihi.Style = "font-size: 8pt; font-family: Times New Roman; vertical-align: middle; ";
+			this.txt_Duzenleme_Tarihi.Text = null;
+			this.txt_Duzenleme_Tarihi.Top = 0.75F;
+			this.txt_Duzenleme_Tarihi.Width = 0.7874016F;
+			// 
+			// txt_devamsiz_aciklama
+			// 
+			this.txt_devamsiz_aciklama.Border.BottomColor = System.Drawing.Color.Black;
+			this.txt_devamsiz_aciklama.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_devamsiz_aciklama.Border.LeftColor = System.Drawing.Color.Black;
+			this.txt_devamsiz_aciklama.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_devamsiz_aciklama.Border.RightColor = System.Drawing.Color.Black;
+			this.txt_devamsiz_aciklama.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_devamsiz_aciklama.Border.TopColor = System.Drawing.Color.Black;
+			this.txt_devamsiz_aciklama.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.txt_devamsiz_aciklama.Height = 0.1476378F;
+			this.txt_devamsiz_aciklama.Left = 7.375F;
+			this.txt_devamsiz_aciklama.Name = "txt_devamsiz_aciklama";
+			this.txt_devamsiz_aciklama.Style = "ddo-char-set: 162; font-size: 7pt; font-family: Times New Roman; vertical-align: " +
+				"middle; ";
+			this.txt_devamsiz_aciklama.Text = null;
+			this.txt_devamsiz_aciklama.Top = 0.375F;
+			this.txt_devamsiz_aciklama.Width = 2.903543F;
+			// 
+			// OgrOnay11
+			// 
+			this.OgrOnay11.Border.BottomColor = System.Drawing.Color.Black;
+			this.OgrOnay11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay11.Border.LeftColor = System.Drawing.Color.Black;
+			this.OgrOnay11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay11.Border.RightColor = System.Drawing.Color.Black;
+			this.OgrOnay11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay11.Border.TopColor = System.Drawing.Color.Black;
+			this.OgrOnay11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay11.CanGrow = false;
+			this.OgrOnay11.Height = 0.1979167F;
+			this.OgrOnay11.Left = 2.431126F;
+			this.OgrOnay11.Name = "OgrOnay11";
+			this.OgrOnay11.Style = "ddo-char-set: 162; text-align: center; font-size: 7pt; font-family: Times New Roma" +
+				"n; vertical-align: middle; ";
+			this.OgrOnay11.Text = null;
+			this.OgrOnay11.Top = 0F;
+			this.OgrOnay11.Width = 1.440945F;
+			// 
+			// OgrOnay31
+			// 
+			this.OgrOnay31.Border.BottomColor = System.Drawing.Color.Black;
+			this.OgrOnay31.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay31.Border.LeftColor = System.Drawing.Color.Black;
+			this.OgrOnay31.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay31.Border.RightColor = System.Drawing.Color.Black;
+			this.OgrOnay31.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay31.Border.TopColor = System.Drawing.Color.Black;
+			this.OgrOnay31.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay31.CanGrow = false;
+			this.OgrOnay31.Height = 0.1979167F;
+			this.OgrOnay31.Left = 8.410292F;
+			this.OgrOnay31.Name = "OgrOnay31";
+			this.OgrOnay31.Style = "ddo-char-set: 162; text-align: center; font-size: 7pt; font-family: Times New Roma" +
+				"n; vertical-align: middle; ";
+			this.OgrOnay31.Text = null;
+			this.OgrOnay31.Top = 0F;
+			this.OgrOnay31.Width = 1.440945F;
+			// 
+			// OgrOnay21
+			// 
+			this.OgrOnay21.Border.BottomColor = System.Drawing.Color.Black;
+			this.OgrOnay21.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay21.Border.LeftColor = System.Drawing.Color.Black;
+			this.OgrOnay21.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay21.Border.RightColor = System.Drawing.Color.Black;
+			this.OgrOnay21.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay21.Border.TopColor = System.Drawing.Color.Black;
+			this.OgrOnay21.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+			this.OgrOnay21.CanGrow = false;
+			this.OgrOnay21.Height = 0.1979167F;
+			this.OgrOnay21.Left = 5.420709F;
+			this.OgrOnay21.Name = "OgrOnay21";
+		}
+
+/*
+ * Finishes laying out the report's controls. The footer gets three approval columns at left
+ * offsets 0, 2.5625 and 5.0625 inches. In each column a name label sits at top 0.365, a text field
+ * at 0.5625 and a title label at 0.6875. It then sets a 12 by 8.5 inch page, adds the five bands,
+ * registers the styles and hooks the start and data handlers.
+ */
+
+		/// <summary>
+		/// Every property is set before the EndInit calls at the end, which close initialization
+		/// for each control and, last of all, for the report itself.
+		/// </summary>
+		private void InitializeComponentPart5() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rptCarsafNotFisi_Duz48_14_15));
+            this.OgrOnay21.Style = "ddo-char-set: 162; text-align: center; font-size: 7pt; font-family: Times New Roman" +
+                "; vertical-align: middle; ";
+            this.OgrOnay21.Text = null;
+            this.OgrOnay21.Top = 0F;
+            this.OgrOnay21.Width = 1.440945F;
+            this.txt_OnaySinifOgr.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_OnaySinifOgr.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnaySinifOgr.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_OnaySinifOgr.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnaySinifOgr.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_OnaySinifOgr.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnaySinifOgr.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_OnaySinifOgr.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnaySinifOgr.Height = 0.1574803F;
+            this.txt_OnaySinifOgr.Left = 0F;
+            this.txt_OnaySinifOgr.Name = "txt_OnaySinifOgr";
+            this.txt_OnaySinifOgr.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.txt_OnaySinifOgr.Text = null;
+            this.txt_OnaySinifOgr.Top = 0.5625F;
+            this.txt_OnaySinifOgr.Width = 1.968504F;
+            this.txt_OnayMdrYrd.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_OnayMdrYrd.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMdrYrd.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_OnayMdrYrd.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMdrYrd.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_OnayMdrYrd.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMdrYrd.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_OnayMdrYrd.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMdrYrd.Height = 0.1574803F;
+            this.txt_OnayMdrYrd.Left = 2.5625F;
+            this.txt_OnayMdrYrd.Name = "txt_OnayMdrYrd";
+            this.txt_OnayMdrYrd.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.txt_OnayMdrYrd.Text = null;
+            this.txt_OnayMdrYrd.Top = 0.5625F;
+            this.txt_OnayMdrYrd.Width = 1.968504F;
+            this.txt_OnayMudur.Border.BottomColor = System.Drawing.Color.Black;
+            this.txt_OnayMudur.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMudur.Border.LeftColor = System.Drawing.Color.Black;
+            this.txt_OnayMudur.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMudur.Border.RightColor = System.Drawing.Color.Black;
+            this.txt_OnayMudur.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMudur.Border.TopColor = System.Drawing.Color.Black;
+            this.txt_OnayMudur.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.txt_OnayMudur.Height = 0.1574803F;
+            this.txt_OnayMudur.Left = 5.0625F;
+            this.txt_OnayMudur.Name = "txt_OnayMudur";
+            this.txt_OnayMudur.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.txt_OnayMudur.Text = null;
+            this.txt_OnayMudur.Top = 0.5625F;
+            this.txt_OnayMudur.Width = 1.968504F;
+            this.lbl_OnaySinifOgr.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgr.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgr.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgr.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgr.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgr.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgr.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgr.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgr.Height = 0.1574803F;
+            this.lbl_OnaySinifOgr.HyperLink = null;
+            this.lbl_OnaySinifOgr.Left = 0F;
+            this.lbl_OnaySinifOgr.Name = "lbl_OnaySinifOgr";
+            this.lbl_OnaySinifOgr.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnaySinifOgr.Text = "";
+            this.lbl_OnaySinifOgr.Top = 0.3651575F;
+            this.lbl_OnaySinifOgr.Width = 1.968504F;
+            this.lbl_OnaySinifOgrUnvan.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgrUnvan.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgrUnvan.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgrUnvan.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgrUnvan.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgrUnvan.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgrUnvan.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnaySinifOgrUnvan.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnaySinifOgrUnvan.Height = 0.1574803F;
+            this.lbl_OnaySinifOgrUnvan.HyperLink = null;
+            this.lbl_OnaySinifOgrUnvan.Left = 0F;
+            this.lbl_OnaySinifOgrUnvan.Name = "lbl_OnaySinifOgrUnvan";
+            this.lbl_OnaySinifOgrUnvan.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnaySinifOgrUnvan.Text = "";
+            this.lbl_OnaySinifOgrUnvan.Top = 0.6875F;
+            this.lbl_OnaySinifOgrUnvan.Width = 1.968504F;
+            this.lbl_OnayMdrYrd.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrd.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrd.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrd.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrd.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrd.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrd.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrd.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrd.Height = 0.1574803F;
+            this.lbl_OnayMdrYrd.HyperLink = null;
+            this.lbl_OnayMdrYrd.Left = 2.5625F;
+            this.lbl_OnayMdrYrd.Name = "lbl_OnayMdrYrd";
+            this.lbl_OnayMdrYrd.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnayMdrYrd.Text = "";
+            this.lbl_OnayMdrYrd.Top = 0.3651575F;
+            this.lbl_OnayMdrYrd.Width = 1.968504F;
+            this.lbl_OnayMdrYrdUnvan.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrdUnvan.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrdUnvan.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrdUnvan.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrdUnvan.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrdUnvan.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrdUnvan.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnayMdrYrdUnvan.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMdrYrdUnvan.Height = 0.1574803F;
+            this.lbl_OnayMdrYrdUnvan.HyperLink = null;
+            this.lbl_OnayMdrYrdUnvan.Left = 2.5625F;
+            this.lbl_OnayMdrYrdUnvan.Name = "lbl_OnayMdrYrdUnvan";
+            this.lbl_OnayMdrYrdUnvan.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnayMdrYrdUnvan.Text = "";
+            this.lbl_OnayMdrYrdUnvan.Top = 0.6875F;
+            this.lbl_OnayMdrYrdUnvan.Width = 1.968504F;
+            this.lbl_OnayMudurUnvan.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudurUnvan.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudurUnvan.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudurUnvan.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudurUnvan.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudurUnvan.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudurUnvan.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudurUnvan.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudurUnvan.Height = 0.1574803F;
+            this.lbl_OnayMudurUnvan.HyperLink = null;
+            this.lbl_OnayMudurUnvan.Left = 5.0625F;
+            this.lbl_OnayMudurUnvan.Name = "lbl_OnayMudurUnvan";
+            this.lbl_OnayMudurUnvan.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnayMudurUnvan.Text = "";
+            this.lbl_OnayMudurUnvan.Top = 0.6875F;
+            this.lbl_OnayMudurUnvan.Width = 1.968504F;
+            this.lbl_OnayMudur.Border.BottomColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudur.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudur.Border.LeftColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudur.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudur.Border.RightColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudur.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudur.Border.TopColor = System.Drawing.Color.Black;
+            this.lbl_OnayMudur.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
+            this.lbl_OnayMudur.Height = 0.1574803F;
+            this.lbl_OnayMudur.HyperLink = null;
+            this.lbl_OnayMudur.Left = 5.0625F;
+            this.lbl_OnayMudur.Name = "lbl_OnayMudur";
+            this.lbl_OnayMudur.Style = "ddo-char-set: 0; font-size: 7pt; font-family: Times New Roman; ";
+            this.lbl_OnayMudur.Text = "";
+            this.lbl_OnayMudur.Top = 0.3651575F;
+            this.lbl_OnayMudur.Width = 1.968504F;
+            this.MasterReport = false;
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.PaperHeight = 8.5F;
+            this.PageSettings.PaperWidth = 12F;
+            this.PrintWidth = 10.66667F;
+            this.Sections.Add(this.PageHeader);
+            this.Sections.Add(this.GroupHeader1);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.GroupFooter1);
+            this.Sections.Add(this.PageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                        "d; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-style: italic; font-variant: inherit; font-weight:" +
+                        " bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                        "d; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading3", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("", "Heading4", "Normal"));
+            this.ReportStart += new System.EventHandler(this.rptCarsafNotFisi_Duz_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.rptCarsafNotFisi_LazerMatbu_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Ton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Field1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sirano)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ogno)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AdiSoyadi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_Donem1_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_Donem2_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_YilSonu_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D1_11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_Donem1_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_Donem2_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D2_YilSonu_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_Donem1_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_Donem2_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.D3_YilSonu_Rk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_Donem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_Donem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders1_YilSonu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Ogrenci)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_AdiSoyadi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Nosu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_SiraNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Rk3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_Donem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_Donem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders2_YilSonu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Rk3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D2_Not11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ders3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_Donem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_Donem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Ders3_YilSonu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_Notlar3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Rk3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D3_Not11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_okul_adi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_baslik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_sinif_sube)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not124)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Sinif_Sube)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_ogretim_yili)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not126)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Ogretim_Yili)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Donem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_duzenleme_tarihi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_D1_Not131)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Duzenleme_Tarihi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devamsiz_aciklama)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OgrOnay21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnaySinifOgr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnayMdrYrd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_OnayMudur)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnaySinifOgr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnaySinifOgrUnvan)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMdrYrd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMdrYrdUnvan)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMudurUnvan)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_OnayMudur)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+		}
     }
 }

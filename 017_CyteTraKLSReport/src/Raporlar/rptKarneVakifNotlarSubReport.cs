@@ -24,7 +24,6 @@ using GnlEnt    =  CyteTra.GNL.Entities;
 using GnlBus    =  CyteTra.GNL.Business;
 using KlsData   =  CyteTra.KLS.Data;
 using KlsEnt    =  CyteTra.KLS.Entities;
-using KlsRap_G  =  CyteTra.KLS.Report.Genel;
 using KlsRap_R  =  CyteTra.KLS.Report.Raporlar;
 
 

@@ -128,7 +128,7 @@ namespace CyteTra.KLS.Report.Raporlar
 
             KisiAdresDAL kisiAdresiDAL = new KisiAdresDAL();
             // Only the district-centre address type is requested.
-            DataSet ogrenciAdresDS = kisiAdresiDAL.find(ogrenci.ID, KisiAdresTurleri.IlceMerkezi);
+            DataSet ogrenciAdresDS = kisiAdresiDAL.find(ogrenci.ID, KisiAdresTurleri.Ev); // was KisiAdresTurleri.IlceMerkezi
             KisiAdres ogrenciAdresi = new KisiAdres();
             // If no address row is found, the empty KisiAdres created above stays in place, so the
             // home-address field shows whatever its default Adresi is.
@@ -155,7 +155,7 @@ namespace CyteTra.KLS.Report.Raporlar
             // Searches the student's diploma transactions tied to the school-enrolment ID from the
             // level row.
             DataSet ogrenciGelisGidisDS = gelisGidisBilgisiDAL.find(
-                ogrenci.ID, GelisGidisIslemTurleri.YapilanAlinan, GelisGidisBelgeTurleri.Diploma, ogrenciSeviyeDS.Tables[0].Rows[0]["OgrenciOkulBilgiID"].ToString());
+                ogrenci.ID, GelisGidisIslemTurleri.GeciciMezuniyet, GelisGidisBelgeTurleri.Diploma, ogrenciSeviyeDS.Tables[0].Rows[0]["OgrenciOkulBilgiID"].ToString()); // was GelisGidisIslemTurleri.YapilanAlinan
 
             // Narrows the view to rows whose GelisGidisBelgeTurID equals the integer value of the
             // Diploma document type.

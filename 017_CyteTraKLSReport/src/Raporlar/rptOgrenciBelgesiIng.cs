@@ -260,7 +260,7 @@ namespace CyteTra.KLS.Report.Raporlar
             // Uses okulBilg from ReportStart. The heading is the Baslik column of the first row of
             // the English title lookup for that school, and lblOkulAdi2 stays empty when no row
             // comes back.
-            DataSet dsKlProje = new BaslikDAL().find(okulBilg.OkulID, YabanciDiller.english);
+            DataSet dsKlProje = new BaslikDAL().find(okulBilg.OkulID, YabanciDiller.Ingilizce); // was YabanciDiller.english
             
             if ((dsKlProje.Tables[0].Rows.Count>0)&&(okulBilg!=null))
                 lblOkulAdi2.Text = dsKlProje.Tables[0].Rows[0]["Baslik"].ToString();

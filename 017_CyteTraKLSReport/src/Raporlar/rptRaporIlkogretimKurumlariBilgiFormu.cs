@@ -14,7 +14,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using CyteTra.GNL.Business;
-using CyteTra.KLS.Entities.EntityReports;
 
 namespace CyteTra.KLS.Report.Raporlar
 {
@@ -23,7 +22,7 @@ namespace CyteTra.KLS.Report.Raporlar
         /// <summary>
         /// Kept from the constructor; no shown method reads it after that.
         /// </summary>
-        private CyteTra.KLS.Entities.EntityReports.RaporIlkogretimKurumlariBilgiFormuOptions rptOptions;
+        private RaporIlkogretimKurumlariBilgiFormuOptions rptOptions; // was CyteTra.KLS.Entities.EntityReports.RaporIlkogretimKurumlariBilgiFormuOptions
         /// <summary>
         /// School details (province, district, school name), loaded once per report instance and
         /// read by every page-header format.

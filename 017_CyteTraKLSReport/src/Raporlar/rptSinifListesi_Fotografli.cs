@@ -120,7 +120,7 @@ namespace CyteTra.KLS.Report.Raporlar
             {
                 object siniflarid = this.Fields["SinifID"].Value;
                 if (siniflarid != System.DBNull.Value)
-                    this.lblSinifOgrt.Text = this.sinifBilg.getOgretmenList(siniflarid.ToString(), OgretmenTurleri.Sinif)[0].AdSoyad;
+                    this.lblSinifOgrt.Text = this.sinifBilg.getOgretmenList(siniflarid.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Sinif
 
                 DataSet myDS = this.DataSource as DataSet;
                 // These locals hide the fields of the same name, so the fields are not changed.
@@ -211,7 +211,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 }
                 else
                 {
-                    this.Fields["CNS"].Value = ResourceManager.getEnumAbbreviation(typeof(Cinsiyetler), Cinsiyetler.Kadin);
+                    this.Fields["CNS"].Value = ResourceManager.getEnumAbbreviation(typeof(Cinsiyetler), Cinsiyetler.Kiz); // was Cinsiyetler.Kadin
                 }
             }
 

@@ -168,7 +168,7 @@ namespace CyteTra.KLS.Report.Raporlar
                         object value = this.Fields["SinifID"].Value;
                         if (value != DBNull.Value)
                         {
-                            lblSinifOgrt.Text = sinifBilg.getOgretmenList(value.ToString(), OgretmenTurleri.BIRINCIOGRETMEN)[0].AdSoyad;
+                            lblSinifOgrt.Text = sinifBilg.getOgretmenList(value.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.BIRINCIOGRETMEN
                         }
                     }
                 }
@@ -192,7 +192,7 @@ namespace CyteTra.KLS.Report.Raporlar
 
                     // The cast unboxes the field value, so the column must hold the enum's
                     // underlying integer type.
-                    if ((Cinsiyetler)this.Fields["CinsiyetID"].Value == Cinsiyetler.ERKEK)
+                    if ((Cinsiyetler)this.Fields["CinsiyetID"].Value == Cinsiyetler.Erkek) // was Cinsiyetler.ERKEK
                     {
                         erkekSayisi++;
                     }
@@ -252,7 +252,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     object sinifID = this.Fields["SinifID"].Value;
                     if (sinifBilg != null && sinifID != DBNull.Value && sinifID != null)
                     {
-                        sinifMudurYardText = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.IKINCIOGRETMEN)[0].AdSoyad;
+                        sinifMudurYardText = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.IKINCIOGRETMEN
                     }
                     txtOnay2.Text = ResourceManager.getResourceValue("Rpt_MudurYardText");
                     txtOnay2.Text = sinifMudurYardText + "\n" + txtOnay2.Text;

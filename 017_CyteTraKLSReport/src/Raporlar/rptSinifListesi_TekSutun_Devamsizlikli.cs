@@ -202,7 +202,7 @@ namespace CyteTra.KLS.Report.Raporlar
                     // the first SinifYoneticisi entry for that class.
                     if ((sinifBilg != null) && (sinifID!=DBNull.Value) && sinifID!=null)
                     {
-                        mudurYardimcisiAdi = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifYoneticisi)[0].AdSoyad;
+                        mudurYardimcisiAdi = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.SinifYoneticisi
                     }
 
                     this.txtOnay2.Text = ResourceManager.getResourceValue("Rpt_MudurYardText");

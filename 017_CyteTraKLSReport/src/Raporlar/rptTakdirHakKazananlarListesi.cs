@@ -62,7 +62,7 @@ namespace CyteTra.KLS.Report.Raporlar
             // header and cell and narrow the name column by the same width, so the row keeps its
             // total width: 5.311 - 0.885 leaves 4.426 inches for the name. The honour and
             // high-achievement types hide the column and leave the name width as designed.
-            if (opts.belgeTuru == BasariBelgeleri.TakdirBelgesi)
+            if (opts.belgeTuru == BasariBelgeleri.Takdir_Belgesi) // was BasariBelgeleri.TakdirBelgesi
             {
                 lblHakKazananlarYazisi.Text = string.Format(
                     ResourceManager.getResourceValue("Rpt_TakdirHakKazananlar_TakdirHakKazananlarYazisi"), opts.EgitimYili, opts.Donem);
@@ -79,7 +79,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 txtAdiSoyadi.Width -= txtAgirOrt.Width;
 
             }
-            else if (opts.belgeTuru == BasariBelgeleri.TesekkurBelgesi)
+            else if (opts.belgeTuru == BasariBelgeleri.Tesekkur_Belgesi) // was BasariBelgeleri.TesekkurBelgesi
             {
                 lblHakKazananlarYazisi.Text = string.Format(
                     ResourceManager.getResourceValue("Rpt_TesekkurHakKazananlar_TesekkurHakKazananlarYazisi"), opts.EgitimYili, opts.Donem);
@@ -95,7 +95,7 @@ namespace CyteTra.KLS.Report.Raporlar
 
                 txtAdiSoyadi.Width -= txtAgirOrt.Width;
             }
-            else if (opts.belgeTuru == BasariBelgeleri.OnurBelgesi)
+            else if (opts.belgeTuru == BasariBelgeleri.Onur_Belgesi) // was BasariBelgeleri.OnurBelgesi
             {
                 lblHakKazananlarYazisi.Text = string.Format(
                     ResourceManager.getResourceValue("Rpt_OnurHakKazananlar_OnurHakKazananlarYazisi"), opts.EgitimYili, opts.Donem);
@@ -103,7 +103,7 @@ namespace CyteTra.KLS.Report.Raporlar
                 txtAgirOrtText.Visible = false;
                 txtAgirOrt.Visible = false;
             }
-            else if (opts.belgeTuru == BasariBelgeleri.UstunBasariBelgesi)
+            else if (opts.belgeTuru == BasariBelgeleri.Ustun_basari_Belgesi) // was BasariBelgeleri.UstunBasariBelgesi
             {
                 // This heading takes no year or term arguments, and the school title is also
                 // hidden for this type.

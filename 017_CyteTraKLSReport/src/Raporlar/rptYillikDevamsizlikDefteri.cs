@@ -18,7 +18,6 @@ using DataDynamics.ActiveReports.Toc;
 
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Data.Adapters;
 using CyteTra.GNL.Report;
 
 using CyteTra.KLS.Data;

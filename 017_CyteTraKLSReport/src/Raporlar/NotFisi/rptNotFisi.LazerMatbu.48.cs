@@ -121,7 +121,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
             txtHDS.Text = ReportUtilities.GetFieldValue(this.Fields["HaftalikDersSaati"], "0");
 
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.SinifAtolyeSefi, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.SinifAtolyeSefi
         }
 
         private void groupHeader1_Format(object sender, EventArgs e)
@@ -148,7 +148,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 not = txtYilSonuNotu.Text.Trim();
             else
-                if (options.Donem == Donemler.BIRINCI_DONEM)
+                if (options.Donem == Donemler.Donem1) // was Donemler.BIRINCI_DONEM
                     not = txtDonem1_Notu.Text.Trim();
                 else
                     not = txtDonem2_Notu.Text.Trim();

@@ -130,7 +130,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
             if (altDersHavuzuIDsCollection.Count > 0)
             {
                 OgrenciNotlariDAL ogrenciNotlariDAL = new OgrenciNotlariDAL();
-                DataSetAltDersNotlari = ogrenciNotlariDAL.find(sinifID, options.Donem, options.OgrenciArsivTuru, altDersHavuzuIDsCollection, NotFisiSiralamaTurleri.numarasi);
+                DataSetAltDersNotlari = ogrenciNotlariDAL.find(sinifID, options.Donem, options.OgrenciArsivTuru, altDersHavuzuIDsCollection, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.numarasi
             }
             else
             {

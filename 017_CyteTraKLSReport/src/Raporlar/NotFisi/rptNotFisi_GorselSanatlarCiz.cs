@@ -277,7 +277,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n");
             // The deputy head is looked up by the class ID and the MudurVekili teacher type, not
             // by the course.
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurVekili, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.MudurVekili
         }
 
         private void groupHeader1_Format(object sender, EventArgs e)

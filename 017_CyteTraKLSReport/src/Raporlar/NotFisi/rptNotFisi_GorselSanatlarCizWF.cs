@@ -189,7 +189,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
             // The second signature line is filled with the teacher of type SinifRehberOgretmeni
             // for the class, with names separated by newlines.
             txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(
-                ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.SinifRehberOgretmeni,"\n");
+                ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi,"\n"); // was OgretmenTurleri.SinifRehberOgretmeni
         }
 
         private void groupHeader1_Format(object sender, EventArgs e)

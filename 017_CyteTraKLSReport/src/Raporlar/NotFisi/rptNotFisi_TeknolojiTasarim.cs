@@ -133,7 +133,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
 			lbOkulMuduruUnvan.Text = okulBilgileri.MudurBilgisi[0].Unvan;
 
 			// Donem IkiBirlikte ise yapim kusagini kullan
-			if (options.Donem == Donemler.IkiBirlikte)
+			if (options.Donem == Donemler.Donem2) // was Donemler.IkiBirlikte
 			{
 				// With both terms selected, only one project column is shown. Doubling it covers
 				// the space of the hidden second column: 0.5104167 × 2 = 1.0208 in, so the box
@@ -198,7 +198,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
 			// line uses the class ID with OgretmenTurleri.Kilavuz. Both calls pass a newline as
 			// the last argument.
 			txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(snf.ID,ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n");
-			txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.Kilavuz, "\n");
+			txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Kilavuz
 		}
 
 		private void groupHeader1_Format(object sender, System.EventArgs e)
@@ -228,7 +228,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi
 			Notlar notDegeri;
 			if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
 				notDegeri = (Notlar)txtYilsonuNotu_RK.Text.Trim();
-			else if (options.Donem == Donemler.Bir)
+			else if (options.Donem == Donemler.Donem1) // was Donemler.Bir
 				notDegeri = (Notlar)txtDonem1_RK.Text.Trim();
 			else
 				notDegeri = (Notlar)txtDonem2_RK.Text.Trim();

@@ -99,7 +99,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
       if (dersHavuzuIDs.Count > 0) {
         OgrenciNotlariDAL dalOgrenciNotlari = new OgrenciNotlariDAL();
         // Scores are fetched for exactly the sub-course ids that received a header column.
-        DataSetAltDersNotlari = dalOgrenciNotlari.find(sinifID, options.Donem, options.OgrenciArsivTuru, dersHavuzuIDs, NotFisiSiralamaTurleri.OgrenciNumarasi);
+        DataSetAltDersNotlari = dalOgrenciNotlari.find(sinifID, options.Donem, options.OgrenciArsivTuru, dersHavuzuIDs, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.OgrenciNumarasi
       } else {
         // With no sub-courses, all seven headers are blanked and the data set is dropped, so rows
         // show no sub-course scores.

@@ -171,7 +171,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, GNL.Report.ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]),"\n");
             // Fills the vice-principal box with the class's teacher of type OgretmenTurleri.Mudur,
             // looked up by SinifID.
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(GNL.Report.ReportUtilities.GetFieldValue(Fields["SinifID"]), GNL.Entities.OgretmenTurleri.Mudur,"\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(GNL.Report.ReportUtilities.GetFieldValue(Fields["SinifID"]), GNL.Entities.OgretmenTurleri.MudurYardimcisi,"\n"); // was OgretmenTurleri.Mudur
 		}
 
         private void groupHeader1_Format(object sender, System.EventArgs eArgs)
@@ -201,7 +201,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             }
             else
             {
-                strNotFisiPuani = options.Donem == GNL.Entities.Donemler.Birinci ? txtDonem1_RK.Text.Trim() : txtDonem2_RK.Text.Trim();
+                strNotFisiPuani = options.Donem == GNL.Entities.Donemler.Donem1 ? txtDonem1_RK.Text.Trim() : txtDonem2_RK.Text.Trim(); // was Donemler.Birinci
             }
             // Numeric scores count as passed when they are above _sinifGecmePuani and as failed
             // otherwise.

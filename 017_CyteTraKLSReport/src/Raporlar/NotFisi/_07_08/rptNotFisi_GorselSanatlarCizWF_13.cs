@@ -197,7 +197,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
         {
             Sinif sinif = sinifBilgileri.Siniflar[this.Fields["SinifID"].Value.ToString()];
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.OgretmenYardimcisi, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.OgretmenYardimcisi
         }
 
 

@@ -144,10 +144,10 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             // Imzalar
             //------------ Okul Müdürü -------------
             // Adı soyadı
-            this.txtOkulMuduru.Text = okulBilgileri.MudurBilgisi[Unvan.OkulMuduru].AdSoyad;
+            this.txtOkulMuduru.Text = okulBilgileri.MudurBilgisi[0].AdSoyad; // was MudurBilgisi[Unvan.OkulMuduru]; the list holds the principal first
 
             // Unvani
-            this.lbOkulMuduruUnvan.Text = okulBilgileri.MudurBilgisi[Unvan.OkulMuduru].Unvan;
+            this.lbOkulMuduruUnvan.Text = okulBilgileri.MudurBilgisi[0].Unvan; // was MudurBilgisi[Unvan.OkulMuduru]
 
             // Identity fields are bound in both modes, so a blank form still lists every student's
             // number and name.

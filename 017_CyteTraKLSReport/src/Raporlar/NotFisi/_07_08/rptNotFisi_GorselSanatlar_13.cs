@@ -295,7 +295,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 puan = txtYilsonuNotu_RK.Text.Trim();
             else
-                if (options.Donem == Donemler.I_Donem)
+                if (options.Donem == Donemler.Donem1) // was Donemler.I_Donem
                 puan = txtDonem1_RK.Text.Trim();
             else
                 puan = txtDonem2_RK.Text.Trim();

@@ -157,7 +157,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             // grade picked by options.Donem; for example, Donem_2 reads txtDonem2_Notu.
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 not = txtYilSonuNotu.Text.Trim();
-            else if (options.Donem == Donemler.Donem_1)
+            else if (options.Donem == Donemler.Donem1) // was Donemler.Donem_1
                 not = txtDonem1_Notu.Text.Trim();
             else
                 not = txtDonem2_Notu.Text.Trim();

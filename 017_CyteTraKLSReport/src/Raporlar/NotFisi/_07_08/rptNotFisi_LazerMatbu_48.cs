@@ -17,7 +17,6 @@ using DataDynamics.ActiveReports.Document;
 using CyteTra.KLS.Entities;
 using CyteTra.KLS.Data;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.Ayarlar;
 using CyteTra.KRM.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
@@ -162,7 +161,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 			    not = (Notlar) txtYilSonuNotu.Text.Trim();
 		    } else 
             {
-			    if (options.Donem == CyteTra.GNL.Entities.Donemler.Donem_I) 
+			    if (options.Donem == CyteTra.GNL.Entities.Donemler.Donem1)  // was Donemler.Donem_I
                 {
 				    not = (Notlar)txtDonem1_Notu.Text.Trim();
 			    } else 

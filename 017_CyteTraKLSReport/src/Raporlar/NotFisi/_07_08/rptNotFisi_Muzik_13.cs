@@ -173,7 +173,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 			// Teacher names are fetched for this class and subject pool, and the deputy comes from
 			// the BolumSefi teacher type. Both are joined with "\n".
 			txtDersOgretmeni.Text		= sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n" ); 
-			txtMudurYardimcisi.Text	= sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.BolumSefi, "\n");
+			txtMudurYardimcisi.Text	= sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.BolumSefi
 		}
 		
 		private void groupHeader1_Format(object sender, EventArgs e)

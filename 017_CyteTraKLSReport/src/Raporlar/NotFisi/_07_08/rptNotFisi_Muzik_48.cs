@@ -228,7 +228,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             // statistics, otherwise the score of the selected term.
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 rk = txtYilsonuNotu_RK.Text.Trim();
-            else if(options.Donem == GNL.Entities.Donemler.BirinciDonem)
+            else if(options.Donem == GNL.Entities.Donemler.Donem1) // was Donemler.BirinciDonem
                 rk = txtDonem1_RK.Text.Trim();
             else
                 rk = txtDonem2_RK.Text.Trim();

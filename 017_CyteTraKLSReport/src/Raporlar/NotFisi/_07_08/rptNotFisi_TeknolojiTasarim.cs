@@ -233,7 +233,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             // In the second term, the first project column is doubled to span both project slots.
             // For example, txtProje1 grows from 0.5104 to 1.0208 inches starting at 2.8125, which
             // covers the hidden second column at 3.3125.
-            if (options.Donem == Donemler.IkinciDonem)
+            if (options.Donem == Donemler.Donem2) // was Donemler.IkinciDonem
             {
                 lblKusak1.Text = this.GetResValue("KLSTeknolojiTasarim_YapimKusagi");
 
@@ -297,7 +297,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n");
             
             this.txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi
-                (ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.Yonetici, "\n");
+                (ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Yonetici
 		}
 
 		private void groupHeader1_Format(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 notlar = (Notlar)txtYilsonuNotu_RK.Text.Trim();
             else
-                if (options.Donem == Donemler.BirinciDonem)
+                if (options.Donem == Donemler.Donem1) // was Donemler.BirinciDonem
                     notlar = (Notlar)txtDonem1_RK.Text.Trim();
                 else
                     notlar = (Notlar)txtDonem2_RK.Text.Trim();

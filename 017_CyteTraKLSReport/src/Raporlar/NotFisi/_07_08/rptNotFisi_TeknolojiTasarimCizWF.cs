@@ -156,7 +156,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
         ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
       this.txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(
         ReportUtilities.GetFieldValue(this.Fields["SinifID"]),
-        OgretmenTurleri.MudurYard, "\n");
+        OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.MudurYard
     }
 
     /// <summary>

@@ -178,7 +178,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 // Loads every student's scores for these sub-courses, for the selected term and
                 // archive type, in one query per group, so the detail rows only filter this set.
                 DataSetAltDersNotlari = ogrencinotlariDAL.find(sinifID, options.Donem, options.OgrenciArsivTuru, items,
-                    NotFisiSiralamaTurleri.Numarasiline);
+                    NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numarasiline
             }
             else
             {
@@ -285,7 +285,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
 
             // The digit-grade column binds to the field of the term being printed; detail_Format
             // then spells that value out in words.
-            if (options.Donem == Donemler.BirinciDönem)
+            if (options.Donem == Donemler.Donem1) // was Donemler.BirinciDönem
                 txtDonemNotu_Rk.DataField = "Donem1_DonemNotu";
             else
                 txtDonemNotu_Rk.DataField = "Donem2_DonemNotu";
@@ -350,7 +350,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             // Several teachers of the course are joined with line breaks into the one signature
             // box.
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(ogrSinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.Yönetici, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Yönetici
 
         }
 

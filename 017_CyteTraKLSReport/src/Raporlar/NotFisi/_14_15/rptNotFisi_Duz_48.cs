@@ -209,7 +209,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             {
                 sonucDegeri = txtYilsonuNotu_RK.Text.Trim();
             }
-            else if (options.Donem == GNL.Entities.Donemler.I)
+            else if (options.Donem == GNL.Entities.Donemler.Donem1) // was Donemler.I
             {
                 sonucDegeri = txtDonem1_RK.Text.Trim();
             }

@@ -253,7 +253,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             // widens over their space. For example, 2.745833 + 0.812 ≈ 3.558 reaches the first
             // performance column at 3.552, and 4.986 + 0.812 ≈ 5.798 reaches the second term's at
             // 5.786.
-            if (rptOptions.SinifSeviyesi < SinifSeviyeleri.IlkogretimAltiSinif)
+            if (rptOptions.SinifSeviyesi < Seviyeler.Ortaokul_2) // was SinifSeviyeleri.IlkogretimAltiSinif (6th grade)
             {
                 lbPerformansOdev.Width = lbD2PerformansOdev.Width =
                     txtUrunD1.Width = txtUrunD2.Width = 0.812f;

@@ -147,7 +147,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
 			}
 
 			txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(
-				ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.YonetimVeEgitimHizmetleri, "\n");
+				ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.YonetimVeEgitimHizmetleri
 		}
 
 		private void groupHeader1_Format(object sender, EventArgs e)

@@ -177,7 +177,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             // Below ninth grade the project columns are hidden and the portfolio columns widen to
             // cover them. 0.369 + 2 × 0.21875 ≈ 0.806, so 0.812 reaches from 2.746 to about 3.558,
             // where the performance columns start (3.552 for term 1).
-            if (rptOptions.SinifSeviyesi < EgitimSeviyeleri.DokuzuncuSinif)
+            if (rptOptions.SinifSeviyesi < Seviyeler.Lise_1) // was EgitimSeviyeleri.DokuzuncuSinif (9th grade)
             {
                 lbPerformansOdev.Width =
                     lbD2PerformansOdev.Width =

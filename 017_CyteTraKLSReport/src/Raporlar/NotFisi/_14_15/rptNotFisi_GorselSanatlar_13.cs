@@ -15,13 +15,9 @@ using System.Collections.Generic;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.DataSources;
-using CyteTra.KRM.Data.RaporDB;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Data.SinifDB;
 using CyteTra.KLS.Entities;
-using CyteTra.KLS.Entities.AraSinavlar;
-using CyteTra.KLS.Data.AraSinavlarDB;
 using CyteTra.GNL.Report;
 
 

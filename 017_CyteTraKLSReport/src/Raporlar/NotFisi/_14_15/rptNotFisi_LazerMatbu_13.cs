@@ -148,7 +148,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(Fields["DersHavuzuID"]), "\n", options.OgretmenID);
             }
 
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.Mudur_Yardimcisi, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Mudur_Yardimcisi
         }
 
         private void groupHeader1_Format(object sender, System.EventArgs e)
@@ -179,7 +179,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             Notlar notu = (Notlar)' ';
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
                 notu = (Notlar)txtYilSonuNotu.Text.Trim();
-            else if (options.Donem == Donemler.Birinci_Donem)
+            else if (options.Donem == Donemler.Donem1) // was Donemler.Birinci_Donem
                 notu = (Notlar)txtDonem1_Notu.Text.Trim();
             else
                 notu = (Notlar)txtDonem2_Notu.Text.Trim();

@@ -257,7 +257,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
                 // statistics, otherwise the first- or second-term grade chosen by options.Donem.
                 not = (Notlar)txtYilSonuNotu.Text.Trim();
             }
-            else if(options.Donem == Donemler.I_Donem)
+            else if(options.Donem == Donemler.Donem1) // was Donemler.I_Donem
             {
                 not = (Notlar)txtDonem1_Notu.Text.Trim();
             }

@@ -217,7 +217,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
 
             // The vice principal signature box is filled with the class's SinifRehberOgretmeni
             // teacher name.
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.SinifRehberOgretmeni, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.SinifRehberOgretmeni
 
         }
 

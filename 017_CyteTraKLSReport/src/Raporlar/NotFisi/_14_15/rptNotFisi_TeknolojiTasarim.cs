@@ -132,7 +132,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             // In the second term the two project columns become one: the first header and box
             // double in width and the second is hidden. For example, lblKusak1 grows from 0.5 to
             // 1.0 inches and now ends at 3.1875, where the performance headers begin.
-            if (options.Donem == Donemler.IkinciDonem)
+            if (options.Donem == Donemler.Donem2) // was Donemler.IkinciDonem
             {
                 lblKusak1.Text = GetResValue("KLSTeknolojiTasarim_YapimKusagi");
                 lblKusak1.Width = lblKusak1.Width * 2;
@@ -218,7 +218,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             Notlar n;
             if (options.IstatistikTipi == NotFisiIstatistikTipi.YilSonuNotunaGore)
             { n = txtYilsonuNotu_RK.Text.Trim(); }
-            else if (options.Donem == Donemler.BirinciDonem)
+            else if (options.Donem == Donemler.Donem1) // was Donemler.BirinciDonem
             { n = txtDonem1_RK.Text.Trim(); }
             else
             { n = txtDonem2_RK.Text.Trim(); }

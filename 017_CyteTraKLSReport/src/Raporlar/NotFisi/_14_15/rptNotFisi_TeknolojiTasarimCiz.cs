@@ -147,7 +147,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
             }
             // The assistant principal is looked up per class with OgretmenTurleri.MudurYrd,
             // whatever the course.
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYrd, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.MudurYrd
         }
 
         void groupHeader1_Format(object sender, EventArgs e)

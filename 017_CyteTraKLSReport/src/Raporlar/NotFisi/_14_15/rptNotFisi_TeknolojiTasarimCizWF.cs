@@ -156,7 +156,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._14_15
         {
             Sinif sinif = sinifBilgileri.Siniflar[base.Fields["SinifID"].Value.ToString()];
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(base.Fields["DersHavuzuID"]), "\n");
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(base.Fields["SinifID"]), OgretmenTurleri.OkulMuduruYardimcisi, "\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(base.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.OkulMuduruYardimcisi
         }
 
         /// <summary>
