@@ -10,18 +10,6 @@ using CyteTra.RHB.Report.Raporlar;
 
 namespace CyteTra.RHB.Report
 {
-    public class RaporUygulamaTur2Options
-    {
-        public string OkulID;//WHERE
-        public string TestTurID;//WHERE
-        public string TestID;//WHERE
-        /// <summary>
-        /// Unused by find; only the WHERE-marked fields reach FindSecenekliRapor.
-        /// </summary>
-        public string DersYiliID;
-
-    }
-
     public class RaporUygulamaTur2 : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

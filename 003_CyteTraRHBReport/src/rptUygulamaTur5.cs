@@ -10,18 +10,6 @@ using CyteTra.RHB.Report.Raporlar;
 
 namespace CyteTra.RHB.Report
 {
-    public class RaporUygulamaTur5Options
-    {
-        public string OkulID;//WHERE
-        public string TestTurID;//WHERE
-        public string TestID;//WHERE
-        /// <summary>
-        /// Not used in the query; it reaches the layout only as part of the options object.
-        /// </summary>
-        public string DersYiliID;
-
-    }
-
     public class RaporUygulamaTur5 : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

@@ -16,13 +16,6 @@ using CyteTra.OGT.Data;
 
 namespace CyteTra.OGT.Report
 {
-    public class RaporPersonelOzlukBilgiFormuOptions
-    {
-        public string DersYiliID;
-        public string OkulID;
-        public Int32 recordCount;
-    }
-
     public class RaporPersonelOzlukBilgiFormu : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

@@ -8,16 +8,6 @@ using CyteTra.KLS.Report.Raporlar;
 
 namespace CyteTra.KLS.Report
 {
-    public class RaporYillikDevamsizlikDefteriOptions
-    {
-        public string DersYiliID;
-        public string SiniflarXML;
-        public GNL.Entities.NotFisiSiralamaTurleri SortKey;
-        public int ArsivTurID;
-        public string Tarih;
-        public int EgitimYili;
-    }
-
     public class RaporYillikDevamsizlikDefteri : BaseReport
     {
         RaporYillikDevamsizlikDefteriOptions options;

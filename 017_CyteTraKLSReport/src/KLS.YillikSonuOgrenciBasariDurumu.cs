@@ -13,12 +13,6 @@ using CyteTra.KLS.Entities;
 
 namespace CyteTra.KLS.Report
 {
-    public class RaporYilSonuOgrenciBasariDurumuOptions
-    {
-        public string DersYiliID;
-        public int ogrenciArsivTuru;
-    }
-
     public class RaporYilSonuOgrenciBasariDurumu : BaseReport
     {
         RaporYilSonuOgrenciBasariDurumuOptions options;

@@ -14,16 +14,6 @@ using CyteTra.KLS.Data;
 
 namespace CyteTra.KLS.Report
 {
-    public class RaporDavranisNotlariListesiOptions
-    {
-        public EgitimYillari EgitimYili;
-        public int donemID;
-        public bool Dolumu;
-        public string dersYiliID=string.Empty ;
-        public string siniflarXML=string.Empty; 
-        public string dersGrupTanimId=string.Empty;      
-
-    }
     public class RaporDavranisNotlariListesi : BaseReport
     {
         private const string DAVRANIS_TANIMLARI = "DAVRANIS_TANIMLARI";

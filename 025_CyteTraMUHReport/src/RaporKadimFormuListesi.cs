@@ -9,11 +9,6 @@ using DataDynamics.ActiveReports;
 
 namespace CyteTra.MUH.Report
 {
-    public class RaporKadimFormuOptions
-    {
-        public string TarihAraligi;
-    }
-
     public class RaporKadimFormuListesi : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

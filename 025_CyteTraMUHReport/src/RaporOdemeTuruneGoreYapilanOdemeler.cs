@@ -12,17 +12,6 @@ using DataDynamics.ActiveReports;
 
 namespace CyteTra.MUH.Report
 {
-    /// <summary>
-    /// Both dates are nullable and are not read here. Only ds supplies the data, and it must be set
-    /// before buildDataset runs.
-    /// </summary>
-    public class RaporOdemeTuruneGoreYapilanOdemelerOptions
-    {
-        public DateTime? baslangicTarihi;
-        public DateTime? bitisTarihi;
-        public DataSet ds;
-    }
-
     public class RaporOdemeTuruneGoreYapilanOdemeler : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

@@ -10,12 +10,6 @@ using System.Data;
 
 namespace CyteTra.MUH.Report
 {
-    public class RaporSozlesmeOgrenciIsleriOptions
-    {
-        public string TarihAraligi;
-        public string Baslik;
-    }
-
     public class RaporSozlesmeListesiOgrenciIsleri : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

@@ -10,12 +10,6 @@ using System.Data;
 
 namespace CyteTra.MUH.Report
 {
-    public class RaporSozlesmeOgrenciIsleriDetayOptions
-    {
-        public string TarihAraligi;
-        public string Baslik;
-    }
-
     public class RaporSozlesmeListesiOgrenciIsleriDetay : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

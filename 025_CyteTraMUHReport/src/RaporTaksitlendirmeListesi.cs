@@ -11,14 +11,6 @@ using DataDynamics.ActiveReports;
 
 namespace CyteTra.MUH.Report
 {
-    public class RaporTaksitlendirmeListesiOptions
-    {
-        public string SorguSarti;
-        public string RaporBaslik;
-        public string SorguBilgi;
-        public DataSet ds;
-    }
-
     public class RaporTaksitlendirmeListesi : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

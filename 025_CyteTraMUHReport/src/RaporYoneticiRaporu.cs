@@ -11,18 +11,6 @@ using DataDynamics.ActiveReports;
 
 namespace CyteTra.MUH.Report
 {
-    /// <summary>
-    /// okulID defaults to an empty string and the dates to null. None of them filters ds here, and
-    /// the caller must fill ds before the dataset is built.
-    /// </summary>
-    public class RaporYoneticiRaporuOptions
-    {
-        public string okulID = string.Empty;        
-        public DateTime? baslangicTarihi;
-        public DateTime? bitisTarihi;
-        public DataSet ds;
-    }
-
     public class RaporYoneticiRaporu : GNL.Report.BaseReport
     {
         public const string MEMBERNAME = "LISTE";

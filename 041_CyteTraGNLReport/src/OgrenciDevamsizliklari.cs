@@ -10,13 +10,6 @@ using System.Data.Common;
 
 namespace CyteTra.GNL.Report
 {
-    /// <summary>
-    /// Display settings for the term layout, used only when the options constructor was called.
-    /// </summary>
-    public class DevamsizlikOptions {
-        public bool DonemTextVisible;
-        public float FontSizeInPoints;
-    }
     public class RaporDevamsizlik : BaseSubReport
     {
         #region Fields

@@ -146,31 +146,31 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye < Seviyeler.lise2 ? Unit.Percentage(15) : Unit.Percentage(14)));
         // D1 Puan         
         d1Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_DonemNotu"), HorizontalAlign.Left);
         // D2 Puaný         
         d2Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_DonemNotu"), HorizontalAlign.Left);
         // YS Puaný         
         ysNotColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuNotu", false), HorizontalAlign.Left);        
         // YS Aðýrlýðý   
         agColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); 
         // Performans 1 Puaný
         performans1Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf1"), HorizontalAlign.Left);                                                                                              
         // Performans 2 Puaný
         performans2Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf2"), HorizontalAlign.Left);
         // Performans 3 Puaný
         performans3Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf3"), HorizontalAlign.Left);
         // Performans Ortalamasý
         if (sinif.Seviye >= Seviyeler.lise2)
@@ -178,7 +178,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
             performansOrtalamaColumn = ++j;
             // The average columns give the template an empty field name, while each score column
             // gives its own field name.
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
         }
 
@@ -187,19 +187,19 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         {
             // Y1 Puaný
             y1Column = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili1"), HorizontalAlign.Left);
             // Y2 Puaný
             y2Column = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili2"), HorizontalAlign.Left);
             // Y3 Puaný
             y3Column = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili3"), HorizontalAlign.Left);
             // Y4 Puaný
             y4Column = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili4"), HorizontalAlign.Left);
         }
         //// *** Yazýlý Bitiþ ***
@@ -208,76 +208,76 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         performansOdev1AldiColumn = ++j;
         // The "*" header marks the checkbox columns. Each checkbox sits just before the score
         // column that belongs to it.
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf1OdevAldi", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf1OdevAldi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new SelectColumnTemplate("Perf1OdevAldi", true));
         // Performans Ödevi 1 Puaný
         performansOdev1Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf1Odev"), HorizontalAlign.Left);       
         
         // Performans Ödevi 2 Checkbox
         performansOdev2AldiColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf2OdevAldi", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf2OdevAldi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
              new SelectColumnTemplate("Perf2OdevAldi", true));
         // Performans Ödevi 2 Puaný
         performansOdev2Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf2Odev"), HorizontalAlign.Left);        
         
         // Performans Ödevi 3 Checkbox
         performansOdev3AldiColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf3OdevAldi", true, puanColumnWidth, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf3OdevAldi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new SelectColumnTemplate("Perf3OdevAldi", true));
         // Performans Ödevi 3 Puaný
         performansOdev3Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf3Odev"), HorizontalAlign.Left);
      
         // Performans Ödevi Ortalamasý
         if (sinif.Seviye >= Seviyeler.lise2)
         {
             performansOdevOrtalamaColumn = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, puanColumnWidth, 
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
         }
 
         // Proje Checkbox
         projeAldiColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "YillikProjeAldi", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
              new SelectColumnTemplate("YillikProjeAldi", true));
         // Proje1 Puaný
         proje1Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje1"), HorizontalAlign.Left);
         // Proje2 Puaný
         proje2Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje2"), HorizontalAlign.Left);
         // Proje3 Puaný
         proje3Column = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje3"), HorizontalAlign.Left);
         // Proje Ortalamasý
         if (sinif.Seviye >= Seviyeler.lise2)
         {
             projeOrtalamaColumn = ++j;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, puanColumnWidth,
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
                 new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
         }
 
         // Ortalama
         ortalamaColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Ortalama", "", "PuanOrtalamasi", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Ortalama", "", "PuanOrtalamasi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "PuanOrtalamasi", false), HorizontalAlign.Left);
         // Kanaat
         kanaatColumn = ++j;
         // The ortalama, kanaat and donemNot columns make up the three-column summary group at the
         // end of the header row.
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Kanaat", "", "KanaatNotu", true, puanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Kanaat", "", "KanaatNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kanaat, "KanaatNotu"), HorizontalAlign.Left);
         // Dönem Sonu
         donemNotColumn = ++j;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Look_ItemDataBound", "", "DonemNotu", true, puanColumnWidth, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", "", "DonemNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Left);
 
         // These ID columns are added with visible set to false, and no header group counts them.

@@ -31,10 +31,10 @@ using CyteTra.KTP.Report;
 using CyteTra.KLS.Entities;
 using CyteTra.KLS.Data;
 using CyteTra.KLS.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using System.Text;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
 {
@@ -168,11 +168,11 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
         if (!IsPostBack)
         {
             // Preview is added first, so ButtonList[0] below refers to it.
-            this.actionBar.add(ActionBarButtonType.Preview);
+            this.actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             this.actionBar.add(ActionBarButtonType.Back);
             this.actionBar.ApplytoForm();
 
-            this.kaydetActionBar.add(ActionBarButtonType.Select, "KurulaGirecekOgrenciler_OylamayaKatilacakOgrencierButtonText");
+            this.kaydetActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_OylamayaKatilacakOgrencierButtonText"); // was ActionBarButtonType.Select
             this.kaydetActionBar.add(ActionBarButtonType.Save, "KurulaGirecekOgrenciler_KaydetButtonText");
             this.kaydetActionBar.ApplytoForm();
 
@@ -183,7 +183,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
                                                                                                                                                                   ReportMessageBoxSabitleri.AutoExpireDuration,
                                                                                                                                                                   false) + "}";
 
-            this.gosterActionBar.add(ActionBarButtonType.Select, "KurulaGirecekOgrenciler_GosterButtonText");
+            this.gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Select
             this.gosterActionBar.ApplytoForm();
 
             // Same pattern for the show button: the message appears when BGrid has no selected
@@ -199,7 +199,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Select:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Select
                 // Rebind raises oylamaGrid_NeedDataSource, so the teacher list follows the classes
                 // that are selected now.
                 oylamaOgrtDiv.Style["visibility"] = "visible";
@@ -294,7 +294,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
                 this.RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 // PopUpLiteralPanel is handed to the base page's Preview method.
                 this.Preview(PopUpLiteralPanel);
                 break;
@@ -306,7 +306,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Select:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Select
                 goster();
 
                 break;

@@ -98,7 +98,7 @@ public class _GNL_AdayOgrenciAtamalari_mn : MainPage
                 isOgrencilerKesinKayittanSonraKaydedilsin = true;
 
             OgrenciEkleBActionBar.add(ActionBarButtonType.Save);
-            OgrenciEkleBActionBar.add(ActionBarButtonType.Reporting);
+            OgrenciEkleBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Reporting
             OgrenciEkleBActionBar.ButtonList[1].Enabled = true;
             PrepareScreenSettings();
         }
@@ -357,7 +357,7 @@ public class _GNL_AdayOgrenciAtamalari_mn : MainPage
                     adayOgrenciKaydet();
                     break;
                 }
-            case ActionBarButtonType.Reporting:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Reporting
                 {
                     printReport();
                     break;
@@ -466,7 +466,7 @@ public class _GNL_AdayOgrenciAtamalari_mn : MainPage
                 }
                 catch
                 {
-                    SystemError(SystemErrorMessage.Reduired, new Exception(""));
+                    SystemError(SystemErrorMessage.generalError, new Exception("")); // was SystemErrorMessage.Reduired
                 }
             }
 

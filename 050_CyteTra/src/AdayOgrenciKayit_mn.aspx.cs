@@ -12,17 +12,12 @@ using System;
 using System.Web.Configuration;
 using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
-using CyteTra.SNV.UI.WebControl;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using System.Data;
-using CyteTra.GNL.Common.Util;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Entities.Utility;
-using CyteTra.GNL.Report.Onkayit;
 using CyteTra.OGT.Data;
 using System.Data.Common;
-using CyteTra.GNL.Common;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -861,7 +856,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DBErrorForSelect, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DBErrorForSelect
             }
 
             // The ACE provider with "Excel 8.0" reads the .xls workbook format; by the provider's
@@ -878,7 +873,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DBErrorForSelect, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DBErrorForSelect
             }
             // ExcelData is assigned even when Fill failed, in which case the DataSet has no tables
             // and the loop below does nothing.
@@ -1049,7 +1044,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                             }
                             catch
                             {
-                                SystemError(SystemErrorMessage.DBErrorForAdd, new Exception(""));
+                                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.DBErrorForAdd
                             }
                             try
                             {
@@ -1075,7 +1070,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                             {
                                 // Unlike the guardian and phone steps, a failure saving the link
                                 // stops the whole import at this row.
-                                SystemError(SystemErrorMessage.DBErrorForAdd, new Exception(""));
+                                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.DBErrorForAdd
                                 return;
                             }
 
@@ -1104,7 +1099,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                             ;
                             kisiTelefon.TelefonNo = telefon.Substring(3, 7);
                             ;
-                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.Cep;
+                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                             kisiTelefon.Irtibat = true;
                             kisiTelefon.UlkeKodu = "90";
 
@@ -1114,7 +1109,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                             }
                             catch
                             {
-                                SystemError(SystemErrorMessage.DBErrorForAdd, new Exception(""));
+                                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.DBErrorForAdd
                             }
                             #endregion
                         }

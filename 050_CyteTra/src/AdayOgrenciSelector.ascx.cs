@@ -29,7 +29,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Web;
 using Telerik.WebControls;
-using ICSharpCode.SharpZipLib.Zip;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Business;
@@ -290,10 +289,10 @@ public partial class Component_Selectors_AdayOgrenciSelector : MainUserControl
                 dsSinif = sinifDAL.find(KurumGruplari.Universite);
             else if (CurrentUser.OkulGrubu == KurumGruplari.SecmeliHazirlikli)
                 dsSinif = sinifDAL.find(KurumGruplari.SecmeliHazirlikli);
-            else if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
-                dsSinif = sinifDAL.find(KurumGruplari.Anaokulu);
+            else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
+                dsSinif = sinifDAL.find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
             else
-                dsSinif = sinifDAL.find(KurumGruplari.Ilkokul);
+                dsSinif = sinifDAL.find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkokul
 
             // Both dropdowns start with an empty item, so SelectedIndex 0 means no grade and index
             // n is the nth row of the grade table; getDataSource relies on this when it turns
@@ -387,13 +386,13 @@ public partial class Component_Selectors_AdayOgrenciSelector : MainUserControl
         if (!IsPostBack)
         {
             // define selected columns
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.normal, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Pixel(25), HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Pixel(25), HorizontalAlign.Left); // was bGridColumnType.normal
             // The ID column has zero width, and its unique name becomes SelectedIDUniqueName,
             // which GetSelectedItems and selectAllRows read row IDs from.
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.normal, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.normal, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Pixel(75), HorizontalAlign.Center);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.normal, "BirUstSinifaGecirme_mn_OgrenciAdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(120), HorizontalAlign.Left);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.normal, "Diploma_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Pixel(70), "{0:d}", HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.normal
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Pixel(75), HorizontalAlign.Center); // was bGridColumnType.normal
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_mn_OgrenciAdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(120), HorizontalAlign.Left); // was bGridColumnType.normal
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Diploma_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Pixel(70), "{0:d}", HorizontalAlign.Left); // was bGridColumnType.normal
 
             this.ogrenciGrid.SelectedIDUniqueName = SelectorIDField.ToString();
             this.ogrenciGrid.ApplyColumns();
@@ -549,12 +548,12 @@ public partial class Component_Selectors_AdayOgrenciSelector : MainUserControl
             // Grade bounds are dropdown indexes shifted by a fixed offset per school group; for
             // example, with Ilkokul and the first grade chosen (index 1), the value sent is "10".
             // Universite and any other group send the raw index.
-            if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
             {
                 fromValue = (dropBasSinif.SelectedIndex + 14).ToString();
                 toValue = (dropBitisSinif.SelectedIndex + 14).ToString();
             }
-            else if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+            else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
             {
                 fromValue = (dropBasSinif.SelectedIndex + 9).ToString();
                 toValue = (dropBitisSinif.SelectedIndex + 9).ToString();

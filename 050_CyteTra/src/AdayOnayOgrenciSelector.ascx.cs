@@ -688,14 +688,14 @@ public class Component_Selectors_AdayOnayOgrenciSelector : CyteTra.GNL.UI.Web.Ma
         BGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
         BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
 
-        BGrid.ColumnList.Add(bGridColumnType.Label, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.Label, "KisiSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.Label, "KisiSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.Label, "KisiSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.Label, "IlkOgrKurBilgiFormu_rpt_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(35));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Percentage(15)); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(15)); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(15)); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15)); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "IlkOgrKurBilgiFormu_rpt_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(35)); // was bGridColumnType.Label
         // Zero-width key column named after SelectorIDField, matching SelectedIDUniqueName.
         // saveSelectedItems and BGrid_ItemDataBound read the row keys from its cells.
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Label
 
         BGrid.ApplyColumns();
     }

@@ -55,19 +55,19 @@ public class Aktarim : MainPage
             // The export button is registered only on first load. The click handler treats any
             // Custom-type button as the export trigger, so a second custom button would also start
             // an export.
-            action.add(ActionBarButtonType.Custom, "Aktarim_ActionBar_Aktar");
-            action.add(ActionBarButtonType.Exit);
+            action.add(ActionBarButtonType.Custom1, "Aktarim_ActionBar_Aktar"); // was ActionBarButtonType.Custom
+            action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
         }
 
     }
     protected void action_ActionBarClick(ActionBarEventArgs e)
     {
         ActionBarButtonType eventType = e.Button.Type;
-        if (eventType == ActionBarButtonType.Exit)
+        if (eventType == ActionBarButtonType.Back) // was ActionBarButtonType.Exit
         {
             RedirectHomePage();
         }
-        else if (eventType == ActionBarButtonType.Custom)
+        else if (eventType == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
         {
             prepareAktarimXML();
         }

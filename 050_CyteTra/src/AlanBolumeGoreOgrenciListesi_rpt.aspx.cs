@@ -14,13 +14,13 @@ using System.Collections.Generic;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 using CyteTra.KRM.Report;
 using CyteTra.GNL.Data;
 
 using CyteTra.GNL.Business;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class _KRM_Reports_AlanBolumeGoreOgrenciListesi_rpt : ReportMainPage
 {
@@ -55,9 +55,9 @@ public class _KRM_Reports_AlanBolumeGoreOgrenciListesi_rpt : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            raporActionBar.add(ActionBarButtonType.Preview);
-            raporActionBar.add(ActionBarButtonType.Cikis);
-            raporActionBar.Alignment = ActionBarAlignment.Center;
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             raporActionBar.ApplytoForm();
 
             tarihDateTimPicker.SelectedDate = DateTime.Now;
@@ -107,10 +107,10 @@ public class _KRM_Reports_AlanBolumeGoreOgrenciListesi_rpt : ReportMainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 this.RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(PopUpLiteralPanel);
                 break;
         }

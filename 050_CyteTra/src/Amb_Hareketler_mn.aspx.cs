@@ -22,8 +22,8 @@ public partial class _AMB_Hareketler_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBarGoster.ButtonList.Add(ActionBarButtonType.Ara, "Kantin_Ara", true);
-            actionBarGoster.ButtonList.Add(ActionBarButtonType.RaporListele, "Kantin_Liste", true);
+            actionBarGoster.ButtonList.Add(ActionBarButtonType.Custom1, "Kantin_Ara", true); // was ActionBarButtonType.Ara
+            actionBarGoster.ButtonList.Add(ActionBarButtonType.Print, "Kantin_Liste", true); // was ActionBarButtonType.RaporListele
 
             ddlHareketTipi.DataSourceEnum = typeof(HareketTipleri);
             ddlHareketTipi.Items.Insert(0, new ListItem("", "-1"));
@@ -36,10 +36,10 @@ public partial class _AMB_Hareketler_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.RaporListele:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.RaporListele
                 Preview(this);
                 break;
-            case ActionBarButtonType.Ara:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 GridHareketler.Rebind();
                 break;
         }

@@ -10,7 +10,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.AMB.Data;
 using CyteTra.AMB.Entities;
-using CyteTra.GNL.Entities.Exceptions;
 using CyteTra.SNV.Enumeration;
 
 public partial class _AMB_Isletmeler_dt : MainPage
@@ -34,9 +33,9 @@ public partial class _AMB_Isletmeler_dt : MainPage
             else
                 IsletmeID = "";
 
-            actionBarKaydet.add(ActionBarButtonType.Kaydet, ResourceManager.getResourceValue("Kantin_Kaydet"));
-            actionBarKaydet.add(ActionBarButtonType.FarkliKaydet, ResourceManager.getResourceValue("Kantin_FarkliKaydet"));
-            actionBarKaydet.add(ActionBarButtonType.Cikis, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBarKaydet.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kantin_Kaydet")); // was ActionBarButtonType.Kaydet
+            actionBarKaydet.add(ActionBarButtonType.Custom2, ResourceManager.getResourceValue("Kantin_FarkliKaydet")); // was ActionBarButtonType.FarkliKaydet
+            actionBarKaydet.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Cikis
 
             actionBarKaydet.ButtonList[2].CausesValidation = false;
             actionBarKaydet.ApplytoForm();
@@ -56,15 +55,15 @@ public partial class _AMB_Isletmeler_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 IsletmeID = (IsletmeID != string.Empty ? IsletmeID : Guid.NewGuid().ToString());
                 save();
                 break;
-            case ActionBarButtonType.FarkliKaydet:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.FarkliKaydet
                 IsletmeID = Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 RedirectPage("Isletmeler_mn.aspx");
                 break;
         }
@@ -96,7 +95,7 @@ public partial class _AMB_Isletmeler_dt : MainPage
         catch (Exception ex)
         {
             inSaveMode = false;
-            SystemError(SystemErrorMessage.KritikHata, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.KritikHata
         }
     }
     protected void loadIsletme()

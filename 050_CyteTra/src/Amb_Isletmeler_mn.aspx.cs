@@ -10,7 +10,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.SNV.Enumeration;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Exceptions;
 
 public partial class _AMB_Isletmeler_mn : MainPage
 {
@@ -18,10 +17,10 @@ public partial class _AMB_Isletmeler_mn : MainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Yeni, ResourceManager.getResourceValue("Kantin_Yeni"));
-            actionBar.add(ActionBarButtonType.Duzenle, ResourceManager.getResourceValue("Kantin_Duzenle"));
-            actionBar.add(ActionBarButtonType.Sil, ResourceManager.getResourceValue("Kantin_Sil"));
-            actionBar.add(ActionBarButtonType.Cikis, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBar.add(ActionBarButtonType.New, ResourceManager.getResourceValue("Kantin_Yeni")); // was ActionBarButtonType.Yeni
+            actionBar.add(ActionBarButtonType.Edit, ResourceManager.getResourceValue("Kantin_Duzenle")); // was ActionBarButtonType.Duzenle
+            actionBar.add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kantin_Sil")); // was ActionBarButtonType.Sil
+            actionBar.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Cikis
 
             actionBar.ApplytoForm();
         }
@@ -30,16 +29,16 @@ public partial class _AMB_Isletmeler_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 redirectEditPage(e.Button.Type);
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 redirectEditPage(e.Button.Type);
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 deleteIsletme();
                 break;
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 this.RedirectHomePage();
                 break;
         }
@@ -48,10 +47,10 @@ public partial class _AMB_Isletmeler_mn : MainPage
     {
         switch (type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 this.RedirectPage("Isletmeler_dt.aspx");
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 this.RedirectPage("Isletmeler_dt.aspx?IsletmeID=" + isletmeselector.SelectedID);
                 break;
         }
@@ -70,7 +69,7 @@ public partial class _AMB_Isletmeler_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SilinemeHatasi, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.SilinemeHatasi
             }
         }
     }

@@ -17,6 +17,7 @@ using CyteTra.GNL.Data;
 using CyteTra.KLS.Report;
 using CyteTra.KRM.Report;
 using CyteTra.GNL.Security.User;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 
@@ -90,19 +91,19 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
 
 
             raporActionBar.add(ActionBarButtonType.Print);
-            raporActionBar.add(ActionBarButtonType.Close);
-            raporActionBar.Alignment = ActionBarAlignment.Left;
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Left
             raporActionBar.ApplytoForm();
 
 
-            if (base.CurrentUser.OkulGrubu == KurumGruplari.Lise)
+            if (base.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
             {
                 OncekiDevamsizlikBCheckBox.Visible = false;
                 DuzFormYatayRadioButton.Visible = true;
                 rbDuzFormYatayOgretmenGoruslu.Visible = true;
                 DuzFormBRadioButtonKLS.Visible = false;
             }
-            else if (base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || base.CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim)
+            else if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim // was KurumGruplari.Ilkokul
             {
                 DuzFormOrtalamaliBRadioButton.Visible = false;
                 BasariOrtalamalariBCheckBox.Visible = false;
@@ -122,11 +123,11 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
 
             switch (base.CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.Ilkokul:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                     imzaFS.Visible = false;
                     break;
-                case KurumGruplari.Lise: break;
-                case KurumGruplari.Ortaokul: break;
+                case KurumGruplari.OrtaOgretim: break; // was KurumGruplari.Lise
+                case KurumGruplari.IlkOgretim: break; // was KurumGruplari.Ortaokul
                 case KurumGruplari.Yuksekokul: break;
                 case KurumGruplari.OzelKurum: break;
             }
@@ -168,7 +169,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 if (Request.QueryString["prePage"] != null && IsLocalUrl(Request.QueryString["prePage"].ToString()))
                 {
                     RedirectPage(Request.QueryString["prePage"].ToString());
@@ -225,7 +226,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
 
         switch (base.CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if ((int)base.CurrentUser.EgitimYili < 2014)
@@ -272,7 +273,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                 }
                 report = new RaporAraKarneLandscape(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
-            case KurumGruplari.Ilkogretim:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkogretim
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if (DuzFormBRadioButton.Checked)
@@ -281,7 +282,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                     turu = AraKarneTurleri.DuzFormBasariOranliB;
                 report = new CyteTra.KLS.Report.RaporAraKarne(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
-            case KurumGruplari.Ortaokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if (DuzFormBRadioButton.Checked)
@@ -290,7 +291,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                     turu = AraKarneTurleri.DuzFormBasariOranliB;
                 report = new CyteTra.KLS.Report.RaporAraKarne(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 if (DuzFormBRadioButton.Checked)
                     turu = AraKarneTurleri.DuzFormBOrtalamasiz;
                 else if (DuzFormOrtalamaliBRadioButton.Checked)
@@ -409,7 +410,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
         else
         {
             rbDuzFormYatayIlkUcOgretmenGoruslu.Visible = false;
-            DuzFormBRadioButtonKLS.Visible = base.CurrentUser.OkulGrubu == KurumGruplari.Lise ? false : true;
+            DuzFormBRadioButtonKLS.Visible = base.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? false : true; // was KurumGruplari.Lise
         }
     }
 
@@ -451,7 +452,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
     protected void liseImzaGoster(object sender, EventArgs e)
     {
         bRadioButton accurrentSender = sender as bRadioButton;
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.Lise && accurrentSender.Checked)
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && accurrentSender.Checked) // was KurumGruplari.Lise
         {
             imzaFS.Visible = true;
         }
@@ -459,7 +460,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
         {
             imzaFS.Visible = false;
         }
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul && accurrentSender.Checked)
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && accurrentSender.Checked) // was KurumGruplari.Ilkokul
         {
             DevamsizlikGosterBCheckBox.Visible = DusuncelerGoster.Visible = true;
         }
@@ -473,7 +474,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
     {
         bRadioButton accurrentSender = sender as bRadioButton;
         imzaFS.Visible = false;
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul && accurrentSender.Checked)
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && accurrentSender.Checked) // was KurumGruplari.Ilkokul
         {
             DevamsizlikGosterBCheckBox.Visible = DusuncelerGoster.Visible = false;
         }

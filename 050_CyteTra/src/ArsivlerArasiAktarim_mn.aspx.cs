@@ -19,7 +19,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class ArsivlerArasiAktarim_mn : MainPage
 {
@@ -42,8 +42,8 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
 
         if (!Page.IsPostBack)
         {
-            AktarActionBar.add(ActionBarButtonType.Execute, "ArsivlerArasiAktarim_mn_AktarCaption");
-            AktarActionBar.add(ActionBarButtonType.BackToHome);
+            AktarActionBar.add(ActionBarButtonType.Custom1, "ArsivlerArasiAktarim_mn_AktarCaption"); // was ActionBarButtonType.Execute
+            AktarActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.BackToHome
             AktarActionBar.ApplytoForm();
 
             string UyariTitleText = ResourceManager.getResourceValue("ArsivlerArasiAktarim_MessageBox_UyariTitleText");
@@ -71,7 +71,7 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
 
             // On first load the Aktif target is disabled; after that, PrepareItemSettings decides
             // which targets are enabled.
-            ToList.Items.FindByValue(Convert.ToInt32(OgrenciArsivTurleri.Aktif).ToString()).Enabled = false;
+            ToList.Items.FindByValue(Convert.ToInt32(OgrenciArsivTurleri.Normal).ToString()).Enabled = false; // was OgrenciArsivTurleri.Aktif
         }
     }
 
@@ -79,10 +79,10 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Execute:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Execute
                 ArsivAktar();
                 break;
-            case ActionBarButtonType.BackToHome:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.BackToHome
                 RedirectHomePage();
                 break;
         }
@@ -121,7 +121,7 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
             }
 
             // Moving out of the Aktif archive also saves GGDAL records for the chosen target.
-            if (From == OgrenciArsivTurleri.Aktif)
+            if (From == OgrenciArsivTurleri.Normal) // was OgrenciArsivTurleri.Aktif
             {
                 if (!GGDAL.saveXML_forArsivlerArasiAktarim(IDList, To, Exp))
                 {
@@ -133,7 +133,7 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
             {
                 // Records are deleted only when going from Karne to Aktif with the checkbox
                 // ticked; PrepareItemSettings unticks and disables the box in other cases.
-                if (To == OgrenciArsivTurleri.Aktif)
+                if (To == OgrenciArsivTurleri.Normal) // was OgrenciArsivTurleri.Aktif
                 {
                     if (chkTasdiknameSil.Checked)
                     {
@@ -187,7 +187,7 @@ public partial class ArsivlerArasiAktarim_mn : MainPage
     void PrepareItemSettings()
     {
         ListItem _ItmOnlyAktif =
-            ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Aktif).ToString());
+            ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Normal).ToString()); // was OgrenciArsivTurleri.Aktif
         ListItem _ItmOnlyKarne =
             ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Karne).ToString());
         ListItem _ItmBoth =

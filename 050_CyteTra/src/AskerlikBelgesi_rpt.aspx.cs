@@ -15,11 +15,11 @@ using CyteTra.GNL.Report;
 using CyteTra.KRM.Report;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 
 
 using CyteTra.GNL.Security.User;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public class _GNL_Reports_AskerlikBelgesi_rpt : ReportMainPage
@@ -60,9 +60,9 @@ public class _GNL_Reports_AskerlikBelgesi_rpt : ReportMainPage
 
         if (!Page.IsPostBack)
         {
-            raporActionBar.add(ActionBarButtonType.Preview);
-            raporActionBar.add(ActionBarButtonType.Cikis);
-            raporActionBar.Alignment = ActionBarAlignment.Center;
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             raporActionBar.ApplytoForm();
 
             tanzimTarihiBDateTimePicker.SelectedDate = DateTime.Now;
@@ -105,10 +105,10 @@ public class _GNL_Reports_AskerlikBelgesi_rpt : ReportMainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 this.RedirectHomePage();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(PopUpLiteralPanel);
                 break;
 

@@ -15,6 +15,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
+using ICSharpCode.SharpZipLib.Checksum; // was ICSharpCode.SharpZipLib.Checksums (the name in SharpZipLib 1.x)
+using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 
 using CyteTra.GNL.Data;
@@ -23,10 +25,7 @@ using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
 
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
-using ICSharpCode.SharpZipLib.Checksums;
-using ICSharpCode.SharpZipLib.Zip;
 
 
 public partial class _GNL_Backup : MainPage
@@ -50,9 +49,9 @@ public partial class _GNL_Backup : MainPage
 
         if (!IsPostBack)
         {
-            KurumBilgisiBActionBar.add(ActionBarButtonType.Execute, "Backup_Yedekle");
+            KurumBilgisiBActionBar.add(ActionBarButtonType.Custom1, "Backup_Yedekle"); // was ActionBarButtonType.Execute
             KurumBilgisiBActionBar.add(ActionBarButtonType.Cancel, "Backup_YedegiIndir");
-            KurumBilgisiBActionBar.add(ActionBarButtonType.BackToHome);
+            KurumBilgisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.BackToHome
             KurumBilgisiBActionBar.ApplytoForm();
             getKurum();
         }
@@ -89,10 +88,10 @@ public partial class _GNL_Backup : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.BackToHome:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.BackToHome
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Execute:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Execute
                 Yedekle();
                 break;
             case ActionBarButtonType.Cancel:

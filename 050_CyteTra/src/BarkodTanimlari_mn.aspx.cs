@@ -38,17 +38,17 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            ActionBarKaydet.add(ActionBarButtonType.Ekle);
+            ActionBarKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.Ekle
 
-            ActionBarKaydet.add(ActionBarButtonType.Kaydet);
+            ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
 
-            ActionBarKaydet.add(ActionBarButtonType.Sil, null, true, null, true, "EtiketTanimlari_mn_EtiketBilgisiSil");
+            ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "EtiketTanimlari_mn_EtiketBilgisiSil"); // was ActionBarButtonType.Sil
 
-            ActionBarBarkodDizayn.add(ActionBarButtonType.Ekle);
+            ActionBarBarkodDizayn.add(ActionBarButtonType.New); // was ActionBarButtonType.Ekle
 
-            ActionBarBarkodDizayn.add(ActionBarButtonType.Kaydet);
+            ActionBarBarkodDizayn.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
 
-            ActionBarBarkodDizayn.add(ActionBarButtonType.Sil, null, true, null, true, "EtiketTanimlari_mn_EtiketBilgisiSil");
+            ActionBarBarkodDizayn.add(ActionBarButtonType.Delete, null, true, null, true, "EtiketTanimlari_mn_EtiketBilgisiSil"); // was ActionBarButtonType.Sil
 
             ActionBarKaydet.ApplytoForm();
             ActionBarBarkodDizayn.ApplytoForm();
@@ -78,17 +78,17 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Ekle:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Ekle
                 {
                     ekranTemizle();
                 }
                 break;
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 {
                     etiketTanimiKaydet();
                 }
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 {
                     etiketTanimiSil();
                 }
@@ -101,17 +101,17 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Ekle:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Ekle
                 {
                     etiketDizaynTemizle();
                 }
                 break;
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 {
                     etiketDizaynKaydet();
                 }
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 {
                     etiketDizaynSil();
                 }
@@ -444,7 +444,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.GENERIC, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GENERIC
                 }
             }
             else
@@ -476,7 +476,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.GENERIC, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GENERIC
         }
 
     }
@@ -514,7 +514,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.GENERIC, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GENERIC
             }
         }
         else
@@ -536,7 +536,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SELECT_ROW, ex);
+                SystemError(SystemErrorMessage.recordNotFoundError, ex); // was SystemErrorMessage.SELECT_ROW
             }
         }
     }
@@ -552,7 +552,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SELECT_ROW, ex);
+                SystemError(SystemErrorMessage.recordNotFoundError, ex); // was SystemErrorMessage.SELECT_ROW
             }
         }
     }
@@ -638,7 +638,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.GENERIC, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GENERIC
             }
         }
 

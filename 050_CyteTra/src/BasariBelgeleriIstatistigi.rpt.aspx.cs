@@ -33,7 +33,7 @@ public partial class _GNL_Reports_BasariBelgeleriIstatistigi_rpt : ReportMainPag
 
             ddlDonemSecimi.SelectedIndex = 0;
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Ok);
+            actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
         }
     }
@@ -41,7 +41,7 @@ public partial class _GNL_Reports_BasariBelgeleriIstatistigi_rpt : ReportMainPag
     protected void actionBar_ActionBarClick(ActionBarEventArgs e) {
 
         // Every button other than OK goes to the home page.
-        if (e.Button.Type == ActionBarButtonType.Ok) {
+        if (e.Button.Type == ActionBarButtonType.Save) { // was ActionBarButtonType.Ok
             
             printReport();
 

@@ -23,6 +23,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Report.GNL;
 using Telerik.WebControls;
 using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 
@@ -41,7 +42,7 @@ public partial class _GNL_Reports_BasarisizDersSayilarinaGoreOgrenciSayilari : R
     {
         if (!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Ok);
+            actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
             bMessageBox BMessageBox = new bMessageBox(this);
             // The check reads the Telerik grid's client-side selected rows through the
@@ -69,7 +70,7 @@ public partial class _GNL_Reports_BasarisizDersSayilarinaGoreOgrenciSayilari : R
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
 
-        if (e.Button.Type == ActionBarButtonType.Ok)
+        if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Ok
         {
 
             // Unlike the other two pages, OK goes through Preview with PopUpLiteralPanel rather

@@ -22,13 +22,14 @@ using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Data;
 using Telerik.WebControls;
 using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_Reports_BasarisizDerseGoreOgrenci_rpt : ReportMainPage {
     #region eventhandler
 
     protected void Page_Load(object sender, EventArgs e) {
         if (!IsPostBack) {
-            BActionBar.ButtonList.Add(ActionBarButtonType.Ok );
+            BActionBar.ButtonList.Add(ActionBarButtonType.Save ); // was ActionBarButtonType.Ok
             BActionBar.ButtonList.Add(ActionBarButtonType.Cancel);
             BActionBar.ApplytoForm();
             
@@ -48,7 +49,7 @@ public partial class _GNL_Reports_BasarisizDerseGoreOgrenci_rpt : ReportMainPage
 
     protected void BActionBar_Click(ActionBarEventArgs e) {
 
-        if (e.Button.Type == ActionBarButtonType.Ok) {
+        if (e.Button.Type == ActionBarButtonType.Save) { // was ActionBarButtonType.Ok
 
             printReport();
         } else {

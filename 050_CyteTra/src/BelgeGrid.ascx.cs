@@ -620,35 +620,35 @@ public partial class Component_BelgeGrid : MainUserControl
 
             // With one average column, the widths are 5 (#), 7, 13 (class), 15 (number), 25, 25
             // and 10 percent.
-            BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(20 - Per));
-            BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(15));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(20 - Per)); // was bGridColumnType.Visible
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(15)); // was bGridColumnType.Visible
 
             if (OrtColumnCount == 1)
             {
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(25));
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.Visible
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.Visible
 
                 setOrtColumnUniqueName();
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "BelgeGrid_Ort", string.Empty, OrtColumnUniqueName, OrtColumnUniqueName, true, Unit.Percentage(10));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BelgeGrid_Ort", string.Empty, OrtColumnUniqueName, OrtColumnUniqueName, true, Unit.Percentage(10)); // was bGridColumnType.Visible
             }
             else if (OrtColumnCount == 2)
             {
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(20));
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(20));
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "BelgeGrid_Ort1", string.Empty, "Donem1PuanAgirliklariOrtalamasi", "Donem1PuanAgirliklariOrtalamasi", true, Unit.Percentage(10));
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "BelgeGrid_Ort2", string.Empty, "Donem2PuanAgirliklariOrtalamasi", "Donem2PuanAgirliklariOrtalamasi", true, Unit.Percentage(10));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.Visible
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.Visible
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BelgeGrid_Ort1", string.Empty, "Donem1PuanAgirliklariOrtalamasi", "Donem1PuanAgirliklariOrtalamasi", true, Unit.Percentage(10)); // was bGridColumnType.Visible
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BelgeGrid_Ort2", string.Empty, "Donem2PuanAgirliklariOrtalamasi", "Donem2PuanAgirliklariOrtalamasi", true, Unit.Percentage(10)); // was bGridColumnType.Visible
 
             }
             else if (OrtColumnCount == 0)
             {
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(30));
-                BGrid.ColumnList.Add(bGridColumnType.Visible, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(30)); // was bGridColumnType.Visible
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30)); // was bGridColumnType.Visible
             }
 
             // Zero-width columns carry OgrenciSeviyeID and OnurBelgesi for the rows;
             // saveSelectedItems reads the ID from this column.
-            BGrid.ColumnList.Add(bGridColumnType.Visible, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.Visible, string.Empty, string.Empty, "OnurBelgesi", "OnurBelgesi", true, Unit.Percentage(0), false);
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.Visible
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OnurBelgesi", "OnurBelgesi", true, Unit.Percentage(0), false); // was bGridColumnType.Visible
 
 
 
@@ -663,7 +663,7 @@ public partial class Component_BelgeGrid : MainUserControl
     /// </summary>
     private void setOrtColumnUniqueName()
     {
-        if (CurrentUser.Donem == Donemler.I_Donem)
+        if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.I_Donem
         {
             OrtColumnUniqueName = "Donem1PuanAgirliklariOrtalamasi";
         }

@@ -225,8 +225,8 @@ public class Component_Selectors_BelgeSelector : MainUserControl
         // postback.
         if (!this.IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Search, "Component_Selectors_YayinSelector_Ara");
-            actionBarGoster.add(ActionBarButtonType.ShowAll, "Component_Selectors_YayinSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Search
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_TumunuGoster"); // was ActionBarButtonType.ShowAll
 
             actionBarGoster.ApplytoForm();
         }
@@ -240,14 +240,14 @@ public class Component_Selectors_BelgeSelector : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 Arama = true;
                 GridBelgeler.CurrentPageIndex = 0;
                 GridBelgeler.Rebind();
                 break;
             // Show All clears the inputs as well as the flag, so the fields match the unfiltered
             // list that follows.
-            case ActionBarButtonType.ShowAll:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.ShowAll
                 Arama = false;
                 GridBelgeler.CurrentPageIndex = 0;
                 emptySearch();
@@ -339,14 +339,14 @@ public class Component_Selectors_BelgeSelector : MainUserControl
 
         // The Sira column has no data field; ItemDataBound writes a running row number into it.
         // The two ID columns have zero width but hold the keys that the selection code reads.
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "TedarikciID", "", "TedarikciID", "TedarikciID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_TedarikciKodu", "", "TedarikciKodu", "TedarikciKodu", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_TedarikciAdi", "", "TedarikciAdi", "TedarikciAdi", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_BelgeNo", "", "BelgeNo", "BelgeNo", true, Unit.Percentage(3));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5));
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "TedarikciID", "", "TedarikciID", "TedarikciID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_TedarikciKodu", "", "TedarikciKodu", "TedarikciKodu", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_TedarikciAdi", "", "TedarikciAdi", "TedarikciAdi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_BelgeNo", "", "BelgeNo", "BelgeNo", true, Unit.Percentage(3)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
 
         GridBelgeler.ApplyColumns();
         GridBelgeler.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -220,8 +220,8 @@ public class Component_Selectors_BelgeSelector2 : MainUserControl
         // Adds the Search and Show All buttons only on the first request, not on postbacks.
         if (!this.IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Search, "Component_Selectors_YayinSelector_Ara");
-            actionBarGoster.add(ActionBarButtonType.ShowAll, "Component_Selectors_YayinSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Search
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_TumunuGoster"); // was ActionBarButtonType.ShowAll
             
             actionBarGoster.ApplytoForm();
         }
@@ -235,14 +235,14 @@ public class Component_Selectors_BelgeSelector2 : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 Arama = true;
                 GridBelgeler.CurrentPageIndex = 0;
                 GridBelgeler.Rebind();
                 break;
             // Show All clears the inputs along with the flag, so the fields agree with the full
             // list shown next.
-            case ActionBarButtonType.ShowAll:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.ShowAll
                 Arama = false;
                 GridBelgeler.CurrentPageIndex = 0;
                 emptySearch();
@@ -330,14 +330,14 @@ public class Component_Selectors_BelgeSelector2 : MainUserControl
         GridBelgeler.AllowSorting = true;
         // The Sira column has no data field and is filled by ItemDataBound. The MalHareketID and
         // IsletmeID columns have zero width but supply the keys used on selection.
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "IsletmeID", "", "IsletmeID", "IsletmeID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_SiraNo", "", "SiraNo", "SiraNo", true, Unit.Percentage(3));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5));
-        GridBelgeler.ColumnList.Add(bGridColumnType.TextBox, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5));
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "IsletmeID", "", "IsletmeID", "IsletmeID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_SiraNo", "", "SiraNo", "SiraNo", true, Unit.Percentage(3)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
+        GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5)); // was bGridColumnType.TextBox
 
         GridBelgeler.ApplyColumns();
         GridBelgeler.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -10,7 +10,6 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Entities;
 
 public partial class _GNL_BinaBilgisi_dt : MainPage
@@ -19,19 +18,19 @@ public partial class _GNL_BinaBilgisi_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "BinaBilgisi_dt_BinaAciklamasi", "", "BinaAciklamasi", "BinaAciklamasi", true, Unit.Percentage(40));
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "BinaBilgisi_dt_MulkiyetDurumu", "", "BinaMulkiyetID", "BinaMulkiyetID", true, Unit.Percentage(15));
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "BinaBilgisi_dt_BinaDurumu", "", "BinaDurumID", "BinaDurumID", true, Unit.Percentage(15));
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "BinaBilgisi_dt_IsinmaTuru", "", "IsinmaTurID", "IsinmaTurID", true, Unit.Percentage(15));
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "BinaBilgisi_dt_YakitTuru", "", "YakitTurID", "YakitTurID", true, Unit.Percentage(15));
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaBilgisi_dt_BinaAciklamasi", "", "BinaAciklamasi", "BinaAciklamasi", true, Unit.Percentage(40)); // was bGridColumnType.Data
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaBilgisi_dt_MulkiyetDurumu", "", "BinaMulkiyetID", "BinaMulkiyetID", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaBilgisi_dt_BinaDurumu", "", "BinaDurumID", "BinaDurumID", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaBilgisi_dt_IsinmaTuru", "", "IsinmaTurID", "IsinmaTurID", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaBilgisi_dt_YakitTuru", "", "YakitTurID", "YakitTurID", true, Unit.Percentage(15)); // was bGridColumnType.Data
             // Hidden BinaID column; SelectedIDUniqueName points at it so that SelectedIDs returns
             // building IDs.
-            BinaListesiBGrid.ColumnList.Add(bGridColumnType.Data, "ID", "", "BinaID", "BinaID", false, Unit.Percentage(0));
+            BinaListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "BinaID", "BinaID", false, Unit.Percentage(0)); // was bGridColumnType.Data
             BinaListesiBGrid.SelectedIDUniqueName = "BinaID";
             BinaListesiBGrid.ApplyColumns();
-            BinaBilgisiBActionBar.add(ActionBarButtonType.Insert);
-            BinaBilgisiBActionBar.add(ActionBarButtonType.Update);
-            BinaBilgisiBActionBar.add(ActionBarButtonType.BackToHome);
+            BinaBilgisiBActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Insert
+            BinaBilgisiBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
+            BinaBilgisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.BackToHome
             BinaBilgisiBActionBar.ApplytoForm();
             
             BinaListesiBGrid.ClientSettings.Selecting.AllowRowSelect = true;
@@ -68,14 +67,14 @@ public partial class _GNL_BinaBilgisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.BackToHome:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.BackToHome
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Insert:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Insert
                 // ID=0 opens the edit page for a new building.
                 RedirectPage("~/_GNL/BinaBilgisi_mn.aspx?ID=0");
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                 // Only the first selected row is edited; with no selection the click does nothing.
                 if (BinaListesiBGrid.SelectedIDs.Count > 0)
                 {

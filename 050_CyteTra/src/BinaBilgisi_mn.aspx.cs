@@ -115,7 +115,7 @@ public partial class _GNL_BinaBilgisi_mn : MainPage
 
             BinaBilgisiBActionBar.add(ActionBarButtonType.Save);
             BinaBilgisiBActionBar.add(ActionBarButtonType.Delete, null, true, null, true, "BinaBilgisi_mn_SilMesaj");
-            BinaBilgisiBActionBar.add(ActionBarButtonType.Close);
+            BinaBilgisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             BinaBilgisiBActionBar.ApplytoForm();
         }
 
@@ -143,7 +143,7 @@ public partial class _GNL_BinaBilgisi_mn : MainPage
                 deleteBinaBilgisi();
                 break;
 
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 redirectPage();
                 break;
 

@@ -60,7 +60,7 @@ public partial class _GNL_BinaKullanimi_mn : MainPage
         if (!Page.IsPostBack)
         {
             BinaKullanimiBActionBar.add(ActionBarButtonType.Save);
-            BinaKullanimiBActionBar.add(ActionBarButtonType.Close);
+            BinaKullanimiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             BinaKullanimiBActionBar.ApplytoForm();
         }
         BinaKullanimiBActionBar.ActionBarClick += new ActionBarEventHandler(BinaKullanimiBActionBar_ActionBarClick);
@@ -85,7 +85,7 @@ public partial class _GNL_BinaKullanimi_mn : MainPage
                 save();
                 break;
 
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
         }
@@ -157,11 +157,11 @@ public partial class _GNL_BinaKullanimi_mn : MainPage
         BinaKullanimiBGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(350);
         BinaKullanimiBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
 
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Tile, "BinaKullanimi_mn_KullanimSekli", "", "MekanTuru", "MekanTuru", true, Unit.Percentage(55));
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Free, "BinaKullanimi_mn_KullanimSekli_Sayisi", "", "MekanSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Tile, "ID", "", "BinaKullanimID", "BinaKullanimID", false, Unit.Percentage(0));
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Tile, "", "", "MekanSayisi", "MekanSayisi", false, Unit.Percentage(0));
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Tile, "", "", "MekanTurID", "MekanTurID", false, Unit.Percentage(0));
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaKullanimi_mn_KullanimSekli", "", "MekanTuru", "MekanTuru", true, Unit.Percentage(55)); // was bGridColumnType.Tile
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaKullanimi_mn_KullanimSekli_Sayisi", "", "MekanSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Free
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "BinaKullanimID", "BinaKullanimID", false, Unit.Percentage(0)); // was bGridColumnType.Tile
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MekanSayisi", "MekanSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Tile
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MekanTurID", "MekanTurID", false, Unit.Percentage(0)); // was bGridColumnType.Tile
 
         BinaKullanimiBGrid.ApplyColumns();
 

@@ -163,7 +163,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
             gecilecekYilBLabel.Text = String.Format(ResourceManager.getResourceValue("BirUstSinifaGecirme_dt_GecilecekYil"), ResourceManager.getEnumDescription(typeof (EgitimYillari), CurrentUser.EgitimYili + 1));
 
             actionBar.add(ActionBarButtonType.Save, "BirUstSinifaGecirme_dt_Ileri");
-            actionBar.add(ActionBarButtonType.Undo);
+            actionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Undo
 
             gecenlerBCheckBox.Checked = true;
             kalanlarBCheckBox.Checked = true;
@@ -276,8 +276,8 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
         // Each template column gets its own SinifSecimiTemplateColumn instance, which puts a
         // single dropdown at Controls[0] of the cell; every reader of these columns depends on
         // that index.
-        sinifBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "BirUstSinifaGecirme_dt_Gecenler", "", COL_GECENLER, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left);
-        sinifBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "BirUstSinifaGecirme_dt_Kalanlar", "", COL_KALANLAR, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left);
+        sinifBGrid.ColumnList.Add(bGridColumnType.Template, "BirUstSinifaGecirme_dt_Gecenler", "", COL_GECENLER, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        sinifBGrid.ColumnList.Add(bGridColumnType.Template, "BirUstSinifaGecirme_dt_Kalanlar", "", COL_KALANLAR, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // SinifID serves as the row key (SelectedIDUniqueName) and is the source value
         // SaveSelectionToSession reads for each row.
@@ -600,7 +600,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Undo) //-- İptal
+        if (e.Button.Type == ActionBarButtonType.Cancel) //-- İptal // was ActionBarButtonType.Undo
         {
             RedirectHomePage();
         }

@@ -94,11 +94,11 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
             String confirmMsg = mb.getConfirmMessage("BirUstSinifaGecirme_dt_OgrencilerYeniYilaAktarilsinmi",
                                             "BirUstSinifaGecirme_dt_Aktarim");
 
-            this.actionBar.add(ActionBarButtonType.Geri,
+            this.actionBar.add(ActionBarButtonType.Back, // was ActionBarButtonType.Geri
                     "BirUstSinifaGecirme_mn_Geri");
-            this.actionBar.add(ActionBarButtonType.Kaydet,
+            this.actionBar.add(ActionBarButtonType.Save, // was ActionBarButtonType.Kaydet
                     "BirUstSinifaGecirme_mn_Aktar", true, confirmMsg);
-            this.actionBar.add(ActionBarButtonType.Anasayfa);
+            this.actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Anasayfa
 
             // The tables are loaded on the first request and again after a save.
             loadDataTables();
@@ -170,7 +170,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
 
         DataSet dsOgrenciler = new OgrenciSeviyeDAL().find_forBirUstSinifaGecirme(
                 CurrentUser.DersYiliID, DersYiliID, SinifIDList,
-                OgrenciArsivTurleri.Aktif);
+                OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Aktif
         dtOgrencilerTable = dsOgrenciler.Tables[0];
     }
 
@@ -278,7 +278,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
         this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_mn_SonucKodu", "", "SonucKodu",
                         "SonucKodu", true, Unit.Percentage(15), HorizontalAlign.Center);
         // This template column holds one class dropdown per row.
-        this.ogrenciGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "BirUstSinifaGecirme_mn_YeniSinif", "",
+        this.ogrenciGrid.ColumnList.Add(bGridColumnType.Template, "BirUstSinifaGecirme_mn_YeniSinif", "", // was bGridColumnType.TemplateColumn
                         "YeniSinif", true, Unit.Percentage(15), new SinifSecimiTemplateColumn(),
                         HorizontalAlign.Left);
 
@@ -479,18 +479,18 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Kaydet)
+        if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
         {
             birUstSinifaGecir();
             loadDataTables();
             this.ogrenciGrid.Rebind();
             this.aktarilmayanlarGrid.Rebind();
         }
-        else if (e.Button.Type == ActionBarButtonType.Anasayfa)
+        else if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Anasayfa
         {
             RedirectHomePage();
         }
-        else if (e.Button.Type == ActionBarButtonType.Geri)
+        else if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Geri
         {
             RedirectPage("~/_GNL/BirUstSinifaGecirme_dt.aspx?Sender=mn_Form");
         }

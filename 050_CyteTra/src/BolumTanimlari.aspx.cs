@@ -180,7 +180,7 @@ public partial class _RHB_BolumTanimlari_mn : MainPage
         }
         catch (Exception e)
         {
-            SystemError(SystemErrorMessage.SAVE, e);
+            SystemError(SystemErrorMessage.saveError, e); // was SystemErrorMessage.SAVE
         }       
     }
 
@@ -202,7 +202,7 @@ public partial class _RHB_BolumTanimlari_mn : MainPage
             }
             catch (Exception e)
             {
-                SystemError(SystemErrorMessage.DELETE, e);
+                SystemError(SystemErrorMessage.deleteError, e); // was SystemErrorMessage.DELETE
             }
         }
     }

@@ -16,10 +16,9 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportModels;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
@@ -129,8 +128,8 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.PREVIEW);
-            actionBar.add(ActionBarButtonType.BACK);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PREVIEW
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.BACK
             actionBar.ApplytoForm();
             
 
@@ -141,7 +140,7 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
                 + bMessageBox.getInformationMessage(ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false)
                 + "}";
 
-            gosterActionBar.add(ActionBarButtonType.APPLY, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Save, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.APPLY
             gosterActionBar.ApplytoForm();
 
             tarihDateTimePicker.SelectedDate = DateTime.Now;
@@ -151,10 +150,10 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PREVIEW:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PREVIEW
                 Preview(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.BACK:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.BACK
                 RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
         }
@@ -172,7 +171,7 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.APPLY:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.APPLY
                 goster();
                 break;
         }
@@ -210,19 +209,19 @@ public partial class BursluOgrenciler_rpt : CyteTra.GNL.UI.Web.ReportMainPage
             BGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
             BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
 
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(15 - LearnerNumber));
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true,Unit.Percentage(20));
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.CUSTOM_COLUMN, "SOKKGrid_OgrencininDurumu", "", "", "OgrDurumu", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Burslu", "Burslu", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Yatili", "Yatili", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Gunduzlu", "Gunduzlu", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Yemekli", "Yemekli", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Tasimali", "Tasimali", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Servisli", "Servisli", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "Kaynastirmali", "Kaynastirmali", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.TEXT_COLUMN, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(15 - LearnerNumber)); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true,Unit.Percentage(20)); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.Template, "SOKKGrid_OgrencininDurumu", "", "", "OgrDurumu", true, Unit.Percentage(25)); // was bGridColumnType.CUSTOM_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Burslu", "Burslu", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Yatili", "Yatili", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Gunduzlu", "Gunduzlu", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Yemekli", "Yemekli", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Tasimali", "Tasimali", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Servisli", "Servisli", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Kaynastirmali", "Kaynastirmali", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.TEXT_COLUMN
 
 
 

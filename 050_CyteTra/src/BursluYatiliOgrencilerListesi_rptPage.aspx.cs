@@ -26,7 +26,7 @@ using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Report;
 
 using Microsoft.Reporting.WebForms;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
@@ -184,7 +184,7 @@ public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
             actionBar.OnClientClick = "if(SelectedRowsCount() == 0)\n{" + mesageObj.getInformationMessage(ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
 
 
-            gosterActionBar.add(ActionBarButtonType.Show, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Show
             gosterActionBar.ApplytoForm();
 
             // The report date defaults to today and is only read when the report is built.
@@ -226,7 +226,7 @@ public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
     /// </summary>
     protected void gosterActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Show)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Show
         {
             goster();
         }
@@ -271,23 +271,23 @@ public class BursluYatiliOgrencilerListesi_rpt : ReportMainPage
             BGrid.MasterTableView.Columns[0].ItemStyle.HorizontalAlign = HorizontalAlign.Center;
             BGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
             BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            BGrid.ColumnList.Add(bGridColumnType.String, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(15 - widht));
-            BGrid.ColumnList.Add(bGridColumnType.String, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(10));
-            BGrid.ColumnList.Add(bGridColumnType.String, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(20));
-            BGrid.ColumnList.Add(bGridColumnType.String, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(15 - widht)); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.String
             // OgrDurumu has no data field; Grid_ItemDataBound fills it from the hidden flag
             // columns below.
-            BGrid.ColumnList.Add(bGridColumnType.LiteralBinding, "SOKKGrid_OgrencininDurumu", string.Empty, string.Empty, "OgrDurumu", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SOKKGrid_OgrencininDurumu", string.Empty, string.Empty, "OgrDurumu", true, Unit.Percentage(25)); // was bGridColumnType.LiteralBinding
             // The zero-width hidden columns carry the raw flags and the row ID so that server code
             // can read them from the rendered cells.
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Burslu", "Burslu", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Yatili", "Yatili", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Gunduzlu", "Gunduzlu", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Yemekli", "Yemekli", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Tasimali", "Tasimali", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Servisli", "Servisli", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "Kaynastirmali", "Kaynastirmali", true, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(bGridColumnType.String, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Burslu", "Burslu", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Yatili", "Yatili", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Gunduzlu", "Gunduzlu", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Yemekli", "Yemekli", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Tasimali", "Tasimali", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Servisli", "Servisli", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "Kaynastirmali", "Kaynastirmali", true, Unit.Percentage(0), false); // was bGridColumnType.String
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.String
             BGrid.ApplyColumns();
         }
 

@@ -164,8 +164,8 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
         {
             // The button types added here are the two cases that ActionBar_ActionBarClick switches
             // on; ApplytoForm is called only after both are added.
-            ActionBar.add(ActionBarButtonType.Onizleme, "Report_Onizleme");
-            ActionBar.add(ActionBarButtonType.Vazgec);
+            ActionBar.add(ActionBarButtonType.Print, "Report_Onizleme"); // was ActionBarButtonType.Onizleme
+            ActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Vazgec
             ActionBar.ApplytoForm();
 
             loadJava();
@@ -173,8 +173,8 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
             // Preselects the term from the user's current term. If that term is neither value,
             // both buttons stay unchecked, and the options code then picks the second term because
             // it tests only RB_Donem1.
-            RB_Donem1.Checked = CurrentUser.Donem == Donemler.BirinciDonem;
-            RB_Donem2.Checked = CurrentUser.Donem == Donemler.IkinciDonem;
+            RB_Donem1.Checked = CurrentUser.Donem == Donemler.Donem1; // was Donemler.BirinciDonem
+            RB_Donem2.Checked = CurrentUser.Donem == Donemler.Donem2; // was Donemler.IkinciDonem
 
             #region 2014/2015 den sonra gelen degisiklikler
             // From the 2014/2015 year on, performance boxes 4 and 5 appear, the three average
@@ -314,7 +314,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
             options.SinifID = SinifSelector.SelectedIDList[0];
             options.DersYiliID = CurrentUser.DersYiliID;
-            options.Donem = (RB_Donem1.Checked ? Donemler.BirinciDonem : Donemler.IkinciDonem);
+            options.Donem = (RB_Donem1.Checked ? Donemler.Donem1 : Donemler.Donem2); // was Donemler.BirinciDonem, Donemler.IkinciDonem
             options.OgrenciArsivTuru = CurrentUser.ArsivTuru;
             options.EgitimYilID = (int)CurrentUser.EgitimYili;
             options.OkulGrubu = 1;
@@ -375,8 +375,8 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 if (CB_Sozlu5.Checked) options.Notlar.Add(SinavTanimlari.Sozlu5);
                 if (CB_Sozlu6.Checked) options.Notlar.Add(SinavTanimlari.Sozlu6);
 
-                if (CB_Proje1.Checked) options.Notlar.Add(SinavTanimlari.Proje);
-                if (CB_Odev.Checked) options.Notlar.Add(SinavTanimlari.Odev);
+                if (CB_Proje1.Checked) options.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
+                if (CB_Odev.Checked) options.Notlar.Add(SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
             }
             #endregion
 
@@ -389,7 +389,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
         optionsKlasik.SinifID = SinifSelector.SelectedIDList[0];
         optionsKlasik.DersYiliID = CurrentUser.DersYiliID;
-        optionsKlasik.Donem = (RB_Donem1.Checked ? Donemler.BirinciDonem : Donemler.IkinciDonem);
+        optionsKlasik.Donem = (RB_Donem1.Checked ? Donemler.Donem1 : Donemler.Donem2); // was Donemler.BirinciDonem, Donemler.IkinciDonem
         optionsKlasik.OgrenciArsivTuru = CurrentUser.ArsivTuru;
         optionsKlasik.EgitimYilID = (int)CurrentUser.EgitimYili;
         optionsKlasik.OkulGrubu = 1;
@@ -450,7 +450,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
             // performance boxes go straight into Notlar.
             if (optionsKlasik.EgitimYilID >= (int)EgitimYillari.Y2014_2015)
             {
-                if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje);
+                if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
                 if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi);
 
                 if (CB_DersPerf1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat1);
@@ -499,7 +499,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 }
                 else
                 {
-                    if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje);
+                    if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
                     if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi);
                     if (CB_Proje3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi_Lab);
                 }
@@ -521,12 +521,12 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Vazgec:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Vazgec
                 {
                     RedirectHomePage();
                     break;
                 }
-            case ActionBarButtonType.Onizleme:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Onizleme
                 {
                     if (SecimValidator.IsValid)
                     {
@@ -582,7 +582,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
         options.DersYiliID = CurrentUser.DersYiliID;
         options.SinifIdList = SinifSelector.SelectedIDList;
-        options.Donem = (RB_Donem1.Checked ? Donemler.BirinciDonem : Donemler.IkinciDonem);
+        options.Donem = (RB_Donem1.Checked ? Donemler.Donem1 : Donemler.Donem2); // was Donemler.BirinciDonem, Donemler.IkinciDonem
         options.OgrenciArsivTuru = (int)CurrentUser.ArsivTuru;
         options.EgitimYilID = (int)CurrentUser.EgitimYili;
         options.OkulGrubu = (int)CurrentUser.OkulGrubu;
@@ -638,11 +638,11 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
             AddNot(options.Notlar, CB_PerOdev2, SinavTanimlari.PerOdev2);
             AddNot(options.Notlar, CB_PerOdev3, SinavTanimlari.PerOdev3);
 
-            AddNot(options.Notlar, CB_Proje1, SinavTanimlari.Proje);
+            AddNot(options.Notlar, CB_Proje1, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
             AddNot(options.Notlar, CB_Proje2, SinavTanimlari.ProjeResmi);
             AddNot(options.Notlar, CB_Proje3, SinavTanimlari.ProjeResmi_Lab);
 
-            AddNot(options.Notlar, CB_Odev, SinavTanimlari.Odev);
+            AddNot(options.Notlar, CB_Odev, SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
         }
 
         return options;

@@ -91,7 +91,7 @@ public partial class Component_DersYili : System.Web.UI.UserControl
 
         // For these programs the four parent/student visibility rows are shown, so their flags get
         // loaded and saved.
-        if (sysUser.SelectedProgram == Programlar.KAYIT || sysUser.SelectedProgram == Programlar.PRF || sysUser.SelectedProgram == Programlar.KTP || sysUser.SelectedProgram == Programlar.DMP || sysUser.SelectedProgram == Programlar.YNS)
+        if (sysUser.SelectedProgram == Programlar.KAYIT || sysUser.SelectedProgram == Programlar.PRF || sysUser.SelectedProgram == Programlar.Program_Kutuphane || sysUser.SelectedProgram == Programlar.DMP || sysUser.SelectedProgram == Programlar.YNS) // was Programlar.KTP
         {
             tr_OgrenciVeliAktiflik.Visible = true;
             tr_VeliOgrenciDersNotlariAktiflik.Visible = true;
@@ -177,7 +177,7 @@ public partial class Component_DersYili : System.Web.UI.UserControl
 
         // For KTP and PRF the calculation type is forced to value 1 and locked; other programs
         // hide the row entirely.
-        if (sysUser.SelectedProgram == Programlar.KTP || sysUser.SelectedProgram == Programlar.PRF)
+        if (sysUser.SelectedProgram == Programlar.Program_Kutuphane || sysUser.SelectedProgram == Programlar.PRF) // was Programlar.KTP
         {
             TakdirTesekkurHesapIDBDropDownList.DataSourceEnum = typeof(OrtalamaHesapTurleri);
             TakdirTesekkurHesapIDBDropDownList.SelectedValueInt32 = 1;
@@ -242,7 +242,7 @@ public partial class Component_DersYili : System.Web.UI.UserControl
         {
             OnKayitTurIDBDropDownList.SelectedValue = ((int)dersYili.OnKayitTuru).ToString();
         }
-        if (sysUser.SelectedProgram == Programlar.KTP || sysUser.SelectedProgram == Programlar.PRF)
+        if (sysUser.SelectedProgram == Programlar.Program_Kutuphane || sysUser.SelectedProgram == Programlar.PRF) // was Programlar.KTP
         {
             TakdirTesekkurHesapIDBDropDownList.SelectedValueInt32 = 1;
         }

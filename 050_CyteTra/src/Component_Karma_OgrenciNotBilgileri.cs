@@ -122,55 +122,55 @@ public class Component_Karma_OgrenciNotBilgileri : KarmaNotGirisi_06_07
 
         dersAdiColumn = textIndex;
         //BoundColumn
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, dersAdiWidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, dersAdiWidth); // was bGridColumnType.BGridBoundColumn
 
         hdsColumn = ++textIndex;
         // Each template column gets its own BGridPuanEditColumnTemplate bound to the named field,
         // with a FormatType chosen for that column.
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_HaftalikDersSaati", "", "HaftalikDersSaati",
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HaftalikDersSaati", "", "HaftalikDersSaati", // was bGridColumnType.BGridTemplateColumn
          true, haftalikDersSaatiWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AmountNoLimit, "HaftalikDersSaati", false), HorizontalAlign.Center);
 
         d1PuanColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_1DonemPuan", "", "Donem1_Puani", true, ysPuanWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemPuan", "", "Donem1_Puani", true, ysPuanWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "Donem1_Puani"), HorizontalAlign.Center);
 
         d1Column = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem1_DonemNotu", true, ysNotWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem1_DonemNotu", true, ysNotWidth, // was bGridColumnType.BGridTemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "Donem1_DonemNotu", false), HorizontalAlign.Center);
 
         d2PuanColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_2DonemPuan", "", "Donem2_Puani", true, ntWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_2DonemPuan", "", "Donem2_Puani", true, ntWidth, // was bGridColumnType.BGridTemplateColumn
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "Donem2_Puani"), HorizontalAlign.Center);
 
         d2Column = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem2_DonemNotu", true, donemNotuWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem2_DonemNotu", true, donemNotuWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "Donem2_DonemNotu", false), HorizontalAlign.Center);
 
         bcColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Karma_OgrenciNotGirisi_BC", "", "BeceriPuani", false, bcWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriPuani", false, bcWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SecondAccumulated, "BeceriPuani"), HorizontalAlign.Center, true);
 
         ntColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiPuani", false, ntWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiPuani", false, ntWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "DersKesimiPuani"), HorizontalAlign.Center);
 
         ysPuanColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_YilSonuPuan", "", "YilSonuPuani", true, ntWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YilSonuPuan", "", "YilSonuPuani", true, ntWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Point, "YilSonuPuani", false), HorizontalAlign.Center);
 
         ysColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridTemplateColumn, "Klasik_OgrenciNotGirisi_YilSonuNot", "", "YilSonuNotu", true, donemNotuWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YilSonuNot", "", "YilSonuNotu", true, donemNotuWidth, // was bGridColumnType.BGridTemplateColumn
              new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "YilSonuNotu", false), HorizontalAlign.Center);
 
         sonucColumn = ++textIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, sonucWidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, sonucWidth); // was bGridColumnType.BGridBoundColumn
 
         // These four bound columns carry row keys: DersIDs reads DersHavuzuID back from them, and
         // the student-level column is named as the grid's selected ID field.
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false);
-        notGrid.ColumnList.Add(bGridColumnType.BGridBoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.BGridBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.BGridBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false); // was bGridColumnType.BGridBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.BGridBoundColumn
         
 
         notGrid.SelectedIDUniqueName = OGRENCISEVIYEID_SESSION;

@@ -255,9 +255,9 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         // without advancing it.
         int i = -1;
         dersKoduColumn = i;
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "Karma_OgrenciNotGirisi_DersKod", "", "DersKodu", "DersKodu", true, unitDersKod);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersKod", "", "DersKodu", "DersKodu", true, unitDersKod); // was bGridColumnType.TextBox
         dersAdiColumn = i;
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unitDersAd);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unitDersAd); // was bGridColumnType.TextBox
         hdsColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unitForm, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HDS, "HaftalikDersSaati", false), HorizontalAlign.Center);
         //d1 var mı kontrolü için kolon indexi kaydediliyor
@@ -344,32 +344,32 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         // Hidden columns carry row keys that are read back by name. DersHavuzuID feeds the
         // exemption, weight and DersIDs code, and UstDersID ties a sub-course row to its parent.
         // The student-level ID column is also the grid's selected-ID field.
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "DersHavuzuID", "DersHavuzuID", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "isPuanNotHesapDahil", "isPuanNotHesapDahil", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "AltDersiVar", "AltDersiVar", true, false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", UST_DERS_ID, UST_DERS_ID, false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "isPuanNotHesapDahil", "isPuanNotHesapDahil", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AltDersiVar", "AltDersiVar", true, false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", UST_DERS_ID, UST_DERS_ID, false); // was bGridColumnType.TextBox
 
         // Not sütunlarının giriş izin kodları — ekranda gösterilmez.
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K1", "K1", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1", "K1", false); // was bGridColumnType.TextBox
         // The codes map to inputs in ItemDataBound: K1–K6 to written marks, K7–K12 to oral marks,
         // K13 to homework and K19 to project. Each cell's text goes through Functions.NotKontrol
         // to set Enabled.
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K2", "K2", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K3", "K3", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K4", "K4", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K5", "K5", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K6", "K6", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K7 ", "K7", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K8", "K8", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K9", "K9", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K10", "K10", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K11", "K11", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K12", "K12", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K13", "K13", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "K19", "K19", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K2", "K2", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K3", "K3", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K4", "K4", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K5", "K5", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K6", "K6", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K7 ", "K7", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K8", "K8", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K9", "K9", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K10", "K10", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K11", "K11", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K12", "K12", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K13", "K13", false); // was bGridColumnType.TextBox
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K19", "K19", false); // was bGridColumnType.TextBox
 
         // ApplyColumns turns the column list into grid columns, which are indexed right after, so
         // it has to run after every column has been added.

@@ -188,79 +188,79 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
         // column is one higher. These index fields are assigned only here.
         int index = -1;
         ogrenciNoColumn = index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Bound, "Karma_TopluNotGirisi_No", "", "Numarasi", "Numarasi", true, ogrenciColumnWidth);
+        this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_TopluNotGirisi_No", "", "Numarasi", "Numarasi", true, ogrenciColumnWidth); // was bGridColumnType.Bound
         ogrenciAdiColumn = index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Bound, "Karma_TopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, donemColumnsWidth);
+        this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_TopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, donemColumnsWidth); // was bGridColumnType.Bound
 
 
 
         // Each score column uses an edit template built from a format type and the data field it
         // binds. The order of these columns must follow the header groups in createGridHeader.
         d1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem1_DonemNotu"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
         d2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem2_DonemNotu"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
         bcColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_BC", "", "BeceriNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirBuçuk, "BeceriNotu"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_BC", "", "BeceriNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirBuçuk, "BeceriNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ntColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_NT", "", "DersKesimiNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "DersKesimiNotu"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_NT", "", "DersKesimiNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
         oy1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_OY1", "", "OYS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_1"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY1", "", "OYS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated
         oy2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_OY2", "", "OYS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_2"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY2", "", "OYS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated
         oy3Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_OY3", "", "OYS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_3"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY3", "", "OYS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated
         oy4Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_OY4", "", "OYS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_4"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY4", "", "OYS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss01Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS01", "", "SS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_1"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS01", "", "SS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss02Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS02", "", "SS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_2"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS02", "", "SS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss03Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS03", "", "SS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_3"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS03", "", "SS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss04Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS04", "", "SS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_4"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS04", "", "SS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss05Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS05", "", "SS_5", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_5"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS05", "", "SS_5", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss06Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS06", "", "SS_6", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_6"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS06", "", "SS_6", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss07Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS07", "", "SS_7", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_7"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS07", "", "SS_7", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss08Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS08", "", "SS_8", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_8"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS08", "", "SS_8", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss09Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS09", "", "SS_9", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_9"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS09", "", "SS_9", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss10Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS10", "", "SS_10", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_10"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS10", "", "SS_10", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss11Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS11", "", "SS_11", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_11"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS11", "", "SS_11", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss12Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS12", "", "SS_12", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_12"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS12", "", "SS_12", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss13Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS13", "", "SS_13", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_13"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS13", "", "SS_13", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss14Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS14", "", "SS_14", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_14"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS14", "", "SS_14", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_14"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ss15Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_SS15", "", "SS_15", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_15"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS15", "", "SS_15", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_15"), HorizontalAlign.Center); // was bGridColumnType.Templated
         ysColumn = ++index;
         // YS and AG pass an extra false argument to their template, unlike the other score
         // columns.
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_YS", "", "YilSonuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "YilSonuNotu", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YS", "", "YilSonuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.Templated
         agColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisiAgirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisiAgirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.Templated
         // The YK column exists only when yetistirmeKursuVar is true; otherwise ykColumn is not
         // assigned here.
         if (yetistirmeKursuVar)
         {
             ykColumn = ++index;
-            this.notGrid.ColumnList.Add(bGridColumnType.Templated, "Karma_TopluNotGirisi_YK", "", "YetistirmeKursuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "YetistirmeKursuNotu"), HorizontalAlign.Center);
+            this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YK", "", "YetistirmeKursuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
         }
 
         // The ID and flag columns come after every score column and take no index, so they never
         // shift the score indexes. OgrenciSeviyeID is also named as the grid's selected ID field.
-        this.notGrid.ColumnList.Add(bGridColumnType.Bound, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        this.notGrid.ColumnList.Add(bGridColumnType.Bound, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        this.notGrid.ColumnList.Add(bGridColumnType.Bound, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false);
+        this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Bound
+        this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Bound
+        this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false); // was bGridColumnType.Bound
 
         this.notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 

@@ -115,97 +115,97 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
         int index = -1;
 
         dersAdiColumn = index;
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, "Klasik_OgrenciNotGirisi_DersAd", string.Empty, "DersAdi", "DersAdi", true, endColumnWidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", string.Empty, "DersAdi", "DersAdi", true, endColumnWidth); // was bGridColumnType.BoundField
 
         hdsColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_HDS", string.Empty, "HaftalikDersSaati", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", string.Empty, "HaftalikDersSaati", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirRakam, "HaftalikDersSaati", false), HorizontalAlign.Center);
 
         d1Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, RESOURCEKEY_D1, string.Empty, "Donem1_DonemNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, string.Empty, "Donem1_DonemNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ControlFormatYok, "Donem1_DonemNotu"), HorizontalAlign.Center);
 
         d2Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, RESOURCEKEY_D2, string.Empty, "Donem2_DonemNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, string.Empty, "Donem2_DonemNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ControlFormatYok, "Donem2_DonemNotu"), HorizontalAlign.Center);
 
         ykColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_YK", string.Empty, "YetistirmeKursuNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YK", string.Empty, "YetistirmeKursuNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ControlFormatYok, "YetistirmeKursuNotu"), HorizontalAlign.Center);
 
         ysNotColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_YSNot", string.Empty, "YilSonuNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSNot", string.Empty, "YilSonuNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ControlFormatYok, "YilSonuNotu", false), HorizontalAlign.Center);
 
         agColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_YSAg", string.Empty, "YilsonuToplamAgirligi", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSAg", string.Empty, "YilsonuToplamAgirligi", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YilSonu, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
 
         s1Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu1", string.Empty, "Sozlu1", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu1", string.Empty, "Sozlu1", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu1"), HorizontalAlign.Center);
         s2Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu2", string.Empty, "Sozlu2", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu2", string.Empty, "Sozlu2", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu2"), HorizontalAlign.Center);
         s3Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu3", string.Empty, "Sozlu3", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu3", string.Empty, "Sozlu3", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu3"), HorizontalAlign.Center);
         s4Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu4", string.Empty, "Sozlu4", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu4", string.Empty, "Sozlu4", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu4"), HorizontalAlign.Center);
         s5Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu5", string.Empty, "Sozlu5", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu5", string.Empty, "Sozlu5", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu5"), HorizontalAlign.Center);
         s6Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Sozlu6", string.Empty, "Sozlu6", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu6", string.Empty, "Sozlu6", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Sozlu6"), HorizontalAlign.Center);
 
         y1Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili1", string.Empty, "Yazili1", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", string.Empty, "Yazili1", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Yazili1"), HorizontalAlign.Center);
         y2Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili2", string.Empty, "Yazili2", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", string.Empty, "Yazili2", true, columnWidth, // was bGridColumnType.TemplateField
            new BGridPuanEditColumnTemplate(puanFormat, "Yazili2"), HorizontalAlign.Center);
         y3Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili3", string.Empty, "Yazili3", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", string.Empty, "Yazili3", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Yazili3"), HorizontalAlign.Center);
         y4Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili4", string.Empty, "Yazili4", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", string.Empty, "Yazili4", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Yazili4"), HorizontalAlign.Center);
         y5Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili5", string.Empty, "Yazili5", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili5", string.Empty, "Yazili5", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Yazili5"), HorizontalAlign.Center);
         y6Column = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Yazili6", string.Empty, "Yazili6", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili6", string.Empty, "Yazili6", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Yazili6"), HorizontalAlign.Center);
 
         odevAldiColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_OdevAldi", string.Empty, "OdevAldi", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_OdevAldi", string.Empty, "OdevAldi", true, columnWidth, // was bGridColumnType.TemplateField
             new SelectColumnTemplate("OdevAldi", true));
 
         odevColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Odev", string.Empty, "Odev1", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Odev", string.Empty, "Odev1", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(puanFormat, "Odev1"), HorizontalAlign.Center);
 
         ortalamaColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Ort", string.Empty, "PuanOrtalamasi", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Ort", string.Empty, "PuanOrtalamasi", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirRakam, "PuanOrtalamasi", false), HorizontalAlign.Center);
 
         kanaatColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_Kanaat", string.Empty, "KanaatNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Kanaat", string.Empty, "KanaatNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kanaat, "KanaatNotu"), HorizontalAlign.Center);
 
         donemNotColumn = ++index;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateField, "Klasik_OgrenciNotGirisi_DonemNot", string.Empty, "DonemNotu", true, columnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DonemNot", string.Empty, "DonemNotu", true, columnWidth, // was bGridColumnType.TemplateField
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ControlFormatYok, string.Empty, false), HorizontalAlign.Center);
 
         // These bound columns are hidden and carry row keys. DersIDs reads DersHavuzuID from each
         // row by unique name, so that column must stay in the grid.
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, string.Empty, string.Empty, OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "DersHavuzuID", "DersHavuzuID", false);
-        notGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.BoundField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.BoundField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.BoundField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.BoundField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false); // was bGridColumnType.BoundField
         notGrid.SelectedIDUniqueName = OGRENCISEVIYEID_SESSION;
 
         notGrid.ApplyColumns();

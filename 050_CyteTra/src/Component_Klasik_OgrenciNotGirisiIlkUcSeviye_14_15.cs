@@ -149,58 +149,58 @@ public class Component_Klasik_OgrenciNotGirisiIlkUcSeviye_14_15 : KlasikNotGiris
         int columnIndex2 = columnIndex;
 
         dersAdiColumn = columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, yuzde20, null, HorizontalAlign.Left); //true: rsxdaki değer var.
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, yuzde20, null, HorizontalAlign.Left); //true: rsxdaki değer var. // was bGridColumnType.None
 
         // Haftalık ders saati.
         hdsColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.EditText, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "HaftalikDersSaati", false), HorizontalAlign.Center); //not 0-100
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "HaftalikDersSaati", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText
 
         // AYS Min puan.
         aysPuanColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.EditText, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", false, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Score, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); //puan 0-100
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", false, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Score, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); //puan 0-100 // was bGridColumnType.EditText
 
         // AYS Not.
         aysColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.EditText, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", false, yuzde3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center); //not 0-100
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", false, yuzde3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText
 
         y1Column = columnIndex2 = (columnIndex2 + 1);
         // notGrid_ItemDataBound checks the box in SelectColumnG for a stored 1, SelectColumnI for
         // 2, SelectColumnC for 3 and SelectColumnM for -666666666. A checked SelectColumnM box
         // disables the other three.
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_Gelistirilmeli", "", "SelectColumnG", true, yuzde10, new SelectColumnTemplate("cbGSelect"));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_Gelistirilmeli", "", "SelectColumnG", true, yuzde10, new SelectColumnTemplate("cbGSelect")); // was bGridColumnType.None
 
         y2Column = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_Iyi", "", "SelectColumnI", true, yuzde10, new SelectColumnTemplate("cbISelect"));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_Iyi", "", "SelectColumnI", true, yuzde10, new SelectColumnTemplate("cbISelect")); // was bGridColumnType.None
 
         y3Column = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_CokIyi", "", "SelectColumnC", true, yuzde10, new SelectColumnTemplate("cbCSelect"));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_CokIyi", "", "SelectColumnC", true, yuzde10, new SelectColumnTemplate("cbCSelect")); // was bGridColumnType.None
         y4Column = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_Muaf", "", "SelectColumnM", true, yuzde10, new SelectColumnTemplate("cbMSelect"));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_Muaf", "", "SelectColumnM", true, yuzde10, new SelectColumnTemplate("cbMSelect")); // was bGridColumnType.None
         // Bu field datagridin içine aktarılan alanların değerlerini tutacak. Newline ve tab ile virgül koyuyor ayırıyor. Bunu grid.js de Data_onDataLineChange() fonksiyonuna gönderiyoruz
         // datagrid.js->Data_onDataLineChange fonksiyonu tüm alanların ne olacağını ayarlıyor. Düzenlenebilir alanlar HTML olarak çıkarken datalinedaki basic girişler span olarak çıkıyor. Ama değeri gene de datalinedan alıyor.
 
         y5Column = columnIndex2 = (columnIndex2 + 1);
         // This zero-width column keeps Yazili1 in a HiddenField with ID hdHdY1, which
         // HiddenColumnTemplate fills at data binding.
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "hdnY1", true, Unit.Percentage(0), new HiddenColumnTemplate("Yazili1", "hdHdY1"));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "hdnY1", true, Unit.Percentage(0), new HiddenColumnTemplate("Yazili1", "hdHdY1")); // was bGridColumnType.None
 
         degerlendirmeSonucColumn = columnIndex2 = (columnIndex2 + 1);
         // This is a read-only text column: TextBoxStringItemTemplate creates its box disabled.
-        notGrid.ColumnList.Add(bGridColumnType.None, "Klasik_OgrenciNotGirisi_DegerlendirmeSonuc", "", "Degerlendirme", true, Unit.Percentage(20), new TextBoxStringItemTemplate("Yazili1", HorizontalAlign.Left), HorizontalAlign.Center); //string
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DegerlendirmeSonuc", "", "Degerlendirme", true, Unit.Percentage(20), new TextBoxStringItemTemplate("Yazili1", HorizontalAlign.Left), HorizontalAlign.Center); //string // was bGridColumnType.None
 
         // Hidden columns
 
         // Seçtiğimiz öğrenci seviyesi id'si. Bunu datagridde kullanıyoruz.
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.None
 
         // These hidden columns carry row keys and the raw Yazili1, DersHavuzuID and K1 values.
         // notGrid_ItemDataBound, DinMuafiyetiniUygula and DersIDs read them back from the cells by
         // unique name.
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "DersHavuzuID", "DersHavuzuID", false);
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "Yazili1", "Yazili1", false);
-        notGrid.ColumnList.Add(bGridColumnType.None, "", "", "K1 ", "K1 ", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.None
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.None
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.None
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Yazili1", "Yazili1", false); // was bGridColumnType.None
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1 ", "K1 ", false); // was bGridColumnType.None
 
         #endregion
 
@@ -437,7 +437,7 @@ public class Component_Klasik_OgrenciNotGirisiIlkUcSeviye_14_15 : KlasikNotGiris
         public void InstantiateIn(Control container)
         {
             TextBox = new bTextBox();
-            TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.None;
+            TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.None
             TextBox.Width = Unit.Percentage(90);
             TextBox.EnableViewState = false;
             TextBox.AutoPostBack = false;

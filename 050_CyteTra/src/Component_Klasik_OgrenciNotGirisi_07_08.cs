@@ -158,7 +158,7 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
         dersAdiColumn = i;
         // The course name is a plain label bound to DersAdi; all later columns are edit templates
         // or checkbox templates.
-        notGrid.ColumnList.Add(bGridColumnType.Label, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, columnWidth4);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, columnWidth4); // was bGridColumnType.Label
 
         hdsColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true,
@@ -290,10 +290,10 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
 
         // Hidden ID columns carry row keys. DersIDs reads DersHavuzuID from them, so they must
         // stay in the grid even though they are never shown.
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "DersHavuzuID", "DersHavuzuID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Label
         // Rows are keyed by the student level ID column added just above.
         notGrid.SelectedIDUniqueName = OGRENCISEVIYEID_SESSION;
         // Columns have to be applied before Columns[0] is styled below.

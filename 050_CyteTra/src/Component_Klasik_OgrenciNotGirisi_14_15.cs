@@ -250,83 +250,83 @@ public class Component_Klasik_OgrenciNotGirisi_14_15 : KlasikNotGirisi_14_15  {
         dersAdiColumn = num;
         // EgitimYili, used by SelectColumnTemplate below, is already set at this point, because
         // drawGrid is always called with Sinif(), and Sinif() fills EgitimYili before returning.
-        notGrid.ColumnList.Add(bGridColumnType.Label, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unit3);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unit3); // was bGridColumnType.Label
         hdsColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Positive, "HaftalikDersSaati", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Positive, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         d1PuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_P, "", "Donem1_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem1_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         d1Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_N, "", "Donem1_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem1_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "Donem1_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         d2PuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_P, "", "Donem2_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem2_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         d2Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_N, "", "Donem2_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem2_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "Donem2_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         ysPuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_P, "", "YilSonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "YilSonuPuani", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "YilSonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         ysNotColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_N, "", "YilSonuNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "YilSonuNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "YilSonuNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "YilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         aysPuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         aysColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         if ((int)sinif.Seviye > 4) {
             y1Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili1"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
             y2Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili2"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
             y3Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili3"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
             y4Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili4"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         }
         projeAldiColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_ProjeAldi", "", "YillikProjeAldi", true, width, new SelectColumnTemplate("YillikProjeAldi", true, this.EgitimYili));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeAldi", "", "YillikProjeAldi", true, width, new SelectColumnTemplate("YillikProjeAldi", true, this.EgitimYili)); // was bGridColumnType.UserControlColumnTemplate
         proje1Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje1", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         proje2Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje2", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         projeOrtalamaColumn = ++num;
         // The same check2018Yonetmelik result is passed to the three average columns here and
         // below, and it also widens the Proje and Performans header spans. Changing one without
         // the others breaks the header alignment.
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem)));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
         performans1Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         performans2Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         performans3Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         performans4Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         performans5Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf5"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         performansOrtalamaColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem)));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
         projePerformansOrtalamaColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem)));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
         donemPuanOrtColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.UserControlColumnTemplate, "", "", "DonemPuanOrt", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.XX, "", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.XX, "", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
         // Invisible label columns carry row IDs, the sub-course weighting fields and the
         // permission values K1…K39. ItemDataBound and save read them by unique name.
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "DersHavuzuID", "DersHavuzuID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "AgirlikliUstDersID", "AgirlikliUstDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "AltDersAgirligi", "AltDersAgirligi", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K1 ", "K1 ", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K2", "K2", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K3", "K3", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K4", "K4", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K19", "K19", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K20", "K20", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K35", "K35", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K36", "K36", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K37", "K37", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K38", "K38", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "K39", "K39", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AgirlikliUstDersID", "AgirlikliUstDersID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AltDersAgirligi", "AltDersAgirligi", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1 ", "K1 ", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K2", "K2", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K3", "K3", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K4", "K4", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K19", "K19", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K20", "K20", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K35", "K35", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K36", "K36", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K37", "K37", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K38", "K38", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K39", "K39", false); // was bGridColumnType.Label
         dersSabitIDColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "DersSabitID", "DersSabitID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersSabitID", "DersSabitID", false); // was bGridColumnType.Label
         // Rows are identified by OgrenciSeviyeID.
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
         notGrid.ApplyColumns();

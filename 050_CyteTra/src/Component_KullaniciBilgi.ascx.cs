@@ -32,7 +32,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
                 RadMultiPage1.SelectedIndex = 1;
             }
 
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Parents)))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.Parents
             {
                 TopKisiSayiLbl.Text = "";
                 bLabel_OgrenciSubeNo_Text.Visible = bLabel_OgrenciSubeNo.Visible = true;
@@ -81,7 +81,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
             lblVersiyon.NavigateUrl = "javascript:;";
             lblVersiyon.Attributes.Add("link", "../_Versiyon/_Versiyon.pdf");
             lblVersiyon.Attributes.Add("rel", lblVersiyon.Text);
-            if (!CurrentUser.IsInRole(Rol.MasterAdmin.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.MasterAdmin
             {
                 lblVersiyon.Visible = lblVersiyonText.Visible = false;
                 Thread.CurrentPrincipal = new SystemUser(CurrentUser.Kullanici.KullaniciAdi, "12345", CurrentUser.ALRINIAKodu);
@@ -102,11 +102,11 @@ public partial class Component_KullaniciBilgi : MainUserControl
             oldPasswordCvd.ErrorMessage = ResourceManager.getResourceValue("");
 
             hypOdev.Visible = false;
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Parents))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Parents
             {
                 string userID = ((Kisi)CurrentUser.Kullanici).ID;
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Parents))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Parents
                 {
                     OgrenciYakiniDAL ogrenciYakiniDAL = new OgrenciYakiniDAL();
                     userID = ogrenciYakiniDAL.findByOgrenciID(((Kisi)CurrentUser.Kullanici).ID);
@@ -141,7 +141,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
             }
 
             int toplantiSayisi = 0; ;
-            if (CurrentUser.IsInRole(Rol.MasterAdmin.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.MasterAdmin
             {
                 dsMessage = new VeliRandevuDAL().findByTarihOnay(false, DateTime.Now);
                 if (dsMessage.Tables[0].Rows.Count > 0)
@@ -156,7 +156,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
                     hypToplanti.Attributes.Add("rel", "Randevular");
                 }
             }
-            else if (CurrentUser.IsInRole(Rol.Teacher.ToString()))
+            else if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.Teacher
             {
                 dsMessage = new VeliRandevuDAL().findByTarihOnayByOgretmenID(false, DateTime.Now, CurrentUser.UserID);
                 if (dsMessage.Tables[0].Rows.Count > 0)
@@ -173,7 +173,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
             }
 
             hypIletisim.Visible = false;
-            if (CurrentUser.Kullanici.IsInRole(Rol.Psikolog) || CurrentUser.Kullanici.IsInRole(Rol.Rehber) || CurrentUser.Kullanici.IsInRole(Rol.Admin) || CurrentUser.Kullanici.IsInRole(Rol.Connector))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Connector)) // was Rol.Admin, Rol.Psikolog, Rol.Rehber
             {
                 var dsGunlukGorusme = new GorusmeDAL().Pdr_gunluktoplamGorusmeSayisi(CurrentUser.OkulID, CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
                 if (Convert.ToInt32(dsGunlukGorusme) > 0)
@@ -189,7 +189,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
             }
 
             //Versiyon Güncellmesi
-            if (CurrentUser.Kullanici.IsInRole(Rol.MasterAdmin))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.MasterAdmin
             {
                 try
                 {
@@ -335,7 +335,7 @@ public partial class Component_KullaniciBilgi : MainUserControl
             }
 
 
-            if (!CurrentUser.IsInRole(Rol.MasterAdmin.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.MasterAdmin
             {
                 Thread.CurrentPrincipal = new SystemUser(lbKullaniciAdi.Text, "12345", CurrentUser.ALRINIAKodu);
                 SystemUser u = (SystemUser)Thread.CurrentPrincipal;

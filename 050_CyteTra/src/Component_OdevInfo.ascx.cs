@@ -10,7 +10,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using Telerik.Web.UI;
 using CyteTra.MSG.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.ODV.Entities;
 
 

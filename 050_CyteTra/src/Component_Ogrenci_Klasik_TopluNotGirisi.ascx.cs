@@ -119,62 +119,62 @@ using CyteTra.KLS.UI.Web;
 			notGrid.ClientSettings.Resizing.AllowColumnResize = false;
 
 			ogrenciNoColumn = colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.ColumnBound
 			ogrenciAdiColumn = colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(14));
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(14)); // was bGridColumnType.ColumnBound
 
 			d1Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, unit,new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4, "Donem1_DonemNotu"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, unit,new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			d2Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4, "Donem2_DonemNotu"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			ykColumn = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_YK","","YetistirmeKursuNotu", true, unit , new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"YetistirmeKursuNotu"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_YK","","YetistirmeKursuNotu", true, unit , new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			ysNotColumn = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_YSNot","","YilSonuNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"",false), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_YSNot","","YilSonuNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"",false), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			agColumn = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_YSAg","","YilsonuToplamAgirligi",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)5,"",false), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_YSAg","","YilsonuToplamAgirligi",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)5,"",false), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s1Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu1","","Sozlu1",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu1"), HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu1","","Sozlu1",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu1"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s2Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu2","","Sozlu2",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu2"), HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu2","","Sozlu2",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu2"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s3Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu3","","Sozlu3",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu3"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu3","","Sozlu3",true,unit1, new  BGridPuanEditColumnTemplate(format,"Sozlu3"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s4Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu4","","Sozlu4",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu4"), HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu4","","Sozlu4",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu4"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s5Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu5","","Sozlu5",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu5"), HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu5","","Sozlu5",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu5"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			s6Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Sozlu6","","Sozlu6",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu6"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Sozlu6","","Sozlu6",true,unit1, new BGridPuanEditColumnTemplate(format,"Sozlu6"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y1Column = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili1","","Yazili1",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili1"),HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili1","","Yazili1",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili1"),HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y2Column = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili2","","Yazili2",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili2"),HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili2","","Yazili2",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili2"),HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y3Column = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili3","","Yazili3",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili3"),   HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili3","","Yazili3",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili3"),   HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y4Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili4","","Yazili4",true,unit1, new  BGridPuanEditColumnTemplate(format,"Yazili4"),HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili4","","Yazili4",true,unit1, new  BGridPuanEditColumnTemplate(format,"Yazili4"),HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y5Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili5","","Yazili5",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili5"), HorizontalAlign.Center); 
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili5","","Yazili5",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili5"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			y6Column = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Yazili6","","Yazili6",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili6"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Yazili6","","Yazili6",true,unit1, new BGridPuanEditColumnTemplate(format,"Yazili6"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			odevAldiColumn = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_OdevAldi","","OdevAldi",true,unit, new SelectColumnTemplate("OdevAldi",true), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_OdevAldi","","OdevAldi",true,unit, new SelectColumnTemplate("OdevAldi",true), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			odevColumn = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Odev","","Odev1",true,unit, new BGridPuanEditColumnTemplate(format,"Odev1"), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Odev","","Odev1",true,unit, new BGridPuanEditColumnTemplate(format,"Odev1"), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			ortalamaColumn = ++colIndex;										
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Ort","","PuanOrtalamasi",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)5,"PuanOrtalamasi",false),HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Ort","","PuanOrtalamasi",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)5,"PuanOrtalamasi",false),HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			kanaatColumn = ++colIndex;
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_Kanaat","","KanaatNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)6,"KanaatNotu"),HorizontalAlign.Center);                       
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_Kanaat","","KanaatNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)6,"KanaatNotu"),HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 			donemNotColumn = ++colIndex; 
-			notGrid.ColumnList.Add(bGridColumnType.ColumnTemplate,"Klasik_OgrenciNotGirisi_DonemNot","","DonemNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"",false), HorizontalAlign.Center);
+			notGrid.ColumnList.Add(bGridColumnType.Template,"Klasik_OgrenciNotGirisi_DonemNot","","DonemNotu",true,unit, new BGridPuanEditColumnTemplate((bNotTextBox.FormatType)4,"",false), HorizontalAlign.Center); // was bGridColumnType.ColumnTemplate
 
 
 			// Hidden key columns that follow the visible ones. OgrenciSeviyeID is then named as
 			// SelectedIDUniqueName, so each row is identified by that value.
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound,"","","OgrenciSeviyeID","OgrenciSeviyeID",false);    
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound,"","","OgrenciDonemNotID","OgrenciDonemNotID",false);    
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound,"","","OgrenciDersID","OgrenciDersID",false);    
-			notGrid.ColumnList.Add(bGridColumnType.ColumnBound,"","","YetistirmeKursunaGirecek","YetistirmeKursunaGirecek",false);
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","OgrenciSeviyeID","OgrenciSeviyeID",false); // was bGridColumnType.ColumnBound
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","OgrenciDonemNotID","OgrenciDonemNotID",false); // was bGridColumnType.ColumnBound
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","OgrenciDersID","OgrenciDersID",false); // was bGridColumnType.ColumnBound
+			notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","YetistirmeKursunaGirecek","YetistirmeKursunaGirecek",false); // was bGridColumnType.ColumnBound
 			
 
 			notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";

@@ -250,16 +250,16 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         // pbycOrtalamaColumn is 30, giving 31 indexed columns in all.
         int colIndex = -1;
         ogrenciNoColumn = colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, ogrenciNo);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, ogrenciNo); // was bGridColumnType.Text
 
         ogrenciAdiColumn = colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, adiSoyadi);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, adiSoyadi); // was bGridColumnType.Text
 
 
         d1PuanColumn = ++colIndex;
         // The DersGrupNotGirisiMi flag is read while the columns are built, so each template's
         // Enabled state is fixed when OnInit runs.
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_D1P, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, // was bGridColumnType.CustomTemplate
             "", "Donem1_PuanOrtalamasi", true, puan, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Donem1_PuanOrtalamasi")
             { Enabled = !DersGrupNotGirisiMi }
@@ -269,13 +269,13 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         d1Column = ++colIndex;
         // Term grade columns use the WordNote format and pass false as the extra template
         // argument, unlike the score columns next to them.
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_D1N
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1N // was bGridColumnType.CustomTemplate
             , "", "Donem1_DonemNotu", true, yazili, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.WordNote, "Donem1_DonemNotu", false) { Enabled = !DersGrupNotGirisiMi }, 
             HorizontalAlign.Left);
 
         d2PuanColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_D2P, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2P, // was bGridColumnType.CustomTemplate
             "", "Donem2_PuanOrtalamasi", true, puan, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Donem2_PuanOrtalamasi")
             {  Enabled = !DersGrupNotGirisiMi }, 
@@ -283,20 +283,20 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
             );
 
         d2Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_D2N, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2N, // was bGridColumnType.CustomTemplate
             "", "Donem2_DonemNotu", true, yazili, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.WordNote, "Donem2_DonemNotu", false) {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         ysPuanColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_YSP, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSP, // was bGridColumnType.CustomTemplate
             "", "YilSonuPuani", true, puan, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "YilSonuPuani", false) {  Enabled = !DersGrupNotGirisiMi }, 
             HorizontalAlign.Left
             );
 
         ysNotColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, RESOURCEKEY_YSN, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSN, // was bGridColumnType.CustomTemplate
             "", "YilSonuNotu", true, yazili, 
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.WordNote, "YilSonuNotu", false) { Enabled = !DersGrupNotGirisiMi }, 
             HorizontalAlign.Left
@@ -305,25 +305,25 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         y1Column = ++colIndex;
         // The four written-exam columns use DecimalNoteWithMaximum100, the only format here that
         // takes decimals with a maximum of 100.
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili1")
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y2Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili2")
             {   Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y3Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili3")
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y4Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili4")
             {   Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
@@ -331,23 +331,23 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         projeAldiColumn = ++colIndex;
         // Select columns have "*" as their header key and a checkbox-style template bound to the
         // given field. Only this project column passes a third true argument.
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "YillikProjeAldi", true, ort, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, ort, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("YillikProjeAldi", true, true) { Enabled = !DersGrupNotGirisiMi });
         
         proje1Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje1") 
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         proje2Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje2")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         proje3Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje3")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
@@ -355,98 +355,98 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         projeOrtalamaColumn = ++colIndex;
         // Average columns such as this one are bound to no data field (an empty name) and are
         // never disabled by the course-group flag.
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
             HorizontalAlign.Center);
 
         performans1Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf1")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performans2Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf2")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performans3Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf3")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performansOrtalamaColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
             HorizontalAlign.Center);
         
         performansOdev1AldiColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "Perf1OdevAldi", true, cm, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf1OdevAldi", true, cm, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("Perf1OdevAldi", true) { Enabled = !DersGrupNotGirisiMi });
 
         performansOdev1Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf1Odev")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performansOdev2AldiColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "Perf2OdevAldi", true, cm,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf2OdevAldi", true, cm, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("Perf2OdevAldi", true) { Enabled = !DersGrupNotGirisiMi });
 
         performansOdev2Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf2Odev")
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performansOdev3AldiColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "Perf3OdevAldi", true, cm,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf3OdevAldi", true, cm, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("Perf3OdevAldi", true) { Enabled = !DersGrupNotGirisiMi });
 
         performansOdev3Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf3Odev")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performansOdev4AldiColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "Perf4OdevAldi", true, cm, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf4OdevAldi", true, cm, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("Perf4OdevAldi", true) { Enabled = !DersGrupNotGirisiMi });
 
         performansOdev4Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdev4", "", "Perf4Odev", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev4", "", "Perf4Odev", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf4Odev")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Center);
 
         performansOdev5AldiColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "*", "", "Perf5OdevAldi", true, cm, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf5OdevAldi", true, cm, // was bGridColumnType.CustomTemplate
             new SelectColumnTemplate("Perf5OdevAldi", true) { Enabled = !DersGrupNotGirisiMi });
 
         performansOdev5Column = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdev5", "", "Perf5Odev", true, proje, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev5", "", "Perf5Odev", true, proje, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf5Odev")
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Center);
 
         performansOdevOrtalamaColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true, puan, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true, puan, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
             HorizontalAlign.Center);
 
         pbycOrtalamaColumn = ++colIndex;
-        notGrid.ColumnList.Add(bGridColumnType.CustomTemplate, "KlasikTopluNotGirisi_PBYC_Ort", "", "PBYCOrtalama", true, ort, 
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PBYC_Ort", "", "PBYCOrtalama", true, ort, // was bGridColumnType.CustomTemplate
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
             HorizontalAlign.Center);
 
         // These three columns are bound but hidden; they carry the row keys, and OgrenciSeviyeID
         // is set below as the grid's selected-ID column.
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Text
         
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 

@@ -160,7 +160,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
             // DBNull, because its text is then empty.
             int OgrenciArsivTurId = Convert.ToInt32(row["OgrenciArsivTurID"].ToString());
 
-            if (OgrenciArsivTurId != (int)OgrenciArsivTurleri.Aktif)
+            if (OgrenciArsivTurId != (int)OgrenciArsivTurleri.Normal) // was OgrenciArsivTurleri.Aktif
             {
                 OgrenciArsivTurleri gelenOgrenciArsivTur = (OgrenciArsivTurleri)OgrenciArsivTurId;
                 trArsivBilgi.Visible = true;
@@ -259,7 +259,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
 
         // On this path the search is scoped by CurrentUser.UserID. The class list and the SinifYok
         // flag below play no part.
-        if (CurrentUser.Kullanici.IsInRole(Rol.RehberOgretmen) && CurrentUser.Kullanici.Rolleri.Count == 1)
+        if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.RehberOgretmen
         {
             //Öğretim elemanı sadece rehberse
             //SeviyeID yoluyla tablo birleştirerek Öğrenci seçilir.
@@ -473,7 +473,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         // any other group.
         if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim)
             OgretimSuresiBTextBox.Text = "4";
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Ortaogretim)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Ortaogretim
             OgretimSuresiBTextBox.Text = "4";
         else if (CurrentUser.OkulGrubu == KurumGruplari.Meslek)
             OgretimSuresiBTextBox.Text = "2";
@@ -814,7 +814,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         {
             kayitEklendi = true;
             _OgrenciSeviye = new OgrenciSeviye();
-            _OgrenciSeviye.OgrenciArsivTurID = OgrenciArsivTurleri.Aktif;
+            _OgrenciSeviye.OgrenciArsivTurID = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Aktif
             _OgrenciSeviye.OgrenciID = OgrenciID;
 
             if (SeviyeYenilemeMi == true)
@@ -971,15 +971,15 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
             _Kullanici.Rolleri = new List<Rol>();
             if (_Kullanici.Rolleri != null)
             {
-                if (!_Kullanici.Rolleri.Contains(Rol.Student))
+                if (!_Kullanici.Rolleri.Contains(Rol.Ogrenci)) // was Rol.Student
                 {
-                    _Kullanici.Rolleri.Add(Rol.Student);
+                    _Kullanici.Rolleri.Add(Rol.Ogrenci); // was Rol.Student
                 }
             }
             else
             {
                 _Kullanici.Rolleri = new List<Rol>();
-                _Kullanici.Rolleri.Add(Rol.Student);
+                _Kullanici.Rolleri.Add(Rol.Ogrenci); // was Rol.Student
             }
             _KullaniciDAL.save(_Kullanici, trans);
         }

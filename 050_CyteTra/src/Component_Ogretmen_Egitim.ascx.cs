@@ -61,11 +61,11 @@ using CyteTra.GNL.UI.Web;
 	private void fillOgretmenBGrid()
 	{
 		
-		EgitimBGrid.ColumnList.Add(bGridColumnType.Normal, "OgretmenEgitim_OkulAdi","","OkulAdi","OkulAdi", true, Unit.Percentage(35));
-		EgitimBGrid.ColumnList.Add(bGridColumnType.Normal, "OgretmenEgitim_BolumAdi","","BolumAdi","BolumAdi", true, Unit.Percentage(35));
-		EgitimBGrid.ColumnList.Add(bGridColumnType.Normal, "OgretmenEgitim_Tarihi","","Tarihi","Tarihi", true, Unit.Percentage(20),"{0:d}");
-		EgitimBGrid.ColumnList.Add(bGridColumnType.Normal, "OgretmenEgitim_EgitimSuresi","","EgitimSuresi","EgitimSuresi", true, Unit.Percentage(10));
-		EgitimBGrid.ColumnList.Add(bGridColumnType.Normal, "ID","","MezuniyetDurumID","MezuniyetDurumID", false);
+		EgitimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenEgitim_OkulAdi","","OkulAdi","OkulAdi", true, Unit.Percentage(35)); // was bGridColumnType.Normal
+		EgitimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenEgitim_BolumAdi","","BolumAdi","BolumAdi", true, Unit.Percentage(35)); // was bGridColumnType.Normal
+		EgitimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenEgitim_Tarihi","","Tarihi","Tarihi", true, Unit.Percentage(20),"{0:d}"); // was bGridColumnType.Normal
+		EgitimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenEgitim_EgitimSuresi","","EgitimSuresi","EgitimSuresi", true, Unit.Percentage(10)); // was bGridColumnType.Normal
+		EgitimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID","","MezuniyetDurumID","MezuniyetDurumID", false); // was bGridColumnType.Normal
 		EgitimBGrid.SelectedIDUniqueName = "MezuniyetDurumID";
 		EgitimBGrid.ClientSettings.Selecting.AllowRowSelect = true;
 		EgitimBGrid.ApplyColumns();
@@ -84,7 +84,7 @@ using CyteTra.GNL.UI.Web;
                 && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)
                 && (CurrentUser.Kullanici.IsInRole(Rol.OkulYetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.EgitimMuduru)))
         {
-            OgretmenEgitimBActionBar.add(ActionBarButtonType.AddNew, "PhoneList_Ekle");
+            OgretmenEgitimBActionBar.add(ActionBarButtonType.New, "PhoneList_Ekle"); // was ActionBarButtonType.AddNew
             OgretmenEgitimBActionBar.add(ActionBarButtonType.Edit, "PhoneList_Duzenle");
             OgretmenEgitimBActionBar.add(ActionBarButtonType.Delete, "PhoneList_Sil");
 
@@ -152,7 +152,7 @@ using CyteTra.GNL.UI.Web;
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.AddNew:
+            case ActionBarButtonType.New: // was ActionBarButtonType.AddNew
                 visibleUserControl(true);
                 OgretmenEgitimNew.EntityID = "";
                 OgretmenEgitimNew.OgretmenID = EntityID;

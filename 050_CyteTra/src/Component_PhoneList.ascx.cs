@@ -68,8 +68,8 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
             {
                 if ((Page.AppRelativeVirtualPath == "~/_OGT/OgretmenAdres_mn.aspx" || Page.AppRelativeVirtualPath == "~/_GNL/OgrenciKayit_mn.aspx" || Page.AppRelativeVirtualPath == "~/_DRS/OgrenciKayit_mn.aspx" || Page.AppRelativeVirtualPath == "~/_GNL/OgrenciYakini_mn.aspx") && (((SystemUser)Session[SystemUser.SESSIONUSERKEY]).Kullanici.IsInRole(Rol.Admin_Okul_Idaresi) || ((SystemUser)Session[SystemUser.SESSIONUSERKEY]).Kullanici.IsInRole(Rol.Admin_Kurum) || ((SystemUser)Session[SystemUser.SESSIONUSERKEY]).Kullanici.IsInRole(Rol.Admin_Bolum) || ((SystemUser)Session[SystemUser.SESSIONUSERKEY]).Kullanici.IsInRole(Rol.Admin_Personel)))
                 {
-                    PhoneListBActionBar.add(ActionBarButtonType.Add, "PhoneList_Ekle", true, null, true, null, "");
-                    PhoneListBActionBar.add(ActionBarButtonType.Update, "PhoneList_Duzenle", true, null, true, null, "");
+                    PhoneListBActionBar.add(ActionBarButtonType.New, "PhoneList_Ekle", true, null, true, null, ""); // was ActionBarButtonType.Add
+                    PhoneListBActionBar.add(ActionBarButtonType.Save, "PhoneList_Duzenle", true, null, true, null, ""); // was ActionBarButtonType.Update
                     PhoneListBActionBar.add(ActionBarButtonType.Delete, "PhoneList_Sil", true, null, true, null, "");
 
                     PhoneListBActionBar.ButtonList[1].ClientOnClick = "checkGridSelected()";
@@ -79,8 +79,8 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
             else
                 if (Session["UserRol"].ToString() == "0" && Session["UserPgm"] != null && Session["UserPgm"].ToString() == "Ogretmen")
                 {
-                    PhoneListBActionBar.add(ActionBarButtonType.Add, "PhoneList_Ekle", true, null, true, null, "");
-                    PhoneListBActionBar.add(ActionBarButtonType.Update, "PhoneList_Duzenle", true, null, true, null, "");
+                    PhoneListBActionBar.add(ActionBarButtonType.New, "PhoneList_Ekle", true, null, true, null, ""); // was ActionBarButtonType.Add
+                    PhoneListBActionBar.add(ActionBarButtonType.Save, "PhoneList_Duzenle", true, null, true, null, ""); // was ActionBarButtonType.Update
                     PhoneListBActionBar.add(ActionBarButtonType.Delete, "PhoneList_Sil", true, null, true, null, "");
                     PhoneListBActionBar.ButtonList[1].ClientOnClick = "checkGridSelected()";
                     PhoneListBActionBar.ButtonList[2].ClientOnClick = "checkGridSelected()";
@@ -131,19 +131,19 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
                     KisiTelefonTurleri val = (KisiTelefonTurleri)Convert.ToInt32(item["KisiTelefonTuru"].Text);
                     switch (val)
                     {
-                        case KisiTelefonTurleri.Ev:
+                        case KisiTelefonTurleri.EvTelefon: // was KisiTelefonTurleri.Ev
                             imageUrl = "~/App_Themes/" + Page.Theme + "/images/icons/telephoneHM.gif";
                             break;
-                        case KisiTelefonTurleri.Is:
+                        case KisiTelefonTurleri.IsTelefon: // was KisiTelefonTurleri.Is
                             imageUrl = "~/App_Themes/" + Page.Theme + "/images/icons/telephone.gif";
                             break;
-                        case KisiTelefonTurleri.Faks_Ev:
+                        case KisiTelefonTurleri.EvFaks: // was KisiTelefonTurleri.Faks_Ev
                             imageUrl = "~/App_Themes/" + Page.Theme + "/images/icons/faxHM.gif";
                             break;
-                        case KisiTelefonTurleri.Faks_Is:
+                        case KisiTelefonTurleri.IsFaks: // was KisiTelefonTurleri.Faks_Is
                             imageUrl = "~/App_Themes/" + Page.Theme + "/images/icons/fax.gif";
                             break;
-                        case KisiTelefonTurleri.Cep:
+                        case KisiTelefonTurleri.CepTelefon: // was KisiTelefonTurleri.Cep
                             imageUrl = "~/App_Themes/" + Page.Theme + "/images/icons/mobile.gif";
                             break;
                     }
@@ -163,13 +163,13 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 phonewarningLbl.Visible = false;
                 newPhone();
                 visibleEdit(true);
                 Session["SelectedID"] = null;
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                 if (TelefonBGrid.SelectedIDs.Count > 0)
                 {
                     editPhone();
@@ -268,20 +268,20 @@ public partial class Component_PhoneList : System.Web.UI.UserControl
         TelefonBGrid.EnableViewState = true;
         if (PhoneType == PhoneListType.OkulTelefon)
         {
-            TelefonBGrid.ColumnList.Add(bGridColumnType.CallID, "", "", "", "PhoneImage", true, Unit.Percentage(10), null);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65));
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Boolean, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OkulTelefonTuru", "OkulTelefonTuru", false, Unit.Percentage(0));
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "", "PhoneImage", true, Unit.Percentage(10), null); // was bGridColumnType.CallID
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65)); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Boolean
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulTelefonTuru", "OkulTelefonTuru", false, Unit.Percentage(0)); // was bGridColumnType.Text
         }
         else
         {
-            TelefonBGrid.ColumnList.Add(bGridColumnType.CallID, "", "", "", "PhoneImage", true, Unit.Percentage(10), null);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(45));
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "PhoneList_Dahili", "", "Dahili", "Dahili", true, Unit.Percentage(20));
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Boolean, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "KisiTelefonTuru", "KisiTelefonTuru", false, Unit.Percentage(0));
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "", "PhoneImage", true, Unit.Percentage(10), null); // was bGridColumnType.CallID
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(45)); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_Dahili", "", "Dahili", "Dahili", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Boolean
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KisiTelefonTuru", "KisiTelefonTuru", false, Unit.Percentage(0)); // was bGridColumnType.Text
         }
         TelefonBGrid.SelectedIDUniqueName = "ID";
         TelefonBGrid.EnableAJAX = false;

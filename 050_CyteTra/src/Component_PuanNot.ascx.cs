@@ -158,10 +158,10 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                 {
                     ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Precision = 2;
                     ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).MaxLength = 5;
-                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).TextBoxFormat = bTextBox.bTextBoxFormatType.onlyNumbers_2Dec;
+                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.onlyNumbers_2Dec
                     ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Precision = 2;
                     ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).MaxLength = 5;
-                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).TextBoxFormat = bTextBox.bTextBoxFormatType.onlyNumbers_2Dec;
+                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.onlyNumbers_2Dec
                 }
 
                 Okul okul = (Okul)((new OkulDAL()).convertToEntity((new OkulDAL()).getByID(sysUser.OkulID)));

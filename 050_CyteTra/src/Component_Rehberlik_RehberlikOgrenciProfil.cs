@@ -41,7 +41,7 @@ public class Component_Rehberlik_RehberlikOgrenciProfil : MainUserControl
     protected Telerik.Web.UI.RadHtmlChart RadHtmlChart2;
     protected Telerik.Web.UI.RadHtmlChart RadHtmlChart3;
     protected bPanel pnlAile;
-    protected Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
+    protected CyteTra.GNL.Web.Component.Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
     protected bLabel LblToplamGorusmeSayisi;
     protected HiddenField HiddenOgrenciID;
     

@@ -54,7 +54,7 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
     /// <summary>
     /// Load field'ı tetikleyen metottur.
     /// </summary>
-    public void TriggeringMethod(List<CyteTra.PRF.Business.KazanimlarBLL> kazanimlarBlls)
+    public void TriggeringMethod(List<CyteTra.KA.Business.KazanimlarBLL> kazanimlarBlls)
     {
         // The list is wrapped in event args and passed by reference, so every handler receives the
         // caller's list itself, not a copy.
@@ -73,7 +73,7 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
     /// </summary>
     private void LoadOgretimProgrami()
     {
-        DataSet ds = CyteTra.PRF.Business.OgretimProgramiBLL.FindByDugumIDForKazanimSecimi(aktifDugumId);
+        DataSet ds = CyteTra.KA.Business.OgretimProgramiBLL.FindByDugumIDForKazanimSecimi(aktifDugumId);
 
         // Old nodes are cleared before the result is checked, so a result with no tables leaves
         // the tree empty.
@@ -85,8 +85,8 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
         {
             RadTreeNode currNode = new RadTreeNode();
-            currNode.Value = ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_DUGUMID].ToString();
-            currNode.Text = ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_DUGUMACIKLAMA].ToString();
+            currNode.Value = ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_DUGUMID].ToString();
+            currNode.Text = ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_DUGUMACIKLAMA].ToString();
 
             // Server-side expand mode makes opening a root post back to
             // btvOgretimProgrami_NodeExpand, which loads that root's children.
@@ -104,7 +104,7 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
     protected void btvOgretimProgrami_NodeExpand(object o, RadTreeNodeEventArgs e)
     {
         // Children are looked up using the expanded node's id as their parent id.
-        DataSet ds = CyteTra.PRF.Business.DugumBLL.FindParentDugumID(e.Node.Value);
+        DataSet ds = CyteTra.KA.Business.DugumBLL.FindParentDugumID(e.Node.Value);
 
         if (ds.Tables.Count <= 0)
             return;
@@ -115,19 +115,19 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
         {
             currNode = new RadTreeNode();
 
-            currNode.Value = ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_DUGUMID].ToString();
-            currNode.Text = ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_DUGUMACIKLAMA].ToString();
+            currNode.Value = ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_DUGUMID].ToString();
+            currNode.Text = ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_DUGUMACIKLAMA].ToString();
             // The outcome flag is copied into a node attribute so that it is still known when the
             // checked nodes are read back later.
-            currNode.Attributes.Add(CyteTra.PRF.Business.DugumBLL.DAL.FIELD_ISKAZANIM, ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_ISKAZANIM].ToString());
+            currNode.Attributes.Add(CyteTra.KA.Business.DugumBLL.DAL.FIELD_ISKAZANIM, ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_ISKAZANIM].ToString());
 
             // The flag text goes through Convert.ToBoolean, so it must read True or False in any
             // letter case; any other text throws.
-            if (Convert.ToBoolean(ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_ISKAZANIM].ToString()))
+            if (Convert.ToBoolean(ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_ISKAZANIM].ToString()))
             {
                 // Only outcome nodes get the outcome id attribute, and they are also shown
                 // expanded.
-                currNode.Attributes.Add(CyteTra.PRF.Business.DugumBLL.DAL.FIELD_KAZANIMID, ds.Tables[0].Rows[i][CyteTra.PRF.Business.DugumBLL.DAL.FIELD_KAZANIMID].ToString());
+                currNode.Attributes.Add(CyteTra.KA.Business.DugumBLL.DAL.FIELD_KAZANIMID, ds.Tables[0].Rows[i][CyteTra.KA.Business.DugumBLL.DAL.FIELD_KAZANIMID].ToString());
                 currNode.Expanded = true;
             }
 
@@ -147,18 +147,18 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
     /// </summary>
     private void SeciliKazanimlar()
     {
-        List<CyteTra.PRF.Business.KazanimlarBLL> kazanimBllList = new List<CyteTra.PRF.Business.KazanimlarBLL>();
+        List<CyteTra.KA.Business.KazanimlarBLL> kazanimBllList = new List<CyteTra.KA.Business.KazanimlarBLL>();
 
         foreach (RadTreeNode tn in btvOgretimProgrami.CheckedNodes)
         {
             // Only checked nodes whose flag attribute is true are reported; root nodes have no
             // such attribute, and Convert.ToBoolean turns the resulting null into false.
-            if(Convert.ToBoolean(tn.Attributes[CyteTra.PRF.Business.DugumBLL.DAL.FIELD_ISKAZANIM]))
+            if(Convert.ToBoolean(tn.Attributes[CyteTra.KA.Business.DugumBLL.DAL.FIELD_ISKAZANIM]))
             {
-                CyteTra.PRF.Business.KazanimlarBLL KazanimBll = new CyteTra.PRF.Business.KazanimlarBLL();
+                CyteTra.KA.Business.KazanimlarBLL KazanimBll = new CyteTra.KA.Business.KazanimlarBLL();
                 // Only the outcome id is filled in; the host gets objects with all other
                 // properties left at their defaults.
-                KazanimBll.KazanimID = tn.Attributes[CyteTra.PRF.Business.DugumBLL.DAL.FIELD_KAZANIMID];
+                KazanimBll.KazanimID = tn.Attributes[CyteTra.KA.Business.DugumBLL.DAL.FIELD_KAZANIMID];
                 
                 kazanimBllList.Add(KazanimBll);
             }
@@ -211,9 +211,9 @@ public partial class Component_Rubrikler_KazanimSecimi : CyteTra.GNL.UI.Web.Main
     #region 'Class - Load -'
     public class UpdateDataEventArgs : EventArgs
     {
-        public readonly List<CyteTra.PRF.Business.KazanimlarBLL> DataValue;
+        public readonly List<CyteTra.KA.Business.KazanimlarBLL> DataValue;
 
-        public UpdateDataEventArgs(List<CyteTra.PRF.Business.KazanimlarBLL> inDataValue)
+        public UpdateDataEventArgs(List<CyteTra.KA.Business.KazanimlarBLL> inDataValue)
         {
             DataValue = inDataValue;
         }

@@ -17,7 +17,6 @@ using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.KLS.UI.Web;
-using CyteTra.PRF.Business;
 using CyteTra.KA.Business;
 using CyteTra.GNL.UI.Web;
 

@@ -13,10 +13,10 @@ using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.PRF.Business;
 using System.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.PRF.Data;
+using CyteTra.KA.Business; // was CyteTra.PRF.Business (DugumBLL, ModelDetaylariBLL, ModelDuzeyBLL, OgretimProgramiBLL stand there)
 
 public partial class Component_Rubrikler_OgretimProgramiParametreSecme : MainUserControl
 {

@@ -191,7 +191,7 @@ public partial class Component_SaglikKisiProfil : MainUserControl
     public override Entity load()
     {
         KisiFotograf.EntityID = KisiID;
-        KisiFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kadin ? Component_Kisi_Foto.FotografSahipleri.OgrenciKadin : Component_Kisi_Foto.FotografSahipleri.Ogrenci;
+        KisiFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.OgrenciKadin : Component_Kisi_Foto.FotografSahipleri.Ogrenci; // was Cinsiyetler.Kadin
 
 
         tcKimlikNoLbl.Text = TcKimlikNo.ToString();

@@ -21,7 +21,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml;
 using System.Collections.Generic;
-using ICSharpCode.SharpZipLib.Zip;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
@@ -674,7 +673,7 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
 
         // A user who is a teacher and holds none of the other listed roles sees only their own
         // classes for the level. Everyone else sees all classes of the level.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Gorevli) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur) && !CurrentUser.Kullanici.IsInRole(Rol.Arar) && !CurrentUser.Kullanici.IsInRole(Rol.OdevModerator) && !CurrentUser.Kullanici.IsInRole(Rol.Sekreter))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Gorevli) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Arar) && !CurrentUser.Kullanici.IsInRole(Rol.OdevModerator) && !CurrentUser.Kullanici.IsInRole(Rol.Personel)) // was Rol.Mudur, Rol.Sekreter
         {
             sinifList = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(okulds.Tables[0].Rows[0]["DersYiliID"].ToString(), (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
         }
@@ -715,11 +714,11 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
         // FindByValue returns null and reading .Value throws.
         if (!isForMezuniyetIslemleri)
         {
-            if(Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokulu)
+            if(Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.OnSekizAylik_Bes_Yas).ToString()).Value;
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Birinci_Sinif).ToString()).Value;
-            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Lise)
+            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.Lise
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Hazirlik_Sinifi).ToString()).Value;
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiTeknikEgitimMerkezi)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Mesleki_Birinci_Seviye).ToString()).Value;
@@ -729,11 +728,11 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
         {
             // When isForMezuniyetIslemleri is set, the same school types start on a different
             // level.
-            if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokulu)
+            if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Beser_Yas).ToString()).Value;
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Dorduncu_Sinif).ToString()).Value;
-            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Lise)
+            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.Lise
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Onuncu_Sinif).ToString()).Value;
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiTeknikEgitimMerkezi)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MesleklerHazirlikSinifi).ToString()).Value;

@@ -188,7 +188,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         #region DersColumn
 
         dersAdiColumn = columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Label, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, w1);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, w1); // was bGridColumnType.Label
 
         #endregion
         #region HDSColumn
@@ -363,7 +363,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         #region SonucColumn
 
         sonucColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Label, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, w5);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, w5); // was bGridColumnType.Label
 
         #endregion
         #region OdevAldiColumn
@@ -405,14 +405,14 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         // The hidden label columns carry row keys to the client and to other code. DersHavuzuID is
         // the key the religion-exemption check reads, and isPuanNotHesapDahil is a hint column.
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "YetistirmeKursunaGirecek","YetistirmeKursunaGirecek" , false);
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "DersHavuzuID", "DersHavuzuID", false); //din kultürü ve ahlak bilgisi dersi muaf edilmiş mi bununla anlıyoruz..
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YetistirmeKursunaGirecek","YetistirmeKursunaGirecek" , false); // was bGridColumnType.Label
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); //din kultürü ve ahlak bilgisi dersi muaf edilmiş mi bununla anlıyoruz.. // was bGridColumnType.Label
 
 
         //hints
-        notGrid.ColumnList.Add(bGridColumnType.Label, "", "", "isPuanNotHesapDahil", "isPuanNotHesapDahil", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "isPuanNotHesapDahil", "isPuanNotHesapDahil", false); // was bGridColumnType.Label
 
         #endregion
 

@@ -51,8 +51,8 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             DersBActionBar.add(ActionBarButtonType.New);
             DersBActionBar.add(ActionBarButtonType.Edit);
             DersBActionBar.add(ActionBarButtonType.Delete, null, true, null, true, "DersBilgisi_mn_SilMesaj");
-            DersBActionBar.add(ActionBarButtonType.Close, null, true, "return radCloseNoReloadWindow();");
-            DersBActionBar.Alignment = ActionBarAlignment.Left;
+            DersBActionBar.add(ActionBarButtonType.Back, null, true, "return radCloseNoReloadWindow();"); // was ActionBarButtonType.Close
+            DersBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Left
             DersBActionBar.ApplytoForm();
 
             // The form starts hidden and only New or Edit shows it. The dropdown is filled only on
@@ -61,7 +61,7 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             fillDropDownList();
 
             DersBilgisiBActionBar.add(ActionBarButtonType.Save);
-            DersBilgisiBActionBar.add(ActionBarButtonType.Close, null, true, getCheckFormMessageScript());
+            DersBilgisiBActionBar.add(ActionBarButtonType.Back, null, true, getCheckFormMessageScript()); // was ActionBarButtonType.Close
             DersBilgisiBActionBar.ApplytoForm();
 
             CheckForm = false;
@@ -86,11 +86,11 @@ public partial class _GNL_DersBilgisi_mn : MainPage
         // Columns are group ID, group name, course name and the sub-course check, plus a hidden
         // DersID column; SelectedIDUniqueName points at that hidden column, so SelectedIDs yields
         // course IDs.
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersBilgisi_mn_DersGrubu", "", "DersSabitID", "DersSabitID", true, Unit.Percentage(15), HorizontalAlign.Left);
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersBilgisi_mn_DersGrubuAdi", "", "DersSabitAdi", "DersSabitAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersBilgisi_mn_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(50), HorizontalAlign.Left);
-        DersBGrid.ColumnList.Add(bGridColumnType.Check, "DersBilgisi_mn_AltDers", "", "AltDers", "AltDers", true, Unit.Percentage(10), HorizontalAlign.Center);
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersID", "", "DersID", "DersID", false, false);
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersBilgisi_mn_DersGrubu", "", "DersSabitID", "DersSabitID", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersBilgisi_mn_DersGrubuAdi", "", "DersSabitAdi", "DersSabitAdi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersBilgisi_mn_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(50), HorizontalAlign.Left); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersBilgisi_mn_AltDers", "", "AltDers", "AltDers", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Check
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersID", "", "DersID", "DersID", false, false); // was bGridColumnType.Text
 
         DersBGrid.SelectedIDUniqueName = "DersID";
         DersBGrid.ApplyColumns();
@@ -136,7 +136,7 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             // Anaokulu, in which case every group stays. A program not named in any of the three
             // checks keeps the full list.
             if (CurrentUser.SelectedProgram == Programlar.Ortaögretim_Kurumlari || CurrentUser.SelectedProgram == Programlar.Okulöncesi_Engelli_Anasinifi)
-                if (!o && CurrentUser.OkulGrubu != KurumGruplari.Anaokulu)
+                if (!o && CurrentUser.OkulGrubu != KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                     DersGrubuBDropDownList.Items.Remove(DersGrubuBDropDownList.Items[i]);
 
             if (CurrentUser.SelectedProgram == Programlar.Mevzuat)
@@ -178,7 +178,7 @@ public partial class _GNL_DersBilgisi_mn : MainPage
                 break;
             case ActionBarButtonType.Save:
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 break;
         }
     }
@@ -193,7 +193,7 @@ public partial class _GNL_DersBilgisi_mn : MainPage
                 // stays open with the user's input.
                 CheckForm = false;
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 GridList.Visible = true;
                 GridTable.Visible = false;
                 CheckForm = false;

@@ -77,12 +77,12 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         {
             actionBar.add(ActionBarButtonType.Save);
             actionBar.add(ActionBarButtonType.Print);
-            actionBar.add(ActionBarButtonType.Close);
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             actionBar.ApplytoForm();
 
             FillDropDownSeviye();
            
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
             {
                 n.Visible = false;
 
@@ -160,7 +160,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         _dersHavuzuID = dersGrupVal.Substring(37);
         // This is the same three-way choice as in Page_Load, so the control filled here is the one
         // that is visible.
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
         {
             if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
             {
@@ -189,7 +189,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Save:
-               if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+               if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
                {
                    if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
                    {
@@ -211,7 +211,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
                    YilSonuOrtalamalariniHesapla(n.EkrandakiOgrenciSeviyeIDleri());
                }
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:

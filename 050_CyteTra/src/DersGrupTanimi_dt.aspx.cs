@@ -91,17 +91,17 @@ public class _GNL_DersGrupTanimi_dt : MainPage
 
             // Each entry's UniqueName, such as DersHavuzuID or GrupKodu, is the key ItemDataBound
             // uses to read that cell through item[...].
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "DersGrupTanimi_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Pixel(120), HorizontalAlign.Left);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "DersGrupTanimi_dt_DersAdi", "", "EkranDersAdi", "EkranDersAdi", true, Unit.Percentage(60), HorizontalAlign.Left);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "DersGrupTanimi_dt_Sayi", "", "Sayi", "Sayi", true, Unit.Pixel(110), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DersGrupTanimi_dt_KolonGrup", "", "TemplateColumn", true, Unit.Pixel(150), new GrupAltDersTemplateColumn(), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DersGrupTanimi_dt_KolonOgrenci", "", "OgrTemplateColumn", true, Unit.Pixel(150), new OgrenciEkleTemplateColumn(), HorizontalAlign.Center);
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersGrupTanimi_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Pixel(120), HorizontalAlign.Left); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersGrupTanimi_dt_DersAdi", "", "EkranDersAdi", "EkranDersAdi", true, Unit.Percentage(60), HorizontalAlign.Left); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersGrupTanimi_dt_Sayi", "", "Sayi", "Sayi", true, Unit.Pixel(110), HorizontalAlign.Center); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.Template, "DersGrupTanimi_dt_KolonGrup", "", "TemplateColumn", true, Unit.Pixel(150), new GrupAltDersTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+            DerslerBGrid.ColumnList.Add(bGridColumnType.Template, "DersGrupTanimi_dt_KolonOgrenci", "", "OgrTemplateColumn", true, Unit.Pixel(150), new OgrenciEkleTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
             // These four columns are hidden and one pixel wide; they only carry IDs and the group
             // code for ItemDataBound to put into the popup URLs.
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "", "", "DersHavuzuID", "DersHavuzuID", false, Unit.Pixel(1));
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "", "", "UstDersID", "UstDersID", false, Unit.Pixel(1));
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "", "", "GrupKodu", "GrupKodu", false, Unit.Pixel(1));
-            DerslerBGrid.ColumnList.Add(bGridColumnType.bHtml, "", "", "OgrenciDersGrupTanimID", "OgrenciDersGrupTanimID", false, Unit.Pixel(1));
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false, Unit.Pixel(1)); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "UstDersID", "UstDersID", false, Unit.Pixel(1)); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "GrupKodu", "GrupKodu", false, Unit.Pixel(1)); // was bGridColumnType.bHtml
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersGrupTanimID", "OgrenciDersGrupTanimID", false, Unit.Pixel(1)); // was bGridColumnType.bHtml
 
             DerslerBGrid.SelectedIDUniqueName = "DersHavuzuID";
             DerslerBGrid.ApplyColumns();
@@ -401,8 +401,8 @@ public class _GNL_DersGrupTanimi_dt : MainPage
     #region ** ActionBar
         private void CreateActionBar()
         {
-            dhAB.add(ActionBarButtonType.Refresh, "DersGrupTanimi_dt_Yenile");
-            dhAB.add(ActionBarButtonType.HomePage);
+            dhAB.add(ActionBarButtonType.Custom1, "DersGrupTanimi_dt_Yenile"); // was ActionBarButtonType.Refresh
+            dhAB.add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
             // Index 1 is the HomePage button, the second one added; turning off validation lets it
             // leave the page without validating.
             dhAB[1].CausesValidation = false;
@@ -414,10 +414,10 @@ public class _GNL_DersGrupTanimi_dt : MainPage
             CV.Text = "";
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.HomePage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.HomePage
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Refresh:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
                     // Rebind reloads the rows for the current tab through NeedDataSource.
                     DerslerBGrid.Rebind();
                     break;

@@ -121,7 +121,7 @@ public partial class _GNL_DersGrupTanimi_mn : MainPage
                 DersHavuzuBActionBar.add(ActionBarButtonType.Delete, null, true, null, true, "DersGrupTanimi_mn_SilinsinMi");
             }
 
-            DersHavuzuBActionBar.add(ActionBarButtonType.Close, null, true, "return radCloseNoReloadWindow();");
+            DersHavuzuBActionBar.add(ActionBarButtonType.Back, null, true, "return radCloseNoReloadWindow();"); // was ActionBarButtonType.Close
             DersHavuzuBActionBar.ApplytoForm();
 
 
@@ -197,7 +197,7 @@ public partial class _GNL_DersGrupTanimi_mn : MainPage
         {
             // The Close button closes the window on the client through its radCloseNoReloadWindow
             // script, so the server has nothing to do here.
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 break;
             case ActionBarButtonType.Delete:
                 deleteDersHavuzuBilgisi();

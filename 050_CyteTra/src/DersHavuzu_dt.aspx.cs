@@ -461,15 +461,15 @@ public partial class _GNL_DersHavuzu_dt : MainPage
     /// </summary>
     void CreateActionBar()
     {
-        dhAB.add(ActionBarButtonType.create_New, null, true, "return NewRecord();");
-        dhAB.add(ActionBarButtonType.deleteSelected, null, true);
+        dhAB.add(ActionBarButtonType.New, null, true, "return NewRecord();"); // was ActionBarButtonType.create_New
+        dhAB.add(ActionBarButtonType.Delete, null, true); // was ActionBarButtonType.deleteSelected
         // The delete button does nothing unless a grid row is selected. When one is, the confirm
         // expression decides whether the postback happens.
         dhAB.ButtonList[1].ClientOnClick = "if(" + DersHavuzuBGrid.ClientID + ".MasterTableView.SelectedRows.length > 0) {" + (new bMessageBox(dhAB)).getConfirmMessage("DersHavuzu_dt_SilMesaj", "") + "} else {return false;}";
-        dhAB.add(ActionBarButtonType.Custom_1, "DersHavuzu_dt_Sirala", true, "return SortRecord('" + CurrentUser.DersYiliID + "');");
-        dhAB.add(ActionBarButtonType.Custom_2, "DersHavuzu_dt_Dersler", true, "return RadShowWindow('DersBilgisi_mn.aspx?Master=Window',480,500);");
-        dhAB.add(ActionBarButtonType.Custom_3, "DersHavuzu_dt_DersSabitiEslestir", true, "return RadShowWindow('DersSabitiEslestirme_mn.aspx?Master=Window',940,640);");
-        dhAB.add(ActionBarButtonType.closeThisPage);
+        dhAB.add(ActionBarButtonType.Custom1, "DersHavuzu_dt_Sirala", true, "return SortRecord('" + CurrentUser.DersYiliID + "');"); // was ActionBarButtonType.Custom_1
+        dhAB.add(ActionBarButtonType.Custom2, "DersHavuzu_dt_Dersler", true, "return RadShowWindow('DersBilgisi_mn.aspx?Master=Window',480,500);"); // was ActionBarButtonType.Custom_2
+        dhAB.add(ActionBarButtonType.Custom3, "DersHavuzu_dt_DersSabitiEslestir", true, "return RadShowWindow('DersSabitiEslestirme_mn.aspx?Master=Window',940,640);"); // was ActionBarButtonType.Custom_3
+        dhAB.add(ActionBarButtonType.Back); // was ActionBarButtonType.closeThisPage
         dhAB.ApplytoForm();
     }
 
@@ -601,7 +601,7 @@ public partial class _GNL_DersHavuzu_dt : MainPage
 
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.deleteSelected:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.deleteSelected
                 if (DersHavuzuBGrid.SelectedIDs.Count > 0)
                 {
                     DataSet ds = (new OgrenciDersDAL()).find_ByDersHavuzuID(DersHavuzuBGrid.SelectedIDs[0].ToString());
@@ -624,7 +624,7 @@ public partial class _GNL_DersHavuzu_dt : MainPage
                     this.DersHavuzuBGrid.Rebind();
                 }
                 break;
-            case ActionBarButtonType.closeThisPage:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.closeThisPage
                 RedirectHomePage();
                 break;
         }

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using bKernel.SecurityBase;
 using CyteTra.GNL.Data;
 using System.Collections.Generic;
 
@@ -29,8 +28,8 @@ public partial class _GNL_DersHavuzu_mn : MainPage
             if (Request.QueryString["UstDersID"] != null)
                 UstDersID = Request.QueryString["UstDersID"].Trim();
             
-            DersHavuzuBActionBar.add(ActionBarButtonType.SAVE);
-            DersHavuzuBActionBar.add(ActionBarButtonType.BACK, null, true, getCheckFormMessageScript("return radCloseNoReloadWindow();"));
+            DersHavuzuBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+            DersHavuzuBActionBar.add(ActionBarButtonType.Back, null, true, getCheckFormMessageScript("return radCloseNoReloadWindow();")); // was ActionBarButtonType.BACK
             DersHavuzuBActionBar.ApplytoForm();
 
             DetectDersInfo();
@@ -279,7 +278,7 @@ public partial class _GNL_DersHavuzu_mn : MainPage
         CV.Text = "";
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.SAVE:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                 saveDersHavuzuBilgisi();
                 CheckForm = false;
                 break;

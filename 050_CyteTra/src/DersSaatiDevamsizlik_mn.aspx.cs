@@ -31,6 +31,7 @@ using CyteTra.GNL.Business;
 using System.Net.Mail;
 using testOneSignal;
 using GNL = CyteTra.GNL;
+using Converter = CyteTra.GNL.Business.Converter;
 
 public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
 {
@@ -265,8 +266,8 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
     /// </summary>
     private bool IsAdminUser()
     {
-        return (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi) ||
-            CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulYoneticisi)) && UZEP != "1";
+        return (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi) || // was Rol.KurumYoneticisi
+            CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) && UZEP != "1"; // was Rol.OkulYoneticisi
     }
 
     /// <summary>
@@ -743,7 +744,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         }
 
         // kurum ve okul yöneticisi olduğu taktirde kayıt yapabilsin.
-        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulYoneticisi // was Rol.KurumYoneticisi
             if(UZEP != "1")
             {
                 ActionBarDevamsizlikKaydet[0].Visible = ActionBarDevamsizlikAltKaydet[0].Visible = true;
@@ -781,7 +782,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             short sira = Convert.ToInt16(dropValStr[1]);
 
             // okul-Yönetici ve Kurum-Yöneticisi kullanıcılarının yoklama almak için önceki derse de tıklamaları için bu kısmı ekledik
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulYoneticisi))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulYoneticisi // was Rol.KurumYoneticisi
             {
                 if (UZEP != "1")
                 {
@@ -849,7 +850,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Save:
                 SaveOgrenciDevamsizlikSaati();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Exit:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 base.RedirectHomePage();
                 break;
             default:
@@ -982,7 +983,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         ActionBarDevamsizlikKaydet.add(ActionBarButtonType.Save);
         ActionBarDevamsizlikKaydet.ApplytoForm();
         ActionBarDevamsizlikAltKaydet.add(ActionBarButtonType.Save);
-        ActionBarDevamsizlikAltKaydet.add(ActionBarButtonType.Exit);
+        ActionBarDevamsizlikAltKaydet.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
         ActionBarDevamsizlikAltKaydet.ApplytoForm();
     }
 
@@ -1002,7 +1003,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         // Administrators outside UZEP load the whole school year's timetable. Everyone else loads
         // only their own timetable by user ID. Both procedures are captured into a temp table
         // whose columns must match the procedure's result set, in order.
-        bool tumOdvdpSinifUstDersleri = (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulYoneticisi)) && UZEP != "1"; // sabit 4 => KurumYoneticisi, 5 => OkulYoneticisi
+        bool tumOdvdpSinifUstDersleri = (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) && UZEP != "1"; // sabit 4 => KurumYoneticisi, 5 => OkulYoneticisi // was Rol.OkulYoneticisi // was Rol.KurumYoneticisi
         StringBuilder query = new StringBuilder();
         if (tumOdvdpSinifUstDersleri)
         {
@@ -1310,7 +1311,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             default: haftaGunu = 7; break;
         }
 
-        bool tumOdvdpSinifUstDersleri = (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulYoneticisi)) && UZEP != "1"; // sabit 4 => KurumYoneticisi, 5 => OkulYoneticisi
+        bool tumOdvdpSinifUstDersleri = (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) && UZEP != "1"; // sabit 4 => KurumYoneticisi, 5 => OkulYoneticisi // was Rol.OkulYoneticisi // was Rol.KurumYoneticisi
         bool nobetciYetkiliOrtak = !tumOdvdpSinifUstDersleri && NobetciYetkiliMi();
 
         // Table.DersSirasi ile DersSaatleri/time aralıklarını eşleştir ve overlap problemlerini çözümle
@@ -2356,7 +2357,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
         catch (Exception e)
         {
             this.succeedLbl.Visible = false;
-            base.SystemError(SystemErrorMessage.None, e);
+            base.SystemError(SystemErrorMessage.generalError, e); // was SystemErrorMessage.None
         }
     }
 

@@ -389,7 +389,7 @@ public class DersYili_mn : MainPage
             if (CurrentUser.SelectedProgram != Programlar.SinavMerkezi)
             {
                 abGecmisYilIslemleri.add(
-                            ActionBarButtonType.CopyRecords,
+                            ActionBarButtonType.Custom1, // was ActionBarButtonType.CopyRecords
                             "DersYili_GecmisYilSiniflariAktar",
                             true,
                             "",
@@ -415,7 +415,7 @@ public class DersYili_mn : MainPage
                     btn.ConfirmationMessage = DERS_YILI_SILME_ONAYI;
                 }
             }
-            BActionBar.add(ActionBarButtonType.CopyRecords, "DersYiliBActionBar_LoadStandarts_Text", true, null, true, false, "DersYiliBActionBar_LoadStandarts_ConfirmationMessage",
+            BActionBar.add(ActionBarButtonType.Custom1, "DersYiliBActionBar_LoadStandarts_Text", true, null, true, false, "DersYiliBActionBar_LoadStandarts_ConfirmationMessage", // was ActionBarButtonType.CopyRecords
                 null, emptyRoleList, ActionBarButtonType.Save);
             BActionBar.add(ActionBarButtonType.Cancel);
             // Cancel must not run validators, so leaving works even when the form holds invalid
@@ -690,7 +690,7 @@ public class DersYili_mn : MainPage
                     }
                 }
                 break;
-            case ActionBarButtonType.CopyRecords:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.CopyRecords
                 // CopyRecords on these tabs restores default values. Grading, attendance and
                 // commendation restore in their components, and the calendar is rebuilt from the
                 // default XML and weekend rules. Nothing is written to the database until Save.
@@ -1182,7 +1182,7 @@ public class DersYili_mn : MainPage
         {
             transaction.Rollback();
             setisSavedInfo(false);
-            SystemError(SystemErrorMessage.General, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.General
         }
     }
 
@@ -2039,7 +2039,7 @@ public class DersYili_mn : MainPage
     /// </summary>
     protected void abGecmisYilIslemleri_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.CopyRecords)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.CopyRecords
         {
             string eskiDersyiliid = "";
             string dersyiliid = "";

@@ -45,8 +45,8 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         {
             // Print is added first, so ddlDersler_SelectedIndexChanged can enable or disable it
             // through ButtonList[0].
-            ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Yazdir);
-            ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.AnaSayfa);
+            ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+            ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfa
             ActionBar.ApplytoForm();
 
             okulDoldur();
@@ -70,10 +70,10 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.AnaSayfa:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfa
                 RedirectHomePage();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Yazdir:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                 // The checks run in order: school, level, course, teacher. The first one that
                 // fails shows an alert and returns, so printReport runs only when all four have a
                 // value.

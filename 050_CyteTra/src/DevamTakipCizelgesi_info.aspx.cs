@@ -35,7 +35,7 @@ public partial class _SYVORIA_SYVORIADevamTakipCizelgesi_info : MainPage
         if (!Page.IsPostBack)
         {
             renderGrid();
-            BActionBar.add(ActionBarButtonType.Home);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
             BActionBar.ApplytoForm();
         }
 
@@ -48,11 +48,11 @@ public partial class _SYVORIA_SYVORIADevamTakipCizelgesi_info : MainPage
 
     protected void BActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Home)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Home
             RedirectHomePage();
     }
 
-    protected void OkulSelector_NodeClick(OkulSelectorEventArgs e)
+    protected void OkulSelector_NodeClick(CyteTra.GNL.Web.Component.OkulSelectorEventArgs e)
     {
         BGrid.Rebind();
     }
@@ -180,18 +180,18 @@ public partial class _SYVORIA_SYVORIADevamTakipCizelgesi_info : MainPage
         // whole result.
         BGrid.PageSize = 1000;
 
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIADevamTakipCizelgesi_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(12));
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay9", "", "Ay_9", "Ay_9", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay10", "", "Ay_10", "Ay_10", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay11", "", "Ay_11", "Ay_11", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay12", "", "Ay_12", "Ay_12", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay1", "", "Ay_1", "Ay_1", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay2", "", "Ay_2", "Ay_2", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay3", "", "Ay_3", "Ay_3", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay4", "", "Ay_4", "Ay_4", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay5", "", "Ay_5", "Ay_5", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "__GENEL_Ay6", "", "Ay_6", "Ay_6", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIADevamTakipCizelgesi_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIADevamTakipCizelgesi_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(12)); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay9", "", "Ay_9", "Ay_9", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay10", "", "Ay_10", "Ay_10", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay11", "", "Ay_11", "Ay_11", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay12", "", "Ay_12", "Ay_12", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay1", "", "Ay_1", "Ay_1", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay2", "", "Ay_2", "Ay_2", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay3", "", "Ay_3", "Ay_3", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay4", "", "Ay_4", "Ay_4", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay5", "", "Ay_5", "Ay_5", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "__GENEL_Ay6", "", "Ay_6", "Ay_6", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIADevamTakipCizelgesi_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
         BGrid.ApplyColumns();
 
         BGrid.EnableViewState = true;

@@ -23,6 +23,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public class _GNL_Reports_DevamsizlikBasarisizBildirimi_rpt : CyteTra.GNL.UI.Web.ReportMainPage
@@ -55,8 +56,8 @@ public class _GNL_Reports_DevamsizlikBasarisizBildirimi_rpt : CyteTra.GNL.UI.Web
             tarih = ResourceManager.getResourceValue("GNL_Reports_DevamsizlikBasarisizBildirimi_Tarih");
             konu = ResourceManager.getResourceValue("GNL_Reports_DevamsizlikBasarisizBildirimi_Konu");
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Yazdir);
-            actionBar.ButtonList.Add(ActionBarButtonType.AnaSayfa);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfa
 
             BLbSayi.Text = sayi;
             BLbTarih.Text = tarih;
@@ -77,7 +78,7 @@ public class _GNL_Reports_DevamsizlikBasarisizBildirimi_rpt : CyteTra.GNL.UI.Web
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Any other button, which here can only be the home button, redirects to the home page.
-        if (e.Button.Type == ActionBarButtonType.Yazdir)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Yazdir
         {
             printReport();
             return;

@@ -18,7 +18,7 @@ using CyteTra.KTP.Data;
 using CyteTra.ODV.Entities;
 using CyteTra.ODV.Data;
 
-public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
+public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 {
     bool link;
     private const string CSS_SURUM = "2026-10-06-u";
@@ -105,8 +105,8 @@ public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
             OgrenciFihrist1.isOnlyAnaSinifi = this.Request.QueryString["ANA"] != null;
             if (CurrentUser.Kullanici.IsInRole(Rol.Danismanlik))
             {
-                actionBar.add(ActionBarButtonType.Onizle);
-                actionBar.add(ActionBarButtonType.Geri);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 actionBar.ApplytoForm();
                 configureBackButtonVisibility();
                 if (actionBar.ButtonList.Count > 1)
@@ -122,16 +122,16 @@ public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
             }
             else if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenVeli))
             {
-                actionBar.add(ActionBarButtonType.Onizle);
-                actionBar.add(ActionBarButtonType.Geri);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 actionBar.ApplytoForm();
                 configureBackButtonVisibility();
             }
             else
             {
-                actionBar.add(ActionBarButtonType.Kaydet);
-                actionBar.add(ActionBarButtonType.Onizle);
-                actionBar.add(ActionBarButtonType.Geri);
+                actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 actionBar.ApplytoForm();
                 configureBackButtonVisibility();
             }
@@ -169,7 +169,7 @@ public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 try
                 {
                     if (IsKurssis)
@@ -186,17 +186,17 @@ public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.KaydetmedeHataOlustu, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.KaydetmedeHataOlustu
                 }
                 CheckForm = false;
                 break;
-            case ActionBarButtonType.Ara:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 
                 break;
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 redirectBackPage();
                 break;
-            case ActionBarButtonType.Onizle:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Onizle
                 Preview(this);
                 break;
         }
@@ -576,7 +576,7 @@ public class _GNL_DevamsizlikEsnek_mn : ReportMainPage
     {
         foreach (bActionButton btn in actionBar.ButtonList)
         {
-            btn.CssClass = btn.Type == ActionBarButtonType.Kaydet ? "btn btn-primary" : "btn btn-secondary";
+            btn.CssClass = btn.Type == ActionBarButtonType.Save ? "btn btn-primary" : "btn btn-secondary"; // was ActionBarButtonType.Kaydet
         }
 
         actionBar.ApplytoForm();

@@ -305,8 +305,8 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private void addBactionBarValues()
     {
         DevamsizlikGun_BActionBar.add(ActionBarButtonType.Save, null, true, null, true, null, null, true);
-        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Help);
-        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Exit, null, true, null, true, null, null, false);
+        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Help
+        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Back, null, true, null, true, null, null, false); // was ActionBarButtonType.Exit
         DevamsizlikGun_BActionBar.ApplytoForm();
         DevamsizlikGun_BActionBar.ButtonList[0].ClientOnClick = "if (document.getElementById('" + OgrenciID.ClientID + "').value == '') return false;";
         DevamsizlikGun_BActionBar.ButtonList[1].ClientOnClick = getCheckFormMessageScript();
@@ -342,32 +342,32 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
     private void addDevamsizlikGrid()
     {
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(8));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(18));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(18));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DevamsizlikAdi", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(18));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DevamsizlikPeriyot", "", "DevamsizlikPeriyodu", "DevamsizlikPeriyodu", true, Unit.Percentage(10));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Aciklama", "", "Aciklama", "Aciklama", true, Unit.Percentage(12));
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Text, "-", "", "OgrenciDevamsizlikID", "OgrenciDevamsizlikID", false);
-        DevamsizBGrid.ColumnList.Add(bGridColumnType.Delete, "", "", "", "", true, Unit.Percentage(6));
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(8)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(18)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(18)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DevamsizlikAdi", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(18)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DevamsizlikPeriyot", "", "DevamsizlikPeriyodu", "DevamsizlikPeriyodu", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Aciklama", "", "Aciklama", "Aciklama", true, Unit.Percentage(12)); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "-", "", "OgrenciDevamsizlikID", "OgrenciDevamsizlikID", false); // was bGridColumnType.Text
+        DevamsizBGrid.ColumnList.Add(bGridColumnType.ButtonDelete, "", "", "", "", true, Unit.Percentage(6)); // was bGridColumnType.Delete
 
         DevamsizBGrid.ClientSettings.ClientEvents.OnRowDblClick = "RowDblClick";
 
         DevamsizBGrid.SelectedIDUniqueName = "OgrenciDevamsizlikID";
         DevamsizBGrid.ApplyColumns();
 
-        DevamsizlikDetayBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DetayTarih", "", "Tarih", "Tarih", true, Unit.Percentage(40), "{0:d}");
-        DevamsizlikDetayBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DevamsizlikAdi", "", "DevamsizlikKodID", "DevamsizlikKodID", true, Unit.Percentage(60));
+        DevamsizlikDetayBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DetayTarih", "", "Tarih", "Tarih", true, Unit.Percentage(40), "{0:d}"); // was bGridColumnType.Text
+        DevamsizlikDetayBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DevamsizlikAdi", "", "DevamsizlikKodID", "DevamsizlikKodID", true, Unit.Percentage(60)); // was bGridColumnType.Text
         DevamsizlikDetayBGrid.ApplyColumns();
 
-        UyariTarihleriBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DetayTarih", "", "Tarih", "Tarih", true, Unit.Percentage(50), "{0:d}");
-        UyariTarihleriBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_DetayAciklama", "", "Aciklama", "Aciklama", true, Unit.Percentage(50));
+        UyariTarihleriBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DetayTarih", "", "Tarih", "Tarih", true, Unit.Percentage(50), "{0:d}"); // was bGridColumnType.Text
+        UyariTarihleriBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_DetayAciklama", "", "Aciklama", "Aciklama", true, Unit.Percentage(50)); // was bGridColumnType.Text
 
         UyariTarihleriBGrid.ApplyColumns();
 
-        DevamsizlikToplamBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_ToplamTur", "", "DevamsizlikTurID", "DevamsizlikTurID", true, Unit.Percentage(70));
-        DevamsizlikToplamBGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_ToplamValue", "", "TOPLAM", "TOPLAM", true, Unit.Percentage(30), "{0:0.0}");
+        DevamsizlikToplamBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_ToplamTur", "", "DevamsizlikTurID", "DevamsizlikTurID", true, Unit.Percentage(70)); // was bGridColumnType.Text
+        DevamsizlikToplamBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_ToplamValue", "", "TOPLAM", "TOPLAM", true, Unit.Percentage(30), "{0:0.0}"); // was bGridColumnType.Text
         DevamsizlikToplamBGrid.ApplyColumns();
 
         UyariTarihleriBGrid.AllowSorting = false;
@@ -542,7 +542,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
             trans.Rollback();
             SetOgrenciNumarasiCustomValidatorDisplayMessage(ResourceManager.getResourceValue("DevamsizlikGun_mn_InvalidDate"));
             OgrenciNumarasiBCustomValidator.IsValid = false;
-            this.SystemError(SystemErrorMessage.Unknown, ex);
+            this.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Unknown
         }
 
         DevamsizBGrid.Rebind();
@@ -736,10 +736,10 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 saveOgrenciDevamsizlik();
                 this.CheckForm = false;
                 break;
-            case ActionBarButtonType.Help:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Help
                 Preview(this);
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
         }

@@ -55,8 +55,8 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
             OgrenciFihrist1.isOnlyAnaSinifi = Request.QueryString["ANA"] != null;
             if (CurrentUser.Kullanici.IsInRole(Rol.OgretimLideri))
             {
-                actionBar.add(ActionBarButtonType.Yazdir);
-                actionBar.add(ActionBarButtonType.Kapat);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
 
                 actionBar.ApplytoForm();
                 if (actionBar.ButtonList.Count > 1)
@@ -72,9 +72,9 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
             }
             else
             {
-                actionBar.add(ActionBarButtonType.YeniKayit);
-                actionBar.add(ActionBarButtonType.Yazdir);
-                actionBar.add(ActionBarButtonType.Kapat);
+                actionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.YeniKayit
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
 
                 actionBar.ApplytoForm();
                 actionBar.ButtonList[2].ClientOnClick = getCheckFormMessageScript();
@@ -155,7 +155,7 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.YeniKayit:
+            case ActionBarButtonType.New: // was ActionBarButtonType.YeniKayit
                 try
                 {
                     KursDevamsizlik1.OgrenciID = OgrenciID;
@@ -165,11 +165,11 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
                 }
                 catch (Exception exc)
                 {
-                    SystemError(SystemErrorMessage.IslemSonucunda, exc);
+                    SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.IslemSonucunda
                 }
                 CheckForm = false;
                 break;
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"]))
                 {
                     RedirectPage(Request.QueryString["prePage"].ToString());
@@ -179,7 +179,7 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
                     RedirectHomePage();
                 }
                 break;
-            case ActionBarButtonType.Yazdir:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                 Preview(this);
                 break;
         }
@@ -203,7 +203,7 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
             {
                 if (!CurrentUser.IsInRole(Rol.MuhasebeHizmetleri.ToString()))
                 {
-                    if (CurrentUser.IsInRole(Rol.OgretmenYardimcisi.ToString()))
+                    if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.OgretmenYardimcisi
                     {
                         dsSinifTable = sinifDAL.find_forSearch(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
                     }

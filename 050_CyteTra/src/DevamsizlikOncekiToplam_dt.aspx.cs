@@ -33,8 +33,8 @@ public partial class _GNL_DevamsizlikOncekiToplam_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            this.DevamsizlikBActionBar.add(ActionBarButtonType.ok, "DevamsizlikOncekiToplam_dt_Button_Devam");
-            this.DevamsizlikBActionBar.add(ActionBarButtonType.cancel);
+            this.DevamsizlikBActionBar.add(ActionBarButtonType.Save, "DevamsizlikOncekiToplam_dt_Button_Devam"); // was ActionBarButtonType.ok
+            this.DevamsizlikBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
             this.DevamsizlikBActionBar.ApplytoForm();
 
             this.Pnl.Text = ResourceManager.getResourceValue("DevamsizlikOncekiToplam_dt_Legend_Donemler");
@@ -49,7 +49,7 @@ public partial class _GNL_DevamsizlikOncekiToplam_dt : MainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.ok:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.ok
                 if (this.DevamsizlikSinifSelector.SelectedIDList.Count == 0) return;
 
                 string DonemSelectedValue = this.Donem1RB.Checked ? "1" : "2";   
@@ -63,7 +63,7 @@ public partial class _GNL_DevamsizlikOncekiToplam_dt : MainPage
 
                 break;
 
-            case ActionBarButtonType.cancel:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.cancel
                 this.RedirectHomePage();
                 break;
         }

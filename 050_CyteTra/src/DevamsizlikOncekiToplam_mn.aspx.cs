@@ -37,8 +37,8 @@ public partial class _GNL_DevamsizlikOncekiToplam_mn : MainPage
     {
         if (!Page.IsPostBack)
         {
-            this.DevamsizlikBActionBar.add(ActionBarButtonType.save);
-            this.DevamsizlikBActionBar.add(ActionBarButtonType.cancel);
+            this.DevamsizlikBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+            this.DevamsizlikBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
             this.DevamsizlikBActionBar.ApplytoForm();
 
             this.DevamsizlikBActionBar.ButtonList[0].Attributes.Add("onclick", "if(document.getElementById('" + this.EditedItems.ClientID + "').value == '') return false;");
@@ -72,11 +72,11 @@ public partial class _GNL_DevamsizlikOncekiToplam_mn : MainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.save:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.save
                 SaveOncekiDevamsizliklar();
                 this.BLabelKaydedildi.Visible = true;
                 break;
-            case ActionBarButtonType.cancel:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.cancel
                 this.RedirectPage("~/_GNL/DevamsizlikOncekiToplam_dt.aspx");
                 break;
         }
@@ -150,32 +150,32 @@ public partial class _GNL_DevamsizlikOncekiToplam_mn : MainPage
         this.DevamsizlikGrid.Width = Unit.Percentage(100);
         this.DevamsizlikGrid.MasterTableView.Width = Unit.Percentage(100);
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.text, "OgrenciSeviyeID",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSeviyeID", // was bGridColumnType.text
             "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.text, "DevamsizlikOncekiToplam_mn_OgrenciNo",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_OgrenciNo", // was bGridColumnType.text
             "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.text, "DevamsizlikOncekiToplam_mn_Ad",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_Ad", // was bGridColumnType.text
             "", "Adi", "Adi", true, Unit.Pixel(25));
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.text, "DevamsizlikOncekiToplam_mn_Soyad",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_Soyad", // was bGridColumnType.text
             "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.text, "DevamsizlikOncekiToplam_mn_Sinif",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOncekiToplam_mn_Sinif", // was bGridColumnType.text
             "", "SinifAdi", "SinifAdi", true, Unit.Percentage(20));
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.template, "DevamsizlikOncekiToplam_mn_OncekiOzursuz",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOncekiToplam_mn_OncekiOzursuz", // was bGridColumnType.template
             "", "OzursuzDevamsiz1", true, Unit.Percentage(10), new DevamsizlikColumn());
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.template, "DevamsizlikOncekiToplam_mn_OncekiOzurlu",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOncekiToplam_mn_OncekiOzurlu", // was bGridColumnType.template
             "", "OzurluDevamsiz1", true, Unit.Percentage(10), new DevamsizlikColumn());
 
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.template, "DevamsizlikOncekiToplam_mn_OncekiOzursuz",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOncekiToplam_mn_OncekiOzursuz", // was bGridColumnType.template
             "", "OzursuzDevamsiz2", true, Unit.Percentage(10), new DevamsizlikColumn());
 
-        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.template, "DevamsizlikOncekiToplam_mn_OncekiOzurlu",
+        this.DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOncekiToplam_mn_OncekiOzurlu", // was bGridColumnType.template
             "", "OzurluDevamsiz2", true, Unit.Percentage(10), new DevamsizlikColumn());
 
         this.DevamsizlikGrid.ApplyColumns();

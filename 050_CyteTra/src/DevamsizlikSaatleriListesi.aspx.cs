@@ -57,8 +57,8 @@ public class _GNL_Reports_DevamsizlikSaatleriListesi_rpt : ReportMainPage
             BRadioButtonList_Donem.Items.Add(new ListItem("Tümü", "0"));
             BRadioButtonList_Donem.SelectedValue = "0";
 
-            actionBar.add(ActionBarButtonType.Yazdir);
-            actionBar.add(ActionBarButtonType.AnaSayfa);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfa
 
             fillDersGrubu();
         }
@@ -115,7 +115,7 @@ public class _GNL_Reports_DevamsizlikSaatleriListesi_rpt : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Yazdir)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Yazdir
         {
             // An empty value means the drop-down holds no items because the user has no lesson
             // groups, so only a class selection is required. Otherwise exactly one of class or
@@ -150,7 +150,7 @@ public class _GNL_Reports_DevamsizlikSaatleriListesi_rpt : ReportMainPage
             lblError.Text = "";
             printReport();
         }
-        else if (e.Button.Type == ActionBarButtonType.AnaSayfa)
+        else if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.AnaSayfa
         {
             RedirectHomePage();
         }

@@ -93,7 +93,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
             actionBar.add(ActionBarButtonType.Save);
             // This button is added second, so it sits at index 1 and gets the confirmation prompt
             // on the next line; actionBar_ActionBarClick treats it exactly like Save.
-            actionBar.add(ActionBarButtonType.Other, ResourceManager.getResourceValue("SinifTam"), true, "", true, "", "");
+            actionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("SinifTam"), true, "", true, "", ""); // was ActionBarButtonType.Other
             actionBar.ButtonList[1].ConfirmationMessage = ResourceManager.getResourceValue("SinifTam_Onay");
             actionBar.add(ActionBarButtonType.Back);
             // The period list must be filled before any grid bind or save, because both convert
@@ -249,7 +249,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
 
                 // Privileged roles lose the auto-postback on three buttons and the excused choice,
                 // but keep the "other" choice. The return skips the teacher branch.
-                if (CurrentUser.IsInRole(Rol.Mudur.ToString()) || CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) || CurrentUser.IsInRole(Rol.Sekreter.ToString()))
+                if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || CurrentUser.IsInRole(Rol.Personel.ToString())) // was Rol.Mudur, Rol.MudurYardimcisi, Rol.Sekreter
                 {
                     gecRadioButton.AutoPostBack = yokRadioButton.AutoPostBack = varRadioButton.AutoPostBack = izinliRadioButton.Visible = false;
                     digerRadioButton.Visible = true;
@@ -315,7 +315,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Save:
-            case ActionBarButtonType.Other:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Other
                 saveXml();
                 break;
 
@@ -342,9 +342,9 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         // A user who is a teacher and holds none of the manager, assistant or secretary roles sees
         // only their own classes. Every other user sees all classes for the year.
         if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && (
-            !CurrentUser.IsInRole(Rol.Mudur.ToString()) &&
-            !CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) &&
-            !CurrentUser.IsInRole(Rol.Sekreter.ToString()))
+            !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && // was Rol.Mudur
+            !CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) && // was Rol.MudurYardimcisi
+            !CurrentUser.IsInRole(Rol.Personel.ToString())) // was Rol.Sekreter
             )
         {
             SinifDAL dao = new SinifDAL();

@@ -23,6 +23,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 /// <summary>
 /// Devamsızlık sınırını aşanların raporlanması
@@ -52,8 +53,8 @@ public class _GNL_Reports_DevamsizlikSiniriniAsanlar_rpt : CyteTra.GNL.UI.Web.Re
         {
             ddlSiralama.DataSourceEnum = typeof(NotFisiSiralamaTurleri);
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Yazdir);
-            actionBar.ButtonList.Add(ActionBarButtonType.AnaSayfa);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Yazdir
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfa
 
             bMessageBox messageBox = new bMessageBox(this);
             // ButtonList[0] is the print button, added first. In the browser its script runs the
@@ -171,7 +172,7 @@ public class _GNL_Reports_DevamsizlikSiniriniAsanlar_rpt : CyteTra.GNL.UI.Web.Re
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Yazdir)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Yazdir
         {
             printReport();
             return;

@@ -23,6 +23,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
 using CyteTra.GNL.Report;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
 {
@@ -54,7 +55,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
         {
             // The buttons, lists and default selections are set up only on first load; later
             // requests get them back from view state.
-            actionBar.ButtonList.Add(ActionBarButtonType.Send, "VeliyeOzelMesajGonderme_mn_SMSGonder");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Send
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
             fillDropDownList();
@@ -99,7 +100,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
             case ActionBarButtonType.Cancel:
                 RedirectHomePage();                
                 break;
-            case ActionBarButtonType.Send:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Send
 
                 // Students without a usable number for the chosen option are already dropped from
                 // this list.

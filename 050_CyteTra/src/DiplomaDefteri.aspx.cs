@@ -62,8 +62,8 @@ public class _GNL_Reports_Onaylar_DiplomaDefteri : MainPage
     {
         if (!IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.Close);
-            ActionBar.Alignment = ActionBarAlignment.Right;
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+            ActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             ActionBar.ApplytoForm();
 
             setValues();
@@ -78,7 +78,7 @@ public class _GNL_Reports_Onaylar_DiplomaDefteri : MainPage
     /// </summary>
     protected void ActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Close)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Close
         {
             DiplomaDefteriOnayi diplomaDefteriOnayi = DipDefOnayToSession();
             DipDefOnayToCookie(diplomaDefteriOnayi);

@@ -25,11 +25,9 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.Entities;
 
 using CyteTra.KLS.Report;
 
-using CyteTra.KLS.Report.Entities;
 
 using CyteTra.KRM.Report;
 
@@ -147,16 +145,16 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.View);
-            actionBar.add(ActionBarButtonType.Return);
+            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             actionBar.ApplytoForm();
             
             // Show button that loads the pupil list; its click is handled by
             // gosterActionBar_Click.
-            gosterActionBar.add(ActionBarButtonType.Itemized, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Itemized
             gosterActionBar.ApplytoForm();
 
-            onayActionBar.add(ActionBarButtonType.Itemized, "Rpt_Onay");
+            onayActionBar.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.Itemized
             onayActionBar.ApplytoForm();
                        
             // The output type choices come from the DiplomaDefteriTurleri enum values.
@@ -217,8 +215,8 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
 
             uyariLabel.Style.Add(HtmlTextWriterStyle.TextAlign, "center");
            
-            iptalDevamActionBar.add(ActionBarButtonType.Itemized, "YillikBasariOrt_DevamText");
-            iptalDevamActionBar.add(ActionBarButtonType.Return);
+            iptalDevamActionBar.add(ActionBarButtonType.Custom1, "YillikBasariOrt_DevamText"); // was ActionBarButtonType.Itemized
+            iptalDevamActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             iptalDevamActionBar.ApplytoForm();
         }
     }
@@ -237,10 +235,10 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Itemized:                
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Itemized
                 // Hides the cancel/continue box through CSS visibility, so it is still rendered
                 // and keeps its space on the page.
                 IptalDevamDiv.Style.Add(HtmlTextWriterStyle.Visibility, "hidden");
@@ -252,7 +250,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     
     protected void onayActionBar_Click(CyteTra.GNL.UI.Web.ActionBarEventArgs e)
     {
-        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Itemized)
+        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1) // was ActionBarButtonType.Itemized
         {
             
             // Opens the approval editing page in a window with fixed size arguments; edits made
@@ -266,7 +264,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.View:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.View
                 // With no grid row selected the View button does nothing, so an empty report is
                 // never requested.
                 if (BGrid.SelectedItems.Count > 0)
@@ -274,7 +272,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
                     Preview(this.Page);
                 }
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Return:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
             default:
@@ -300,15 +298,15 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
 
         if (!Page.IsPostBack)
         {
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(15)); // was bGridColumnType.SortableNotFiltered
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15)); // was bGridColumnType.SortableNotFiltered
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.SortableNotFiltered
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.SortableNotFiltered
             // SonucID is bound but not shown.
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "", "", "SonucID", "SonucID", false, Unit.Percentage(0));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SonucID", "SonucID", false, Unit.Percentage(0)); // was bGridColumnType.SortableNotFiltered
             // Zero-width hidden column whose cell text buildReport reads for each selected row, so
             // its unique name must stay OgrenciSeviyeID.
-            BGrid.ColumnList.Add(bGridColumnType.SortableNotFiltered, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false);
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false); // was bGridColumnType.SortableNotFiltered
 
             BGrid.ApplyColumns();
             
@@ -355,7 +353,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     protected void gosterActionBar_Click(ActionBarEventArgs e)
     {
         
-            if (e.Button.Type == ActionBarButtonType.Itemized)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Itemized
             {
                 goster();
             }
@@ -393,7 +391,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
 
         switch (CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Ilkogretim:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkogretim
                 DiplomaDefteriOptions dipDefOptIlkog = new DiplomaDefteriOptions();
                 dipDefOptIlkog.DiplomaDerecesi = diplomaDerecesiCheck.Checked;
                 // Convert.ToInt32 throws a FormatException if the first page number box holds

@@ -20,6 +20,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.KLS.Report;
 using CyteTra.KRM.Report;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
 {
@@ -43,10 +44,10 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
             // Button order matters: index 1 is the PreviewWindow1 button, and the client-side
             // check below is attached to it, so adding a button before it would move that script
             // to another button.
-            this.raporActionBar.add(ActionBarButtonType.PreviewWindow0, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.PreviewWindow1);
-            this.raporActionBar.add(ActionBarButtonType.Home);
-            this.raporActionBar.Alignment = ActionBarAlignment.Center;
+            this.raporActionBar.add(ActionBarButtonType.Custom2, "Rpt_Onay"); // was ActionBarButtonType.PreviewWindow0
+            this.raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewWindow1
+            this.raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             this.raporActionBar.ApplytoForm();
 
             #endregion
@@ -58,7 +59,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
             // KLSDiplomaTabel is hidden.
             switch(this.CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.Lise:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
 
                     ogrDonemiSeriNoBLabel.Text = ResourceManager.getResourceValue("Rpt_OgrenciBelgesi_OgrenimDonemiLabel");
                     ogrDonemiSeriNoBTextBox.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), this.CurrentUser.EgitimYili);
@@ -143,13 +144,13 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Home:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Home
                 this.RedirectHomePage();
                 break;
-            case ActionBarButtonType.PreviewWindow1:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PreviewWindow1
                 this.Preview(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.PreviewWindow0:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.PreviewWindow0
                 this.OnayShow(PopUpLiteralPanel);
                 break;
         }
@@ -204,7 +205,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
         // centres, matching the label chosen in Page_Load.
         switch (this.CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 m_secenekler.EgitimYili = ogrDonemiSeriNoBTextBox.Text;
                 m_baseReport = new RaporOgrBelKaybedenBelgesi(this.CurrentUser.DersYiliID,m_secenekler);
                 break;

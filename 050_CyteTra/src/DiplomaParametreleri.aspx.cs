@@ -28,8 +28,8 @@ public partial class _GNL_DiplomaParametreleri : CyteTra.GNL.UI.Web.MainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.AddButton);
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.HomePageButton);
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.New); // was ActionBarButtonType.AddButton
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.HomePageButton
             actionBar.ApplytoForm();
 
             OkulDiplomaFormDAL dipFormDAL = new OkulDiplomaFormDAL();
@@ -55,11 +55,11 @@ public partial class _GNL_DiplomaParametreleri : CyteTra.GNL.UI.Web.MainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.AddButton:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.New: // was ActionBarButtonType.AddButton
                 saveDiplomaParametreleri();
                 BGrid.Rebind();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.HomePageButton:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.HomePageButton
                 RedirectHomePage();
                 break;
         }
@@ -229,24 +229,24 @@ public partial class _GNL_DiplomaParametreleri : CyteTra.GNL.UI.Web.MainPage
         BGrid.ClientSettings.ClientEvents.OnGridCreated = "BGridCreated";
         BGrid.ClientSettings.ClientEvents.OnRowClick = "RowClick";
         BGrid.SelectedIDUniqueName = "VarsayilanDegerID";
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_VarYok", "", "VarYok", true, Unit.Percentage(5), new CheckBoxItemTemplate("VarYok", true), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundField, "DiplomaParamGrid_AlanAdi", "", "AlanAdi", "AlanAdi", true, Unit.Percentage(20));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_SolBosluk", "", "SolBosluk", true, Unit.Percentage(5), new LabelItemTemplate("SolBosluk"));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_UstBosluk", "", "UstBosluk", true, Unit.Percentage(5), new LabelItemTemplate("UstBosluk"));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_AlanGenisligi", "", "AlanGenisligi", true, Unit.Percentage(5), new LabelItemTemplate("AlanGenisligi"));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_AlanYuksekligi", "", "AlanYuksekligi", true, Unit.Percentage(5), new LabelItemTemplate("AlanYuksekligi"));
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_VarYok", "", "VarYok", true, Unit.Percentage(5), new CheckBoxItemTemplate("VarYok", true), HorizontalAlign.Center); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "DiplomaParamGrid_AlanAdi", "", "AlanAdi", "AlanAdi", true, Unit.Percentage(20)); // was bGridColumnType.BoundField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_SolBosluk", "", "SolBosluk", true, Unit.Percentage(5), new LabelItemTemplate("SolBosluk")); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_UstBosluk", "", "UstBosluk", true, Unit.Percentage(5), new LabelItemTemplate("UstBosluk")); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_AlanGenisligi", "", "AlanGenisligi", true, Unit.Percentage(5), new LabelItemTemplate("AlanGenisligi")); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_AlanYuksekligi", "", "AlanYuksekligi", true, Unit.Percentage(5), new LabelItemTemplate("AlanYuksekligi")); // was bGridColumnType.TemplateField
 
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_FontAdi", "", "FontAdi", true, Unit.Percentage(15), new LabelItemTemplate("FontAdi"));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_FontBoyu", "", "FontBoyu", true, Unit.Percentage(5), new LabelItemTemplate("FontBoyu"));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_KoyuYazi", "", "KoyuYazi", true, Unit.Percentage(5), new CheckBoxItemTemplate("KoyuYazi", false), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_ItalikYazi", "", "ItalikYazi", true, Unit.Percentage(5), new CheckBoxItemTemplate("ItalikYazi", false), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_FontRengi", "", "FontRengi", true, Unit.Percentage(5), new LabelItemTemplate("FontRengi"), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "DiplomaParamGrid_SabitDegeri", "", "SabitDegeri", true, Unit.Percentage(15), new LabelItemTemplate("SabitDegeri"));
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_FontAdi", "", "FontAdi", true, Unit.Percentage(15), new LabelItemTemplate("FontAdi")); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_FontBoyu", "", "FontBoyu", true, Unit.Percentage(5), new LabelItemTemplate("FontBoyu")); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_KoyuYazi", "", "KoyuYazi", true, Unit.Percentage(5), new CheckBoxItemTemplate("KoyuYazi", false), HorizontalAlign.Center); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_ItalikYazi", "", "ItalikYazi", true, Unit.Percentage(5), new CheckBoxItemTemplate("ItalikYazi", false), HorizontalAlign.Center); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_FontRengi", "", "FontRengi", true, Unit.Percentage(5), new LabelItemTemplate("FontRengi"), HorizontalAlign.Center); // was bGridColumnType.TemplateField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "DiplomaParamGrid_SabitDegeri", "", "SabitDegeri", true, Unit.Percentage(15), new LabelItemTemplate("SabitDegeri")); // was bGridColumnType.TemplateField
 
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundField, "VarsayilanDegerID", "", "VarsayilanDegerID", "VarsayilanDegerID", true, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundField, "OkulDiplomaFormID", "", "OkulDiplomaFormID", "OkulDiplomaFormID", true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "VarsayilanDegerID", "", "VarsayilanDegerID", "VarsayilanDegerID", true, Unit.Percentage(0), false); // was bGridColumnType.BoundField
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OkulDiplomaFormID", "", "OkulDiplomaFormID", "OkulDiplomaFormID", true, Unit.Percentage(0), false); // was bGridColumnType.BoundField
 
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplateField, "", "", "Edit", true, Unit.Percentage(5), new ImageItemTemplate("~/App_Themes/" + this.Theme + "/images/icons/edit.gif"), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "", "", "Edit", true, Unit.Percentage(5), new ImageItemTemplate("~/App_Themes/" + this.Theme + "/images/icons/edit.gif"), HorizontalAlign.Center); // was bGridColumnType.TemplateField
 
         BGrid.ApplyColumns();
 

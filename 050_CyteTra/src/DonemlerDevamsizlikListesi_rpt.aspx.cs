@@ -16,6 +16,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public partial class _GNL_Reports_DonemlerDevamsizlikListesi_rpt : ReportMainPage

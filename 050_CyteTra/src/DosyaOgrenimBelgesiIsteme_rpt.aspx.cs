@@ -20,9 +20,9 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
-using CyteTra.SNV.GNL;
 
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 #endregion
 
@@ -55,14 +55,14 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
         if (!Page.IsPostBack)
         {
             // ActionBars
-            raporActionBar.add(ActionBarButtonType.OnizlemeveYazdir);
-            raporActionBar.add(ActionBarButtonType.Cikis);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.OnizlemeveYazdir
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
             // Index 1 is the exit button only because it was added second. Reordering the add
             // calls would move this validation switch onto the print button.
             raporActionBar.ButtonList[1].CausesValidation = false; // çıkış butonu için
 
 
-            raporActionBar.Alignment = ActionBarAlignment.Center;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             raporActionBar.ApplytoForm();
 
 
@@ -127,7 +127,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
             // Okul Gurubuna göre render işlemleri
             switch (CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.Anaokulu:
+                case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                     // istenen belgeler anaokulu için gözükmeyecek.
                     istenenBelgelerDiv.Visible = false;
                     // The document checkboxes are hidden for Anaokulu, so the action bar row gets
@@ -138,7 +138,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
 
                 case KurumGruplari.İlkOgretim:
                     break;
-                case KurumGruplari.Lise:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     break;
                 case KurumGruplari.MYO:
                     break;
@@ -312,10 +312,10 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.OnizlemeveYazdir:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.OnizlemeveYazdir
                 printReport();
                 break;
         }
@@ -404,7 +404,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
                 belgeOptions.klasikOptions.Notlari = notlariniBCheckBox.Checked;
                 belgeOptions.klasikOptions.Diplomalari = diplomalariniBCheckBox.Checked;
                 break;
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 belgeOptions.isKlasik = true;
                 belgeOptions.klasikOptions = new DosyaOgrenimBelgesiKlasikOptions();
 
@@ -413,7 +413,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
                 belgeOptions.klasikOptions.Notlari = notlariniBCheckBox.Checked;
                 belgeOptions.klasikOptions.Diplomalari = diplomalariniBCheckBox.Checked;
                 break;
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 break;
             case KurumGruplari.MYO:
                 break;

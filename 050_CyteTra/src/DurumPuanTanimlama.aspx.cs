@@ -17,7 +17,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using  CyteTra.GNL.Entities;
 using  CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Data.DurumPuanTableAdapters;
 
 public partial class _DurumPuan_DurumPuanTanimlama : MainPage
 {
@@ -34,10 +33,10 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
         {
             // The order of adding fixes ButtonList indexes: 0 new, 1 save, 2 delete, 3 back, which
             // the code below and puanTipRBL_SelectedIndexChanged rely on.
-            editAction.add(ActionBarButtonType.NEW);
-            editAction.add(ActionBarButtonType.SAVE);
-            editAction.add(ActionBarButtonType.DELETE);
-            editAction.add(ActionBarButtonType.BACK);
+            editAction.add(ActionBarButtonType.New); // was ActionBarButtonType.NEW
+            editAction.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+            editAction.add(ActionBarButtonType.Delete); // was ActionBarButtonType.DELETE
+            editAction.add(ActionBarButtonType.Back); // was ActionBarButtonType.BACK
 
             // New and back must work even when the text boxes hold invalid input.
             editAction.ButtonList[0].CausesValidation = false;
@@ -97,7 +96,7 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
         catch (Exception ex)
         {
             stateCheck = 0;
-            SystemError(SystemErrorMessage.SAVE_ERROR, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SAVE_ERROR
         }
     }
 
@@ -204,16 +203,16 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.NEW:
+            case ActionBarButtonType.New: // was ActionBarButtonType.NEW
                 emptyScreen();
                 break;
-            case ActionBarButtonType.SAVE:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                 save();
                 break;
-            case ActionBarButtonType.DELETE:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.DELETE
                 delete();
                 break;
-            case ActionBarButtonType.BACK:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.BACK
                 RedirectHomePage();
                 break;
         }
@@ -291,7 +290,7 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
         catch (Exception ex)
         {
             stateCheck = 0;
-            SystemError(SystemErrorMessage.SAVE_ERROR, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SAVE_ERROR
         }
     }
 
@@ -317,7 +316,7 @@ public partial class _DurumPuan_DurumPuanTanimlama : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DELETE_ERROR, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DELETE_ERROR
         }
     }
 

@@ -14,7 +14,6 @@ using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Report;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Data;

@@ -15,10 +15,10 @@ using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Report;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class DurumPuan_SinifPuanListe : ReportMainPage
 {

@@ -22,8 +22,8 @@ public partial class _KTP_EnCokOkuyanlar_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar11.ButtonList.Add(ActionBarButtonType.MIN7, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar11.ButtonList.Add(ActionBarButtonType.MIN6);
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.MIN7
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
 
             OdunclerGrid1.DataSource = new int[0];
 
@@ -185,10 +185,10 @@ public partial class _KTP_EnCokOkuyanlar_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.MIN6:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
                 Preview(this);
                 break;
-            case ActionBarButtonType.MIN7:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.MIN7
                 // Rebind makes the grid raise BGrid1_NeedDataSource, so the search button reruns
                 // the query with the current inputs.
                 OdunclerGrid1.Rebind();

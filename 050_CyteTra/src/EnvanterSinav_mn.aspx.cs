@@ -34,6 +34,19 @@ public partial class _RHB_EnvanterSinav_mn : ReportMainPage
         return "Rehberlik_EnvanterSinav_mn_PageDescription";
     }
 
+    /// <summary>
+    /// This page produces no report; both report hooks return null.
+    /// </summary>
+    protected override CyteTra.GNL.Report.BaseReport buildReport()
+    {
+        return null;
+    }
+
+    protected override CyteTra.GNL.Report.BaseReport getReport()
+    {
+        return null;
+    }
+
     #endregion Page
 
     #region Members
@@ -82,7 +95,7 @@ public partial class _RHB_EnvanterSinav_mn : ReportMainPage
         if (!IsPostBack)
         {
             //Aktif kullanici Veli ise 
-            if (CurrentUser.IsInRole(Rol.Velisi.ToString()))
+            if (CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Velisi
             {
                 //Aktif kullanici sadece veli ise
                 if (!CurrentUser.IsInRole(Rol.Ogrenci.ToString()))

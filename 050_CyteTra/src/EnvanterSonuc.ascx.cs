@@ -12,7 +12,6 @@ using System.Drawing;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.UserControls;
 using CyteTra.GNL.Report;
 
 public partial class _RHB_EnvanterSonuc : ReportMainPage

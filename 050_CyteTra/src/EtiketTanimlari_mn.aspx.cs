@@ -9,14 +9,10 @@ using System.Web.UI.HtmlControls;
 
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Security;
-using CyteTra.GNL.Enumeration;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Data.ILHelper;
-using CyteTra.GNL.Data.UIHelper;
-using CyteTra.GNL.Data.QueryGeneratorHelpers;
 
 using Telerik.WebControls;
 
@@ -372,7 +368,7 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
         }
         else
@@ -455,7 +451,7 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
 
         }
@@ -483,7 +479,7 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Delete, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.Delete
             }
         }
     }
@@ -502,7 +498,7 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Delete, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.Delete
             }
         }
     }
@@ -558,7 +554,7 @@ public partial class _GNL_EtiketTanimlari_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
         }
     }

@@ -204,7 +204,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
     protected void FillOgretmen()
     {
         OkulOgretmenDAL myOgretmenDAL = new OkulOgretmenDAL();
-        DataTable dt = myOgretmenDAL.find_OgretmenlerByKurumIDTur(CurrentUser.KurumID, OgretmenTurleri.Ogretmen).Tables[0];
+        DataTable dt = myOgretmenDAL.find_OgretmenlerByKurumIDTur(CurrentUser.KurumID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.Ogretmen
         if (dt != null && dt.Rows.Count > 0)
         {
             rcmb_Ogretmen.DataSource = dt;
@@ -300,7 +300,7 @@ public partial class _GNL__Etkinlik_EtkinlikTanimlama_mn : MainPage
         {
             SystemUser kullanici = base.CurrentUser;
 
-            if (kullanici.IsInRole(Rol.Admin.ToString()) || kullanici.IsInRole(Rol.Uye.ToString()) || kullanici.IsInRole(Rol.PremiumKullanici.ToString()) || kullanici.IsInRole(Rol.PrivateUser.ToString()))
+            if (kullanici.IsInRole(Rol.Sistem_ADMIN.ToString()) || kullanici.IsInRole(Rol.Uye.ToString()) || kullanici.IsInRole(Rol.PremiumKullanici.ToString()) || kullanici.IsInRole(Rol.PrivateUser.ToString())) // was Rol.Admin
             {
                 EtkinlikDAL myDAL = new EtkinlikDAL();
                 Etkinlik Item = (Etkinlik)myDAL.getInstance();

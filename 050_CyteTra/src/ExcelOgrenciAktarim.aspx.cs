@@ -19,13 +19,6 @@ using CyteTra.GNL.UI.Web;
 using System.Linq;
 using System.Web.UI;
 using Telerik.WebControls;
-using CyteTra.GNL.UI.Entities;
-using CyteTra.GNL.UI.Business;
-using CyteTra.KRM.RehberlikModulu.UI.Extensions;
-using CyteTra.KRM.RehberlikModulu.UI.Business.ConstantConverter;
-using KonservatuarGNL = CyteTra.GNL.Business.Konservatuar;
-using ICSharpCode.SharpZipLib.Zip;
-using CyteTra.Morhpx._Common;
 using System.Data.Common;
 using CyteTra.GNL.Data;
 using System.Security.Cryptography;
@@ -47,7 +40,6 @@ using CyteTra.KLS.Business;
 using CyteTra.KRM.UI.Web;
 using CyteTra.KRM.Entities;
 using CyteTra.KTP.Entities;
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Data;
 using CyteTra.RHB.Entities;
 
@@ -78,7 +70,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
     private const string MesemSutunEgitimTuru = "EĞİTİM TÜRÜ";
     private const string MesemSutunDalAdi = "DAL ADI";
     private const string MesemSutunSubeAdi = "ŞUBE ADI";
-    private const Seviyeler MesemSeviye = Seviyeler.MesemTime;
+    private const Seviyeler MesemSeviye = Seviyeler.Lise_4; // was Seviyeler.MesemTime
     private const int MesemSubeAdiMaxLength = 30;
 
     protected System.Web.UI.HtmlControls.HtmlAnchor sekmeExcel;
@@ -181,7 +173,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         // Buttons are added only on the first request, not on postbacks.
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.UploadFile, "POS_UrunAktarim_Yukle");
+            actionBar.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.UploadFile
             actionBar.add(ActionBarButtonType.Save, "Kaydet");
             actionBar.add(ActionBarButtonType.Back);
         }
@@ -3248,7 +3240,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                             string sTelID = "";
 
-                            sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciID + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Cep;
+                            sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciID + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
 
                             DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3274,7 +3266,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                             ktel.ID = sTelID;
                             ktel.KisiID = öðrenciID;
-                            ktel.TelefonTuru = KisiTelefonTurleri.Cep;
+                            ktel.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                             ktel.UlkeKodu = tel.UlkeKodu;
                             ktel.AlanKodu = tel.AlanKodu;
                             ktel.TelefonNo = tel.TelefonNo;
@@ -3439,7 +3431,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Cep;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3463,7 +3455,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Cep;
+                                ktel.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3482,7 +3474,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Is;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3506,7 +3498,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Is;
+                                ktel.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3525,7 +3517,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Ev;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3549,7 +3541,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Ev;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3568,7 +3560,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Faks;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3592,7 +3584,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Faks;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3823,7 +3815,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Cep;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3847,7 +3839,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Cep;
+                                ktel.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3866,7 +3858,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Is;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3890,7 +3882,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Is;
+                                ktel.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3909,7 +3901,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Faks;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3933,7 +3925,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Faks;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -3952,7 +3944,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Ev;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -3976,7 +3968,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Ev;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -4201,7 +4193,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Cep;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -4225,7 +4217,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Cep;
+                                ktel.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -4244,7 +4236,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Is;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -4268,7 +4260,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Is;
+                                ktel.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.Is
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -4287,7 +4279,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Faks;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -4313,7 +4305,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Faks;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvFaks; // was KisiTelefonTurleri.Faks
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -4332,7 +4324,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 string sTelID = "";
 
-                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.Ev;
+                                sql = "SELECT * FROM GNL_KisiTelefonlari KT WHERE KT.KisiID = '" + öðrenciıd + "' AND KT.KisiTelefonTuru = " + (int)KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
 
                                 DataSet telDs = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, sql);
 
@@ -4356,7 +4348,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                                 ktel.ID = sTelID;
                                 ktel.KisiID = öðrenciıd;
-                                ktel.TelefonTuru = KisiTelefonTurleri.Ev;
+                                ktel.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                                 ktel.UlkeKodu = tel.UlkeKodu;
                                 ktel.AlanKodu = tel.AlanKodu;
                                 ktel.TelefonNo = tel.TelefonNo;
@@ -4535,7 +4527,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             // and 4 for every other school type.
                             int ogretimsuresi = 0;
 
-                            if (CurrentUser.OkulTuru == KurumTurleri.OkulOncesi)
+                            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.OkulOncesi
                                 ogretimsuresi = 2;
                             else if (CurrentUser.OkulTuru == KurumTurleri.Koyaltıokulöncesi)
                                 ogretimsuresi = 13;
@@ -4826,7 +4818,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                             int ogretimsuresi = 0;
 
-                            if (CurrentUser.OkulTuru == KurumTurleri.OkulOncesi)
+                            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.OkulOncesi
                                 ogretimsuresi = 2;
                             else if (CurrentUser.OkulTuru == KurumTurleri.Koyaltıokulöncesi)
                                 ogretimsuresi = 13;
@@ -5083,7 +5075,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
             // full validation. Rows saved before the failure stay in the database.
             ExcelOgrenciClearSaveChunkSession();
             lblSaveProgress.Visible = false;
-            SystemError(SystemErrorMessage.DataWriteError, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.DataWriteError
         }
     }
 
@@ -5416,7 +5408,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         DataSet dsSubeler;
         try
         {
-            dsSubeler = new SinifDAL().find_TumSubeler(CurrentUser.DersYiliID, Seviyeler.Ortaokul_12_Sinif);
+            dsSubeler = new SinifDAL().find_TumSubeler(CurrentUser.DersYiliID, Seviyeler.Lise_4); // was Seviyeler.Ortaokul_12_Sinif
         }
         catch
         {
@@ -5482,13 +5474,13 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
         // Checked before the existence lookup, so a school whose level list lacks 12th grade
         // always gets an error, even for a name that already exists.
-        if (!SinifKoduSeviyeTahmini.OkulSeviyeListesindeVar(izinliSeviyeler, Seviyeler.Ortaokul_12_Sinif))
+        if (!SinifKoduSeviyeTahmini.OkulSeviyeListesindeVar(izinliSeviyeler, Seviyeler.Lise_4)) // was Seviyeler.Ortaokul_12_Sinif
         {
             errorMsg = "Bu okulda 12. sınıf seviyesi kullanılamıyor: " + subeAdiTam;
             return false;
         }
 
-        if (dal.CheckSinifExist(CurrentUser.DersYiliID, (int)Seviyeler.Ortaokul_12_Sinif, subeKodu))
+        if (dal.CheckSinifExist(CurrentUser.DersYiliID, (int)Seviyeler.Lise_4, subeKodu)) // was Seviyeler.Ortaokul_12_Sinif
         {
             return true;
         }
@@ -5496,7 +5488,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         Sinif sinif = (Sinif)dal.getInstance();
         sinif.ID = string.Empty;
         sinif.DersYiliID = CurrentUser.DersYiliID;
-        sinif.Seviye = Seviyeler.Ortaokul_12_Sinif;
+        sinif.Seviye = Seviyeler.Lise_4; // was Seviyeler.Ortaokul_12_Sinif
         sinif.SinifKodu = subeKodu;
         sinif.SinifAdi = subeAdiTam;
         sinif.Sanal = false;

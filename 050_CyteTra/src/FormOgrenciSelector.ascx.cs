@@ -626,22 +626,22 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
     if (ShowSinifInGrid)
     {
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true,
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, // was bGridColumnType.BText
                            Unit.Percentage(25 - firstCellWidth));
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20));
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25));
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.BText
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.BText
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.BText
     }
     else
     {
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true,
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, // was bGridColumnType.BText
                            Unit.Percentage(25 - firstCellWidth));
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35));
-      BGrid.ColumnList.Add(bGridColumnType.BText, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35));
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.BText
+      BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35)); // was bGridColumnType.BText
     }
 
     // Hidden zero-width column that carries the key field, so the grid can report selected IDs.
-    BGrid.ColumnList.Add(bGridColumnType.BText,
+    BGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.BText
                          "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
     BGrid.ApplyColumns();
   }
@@ -656,7 +656,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     // restrict students.
     if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.etut) &&
         !CurrentUser.Kullanici.IsInRole(Rol.essizcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.izle) &&
-        !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.EtutYonetici))
+        !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {
       dsSiniflar = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue),
                                                    ((Kisi)CurrentUser.Kullanici).ID);
@@ -700,7 +700,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     DataTable dt = new DataTable();
     // Only a user who is both a teacher and a session manager, while EtutID is set, gets the
     // levels tied to their own teaching.
-    if (!string.IsNullOrEmpty(EtutID) && CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.IsInRole(Rol.EtutYonetici))
+    if (!string.IsNullOrEmpty(EtutID) && CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {
       dt = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID).Tables[0];
     }
@@ -716,7 +716,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     // A default level is chosen only for users who are neither a teacher nor a session manager and
     // when no session is set. FindByValue returns null when that level is missing, so it must be
     // in the bound list.
-    if (string.IsNullOrEmpty(EtutID) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.EtutYonetici))
+    if (string.IsNullOrEmpty(EtutID) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {
       if (!isForMezuniyetIslemleri)
       {
@@ -840,7 +840,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     // leaves them unrestricted.
     if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.etut) && 
       !CurrentUser.Kullanici.IsInRole(Rol.essizcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.izle) &&
-        !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.EtutYonetici))
+        !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {
       p.OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
     }

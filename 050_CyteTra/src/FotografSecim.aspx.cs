@@ -10,7 +10,6 @@ using Telerik.WebControls;
 
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Business.Authentication;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;

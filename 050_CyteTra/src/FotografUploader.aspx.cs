@@ -116,7 +116,7 @@ public class _KTP_FotografUploader : MainPage
             
             actionBar.add(ActionBarButtonType.Save);
             actionBar.add(ActionBarButtonType.Delete);
-            actionBar.add(ActionBarButtonType.Close);
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             // Indexes follow the add order above: 0 Save, 1 Delete, 2 Close. Close runs only in
             // the browser and returns false, so no postback is made. Delete and Close skip
             // validation, so they work without a chosen file.

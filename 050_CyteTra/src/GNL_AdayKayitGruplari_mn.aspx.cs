@@ -144,12 +144,12 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
             ImageButtonTemsilci.ImageUrl = "../App_Themes/" + Page.Theme + "/images/icons/temsilci.png";
             ImageButtonTemsilci.ToolTip = ResourceManager.getResourceValue("AdayKayit_TemsilciSec");
 
-            ActionBarGrupKaydet.add(ActionBarButtonType.Yeni);
-            ActionBarGrupKaydet.add(ActionBarButtonType.Kaydet);
+            ActionBarGrupKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.Yeni
+            ActionBarGrupKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
             // The delete button asks for confirmation with the given resource key before the click
             // reaches ActionBarGrupKaydet_ActionBarClick.
-            ActionBarGrupKaydet.add(ActionBarButtonType.Sil, null, true, null, true, "AdayKayit_mn_GrupKaydıSilinsinmi");
-            ActionBarGrupKaydet.add(ActionBarButtonType.Kapat, "Çıkış", true, null, true);
+            ActionBarGrupKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "AdayKayit_mn_GrupKaydıSilinsinmi"); // was ActionBarButtonType.Sil
+            ActionBarGrupKaydet.add(ActionBarButtonType.Back, "Çıkış", true, null, true); // was ActionBarButtonType.Kapat
             ActionBarGrupKaydet.ApplytoForm();
 
 
@@ -333,7 +333,7 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
         {
             // Resets the form for a new group. With the selection cleared, both member grids
             // rebind to no data.
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 txtAdayKayitGrupAdi.Text = string.Empty;
                 hdnSelectedGrupID.Value = string.Empty;
                 ogtGrupGrid.SelectedIDs.Clear();
@@ -342,7 +342,7 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
                 gruptakiOgretmenlerGrid.Rebind();
                 gruptakiOgrencilerGrid.Rebind();
                 break;
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 // An empty name is refused with the same resource message used when no group is
                 // selected.
                 if (txtAdayKayitGrupAdi.Text != string.Empty)
@@ -376,7 +376,7 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
                     }
                     catch (Exception exc)
                     {
-                        SystemError(SystemErrorMessage.SaveOperationFailed, exc);
+                        SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.SaveOperationFailed
                     }
                 }
                 else
@@ -385,7 +385,7 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
                     cvError.Text = ResourceManager.getResourceValue("AdayKayit_GrupSeçiniz");
                 }
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 // Deleting needs both a selected group and a non-empty name box; otherwise the
                 // "select a group" message is shown.
                 if (txtAdayKayitGrupAdi.Text != string.Empty && ogtGrupGrid.SelectedIDs.Count > 0)
@@ -411,7 +411,7 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
                 }
                 break;
             // Hides the group definition panel; btnGrupDuzenle_Click shows it again.
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 pnlAdayKAyitGrupTanimla.Visible = false;
                 break;
             default:
@@ -446,16 +446,16 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
         gruptakiOgrencilerGrid.ClientSettings.Selecting.AllowRowSelect = true;
         gruptakiOgrencilerGrid.ClientSettings.Resizing.AllowColumnResize = false;
         gruptakiOgrencilerGrid.ClientSettings.Resizing.ClipCellContentOnResize = true;
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "#", "", "", COL_NUMBER, true, Unit.Pixel(27), HorizontalAlign.Center);
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Select, "", "", "", "SelectionColumn", true, Unit.Pixel(22), HorizontalAlign.Center);
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Pixel(50), HorizontalAlign.Left);
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Pixel(63), HorizontalAlign.Left);
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left);
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "Diploma_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Pixel(100), "{0:d}", HorizontalAlign.Left);
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Pixel(27), HorizontalAlign.Center); // was bGridColumnType._Data
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Pixel(22), HorizontalAlign.Center); // was bGridColumnType.Select
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_SiraNoText", "", "SiraNo", "SiraNo", true, Unit.Pixel(50), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Pixel(63), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Diploma_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Pixel(100), "{0:d}", HorizontalAlign.Left); // was bGridColumnType._Data
         // This column holds AdayOgrenciID and is named as SelectedIDUniqueName.
         // getSelectedItemsForGruptakiOgrenciler and allItemsForGruptakiOgrenciler read IDs from
         // its cells, so renaming or removing it breaks adding and removing students.
-        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType._Data, "", "", "AdayOgrenciID", "AdayOgrenciID", true, false);
+        gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AdayOgrenciID", "AdayOgrenciID", true, false); // was bGridColumnType._Data
         gruptakiOgrencilerGrid.SelectedIDUniqueName = "AdayOgrenciID";
         // ApplyColumns turns ColumnList into real columns, so Columns[0] can only be styled after
         // this call.
@@ -532,15 +532,15 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
         gruptakiOgretmenlerGrid.ClientSettings.Selecting.AllowRowSelect = true;
         gruptakiOgretmenlerGrid.ClientSettings.Resizing.AllowColumnResize = false;
         gruptakiOgretmenlerGrid.ClientSettings.Resizing.ClipCellContentOnResize = true;
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "#", "", "", COL_NUMBER, true, Unit.Pixel(35), HorizontalAlign.Center);
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.Select, "", "", "", "SelectionColumn", true, Unit.Pixel(20), HorizontalAlign.Center);
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "DiplomaBasimi_TCKimlikNoLabelText", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Pixel(80), HorizontalAlign.Left);
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left);
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "Kullanici_mn_Rol", "", "Rolleri", "Rolleri", true, Unit.Pixel(100));
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Pixel(35), HorizontalAlign.Center); // was bGridColumnType._Data
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Pixel(20), HorizontalAlign.Center); // was bGridColumnType.Select
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaBasimi_TCKimlikNoLabelText", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Pixel(80), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Kullanici_mn_Rol", "", "Rolleri", "Rolleri", true, Unit.Pixel(100)); // was bGridColumnType._Data
         // TemsilciMi arrives as a boolean and ItemDataBound replaces it with translated yes/no
         // text.
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "AdayKayit_TemsilciMi", "", "TemsilciMi", "TemsilciMi", true, Unit.Pixel(50), HorizontalAlign.Left);
-        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType._Data, "", "", "OgretmenID", "OgretmenID", true, false);       
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "AdayKayit_TemsilciMi", "", "TemsilciMi", "TemsilciMi", true, Unit.Pixel(50), HorizontalAlign.Left); // was bGridColumnType._Data
+        gruptakiOgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgretmenID", "OgretmenID", true, false); // was bGridColumnType._Data
         gruptakiOgretmenlerGrid.SelectedIDUniqueName = "OgretmenID";
         gruptakiOgretmenlerGrid.ApplyColumns();
         gruptakiOgretmenlerGrid.Columns[0].ItemStyle.CssClass = "GridHeader";
@@ -736,11 +736,11 @@ public partial class _GNL_AdayKayitGruplari_mn : MainPage
         ogtGrupGrid.ClientSettings.Selecting.AllowRowSelect = true;
         ogtGrupGrid.ClientSettings.Resizing.AllowColumnResize = false;
         ogtGrupGrid.ClientSettings.Resizing.ClipCellContentOnResize = true;
-        ogtGrupGrid.ColumnList.Add(bGridColumnType._Data, "#", "", "", COL_NUMBER, true, Unit.Pixel(25), HorizontalAlign.Center);
+        ogtGrupGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Pixel(25), HorizontalAlign.Center); // was bGridColumnType._Data
         // The hidden group ID column is declared before the name column and serves as
         // SelectedIDUniqueName, so SelectedIDs holds AdayKayitGrupID values.
-        ogtGrupGrid.ColumnList.Add(bGridColumnType._Data, "", "", "AdayKayitGrupID", "AdayKayitGrupID", true, false);
-        ogtGrupGrid.ColumnList.Add(bGridColumnType._Data, "AdayKayit_AdayOnayGrubu", "", "AdayKayitGrupAdi", "AdayKayitGrupAdi", true, Unit.Pixel(200), HorizontalAlign.Left);       
+        ogtGrupGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AdayKayitGrupID", "AdayKayitGrupID", true, false); // was bGridColumnType._Data
+        ogtGrupGrid.ColumnList.Add(bGridColumnType.BoundColumn, "AdayKayit_AdayOnayGrubu", "", "AdayKayitGrupAdi", "AdayKayitGrupAdi", true, Unit.Pixel(200), HorizontalAlign.Left); // was bGridColumnType._Data
         ogtGrupGrid.SelectedIDUniqueName = "AdayKayitGrupID";
         ogtGrupGrid.ApplyColumns();
         ogtGrupGrid.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -80,8 +80,8 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             Session.Remove("DataSource");
 
             initCalendar();
-            DevamsizlikActionBar.add(ActionBarButtonType.FenrarioCalendar);
-            DevamsizlikActionBar.add(ActionBarButtonType.FenrarioHome);
+            DevamsizlikActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.FenrarioCalendar
+            DevamsizlikActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.FenrarioHome
             // ButtonList[1] is the second button added, FenrarioHome, so leaving for the home page
             // first runs the script from getCheckFormMessageScript.
             DevamsizlikActionBar.ButtonList[1].ClientOnClick = getCheckFormMessageScript();
@@ -162,7 +162,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
         DersYiliEntity = (DersYili)DersYiliDataAccessLayer.convertToEntity(DersYiliDataAccessLayer.getByID(CurrentUser.DersYiliID));
 
         // Donemler.Birinci selects the first term's dates; any other value uses the second term's.
-        if (CurrentUser.Donem == Donemler.Birinci)
+        if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Birinci
         {
           DevamsizlikBCalendar.SelectedDate = DersYiliEntity.Donem1BaslangicTarihi.Value;
           DevamsizlikBCalendar.RangeMinDate = DersYiliEntity.Donem1BaslangicTarihi.Value.AddDays(-1);
@@ -240,25 +240,25 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
 
       // ID is the key column (SelectedIDUniqueName). Its cell, Cells[2], supplies OgrenciID when
       // saving.
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumnLocalized, "ID", "", "ID", "ID", true, false);
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.Custom, "DevamsizlikOgrenci_mn_OgrenciNo", "", "Numarasi", true, Unit.Percentage(20), null, HorizontalAlign.Left);
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumnLocalized, "DevamsizlikOgrenci_mn_Sınıf", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(15), HorizontalAlign.Left);
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumnLocalized, "DevamsizlikOgrenci_mn_Ad", "", "Adi", "Adi", true, Unit.Percentage(10), HorizontalAlign.Left);
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumnLocalized, "DevamsizlikOgrenci_mn_Soyad", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "ID", "ID", true, false); // was bGridColumnType.BoundColumnLocalized
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_OgrenciNo", "", "Numarasi", true, Unit.Percentage(20), null, HorizontalAlign.Left); // was bGridColumnType.Custom
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOgrenci_mn_Sınıf", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.BoundColumnLocalized
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOgrenci_mn_Ad", "", "Adi", "Adi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.BoundColumnLocalized
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOgrenci_mn_Soyad", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.BoundColumnLocalized
 
       // In split mode, two columns bind SabahDevamsizlik and OgleDevamsizlik. In whole-day mode,
       // the single code column still uses the SabahDevamsizlik field, so the whole-day code
       // travels under that name.
       if (CurrentUser.DevamsizlikSabahOgleAyri == true)
       {
-        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Custom, "DevamsizlikOgrenci_mn_Sabah", "", "SabahDevamsizlik", "SabahDevamsizlik", true, Unit.Percentage(10), HorizontalAlign.Center);
-        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Custom, "DevamsizlikOgrenci_mn_Ogle", "", "OgleDevamsizlik", "OgleDevamsizlik", true, Unit.Percentage(10), HorizontalAlign.Center);
+        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_Sabah", "", "SabahDevamsizlik", "SabahDevamsizlik", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Custom
+        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_Ogle", "", "OgleDevamsizlik", "OgleDevamsizlik", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Custom
       }
       else
-        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Custom, "DevamsizlikOgrenci_mn_DevamsizlikKodu", "", "SabahDevamsizlik", true, Unit.Percentage(10), null, HorizontalAlign.Center);
+        DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_DevamsizlikKodu", "", "SabahDevamsizlik", true, Unit.Percentage(10), null, HorizontalAlign.Center); // was bGridColumnType.Custom
 
       // Its template's command name routes clicks to DevamsizlikGrid_ItemCommand.
-      DevamsizlikGrid.ColumnList.Add(bGridColumnType.Custom, "", "", "DeleteColumn", true, Unit.Percentage(15), new bGridDeleteColumnTemplate(), HorizontalAlign.Left);
+      DevamsizlikGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DeleteColumn", true, Unit.Percentage(15), new bGridDeleteColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.Custom
 
       // ApplyColumns turns ColumnList into grid columns, so the Columns[n] DataField assignments
       // that follow have to come after it.
@@ -501,7 +501,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
         // home button leaves the page.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.FenrarioCalendar:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FenrarioCalendar
                 saveDevamsizliklar(prevDate);
                 CheckForm = false;
                 // With the session entry gone, the DataBind below makes NeedDataSource create a
@@ -509,7 +509,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
                 Session.Remove("DataSource");
                 DevamsizlikGrid.DataBind();
                 break;
-            case ActionBarButtonType.FenrarioHome:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.FenrarioHome
                 RedirectHomePage();
                 break;
         }
@@ -847,7 +847,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             bTextBox ogrenciNoTextBox = new bTextBox();
             ogrenciNoTextBox.MaxLength = 8;
             ogrenciNoTextBox.Width = Unit.Pixel(50);
-            ogrenciNoTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Numeric;
+            ogrenciNoTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Numeric
             container.Controls.Add(ogrenciNoTextBox);
         }
     }
@@ -930,7 +930,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             textBox.MaxLength = 8;
             textBox.Width = Unit.Pixel(50);
             textBox.ID = "bTextBox_OgrenciNo";
-            textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Numeric;
+            textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Numeric
             textBox.AutoPostBack = true;
             String onChangeScript = "document.getElementById('" + hiddenFieldID + "').value = this.value;FindOgrenci(this.value)";
             textBox.Attributes.Add("onchange", onChangeScript);

@@ -25,6 +25,7 @@ using CyteTra.KRM.Data;
 using System.Drawing;
 using CyteTra.KRM.Entities;
 using Telerik.WebControls;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
 
 #endregion Using directives
 
@@ -87,7 +88,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             OgrenciEkleBActionBar.ButtonList[0].Attributes.Add("onclick", getCheckFormMessageScript());
             OgrenciEkleBActionBar.ButtonList[0].CausesValidation = false;
             OgrenciEkleBActionBar.add(ActionBarButtonType.Save);
-            OgrenciEkleBActionBar.add(ActionBarButtonType.Remove);
+            OgrenciEkleBActionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Remove
             OgrenciEkleBActionBar.ButtonList[2].CausesValidation = false;
             OgrenciEkleBActionBar.ButtonList[2].Attributes.Add("onclick", "if(" + OgrenciSeviyeIDHiddenField.ClientID + ".value=='') return false;" + new bMessageBox(this).getConfirmMessage("OgrenciKayit_mn_SilMesaj", "", Butonlar.Tamam));
 
@@ -174,7 +175,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                     CheckForm = false;
                 }
                 break;
-            case ActionBarButtonType.Remove:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Remove
                 if (HizliOgrenciKayit_Delete())
                 {
                     fill_OgrenciSayi();                    
@@ -416,32 +417,32 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         fill_OgrenciSayi();
 
         #region Öğrenci Liste Tablosu
-        if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
-            OgrenciListesiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Check, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center);
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(15));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "TCKimlikNo_MILEVIO", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Cinsiyet", "", "CinsiyetX", "CinsiyetX", true, Unit.Percentage(10));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Percentage(10));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_DalAdi", "", "DalAdiX", "DalAdiX", true, Unit.Percentage(30));
+            OgrenciListesiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.CheckBox, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Check
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(15)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TCKimlikNo_MILEVIO", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Cinsiyet", "", "CinsiyetX", "CinsiyetX", true, Unit.Percentage(10)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Percentage(10)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_DalAdi", "", "DalAdiX", "DalAdiX", true, Unit.Percentage(30)); // was bGridColumnType.Text
         }
         else
         {
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Check, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center);
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "TCKimlikNo_MILEVIO", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_Cinsiyet", "", "CinsiyetX", "CinsiyetX", true, Unit.Percentage(10));
-            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "HizliOgrenciKayit_mn_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Percentage(10));
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.CheckBox, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Check
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TCKimlikNo_MILEVIO", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_Cinsiyet", "", "CinsiyetX", "CinsiyetX", true, Unit.Percentage(10)); // was bGridColumnType.Text
+            OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "HizliOgrenciKayit_mn_DogumTarihi", "", "DogumTarihi", "DogumTarihi", true, Unit.Percentage(10)); // was bGridColumnType.Text
         }
-        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "CinsiyetID", "CinsiyetID", false);
-        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "AlanBolumAdi", "AlanBolumAdi", false);
-        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "DalAdi", "DalAdi", false);
-        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciID", "", "OgrenciID", "OgrenciID", false);
+        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "CinsiyetID", "CinsiyetID", false); // was bGridColumnType.Text
+        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AlanBolumAdi", "AlanBolumAdi", false); // was bGridColumnType.Text
+        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DalAdi", "DalAdi", false); // was bGridColumnType.Text
+        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
+        OgrenciListesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciID", "", "OgrenciID", "OgrenciID", false); // was bGridColumnType.Text
 
         OgrenciListesiBGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
         OgrenciListesiBGrid.ApplyColumns();
@@ -486,7 +487,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             DalDdl.SelectedIndex = 0;
         }
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu || CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.IslamIlkokulu)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IslamIlkokulu) // was KurumGruplari.Anaokulu, KurumGruplari.Ilkokul
         {
             BolumuLabelCol.Visible = false;
             BolumuDataCol.Visible = false;
@@ -752,7 +753,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             entForSave.ID = OgrenciSeviyeDAL1.save(entForSave);
             if (entForSave.ID == null || entForSave.ID == string.Empty)
             {
-                SystemError(SystemErrorMessage.SaveFailed, new Exception());
+                SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFailed
                 return false;
             }
 
@@ -794,7 +795,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                     entKRMOgrenciSeviyeForSave.ID = KRMOgrenciSeviyeDAL1.save(entKRMOgrenciSeviyeForSave);
                     if (entKRMOgrenciSeviyeForSave.ID == null || entKRMOgrenciSeviyeForSave.ID == string.Empty)
                     {
-                        SystemError(SystemErrorMessage.SaveFailed, new Exception());
+                        SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFailed
                         return false;
                     }
                 }
@@ -849,7 +850,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                 ent.Adi = AnneAdiBTextBox.Text;
                 ent.Soyadi = AnneSoyadiBTextBox.Text;
                 ent.ePosta = EPostaAnneBTextBox.Text;
-                ent.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(Cinsiyetler.Kadin);
+                ent.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(Cinsiyetler.Kiz); // was Cinsiyetler.Kadin
                 ent.YakinTuru = YakinTurleri.Anne;
                 ent.OgrenciID = OgrenciIDHiddenField.Value.ToString();
                 ent.Veli = chkVeliAnne.Checked;
@@ -903,7 +904,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                     OkulDAL OkulDAL = new OkulDAL();
                     DataSet dsOkul = OkulDAL.findbyokul(entTmpKullanici.OkulID);
                     entTmpKullanici.KurumID = dsOkul.Tables[0].Rows[0]["KurumID"].ToString();
-                    entTmpKullanici.Rolleri = new List<Rol>(); entTmpKullanici.Rolleri.Add(Rol.OkulYakin);
+                    entTmpKullanici.Rolleri = new List<Rol>(); entTmpKullanici.Rolleri.Add(Rol.Yakin); // was Rol.OkulYakin
                     KullaniciDAL1.save(entTmpKullanici);
                 }
             }
@@ -985,7 +986,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                     OkulDAL OkulDAL = new OkulDAL();
                     DataSet dsOkul = OkulDAL.findbyokul(entTmpKullanici.OkulID);
                     entTmpKullanici.KurumID = dsOkul.Tables[0].Rows[0]["KurumID"].ToString();
-                    entTmpKullanici.Rolleri = new List<Rol>(); entTmpKullanici.Rolleri.Add(Rol.OkulYakin);
+                    entTmpKullanici.Rolleri = new List<Rol>(); entTmpKullanici.Rolleri.Add(Rol.Yakin); // was Rol.OkulYakin
                     KullaniciDAL1.save(entTmpKullanici);
                 }
             }
@@ -994,7 +995,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.SaveFailed, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.SaveFailed
             return false;
         }
     }
@@ -1025,7 +1026,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         OkulDAL OkulDAL = new OkulDAL();
         DataSet dsOkul = OkulDAL.findbyokul(kullaniciForSave.OkulID);
         kullaniciForSave.KurumID = dsOkul.Tables[0].Rows[0]["KurumID"].ToString();
-        kullaniciForSave.Rolleri = new List<Rol>(); kullaniciForSave.Rolleri.Add(Rol.OkulOgrenci);
+        kullaniciForSave.Rolleri = new List<Rol>(); kullaniciForSave.Rolleri.Add(Rol.Ogrenci); // was Rol.OkulOgrenci
         KullaniciDAL.save(kullaniciForSave);
     }
 
@@ -1043,7 +1044,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
     {
         if (OgrenciSeviyeIDHiddenField.Value == null || OgrenciSeviyeIDHiddenField.Value == string.Empty)
         {
-            SystemError(SystemErrorMessage.DeleteFailed, new Exception());
+            SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteFailed
             return false;
         }
 
@@ -1096,7 +1097,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         catch (Exception ex)
         {
             transaction.Rollback();
-            SystemError(SystemErrorMessage.DeleteFailed, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteFailed
             return false;
         }
     }

@@ -16,8 +16,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Controls.Selectors;
-using CyteTra.KT.Data;
 using CyteTra.KTP.Entities;
 using CyteTra.OGT.Entities;
 
@@ -29,8 +27,8 @@ public partial class GNL_Reports_DerseGoreSubeListesi_rpt : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.OK);
-            ActionBar.add(ActionBarButtonType.Close);
+            ActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
         }
         // Re-attached on each request because handlers added in code do not survive a postback.
         ActionBar.ActionBarClick += new ActionBarEventHandler(ActionBar_Click);
@@ -38,7 +36,7 @@ public partial class GNL_Reports_DerseGoreSubeListesi_rpt : ReportMainPage
     protected void ActionBar_Click(ActionBarEventArgs e)
     {
         // Only OK and Close are added, so every non-Close click prints.
-        if (e.Button.Type == ActionBarButtonType.Close)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Close
             RedirectHomePage();
         else
             printReport();

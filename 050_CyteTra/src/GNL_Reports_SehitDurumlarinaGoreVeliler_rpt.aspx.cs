@@ -14,7 +14,6 @@ using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Certificate;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
@@ -22,7 +21,6 @@ using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.UI.Web;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
-using TelerikExtentions.Web.UI;
 using CyteTra.PRF.Data;
 
 
@@ -40,8 +38,8 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
         grdVeliListesi.MasterTableView.NoDetailRecordsText = ResourceManager.getResourceValue("bGrid_NoDetailRecordsText");
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.OK);
-            ActionBar.add(ActionBarButtonType.Close);
+            ActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             ActionBar.ApplytoForm();
             
             okulDoldur();
@@ -61,11 +59,11 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 printReport();
                 break;
         }
@@ -80,7 +78,7 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
         DataSet dsOkul = new DataSet();
         // Non-Yonetici users see only their own school. Yonetici users see every school of their
         // KurumID, through the FormUhasebe query when that program is selected.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
         {
             dsOkul = new OkulDAL().findbyokul(CurrentUser.OkulID);
 
@@ -108,7 +106,7 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
         ddlOkullar.DataBind();
         // The "00" item is added after DataBind so it ends up at index 0, above the bound schools.
         // printReport checks for this value.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
         {
             ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
         }

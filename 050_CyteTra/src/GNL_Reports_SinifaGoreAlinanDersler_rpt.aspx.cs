@@ -28,8 +28,8 @@ public partial class GNL_Reports_SinifaGoreAlinanDersler_rpt : ReportMainPage
         CurrentUser.CurrentFormID = PageID();
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.OK);
-            ActionBar.add(ActionBarButtonType.Close);
+            ActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             ActionBar.ApplytoForm();
 
             // Any key in the query string switches the page to profile mode; the values themselves
@@ -64,11 +64,11 @@ public partial class GNL_Reports_SinifaGoreAlinanDersler_rpt : ReportMainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 // An empty id string means no student is selected. The message is shown, and the
                 // break leaves the switch without previewing.
                 if (OgrenciSelector.SelectedIDsToString == "")

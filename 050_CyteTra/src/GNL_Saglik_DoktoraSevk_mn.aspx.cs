@@ -20,8 +20,8 @@ public partial class _GNL__Saglik_DoktoraSevk_mn : MainPage
         // Buttons are added only on the first request.
         if (!IsPostBack)
         {
-            this.BActionBar1.add(ActionBarButtonType.Done, "Gönder");
-            this.BActionBar1.add(ActionBarButtonType.Close);
+            this.BActionBar1.add(ActionBarButtonType.Save, "Gönder"); // was ActionBarButtonType.Done
+            this.BActionBar1.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
         }
         // This runs on every request, including postbacks, so both fields are reset to the current
         // date and time each time.
@@ -38,7 +38,7 @@ public partial class _GNL__Saglik_DoktoraSevk_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 this.RedirectHomePage();
                 break;
         }

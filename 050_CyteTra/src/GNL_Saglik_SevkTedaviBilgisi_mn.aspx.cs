@@ -40,8 +40,8 @@ public partial class _GNL__Saglik_SevkTedaviBilgisi_mn : MainPage
     {
         if (!IsPostBack)
         {
-            this.BActionBar1.add(ActionBarButtonType.Done, "Ara");
-            this.BActionBar1.add(ActionBarButtonType.Close);
+            this.BActionBar1.add(ActionBarButtonType.Save, "Ara"); // was ActionBarButtonType.Done
+            this.BActionBar1.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             // The handlers are attached before Rebind so that the rebind raises NeedDataSource and
             // ItemDataBound through them.
             gridKitap.NeedDataSource += new GridNeedDataSourceEventHandler(this.Grid_NeedDataSource);
@@ -67,7 +67,7 @@ public partial class _GNL__Saglik_SevkTedaviBilgisi_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 this.RedirectHomePage();
                 break;
         }
@@ -94,15 +94,15 @@ public partial class _GNL__Saglik_SevkTedaviBilgisi_mn : MainPage
             // The first column is a template column named SiraNo, which BGrid_ItemDataBound fills
             // with the row number.
             gridKitap.ColumnList.Add(bGridColumnType.Template, "Numarası", "", "SiraNo", true, Unit.Percentage(10), null, HorizontalAlign.Center);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "Adı Soyadı", "", "DeweyNo", "DeweyNo", true, Unit.Percentage(25), HorizontalAlign.Center);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "Sevk Tarihi", "", "ISBN", "ISBN", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "Tanı", "", "KitapAdi", "KitapAdi", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "Tedavi", "", "YazarAdi", "YazarAdi", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "Sonuç", "", "YazarAdi", "Sonuç", true, Unit.Percentage(15), HorizontalAlign.Center);
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "Adı Soyadı", "", "DeweyNo", "DeweyNo", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.BoundField
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "Sevk Tarihi", "", "ISBN", "ISBN", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "Tanı", "", "KitapAdi", "KitapAdi", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "Tedavi", "", "YazarAdi", "YazarAdi", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "Sonuç", "", "YazarAdi", "Sonuç", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
             // These last two columns are given zero width; GorusmeID also names the grid's
             // selected-ID column.
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), false);
-            gridKitap.ColumnList.Add(bGridColumnType.BoundField, "", "", "GorusmeID", "GorusmeID", true, Unit.Percentage(0), false);
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), false); // was bGridColumnType.BoundField
+            gridKitap.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "GorusmeID", "GorusmeID", true, Unit.Percentage(0), false); // was bGridColumnType.BoundField
 
             gridKitap.ApplyColumns();
             gridKitap.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -471,7 +471,7 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.AnErrorOccuredDuringSaving, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.AnErrorOccuredDuringSaving
         }
     }
 
@@ -487,12 +487,12 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
         DataSet ds = null;
         // The three known school groups each pass their own KurumGruplari value, and any other
         // group loads every seviye.
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim)//ilkogretim
-            ds = (new SeviyeDAL()).find(KurumGruplari.Ilkogretim);
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim)//ilkogretim // was KurumGruplari.Ilkogretim
+            ds = (new SeviyeDAL()).find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkogretim
         else if (CurrentUser.OkulGrubu == KurumGruplari.JalleTroOrtaokulLisesi)//ilkogretim+lise
             ds = (new SeviyeDAL()).find(KurumGruplari.JalleTroOrtaokulLisesi);    
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)//lise
-            ds = (new SeviyeDAL()).find(KurumGruplari.Lise);    
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim)//lise // was KurumGruplari.Lise
+            ds = (new SeviyeDAL()).find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
         else
             ds = (new SeviyeDAL().find());
                 
@@ -522,8 +522,8 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
         DataSet ds;
         // A user who is OGRENCI and holds none of the three teacher roles only gets classes tied
         // to their own Kisi ID.
-        if (CurrentUser.IsInRole(Rol.OGRENCI.ToString()) && (!CurrentUser.IsInRole(Rol.OGRETMEN.ToString()) &&
-            !CurrentUser.IsInRole(Rol.BRANSOGRETMENI.ToString()) && !CurrentUser.IsInRole(Rol.SINIFOGRETMENI.ToString())))
+        if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) && (!CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && // was Rol.OGRENCI, Rol.OGRETMEN
+            !CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.Ogretmen.ToString()))) // was Rol.BRANSOGRETMENI, Rol.SINIFOGRETMENI
             ds = (new SinifDAL()).find_forSearch_SeviyeID(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID, seviyeID);
         else
             ds = (new SinifDAL()).find_forSearch_SeviyeID(CurrentUser.DersYiliID, seviyeID);

@@ -20,10 +20,10 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 #endregion
 
@@ -115,11 +115,11 @@ public class _GNL_VeliDegerlendirmeFormu_dt : ReportMainPage
 			SinifID = ddlSinif.SelectedValue;
 
 			// buttonlarýn eklenmesi
-			ActionBar.ButtonList.Add(ActionBarButtonType.Kaydet);
+			ActionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
 			// Order fixes the indexes used below: Kaydet is ButtonList[0] and Bastir is
 			// ButtonList[1], so reordering moves the client scripts to other buttons.
-			ActionBar.ButtonList.Add(ActionBarButtonType.Bastir);
-			ActionBar.ButtonList.Add(ActionBarButtonType.Temizle);
+			ActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Bastir
+			ActionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Temizle
 			ActionBar.ApplytoForm();
 
 			// ddl a enum listesi bind ediliyor
@@ -411,11 +411,11 @@ public class _GNL_VeliDegerlendirmeFormu_dt : ReportMainPage
 	/// </summary>
 	protected void ActionBar_ActionBarClick(ActionBarEventArgs e)
 	{
-		if (e.Button.Type == ActionBarButtonType.Bastir)
+		if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Bastir
 		{
 			printReport();
 		}
-		else if (e.Button.Type == ActionBarButtonType.Kaydet)
+		else if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
 		{
 			Donemler donem = (Donemler)Convert.ToInt32(ddlDonem.SelectedValue);
 			string degerlendirmeXML = createDegerlendirmeXML();
@@ -444,19 +444,19 @@ public class _GNL_VeliDegerlendirmeFormu_dt : ReportMainPage
 		ogrenciGrid.MouseOverEffect = false;
 
 		// columns
-		ogrenciGrid.ColumnList.Add(bGridColumnType.SelectColumn, "", "", "", "SelectionColumn", true,
+		ogrenciGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, // was bGridColumnType.SelectColumn
 								   Unit.Percentage(10), HorizontalAlign.Center);
-		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", COL_NUMBER, true,
+		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, // was bGridColumnType.BoundField
 								   Unit.Percentage(10), HorizontalAlign.Center);
-		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundField, "VeliDegerlendirmeFormu_mn_Numarasi", "", "Numarasi", "Numarasi",
+		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Numarasi", "", "Numarasi", "Numarasi", // was bGridColumnType.BoundField
 								   true, Unit.Percentage(10), HorizontalAlign.Left);
-		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundField, "VeliDegerlendirmeFormu_mn_Adi", "", "Adi", "Adi", true,
+		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Adi", "", "Adi", "Adi", true, // was bGridColumnType.BoundField
 								   Unit.Percentage(30), HorizontalAlign.Left);
-		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundField, "VeliDegerlendirmeFormu_mn_Soyadi", "", "Soyadi", "Soyadi",
+		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Soyadi", "", "Soyadi", "Soyadi", // was bGridColumnType.BoundField
 								   true, Unit.Percentage(40), HorizontalAlign.Left);
 		// The OgrenciSeviyeID column is the key read back by unique name in createDegerlendirmeXML
 		// and ogrenciGriddeVar.
-		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+		ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.BoundField
 
 		ogrenciGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 		ogrenciGrid.ApplyColumns();
@@ -649,17 +649,17 @@ protected override void OnPreRender(EventArgs e)
 		konuGrid.MouseOverEffect = true;
 
 		// columns
-		konuGrid.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", COL_NUMBER, true,
+		konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, // was bGridColumnType.BoundField
 								Unit.Percentage(5), HorizontalAlign.Center);
-		konuGrid.ColumnList.Add(bGridColumnType.BoundField, "VeliDegerlendirmeFormu_mn_Konu", "", "KonuAdi", "KonuAdi", true,
+		konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Konu", "", "KonuAdi", "KonuAdi", true, // was bGridColumnType.BoundField
 								Unit.Percentage(67), HorizontalAlign.Left);
-		konuGrid.ColumnList.Add(bGridColumnType.TemplateField, "VeliDegerlendirmeFormu_mn_Evet", "", COL_EVET, true,
+		konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Evet", "", COL_EVET, true, // was bGridColumnType.TemplateField
 								Unit.Percentage(20), new RadioButtonTemplate(), HorizontalAlign.Center);
-		konuGrid.ColumnList.Add(bGridColumnType.TemplateField, "VeliDegerlendirmeFormu_mn_Kismen", "", COL_KISMEN, true,
+		konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Kismen", "", COL_KISMEN, true, // was bGridColumnType.TemplateField
 								Unit.Percentage(25), new RadioButtonTemplate(), HorizontalAlign.Center);
-		konuGrid.ColumnList.Add(bGridColumnType.TemplateField, "VeliDegerlendirmeFormu_mn_Hayir", "", COL_HAYIR, true,
+		konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Hayir", "", COL_HAYIR, true, // was bGridColumnType.TemplateField
 								Unit.Percentage(20), new RadioButtonTemplate(), HorizontalAlign.Center);
-		konuGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "VeliDegerlendirmeKonuID", "VeliDegerlendirmeKonuID", true,
+		konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "VeliDegerlendirmeKonuID", "VeliDegerlendirmeKonuID", true, // was bGridColumnType.BoundField
 								Unit.Pixel(1));
 
 		konuGrid.SelectedIDUniqueName = "OgrenciSeviyeID";

@@ -47,8 +47,8 @@ public partial class _GNL_Reports_GecenlerKalanlarIstatistigi_rpt :ReportMainPag
         if (!Page.IsPostBack)
         {
             // Action Bar ekliyoruz
-            actionBar.ButtonList.Add(ActionBarButtonType.OnizlemeveYazdir);
-            actionBar.ButtonList.Add(ActionBarButtonType.Cikis);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.OnizlemeveYazdir
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
 
             dtpListeTarihi.SelectedDate = DateTime.Today;
 
@@ -64,10 +64,10 @@ public partial class _GNL_Reports_GecenlerKalanlarIstatistigi_rpt :ReportMainPag
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.OnizlemeveYazdir:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.OnizlemeveYazdir
                 this.printReport();
                 break;
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
             // Any button other than print, including exit, sends the user to the home page.
             default:
                 this.RedirectHomePage();

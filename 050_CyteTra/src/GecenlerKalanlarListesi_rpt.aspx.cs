@@ -27,8 +27,8 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class GecenlerKalanlarListesi_rpt : ReportMainPage
 {
@@ -311,7 +311,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
         {
             fillSinifBox();
 
-            gosterActionBar.add(ActionBarButtonType.Goster, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Goster
             gosterActionBar.ApplytoForm();
 
             dersYiliTextBox.Text = ResourceManager.getEnumDescription(typeof(EgitimYillari), CurrentUser.EgitimYili);
@@ -321,7 +321,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
             // declared.
             switch(CurrentUser.OkulGrubu)
             {
-                case  KurumGruplari.Ilkokul:
+                case  KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                     ortalamCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     sorumluCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     normalCheck.Checked = true;
@@ -330,7 +330,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
                     SOKKKalanlarCheck.Checked = true;
                     devamsizCheck.Checked = true;
                     break;
-                case KurumGruplari.Lise :
+                case KurumGruplari.OrtaOgretim : // was KurumGruplari.Lise
                     ortalamCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     sorumluCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     normalCheck.Checked = true;
@@ -339,7 +339,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
                     SOKKKalanlarCheck.Checked = true;
                     devamsizCheck.Checked = true;
                     break;
-                case KurumGruplari.Ortaokul:
+                // case KurumGruplari.Ortaokul: no member of its own; Ortaokul is IlkOgretim, whose case above runs
                     SOKKCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     SOKKKalanlarDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     normalCheck.Checked = true;
@@ -350,8 +350,8 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
                     break;
             }
 
-            actionBar.add(ActionBarButtonType.Rapor);
-            actionBar.add(ActionBarButtonType.EVKapat);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.EVKapat
             actionBar.ApplytoForm();
 
             bMessageBox myBMessageBox = new bMessageBox(this);
@@ -368,7 +368,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
 
     protected void gosterActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Goster)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Goster
         {
             goster();
         }
@@ -378,11 +378,11 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.EVKapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.EVKapat
                 RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
 
-            case ActionBarButtonType.Rapor:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
                 // With no selected IDs, no report is opened; instead the show button's client
                 // click is replaced with a script that shows the class-selection message.
                 if (BGrid.SelectedIDs.Count == 0)

@@ -15,9 +15,9 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Telerik.WebControls;
 using CyteTra.KRM.Report;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class _GNL_Reports_GeciciMezuniyetBelgesi_rpt : ReportMainPage
 {
@@ -49,10 +49,10 @@ public class _GNL_Reports_GeciciMezuniyetBelgesi_rpt : ReportMainPage
         if (!IsPostBack)
         {
             this.OgrenciSelector.getCheckedSinifIDListAsXML();
-            raporActionBar.add(ActionBarButtonType.PreviewScreen);
-            raporActionBar.add(ActionBarButtonType.Exit);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewScreen
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
-            raporActionBar.Alignment = ActionBarAlignment.Right;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
             belgeTuruBDropDownList.DataSourceEnum = typeof(RaporFotografTurleri);
 
@@ -125,8 +125,8 @@ public class _GNL_Reports_GeciciMezuniyetBelgesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit: RedirectHomePage(); break;
-            case ActionBarButtonType.PreviewScreen: Preview(this.PopUpLiteralPanel); break;
+            case ActionBarButtonType.Back: RedirectHomePage(); break; // was ActionBarButtonType.Exit
+            case ActionBarButtonType.Print: Preview(this.PopUpLiteralPanel); break; // was ActionBarButtonType.PreviewScreen
         }
     }
 

@@ -26,11 +26,11 @@ public partial class GecmisYilOrtListesi_rpt : ReportMainPage
         // Buttons are added only on the first request; later postbacks skip this block.
         if (Page.IsPostBack == false)
         {
-            actionBar.add(ActionBarButtonType.Complete);
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Complete
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
 
-            gosterActionBar.add(ActionBarButtonType.Show, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Show
             gosterActionBar.ApplytoForm();
         }
 
@@ -40,10 +40,10 @@ public partial class GecmisYilOrtListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Complete:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Complete
                 // Complete goes to the base page's Preview rather than to printReport below.
                 Preview(this.Page);
                 break;
@@ -54,7 +54,7 @@ public partial class GecmisYilOrtListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Show:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Show
                 {
                     goster();
                     break;
@@ -142,7 +142,7 @@ public partial class GecmisYilOrtListesi_rpt : ReportMainPage
         }
 
         // Ilkogretim maps to 2; every other school group maps to 3.
-        int kurumGrubu = (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim ? 2 : 3);
+        int kurumGrubu = (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim ? 2 : 3); // was KurumGruplari.Ilkogretim
 
         RaporOgrenciListesiwithGecmisYilOrt report = new RaporOgrenciListesiwithGecmisYilOrt(Convert.ToInt16(CurrentUser.ArsivTuru), CurrentUser.DersYiliID, CurrentUser.EgitimYili, rbPuan.Checked, orderColumn, orderto, groupby, kurumGrubu);
         // The list is cleared first so it holds only the grid's current selection; with no rows

@@ -11,13 +11,13 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KRM.Report;
 using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 public class _KRM_Reports_GecmisYilOrtalamalarinaGoreOgrenciListesi : ReportMainPage
 {
     #region Referanslar
@@ -49,8 +49,8 @@ public class _KRM_Reports_GecmisYilOrtalamalarinaGoreOgrenciListesi : ReportMain
     {
         if (!IsPostBack)
         {
-            BActionBar1.ButtonList.Add(ActionBarButtonType.PreviewScreen);
-            BActionBar1.ButtonList.Add(ActionBarButtonType.Exit);
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewScreen
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             bMessageBox msgBox = new bMessageBox(this);
             // ButtonList[0] is the preview button. The script reads the selected row count of the
@@ -85,7 +85,7 @@ public class _KRM_Reports_GecmisYilOrtalamalarinaGoreOgrenciListesi : ReportMain
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Any button other than preview, such as Exit, sends the user to the home page.
-        if (e.Button.Type == ActionBarButtonType.PreviewScreen)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.PreviewScreen
         {
             printReport();
         }

@@ -12,7 +12,6 @@ using CyteTra.GNL.UI.Web.Component;
 
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Business.Bologna;
 
 using CyteTra.GNL.Business;
 

@@ -20,6 +20,7 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Report;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 
@@ -41,7 +42,7 @@ public partial class _GNL_Reports_GelirDurumlarinaGoreVeliler_rpt : ReportMainPa
         if (!Page.IsPostBack)
         {
             ActionBar.add(ActionBarButtonType.Print);
-            ActionBar.add(ActionBarButtonType.Return);
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
 
             ActionBar.ApplytoForm();
 
@@ -79,7 +80,7 @@ public partial class _GNL_Reports_GelirDurumlarinaGoreVeliler_rpt : ReportMainPa
             case ActionBarButtonType.Print:
                 printReport();
                 break;
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 base.RedirectHomePage();
                 break;
         }

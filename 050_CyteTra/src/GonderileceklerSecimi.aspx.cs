@@ -74,7 +74,7 @@ public partial class GonderileceklerSecimi : MainPage {
             tblKulup.ToolTip = tblKulup.Text;
             filterRTS.Tabs.Add(tblKulup);
 
-            filtreAB.add(ActionBarButtonType.Search, "GonderileceklerSecimi_ActionBar_Ara");
+            filtreAB.add(ActionBarButtonType.Custom1, "GonderileceklerSecimi_ActionBar_Ara"); // was ActionBarButtonType.Search
             // Index 0 is the search button added on the line above, as it is the only button on
             // this bar.
             filtreAB[0].Tooltip = ResourceManager.getResourceValue("GonderileceklerSecimi_ActionBar_Ara_ToolTip");
@@ -254,12 +254,12 @@ public partial class GonderileceklerSecimi : MainPage {
         ogretmenTurCBL.Items.Clear();
         System.Web.UI.WebControls.ListItem li = new System.Web.UI.WebControls.ListItem();
 
-        li.Text = ResourceManager.getEnumDescription(typeof(OgretmenTurleri), OgretmenTurleri.Yonetici);
+        li.Text = ResourceManager.getEnumDescription(typeof(OgretmenTurleri), OgretmenTurleri.MudurYardimcisi); // was OgretmenTurleri.Yonetici
         li.Value = "1";
         ogretmenTurCBL.Items.Add(li);
 
         li = new System.Web.UI.WebControls.ListItem();
-        li.Text = ResourceManager.getEnumDescription(typeof(OgretmenTurleri), OgretmenTurleri.Ogretmen);
+        li.Text = ResourceManager.getEnumDescription(typeof(OgretmenTurleri), OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Ogretmen
         li.Value = "2";
         ogretmenTurCBL.Items.Add(li);
 

@@ -178,45 +178,45 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi : KlasikGo
         // t starts at -1 so the first column gets index 0; each stored index must match the
         // position of the column added right after it, so reordering the Add calls shifts them.
         ogrenciNoColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.text, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.text
         ogrenciAdiColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.text, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.text
         d1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem1_DonemNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated
         d2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem2_DonemNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated
         ysNotColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "YilSonuNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.templated
         agColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.RakamliNot, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.RakamliNot, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.templated
         proje1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "GorselSanatlarNotGirisi_Proje", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Proje1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_Proje", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.templated
         performans1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.templated
         performans2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.templated
         performans3Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.templated
         performansOrtalamaColumn = t = t + 1;
         // This template has an empty field name, so it is not tied to any column of the data set.
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated
         performansOdev1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1Odev"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
         performansOdev2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2Odev"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
         performansOdev3Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3Odev"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
         performansOdevOrtalamaColumn = t = t + 1;
         // Same as the performance average column: an empty field name, so nothing is read from the
         // row for it.
-        notGrid.ColumnList.Add(bGridColumnType.templated, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated
 
 
         // These three columns are hidden and carry the row's IDs; OgrenciSeviyeID is also the key
         // used to identify a row.
-        notGrid.ColumnList.Add(bGridColumnType.text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.text, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.text, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.text
 
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 

@@ -18,7 +18,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KLS.UI.Web;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Cache;
 using CyteTra.KLS.Business;
 
 
@@ -125,51 +124,51 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 : Kl
         this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15));
 
         this.d1PuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_PUAN, "", D1_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D1_PUAN, true), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D1_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D1_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.d1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem1_DonemNotu", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.d2PuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_PUAN, "", D2_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D2_PUAN, true), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D2_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D2_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.d2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem2_DonemNotu", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.ysPuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, "YilSonuPuani", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.ysNotColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_NOT, "", "YilSonuNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "YilSonuNotu", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "YilSonuNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.y1Column = ++index;
         // The product portfolio score is read from and written to the Yazili1 field, under its own
         // header resource key.
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Yazili1"), HorizontalAlign.Left);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.PlaceHolder
 
 
         this.proje1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje1"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.proje2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje2"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.projeOrtalamaColumn = ++index;
         // The project average uses an empty field key and the plain String format, so the page
         // does not bind it to a stored field; it is only displayed.
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, kanaatNotColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String, "", false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, kanaatNotColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String, "", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.performans1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf1"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.performans2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf2"), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.performansOrtalamaColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, string.Empty, false), HorizontalAlign.Center);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.donemNotColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.PlaceHolder, RESOURCEKEY_NOT, "", "DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, string.Empty, false), HorizontalAlign.Center, false);
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, string.Empty, false), HorizontalAlign.Center, false); // was bGridColumnType.PlaceHolder
 
         // These hidden columns carry each row's record IDs with the grid. OgrenciSeviyeID is also
         // the column named as the selection key below.

@@ -124,70 +124,70 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15 : Kl
         // i stays at -1 for the number and name columns, so both index fields get -1 and the first
         // template column gets 0.
         ogrenciNoColumn = i;
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5.0));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5.0)); // was bGridColumnType.DataBoundColumn
         ogrenciAdiColumn = i;
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15.0));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15.0)); // was bGridColumnType.DataBoundColumn
         // The index fields count only the template columns and DersSabitID: d1Puan is 0, donemNot
         // is 16 and DersSabitID is 17, because the hidden data columns below do not advance i.
         // These values are therefore not positions in notGrid.Columns, where the number and name
         // columns come first.
         d1PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_PUAN, "", D1_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D1_PUAN, true), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D1_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D1_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         d1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem1_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
         d2PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_PUAN, "", D2_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D2_PUAN, true), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D2_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D2_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         d2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem2_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
         ysPuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         ysNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "YilSonuNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "YilSonuNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "YilSonuNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "YilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
         y1Column = ++i;
         // Product file score; ItemDataBound enables it by the K1 flag.
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Yazili1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         projeAldiColumn = ++i;
         // Checkbox column whose Checked state decides in ItemDataBound whether the two project
         // boxes can be edited at all.
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "YillikProjeAldi", true, w2, new SelectColumnTemplate("YillikProjeAldi", true, EgitimYili));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, w2, new SelectColumnTemplate("YillikProjeAldi", true, EgitimYili)); // was bGridColumnType.TemplateColumn
         proje1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje1", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         proje2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje2", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         performans1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         performans2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         performans3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         performans4Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans4", "", "Perf4", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans4", "", "Perf4", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         performans5Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans5", "", "Perf5", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf5"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans5", "", "Perf5", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         donemPuanOrtColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "DonemPuanOrt", true, w3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, w3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         donemNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, string.Empty, false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, string.Empty, false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
         
         // olmayan
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.DataBoundColumn
         #region Durumlar
 
         // Status flags, one for each editable box: K1 gates Yazili1, K19 and K20 gate the
         // projects, and K35 to K39 gate the five participation scores.
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K1 ", "K1 ", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K19", "K19", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K20", "K20", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K35", "K35", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K36", "K36", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K37", "K37", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K38", "K38", false);
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "K39", "K39", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1 ", "K1 ", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K19", "K19", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K20", "K20", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K35", "K35", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K36", "K36", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K37", "K37", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K38", "K38", false); // was bGridColumnType.DataBoundColumn
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K39", "K39", false); // was bGridColumnType.DataBoundColumn
         #endregion
         dersSabitIDColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.DataBoundColumn, "", "", "DersSabitID", "DersSabitID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersSabitID", "DersSabitID", false); // was bGridColumnType.DataBoundColumn
 
         // Rows are identified by OgrenciSeviyeID, one of the hidden columns above.
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
@@ -254,7 +254,7 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15 : Kl
 
             // For example, BirinciDonem selects Donem1_DonemNotu, and any other term selects
             // Donem2_DonemNotu.
-            string donemNotuColumn = Donem == Donemler.BirinciDonem ? "Donem1_DonemNotu" : "Donem2_DonemNotu";
+            string donemNotuColumn = Donem == Donemler.Donem1 ? "Donem1_DonemNotu" : "Donem2_DonemNotu"; // was Donemler.BirinciDonem
             // The lookup returns null when no such column exists, and in that case the attribute
             // step is skipped.
             if (notGrid.MasterTableView.Columns.FindByUniqueNameSafe(donemNotuColumn) != null)

@@ -5,20 +5,10 @@ using Telerik.Web.UI;
 
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Business.Security;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Entities.SearchObject;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.DataEntry;
-using CyteTra.GNL.Entities.ConstantObjects;
-using CyteTra.GNL.Entities.Security;
 using CyteTra.GNL.Security;
-using CyteTra.GNL.Entities.ReferenceObject;
-using CyteTra.GNL.UI.Web.Html;
-using CyteTra.GNL.Entities.Constants.Security;
-using CyteTra.KLS.Entities.SearchObject;
-using CyteTra.KLS.Business.Lists;
 using System.Threading;
 using System.Data.SqlClient;
 using CyteTra.TPL.Data;
@@ -58,19 +48,19 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn : CyteTra.GNL.UI.Web.Main
             SinifBilgisiBActionBar.add(ActionBarButtonType.Cancel);
             SinifBilgisiBActionBar.add(ActionBarButtonType.Save);
 
-            SinifBilgisiBActionBar.Alignment = ActionBarAlignment.Left;
+            SinifBilgisiBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Left
             SinifBilgisiBActionBar.ApplytoForm();
 
             BGrid.ClientSettings.Selecting.AllowRowSelect = true;
 
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_BaslangicZamani"), "", "BasZamani", "BasZamani", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_BitisZamani"), "", "BitZamani", "BitZamani", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_VeliAdi"), "", "VeliAdi", "VeliAdi", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_Ogrenci"), "", "OgrenciAdi", "OgrenciAdi", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_Ders"), "", "DersAdi", "DersAdi", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_Aciklama"), "", "Aciklama", "Aciklama", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("GorusmeKaydi_Gorus"), "", "Gorus", "Gorus", true, Unit.Percentage(15));
-            BGrid.ColumnList.Add(bGridColumnType.Data, "ID", "", "VeliRandevuID", "VeliRandevuID", false, Unit.Percentage(0));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_BaslangicZamani"), "", "BasZamani", "BasZamani", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_BitisZamani"), "", "BitZamani", "BitZamani", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_VeliAdi"), "", "VeliAdi", "VeliAdi", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_Ogrenci"), "", "OgrenciAdi", "OgrenciAdi", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_Ders"), "", "DersAdi", "DersAdi", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_Aciklama"), "", "Aciklama", "Aciklama", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("GorusmeKaydi_Gorus"), "", "Gorus", "Gorus", true, Unit.Percentage(15)); // was bGridColumnType.Data
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "VeliRandevuID", "VeliRandevuID", false, Unit.Percentage(0)); // was bGridColumnType.Data
 
             BGrid.SelectedIDUniqueName = "VeliRandevuID";
 
@@ -147,7 +137,7 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn : CyteTra.GNL.UI.Web.Main
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 if (BGrid.SelectedIDs.Count > 0)
                 {
                     ToplandiDetay(BGrid.SelectedIDs[0].ToString());

@@ -104,7 +104,7 @@ public class _RHB_GorusmeNedenleriTanimlama_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DatabaseError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DatabaseError
         }
     }
 
@@ -152,7 +152,7 @@ public class _RHB_GorusmeNedenleriTanimlama_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DeleteError, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
         }
     }
 

@@ -43,7 +43,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
 
             ActionBarKategori.add(ActionBarButtonType.Save);
             ActionBarKategori.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_GrupKategoriSilinsinmi");
-            ActionBarKategori.add(ActionBarButtonType.Update);
+            ActionBarKategori.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Update
             ActionBarKategori.ApplytoForm();
 
             ActionBarYorum.add(ActionBarButtonType.Save);
@@ -78,7 +78,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                 // grupKategoriKaydet picks its branch from this box's visibility.
                 txtGrupKategoriDuzenle.Visible = false;
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Update
                 // The box is shown before grupKategoriDuzenle loads the name, and its visibility
                 // is what sends the next Save to the rename branch.
                 txtGrupKategoriDuzenle.Visible = true;
@@ -512,7 +512,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                 }
                 catch (Exception exc)
                 {
-                    SystemError(SystemErrorMessage.DefaultSaveError, exc);
+                    SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DefaultSaveError
                 }
             }
         }
@@ -569,7 +569,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultSaveError, exc);
+                SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DefaultSaveError
             }
             grdGrupYorum.Rebind();
             txtBaslangicPuan.Text = string.Empty;
@@ -728,7 +728,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultSaveError, exc);
+                SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DefaultSaveError
             }
         }
     }
@@ -761,7 +761,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.DefaultSaveError, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DefaultSaveError
         }
     }
 
@@ -785,7 +785,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultDeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DefaultDeleteError
             }
         }
     }
@@ -806,7 +806,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultDeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DefaultDeleteError
             }
         }
     }
@@ -829,7 +829,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultDeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DefaultDeleteError
             }
         }
     }
@@ -851,7 +851,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DefaultDeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DefaultDeleteError
             }
         }
     }
@@ -871,7 +871,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.DefaultDeleteError, exc);
+            SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DefaultDeleteError
         }
     }
 
@@ -960,7 +960,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.DefaultSaveError, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DefaultSaveError
         }
     }
 

@@ -30,6 +30,7 @@ using CyteTra.OGT.Data;
 using CyteTra.OGT.Report;
 
 using Microsoft.Reporting.WebForms;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 /// <summary>
 /// _OGT_Reports_HastaSevkKagidi_rpt sınıfı
@@ -53,7 +54,7 @@ public partial class _OGT_Reports_HastaSevkKagidi_rpt : ReportMainPage
             setDefault();
 
             ActionBar.ButtonList.Add(ActionBarButtonType.Print);
-            ActionBar.ButtonList.Add(ActionBarButtonType.Return);
+            ActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
 
             // ButtonList[0] means Print only because Print is added before Return above; swapping
             // those two adds would attach the teacher-count check to Return. With zero selected
@@ -89,7 +90,7 @@ public partial class _OGT_Reports_HastaSevkKagidi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:

@@ -127,7 +127,7 @@ public partial class _OGT_Reports_IdareciListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
 
                 RedirectHomePage();
                 break;

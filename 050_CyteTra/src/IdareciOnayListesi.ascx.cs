@@ -163,21 +163,21 @@ public class Component_Ogretmen_IdareciOnayListesi : MainUserControl
         // One client function handles both selecting and deselecting a row.
         BGrid.ClientSettings.ClientEvents.OnRowSelected = BGrid.ClientSettings.ClientEvents.OnRowDeselected = "OnayRowSelected";
         BGrid.SelectedIDUniqueName = "IdareciID";
-        BGrid.ColumnList.Add(bGridColumnType.HTemplate, "IdareciOnay_SecColumnText", "", "SelectColumn", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.HTemplate, "IdareciOnay_IdareciColumnText", "", null, "UserControl", true, Unit.Percentage(50), HorizontalAlign.Left);
-        BGrid.ColumnList.Add(bGridColumnType.HTemplate, "IdareciOnay_OnayColumnText", "", null, "OnayLabel", true, Unit.Percentage(45), HorizontalAlign.Left);
+        BGrid.ColumnList.Add(bGridColumnType.Template, "IdareciOnay_SecColumnText", "", "SelectColumn", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.HTemplate
+        BGrid.ColumnList.Add(bGridColumnType.Template, "IdareciOnay_IdareciColumnText", "", null, "UserControl", true, Unit.Percentage(50), HorizontalAlign.Left); // was bGridColumnType.HTemplate
+        BGrid.ColumnList.Add(bGridColumnType.Template, "IdareciOnay_OnayColumnText", "", null, "OnayLabel", true, Unit.Percentage(45), HorizontalAlign.Left); // was bGridColumnType.HTemplate
         
 
         // These hidden label columns carry the raw fields that ItemDataBound reads by unique name;
         // removing or renaming one breaks those cell lookups.
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "IdareciID", "IdareciID", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "IdareciTurID", "IdareciTurID", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "Unvani", "Unvani", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgretmenID", "OgretmenID", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "Adi", "Adi", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "Soyadi", "Soyadi", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "CinsiyetID", "CinsiyetID", false, Unit.Percentage(0), false);
-        BGrid.ColumnList.Add(bGridColumnType.Label, "", "", "Onay", "Onay", false, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "IdareciID", "IdareciID", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "IdareciTurID", "IdareciTurID", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Unvani", "Unvani", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgretmenID", "OgretmenID", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Adi", "Adi", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Soyadi", "Soyadi", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "CinsiyetID", "CinsiyetID", false, Unit.Percentage(0), false); // was bGridColumnType.Label
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Onay", "Onay", false, Unit.Percentage(0), false); // was bGridColumnType.Label
         BGrid.ApplyColumns();
         // Clearing first leaves exactly one grid in the placeholder.
         IdareciOnayPH.Controls.Clear();

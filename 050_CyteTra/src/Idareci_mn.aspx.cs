@@ -91,7 +91,7 @@ public partial class _OGT_Idareci_mn : MainPage
             // Add order makes index 1 the Delete button. It skips validation so a record can be
             // removed even when the form holds invalid input.
             BActionBar.ButtonList[1].CausesValidation = false;
-            BActionBar.ButtonList.Add(ActionBarButtonType.Close);
+            BActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             foreach (bActionButton oActionBarButton in BActionBar.ButtonList)
             {
                 if (oActionBarButton.Type == ActionBarButtonType.Save)
@@ -273,7 +273,7 @@ public partial class _OGT_Idareci_mn : MainPage
             return;
         }
         // Women get Type 5 and everyone else Type 4 in the image URL.
-        int type = ogretmen.Cinsiyeti == Cinsiyetler.Kadin ? 5 : 4;
+        int type = ogretmen.Cinsiyeti == Cinsiyetler.Kiz ? 5 : 4; // was Cinsiyetler.Kadin
         // The card is raw HTML in a literal, so the ID is URL-encoded, the URL is
         // attribute-encoded and the name and ID number are HTML-encoded. A TCKimlikNo of zero or
         // less is shown as a dash.
@@ -393,7 +393,7 @@ public partial class _OGT_Idareci_mn : MainPage
         // record, the returned ID also lets imzaKaydet run in the same click.
         IdareciID = idareciDAL.save(idareci);
         if (IdareciID == string.Empty)
-            SystemError(SystemErrorMessage.AddError, new Exception());
+            SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.AddError
     }
 
     /// <summary>Seçilen imza dosyasını kaydeder, idareciye bağlar ve
@@ -461,7 +461,7 @@ public partial class _OGT_Idareci_mn : MainPage
             return;
         if (!new IdareciDAL().delete(IdareciID))
         {
-            SystemError(SystemErrorMessage.DeleteError, new Exception());
+            SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteError
             return;
         }
         IdareciPH.Controls.Add(new LiteralControl("<script language=\"javascript\">refreshWindow(" + 1 + ")</script>"));       

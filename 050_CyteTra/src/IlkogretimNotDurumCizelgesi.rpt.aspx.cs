@@ -11,12 +11,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
 using CyteTra.KLS.Report;
 using CyteTra.GNL.Data;
 using CyteTra.KLS.UI.Web;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _KLS_Reports_IlkogretimNotDurumCizelgesi_rpt : CyteTra.GNL.UI.Web.ReportMainPage
 {
@@ -24,7 +24,7 @@ public partial class _KLS_Reports_IlkogretimNotDurumCizelgesi_rpt : CyteTra.GNL.
     {
         if(!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Report);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
             txtListeTarihi.Text = DateTime.Today.ToShortDateString();
@@ -40,7 +40,7 @@ public partial class _KLS_Reports_IlkogretimNotDurumCizelgesi_rpt : CyteTra.GNL.
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Report)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Report
             Preview(this);
         else
             RedirectHomePage();

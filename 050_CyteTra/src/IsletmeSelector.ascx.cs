@@ -139,13 +139,13 @@ public partial class Component_Selectors_IsletmeSelector : MainUserControl
         GridIsletmeler.ClientSettings.Scrolling.UseStaticHeaders = true;
         GridIsletmeler.ClientSettings.ApplyStylesOnClient = true;
         GridIsletmeler.ClientSettings.Selecting.EnableDragToSelectRows = false;
-        GridIsletmeler.ColumnList.Add(bGridColumnType.bGridColumn, "#", "", "", "Sira", true,
+        GridIsletmeler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, // was bGridColumnType.bGridColumn
                                        Unit.Percentage(3), HorizontalAlign.Center);
-        GridIsletmeler.ColumnList.Add(bGridColumnType.bGridColumn, "IsletmeID", "", "IsletmeID", "IsletmeID", true, 
+        GridIsletmeler.ColumnList.Add(bGridColumnType.BoundColumn, "IsletmeID", "", "IsletmeID", "IsletmeID", true, // was bGridColumnType.bGridColumn
                                        Unit.Percentage(0), HorizontalAlign.Center, false);        
-        GridIsletmeler.ColumnList.Add(bGridColumnType.bGridColumn, "Component_Selectors_IsletmeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, 
+        GridIsletmeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_IsletmeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, // was bGridColumnType.bGridColumn
                                        Unit.Percentage(10));
-        GridIsletmeler.ColumnList.Add(bGridColumnType.bGridColumn, "Component_Selectors_IsletmeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true,
+        GridIsletmeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_IsletmeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true, // was bGridColumnType.bGridColumn
                                        Unit.Percentage(15));
         GridIsletmeler.ApplyColumns();
 

@@ -12,7 +12,6 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Exceptions;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
@@ -23,6 +22,7 @@ using System.Xml;
 using System.IO;
 using System.Web.Services;
 using System.Xml.Serialization;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
 {
@@ -311,7 +311,7 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
 
         if (!IsPostBack)
         {
-            gosterActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.KaydetText, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.KaydetText
             gosterActionBar.ApplytoForm();
             CyteTra.GNL.UI.Web.bMessageBox messageBox = new CyteTra.GNL.UI.Web.bMessageBox(this);
             gosterActionBar.ButtonList[0].ClientOnClick = "if(BGrid.MasterTableView.SelectedRows.length==0)\n{" + messageBox.getInformationMessage("KurulaGirecekOgrenciler_aspx_SinifSecinizText", CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorTitleText, CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
@@ -325,8 +325,8 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
             SOKKKarariDropDown.Items.Add(sokk_kaldi_text);
             SOKKKarariDropDown.Items.Add(kaldi_text);
 
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.KaydetText, "KurulaGirecekOgrenciler_KaydetText");
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.YeniText);
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save, "KurulaGirecekOgrenciler_KaydetText"); // was ActionBarButtonType.KaydetText
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.New); // was ActionBarButtonType.YeniText
             actionBar.ApplytoForm();
         }
     }
@@ -342,7 +342,7 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
 
     protected void gosterActionBar_Click(CyteTra.GNL.UI.Web.ActionBarEventArgs e)
     {
-        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.KaydetText)
+        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Save) // was ActionBarButtonType.KaydetText
         {
             goster(); //goster metodu çağrılır
         }
@@ -351,7 +351,7 @@ public partial class KLS_KurulKarariIsleme_rpt : CyteTra.GNL.UI.Web.MainPage
 
     protected void actionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.KaydetText)
+        if (e.Button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Save) // was ActionBarButtonType.KaydetText
         {
             saveKarar();
         }

@@ -191,7 +191,7 @@ using CyteTra.KLS.Data;
 			private class TextColumnTemplate : System.Web.UI.ITemplate {
 					public void InstantiateIn(System.Web.UI.Control container) {
 						bTextBox textBox = new bTextBox();
-						textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.IntegerFormat;
+						textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.IntegerFormat
 
 						textBox.ID = container.ClientID.Replace(container.Parent.ClientID + "_", "");
 						textBox.ID = textBox.ID + "_txt";

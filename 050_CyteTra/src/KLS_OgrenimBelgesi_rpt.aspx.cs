@@ -11,6 +11,7 @@ using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Report;
 using CyteTra.KLS.Report;
 using CyteTra.GNL.Entities;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 		public partial class _KLS_OgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.ReportMainPage {
 
@@ -28,10 +29,10 @@ using CyteTra.GNL.Entities;
 				OgrenciSelector.AjaxUpdatedControl = kayitliSinifiBTextBox;
 
 				if (!IsPostBack) {
-					raporActionBar.add(ActionBarButtonType.Preview, "Rpt_Onay");
-					raporActionBar.add(ActionBarButtonType.Report);
-					raporActionBar.add(ActionBarButtonType.Close);
-					raporActionBar.Alignment = ActionBarAlignment.Right;
+					raporActionBar.add(ActionBarButtonType.Print, "Rpt_Onay"); // was ActionBarButtonType.Preview
+					raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+					raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+					raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
 					raporActionBar.ApplytoForm();
 
 					String mektupMetni = _gelisTarihi + " tarihinde " + _kayitTuru + " " + _kayitOldSinif + " sınıfına kaydedilen " + _adSoyad + " 'nın " + _sinifi + " sınıfına devam ederken öğrenim çağı dışına çıktığından " + _istek + " " + _belgeTarihi + " tarihinde okulumuzdan ayrılmıştır.";
@@ -114,13 +115,13 @@ using CyteTra.GNL.Entities;
 
 			protected void ActionBar_Click(ActionBarEventArgs e) {
 				switch (e.Button.Type) {
-				  case ActionBarButtonType.Close :
+				  case ActionBarButtonType.Back : // was ActionBarButtonType.Close
 					RedirectHomePage();
 					break;
-				  case ActionBarButtonType.Report :
+				  case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Report
 					Preview(PopUpLiteralPanel);
 					break;
-				  case ActionBarButtonType.Preview :
+				  case ActionBarButtonType.Print : // was ActionBarButtonType.Preview
 					OnayShow(PopUpLiteralPanel);
 					break;
 				  default :

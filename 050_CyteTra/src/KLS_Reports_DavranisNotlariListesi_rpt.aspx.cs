@@ -23,8 +23,8 @@ using CyteTra.GNL.Report;
 					ddlDonem.DataSourceEnum = typeof(Donemler);
 					ddlDonem.SelectedIndex = 0;
 
-					ActionBar.ButtonList.Add(ActionBarButtonType.Report);
-					ActionBar.ButtonList.Add(ActionBarButtonType.Close);
+					ActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+					ActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
 					fillDersGrubu();
 				}
@@ -79,7 +79,7 @@ using CyteTra.GNL.Report;
 
 			protected void ActionBar_ActionBarClick(ActionBarEventArgs e) {
 				switch (e.Button.Type) {
-					case ActionBarButtonType.Report :
+					case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Report
 						Preview(this);
 					break;
 					default:

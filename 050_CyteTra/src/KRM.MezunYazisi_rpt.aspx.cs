@@ -115,7 +115,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
         {
             SeviyelerPanel.Visible = true;
 
-            for (Seviyeler index = Seviyeler.DokuzuncuSinif; index >= Seviyeler.AltinciSinif; index--)
+            for (Seviyeler index = Seviyeler.DokuzuncuSinif; index >= Seviyeler.Ortaokul_2; index--) // was Seviyeler.AltinciSinif
             {
                 ListItem item = new ListItem();
                 item.Value = ((int)index).ToString();
@@ -172,7 +172,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
             // English is the default letter language.
             RB_English.Checked = true;
 
-            ActionBar.add(ActionBarButtonType.Specific, "Rapor Al");
+            ActionBar.add(ActionBarButtonType.Custom1, "Rapor Al"); // was ActionBarButtonType.Specific
             ActionBar.add(ActionBarButtonType.Back);
             ActionBar.ApplytoForm();
 
@@ -207,7 +207,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
                 }
                 break;
 
-            case ActionBarButtonType.Specific:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Specific
                 // French uses its own method and Turkish falls through to MezunYazisi; only one
                 // radio button is expected to be checked.
                 if (RB_English.Checked == true)

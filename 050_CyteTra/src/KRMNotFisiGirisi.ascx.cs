@@ -327,10 +327,10 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     {
         switch (yaziliNo)
         {
-            case 1: return SinavTanimlari.Yazili1;
-            case 2: return SinavTanimlari.Yazili2;
-            case 3: return SinavTanimlari.Yazili3;
-            case 4: return SinavTanimlari.Yazili4;
+            case 1: return SinavTanimlari.Yazili_1; // was SinavTanimlari.Yazili1
+            case 2: return SinavTanimlari.Yazili_2; // was SinavTanimlari.Yazili2
+            case 3: return SinavTanimlari.Yazili_3; // was SinavTanimlari.Yazili3
+            case 4: return SinavTanimlari.Yazili_4; // was SinavTanimlari.Yazili4
             case 5: return SinavTanimlari.Yazili5;
             default: return SinavTanimlari.Yazili6;
         }
@@ -493,13 +493,13 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     private static readonly System.Collections.Generic.Dictionary<string, CyteTra.GNL.Entities.SinavTanimlari>
         NotHucreleri = new System.Collections.Generic.Dictionary<string, CyteTra.GNL.Entities.SinavTanimlari>
     {
-        { "T_Yazili1", SinavTanimlari.Yazili1 }, { "T_Yazili2", SinavTanimlari.Yazili2 },
-        { "T_Yazili3", SinavTanimlari.Yazili3 }, { "T_Yazili4", SinavTanimlari.Yazili4 },
+        { "T_Yazili1", SinavTanimlari.Yazili_1 }, { "T_Yazili2", SinavTanimlari.Yazili_2 }, // was SinavTanimlari.Yazili1, SinavTanimlari.Yazili2
+        { "T_Yazili3", SinavTanimlari.Yazili_3 }, { "T_Yazili4", SinavTanimlari.Yazili_4 }, // was SinavTanimlari.Yazili3, SinavTanimlari.Yazili4
         { "T_Yazili5", SinavTanimlari.Yazili5 }, { "T_Yazili6", SinavTanimlari.Yazili6 },
         { "T_Sozlu1", SinavTanimlari.Sozlu1 }, { "T_Sozlu2", SinavTanimlari.Sozlu2 },
         { "T_Sozlu3", SinavTanimlari.Sozlu3 }, { "T_Sozlu4", SinavTanimlari.Sozlu4 },
         { "T_Sozlu5", SinavTanimlari.Sozlu5 }, { "T_Sozlu6", SinavTanimlari.Sozlu6 },
-        { "T_Odev1", SinavTanimlari.Odev1 }, { "T_Proje1", SinavTanimlari.Proje1 }
+        { "T_Odev1", SinavTanimlari.Perf_Odev_1 }, { "T_Proje1", SinavTanimlari.Proje_1 } // was SinavTanimlari.Odev1, SinavTanimlari.Proje1
     };
 
     /// <summary>
@@ -532,7 +532,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     {
         // Computed first because the format of the average column and the state of the Kanaat box
         // depend on it.
-        DERSYILI2006 = this.CurrentUser.EgitimYili >= EgitimYillari.y2006;
+        DERSYILI2006 = this.CurrentUser.EgitimYili >= EgitimYillari.Yil_2006_2007; // was EgitimYillari.y2006
         BGridTopluNotGirisi = new bGrid();
         BGridTopluNotGirisi.ID = "G";
         BGridTopluNotGirisi.MasterTableView.ID = "T";
@@ -554,8 +554,8 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         Unit W40 = Unit.Pixel(40), W20 = Unit.Pixel(20), W40p = Unit.Pixel(40);
         Unit W80 = Unit.Pixel(80), W180 = Unit.Pixel(180);
 
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "KarmaNotFisiGirisi_No", "", "Numarasi", "Numarasi", true, W80);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "KarmaNotFisiGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, W180);
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "KarmaNotFisiGirisi_No", "", "Numarasi", "Numarasi", true, W80); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "KarmaNotFisiGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, W180); // was bGridColumnType.Label
 
         // Zero-width, disabled columns holding both terms' marks; ItemDataBound copies the
         // selected term's value into T_SonDonemNotu.
@@ -639,30 +639,30 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         _gorunurSutunSayisi = _sonDonemSutunIndeksi + 1; // ekranda görünür sütunlar (istemci için)
 
         //Görünmeyenler
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Label
         
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K1", "K1", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K2", "K2", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K3", "K3", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K4", "K4", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K5", "K5", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K6", "K6", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K7 ", "K7", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K8", "K8", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K9", "K9", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K10", "K10", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K11", "K11", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K12", "K12", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K13", "K13", false);
-        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", "K19", "K19", false);
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1", "K1", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K2", "K2", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K3", "K3", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K4", "K4", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K5", "K5", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K6", "K6", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K7 ", "K7", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K8", "K8", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K9", "K9", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K10", "K10", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K11", "K11", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K12", "K12", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K13", "K13", false); // was bGridColumnType.Label
+        BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K19", "K19", false); // was bGridColumnType.Label
         // One hidden pair per sub-course, as counted by AltDersSayisi, holding that sub-course's
         // enrolment and term-mark fields.
         for (int a = 0; a < AltDersSayisi; a++)
         {
-            BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", CyteTra.GNL.Web.Component.AltDersNotYardimcisi.OgrenciDersAlani(a), CyteTra.GNL.Web.Component.AltDersNotYardimcisi.OgrenciDersAlani(a), false);
-            BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Label, "", "", CyteTra.GNL.Web.Component.AltDersNotYardimcisi.DonemNotAlani(a), CyteTra.GNL.Web.Component.AltDersNotYardimcisi.DonemNotAlani(a), false);
+            BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", CyteTra.GNL.Web.Component.AltDersNotYardimcisi.OgrenciDersAlani(a), CyteTra.GNL.Web.Component.AltDersNotYardimcisi.OgrenciDersAlani(a), false); // was bGridColumnType.Label
+            BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", CyteTra.GNL.Web.Component.AltDersNotYardimcisi.DonemNotAlani(a), CyteTra.GNL.Web.Component.AltDersNotYardimcisi.DonemNotAlani(a), false); // was bGridColumnType.Label
         }
         BGridTopluNotGirisi.SelectedIDUniqueName = "OgrenciSeviyeID";
 
@@ -1356,14 +1356,14 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
                     case SinavTanimlari.Sozlu4: columnName = "Sozlu4"; break;
                     case SinavTanimlari.Sozlu5: columnName = "Sozlu5"; break;
                     case SinavTanimlari.Sozlu6: columnName = "Sozlu6"; break;
-                    case SinavTanimlari.Yazili1: columnName = "Yazili1"; break;
-                    case SinavTanimlari.Yazili2: columnName = "Yazili2"; break;
-                    case SinavTanimlari.Yazili3: columnName = "Yazili3"; break;
-                    case SinavTanimlari.Yazili4: columnName = "Yazili4"; break;
+                    case SinavTanimlari.Yazili_1: columnName = "Yazili1"; break; // was SinavTanimlari.Yazili1
+                    case SinavTanimlari.Yazili_2: columnName = "Yazili2"; break; // was SinavTanimlari.Yazili2
+                    case SinavTanimlari.Yazili_3: columnName = "Yazili3"; break; // was SinavTanimlari.Yazili3
+                    case SinavTanimlari.Yazili_4: columnName = "Yazili4"; break; // was SinavTanimlari.Yazili4
                     case SinavTanimlari.Yazili5: columnName = "Yazili5"; break;
                     case SinavTanimlari.Yazili6: columnName = "Yazili6"; break;
-                    case SinavTanimlari.Odev1: columnName = "Odev1"; break;
-                    case SinavTanimlari.Proje1: columnName = "Proje1"; break;
+                    case SinavTanimlari.Perf_Odev_1: columnName = "Odev1"; break; // was SinavTanimlari.Odev1
+                    case SinavTanimlari.Proje_1: columnName = "Proje1"; break; // was SinavTanimlari.Proje1
                 }
 
                 int altDersYaziliNo = 0;
@@ -1452,10 +1452,10 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
 
             // NOT GIRIS KONTROL
             // Yazili
-            ((bNotTextBox)this.dataItem["T_Yazili1"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili1);
-            ((bNotTextBox)this.dataItem["T_Yazili2"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili2);
-            ((bNotTextBox)this.dataItem["T_Yazili3"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili3);
-            ((bNotTextBox)this.dataItem["T_Yazili4"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili4);
+            ((bNotTextBox)this.dataItem["T_Yazili1"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.Yazili1
+            ((bNotTextBox)this.dataItem["T_Yazili2"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_2); // was SinavTanimlari.Yazili2
+            ((bNotTextBox)this.dataItem["T_Yazili3"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_3); // was SinavTanimlari.Yazili3
+            ((bNotTextBox)this.dataItem["T_Yazili4"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_4); // was SinavTanimlari.Yazili4
             ((bNotTextBox)this.dataItem["T_Yazili5"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili5);
             ((bNotTextBox)this.dataItem["T_Yazili6"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili6);
             // Sozlu
@@ -1478,13 +1478,13 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             // Each check box follows its own restriction. A ticked box enables its mark only when
             // Functions.NotKontrol accepts the hidden K19 text for the project or the K13 text for
             // homework; an unticked box always disables its mark.
-            chbProject.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Proje1);
+            chbProject.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
             if (chbProject.Checked)
                 textProject.Enabled = Functions.NotKontrol((this.dataItem["K19"].Text));
             else
                 textProject.Enabled = false;
 
-            chbOdev.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Odev1);
+            chbOdev.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Odev1
             if (chbOdev.Checked)
                 textOdev.Enabled = Functions.NotKontrol((this.dataItem["K13"].Text));
             else
@@ -1752,14 +1752,14 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             NotDetayAdd(wrtDetay, "T_Sozlu4", ogrenciDonemNotID, SinavTanimlari.Sozlu4);
             NotDetayAdd(wrtDetay, "T_Sozlu5", ogrenciDonemNotID, SinavTanimlari.Sozlu5);
             NotDetayAdd(wrtDetay, "T_Sozlu6", ogrenciDonemNotID, SinavTanimlari.Sozlu6);
-            NotDetayAdd(wrtDetay, "T_Yazili1", ogrenciDonemNotID, SinavTanimlari.Yazili1);
-            NotDetayAdd(wrtDetay, "T_Yazili2", ogrenciDonemNotID, SinavTanimlari.Yazili2);
-            NotDetayAdd(wrtDetay, "T_Yazili3", ogrenciDonemNotID, SinavTanimlari.Yazili3);
-            NotDetayAdd(wrtDetay, "T_Yazili4", ogrenciDonemNotID, SinavTanimlari.Yazili4);
+            NotDetayAdd(wrtDetay, "T_Yazili1", ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Yazili1
+            NotDetayAdd(wrtDetay, "T_Yazili2", ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Yazili2
+            NotDetayAdd(wrtDetay, "T_Yazili3", ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Yazili3
+            NotDetayAdd(wrtDetay, "T_Yazili4", ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Yazili4
             NotDetayAdd(wrtDetay, "T_Yazili5", ogrenciDonemNotID, SinavTanimlari.Yazili5);
             NotDetayAdd(wrtDetay, "T_Yazili6", ogrenciDonemNotID, SinavTanimlari.Yazili6);
-            NotDetayAdd(wrtDetay, "T_Odev1", ogrenciDonemNotID, SinavTanimlari.Odev1);
-            NotDetayAdd(wrtDetay, "T_Proje1", ogrenciDonemNotID, SinavTanimlari.Proje1);
+            NotDetayAdd(wrtDetay, "T_Odev1", ogrenciDonemNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Odev1
+            NotDetayAdd(wrtDetay, "T_Proje1", ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
             #endregion
         }
         // Each writer must be closed so its output is flushed into its StringBuilder before

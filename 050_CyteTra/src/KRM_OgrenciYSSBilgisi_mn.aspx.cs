@@ -126,14 +126,14 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
                 ogrenciYukle();
                 break;
 
-            case ActionBarButtonType.SaveAndExit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.SaveAndExit
                 if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"].ToString()))
                     RedirectPage(Request.QueryString["prePage"].ToString());
                 else
                     RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" +
                       Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString());
                 break;
-            case ActionBarButtonType.PrintPersonal:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PrintPersonal
 
                 String script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString() +
                     "&EgitimYili=" + YilDropdown.SelectedValue.ToString() + "&Donem=" + DonemDropdown.SelectedValue.ToString() +
@@ -235,9 +235,9 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
     private void actionBarOlustur()
     {
         if ((!CurrentUser.Kullanici.isYonetici() && CurrentUser.Kullanici.IsInRole(Rol.KampusYonetici)) ||
-            CurrentUser.Kullanici.IsInRole(Rol.Mudur) || CurrentUser.Kullanici.IsInRole(Rol.Uzman))
+            CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Uzman)) // was Rol.Mudur
         {
-            BActionBar.add(ActionBarButtonType.SaveAndExit);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.SaveAndExit
             BActionBar.ButtonList[0].Style.Add("width", "150px");
             EnableCheckForm = true;
             BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
@@ -246,7 +246,7 @@ public partial class _KRM_OgrenciYSSBilgisi_mn : MainPage
         else
         {
             BActionBar.add(ActionBarButtonType.Save); 
-            BActionBar.add(ActionBarButtonType.SaveAndExit);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.SaveAndExit
             EnableCheckForm = true;
             BActionBar.ButtonList[1].ClientOnClick = getCheckFormMessageScript();
             CheckForm = false;

@@ -374,7 +374,7 @@ public partial class _KTP_OduncIade_mn : ReportMainPage
                     {
                         // A failed save is reported through SystemError, and the loop goes on with
                         // the remaining rows.
-                        SystemError(SystemErrorMessage.UnknownSystemException, ex);
+                        SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnknownSystemException
                     }
                 }
             }

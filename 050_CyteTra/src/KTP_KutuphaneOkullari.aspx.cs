@@ -9,8 +9,6 @@ using CyteTra.GNL.Business;
 using CyteTra.KRM.Data;
 using Telerik.WebControls;
 using CyteTra.KTP.Data;
-using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Tar;
 
 public partial class _KTP_KutuphaneOkullari : MainPage
 {
@@ -32,7 +30,7 @@ public partial class _KTP_KutuphaneOkullari : MainPage
         if (!Page.IsPostBack)
         {
             koAB.add(ActionBarButtonType.Save,null,true,"if("+OkulBGrid.ClientID + ".MasterTableView.SelectedRows.length==0) return false;",true);
-            koAB.add(ActionBarButtonType.Exit);
+            koAB.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
         }
     }
 
@@ -95,9 +93,9 @@ public partial class _KTP_KutuphaneOkullari : MainPage
         OkulBGrid.AllowSorting = false;
         OkulBGrid.AllowPaging = false;
 
-        OkulBGrid.ColumnList.Add(bGridColumnType.Boolean, "", "", "SelectColumn", true, Unit.Percentage(10), new SelectColumnTemplate(), HorizontalAlign.Center);
-        OkulBGrid.ColumnList.Add(bGridColumnType.String, "Okul Adı", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(40));
-        OkulBGrid.ColumnList.Add(bGridColumnType.String, "OkulID", "", "OkulID", "OkulID", false, false);
+        OkulBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "", "", "SelectColumn", true, Unit.Percentage(10), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Boolean
+        OkulBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Okul Adı", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(40)); // was bGridColumnType.String
+        OkulBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OkulID", "", "OkulID", "OkulID", false, false); // was bGridColumnType.String
 
         OkulBGrid.SelectedIDUniqueName = "OkulID";
 
@@ -152,7 +150,7 @@ public partial class _KTP_KutuphaneOkullari : MainPage
                     String XML = XMLList.getIDListAsXML(OkulBGrid.SelectedIDs);
                     new KutuphaneOkullariDAL().SaveXML(CurrentUser.OkulID, XML);
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
             default:

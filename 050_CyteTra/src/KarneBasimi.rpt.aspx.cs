@@ -19,6 +19,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KLS.Report;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
 {
@@ -68,7 +69,7 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
 
     private void actionBarOlustur()
     {
-        KarneActionBar.ButtonList.Add(ActionBarButtonType.Report);
+        KarneActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
         KarneActionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
         bMessageBox messageBox = new bMessageBox(this);
@@ -82,7 +83,7 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
             case ActionBarButtonType.Cancel:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                 Preview(PopUpLiteralPanel);
                 break;
         }

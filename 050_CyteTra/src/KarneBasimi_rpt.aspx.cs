@@ -16,10 +16,10 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Telerik.WebControls;
 using CyteTra.KRM.Report;
 using Microsoft.Reporting.WebForms;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 
@@ -90,8 +90,8 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            KarneActionBar.ButtonList.Add(ActionBarButtonType.PreviewScreen);
-            KarneActionBar.ButtonList.Add(ActionBarButtonType.Exit);
+            KarneActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewScreen
+            KarneActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             KarneActionBar.ApplytoForm();
 
 
@@ -108,7 +108,7 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
 
             // Only Donemler.Birinci picks Donem1BitisTarihi; every other term value falls to
             // Donem2BitisTarihi.
-            if (CurrentUser.Donem == Donemler.Birinci)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Birinci
             {
                 karneTarihiDateTimePicker.SelectedDate = dy.Donem1BitisTarihi;
             }
@@ -127,8 +127,8 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
 
             // The BackScreen button gets the YillikBasariOrt_DevamText text key. Its click only
             // hides the warning block.
-            this.iptalDevamActionBar.add(ActionBarButtonType.BackScreen, "YillikBasariOrt_DevamText");
-            this.iptalDevamActionBar.add(ActionBarButtonType.Exit);
+            this.iptalDevamActionBar.add(ActionBarButtonType.Custom2, "YillikBasariOrt_DevamText"); // was ActionBarButtonType.BackScreen
+            this.iptalDevamActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             this.iptalDevamActionBar.ApplytoForm();
 
             // Outside PolisKoleji, every layout radio except ALRINIA2009 is hidden along with the
@@ -160,10 +160,10 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit: RedirectHomePage(); break;
+            case ActionBarButtonType.Back: RedirectHomePage(); break; // was ActionBarButtonType.Exit
             // BackScreen hides the block with CSS visibility, which leaves its space in the page
             // layout, unlike display.
-            case ActionBarButtonType.BackScreen: IptalDevamDiv.Style.Add(HtmlTextWriterStyle.Visibility, "hidden"); break;
+            case ActionBarButtonType.Custom2: IptalDevamDiv.Style.Add(HtmlTextWriterStyle.Visibility, "hidden"); break; // was ActionBarButtonType.BackScreen
         }
     }
 
@@ -172,8 +172,8 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit: this.RedirectHomePage(); break;
-            case ActionBarButtonType.PreviewScreen: this.Preview(this.PopUpLiteralPanel); break;
+            case ActionBarButtonType.Back: this.RedirectHomePage(); break; // was ActionBarButtonType.Exit
+            case ActionBarButtonType.Print: this.Preview(this.PopUpLiteralPanel); break; // was ActionBarButtonType.PreviewScreen
         }
     }
 

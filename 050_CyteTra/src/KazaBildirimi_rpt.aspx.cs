@@ -7,7 +7,6 @@ using System.Web.Security;
 using System.ComponentModel;
 using Telerik.WebControls;
 
-using CyteTra.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
@@ -15,7 +14,6 @@ using CyteTra.GNL.Report;
 using CyteTra.SGL.Data;
 using CyteTra.SGL.Report;
 using Microsoft.Reporting.WebForms;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 public partial class _SGL_Reports_KazaBildirimi_rpt : ReportMainPage
 {
@@ -25,7 +23,7 @@ public partial class _SGL_Reports_KazaBildirimi_rpt : ReportMainPage
         this.WarningLb.Visible = false;
         if (!this.Page.IsPostBack)
         {
-            this.action.add(ActionBarButtonType.OK);
+            this.action.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
             this.action.add(ActionBarButtonType.Back);
             this.ogrenciSelectorAction.add(ActionBarButtonType.Edit,"Rhb_Goster");
 
@@ -91,7 +89,7 @@ public partial class _SGL_Reports_KazaBildirimi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 printReport();
                 break;
             default:

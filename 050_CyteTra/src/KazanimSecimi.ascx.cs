@@ -137,11 +137,11 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
 
         // The ClientOnClick assignments below address buttons by position, so this add order fixes
         // the indexes: 0 SaveClose, 1 Insert, 2 Update, 3 Delete, 4 Close.
-        actionBar.ButtonList.Add(ActionBarButtonType.SaveClose, "Tamam");
-        actionBar.ButtonList.Add(ActionBarButtonType.Insert);
-        actionBar.ButtonList.Add(ActionBarButtonType.Update);
+        actionBar.ButtonList.Add(ActionBarButtonType.Back, "Tamam"); // was ActionBarButtonType.SaveClose
+        actionBar.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.Insert
+        actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
         actionBar.ButtonList.Add(ActionBarButtonType.Delete);
-        actionBar.ButtonList.Add(ActionBarButtonType.Close);
+        actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
         // Tamam shows a message and stops when no grid row is selected on the client; otherwise it
         // calls refresh().
@@ -215,7 +215,7 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
                 }
 
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                 // Same ownership rule as Delete; an allowed update fills the edit panel from the
                 // selected row.
                 if (Convert.ToBoolean(((GridDataItem)grdKazanimlar.SelectedItems[0])[KazanimlarBLL.DAL.FIELD_ISBILSA].Text) && !CurrentUser.isWorkingFenrario)
@@ -225,7 +225,7 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
                 }
                 LoadKazanim();
                 break;
-            case ActionBarButtonType.Insert:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Insert
                 divDuzenleme.Style.Add("display", "block");
                 // Clearing KazanimId makes the next btnKaydet_Click create a new outcome instead
                 // of loading one.

@@ -622,12 +622,12 @@ public partial class Component_Selectors_KisiSelector : MainUserControl
 
 
 
-        BGrid.ColumnList.Add(bGridColumnType.bGridColumn, "KisiSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(35));
-        BGrid.ColumnList.Add(bGridColumnType.bGridColumn, "KisiSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(30));
-        BGrid.ColumnList.Add(bGridColumnType.bGridColumn, "KisiSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.bGridColumn
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(30)); // was bGridColumnType.bGridColumn
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20)); // was bGridColumnType.bGridColumn
         // Hidden key column named after SelectorIDField, so saveSelectedItems can read each row's
         // ID from its cell.
-        BGrid.ColumnList.Add(bGridColumnType.bGridColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.bGridColumn
         BGrid.ApplyColumns();
         #endregion
     }

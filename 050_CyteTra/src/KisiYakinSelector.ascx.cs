@@ -581,14 +581,14 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
             BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
 
 
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, "KisiSelector_Adi", String.Empty, "Adi", "Adi", true, Unit.Percentage(35));
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, "KisiSelector_Soyadi", String.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30));
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, "KisiSelector_TCKimlikNo", String.Empty, "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20), false);
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, "Rehberlik_RehberlikServisineSevk_mn_OgrenciNo", String.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(20));
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, "TopluGorusDersGrid_Sinif", String.Empty, "SinifAdi", "SinifAdi", true, Unit.Percentage(20));
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Adi", String.Empty, "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.bColumn
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_Soyadi", String.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30)); // was bGridColumnType.bColumn
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiSelector_TCKimlikNo", String.Empty, "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20), false); // was bGridColumnType.bColumn
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Rehberlik_RehberlikServisineSevk_mn_OgrenciNo", String.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.bColumn
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusDersGrid_Sinif", String.Empty, "SinifAdi", "SinifAdi", true, Unit.Percentage(20)); // was bGridColumnType.bColumn
             // Key column named after SelectorIDField. Its cell text is the key that gets saved and
             // compared.
-            this.BGrid.ColumnList.Add(bGridColumnType.bColumn, String.Empty, String.Empty, this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+            this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.bColumn
 
             this.BGrid.ApplyColumns();
         }

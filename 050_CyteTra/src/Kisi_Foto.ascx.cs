@@ -92,7 +92,7 @@ public partial class Component_Kisi_Foto : MainUserControl
             }
             try
             {
-                if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     photoBtn.Disabled = true;
             }
             catch { }

@@ -114,7 +114,7 @@ public partial class Component_Kisi_Kisi : MainUserControl
             // other roles keeps it.
             if(CurrentUser.Kullanici.Rolleri.Count==1)
             {
-                if (CurrentUser.IsInRole(Rol.Veli.ToString()))
+                if (CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
                 {
                     araBtn.Visible=false;
                     TcKimlikNoBTextBox.Enabled=false;

@@ -124,7 +124,7 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
         // are 25, 26 and 27. For level 4 and below the same three land at 18, 19 and 20.
         int columnCount = -1;
         dersAdiColumn = columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Text, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, gradeWidth );
+        notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, gradeWidth ); // was bGridColumnType.Text
         hdsColumn = ++columnCount;
         notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Eleven, "HaftalikDersSaati", false ), HorizontalAlign.Center );
         d1Column = ++columnCount;
@@ -201,10 +201,10 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
 
         // Hidden columns carry the row keys; `DersIDs` reads `DersHavuzuID` from them, so they
         // must stay in the column list even though they are never shown.
-        notGrid.ColumnList.Add( bGridColumnType.Text, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false );
-        notGrid.ColumnList.Add( bGridColumnType.Text, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false );
-        notGrid.ColumnList.Add( bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false );
-        notGrid.ColumnList.Add( bGridColumnType.Text, "", "", "DersHavuzuID", "DersHavuzuID", false );
+        notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false ); // was bGridColumnType.Text
+        notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false ); // was bGridColumnType.Text
+        notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false ); // was bGridColumnType.Text
+        notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false ); // was bGridColumnType.Text
         notGrid.SelectedIDUniqueName = OGRENCISEVIYEID_SESSION;
 
         // `Columns` is filled only by `ApplyColumns`, so the styling of column 0 has to come after

@@ -110,47 +110,47 @@ public partial class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08 : 
         // ortalama 13, donemNot 14. Adding a column in the middle shifts every later index.
         int columnIndex = -1;
         ogrenciNoColumn = columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TextField, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.TextField
         ogrenciAdiColumn = columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TextField, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.TextField
         d1PuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric
         d1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem1_DonemNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric
         d2PuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric
         d2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem2_DonemNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric
 
         ysPuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Nt Puan", "", "YilSonuPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "YilSonuNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Nt Puan", "", "YilSonuPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
         ysNotColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "YilSonuNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
         agColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Agirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Agirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
         proje1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.Numeric
         proje2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.Numeric
         performans1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.Numeric
         performans2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.Numeric
         performans3Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf3"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.Numeric
 
         performansOrtalamaColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, string.Empty, false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.Numeric
 
         ortalamaColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "PuanOrtalamasi"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.Numeric
         donemNotColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Look_ItemDataBound", "", "DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, string.Empty), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Look_ItemDataBound", "", "DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, string.Empty), HorizontalAlign.Left); // was bGridColumnType.Numeric
         // These three columns are not shown but carry the row IDs with each row; OgrenciSeviyeID
         // also serves as the row key.
-        notGrid.ColumnList.Add(bGridColumnType.TextField, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextField, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.TextField, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.TextField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.TextField
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.TextField
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
         notGrid.ApplyColumns();
         // Styles are set only after ApplyColumns, because that call fills the Columns collection

@@ -78,16 +78,16 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
             // the grid renders empty.
             fakeBindKullaniciYetki();
 
-            actionBar.ButtonList.Add(ActionBarButtonType.PreviousPage, "<< Geri");
+            actionBar.ButtonList.Add(ActionBarButtonType.Back, "<< Geri"); // was ActionBarButtonType.PreviousPage
             actionBar.ButtonList.Add(ActionBarButtonType.Save);
-            actionBar.ButtonList.Add(ActionBarButtonType.All);
-            actionBar.ButtonList.Add(ActionBarButtonType.Help);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.All
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Help
             // This button's handler rebinds the module grid for whichever user is currently
             // selected.
-            actionBar.ButtonList.Add(ActionBarButtonType.Return, "Modulleri..");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "Modulleri.."); // was ActionBarButtonType.Return
 
             // The only button on the user bar. Its click rebinds the permission grid.
-            actionBarKullanici.ButtonList.Add(ActionBarButtonType.PreviousPage, "Yetkileri..");
+            actionBarKullanici.ButtonList.Add(ActionBarButtonType.Back, "Yetkileri.."); // was ActionBarButtonType.PreviousPage
         }
         // Attached outside the IsPostBack check because delegates are lost between requests, and
         // the click arrives on a postback.
@@ -105,7 +105,7 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
     /// </summary>
     private void actionBarKullanici_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.PreviousPage)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.PreviousPage
         {
             gridKullaniciYetki.Rebind();
         }
@@ -119,10 +119,10 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PreviousPage:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.PreviousPage
                 RedirectPage("KurumSec_mn.aspx");
                 break;
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Return
                 gridKullaniciModul.Rebind();
                 break;
         }
@@ -180,15 +180,15 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
         // above, which run every time.
         if (!IsPostBack)
         {
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "#", "", "SiraCol", "SiraCol", true, Unit.Percentage(6), HorizontalAlign.Center); ;
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Adı", "", "Adi", "Adi", true, Unit.Percentage(24), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Kullanici Adı", "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Şifre", "", "Sifre", "Sifre", true, Unit.Percentage(20), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Roller", "", "Roller", "Roller", true, Unit.Percentage(22), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "Aktif", "", "Aktif", "Aktif", true, Unit.Percentage(20), HorizontalAlign.Left);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "OkulKullaniciID", "", "OkulKullaniciID", "OkulKullaniciID", false);
-            kullaniciGrid.ColumnList.Add(bGridColumnType.TextBox, "KisiID", "", "KisiID", "KisiID", false);
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraCol", "SiraCol", true, Unit.Percentage(6), HorizontalAlign.Center); ; // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Adı", "", "Adi", "Adi", true, Unit.Percentage(24), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Kullanici Adı", "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Şifre", "", "Sifre", "Sifre", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Roller", "", "Roller", "Roller", true, Unit.Percentage(22), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Aktif", "", "Aktif", "Aktif", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OkulKullaniciID", "", "OkulKullaniciID", "OkulKullaniciID", false); // was bGridColumnType.TextBox
+            kullaniciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KisiID", "", "KisiID", "KisiID", false); // was bGridColumnType.TextBox
             kullaniciGrid.SelectedIDUniqueName = "OkulKullaniciID";
             kullaniciGrid.ApplyColumns();
             // Column 0 is the "#" row-number column, restyled as a narrow centred header-looking
@@ -258,10 +258,10 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
 
         if (!IsPostBack)
         {
-            gridKullaniciYetki.ColumnList.Add(bGridColumnType.TextBox, "#", "", "SiraColumn", "SiraColumn", true, Unit.Percentage(6), HorizontalAlign.Center); ;
-            gridKullaniciYetki.ColumnList.Add(bGridColumnType.TextBox, "YetkiID", "", "YetkiID", "YetkiID", false);
-            gridKullaniciYetki.ColumnList.Add(bGridColumnType.TextBox, "ModulMenu ID", "", "ModulMenuID", "ModulMenuID2", true, Unit.Percentage(14), HorizontalAlign.Left);
-            gridKullaniciYetki.ColumnList.Add(bGridColumnType.TextBox, "ModulMenuAdi", "", "ModulMenuAdi", "ModulMenuAdi2", true, Unit.Percentage(30), HorizontalAlign.Left);
+            gridKullaniciYetki.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraColumn", "SiraColumn", true, Unit.Percentage(6), HorizontalAlign.Center); ; // was bGridColumnType.TextBox
+            gridKullaniciYetki.ColumnList.Add(bGridColumnType.BoundColumn, "YetkiID", "", "YetkiID", "YetkiID", false); // was bGridColumnType.TextBox
+            gridKullaniciYetki.ColumnList.Add(bGridColumnType.BoundColumn, "ModulMenu ID", "", "ModulMenuID", "ModulMenuID2", true, Unit.Percentage(14), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            gridKullaniciYetki.ColumnList.Add(bGridColumnType.BoundColumn, "ModulMenuAdi", "", "ModulMenuAdi", "ModulMenuAdi2", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.TextBox
             // R, W and D are template columns. Each cell gets a checkbox from
             // SelectColumnTemplate, and the grid's ItemDataBound handler sets its state.
             gridKullaniciYetki.ColumnList.Add(bGridColumnType.Template, "R", "", "R", true, Unit.Percentage(10), new SelectColumnTemplate(), HorizontalAlign.Center);
@@ -365,9 +365,9 @@ public partial class _ADMIN_KullaniciYetkileri_mn : MainPage
         {
             // Clears the list so it holds exactly these three columns.
             gridKullaniciModul.ColumnList.Clear();
-            gridKullaniciModul.ColumnList.Add(bGridColumnType.TextBox, "#", "", "SiraColumn", "SiraColumn", true, Unit.Percentage(6), HorizontalAlign.Center); ;
-            gridKullaniciModul.ColumnList.Add(bGridColumnType.TextBox, "Modul ID", "", "ModulID", "ModulID", true, Unit.Percentage(24), HorizontalAlign.Left);
-            gridKullaniciModul.ColumnList.Add(bGridColumnType.TextBox, "Modul Adı", "", "ModulAdi", "ModulAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
+            gridKullaniciModul.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraColumn", "SiraColumn", true, Unit.Percentage(6), HorizontalAlign.Center); ; // was bGridColumnType.TextBox
+            gridKullaniciModul.ColumnList.Add(bGridColumnType.BoundColumn, "Modul ID", "", "ModulID", "ModulID", true, Unit.Percentage(24), HorizontalAlign.Left); // was bGridColumnType.TextBox
+            gridKullaniciModul.ColumnList.Add(bGridColumnType.BoundColumn, "Modul Adı", "", "ModulAdi", "ModulAdi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TextBox
             // ModulID becomes the selection key. getKullaniciYetkiDataSource later parses it as an
             // integer.
             gridKullaniciModul.SelectedIDUniqueName = "ModulID";

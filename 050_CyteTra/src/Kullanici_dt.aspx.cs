@@ -18,7 +18,6 @@ using System.Web.UI.HtmlControls;
 using Telerik.WebControls;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.MessageResolver;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 
@@ -44,7 +43,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
             // Selection is keyed by the KisiID column, which is what grid.SelectedIDs returns to
             // Edit and Delete.
             grid.SelectedIDUniqueName = "KisiID";
-            KullaniciBActionBar.add(ActionBarButtonType.Add);
+            KullaniciBActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
 
             // The order of adds fixes the indexes used here and below: 0 Add (hidden), 1 Edit, 2
             // Delete, 3 Cancel; adding or reordering buttons shifts them.
@@ -104,7 +103,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
 
         // Both institution queries get the same trailing 1, 0 arguments; the MuhasebeModulu
         // program only switches to Find_ByKurumForMuhasebe.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.OkulYoneticisi
         {
             if (CurrentUser.SelectedProgram == Programlar.MuhasebeModulu)
             {
@@ -184,7 +183,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 {
                     RedirectPage("~/_GNL/Kullanici_mn.aspx");
                     break;

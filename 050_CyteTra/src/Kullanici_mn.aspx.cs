@@ -123,7 +123,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
         AktifBCheckBox.Checked = false;
         KisiID = "";
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticisi)) {
+        if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) { // was Rol.SistemYoneticisi
 
             if (CurrentUser.SelectedProgram == Programlar.FormGerceklestirmeModulu) {
                 for (int i = 28; i < 30; i++) {
@@ -182,9 +182,9 @@ public partial class _GNL_Kullanici_mn : MainPage {
         ddlOkullar.DataTextField = "OkulAdi";
         DataSet ds = new DataSet();
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticisi) == false) {
+        if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) == false) { // was Rol.SistemYoneticisi
             if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
-                if (!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru) && !CurrentUser.Kullanici.IsInRole(Rol.OkulMuduruYardimcisi))//Okul Müdürü ve Müd. Yrd. ise okul seçimi yapabilir
+                if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi))//Okul Müdürü ve Müd. Yrd. ise okul seçimi yapabilir // was Rol.OkulMuduruYardimcisi // was Rol.OkulMuduru
                     ddlOkullar.Enabled = false;
             } else {
                 ddlOkullar.Enabled = false;
@@ -246,7 +246,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
         AktifBCheckBox.Checked = kullanici.Aktif;
 
         rollerCH.Items.Clear();
-        if (CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticisi)) {
+        if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) { // was Rol.SistemYoneticisi
 
             if (CurrentUser.SelectedProgram == Programlar.FormGerceklestirmeModulu) {
                 for (int i = 28; i < 30; i++) {
@@ -543,11 +543,11 @@ public partial class _GNL_Kullanici_mn : MainPage {
 
     private bool CheckKullaniciRolleriForOgretmenOkulOgretmenleri(List<Rol> roller) {
         bool test = false;
-        if (roller.Contains(Rol.OkulMuduru) || roller.Contains(Rol.OkulMuduruYardimcisi) || roller.Contains(Rol.Kiler) || roller.Contains(Rol.EgitimAlani) || roller.Contains(Rol.RehberlikBirimiRehberOgretmeni)
+        if (roller.Contains(Rol.Okul_Yoneticisi) || roller.Contains(Rol.Okul_Yonetici_Yardimcisi) || roller.Contains(Rol.Kiler) || roller.Contains(Rol.EgitimAlani) || roller.Contains(Rol.RehberlikBirimiRehberOgretmeni) // was Rol.OkulMuduruYardimcisi // was Rol.OkulMuduru
             || roller.Contains(Rol.RehberlikBirimiOlcmeDegerlendirmeOgretmeni) || roller.Contains(Rol.RehberlikBirimiSinifOgretmeni) || roller.Contains(Rol.ZumreOgretmenler) || roller.Contains(Rol.Stajyer)
             || roller.Contains(Rol.Stajyer2) || roller.Contains(Rol.AlanOgretimAlanSefligiOgretmeni) || roller.Contains(Rol.AlanOgretimOkulOncesiOgretmeni) || roller.Contains(Rol.AlanOgretimSinifOgretmeni)
             || roller.Contains(Rol.AlanOgretimBransOgretmeni) || roller.Contains(Rol.OzelEgitimOnlineDegerlendirmeOgretmeni) || roller.Contains(Rol.OzelEgitimOnlineCalismaOgretmeni)
-            || roller.Contains(Rol.MuhasebeYetkilisi) || roller.Contains(Rol.TamirBakim) || roller.Contains(Rol.OkulOyunculuguEgitimiOgretmeni) || roller.Contains(Rol.OkulOyunculuguEgitimiOncesinde)
+            || roller.Contains(Rol.Muhasebe_Yoneticisi) || roller.Contains(Rol.TamirBakim) || roller.Contains(Rol.OkulOyunculuguEgitimiOgretmeni) || roller.Contains(Rol.OkulOyunculuguEgitimiOncesinde) // was Rol.MuhasebeYetkilisi
             || roller.Contains(Rol.OkulOyunculuguEgitimiSonrasi) || roller.Contains(Rol.OgretmenDegerlendirmeSorumlusu)
             || roller.Contains(Rol.SBOkulYoneticisi) || roller.Contains(Rol.SBOgretmen) || roller.Contains(Rol.FakulteOgrenciIstatistikSorumlusu) || roller.Contains(Rol.FakulteOgrenciIstatistikGirisDuzenleme)
             || roller.Contains(Rol.FakulteOgrenciIstatistikGoruntuleme)) {

@@ -21,7 +21,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
 using CyteTra.ETK.Report;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.VeliKulupTercihleriTableAdapters;
 using Telerik.WebControls;
 
 public partial class KulupDagitim : ReportMainPage
@@ -52,8 +51,8 @@ public partial class KulupDagitim : ReportMainPage
         this.BLabelKaydedildi.Visible = false;
         if (!Page.IsPostBack)
         {
-            action.add(ActionBarButtonType.PERFORM, "KulupDagitim_Dagit");
-            action.add(ActionBarButtonType.PAGE);         
+            action.add(ActionBarButtonType.Custom3, "KulupDagitim_Dagit"); // was ActionBarButtonType.PERFORM
+            action.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PAGE
             DonemDDL.DataSourceEnum = typeof(Donemler);
             DonemDDL.SelectedValue = ((int)this.CurrentUser.Donem).ToString();
             // Club terms are fixed at 1 to 4 with 2 preselected; dagit converts the chosen value
@@ -87,9 +86,9 @@ public partial class KulupDagitim : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PAGE: RedirectHomePage(); break;
-            case ActionBarButtonType.PDF: Preview(PopUpLiteralPanel); break;
-            case ActionBarButtonType.PERFORM: dagit(); break;
+            case ActionBarButtonType.Custom2: RedirectHomePage(); break; // was ActionBarButtonType.PAGE
+            case ActionBarButtonType.Custom1: Preview(PopUpLiteralPanel); break; // was ActionBarButtonType.PDF
+            case ActionBarButtonType.Custom3: dagit(); break; // was ActionBarButtonType.PERFORM
         }
     }
 
@@ -127,7 +126,7 @@ public partial class KulupDagitim : ReportMainPage
         {
             // The saved label stays hidden here because it is made visible only after Dagit
             // returns.
-            SystemError(SystemErrorMessage.ACTIONBAR_PERFORM, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ACTIONBAR_PERFORM
         }
     }
 

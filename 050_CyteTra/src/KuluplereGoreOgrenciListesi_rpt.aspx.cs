@@ -16,10 +16,10 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Telerik.WebControls;
 using System.Data;
 using CyteTra.ETK.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class KuluplereGoreOgrenciListesi_rpt : MainPage
     {
@@ -215,8 +215,8 @@ public class KuluplereGoreOgrenciListesi_rpt : MainPage
                 fillKuluplerDrop();
                 donemDropdownDoldur();
                 goster();
-                actionBar.add(ActionBarButtonType.OpenHTML);
-                actionBar.add(ActionBarButtonType.Close);
+                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.OpenHTML
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 actionBar.ApplytoForm();
 
                 bMessageBox messageBox = new bMessageBox(this);
@@ -244,13 +244,13 @@ public class KuluplereGoreOgrenciListesi_rpt : MainPage
 
             switch (operationtype)
             {
-                case ActionBarButtonType.OpenHTML:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.OpenHTML
                     {
                         printReport();
                         break;
                     }
 
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     {
                         RedirectHomePage();
                         break;
@@ -329,17 +329,17 @@ protected void kuluplerDdl_SelectedIndexChanged(object sender, EventArgs e)
             BGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
             BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
 
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "OgretmenEgitim_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(6));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(14));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(14));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "KulupOgrgrid_Kulup", "", "KulupAdi", "KulupAdi", true, Unit.Percentage(18));
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "BasarisizDersSayilarinaGoreOgrenciSayilari_Donem", "", "Donem", "Donem", true, Unit.Percentage(5));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenEgitim_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(25)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(6)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(14)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(14)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KulupOgrgrid_Kulup", "", "KulupAdi", "KulupAdi", true, Unit.Percentage(18)); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BasarisizDersSayilarinaGoreOgrenciSayilari_Donem", "", "Donem", "Donem", true, Unit.Percentage(5)); // was bGridColumnType.Plain
             // Zero-width columns carry KulupID and OgrenciSeviyeID, so each row's id is available
             // as cell text for the selection code.
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "", "", "KulupID", "KulupID", true, Unit.Percentage(0),false);
-            BGrid.ColumnList.Add(bGridColumnType.Plain, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false);
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KulupID", "KulupID", true, Unit.Percentage(0),false); // was bGridColumnType.Plain
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false); // was bGridColumnType.Plain
 
             BGrid.ApplyColumns();
         }

@@ -17,7 +17,6 @@ using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 using CyteTra.KLS.Report;
 
@@ -28,6 +27,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.KLS.Entities;
 
 using CyteTra.KLS.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
 {
@@ -60,8 +60,8 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
         // button, the first one added.
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.PreviewButton);
-            actionBar.add(ActionBarButtonType.CancelButton);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewButton
+            actionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CancelButton
             actionBar.ApplytoForm();
 
             bMessageBox bmsg = new bMessageBox(this);
@@ -69,7 +69,7 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
             // student row is selected.
             actionBar.ButtonList[0].ClientOnClick = "if(" + this.BGridOgrenci.ClientID + ".MasterTableView.SelectedRows.length==0)\n{" + bmsg.getInformationMessage(ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
 
-            gosterActionBar.add(ActionBarButtonType.DetailsButton, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.DetailsButton
             gosterActionBar.ApplytoForm();
             // The same guard for the details button, checking the class grid's selection.
             gosterActionBar.ButtonList[0].ClientOnClick = "if(BGrid.MasterTableView.SelectedRows.length==0)\n{" + bmsg.getInformationMessage("KurulaGirecekOgrenciler_aspx_SinifSecinizText", ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
@@ -98,10 +98,10 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PreviewButton:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PreviewButton
                 Preview(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.CancelButton:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.CancelButton
                 RedirectHomePage();
                 break;
             default:
@@ -163,7 +163,7 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt : ReportMainPage
     {
         // The course list is cleared because the student list is about to be reloaded.
         SOKKGirecegiDersler.Items.Clear();
-        if (e.Button.Type == ActionBarButtonType.DetailsButton)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.DetailsButton
         {
             goster();
         }

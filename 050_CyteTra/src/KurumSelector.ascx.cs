@@ -27,7 +27,7 @@ public partial class Component_Selectors_KurumSelector : System.Web.UI.UserContr
     {
         if (!this.Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Goster, "Göster");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Göster"); // was ActionBarButtonType.Goster
             this.radioAdi.Attributes["OnClick"] = "changeVisibleControl('" + "adi" + "');";
             this.radioAlriniaKodu.Attributes["OnClick"] = "changeVisibleControl('" + "mebkodu" + "');";
             this.radioTuru.Attributes["OnClick"] = "changeVisibleControl('" + "turu" + "');";
@@ -42,7 +42,7 @@ public partial class Component_Selectors_KurumSelector : System.Web.UI.UserContr
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Goster)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Goster
             kurumGrid.Rebind();
     }
     #region "Open In Grid"
@@ -67,11 +67,11 @@ public partial class Component_Selectors_KurumSelector : System.Web.UI.UserContr
         if (!this.IsPostBack)
         {
             //Grid Columns and Definitions
-            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.GridBoundColumn, "#", "", "SiraCol", "SiraCol", true, Unit.Percentage(10), HorizontalAlign.Center);
-            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.GridBoundColumn, "ALRINIA Kodu", "", "ALRINIAKodu", "ALRINIAKodu", true, Unit.Percentage(20), HorizontalAlign.Left);
-            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.GridBoundColumn, "KurumID", "", "KurumID", "KurumID", false);
-            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.GridBoundColumn, "OkulID", "", "OkulID", "OkulID", false);
-            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.GridBoundColumn, "Kurum Adı", "", "KurumAdi", "KurumAdi", true, Unit.Percentage(70), HorizontalAlign.Left);
+            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "#", "", "SiraCol", "SiraCol", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.GridBoundColumn
+            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "ALRINIA Kodu", "", "ALRINIAKodu", "ALRINIAKodu", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.GridBoundColumn
+            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "KurumID", "", "KurumID", "KurumID", false); // was bGridColumnType.GridBoundColumn
+            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OkulID", "", "OkulID", "OkulID", false); // was bGridColumnType.GridBoundColumn
+            this.kurumGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "Kurum Adı", "", "KurumAdi", "KurumAdi", true, Unit.Percentage(70), HorizontalAlign.Left); // was bGridColumnType.GridBoundColumn
             this.kurumGrid.SelectedIDUniqueName = "KurumID";
             this.kurumGrid.ApplyColumns();
             this.kurumGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -37,7 +37,7 @@ public class _KRM_MEIS_Formu_BilgileriBasimi_KRM : ReportMainPage
         // Guarded by IsPostBack so that each postback does not add the same two buttons again.
         if (!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             actionBar.ButtonList.Add(ActionBarButtonType.Back);
         }
     }
@@ -46,7 +46,7 @@ public class _KRM_MEIS_Formu_BilgileriBasimi_KRM : ReportMainPage
     {
         // Only Preview is tested, so Back or any other button falls through to the home-page
         // redirect.
-        if (e.Button.Type == ActionBarButtonType.Preview)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             Preview(this);
         }

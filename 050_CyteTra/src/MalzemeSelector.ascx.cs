@@ -199,8 +199,8 @@ public partial class Component_Selectors_MalzemeSelector : MainUserControl
     {
         if (!IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Search, "Component_Selectors_MalzemeSelector_Ara");
-            actionBarGoster.add(ActionBarButtonType.SearchEmpty, "Component_Selectors_MalzemeSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_MalzemeSelector_Ara"); // was ActionBarButtonType.Search
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_MalzemeSelector_TumunuGoster"); // was ActionBarButtonType.SearchEmpty
             actionBarGoster.ApplytoForm();
         }
 
@@ -216,13 +216,13 @@ public partial class Component_Selectors_MalzemeSelector : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 Arama = true;
                 GridMalzemeler.CurrentPageIndex = 0;
                 GridMalzemeler.Rebind();
                 break;
 
-            case ActionBarButtonType.SearchEmpty:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.SearchEmpty
                 Arama = false;
                 GridMalzemeler.CurrentPageIndex = 0;
                 // Also clears the values a row selection copied in, so the boxes no longer show
@@ -316,18 +316,18 @@ public partial class Component_Selectors_MalzemeSelector : MainUserControl
         GridMalzemeler.ClientSettings.Selecting.EnableDragToSelectRows = false;
 
         // The Sira column has no data field; ItemDataBound writes a running row number into it.
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "#", "", "", "Sira", true, Unit.Percentage(5), HorizontalAlign.Center);
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Text
         // Hidden, zero-width key column. SelectedIDUniqueName below points at it, so its value is
         // what SelectedID returns.
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "MalzemeID", "", "MalzemeID", "MalzemeID", true, Unit.Percentage(0), HorizontalAlign.Center,false);
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_MalzemeKodu", "", "MalzemeKodu", "MalzemeKodu", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_MalzemeAdi", "", "MalzemeAdi", "MalzemeAdi", true, Unit.Percentage(18));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_StokGrupAdi", "", "StokGrupAdi", "StokGrupAdi", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_StokBirimAdi", "", "StokBirimAdi", "StokBirimAdi", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_KdvOrani", "", "KdvOrani", "KdvOrani", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_SonFiyati", "", "SonFiyati", "SonFiyati", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_MalzemeAdet", "", "MalzemeAdet", "MalzemeAdet", true, Unit.Percentage(10));
-        GridMalzemeler.ColumnList.Add(bGridColumnType.Text, "Component_Selectors_MalzemeSelector_MuhasebeKodu", "", "MuhasebeKodu", "MuhasebeKodu", true, Unit.Percentage(12));
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "MalzemeID", "", "MalzemeID", "MalzemeID", true, Unit.Percentage(0), HorizontalAlign.Center,false); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_MalzemeKodu", "", "MalzemeKodu", "MalzemeKodu", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_MalzemeAdi", "", "MalzemeAdi", "MalzemeAdi", true, Unit.Percentage(18)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_StokGrupAdi", "", "StokGrupAdi", "StokGrupAdi", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_StokBirimAdi", "", "StokBirimAdi", "StokBirimAdi", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_KdvOrani", "", "KdvOrani", "KdvOrani", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_SonFiyati", "", "SonFiyati", "SonFiyati", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_MalzemeAdet", "", "MalzemeAdet", "MalzemeAdet", true, Unit.Percentage(10)); // was bGridColumnType.Text
+        GridMalzemeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_MalzemeSelector_MuhasebeKodu", "", "MuhasebeKodu", "MuhasebeKodu", true, Unit.Percentage(12)); // was bGridColumnType.Text
 
         GridMalzemeler.ApplyColumns();
         GridMalzemeler.Columns[0].ItemStyle.CssClass = "GridHeader";

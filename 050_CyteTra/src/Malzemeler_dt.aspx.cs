@@ -63,9 +63,9 @@ public partial class _AMB_Malzemeler_dt : MainPage
             {
                 MalzemeID = "";
             }
-            actionBarKaydet.add(ActionBarButtonType.Kaydet, "Kantin_Kaydet");
-            actionBarKaydet.add(ActionBarButtonType.FarklıKaydet, "Kantin_FarkliKaydet");
-            actionBarKaydet.add(ActionBarButtonType.KBYS, "Kantin_Cikis");
+            actionBarKaydet.add(ActionBarButtonType.Save, "Kantin_Kaydet"); // was ActionBarButtonType.Kaydet
+            actionBarKaydet.add(ActionBarButtonType.Custom1, "Kantin_FarkliKaydet"); // was ActionBarButtonType.FarklıKaydet
+            actionBarKaydet.add(ActionBarButtonType.Custom2, "Kantin_Cikis"); // was ActionBarButtonType.KBYS
             actionBarKaydet.ButtonList[2].CausesValidation = false;
             actionBarKaydet.ApplytoForm();
         }
@@ -84,15 +84,15 @@ public partial class _AMB_Malzemeler_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 MalzemeID = MalzemeID != string.Empty ? MalzemeID : Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.FarklıKaydet:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FarklıKaydet
                 MalzemeID = Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.KBYS:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.KBYS
                 RedirectPage("Malzemeler_mn.aspx");
                 break;
         }
@@ -152,7 +152,7 @@ public partial class _AMB_Malzemeler_dt : MainPage
         catch (Exception ex)
         {
             this.inSaveMode = false;
-            SystemError(SystemErrorMessage.KayitKaydedilemedi, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.KayitKaydedilemedi
         }
     }
     private void fillDropDownLists()

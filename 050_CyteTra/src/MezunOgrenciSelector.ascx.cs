@@ -752,23 +752,23 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
         {
             // Widths add up to 100%: 5 for column 0, then 10 + 15 + 20 + 25 + 25 with
             // multi-select, or 25 + 20 + 25 + 25 without it.
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - percentage));
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20));
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - percentage)); // was bGridColumnType.Bound
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.Bound
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.Bound
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.Bound
         }
         else
         {
             // Without the class column the widths are 5 + 10 + 15 + 35 + 35 with multi-select and
             // 5 + 25 + 35 + 35 without it.
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(25 - percentage));
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35));
-            BGrid.ColumnList.Add(bGridColumnType.Bound, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(25 - percentage)); // was bGridColumnType.Bound
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.Bound
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35)); // was bGridColumnType.Bound
         }
 
         // Zero-width column that carries the key field, so each row's ID is present in the grid
         // for selection.
-        BGrid.ColumnList.Add(bGridColumnType.Bound, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Bound
 
         BGrid.ApplyColumns();
     }
@@ -783,7 +783,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
         // A user who is a teacher and holds none of the listed wider roles gets only the classes
         // linked to them as teacher; everyone else gets all classes of the chosen level in the
         // current year.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen_Asistani) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Etutcu) && !CurrentUser.Kullanici.IsInRole(Rol.Rehber) && !CurrentUser.Kullanici.IsInRole(Rol.BirimYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen_Asistani) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.BirimYoneticisi)) // was Rol.Mudur, Rol.Mudur_Yardimcisi, Rol.Etutcu, Rol.Rehber
         {
             ds = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
             _DDS = 1;
@@ -825,7 +825,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
         // linked to them; everyone else gets the school's level list, graduate or normal according
         // to isForMezuniyetIslemleri.
         if (!string.IsNullOrEmpty(EtutID) && CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) &&
-            CurrentUser.Kullanici.IsInRole(Rol.Etutcu))
+            CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.Etutcu
         {
             dtSeviyeler = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID).Tables[0];
         }
@@ -841,7 +841,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
 
         // A default level is chosen only outside session mode and for users who are neither
         // teacher nor Etutcu; the others keep the first item of the bound list.
-        if (string.IsNullOrEmpty(EtutID) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)  && !CurrentUser.Kullanici.IsInRole(Rol.Etutcu))
+        if (string.IsNullOrEmpty(EtutID) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)  && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.Etutcu
         {
             // Normal mode picks a level for each school type, for example Ortaokul_6 for an
             // Ortaokul, while graduate mode picks Lise_9 for the same school; FindByValue's result
@@ -965,7 +965,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
 
         // Uses the same role test as fillSinifBox: only a plain teacher's own ID is sent as a
         // filter, and all other users send an empty string.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen_Asistani) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Etutcu) && !CurrentUser.Kullanici.IsInRole(Rol.Rehber) && !CurrentUser.Kullanici.IsInRole(Rol.BirimYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen_Asistani) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.BirimYoneticisi)) // was Rol.Mudur, Rol.Mudur_Yardimcisi, Rol.Etutcu, Rol.Rehber
         {
             p.OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
         }

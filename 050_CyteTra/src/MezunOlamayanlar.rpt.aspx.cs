@@ -8,7 +8,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 
 using CyteTra.GNL.Report;

@@ -12,7 +12,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Telerik.WebControls;
 using CyteTra.KRM.Report;
 

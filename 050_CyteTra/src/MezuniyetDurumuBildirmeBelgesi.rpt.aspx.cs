@@ -26,7 +26,7 @@ public partial class _KLS_Reports_MezuniyetDurumuBildirmeBelgesi_rpt : CyteTra.G
         {
             txtOgrenciNo.Focus();
           
-            actionBar.ButtonList.Add(ActionBarButtonType.Report);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
             // Report stays disabled until ogrenciBul finds a student who has a leaving document.
             actionBar.ButtonList[0].Enabled = false;
@@ -55,7 +55,7 @@ public partial class _KLS_Reports_MezuniyetDurumuBildirmeBelgesi_rpt : CyteTra.G
  
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Report)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Report
         {
             Preview(this);
         }

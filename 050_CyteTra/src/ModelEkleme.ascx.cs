@@ -24,10 +24,7 @@ using System.Xml.Linq;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Business.XML;
-using CyteTra.GNL.Data.DAO;
 using CyteTra.KA.Business;
-using CyteTra.KA.Business.XML;
 using CyteTra.KTP.Entities;
 using CyteTra.GNL.Entities;
 

@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
-using CyteTra.PRF.Business;
 using Telerik.Web.UI;
 
 public partial class _PRF_Rubrikler_ModelTanimlama_mn : MainPage

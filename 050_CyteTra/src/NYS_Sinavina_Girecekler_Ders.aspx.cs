@@ -11,7 +11,6 @@ using System.Data;
 using System.Text;
 using System.Xml;
 using Telerik.WebControls;
-using CyteTra.KRM.Data.NysDerslerTableAdapters;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
@@ -32,9 +31,9 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
         if (!Page.IsPostBack) {
             // In actionBar_ActionBarClick, MIN7 leads to the course list, MIN6 to the student list
             // and MIN4 back to the home page.
-            actionBar.add(ActionBarButtonType.MIN7, "NYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele");
-            actionBar.add(ActionBarButtonType.MIN6);
-            actionBar.add(ActionBarButtonType.MIN4);
+            actionBar.add(ActionBarButtonType.Custom1, "NYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele"); // was ActionBarButtonType.MIN7
+            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
+            actionBar.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.MIN4
             tarihDtp.SelectedDate = DateTime.Today;
             fillSeviyeBox();
         }
@@ -80,7 +79,7 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
     private void fillSeviyeBox()
     {
         SeviyeBDropDownList.DataSource = CyteTra.GNL.Business.SeviyeHelper.GetSeviyeler(
-            CyteTra.GNL.Entities.KurumGruplari.KURUM_GRUBU_ORTAOKUL,
+            CyteTra.GNL.Entities.KurumGruplari.IlkOgretim, // was KurumGruplari.KURUM_GRUBU_ORTAOKUL
             CyteTra.GNL.Entities.KurumTurleri.KURUM_TURU_LISE,
             CurrentUser.EgitimYili,
             CurrentUser.OkulID,
@@ -108,10 +107,10 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.MIN4:
+            case ActionBarButtonType.Custom3: // was ActionBarButtonType.MIN4
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.MIN6:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
                 // The student list needs at least one class and one course selected, while the
                 // course list needs only courses. Otherwise an alert is registered and no preview
                 // starts.
@@ -125,7 +124,7 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
                     Preview(Page);
                 }
                 break;
-            case ActionBarButtonType.MIN7:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.MIN7
                 if (DersBGrid.SelectedIDs.Count < 1)
                 {
                     Page.ClientScript.RegisterStartupScript(GetType(), "uyarimesaji", "alert(\"" + CyteTra.GNL.Business.ResourceManager.getResourceValue("NYS_Sinavina_Girecekler_Ders_DersSeciniz") + "\");", true);

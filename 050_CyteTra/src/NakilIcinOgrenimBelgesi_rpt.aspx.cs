@@ -19,8 +19,8 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.KRM.Report;
 using Telerik.WebControls;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.ReportMainPage
 {
@@ -79,12 +79,12 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
         // postbacks keep what the user typed.
         if (!Page.IsPostBack)
         {
-            this.ActionBar.add(ActionBarButtonType.LiteralPreviewButton);
-            this.ActionBar.add(ActionBarButtonType.CancelButton);
+            this.ActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.LiteralPreviewButton
+            this.ActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CancelButton
             this.ActionBar.ApplytoForm();
 
-            this.EklerActionBar.add(ActionBarButtonType.LiteralPreviewButton, "NakilIcinOgrenimBelgesi_rpt_Tamam");
-            this.EklerActionBar.add(ActionBarButtonType.CancelButton);
+            this.EklerActionBar.add(ActionBarButtonType.Print, "NakilIcinOgrenimBelgesi_rpt_Tamam"); // was ActionBarButtonType.LiteralPreviewButton
+            this.EklerActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CancelButton
             this.EklerActionBar.ApplytoForm();
 
             this.setDefault();
@@ -126,10 +126,10 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.CancelButton:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.CancelButton
                 this.RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.LiteralPreviewButton:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.LiteralPreviewButton
                 this.Preview(this.PopUpLiteralPanel);
                 break;
         }
@@ -140,7 +140,7 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
     /// </summary>
     protected void EklerActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-       if(e.Button.Type == ActionBarButtonType.LiteralPreviewButton)
+       if(e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.LiteralPreviewButton
         {
             this.Preview(this.PopUpLiteralPanel);
         }

@@ -56,12 +56,12 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 
             //action bar butonları.
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom, "VeliyeOzelMesajGonderme_mn_SMSGonder");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Custom
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
             // The term radios start on the user's current term. Any Donem other than BirinciDonem
             // selects the second term.
-            if (CurrentUser.Donem == Donemler.BirinciDonem)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.BirinciDonem
             {
                 rbIlkDonem.Checked = true;
                 rbIkinciDonem.Checked = false;
@@ -139,7 +139,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 // Rows with no usable number for the chosen option are left out, so this list can
                 // be shorter than the selection or empty.
                 List<PhoneItem> phoneLst = getSelectedPhoneItems();
@@ -174,7 +174,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         // A user in the SinifOgretmeni role with none of OkulYoneticisi, OkulMuduru or
         // OkulMudurYardimcisi gets only the classes filtered by their Kisi ID. Everyone else gets
         // all classes of the year.
-        if (CurrentUser.IsInRole(Rol.SinifOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.OkulYoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.OkulMuduru.ToString()) && !CurrentUser.IsInRole(Rol.OkulMudurYardimcisi.ToString()))
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.SinifOgretmeni, Rol.OkulYoneticisi, Rol.OkulMuduru, Rol.OkulMudurYardimcisi
             ds = cDal.find_forSearch(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);  //öğretmene özel
         else
             ds = cDal.find_forSearch(CurrentUser.DersYiliID);
@@ -199,7 +199,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
 
         // Same role rule as fillDropSinif, but this filter uses CurrentUser.UserID rather than the
         // Kisi ID.
-        if (CurrentUser.IsInRole(Rol.SinifOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.OkulYoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.OkulMuduru.ToString()) && !CurrentUser.IsInRole(Rol.OkulMudurYardimcisi.ToString()))
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.SinifOgretmeni, Rol.OkulYoneticisi, Rol.OkulMuduru, Rol.OkulMudurYardimcisi
             ds = sDal.find_forSearch_byKisiID(sinifID, CurrentUser.UserID);
         else
             ds = sDal.find_forSearch(sinifID);

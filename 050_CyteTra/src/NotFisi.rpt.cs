@@ -40,7 +40,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
 
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.Report_Onizleme, "Report_Onizleme");
+            ActionBar.add(ActionBarButtonType.Print, "Report_Onizleme"); // was ActionBarButtonType.Report_Onizleme
             ActionBar.add(ActionBarButtonType.Back);
             // Index 1 is the Back button because it was added second. Returning false closes the
             // window on the client without a postback.
@@ -68,7 +68,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
 
     protected void ActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Report_Onizleme)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Report_Onizleme
         {
             OpenHtmlGoruntule();
         }
@@ -265,7 +265,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
         o.SinifID = SinifID;
         o.DersHavuzuIDList = new System.Collections.Generic.List<string>();
         o.DersHavuzuIDList.Add(DersHavuzuID);
-        o.Donem = Convert.ToString(DonemID) == "2" ? Donemler.Donem_2 : Donemler.Donem_1;
+        o.Donem = Convert.ToString(DonemID) == "2" ? Donemler.Donem2 : Donemler.Donem1; // was Donemler.Donem_2, Donemler.Donem_1
         o.OgrenciArsivTuru = (int)CurrentUser.ArsivTuru;
         o.EgitimYilID = (int)CurrentUser.EgitimYili;
         o.OkulGrubu = (int)CurrentUser.OkulGrubu;

@@ -78,8 +78,8 @@ public class _KRM_Reports_NotFisi_rpt : CyteTra.GNL.UI.Web.MainPage
     {
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.PreviewButton, "Report_Onizleme");
-            ActionBar.add(ActionBarButtonType.CancelButton);
+            ActionBar.add(ActionBarButtonType.Print, "Report_Onizleme"); // was ActionBarButtonType.PreviewButton
+            ActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CancelButton
 
             // ButtonList[1] is the cancel button. It closes the RadWindow on the client and
             // returns false, so it never posts back.
@@ -107,7 +107,7 @@ public class _KRM_Reports_NotFisi_rpt : CyteTra.GNL.UI.Web.MainPage
 
     protected void ActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.PreviewButton)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.PreviewButton
         {
             OpenHtmlGoruntule();
         }

@@ -9,13 +9,12 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Declarations;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 
 public class _GNL_Reports_NotIlanCizelgesi_rpt : ReportMainPage
@@ -43,8 +42,8 @@ public class _GNL_Reports_NotIlanCizelgesi_rpt : ReportMainPage
         rprNotIlanOpt = new RaporNotIlanCizelgesiOptions();
         if (!Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.OpenHTML);
-            actionBar.ButtonList.Add(ActionBarButtonType.Close);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.OpenHTML
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
             // Sort options are the NotFisiSiralamaTurleri values 1 to 3, labelled by their enum
             // descriptions and carrying the number as their value; the first is preselected.
@@ -100,7 +99,7 @@ public class _GNL_Reports_NotIlanCizelgesi_rpt : ReportMainPage
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Every button other than OpenHTML returns to the home page.
-        if (e.Button.Type == ActionBarButtonType.OpenHTML)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.OpenHTML
         {
             OpenHtmlGoruntule();
         }

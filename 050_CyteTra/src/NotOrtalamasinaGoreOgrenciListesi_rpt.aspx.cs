@@ -15,8 +15,8 @@ using CyteTra.GNL.Data;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class NotOrtalamasinaGoreOgrenciListesi_rpt : ReportMainPage
 {
@@ -47,7 +47,7 @@ public partial class NotOrtalamasinaGoreOgrenciListesi_rpt : ReportMainPage
         // items and selection from ViewState.
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Preview);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             actionBar.add(ActionBarButtonType.Cancel);
 
             actionBar.ApplytoForm();
@@ -90,7 +90,7 @@ public partial class NotOrtalamasinaGoreOgrenciListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 printReport();
                 break;
             case ActionBarButtonType.Cancel:

@@ -22,7 +22,7 @@ public partial class _KLS_Reports_NufusTespitFormu_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            this.actionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            this.actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             this.actionBar.ButtonList.Add(ActionBarButtonType.Back);
 
             this.BLbTarih.Text = "Tarih";
@@ -33,7 +33,7 @@ public partial class _KLS_Reports_NufusTespitFormu_rpt : ReportMainPage
     #region Methods
     protected void actionBar_ActionBarClick(CyteTra.GNL.UI.Web.ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Preview)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             this.Preview(this);
         }

@@ -59,7 +59,7 @@ public class _OGR_OGRDersBasariGrafigi : MainPage
             }
 
             //Kullanýcý veli ise
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // A parent sees the chart of the student currently set as active, not their own
                 // ID.
@@ -73,13 +73,13 @@ public class _OGR_OGRDersBasariGrafigi : MainPage
                 boolOgretmen = true;
             }
             //Kýlavuz/komisyon baþkaný ise
-            else if (CurrentUser.Kullanici.IsInRole(Rol.PDRBaskani) || CurrentUser.Kullanici.IsInRole(Rol.PDROgretmeni))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.PDRBaskani, Rol.PDROgretmeni
             {
                 parametre = CurrentUser.UserID;
                 boolYonetici = true;
             }
             //Okul müdür ise
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
             {
                 parametre = CurrentUser.UserID;
                 boolOrtakAkilKurulu = true;
@@ -504,7 +504,7 @@ public class _OGR_OGRDersBasariGrafigi : MainPage
     /// </summary>
     public override int PageID()
     {
-        if (!CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             return 1305;
         }

@@ -90,7 +90,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         {
             // Only students and parents are checked. Other roles skip the check and also skip
             // loading further down, because the later block tests the same two roles.
-            if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Veli.ToString()))
+            if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
             {
                 DersYiliDAL dersYiliDAL = new DersYiliDAL();
                 DataRow dersYiliDb = dersYiliDAL.getByID(CurrentUser.DersYiliID);
@@ -126,7 +126,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
                 // their session.
                 OgrenciID = CurrentUser.UserID;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // The comments block below runs only for parents and only on the first request. It
                 // uses the user's current year, so choosing another year in the drop-down does not
@@ -187,7 +187,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
                 #endregion
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // Must run before notGridYukle, which reads the drop-down's SelectedValue to know
                 // which year to show.
@@ -902,7 +902,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
     /// </summary>
     public override int PageID()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             return (int)Pages.OGRNotBilgisi;
         else
             return (int)Pages.OGRNotBilgisi_Ogrenci;

@@ -102,7 +102,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
             
             // The year visibility check applies only to students and parents. Users in other roles
             // skip it and go straight to the loading below.
-            if(CurrentUser.IsInRole(Rol.Ogrenci.ToString()) ||  CurrentUser.IsInRole(Rol.Veli.ToString()))
+            if(CurrentUser.IsInRole(Rol.Ogrenci.ToString()) ||  CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
             {
                 DersYiliDAL dDAL;
                 DersYili dYili;
@@ -142,7 +142,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
             {
                 this.OgrenciID = this.CurrentUser.UserID;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // A parent sees the child currently marked as active on their account.
                 this.OgrenciID = this.CurrentUser.AktifOgrenciID;
@@ -160,14 +160,14 @@ public class _OGR_OGRNotBilgisi_info : MainPage
             
             // Users in neither role get no years and no tables. Their OgrenciID stays an empty
             // string.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // yillariYukle must run before the grid loads, because notGridYukle reads both the
                 // selected value and the selected text of dersYillariDbl.
                 this.yillariYukle();
 
-                this.notGridYukle(Donemler.Donem_1);
-                this.notGridYukle(Donemler.Donem_2);
+                this.notGridYukle(Donemler.Donem1); // was Donemler.Donem_1
+                this.notGridYukle(Donemler.Donem2); // was Donemler.Donem_2
             }
         }
     }
@@ -177,8 +177,8 @@ public class _OGR_OGRNotBilgisi_info : MainPage
     /// </summary>
     protected void dersYillariDbl_SelectedIndexChanged(object sender, EventArgs e)
     {
-        this.notGridYukle(Donemler.Donem_1);
-        this.notGridYukle(Donemler.Donem_2);
+        this.notGridYukle(Donemler.Donem1); // was Donemler.Donem_1
+        this.notGridYukle(Donemler.Donem2); // was Donemler.Donem_2
     }
 
     /// <summary>
@@ -252,7 +252,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         EgitimYillari egitimYili = (EgitimYillari)ResourceManager.findEnumInDescription(typeof(EgitimYillari), dersYillariDbl.SelectedItem.Text.Replace(" ", ""));
 
         // Donem_1 goes to the first term's table, and any other value goes to the second.
-        HtmlTable NotTable = (donem == Donemler.Donem_1) ? this.NotTableDonem1 : this.NotTableDonem2;
+        HtmlTable NotTable = (donem == Donemler.Donem1) ? this.NotTableDonem1 : this.NotTableDonem2; // was Donemler.Donem_1
         // The two school types listed here get the classic layouts. Every other school type gets
         // the mixed layout with oral, written, homework and project columns.
         if (okul.KurumTuru == KurumTurleri.Ilkogretim || okul.KurumTuru == KurumTurleri.Ortaogretim)
@@ -672,7 +672,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
     {
         
         // Parents get one page ID and every other role gets a different one.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             return 1302;
         }

@@ -7,8 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakip;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 
 public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
@@ -22,9 +20,9 @@ public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
         {
             if (ViewState["OgrenciID"] == null)
             {
-                if (CurrentUser.Kullanici.IsInRole(Rol.OGR))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR
                     ViewState["OgrenciID"] = ((Kisi)CurrentUser.Kullanici).ID;
-                else if (CurrentUser.Kullanici.IsInRole(Rol.VEL))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
                     ViewState["OgrenciID"] = CurrentUser.AktifOgrenciID;
             }
             return ViewState["OgrenciID"].ToString();
@@ -42,7 +40,7 @@ public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
             Telerik.WebControls.GridDataItem dataItem = e.Item as Telerik.WebControls.GridDataItem;
 
             // Eğer öğrenci giriş yapmışsa ve ödevi okumadıysa izlenme sayısını arttır.(SetGordu)            
-            if (CurrentUser.Kullanici.IsInRole(Rol.OGR) && dataItem["OgrenciGordu"].Text == "False")
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && dataItem["OgrenciGordu"].Text == "False") // was Rol.OGR
                 new OgrenciOdevleriTableAdapter().SetGordu(Converter.GuidIDConverter(dataItem[odevGrid.SelectedIDUniqueName].Text));
 
             RedirectPage("~/_OGR/OGROdevlerim.aspx?OgrenciOdevID=" + dataItem[odevGrid.SelectedIDUniqueName].Text);
@@ -59,21 +57,21 @@ public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
 
     public override int PageID()
     {
-        if (!CurrentUser.Kullanici.IsInRole(Rol.VEL))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
             return 1306;
         else return 1407;
     }
 
     public override string PageTitle()
     {
-        if (!CurrentUser.Kullanici.IsInRole(Rol.VEL))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
             return "OGROdevlerim_PageTitle";
         else return "OGROdevlerim_Veli_PageTitle";
     }
 
     public override string PageDescription()
     {
-        if (!CurrentUser.Kullanici.IsInRole(Rol.VEL))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
             return "OGROdevlerim_PageDescription";
         else return "OGROdevlerim_Veli_PageDescription";
     }

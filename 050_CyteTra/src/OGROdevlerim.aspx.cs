@@ -15,7 +15,6 @@ using System.Web.UI.WebControls.WebParts;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Security.User;
@@ -43,7 +42,7 @@ public class _OGR_OGROdevlerim_dt_new : MainPage
             {
                 if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
                     ViewState["OgrenciID"] = ((Kisi)CurrentUser.Kullanici).ID;
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     ViewState["OgrenciID"] = CurrentUser.AktifOgrenciID;
                 else // hata
                     ViewState["OgrenciID"] = ((Kisi)CurrentUser.Kullanici).ID;
@@ -93,20 +92,20 @@ public class _OGR_OGROdevlerim_dt_new : MainPage
     }
     public override int PageID()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             return 0;
         return 0;
     }
     public override string PageTitle()
     {
         // These return resource keys, not display text.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             return "OGROdevlerim_Veli_PageTitle";
         return "OGROdevlerim_PageTitle";
     }
     public override string PageDescription()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             return "OGROdevlerim_Veli_PageDescription";
         return "OGROdevlerim_PageDescription";
     }

@@ -1,5 +1,4 @@
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Common;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
@@ -58,7 +57,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
             fillDropDownList();
             var literal = new System.Web.UI.WebControls.Literal();
             literal.Text = "<script type='text/javascript'>setTimeout('WindowOpen('wndOgrenciSec');',1500);</script>";
-            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTuru.Ilkokul)
+            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul) // was CyteTra.GNL.Entities.OkulTuru.Ilkokul
             {
                 string okulID = "";
                 Guid SeviyeID = new Guid(Request.QueryString["ID"]);
@@ -76,7 +75,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
                 OgrSinav.load();
                 OgrSinav.Visible = true;
                 ogrenciYukle();
-                if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTuru.Ilkokul)
+                if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul) // was CyteTra.GNL.Entities.OkulTuru.Ilkokul
                 {
                     TRMuhasebeBilgileri1.Visible = true;
                     TRMuhasebeBilgileri2.Visible = true;
@@ -90,7 +89,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
                     BuildPrintReport();
                     TRSinavlar.Visible = false;
                 }
-                else if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTuru.KolejOkulOncesi)
+                else if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.AnaOkulu) // was CyteTra.GNL.Entities.OkulTuru.KolejOkulOncesi
                 {
                     TRMuhasebeBilgileri1.Visible = true;
                     TRMuhasebeBilgileri2.Visible = true;
@@ -171,7 +170,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
             OgrSinav.load();
             OgrSinav.Visible = true;
             ogrenciYukle();
-            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTuru.Ilkokul) {
+            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul) { // was CyteTra.GNL.Entities.OkulTuru.Ilkokul
                 TRMuhasebeBilgileri1.Visible = true;
                 TRMuhasebeBilgileri2.Visible = true;
                 TRMuhasebeBilgileri3.Visible = true;
@@ -184,7 +183,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
                 BuildPrintReport();
                 TRSinavlar.Visible = false;
             }
-            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTuru.KolejOkulOncesi)
+            if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.AnaOkulu) // was CyteTra.GNL.Entities.OkulTuru.KolejOkulOncesi
             {
                 TRMuhasebeBilgileri1.Visible = true;
                 TRMuhasebeBilgileri2.Visible = true;
@@ -257,12 +256,12 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
     #region ogrenciYukle()
     private void ogrenciYukle()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.ogrenci))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.ogrenci
         {
             DivForm.Disabled = true;
             ogrenciID = this.CurrentUser.UserID;
         }
-        else if (CurrentUser.Kullanici.IsInRole(Rol.veli))
+        else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.veli
         {
             ogrenciID = CurrentUser.AktifOgrenciID;
         }
@@ -331,8 +330,8 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
         }
 
         KisiTelefonDAL KisiTelefonDAL = new KisiTelefonDAL();
-        KisiTelefonDAL.findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefonu));
-        DataSet telTmp = new KisiTelefonDAL().findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefonu));
+        KisiTelefonDAL.findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefon)); // was KisiTelefonTurleri.CepTelefonu
+        DataSet telTmp = new KisiTelefonDAL().findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefon)); // was KisiTelefonTurleri.CepTelefonu
         if (telTmp.Tables[0].Rows.Count > 0)
         {
            CepTelValueLabel.Text = telTmp.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -545,7 +544,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
     #region PageID(), PageTitle(), PageDescription()
     public override int PageID()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.veli
         {
             return (int)ESYOkulDAL.ESYPageIDs.VeliOgrenciOlcmeDegerlendirmeSonuclari;
         }

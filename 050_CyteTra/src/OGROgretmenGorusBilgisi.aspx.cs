@@ -58,7 +58,7 @@ public class _OGR_OGROgretmenGorusBilgisi : MainPage {
         if(!Page.IsPostBack) {
             if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)){
                 OgrenciID = CurrentUser.UserID;
-            }else if(CurrentUser.Kullanici.IsInRole(Rol.Veli)){
+            }else if(CurrentUser.Kullanici.IsInRole(Rol.Yakin)){ // was Rol.Veli
                 OgrenciID = CurrentUser.AktifOgrenciID;
                 OgrenciSeviye ogrenciSeviye = new OgrenciSeviye();
                 OgrenciSeviyeDAL ogrenciSeviyeDAL = new OgrenciSeviyeDAL();
@@ -81,7 +81,7 @@ public class _OGR_OGROgretmenGorusBilgisi : MainPage {
     /// rebuilt here from the newly selected year.
     /// </summary>
     protected void dersYillariDdl_SelectedIndexChanged(object sender, EventArgs e) {
-        if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli)){
+        if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)){ // was Rol.Veli
             gorusleriYukle();
         }
     }

@@ -51,7 +51,7 @@ public class _OGR_OGRSinavTarihleri : MainPage {
         if(!Page.IsPostBack) {
             if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)){
                 OgrenciID = CurrentUser.UserID;
-            }else if(CurrentUser.Kullanici.IsInRole(Rol.Veli)){
+            }else if(CurrentUser.Kullanici.IsInRole(Rol.Yakin)){ // was Rol.Veli
                 OgrenciID = CurrentUser.AktifOgrenciID;
             }
             OgrenciSeviye ogrenciSeviye = new OgrenciSeviye();
@@ -85,7 +85,7 @@ public class _OGR_OGRSinavTarihleri : MainPage {
     public override int PageID() {
         // Parents get their own page ID, separate from students and other roles, while the title
         // and description keys stay shared.
-        if(!CurrentUser.Kullanici.IsInRole(Rol.Veli)){
+        if(!CurrentUser.Kullanici.IsInRole(Rol.Yakin)){ // was Rol.Veli
             return (int)PageIndex.OGRSinavTarihleri;
         }else{
             return (int)PageIndex.OGRVeliSinavTarihleri;

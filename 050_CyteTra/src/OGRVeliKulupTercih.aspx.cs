@@ -11,7 +11,6 @@ using System;
 using System.Web.UI.HtmlControls;
 using System.Xml;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Data.VeliKulupTercihleriTableAdapters;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
@@ -162,7 +161,7 @@ public class OGRVeliKulupTercih : MainPage {
             // Reached only when the save call did not throw.
             onayBilgiLb.Visible = true;
         } catch(Exception ex) {
-            base.SystemError(SystemErrorMessage.SaveError, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
         }
     }
 
@@ -175,7 +174,7 @@ public class OGRVeliKulupTercih : MainPage {
             atanmisKuluplerDAL.Onay(Converter.GuidIDConverter(OgrenciID), Converter.GuidIDConverter(CurrentUser.DersYiliID), (int)CurrentUser.Donem);
             loadChosen();
         } catch(Exception ex) {
-            base.SystemError(SystemErrorMessage.SaveError, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
         }
     }
     protected void Page_Load(object sender, EventArgs e) {
@@ -184,7 +183,7 @@ public class OGRVeliKulupTercih : MainPage {
                 trinfolbl.Visible = false;
                 OgrenciID = CurrentUser.UserID;
                 yerInfoLb.Text = ResourceManager.getResourceValue("OGRVeliKulupTercihOgrenciUyari");
-            } else if(CurrentUser.Kullanici.IsInRole(Rol.Veli)) {
+            } else if(CurrentUser.Kullanici.IsInRole(Rol.Yakin)) { // was Rol.Veli
                 OgrenciID = CurrentUser.AktifOgrenciID;
             }
             OgrenciSeviye ogrenciSeviye = new OgrenciSeviye();
@@ -194,7 +193,7 @@ public class OGRVeliKulupTercih : MainPage {
                 ogrenciSeviye = (OgrenciSeviye)ogrenciSeviyeDAL.convertToEntity(ds.Tables[0].Rows[0]);
                 OgrenciSeviyeID = ogrenciSeviye.ID;
             }
-            action.add((CyteTra.GNL.UI.Web.ActionBarButtonType.Custom), "OGRVeliKulupTercih_Onay");
+            action.add((CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1), "OGRVeliKulupTercih_Onay"); // was ActionBarButtonType.Custom
             action.add(ActionBarButtonType.Save);
             action.add(ActionBarButtonType.Cancel);
             action.ApplytoForm();
@@ -266,7 +265,7 @@ public class OGRVeliKulupTercih : MainPage {
             case ActionBarButtonType.Save:
                 this.save();
                 break;
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 approve();
                 break;
         }

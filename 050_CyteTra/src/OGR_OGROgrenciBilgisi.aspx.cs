@@ -289,7 +289,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         ddlCinsiyetAcil1.Items[1].Text = ResourceManager.getResourceValue("Cinsiyet_Bayan");
         ddlCinsiyetAcil2.Items[1].Text = ResourceManager.getResourceValue("Cinsiyet_Bayan");
 
-        if (!CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi
         {
             btnKaydet.Enabled = false;
             KisiPhoneList1.Visible = false;
@@ -301,13 +301,13 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 
     private void ogrenciYukle()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             DivForm.Disabled = true;
             ogrenciID = CurrentUser.UserID;
             divKaydet.Visible = false;
         }
-        else if (CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+        else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi
         {
             ogrenciID = CurrentUser.AktifOgrenciID;
         }
@@ -363,8 +363,8 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }            
         }
         KisiTelefonDAL kisiTelefonDAL = new KisiTelefonDAL();
-        kisiTelefonDAL.findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.Ev));
-        DataSet kisiTelefonDS = new KisiTelefonDAL().findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.Ev));
+        kisiTelefonDAL.findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
+        DataSet kisiTelefonDS = new KisiTelefonDAL().findByTur(ogrenciID, Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
         if (kisiTelefonDS.Tables[0].Rows.Count>0)
         {
             CepTelValueLabel.Text = kisiTelefonDS.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -696,7 +696,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             txtAdAcil1.Text = DataSetYakini.Tables[0].Rows[0]["Adi"].ToString();
             txtSoyadAcil1.Text = DataSetYakini.Tables[0].Rows[0]["Soyadi"].ToString();
             txtTCKimlikAcil1.Text= DataSetYakini.Tables[0].Rows[0]["TCKimlikNo"].ToString();
-            DataSet DataSetTel = new KisiTelefonDAL().findByTur(DataSetYakini.Tables[0].Rows[0]["YakinID"].ToString(), Convert.ToInt32(KisiTelefonTurleri.Ev));
+            DataSet DataSetTel = new KisiTelefonDAL().findByTur(DataSetYakini.Tables[0].Rows[0]["YakinID"].ToString(), Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
             if (DataSetTel.Tables[0].Rows.Count > 0)
             {
                 txtTelefonAcil1.Text = DataSetTel.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -711,7 +711,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             txtAdAcil2.Text = DataSetYakini.Tables[0].Rows[0]["Adi"].ToString();
             txtSoyadAcil2.Text = DataSetYakini.Tables[0].Rows[0]["Soyadi"].ToString();
             txtTCKimlikAcil2.Text= DataSetYakini.Tables[0].Rows[0]["TCKimlikNo"].ToString();
-            DataSet DataSetTel = new KisiTelefonDAL().findByTur(DataSetYakini.Tables[0].Rows[0]["YakinID"].ToString(), Convert.ToInt32(KisiTelefonTurleri.Ev)); 
+            DataSet DataSetTel = new KisiTelefonDAL().findByTur(DataSetYakini.Tables[0].Rows[0]["YakinID"].ToString(), Convert.ToInt32(KisiTelefonTurleri.EvTelefon));  // was KisiTelefonTurleri.Ev
             if (DataSetTel.Tables[0].Rows.Count > 0)
             {
                 txtTelefonAcil2.Text = DataSetTel.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -865,7 +865,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 
         KisiTelefonDAL kisiTelefonDAL = new KisiTelefonDAL();
         KisiTelefon kisiTelefon = new KisiTelefon();
-        DataSet DataSetTel = kisiTelefonDAL.findByTur(ogrenciID,Convert.ToInt32(KisiTelefonTurleri.Ev));
+        DataSet DataSetTel = kisiTelefonDAL.findByTur(ogrenciID,Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
         if (_KisiTel!="")
         {
             if (DataSetTel.Tables[0].Rows.Count>0)
@@ -879,7 +879,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             kisiTelefon.KisiID = ogrenciID;
             kisiTelefon.AlanKodu = _KisiTel.Substring(0, 3);
             kisiTelefon.TelefonNo = _KisiTel.Substring(3, 7);
-            kisiTelefon.TelefonTuru = KisiTelefonTurleri.Ev;
+            kisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
             kisiTelefon.Irtibat = true;
             kisiTelefon.UlkeKodu = "90";
 
@@ -888,7 +888,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiTelefonDAL.save(kisiTelefon);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));}
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString()));} // was SystemErrorMessage.error
         }
         kisiDAL.UpdateEposta(txtEpostaOgrenci.Text, ogrenciID);
         #region Baba
@@ -924,7 +924,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 yakin.ID = new YakinDAL().save(yakin);                
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
             kisiAdres = new KisiAdres();
@@ -949,7 +949,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+                SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }            
 
             kisiAdres = new KisiAdres();
@@ -973,7 +973,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiAdres.ID = new KisiAdresDAL().save(kisiAdres);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
         
        }
@@ -1002,7 +1002,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             yakin.TCKimlikNo = Convert.ToInt64(txtTckimlik3.Text);
             yakin.ePosta = txtEposta3.Text;
             yakin.Yasamiyor = false;
-            yakin.Cinsiyeti = Cinsiyetler.Kadin;
+            yakin.Cinsiyeti = Cinsiyetler.Kiz; // was Cinsiyetler.Kadin
             yakin.OgrenimDurumu = (OgrenimDurumlari)Convert.ToInt32(ddlOgrenimDurumu3.SelectedValue);
             yakin.MeslekID = Convert.ToInt32(ddlMeslegi3.SelectedValue);
 
@@ -1011,7 +1011,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 yakin.ID = new YakinDAL().save(yakin);                
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }   
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); }    // was SystemErrorMessage.error
             
 
             kisiAdres = new KisiAdres();
@@ -1035,7 +1035,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiAdres.ID = new KisiAdresDAL().save(kisiAdres);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
 
@@ -1060,7 +1060,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiAdres.ID = new KisiAdresDAL().save(kisiAdres);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
         
@@ -1101,7 +1101,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+                SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
 
@@ -1126,7 +1126,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiAdres.ID = new KisiAdresDAL().save(kisiAdres);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
             kisiAdres = new KisiAdres();
@@ -1150,7 +1150,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 kisiAdres.ID = new KisiAdresDAL().save(kisiAdres);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
         
@@ -1252,7 +1252,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                         exKisi.Adi, exKisi.Soyadi, exKisi.TCKimlikNo, exKisi.ePosta, exKisi.Yasamiyor, exKisi.ePostaSifresi);
                 }
                 catch (Exception ex)
-                { SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+                { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             }
             else
             {
@@ -1281,7 +1281,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 yakinDAL.save(yakin);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
 
 
@@ -1319,7 +1319,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogrenciYakiniDAL.save(ogrenciYakini);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
 
@@ -1337,7 +1337,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 nufusDAL2.save(nufus);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
         }
@@ -1376,7 +1376,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                         exKisi.Adi, exKisi.Soyadi, exKisi.TCKimlikNo, exKisi.ePosta, exKisi.Yasamiyor, exKisi.ePostaSifresi);
                 }
                 catch (Exception ex)
-                { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+                { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
                 }
                 
             }
@@ -1407,7 +1407,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 yakinDAL.save(yakin);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
 
@@ -1446,7 +1446,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogrenciYakiniDAL.save(ogrenciYakini);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
             nufus = (Nufus)nufusDAL.convertToEntity(nufusDAL.getByID(Kardes2ID));
@@ -1463,7 +1463,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 nufusDAL2.save(nufus);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
         }
@@ -1502,7 +1502,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                         exKisi.Adi, exKisi.Soyadi, exKisi.TCKimlikNo, exKisi.ePosta, exKisi.Yasamiyor, exKisi.ePostaSifresi);
                 }
                 catch (Exception ex)
-                {SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));}
+                {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString()));} // was SystemErrorMessage.error
                 
             }
             else
@@ -1532,7 +1532,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 yakinDAL.save(yakin);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
 
@@ -1570,7 +1570,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogrenciYakiniDAL.save(ogrenciYakini);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
             nufus = (Nufus)nufusDAL.convertToEntity(nufusDAL.getByID(Kardes3ID));
@@ -1587,7 +1587,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 nufusDAL2.save(nufus);
             }
             catch (Exception ex)
-            { SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            { SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
         }
@@ -1627,7 +1627,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
                 }
 
             }
@@ -1659,7 +1659,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+                SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
             }
             
 
@@ -1698,7 +1698,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 ogrenciYakiniDAL.save(ogrenciYakini);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
             nufus = (Nufus)nufusDAL.convertToEntity(nufusDAL.getByID(Kardes4ID));
@@ -1715,7 +1715,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
                 nufusDAL2.save(nufus);
             }
             catch (Exception ex)
-            {SystemError(SystemErrorMessage.error, new Exception(ex.ToString())); }
+            {SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); } // was SystemErrorMessage.error
             
 
         }
@@ -1757,7 +1757,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					}
 					catch (Exception ex)
 					{
-						SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+						SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
 					}
 
 				}
@@ -1816,12 +1816,12 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 				}
 				catch (Exception ex)
 				{
-					SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+					SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
 				}
 
 				if (_SehirIciTel != "")
 				{
-					DataSetTel = kisiTelefonDAL.findByTur(SehirIciID, Convert.ToInt32(KisiTelefonTurleri.Ev));
+					DataSetTel = kisiTelefonDAL.findByTur(SehirIciID, Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
 					if (DataSetTel.Tables[0].Rows.Count > 0)
 					{
 						kisiTelefon.ID = DataSetTel.Tables[0].Rows[0]["TelefonID"].ToString();
@@ -1833,7 +1833,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					kisiTelefon.KisiID = SehirIciID;
 					kisiTelefon.AlanKodu = _SehirIciTel.Substring(0, 3);
 					kisiTelefon.TelefonNo = _SehirIciTel.Substring(3, 7);
-					kisiTelefon.TelefonTuru = KisiTelefonTurleri.Ev;
+					kisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
 					kisiTelefon.Irtibat = true;
 					kisiTelefon.UlkeKodu = "90";
 
@@ -1843,7 +1843,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					}
 					catch (Exception ex)
 					{
-						SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+						SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
 					}
 				}            	
             }
@@ -1888,7 +1888,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					}
 					catch (Exception ex)
 					{
-						SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+						SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
 					}
 
 				}
@@ -1944,12 +1944,12 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					ogrenciYakiniDAL.save(ogrenciYakini);
 				}
 				catch (Exception ex)
-				{ SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));
+				{ SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.error
 				}
 			
 				if (_SehirDisiTel != "")
 				{
-					DataSetTel = kisiTelefonDAL.findByTur(SehirDisiID, Convert.ToInt32(KisiTelefonTurleri.Ev));
+					DataSetTel = kisiTelefonDAL.findByTur(SehirDisiID, Convert.ToInt32(KisiTelefonTurleri.EvTelefon)); // was KisiTelefonTurleri.Ev
 					if (DataSetTel.Tables[0].Rows.Count > 0)
 					{
 						kisiTelefon.ID = DataSetTel.Tables[0].Rows[0]["TelefonID"].ToString();
@@ -1961,7 +1961,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 					kisiTelefon.KisiID = SehirDisiID;
 					kisiTelefon.AlanKodu = _SehirDisiTel.Substring(0, 3);
 					kisiTelefon.TelefonNo = _SehirDisiTel.Substring(3, 7);
-					kisiTelefon.TelefonTuru = KisiTelefonTurleri.Ev;
+					kisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
 					kisiTelefon.Irtibat = true;
 					kisiTelefon.UlkeKodu = "90";
 
@@ -1970,7 +1970,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 						kisiTelefonDAL.save(kisiTelefon);
 					}
 					catch (Exception ex)
-					{ SystemError(SystemErrorMessage.error, new Exception(ex.ToString()));}
+					{ SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString()));} // was SystemErrorMessage.error
 				}            	
             }
         }

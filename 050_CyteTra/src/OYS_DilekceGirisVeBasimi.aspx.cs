@@ -105,7 +105,7 @@ public class _KRM__SNV_OYS_DilekceGirisVeBasimi : ReportMainPage
         {
             fillSinifBox();
             gridOgrenciler.CurrentPageIndex = 0;
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             actionBar.ButtonList.Add(ActionBarButtonType.Back);
             // Keeps the part of EgitimYili's string after the first underscore and turns the
             // remaining underscores into hyphens, e.g. "A_2012_2013" becomes "2012-2013". With no
@@ -126,7 +126,7 @@ public class _KRM__SNV_OYS_DilekceGirisVeBasimi : ReportMainPage
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 // Preview runs only when a student row is selected; otherwise the click does
                 // nothing.
                 if (gridOgrenciler.SelectedIDs.Count > 0)
@@ -180,15 +180,15 @@ public class _KRM__SNV_OYS_DilekceGirisVeBasimi : ReportMainPage
 
         gridOgrenciler.ClientSettings.Selecting.EnableDragToSelectRows = false;
 
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Center);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.ClientSelect, "", "", "Sec", "Sec", true, Unit.Percentage(10), HorizontalAlign.Center);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "OYS_DilekceGirisVeBasimi_OgrGrid_Nosu", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Center);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "OYS_DilekceGirisVeBasimi_OgrGrid_Adi", "", "Adi", "Adi", true, Unit.Percentage(23), HorizontalAlign.Left);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "OYS_DilekceGirisVeBasimi_OgrGrid_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(33), HorizontalAlign.Left);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "OYS_DilekceGirisVeBasimi_OgrGrid_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(14), HorizontalAlign.Center);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Text
+        gridOgrenciler.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "Sec", "Sec", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.ClientSelect
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "OYS_DilekceGirisVeBasimi_OgrGrid_Nosu", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Text
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "OYS_DilekceGirisVeBasimi_OgrGrid_Adi", "", "Adi", "Adi", true, Unit.Percentage(23), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "OYS_DilekceGirisVeBasimi_OgrGrid_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(33), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "OYS_DilekceGirisVeBasimi_OgrGrid_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(14), HorizontalAlign.Center); // was bGridColumnType.Text
         // Hidden zero-width key column. It feeds SelectedIDs through SelectedIDUniqueName, and
         // setSelectRow matches against its cell text.
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.Text
 
         gridOgrenciler.ApplyColumns();
 
@@ -314,18 +314,18 @@ public class _KRM__SNV_OYS_DilekceGirisVeBasimi : ReportMainPage
         gridDersler.PageSize = 300;
         gridDersler.AllowMultiRowSelection = true;
 
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center);
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
         gridDersler.ColumnList.Add(bGridColumnType.CheckBox, "", "", "Sec", "Sec", true, Unit.Percentage(8), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "DersBilgisi_mn_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(40), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "DersSelector_HDS", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(10), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "1.Dn", "", "Donem_1_Notu", "Donem_1_Notu", true, Unit.Percentage(8), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "YilSonuNot_Donem2", "", "Donem_2_Notu", "Donem_2_Notu", true, Unit.Percentage(8), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "YilSonuNot_YilSonu", "", "YilsonuNotu", "YilsonuNotu", true, Unit.Percentage(10), HorizontalAlign.Left);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "YilSonuNot_Header_Agirlik", "", "YilsonuToplamAgirligi", "YilsonuToplamAgirligi", true, Unit.Percentage(10), HorizontalAlign.Left);
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "DersBilgisi_mn_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "DersSelector_HDS", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "1.Dn", "", "Donem_1_Notu", "Donem_1_Notu", true, Unit.Percentage(8), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "YilSonuNot_Donem2", "", "Donem_2_Notu", "Donem_2_Notu", true, Unit.Percentage(8), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "YilSonuNot_YilSonu", "", "YilsonuNotu", "YilsonuNotu", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "YilSonuNot_Header_Agirlik", "", "YilsonuToplamAgirligi", "YilsonuToplamAgirligi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Text
         // Hidden flag column; a cell text of "1" pre-checks the row's Sec checkbox in
         // DersGrid_ItemDataBound.
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "", "", "OrtalamaYukseltmeSinavinaGirecekMi", "OrtalamaYukseltmeSinavinaGirecekMi", false);
-        gridDersler.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OrtalamaYukseltmeSinavinaGirecekMi", "OrtalamaYukseltmeSinavinaGirecekMi", false); // was bGridColumnType.Text
+        gridDersler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Text
         gridDersler.ApplyColumns();
 
         // SelectedIDs of this grid come from the hidden OgrenciDersID column, the same value

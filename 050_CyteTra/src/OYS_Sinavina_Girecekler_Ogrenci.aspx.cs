@@ -80,8 +80,8 @@ public partial class _KRM__SNV_OYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
                 RedirectPage("NYS_Sinavina_Girecekler_Ogrenci.aspx");
 
             fillSinifBox();
-            _actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-            _actionBar.ButtonList.Add(ActionBarButtonType.HomeILK);
+            _actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            _actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.HomeILK
             // Keeps the text after the first underscore of EgitimYili and turns any remaining
             // underscores into hyphens, so "A_B_C" becomes "B-C". With no underscore, IndexOf
             // gives -1, the substring starts at 0 and the whole value is kept.
@@ -93,10 +93,10 @@ public partial class _KRM__SNV_OYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.HomeILK:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.HomeILK
                RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 // SelectedIDs is keyed on OgrenciSeviyeID (see SelectedIDUniqueName), so an empty
                 // selection shows an alert through the AJAX manager instead of a report.
                 if (gridOgrenciler.SelectedIDs.Count > 0)
@@ -163,20 +163,20 @@ public partial class _KRM__SNV_OYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
         gridOgrenciler.ClientSettings.Selecting.AllowRowSelect = true;
         gridOgrenciler.ClientSettings.ApplyStylesOnClient = true;
         gridOgrenciler.ClientSettings.Selecting.EnableDragToSelectRows = false;
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "#", "", "", COL_NUMBER, true, Unit.Percentage(4), HorizontalAlign.Center);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Data
 
 
         // seçim kolonu
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Select, "", "", "Sec", "Sec", true, Unit.Percentage(4), HorizontalAlign.Left);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "Sec", "Sec", true, Unit.Percentage(4), HorizontalAlign.Left); // was bGridColumnType.Select
         // satır kolonları
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(12), HorizontalAlign.Left);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "Adı", "", "Adi", "Adi", true, Unit.Percentage(25), HorizontalAlign.Left);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Left);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "Ders Adı", "", "DersAdi", "DersAdi", true, Unit.Percentage(30), HorizontalAlign.Left);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(12), HorizontalAlign.Left); // was bGridColumnType.Data
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "Adı", "", "Adi", "Adi", true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.Data
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.Data
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "Ders Adı", "", "DersAdi", "DersAdi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Data
         // The two zero-width hidden columns carry the row keys, and OgrenciSeviyeID becomes the
         // selection key below.
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "", "", "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0), false);
-        gridOgrenciler.ColumnList.Add(bGridColumnType.Data, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0), false); // was bGridColumnType.Data
+        gridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.Data
       
         gridOgrenciler.ApplyColumns();
 

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.ODV.Entities;
@@ -396,12 +395,12 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
         get
         {
             // Yönetim rolleri (admin/müdür/koordinatör) her odevi degerlendirebilir.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Administrator) || CurrentUser.Kullanici.IsInRole(Rol.AnaMudur) || CurrentUser.Kullanici.IsInRole(Rol.Koordinator))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.Administrator, Rol.AnaMudur, Rol.Koordinator
             {
                 return true;
             }
             // Öğretmen YALNIZCA KENDİ odevini degerlendirebilir.
-            return CurrentUser.Kullanici.IsInRole(Rol.Teacher)
+            return CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.Teacher
                 && OdevSahibiOgretmenID != string.Empty
                 && string.Equals(OdevSahibiOgretmenID, CurrentUser.Kullanici.ID, StringComparison.OrdinalIgnoreCase);
         }
@@ -503,7 +502,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
             odevOnayDDL.DataSourceEnum = typeof(OdevOnayTipleri);
             this.action.add(ActionBarButtonType.Save);
             this.action.add(ActionBarButtonType.Delete);
-            this.action.add(ActionBarButtonType.Undo);
+            this.action.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Undo
             this.action[1].Tooltip = ResourceManager.getResourceValue("OdevDegerlendirme_DegerlendirmeSil");
 
             this.action.ButtonList[0].CausesValidation = true;
@@ -516,7 +515,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
                 this.btnSaveStu.Visible = true;
                 this.btnNextStu.Visible = true;
 
-                this.adminAction.add(ActionBarButtonType.Undo);
+                this.adminAction.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Undo
             }
             else
             {
@@ -591,7 +590,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
 
     protected void adminAction_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Undo)
+        if (e.Button.Type == ActionBarButtonType.Cancel) // was ActionBarButtonType.Undo
         {
             base.RedirectPage("OdevDegerlendirme_dt.aspx?OgretmenID=" + ogretmenID);
         }
@@ -609,7 +608,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
                 this.delete();
                 break;
 
-            case ActionBarButtonType.Undo:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Undo
                 base.RedirectPage("OdevDegerlendirme_dt.aspx");
                 break;
         }
@@ -1226,7 +1225,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.SaveOperation, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveOperation
         }
     }
 
@@ -1253,7 +1252,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.DeleteOperation, ex);
+            base.SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteOperation
         }
     }
 
@@ -1352,7 +1351,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.SaveOperation, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveOperation
         }
     }
 
@@ -1406,7 +1405,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
 
     public override int PageID()
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.Administrator) || CurrentUser.Kullanici.IsInRole(Rol.AnaMudur) || CurrentUser.Kullanici.IsInRole(Rol.Koordinator))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.Administrator, Rol.AnaMudur, Rol.Koordinator
         {
             return 955;
         }

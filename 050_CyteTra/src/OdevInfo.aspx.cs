@@ -25,7 +25,6 @@ using CyteTra.GNL.Business;
 using Telerik.WebControls;
 
 using CyteTra.GNL.Report.GNL;
-using CyteTra.GNL.Report.OGT;
 
 using System.Text;
 using Microsoft.Reporting.WebForms;
@@ -101,8 +100,8 @@ public partial class OdevTakip_OdevInfo : MainPage
         if (!Page.IsPostBack)
         {
             // Sayfa işlemleri: yalnızca Rapor ve Anasayfa butonları.
-            action.add(ActionBarButtonType.Reportx);
-            action.add(ActionBarButtonType.HomePage);
+            action.add(ActionBarButtonType.Print); // was ActionBarButtonType.Reportx
+            action.add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
 
             // The older grid's level and class lists are filled before the new filters are built.
             FillTumSeviyeler();
@@ -964,10 +963,10 @@ public partial class OdevTakip_OdevInfo : MainPage
         // Only the two buttons added in Page_Load are handled; any other button type does nothing.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.HomePage:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.HomePage
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Reportx:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Reportx
                 printReport();
                 break;
         }

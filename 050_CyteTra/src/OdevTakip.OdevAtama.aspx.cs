@@ -10,7 +10,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Data.DosyaTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
@@ -24,7 +23,6 @@ using Telerik.Web.UI;
 using CyteTra.TPL.Entities;
 using CyteTra.TPL.Data;
 using System.IO;
-using ICSharpCode.SharpZipLib.Zip;
 using CyteTra.GNL.Report;
 using GridDataItem = Telerik.WebControls.GridDataItem;
 using GridItemEventArgs = Telerik.WebControls.GridItemEventArgs;
@@ -370,7 +368,7 @@ public class OdevTakip_OdevAtama : MainPage
         if (id == Guid.Empty) return false;
         var t = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevTanimlariTableAdapter().Find(id);
         if (t == null || t.Rows.Count == 0) return false;
-        if (CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) ||
+        if (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
             CurrentUser.IsInRole(Rol.OkulMudurMudultesi.ToString())) return true;
         string ogretmen = Convert.ToString(t[0].OgretmenID);
         if (!string.IsNullOrEmpty(ogretmen))
@@ -519,9 +517,9 @@ public class OdevTakip_OdevAtama : MainPage
         if (!IsPostBack)
         {
             //Ödev işlemlerini yapacak actionbar
-            odevSecAction.add(ActionBarButtonType.Add);
+            odevSecAction.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
             odevSecAction.add(ActionBarButtonType.Edit);
-            odevSecAction.add(ActionBarButtonType.Home);
+            odevSecAction.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
             odevSecAction.ButtonList[0].CausesValidation = false;
             odevSecAction.ButtonList[1].CausesValidation = false;
             odevSecAction.ButtonList[2].CausesValidation = false;
@@ -555,7 +553,7 @@ public class OdevTakip_OdevAtama : MainPage
 
             //Yönetici (Müdür Yardımcısı / Müdür) öğretmen seçebilen ekranı açar;
             //öğretmen ise yalnız kendi ödevini hazırlar.
-            if (CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) ||
+            if (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
                 CurrentUser.IsInRole(Rol.OkulMudurMudultesi.ToString()))
             {
                 isYonetici = true;
@@ -793,7 +791,7 @@ public class OdevTakip_OdevAtama : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.UnableToDoRequestedWork, ex);
+            base.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnableToDoRequestedWork
         }
         finally
         {
@@ -806,7 +804,7 @@ public class OdevTakip_OdevAtama : MainPage
         pnlDetay.Visible = true;
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 emptyScreen();
                 WizardBasligiAyarla(false);
                 SyncNotRow(); WizStep(0);
@@ -818,7 +816,7 @@ public class OdevTakip_OdevAtama : MainPage
                 SyncNotRow(); WizStep(0);
                 TarihDTP.Focus();
                 break;
-            case ActionBarButtonType.Home:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Home
                 RedirectHomePage();
                 break;
             default:
@@ -1193,7 +1191,7 @@ public class OdevTakip_OdevAtama : MainPage
 
     bool IlkogretimMi()
     {
-        return CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.OzelDershaneler;
+        return CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Dershane; // was KurumGruplari.Ilkogretim, KurumGruplari.OzelDershaneler
     }
 
     /// <summary>
@@ -1260,14 +1258,14 @@ public class OdevTakip_OdevAtama : MainPage
 
     private void FillNotTipiDDL()
     {
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.OzelDershaneler)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Dershane) // was KurumGruplari.Ilkogretim, KurumGruplari.OzelDershaneler
         {
             NotTipiDDL.DataSourceEnum = typeof(IlkogretimNotTipleri);
             ListItem emptyItem = NotTipiDDL.Items.FindByValue(((byte)IlkogretimNotTipleri.Paraf).ToString());
             if (emptyItem != null)
                 NotTipiDDL.Items.Remove(emptyItem);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
             NotTipiDDL.DataSourceEnum = typeof(LiseNotTipleri);
         }
@@ -1291,8 +1289,8 @@ public class OdevTakip_OdevAtama : MainPage
         NotSirasiDDL.Items.Clear();
         int notTipi = Convert.ToInt32(NotTipi);
         int number=0;
-        if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.Ilkogretim ||
-            CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.OzelDershaneler)
+        if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.IlkOgretim || // was KurumGruplari.Ilkogretim
+            CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.Dershane) // was KurumGruplari.OzelDershaneler
         {
             //ilköğretim 
             switch (notTipi)
@@ -1312,7 +1310,7 @@ public class OdevTakip_OdevAtama : MainPage
             }
         }
 
-        if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.Lise)
+        if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
             //liseler
             switch (notTipi)
@@ -2567,7 +2565,7 @@ public class OdevTakip_OdevAtama : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.UnableToDoRequestedWork, ex);
+            base.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnableToDoRequestedWork
         }
         readOdevler();
         pnlDetay.Visible = false;

@@ -22,7 +22,6 @@ using System.Data.SqlClient;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using System.Data.Common;
-using ICSharpCode.SharpZipLib.Zip;
 using Telerik.WebControls;
 using Telerik;
 using Telerik.Web.UI;

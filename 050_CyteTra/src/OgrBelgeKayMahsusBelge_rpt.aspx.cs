@@ -21,16 +21,14 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.KLS.Entities;
 using CyteTra.KLS.Report;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KTP.Report;
 using CyteTra.KRM.Report;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Business;
 using CyteTra.KRM.Data;
-using CyteTra.TPL.ReportManagement;
-using CyteTra.TPL.Data.DataFactory;
 using CyteTra.GNL.Data;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 
 public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage

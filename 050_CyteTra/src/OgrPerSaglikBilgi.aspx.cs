@@ -28,7 +28,7 @@ public partial class OgrPerSaglikBilgi : MainPage
 
             // Veli is checked first, so a user who holds both roles takes the parent branch and
             // uses UserID rather than AktifOgrenciID.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                  entityID = CurrentUser.UserID;
                  isOgrenci = true;

@@ -74,12 +74,12 @@ public partial class Component_Selectors_OgrenciBasitSelector : MainUserControl
         this.OgrenciBGrid.AllowSorting = false;
         this.OgrenciBGrid.AllowPaging = false;
         this.OgrenciBGrid.PageSize = 1000;
-        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.Concat, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20));
-        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(40));
-        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40));
+        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center); // was bGridColumnType.Concat
+        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(40)); // was bGridColumnType.Text
+        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40)); // was bGridColumnType.Text
         // Hidden, zero-width column holding the key that SelectedIDUniqueName refers to.
-        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false);
+        this.OgrenciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0),false); // was bGridColumnType.Text
         this.OgrenciBGrid.NeedDataSource += new GridNeedDataSourceEventHandler(OgrenciBGrid_NeedDataSource);
         this.OgrenciBGrid.ItemDataBound += new GridItemEventHandler(OgrenciBGrid_ItemDataBound);
         OgrenciBGrid.ApplyColumns();

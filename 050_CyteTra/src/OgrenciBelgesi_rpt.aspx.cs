@@ -67,7 +67,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                 OgrenciProfil.load(OgrenciSeviyeID);
                
             }
-            raporActionBar.add(ActionBarButtonType.View);
+            raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
             raporActionBar.add(ActionBarButtonType.Cancel);
             raporActionBar.Alignment = ActionBarAlignment.Right;
             raporActionBar.ApplytoForm();
@@ -80,17 +80,17 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
 
             switch (CurrentUser.OkulGrubu)
             { 
-                case KurumGruplari.Anaokulu:
+                case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                     break;
-                case KurumGruplari.Ilkokul:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                     break;
-                case KurumGruplari.KaliteliLiseProje:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.KaliteliLiseProje
                 kurumBLabel.Visible = true;
                 kurumBTextBox.Visible = true;
 
                 break;
 
-                case KurumGruplari.Lise:
+                case KurumGruplari.Lise: // KurumGruplari has no member for this group
                     break;
                 case KurumGruplari.YuksekOgrenim:
 
@@ -273,7 +273,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
 
         switch (base.CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -281,7 +281,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
             
                 break;
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -289,7 +289,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
             
                 break;
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KRM.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -297,7 +297,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KRM.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.LiseHazirlik:
+            case KurumGruplari.LiseHazirlik: // KurumGruplari has no member for this group
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -305,7 +305,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.OpenAnaokulu:
+            case KurumGruplari.OpenAnaokulu: // KurumGruplari has no member for this group
             default:
 
                 if (RB_English.Checked == false)
@@ -314,7 +314,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.KaliteliLiseProje:
+            case KurumGruplari.KaliteliLiseProje: // KurumGruplari has no member for this group
 
                 if (RB_Turkce.Checked == true)
                 {
@@ -378,10 +378,10 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     this.RedirectPage(URL_OGRENCIKAYIT + "?ID=" + OgrenciSeviyeID);
                 }
                 break;
-            case ActionBarButtonType.View:            
+            case ActionBarButtonType.Custom1:             // was ActionBarButtonType.View
                 this.printReport();
                 break;
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 this.OnayShow(PopUpLiteralPanel);
                 break;
         }
@@ -408,22 +408,22 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
         BaseReport report = null;
         switch (base.CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
 
                 break;
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
 
                 break;
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 break;
-            case KurumGruplari.LiseHazirlik:
+            case KurumGruplari.LiseHazirlik: // KurumGruplari has no member for this group
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
                 break;
-            case KurumGruplari.OpenAnaokulu:
+            case KurumGruplari.OpenAnaokulu: // KurumGruplari has no member for this group
                 break;
-            case KurumGruplari.KaliteliLiseProje:
+            case KurumGruplari.KaliteliLiseProje: // KurumGruplari has no member for this group
                 report = new CyteTra.KRM.Report.RaporOgrenciBelgesi();
                 break;
             case KurumGruplari.YuksekOgrenim:

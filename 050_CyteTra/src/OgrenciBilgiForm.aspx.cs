@@ -50,7 +50,7 @@ public partial class OgrenciBilgiForm : MainPage
         BLabelKaydedildi.Visible = false;
         if (!Page.IsPostBack)
         {
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
             {
                 btnKaydet.Visible = false;
                 return;
@@ -146,7 +146,7 @@ public partial class OgrenciBilgiForm : MainPage
 
      protected void btnKaydet_Click(object sender, EventArgs e)
     {
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
         {
             btnKaydet.Visible = false;
             return;

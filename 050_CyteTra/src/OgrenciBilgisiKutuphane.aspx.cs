@@ -210,9 +210,9 @@ public class _KTP_OgrenciBilgisiKutuphane : MainPage
         }
 
         KisiTelefonDAL ktdal = new KisiTelefonDAL();
-        ktdal.findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.IlkCepTel));
+        ktdal.findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefon)); // was KisiTelefonTurleri.IlkCepTel
 
-        DataSet telNo = new KisiTelefonDAL().findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.IlkCepTel));
+        DataSet telNo = new KisiTelefonDAL().findByTur(this.ogrenciID, Convert.ToInt32(KisiTelefonTurleri.CepTelefon)); // was KisiTelefonTurleri.IlkCepTel
         if (telNo.Tables[0].Rows.Count > 0)            
           CepTelValueLabel.Text = telNo.Tables[0].Rows[0]["TelefonYarim"].ToString();           
                                 

@@ -132,13 +132,13 @@ public class _KRM_OgrenciCeza_mn : MainPage
             }
             else
             {
-                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Insert);
-                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Update);
+                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Insert
+                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Print);
                 OgrenciCeza_mn_BActionBar.ButtonList[1].ValidatioGroup = "diger";
                 Ceza_BActionBar.add(ActionBarButtonType.Save);
                 Ceza_BActionBar.add(ActionBarButtonType.Delete);
-                Ceza_BActionBar.add(ActionBarButtonType.Confirm, "OgrenciCeza_mn_IptalEt");
+                Ceza_BActionBar.add(ActionBarButtonType.Custom2, "OgrenciCeza_mn_IptalEt"); // was ActionBarButtonType.Confirm
             }
 
             dropCezaTuru.DataSourceObject = new KRMDisiplinCezaDAL();
@@ -167,13 +167,13 @@ public class _KRM_OgrenciCeza_mn : MainPage
 
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Insert:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.New: // was ActionBarButtonType.Insert
                 CezaDetayPnl.Visible = true;
                 reNewDetails();
 
                 dropCezaTuru.Focus();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Update:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                 if (VCezalarBGrid.SelectedValues == null) return;
                 if (VCezalarBGrid.SelectedValues.Count > 0)
                 {
@@ -236,7 +236,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Delete:
                 delete();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Confirm:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Confirm
                 reNewDetails();
                 CezaDetayPnl.Visible = false;
                 break;
@@ -408,7 +408,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
 
         if (ogrenciCezaDAL.save(ogrenciCeza) == String.Empty)
         {
-            this.SystemError(SystemErrorMessage.SaveError, new Exception());
+            this.SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveError
             return;
         }
         ogrenciSeviyeDAL.save(ogrenciSeviye);
@@ -472,7 +472,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
         }
         if (!dal.delete(HF_OgrenciCezaID.Value))
         {
-            this.SystemError(SystemErrorMessage.DeleteError, new Exception());
+            this.SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteError
             return;
         }
         if (!silinecekKayit.DavranisPuaniIadeEdildiMi)
@@ -549,7 +549,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
     {
         foreach (CyteTra.GNL.UI.Web.bActionButton btn in OgrenciCeza_mn_BActionBar.ButtonList)
         {
-            if (btn.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Insert)
+            if (btn.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.New) // was ActionBarButtonType.Insert
                 btn.CssClass = "btn btn-primary";
             else if (btn.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Print)
                 btn.CssClass = "btn btn-ghost";

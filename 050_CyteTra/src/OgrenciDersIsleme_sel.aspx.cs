@@ -86,15 +86,15 @@ public class _KLS_OgrenciDersIsleme_sel : MainPage
         // The checkbox column has an empty data field, so it is never bound; its state comes only
         // from what the user ticks.
         DerslerGrid.ColumnList.Add(bGridColumnType.CheckBox, SEC_COLUMN, "", "", SEC_COLUMN, true, Unit.Percentage(5));
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, DERSKODU_COLUMN, "", "DersKodu", DERSKODU_COLUMN, true, Unit.Percentage(10));
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, DERSADI_COLUMN, "", "DersAdi", DERSADI_COLUMN, true, Unit.Percentage(55));
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, HDS_COLUMN, "", "HaftalikDersSaati", HDS_COLUMN, true, Unit.Percentage(10),System.Web.UI.WebControls.HorizontalAlign.Right);
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, SINIFGECMENOT_COLUMN, "", "SinifGecmeNotu", SINIFGECMENOT_COLUMN, true, Unit.Percentage(10), System.Web.UI.WebControls.HorizontalAlign.Right);
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, TAKDIRTESEKKUR_COLUMN, "", "TakdirTesekkurNotu", TAKDIRTESEKKUR_COLUMN, true, Unit.Percentage(10),System.Web.UI.WebControls.HorizontalAlign.Right);
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, DERSKODU_COLUMN, "", "DersKodu", DERSKODU_COLUMN, true, Unit.Percentage(10)); // was bGridColumnType.Label
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, DERSADI_COLUMN, "", "DersAdi", DERSADI_COLUMN, true, Unit.Percentage(55)); // was bGridColumnType.Label
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, HDS_COLUMN, "", "HaftalikDersSaati", HDS_COLUMN, true, Unit.Percentage(10),System.Web.UI.WebControls.HorizontalAlign.Right); // was bGridColumnType.Label
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, SINIFGECMENOT_COLUMN, "", "SinifGecmeNotu", SINIFGECMENOT_COLUMN, true, Unit.Percentage(10), System.Web.UI.WebControls.HorizontalAlign.Right); // was bGridColumnType.Label
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, TAKDIRTESEKKUR_COLUMN, "", "TakdirTesekkurNotu", TAKDIRTESEKKUR_COLUMN, true, Unit.Percentage(10),System.Web.UI.WebControls.HorizontalAlign.Right); // was bGridColumnType.Label
 
         // This column is hidden but still bound, so every row carries the course-pool ID that the
         // save writes as DID.
-        DerslerGrid.ColumnList.Add(bGridColumnType.Label, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false);
+        DerslerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Label
         DerslerGrid.SelectedIDUniqueName = "DersHavuzuID";
         DerslerGrid.ApplyColumns();
 
@@ -147,7 +147,7 @@ public class _KLS_OgrenciDersIsleme_sel : MainPage
         {
             // The exception is reported through the base page and not rethrown, so the Save
             // handler still goes on to close the window.
-            base.SystemError(SystemErrorMessage.RecordOperationError, ex);
+            base.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.RecordOperationError
         }
     }
 

@@ -13,7 +13,6 @@ using CyteTra.ETK.Data;
 using CyteTra.ETK.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.ServislerTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
@@ -302,7 +301,7 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
                 {
                     node = xml.Add("Kulupler", "");
                     xml.Add(node, "KulupID", OgrenciKulupleri1.SeciliKulupler[i]);
-                    xml.Add(node, "DonemID", ((int)Donemler.I_Donem).ToString());
+                    xml.Add(node, "DonemID", ((int)Donemler.Donem1).ToString()); // was Donemler.I_Donem
                     // Sira counts accepted clubs only: selections A (full), B and C give B Sira 1
                     // and C Sira 2.
                     order++;
@@ -334,7 +333,7 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
                 {
                     node = xml.Add("Kulupler", "");
                     xml.Add(node, "KulupID", OgrenciKulupleri2.SeciliKulupler[i]);
-                    xml.Add(node, "DonemID", ((int)Donemler.II_Donem).ToString());
+                    xml.Add(node, "DonemID", ((int)Donemler.Donem2).ToString()); // was Donemler.II_Donem
 
                     order++;
                     xml.Add(node, "Sira", order.ToString());

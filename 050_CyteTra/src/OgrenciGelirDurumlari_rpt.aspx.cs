@@ -12,8 +12,8 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Data;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_Reports_OgrenciGelirDurumlari_rpt : ReportMainPage
 {
@@ -27,8 +27,8 @@ public partial class _GNL_Reports_OgrenciGelirDurumlari_rpt : ReportMainPage
 
     void loadDataIntoPageComponents()
     {
-        this.actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-        this.actionBar.ButtonList.Add(ActionBarButtonType.Close);
+        this.actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+        this.actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
         bMessageBox msgbox = new bMessageBox(this);
         // The button at index 0 is Preview, because it was added first. Its client click script
@@ -71,7 +71,7 @@ public partial class _GNL_Reports_OgrenciGelirDurumlari_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this.PopUpLiteralPanel);
                 break;
             default:

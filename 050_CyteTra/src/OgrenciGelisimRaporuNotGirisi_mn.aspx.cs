@@ -137,12 +137,12 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
             OgrenciSecDiv.Visible = false;
 
             egitimYiliID = System.Convert.ToString((int)CurrentUser.EgitimYili);
-            GelisimGirisBActionBar.add(ActionBarButtonType.Geri, "DavranisBilgisiGiris_mn_Geri");
-            GelisimGirisBActionBar.add(ActionBarButtonType.Kaydet);
+            GelisimGirisBActionBar.add(ActionBarButtonType.Back, "DavranisBilgisiGiris_mn_Geri"); // was ActionBarButtonType.Geri
+            GelisimGirisBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
             // isSelectOgrenci is client script; when it returns false the message-box script runs,
             // and the trailing return false cancels the save postback.
             GelisimGirisBActionBar.ButtonList[1].ClientOnClick = "if(!isSelectOgrenci()) {" + new bMessageBox(this).getInformationMessage("TopluBilgiGirisi_mn_OgrenciSecilmedi", "", 10, false) + ";return false;}";
-            GelisimGirisBActionBar.add(ActionBarButtonType.Iptal);
+            GelisimGirisBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
             
             kopyalaImageButton.ToolTip = ResourceManager.getResourceValue("DavranisBilgisiGiris_mn_KopyalaToolTip");
 
@@ -238,10 +238,10 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
 
         switch (buttonType)
         {
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 if (GelisimBilgileriSinifSelector.SelectedIDList.Count > 0)
                 {
                     // Same order as the tab click: the tab index must be 1 before the grid
@@ -271,7 +271,7 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
 
         switch (buttonType)
         {
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 BTabStript1.SelectedIndex = 0;
                 BTabStript1.Tabs[0].Enabled = true;
                 BTabStript1.Tabs[1].Enabled = false;
@@ -280,7 +280,7 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
                 OgrenciSecDiv.Visible = false;
                 GelisimBilgileriSinifSelector.DataBind();
                 break;
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
 
                 //sadece değerleri tutalım
 
@@ -345,10 +345,10 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
                 divGrid.Rebind();
 
                 break;
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Yazdir:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                 break;
         }
     }
@@ -381,13 +381,13 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
             OgrenciSecBGrid.AllowPaging = false;
             OgrenciSecBGrid.AllowSorting = true;
 
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "OgrSecChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "OgrSecChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Sinif", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10));
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(13));
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20));
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(28));
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DavranisBilgiGirisi_mn_1Donem", "", "D1Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DavranisBilgiGirisi_mn_2Donem", "", "D2Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_1Donem", "", "D1Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_2Donem", "", "D2Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, Unit.Percentage(0));
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem1", "Donem1", false, Unit.Percentage(0));
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem2", "Donem2", false, Unit.Percentage(0));
@@ -531,8 +531,8 @@ public partial class _KLS_OgrenciGelisimRaporuNotGirisi_mn : MainPage
 
             GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
             GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BeceriAdi", "", "BeceriAdi", "BeceriAdi", true, Unit.Pixel(60), HorizontalAlign.Left);
-            GelisimBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DavranisBilgiGirisi_mn_1DonemNotu", "", "notD1Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center);
-            GelisimBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DavranisBilgiGirisi_mn_2DonemNotu", "", "notD2Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center);
+            GelisimBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_1DonemNotu", "", "notD1Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+            GelisimBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_2DonemNotu", "", "notD2Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
             GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "GelisimRaporuNotTanimID", "GelisimRaporuNotTanimID", false);
 
             GelisimBGrid.SelectedIDUniqueName = "DersGelisimRaporuTanimID";

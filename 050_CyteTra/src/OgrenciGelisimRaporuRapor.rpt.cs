@@ -17,10 +17,10 @@ public partial class _KLS_Reports_OgrenciGelisimRaporuRapor_rpt : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            raporActionBar.add(ActionBarButtonType.Preview);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             raporActionBar.add(ActionBarButtonType.Back);
             // Donem_1 selects the first-term radio, and any other term selects the second.
-            if (CurrentUser.Donem == Donemler.Donem_1)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Donem_1
             {
                 rbIlkDonem.Checked = true;
             }
@@ -36,7 +36,7 @@ public partial class _KLS_Reports_OgrenciGelisimRaporuRapor_rpt : ReportMainPage
         switch (e.Button.Type)
         {
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: RedirectHomePage(); break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Preview: Preview(PopUpLiteralPanel); break;
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: Preview(PopUpLiteralPanel); break; // was ActionBarButtonType.Preview
         }
     }
     #endregion

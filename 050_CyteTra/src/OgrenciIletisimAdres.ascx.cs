@@ -130,7 +130,7 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
     /// </summary>
     private bool TelefonDuzenlenebilir
     {
-        get { return Session["UserRol"] == null && (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe) || CurrentUser.Kullanici.IsInRole(Rol.Danýþman) || CurrentUser.Kullanici.IsInRole(Rol.Kayýt) || CurrentUser.Kullanici.IsInRole(Rol.CRM)); }
+        get { return Session["UserRol"] == null && (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi) || CurrentUser.Kullanici.IsInRole(Rol.Danýþman) || CurrentUser.Kullanici.IsInRole(Rol.Kayýt) || CurrentUser.Kullanici.IsInRole(Rol.CRM)); } // was Rol.Muhasebe
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
         TelefonUlkeKoduHF.Value = "90";
         // The dropdown values are the enum's integers as text, the same format save converts back
         // with Convert.ToInt32.
-        TelefonTuruBDropDownList.SelectedValue = ((int)KisiTelefonTurleri.Cep).ToString();
+        TelefonTuruBDropDownList.SelectedValue = ((int)KisiTelefonTurleri.CepTelefon).ToString(); // was KisiTelefonTurleri.Cep
         TelefonAlanKoduBTextBox.Text = string.Empty;
         TelefonNoBTextBox.Text = string.Empty;
         TelefonDahiliBTextBox.Text = string.Empty;
@@ -393,8 +393,8 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
     // diğer türlerde dahili anlamsızdır.
     private static bool DahiliGecerli(int telefonTuru)
     {
-        return telefonTuru == (int)KisiTelefonTurleri.Telefon_Is
-           || telefonTuru == (int)KisiTelefonTurleri.Telefaks_Is;
+        return telefonTuru == (int)KisiTelefonTurleri.IsTelefon // was KisiTelefonTurleri.Telefon_Is
+           || telefonTuru == (int)KisiTelefonTurleri.IsFaks; // was KisiTelefonTurleri.Telefaks_Is
     }
 
     /// <summary>
@@ -405,8 +405,8 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
     {
         get
         {
-            return "'" + ((int)KisiTelefonTurleri.Telefon_Is).ToString() + "','"
-                 + ((int)KisiTelefonTurleri.Telefaks_Is).ToString() + "'";
+            return "'" + ((int)KisiTelefonTurleri.IsTelefon).ToString() + "','" // was KisiTelefonTurleri.Telefon_Is
+                 + ((int)KisiTelefonTurleri.IsFaks).ToString() + "'"; // was KisiTelefonTurleri.Telefaks_Is
         }
     }
 
@@ -418,8 +418,8 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
             return false;
         }
         int tur = Convert.ToInt32(telefonTuru);
-        return tur == (int)KisiTelefonTurleri.Telefaks_Ev
-            || tur == (int)KisiTelefonTurleri.Telefaks_Is;
+        return tur == (int)KisiTelefonTurleri.EvFaks // was KisiTelefonTurleri.Telefaks_Ev
+            || tur == (int)KisiTelefonTurleri.IsFaks; // was KisiTelefonTurleri.Telefaks_Is
     }
 
     protected string TelefonIkonu(object telefonTuru)
@@ -433,7 +433,7 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
         if (telefonTuru != null && telefonTuru != DBNull.Value)
         {
             int tur = Convert.ToInt32(telefonTuru);
-            if (tur == (int)KisiTelefonTurleri.Cep
+            if (tur == (int)KisiTelefonTurleri.CepTelefon // was KisiTelefonTurleri.Cep
                 || tur == (int)KisiTelefonTurleri.Cep_Ev)
             {
                 return "&#128241;"; // 📱

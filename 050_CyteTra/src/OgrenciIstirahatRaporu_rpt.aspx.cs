@@ -8,12 +8,12 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.SGL.Data;
 using CyteTra.SGL.Report;
 
 using Microsoft.Reporting.WebForms;
 using Telerik.WebControls;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
 {

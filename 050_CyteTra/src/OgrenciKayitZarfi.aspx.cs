@@ -10,13 +10,13 @@ using System;
 
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 
 using Microsoft.Reporting.WebForms;
 using System.Collections.Generic;
 using CyteTra.KRM.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class OgrenciKayitZarfi : ReportMainPage
 {
@@ -35,9 +35,9 @@ public partial class OgrenciKayitZarfi : ReportMainPage
             }
 
             #region ActionBar
-            this.raporActionBar.add(ActionBarButtonType.OK, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.Preview);
-            this.raporActionBar.add(ActionBarButtonType.CloseWindow);
+            this.raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.OK
+            this.raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            this.raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CloseWindow
             this.raporActionBar.Alignment = ActionBarAlignment.Right;
             this.raporActionBar.ApplytoForm();
             #endregion
@@ -70,7 +70,7 @@ public partial class OgrenciKayitZarfi : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.CloseWindow:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.CloseWindow
                 // prePage is followed only when isLocalUrl accepts it. Otherwise the registration
                 // page reopens on the stored level ID.
                 if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"].ToString()))
@@ -78,11 +78,11 @@ public partial class OgrenciKayitZarfi : ReportMainPage
                 else
                     RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" + this.OgrenciSeviyeID);
                 break;
-            case ActionBarButtonType.Preview:  
+            case ActionBarButtonType.Print:   // was ActionBarButtonType.Preview
                 GetReportOgrenciZarfiNakil();
                 break;
             // OK opens the approval popup in PopUpLiteralPanel; no report is run on this path.
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 OnayShow(PopUpLiteralPanel);
                 break;
         }

@@ -66,7 +66,7 @@ public partial class OgrenciKayitZarfi_BRALATIX : MainPage
                 OgrenciProfil.load(OgrenciSeviyeID);
             }
             // The action bar buttons are added only on the first request.
-            raporActionBar.add(ActionBarButtonType.Rapor);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
             raporActionBar.add(ActionBarButtonType.Cancel);
             raporActionBar.Alignment = ActionBarAlignment.Left;
             raporActionBar.ApplytoForm();
@@ -89,7 +89,7 @@ public partial class OgrenciKayitZarfi_BRALATIX : MainPage
                     RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" + OgrenciSeviyeID);
                 break;
 
-            case ActionBarButtonType.Rapor:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
                 printReport();
                 break;
 

@@ -298,12 +298,12 @@ public partial class Component_Selectors_OgrenciKriterSelector : MainUserControl
         // rename the ID column.
         if (!IsPostBack)
         {
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciKriterSelector_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(50), HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciKriterSelector_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(50), HorizontalAlign.Left); // was bGridColumnType.Text
             // This zero-width column holds the key. GetSelectedItems and selectAllRows read cell
             // text by its unique name, so it must stay in the grid.
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(50), HorizontalAlign.Center);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciKriterSelector_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(170), HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Text
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(50), HorizontalAlign.Center); // was bGridColumnType.Text
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciKriterSelector_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(170), HorizontalAlign.Left); // was bGridColumnType.Text
             //iScr tıkla seçim
             this.ogrenciGrid.SelectedIDUniqueName = this.SelectorIDField.ToString();
 

@@ -236,7 +236,7 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
         DataTable dt = null;
         if (Page.AppRelativeVirtualPath=="~/_RHB/OgretmenYetkileri_mn.aspx")
         {
-            if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokullari)
+            if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokullari
                 dt = new SinifDAL().Find_ByDersYiliID_ForAnaokulu(this.CurrentUser.DersYiliID).Tables[0];
             else
                 dt = new SinifDAL().Find_ByDersYiliID(this.CurrentUser.DersYiliID).Tables[0];
@@ -244,7 +244,7 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
         }
         else if (Page.AppRelativeVirtualPath == "~/_RHB/OgrenciRehberlikGorusmeleri_mn.aspx")
         {
-            if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokullari)
+            if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokullari
                 dt = new SinifDAL().Find_ByDersYiliID_ForAnaokulu(this.CurrentUser.DersYiliID).Tables[0];
             else
                 dt = new SinifOgretmenDAL().FindByOgretmenIDOkulIDEgitimYili(((Kisi)this.CurrentUser.Kullanici).ID, this.CurrentUser.OkulID, this.CurrentUser.EgitimYili);
@@ -255,7 +255,7 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
                 dt= new SinifOgretmenDAL().FindByOgretmenIDOkulIDEgitimYili(((Kisi)this.CurrentUser.Kullanici).ID,this.CurrentUser.OkulID,this.CurrentUser.EgitimYili);
         }
         else
-            if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokullari)
+            if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokullari
                 dt = new SinifDAL().Find_ByDersYiliID_ForAnaokulu(this.CurrentUser.DersYiliID).Tables[0];
             else
                 dt = new SinifDAL().Find_ByDersYiliID(this.CurrentUser.DersYiliID).Tables[0];
@@ -329,12 +329,12 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
         this.ogrenciGrid.NeedDataSource += new GridNeedDataSourceEventHandler(this.Grid_NeedDataSource);
         if (!this.IsPostBack)
         {
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Standard, ResourceManager.getResourceValue("OgrenciGecmisYillar_mn_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(60), HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciGecmisYillar_mn_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(60), HorizontalAlign.Left); // was bGridColumnType.Standard
             // The key column has zero width. Its unique name equals SelectorIDField, which is the
             // cell that GetSelectedItems and selectAllRows read IDs from.
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Standard, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Standard, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(60), HorizontalAlign.Center);
-            this.ogrenciGrid.ColumnList.Add(bGridColumnType.Standard, ResourceManager.getResourceValue("OgrenciOgretmenBilgisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(170), HorizontalAlign.Left);
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Standard
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(60), HorizontalAlign.Center); // was bGridColumnType.Standard
+            this.ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciOgretmenBilgisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(170), HorizontalAlign.Left); // was bGridColumnType.Standard
             this.ogrenciGrid.SelectedIDUniqueName = this.SelectorIDField.ToString();
             this.ogrenciGrid.ApplyColumns();
             this.ogrenciGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
@@ -483,7 +483,7 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
         bool ogretmenRehber = false;
         if (Request.Url.ToString().Contains("GorusmeIstatistikleri_Ogrenci") || Request.Url.ToString().Contains("RehberlikGorusmeleri_Grup"))
             ogretmenRehber = true;
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.ServisLogon) || this.CurrentUser.Kullanici.IsInRole(Rol.Rehber))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.ServisLogon) || this.CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehber
             ogretmenRehber = false;
         return new OgrenciOkulBilgileriDAL().Find_BetweenNameSurnameNumberClass(this.CurrentUser.DersYiliID, queryKeyValue, firstValue, lastValue, this.CurrentUser.ArsivTuru, ((Kisi)this.CurrentUser.Kullanici).ID, ogretmenRehber);
     }

@@ -16,8 +16,8 @@ using System.Collections.Generic;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Entities;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class OgrenciKunyeDefteri: ReportMainPage
 {
@@ -76,9 +76,9 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
 
             // The approval button is added first, which makes it ButtonList[0] below. Changing
             // this order changes which button gets the client-side selection check.
-            raporActionBar.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            raporActionBar.add(ActionBarButtonType.RaporGoster);
-            raporActionBar.add(ActionBarButtonType.Geri);
+            raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.RaporGoster
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             raporActionBar.Alignment = ActionBarAlignment.Right;
             raporActionBar.ApplytoForm();
 
@@ -104,7 +104,7 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
             SetOnaySessionSettings();
 
             // MTAL school groups get their own resource text for the register-book radio label.
-            if (CurrentUser.OkulGrubu == KurumGruplari.MtalOkul)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.MtalOkul
             {
                 kunyeDefteriRadio.Text =
                     ResourceManager.getResourceValue("OgrenciKunyeDefteri_rpt_ListeTuru2iRadioText");
@@ -116,7 +116,7 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
             
                     // prePage is followed only when isLocalUrl accepts it. Otherwise the back
                     // button returns to the student registration page for the stored level ID.
@@ -125,10 +125,10 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
                 else
                     RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" + OgrenciSeviyeID);
                 break;
-            case ActionBarButtonType.RaporGoster:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.RaporGoster
                 Preview(PopUpLiteralPanel);
                 break;     
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
             default:
@@ -200,16 +200,16 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
  
         switch (CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
             case KurumGruplari.OzelEgitimOkulu:
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
-            case KurumGruplari.MtalOkul:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.MtalOkul
                 if (kunyeTuru == KunyeDefteriTurleri.YeniKunyeDefteri)
                     report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
@@ -242,16 +242,16 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
 
         switch (CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
             case KurumGruplari.OzelEgitimOkulu:
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
-            case KurumGruplari.MtalOkul:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.MtalOkul
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(); 
                 break;
         }

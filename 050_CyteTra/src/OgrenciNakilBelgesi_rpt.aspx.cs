@@ -25,10 +25,9 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.OrtakComponents.Selectors;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KLS.Report;
 using CyteTra.GNL.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
 {
@@ -53,9 +52,9 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
 
         if (!IsPostBack)
         {
-            this.raporActionBar.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.NakilBelgesi, "Rpt_NakilBelgesiButtonText");
-            this.raporActionBar.add(ActionBarButtonType.GondermeYazisi, "Report_GondermeYazisi");
+            this.raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            this.raporActionBar.add(ActionBarButtonType.Custom1, "Rpt_NakilBelgesiButtonText"); // was ActionBarButtonType.NakilBelgesi
+            this.raporActionBar.add(ActionBarButtonType.Custom2, "Report_GondermeYazisi"); // was ActionBarButtonType.GondermeYazisi
             this.raporActionBar.add(ActionBarButtonType.Back);
             this.raporActionBar.Alignment = ActionBarAlignment.Center;
             this.raporActionBar.ApplytoForm();
@@ -420,7 +419,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
 
         // Guz maps to 1 and every other term maps to 2.
         RaporOgrenciNakilBelgesi rapor = new RaporOgrenciNakilBelgesi
-            (this.CurrentUser.Donem == Donemler.Guz ? 1 : 2, this.CurrentUser.DersYiliID, options);
+            (this.CurrentUser.Donem == Donemler.Donem1 ? 1 : 2, this.CurrentUser.DersYiliID, options); // was Donemler.Guz
         rapor.IDList.AddRange(this.OgrenciSelector.SelectedIDList);
         return rapor;
     }
@@ -437,15 +436,15 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
             case ActionBarButtonType.Back:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.NakilBelgesi:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.NakilBelgesi
                 raporTuru = 1;
                 this.Preview(this.PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.GondermeYazisi:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.GondermeYazisi
                 raporTuru = 2;
                 this.Preview(this.PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 this.OnayShow(this.PopUpLiteralPanel);
                 break;
         }

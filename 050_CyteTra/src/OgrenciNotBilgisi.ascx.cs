@@ -118,14 +118,14 @@ public class Component_Klasik_OgrenciNotBilgisi : KlasikNotGirisi_07_08
         this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, fontsize);
 
         this.hdsColumn = ++orderCounter;
-        this.notGrid.ColumnList.Add(bGridColumnType.TemplateColumn,
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_HaftalikDersSaati", "", "HaftalikDersSaati", true,
             Unit.Pixel(40),
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Number, "HaftalikDersSaati", false),
              HorizontalAlign.Center);
 
         this.d1PuanColumn = ++orderCounter;
-        this.notGrid.ColumnList.Add(bGridColumnType.TemplateColumn,
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_1DonemPuan", "", "Donem1_PuanOrtalamasi", true,
             Unit.Pixel(50),
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "Donem1_PuanOrtalamasi", false),
@@ -134,14 +134,14 @@ public class Component_Klasik_OgrenciNotBilgisi : KlasikNotGirisi_07_08
         // Unlike the other score templates, this one uses the two-argument constructor, leaving
         // its last option at the template's default.
         this.d2PuanColumn = ++orderCounter;
-        this.notGrid.ColumnList.Add(bGridColumnType.TemplateColumn,
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_2DonemPuan", "", "Donem2_PuanOrtalamasi", true,
             Unit.Pixel(50),
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "Donem2_PuanOrtalamasi"),
              HorizontalAlign.Center);
 
         this.ysPuanColumn = ++orderCounter;
-        this.notGrid.ColumnList.Add(bGridColumnType.TemplateColumn,
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_YilSonuPuan", "", "YilSonuPuani", true,
             Unit.Pixel(50),
             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "YilSonuPuani", false),

@@ -75,8 +75,8 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
         // For these roles, button 0 (Geri) gets the check-form message script as its click
         // handler. This is reapplied on every request.
         if (CurrentUser.Kullanici.IsInRole(Rol.SekreterBaskaniYardimcisi)
-            || CurrentUser.Kullanici.IsInRole(Rol.Sef)
-            || CurrentUser.Kullanici.IsInRole(Rol.Hoca))
+            || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Sef
+            || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Hoca
         {
             BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
         }
@@ -242,16 +242,16 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
     {
         // Buttons are added in a fixed order, so indices 0 to 3 are Geri, NotHesapla, add course
         // and Kaydet. The role checks below depend on that order.
-        this.BActionBar.add(ActionBarButtonType.Geri);
-        BActionBar.add(ActionBarButtonType.NotHesapla, "OgrenciNotBilgisi_mn_NotHesaplaButton");
-        BActionBar.add(ActionBarButtonType.Script, "OgrenciNotBilgisi_mn_DersEkleButton", true, dersEkleBWindowScript);
-        this.BActionBar.add(ActionBarButtonType.Kaydet);
+        this.BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
+        BActionBar.add(ActionBarButtonType.Custom1, "OgrenciNotBilgisi_mn_NotHesaplaButton"); // was ActionBarButtonType.NotHesapla
+        BActionBar.add(ActionBarButtonType.Custom2, "OgrenciNotBilgisi_mn_DersEkleButton", true, dersEkleBWindowScript); // was ActionBarButtonType.Script
+        this.BActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
 
         EnableCheckForm = true;
         CheckForm = false;
 
         // Student-affairs users see only Geri.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri))
+        if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi)) // was Rol.OgrenciIsleri
         {
             if (BActionBar.ButtonList.Count > 0)
             {
@@ -263,8 +263,8 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
         }
 
         else if (CurrentUser.Kullanici.IsInRole(Rol.SekreterBaskaniYardimcisi)
-             || CurrentUser.Kullanici.IsInRole(Rol.Sef)
-             || CurrentUser.Kullanici.IsInRole(Rol.Hoca))
+             || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Sef
+             || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Hoca
         {
             // These roles also see only Geri, with the check-form script attached to it.
             BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
@@ -275,7 +275,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
 
         // This runs after the blocks above. A user without OgrenciIsleri who also holds one of
         // these roles gets all four buttons back, and Kaydet skips validation.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri)
+        if (!CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) // was Rol.OgrenciIsleri
             && (CurrentUser.Kullanici.IsInRole(Rol.OgretimElemani)
             || CurrentUser.Kullanici.IsInRole(Rol.Genel)
             || CurrentUser.Kullanici.IsInRole(Rol.BolumSekreteri)))
@@ -292,17 +292,17 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
         {
             // Kaydet and NotHesapla behave the same here: sync the term, save through the control,
             // then reload so the grid and averages show the stored values.
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 this.notComponentDoneminiGuncelle(this.Not);
                 this.Not.save();
                 this.ogrenciYukle();
                 break;
-            case ActionBarButtonType.NotHesapla:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.NotHesapla
                 this.notComponentDoneminiGuncelle(this.Not);
                 this.Not.save();
                 this.ogrenciYukle();
                 break;
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 // prePage is followed only when isLocalUrl accepts it. Otherwise the user returns
                 // to the registration page with the ID from the query string.
                 if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"].ToString()))

@@ -137,15 +137,15 @@ public class _KRM_OgrenciNotFisiGirisi : MainPage
         YilTextbox.Text = Request.QueryString.Count > 0 ? Request.QueryString["EgitimYili"].ToString() : ((int)base.CurrentUser.EgitimYili).ToString();
 
         NotFisiActionBar.ButtonList.Clear();
-        if (CurrentUser.Kullanici.IsInRole(Rol.kitapyonetim) || CurrentUser.Kullanici.IsInRole(Rol.MufredatDegerlendirmeSorumlusu))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Kutuphane_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.MufredatDegerlendirmeSorumlusu)) // was Rol.kitapyonetim
         {
-            NotFisiActionBar.add(ActionBarButtonType.Cikis);
+            NotFisiActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
             NotFisiActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
         }
         else
         {
             NotFisiActionBar.add(ActionBarButtonType.Save);
-            NotFisiActionBar.add(ActionBarButtonType.Cikis);
+            NotFisiActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Cikis
             NotFisiActionBar.ButtonList[1].ClientOnClick = getCheckFormMessageScript();
         }
 
@@ -228,7 +228,7 @@ public class _KRM_OgrenciNotFisiGirisi : MainPage
         DropSinif.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), ""));
 
         DataSet ds;
-        if (CurrentUser.IsInRole(Rol.teacher.ToString()) && !CurrentUser.IsInRole(Rol.DersGecmisleriDigitalDefterSumGorebilsin.ToString())
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.DersGecmisleriDigitalDefterSumGorebilsin.ToString()) // was Rol.teacher
                 && (!CurrentUser.IsInRole(Rol.Gecmis_Egitim_Yillari_Gorsun.ToString())) && !CurrentUser.IsInRole(Rol.Gecmis_Egitim_Yillari_Yetki_Belgesi.ToString()))
         {
             ds = new SinifDAL().find_forSearch(this.CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
@@ -276,7 +276,7 @@ public class _KRM_OgrenciNotFisiGirisi : MainPage
                 Not.save();
                 ogrenciYukle();
                 break;
-            case ActionBarButtonType.Cikis:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Cikis
                 RedirectPage(URL_OGRENCINOTBILGISI+"?EgitimYili="+YilTextbox.Text+"&ID=" + Request.QueryString["ID"].ToString()+"&Donem="+ Request.QueryString["Donem"].ToString());
                 break;
         }

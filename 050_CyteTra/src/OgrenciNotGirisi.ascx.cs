@@ -19,7 +19,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Exceptions;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KRM.UI.Web;
 using Telerik.WebControls;
@@ -165,19 +164,19 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
         int lastIndex = -1;
         // Ders adı kolonu DersAd dan geliyor
         dersAdiColumn = lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, dersadiwidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, dersadiwidth); // was bGridColumnType.Visible
 
         // HDS Kolonu
         hdsColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, hdswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "HaftalikDersSaati", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, hdswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 1. Dönem kolonu
         d1Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem1_DonemNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 2. Dönem kolonu
         d2Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem2_DonemNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         bool isBeceriNotuVisible = true;
 
@@ -202,129 +201,129 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
         // stays the same either way. The header span for this group further down must follow the
         // same flag.
         bcColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_BC", "", "BeceriNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Beceri, "BeceriNotu"), HorizontalAlign.Center, isBeceriNotuVisible);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Beceri, "BeceriNotu"), HorizontalAlign.Center, isBeceriNotuVisible); // was bGridColumnType.TemplateColumn
 
         // 3. Ders Kesimi kolonu
         ntColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "DersKesimiNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 4. Ortalamalar 1
         oy1Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_OY1", "", "OYS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY1", "", "OYS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 5. Ortalamalar 2
         oy2Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_OY2", "", "OYS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY2", "", "OYS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 6. Ortalamalar 3
         oy3Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_OY3", "", "OYS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY3", "", "OYS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 7. Ortalamalar 4
         oy4Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_OY4", "", "OYS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY4", "", "OYS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 8. Sınav sonuçları 1
         ss01Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS01", "", "SS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS01", "", "SS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 9. Sınav sonuçları 2
         ss02Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS02", "", "SS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS02", "", "SS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 10. Sınav sonuçları 3
         ss03Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS03", "", "SS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS03", "", "SS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 11. Sınav sonuçları 4
         ss04Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS04", "", "SS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS04", "", "SS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 12. Sınav sonuçları 5
         ss05Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS05", "", "SS_5", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_5"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS05", "", "SS_5", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 13. Sınav sonuçları 6
         ss06Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS06", "", "SS_6", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_6"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS06", "", "SS_6", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 14. Sınav sonuçları 7
         ss07Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS07", "", "SS_7", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_7"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS07", "", "SS_7", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 15. Sınav sonuçları 8
         ss08Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS08", "", "SS_8", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_8"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS08", "", "SS_8", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 16. Sınav sonuçları 9
         ss09Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS09", "", "SS_9", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_9"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS09", "", "SS_9", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 17. Sınav sonuçları 10
         ss10Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS10", "", "SS_10", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_10"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS10", "", "SS_10", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 18. Sınav sonuçları 11
         ss11Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS11", "", "SS_11", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_11"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS11", "", "SS_11", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 19. Sınav sonuçları 12
         ss12Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS12", "", "SS_12", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_12"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS12", "", "SS_12", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 20. Sınav sonuçları 13
         ss13Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SS13", "", "SS_13", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_13"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS13", "", "SS_13", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 21. Yıl Sonu
         ysColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_YS", "", "YilSonuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YilSonuNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YS", "", "YilSonuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 22. Ağıklık
         agColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_AG", "", "YilsonuToplamAgirligi", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_AG", "", "YilsonuToplamAgirligi", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 23. Sonuc
         sonucColumn = ++lastIndex;
         // A plain bound column rather than an edit template, so its cell Text holds the raw
         // outcome code that notGrid_ItemDataBound later replaces with readable text.
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, yetswidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, yetswidth); // was bGridColumnType.Visible
 
         // 24. Ödevi aldı 
         odevAldiColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_OdevAldi", "", "OdevAldi", true, scoreswidth, new SelectColumnTemplate("OdevAldi", true, this.notGirisTipi));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OdevAldi", "", "OdevAldi", true, scoreswidth, new SelectColumnTemplate("OdevAldi", true, this.notGirisTipi)); // was bGridColumnType.TemplateColumn
 
         // 25. Alan/ dal dersi mi?
         alanDalColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_AlanDal", "", "AlanDalDersi", true, scoreswidth, new SelectColumnTemplate("AlanDalDersi", false, this.notGirisTipi));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_AlanDal", "", "AlanDalDersi", true, scoreswidth, new SelectColumnTemplate("AlanDalDersi", false, this.notGirisTipi)); // was bGridColumnType.TemplateColumn
 
         // 26. Sınıf geçme notu
         sinifGecmeNotuColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_SinifGecmeNotu", "", "SinifGecmeNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SinifGecmeNotu, "SinifGecmeNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SinifGecmeNotu", "", "SinifGecmeNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SinifGecmeNotu, "SinifGecmeNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // 27. Dersi Bıraktı
         dersiBiraktiColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_DersiBirakti", "", "DersiBirakti", true, scoreswidth, new SelectColumnTemplate("DersiBirakti", true, this.notGirisTipi));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_DersiBirakti", "", "DersiBirakti", true, scoreswidth, new SelectColumnTemplate("DersiBirakti", true, this.notGirisTipi)); // was bGridColumnType.TemplateColumn
 
         // 28. Ele Sorumluluk
         elleSorumlulukColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_ElleSorumluluk", "", "ElleSorumlu", true, scoreswidth, new SelectColumnTemplate("ElleSorumlu", true, this.notGirisTipi));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_ElleSorumluluk", "", "ElleSorumlu", true, scoreswidth, new SelectColumnTemplate("ElleSorumlu", true, this.notGirisTipi)); // was bGridColumnType.TemplateColumn
 
         // 29. Yetiştirme kursu notu
         ykColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Karma_OgrenciNotGirisi_YK", "", "YetistirmeKursuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YetistirmeKursuNotu"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YK", "", "YetistirmeKursuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         // Session data kolonu OGRENCISEVIYEID
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.Visible
 
         // Session data kolonu DersID
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Visible
 
         // Session data kolonu YetistirmeKursunaGirecek
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YetistirmeKursunaGirecek", "YetistirmeKursunaGirecek", false); // was bGridColumnType.Visible
 
         // Session data kolonu DersHavuzuID
-        notGrid.ColumnList.Add(bGridColumnType.Visible, "", "", "DersHavuzuID", "DersHavuzuID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Visible
 
 
         // Rows are identified by the student level ID. That ID and the other three hidden columns

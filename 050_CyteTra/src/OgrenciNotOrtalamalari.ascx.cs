@@ -41,7 +41,7 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
         {
             if (ViewState[KURUM_GRUBU] == null)
             {
-                ViewState[KURUM_GRUBU] = Entities.KurumGruplari.Ilkogretim;
+                ViewState[KURUM_GRUBU] = Entities.KurumGruplari.IlkOgretim; // was KurumGruplari.Ilkogretim
             }
 
             return (Entities.KurumGruplari)ViewState[KURUM_GRUBU];
@@ -171,7 +171,7 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
 
         // Only these two groups read a KLS record. Its three cells form the KLS row that
         // karmaKlasikUyarlamasiYap shows for every group other than Lise.
-        if (KurumGrubu == Entities.KurumGruplari.Ilkogretim ||
+        if (KurumGrubu == Entities.KurumGruplari.IlkOgretim || // was KurumGruplari.Ilkogretim
             KurumGrubu == Entities.KurumGruplari.SanayiMesleek)
         {
             KLS.Data.KLSYilsonuOrtalamalariDAL klsDal = new KLS.Data.KLSYilsonuOrtalamalariDAL();
@@ -196,7 +196,7 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
 
         // Lise reads the KRM record, which fills the field-course and point-weight rows. A missing
         // KRM row returns early in the same way and also skips the certificate and result cells.
-        if (KurumGrubu == Entities.KurumGruplari.Lise)
+        if (KurumGrubu == Entities.KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
             KRM.Data.KRMYilSonuOrtalamaDAL krmDal = new KRM.Data.KRMYilSonuOrtalamaDAL();
             DataRow krmRecord = krmDal.getByID(OgrenciSeviyeID);
@@ -279,7 +279,7 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
     /// </summary>
     private void karmaKlasikUyarlamasiYap()
     {
-        if (KurumGrubu == Entities.KurumGruplari.Lise)
+        if (KurumGrubu == Entities.KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
             AgirlikToplamiHeaderCell.Visible = true;
             AgirlikToplamiDonem1Cell.Visible = true;

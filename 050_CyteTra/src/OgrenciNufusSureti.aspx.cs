@@ -19,8 +19,8 @@ using CyteTra.GNL.Business;
 using System.Globalization;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_Reports_OgrenciNufusSureti : ReportMainPage
 {
@@ -30,9 +30,9 @@ public partial class _GNL_Reports_OgrenciNufusSureti : ReportMainPage
     {
         if (!IsPostBack)
         {
-            raporActionBar.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            raporActionBar.add(ActionBarButtonType.RaporGoster);
-            raporActionBar.add(ActionBarButtonType.Kapat);
+            raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.RaporGoster
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
             raporActionBar.Alignment = ActionBarAlignment.Right;
             raporActionBar.ApplytoForm();
 
@@ -86,13 +86,13 @@ public partial class _GNL_Reports_OgrenciNufusSureti : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.RaporGoster:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.RaporGoster
                 printReport();
                 break;
             default:

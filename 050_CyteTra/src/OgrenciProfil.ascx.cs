@@ -25,7 +25,7 @@ public partial class Component_Ogrenci_OgrenciProfil : MainUserControl
     private string _soyadi = "";
     private string _sinifID = "";
     private string _sinifKodu = "";
-    private Cinsiyetler _cinsiyeti = Cinsiyetler.Baylar;
+    private Cinsiyetler _cinsiyeti = Cinsiyetler.Erkek; // was Cinsiyetler.Baylar
     /// <summary>
     /// Public, and also reachable through OgretimSuresi; it holds 4 until a loader or Temizle
     /// changes it.
@@ -281,7 +281,7 @@ public partial class Component_Ogrenci_OgrenciProfil : MainUserControl
             OgrenciFotograf.EntityID = OgrenciID;
             // Bayan selects the female photo owner; any other value, including the cleared 0,
             // selects the male one.
-            OgrenciFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Bayan
+            OgrenciFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz // was Cinsiyetler.Bayan
                 ? Component_Kisi_Foto.FotografSahipleri.OgrenciBayanlar
                 : Component_Kisi_Foto.FotografSahipleri.OgrenciBaylar);
 

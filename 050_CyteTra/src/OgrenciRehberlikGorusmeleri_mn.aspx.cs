@@ -20,7 +20,6 @@ using System.Drawing;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 using CyteTra.RHB.Data;
-using CyteTra.Security;
 using Telerik.WebControls;
 
 public partial class _GNL__Rehberlik_OgrenciRehberlikGorusmeleri_mn : CyteTra.GNL.UI.Web.ReportMainPage

@@ -282,12 +282,12 @@ public partial class Component_Selectors_OgrenciRubrikSelector : MainUserControl
     DataTable GetSiniflar()
     {
         DataTable dtSiniflar;
-        if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenRolu) && CurrentUser.Kullanici.Rolleri.Count == 1)
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OgretmenRolu
         {
             dtSiniflar = new SinifOgretmenDAL().FindByOgretmenIDOkulIDEgitimYili(((Kisi)CurrentUser.Kullanici).ID, CurrentUser.OkulID, CurrentUser.EgitimYili);
             dtSiniflar = new SinifOgretmenDAL().FindByOgretmenIDOkulIDEgitimYili(((Kisi)CurrentUser.Kullanici).ID, CurrentUser.OkulID, CurrentUser.EgitimYili);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.AnaOkulu)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.AnaOkulu
         {
             dtSiniflar = new SinifDAL().Find_ByDersYiliID_ForAnaokulu(CurrentUser.DersYiliID).Tables[0];
         }
@@ -524,7 +524,7 @@ public partial class Component_Selectors_OgrenciRubrikSelector : MainUserControl
 
         // Same role rule as GetSiniflar: a user whose only role is teacher is limited to their own
         // students, while other users search the whole course year.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenRolu) && CurrentUser.Kullanici.Rolleri.Count == 1)
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OgretmenRolu
         {
             ds = new OgrenciOkulBilgileriDAL().Find_BetweenNameSurnameNumberClassByOgretmenID(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID, queryKey,
                                                                 basTerim, bitisTerim, CurrentUser.ArsivTuru);

@@ -195,17 +195,17 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         bool araButonuVar = false;
         foreach (bActionButton item in OgrenciSecimBActionBar.ButtonList)
         {
-            if (item.Type == ActionBarButtonType.Search)
+            if (item.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Search
                 araButonuVar = true;
         }
         if (araButonuVar == false)
         {
-            OgrenciSecimBActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Search, CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_AraButon"));
+            OgrenciSecimBActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_AraButon")); // was ActionBarButtonType.Search
         }
 
         foreach (bActionButton btn in OgrenciSecimBActionBar.ButtonList)
         {
-            if (btn.Type == ActionBarButtonType.Search)
+            if (btn.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Search
             {
                 btn.Visible = true;
                 btn.Enabled = true;
@@ -221,9 +221,9 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
     /// </summary>
     private void ButonlariEkle()
     {
-        if (ButtonVarMi(OgrenciSecimBActionBar, CyteTra.GNL.UI.Web.ActionBarButtonType.Search) == false)
+        if (ButtonVarMi(OgrenciSecimBActionBar, CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1) == false) // was ActionBarButtonType.Search
         {
-            OgrenciSecimBActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Search,
+            OgrenciSecimBActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, // was ActionBarButtonType.Search
                 CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_AraButon"));
         }
     }
@@ -257,7 +257,7 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
             case ActionBarButtonType.Cancel:
                 bStaticWindow.closeRadWindow(this.Page);
                 break;
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 // SelectedIndex is -1 when the criteria list was never filled, that is without
                 // isCustomSearch=1. In that case no case runs and the grid rebinds with the stored
                 // mode and key unchanged.
@@ -433,7 +433,7 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         #region Action Bar buttonlarinin cssclass i
         foreach (bActionButton button in OgrenciSecimBActionBar.ButtonList)
         {
-            if (button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Search)
+            if (button.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1) // was ActionBarButtonType.Search
             {
                 button.CssClass = "btn btn-primary";
             }
@@ -491,14 +491,14 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         OgrenciBGrid.SelectedIDUniqueName = SelectorIDField.ToString();
 
         // Class- Numara- TCNo- Ad- Soyad
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "OgrenciSecim_sel_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, System.Web.UI.WebControls.Unit.Percentage(15));
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "OgrenciSecim_sel_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, System.Web.UI.WebControls.Unit.Percentage(15));
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "Diploma_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, System.Web.UI.WebControls.Unit.Percentage(20));
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "OgrenciSecim_sel_OgrenciAdi", "", "Adi", "Adi", true, System.Web.UI.WebControls.Unit.Percentage(25));
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "OgrenciSecim_sel_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, System.Web.UI.WebControls.Unit.Percentage(25));
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgrenciSecim_sel_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, System.Web.UI.WebControls.Unit.Percentage(15)); // was bGridColumnType.bColumnType
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgrenciSecim_sel_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, System.Web.UI.WebControls.Unit.Percentage(15)); // was bGridColumnType.bColumnType
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "Diploma_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, System.Web.UI.WebControls.Unit.Percentage(20)); // was bGridColumnType.bColumnType
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgrenciSecim_sel_OgrenciAdi", "", "Adi", "Adi", true, System.Web.UI.WebControls.Unit.Percentage(25)); // was bGridColumnType.bColumnType
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgrenciSecim_sel_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, System.Web.UI.WebControls.Unit.Percentage(25)); // was bGridColumnType.bColumnType
         // The visible columns add up to 100 percent (15, 15, 20, 25, 25). This key column has zero
         // width and is the one ItemCommand reads to build the returned value.
-        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.bColumnType, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, System.Web.UI.WebControls.Unit.Percentage(0), false);
+        this.OgrenciBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", this.SelectorIDField.ToString(), this.SelectorIDField.ToString(), true, System.Web.UI.WebControls.Unit.Percentage(0), false); // was bGridColumnType.bColumnType
 
         OgrenciBGrid.ApplyColumns();
     }
@@ -568,10 +568,10 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         // classes and the selected course group's classes.
         if ((CurrentUser.IsInRole(Rol.PansiyonMudURyardimcisi.ToString()) ||
             CurrentUser.IsInRole(Rol.PansiyonMuduru.ToString()) ||
-            CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) ||
-            CurrentUser.IsInRole(Rol.MuhasebeVeriGirisProfili.ToString()) ||
-            CurrentUser.IsInRole(Rol.RehberlikProfili.ToString()) ||
-            CurrentUser.IsInRole(Rol.Mudur.ToString())))
+            CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
+            CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString()) || // was Rol.MuhasebeVeriGirisProfili
+            CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) || // was Rol.RehberlikProfili
+            CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()))) // was Rol.Mudur
         {
             dsSiniflar = sinifData.find_forSearch(CurrentUser.DersYiliID, true);
         }
@@ -581,9 +581,9 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         }
         else if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()))
         {
-            if (!CurrentUser.IsInRole(Rol.Mudur.ToString()))
-                if (!CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()))
-                    if (!CurrentUser.IsInRole(Rol.RehberlikProfili.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.Mudur
+                if (!CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MudurYardimcisi
+                    if (!CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString())) // was Rol.RehberlikProfili
                     {
                         string grupTanimId = ddlDersGrubu.SelectedValue;
                         if (grupTanimId == "-1" || string.IsNullOrEmpty(grupTanimId))
@@ -783,21 +783,21 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
         // For the first group of roles the class list is loaded but does not change the query. For
         // the Ogretmen branch, an empty class list, or a course group with no classes, sets clear
         // so the grid stays empty.
-        if (CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) ||
-            CurrentUser.IsInRole(Rol.MuhasebeVeriGirisProfili.ToString()) ||
-            CurrentUser.IsInRole(Rol.Mudur.ToString()) ||
-            CurrentUser.IsInRole(Rol.RehberlikProfili.ToString())
+        if (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
+            CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString()) || // was Rol.MuhasebeVeriGirisProfili
+            CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol.Mudur
+            CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) // was Rol.RehberlikProfili
             || CurrentUser.IsInRole(Rol.OkulAileBirligi.ToString()))
         {
             dsSiniflar = sinifData.find_forSearch(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID);
         }
         else if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()))
         {
-            if (!CurrentUser.IsInRole(Rol.Mudur.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.Mudur
             {
-                if (!CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()))
+                if (!CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MudurYardimcisi
                 {
-                    if (!CurrentUser.IsInRole(Rol.RehberlikProfili.ToString()))
+                    if (!CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString())) // was Rol.RehberlikProfili
                     {
                         if (dersGrupId == "-1" || string.IsNullOrEmpty(dersGrupId))
                         {

@@ -526,18 +526,18 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         BGrid.MasterTableView.Columns[0].ItemStyle.CssClass = "GridHeader";
         BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
         if (ShowSinifInGrid) {
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - sinifKoduColWidth));
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(20));
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", string.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - sinifKoduColWidth)); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.Text
         } else {
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(25 - sinifKoduColWidth));
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(35));
-            BGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(35));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(25 - sinifKoduColWidth)); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(35)); // was bGridColumnType.Text
         }
         // The key column gets zero width and is named after SelectorIDField, so
         // SelectedIDUniqueName finds it.
-        BGrid.ColumnList.Add(bGridColumnType.Text, string.Empty, string.Empty, SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Text
 
         BGrid.ApplyColumns(); // kolonları yenile
     }
@@ -551,10 +551,10 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // A plain teacher, who holds OGRETMEN and none of the listed roles, sees only their own
         // classes; every other user sees all classes of the level. getDataSource repeats this
         // test, so the two must be changed together.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && !CurrentUser.Kullanici.IsInRole(Rol.MUDUR) && 
-            !CurrentUser.Kullanici.IsInRole(Rol.MUDUR_YARDIMCISI) && !CurrentUser.Kullanici.IsInRole(Rol.REHBER)
-            && !CurrentUser.Kullanici.IsInRole(Rol.KOORDINATOR) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) &&
-            !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI)) {
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) &&  // was Rol.OGRETMEN, Rol.MUDUR
+            !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
+            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) && // was Rol.KOORDINATOR
+            !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) { // was Rol.OGRETMENI
             dsSinif = (new SinifDAL()).Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, Seviye, (CurrentUser.Kullanici as Kisi).ID);
                 OGRMODU = 1;
         }
@@ -583,8 +583,8 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // Only a user holding both OGRETMEN and OGRETMENI, with an EtutID set, gets the levels
         // they teach. Every other user gets the school-type level list, in graduation mode when
         // isForMezuniyetIslemleri is set.
-        if (!String.IsNullOrEmpty(EtutID) && (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) &&
-            CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI)))
+        if (!String.IsNullOrEmpty(EtutID) && (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.OGRETMEN
+            CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))) // was Rol.OGRETMENI
         {
             dtSeviye = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, (CurrentUser.Kullanici as Kisi).ID).Tables[0];
         }
@@ -600,8 +600,8 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         seviyeDdl.DataBind();
         // A default level is picked only when no EtutID is set and the user holds neither teacher
         // role; otherwise the first bound item stays selected.
-        if (String.IsNullOrEmpty(EtutID) && ( !CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) &&
-                                             !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI) )) { 
+        if (String.IsNullOrEmpty(EtutID) && ( !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.OGRETMEN
+                                             !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) )) {  // was Rol.OGRETMENI
             // Each branch picks one level by school type, with one set for normal use and one for
             // graduation mode. FindByValue must find that level in the bound list.
             if (!isForMezuniyetIslemleri) { 
@@ -666,10 +666,10 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
 
         // Same plain-teacher test as in fillSinifBox. Only such users get their own ID as
         // OgretmenID; all others get an empty string.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && !CurrentUser.Kullanici.IsInRole(Rol.MUDUR) &&
-            !CurrentUser.Kullanici.IsInRole(Rol.MUDUR_YARDIMCISI) && !CurrentUser.Kullanici.IsInRole(Rol.REHBER)
-            && !CurrentUser.Kullanici.IsInRole(Rol.KOORDINATOR) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) &&
-            !CurrentUser.Kullanici.IsInRole(Rol.OGRETMENI))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && // was Rol.OGRETMEN, Rol.MUDUR
+            !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
+            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) && // was Rol.KOORDINATOR
+            !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMENI
         {
             param.OgretmenID = (CurrentUser.Kullanici as Kisi).ID;
         }

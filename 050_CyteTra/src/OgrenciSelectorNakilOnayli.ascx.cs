@@ -560,20 +560,20 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         if (ShowSinifInGrid == true)
         {
 
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - IDColumnWidth));
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20));
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25));
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(25 - IDColumnWidth)); // was bGridColumnType.Normal
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(20)); // was bGridColumnType.Normal
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.Normal
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.Normal
         }
         else
         {
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(25 - IDColumnWidth));
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35));
-            BGrid.ColumnList.Add(bGridColumnType.Normal, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(25 - IDColumnWidth)); // was bGridColumnType.Normal
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.Normal
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35)); // was bGridColumnType.Normal
         }
         // Adds the key column at zero width, named after SelectorIDField, so each row carries the
         // value under the name SelectedIDUniqueName points at.
-        BGrid.ColumnList.Add(bGridColumnType.Normal, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SelectorIDField.ToString(), SelectorIDField.ToString(), true, Unit.Percentage(0), false); // was bGridColumnType.Normal
 
         BGrid.ApplyColumns();
     }
@@ -588,7 +588,7 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         SinifBCheckBoxList.Items.Clear();
 
         DataSet dsSinif;
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmeni) && !CurrentUser.Kullanici.IsInRole(Rol.AkademikPersoneli) && !CurrentUser.Kullanici.IsInRole(Rol.BilgiIslem) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem) && !CurrentUser.Kullanici.IsInRole(Rol.Ziyaretci) && !CurrentUser.Kullanici.IsInRole(Rol.Servis))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.AkademikPersoneli) && !CurrentUser.Kullanici.IsInRole(Rol.BilgiIslem) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && !CurrentUser.Kullanici.IsInRole(Rol.Ziyaretci) && !CurrentUser.Kullanici.IsInRole(Rol.Servis)) // was Rol.Ogretmeni, Rol.Sistem
         {
             dsSinif = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(seviyeDdl.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
         }
@@ -728,7 +728,7 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         parameters.PageSize = pageSize;
         // Teachers limited to their own classes get their ID as OgretmenID; everyone else gets an
         // empty string.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmeni) && !CurrentUser.Kullanici.IsInRole(Rol.AkademikPersoneli) && !CurrentUser.Kullanici.IsInRole(Rol.BilgiIslem) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem) && !CurrentUser.Kullanici.IsInRole(Rol.Ziyaretci) && !CurrentUser.Kullanici.IsInRole(Rol.Servis))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.AkademikPersoneli) && !CurrentUser.Kullanici.IsInRole(Rol.BilgiIslem) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && !CurrentUser.Kullanici.IsInRole(Rol.Ziyaretci) && !CurrentUser.Kullanici.IsInRole(Rol.Servis)) // was Rol.Ogretmeni, Rol.Sistem
             parameters.OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
         else
             parameters.OgretmenID = string.Empty;

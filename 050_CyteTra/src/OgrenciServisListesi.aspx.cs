@@ -305,7 +305,7 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
     protected void ListActionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Only the Cetvel button prints; any other button is ignored here.
-        if (e.Button.Type == ActionBarButtonType.Cetvel)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Cetvel
         {
             printReport();
         }

@@ -235,11 +235,11 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
         ddl.Items.Clear();
         ddl.Items.Insert(0, new ListItem("Seçiniz", "-1"));
         SeviyeDAL dal = new SeviyeDAL();
-        foreach (DataRow r in dal.find(KurumGruplari.Anaokulu).Tables[0].Rows)
+        foreach (DataRow r in dal.find(KurumGruplari.OkulOncesi).Tables[0].Rows) // was KurumGruplari.Anaokulu
         {
             ddl.Items.Add(new ListItem(r["SeviyeAdi"].ToString(), r["SeviyeID"].ToString()));
         }
-        foreach (DataRow r in new SeviyeDAL().find(KurumGruplari.Ilkogretim).Tables[0].Rows)
+        foreach (DataRow r in new SeviyeDAL().find(KurumGruplari.IlkOgretim).Tables[0].Rows) // was KurumGruplari.Ilkogretim
         {
             ddl.Items.Add(new ListItem(r["SeviyeAdi"].ToString(), r["SeviyeID"].ToString()));
         }
@@ -586,7 +586,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
             entity.ID = new OgrenciSeviyeDAL().save(entity, transaction);
 
             //KLSogrenci tablosu guncelleme
-            if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu || CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Anaokulu, KurumGruplari.Ilkokul, KurumGruplari.Ortaokul
             {
                 KLSOgrenciDAL ogrenciDAL = new KLSOgrenciDAL();
                 KLSOgrenci ogrenci = (KLSOgrenci)ogrenciDAL.convertToEntity(ogrenciDAL.getByID(entity.OgrenciID));
@@ -595,7 +595,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
                     ogrenci = new KLSOgrenci();
                 }
                 ogrenci.ID = entity.OgrenciID;
-                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
                 {
                     ogrenci.AtladigiSeviye = (Seviyeler)Convert.ToInt32(Seviyeler.HazirlikSinifi);
                 }

@@ -10,7 +10,6 @@ using System;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Custom;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SNV.Enumeration;
@@ -37,7 +36,7 @@ public partial class OgrenciSozlesmeTutanagi : ReportMainPage
         if (!this.IsPostBack)
         {
             this.raporActionBar.add(ActionBarButtonType.Print);
-            this.raporActionBar.add(ActionBarButtonType.Report);
+            this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
             this.raporActionBar.Alignment = ActionBarAlignment.Center;
             this.raporActionBar.ApplytoForm();
 
@@ -67,7 +66,7 @@ public partial class OgrenciSozlesmeTutanagi : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:

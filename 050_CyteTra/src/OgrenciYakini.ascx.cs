@@ -76,16 +76,16 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
                     break;
                 case YakinTurleri.Nine:
-                    YakinKisiBilgisi.bCinsiyetBDropDownList =(int)Cinsiyetler.Kadın;
+                    YakinKisiBilgisi.bCinsiyetBDropDownList =(int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
                 case YakinTurleri.Anne:
-                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
                 case YakinTurleri.Baba:
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
                     break;
                 case YakinTurleri.Abla:
-                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
                 case YakinTurleri.Agabey:
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
@@ -102,7 +102,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                     if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
                     break;
                 case YakinTurleri.Teyze:
-                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
                 case YakinTurleri.OgretmenKardeş:
                     if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
@@ -111,7 +111,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                     if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
                     break;
                 case YakinTurleri.Hala:
-                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                    YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
             }
 
@@ -329,12 +329,12 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 break;
             case YakinTurleri.Nine:
                 defaultAta();
-                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Anne:
                 defaultAta();
-                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Baba:
@@ -344,7 +344,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 break;
             case YakinTurleri.Abla:
                 defaultAta();
-                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Agabey:
@@ -370,7 +370,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 break;
             case YakinTurleri.Teyze:
                 defaultAta();
-                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.OgretmenKardeş:
@@ -385,7 +385,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 break;
             case YakinTurleri.Hala:
                 defaultAta();
-                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kadın;
+                YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                 YakinKisiBilgisi.showphoto();
                 break;
         }

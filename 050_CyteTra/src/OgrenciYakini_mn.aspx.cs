@@ -75,8 +75,8 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
             ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete, null, true, null, true, "OgrenciYakini_mn_DeleteMesaj");
             ActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back);
 
-            actionBarSecenekleri.add(CyteTra.GNL.UI.Web.ActionBarButtonType.ConfirmYes, "Tamam");
-            bActionBarKardesSilSecenekleri.add(CyteTra.GNL.UI.Web.ActionBarButtonType.ConfirmYes, "Tamam");
+            actionBarSecenekleri.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Tamam"); // was ActionBarButtonType.ConfirmYes
+            bActionBarKardesSilSecenekleri.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Tamam"); // was ActionBarButtonType.ConfirmYes
 
             // Araç çubuğu düğmelerine css sınıfları atanır.
             dugmeSiniflari(ActionBar);
@@ -182,7 +182,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
                             pnlKardesSilSecenekler.Visible = false;
                             if (!YakiniSil(OgrenciYakiniID.Value))
                             {
-                                SystemError(SystemErrorMessage.DeleteError, new Exception());
+                                SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteError
                                 return;
                             }
                             Page.ClientScript.RegisterStartupScript(GetType(), "REFRESHWINDOW", "radRefreshParentPage();", true);
@@ -214,7 +214,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Back:
                 Page.ClientScript.RegisterStartupScript(GetType(), "REFRESHWINDOW", "radRefreshParentPage();", true);
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.ConfirmYes:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.ConfirmYes
                 if (bradioYesKardesSil.Checked)
                 {
                     OgrenciYakiniDAL odal = new OgrenciYakiniDAL();
@@ -225,7 +225,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
 
                 if (!YakiniSil(OgrenciYakiniID.Value))
                 {
-                    SystemError(SystemErrorMessage.DeleteError, new Exception());
+                    SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteError
                     return;
                 }
                 else
@@ -243,7 +243,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Back:
                 Page.ClientScript.RegisterStartupScript(GetType(), "REFRESHWINDOW", "radRefreshParentPage();", true);
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.ConfirmYes:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.ConfirmYes
                 SaveKardesler();
                 pnlSecenekler.Visible = false;
                 kayitYapildi = true;
@@ -410,7 +410,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
         catch (Exception ex)
         {
             BLabelKaydedildi.Visible = false;
-            SystemError(SystemErrorMessage.SaveError, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
         }
     }
 
@@ -674,7 +674,7 @@ public partial class OgrenciYakini_mn : CyteTra.GNL.UI.Web.MainPage
     {
         foreach (CyteTra.GNL.UI.Web.bActionButton buton in actionBar.ButtonList)
         {
-            if (buton.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Save || buton.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.ConfirmYes)
+            if (buton.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Save || buton.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1) // was ActionBarButtonType.ConfirmYes
                 buton.CssClass = "btn btn-primary";
             else if (buton.Type == CyteTra.GNL.UI.Web.ActionBarButtonType.Delete)
                 buton.CssClass = "btn btn-danger";

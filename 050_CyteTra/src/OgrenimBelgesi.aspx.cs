@@ -46,7 +46,7 @@ using CyteTra.KLS.Report;
             if (!this.IsPostBack)
             {
                 this.raporActionBar.add(ActionBarButtonType.Print);
-                this.raporActionBar.add(ActionBarButtonType.Report);
+                this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
                 this.raporActionBar.Alignment = ActionBarAlignment.Center;
                 this.raporActionBar.ApplytoForm();
 
@@ -159,7 +159,7 @@ using CyteTra.KLS.Report;
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Report:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                     RedirectHomePage();
                     break;
                 case ActionBarButtonType.Print:
@@ -167,7 +167,7 @@ using CyteTra.KLS.Report;
                     break;
                 // Shows the PopUpLiteralPanel confirmation through OnayShow; the only button types
                 // added in Page_Load are Print and Report.
-                case ActionBarButtonType.IcerikTemizle:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.IcerikTemizle
                     OnayShow(PopUpLiteralPanel);                    
                     break;
             }

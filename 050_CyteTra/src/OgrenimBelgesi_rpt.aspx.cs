@@ -8,8 +8,6 @@
  * RaporOgrenimBelgesi for the user's current school year.
  */
 using System;
-using CyteTra.GNL.Entities.SecurityEntities;
-using CyteTra.GNL.Business.UserAccessMGR;
 
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
@@ -24,7 +22,7 @@ public partial class _KRM_Reports_OgrenimBelgesi_rpt : ReportMainPage
 		if(!IsPostBack)
         {
             #region İşlev Bar Ayarları
-            raporActionBar.add(ActionBarButtonType.Preview);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             raporActionBar.add(ActionBarButtonType.Back);
             raporActionBar.Alignment=ActionBarAlignment.Right;
             raporActionBar.ApplytoForm();
@@ -99,7 +97,7 @@ public partial class _KRM_Reports_OgrenimBelgesi_rpt : ReportMainPage
             case ActionBarButtonType.Back:
                 RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(PopUpLiteralPanel);
                 break;
         }

@@ -18,6 +18,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using System.Xml;
 using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
@@ -48,7 +49,7 @@ public partial class _GNL_Reports_OgrenimDurumlarinaGoreVeliler_rpt : ReportMain
         if (!Page.IsPostBack)
         {
             ActionBar.add(ActionBarButtonType.Print);
-            ActionBar.add(ActionBarButtonType.Return);
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
 
             ActionBar.ApplytoForm();
 
@@ -96,7 +97,7 @@ public partial class _GNL_Reports_OgrenimDurumlarinaGoreVeliler_rpt : ReportMain
             case ActionBarButtonType.Print:
                 printReport();
                 break;
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 base.RedirectHomePage();
                 break;
         }
@@ -118,7 +119,7 @@ public partial class _GNL_Reports_OgrenimDurumlarinaGoreVeliler_rpt : ReportMain
         this.ddlOkullar.DataTextField = "OkulAdi";
 
         DataSet ds = new DataSet();
-        if (!this.CurrentUser.Kullanici.IsInRole(Rol.CoordinatorRole))
+        if (!this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.CoordinatorRole
             ds = new OkulDAL().findbyokul(this.CurrentUser.OkulID);
         else if (this.CurrentUser.SelectedProgram == Programlar.KasaYonetimi)
             ds = new OkulDAL().Find_ByKurumIDformuhasebe(this.CurrentUser.KurumID);
@@ -126,7 +127,7 @@ public partial class _GNL_Reports_OgrenimDurumlarinaGoreVeliler_rpt : ReportMain
             ds = new OkulDAL().Find_ByKurumID(this.CurrentUser.KurumID);
 
         // Teachers lose the more-results box and the check-all box on the school list.
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.OgretmenRole))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenRole
         {
             this.ddlOkullar.ShowMoreResultsBox = false;
             this.ddlOkullar.EnableCheckAllItemsCheckBox = false;
@@ -137,7 +138,7 @@ public partial class _GNL_Reports_OgrenimDurumlarinaGoreVeliler_rpt : ReportMain
         // The "00" item is inserted after DataBind so it sits at index 0, above the bound schools.
         // Only coordinators get it, so for everyone else printReport always adds an OkulID
         // parameter.
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.CoordinatorRole))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.CoordinatorRole
             this.ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
     }
 

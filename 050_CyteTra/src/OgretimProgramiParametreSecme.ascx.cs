@@ -24,8 +24,6 @@ using CyteTra.GNL.UI.Web;
 
 using CyteTra.KA.Business;
 
-using KKodu=CyteTra.GNL.Entities.KKodu;
-using CyteTra.TPL.Business;
 
 public partial class Component_OgretimProgramlari_OgretimProgramiParametreSecme : MainUserControl
 {
@@ -227,9 +225,9 @@ public partial class Component_OgretimProgramlari_OgretimProgramiParametreSecme 
         {
             dsSeviye = new SeviyeDAL().find(KurumGruplari.MSEMEM);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.MEBKURUMLARI)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.MilliEgitimMudurlugu) // was KurumGruplari.MEBKURUMLARI
         {
-            dsSeviye = new SeviyeDAL().find(KurumGruplari.MEBKURUMLARI);
+            dsSeviye = new SeviyeDAL().find(KurumGruplari.MilliEgitimMudurlugu); // was KurumGruplari.MEBKURUMLARI
         }
 
         if(CurrentUser.OkulGrubu == KurumGruplari.MSK )

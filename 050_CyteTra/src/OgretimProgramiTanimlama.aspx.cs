@@ -14,8 +14,8 @@ using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
-using CyteTra.PRF.Business;
 using Telerik.Web.UI;
+// The curriculum business classes named CyteTra.PRF.Business here are in CyteTra.KA.Business.
 
 public partial class _PRF_Rubrikler_OgretimProgramiTanimlama_mn : MainPage
 {
@@ -27,8 +27,8 @@ public partial class _PRF_Rubrikler_OgretimProgramiTanimlama_mn : MainPage
         // Looks up by the selected course pool ID and uses only the first row of the first table.
         // When that table is empty nothing is saved, but the page still moves on to programme
         // entry.
-        DataSet dsDersHavuzu = CyteTra.PRF.Business.OgretimProgramiBLL.FindByDersHavuzuID(((bDropDownList)ParametreSecme.FindControl("ddlDersSec")).SelectedValue);
-        CyteTra.PRF.Business.OgretimProgramiBLL bllOgretimProgrami = new CyteTra.PRF.Business.OgretimProgramiBLL();
+        DataSet dsDersHavuzu = CyteTra.KA.Business.OgretimProgramiBLL.FindByDersHavuzuID(((bDropDownList)ParametreSecme.FindControl("ddlDersSec")).SelectedValue);
+        CyteTra.KA.Business.OgretimProgramiBLL bllOgretimProgrami = new CyteTra.KA.Business.OgretimProgramiBLL();
         if (dsDersHavuzu.Tables[0].Rows.Count > 0)
         {
             bllOgretimProgrami.ConvertToEntity(dsDersHavuzu.Tables[0].Rows[0]);
@@ -44,7 +44,7 @@ public partial class _PRF_Rubrikler_OgretimProgramiTanimlama_mn : MainPage
         divProgramGirme.Visible = true;
     }
 
-    private CyteTra.PRF.Business.OgretimProgramiPRM SaveValuesProgramGirmeYeni()
+    private CyteTra.KA.Business.OgretimProgramiPRM SaveValuesProgramGirmeYeni()
     {
         bDropDownList ddlSeviyeSec = ((bDropDownList)ParametreSecme.FindControl("ddlSeviyeSec"));
         bDropDownList ddlDersSec = ((bDropDownList)ParametreSecme.FindControl("ddlDersSec"));
@@ -53,8 +53,8 @@ public partial class _PRF_Rubrikler_OgretimProgramiTanimlama_mn : MainPage
         bTextBox txtToplamDersSaati = ((bTextBox)ParametreSecme.FindControl("txtToplamDersSaati"));
         // SureModelDuzey takes the duration drop-down's position, while SureGirilenDuzey below
         // takes its value. int.Parse throws if the level value is not an integer.
-        CyteTra.PRF.Business.OgretimProgramiPRM prm =
-            new CyteTra.PRF.Business.OgretimProgramiPRM
+        CyteTra.KA.Business.OgretimProgramiPRM prm =
+            new CyteTra.KA.Business.OgretimProgramiPRM
             {
                 SeviyeID = (CyteTra.GNL.Entities.Seviyeler)int.Parse(ddlSeviyeSec.SelectedValue),
                 DersHavuzuID = ddlDersSec.SelectedValue,

@@ -21,7 +21,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Data.DataIntegrity;
 using CyteTra.GNL.Business;
 using CyteTra.KTP.Data;
 using CyteTra.ODV.Report;

@@ -102,7 +102,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             }
             // A user holding only the announcement role, without Admin or OkulKurumAdmin, loses
             // the e-Okul authority checkbox, the archive button and the whole school grid.
-            if (CurrentUser.Kullanici.IsInRole(Rol.BilgiIslemDuyuruSorumlusu) && !CurrentUser.Kullanici.IsInRole(Rol.Admin) && !CurrentUser.Kullanici.IsInRole(Rol.OkulKurumAdmin))
+            if (CurrentUser.Kullanici.IsInRole(Rol.BilgiIslemDuyuruSorumlusu) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && !CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.Admin, Rol.OkulKurumAdmin
             {
                 EOkulIslemYetkilisiBLabel.Visible = false;
                 EOkulIslemYetkilisiBCheckBox.Visible = false;
@@ -168,8 +168,8 @@ System.Globalization.CultureInfo("en-US");//ingilizce
         // These roles go into kullaniciBilgi.Roller before kullaniciBilgi.load() further down, so
         // they are in place when the child control loads for this teacher.
         kullaniciBilgi.Roller.Add(Rol.BilgiIslemDuyuruSorumlusu);
-        kullaniciBilgi.Roller.Add(Rol.OkulKurumAdmin);
-        kullaniciBilgi.Roller.Add(Rol.Admin);
+        kullaniciBilgi.Roller.Add(Rol.Kurum_Yoneticisi); // was Rol.OkulKurumAdmin
+        kullaniciBilgi.Roller.Add(Rol.Sistem_ADMIN); // was Rol.Admin
         kullaniciBilgi.Roller.Add(Rol.OkulTabletAdmin);
         kullaniciBilgi.Roller.Add(Rol.IstatistikUstGozden);
         kullaniciBilgi.Roller.Add(Rol.IstatistikOkulSorumlusu);
@@ -341,15 +341,15 @@ System.Globalization.CultureInfo("en-US");//ingilizce
         {
             // Hidden key column; save, the delete handler and the reselect loops all read the
             // school ID from this "OkulID" cell.
-            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Text, "ID", "", "OkulID", "OkulID", false, Unit.Percentage(0), false);
-            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Text, ResourceManager.getResourceValue("LiseyeAktarma_OkulAdi"), "", "OkulAdi", "OkulAdi", true, Unit.Percentage(80));
+            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "ID", "", "OkulID", "OkulID", false, Unit.Percentage(0), false); // was bGridColumnType.Text
+            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, ResourceManager.getResourceValue("LiseyeAktarma_OkulAdi"), "", "OkulAdi", "OkulAdi", true, Unit.Percentage(80)); // was bGridColumnType.Text
             // "GorevliMi" has no data field; BGrid_ItemDataBound fills it per row with yes or no.
-            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Text, ResourceManager.getResourceValue("Personel_GorevliMi"), "", "", "GorevliMi", true, Unit.Percentage(20), System.Web.UI.WebControls.HorizontalAlign.Center);
+            BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, ResourceManager.getResourceValue("Personel_GorevliMi"), "", "", "GorevliMi", true, Unit.Percentage(20), System.Web.UI.WebControls.HorizontalAlign.Center); // was bGridColumnType.Text
             // Only Admin or OkulKurumAdmin users who do not also hold OkulTabletAdmin get the
             // checkbox column and an enabled archive button; everyone else gets a disabled button.
             if (!CurrentUser.Kullanici.IsInRole(Rol.OkulTabletAdmin))
             {
-                if ((CurrentUser.Kullanici.IsInRole(Rol.Admin)) || (CurrentUser.Kullanici.IsInRole(Rol.OkulKurumAdmin)))
+                if ((CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) || (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi))) // was Rol.Admin, Rol.OkulKurumAdmin
                 {
                     BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.CheckBox, ResourceManager.getResourceValue("TopluGorusIsleme_mn_Bos"), "", "", "", true, Unit.Percentage(7), true);
                     BButtonArsiveGonder.Enabled = true;
@@ -648,7 +648,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
                             bool eOkulOgretmeni = false;
                             for (int i = 0; i < ddlKullaniciRol.Items.Count; i++)
                             {
-                                if (ddlKullaniciRol.Items[i].Selected && Convert.ToInt32(ddlKullaniciRol.Items[i].Value) == (int)Rol.OkulKurumAdmin)
+                                if (ddlKullaniciRol.Items[i].Selected && Convert.ToInt32(ddlKullaniciRol.Items[i].Value) == (int)Rol.Kurum_Yoneticisi) // was Rol.OkulKurumAdmin
                                 {
                                     eOkulOgretmeni = true;
                                     break;
@@ -689,7 +689,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
                     bool eOkulOgretmeni = false;
                     for (int i = 0; i < ddlKullaniciRol.Items.Count; i++)
                     {
-                        if (ddlKullaniciRol.Items[i].Selected && Convert.ToInt32(ddlKullaniciRol.Items[i].Value) == (int)Rol.OkulKurumAdmin)
+                        if (ddlKullaniciRol.Items[i].Selected && Convert.ToInt32(ddlKullaniciRol.Items[i].Value) == (int)Rol.Kurum_Yoneticisi) // was Rol.OkulKurumAdmin
                         {
                             eOkulOgretmeni = true;
                             break;
@@ -868,7 +868,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
     /// </summary>
     protected void BGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
     {
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulKurumAdmin))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulKurumAdmin
         {
             ds = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
         }
@@ -1023,14 +1023,14 @@ System.Globalization.CultureInfo("en-US");//ingilizce
         }
         catch (Exception exc)
         {
-            (this.Page as MainPage).SystemError(SystemErrorMessage.SaveError, exc);
+            (this.Page as MainPage).SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.SaveError
         }
     }
     //Okulun öğretmen personeli tablet admini
     protected void gridKullaniciYetki_NeedDataSource(object sender, Telerik.Web.UI.GridNeedDataSourceEventArgs e)
     {
         // Chooses the schools with the same role and program rules as BGrid_NeedDataSource.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulKurumAdmin))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulKurumAdmin
         {
             ds = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
         }

@@ -54,27 +54,27 @@ public class _OGT_JurnalBilgisi_mn : MainPage
         // Each call passes a column type, a header text or resource key, and then the data field
         // name twice. The field names No, OgrenciAdSoyad and Hucre1 to Hucre15 must equal the
         // DataTable columns built in JurnalGrid_NeedDataSource.
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "OGTJurnalBilgisi_mn_No", "", "No", "No", true, Unit.Percentage(4), HorizontalAlign.Right);
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "OGTJurnalBilgisi_mn_OgrenciListesi", "", "OgrenciAdSoyad", "OgrenciAdSoyad", true, Unit.Percentage(36));
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OGTJurnalBilgisi_mn_No", "", "No", "No", true, Unit.Percentage(4), HorizontalAlign.Right); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OGTJurnalBilgisi_mn_OgrenciListesi", "", "OgrenciAdSoyad", "OgrenciAdSoyad", true, Unit.Percentage(36)); // was bGridColumnType.Text
 
         // The fifteen cell columns take 4% each, which with the 4% No column and the 36% student
         // list makes 100%. Header texts alternate the number between the first and second header
         // line, with &nbsp; filling the empty line.
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>1", "", "Hucre1", "Hucre1", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "5<br>&nbsp;", "", "Hucre2", "Hucre2", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>7", "", "Hucre3", "Hucre3", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "8<br>&nbsp;", "", "Hucre4", "Hucre4", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>12", "", "Hucre5", "Hucre5", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "14<br>&nbsp;", "", "Hucre6", "Hucre6", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>15", "", "Hucre7", "Hucre7", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "19<br>&nbsp;", "", "Hucre8", "Hucre8", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>21", "", "Hucre9", "Hucre9", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "22<br>&nbsp;", "", "Hucre10", "Hucre10", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>26", "", "Hucre11", "Hucre11", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "28<br>&nbsp;", "", "Hucre12", "Hucre12", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>29", "", "Hucre13", "Hucre13", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "3<br>&nbsp;", "", "Hucre14", "Hucre14", true, Unit.Percentage(4));
-        JurnalGrid.ColumnList.Add(bGridColumnType.Text, "&nbsp;<br>5", "", "Hucre15", "Hucre15", true, Unit.Percentage(4));
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>1", "", "Hucre1", "Hucre1", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "5<br>&nbsp;", "", "Hucre2", "Hucre2", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>7", "", "Hucre3", "Hucre3", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "8<br>&nbsp;", "", "Hucre4", "Hucre4", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>12", "", "Hucre5", "Hucre5", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "14<br>&nbsp;", "", "Hucre6", "Hucre6", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>15", "", "Hucre7", "Hucre7", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "19<br>&nbsp;", "", "Hucre8", "Hucre8", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>21", "", "Hucre9", "Hucre9", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "22<br>&nbsp;", "", "Hucre10", "Hucre10", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>26", "", "Hucre11", "Hucre11", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "28<br>&nbsp;", "", "Hucre12", "Hucre12", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>29", "", "Hucre13", "Hucre13", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "3<br>&nbsp;", "", "Hucre14", "Hucre14", true, Unit.Percentage(4)); // was bGridColumnType.Text
+        JurnalGrid.ColumnList.Add(bGridColumnType.BoundColumn, "&nbsp;<br>5", "", "Hucre15", "Hucre15", true, Unit.Percentage(4)); // was bGridColumnType.Text
 
         JurnalGrid.ApplyColumns();
         // The group headers span 2 + 13 + 2 = 17 columns, one for each defined column: No with the
@@ -88,9 +88,9 @@ public class _OGT_JurnalBilgisi_mn : MainPage
 
     private void createKonularGrid()
     {
-        KonularGrid.ColumnList.Add(bGridColumnType.Text, "OGTJurnalBilgisi_mn_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(20));
-        KonularGrid.ColumnList.Add(bGridColumnType.Text, "OGTJurnalBilgisi_mn_DersKonu", "", "DersKonu", "DersKonu", true, Unit.Percentage(30));
-        KonularGrid.ColumnList.Add(bGridColumnType.Text, "OGTJurnalBilgisi_mn_Odev", "", "Odev", "Odev", true, Unit.Percentage(50));
+        KonularGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OGTJurnalBilgisi_mn_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(20)); // was bGridColumnType.Text
+        KonularGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OGTJurnalBilgisi_mn_DersKonu", "", "DersKonu", "DersKonu", true, Unit.Percentage(30)); // was bGridColumnType.Text
+        KonularGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OGTJurnalBilgisi_mn_Odev", "", "Odev", "Odev", true, Unit.Percentage(50)); // was bGridColumnType.Text
 
         KonularGrid.ApplyColumns();
         // A single header cell with an empty key spans all three columns, whose widths of 20%, 30%

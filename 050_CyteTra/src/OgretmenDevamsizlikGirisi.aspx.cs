@@ -116,7 +116,7 @@ public class _OGT_OgretmenDevamsizlikGirisi_mn : MainPage
                 }
                 break;
 
-            case ActionBarButtonType.GeriDon:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.GeriDon
                 RedirectHomePage();
                 break;
         }
@@ -188,10 +188,10 @@ public class _OGT_OgretmenDevamsizlikGirisi_mn : MainPage
         // columns.
         OgretmenGrid.Height = Unit.Pixel(220);
 
-        this.OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(35), HorizontalAlign.Center);
-        this.OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "_OgretmenDevamsizlik_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Center);
-        this.OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(25), HorizontalAlign.Center);
-        this.OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(15), HorizontalAlign.Center);
+        this.OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(35), HorizontalAlign.Center); // was bGridColumnType.Text
+        this.OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Text
+        this.OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Text
+        this.OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.Text
 
         this.OgretmenGrid.ApplyColumns();
         this.OgretmenGrid.HeaderColumnList.Add("OGTOgretmenGridBilgisi_mn_AyHeader", 4);

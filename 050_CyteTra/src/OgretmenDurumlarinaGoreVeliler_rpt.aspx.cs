@@ -25,7 +25,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
         if (!Page.IsPostBack)
         {
             ActionBar.add(ActionBarButtonType.Print);
-            ActionBar.add(ActionBarButtonType.Exit);
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             ActionBar.ApplytoForm();
             okulDoldur();
             // Called directly with null event args, which the handler never reads. It only reads
@@ -40,7 +40,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
 
@@ -59,7 +59,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
         DataSet ds = new DataSet();
 
         // Only accounting users get the institution's schools and the all-schools item.
-        if (CurrentUser.Kullanici.IsInRole(Rol.MuhasebeUser))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi)) // was Rol.MuhasebeUser
         {
             // Aynı logindan Muhasebe ve Özel Eğitim Programları Kullanılıyor ise
             // Selected Program Muhasebe Olarak Seçili ise Muhasebeye Bağlı Okulu Getir Özel Eğitime Bağlı Değil
@@ -90,7 +90,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
         ddlOkullar.DataBind();
         // Inserted after DataBind so the "00" item sits at index 0 above the bound schools.
         // printReport treats "00" as all schools.
-        if (CurrentUser.Kullanici.IsInRole(Rol.MuhasebeUser))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi)) // was Rol.MuhasebeUser
         {
             ddlOkullar.Items.Insert(0, new RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
         }

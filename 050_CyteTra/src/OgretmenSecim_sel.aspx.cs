@@ -116,7 +116,7 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
 
         if (!Page.IsPostBack)
         {
-            OgretmenSecimBActionBar.add(ActionBarButtonType.cikis);
+            OgretmenSecimBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.cikis
 
             OgretmenSecimBActionBar.ButtonList[0].ClientOnClick =
                 "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;";
@@ -161,16 +161,16 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
 
 
 
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SistemAdmin))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Sistem_ADMIN)) // was Rol.SistemAdmin
             {
                 Session["UserRol"] = null;
                 rolpers = 2000;
             }
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulMudur))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulMudur
             { rolpers = 1000; }
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulMudur_V))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulMudur_V
             { rolpers = 900; }
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduruYetkilisi))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulMuduruYetkilisi
             { rolpers = 800; }
 
             KisiDAL kullanicidal = new KisiDAL();
@@ -182,22 +182,22 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
                 for (int i = 0; i < ds_user.Tables[0].Rows.Count; i++)
                 {
                     Rol _rol = (Rol)Convert.ToInt32(ds_user.Tables[0].Rows[i]["RolID"].ToString());
-                    if (_rol == Rol.SistemAdmin)
+                    if (_rol == Rol.Sistem_ADMIN) // was Rol.SistemAdmin
                     {
                         rolpers = 2000;
                         break;
                     }
-                    if (_rol == Rol.OkulMudur)
+                    if (_rol == Rol.Okul_Yoneticisi) // was Rol.OkulMudur
                     {
                         rolpers = 1000;
                         break;
                     }
-                    if (_rol == Rol.OkulMudur_V)
+                    if (_rol == Rol.Okul_Yoneticisi) // was Rol.OkulMudur_V
                     {
                         rolpers = 900;
                         break;
                     }
-                    if (_rol == Rol.OkulMuduruYetkilisi)
+                    if (_rol == Rol.Okul_Yoneticisi) // was Rol.OkulMuduruYetkilisi
                     {
                         rolpers = 800;
                         break;
@@ -212,22 +212,22 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
                 for (int i = 0; i < ds_pers.Tables[0].Rows.Count; i++)
                 {
                     Rol _rol2 = (Rol)Convert.ToInt32(ds_pers.Tables[0].Rows[i]["RolID"].ToString());
-                    if (_rol2 == Rol.SistemAdmin)
+                    if (_rol2 == Rol.Sistem_ADMIN) // was Rol.SistemAdmin
                     {
                         roluser = 2000;
                         break;
                     }
-                    if (_rol2 == Rol.OkulMudur)
+                    if (_rol2 == Rol.Okul_Yoneticisi) // was Rol.OkulMudur
                     {
                         roluser = 1000;
                         break;
                     }
-                    if (_rol2 == Rol.OkulMudur_V)
+                    if (_rol2 == Rol.Okul_Yoneticisi) // was Rol.OkulMudur_V
                     {
                         roluser = 900;
                         break;
                     }
-                    if (_rol2 == Rol.OkulMuduruYetkilisi)
+                    if (_rol2 == Rol.Okul_Yoneticisi) // was Rol.OkulMuduruYetkilisi
                     {
                         roluser = 800;
                         break;
@@ -333,7 +333,7 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
 
         if (!clear)
         {
-            if (CurrentUser.IsInRole(Rol.OkulMudur.ToString()))
+            if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.OkulMudur
             {
                 ds = new OgretmenDAL().find_forSearch_Okulsuz(
             CurrentUser.KurumID,
@@ -388,13 +388,13 @@ public partial class _OGT_OgretmenSecim_sel : MainPage
         OgretmenBGrid.SelectedIDUniqueName = "KisiID";
 
         OgretmenBGrid.ColumnList.Add(
-           bGridColumnType.Text, "OgretmenSecim_sel_TCNo", "", "TCKimlikNo", "TCKimlikNo", true);
+           bGridColumnType.BoundColumn, "OgretmenSecim_sel_TCNo", "", "TCKimlikNo", "TCKimlikNo", true); // was bGridColumnType.Text
         OgretmenBGrid.ColumnList.Add(
-           bGridColumnType.Text, "OgretmenSecim_sel_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(30));
+           bGridColumnType.BoundColumn, "OgretmenSecim_sel_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(30)); // was bGridColumnType.Text
         OgretmenBGrid.ColumnList.Add(
-            bGridColumnType.Text, "OgretmenSecim_sel_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(30));
+            bGridColumnType.BoundColumn, "OgretmenSecim_sel_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(30)); // was bGridColumnType.Text
         OgretmenBGrid.ColumnList.Add(
-            bGridColumnType.Text, "", "", "KisiID", "KisiID", true, Unit.Percentage(0), false);
+            bGridColumnType.BoundColumn, "", "", "KisiID", "KisiID", true, Unit.Percentage(0), false); // was bGridColumnType.Text
         OgretmenBGrid.ApplyColumns();
 
 

@@ -373,7 +373,7 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         {
             if (CurrentUser.SelectedProgram == Programlar.MerkezKurum
                 || CurrentUser.Kullanici.IsInRole(Rol.AnaGrupYetkilisi)
-                || CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticisi)
+                || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) // was Rol.KurumYoneticisi
                 )
             {
                 dtOkul = new OkulDAL().Find_ByKurumID(kurumID);
@@ -441,13 +441,13 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
             // In single-select mode column 1 is hidden and multi-row selection is not turned on.
             BGrid.MasterTableView.Columns[1].Visible = false;
         }
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.String, "OgretmenSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(30 - isMultiSelectEnabled));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.String, "OgretmenSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(25));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.String, "OgretmenSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(22));
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.String, "OgretmenSelector_Bransi", "", "Brans", "Brans", true, Unit.Percentage(18));
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgretmenSelector_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(30 - isMultiSelectEnabled)); // was bGridColumnType.String
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgretmenSelector_Adi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.String
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgretmenSelector_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(22)); // was bGridColumnType.String
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "OgretmenSelector_Bransi", "", "Brans", "Brans", true, Unit.Percentage(18)); // was bGridColumnType.String
         // The OgretmenID column, named by SelectedIDUniqueName above, supplies the ids that
         // SelectedIDList returns.
-        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.String, "ID", "", "OgretmenID", "OgretmenID", false, Unit.Percentage(0));
+        BGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "ID", "", "OgretmenID", "OgretmenID", false, Unit.Percentage(0)); // was bGridColumnType.String
         BGrid.ItemDataBound += new GridItemEventHandler(BGrid_ItemDataBound);
         BGrid.ApplyColumns();
         BGrid.EnableAJAX = true;

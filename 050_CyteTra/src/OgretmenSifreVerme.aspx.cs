@@ -65,17 +65,17 @@ public partial class _OGT_OgretmenSifreVerme : MainPage
         OgretmenlerGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(380);
 
         OgretmenlerGrid.ColumnList.Add(
-           bGridColumnType.Text, "OgretmenSifre_OgretmenAdiSoyadi", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(40));
+           bGridColumnType.BoundColumn, "OgretmenSifre_OgretmenAdiSoyadi", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(40)); // was bGridColumnType.Text
 
         OgretmenlerGrid.ColumnList.Add(
-          bGridColumnType.Text, "OgretmenSifre_KullaniciAdi", "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(35));
+          bGridColumnType.BoundColumn, "OgretmenSifre_KullaniciAdi", "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(35)); // was bGridColumnType.Text
 
         OgretmenlerGrid.ColumnList.Add(
-           bGridColumnType.Password, "OgretmenSifre_Sifre", "", "Sifre", true, Unit.Percentage(25),
+           bGridColumnType.BoundColumn, "OgretmenSifre_Sifre", "", "Sifre", true, Unit.Percentage(25), // was bGridColumnType.Password
            new TextboxTemplateColumn("Sifre"));
 
         OgretmenlerGrid.ColumnList.Add(
-            bGridColumnType.Text, "", "", "KisiID", "KisiID", false);
+            bGridColumnType.BoundColumn, "", "", "KisiID", "KisiID", false); // was bGridColumnType.Text
 
         OgretmenlerGrid.ApplyColumns();
 
@@ -171,9 +171,9 @@ public partial class _OGT_OgretmenSifreVerme : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.otomatikSifreVerme: otomatikSifreVer(); break;
-            case ActionBarButtonType.kaydet: sifreleriKaydet(); break;
-            case ActionBarButtonType.cikis :
+            case ActionBarButtonType.Custom1: otomatikSifreVer(); break; // was ActionBarButtonType.otomatikSifreVerme
+            case ActionBarButtonType.Save: sifreleriKaydet(); break; // was ActionBarButtonType.kaydet
+            case ActionBarButtonType.Back : // was ActionBarButtonType.cikis
                 RedirectHomePage(); break;
 
         }

@@ -122,7 +122,7 @@ public class _RHB_OgretmenYetkileri_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DatabaseError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DatabaseError
         }
     }
 
@@ -149,7 +149,7 @@ public class _RHB_OgretmenYetkileri_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DeleteError, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
         }
     }
 

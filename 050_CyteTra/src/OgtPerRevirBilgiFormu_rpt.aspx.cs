@@ -4,12 +4,11 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Entities.ReportEntities.SGL;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using CyteTra.SGL.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _SGL_Reports_OgtPerRevirBilgiFormu_rpt : ReportMainPage
 {

@@ -20,6 +20,9 @@ using CyteTra.SYVORIA.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 using Unit = System.Web.UI.WebControls.Unit;
 
 #endregion

@@ -17,7 +17,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using Microsoft.Reporting.WebForms;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 
 
 public partial class _GNL_Reports_OkulBasariAnalizi_rpt : ReportMainPage
@@ -32,8 +31,8 @@ public partial class _GNL_Reports_OkulBasariAnalizi_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.RaporGoster);
-            actionBar.ButtonList.Add(ActionBarButtonType.Kapat);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.RaporGoster
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
             // Today is preselected on first load. If the user clears the picker, both buildReport
             // and printReport send an empty date.
             dtpListeTarihi.SelectedDate = DateTime.Today;
@@ -44,7 +43,7 @@ public partial class _GNL_Reports_OkulBasariAnalizi_rpt : ReportMainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.RaporGoster)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.RaporGoster
         {
             printReport();
         }

@@ -1369,7 +1369,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
         Okul okul = new Okul();
         okul = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(this.ViewState["ID"].ToString()));
 
-        KurumGruplari KurumGrup = KurumGruplari.Ilkogretim;
+        KurumGruplari KurumGrup = KurumGruplari.IlkOgretim; // was KurumGruplari.Ilkogretim
 
         KurumGrup = (KurumGruplari)new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT KurumGrupID FROM GNL_KurumTurleri WHERE KurumTurID=" + ((int)okul.KurumTuru).ToString()).Tables[0].Rows[0]["KurumGrupID"];
 

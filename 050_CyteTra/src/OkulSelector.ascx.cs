@@ -17,6 +17,9 @@ using CyteTra.GNL.Data;
 using System.Data;
 using CyteTra.GNL.Business;
 using System.Web.UI.WebControls;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public class Component_Selectors_OkulSelector : MainUserControl
 {

@@ -27,7 +27,7 @@ public partial class _GNL_Reports_Onaylar : MainPage
 
         if (!IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.Kapat);
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
             ActionBar.Alignment = ActionBarAlignment.Right;
             ActionBar.ApplytoForm();
 
@@ -37,7 +37,7 @@ public partial class _GNL_Reports_Onaylar : MainPage
 
     protected void ActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Kapat)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Kapat
         {
             // Session is written first, and the same list then goes to cookies so that a later
             // visit can restore it after the session ends.

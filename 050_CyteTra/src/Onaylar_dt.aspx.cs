@@ -46,9 +46,9 @@ public partial class _AMB_Onaylar_dt : MainPage
             {
                 OnayID = "";
             }
-            actionBarKaydet.add(ActionBarButtonType.Kaydet, ResourceManager.getResourceValue("Kantin_Kaydet"));
-            actionBarKaydet.add(ActionBarButtonType.FarklıKaydet, ResourceManager.getResourceValue("Kantin_FarkliKaydet"));
-            actionBarKaydet.add(ActionBarButtonType.KBYS, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBarKaydet.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kantin_Kaydet")); // was ActionBarButtonType.Kaydet
+            actionBarKaydet.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Kantin_FarkliKaydet")); // was ActionBarButtonType.FarklıKaydet
+            actionBarKaydet.add(ActionBarButtonType.Custom2, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.KBYS
             actionBarKaydet.ButtonList[2].CausesValidation = false;
             actionBarKaydet.ApplytoForm();
         }
@@ -58,15 +58,15 @@ public partial class _AMB_Onaylar_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 OnayID = OnayID != string.Empty ? OnayID : Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.FarklıKaydet:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FarklıKaydet
                 OnayID = Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.KBYS:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.KBYS
                 RedirectPage("Onaylar_mn.aspx");
                 break;
         }
@@ -94,7 +94,7 @@ public partial class _AMB_Onaylar_dt : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.KayitKaydedilemedi, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.KayitKaydedilemedi
         }
     }
     protected void loadOnay()

@@ -23,10 +23,10 @@ public partial class _AMB_Onaylar_mn : MainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Yeni, ResourceManager.getResourceValue("Kantin_Yeni"));
-            actionBar.add(ActionBarButtonType.Duzenle, ResourceManager.getResourceValue("Kantin_Duzenle"));
-            actionBar.add(ActionBarButtonType.Sil, ResourceManager.getResourceValue("Kantin_Sil"));
-            actionBar.add(ActionBarButtonType.KBYS, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBar.add(ActionBarButtonType.New, ResourceManager.getResourceValue("Kantin_Yeni")); // was ActionBarButtonType.Yeni
+            actionBar.add(ActionBarButtonType.Edit, ResourceManager.getResourceValue("Kantin_Duzenle")); // was ActionBarButtonType.Duzenle
+            actionBar.add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kantin_Sil")); // was ActionBarButtonType.Sil
+            actionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.KBYS
             actionBar.ApplytoForm();
         }
 
@@ -35,16 +35,16 @@ public partial class _AMB_Onaylar_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 redirectEditPage(e.Button.Type);                
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 redirectEditPage(e.Button.Type);
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 deleteOnay();
                 break;
-            case ActionBarButtonType.KBYS:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.KBYS
                 RedirectHomePage();
                 break;
             default:
@@ -56,10 +56,10 @@ public partial class _AMB_Onaylar_mn : MainPage
     {
         switch (type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 RedirectPage("Onaylar_dt.aspx");
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 RedirectPage("Onaylar_dt.aspx?OnayID=" + onayselector.SelectedID);
                 break;
         }
@@ -77,7 +77,7 @@ public partial class _AMB_Onaylar_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.KayitSilinemedi, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.KayitSilinemedi
 
             }
         }

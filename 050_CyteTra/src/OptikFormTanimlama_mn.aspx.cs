@@ -29,12 +29,12 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
         // the state already restored.
         if (!Page.IsPostBack)
         {
-            ActionBarKaydet.add(ActionBarButtonType.Temizle);
-            ActionBarKaydet.add(ActionBarButtonType.Kaydet);
-            ActionBarKaydet.add(ActionBarButtonType.Sil, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil");
+            ActionBarKaydet.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Temizle
+            ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil"); // was ActionBarButtonType.Sil
             ActionBarKaydet.ApplytoForm();
 
-            ActionBarOptikDetay.add(ActionBarButtonType.Kaydet);
+            ActionBarOptikDetay.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
             ActionBarOptikDetay.ApplytoForm();
 
             fillDropDownLists();
@@ -53,7 +53,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
 
     protected void ActionBarOptikDetay_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Kaydet)
+        if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
             optikDetayKaydet();
     }
 
@@ -67,11 +67,11 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Temizle:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Temizle
                 ekranBosalt();
                 break;
 
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 OptikFormlarDAL optikDAL = new OptikFormlarDAL();
                 // When CheckExists returns any row for the selected form ID, the form is left in
                 // place and a resource message is shown through cvGenelError.
@@ -92,7 +92,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
                 }
                 break;
 
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
 
                 // The name is checked before the code, so with both empty only the name message
                 // shows and nothing is saved.
@@ -178,7 +178,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.GeneralError, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.GeneralError
         }
     }
 
@@ -272,7 +272,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.GeneralError, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.GeneralError
         }
         try
         {
@@ -298,7 +298,7 @@ public partial class _RHB_OptikFormTanimlama_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.GeneralError, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.GeneralError
         }
 
     }

@@ -7,9 +7,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Component;
 using Telerik.Web.UI;
-using CyteTra.GNL.BaseClasses;
 
 public partial class Registration_OzelYetenekSinav : GNLBaseControllClass
 {

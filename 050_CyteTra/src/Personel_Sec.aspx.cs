@@ -120,7 +120,7 @@ public class _KTP_Personel_Sec : MainPage
 
         Session["UserRol"] = null;
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.PSK))
+        if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.PSK
         {
             Session["UserRol"] = null;
             level = 2000;
@@ -133,7 +133,7 @@ public class _KTP_Personel_Sec : MainPage
         {
             level = 900;
         }
-        if (CurrentUser.Kullanici.IsInRole(Rol.OGR))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR
         {
             level = 800;
         }
@@ -153,10 +153,10 @@ public class _KTP_Personel_Sec : MainPage
                 Rol rl = (Rol)Convert.ToInt32(loginolanKisi.Tables[0].Rows[i]["RolID"].ToString());
                 bool flag = false;
 
-                if (rl == Rol.PSK) { level = 2000; flag = true; }
+                if (rl == Rol.PDR_Uzmani) { level = 2000; flag = true; } // was Rol.PSK
                 else if (rl == Rol.CLS) { level = 1000; flag = true; }
                 else if (rl == Rol.OKS) { level = 900; flag = true; }
-                else if (rl == Rol.OGR) { level = 800; flag = true; }
+                else if (rl == Rol.Ogrenci) { level = 800; flag = true; } // was Rol.OGR
 
                 // Daha ilk bulduğum veri, en yüksek level olduğu için döngüden çıkıyorum.
                 if (flag)
@@ -172,10 +172,10 @@ public class _KTP_Personel_Sec : MainPage
             {
                 Rol rl = (Rol)Convert.ToInt32(dsRol.Tables[0].Rows[i]["RolID"].ToString());
                 bool flag = false;
-                if (rl == Rol.PSK) { userlevel = 2000; flag = true; }
+                if (rl == Rol.PDR_Uzmani) { userlevel = 2000; flag = true; } // was Rol.PSK
                 else if (rl == Rol.CLS) { userlevel = 1000; flag = true; }
                 else if (rl == Rol.OKS) { userlevel = 900; flag = true; }
-                else if (rl == Rol.OGR) { userlevel = 800; flag = true; }
+                else if (rl == Rol.Ogrenci) { userlevel = 800; flag = true; } // was Rol.OGR
 
                if(flag)
                 break;
@@ -269,10 +269,10 @@ public class _KTP_Personel_Sec : MainPage
         OgretmenBGrid.ClientSettings.Scrolling.UseStaticHeaders = true;
         OgretmenBGrid.SelectedIDUniqueName = "KisiID";
 
-        OgretmenBGrid.ColumnList.Add(bGridColumnType.Input, "OgretmenSecim_sel_TCNo", string.Empty, "TCKimlikNo", "TCKimlikNo", true);
-        OgretmenBGrid.ColumnList.Add(bGridColumnType.Input, "OgretmenSecim_sel_OgretmenAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(30));
-        OgretmenBGrid.ColumnList.Add(bGridColumnType.Input, "OgretmenSecim_sel_OgretmenSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30));
-        OgretmenBGrid.ColumnList.Add(bGridColumnType.Input, string.Empty, string.Empty, "KisiID", "KisiID", true, Unit.Percentage(0), false);
+        OgretmenBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenSecim_sel_TCNo", string.Empty, "TCKimlikNo", "TCKimlikNo", true); // was bGridColumnType.Input
+        OgretmenBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenSecim_sel_OgretmenAdi", string.Empty, "Adi", "Adi", true, Unit.Percentage(30)); // was bGridColumnType.Input
+        OgretmenBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenSecim_sel_OgretmenSoyadi", string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(30)); // was bGridColumnType.Input
+        OgretmenBGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "KisiID", "KisiID", true, Unit.Percentage(0), false); // was bGridColumnType.Input
 
         OgretmenBGrid.ApplyColumns();
     }

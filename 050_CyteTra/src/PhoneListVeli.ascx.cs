@@ -147,19 +147,19 @@ public partial class Component_PhoneListVeli : System.Web.UI.UserControl
                     KisiTelefonTurleri TelefonTuru = (KisiTelefonTurleri)Convert.ToInt32(item["KisiTelefonTuru"].Text);
                     switch (TelefonTuru)
                     {
-                        case KisiTelefonTurleri.İşTelefonu:
+                        case KisiTelefonTurleri.IsTelefon: // was KisiTelefonTurleri.İşTelefonu
                             imageURL = "~/App_Themes/" + Page.Theme + "/images/icons/telephoneHM.gif";
                             break;
-                        case KisiTelefonTurleri.EvTelefonu:
+                        case KisiTelefonTurleri.EvTelefon: // was KisiTelefonTurleri.EvTelefonu
                             imageURL = "~/App_Themes/" + Page.Theme + "/images/icons/telephone.gif";
                             break;
-                        case KisiTelefonTurleri.İşFaks:
+                        case KisiTelefonTurleri.IsFaks: // was KisiTelefonTurleri.İşFaks
                             imageURL = "~/App_Themes/" + Page.Theme + "/images/icons/faxHM.gif";
                             break;
                         case KisiTelefonTurleri.EvFaks:
                             imageURL = "~/App_Themes/" + Page.Theme + "/images/icons/fax.gif";
                             break;
-                        case KisiTelefonTurleri.Cep:
+                        case KisiTelefonTurleri.CepTelefon: // was KisiTelefonTurleri.Cep
                             imageURL = "~/App_Themes/" + Page.Theme + "/images/icons/mobile.gif";
                             break;
                     }
@@ -255,19 +255,19 @@ public partial class Component_PhoneListVeli : System.Web.UI.UserControl
         {
             // Columns are the type icon, full number, contact, ID and a hidden type column; the
             // two branches differ only in that type column's name, which PreRender reads.
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "", "PhoneImage", true, Unit.Percentage(10), null);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65));
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "", "", "OkulTelefonTuru", "OkulTelefonTuru", false, Unit.Percentage(0));
+            TelefonBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "", "PhoneImage", true, Unit.Percentage(10), null); // was bGridColumnType.TemplateColumn
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65)); // was bGridColumnType.TextNoSort
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TextNoSort
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulTelefonTuru", "OkulTelefonTuru", false, Unit.Percentage(0)); // was bGridColumnType.TextNoSort
         }
         else
         {
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "", "PhoneImage", true, Unit.Percentage(10), null);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65));
-            TelefonBGrid.ColumnList.Add(bGridColumnType.Text, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            TelefonBGrid.ColumnList.Add(bGridColumnType.TextNoSort, "", "", "KisiTelefonTuru", "KisiTelefonTuru", false, Unit.Percentage(0));
+            TelefonBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "", "PhoneImage", true, Unit.Percentage(10), null); // was bGridColumnType.TemplateColumn
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_TelefonNo", "", "TelefonTam", "TelefonTam", true, Unit.Percentage(65)); // was bGridColumnType.TextNoSort
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "PhoneList_Irtibat", "", "Irtibat", "Irtibat", true, Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.Text
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "TelefonID", "ID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TextNoSort
+            TelefonBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KisiTelefonTuru", "KisiTelefonTuru", false, Unit.Percentage(0)); // was bGridColumnType.TextNoSort
         }
         // SelectedID, editPhone and deletePhone all depend on the selected IDs coming from this
         // column.

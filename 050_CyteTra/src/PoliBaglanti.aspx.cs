@@ -18,7 +18,7 @@ public partial class _PoliBaglanti : CyteTra.GNL.UI.Web.MainPage
 
         string loginKisiID = string.Empty;
 
-        if (base.CurrentUser.Kullanici.IsInRole(Rol.VELI))
+        if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VELI
         {
             loginKisiID = new OgrenciYakiniDAL().findByOgrenciID(base.CurrentUser.UserID);
         }

@@ -10,7 +10,6 @@ using Telerik.Web.UI;
 using CyteTra.GNL.Data;
 using System.Xml;
 using System.Collections.Generic;
-using ICSharpCode.SharpZipLib.Zip;
 
 public class ProgramYetki : MainPage
 {
@@ -24,9 +23,9 @@ public class ProgramYetki : MainPage
 
             if (!Page.IsPostBack)
             {
-                action.add(ActionBarButtonType.SAVE);
-                action.add(ActionBarButtonType.LOAD,"ProgramYetki_IlkDegerler");
-                action.add(ActionBarButtonType.HOME);
+                action.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+                action.add(ActionBarButtonType.Custom1,"ProgramYetki_IlkDegerler"); // was ActionBarButtonType.LOAD
+                action.add(ActionBarButtonType.Back); // was ActionBarButtonType.HOME
             }
 
     }
@@ -39,21 +38,21 @@ public class ProgramYetki : MainPage
            
             
 
-           for (Rol rol = Rol.SistemAdmin; rol <= Rol.EgitimDenetmeni; rol++)
+           for (Rol rol = Rol.Sistem_ADMIN; rol <= Rol.Egitim_Denetmeni; rol++) // was Rol.SistemAdmin, Rol.EgitimDenetmeni
                 {
                    
                     if (base.CurrentUser.SelectedProgram == Programlar.KamuFinans)
                     {
-                        if (rol != Rol.MuhasebeGorevlisi && rol !=  Rol.MuhasebeYoneticisi)
+                        if (rol != Rol.Muhasebe_Gorevlisi && rol !=  Rol.Muhasebe_Yoneticisi) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi
                         {
                             if (base.CurrentUser.OkulTuru== EMeduKurumTurleri.AIHL)
                             {
-                                if (rol>Rol.ILMEBYonetici)
+                                if (rol>Rol.Il_ALRINIA_Yoneticisi) // was Rol.ILMEBYonetici
                                 {
-                                    if (!(rol >= Rol.EgitimDenetmenManager && rol <= Rol.IlceSubeMuduru))
+                                    if (!(rol >= Rol.Egitim_Denetmenleri_Baskani && rol <= Rol.Ilce_Sube_Muduru)) // was Rol.EgitimDenetmenManager, Rol.IlceSubeMuduru
                                         h["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
                                 }
-                                if (rol == Rol.HalklaIliskiler)
+                                if (rol == Rol.Halkla_Iliskiler) // was Rol.HalklaIliskiler
                                     h["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
 
 
@@ -63,7 +62,7 @@ public class ProgramYetki : MainPage
 
                             if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.ALRINIA_OKULU)
                             {
-                                if (rol!=Rol.SistemAdmin &&rol != Rol.ILCEMEBYonetici  && rol != Rol.HalklaIliskiler)
+                                if (rol!=Rol.Sistem_ADMIN &&rol != Rol.Ilce_ALRINIA_Yoneticisi  && rol != Rol.Halkla_Iliskiler) // was Rol.SistemAdmin, Rol.HalklaIliskiler, Rol.ILCEMEBYonetici
                                     h["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
                             }
                         }
@@ -71,7 +70,7 @@ public class ProgramYetki : MainPage
                     }
                     else if (base.CurrentUser.SelectedProgram == Programlar.FranchiseYonetim)
                     {
-                        if (rol != Rol.MuhasebeGorevlisi && rol != Rol.MuhasebeYoneticisi && rol != Rol.OkulYoneticisi)
+                        if (rol != Rol.Muhasebe_Gorevlisi && rol != Rol.Muhasebe_Yoneticisi && rol != Rol.Okul_Yoneticisi) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi, Rol.OkulYoneticisi
                         {
                             h["Rol" + Convert.ToInt32(rol).ToString()].Visible = true;
                             h["Rol" + Convert.ToInt32(rol).ToString()].Enabled = false; ;
@@ -80,7 +79,7 @@ public class ProgramYetki : MainPage
                     }
                     else
                     {
-                        if ((rol >= Rol.ILMEBYonetici && rol <= Rol.ILCEMEBYonetici) || (rol >= Rol.EgitimDenetmenManager && rol <= Rol.IlceSubeMuduru) || (rol >= Rol.MuhasebeGorevlisi && rol <= Rol.MuhasebeYoneticisi))
+                        if ((rol >= Rol.Il_ALRINIA_Yoneticisi && rol <= Rol.Ilce_ALRINIA_Yoneticisi) || (rol >= Rol.Egitim_Denetmenleri_Baskani && rol <= Rol.Ilce_Sube_Muduru) || (rol >= Rol.Muhasebe_Gorevlisi && rol <= Rol.Muhasebe_Yoneticisi)) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi, Rol.ILMEBYonetici, Rol.EgitimDenetmenManager, Rol.IlceSubeMuduru, Rol.ILCEMEBYonetici
                             h["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
                     }
                 }
@@ -92,18 +91,18 @@ public class ProgramYetki : MainPage
             GridDataItem item = e.Item as GridDataItem;
             item["Adi"].Text = ResourceManager.getResourceValue(item["Adi"].Text);
 
-            for (Rol rol = Rol.SistemAdmin; rol <= Rol.TumManagerRoller; rol++)
+            for (Rol rol = Rol.Sistem_ADMIN; rol <= Rol.TumManagerRoller; rol++) // was Rol.SistemAdmin
             {
                 if (base.CurrentUser.SelectedProgram == Programlar.KamuFinans)
                 {
                     if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.AIHL)
                     {
-                        if (rol > Rol.ILMEBYonetici)
+                        if (rol > Rol.Il_ALRINIA_Yoneticisi) // was Rol.ILMEBYonetici
                         {
-                            if (!(rol >= Rol.EgitimDenetmenManager && rol <= Rol.IlceSubeMuduru))
+                            if (!(rol >= Rol.Egitim_Denetmenleri_Baskani && rol <= Rol.Ilce_Sube_Muduru)) // was Rol.EgitimDenetmenManager, Rol.IlceSubeMuduru
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
                         }
-                        if (rol == Rol.HalklaIliskiler)
+                        if (rol == Rol.Halkla_Iliskiler) // was Rol.HalklaIliskiler
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
 
                         TableCell tc = item["Rol" + Convert.ToInt32(rol).ToString()];
@@ -126,7 +125,7 @@ public class ProgramYetki : MainPage
                     }
                     if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.ALRINIA_OKULU)
                     {
-                        if (rol!=Rol.SistemAdmin &&rol != Rol.ILCEMEBYonetici  && rol != Rol.HalklaIliskiler)
+                        if (rol!=Rol.Sistem_ADMIN &&rol != Rol.Ilce_ALRINIA_Yoneticisi  && rol != Rol.Halkla_Iliskiler) // was Rol.SistemAdmin, Rol.HalklaIliskiler, Rol.ILCEMEBYonetici
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
 
                         TableCell tc = item["Rol" + Convert.ToInt32(rol).ToString()];
@@ -152,7 +151,7 @@ public class ProgramYetki : MainPage
                 else if (base.CurrentUser.SelectedProgram == Programlar.FranchiseYonetim)
                     {
                         
-                        if (rol != Rol.MuhasebeGorevlisi && rol != Rol.MuhasebeYoneticisi && rol != Rol.OkulYoneticisi)
+                        if (rol != Rol.Muhasebe_Gorevlisi && rol != Rol.Muhasebe_Yoneticisi && rol != Rol.Okul_Yoneticisi) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi, Rol.OkulYoneticisi
                         {
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = true;
                             item["Rol" + Convert.ToInt32(rol).ToString()].Enabled = false; ;
@@ -177,7 +176,7 @@ public class ProgramYetki : MainPage
                     else
                     {
 
-                        if ((rol >= Rol.ILMEBYonetici && rol <= Rol.ILCEMEBYonetici) || (rol >= Rol.EgitimDenetmenManager && rol <= Rol.EgitimDenetmeni) || (rol >= Rol.MuhasebeGorevlisi && rol <= Rol.MuhasebeYoneticisi))
+                        if ((rol >= Rol.Il_ALRINIA_Yoneticisi && rol <= Rol.Ilce_ALRINIA_Yoneticisi) || (rol >= Rol.Egitim_Denetmenleri_Baskani && rol <= Rol.Egitim_Denetmeni) || (rol >= Rol.Muhasebe_Gorevlisi && rol <= Rol.Muhasebe_Yoneticisi)) // was Rol.EgitimDenetmeni, Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi, Rol.ILMEBYonetici, Rol.EgitimDenetmenManager, Rol.ILCEMEBYonetici
                         {
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
                         }
@@ -221,13 +220,13 @@ public class ProgramYetki : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.SAVE:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                 save();
                 break;
-            case ActionBarButtonType.LOAD:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.LOAD
                 loadToDefaults();
                 break;
-            case ActionBarButtonType.HOME:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.HOME
                 base.RedirectHomePage();
                 break;
         }
@@ -244,7 +243,7 @@ public class ProgramYetki : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.TableUpdateError, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.TableUpdateError
         }
     }
     private void initiateMenus()
@@ -371,9 +370,9 @@ public class ProgramYetki : MainPage
             xDoc.Add(e, "ID", item["ID"].Text);
             //Tüm kontrolleri ID sine göre getir
             string roller = string.Empty;
-            for (int i = 1; i <= (int)Rol.IlceSubeMuduru; i++)
+            for (int i = 1; i <= (int)Rol.Ilce_Sube_Muduru; i++) // was Rol.IlceSubeMuduru
             {
-                if ((i != Convert.ToInt32(Rol.MuhasebeGorevlisi) && i != Convert.ToInt32(Rol.MuhasebeYoneticisi)) || base.CurrentUser.SelectedProgram == Programlar.FranchiseYonetim)
+                if ((i != Convert.ToInt32(Rol.Muhasebe_Gorevlisi) && i != Convert.ToInt32(Rol.Muhasebe_Yoneticisi)) || base.CurrentUser.SelectedProgram == Programlar.FranchiseYonetim) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi
                 {
                     if (((CheckBox)item["Rol" + i.ToString()].Controls[1]).Checked)
                     {
@@ -420,7 +419,7 @@ public class ProgramYetki : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.TableUpdateError, ex);
+            base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.TableUpdateError
         }        
     }
 

@@ -18,7 +18,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Data.DataIntegrity;
 using CyteTra.GNL.Business;
 using CyteTra.KTP.Data;
 public partial class PuanOrtalamalarinaGoreSinifKiyasListesi_rpt : ReportMainPage
@@ -31,8 +30,8 @@ public partial class PuanOrtalamalarinaGoreSinifKiyasListesi_rpt : ReportMainPag
     {
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.PDF);
-            actionBar.add(ActionBarButtonType.PAGE);
+            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.PDF
+            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PAGE
             fillSeviye();
             fillDonem();
         }
@@ -41,10 +40,10 @@ public partial class PuanOrtalamalarinaGoreSinifKiyasListesi_rpt : ReportMainPag
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PAGE:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.PAGE
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.PDF:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.PDF
                 printReport();
                 break;
         }

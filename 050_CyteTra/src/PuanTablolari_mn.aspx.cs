@@ -368,35 +368,35 @@ public partial class _RHB_PuanTablolari_mn : MainPage
             // Each level column takes its caption from the heading row's Seviye field of the same
             // number and binds to that field name in the score table rows; 25 columns at 4 percent
             // each add up to 100 percent.
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye1"].ToString(), "", "Seviye1", "Seviye1", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye2"].ToString(), "", "Seviye2", "Seviye2", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye3"].ToString(), "", "Seviye3", "Seviye3", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye4"].ToString(), "", "Seviye4", "Seviye4", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye5"].ToString(), "", "Seviye5", "Seviye5", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye6"].ToString(), "", "Seviye6", "Seviye6", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye7"].ToString(), "", "Seviye7", "Seviye7", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye8"].ToString(), "", "Seviye8", "Seviye8", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye9"].ToString(), "", "Seviye9", "Seviye9", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye10"].ToString(), "", "Seviye10", "Seviye10", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye11"].ToString(), "", "Seviye11", "Seviye11", true, Unit.Percentage(4), HorizontalAlign.Center);
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye1"].ToString(), "", "Seviye1", "Seviye1", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye2"].ToString(), "", "Seviye2", "Seviye2", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye3"].ToString(), "", "Seviye3", "Seviye3", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye4"].ToString(), "", "Seviye4", "Seviye4", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye5"].ToString(), "", "Seviye5", "Seviye5", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye6"].ToString(), "", "Seviye6", "Seviye6", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye7"].ToString(), "", "Seviye7", "Seviye7", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye8"].ToString(), "", "Seviye8", "Seviye8", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye9"].ToString(), "", "Seviye9", "Seviye9", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye10"].ToString(), "", "Seviye10", "Seviye10", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye11"].ToString(), "", "Seviye11", "Seviye11", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
 
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye12"].ToString(), "", "Seviye12", "Seviye12", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye13"].ToString(), "", "Seviye13", "Seviye13", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye14"].ToString(), "", "Seviye14", "Seviye14", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye15"].ToString(), "", "Seviye15", "Seviye15", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye16"].ToString(), "", "Seviye16", "Seviye16", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye17"].ToString(), "", "Seviye17", "Seviye17", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye18"].ToString(), "", "Seviye18", "Seviye18", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye19"].ToString(), "", "Seviye19", "Seviye19", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye20"].ToString(), "", "Seviye20", "Seviye20", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye21"].ToString(), "", "Seviye21", "Seviye21", true, Unit.Percentage(4), HorizontalAlign.Center);
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye12"].ToString(), "", "Seviye12", "Seviye12", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye13"].ToString(), "", "Seviye13", "Seviye13", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye14"].ToString(), "", "Seviye14", "Seviye14", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye15"].ToString(), "", "Seviye15", "Seviye15", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye16"].ToString(), "", "Seviye16", "Seviye16", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye17"].ToString(), "", "Seviye17", "Seviye17", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye18"].ToString(), "", "Seviye18", "Seviye18", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye19"].ToString(), "", "Seviye19", "Seviye19", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye20"].ToString(), "", "Seviye20", "Seviye20", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye21"].ToString(), "", "Seviye21", "Seviye21", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
 
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye22"].ToString(), "", "Seviye22", "Seviye22", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye23"].ToString(), "", "Seviye23", "Seviye23", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye24"].ToString(), "", "Seviye24", "Seviye24", true, Unit.Percentage(4), HorizontalAlign.Center);
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, d.Tables[0].Rows[0]["Seviye25"].ToString(), "", "Seviye25", "Seviye25", true, Unit.Percentage(4), HorizontalAlign.Center);
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye22"].ToString(), "", "Seviye22", "Seviye22", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye23"].ToString(), "", "Seviye23", "Seviye23", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye24"].ToString(), "", "Seviye24", "Seviye24", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, d.Tables[0].Rows[0]["Seviye25"].ToString(), "", "Seviye25", "Seviye25", true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Validated
             // The PuanTabloID column is the key that SelectedIDs and SelectedID read from.
-            grdPuanTablosu.ColumnList.Add(bGridColumnType.Validated, "PuanTabloID", "", "PuanTabloID", "PuanTabloID", true, Unit.Empty, HorizontalAlign.Center,false);
+            grdPuanTablosu.ColumnList.Add(bGridColumnType.BoundColumn, "PuanTabloID", "", "PuanTabloID", "PuanTabloID", true, Unit.Empty, HorizontalAlign.Center,false); // was bGridColumnType.Validated
 
             grdPuanTablosu.ApplyColumns();
             grdPuanTablosu.SelectedIDUniqueName = "PuanTabloID";
@@ -628,7 +628,7 @@ public partial class _RHB_PuanTablolari_mn : MainPage
         BLabelKaydedildi.Visible = true;
         ekranBosalt();
         }
-        catch (Exception err) { SystemError(SystemErrorMessage.InsertError, err); }
+        catch (Exception err) { SystemError(SystemErrorMessage.saveError, err); } // was SystemErrorMessage.InsertError
     }
 
     /// <summary>

@@ -56,6 +56,18 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
 
     #endregion PageTitle, PageID and PageDescription
 
+    /// <summary>
+    /// This page produces no report; both report hooks return null.
+    /// </summary>
+    protected override BaseReport buildReport()
+    {
+        return null;
+    }
+    protected override BaseReport getReport()
+    {
+        return null;
+    }
+
     #region Events
 
     protected void Page_Load(object sender, EventArgs e)

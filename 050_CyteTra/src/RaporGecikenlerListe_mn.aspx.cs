@@ -39,8 +39,8 @@ public class _KTP_GecikenlerListe_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar1.ButtonList.Add(ActionBarButtonType.FindCustom, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar1.ButtonList.Add(ActionBarButtonType.Preview);
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.FindCustom
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             // An empty source on the first load lets the grid render with no rows, so nothing is
             // listed until the user presses Find.
             OdunclerGrid.DataSource = new int[] { };
@@ -102,11 +102,11 @@ public class _KTP_GecikenlerListe_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.FindCustom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FindCustom
                 // Rebind raises NeedDataSource, which reruns the query with the current filters.
                 OdunclerGrid.Rebind();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
         }

@@ -41,8 +41,8 @@ public class _KTP_Gecikenler_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar1.ButtonList.Add(ActionBarButtonType.FindCustom, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar1.ButtonList.Add(ActionBarButtonType.Preview);
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.FindCustom
+            BActionBar1.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
 
             KutuphaneOkullariDAL dal = new KutuphaneOkullariDAL();
             // The schools offered are those FindGecerliOkullar returns for the user's own school.
@@ -146,12 +146,12 @@ public class _KTP_Gecikenler_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.FindCustom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.FindCustom
                 // Rebind raises NeedDataSource, which reruns the query with the current filters
                 // and school.
                 OdunclerGrid.Rebind();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
         }

@@ -118,13 +118,13 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
     /// <summary>PDR veya Okul Müdürü.</summary>
     private bool PdrRolu
     {
-        get { return RolVar(Rol.PDR) || RolVar(Rol.OkulMduru); }
+        get { return RolVar(Rol.PDR_Uzmani) || RolVar(Rol.Okul_Yoneticisi); } // was Rol.PDR, Rol.OkulMduru
     }
 
     /// <summary>Yalnız PDR — Okul Müdürü ile ortak kullanıcı tam kapsam alır.</summary>
     private bool SadeceKendi
     {
-        get { return RolVar(Rol.PDR) && !RolVar(Rol.OkulMduru) && !RolVar(Rol.DemirbasYonetimi); }
+        get { return RolVar(Rol.PDR_Uzmani) && !RolVar(Rol.Okul_Yoneticisi) && !RolVar(Rol.DemirbasYonetimi); } // was Rol.PDR, Rol.OkulMduru
     }
 
     /// <summary>Aktif kullanıcının kimliği; kişi ID'si yoksa UserID.</summary>
@@ -446,7 +446,7 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
         }
         catch (Exception err)
         {
-            SystemError(SystemErrorMessage.ADD_EDIT_ERROR, err);
+            SystemError(SystemErrorMessage.saveError, err); // was SystemErrorMessage.ADD_EDIT_ERROR
         }
     }
 

@@ -51,9 +51,9 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
     {
         get
         {
-            return CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDRUZMANI) &&
-                   !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OKULMUDURU) &&
-                   !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.YONETICI);
+            return CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani) && // was Rol.PDRUZMANI
+                   !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) && // was Rol.OKULMUDURU
+                   !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi); // was Rol.YONETICI
         }
     }
 
@@ -158,7 +158,7 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
         }
         catch (Exception ex)
         {
-            SystemError(CyteTra.GNL.UI.Web.SystemErrorMessage.SAVE, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was CyteTra.GNL.UI.Web.SystemErrorMessage.SAVE
         }
     }
 
@@ -180,7 +180,7 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
         }
         catch (Exception ex)
         {
-            SystemError(CyteTra.GNL.UI.Web.SystemErrorMessage.DELETE, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was CyteTra.GNL.UI.Web.SystemErrorMessage.DELETE
         }
     }
 

@@ -16,7 +16,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Global;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using Microsoft.Reporting.WebForms;

@@ -15,7 +15,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Global;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;

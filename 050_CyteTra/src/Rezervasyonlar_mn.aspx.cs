@@ -19,7 +19,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
 
 
-using CyteTra.KTP.Business;
 using CyteTra.KTP.Data;
 using CyteTra.KTP.Report;
 using CyteTra.KTP.Entities;

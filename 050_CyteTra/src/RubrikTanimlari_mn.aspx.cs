@@ -12,7 +12,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Data;
 using CyteTra.PRF.Entities;
 using CyteTra.PRF.Report;
@@ -20,6 +19,8 @@ using Telerik.Web.UI;
 using System.Data;
 using System.Threading;
 using System.Globalization;
+// The curriculum business classes named CyteTra.PRF.Business here are in CyteTra.KA.Business.
+using CyteTra.KA.Business;
 
 public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 {
@@ -451,7 +452,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
         RubrikKazanimDAL _rubrikKazanimDal = new RubrikKazanimDAL();
         DataSet ds1 = new DataSet();
         DataSet ds2 = new DataSet();
-        DataSet dsOgrenciHareketleri = CyteTra.PRF.Business.DugumBLL.FindParentDugumID(e.Node.Value);
+        DataSet dsOgrenciHareketleri = CyteTra.KA.Business.DugumBLL.FindParentDugumID(e.Node.Value);
         if (dsOgrenciHareketleri.Tables.Count > 0)
         {
             RadTreeNode node;

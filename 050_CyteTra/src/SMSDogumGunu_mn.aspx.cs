@@ -75,8 +75,8 @@ public class _SMSDogumGunu_mn : MainPage
         {
             // This Custom button is added first, so it sits at index 0, which the ClientOnClick
             // assignment below relies on.
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom, "VeliyeOzelMesajGonderme_mn_SMSGonder");
-            actionBar.ButtonList.Add(ActionBarButtonType.Exit);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Custom
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             fillDropDownList();
 
@@ -146,12 +146,12 @@ public class _SMSDogumGunu_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 {
                     RedirectHomePage();
                     break;
                 }
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 {
                     Session["isRET"] = 1;
                     Session["kisiID"] = ((Kisi)(CurrentUser.Kullanici)).ID;

@@ -91,7 +91,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
         // first request.
         if (!Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Send, "VeliyeOzelMesajGonderme_mn_SMSGonder");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Send
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
             fillMesajGondermeSecenekleri();
             txtMsjBody.Attributes.Add("onkeyup", "kelimeKontrol();");
@@ -138,7 +138,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Send:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Send
                     // The list holds only rows that have a number for the chosen recipient mode,
                     // so it can be shorter than the selection.
                     List<PhoneItem> selectedItems = getSelectedPhoneItems();

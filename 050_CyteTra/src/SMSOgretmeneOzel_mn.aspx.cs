@@ -52,8 +52,8 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
         {
             // The send button is added first because ButtonList[0] is used below to attach its
             // client click script.
-            actionBar.ButtonList.Add(ActionBarButtonType.AddNew, "VeliyeOzelMesajGonderme_mn_SMSGonder");
-            actionBar.ButtonList.Add(ActionBarButtonType.Refresh);
+            actionBar.ButtonList.Add(ActionBarButtonType.New, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.AddNew
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
 
             // The grid is first bound to an empty list, then given the teacher DataSet in
             // loadDataIntoOgretmenGrid.
@@ -96,7 +96,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
 
         switch (type)
         {
-            case ActionBarButtonType.AddNew:
+            case ActionBarButtonType.New: // was ActionBarButtonType.AddNew
 
                 // With no selected rows this list is empty and is still passed on.
                 List<PhoneItem> phoneItems = getSelectedPhoneItems();
@@ -109,7 +109,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
                 { sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.bilgi, phoneItems, MesajGonderimTipleri.OgretmenlereOzelSMS); }
 
                 break;
-            case ActionBarButtonType.Refresh:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
                 // Refresh redirects to the home page rather than reloading the grid.
                 RedirectHomePage();
                 break;
@@ -148,16 +148,16 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
         ogretmenGrid.ClientSettings.Scrolling.AllowScroll = false;
         ogretmenGrid.MouseOverEffect = false;
 
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", "Number", true, Unit.Percentage(5), System.Web.UI.WebControls.HorizontalAlign.Center);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.ClientSelectColumn, "", "", "", "SelectionColumn", true, Unit.Percentage(5), System.Web.UI.WebControls.HorizontalAlign.Center);
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Number", true, Unit.Percentage(5), System.Web.UI.WebControls.HorizontalAlign.Center); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Percentage(5), System.Web.UI.WebControls.HorizontalAlign.Center); // was bGridColumnType.ClientSelectColumn
 
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_Gorevi", "", "Gorev", "Gorev", true, Unit.Percentage(15), System.Web.UI.WebControls.HorizontalAlign.Left);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(13), System.Web.UI.WebControls.HorizontalAlign.Left);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgretmenID", "OgretmenID", false);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(17), System.Web.UI.WebControls.HorizontalAlign.Left);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(17), System.Web.UI.WebControls.HorizontalAlign.Left);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_Brans", "", "Brans", "Brans", true, Unit.Percentage(15), System.Web.UI.WebControls.HorizontalAlign.Left);
-        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "SMSOgretmeneOzel_mn_OgretmenGSM", "", "OgretmenGSM", "OgretmenGSM", true, Unit.Percentage(13), System.Web.UI.WebControls.HorizontalAlign.Left);
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_Gorevi", "", "Gorev", "Gorev", true, Unit.Percentage(15), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(13), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgretmenID", "OgretmenID", false); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(17), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(17), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_Brans", "", "Brans", "Brans", true, Unit.Percentage(15), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
+        ogretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SMSOgretmeneOzel_mn_OgretmenGSM", "", "OgretmenGSM", "OgretmenGSM", true, Unit.Percentage(13), System.Web.UI.WebControls.HorizontalAlign.Left); // was bGridColumnType.BoundField
 
         // Row selection is keyed to the OgretmenID column.
         ogretmenGrid.SelectedIDUniqueName = "OgretmenID";

@@ -8,7 +8,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.OGT.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Security;
 using CyteTra.GNL.Entities;
 using System.Data;
 
@@ -85,10 +84,10 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                     actionBar.ButtonList.Add(ActionBarButtonType.Save, "VeliyeOzelMesajGonderme_mn_SMSGonder");
                 }
             }
-            actionBar.ButtonList.Add(ActionBarButtonType.Close);
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             foreach (bActionButton item in actionBar.ButtonList)
             {
-                item.CssClass = item.Type == ActionBarButtonType.Close ? "btn btn-ghost" : "btn btn-primary";
+                item.CssClass = item.Type == ActionBarButtonType.Back ? "btn btn-ghost" : "btn btn-primary"; // was ActionBarButtonType.Close
             }
 
 
@@ -134,7 +133,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 kalanSMS();
 
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
 
                 Page.ClientScript.RegisterStartupScript(GetType(), "REFRESHWINDOW", "radRefreshParentPage();", true);
                 break;

@@ -482,18 +482,18 @@ public partial class _SYVORIA_SYVORIAAnaOkulButcesi_mn : MainPage
         // The last name in each column call is the one cells are looked up by elsewhere on the
         // page, such as OkulButceID_Gelir in save or GercekTutar_GelirEntry in the footer and row
         // helpers.
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.String, "SYVORIAAnaOkulButcesi_mn_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gelir", true, Unit.Pixel(150));
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_mn_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gelir", true, Unit.Pixel(150)); // was bGridColumnType.String
         // Entry columns get an editable float textbox in each cell from
         // floatTextBoxTemplateColumn; their footer cells later receive the read-only total boxes.
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAAnaOkulButcesi_mn_GercekTutar", "", "GercekTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn());
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAAnaOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn());
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAAnaOkulButcesi_mn_GercekTutar", "", "GercekTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumn
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAAnaOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumn
         // Hidden zero-width columns. save reads the row ID and item ID from the ID and BKI
         // columns, and addObjectColumnsGelir copies the stored amounts from GT and TT into the
         // entry textboxes.
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.String, "ID", "", "OkulButceID", "OkulButceID_Gelir", false, Unit.Pixel(0));
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.String, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gelir", false, Unit.Pixel(0));
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.String, "GT", "", "GercekTutar", "GercekTutar_Gelir", false, Unit.Pixel(0));
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.String, "TT", "", "TahminiTutar", "TahminiTutar_Gelir", false, Unit.Pixel(0));
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulButceID", "OkulButceID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "GT", "", "GercekTutar", "GercekTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TT", "", "TahminiTutar", "TahminiTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.String
         OkulButcesiGelirBGrid.ApplyColumns();
         OkulButcesiGelirBGrid.Visible = true;
         OkulButcesiGelirBGrid.ClientSettings.Selecting.AllowRowSelect = false;
@@ -529,13 +529,13 @@ public partial class _SYVORIA_SYVORIAAnaOkulButcesi_mn : MainPage
         OkulButcesiGiderBGrid.ClientSettings.Scrolling.AllowScroll = true;
         OkulButcesiGiderBGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(350);
         OkulButcesiGiderBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.String, "SYVORIAAnaOkulButcesi_mn_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gider", true, Unit.Pixel(150));
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAAnaOkulButcesi_mn_GercekTutar", "", "GercekTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn());
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAAnaOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn());
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.String, "ID", "", "OkulButceID", "OkulButceID_Gider", false, Unit.Pixel(0));
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.String, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gider", false, Unit.Pixel(0));
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.String, "GT", "", "GercekTutar", "GercekTutar_Gider", false, Unit.Pixel(0));
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.String, "TT", "", "TahminiTutar", "TahminiTutar_Gider", false, Unit.Pixel(0));
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_mn_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gider", true, Unit.Pixel(150)); // was bGridColumnType.String
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAAnaOkulButcesi_mn_GercekTutar", "", "GercekTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumn
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAAnaOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumn
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulButceID", "OkulButceID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "GT", "", "GercekTutar", "GercekTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.String
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TT", "", "TahminiTutar", "TahminiTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.String
         OkulButcesiGiderBGrid.ApplyColumns();
         OkulButcesiGiderBGrid.Visible = true;
         OkulButcesiGiderBGrid.ClientSettings.Selecting.AllowRowSelect = false;

@@ -109,7 +109,7 @@ public partial class _SYVORIA_SYVORIAKullaniciEkrani_info : MainPage
             case KurumGruplari.regulerortaOgretim:
                 OrtaOgretimPH.Controls.Add(okulProfil);
                 return;
-            case KurumGruplari.Anaokulu:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 AnaOkuluPH.Controls.Add(okulProfil);
                 return;
             default:

@@ -22,6 +22,9 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.SYVORIA.Data;
 using CyteTra.SYVORIA.Report;
 using CyteTra.GNL.Report;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIANormDurumu_info : ReportMainPage
 {

@@ -20,6 +20,9 @@ using Telerik.Charting;
 using Telerik.Charting.Styles;
 
 using System.Data;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_info : MainPage
 {

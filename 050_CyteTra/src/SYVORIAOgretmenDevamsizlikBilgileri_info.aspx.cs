@@ -5,17 +5,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Exceptions;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
-using CyteTra.DMG.Enumeration;
 using System.Web.UI.HtmlControls;
 using CyteTra.SNV.Enumeration;
 using Telerik.PivotGrid;
 using System.Data;
-using CyteTra.SYVORIA.Enumeration;
-using CyteTra.DMG.Entities;
 using Telerik.WebControls.RadAjaxUtils;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Security.User;
@@ -23,12 +19,12 @@ using CyteTra.KRM.Business;
 using CyteTra.SYVORIA.Report;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
-using CyteTra.OGT.Entities.Enumeration;
 using CyteTra.OGT.Report;
 using CyteTra.GNL.Report;
 using CyteTra.SYVORIA.Report;
 using CyteTra.SB.Business;
 using CyteTra.KRM.Business;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
 
 
 public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportMainPage {

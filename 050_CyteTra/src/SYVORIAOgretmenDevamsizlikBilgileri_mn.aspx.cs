@@ -5,24 +5,16 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.Exceptions;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
-using CyteTra.DMG.Enumeration;
 using System.Web.UI.HtmlControls;
 using CyteTra.SNV.Enumeration;
 using Telerik.PivotGrid;
-using CyteTra.SYVORIA.Enumeration;
-using CyteTra.DMG.Entities;
 using Telerik.WebControls.RadAjaxUtils;
 using CyteTra.GNL.Report;
-using CyteTra.OGT.Enumeration;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
-using CyteTra.SYVORIA.BusinessGeneral;
-using CyteTra.OGT.Business;
-using CyteTra.SYVORIA.UILayer;
 
 public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_mn : MainPage {
 
@@ -33,7 +25,7 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_mn : MainPage 
     }
     protected void Page_Load(object sender, EventArgs e) {
         if (!this.Page.IsPostBack) {
-            BActionBar.add(ActionBarButtonType._close, null, true, "return radCloseNoReloadWindow();");
+            BActionBar.add(ActionBarButtonType.Back, null, true, "return radCloseNoReloadWindow();"); // was ActionBarButtonType._close
             BActionBar.ApplytoForm();
         }
         BActionBar.ActionBarClick += new ActionBarEventHandler(BActionBar_ActionBarClick);
@@ -50,8 +42,8 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_mn : MainPage 
         BGrid.ClientSettings.Scrolling.AllowScroll = true;
         BGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(200);
 
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(60), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(40), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, Unit.Percentage(60), HorizontalAlign.Center); // was bGridColumnType._defaultBound
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, Unit.Percentage(40), HorizontalAlign.Center); // was bGridColumnType._defaultBound
         BGrid.ApplyColumns();
 
         BGrid.HeaderColumnList.Add("OGTOgretmenGridBilgisi_mn_AyHeader", 2);

@@ -37,7 +37,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         if (!this.Page.IsPostBack)
         {
             //Action Bar Button Settings
-            OkulAkademikNotOrtalamasiBActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Search);
+            OkulAkademikNotOrtalamasiBActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1); // was ActionBarButtonType.Search
 
             // The Search button is the first one added, so index 0 is it; it gets a resource-key
             // label and a confirm prompt, while the click handler still identifies it by its
@@ -46,7 +46,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
             OkulAkademikNotOrtalamasiBActionBar.ButtonList[0].ClientOnClick = new CyteTra.GNL.UI.Web.bMessageBox(this).getConfirmMessage("SYVORIAOkulAkademikNotOrtalamalari_mn_HesaplaMesaj");
 
             OkulAkademikNotOrtalamasiBActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save);
-            OkulAkademikNotOrtalamasiBActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.ExitButton);
+            OkulAkademikNotOrtalamasiBActionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.ExitButton
             OkulAkademikNotOrtalamasiBActionBar.ApplytoForm();
 
             // Must run before any grid binding, since NeedDataSource, save and Search all read
@@ -80,7 +80,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Search:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 // Binds directly with DataBind and passes an extra true argument to find, unlike
                 // NeedDataSource, so this result is not what a later Rebind loads.
                 OkulAkademikNotOrtalamasiBGrid.DataSource = new OkulAkademikNotOrtalamasiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili,(Seviyeler)Convert.ToInt32(OkulAkademikNotOrtalamasiBTabStript.SelectedTab.Value),"",true);
@@ -89,7 +89,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Save:
                 save();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.ExitButton:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.ExitButton
                 // The redirect goes through the RadAjax manager so it also works when the click
                 // arrives as an AJAX request.
                 OkulAkademikNotOrtalamasiRadAjaxManager.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
@@ -286,27 +286,27 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         OkulAkademikNotOrtalamasiBGrid.ClientSettings.Scrolling.ScrollBarWidth = new Unit(50, UnitType.Pixel);
 
         // The only visible label column: the subject name.
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu", "", "DersSabitAdi", "DersSabitAdi", true, Unit.Percentage(55));
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "SYVORIAOkulAkademikNotOrtalamalari_mn_DersGrubu", "", "DersSabitAdi", "DersSabitAdi", true, Unit.Percentage(55)); // was bGridColumnType.Label
 
         // The three entry columns each create a two-decimal text box through
         // decimalTextBoxTemplateColumn; their unique names are what save and ItemDataBound index
         // the cells by.
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplatedColumn, "SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama", "", "Donem1NotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplatedColumn, "SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama", "", "Donem2NotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.TemplatedColumn, "SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama", "", "YilsonuNotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center);
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "SYVORIAOkulAkademikNotOrtalamalari_mn_Donem1Ortalama", "", "Donem1NotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.TemplatedColumn
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "SYVORIAOkulAkademikNotOrtalamalari_mn_Donem2Ortalama", "", "Donem2NotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.TemplatedColumn
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Template, "SYVORIAOkulAkademikNotOrtalamalari_mn_YilsonuOrtalama", "", "YilsonuNotOrtalamasi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.TemplatedColumn
 
 
         // Zero-width hidden columns carry the keys and stored values: save reads the ID and
         // DersSabitID text, and ItemDataBound reads the three averages, formatted with two
         // decimals.
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "ID", "", "OkulAkademikNotOrtalamaID", "OkulAkademikNotOrtalamaID", false, Unit.Percentage(0));
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "OkulID", "OkulID", false, Unit.Percentage(0));
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0));
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0));
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "DersSabitID", "DersSabitID", false, Unit.Percentage(0));
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "Donem1NotOrtalamasi", "Donem1NotOrtalamasi", false, Unit.Percentage(0), "{0:F2}");
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "Donem2NotOrtalamasi", "Donem2NotOrtalamasi", false, Unit.Percentage(0), "{0:F2}");
-        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Label, "", "", "YilsonuNotOrtalamasi", "YilsonuNotOrtalamasi", false, Unit.Percentage(0), "{0:F2}");
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "ID", "", "OkulAkademikNotOrtalamaID", "OkulAkademikNotOrtalamaID", false, Unit.Percentage(0)); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", false, Unit.Percentage(0)); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0)); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0)); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "DersSabitID", "DersSabitID", false, Unit.Percentage(0)); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "Donem1NotOrtalamasi", "Donem1NotOrtalamasi", false, Unit.Percentage(0), "{0:F2}"); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "Donem2NotOrtalamasi", "Donem2NotOrtalamasi", false, Unit.Percentage(0), "{0:F2}"); // was bGridColumnType.Label
+        OkulAkademikNotOrtalamasiBGrid.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", "YilsonuNotOrtalamasi", "YilsonuNotOrtalamasi", false, Unit.Percentage(0), "{0:F2}"); // was bGridColumnType.Label
         // Turns ColumnList into grid columns, so every column must be added before this call.
         OkulAkademikNotOrtalamasiBGrid.ApplyColumns();
         OkulAkademikNotOrtalamasiBGrid.Visible = true;

@@ -22,8 +22,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Security.User;
 using Telerik.WebControls;
-using CyteTra.PRF.Business;
-using CyteTra.GNL.Security.Forms;
 using CyteTra.SNV.Enumeration;
 using CyteTra.KRM.UI.Web;
 using CyteTra.KRM.Entities;
@@ -52,7 +50,9 @@ using CyteTra.AMB.Data;
 using CyteTra.SB.Business;
 using CyteTra.ETK.Entities;
 using CyteTra.ETK.Data;
-using CyteTra.GNL.Executions;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
 

@@ -18,6 +18,9 @@ using CyteTra.SYVORIA.Report;
 using System.Data;
 using CyteTra.GNL.Security.User;
 using CyteTra.SYVORIA.Data;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
 {

@@ -24,7 +24,6 @@ using Telerik.WebControls;
 using CyteTra.RHB.Entities;
 using CyteTra.RHB.Data;
 
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Entities;
 using CyteTra.PRF.Data;
 
@@ -32,6 +31,9 @@ using System.Data;
 
 using CyteTra.SYVORIA.Entities;
 using CyteTra.SYVORIA.Data;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_info : MainPage
 {

@@ -60,7 +60,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         {
             // The action bar buttons are added only on the first request.
             OkulSosyalEtkinligiBActionBar.add(ActionBarButtonType.Save);
-            OkulSosyalEtkinligiBActionBar.add(ActionBarButtonType.Close);
+            OkulSosyalEtkinligiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             OkulSosyalEtkinligiBActionBar.ApplytoForm();
 
             // Tabs are added only once; later requests rely on the tab strip keeping them.
@@ -207,7 +207,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
                 save();
                 break;
 
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 // Redirects through the AJAX manager, so it works even when the click came in as
                 // an AJAX request.
                 OkulSosyalEtkinligiRadAjaxManager.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
@@ -334,22 +334,22 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         OkulSosyalEtkinligiBGrid.ShowFooter = true;
 
         // Add Colunms
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru", "", "SosyalEtkinlikTurAciklama", "SosyalEtkinlikTurAciklama", true, Unit.Percentage(55));
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru", "", "SosyalEtkinlikTurAciklama", "SosyalEtkinlikTurAciklama", true, Unit.Percentage(55)); // was bGridColumnType.Data
         // The three template columns hold integer boxes; their unique names with "_Entry" are
         // looked up by addObjectColumns and addObjectFooters.
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.bButton_Integer, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", "", "OgrenciSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.bButton_Integer, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.bButton_Integer, "SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", "", "OgrenciSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
 
         // Save reads this hidden column for the record key; empty means the row is new.
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "ID", "", "OkulSosyalEtkinlikID", "OkulSosyalEtkinlikID", false, Unit.Percentage(0));
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "", "", "OkulID", "OkulID", false, Unit.Percentage(0));
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0));
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "", "", "SosyalEtkinlikTurID", "SosyalEtkinlikTurID", false, Unit.Percentage(0));
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulSosyalEtkinlikID", "OkulSosyalEtkinlikID", false, Unit.Percentage(0)); // was bGridColumnType.Data
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", false, Unit.Percentage(0)); // was bGridColumnType.Data
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0)); // was bGridColumnType.Data
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SosyalEtkinlikTurID", "SosyalEtkinlikTurID", false, Unit.Percentage(0)); // was bGridColumnType.Data
         // These hidden columns carry the stored values that addObjectColumns copies into the entry
         // boxes.
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "", "", "OgrenciSayisi", "OgrenciSayisi", false, Unit.Percentage(0));
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Data, "", "", "OgrenciBasinaEtkinlikSaati", "OgrenciBasinaEtkinlikSaati", false, Unit.Percentage(0));
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSayisi", "OgrenciSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Data
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciBasinaEtkinlikSaati", "OgrenciBasinaEtkinlikSaati", false, Unit.Percentage(0)); // was bGridColumnType.Data
 
         OkulSosyalEtkinligiBGrid.ApplyColumns();
 

@@ -16,7 +16,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
-using CyteTra.SYVORIA.Business;
 using CyteTra.SYVORIA.Data;
 using CyteTra.SYVORIA.Entities;
 using CyteTra.SYVORIA.Report;
@@ -24,6 +23,9 @@ using CyteTra.SYVORIA.Report;
 using Telerik.Charting;
 using Telerik.Charting.Styles;
 using Telerik.WebControls;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 using RadChart = Telerik.Web.UI.RadChart;
 using Unit = System.Web.UI.WebControls.Unit;

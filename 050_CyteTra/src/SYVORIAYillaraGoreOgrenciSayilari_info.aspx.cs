@@ -22,6 +22,9 @@ using Telerik.WebControls;
 using CyteTra.SYVORIA.Data;
 using Telerik.Charting;
 using System.Drawing;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayilari_info : MainPage
 {

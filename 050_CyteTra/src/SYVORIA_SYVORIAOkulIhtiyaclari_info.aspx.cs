@@ -18,6 +18,9 @@ using System.ComponentModel;
 using System.Reflection;
 using CyteTra.GNL.Business;
 using CyteTra.SYVORIA.Entities;
+using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+// OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIAOkulIhtiyaclari_info : MainPage
 {

@@ -11,7 +11,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.KA.Business;
-using CyteTra.KA.Business.XML;
 
 using Telerik.WebControls;
 public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : MainUserControl
@@ -50,7 +49,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
             bActionBarOgrPrg.add(ActionBarButtonType.Edit);
             bActionBarOgrPrg.add(ActionBarButtonType.Delete);
             bActionBarOgrPrg.add(ActionBarButtonType.New);
-            bActionBarOgrPrg.add(ActionBarButtonType.Close);
+            bActionBarOgrPrg.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
             bMessageBox mb = new bMessageBox(this);
             bActionButton b = ((bActionButton)bActionBarOgrPrg.ButtonList[1]);
@@ -187,18 +186,18 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
             #endregion
 
             #region HELP
-            case ActionBarButtonType.Help:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Help
                 break;
             #endregion
 
             #region CLOSE
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             #endregion
 
             #region UPDATE_LIST
-            case ActionBarButtonType.Up:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Up
                 try
                 {
                     RadTreeNode treeNode = t1.SelectedNode;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Web.AppCode;
 using Telerik.WebControls;
 using CyteTra.SGL.Entities;
 using CyteTra.SGL.Data;

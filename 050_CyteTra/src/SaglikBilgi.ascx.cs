@@ -51,9 +51,9 @@ public partial class SaglikBilgi : MainUserControl
             // Only these four roles get an enabled save button; for anyone else the button keeps
             // whatever state the markup gives it.
             if (CurrentUser.IsInRole(Rol.Saglik_Yetkilisi.ToString()) 
-                || CurrentUser.IsInRole(Rol.Saglik_Doktor.ToString()) 
-                || CurrentUser.IsInRole(Rol.Admin.ToString())
-                || CurrentUser.IsInRole(Rol.Saglik_YetkiliHemsire.ToString()))
+                || CurrentUser.IsInRole(Rol.Doktor.ToString())  // was Rol.Saglik_Doktor
+                || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) // was Rol.Admin
+                || CurrentUser.IsInRole(Rol.Hemsire.ToString())) // was Rol.Saglik_YetkiliHemsire
             {
                 btnSave.Enabled = true;
             }

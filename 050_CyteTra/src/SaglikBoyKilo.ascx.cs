@@ -24,9 +24,9 @@ public partial class SaglikBoyKilo : MainUserControl
         if (!Page.IsPostBack)
         {
 
-            action.add(ActionBarButtonType.Yeni);
-            action.add(ActionBarButtonType.Kaydet);
-            action.add(ActionBarButtonType.Sil);
+            action.add(ActionBarButtonType.New); // was ActionBarButtonType.Yeni
+            action.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            action.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
             action.ButtonList[0].CausesValidation = false;
 
         }
@@ -50,19 +50,19 @@ public partial class SaglikBoyKilo : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 {
                     initScreen();
                     break;
                 }
 
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 {
                     save();
                     break;
                 }
 
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 {
                     deleteBoyKilo();
                     break;

@@ -20,9 +20,9 @@ public partial class SaglikKazaAmeliyatHastalik : MainUserControl
     {
         if (!Page.IsPostBack)
         {
-            action.add(ActionBarButtonType.Yeni);
-            action.add(ActionBarButtonType.Kaydet);
-            action.add(ActionBarButtonType.Sil);
+            action.add(ActionBarButtonType.New); // was ActionBarButtonType.Yeni
+            action.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            action.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
 
             action.ButtonList[0].CausesValidation = false;
             fillDropDownLists();
@@ -98,19 +98,19 @@ public partial class SaglikKazaAmeliyatHastalik : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 {
                     initScreen();
                     break;
                 }
 
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 {
                     save();
                     break;
                 }
 
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 {
                     deleteAYK();
                     break;

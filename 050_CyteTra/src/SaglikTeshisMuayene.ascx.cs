@@ -38,7 +38,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
             action.add(ActionBarButtonType.Delete);
             this.action.ButtonList[0].CausesValidation = false;
 
-            if ((this.CurrentUser.Kullanici.Rolleri.Count == 1) && (this.CurrentUser.Kullanici.IsInRole(Rol.Veli)))
+            if ((this.CurrentUser.Kullanici.Rolleri.Count == 1) && (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin))) // was Rol.Veli
             {
                 this.action.ButtonList[0].Enabled = false;
                 this.action.ButtonList[1].Enabled = false;
@@ -162,7 +162,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
     private void initScreen()
     {
         this.teshisTedaviIDHF.Value = string.Empty;
-        if ((this.CurrentUser.Kullanici.Rolleri.Count == 1) && (this.CurrentUser.Kullanici.IsInRole(Rol.Veli)))
+        if ((this.CurrentUser.Kullanici.Rolleri.Count == 1) && (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin))) // was Rol.Veli
         {
             this.action.ButtonList[0].Enabled = false;
             this.action.ButtonList[1].Enabled = false;
@@ -217,7 +217,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
 
     private void deleteTeshis()
     {
-        if (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             bMessageBox messageBox = new bMessageBox(this.Page);
             string message = messageBox.getInformationMessage("SaglikTeshisMuayene_VeliYetkisiYok", "SaglikTeshisMuayene_VeliYetkisiYokTitle");
@@ -298,7 +298,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
 
         if (dt.Rows.Count > 0)
         {
-            if (!(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Veli)))
+            if (!(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Yakin))) // was Rol.Veli
             {
                 this.action.ButtonList[2].Enabled = true;
             }
@@ -361,7 +361,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
 
     public override Entity save()
     {
-        if (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             bMessageBox messageBox = new bMessageBox(this.Page);
             string message = messageBox.getInformationMessage("SaglikTeshisMuayene_VeliYetkisiYok", "SaglikTeshisMuayene_VeliYetkisiYokTitle");

@@ -75,20 +75,20 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
     {
         if (Request.QueryString["SecmeliDersID"] == null)
         {
-            SecmeliDersBActionBar.add(ActionBarButtonType.Ileri, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Ileri"), true);
+            SecmeliDersBActionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Ileri"), true); // was ActionBarButtonType.Ileri
         }
         else
         {
-            SecmeliDersBActionBar.add(ActionBarButtonType.Ileri, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Geri"), true);
-            SecmeliDersBActionBar.add(ActionBarButtonType.Ekle);
-            SecmeliDersBActionBar.add(ActionBarButtonType.Sil);
+            SecmeliDersBActionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Geri"), true); // was ActionBarButtonType.Ileri
+            SecmeliDersBActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Ekle
+            SecmeliDersBActionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
 
-            BeceriEkleBActionBar.add(ActionBarButtonType.Kaydet);
-            BeceriEkleBActionBar.add(ActionBarButtonType.Ileri, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Iptal"), true);
+            BeceriEkleBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            BeceriEkleBActionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Iptal"), true); // was ActionBarButtonType.Ileri
             BeceriEkleBActionBar.ApplytoForm();
         }
 
-        SecmeliDersBActionBar.add(ActionBarButtonType.Iptal);
+        SecmeliDersBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
         SecmeliDersBActionBar.ApplytoForm();
     }
 
@@ -112,7 +112,7 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
         SecmeliDerslerBGrid.MouseOverEffect = true;
         SecmeliDerslerBGrid.ClientSettings.Scrolling.AllowScroll = true;
 
-        SecmeliDerslerBGrid.ColumnList.Add(bGridColumnType.Order, "#", "", "SiraNo", true, Unit.Percentage(8), null, HorizontalAlign.Center);
+        SecmeliDerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(8), null, HorizontalAlign.Center); // was bGridColumnType.Order
         SecmeliDerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_DersKodu"), "", "DersKodu", "DersKodu", true, Unit.Percentage(20), HorizontalAlign.Left);
         SecmeliDerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_DersAdi"), "", "DersAdi", "DersAdi", true, Unit.Percentage(40), HorizontalAlign.Left);
         SecmeliDerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
@@ -151,10 +151,10 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
         BecerilerBGrid.MouseOverEffect = true;
         BecerilerBGrid.ClientSettings.Scrolling.AllowScroll = true;
 
-        BecerilerBGrid.ColumnList.Add(bGridColumnType.Order, "#", "", "SiraNo", true, Unit.Percentage(8), null, HorizontalAlign.Center);
+        BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(8), null, HorizontalAlign.Center); // was bGridColumnType.Order
         BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Beceri"), "", "BeceriAdi", "BeceriAdi", true, Unit.Percentage(60), HorizontalAlign.Left);
         BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Sirasi"), "", "DersGelisimRaporuTanimID", "DersGelisimRaporuTanimID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-        BecerilerBGrid.ColumnList.Add(bGridColumnType.Order, "", "", "BeceriSirasi", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Int, "BeceriSirasi"), HorizontalAlign.Left);
+        BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BeceriSirasi", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Int, "BeceriSirasi"), HorizontalAlign.Left); // was bGridColumnType.Order
 
         BecerilerBGrid.SelectedIDUniqueName = "DersGelisimRaporuTanimID";
 
@@ -240,13 +240,13 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
         CVBLabel.Text = "";
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 for (int i = 0; i < BecerilerBGrid.Items.Count; i++)
                 {
                     bTextBox btexttemp = (bTextBox)((GridEditableItem)BecerilerBGrid.Items[i])["BeceriSirasi"].FindControl("BeceriSirasi_txt");
                 }
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
 
                 // A delete runs only when exactly one skill is selected; with none or several,
                 // nothing happens. The delete is committed in its own transaction before the grid
@@ -260,7 +260,7 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                     BecerilerBGrid.Rebind();
                 }
                 break;
-            case ActionBarButtonType.Ileri:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ileri
                 // In list mode, Next goes forward only when a course is selected, and with several
                 // selected it uses the first one. In skill mode the same button type returns to
                 // the course list.
@@ -272,10 +272,10 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                 else
                     RedirectPage("SecmeliDersGelisimRaporuTanimi_sel.aspx");
                 break;
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Ekle:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Ekle
                 // Ekle copies the first selected skill's name and order into the edit boxes. While
                 // that row stays selected, saving writes the record with that row's ID.
                 if (BecerilerBGrid.SelectedIDs.Count > 0)
@@ -298,7 +298,7 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
         CVBLabel.Text = "";
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 // Both the name and the order are required. If either is blank or only spaces, the
                 // message is shown and nothing is saved.
                 if (BeceriBTextBox.Text.Trim() == "" || SirasiBTextBox.Text.Trim() == "")
@@ -334,7 +334,7 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
                 break;
             // On this bar, Ileri is the cancel button. It empties the boxes and rebinds the skills
             // grid.
-            case ActionBarButtonType.Ileri:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ileri
                 BeceriBTextBox.Text = "";
                 SirasiBTextBox.Text = "";
                 BecerilerBGrid.Rebind();

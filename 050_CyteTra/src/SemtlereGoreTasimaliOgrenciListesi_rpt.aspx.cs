@@ -15,12 +15,12 @@
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.KLS.Data;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : ReportMainPage
 
@@ -98,8 +98,8 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Till);
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Till
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
 
             bMessageBox b = new bMessageBox(this);
@@ -116,7 +116,7 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
                                                     ReportMessageBoxSabitleri.OgrenciSelectorTitleText,
                                                     ReportMessageBoxSabitleri.AutoExpireDuration) + "}";
 
-            gosterActionBar.add(ActionBarButtonType.Tara,"KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom2,"KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Tara
             gosterActionBar.ApplytoForm();
             // The show button checks selected rows in SinifRadGrid on the client and shows a
             // message when none are selected.
@@ -151,17 +151,17 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Till:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Till
                 Preview(PopUpLiteralPanel);
                 break;
         }
     }
     protected void gosterActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Tara)
+        if (e.Button.Type == ActionBarButtonType.Custom2) // was ActionBarButtonType.Tara
             goster();
 
 

@@ -12,7 +12,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using System;
@@ -28,6 +27,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Xml;
 using Telerik.Web.UI;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
 {
@@ -106,8 +106,8 @@ public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-            actionBar.ButtonList.Add(ActionBarButtonType.Exit);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             bMessageBox _messageBox = new bMessageBox(this);
 
@@ -241,7 +241,7 @@ public class _GNL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Preview)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             // When this box is checked, buildReport is not used on this path, so its 20-column
             // limit does not apply to the download.

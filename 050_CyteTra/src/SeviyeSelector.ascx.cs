@@ -91,7 +91,7 @@ public class Component_Selectors_SeviyeSelector : MainUserControl
 
         #region Grid Columns
         // SelectAllRows looks up this checkbox column by its unique name, SelectionColumn.
-        BGridSeviye.ColumnList.Add(bGridColumnType.CheckBoxSelector, "", "", "", "SelectionColumn", true, Unit.Pixel(20), HorizontalAlign.Center);
+        BGridSeviye.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Pixel(20), HorizontalAlign.Center); // was bGridColumnType.CheckBoxSelector
         BGridSeviye.ColumnList.Add(bGridColumnType.BoundColumn, "SeviyeSelector_SeviyeAdi", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Pixel(80));
         BGridSeviye.ColumnList.Add(bGridColumnType.BoundColumn, "SeviyeSelector_SeviyeID", "", "SeviyeID", "SeviyeID", true, false);
         BGridSeviye.ApplyColumns();

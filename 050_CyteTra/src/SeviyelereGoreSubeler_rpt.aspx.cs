@@ -48,7 +48,7 @@ public partial class _GNL_Reports_SeviyelereGoreSubeler_rpt : CyteTra.GNL.UI.Web
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
             case ActionBarButtonType.Print:

@@ -15,10 +15,10 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Web._GNL.Reports;
 using System.Web.UI.WebControls;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
 {
@@ -56,8 +56,8 @@ public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
         {
 
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Execute);
-            actionBar.ButtonList.Add(ActionBarButtonType.Reset);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Execute
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Reset
 
 
 
@@ -82,7 +82,7 @@ public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
 
             // Index 0 is chosen when the user's current term is IlkDonem and index 1 otherwise,
             // which relies on the enum-bound list keeping that order.
-            if (CurrentUser.Donem == Donemler.IlkDonem)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.IlkDonem
                 ddlDonem.SelectedIndex = 0;
             else
                 ddlDonem.SelectedIndex = 1;
@@ -188,7 +188,7 @@ public partial class _GNL_Reports_SinavNotCizelgesi : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Execute)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Execute
         {
             OpenHtmlGoruntule();
         }

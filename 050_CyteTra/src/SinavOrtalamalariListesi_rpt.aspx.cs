@@ -19,9 +19,9 @@ using CyteTra.KLS.Business;
 using CyteTra.KLS.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public class _GNL_Reports_SinavOrtalamalariListesi_rpt : ReportMainPage
 {
@@ -43,7 +43,7 @@ public class _GNL_Reports_SinavOrtalamalariListesi_rpt : ReportMainPage
             // Print is added before Exit, so it ends up at ButtonList[0], which is the button the
             // client-side check at the end of Page_Load targets.
             action.add(ActionBarButtonType.Print);
-            action.add(ActionBarButtonType.Exit);
+            action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             DonemRBL.DataSourceEnum = typeof(CyteTra.GNL.Entities.Donemler);
             // The user's current term is preselected by its integer value. If no item has that
             // value, FindByValue returns null and setting Selected throws.
@@ -74,7 +74,7 @@ public class _GNL_Reports_SinavOrtalamalariListesi_rpt : ReportMainPage
         // Only Exit and Print are handled here. Any other button type falls through without
         // action.
         ActionBarButtonType eventType = e.Button.Type;
-        if (eventType == ActionBarButtonType.Exit)
+        if (eventType == ActionBarButtonType.Back) // was ActionBarButtonType.Exit
         {
             RedirectHomePage();
         }

@@ -17,11 +17,11 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
 using Telerik.Web.UI;
 using System.Xml.Serialization;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 
 public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
@@ -63,8 +63,8 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
         if (!IsPostBack)
         {
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Execute);
-            actionBar.ButtonList.Add(ActionBarButtonType.Reset);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Execute
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Reset
 
             bMessageBox mb = new bMessageBox(this);
             // The client script reads the Telerik grid's MasterTableView selected rows and shows
@@ -82,7 +82,7 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
             // Dersane and the year's numeric value is 2013 or later.
             rwbasariKabul.Visible = false;
             rwbasariKabulLabel.Visible = false;
-            if (CurrentUser.OkulGrubu == KurumGruplari.Dersane && (int)CurrentUser.EgitimYili >= 2013)
+            if (CurrentUser.OkulGrubu == KurumGruplari.Dershane && (int)CurrentUser.EgitimYili >= 2013) // was KurumGruplari.Dersane
             {
                 rwbasariKabul.Visible = true;
                 rwbasariKabulLabel.Visible = true;
@@ -93,7 +93,7 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Execute)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Execute
         {
             printReport();
         }

@@ -18,8 +18,8 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report.GNL;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_Reports_SinifBasariListesi_rpt : ReportMainPage
 {

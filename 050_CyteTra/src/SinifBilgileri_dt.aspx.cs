@@ -26,10 +26,10 @@ public partial class _GNL_SinifBilgileri_dt : MainPage
         // set here.
         if (!Page.IsPostBack)
         {
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Add);
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Update);
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Other, "SinifBilgisi_dt_OtomatikSeviye");
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Home);
+            SinifBilgisiBActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Custom1, "SinifBilgisi_dt_OtomatikSeviye"); // was ActionBarButtonType.Other
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
             SinifBilgisiBActionBar.ApplytoForm();
             // The two role checks run in order, so a user holding both a DepartmanSorumlusu role
             // and one of the later roles ends with ButtonList[0] visible.
@@ -37,15 +37,15 @@ public partial class _GNL_SinifBilgileri_dt : MainPage
             {
                 SinifBilgisiBActionBar.ButtonList[0].Visible = false;
             }
-            if (CurrentUser.Kullanici.IsInRole(Rol.Muavin) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaIlSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaIlceSorumlusu))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_ALRINIA_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.Muavin, Rol.AlriniaIlSorumlusu, Rol.AlriniaIlceSorumlusu
             {
                 SinifBilgisiBActionBar.ButtonList[0].Visible = true;
             }
             // The same role test as above also decides who may see the Other button.
-            var otomatikSeviyeYetkili = CurrentUser.Kullanici.IsInRole(Rol.Muavin) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaIlSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaIlceSorumlusu);
+            var otomatikSeviyeYetkili = CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_ALRINIA_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi); // was Rol.Muavin, Rol.AlriniaIlSorumlusu, Rol.AlriniaIlceSorumlusu
             foreach (bActionButton item in SinifBilgisiBActionBar.ButtonList)
             {
-                if (item.Type == ActionBarButtonType.Other)
+                if (item.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Other
                 {
                     item.Visible = otomatikSeviyeYetkili;
                     // Turning validation off lets the correction post back even when other page
@@ -147,21 +147,21 @@ public partial class _GNL_SinifBilgileri_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 // An ID of 0 asks the edit page for a new class.
                 string path = "~/_GNL/SinifBilgisi_mn.aspx?ID=0";
                 RedirectPage(path);
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                 // Without a selection nothing happens; with several selected, only the first is
                 // edited.
                 if (SinifSelector.SelectedIDList.Count > 0)
                     RedirectPage("~/_GNL/SinifBilgisi_mn.aspx?ID=" + SinifSelector.SelectedIDList[0]);
                 break;
-            case ActionBarButtonType.Other:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Other
                 OtomatikSeviyeDuzenle();
                 break;
-            case ActionBarButtonType.Home:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Home
                 RedirectHomePage();
                 break;
         }

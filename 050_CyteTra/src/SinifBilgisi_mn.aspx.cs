@@ -151,9 +151,9 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
     private bool IsAdminLike()
     {
         return CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator)
-            || CurrentUser.Kullanici.IsInRole(Rol.IdariSefi)
+            || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.IdariSefi
             || CurrentUser.Kullanici.IsInRole(Rol.OgretmenOkulYoneticisi)
-            || CurrentUser.Kullanici.IsInRole(Rol.Memur)
+            || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Memur
             || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator);
     }
 
@@ -308,7 +308,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
             rowIndex++;
 
             #region delete button
-            if (CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator) || CurrentUser.Kullanici.IsInRole(Rol.IdariSefi) || CurrentUser.Kullanici.IsInRole(Rol.Memur) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator))
+            if (CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator) || CurrentUser.Kullanici.IsInRole(Rol.Personel) || CurrentUser.Kullanici.IsInRole(Rol.Personel) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator)) // was Rol.IdariSefi, Rol.Memur
             {
                 #region kaldýr butonu
                 if (item[colDersDeleteColumn].Controls.Count > 0)
@@ -578,12 +578,12 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
                     deleteSinif();
                     break;
                 }
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Report
                 {
                     Preview(Page);
                     break;
                 }
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 {
                     redirectPage();
                     break;
@@ -615,8 +615,8 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
 
         if (CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator) ||
-            CurrentUser.Kullanici.IsInRole(Rol.IdariSefi) ||
-            CurrentUser.Kullanici.IsInRole(Rol.Memur) ||
+            CurrentUser.Kullanici.IsInRole(Rol.Personel) || // was Rol.IdariSefi
+            CurrentUser.Kullanici.IsInRole(Rol.Personel) || // was Rol.Memur
             CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator) ||
             CurrentUser.Kullanici.IsInRole(Rol.OgretmenOkulYoneticisi))
         {
@@ -624,13 +624,13 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
             SinifBilgisiBActionBar.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("SinifBilgisi_SubeKaydet"));
             SinifBilgisiBActionBar.add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("SinifBilgisi_SubeSil"), true, null, SinifID != string.Empty, "SinifBilgisi_mn_SilMesaj");
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Report);
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Return, ResourceManager.getResourceValue("__Btn_Cikis"));
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("__Btn_Cikis")); // was ActionBarButtonType.Return
             SinifBilgisiBActionBar.ButtonList[4].CausesValidation = false;
         }
         else
         {
-            SinifBilgisiBActionBar.add(ActionBarButtonType.Return, ResourceManager.getResourceValue("__Btn_Cikis"));
+            SinifBilgisiBActionBar.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("__Btn_Cikis")); // was ActionBarButtonType.Return
         }
 
         SinifBilgisiBActionBar.ApplytoForm();
@@ -672,43 +672,43 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
         DersBGrid.EnableAJAX = false;
         #region Grid Columns
 
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "#", "", "", colNumber, true, Unit.Percentage(3), HorizontalAlign.Center);
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", colNumber, true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.Text
 
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(9));
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(23));
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(9)); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(23)); // was bGridColumnType.Text
 
         DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_dt_DersOgretmeni", null, colOgretmenColumn, true, Unit.Percentage(15), new OgretmenTemplate(), HorizontalAlign.Left);
         DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_DersOgretmenAta", null, colOgretmenSelectColumn, true, Unit.Percentage(6), new OgretmenSelectTemplate(), HorizontalAlign.Center);
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim, KurumGruplari.Ortaokul
         {
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(8), "{0:#}", HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(8), HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center);
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(8), "{0:#}", HorizontalAlign.Center); // was bGridColumnType.Text
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
             DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_KarneSirasi", "", "KarneSirasi", "KarneSirasi", true, Unit.Percentage(6), HorizontalAlign.Center);
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_KarneSirasi", "", "KarneSirasi", "KarneSirasi", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
         }
         else
         {
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(5), "{0:#}", HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(5), HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center);
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(5), "{0:#}", HorizontalAlign.Center); // was bGridColumnType.Text
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Text
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
             DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Center);
             DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_AlanDalDersi", "", "AlanDalDersi", "AlanDalDersi", true, Unit.Percentage(6), HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_SinavSayisi", "", "SinavSayisi", "SinavSayisi", true, Unit.Percentage(6), HorizontalAlign.Center);
-            DersBGrid.ColumnList.Add(bGridColumnType.Text, "DersHavuzu_dt_SinavSekli", "", "SinavSekli", "SinavSekilID", true, Unit.Percentage(6), HorizontalAlign.Center);
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSayisi", "", "SinavSayisi", "SinavSayisi", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
+            DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSekli", "", "SinavSekli", "SinavSekilID", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Text
         }
         DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_dt_SecmeliDersKarnedeGoster", "", "SecmeliDersKarnedeGoster", true, Unit.Percentage(3), new SecmeliDersGosterCheckBoxTemplate(), HorizontalAlign.Center);
 
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator) || CurrentUser.Kullanici.IsInRole(Rol.IdariSefi) || CurrentUser.Kullanici.IsInRole(Rol.Memur) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator))
+        if (CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator) || CurrentUser.Kullanici.IsInRole(Rol.Personel) || CurrentUser.Kullanici.IsInRole(Rol.Personel) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator)) // was Rol.IdariSefi, Rol.Memur
         {
             DersBGrid.ColumnList.Add(bGridColumnType.Template, "", "", colDersDeleteColumn, true, Unit.Percentage(2), new DersDeleteTemplate(), HorizontalAlign.Center);
         }
 
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "AltDers", "AltDers", false);
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "DersHavuzuID", "DersHavuzuID", false);
-        DersBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "SinifDersID", "SinifDersID", false);
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AltDers", "AltDers", false); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.Text
+        DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinifDersID", "SinifDersID", false); // was bGridColumnType.Text
         DersBGrid.ApplyColumns();
 
         ApplyDershaneGridVisibility();

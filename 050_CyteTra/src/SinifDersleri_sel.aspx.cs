@@ -49,8 +49,8 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
             {
                 SinifID = Request.QueryString["ID"].ToString();
             }
-            sdAB.add(ActionBarButtonType.Kaydet,null,true,"if("+DerslerBGrid.ClientID+".MasterTableView.SelectedRows.length==0) return false;",true);
-            sdAB.add(ActionBarButtonType.Vazgec,null,true,"return radCloseNoReloadWindow();");
+            sdAB.add(ActionBarButtonType.Save,null,true,"if("+DerslerBGrid.ClientID+".MasterTableView.SelectedRows.length==0) return false;",true); // was ActionBarButtonType.Kaydet
+            sdAB.add(ActionBarButtonType.Cancel,null,true,"return radCloseNoReloadWindow();"); // was ActionBarButtonType.Vazgec
         }
         
         if (SinifID == string.Empty)
@@ -126,29 +126,29 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
         DerslerBGrid.AllowPaging = false;
 
         DerslerBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "SelectColumn", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Center);
-        DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(14));
+        DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(14)); // was bGridColumnType.Simple
         
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim2)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim, KurumGruplari.Ilkogretim2
         {
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(40));
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(10), "{0:#}", HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(10), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(10), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Bool, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(14), HorizontalAlign.Center);
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(40)); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(10), "{0:#}", HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(14), HorizontalAlign.Center); // was bGridColumnType.Bool
         }
         else
         {
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(25));
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(6), "{0:#}", HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(6), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Bool, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(9), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Bool, "DersHavuzu_dt_AlanDalDersi", "", "AlanDalDersi", "AlanDalDersi", true, Unit.Percentage(9), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_SinavSayisi", "", "SinavSayisi", "SinavSayisi", true, Unit.Percentage(7), HorizontalAlign.Center);
-            DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "DersHavuzu_dt_SinavSekli", "", "SinavSekli", "SinavSekilID", true, Unit.Percentage(14), HorizontalAlign.Center);
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(25)); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(6), "{0:#}", HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(9), HorizontalAlign.Center); // was bGridColumnType.Bool
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "DersHavuzu_dt_AlanDalDersi", "", "AlanDalDersi", "AlanDalDersi", true, Unit.Percentage(9), HorizontalAlign.Center); // was bGridColumnType.Bool
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSayisi", "", "SinavSayisi", "SinavSayisi", true, Unit.Percentage(7), HorizontalAlign.Center); // was bGridColumnType.Simple
+            DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSekli", "", "SinavSekli", "SinavSekilID", true, Unit.Percentage(14), HorizontalAlign.Center); // was bGridColumnType.Simple
         }
 
-        DerslerBGrid.ColumnList.Add(bGridColumnType.Simple, "", "", "DersHavuzuID", "DersHavuzuID", true, false);
+        DerslerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", true, false); // was bGridColumnType.Simple
 
         DerslerBGrid.ApplyColumns();
         ApplyDershaneColumnVisibility();
@@ -202,7 +202,7 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
 
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 SaveSinifDersleri();
                 break;
         }

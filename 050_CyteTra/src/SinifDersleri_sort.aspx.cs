@@ -51,8 +51,8 @@ public partial class _GNL_SinifDersleri_sort : MainPage
         if (!Page.IsPostBack)
         {
             fillDersBox();
-            sortAB.add(ActionBarButtonType.Kaydet);
-            sortAB.add(ActionBarButtonType.Vazgec,null,true,"return radCloseNoReloadWindow();");
+            sortAB.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            sortAB.add(ActionBarButtonType.Cancel,null,true,"return radCloseNoReloadWindow();"); // was ActionBarButtonType.Vazgec
 
             sortAB.ApplytoForm();
             arrowLiteral.Text = "<a onclick='MoveUp();return false;'><img border=0 src='../App_Themes/" + Theme + "/images/up.gif'/></a><br /><br /><a onclick='MoveDown();return false;'><img border=0 src='../App_Themes/" + Theme + "/images/down.gif'/></a>";
@@ -80,7 +80,7 @@ public partial class _GNL_SinifDersleri_sort : MainPage
     protected void sortAB_ActionBarClick(ActionBarEventArgs e){
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 saveSortedList();
                 break;
         }

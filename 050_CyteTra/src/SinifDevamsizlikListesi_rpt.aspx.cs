@@ -22,8 +22,8 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using Microsoft.Reporting.WebForms;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
 
@@ -49,7 +49,7 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
         {
             // The buttons are added on the first load only; the ReportPreview button sits at index
             // 0 and gets the client check below.
-            ActionBar.add(ActionBarButtonType.ReportPreview, "Report_Onizleme");
+            ActionBar.add(ActionBarButtonType.Print, "Report_Onizleme"); // was ActionBarButtonType.ReportPreview
 
             ActionBar.add(ActionBarButtonType.Cancel);
 
@@ -87,7 +87,7 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
         // Only ReportPreview and Cancel are handled; any other button type does nothing.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.ReportPreview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.ReportPreview
                 printReport();
                 break;
 

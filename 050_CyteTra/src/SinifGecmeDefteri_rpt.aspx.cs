@@ -7,7 +7,6 @@
  */
 using System;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
@@ -16,6 +15,7 @@ using CyteTra.GNL.Web._KLS.Reports;
 using CyteTra.KLS.Report;
 using System.Collections.Generic;
 using CyteTra.GNL.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class SinifGecmeDefteri_rpt : ReportMainPage
 {

@@ -19,11 +19,11 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KLS.Entities;
 using CyteTra.KRM.Entities;
 using Telerik.Web.UI;
 using Telerik.WebControls;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
 {
@@ -106,8 +106,8 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         {
             // Later lines reach buttons by position (raporActionBar[0], ButtonList[1]), so
             // changing the order of these add calls changes which buttons they hide or script.
-            raporActionBar.add(ActionBarButtonType.Rpt_Onay, "Rpt_Onay");
-            raporActionBar.add(ActionBarButtonType.Geri);
+            raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Rpt_Onay
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             raporActionBar.Alignment = ActionBarAlignment.Center;
             raporActionBar.ApplytoForm();
 
@@ -121,7 +121,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
             // but registers no disabling script.
             switch (CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.Mesleki_Ve_Teknik_Egitim:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Mesleki_Ve_Teknik_Egitim
                     alanDalDetayliBRadioButton.Visible = false;
                     krmOptionsDiv.Visible = false;
                     raporActionBar[0].Visible = false;
@@ -138,7 +138,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                     String script2 = "toggleControlDisabled(\"" + onayButton.ClientID + "\",true);";
                     Page.ClientScript.RegisterStartupScript(typeof(string), "onayButtonDisable", script2, true);
                     break;
-                case KurumGruplari.Resmi_Ilkogretim_Kurumlari:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
                     ListeSekliDiv.Visible = false;
                     ozelOkullarDiv.Visible = false;
                     OnayDiv.Visible = false;
@@ -159,7 +159,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                         "toggleControlAndParentVisibility(\"" + bursluYatiliBCheckBox.ClientID + "\" ,false)  ;\n" +
                         "document.getElementById(\"" + __ListeTuru.ClientID + "\" ).value = 'AlanDal' ;";
                     break;
-                case KurumGruplari.Resmi_Ortaogretim_Okullari:
+                case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
                     alanDalDetayliBRadioButton.Visible = false;
                     krmOptionsDiv.Visible = false;
                     raporActionBar[0].Visible = false;
@@ -261,7 +261,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         // Only for this school group does the burslu checkbox follow __ListeTuru. An empty value,
         // before any layout click, hides it. buildReport later reads the checkbox only while it is
         // visible.
-        if (CurrentUser.OkulGrubu == KurumGruplari.Resmi_Ilkogretim_Kurumlari)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
         {
             if (__ListeTuru.Value == "TekSutun")
             {
@@ -285,10 +285,10 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case (ActionBarButtonType.Geri):
+            case (ActionBarButtonType.Back): // was ActionBarButtonType.Geri
                 RAM.Redirect(@"~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case (ActionBarButtonType.Rpt_Onay):
+            case (ActionBarButtonType.Save): // was ActionBarButtonType.Rpt_Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
         }
@@ -376,7 +376,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         // the concrete classes, not on BaseReport.
         switch (CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Mesleki_Ve_Teknik_Egitim:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Mesleki_Ve_Teknik_Egitim
                 report = new CyteTra.KLS.Report.RaporSinifListesi(CurrentUser.DersYiliID, listeTuru, options, fieldOrder, (short)CurrentUser.ArsivTuru);
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.SadeceKayitYenileyenlerCiksin = sadeceKayitYenilemeBCheckBox.Checked;
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.Aciklamali = aciklamaKolonuBRadioButton.Checked;
@@ -388,7 +388,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.Aciklamali = aciklamaKolonuBRadioButton.Checked;
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.duzListe = duzlisteBRadioButton.Checked;
                 break;
-            case KurumGruplari.Resmi_Ilkogretim_Kurumlari:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
                 report = new CyteTra.KRM.Report.RaporSinifListesi(CurrentUser.DersYiliID, listeTuru, options, fieldOrder, (short)CurrentUser.ArsivTuru);
                 ((CyteTra.KRM.Report.RaporSinifListesi)report).Options.BeklemelilerCiksin = beklemeliBCheckBox.Checked;
                 // Visibility was set from __ListeTuru in Page_Load, so Aciklamali is taken from
@@ -398,7 +398,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                     ((CyteTra.KRM.Report.RaporSinifListesi)report).Options.Aciklamali = bursluYatiliBCheckBox.Checked;
                 ((CyteTra.KRM.Report.RaporSinifListesi)report).Options.duzListe = duzlisteBRadioButton.Checked;
                 break;
-            case KurumGruplari.Resmi_Ortaogretim_Okullari:
+            case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
                 report = new CyteTra.KLS.Report.RaporSinifListesi(CurrentUser.DersYiliID, listeTuru, options, fieldOrder, (short)CurrentUser.ArsivTuru);
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.SadeceKayitYenileyenlerCiksin = sadeceKayitYenilemeBCheckBox.Checked;
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.Aciklamali = aciklamaKolonuBRadioButton.Checked;
@@ -423,16 +423,16 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         BaseReport report = null;
         switch (CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.Mesleki_Ve_Teknik_Egitim:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Mesleki_Ve_Teknik_Egitim
                 report = new CyteTra.KLS.Report.RaporSinifListesi();
                 break;
             case KurumGruplari.Meslek_Yuksekokulu:
                 report = new CyteTra.KLS.Report.RaporSinifListesi();
                 break;
-            case KurumGruplari.Resmi_Ilkogretim_Kurumlari:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
                 report = new CyteTra.KRM.Report.RaporSinifListesi();
                 break;
-            case KurumGruplari.Resmi_Ortaogretim_Okullari:
+            case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
                 report = new CyteTra.KLS.Report.RaporSinifListesi();
                 break;
 
@@ -497,7 +497,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         // neither radio is checked. It is sent as DevamsizliktanKalanlarCiksin.
         int listeTuru = devamsizlikCikmasinBRadioButton.Checked ? DEVAMSIZLIKTANKALANLAR_CIKMASIN : devamsizlikCiksinBRadioButton.Checked ? DEVAMSIZLIKTANKALANLAR_CIKSIN : 3;
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.Resmi_Ilkogretim_Kurumlari)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
         {
             // This group's list-shape section is hidden in Page_Load, so the radios do not reflect
             // a user choice and 0 is sent instead.

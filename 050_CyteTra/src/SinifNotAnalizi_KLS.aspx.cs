@@ -7,13 +7,13 @@
  */
 using System;
 using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report.GNL;
-using CyteTra.GNL.Data.ReportDAL;
 using Telerik.WebControls;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _KLS_SinifNotAnalizi_KLS : ReportMainPage
 {
@@ -32,8 +32,8 @@ public partial class _KLS_SinifNotAnalizi_KLS : ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-            actionBar.ButtonList.Add(ActionBarButtonType.Return);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             txtListeTarihi.Text = DateTime.Today.ToShortDateString();
             bMessageBox BMessB = new bMessageBox(this);
             // The message script sits inside the if block, so the browser runs it only when
@@ -48,7 +48,7 @@ public partial class _KLS_SinifNotAnalizi_KLS : ReportMainPage
         // Both Preview and Return are ignored while the selected classes give a null XML list.
         if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
         {
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
                 Preview(this);
             else
                 RedirectHomePage();

@@ -480,11 +480,11 @@ public class Component_Selectors_SinifSelector : MainUserControl
         // tied to their own person ID. The "-1" all-levels item is passed as (Seviyeler?)-1 here
         // instead of being left unset as in the general branch.
         if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenYetkili) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduruYardimcisi)) &&
+            (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) && // was Rol.Rehberlik
+            (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && // was Rol.OkulMuduru
+            (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) && // was Rol.OkulMuduruYardimcisi
             (!CurrentUser.Kullanici.IsInRole(Rol.OzelOgretimSorumlusu)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.KurumAmiriK12)) &&
+            (!CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) && // was Rol.KurumAmiriK12
             (!CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeOgretmeni)))
         {
 
@@ -492,11 +492,11 @@ public class Component_Selectors_SinifSelector : MainUserControl
             BGrid.DataSource = ds;
         }
         else if (CurrentUser.IsInRole(Rol.TutorProgrami.ToString()) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduruYardimcisi)) &&
+            (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) && // was Rol.Rehberlik
+            (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && // was Rol.OkulMuduru
+            (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) && // was Rol.OkulMuduruYardimcisi
             (!CurrentUser.Kullanici.IsInRole(Rol.OzelOgretimSorumlusu)) &&
-            (!CurrentUser.Kullanici.IsInRole(Rol.KurumAmiriK12)))
+            (!CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi))) // was Rol.KurumAmiriK12
         {
 
             // Tutor-program users who hold none of these oversight roles reach this branch; the
@@ -714,35 +714,35 @@ public class Component_Selectors_SinifSelector : MainUserControl
         // layouts, IsMinimizedMore drops the MudurYardimcisi column.
         if (ShowSeviyeKodu)
         {
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifBilgisi_ds_SinifSeviye", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(16 - totalOtherWidth));
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifBilgisi_ds_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(18));
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifBilgisi_ds_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(14));
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_SinifOgretmeni", "", "SinifOgretmeni", "SinifOgretmeni", true, Unit.Percentage(26));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifBilgisi_ds_SinifSeviye", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(16 - totalOtherWidth)); // was bGridColumnType.TextColumn
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifBilgisi_ds_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(18)); // was bGridColumnType.TextColumn
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifBilgisi_ds_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(14)); // was bGridColumnType.TextColumn
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_SinifOgretmeni", "", "SinifOgretmeni", "SinifOgretmeni", true, Unit.Percentage(26)); // was bGridColumnType.TextColumn
             if (!IsMinimizedMore)
             {
-                BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_MudurYardimcisi", "", "MudurYardimcisi", "MudurYardimcisi", true, Unit.Percentage(26));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_MudurYardimcisi", "", "MudurYardimcisi", "MudurYardimcisi", true, Unit.Percentage(26)); // was bGridColumnType.TextColumn
             }
         }
         else if (ShowOnlySeviyeID)
         {
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(50 - totalOtherWidth));
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "BasarisizDerslerGrid_Svy", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(40));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(50 - totalOtherWidth)); // was bGridColumnType.TextColumn
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BasarisizDerslerGrid_Svy", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(40)); // was bGridColumnType.TextColumn
 
         }
         else
         {
 
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(30 - totalOtherWidth));
-            BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_SinifOgretmeni", "", "SinifOgretmeni", "SinifOgretmeni", true, Unit.Percentage(30));
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(30 - totalOtherWidth)); // was bGridColumnType.TextColumn
+            BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_SinifOgretmeni", "", "SinifOgretmeni", "SinifOgretmeni", true, Unit.Percentage(30)); // was bGridColumnType.TextColumn
             
             if (!IsMinimizedMore)
             {
-                BGrid.ColumnList.Add(bGridColumnType.TextColumn, "SinifSelector_MudurYardimcisi", "", "MudurYardimcisi", "MudurYardimcisi", true, Unit.Percentage(30));
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SinifSelector_MudurYardimcisi", "", "MudurYardimcisi", "MudurYardimcisi", true, Unit.Percentage(30)); // was bGridColumnType.TextColumn
             }
         }
         // SinifID is appended last in every layout, because IDList and BGrid_ItemCommand read that
         // cell. ApplyColumns runs once, after all columns have been added.
-        BGrid.ColumnList.Add(bGridColumnType.TextColumn, "", "", "SinifID", "SinifID", false, Unit.Percentage(0));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinifID", "SinifID", false, Unit.Percentage(0)); // was bGridColumnType.TextColumn
         BGrid.ApplyColumns();
     }
 

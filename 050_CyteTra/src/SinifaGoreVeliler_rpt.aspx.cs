@@ -28,7 +28,7 @@ public partial class _GNL_Reports_SinifaGoreVeliler_rpt : ReportMainPage
         if (!Page.IsPostBack)
         {
             ActionBar.add(ActionBarButtonType.Print);
-            ActionBar.add(ActionBarButtonType.Exit);
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             ActionBar.ApplytoForm();
             
             // Order matters: dersyiliDoldur reads ddlOkullar, sinifDoldur reads ddlDersYillari and
@@ -166,7 +166,7 @@ public partial class _GNL_Reports_SinifaGoreVeliler_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
 
@@ -186,7 +186,7 @@ public partial class _GNL_Reports_SinifaGoreVeliler_rpt : ReportMainPage
 
         // Accounting users get the schools of their institution; any other user gets only their
         // own school through findbyokul.
-        if (CurrentUser.Kullanici.IsInRole(Rol.MuhasebeUser))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi)) // was Rol.MuhasebeUser
         {
             // Aynı logindan Muhasebe ve Özel Eğitim Programları Kullanılıyor ise
             // Selected Program Muhasebe Olarak Seçili ise Muhasebeye Bağlı Okulu Getir Özel Eğitime Bağlı Değil

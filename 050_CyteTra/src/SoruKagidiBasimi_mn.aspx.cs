@@ -375,7 +375,7 @@ public class _RHB_SoruKagidiBasimi_mn : MainPage
         catch (Exception exc)
         {
             // An exception from any of the save, question copy or SaveAll calls ends here.
-            SystemError(SystemErrorMessage.SAVE_ERROR, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.SAVE_ERROR
         }
     }
 
@@ -409,7 +409,7 @@ public class _RHB_SoruKagidiBasimi_mn : MainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.DELETE_ERROR, exc);
+            SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DELETE_ERROR
         }
     }
 

@@ -249,7 +249,7 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.SaveError, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
         }
 
     }
@@ -534,7 +534,7 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
         }
         catch (Exception e)
         {
-            SystemError(SystemErrorMessage.SaveError, e);
+            SystemError(SystemErrorMessage.saveError, e); // was SystemErrorMessage.SaveError
         }
     }
 
@@ -610,7 +610,7 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
         }
         catch (Exception e)
         {
-            SystemError(SystemErrorMessage.SaveError, e);
+            SystemError(SystemErrorMessage.saveError, e); // was SystemErrorMessage.SaveError
         }
     }
     private bool isBolumTanimli(string bazSoruID)
@@ -641,7 +641,7 @@ public partial class _RHB_SoruTanimlari_mn : MainPage
             }
             catch (Exception e)
             {
-                SystemError(SystemErrorMessage.DeleteError, e);
+                SystemError(SystemErrorMessage.deleteError, e); // was SystemErrorMessage.DeleteError
             }
         }
 

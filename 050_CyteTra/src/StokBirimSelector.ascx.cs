@@ -157,12 +157,12 @@ public partial class Component_Selectors_StokBirimSelector : CyteTra.GNL.UI.Web.
         GridStokBirimleri.ClientSettings.Scrolling.UseStaticHeaders = true;
         GridStokBirimleri.ClientSettings.ApplyStylesOnClient = true;
         GridStokBirimleri.ClientSettings.Selecting.EnableDragToSelectRows = false;
-        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", "Sira", true, Unit.Percentage(3), System.Web.UI.WebControls.HorizontalAlign.Center);
+        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), System.Web.UI.WebControls.HorizontalAlign.Center); // was bGridColumnType.BoundField
         // This zero-width column carries each row's key, and SelectedIDUniqueName below points
         // SelectedIDs at it.
-        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundField, "StokBirimID", "", "StokBirimID", "StokBirimID", true, Unit.Percentage(0), System.Web.UI.WebControls.HorizontalAlign.Center, false);
-        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundField, "Component_Selectors_StokBirimSelector_StokBirimKodu", "", "StokBirimKodu", "StokBirimKodu", true, Unit.Percentage(10));
-        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundField, "Component_Selectors_StokBirimSelector_StokBirimAdi", "", "StokBirimAdi", "StokBirimAdi", true, Unit.Percentage(15));
+        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundColumn, "StokBirimID", "", "StokBirimID", "StokBirimID", true, Unit.Percentage(0), System.Web.UI.WebControls.HorizontalAlign.Center, false); // was bGridColumnType.BoundField
+        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_StokBirimSelector_StokBirimKodu", "", "StokBirimKodu", "StokBirimKodu", true, Unit.Percentage(10)); // was bGridColumnType.BoundField
+        GridStokBirimleri.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_StokBirimSelector_StokBirimAdi", "", "StokBirimAdi", "StokBirimAdi", true, Unit.Percentage(15)); // was bGridColumnType.BoundField
         GridStokBirimleri.ApplyColumns();
         GridStokBirimleri.Columns[0].ItemStyle.CssClass = "GridHeader";
         GridStokBirimleri.SelectedIDUniqueName = "StokBirimID";

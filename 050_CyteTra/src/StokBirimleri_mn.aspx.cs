@@ -25,7 +25,7 @@ public partial class _AMB_StokBirimleri_mn : MainPage
             actionBar.add(ActionBarButtonType.New, ResourceManager.getResourceValue("Kantin_Yeni"));
             actionBar.add(ActionBarButtonType.Edit, ResourceManager.getResourceValue("Kantin_Duzenle"));
             actionBar.add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kantin_Sil"));
-            actionBar.add(ActionBarButtonType.Exit, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBar.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
         }
     }
@@ -43,7 +43,7 @@ public partial class _AMB_StokBirimleri_mn : MainPage
             case ActionBarButtonType.Delete:
                 deleteStokBirim();
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
         }
@@ -75,7 +75,7 @@ public partial class _AMB_StokBirimleri_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DeletingError, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeletingError
             }
         }
     }

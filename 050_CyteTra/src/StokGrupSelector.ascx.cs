@@ -168,15 +168,15 @@ public partial class Component_Selectors_StokGrupSelector : CyteTra.GNL.UI.Web.M
         GridStokGruplari.ClientSettings.Scrolling.UseStaticHeaders = true;
         GridStokGruplari.ClientSettings.ApplyStylesOnClient = true;
         GridStokGruplari.ClientSettings.Selecting.EnableDragToSelectRows = false;
-        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", "Sira", true, Unit.Percentage(3), System.Web.UI.WebControls.HorizontalAlign.Center);
+        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), System.Web.UI.WebControls.HorizontalAlign.Center); // was bGridColumnType.BoundField
         // The hidden zero-width StokGrupID column holds the row key that SelectedIDUniqueName ties
         // SelectedIDs to.
-        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundField, "StokGrupID", "", "StokGrupID", "StokGrupID", true, Unit.Percentage(0), System.Web.UI.WebControls.HorizontalAlign.Center, false);
-        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundField, "Component_Selectors_StokGrupSelector_StokGrupKodu", "", "StokGrupKodu", "StokGrupKodu", true, Unit.Percentage(10));
-        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundField, "Component_Selectors_StokGrupSelector_StokGrupAdi", "", "StokGrupAdi", "StokGrupAdi", true, Unit.Percentage(15));
+        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundColumn, "StokGrupID", "", "StokGrupID", "StokGrupID", true, Unit.Percentage(0), System.Web.UI.WebControls.HorizontalAlign.Center, false); // was bGridColumnType.BoundField
+        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_StokGrupSelector_StokGrupKodu", "", "StokGrupKodu", "StokGrupKodu", true, Unit.Percentage(10)); // was bGridColumnType.BoundField
+        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_StokGrupSelector_StokGrupAdi", "", "StokGrupAdi", "StokGrupAdi", true, Unit.Percentage(15)); // was bGridColumnType.BoundField
         // Adds a column bound to KarOrani, so the margin shows in the list as well as in its
         // read-back box.
-        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundField, "Component_Selectors_StokGrupSelector_KarOrani", "", "KarOrani", "KarOrani", true, Unit.Percentage(15));
+        GridStokGruplari.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_StokGrupSelector_KarOrani", "", "KarOrani", "KarOrani", true, Unit.Percentage(15)); // was bGridColumnType.BoundField
 
         GridStokGruplari.ApplyColumns();
         GridStokGruplari.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -40,8 +40,8 @@ public partial class _AMB_StokGruplari_dt : MainPage
                 StokGrupID = "";
             }
             actionBarKaydet.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kantin_Kaydet"));
-            actionBarKaydet.add(ActionBarButtonType.Copy, ResourceManager.getResourceValue("Kantin_FarkliKaydet"));
-            actionBarKaydet.add(ActionBarButtonType.Exit, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBarKaydet.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Kantin_FarkliKaydet")); // was ActionBarButtonType.Copy
+            actionBarKaydet.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Exit
             actionBarKaydet.ButtonList[2].CausesValidation = false;
             actionBarKaydet.ApplytoForm();
         }
@@ -68,11 +68,11 @@ public partial class _AMB_StokGruplari_dt : MainPage
                 StokGrupID = (StokGrupID != string.Empty) ? StokGrupID : Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.Copy:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Copy
                 StokGrupID = Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectPage("StokGruplari_mn.aspx");
             break;
         }

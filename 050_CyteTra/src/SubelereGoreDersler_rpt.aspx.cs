@@ -34,11 +34,11 @@ public partial class _GNL_Reports_SubelereGoreDersler_rpt : CyteTra.GNL.UI.Web.R
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.AnaSayfa:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfa
                 RedirectHomePage();
                 break;
 
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Yazdir:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                 printReport();
                 break;
         }

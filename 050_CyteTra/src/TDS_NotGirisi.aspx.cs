@@ -15,7 +15,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using System.Xml;
 using System.Collections.Generic;
-using CyteTra.KRM.Data.TdsDerslerTableAdapters;
 using Telerik.WebControls;
 using System.Data.Common;
 using System.Text;
@@ -80,7 +79,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
 
             this.mainActionBar.ButtonList.Add(ActionBarButtonType.Save);
             this.mainActionBar.ButtonList.Add(ActionBarButtonType.Print);
-            this.mainActionBar.ButtonList.Add(ActionBarButtonType.NavigateMenu);
+            this.mainActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.NavigateMenu
             hdnSozluChk.Value = "0";          
             // Rebind raises NeedDataSource, which at this point has no checked class and no chosen
             // course.
@@ -146,7 +145,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
                     
                     break;
                 }
-            case ActionBarButtonType.NavigateMenu:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.NavigateMenu
                 {
                     RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
 
@@ -483,8 +482,8 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
             // Recalculates the second-term year-end results for the collected levels of the user's
             // school, using the page's PolisKoleji flag.
             YilSonuHesaplama YS = new YilSonuHesaplama();
-            YS.calculateStudentYsNot(sinavOlusanlarSeviyeID, CurrentUser.OkulID, Donemler.IkinciDonem, true, ((MainPage)this.Page).PolisKoleji, tran);
-            YS.calculateStudentYsNot(sinavOlusanlarSeviyeID, CurrentUser.OkulID, Donemler.IkinciDonem, true, ((MainPage)this.Page).PolisKoleji, tran);
+            YS.calculateStudentYsNot(sinavOlusanlarSeviyeID, CurrentUser.OkulID, Donemler.Donem2, true, ((MainPage)this.Page).PolisKoleji, tran); // was Donemler.IkinciDonem
+            YS.calculateStudentYsNot(sinavOlusanlarSeviyeID, CurrentUser.OkulID, Donemler.Donem2, true, ((MainPage)this.Page).PolisKoleji, tran); // was Donemler.IkinciDonem
 
             tran.Commit();
 
@@ -513,11 +512,11 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
         // The written score column is always editable.
         bool sozluEnable = true;
 
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "Sınıfı", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "Adı", "", "Adi", "Adi", true, Unit.Percentage(14), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(14), HorizontalAlign.Left);
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Sınıfı", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Adı", "", "Adi", "Adi", true, Unit.Percentage(14), HorizontalAlign.Left); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(14), HorizontalAlign.Left); // was bGridColumnType.Standard
 
         ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "TDS Yazılı", "", "YaziliPuani", true,Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.Puan, "YaziliPuani", sozluEnable), HorizontalAlign.Center);
 
@@ -536,16 +535,16 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
 
         // These trailing columns carry the row keys and values that SaveSinav reads back by column
         // name.
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "Agirligi", "Agirligi", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "YilSonuSinavID", "YilSonuSinavID", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "YilSonuSinavTurID", "YilSonuSinavTurID", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "SinavSirasi", "SinavSirasi", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "DilekceVerdi", "DilekceVerdi", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "DersSorumlu", "DersSorumlu", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "OgrenciDersID", "OgrenciDersID", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "HaftalikDersSaati", "HaftalikDersSaati", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "SinavNotOrtalamasi", "SinavNotOrtalamasi", true, false);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Standard, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Agirligi", "Agirligi", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YilSonuSinavID", "YilSonuSinavID", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YilSonuSinavTurID", "YilSonuSinavTurID", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinavSirasi", "SinavSirasi", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DilekceVerdi", "DilekceVerdi", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersSorumlu", "DersSorumlu", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "HaftalikDersSaati", "HaftalikDersSaati", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinavNotOrtalamasi", "SinavNotOrtalamasi", true, false); // was bGridColumnType.Standard
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Standard
 
 
         ogrencilerGrid.ApplyColumns();

@@ -35,9 +35,9 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
         // date the user picked.
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.TDS_DERS_LISTELE, "TDS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele");
-            actionBar.add(ActionBarButtonType.LISTELE);
-            actionBar.add(ActionBarButtonType.ANASAYFA);
+            actionBar.add(ActionBarButtonType.Custom1, "TDS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele"); // was ActionBarButtonType.TDS_DERS_LISTELE
+            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.LISTELE
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ANASAYFA
 
             tarihDtp.SelectedDate = DateTime.Today;
             
@@ -91,10 +91,10 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
     /// </summary>
     private void fillSeviyeBox() 
     { 
-        SeviyeHelper.GetSeviyeler(KurumGruplari.ANAOKULU_ILKOKUL_ORTAOKUL_LISE,KurumTurleri.ILKOKUL_ORTAOKUL_LISE,CurrentUser.EgitimYili,CurrentUser.OkulID,false); 
+        SeviyeHelper.GetSeviyeler(KurumGruplari.IlkVeOrtaOgretim,KurumTurleri.ILKOKUL_ORTAOKUL_LISE,CurrentUser.EgitimYili,CurrentUser.OkulID,false);  // was KurumGruplari.ANAOKULU_ILKOKUL_ORTAOKUL_LISE
                 SeviyeBDropDownList.DataTextField = "SeviyeAdi"; 
                 SeviyeBDropDownList.DataValueField = "SeviyeID";  
-                SeviyeBDropDownList.DataSource = SeviyeHelper.GetSeviyeler(KurumGruplari.ANAOKULU_ILKOKUL_ORTAOKUL_LISE,KurumTurleri.ILKOKUL_ORTAOKUL_LISE, CurrentUser.EgitimYili, CurrentUser.OkulID,false); 
+                SeviyeBDropDownList.DataSource = SeviyeHelper.GetSeviyeler(KurumGruplari.IlkVeOrtaOgretim,KurumTurleri.ILKOKUL_ORTAOKUL_LISE, CurrentUser.EgitimYili, CurrentUser.OkulID,false);  // was KurumGruplari.ANAOKULU_ILKOKUL_ORTAOKUL_LISE
                 SeviyeBDropDownList.DataBind();
     			// The insert must come after DataBind, because binding replaces the list items and
     			// would remove an item added earlier.
@@ -117,7 +117,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.TDS_DERS_LISTELE:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.TDS_DERS_LISTELE
                 // The course list needs at least one selected course; otherwise a startup script
                 // shows a localized alert and no preview is built.
                 if (DersBGrid.SelectedIDs.Count < 1)
@@ -130,7 +130,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
                     Preview(Page);
                 }
                 break;
-            case ActionBarButtonType.LISTELE:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.LISTELE
                 // The student list needs both a class and a course, because buildReport sends both
                 // selections as XML.
                 if (SeviyeBGrid.SelectedIDs.Count < 1 || DersBGrid.SelectedIDs.Count < 1)
@@ -143,7 +143,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
                     Preview(Page);
                 }
                 break;
-            case ActionBarButtonType.ANASAYFA:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.ANASAYFA
                 RedirectHomePage();
                 break;
             default:

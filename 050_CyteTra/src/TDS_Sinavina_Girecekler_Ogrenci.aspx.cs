@@ -20,8 +20,8 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.LISTELE);
-            actionBar.add(ActionBarButtonType.ANASAYFA);
+            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.LISTELE
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ANASAYFA
 
             tarihDtp.SelectedDate = DateTime.Today;
         }
@@ -31,12 +31,12 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     {
     	switch (e.Button.Type)
     	{
-    		case ActionBarButtonType.LISTELE:
+    		case ActionBarButtonType.Custom1: // was ActionBarButtonType.LISTELE
     			// Unlike the course page, nothing here checks that a class is selected before
     			// previewing.
     			Preview(Page);
     			break;
-    		case ActionBarButtonType.ANASAYFA:
+    		case ActionBarButtonType.Back: // was ActionBarButtonType.ANASAYFA
     			RedirectHomePage();
     			break;
     		default:

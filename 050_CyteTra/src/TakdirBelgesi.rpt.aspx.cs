@@ -78,16 +78,16 @@ using System.Data;
                     tarihDateTimePicker.SelectedDate = kararTarihiBDateTimePicker.SelectedDate = dersYiliEnt.Donem2BitisTarihi;
                 }
 
-                belowActionBar.add(ActionBarButtonType.Approval, "Rpt_Onay");
-                belowActionBar.add(ActionBarButtonType.HomePage);
+                belowActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Approval
+                belowActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
 
                 actionBar.ApplytoForm();
                 belowActionBar.ApplytoForm();
 
                 // These two buttons become ButtonList[0] (DocumentText) and ButtonList[1]
                 // (RaporHazirla), and the client checks below rely on that order.
-                actionBar.add(ActionBarButtonType.DocumentText);
-                actionBar.add(ActionBarButtonType.RaporHazirla, "TakdirBelgesi_rpt_TakdirBelgesiButtonText");
+                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.DocumentText
+                actionBar.add(ActionBarButtonType.Print, "TakdirBelgesi_rpt_TakdirBelgesiButtonText"); // was ActionBarButtonType.RaporHazirla
 
                 // The type list comes from the TakdirBelgesiTurleri enum. The PolisKoleji entry is
                 // kept and preselected, with its text panel shown, only for a police college, and
@@ -136,7 +136,7 @@ using System.Data;
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.RaporHazirla:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.RaporHazirla
 
                     // The OzelMatbu type goes to its own server report and skips the preview.
                     // Every other type previews the certificates (raporTuru 1) and also runs the
@@ -154,7 +154,7 @@ using System.Data;
                     }
                     break;
 
-                case ActionBarButtonType.DocumentText:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.DocumentText
                     // Previews the list of students entitled to the certificate.
                     raporTuru = 2;
                     Preview(PopUpLiteralPanel);
@@ -167,10 +167,10 @@ using System.Data;
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.HomePage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.HomePage
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Approval:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Approval
                     OnayShow(PopUpLiteralPanel);
                     break;
             }
@@ -378,8 +378,8 @@ using System.Data;
                     // and KurumKoleji uses the KRM list.
                     switch (CurrentUser.OkulGrubu)
                     {
-                        case KurumGruplari.IlkOgretimKurumu:
-                        case KurumGruplari.Liseler:
+                        case KurumGruplari.IlkOgretim: // was KurumGruplari.IlkOgretimKurumu
+                        case KurumGruplari.OrtaOgretim: // was KurumGruplari.Liseler
                         case KurumGruplari.Yatili_OgretimKurumu:
                             objBaseReport = new CyteTra.KLS.Report.RaporTakdirHakKazananlarListesi(CurrentUser.DersYiliID, objTakdirHakKazananlarOptions);
                             break;

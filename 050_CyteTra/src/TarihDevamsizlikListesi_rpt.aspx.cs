@@ -34,7 +34,7 @@ public partial class _GNL_Reports_TarihDevamsizlikListesi_rpt : ReportMainPage
         if (!IsPostBack)
         {
             // The boarding checkbox is hidden for every school group except Ortaogretim.
-            if (CurrentUser.OkulGrubu != KurumGruplari.Ortaogretim)
+            if (CurrentUser.OkulGrubu != KurumGruplari.OrtaOgretim) // was KurumGruplari.Ortaogretim
             {
                 CbYatili.Visible = false;
             }

@@ -17,7 +17,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.KRM.Data;
 using Telerik.WebControls;
-using CyteTra.GNL.Entities.SecurityEntities;
 using CyteTra.KRM.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.KRM.Report;
@@ -26,7 +25,6 @@ using CyteTra.GNL.Data;
 using System.Web.UI.WebControls;
 
 
-using CyteTra.GNL.Business.UserAccessMGR;
 
 public partial class _KRM_Reports_TasdiknameDefteri_rpt : ReportMainPage
 {
@@ -53,7 +51,7 @@ public partial class _KRM_Reports_TasdiknameDefteri_rpt : ReportMainPage
 
             radioSiralama.Items.Add(new ListItem("TasdiknameDefteri_rpt_TasdiknameNo", "4"));
             radioSiralama.Items[0].Selected = true;
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             actionBar.ButtonList.Add(ActionBarButtonType.Back);
 
             dateTimePicker.SelectedDate = DateTime.Today;
@@ -102,21 +100,21 @@ public partial class _KRM_Reports_TasdiknameDefteri_rpt : ReportMainPage
         //1-Kolon eklendi. kolondaki değerlerin sıra numarasını almak için kullanıldı.
         //Kolonlarinn chechbox olmasi secildi ve SelectionColumn secildi.
         //2-Kolon nesneye dönüştürülüp id si verildi.
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "#", "", "", "Number", true, Unit.Pixel(25), HorizontalAlign.Center);
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Number", true, Unit.Pixel(25), HorizontalAlign.Center); // was bGridColumnType.Label
         // The ClientSelect column gives each row a checkbox. AllowMultiRowSelection lets several
         // students be picked.
-        ogrenciGrid.ColumnList.Add(bGridColumnType.ClientSelect, "", "", "", "SelectionColumn", true, Unit.Pixel(25), HorizontalAlign.Center);
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "TasdiknameDefteri_rpt_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Pixel(30), HorizontalAlign.Center);
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "TasdiknameDefteri_rpt_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Pixel(45), HorizontalAlign.Left);
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "TasdiknameDefteri_rpt_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(120), HorizontalAlign.Left);
+        ogrenciGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Pixel(25), HorizontalAlign.Center); // was bGridColumnType.ClientSelect
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TasdiknameDefteri_rpt_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Pixel(30), HorizontalAlign.Center); // was bGridColumnType.Label
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TasdiknameDefteri_rpt_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Pixel(45), HorizontalAlign.Left); // was bGridColumnType.Label
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TasdiknameDefteri_rpt_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(120), HorizontalAlign.Left); // was bGridColumnType.Label
         #region Hidden Kolonlar
         //Seçili elemanların IDList ini alıyoruz (REportOptions aktarılacak)
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID",false);        
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID",false);         // was bGridColumnType.Label
         #endregion
         // The certificate number and date columns come from the BelgeSayi and BelgeTarihi fields.
         // "{0:d}" renders the date in short-date form.
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "TasdiknameDefteri_rpt_TasdiknameNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Pixel(80), HorizontalAlign.Left);        
-        ogrenciGrid.ColumnList.Add(bGridColumnType.Label, "TasdiknameDefteri_rpt_TasdiknameTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Pixel(90),"{0:d}", HorizontalAlign.Left);
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TasdiknameDefteri_rpt_TasdiknameNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Pixel(80), HorizontalAlign.Left);         // was bGridColumnType.Label
+        ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TasdiknameDefteri_rpt_TasdiknameTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Pixel(90),"{0:d}", HorizontalAlign.Left); // was bGridColumnType.Label
         // Points SelectedIDs at the hidden OgrenciSeviyeID column, so selections return those
         // values.
         ogrenciGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
@@ -182,7 +180,7 @@ public partial class _KRM_Reports_TasdiknameDefteri_rpt : ReportMainPage
             case ActionBarButtonType.Back:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 printReport();                
                 break;
         }

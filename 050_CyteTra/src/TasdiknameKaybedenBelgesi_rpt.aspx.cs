@@ -53,9 +53,9 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
         {
             // The order of these calls fixes the button indexes: Onay is index 0 and Goster is
             // index 1, which the client script below relies on.
-            raporActionBar.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            raporActionBar.add(ActionBarButtonType.Goster);
-            raporActionBar.add(ActionBarButtonType.Iptal);
+            raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Goster
+            raporActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
             raporActionBar.Alignment = ActionBarAlignment.Top;
             raporActionBar.ApplytoForm();
             // Defaults are set only on the first load, so values the user has typed survive
@@ -84,13 +84,13 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Goster:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Goster
                 printReport();
                 break;
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 // The confirm button was added with the "Rpt_Onay" argument in Page_Load; OnayShow
                 // receives the page itself.
                 OnayShow(this);

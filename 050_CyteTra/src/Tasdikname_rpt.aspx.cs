@@ -18,9 +18,9 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KRM.Report;
 using CyteTra.KRM.Data;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
 {
@@ -94,8 +94,8 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             #region #393152 
             // Preview is added before Close, so it is ButtonList[0], which the client check set up
             // further down relies on.
-            raporActionBar.add(ActionBarButtonType.Onizle);
-            raporActionBar.add(ActionBarButtonType.Kapat);
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
             raporActionBar.Alignment = ActionBarAlignment.Right;
             raporActionBar.ApplytoForm();
 
@@ -180,7 +180,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Onizle:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Onizle
                 // Saving happens before the preview, and only when one of the two boxes is ticked.
                 // The result of saveRapor is not checked, so the preview runs even when saving
                 // returned false.
@@ -190,7 +190,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
                 }
                 Preview(this);
                 break;
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 RedirectHomePage();
                 break;
         }

@@ -147,8 +147,8 @@ public partial class Component_Selectors_TedarikciSelector : MainUserControl
     {
         if (!IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Ara, "Component_Selectors_TedarikciSelector_Ara");
-            actionBarGoster.add(ActionBarButtonType.TümünüGöster, "Component_Selectors_MalzemeSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_TedarikciSelector_Ara"); // was ActionBarButtonType.Ara
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_MalzemeSelector_TumunuGoster"); // was ActionBarButtonType.TümünüGöster
             actionBarGoster.ApplytoForm();
             actionBarGoster.Focus();
         }
@@ -160,14 +160,14 @@ public partial class Component_Selectors_TedarikciSelector : MainUserControl
         {
             // A new search always restarts at the first page, because the old page index may lie
             // past the last page of the filtered result.
-            case ActionBarButtonType.Ara:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 Arama = true;
                 GridTedarikciler.CurrentPageIndex = 0;
                 GridTedarikciler.Rebind();
                 break;
             // Show all clears the filter boxes as well as the flag, so the boxes stop showing the
             // old filter values.
-            case ActionBarButtonType.TümünüGöster:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.TümünüGöster
                 Arama = false;
                 GridTedarikciler.CurrentPageIndex = 0;
                 emptySearch();
@@ -254,17 +254,17 @@ public partial class Component_Selectors_TedarikciSelector : MainUserControl
         GridTedarikciler.ClientSettings.Selecting.EnableDragToSelectRows = false;
 
         // The Sira column has no data field; ItemDataBound writes the row number into it.
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center);
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.STEXT
         // This hidden, zero-width TedarikciID column carries the key that SelectedIDUniqueName
         // points at below, so SelectedIDs returns supplier IDs.
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "TedarikçiID", "", "TedarikciID", "TedarikciID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_TedarikciKodu", "", "TedarikciKodu", "TedarikciKodu", true, Unit.Percentage(10));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_TedarikciAdi", "", "TedarikciAdi", "TedarikciAdi", true, Unit.Percentage(15));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_YetkiliKisi", "", "YetkiliKisi", "YetkiliKisi", true, Unit.Percentage(10));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_Adres", "", "Adres", "Adres", true, Unit.Percentage(17));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_Telefon", "", "Telefon", "Telefon", true, Unit.Percentage(10));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_VergiDairesi", "", "VergiDairesi", "VergiDairesi", true, Unit.Percentage(7));
-        GridTedarikciler.ColumnList.Add(bGridColumnType.STEXT, "Component_Selectors_TedarikciSelector_VergiNo", "", "VergiNo", "VergiNo", true, Unit.Percentage(10));
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "TedarikçiID", "", "TedarikciID", "TedarikciID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_TedarikciKodu", "", "TedarikciKodu", "TedarikciKodu", true, Unit.Percentage(10)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_TedarikciAdi", "", "TedarikciAdi", "TedarikciAdi", true, Unit.Percentage(15)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_YetkiliKisi", "", "YetkiliKisi", "YetkiliKisi", true, Unit.Percentage(10)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_Adres", "", "Adres", "Adres", true, Unit.Percentage(17)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_Telefon", "", "Telefon", "Telefon", true, Unit.Percentage(10)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_VergiDairesi", "", "VergiDairesi", "VergiDairesi", true, Unit.Percentage(7)); // was bGridColumnType.STEXT
+        GridTedarikciler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_TedarikciSelector_VergiNo", "", "VergiNo", "VergiNo", true, Unit.Percentage(10)); // was bGridColumnType.STEXT
         GridTedarikciler.ApplyColumns();
         GridTedarikciler.Columns[0].ItemStyle.CssClass = "GridHeader";
 

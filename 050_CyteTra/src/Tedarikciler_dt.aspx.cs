@@ -40,8 +40,8 @@ public partial class _AMB_Tedarikciler_dt : MainPage
                 TedarikciID = "";
             }
             actionBarKaydet.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kantin_Kaydet"));
-            actionBarKaydet.add(ActionBarButtonType.Copy, ResourceManager.getResourceValue("Kantin_FarkliKaydet"));
-            actionBarKaydet.add(ActionBarButtonType.Exit, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBarKaydet.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Kantin_FarkliKaydet")); // was ActionBarButtonType.Copy
+            actionBarKaydet.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Exit
             actionBarKaydet.ButtonList[2].CausesValidation = false;
             actionBarKaydet.ApplytoForm();
         }
@@ -68,11 +68,11 @@ public partial class _AMB_Tedarikciler_dt : MainPage
                 TedarikciID = (TedarikciID != string.Empty) ? TedarikciID : Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.Copy:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Copy
                 TedarikciID = Guid.NewGuid().ToString();
                 save();
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectPage("Tedarikciler_mn.aspx");
             break;
         }

@@ -49,8 +49,8 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
 
             // The order sets the button indices used below: New 0, Update 1, Select 2, Delete 3.
             bolumAction.add(ActionBarButtonType.New);
-            bolumAction.add(ActionBarButtonType.Update);
-            bolumAction.add(ActionBarButtonType.Select, "TeknikLiseGecis_BolumveDersler_mn_Dersler");
+            bolumAction.add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
+            bolumAction.add(ActionBarButtonType.Custom1, "TeknikLiseGecis_BolumveDersler_mn_Dersler"); // was ActionBarButtonType.Select
             bolumAction.add(ActionBarButtonType.Delete);
 
             // The course list is filled only on the first load, so on postbacks the drop-down
@@ -108,7 +108,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
             // the grid is still rebound.
             if (teknikLiseBolumleri.ID == string.Empty)
             {
-                SystemError(SystemErrorMessage.RecordCouldNotSaved, new Exception("teknikLiseBolumleri.ID = null"));
+                SystemError(SystemErrorMessage.saveError, new Exception("teknikLiseBolumleri.ID = null")); // was SystemErrorMessage.RecordCouldNotSaved
             }
 
             setDivVisibility(false);
@@ -116,7 +116,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.ErrorWhileDBOperation, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ErrorWhileDBOperation
         }
     }
 
@@ -135,7 +135,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
                 txtBolumAdi.Focus();
 
                 break;
-            case ActionBarButtonType.Update:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Update
 
                 setDivVisibility(true);
                 GridDataItem selectedItem = grdBolumler.SelectedItems[0] as GridDataItem;
@@ -153,7 +153,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
                 deleteBolum();
                 break;
 
-            case ActionBarButtonType.Select:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Select
                 derslerDiv.Style.Remove("visibility");
                 derslerDiv.Style.Add("visibility", "visible");
                 // This overwrites the shared department ID, so the course grid and any course
@@ -187,7 +187,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.RecordCouldNotDeleted, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.RecordCouldNotDeleted
             }
         }
     }
@@ -206,7 +206,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordCouldNotSaved, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordCouldNotSaved
         }
     }
     protected void CV_ServerValidate(object source, ServerValidateEventArgs args)
@@ -243,7 +243,7 @@ public partial class TeknikLiseGecis_BolumveDersler_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordCouldNotDeleted, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.RecordCouldNotDeleted
         }
     }
 

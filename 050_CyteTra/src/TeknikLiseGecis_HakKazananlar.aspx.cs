@@ -48,8 +48,8 @@ public partial class TeknikLiseGecis_HakKazananlar : ReportMainPage
             fillSinifList();
 
             // Preview prints the list, and the Select button is reused to print petitions.
-            action.add(ActionBarButtonType.Preview, "TeknikLiseGecis_HakKazananlar_Liste");
-            action.add(ActionBarButtonType.Select, "TeknikLiseGecis_HakKazananlar_DilekceBasimi");
+            action.add(ActionBarButtonType.Print, "TeknikLiseGecis_HakKazananlar_Liste"); // was ActionBarButtonType.Preview
+            action.add(ActionBarButtonType.Custom1, "TeknikLiseGecis_HakKazananlar_DilekceBasimi"); // was ActionBarButtonType.Select
             action.ButtonList[1].Style.Add("width", "100px");
             action.ApplytoForm();
         }
@@ -110,10 +110,10 @@ public partial class TeknikLiseGecis_HakKazananlar : ReportMainPage
         switch (e.Button.Type)
         {
 
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 isDilekce = false;
                 break;
-            case ActionBarButtonType.Select:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Select
                 // The flag has to be set before Preview, because buildReport reads it during the
                 // same request to pick the petition or the list report.
                 isDilekce = true;

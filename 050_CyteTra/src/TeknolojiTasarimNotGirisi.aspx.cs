@@ -122,9 +122,9 @@ public class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi : KlasikTeknoloj
         // the term mark is 10.
         int iterator = -1;
         ogrenciNoColumn = iterator;
-        notGrid.ColumnList.Add(bGridColumnType.Literal, "KlasikTeknolojiTasarimNotGirisi_No", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(5));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_No", string.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.Literal
         ogrenciAdiColumn = iterator;
-        notGrid.ColumnList.Add(bGridColumnType.Literal, "KlasikTeknolojiTasarimNotGirisi_AdiSoyadi", string.Empty, "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(18));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_AdiSoyadi", string.Empty, "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(18)); // was bGridColumnType.Literal
 
         // dönem 1
         d1Column = ++iterator;
@@ -196,9 +196,9 @@ public class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi : KlasikTeknoloj
 
         // These three hidden columns carry the row keys for each student. OgrenciSeviyeID also
         // serves as the grid's selection key.
-        notGrid.ColumnList.Add(bGridColumnType.Literal, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Literal, string.Empty, string.Empty, "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Literal, string.Empty, string.Empty, "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Literal
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Literal
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Literal
 
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
         notGrid.ApplyColumns();
@@ -224,7 +224,7 @@ public class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi : KlasikTeknoloj
         // The header and visibility change runs before the ID check below. The grid therefore
         // shows the right project layout even when no data is bound. In the second term, Proje1 is
         // relabelled and Proje2 is hidden. Any other term restores both.
-        if (Donem == Donemler.SecondSemester)
+        if (Donem == Donemler.Donem2) // was Donemler.SecondSemester
         {
             notGrid.Columns.FindByUniqueName("Proje1").HeaderText = ResourceManager.getResourceValue("KlasikTeknolojiTasarimNotGirisi_YapimKusagi");
             notGrid.Columns.FindByUniqueName("Proje2").Display = false;

@@ -107,71 +107,71 @@ public partial class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_14_15 : 
         int count = -1;
 
         ogrenciNoColumn = count;
-        notGrid.ColumnList.Add(bGridColumnType.bText, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.bText
 
         ogrenciAdiColumn = count;
-        notGrid.ColumnList.Add(bGridColumnType.bText, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.bText
 
         d1PuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         d1Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
 
         d2PuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         d2Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
 
         ysPuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Nt Puan", "", "YilSonuPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "YilSonuNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Nt Puan", "", "YilSonuPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         ysNotColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
 
         agColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P100, "YilsonuToplamAgirligi", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P100, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         proje1Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         proje2Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         performans1Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         performans2Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         performans3Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf3"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         performans4Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Performans4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         performans5Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Performans5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf5"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         donemPuanOrtColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "DonemPuanOrt", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         ortalamaColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "PuanOrtalamasi"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         donemNotColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Look_ItemDataBound", "", "DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", "", "DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // Hidden key columns for each row; OgrenciSeviyeID also serves as the grid's selection key
         // below.
-        notGrid.ColumnList.Add(bGridColumnType.bText, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.bText, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.bText, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bText
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.bText
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.bText
 
         dersSabitIDColumn = ++count;
 
-        notGrid.ColumnList.Add(bGridColumnType.bText, "", "", "DersSabitID", "DersSabitID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersSabitID", "DersSabitID", false); // was bGridColumnType.bText
 
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 

@@ -134,20 +134,20 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            SinifDersSecimiBActionBar.add(ActionBarButtonType.Custom, "TeknolojiTasarimNotGirisi_dt_Ileri");
-            SinifDersSecimiBActionBar.add(ActionBarButtonType.Return);
+            SinifDersSecimiBActionBar.add(ActionBarButtonType.Custom1, "TeknolojiTasarimNotGirisi_dt_Ileri"); // was ActionBarButtonType.Custom
+            SinifDersSecimiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             SinifDersSecimiBActionBar.Alignment = ActionBarAlignment.Right;
             SinifDersSecimiBActionBar.ApplytoForm();
 
-            NotGirisiBActionBar.add(ActionBarButtonType.Custom, "TeknolojiTasarimNotGirisi_dt_Geri");
-            NotGirisiBActionBar.add(ActionBarButtonType.Preview);
+            NotGirisiBActionBar.add(ActionBarButtonType.Custom1, "TeknolojiTasarimNotGirisi_dt_Geri"); // was ActionBarButtonType.Custom
+            NotGirisiBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             // Buttons are indexed in the order added: 0 back, 1 preview, 2 save, 3 return. Preview
             // only calls the client function registered by reportScript and returns false, so it
             // never posts back.
             NotGirisiBActionBar.ButtonList[1].ClientOnClick = "showReport();return false;";
 
             NotGirisiBActionBar.add(ActionBarButtonType.Save);
-            NotGirisiBActionBar.add(ActionBarButtonType.Return);
+            NotGirisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             NotGirisiBActionBar.Alignment = ActionBarAlignment.Right;
             NotGirisiBActionBar.ApplytoForm();
         }
@@ -338,11 +338,11 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
     {
         ActionBarButtonType buttonType = e.Button.Type;
 
-        if (buttonType == ActionBarButtonType.Return)
+        if (buttonType == ActionBarButtonType.Back) // was ActionBarButtonType.Return
         {
             RedirectHomePage();
         }
-        else if (buttonType == ActionBarButtonType.Custom)
+        else if (buttonType == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
         {
             // The selector was recreated in OnInit, so it carries the user's posted selection
             // here.
@@ -369,7 +369,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
     {
         ActionBarButtonType buttonType = e.Button.Type;
         // Custom is the Geri button here.
-        if (buttonType == ActionBarButtonType.Custom)
+        if (buttonType == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
         {
             //Buton basılınca sınıf&ders sekmesine döner..
             SelectedTab = null;
@@ -378,7 +378,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
             // replaces the grade control with a new selector.
             preRenderUserControl((int)topluNotGirisiTabs.SINIFDERS_SECIMI);
         }
-        else if (buttonType == ActionBarButtonType.Return)
+        else if (buttonType == ActionBarButtonType.Back) // was ActionBarButtonType.Return
         {
             RedirectHomePage();
         }

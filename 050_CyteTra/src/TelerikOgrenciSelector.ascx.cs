@@ -15,7 +15,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Helper;
 using CyteTra.OGT.Entities;
 using CyteTra.SGL.Data;
 using CyteTra.TPL.Data;

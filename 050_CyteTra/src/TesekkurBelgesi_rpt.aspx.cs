@@ -45,7 +45,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
             // Only Lise schools get the list header section. For them, the decision number and
             // subject boxes start read-only in the browser, and the checkbox's client script
             // toggles that.
-            if (CurrentUser.OkulGrubu != KurumGruplari.Lise)
+            if (CurrentUser.OkulGrubu != KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
                 listeBasiAciklamaDiv.Visible = false;
             else
             {
@@ -65,14 +65,14 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
                 tarihDateTimePicker.SelectedDate = kararTarihiBDateTimePicker.SelectedDate = act.Donem2BitisTarihi;
         
 
-            belowActionBar.add(ActionBarButtonType.ReportBelow_Onay, "Rpt_Onay");
-            belowActionBar.add(ActionBarButtonType.Close);
+            belowActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.ReportBelow_Onay
+            belowActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
             belowActionBar.ApplytoForm();
             
 			// The order of adding matters: ButtonList[0] and ButtonList[1] below refer to Back and
 			// Preview.
 			actionBar.add(ActionBarButtonType.Back);
-            actionBar.add(ActionBarButtonType.Preview, "TesekkurBelgesi_rpt_TesekkurBelgesiButtonText");
+            actionBar.add(ActionBarButtonType.Print, "TesekkurBelgesi_rpt_TesekkurBelgesiButtonText"); // was ActionBarButtonType.Preview
 			actionBar.ApplytoForm();
 
             takdirBelgeTurleriBDropDownList.DataSourceEnum = typeof(TakdirBelgesiTurleri);
@@ -124,7 +124,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
                 raporTuru = 2;
                 Preview(PopUpLiteralPanel);
 				break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                  // Print type 7 goes only to printReportBelge's server report. Every other type
                  // renders the certificates through Preview and then also runs the TesekkurBelgesi
                  // server report.
@@ -146,10 +146,10 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.ReportBelow_Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.ReportBelow_Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
         }

@@ -148,9 +148,9 @@ public partial class Component_Selectors_TestSelector : MainUserControl
     {
         if (!IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Search, "Component_Selectors_YayinSelector_Ara");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Search
 
-            actionBarGoster.add(ActionBarButtonType.ShowAll, "Component_Selectors_YayinSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_TumunuGoster"); // was ActionBarButtonType.ShowAll
             actionBarGoster.ApplytoForm();
             fillDropDownLists();
         }
@@ -160,7 +160,7 @@ public partial class Component_Selectors_TestSelector : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 {
                     // Resetting to page 0 before Rebind makes the filtered results start at the
                     // first page, even if the user was on a later one.
@@ -169,7 +169,7 @@ public partial class Component_Selectors_TestSelector : MainUserControl
                     GridTestler.Rebind();
                     break;
                 }
-            case ActionBarButtonType.ShowAll:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.ShowAll
                 {
                     Arama = false;
                     GridTestler.CurrentPageIndex = 0;
@@ -239,12 +239,12 @@ public partial class Component_Selectors_TestSelector : MainUserControl
 
         // The first column (unique name Sira) has no data field; ItemDataBound sets its text for
         // each row. The TestID column carries the key that loadValues and SelectedID read.
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center);
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "TestID", "", "TestID", "TestID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "Rehberlik_SoruKagidiBasimi_mn_TestNo", "", "TestNo", "TestNo", true, Unit.Percentage(10));
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "Rehberlik_SoruKagidiBasimi_mn_TestTuru", "", "TestTuru", "TestTuru", true, Unit.Percentage(30));
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "Rehberlik_SoruKagidiBasimi_mn_TestAciklama", "", "TestAciklama", "TestAciklama", true, Unit.Percentage(40));
-        GridTestler.ColumnList.Add(bGridColumnType.BoundDynamic, "Rehberlik_SoruKagidiBasimi_mn_TestTarihi", "", "TestTarihi", "TestTarihi", true, Unit.Percentage(10));
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.BoundDynamic
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "TestID", "", "TestID", "TestID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.BoundDynamic
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "Rehberlik_SoruKagidiBasimi_mn_TestNo", "", "TestNo", "TestNo", true, Unit.Percentage(10)); // was bGridColumnType.BoundDynamic
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "Rehberlik_SoruKagidiBasimi_mn_TestTuru", "", "TestTuru", "TestTuru", true, Unit.Percentage(30)); // was bGridColumnType.BoundDynamic
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "Rehberlik_SoruKagidiBasimi_mn_TestAciklama", "", "TestAciklama", "TestAciklama", true, Unit.Percentage(40)); // was bGridColumnType.BoundDynamic
+        GridTestler.ColumnList.Add(bGridColumnType.BoundColumn, "Rehberlik_SoruKagidiBasimi_mn_TestTarihi", "", "TestTarihi", "TestTarihi", true, Unit.Percentage(10)); // was bGridColumnType.BoundDynamic
 
         // After ApplyColumns, the TestTarihi column is looked up by its unique name and set to
         // show dates as day/month/year.

@@ -190,7 +190,7 @@ public partial class _RHB_TestSonuclari_vo : ReportMainPage
         string ogrenciID = string.Empty;
         DataSet dsOgrenciSeviye = new DataSet();
         // The parent role is tested first, so a user holding both roles always takes this branch.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             DataSet ds = daOgrenciYakini.findByYakinIDForOgrenciYakin((CurrentUser.UserID));
             // isVeli becomes true as soon as any relative row exists, even if no level record is

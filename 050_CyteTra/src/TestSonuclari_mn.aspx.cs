@@ -222,7 +222,7 @@ public class _RHB_TestSonuclari_mn : MainPage
         {
             // Any failure while building or saving goes to the base page's SystemError with the
             // critical message, and no success message is shown.
-            SystemError(SystemErrorMessage.CriticalError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.CriticalError
         }
     }
 

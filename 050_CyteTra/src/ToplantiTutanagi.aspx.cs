@@ -21,8 +21,8 @@ using CyteTra.GNL.Business;
 using System.Collections.Generic;
 using Telerik.WebControls;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KLS.Report;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
 {
@@ -114,8 +114,8 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
 
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Preview);
-            actionBar.add(ActionBarButtonType.Return);
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             actionBar.ApplytoForm();
 
             bMessageBox BMessB = new bMessageBox(this);
@@ -123,10 +123,10 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
             // SelectedRowsCount() returns 0.
             actionBar.ButtonList[0].ClientOnClick = "if(SelectedRowsCount() == 0)\n{" + BMessB.getInformationMessage(ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
 
-            gosterActionBar.add(ActionBarButtonType.Custom, "KurulaGirecekOgrenciler_GosterButtonText");
+            gosterActionBar.add(ActionBarButtonType.Custom1, "KurulaGirecekOgrenciler_GosterButtonText"); // was ActionBarButtonType.Custom
             gosterActionBar.ApplytoForm();
 
-            onayActionBar.add(ActionBarButtonType.Custom, "Rpt_Onay");
+            onayActionBar.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.Custom
             onayActionBar.ApplytoForm();
 
             // Göster shows a class-selection message when the client-side grid has no selected
@@ -140,7 +140,7 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
 
     protected void onayActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Custom)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
         {
             OnayShow(PopUpLiteralPanel);
         }
@@ -150,11 +150,11 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
     {
         ActionBarButtonType buttonType = e.Button.Type;
 
-        if (buttonType == ActionBarButtonType.Return)
+        if (buttonType == ActionBarButtonType.Back) // was ActionBarButtonType.Return
         {
             RedirectHomePage();
         }
-        else if (buttonType == ActionBarButtonType.Preview)
+        else if (buttonType == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             Preview(PopUpLiteralPanel);
         }
@@ -224,7 +224,7 @@ public partial class KLS_ToplantiTutanagi_rpt : ReportMainPage
 
     protected void gosterActionBar_Click(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Custom)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
         {
             goster();
         }

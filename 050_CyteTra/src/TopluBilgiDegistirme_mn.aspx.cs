@@ -39,9 +39,9 @@ public partial class _GNL_TopluBilgiDegistirme_mn : MainPage
     {
         if (!IsPostBack)
         {
-            TopluBilgiDegistirBActionBar.add(ActionBarButtonType.Kaydet);
+            TopluBilgiDegistirBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
             TopluBilgiDegistirBActionBar.ButtonList[0].ClientOnClick = "if(!isSelectOgrenci(" + BilgiTable.ClientID + ")) {" + new bMessageBox(this).getInformationMessage("TopluBilgiDegistirme_mn_BilgiSecilmedi", "", 10, false) + ";return false;}";
-            TopluBilgiDegistirBActionBar.add(ActionBarButtonType.Vazgec);
+            TopluBilgiDegistirBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Vazgec
             oListItem = new ListItem();
             oListItem.Text = "";
             oListItem.Value = "";
@@ -123,11 +123,11 @@ public partial class _GNL_TopluBilgiDegistirme_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case (ActionBarButtonType.Kaydet):
+            case (ActionBarButtonType.Save): // was ActionBarButtonType.Kaydet
                 saveBilgiler();
                 break;
 
-            case (ActionBarButtonType.Vazgec):
+            case (ActionBarButtonType.Cancel): // was ActionBarButtonType.Vazgec
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
         }

@@ -23,13 +23,12 @@ using System.Xml;
 using System.Xml.Linq;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.DurumPuanTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KRM.Data;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_TopluBilgiGirisi_mn : MainPage
 {
@@ -125,7 +124,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
             createBilgiList();
             fillCheckBoxList();
             actionBar.add(ActionBarButtonType.Save);
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             //davranis
             puanTipRBL.DataSourceEnum = typeof(DuzensizlikTurleri);
@@ -249,7 +248,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
             case ActionBarButtonType.Save:
                 saveBilgiler();
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
         }
@@ -348,7 +347,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                         bLabel oBLabel2 = new bLabel();
                         HtmlTableCell cell2 = new HtmlTableCell();
                         cell2.Attributes.Add("class", "ltd");
-                        oBLabel2.Text = ResourceManager.getEnumDescription(typeof(Donemler), Donemler.Guz);
+                        oBLabel2.Text = ResourceManager.getEnumDescription(typeof(Donemler), Donemler.Donem1); // was Donemler.Guz
                         cell2.Controls.Add(oBLabel2);
                         row2.Cells.Add(cell2);
 
@@ -363,7 +362,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                         cell2 = new HtmlTableCell();
                         cell2.Attributes.Add("class", "ltd");
                         oBLabel2 = new bLabel();
-                        oBLabel2.Text = ResourceManager.getEnumDescription(typeof(Donemler), Donemler.Bahar);
+                        oBLabel2.Text = ResourceManager.getEnumDescription(typeof(Donemler), Donemler.Donem2); // was Donemler.Bahar
                         cell2.Controls.Add(oBLabel2);
                         row2.Cells.Add(cell2);
 
@@ -829,7 +828,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                 {
                     // A failure for one student is reported and the loop goes on with the next.
                     // The saved label may stay visible from an earlier student's success.
-                    SystemError(SystemErrorMessage.InformationMessageSave, oException);
+                    SystemError(SystemErrorMessage.saveError, oException); // was SystemErrorMessage.InformationMessageSave
                 }
             }
         }
@@ -887,7 +886,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                     {
                         newChild2 = oTableXMLParameter.Add("Kulupler", "");
                         oTableXMLParameter.Add(newChild2, "KulupID", OgrenciKulupleri1.SeciliKulupler[k]);
-                        oTableXMLParameter.Add(newChild2, "DonemID", ((int)Donemler.Guz).ToString());
+                        oTableXMLParameter.Add(newChild2, "DonemID", ((int)Donemler.Donem1).ToString()); // was Donemler.Guz
                         sira++;
                         oTableXMLParameter.Add(newChild2, "Sira", sira.ToString());
                         secilenlerKulup += OgrenciKulupleri1.SeciliKulupler[k]+",";
@@ -897,7 +896,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                     {
                         newChild2 = oTableXMLParameter.Add("Kulupler", "");
                         oTableXMLParameter.Add(newChild2, "KulupID", OgrenciKulupleri2.SeciliKulupler[k]);
-                        oTableXMLParameter.Add(newChild2, "DonemID", ((int)Donemler.Bahar).ToString());
+                        oTableXMLParameter.Add(newChild2, "DonemID", ((int)Donemler.Donem2).ToString()); // was Donemler.Bahar
                         sira++;
                         oTableXMLParameter.Add(newChild2, "Sira", sira.ToString());
                         secilenlerKulup += OgrenciKulupleri2.SeciliKulupler[k] + ",";
@@ -972,7 +971,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                 if (!string.IsNullOrEmpty(message))
                 {
                     BLabelKaydedildi.Visible = false;
-                    SystemError(SystemErrorMessage.InformationMessageSave, new Exception(message));
+                    SystemError(SystemErrorMessage.saveError, new Exception(message)); // was SystemErrorMessage.InformationMessageSave
                 }
                 else
                 {
@@ -982,7 +981,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
             catch (System.Exception oException)
             {
                 BLabelKaydedildi.Visible = false;
-                SystemError(SystemErrorMessage.InformationMessageSave, oException);
+                SystemError(SystemErrorMessage.saveError, oException); // was SystemErrorMessage.InformationMessageSave
             }
         }
     }

@@ -22,8 +22,8 @@ public partial class _GNL_TopluDersIsleme_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            DersIslemeBActionBar.add(ActionBarButtonType.Ekle, "TopluDersIsleme_mn_DersIsle", true, "if(" + SinifSelector.GridClientID + ".MasterTableView.SelectedRows.length==0) return false;");
-            DersIslemeBActionBar.add(ActionBarButtonType.EkleGeri);
+            DersIslemeBActionBar.add(ActionBarButtonType.New, "TopluDersIsleme_mn_DersIsle", true, "if(" + SinifSelector.GridClientID + ".MasterTableView.SelectedRows.length==0) return false;"); // was ActionBarButtonType.Ekle
+            DersIslemeBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.EkleGeri
             DersIslemeBActionBar.ApplytoForm();
         }
     }
@@ -31,10 +31,10 @@ public partial class _GNL_TopluDersIsleme_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Ekle:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Ekle
                 if (SinifSelector.SelectedIDList.Count == 1) RedirectPage("~/_GNL/TopluDersIsleme_mn.aspx?ID=" + SinifSelector.SelectedIDList[0]);
                 break;
-            case ActionBarButtonType.EkleGeri:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.EkleGeri
                 RedirectHomePage();
                 break;
         }

@@ -67,9 +67,9 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
             ShowSinifInfo();
             CheckAtanmayanDersler();
 
-            TopluDersIsleBActionBar.add(ActionBarButtonType.DoluKutucuk, "Tümünü Seç", true, "SelectAll(true);return false;");
-            TopluDersIsleBActionBar.add(ActionBarButtonType.Kapat);
-            TopluDersIsleBActionBar.add(ActionBarButtonType.Iptal, "Çıkış");
+            TopluDersIsleBActionBar.add(ActionBarButtonType.Custom1, "Tümünü Seç", true, "SelectAll(true);return false;"); // was ActionBarButtonType.DoluKutucuk
+            TopluDersIsleBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
+            TopluDersIsleBActionBar.add(ActionBarButtonType.Cancel, "Çıkış"); // was ActionBarButtonType.Iptal
             TopluDersIsleBActionBar.ApplytoForm();
         }
     }
@@ -77,13 +77,13 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 SaveTopluDers();
                 break;
-            case ActionBarButtonType.EkleGeri:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.EkleGeri
                 redirectToParentPage();
                 break;
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 redirectToParentPage();
                 break;
         }
@@ -201,9 +201,9 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
 
             int totPerc = nPerc + aPerc + sPerc;
 
-            TopluDersGrid.ColumnList.Add(bGridColumnType.bLiteral, "TopluDersIsleme_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(nPerc), HorizontalAlign.Center);
-            TopluDersGrid.ColumnList.Add(bGridColumnType.bLiteral, "TopluDersIsleme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(aPerc));
-            TopluDersGrid.ColumnList.Add(bGridColumnType.bLiteral, "TopluDersIsleme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(sPerc));
+            TopluDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluDersIsleme_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(nPerc), HorizontalAlign.Center); // was bGridColumnType.bLiteral
+            TopluDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluDersIsleme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(aPerc)); // was bGridColumnType.bLiteral
+            TopluDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluDersIsleme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(sPerc)); // was bGridColumnType.bLiteral
 
             if (OgrenciDersTable.Columns.Count > 4)
             {
@@ -212,12 +212,12 @@ public partial class _GNL_TopluDersIsleme_mn : MainPage
                 {
                     if (OgrenciDersTable.Columns[i].ColumnName.StartsWith(dersColumnPrefix))
                     {
-                        TopluDersGrid.ColumnList.Add(bGridColumnType.jvTemplate, OgrenciDersTable.Columns[i].Caption, "", OgrenciDersTable.Columns[i].ColumnName, true, Unit.Percentage(percentage), new CheckBoxTemplate(OgrenciDersTable.Columns[i].ReadOnly), HorizontalAlign.Center);
+                        TopluDersGrid.ColumnList.Add(bGridColumnType.Template, OgrenciDersTable.Columns[i].Caption, "", OgrenciDersTable.Columns[i].ColumnName, true, Unit.Percentage(percentage), new CheckBoxTemplate(OgrenciDersTable.Columns[i].ReadOnly), HorizontalAlign.Center); // was bGridColumnType.jvTemplate
                     }
                 }
             }
 
-            TopluDersGrid.ColumnList.Add(bGridColumnType.bLiteral, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
+            TopluDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bLiteral
             TopluDersGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 
             TopluDersGrid.ApplyColumns();

@@ -27,10 +27,10 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
         BLabelKaydedildi.Visible = false;
         if (!Page.IsPostBack)
         {
-            SinifSecimBActionBar.add(ActionBarButtonType.DoluKutucuk, "TopluGecmisYilOrtKilit_mn_Goster");
-            SinifSecimBActionBar.add(ActionBarButtonType.EkleGeri);
+            SinifSecimBActionBar.add(ActionBarButtonType.Custom1, "TopluGecmisYilOrtKilit_mn_Goster"); // was ActionBarButtonType.DoluKutucuk
+            SinifSecimBActionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.EkleGeri
 
-            KilitIslemBActionBar.add(ActionBarButtonType.Kapat);
+            KilitIslemBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
 
             DersYili_bDDL.DataTextField = "EgitimYili";
             DersYili_bDDL.DataValueField = "EgitimYilID";
@@ -42,7 +42,7 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
             liAll.Value = "0";
             DersYili_bDDL.Items.Insert(0, liAll);
 
-            if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.Ortaokul_Lise)
+            if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.IlkVeOrtaOgretim) // was KurumGruplari.Ortaokul_Lise
             {
                 AciklamaBLabel.Text = ResourceManager.getResourceValue("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaLabel") + ResourceManager.getResourceValue("TopluGecmisYilOrtKilit_mn_TabKilitIslem_AciklamaKarmaLabel");
             }
@@ -56,10 +56,10 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.DoluKutucuk:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.DoluKutucuk
                 OgrenciBGrid.Rebind();
                 break;
-            case ActionBarButtonType.EkleGeri:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.EkleGeri
                 RedirectHomePage();
                 break;
         }
@@ -80,7 +80,7 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 KilitSave();
                 break;
         }
@@ -112,7 +112,7 @@ public partial class _GNL_TopluGecmisYilOrtKilit_mn : MainPage
         catch (Exception ex)
         {
             lDbTransaction.Rollback();
-            SystemError(SystemErrorMessage.CannotSave, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.CannotSave
             BLabelKaydedildi.Visible = false;
         }
     }

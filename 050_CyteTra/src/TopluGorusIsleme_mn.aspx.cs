@@ -22,7 +22,6 @@ using System.Web.UI.HtmlControls;
 using Telerik.WebControls;
 
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.UserControl;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
@@ -214,7 +213,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
         // Hidden first, then shown only for the two roles checked below, so the rule is applied
         // again on every request.
         btnDegerlendir.Visible = false;
-        if (CurrentUser.IsInRole(Rol.OgrenmeKocu.ToString()) || CurrentUser.IsInRole(Rol.MdYardimcisi.ToString()))
+        if (CurrentUser.IsInRole(Rol.OgrenmeKocu.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MdYardimcisi
             btnDegerlendir.Visible = true;
 
         if (!IsPostBack)
@@ -400,7 +399,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
                     saveOgretmenGorusleri();
                     break;
                 }
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 {
                     RedirectHomePage();
                     break;
@@ -414,7 +413,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
             case ActionBarButtonType.Print:
                 printReport();
                 break;
-            case ActionBarButtonType.Order:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Order
                 break;
         }
 
@@ -593,39 +592,39 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
 
         // Columns
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15));
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(45));
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15)); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(45)); // was bGridColumnType.Static
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "1", "", "Not1Text", true, Unit.Percentage(7), new TextColumnTemplate(), HorizontalAlign.Center);
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "2", "", "Not2Text", true, Unit.Percentage(7), new TextColumnTemplate(), HorizontalAlign.Center);
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "3", "", "Not3Text", true, Unit.Percentage(7), new TextColumnTemplate(), HorizontalAlign.Center);
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "4", "", "Not4Text", true, Unit.Percentage(7), new TextColumnTemplate(), HorizontalAlign.Center);
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "5", "", "Not5Text", true, Unit.Percentage(7), new TextColumnTemplate(), HorizontalAlign.Center);
 
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "ODID1", "ODID1", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DKodu1", "DKodu1", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DID1", "DID1", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "ODID2", "ODID2", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DKodu2", "DKodu2", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DID2", "DID2", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "ODID3", "ODID3", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DKodu3", "DKodu3", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DID3", "DID3", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "ODID4", "ODID4", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DKodu4", "DKodu4", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DID4", "DID4", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "ODID5", "ODID5", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DKodu5", "DKodu5", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "DID5", "DID5", true, Unit.Percentage(0), false);
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID1", "ODID1", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu1", "DKodu1", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DID1", "DID1", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID2", "ODID2", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu2", "DKodu2", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DID2", "DID2", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID3", "ODID3", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu3", "DKodu3", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DID3", "DID3", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID4", "ODID4", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu4", "DKodu4", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DID4", "DID4", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID5", "ODID5", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu5", "DKodu5", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DID5", "DID5", true, Unit.Percentage(0), false); // was bGridColumnType.Static
 
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "OGID1", "OGID1", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "OGID2", "OGID2", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "Gorus1", "Gorus1", true, Unit.Percentage(0), false);
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "Gorus2", "Gorus2", true, Unit.Percentage(0), false);
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OGID1", "OGID1", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OGID2", "OGID2", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Gorus1", "Gorus1", true, Unit.Percentage(0), false); // was bGridColumnType.Static
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Gorus2", "Gorus2", true, Unit.Percentage(0), false); // was bGridColumnType.Static
 
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "", "", "hdnGorus1", true, Unit.Percentage(0), new HiddenColumnTemplate(), HorizontalAlign.Center, false);
         oGorusGrid.ColumnList.Add(bGridColumnType.Template, "", "", "hdnGorus2", true, Unit.Percentage(0), new HiddenColumnTemplate(), HorizontalAlign.Center, false);
 
-        oGorusGrid.ColumnList.Add(bGridColumnType.Static, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false);
+        oGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), false); // was bGridColumnType.Static
         oGorusGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 
         // Builds the grid columns from ColumnList, so Columns can only be indexed after this call.
@@ -659,9 +658,9 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
         ogretmenDdl.Clear();
         SinifOgretmenDAL SODal = new SinifOgretmenDAL();
 
-        if (CurrentUser.IsInRole(Rol.Teacher.ToString()))
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.Teacher
             if (!CurrentUser.IsInRole(Rol.OgrenmeKocu.ToString()))
-                if (!CurrentUser.IsInRole(Rol.MdYardimcisi.ToString()))
+                if (!CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MdYardimcisi
                     if (!CurrentUser.IsInRole(Rol.KoordinatorOgretmen.ToString()))
                     {
                         foreach (DataRow dr in SODal.Find_byTopluGorusIsleme(CurrentUser.DersYiliID).Tables[0].Rows)

@@ -198,14 +198,14 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         int columnPos = -1;
 
         ogrenciNoColumn = columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "Karma_TopluNotGirisi_No", "", "Numarasi", "Numarasi", true, donemNotu);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_TopluNotGirisi_No", "", "Numarasi", "Numarasi", true, donemNotu); // was bGridColumnType.Text
 
         ogrenciAdiColumn = columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "Karma_TopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, adiSoyadi);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_TopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, adiSoyadi); // was bGridColumnType.Text
 
         d1PuanColumn = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_1SPuani", "", "Donem1_Puani",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "Donem1_Puani"),
@@ -213,7 +213,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         d1Column = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         RESOURCEKEY_D1, "", "Donem1_DonemNotu",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "Donem1_DonemNotu", false),
@@ -221,7 +221,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         d2PuanColumn = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_2SPuani", "", "Donem2_Puani",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "Donem2_Puani"),
@@ -229,7 +229,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         d2Column = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         RESOURCEKEY_D2, "", "Donem2_DonemNotu",
          true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "Donem2_DonemNotu", false),
@@ -252,105 +252,105 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         // b_VisibleBecEnabled is passed to this column and also sets the span of the DersKesimi
         // header below.
         bcColumn = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_BC", "", "BeceriPuani",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kesme_BecDegPuanGirisi, "BeceriPuani"),
         HorizontalAlign.Center, b_VisibleBecEnabled);
 
         ntColumn = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_NT", "", "DersKesimiPuani",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "DersKesimiPuani"),
         HorizontalAlign.Center);
 
         oy1Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY1", "", "OYS_Puan_1",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_1"),
         HorizontalAlign.Center);
 
         oy2Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY2", "", "OYS_Puan_2",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_2"),
         HorizontalAlign.Center);
 
         oy3Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY3", "", "OYS_Puan_3",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_3"),
         HorizontalAlign.Center);
 
         oy4Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY4", "", "OYS_Puan_4",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_4"),
         HorizontalAlign.Center);
 
         ss01Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS01", "", "SS_Puan_1",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_1"),
         HorizontalAlign.Center);
 
         ss02Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS02", "", "SS_Puan_2",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_2"),
         HorizontalAlign.Center);
 
         ss03Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS03", "", "SS_Puan_3",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_3"),
         HorizontalAlign.Center);
 
         ss04Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS04", "", "SS_Puan_4",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_4"),
         HorizontalAlign.Center);
 
         ss05Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS05", "", "SS_Puan_5",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_5"),
         HorizontalAlign.Center);
 
         ss06Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS06", "", "SS_Puan_6",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_6"),
         HorizontalAlign.Center);
 
         ss07Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS07", "", "SS_Puan_7",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_7"),
         HorizontalAlign.Center);
 
         ss08Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS08", "", "SS_Puan_8",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_8"),
         HorizontalAlign.Center);
 
         ss09Column = ++columnPos;
-        notGrid.ColumnList.Add(bGridColumnType.Number,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS09", "", "SS_Puan_9",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_9"),
@@ -358,7 +358,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         ss10Column = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS10", "", "SS_Puan_10",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_10"),
@@ -366,7 +366,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         ss11Column = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS11", "", "SS_Puan_11",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_11"),
@@ -374,7 +374,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         ss12Column = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS12", "", "SS_Puan_12",
         true, fullDersPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_12"),
@@ -382,7 +382,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         ysPuanColumn = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_YSPuani", "", "YilSonuPuani",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "YilSonuPuani", false),
@@ -390,7 +390,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         ysColumn = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_YS", "", "YilSonuNotu",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "YilSonuNotu", false),
@@ -398,7 +398,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         agColumn = ++columnPos;
         notGrid.ColumnList.Add(
-        bGridColumnType.Number,
+        bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi",
         true, donemPuani,
         new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "YilsonuToplamAgirligi", false),
@@ -406,8 +406,8 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         // These carry row keys. OgrenciSeviyeID is read back per row by DinMuafiyetiniUygula and
         // is named as SelectedIDUniqueName.
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Text
 
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
         // The Columns lookups below all come after this call.

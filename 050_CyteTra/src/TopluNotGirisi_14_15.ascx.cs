@@ -21,7 +21,6 @@ using System.Data;
 using System.Data.Common;
 using System.Xml;
 using System.Text;
-using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 using Telerik.WebControls;
 using CyteTra.GNL.Data;
@@ -493,37 +492,37 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
         // 0. Without sub-courses the indices run D1P=0, D1N=1, D2P=2, D2N=3, YSP=4, YSN=5,
         // Yazili1..4=6..9, then YillikProjeAldi=10 and so on up to DonemPuanOrt=21.
         ogrenciNoColumn = field;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, uNoColumnWidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, uNoColumnWidth); // was bGridColumnType.Text
         ogrenciAdiColumn = field;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, uAdSoyadColumnWidth);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, uAdSoyadColumnWidth); // was bGridColumnType.Text
 
         // Donem1 nin puan ortalamsi
         bool ddonemKilitli = DersGrupNotGirisiMi;
         d1PuanColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem1_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir
 
         // Donem1 in notu
         d1Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, uDonemNotColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "Donem1_DonemNotu", false), HorizontalAlign.Left, false); // Notu çevirip kesin notuna gönderilir
 
         //Donem2 nin puan ortalamsi
         d2PuanColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem2_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir
 
         //Donem2 in notu
         d2Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, uDonemNotColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "Donem2_DonemNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir
 
         ysPuanColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_YSP, "", "YilSonuPuani", true, uDonemPuanOrtColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_YSP, "", "YilSonuPuani", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YilSonuPuani", false), HorizontalAlign.Left); // Dönem notuna gönderilir
 
         ysNotColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, RESOURCEKEY_YSN, "", "YilSonuNotu", true, uDonemNotColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_YSN, "", "YilSonuNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "YilSonuNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir
 
         // Yazılı sütunları (1-4); alt derse bağlıysa her yazılı için önce alt ders
@@ -540,7 +539,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
                     field++;
                     // Each sub-course cell is 30 px wide, the same 30 used in the width estimate
                     // above; PuanAlani(s, r) names the field of sub-course s for exam r.
-                    notGrid.ColumnList.Add(bGridColumnType.Numeric, AltDers.Baslik(s),"",
+                    notGrid.ColumnList.Add(bGridColumnType.BoundColumn, AltDers.Baslik(s),"", // was bGridColumnType.Numeric
                         AltDersNotYardimcisi.PuanAlani(s, r), true, uComboWidth,
                         (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, AltDersNotYardimcisi.PuanAlani(s, r)),
                         HorizontalAlign.Left);
@@ -548,14 +547,14 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
                 // The average column keeps the plain YaziliN name, so locking, saving and detail
                 // writing address it the same way in both modes.
                 yaziliSutun[r] = ++field;
-                notGrid.ColumnList.Add(bGridColumnType.Numeric, "KRMNotFisi_AltDers_Ort", "", YaziliSutunu(r), true, uPuanColumnWidth,
+                notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMNotFisi_AltDers_Ort", "", YaziliSutunu(r), true, uPuanColumnWidth, // was bGridColumnType.Numeric
                     (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, YaziliSutunu(r)),
                     HorizontalAlign.Left);
             }
             else
             {
                 yaziliSutun[r] = ++field;
-                notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Yazili" + r, "", YaziliSutunu(r), true, uPuanColumnWidth,
+                notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Yazili" + r, "", YaziliSutunu(r), true, uPuanColumnWidth, // was bGridColumnType.Numeric
                     (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, YaziliSutunu(r)), HorizontalAlign.Left);
             }
         }
@@ -567,65 +566,65 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
         // The checkbox cell is hidden on every data row in ItemDataBound, but its checked state is
         // still written to the save XML.
         projeAldiColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "*", "", "YillikProjeAldi", true, uGizliColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "*", "", "YillikProjeAldi", true, uGizliColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new SelectColumnTemplate("YillikProjeAldi", true, this.EgitimYili));
         proje1Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Proje1", false), HorizontalAlign.Left);
         proje2Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Proje2", false), HorizontalAlign.Left);
         projeOrtalamaColumn = ++field;
         // The same check2018Yonetmelik result passed here also adds one to the Proje and activity
         // header spans and adds the combined-average header group below.
-        notGrid.ColumnList.Add(bGridColumnType.Numeric,"Klasik_OgrenciNotGirisi_ProjeOrt","","ProjeOrtalama",true,uPuanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"Klasik_OgrenciNotGirisi_ProjeOrt","","ProjeOrtalama",true,uPuanColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
         performans1Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf1"), HorizontalAlign.Left);
         performans2Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf2"), HorizontalAlign.Left);
         performans3Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf3"), HorizontalAlign.Left);
         performans4Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf4"), HorizontalAlign.Center);
         performans5Column = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, uProjePerfColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf5"), HorizontalAlign.Center);
         performansOrtalamaColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, uPuanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, uPuanColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
         projePerformansOrtalamaColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, uPuanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, uPuanColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
 
         // Hidden holder for the term point average; GetDonemNotuForSave turns it into a grade when
         // the term grade cell is empty, and course-group mode saves it directly.
         donemPuanOrtColumn = ++field;
-        notGrid.ColumnList.Add(bGridColumnType.Numeric, "", "", "DonemPuanOrt", true, uPuanColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DonemPuanOrt", true, uPuanColumnWidth, // was bGridColumnType.Numeric
             (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Hidden, "", false), HorizontalAlign.Center);
 
         // Non-visible key columns. OgrenciSeviyeID drives exemption matching and the year-end
         // list, OgrenciDonemNotID links the term row with its details, OgrenciDersID goes into the
         // save XML, and DersSabitID decides the lock on exams 3 and 4.
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "DersSabitID", "DersSabitID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K1 ", "K1 ", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K2", "K2", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K3", "K3", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K4", "K4", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K19", "K19", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K20", "K20", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K35", "K35", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K36", "K36", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K37", "K37", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K38", "K38", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "K39", "K39", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersSabitID", "DersSabitID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K1 ", "K1 ", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K2", "K2", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K3", "K3", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K4", "K4", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K19", "K19", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K20", "K20", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K35", "K35", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K36", "K36", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K37", "K37", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K38", "K38", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K39", "K39", false); // was bGridColumnType.Text
 
         this.notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 
@@ -831,7 +830,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
     /// </summary>
     private string GetDonemNotuForSave(GridDataItem item)
     {
-        string donemNotuKolonu = this.Donem == Donemler.birinci ? "Donem1_DonemNotu" : "Donem2_DonemNotu";
+        string donemNotuKolonu = this.Donem == Donemler.Donem1 ? "Donem1_DonemNotu" : "Donem2_DonemNotu"; // was Donemler.birinci
         string donemNotu = ((bNotTextBox)item[donemNotuKolonu].Controls[0]).Text.Trim();
         if (!String.IsNullOrEmpty(donemNotu))
             return donemNotu;
@@ -865,7 +864,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             return ((bNotTextBox)item["DonemPuanOrt"].Controls[0]).ToXMLString();
         }
 
-        if (this.Donem == Donemler.birinci)
+        if (this.Donem == Donemler.Donem1) // was Donemler.birinci
             return ((bNotTextBox)item["Donem1_PuanOrtalamasi"].Controls[0]).ToXMLString();
 
         return ((bNotTextBox)item["Donem2_PuanOrtalamasi"].Controls[0]).ToXMLString();
@@ -887,7 +886,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
         {
             GridDataItem dataItem = (GridDataItem)e.Item;
 
-            string donemNotuKolonu = this.Donem == Donemler.birinci ? "Donem1_DonemNotu" : "Donem2_DonemNotu";
+            string donemNotuKolonu = this.Donem == Donemler.Donem1 ? "Donem1_DonemNotu" : "Donem2_DonemNotu"; // was Donemler.birinci
             // FindByUniqueNameSafe returns null when the column is missing, so the old_value step
             // is then skipped instead of throwing.
             if (notGrid.MasterTableView.Columns.FindByUniqueNameSafe(donemNotuKolonu) != null)
@@ -1105,7 +1104,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             writer1.WriteAttributeString("OgrenciDonemNotID", ogrenciDonemNotID);
             writer1.WriteAttributeString("OgrenciDersID", Server.HtmlDecode(item["OgrenciDersID"].Text).Trim());
             writer1.WriteAttributeString("DonemID", ((int)this.Donem).ToString());
-            if (this.Donem == Donemler.birinci)
+            if (this.Donem == Donemler.Donem1) // was Donemler.birinci
             {
                 writer1.WriteAttributeString("DonemNotu", GetDonemNotuForSave(item));
                 writer1.WriteAttributeString("PuanOrtalamasi", GetDonemPuanOrtForSave(item));

@@ -241,7 +241,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
         
         // Each checkbox column uses its own control id (cbGSelect, cbISelect, cbCSelect,
         // cbMSelect); the CheckedChanged handler tells the boxes in a row apart by these ids.
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "Klasik_OgrenciNotGirisi_Gelistirilmeli", "", "SelectColumnG", true, _selectColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Gelistirilmeli", "", "SelectColumnG", true, _selectColumnWidth, // was bGridColumnType.MasterDetailTemplate
             new SelectColumnTemplate("cbGSelect"));
 
         #endregion
@@ -250,7 +250,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
 
         y2Column = ++i;
         
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "Klasik_OgrenciNotGirisi_Iyi", "", "SelectColumnI", true, _selectColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Iyi", "", "SelectColumnI", true, _selectColumnWidth, // was bGridColumnType.MasterDetailTemplate
             new SelectColumnTemplate("cbISelect"));
 
         #endregion
@@ -259,7 +259,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
 
         y3Column = ++i;
 
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "Klasik_OgrenciNotGirisi_CokIyi", "", "SelectColumnC", true, _selectColumnWidth,
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_CokIyi", "", "SelectColumnC", true, _selectColumnWidth, // was bGridColumnType.MasterDetailTemplate
             new SelectColumnTemplate("cbCSelect"));
 
         #endregion
@@ -268,7 +268,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
 
         y4Column = ++i;
 
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "Klasik_OgrenciNotGirisi_Muaf", "", "SelectColumnM", true, _selectColumnWidth, new SelectColumnTemplate("cbMSelect"));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Muaf", "", "SelectColumnM", true, _selectColumnWidth, new SelectColumnTemplate("cbMSelect")); // was bGridColumnType.MasterDetailTemplate
 
         #endregion
 
@@ -277,7 +277,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
         y5Column = ++i;
 
         // Holds the row's Yazili1 value in a hidden field with a width of 0.
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "", "", "hdnY1", true, Unit.Percentage(0),
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "hdnY1", true, Unit.Percentage(0), // was bGridColumnType.MasterDetailTemplate
             new HiddenColumnTemplate("Yazili1", "hdHdY1"), HorizontalAlign.Center, false);
 
 
@@ -285,7 +285,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
 
         #region Degerlendirme Sonuc Cell
         degerlendirmeSonucColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.MasterDetailTemplate, "Klasik_OgrenciNotGirisi_DegerlendirmeSonuc", "",
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DegerlendirmeSonuc", "", // was bGridColumnType.MasterDetailTemplate
             "Degerlendirme", true, Unit.Percentage(20),
                                new TextBoxStringItemTemplate("Yazili1", HorizontalAlign.Left), HorizontalAlign.Center);
 

@@ -123,7 +123,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             DropSinif.ConfirmationScript = this.getCheckFormMessageScript();
             DropDers.ConfirmationScript = this.getCheckFormMessageScript();
 
-            actionBar.add(ActionBarButtonType.Custom, "POS_UrunAktarim_Yukle");
+            actionBar.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.Custom
             actionBar.add(ActionBarButtonType.New, "Excel'i Kaydet");
             actionBar.add(ActionBarButtonType.Back);
             actionBar[1].Enabled = false;
@@ -174,7 +174,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 this.NotGirisiLoaded = null;
                 break;
             case ActionBarButtonType.Back:
@@ -228,7 +228,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 importExcel();
                 actionBar.ButtonList[1].Enabled = true;
                 break;
@@ -356,7 +356,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DynamicMessage, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DynamicMessage
             }
 
             string strConn;
@@ -371,7 +371,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             }
             catch (Exception ex2)
             {
-                SystemError(SystemErrorMessage.DynamicMessage, ex2);
+                SystemError(SystemErrorMessage.generalError, ex2); // was SystemErrorMessage.DynamicMessage
             }
 
             excelGrid.Visible = true;
@@ -475,8 +475,8 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
         DataSet ds;
         if (this.CurrentUser.IsInRole(Rol.Tanimsiz.ToString()))
         {
-            if (!this.CurrentUser.IsInRole(Rol.SystemAdmin.ToString()))
-                if (!this.CurrentUser.IsInRole(Rol.Admin.ToString()))
+            if (!this.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SystemAdmin
+                if (!this.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                     if (!this.CurrentUser.IsInRole(Rol.Authorized.ToString()))
                         ds = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID);//OÐRETMEN ROLÜ        
                     else
@@ -510,8 +510,8 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
         DataSet ds;
         if (this.CurrentUser.IsInRole(Rol.Tanimsiz.ToString()))
         {
-            if (!this.CurrentUser.IsInRole(Rol.SystemAdmin.ToString()))
-                if (!this.CurrentUser.IsInRole(Rol.Admin.ToString()))
+            if (!this.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SystemAdmin
+                if (!this.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                     if (!this.CurrentUser.IsInRole(Rol.Authorized.ToString()))//ÖÐRETMEN ROLÜ
                         ds = SinifDersDAL.find_forSearch_byKisiID(SinifID, this.CurrentUser.UserID);
                     else//YETKÝLÝ ROLÜ

@@ -15,11 +15,9 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.KRM.UI.Web.Component.Krom.Genel;
 using System.Data;
 using CyteTra.KA.Business;
 using CyteTra.KLS.UI.Web;
-using CyteTra.GNL.UI.Web.Personel;
 
 public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
 {
@@ -114,8 +112,8 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
             DonemDropdown.SelectedValue = Convert.ToInt32(CurrentUser.Donem).ToString();
             fillDropSinif();
             fillDropOgrenci();
-            NotGirisiActionBar.add(ActionBarButtonType.Kaydet);
-            NotGirisiActionBar.add(ActionBarButtonType.Iptal);
+            NotGirisiActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            NotGirisiActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
             // ButtonList[1] is the Iptal button because it was added second, so cancelling asks
             // for confirmation like the dropdowns do.
             NotGirisiActionBar.ButtonList[1].ClientOnClick = getCheckFormMessageScript();
@@ -188,14 +186,14 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 // Reloading after save shows the stored values; the saved label is hidden again by
                 // the next Page_Load.
                 notGirisi.save();
                 BLabelKaydedildi.Visible = true;
                 DetectAndLoadNotGirisi();
                 break;
-            case ActionBarButtonType.Iptal:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.Iptal
                 RedirectHomePage();
                 break;
         }
@@ -209,9 +207,9 @@ public partial class _KLS_TopluOgrenciNotGirisi_dt : MainPage
         // A teacher without a manager, assistant or coordinator role gets only classes linked to
         // their own Kisi ID; everyone else gets every class of the year.
         if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) &&
-            !CurrentUser.IsInRole(Rol.Mudur.ToString()) &&
-            !CurrentUser.IsInRole(Rol.Mudur_Yardimcisi.ToString()) &&
-            !CurrentUser.IsInRole(Rol.Koordinator.ToString()))
+            !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) && // was Rol.Mudur
+            !CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) && // was Rol.Mudur_Yardimcisi
+            !CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.Koordinator
             sDs = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, ((CyteTra.GNL.Entities.Kisi)CurrentUser.Kullanici).ID);
         else
             sDs = new SinifDAL().find_forSearch(CurrentUser.DersYiliID);

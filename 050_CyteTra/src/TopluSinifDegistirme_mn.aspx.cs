@@ -88,7 +88,7 @@ public partial class _GNL_TopluSinifDegistirme_mn : MainPage
             registerJavaScript();
 
             actionBar.add(ActionBarButtonType.Save, "TopluSinifDegistirme_mn_Degistir", true, "if(!validateForm()) return true;");
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
         }
     }
@@ -290,16 +290,16 @@ public partial class _GNL_TopluSinifDegistirme_mn : MainPage
 
         if (grid == kaynakGrid)
         {
-            grid.ColumnList.Add(bGridColumnType.Selection, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center);
+            grid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Selection
         }
 
-        grid.ColumnList.Add(bGridColumnType.Label, "#", "", "", colNumber, true, Unit.Percentage(10), HorizontalAlign.Center);
-        grid.ColumnList.Add(bGridColumnType.Label, "TopluSinifDegistirme_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Label, "TopluSinifDegistirme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(35), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Label, "TopluSinifDegistirme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35), HorizontalAlign.Left);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", colNumber, true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Label
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Label
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(35), HorizontalAlign.Left); // was bGridColumnType.Label
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35), HorizontalAlign.Left); // was bGridColumnType.Label
         // The last column, added with false, carries OgrenciSeviyeID, which is the key read back
         // as the selected ID.
-        grid.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Label
 
         grid.SelectedIDUniqueName = "OgrenciSeviyeID";
         grid.ApplyColumns();

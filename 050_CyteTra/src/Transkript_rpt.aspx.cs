@@ -112,12 +112,12 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
             RB_English.Checked = true;
 
 
-            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor, "Report_TransKript1");
-            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor2, "Report_TransKript2");
-            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor3, "Report_TransKript3");
-            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor4, "Transkript 3");
+            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print, "Report_TransKript1"); // was ActionBarButtonType.Rapor
+            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Report_TransKript2"); // was ActionBarButtonType.Rapor2
+            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "Report_TransKript3"); // was ActionBarButtonType.Rapor3
+            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3, "Transkript 3"); // was ActionBarButtonType.Rapor4
 
-            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Geri);
+            this.ActionBar.@add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             this.ActionBar.ApplytoForm();
 
 
@@ -135,25 +135,25 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
 
                 Preview(this.PopUpLiteralPanel);
                 break;
 
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor2:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Rapor2
 
                 TransKript2();
                 break;
 
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor3:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Rapor3
 
                 TransKript3();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Rapor4:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3: // was ActionBarButtonType.Rapor4
 
                 TransKript4();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Geri:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 if (Request.QueryString["prePage"] != null)
                     RedirectPage(Request.QueryString["prePage"].ToString());
                 else

@@ -63,13 +63,13 @@ public class _GNL_Reports_UstunBasariBelgesi_rpt : ReportMainPage
             else
                 tarihDateTimePicker.SelectedDate = dersYili.Donem2BitisTarihi;
 
-            belowActionBar.add(ActionBarButtonType.Rpt_Onay, "Rpt_Onay");
-            belowActionBar.add(ActionBarButtonType.Return);
+            belowActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Rpt_Onay
+            belowActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             belowActionBar.ApplytoForm();
 
             // The ButtonList indexes used below follow this add order: 0 is Print and 1 is Konu.
             actionBar.add(ActionBarButtonType.Print);
-            actionBar.add(ActionBarButtonType.Konu, "UstunBasariBelgesi_rpt_UstunBasariBelgesiButtonText");
+            actionBar.add(ActionBarButtonType.Custom1, "UstunBasariBelgesi_rpt_UstunBasariBelgesiButtonText"); // was ActionBarButtonType.Konu
             actionBar.ApplytoForm();
 
             // Binding the enum creates one item per TakdirBelgesiTurleri value, keyed by its
@@ -110,7 +110,7 @@ public class _GNL_Reports_UstunBasariBelgesi_rpt : ReportMainPage
         // in the same request.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Konu:                
+            case ActionBarButtonType.Custom1:                 // was ActionBarButtonType.Konu
                 raporTuru = 1;  
                 printReport();
                 break;
@@ -125,10 +125,10 @@ public class _GNL_Reports_UstunBasariBelgesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Rpt_Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Rpt_Onay
                 OnayShow(PopUpLiteralPanel);                
                 break;
         }

@@ -49,7 +49,7 @@ public partial class _RHB_UygulamaTurleri_mn : MainPage
         // dropdown on a postback would rebuild its items and lose the type the user had chosen.
         if (!Page.IsPostBack)
         {
-            ActionBarKaydet.add(ActionBarButtonType.Update);
+            ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
             ActionBarKaydet.ApplytoForm();
 
             fillDropDownLists();
@@ -62,7 +62,7 @@ public partial class _RHB_UygulamaTurleri_mn : MainPage
     /// </summary>
     protected void ActionBarKaydet_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Update)
+        if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Update
         {
             uygulamaTuruKaydet();
         }
@@ -600,7 +600,7 @@ public partial class _RHB_UygulamaTurleri_mn : MainPage
         {
             // On failure BLabelKaydedildi stays hidden, because Page_Load hid it at the start of
             // this request.
-            SystemError(SystemErrorMessage.DatabaseSaveError, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.DatabaseSaveError
         }
     }
 

@@ -217,7 +217,7 @@ public partial class Component_VeliDegerlendirmeMadde : MainUserControl
 		string xmlYolu;
 		// Anaokulu, IlkOgretim and OzelEgitim use the Klasik file, and every other school group
 		// uses the Karma file.
-		if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu ||
+		if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || // was KurumGruplari.Anaokulu
 			CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim ||
 			CurrentUser.OkulGrubu == KurumGruplari.OzelEgitim)
 		{

@@ -68,9 +68,9 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         {
             // The Next button is added first, so ButtonList[0] here and in
             // ddlMesajGondermeSecenekleri_SelectedIndexChanged always refers to it.
-            actionBar.ButtonList.Add(ActionBarButtonType.Next, "VeliyeOzelMesajGonderme_mn_SMSGonder");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Next
             actionBar.ButtonList[0].ValidatioGroup = "smsMessage";
-            this.actionBar.ButtonList.Add(ActionBarButtonType.HomePage);
+            this.actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
             // This must run before the send type is read below, because it fills the type list
             // from the enum and selects its first item.
             fillDropDownList();
@@ -176,7 +176,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         ActionBarButtonType buttonType = e.Button.Type;
         switch (buttonType)
         {
-            case ActionBarButtonType.Next:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Next
                 // The flag and the current person's ID go into session before either send branch,
                 // including the branch that returns early with a warning.
                 Session["isRET"] = 1;
@@ -214,7 +214,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 // as the send.
                 kalanSMS();
                 break;
-            case ActionBarButtonType.HomePage:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.HomePage
                 RedirectHomePage();
                 break;
         }
@@ -428,7 +428,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         // Institution-program users and admins see their connected institutions. When there is
         // more than one, an "all" entry with value "0" heads the list; otherwise the query is
         // replaced by the user's own institution only.
-        if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Admin) || this.CurrentUser.Kullanici.IsInRole(Rol.Admin))
+        if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin
         {
             kurum = new KurumDAL().findBagliKurum(this.CurrentUser.KurumID);
             if (kurum.Tables[0].Rows.Count > 1)
@@ -472,7 +472,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         {
             // Institution-program users, admins and institution managers get every school of the
             // institution; other users get only the schools linked to their user for messaging.
-            if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Admin) || this.CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticisi))
+            if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.Admin, Rol.KurumYoneticisi
             {
                 okul = new OkulDAL().Find_ByKurumID(this.ddlKurumlar.SelectedValue);
             }

@@ -40,7 +40,7 @@ public partial class VeliyeSerbestMektup_mn : ReportMainPage
             VDMBActionBar.add(ActionBarButtonType.New);
             VDMBActionBar.add(ActionBarButtonType.Save);
             VDMBActionBar.add(ActionBarButtonType.Print);
-            VDMBActionBar.add(ActionBarButtonType.Onayla, "Rpt_Onay");
+            VDMBActionBar.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.Onayla
             VDMBActionBar.add(ActionBarButtonType.Cancel);
             EskiMektupTarihleriDoldur();
 
@@ -179,7 +179,7 @@ public partial class VeliyeSerbestMektup_mn : ReportMainPage
                 }
                 break;
 
-            case ActionBarButtonType.Onayla:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Onayla
                 OnayShow(this);
                 break;
 

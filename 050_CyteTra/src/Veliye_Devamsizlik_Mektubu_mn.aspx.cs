@@ -59,10 +59,10 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
             SayiBTB.Text = ResourceManager.getResourceValue("Veliye_Devamsizlik_Mektubu_SayiDeger");
             // The order of these adds fixes the indexes used below: ButtonList[0] is Save and
             // ButtonList[1] is Preview.
-            VDMBActionBar.add(ActionBarButtonType.SaveButton);
-            VDMBActionBar.add(ActionBarButtonType.PreviewButton);
-            VDMBActionBar.add(ActionBarButtonType.ApprovalButton, "Rpt_Onay");
-            VDMBActionBar.add(ActionBarButtonType.ExitButton);
+            VDMBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.SaveButton
+            VDMBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewButton
+            VDMBActionBar.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.ApprovalButton
+            VDMBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ExitButton
 
             //Kayıtlı tarih seçeneklerini doldur
             EskiMektupTarihleriDoldur();
@@ -210,15 +210,15 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.DeleteButton:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.DeleteButton
                 break;
-            case ActionBarButtonType.SaveButton:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.SaveButton
                 this.Save();
                 // Reloads the saved dates so today's date appears, then refreshes the grid.
                 EskiMektupTarihleriDoldur();
                 OgrenciListesiBGrid.Rebind();
                 break;
-            case ActionBarButtonType.PreviewButton:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PreviewButton
                 // Saves before previewing only on tab 0, where Save is enabled, and only when the
                 // client confirm set __Kaydet to "1". Otherwise it only previews.
                 if (VDMBActionBar.ButtonList[0].Enabled && Page.Request.Params["__Kaydet"] == "1")
@@ -231,12 +231,12 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
                 else
                     this.Report();
                 break;
-            case ActionBarButtonType.PrintButton:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.PrintButton
                 break;
-            case ActionBarButtonType.ApprovalButton:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.ApprovalButton
                 OnayShow(this);
                 break;
-            case ActionBarButtonType.ExitButton:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.ExitButton
                 RedirectHomePage();
                 break;
         }

@@ -26,7 +26,7 @@ public partial class _KTP_Yayinevleri_mn : CyteTra.GNL.UI.Web.MainPage
             //Secenek secim ise Gridin yanina select buttonu koy
             if (Request.QueryString["P"] != null && Request.QueryString["P"].ToString() == "Select")
             {
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Select, "Kutuphane_Yayinevleri_mn_Sec");
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Kutuphane_Yayinevleri_mn_Sec"); // was ActionBarButtonType.Select
                 actionBar.ApplytoForm();
             }
         }
@@ -93,7 +93,7 @@ public partial class _KTP_Yayinevleri_mn : CyteTra.GNL.UI.Web.MainPage
         }
         catch (Exception ex)
         {
-            SystemError(CyteTra.GNL.Entities.SystemErrorMessage.DeletingError, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was CyteTra.GNL.Entities.SystemErrorMessage.DeletingError
         }
     }
    
@@ -119,7 +119,7 @@ public partial class _KTP_Yayinevleri_mn : CyteTra.GNL.UI.Web.MainPage
         }
         catch (Exception eSql)
         {
-            SystemError(CyteTra.GNL.Entities.SystemErrorMessage.SavingError, eSql);
+            SystemError(SystemErrorMessage.saveError, eSql); // was CyteTra.GNL.Entities.SystemErrorMessage.SavingError
         }
     }
 

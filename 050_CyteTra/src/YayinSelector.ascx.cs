@@ -17,7 +17,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Operation;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;

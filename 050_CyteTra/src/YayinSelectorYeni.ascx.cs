@@ -441,8 +441,8 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
     {
         if (!(IsPostBack))
         {
-            this.actionBarGoster.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Ara, "Component_Selectors_YayinSelector_Ara");
-            this.actionBarGoster.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Temizle, "Component_Selectors_YayinSelector_Temizle");
+            this.actionBarGoster.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Ara
+            this.actionBarGoster.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_Temizle"); // was ActionBarButtonType.Temizle
             this.actionBarGoster.ApplytoForm();
             this.actionBarGoster[0].UseSubmitBehavior = true;
             txtYayinAdi.Focus();
@@ -502,7 +502,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
             dropArsiv.DataValueField = "YayinArsivTurID";
             dropArsiv.DataBind();
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Kutuphaneci) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenKutuphaneci))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Kutuphane_Gorevlisi) || CurrentUser.Kullanici.IsInRole(Rol.Kutuphane_Gorevlisi)) // was Rol.Kutuphaneci, Rol.OgretmenKutuphaneci
             {
                 KisiID = CurrentUser.UserID;
             }
@@ -521,7 +521,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Ara:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 GridYayinlar1.CurrentPageIndex = 0;
                 txtSayfa.Text = "1";
                 GridYayinlar1.MasterTableView.PageSize = this.recordPerPage;
@@ -530,7 +530,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
                 txtYayinAdi.Focus();
                 RadWindow1.VisibleOnPageLoad = false;
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Temizle:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Temizle
                 emptyStatus = "B";
                 emptySearch();
                 GridYayinlar1.Rebind();

@@ -168,7 +168,7 @@ public partial class _KTP_YayinTurTanimlama : CyteTra.GNL.UI.Web.MainPage
 
 
 
-            SystemError(CyteTra.GNL.Entities.SystemErrorMessage.SavingError, eSql);
+            SystemError(SystemErrorMessage.saveError, eSql); // was CyteTra.GNL.Entities.SystemErrorMessage.SavingError
         }
 
     }

@@ -47,11 +47,11 @@ using Telerik.Web.UI;
                 
                 actionBarKaydet.add(ActionBarButtonType.New);
                 actionBarKaydet.add(ActionBarButtonType.Save);
-                actionBarKaydet.add(ActionBarButtonType.BackToPreviousPage, "<< Geri");
+                actionBarKaydet.add(ActionBarButtonType.Back, "<< Geri"); // was ActionBarButtonType.BackToPreviousPage
                 actionBarKaydet.ApplytoForm();
                 foreach (bActionButton b in actionBarKaydet.ButtonList)
                 {
-                    if (b.Type == ActionBarButtonType.CopyAsNew)
+                    if (b.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.CopyAsNew
                     {
                         b.ConfirmationMessage = "Seçilen kitap, aynı demirbaş numarası ile farklı bir kayıt olarak eklenecektir. Devam etmek istiyor musunuz?";
                         break;
@@ -116,16 +116,16 @@ using Telerik.Web.UI;
                     YayinID = YayinID != string.Empty || YayinID != "" ? YayinID : Guid.NewGuid().ToString();
                     save();
                     break;
-                case ActionBarButtonType.CopyAsNew:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.CopyAsNew
                     YayinID = Guid.NewGuid().ToString();
                     save();
                     break;
-                case ActionBarButtonType.BackToPreviousPage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.BackToPreviousPage
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.None:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.None
                     break;
-                case ActionBarButtonType.CustomButton:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.CustomButton
                     break;
                 default:
                     break;

@@ -62,13 +62,13 @@ public partial class Component_Popups_Yazar_Sel : MainPage
         {
             // Each button's label matches the start and end that actionBarList_Click assigns to
             // its button type.
-            actionBarList.ButtonList.Add(ActionBarButtonType.Noter, "A-Ç");
-            actionBarList.ButtonList.Add(ActionBarButtonType.Install, "D-F");
-            actionBarList.ButtonList.Add(ActionBarButtonType.Restart, "G-İ");
-            actionBarList.ButtonList.Add(ActionBarButtonType.Control, "J-L");
-            actionBarList.ButtonList.Add(ActionBarButtonType.InstallOther, "M-Ö");
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom1, "A-Ç"); // was ActionBarButtonType.Noter
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom2, "D-F"); // was ActionBarButtonType.Install
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom3, "G-İ"); // was ActionBarButtonType.Restart
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom4, "J-L"); // was ActionBarButtonType.Control
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom5, "M-Ö"); // was ActionBarButtonType.InstallOther
             actionBarList.ButtonList.Add(ActionBarButtonType.Delete, "P-Ş");
-            actionBarList.ButtonList.Add(ActionBarButtonType.New_Content, "T-V");
+            actionBarList.ButtonList.Add(ActionBarButtonType.Custom6, "T-V"); // was ActionBarButtonType.New_Content
             actionBarList.ButtonList.Add(ActionBarButtonType.New, "Y-Z");
             actionBarList.ApplytoForm();
 
@@ -92,26 +92,26 @@ public partial class Component_Popups_Yazar_Sel : MainPage
     {
         switch(e.Button.Type)
         {
-            case ActionBarButtonType.Noter:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Noter
                 start = "A";
                 end = "Ç";
                 break;
-            case ActionBarButtonType.Install:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Install
                 start = "D";
                 end = "F";
                 break;
 
-            case ActionBarButtonType.Restart:
+            case ActionBarButtonType.Custom3: // was ActionBarButtonType.Restart
                 start = "G";
                 end = "İ";
                 break;
 
-            case ActionBarButtonType.Control:
+            case ActionBarButtonType.Custom4: // was ActionBarButtonType.Control
                 start = "J";
                 end = "L";
                 break;
 
-            case ActionBarButtonType.InstallOther:
+            case ActionBarButtonType.Custom5: // was ActionBarButtonType.InstallOther
                 start = "M";
                 end = "Ö";
                 break;
@@ -121,7 +121,7 @@ public partial class Component_Popups_Yazar_Sel : MainPage
                 end = "Ş";
                 break;
 
-            case ActionBarButtonType.New_Content:
+            case ActionBarButtonType.Custom6: // was ActionBarButtonType.New_Content
                 start = "T";
                 end = "V";
                 break;

@@ -77,7 +77,7 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
             DonemBDropDownList.SelectedIndex = DonemBDropDownList.Items.IndexOf(DonemBDropDownList.Items.FindByValue(((int)CurrentUser.Donem).ToString()));
 
             // Rapor Türleri Gruba Göre değişiyor.
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim)
+            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim
             {
                 // Ilkogretim offers all five list types and the statistics choice, and the first
                 // item of each is selected by default.
@@ -115,7 +115,7 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
             DoluBosBRadioButtonList.Items[0].Selected = true;
 
             BActionBar.add(ActionBarButtonType.Print);
-            BActionBar.add(ActionBarButtonType.Return);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             bMessageBox bmMessageBox = new bMessageBox(this);
 			// Index 0 is Print; the browser shows the class-lesson selection notice when
 			// DersSelector has no row selected.
@@ -139,7 +139,7 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
                 // controls.
                 printReport();
                 break;
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
         }
@@ -155,7 +155,7 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
     {
         // Ilkogretim and Anaokulu use the KLS report types, which also take the class level and
         // the statistics basis; every other group uses KRM.
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Ilkogretim, KurumGruplari.Anaokulu
         {
             CyteTra.KLS.Report.RaporNotFisiOptions secenekler = new CyteTra.KLS.Report.RaporNotFisiOptions();
             secenekler.DersYiliID = CurrentUser.DersYiliID;

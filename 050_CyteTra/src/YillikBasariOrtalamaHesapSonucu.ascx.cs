@@ -59,14 +59,14 @@ public partial class Component_YillikBasariOrtalamaHesapSonucu : MainUserControl
 		bGridSonuc.MasterTableView.AllowCustomSorting = true;
 		bGridSonuc.Visible = true;
 
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "YillikBasariOrtalamaHesap_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "YillikBasariOrtalamaHesap_Adi", "", "Adi", "Adi", true, Unit.Percentage(25));
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "YillikBasariOrtalamaHesap_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "YillikBasariOrtalamaHesap_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10));
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "YillikBasariOrtalamaHesap_Sonuc", "", "Aciklama", "Aciklama", true, Unit.Percentage(25));
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.Bounded
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Adi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.Bounded
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.Bounded
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10)); // was bGridColumnType.Bounded
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Sonuc", "", "Aciklama", "Aciklama", true, Unit.Percentage(25)); // was bGridColumnType.Bounded
 		bGridSonuc.ColumnList.Add(bGridColumnType.Image, "YillikBasariOrtalamaHesap_Kilit", "", "Kilit", "Kilit", true, Unit.Percentage(5));
 		// Hidden column that holds the row key named by SelectedIDUniqueName.
-		bGridSonuc.ColumnList.Add(bGridColumnType.Bounded, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, false);
+		bGridSonuc.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, false); // was bGridColumnType.Bounded
 
 		bGridSonuc.SelectedIDUniqueName = "OgrenciSeviyeID";
 		bGridSonuc.ApplyColumns();

@@ -67,7 +67,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
     {
         if (!Page.IsPostBack)
         {
-            hesaplaActionBar.add(ActionBarButtonType.Link, "YillikBasariOrt_HesaplaButtonText");
+            hesaplaActionBar.add(ActionBarButtonType.Custom1, "YillikBasariOrt_HesaplaButtonText"); // was ActionBarButtonType.Link
             hesaplaActionBar.add(ActionBarButtonType.Cancel);
             hesaplaActionBar.ApplytoForm();
             GridNeedDataSource(1);
@@ -84,7 +84,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
             dersYiliTextBLabel.Text += "&nbsp;:";
             donemTextBLabel.Text += "&nbsp;&nbsp;:";
 
-            iptalDevamActionBar.add(ActionBarButtonType.Link, "YillikBasariOrt_DevamText");
+            iptalDevamActionBar.add(ActionBarButtonType.Custom1, "YillikBasariOrt_DevamText"); // was ActionBarButtonType.Link
             iptalDevamActionBar.add(ActionBarButtonType.Cancel);
             iptalDevamActionBar.ApplytoForm();
             #endregion
@@ -101,7 +101,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Link:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Link
                 hesapla();
                 GridNeedDataSource(1);
                 break;
@@ -116,7 +116,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Link:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Link
                 IptalDevamDiv.Style.Add(System.Web.UI.HtmlTextWriterStyle.Visibility, "hidden");
                 break;
         }
@@ -144,15 +144,15 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
 
         OgrenciGrid.SortCommand += new GridSortCommandEventHandler(OgrenciGrid_SortCommand);
 
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "YillikBasariOrtalamaHesap_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "YillikBasariOrtalamaHesap_Adi", "", "Adi", "Adi", true, Unit.Percentage(25));
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "YillikBasariOrtalamaHesap_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25));
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "YillikBasariOrtalamaHesap_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10));
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.TextBoxColumn
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Adi", "", "Adi", "Adi", true, Unit.Percentage(25)); // was bGridColumnType.TextBoxColumn
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25)); // was bGridColumnType.TextBoxColumn
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10)); // was bGridColumnType.TextBoxColumn
 
         int sonucWidth = 30;
 
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "YillikBasariOrtalamaHesap_Sonuc", "", "Aciklama", "Aciklama", true, Unit.Percentage(sonucWidth));
-        OgrenciGrid.ColumnList.Add(bGridColumnType.TextBoxColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, false);
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "YillikBasariOrtalamaHesap_Sonuc", "", "Aciklama", "Aciklama", true, Unit.Percentage(sonucWidth)); // was bGridColumnType.TextBoxColumn
+        OgrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, false); // was bGridColumnType.TextBoxColumn
 
         OgrenciGrid.ApplyColumns();
         OgrenciGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
@@ -225,13 +225,13 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
                             myYsHes.calculateStudentYsNot(idList,CurrentUser.Donem, true, tran);
                             break;
                         }
-                    case KurumGruplari.IlkogretimOkulu:
+                    case KurumGruplari.IlkOgretim: // was KurumGruplari.IlkogretimOkulu
                         {
                             CyteTra.KRM.Business.YilSonuHesaplama ilkogretimYilSonuHesaplama = new CyteTra.KRM.Business.YilSonuHesaplama();
                             ilkogretimYilSonuHesaplama.calculateStudentYsNot(idList, CurrentUser.OkulID,CurrentUser.Donem, true, base.PolisKoleji, tran);
                             break;
                         }
-                    case KurumGruplari.Mesleki_Teknik_AnadoluLisesi:
+                    case KurumGruplari.OrtaOgretim: // was KurumGruplari.Mesleki_Teknik_AnadoluLisesi
                         {
                             break;
                         }
@@ -239,7 +239,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
                         {
                             break;
                         }
-                    case KurumGruplari.TopkapiLisesi:
+                    case KurumGruplari.TopkapiLisesi: // KurumGruplari has no member for this group
                         {
                             break;
                         }

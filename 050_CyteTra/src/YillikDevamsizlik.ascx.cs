@@ -307,10 +307,10 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
         DevamsizlikGrid.Columns.Clear();
         DevamsizlikGrid.ColumnList.Clear();
 
-        DevamsizlikGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "", "", true, Unit.Pixel(35));
+        DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "", "", true, Unit.Pixel(35)); // was bGridColumnType.TextBox
         for (int i = 1; i < 32; i++)
         {
-            DevamsizlikGrid.ColumnList.Add(bGridColumnType.TextBox, i.ToString(), "", i.ToString(), i.ToString(), true);
+            DevamsizlikGrid.ColumnList.Add(bGridColumnType.BoundColumn, i.ToString(), "", i.ToString(), i.ToString(), true); // was bGridColumnType.TextBox
         }
 
         DevamsizlikGrid.ApplyColumns();
@@ -1397,7 +1397,7 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 break;
             case ActionBarButtonType.Cancel:
                 pnlDevamsizlikDetay.Visible = false;

@@ -30,8 +30,8 @@ public partial class _KLS_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
             // value back into NotFisiSiralamaTurleri with Convert.ToInt32 and a cast.
             ddlSiralama.DataSourceEnum = typeof(NotFisiSiralamaTurleri);
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Onizle);
-            actionBar.ButtonList.Add(ActionBarButtonType.Iptal);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+            actionBar.ButtonList.Add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
         }
 
         // This runs on postbacks too, so when buildReport reads the box it holds today's short
@@ -45,7 +45,7 @@ public partial class _KLS_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
     {
         // Only the preview button builds a report; any other button, which here can only be
         // cancel, returns to the home page.
-        if (e.Button.Type == ActionBarButtonType.Onizle)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Onizle
         {
             Preview(this);
         }

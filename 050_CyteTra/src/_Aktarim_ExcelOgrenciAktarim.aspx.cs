@@ -130,7 +130,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Import:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Import
                 // Import reveals ButtonList[1] only after a file has been processed, so that
                 // action cannot be used before any data is loaded.
                 importExcel();
@@ -330,7 +330,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
             catch (Exception oException)
             {
                 // A failed save is reported but does not stop the reading below.
-                SystemError(SystemErrorMessage.DB_UNKNOW_ERROR, oException);
+                SystemError(SystemErrorMessage.generalError, oException); // was SystemErrorMessage.DB_UNKNOW_ERROR
             }
 
             ExcelData = new DataSet();
@@ -372,7 +372,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                 }
                 catch (Exception oExcelException)
                 {
-                    SystemError(SystemErrorMessage.DB_UNKNOW_ERROR, oExcelException);
+                    SystemError(SystemErrorMessage.generalError, oExcelException); // was SystemErrorMessage.DB_UNKNOW_ERROR
                 }
             }
 

@@ -147,23 +147,23 @@ protected void Page_Load(object sender, EventArgs e)
         // value left in hdnRaporTuru.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.PrintPDF:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.PrintPDF
                 // buildReport parses this value into BeceriSinaviRaporTurleri, so it must be set
                 // before Preview runs.
                 hdnRaporTuru.Value = "1";
                 Preview(this);
                 break;
 
-            case ActionBarButtonType.PrintXLS:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.PrintXLS
                 hdnRaporTuru.Value = "2";
                 Preview(this);
                 break;
 
-            case ActionBarButtonType.SaveGrid:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.SaveGrid
                 BeceriNotlariniKaydet();
                 break;
 
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RAM2.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
         }
@@ -363,51 +363,51 @@ protected void Page_Load(object sender, EventArgs e)
         #region Kolonlar
         // This column has no data field; OgrenciGrid_ItemDataBound writes the running row number
         // into it.
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(3), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "ToplantiTutanagi_SinavNo", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, COL_OGRENCINO, "", "Numarasi", "Numarasi", true, Unit.Percentage(6), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "#", "", "", COL_NUMBER, true, Unit.Percentage(3), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "ToplantiTutanagi_SinavNo", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, COL_OGRENCINO, "", "Numarasi", "Numarasi", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         // The OgrenciID and OgrenciDersID columns get zero width so their values stay in each row
         // for reading and saving without taking up space.
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "DevamsizlikOgrenci_mn_OgrenciNo", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_OgrenciNo", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
 
         //ad soyad
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "_OgretmenDevamsizlik_OgretmenAdi", "", FIELD_ADISOYADI, FIELD_ADISOYADI, true, Unit.Percentage(11), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "_OgretmenDevamsizlik_OgretmenAdi", "", FIELD_ADISOYADI, FIELD_ADISOYADI, true, Unit.Percentage(11), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         //1. dönem
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_D1Puan", "", FIELD_DONEM1PUAN, FIELD_DONEM1PUAN, true, Unit.Percentage(7), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_D1Not", "", FIELD_DONEM1NOT, FIELD_DONEM1NOT, true, Unit.Percentage(5), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_D1Puan", "", FIELD_DONEM1PUAN, FIELD_DONEM1PUAN, true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_D1Not", "", FIELD_DONEM1NOT, FIELD_DONEM1NOT, true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         //2. dönem
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_D2Puan", "", FIELD_DONEM2PUAN, FIELD_DONEM2PUAN, true, Unit.Percentage(7), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_D2Not", "", FIELD_DONEM2NOT, FIELD_DONEM2NOT, true, Unit.Percentage(5), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_D2Puan", "", FIELD_DONEM2PUAN, FIELD_DONEM2PUAN, true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_D2Not", "", FIELD_DONEM2NOT, FIELD_DONEM2NOT, true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         //ortalama puan
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_OrtPuan", "", FIELD_ORTALAMAPUANI, FIELD_ORTALAMAPUANI, true, Unit.Percentage(7), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_OrtNot", "", FIELD_ORTALAMANOTU, FIELD_ORTALAMANOTU, true, Unit.Percentage(5), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_OrtPuan", "", FIELD_ORTALAMAPUANI, FIELD_ORTALAMAPUANI, true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_OrtNot", "", FIELD_ORTALAMANOTU, FIELD_ORTALAMANOTU, true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         //beceri sınav puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSinavi_BCSinav", "", "BeceriSinavPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriSinavPuani"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCSinav", "", "BeceriSinavPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriSinavPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
         //beceri iş dosyası puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSinavi_BCIs", "", "BeceriIsDosyasiPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriIsDosyasiPuani"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCIs", "", "BeceriIsDosyasiPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriIsDosyasiPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
         //Puan
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSivavi_Puan", "", "BeceriPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriPuani"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSivavi_Puan", "", "BeceriPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
         //Not
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSinavi_Not", "", "BeceriNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "BeceriNotu"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_Not", "", "BeceriNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "BeceriNotu"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
 
 
         //yıl sonu puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSinavi_YSPuan", "", "YilsonuPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "YilsonuPuani"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_YSPuan", "", "YilsonuPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "YilsonuPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
         //yıl sonu notu
-        GridOgrenciler.ColumnList.Add(bGridColumnType.ControlColumn, "BeceriSinavi_YSNot", "", "YilsonuNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "YilsonuNotu"), HorizontalAlign.Left);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_YSNot", "", "YilsonuNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "YilsonuNotu"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "BolumIsimAdi", "BolumIsimAdi", false);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, HorizontalAlign.Center, false);
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "BolumIsimAdi", "BolumIsimAdi", false); // was bGridColumnType.TemplateColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
 
         #endregion Kolonlar
 

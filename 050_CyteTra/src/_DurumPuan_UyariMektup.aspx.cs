@@ -39,10 +39,10 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
             donemDDL.SelectedIndex = donemDDL.Items.IndexOf(donemDDL.Items.FindByValue(((int)CurrentUser.Donem).ToString()));
             
             tarihDTP.SelectedDate = DateTime.Now;
-            action.add(ActionBarButtonType.Onizle);
+            action.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
             
-            action.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            action.add(ActionBarButtonType.Geri);
+            action.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             // Loads or creates the school's letter text and its ID before the page first renders.
             raporSabitGetir();
             konuSayiGorunsunChk.Checked = true;
@@ -84,17 +84,17 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
     {
         switch (e.Button.Type)
         {
-             case ActionBarButtonType.Onizle:
+             case ActionBarButtonType.Print: // was ActionBarButtonType.Onizle
                 Preview(PopUpLiteralPanel);
                 break;
-             case ActionBarButtonType.Onay:
+             case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
              // Reset and list buttons fall through to no action.
-             case ActionBarButtonType.Sifirla:
-            case ActionBarButtonType.Listele:
+             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Sifirla
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Listele
                 break;
-            case ActionBarButtonType.Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                 RedirectHomePage();
                 break;
         }
@@ -140,7 +140,7 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.Exception, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Exception
         }
     }
     protected void ogrGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)

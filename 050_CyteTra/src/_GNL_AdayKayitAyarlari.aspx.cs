@@ -34,10 +34,10 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
 
         if (!this.Page.IsPostBack)
         {
-            this.action.add(ActionBarButtonType.Kaydet, ResourceManager.getResourceValue("Kutuphane_Ayarlar_Kaydet"));
+            this.action.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kutuphane_Ayarlar_Kaydet")); // was ActionBarButtonType.Kaydet
             // Second button; its clicks reach action_ActionBarClick as the Onayla type and start
             // the all-levels save, which runs no page validation.
-            this.action.add(ActionBarButtonType.Onayla, ResourceManager.getResourceValue("AdayKayit_TumSeviyelerOtomatik_Button"), true, string.Empty, true, ResourceManager.getResourceValue("AdayKayit_TumSeviyelerOtomatik_Onay"));
+            this.action.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("AdayKayit_TumSeviyelerOtomatik_Button"), true, string.Empty, true, ResourceManager.getResourceValue("AdayKayit_TumSeviyelerOtomatik_Onay")); // was ActionBarButtonType.Onayla
 
             // The three fills must come before the selections below, because a drop-down can only
             // select a value once it holds the matching item.
@@ -266,7 +266,7 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                 if (this.ddlSeviye.SelectedIndex == -1)
                     return;
 
@@ -278,7 +278,7 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
 
                 AyarlariKaydet();
                 break;
-            case ActionBarButtonType.Onayla:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Onayla
                 TumSeviyelerIcinOtomatikKaydet();
                 break;
         }
@@ -394,7 +394,7 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
         {
             // A failure stops the loop at that level. Levels saved before it are not reverted in
             // this method, and the saved label is not shown.
-            base.SystemError(SystemErrorMessage.GenericError, ex);
+            base.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GenericError
         }
     }
 
@@ -457,7 +457,7 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
         }
         catch (Exception ex)
         {
-            base.SystemError(SystemErrorMessage.GenericError, ex);
+            base.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.GenericError
         }
         // These calls sit outside the try block, so the two ranges are written whether or not the
         // level save above succeeded.

@@ -10,9 +10,8 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using System.Data.Common;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 using Microsoft.Reporting.WebForms;
-using SinavDersleriDAL = CyteTra.SNV.Business.SinavDersleriBLL.DAL;
-using OgrenciSonuclariDAL = CyteTra.OD.Business.OgrenciSonuclariBLL.DAL;
 
 public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 {
@@ -489,11 +488,11 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         GrdSinavDersleri.AllowPaging = false;
         GrdSinavDersleri.ClientSettings.EnablePostBackOnRowClick = false;
 
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", SinavDersleriDAL.FIELD_SINAVDERSID, SinavDersleriDAL.FIELD_SINAVDERSID, false, false);
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", SinavDersleriDAL.FIELD_SINAVDERSSABITID, SinavDersleriDAL.FIELD_SINAVDERSSABITID, false, false);
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_BolumKategoriAdi"), "", OgrenciSonuclariDAL.SP_FIELD_BOLUMKATEGORIADI, OgrenciSonuclariDAL.SP_FIELD_BOLUMKATEGORIADI, true, Unit.Percentage(25), HorizontalAlign.Left);
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_DersAdi"), "", OgrenciSonuclariDAL.SP_FIELD_DERSADI, OgrenciSonuclariDAL.SP_FIELD_DERSADI, true, Unit.Percentage(25), HorizontalAlign.Left);
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_DersSoruSayisi"), "", OgrenciSonuclariDAL.SP_FIELD_DERSSORUSAYISI, OgrenciSonuclariDAL.SP_FIELD_DERSSORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.Template, "", "", CyteTra.SNV.Business.SinavDersleriBLL.DAL.FIELD_SINAVDERSID, CyteTra.SNV.Business.SinavDersleriBLL.DAL.FIELD_SINAVDERSID, false, false); // was bGridColumnType.TemplateColumn
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.Template, "", "", CyteTra.SNV.Business.SinavDersleriBLL.DAL.FIELD_SINAVDERSSABITID, CyteTra.SNV.Business.SinavDersleriBLL.DAL.FIELD_SINAVDERSSABITID, false, false); // was bGridColumnType.TemplateColumn
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_BolumKategoriAdi"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, true, Unit.Percentage(25), HorizontalAlign.Left);
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_DersAdi"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_DERSADI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_DERSADI, true, Unit.Percentage(25), HorizontalAlign.Left);
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_DersSoruSayisi"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_DERSSORUSAYISI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.SP_FIELD_DERSSORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
         if (CurrentUser.AktifSinavTuru == SinavTurleri.BYSDeneme || CurrentUser.AktifSinavTuru == SinavTurleri.BYSDenemeOnay)
         {
             RAM.EnableAJAX = true;
@@ -501,13 +500,13 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         else
         {
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Dogru"), "", OgrenciSonuclariDAL.FIELD_DOGRUSAYISI, OgrenciSonuclariDAL.FIELD_DOGRUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Yanlis"), "", OgrenciSonuclariDAL.FIELD_YANLISSAYISI, OgrenciSonuclariDAL.FIELD_YANLISSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Dogru"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_DOGRUSAYISI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_DOGRUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Yanlis"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_YANLISSAYISI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_YANLISSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
         }
-        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Bos"), "", OgrenciSonuclariDAL.FIELD_BOSSAYISI, OgrenciSonuclariDAL.FIELD_BOSSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+        GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Bos"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_BOSSAYISI, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_BOSSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
         if (CurrentUser.AktifSinavTuru != SinavTurleri.BYSDeneme && CurrentUser.AktifSinavTuru != SinavTurleri.BYSDenemeOnay)
         {
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Net"), "", OgrenciSonuclariDAL.FIELD_NET, OgrenciSonuclariDAL.FIELD_NET, true, Unit.Percentage(10), HorizontalAlign.Center);
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOgrencisi_Net"), "", CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_NET, CyteTra.OD.Business.OgrenciSonuclariBLL.DAL.FIELD_NET, true, Unit.Percentage(10), HorizontalAlign.Center);
         }
         GrdSinavDersleri.ApplyColumns();
 

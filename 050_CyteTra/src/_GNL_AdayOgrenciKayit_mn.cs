@@ -12,7 +12,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.UserControls;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Security.User;
 using CyteTra.SNV.Enumeration;
@@ -197,7 +196,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
                 AdayOgrenciIDHiddenField.Value = "";
             }
 
-            SystemError(SystemErrorMessage.SaveError, new Exception(""));
+            SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.SaveError
             return;
         }
 
@@ -257,7 +256,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch
         {
-            SystemError(SystemErrorMessage.DeleteError, new Exception("Kayıt olmuş aday öğrenciyi silmek için öğrenci bilgileri modülünden işlem yapınız."));
+            SystemError(SystemErrorMessage.deleteError, new Exception("Kayıt olmuş aday öğrenciyi silmek için öğrenci bilgileri modülünden işlem yapınız.")); // was SystemErrorMessage.DeleteError
         }
     }
 
@@ -272,16 +271,16 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         {
             ds = new SeviyeDAL().find(KurumGruplari.IlkVeOrtaOgretim);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
 
-            ds = new SeviyeDAL().find(KurumGruplari.Lise);
+            ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
         }else if(CurrentUser.OkulGrubu == KurumGruplari.Kurs){
             ds = new SeviyeDAL().find(KurumGruplari.Kurs);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
         {
-            ds = new SeviyeDAL().find(KurumGruplari.Anaokulu);
+            ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
         }
         else if ((Int32)CurrentUser.OkulTuru == 9901)
         {
@@ -598,7 +597,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             }
             catch
             {
-                SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
             }
             #endregion
         }
@@ -658,7 +657,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch
         {
-            SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+            SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
 
             return;
 
@@ -703,7 +702,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch
         {
-            SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+            SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
         }
 
         KisiAdres = new CyteTra.GNL.Entities.KisiAdres();
@@ -733,7 +732,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch
         {
-            SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+            SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
         }
 
         #endregion
@@ -754,7 +753,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         KisiTelefon = new CyteTra.GNL.Entities.KisiTelefon();
 
 
-        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.Cep);
+        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.Cep
 
 
         if (dsKisiTelefon.Tables[0].Rows.Count > 0)
@@ -769,7 +768,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         KisiTelefon.TelefonNo = cepTel.Substring(3, 7);
 
 
-        KisiTelefon.TelefonTuru = KisiTelefonTurleri.Cep;
+        KisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
 
         KisiTelefon.Irtibat = true;
 
@@ -783,7 +782,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch
         {
-            SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+            SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
         }
 
 
@@ -795,7 +794,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 
         KisiTelefon = new CyteTra.GNL.Entities.KisiTelefon();
 
-        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.IsTelefonu);
+        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.IsTelefon); // was KisiTelefonTurleri.IsTelefonu
 
         if (dsKisiTelefon.Tables[0].Rows.Count > 0) KisiTelefon.ID = dsKisiTelefon.Tables[0].Rows[0]["TelefonID"].ToString();
         else KisiTelefon.ID = System.Guid.NewGuid().ToString();
@@ -810,7 +809,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             KisiTelefon.TelefonNo = isTel.Substring(3, 7);
 
 
-            KisiTelefon.TelefonTuru = KisiTelefonTurleri.IsTelefonu;
+            KisiTelefon.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.IsTelefonu
 
             KisiTelefon.Irtibat = true;
 
@@ -825,7 +824,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             }
             catch
             {
-                SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
             }
         }
 
@@ -836,7 +835,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 
         KisiTelefon = new CyteTra.GNL.Entities.KisiTelefon();
 
-        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.EvTelefonu);
+        dsKisiTelefon = KisiTelefonDAL.findByTur(hdnYakinID.Value, (int)KisiTelefonTurleri.EvTelefon); // was KisiTelefonTurleri.EvTelefonu
 
 
         if (dsKisiTelefon.Tables[0].Rows.Count > 0)
@@ -856,7 +855,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             KisiTelefon.TelefonNo = evTel.Substring(3, 7);
 
 
-            KisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefonu;
+            KisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.EvTelefonu
 
             KisiTelefon.Irtibat = true;
 
@@ -870,7 +869,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             }
             catch
             {
-                SystemError(SystemErrorMessage.saveProcessError, new Exception(""));
+                SystemError(SystemErrorMessage.saveError, new Exception("")); // was SystemErrorMessage.saveProcessError
             }
 
         }
@@ -894,7 +893,7 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.deleteProcessError, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.deleteProcessError
 
         }
     }

@@ -310,19 +310,19 @@ public class _GNL_DersGrupOgrenciEkle_mn : CyteTra.GNL.UI.Web.MainPage
         // Cells are later read by these unique names ("Number", "SecX", "Sec",
         // "OgrenciDersGrupID", "OgrenciDersID"), and saveSelectedItems locates the ID cell through
         // the OrderIndex of the column named by SelectedIDUniqueName.
-        dgoBGrid.ColumnList.Add(bGridColumnType.Normal, "#", "", "", "Number", true, Unit.Percentage(5), HorizontalAlign.Center);
+        dgoBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Number", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Normal
         dgoBGrid.ColumnList.Add(bGridColumnType.Template, "DersGrupOgrenciEkle_mn_Sec", "", "SecX", true, Unit.Percentage(5), new SecimTemplateColumn(), HorizontalAlign.Center);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_Numara", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(30), HorizontalAlign.Left);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Left);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_GrupKodu", "", "GrupKodu", "GrupKodu", true, Unit.Percentage(10), HorizontalAlign.Left);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "DersGrupOgrenciEkle_mn_GrupAdi", "", "GrupAdi", "GrupAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_Numara", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_GrupKodu", "", "GrupKodu", "GrupKodu", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "DersGrupOgrenciEkle_mn_GrupAdi", "", "GrupAdi", "GrupAdi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Normal
         // Hidden data columns: Sec gives each row's initial checked flag, OgrenciDersGrupID is the
         // selection key, and OgrenciDersID is the value sent in the saved XML.
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "", "", "Sec", "Sec", false);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "", "", "OgrenciDersGrupID", "OgrenciDersGrupID", false);
-        dgoBGrid.ColumnList.Add((bGridColumnType.Normal), "", "", "OgrenciDersID", "OgrenciDersID", false);
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "", "", "Sec", "Sec", false); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "", "", "OgrenciDersGrupID", "OgrenciDersGrupID", false); // was bGridColumnType.Normal
+        dgoBGrid.ColumnList.Add((bGridColumnType.BoundColumn), "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Normal
         dgoBGrid.SelectedIDUniqueName = "OgrenciDersGrupID";
         dgoBGrid.ApplyColumns();
 
@@ -498,7 +498,7 @@ public class _GNL_DersGrupOgrenciEkle_mn : CyteTra.GNL.UI.Web.MainPage
             tr.Rollback();
             // After rolling back, reports the exception through the base page with the Saving
             // message.
-            SystemError(SystemErrorMessage.Saving, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Saving
         }
     }
 

@@ -36,8 +36,8 @@ public partial class _GNL_DevamsizlikDuzenleme_mn : MainPage
     if (!Page.IsPostBack)
     {
       OSA.DersYiliID = CurrentUser.DersYiliID;
-      actionBar.add(ActionBarButtonType.Listele, "DevamsizlikDuzenleme_mn_Tara");
-      BActionBar1.add(ActionBarButtonType.Sil);
+      actionBar.add(ActionBarButtonType.Custom1, "DevamsizlikDuzenleme_mn_Tara"); // was ActionBarButtonType.Listele
+      BActionBar1.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
     }
   }
 

@@ -24,9 +24,8 @@ using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
-using CyteTra.GNL.Report.DataSet;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_DiplomaBasimi :ReportMainPage
 {
@@ -69,8 +68,8 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                    
 
                    fillSinifCbl();
-                   actionBar.add(ActionBarButtonType.Show);
-                   actionBar.add(ActionBarButtonType.Home);
+                   actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Show
+                   actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
                    actionBar.ApplytoForm();
 
                    bMessageBox MesajAl = new bMessageBox(this);
@@ -176,12 +175,12 @@ public partial class _GNL_DiplomaBasimi :ReportMainPage
                ActionBarButtonType key =e.Button.Type;
                switch (key)
                {
-                   case ActionBarButtonType.Show:
+                   case ActionBarButtonType.Custom1: // was ActionBarButtonType.Show
                        // Preview is inherited from ReportMainPage; the report it shows comes from
                        // buildReport below.
                        Preview(this);
                        break;
-                   case ActionBarButtonType.Home:
+                   case ActionBarButtonType.Back: // was ActionBarButtonType.Home
                        RedirectHomePage();
                        break;
                }

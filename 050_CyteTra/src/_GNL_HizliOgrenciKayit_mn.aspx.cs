@@ -427,7 +427,7 @@ public class _GNL_HizliOgrenciKayit_mn : CyteTra.GNL.UI.Web.MainPage
             CV.IsValid = false;
             CV.Text = "Silme işlemi sırasında bir hata oluştu!";
             CV.CssClass = "EntryLabelError";
-            SystemError(SystemErrorMessage.DatabaseError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DatabaseError
         }
     }
 

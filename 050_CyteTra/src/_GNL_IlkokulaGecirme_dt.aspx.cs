@@ -224,7 +224,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
             Session["SINIF_GECIRME_AYARLARI"] = null;
             aktifYilBLabel.Text = string.Format(ResourceManager.getResourceValue("BirUstSinifaGecirme_dt_AktifYil"), ResourceManager.getEnumDescription(typeof(EgitimYillari), CurrentUser.EgitimYili));
             gecilecekYilBLabel.Text = string.Format(ResourceManager.getResourceValue("BirUstSinifaGecirme_dt_GecilecekYil"), ResourceManager.getEnumDescription(typeof(EgitimYillari), (EgitimYillari)(CurrentUser.EgitimYili + 1)));
-            actionBar.add(ActionBarButtonType.Forward, "BirUstSinifaGecirme_dt_Ileri");
+            actionBar.add(ActionBarButtonType.Custom1, "BirUstSinifaGecirme_dt_Ileri"); // was ActionBarButtonType.Forward
             actionBar.add(ActionBarButtonType.Cancel);
 
             // All three student groups start selected. The IlkOgretim school group then loses the
@@ -302,15 +302,15 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
 
         // Gecenler and Kalanlar below are template columns whose cells each get one drop-down from
         // SinifSecimiTemplateColumn; the row handlers read it as Controls[0].
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center);
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "BirUstSinifaGecirme_dt_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center);
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "BirUstSinifaGecirme_dt_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(25), HorizontalAlign.Left);
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(15), HorizontalAlign.Left);
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "BirUstSinifaGecirme_dt_SinifMevcudu", "", COL_SINIFMEVCUDU, COL_SINIFMEVCUDU, true, Unit.Percentage(15), HorizontalAlign.Center);
-        sinifBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "BirUstSinifaGecirme_dt_Gecenler", "", COL_GECENLER, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left);
-        sinifBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "BirUstSinifaGecirme_dt_Kalanlar", "", COL_KALANLAR, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left);
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifAdi", "", "SinifAdi", "SinifAdi", true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.BoundField
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifSeviyesi", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.BoundField
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BirUstSinifaGecirme_dt_SinifMevcudu", "", COL_SINIFMEVCUDU, COL_SINIFMEVCUDU, true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        sinifBGrid.ColumnList.Add(bGridColumnType.Template, "BirUstSinifaGecirme_dt_Gecenler", "", COL_GECENLER, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        sinifBGrid.ColumnList.Add(bGridColumnType.Template, "BirUstSinifaGecirme_dt_Kalanlar", "", COL_KALANLAR, true, Unit.Percentage(15), new SinifSecimiTemplateColumn(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         // SaveSelectionToSession reads this column's cell text as the source class ID.
-        sinifBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "SinifID", "SinifID", true, false);
+        sinifBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinifID", "SinifID", true, false); // was bGridColumnType.BoundField
 
         sinifBGrid.SelectedIDUniqueName = "SinifID";
         sinifBGrid.ApplyColumns();
@@ -617,7 +617,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
         {
             RedirectHomePage();
         }
-        else if (e.Button.Type == ActionBarButtonType.Forward)
+        else if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Forward
         {
             string errMessage;
             if (SelectionExist(out errMessage))

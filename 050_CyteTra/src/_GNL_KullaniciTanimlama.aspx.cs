@@ -59,7 +59,7 @@ public partial class _GNL_KullaniciTanimlama : CyteTra.GNL.UI.Web.MainPage
                 // resource key, while Save, Delete and Cancel each pass one.
                 if (!Page.IsPostBack)
                 {
-                    KullaniciTanimBActionBar.add(ActionBarButtonType.Add, string.Empty, true);
+                    KullaniciTanimBActionBar.add(ActionBarButtonType.New, string.Empty, true); // was ActionBarButtonType.Add
                     KullaniciTanimBActionBar.add(ActionBarButtonType.Save, "KullaniciTanimBActionBar_Save_ConfirmationMessage", true);
                     KullaniciTanimBActionBar.add(ActionBarButtonType.Delete, "KullaniciTanimBActionBar_Delete_ConfirmationMessage", true);
                     KullaniciTanimBActionBar.add(ActionBarButtonType.Cancel, "KullaniciTanimBActionBar_Cancel_ConfirmationMessage", true);
@@ -92,7 +92,7 @@ public partial class _GNL_KullaniciTanimlama : CyteTra.GNL.UI.Web.MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 {
                     ClearScreen();
                     break;

@@ -31,7 +31,7 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
             string mezunlarArsivineAktarma = messageBox.getConfirmMessage("MezunlarArsivineOgrenciAktarma_mn_MezunOgrencilerArsiveAktarilsinmi", "", MessageCount.Multiple);
             string aktarmaAction = "if (" + grid.ClientID + ".MasterTableView.SelectedRows.length==0) {" + selectLessonMessage + "}" + mezunlarArsivineAktarma;
             actionBar.ButtonList.Add(ActionBarButtonType.Save, "MezunlarArsivineOgrenciAktarma_mn_Aktar", true, aktarmaAction);
-            actionBar.ButtonList.Add(ActionBarButtonType.Exit);
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             fakeBind();
         }
@@ -54,21 +54,21 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
         grid.ClientSettings.Resizing.AllowColumnResize = false;
         grid.MouseOverEffect = false;
 
-        grid.ColumnList.Add(bGridColumnType.Bound, "#", "", "", this.colNumber, true, Unit.Percentage(5), HorizontalAlign.Center);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", this.colNumber, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Bound
 
-        grid.ColumnList.Add(bGridColumnType.Selection, "", "", "", "SelectionColumn", true, Unit.Percentage(5), HorizontalAlign.Center);
+        grid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Selection
 
 
 
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(10), "{0:d}", true);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_DiplomaNumarasi", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(8), "{0:0.00}", true);
-        grid.ColumnList.Add(bGridColumnType.Bound, "MezunlarArsivineOgrenciAktarma_mn_DiplomaPuani", "", "DiplomaPuani", "DiplomaPuani", true, Unit.Percentage(8), "{0:0.00}", true);
-        grid.ColumnList.Add(bGridColumnType.Bound, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(10), "{0:d}", true); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_DiplomaNumarasi", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Left); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(8), "{0:0.00}", true); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "MezunlarArsivineOgrenciAktarma_mn_DiplomaPuani", "", "DiplomaPuani", "DiplomaPuani", true, Unit.Percentage(8), "{0:0.00}", true); // was bGridColumnType.Bound
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Bound
 
         grid.SelectedIDUniqueName = "OgrenciSeviyeID";
         grid.ApplyColumns();
@@ -102,7 +102,7 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
         Seviyeler selectedSeviye = Seviyeler.İkinciKademe;
 
         //Okul için düzeltme
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.Okul)
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Okul
         {
 
             OkulDAL currentSchoolDAL = new OkulDAL();

@@ -11,9 +11,9 @@ public partial class _GNL_OgrenciKayit_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            OgrenciKayitBActionBar.add(ActionBarButtonType.Add);
+            OgrenciKayitBActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
             OgrenciKayitBActionBar.add(ActionBarButtonType.Edit);
-            OgrenciKayitBActionBar.add(ActionBarButtonType.Exit);
+            OgrenciKayitBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             OgrenciKayitBActionBar.ApplytoForm();
         }
         OgrenciKayitBActionBar.ActionBarClick += new ActionBarEventHandler(OgrenciKayitBActionBar_ActionBarClick);
@@ -32,12 +32,12 @@ public partial class _GNL_OgrenciKayit_dt : MainPage
                     }
                     break;
                 }
-            case ActionBarButtonType.Add:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Add
                 {
                     base.RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=");
                     break;
                 }
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 {
                     base.RedirectPage("~/_GNL/KullaniciEkrani_info.aspx?ID=");
                     break;

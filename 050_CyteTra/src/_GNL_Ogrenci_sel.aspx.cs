@@ -24,9 +24,9 @@ public partial class _GNL_Ogrenci_sel : MainPage
         {
             // Buttons are added only on the first request, so cancel lands at index 1, the
             // position changed below.
-            DevamsizlikActionBar.add(ActionBarButtonType.Seciniz, "OgrenciSecim_sel_Sec", true);
+            DevamsizlikActionBar.add(ActionBarButtonType.Custom1, "OgrenciSecim_sel_Sec", true); // was ActionBarButtonType.Seciniz
 
-            DevamsizlikActionBar.add(ActionBarButtonType.Iptal);
+            DevamsizlikActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
             // Returning false makes cancel close the window in the browser without a postback.
             DevamsizlikActionBar.ButtonList[1].ClientOnClick = "radCloseNoReloadWindow();return false;";
 
@@ -49,8 +49,8 @@ public partial class _GNL_Ogrenci_sel : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Iptal: CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.NewRequest); break;
-            case ActionBarButtonType.Seciniz:
+            case ActionBarButtonType.Cancel: CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.NewRequest); break; // was ActionBarButtonType.Iptal
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Seciniz
 
                 // With no selection nothing is written, and the window stays open.
                 if (OgrenciSelector.SelectedIDList.Count > 0)

@@ -200,7 +200,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
             oGorus.OgrenciSeviyeID = ogrenciSeviyeID;
             oGorus.SinifOgretmenID = sinifOgretmenID;
             oGorus.Gorus = Donem1BTextBox.Text;
-            oGorus.Donemi = Donemler.BirinciDonem;
+            oGorus.Donemi = Donemler.Donem1; // was Donemler.BirinciDonem
 
             returnStr = oGorusDAL.save(oGorus);
         }
@@ -212,7 +212,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
             oGorus.OgrenciSeviyeID = ogrenciSeviyeID;
             oGorus.SinifOgretmenID = sinifOgretmenID;
             oGorus.Gorus = Donem2BTextBox.Text;
-            oGorus.Donemi = Donemler.IkinciDonem;
+            oGorus.Donemi = Donemler.Donem2; // was Donemler.IkinciDonem
 
             returnStr = oGorusDAL.save(oGorus);
         }
@@ -269,14 +269,14 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
         oGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Ders Adı", "", "DersAdi", "DersAdi", true, Unit.Percentage(35));
         oGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Öğretmen Adı", "", "OgretmenAdi", "OgretmenAdi", true, Unit.Percentage(30));
 
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "1", "", "not1Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left);
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "2", "", "not2Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left);
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "3", "", "not3Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left);
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "4", "", "not4Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left);
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "5", "", "not5Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left);
+        oGrid.ColumnList.Add(bGridColumnType.Template, "1", "", "not1Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        oGrid.ColumnList.Add(bGridColumnType.Template, "2", "", "not2Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        oGrid.ColumnList.Add(bGridColumnType.Template, "3", "", "not3Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        oGrid.ColumnList.Add(bGridColumnType.Template, "4", "", "not4Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        oGrid.ColumnList.Add(bGridColumnType.Template, "5", "", "not5Text", true, Unit.Percentage(5), new TextColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "1", "", "D1Select", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Left);
-        oGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "2", "", "D2Select", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Left);
+        oGrid.ColumnList.Add(bGridColumnType.Template, "1", "", "D1Select", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        oGrid.ColumnList.Add(bGridColumnType.Template, "2", "", "D2Select", true, Unit.Percentage(5), new SelectColumnTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         
         oGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ODID1", "ODID1", false, Unit.Percentage(0));
         oGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DKodu1", "DKodu1", false, Unit.Percentage(0));
@@ -417,7 +417,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
             case ActionBarButtonType.Save:
                 this.saveOgretmenGorusleri();
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             default:
@@ -573,7 +573,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
         public void InstantiateIn(Control container)
         {
             bTextBox obTextBox = new bTextBox();
-            obTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Custom_Capital;
+            obTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.Custom_Capital
             obTextBox.Text = "";
             obTextBox.Visible = true;
             obTextBox.Width = Unit.Pixel(10);

@@ -85,7 +85,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
         ddlKurumlar.DataTextField = "KurumAdi";
 
         DataSet ds = new DataSet();
-        if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.NETAdmin) || CurrentUser.Kullanici.IsInRole(Rol.Admin))
+        if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin
         {
             ds = (new KurumDAL()).findBagliKurum(CurrentUser.KurumID);
             if (ds.Tables[0].Rows.Count > 1)
@@ -125,7 +125,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
         DataSet ds = new DataSet();
         if (ddlKurumlar.SelectedValue != "0")
         {
-            if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.NETAdmin) || CurrentUser.Kullanici.IsInRole(Rol.Admin))
+            if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin
             {
                 ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
             }
@@ -144,7 +144,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
             return;
         }
 
-        if (!CurrentUser.Kullanici.IsInRole(Rol.RehberUye) && !CurrentUser.Kullanici.IsInRole(Rol.Veli) && ds.Tables[0].Rows.Count > 1)
+        if (!CurrentUser.Kullanici.IsInRole(Rol.RehberUye) && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) && ds.Tables[0].Rows.Count > 1) // was Rol.Veli
         {
             ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
         }
@@ -213,15 +213,15 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
 
                     if (kul.Rolleri != null)
                     {
-                        if (!kul.Rolleri.Contains(Rol.RehberOgretmen))
+                        if (!kul.Rolleri.Contains(Rol.PDR_Uzmani)) // was Rol.RehberOgretmen
                         {
-                            kul.Rolleri.Add(Rol.RehberOgretmen);
+                            kul.Rolleri.Add(Rol.PDR_Uzmani); // was Rol.RehberOgretmen
                         }
                     }
                     else
                     {
                         kul.Rolleri = new List<Rol>();
-                        kul.Rolleri.Add(Rol.RehberOgretmen);
+                        kul.Rolleri.Add(Rol.PDR_Uzmani); // was Rol.RehberOgretmen
                     }
 
                     kuls.save(kul);
@@ -252,15 +252,15 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
 
                     if (kullanici.Rolleri != null)
                     {
-                        if (!kullanici.Rolleri.Contains(Rol.Veli))
+                        if (!kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
                         {
-                            kullanici.Rolleri.Add(Rol.Veli);
+                            kullanici.Rolleri.Add(Rol.Yakin); // was Rol.Veli
                         }
                     }
                     else
                     {
                         kullanici.Rolleri = new List<Rol>();
-                        kullanici.Rolleri.Add(Rol.Veli);
+                        kullanici.Rolleri.Add(Rol.Yakin); // was Rol.Veli
                     }
 
                     KullaniciDAL kullaniciDAL = new KullaniciDAL();

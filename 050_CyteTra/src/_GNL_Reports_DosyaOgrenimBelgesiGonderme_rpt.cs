@@ -19,13 +19,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Error;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using System.Text;
 using System.Xml;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPage
 {
@@ -42,12 +42,12 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 
 		if (!IsPostBack)
 		{
-			raporActionBar.add(ActionBarButtonType.Search);
-			raporActionBar.add(ActionBarButtonType.Close);
+			raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Search
+			raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 			// Button 1 is Close, the second button added, so leaving the page never runs
 			// validation.
 			raporActionBar.ButtonList[1].CausesValidation = false;
-			raporActionBar.Alignment = ActionBarAlignment.Centered;
+			raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Centered
 			raporActionBar.ApplytoForm();
 
 			backToDropDownImg.Src = "~/App_Themes/" + this.Theme + "/images/icons/DropdownlistRefresher.gif";
@@ -90,7 +90,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 			{
 				case KurumGruplari.Merkez:
 					break;
-				case KurumGruplari.Anaokulu:
+				case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
 					// Kindergartens don't see the document checkboxes, so buildReport leaves
 					// klasikOptions unset for them.
 					gonderilecekBelgelerDiv.Visible = false;
@@ -179,10 +179,10 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 	{
 		switch (e.Button.Type)
 		{
-			case ActionBarButtonType.Close:
+			case ActionBarButtonType.Back: // was ActionBarButtonType.Close
 				Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx"); ;
 				break;
-			case ActionBarButtonType.Search:
+			case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
 				this.printReport();
 				break;
 		}
@@ -350,7 +350,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 				break;
 			case KurumGruplari.Yetistirme:
 				break;
-			case KurumGruplari.Anaokulu:
+			case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
 				break;
 			case KurumGruplari.Bilinmiyor:
 				break;
@@ -405,11 +405,11 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
     gittigiOkulGrid.ColumnList.Add(bGridColumnType.Template, "Rpt_DosyaOgrGonderme_GittigiOkulGridGittigiOkulNoHeaderText", "", "GittigiOkulNo", true, Unit.Percentage(20), new GitigiOkulNoTemplate(), HorizontalAlign.Left);
     // The hidden columns carry each row's OgrenciSeviyeID and stored student number, which are
     // needed server-side but not shown.
-    gittigiOkulGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, Unit.Percentage(0));
-    gittigiOkulGrid.ColumnList.Add(bGridColumnType.Text, "", "", "GittigiOkulNo", "OgrenciNumarasi", false, Unit.Percentage(0));
-    gittigiOkulGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-    gittigiOkulGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(15));
-    gittigiOkulGrid.ColumnList.Add(bGridColumnType.Text, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(15));
+    gittigiOkulGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, Unit.Percentage(0)); // was bGridColumnType.Text
+    gittigiOkulGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "GittigiOkulNo", "OgrenciNumarasi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+    gittigiOkulGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.Text
+    gittigiOkulGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciAdi", "", "Adi", "Adi", true, Unit.Percentage(15)); // was bGridColumnType.Text
+    gittigiOkulGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciSelector_OgrenciSoyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(15)); // was bGridColumnType.Text
     gittigiOkulGrid.ApplyColumns();
     gittigiOkulGrid.Columns[0].ItemStyle.CssClass = "GridHeader";
     gittigiOkulGrid.ItemDataBound += new GridItemEventHandler(gittigiOkulGrid_ItemDataBound);
@@ -513,7 +513,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 		{
 			bTextBox okulNoTextBox = new bTextBox();
 			okulNoTextBox.ID = "okulNo";
-			okulNoTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Numeric;
+			okulNoTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Numeric
 			// Numeric input of at most 8 characters, which devamBButton_Click then parses as a
 			// long.
 			okulNoTextBox.MaxLength = 8;

@@ -12,11 +12,11 @@ using System;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 
 using Microsoft.Reporting.WebForms;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_Reports_HastaSevkKagidi_rpt : MainPage
 {
@@ -47,10 +47,10 @@ public partial class _GNL_Reports_HastaSevkKagidi_rpt : MainPage
             }
 
             #region ActionBar
-            this.raporActionBar.add(ActionBarButtonType.OK, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.Preview);
-            this.raporActionBar.add(ActionBarButtonType.CloseWindow);
-            this.raporActionBar.Alignment = ActionBarAlignment.Right;
+            this.raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.OK
+            this.raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            this.raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CloseWindow
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             this.raporActionBar.ApplytoForm();
             #endregion
 
@@ -195,7 +195,7 @@ public partial class _GNL_Reports_HastaSevkKagidi_rpt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.CloseWindow:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.CloseWindow
                 // prePage is followed only when isLocalUrl accepts it; any other value falls back
                 // to the registration page. The OK button reaches the default case and does
                 // nothing here.
@@ -204,7 +204,7 @@ public partial class _GNL_Reports_HastaSevkKagidi_rpt : MainPage
                 else
                     RedirectPage(URL_OGRENCIKAYIT + "?ID=" + this.OgrenciSeviyeID);
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 printReport();
                 break;
             default:

@@ -19,12 +19,12 @@ using CyteTra.GNL.UI.Web;
 
 using CyteTra.GNL.Report;
 
-using CyteTra.GNL.UI.Web.UserControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using Microsoft.Reporting.WebForms;
 using System.Collections.Generic;
 using Telerik.WebControls;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_Reports_IftiharListesi_rpt : ReportMainPage
 {
@@ -42,8 +42,8 @@ public partial class _GNL_Reports_IftiharListesi_rpt : ReportMainPage
             else
                 tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
 
-            actionBar.add(ActionBarButtonType.Complete);
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Complete
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             actionBar.ApplytoForm();
 
@@ -60,10 +60,10 @@ public partial class _GNL_Reports_IftiharListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Complete:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Complete
                 printReport();
                 break;
         }

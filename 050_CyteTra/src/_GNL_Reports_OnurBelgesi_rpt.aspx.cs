@@ -27,8 +27,8 @@ using CyteTra.GNL.Business;
 
 using System.Data.SqlClient;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using System.Collections.Generic;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
 {
@@ -46,7 +46,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
             DersYili dersYili = (DersYili)dersYiliDAL.convertToEntity(dersYiliDAL.getByID(CurrentUser.DersYiliID));
 
             // Both branches use the first term end date as the default certificate date.
-            if (CurrentUser.Donem == Donemler.Birinci_Donem)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Birinci_Donem
             {
                 tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
             }
@@ -55,15 +55,15 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
                 tarihDateTimePicker.SelectedDate = dersYili.Donem1BitisTarihi;
             }
 
-            belowActionBar.add(ActionBarButtonType.Confirm, "Rpt_Onay");
+            belowActionBar.add(ActionBarButtonType.Custom2, "Rpt_Onay"); // was ActionBarButtonType.Confirm
             belowActionBar.add(ActionBarButtonType.Cancel);
             belowActionBar.ApplytoForm();
 
 
             // The Fenrario print button is added first and Excel second, which is why they appear
             // as ButtonList[0] and ButtonList[1] below.
-            actionBar.add(ActionBarButtonType.FenrarioPrint);
-            actionBar.add(ActionBarButtonType.Excel, "OnurBelgesi_rpt_OnurBelgesiButtonText");
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.FenrarioPrint
+            actionBar.add(ActionBarButtonType.Custom1, "OnurBelgesi_rpt_OnurBelgesiButtonText"); // was ActionBarButtonType.Excel
             actionBar.ApplytoForm();
 
             takdirBelgeTurleriBDropDownList.DataSourceEnum = typeof(TakdirBelgesiTurleri);
@@ -124,11 +124,11 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
         ActionBarButtonType actionType = e.Button.Type;
         switch (actionType)
         {
-            case ActionBarButtonType.Excel:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Excel
                 raporTuru = 1;
                 Preview(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.FenrarioPrint:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.FenrarioPrint
                 raporTuru = 2;
                 Preview(PopUpLiteralPanel);
                 break;
@@ -144,7 +144,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
             case ActionBarButtonType.Cancel:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Confirm:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Confirm
                 OnayShow(PopUpLiteralPanel);
                 break;
             default:
@@ -239,7 +239,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
         tho.EgitimYili = CurrentUser.EgitimYili;
         tbo.KurumGrubu = CurrentUser.OkulGrubu;
         tbo.Tarih = tho.Tarih = tarihDateTimePicker.SelectedDate;
-        tbo.belgeTuru = BasariBelgeleri.OnurBelgesi;
+        tbo.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         tbo.BelgeBasimTurleri = (TakdirBelgesiTurleri)Convert.ToInt32(takdirBelgeTurleriBDropDownList.SelectedValue);
         if (tbo.BelgeBasimTurleri == CyteTra.GNL.Report.TakdirBelgesiTurleri.Polis_Koleji_Onur_Belgesi)
         {
@@ -248,7 +248,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
             tbo.PolisKolejiBelgeMetni = belgeMetinTxt.Value;
         }
 
-        tho.belgeTuru = BasariBelgeleri.OnurBelgesi;
+        tho.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         tho.Donem = (int)CurrentUser.Donem;
         tho.SiniftaSayfaBasi = siniftaSayfaBasiCheckBox.Checked;
 

@@ -246,8 +246,8 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
         // classes for the year.
         if (CurrentUser.IsInRole(Rol.OgretimYetkilisi.ToString()))
             if (!CurrentUser.IsInRole(Rol.YetkiliBolumIdari.ToString()))
-                if (!CurrentUser.IsInRole(Rol.InstitutionManager.ToString()))
-                if (!CurrentUser.IsInRole(Rol.SystemManager.ToString()))
+                if (!CurrentUser.IsInRole(Rol.Kurum_Yoneticisi.ToString())) // was Rol.InstitutionManager
+                if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SystemManager
                     ds = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID);
                 else
                     ds = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, true);
@@ -279,10 +279,10 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
         // As with the class list, the per-user query by UserID runs only for OgretimYetkilisi
         // without YetkiliBolumIdari, InstitutionManager or SystemManager; the extra roles in the
         // outer test all lead to the unfiltered query.
-        if (CurrentUser.IsInRole(Rol.OgretimYetkilisi.ToString()) || CurrentUser.IsInRole(Rol.InstitutionManager.ToString()) || CurrentUser.IsInRole(Rol.YetkiliBolumIdari.ToString()))
+        if (CurrentUser.IsInRole(Rol.OgretimYetkilisi.ToString()) || CurrentUser.IsInRole(Rol.Kurum_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.YetkiliBolumIdari.ToString())) // was Rol.InstitutionManager
             if (!CurrentUser.IsInRole(Rol.YetkiliBolumIdari.ToString()))
-                if (!CurrentUser.IsInRole(Rol.InstitutionManager.ToString()))
-                    if (!CurrentUser.IsInRole(Rol.SystemManager.ToString()))
+                if (!CurrentUser.IsInRole(Rol.Kurum_Yoneticisi.ToString())) // was Rol.InstitutionManager
+                    if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SystemManager
                         ds = dal.find_forSearch_byKisiID(sinifID, CurrentUser.UserID);
                     else
                         ds = dal.find_forSearch(sinifID);
@@ -336,9 +336,9 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
          
         // The three student columns take 10 + 21 + 23 = 54 percent; the program columns fill the
         // rest, e.g. IO 11 + 5 × 7 = 46 and KOK 23 + 23 = 46.
-        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "TopluOdevIsleme_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10));
-        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "TopluOdevIsleme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(21));
-        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "TopluOdevIsleme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(23));
+        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluOdevIsleme_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(10)); // was bGridColumnType.Normal
+        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluOdevIsleme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(21)); // was bGridColumnType.Normal
+        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluOdevIsleme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(23)); // was bGridColumnType.Normal
 
         // IO and ORTAOGRETIM get one project checkbox and five performance checkboxes, each
         // column's unique name being the one ItemCreated, ItemDataBound and topluOdevSave look up.
@@ -347,40 +347,40 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
             ProjeAciklamaBLabel.Visible = true;
             // Each checkbox column uses a new SelectColumnTemplate, so every cell holds exactly
             // one checkbox at Controls[0].
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "OdevProAlanAlmayanListesi_rpt_Proje", "", "ProjeChkB", true, Unit.Percentage(11), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "OdevProAlanAlmayanListesi_rpt_Proje", "", "ProjeChkB", true, Unit.Percentage(11), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
             //OGR-49 Performans Odevleri gorunmesi
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_1", "", "POdev1ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_2", "", "POdev2ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_3", "", "POdev3ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_4", "", "POdev4ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_5", "", "POdev5ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_1", "", "POdev1ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_2", "", "POdev2ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_3", "", "POdev3ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_4", "", "POdev4ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_5", "", "POdev5ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
 
             // The hidden columns carry the stored flags into each row so ItemDataBound can read
             // them as cell text.
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "YProjeAldi", "YProjeAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 1", "", "Perf1OdevAldi", "Perf1OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 2", "", "Perf2OdevAldi", "Perf2OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 3", "", "Perf3OdevAldi", "Perf3OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 4", "", "Perf4OdevAldi", "Perf4OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 5", "", "Perf5OdevAldi", "Perf5OdevAldi", false);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YProjeAldi", "YProjeAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 1", "", "Perf1OdevAldi", "Perf1OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 2", "", "Perf2OdevAldi", "Perf2OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 3", "", "Perf3OdevAldi", "Perf3OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 4", "", "Perf4OdevAldi", "Perf4OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 5", "", "Perf5OdevAldi", "Perf5OdevAldi", false); // was bGridColumnType.Normal
         }
         if (CurrentUser.SelectedProgram == Programlar.ORTAOGRETIM)
         {
             ProjeAciklamaBLabel.Visible = true;
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "OdevProAlanAlmayanListesi_rpt_Proje", "", "ProjeChkB", true, Unit.Percentage(11), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "OdevProAlanAlmayanListesi_rpt_Proje", "", "ProjeChkB", true, Unit.Percentage(11), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
             //OGR-49 Performans Odevleri gorunmesi
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_1", "", "POdev1ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_2", "", "POdev2ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_3", "", "POdev3ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_4", "", "POdev4ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "SinavTanimlari_Perf_Odev_5", "", "POdev5ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_1", "", "POdev1ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_2", "", "POdev2ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_3", "", "POdev3ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_4", "", "POdev4ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "SinavTanimlari_Perf_Odev_5", "", "POdev5ChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
 
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "YProjeAldi", "YProjeAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 1", "", "Perf1OdevAldi", "Perf1OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 2", "", "Perf2OdevAldi", "Perf2OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 3", "", "Perf3OdevAldi", "Perf3OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 4", "", "Perf4OdevAldi", "Perf4OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "Perf 5", "", "Perf5OdevAldi", "Perf5OdevAldi", false);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YProjeAldi", "YProjeAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 1", "", "Perf1OdevAldi", "Perf1OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 2", "", "Perf2OdevAldi", "Perf2OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 3", "", "Perf3OdevAldi", "Perf3OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 4", "", "Perf4OdevAldi", "Perf4OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 5", "", "Perf5OdevAldi", "Perf5OdevAldi", false); // was bGridColumnType.Normal
         }
 
         if (CurrentUser.SelectedProgram == Programlar.KOK)
@@ -388,17 +388,17 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
             // KOK has no project explanation label and uses two wider columns, homework first then
             // project.
             ProjeAciklamaBLabel.Visible = false;
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "TopluOdevIsleme_mn_Odev", "", "OdevChkB", true, Unit.Percentage(23), new SelectColumnTemplate(), HorizontalAlign.Center);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template2, "TopluOdevIsleme_mn_Proje", "", "ProjeChkB", true, Unit.Percentage(23), new SelectColumnTemplate(), HorizontalAlign.Center);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "TopluOdevIsleme_mn_Odev", "", "OdevChkB", true, Unit.Percentage(23), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "TopluOdevIsleme_mn_Proje", "", "ProjeChkB", true, Unit.Percentage(23), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
 
             // Hidden columns with the stored KOK flags for ItemDataBound.
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "OdevAldi", "OdevAldi", false);
-            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "ProjeAldi", "ProjeAldi", false);
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OdevAldi", "OdevAldi", false); // was bGridColumnType.Normal
+            OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ProjeAldi", "ProjeAldi", false); // was bGridColumnType.Normal
         }
         // Both ID columns are added for every program; topluOdevSave reads them from each row as
         // cell text.
-        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Normal, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Normal
+        OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Normal
 
         // The grid's selected ID is taken from the per-student term grade record ID column.
         OgrenciSecBGrid.SelectedIDUniqueName = "OgrenciDonemNotID";
@@ -521,7 +521,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
             // On failure the saved label stays hidden, and the error goes through the page's
             // SystemError handler instead of reaching the user unhandled.
             BLabelKaydedildi.Visible = false;
-            SystemError(SystemErrorMessage.Unindentified, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Unindentified
         }
 
     }

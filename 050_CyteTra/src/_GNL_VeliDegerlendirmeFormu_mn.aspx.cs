@@ -23,7 +23,7 @@
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.Data;
     using Telerik.WebControls;
-    using CyteTra.GNL.Report.ReportSayfaSabitleri;
+    using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 #endregion
 
@@ -137,8 +137,8 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
                 // The Save button's client click first calls SaveHashTable(); the selection check
                 // below is appended after it.
                 ActionBar.ButtonList.Add(ActionBarButtonType.Save,null,true,"SaveHashTable();");
-                ActionBar.ButtonList.Add(ActionBarButtonType.Preview);
-                ActionBar.ButtonList.Add(ActionBarButtonType.Exit);
+                ActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+                ActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
                 ddlDonem.DataSourceEnum = typeof(Donemler);
                 // The term dropdown starts at the user's current term, using the enum's integer
                 // value as the item value.
@@ -260,7 +260,7 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
 
         protected void ActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
             {
                 // The hash table is rebuilt before the report popup opens, so the page keeps the
                 // stored answers after the postback.
@@ -279,7 +279,7 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
                 prepareClientHashTable();
             }
             // Separate check from the chain above; only one button type matches per click.
-            if (e.Button.Type == ActionBarButtonType.Exit)
+            if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Exit
             {
                 RedirectHomePage();
             }
@@ -310,15 +310,15 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
                 ogrenciGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(GRIDHEIGTH);
                 ogrenciGrid.MouseOverEffect = false;
 
-                ogrenciGrid.ColumnList.Add(bGridColumnType.CheckBoxSelect, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "#", "", "", COL_NUMBER, true, Unit.Percentage(10), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "VeliDegerlendirmeFormu_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "VeliDegerlendirmeFormu_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(30), HorizontalAlign.Left);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "VeliDegerlendirmeFormu_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40), HorizontalAlign.Left);
+                ogrenciGrid.ColumnList.Add(bGridColumnType.CheckBox, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.CheckBoxSelect
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Text
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Text
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Text
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Text
 
                 // Hidden key column; SelectedIDUniqueName below makes selected rows report this
                 // OgrenciSeviyeID.
-                ogrenciGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Text
 
                 ogrenciGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
                 // ApplyColumns must run after all ColumnList entries are added and before
@@ -378,16 +378,16 @@ public partial class _GNL_VeliDegerlendirmeFormu_mn : ReportMainPage
                 konuGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(GRIDHEIGTH);
                 konuGrid.MouseOverEffect = true;
 
-                konuGrid.ColumnList.Add(bGridColumnType.Text, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Center);
-                konuGrid.ColumnList.Add(bGridColumnType.Text, "VeliDegerlendirmeFormu_mn_Konu", "", "KonuAdi", "KonuAdi", true, Unit.Percentage(50), HorizontalAlign.Left);
+                konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Text
+                konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "VeliDegerlendirmeFormu_mn_Konu", "", "KonuAdi", "KonuAdi", true, Unit.Percentage(50), HorizontalAlign.Left); // was bGridColumnType.Text
 
-                konuGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "VeliDegerlendirmeFormu_mn_Evet", "", COL_EVET, true, Unit.Percentage(15), new RadioButtonTemplate(), HorizontalAlign.Center);
-                konuGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "VeliDegerlendirmeFormu_mn_Kismen", "", COL_KISMEN, true, Unit.Percentage(15), new RadioButtonTemplate(), HorizontalAlign.Center);
-                konuGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "VeliDegerlendirmeFormu_mn_Hayir", "", COL_HAYIR, true, Unit.Percentage(15), new RadioButtonTemplate(),HorizontalAlign.Center);
+                konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Evet", "", COL_EVET, true, Unit.Percentage(15), new RadioButtonTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+                konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Kismen", "", COL_KISMEN, true, Unit.Percentage(15), new RadioButtonTemplate(), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+                konuGrid.ColumnList.Add(bGridColumnType.Template, "VeliDegerlendirmeFormu_mn_Hayir", "", COL_HAYIR, true, Unit.Percentage(15), new RadioButtonTemplate(),HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
                 // Hidden topic ID column, used to match each row to the VeliDegerlendirmeKonuID
                 // values in the client table.
-                konuGrid.ColumnList.Add(bGridColumnType.Text, "", "", "VeliDegerlendirmeKonuID", "VeliDegerlendirmeKonuID", true, false);
+                konuGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "VeliDegerlendirmeKonuID", "VeliDegerlendirmeKonuID", true, false); // was bGridColumnType.Text
                 
 
                 konuGrid.SelectedIDUniqueName = "OgrenciSeviyeID";

@@ -50,10 +50,10 @@ public partial class _GNL__VeliGorusme_OgretmenGorusmeleri_mn : MainPage
 
         // The GorusmeTarihi and GorusmeSaati fields are not in the query result;
         // EnrichRandevuTable adds them before every bind.
-        BGrid.ColumnList.Add(bGridColumnType.BoundField, "Görüşme Tarihi", "", "GorusmeTarihi", "GorusmeTarihi", true , Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.BoundField, "Görüşme Saati", "", "GorusmeSaati", "GorusmeSaati", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.BoundField, "Veli Adı Soyadı", "", "VeliAdi", "VeliAdi", true, Unit.Percentage(35));
-        BGrid.ColumnList.Add(bGridColumnType.BoundField, "Öğretmen Adı Soyadı", "", "OgretmenAdi", "OgretmenAdi", true, Unit.Percentage(35));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Görüşme Tarihi", "", "GorusmeTarihi", "GorusmeTarihi", true , Unit.Percentage(15)); // was bGridColumnType.BoundField
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Görüşme Saati", "", "GorusmeSaati", "GorusmeSaati", true, Unit.Percentage(15)); // was bGridColumnType.BoundField
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Veli Adı Soyadı", "", "VeliAdi", "VeliAdi", true, Unit.Percentage(35)); // was bGridColumnType.BoundField
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Öğretmen Adı Soyadı", "", "OgretmenAdi", "OgretmenAdi", true, Unit.Percentage(35)); // was bGridColumnType.BoundField
         BGrid.SelectedIDUniqueName = "VeliRandevuID";
 
         BGrid.ApplyColumns();

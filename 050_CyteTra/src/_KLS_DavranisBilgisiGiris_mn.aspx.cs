@@ -17,9 +17,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.KLS.Enumeration;
 using CyteTra.KLS.Data;
-using CyteTra.KLS.Enumerable;
 using CyteTra.KLS.Entities;
 using System.Collections.Generic;
 using System.Xml;
@@ -116,7 +114,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
             egitimYiliID = Convert.ToString((int)CurrentUser.EgitimYili);
 
 
-            DavranisGirisBActionBar.add(ActionBarButtonType.Previous, "DavranisBilgisiGiris_mn_Geri");
+            DavranisGirisBActionBar.add(ActionBarButtonType.Back, "DavranisBilgisiGiris_mn_Geri"); // was ActionBarButtonType.Previous
             DavranisGirisBActionBar.add(ActionBarButtonType.Save);
             // ButtonList[1] is the Save button because it was added second; the client check
             // cancels the postback when no student is checked.
@@ -213,7 +211,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
 
-            case ActionBarButtonType.Previous:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Previous
                 // An empty value means the dropdown holds no items because no course groups were
                 // found; in that case only the class selector is checked.
                 if (ddlDersGrubu.SelectedValue != "")
@@ -363,7 +361,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                 RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
 
-            case ActionBarButtonType.Previous:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Previous
                 BTabStript1.SelectedIndex = 0;
                 BTabStript1.Tabs[0].Enabled = true;
                 BTabStript1.Tabs[1].Enabled = false;
@@ -828,7 +826,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
         {
             bTextBox oTextBox = new bTextBox();
 
-            oTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.NumberOne;
+            oTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.NumberOne
              oTextBox.Text = "";
 
             // With one character at most, a single digit is the largest value the save loop can
@@ -909,26 +907,23 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
     #endregion
 
     #region Page Mandatory
-    public override int PageID
+    public override int PageID()
     {
-        get
-        {
-            return 125;
-        }
+        return 125;
     }
 
     /// <summary>
     /// Returns a resource key, in the same naming style as the keys passed to getResourceValue on
     /// this page, rather than display text.
     /// </summary>
-    public override string PageTitle
+    public override string PageTitle()
     {
-        get { return "DavranisBilgisiGiris_mn_PageTitle"; }
+        return "DavranisBilgisiGiris_mn_PageTitle";
     }
 
-    public override string PageDescription
+    public override string PageDescription()
     {
-        get { return "DavranisBilgisiGiris_mn_PageDescription"; }
+        return "DavranisBilgisiGiris_mn_PageDescription";
     }
 
     #endregion

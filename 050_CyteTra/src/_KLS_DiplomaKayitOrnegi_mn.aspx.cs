@@ -74,11 +74,11 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
             message = m.getInformationMessage("DiplomaKayitOrnegi_mn_OgrenciSeciniz", "", 10, false);
             script += " if (" + grid.ClientID + ".MasterTableView.SelectedRows.length==0) {" + message + "}";
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom, "DiplomaKayitOrnegi_mn_Goster");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "DiplomaKayitOrnegi_mn_Goster"); // was ActionBarButtonType.Custom
             // Custom reloads the list, Print carries the guard script and Close leaves; the server
             // side of each is handled in BActionBar1_ActionBarClick.
             actionBar.ButtonList.Add(ActionBarButtonType.Print, null, true, script);
-            actionBar.ButtonList.Add(ActionBarButtonType.Close);
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
             dtpTarih.SelectedDate = DateTime.Today;
 
@@ -132,21 +132,21 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         grid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(250);
 
         grid.MouseOverEffect = false;
-        grid.ColumnList.Add(bGridColumnType.Checkbox, "", "", "", "SelectionColumn", true, Unit.Percentage(5), HorizontalAlign.Center);
+        grid.ColumnList.Add(bGridColumnType.CheckBox, "", "", "", "SelectionColumn", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Checkbox
         // The "#" column has no data field; grid_ItemDataBound fills it with a running row number.
-        grid.ColumnList.Add(bGridColumnType.Text, "#", "", "", colNumber, true, Unit.Percentage(5), HorizontalAlign.Center);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(10), "{0:d}", true);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_DiplomaNumarasi", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Left);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(8), "{0:0.00}", true);
-        grid.ColumnList.Add(bGridColumnType.Text, "DiplomaKayitOrnegi_mn_DiplomaPuani", "", "DiplomaPuani", "DiplomaPuani", true, Unit.Percentage(8), "{0:0.00}", true);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", colNumber, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_Sinifi", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(10), "{0:d}", true); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_DiplomaNumarasi", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Left); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(8), "{0:0.00}", true); // was bGridColumnType.Text
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaKayitOrnegi_mn_DiplomaPuani", "", "DiplomaPuani", "DiplomaPuani", true, Unit.Percentage(8), "{0:0.00}", true); // was bGridColumnType.Text
 
         // Hidden row key column. SelectedIDUniqueName keys the grid's selected IDs to it, and
         // buildReport sends those IDs as XML.
-        grid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
+        grid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
 
         grid.SelectedIDUniqueName = "OgrenciSeviyeID";
 
@@ -200,7 +200,7 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         }
         else if (CurrentUser.OkulGrubu == KurumGruplari.IlgiliGenelVeKamuMuesseseleri)
         {
-            if (CurrentUser.OkulTuru == KurumTurleri.IlkOgretimOkulu)
+            if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretimOkulu
                 sonSinifSeviyesi = Seviyeler.IlkOgretimSekizinciSinif;
             else
                 sonSinifSeviyesi = Seviyeler.OrtaOgretimSonSinif;
@@ -233,7 +233,7 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
     {
         // Custom reloads the student list, Print passes grdPanel to Preview, and any other button
         // (Close) returns to the home page.
-        if (e.Button.Type == ActionBarButtonType.Custom)
+        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
             refreshGrid();
         else if (e.Button.Type == ActionBarButtonType.Print)
             base.Preview(grdPanel);

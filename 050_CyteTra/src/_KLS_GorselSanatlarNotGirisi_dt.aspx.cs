@@ -230,8 +230,8 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close: base.RedirectHomePage(); break;
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Back: base.RedirectHomePage(); break; // was ActionBarButtonType.Close
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 // When this tab is built, nPH holds only the SinifDersSelector added as "sSel".
                 Component_Selectors_SinifDersSelector con = (Component_Selectors_SinifDersSelector)nPH.Controls[0];
                 // With zero or several rows selected, nothing happens and the selection tab stays.
@@ -255,14 +255,14 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 // Going back clears the tab and the loaded flag; preRenderUserControl then stores
                 // "0" as the tab.
                 SelectedTab = null;
                 NotGirisiLoaded = null;
                 preRenderUserControl((int)topluNotGirisiTabs.SINIFDERS_SECIMI);
                 break;
-            case ActionBarButtonType.Close: base.RedirectHomePage(); break;
+            case ActionBarButtonType.Back: base.RedirectHomePage(); break; // was ActionBarButtonType.Close
 
             //Not Girisi icin
             case ActionBarButtonType.Save: DetectAndSaveNotGirisi(); break;
@@ -351,19 +351,19 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
     {
         if (!Page.IsPostBack)
         {
-            SinifDersSecimiBActionBar.add(ActionBarButtonType.Custom, "GorselSanatlarNotGirisi_dt_Ileri");
-            SinifDersSecimiBActionBar.add(ActionBarButtonType.Close);
-            SinifDersSecimiBActionBar.Alignment = ActionBarAlignment.Center;
+            SinifDersSecimiBActionBar.add(ActionBarButtonType.Custom1, "GorselSanatlarNotGirisi_dt_Ileri"); // was ActionBarButtonType.Custom
+            SinifDersSecimiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+            SinifDersSecimiBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             SinifDersSecimiBActionBar.ApplytoForm();
 
-            NotGirisiBActionBar.add(ActionBarButtonType.Custom, "GorselSanatlarNotGirisi_dt_Geri");
+            NotGirisiBActionBar.add(ActionBarButtonType.Custom1, "GorselSanatlarNotGirisi_dt_Geri"); // was ActionBarButtonType.Custom
             NotGirisiBActionBar.add(ActionBarButtonType.Print);
             // Buttons are indexed in add order: 0 Geri, 1 Print, 2 Save, 3 Close. Print calls the
             // client showReport from reportScript and returns false, so it causes no postback.
             NotGirisiBActionBar.ButtonList[1].ClientOnClick = "showReport();return false;";
             NotGirisiBActionBar.add(ActionBarButtonType.Save);
-            NotGirisiBActionBar.add(ActionBarButtonType.Close);
-            NotGirisiBActionBar.Alignment = ActionBarAlignment.Center;
+            NotGirisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+            NotGirisiBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             NotGirisiBActionBar.ApplytoForm();
 
             

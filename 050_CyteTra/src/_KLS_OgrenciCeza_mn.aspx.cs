@@ -176,20 +176,20 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
                 return;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
             {
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Cancel);
                 OgrenciCeza_mn_BActionBar.ButtonList[0].CausesValidation = true;
             }
             else
             {
-                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.AddNew);
+                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.AddNew
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Edit);
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Cancel);
                 OgrenciCeza_mn_BActionBar.ButtonList[1].ValidatioGroup = "diger";
                 Ceza_BActionBar.add(ActionBarButtonType.Save);
                 Ceza_BActionBar.add(ActionBarButtonType.Delete);
-                Ceza_BActionBar.add(ActionBarButtonType.CustomAccociate, "OgrenciCeza_mn_IptalEt");
+                Ceza_BActionBar.add(ActionBarButtonType.Custom1, "OgrenciCeza_mn_IptalEt"); // was ActionBarButtonType.CustomAccociate
             }
 
             dropCezaTuru.DataSourceObject = new KLSDisiplinCezaDAL();
@@ -231,7 +231,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.AddNew:
+            case ActionBarButtonType.New: // was ActionBarButtonType.AddNew
                 CezaDetayPnl.Visible = true;
                 reNewDetails();
                 dropCezaTuru.Focus();
@@ -320,7 +320,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.CustomAccociate:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.CustomAccociate
                 reNewDetails();
                 CezaDetayPnl.Visible = false;
                 break;
@@ -501,7 +501,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
         if (dal.save(entity) == string.Empty)
         {
-            SystemError(SystemErrorMessage.SaveError, new Exception());
+            SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveError
             return;
         }
 
@@ -604,7 +604,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
         if (!dal.delete(HF_OgrenciCezaID.Value))
         {
-            SystemError(SystemErrorMessage.DeleteError, new Exception());
+            SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DeleteError
             return;
         }
 
@@ -704,7 +704,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
     {
         foreach (var b in OgrenciCeza_mn_BActionBar.ButtonList)
         {
-            if (b.Type == ActionBarButtonType.AddNew)
+            if (b.Type == ActionBarButtonType.New) // was ActionBarButtonType.AddNew
             {
                 b.CssClass = "btn btn-primary";
             }

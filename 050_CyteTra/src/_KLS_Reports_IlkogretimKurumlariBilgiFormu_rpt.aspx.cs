@@ -186,12 +186,12 @@ public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt : ReportMain
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
             // Hands the page to the base-class preview; for type 2 this happens after postback, so
             // the textbox values typed in the grids are available to createReportSource.
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
         }
@@ -205,10 +205,10 @@ public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt : ReportMain
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
         }

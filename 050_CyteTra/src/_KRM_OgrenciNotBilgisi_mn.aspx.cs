@@ -93,7 +93,7 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
         OgrenciProfil.load(ogrenci.ID);
         ogrenciNotlariYukle(ogrenci);
         if (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Memur) &&
-            !this.CurrentUser.Kullanici.IsInRole(Rol.Admin) &&
+            !this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && // was Rol.Admin
             !this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
         {
             dersActionBar.ButtonList[0].ClientOnClick = "pencereAc('" + Page.ResolveUrl("~/_GNL/SinifDersleriDersSecimi_sel.aspx") + "?Master=Window&ID=" + sinif.ID + "',600,400);return false;";
@@ -158,13 +158,13 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
         ActionBarButtonType type = e.Button.Type;
         switch (type)
         {
-            case ActionBarButtonType.Kaydet: Not.save(); ogrenciYukle();
+            case ActionBarButtonType.Save: Not.save(); ogrenciYukle(); // was ActionBarButtonType.Kaydet
                 break;
-            case ActionBarButtonType.Geri: if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"].ToString()))
+            case ActionBarButtonType.Back: if (Request.QueryString["prePage"] != null && isLocalUrl(Request.QueryString["prePage"].ToString())) // was ActionBarButtonType.Geri
                     RedirectPage(Request.QueryString["prePage"].ToString());
                 else
                     RedirectPage(URL_OGRENCIKAYIT + "?ID=" + Request.QueryString[QUERYSTRING_OGRENCISEVIYEID].ToString());; break;
-            case ActionBarButtonType.Yazdir:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                 string script = "window.open('OgrenciYSSBilgisi_mn.aspx?ID=" + ViewState[VIEWSTATE_OGRENCISEVIYEID].ToString()
                     + "&EgitimYili=" + YilDropdown.SelectedValue.ToString() + "&Donem=" + DonemDropdown.SelectedValue.ToString() + "');";
                 Page.ClientScript.RegisterStartupScript(GetType(), "NOTFISI", script, true);
@@ -271,7 +271,7 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
            this.CurrentUser.Kullanici.isOnlyOgretmen() ||
            this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
         {
-            BActionBar.add(ActionBarButtonType.Geri);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             BActionBar.ButtonList[0].Style.Add("width", "150px");
             EnableCheckForm = true;
             BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
@@ -279,11 +279,11 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
         }
         else
         {
-            this.BActionBar.add(ActionBarButtonType.Yazdir, "OgrenciYssBilgisi_mn_AraKarneNotlariButton");
+            this.BActionBar.add(ActionBarButtonType.Print, "OgrenciYssBilgisi_mn_AraKarneNotlariButton"); // was ActionBarButtonType.Yazdir
             this.BActionBar.ButtonList[0].Style.Add("width", "200px");
-            BActionBar.add(ActionBarButtonType.Kaydet);
-            BActionBar.add(ActionBarButtonType.Geri);
-            dersActionBar.add(ActionBarButtonType.Ekle, "OgrenciNotBilgisi_mn_SinifDerslerindenDersEkle");
+            BActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
+            dersActionBar.add(ActionBarButtonType.New, "OgrenciNotBilgisi_mn_SinifDerslerindenDersEkle"); // was ActionBarButtonType.Ekle
             dersActionBar.ButtonList[0].CssClass = "Btn";
             dersActionBar.ButtonList[0].Style.Add("width", "150px");
             EnableCheckForm = true;

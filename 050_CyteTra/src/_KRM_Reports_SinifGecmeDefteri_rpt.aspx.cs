@@ -8,9 +8,7 @@
  */
 using System;
 
-using CyteTra.GNL.Business.SecurityMGR;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.SecurityEntities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 

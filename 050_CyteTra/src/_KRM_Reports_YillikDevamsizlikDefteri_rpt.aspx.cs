@@ -14,9 +14,9 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KRM.Report;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
 {
@@ -30,8 +30,8 @@ public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
             ddlSiralama.DataSourceEnum = typeof(NotFisiSiralamaTurleri);
 
             // Preview is added first, so ButtonList[0] in the next statement is Preview.
-            actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Onizle);
-            actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Kapat);
+            actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
+            actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
 
             bMessageBox mb = new bMessageBox(this);
             // Reads the selected row count straight from the class grid's client table; with no
@@ -47,7 +47,7 @@ public class _KRM_Reports_YillikDevamsizlikDefteri_rpt : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Onizle)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Onizle
         {
             // Every button other than Preview leads to the home page.
             Preview(PopUpLiteralPanel);

@@ -19,6 +19,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Data;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public partial class _KRM_SinifNotAnalizi_KRM : ReportMainPage
@@ -31,8 +32,8 @@ public partial class _KRM_SinifNotAnalizi_KRM : ReportMainPage
         {
             // Preview must be added first, because the client-side check below is attached to
             // ButtonList[0].
-            actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-            actionBar.ButtonList.Add(ActionBarButtonType.Exit);
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
             dtpListeTarihi.SelectedDate = DateTime.Today;
             bMessageBox MSG = new bMessageBox(this);
@@ -70,7 +71,7 @@ public partial class _KRM_SinifNotAnalizi_KRM : ReportMainPage
         // acts when that XML is null.
         if (XMLList.getIDListAsXML(SinifSelector1.SelectedIDList) != null)
         {
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
                 printReport();
             else
                 RedirectHomePage();

@@ -27,7 +27,6 @@ using RadAjaxManager = Telerik.Web.UI.RadAjaxManager;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Component.Document;
 using CyteTra.GNL.UI.Web.Component.Upload;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
@@ -44,7 +43,6 @@ using REH = CyteTra.RHB.Entities;
 using RHD = CyteTra.RHB.Data;
 using CyteTra.KA.Business;
 using CyteTra.OGT.Data;
-using CyteTra.GNL.UI.Web.Component.Document.MultipleDocument;
 using CyteTra.KTP.Data;
 using CyteTra.OGT.Entities;
 using CyteTra.PRF.Data;
@@ -172,15 +170,15 @@ public class _KRM_TopluNotGirisi_dt : MainPage
                 NotGirisiBActionBar.add(ActionBarButtonType.Print, "TopluNotGirisi_dt_ListeAl", true, "showReport();return false;");
             
             NotGirisiBActionBar.add(ActionBarButtonType.Save);
-            NotGirisiBActionBar.add(ActionBarButtonType.Close);
+            NotGirisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             // Turns off validation for whichever button is first; in the Not form that is Print,
             // and in the Yss form it is Save.
             NotGirisiBActionBar.ButtonList[0].CausesValidation = false;
             NotGirisiBActionBar.ApplytoForm();
 
             actionBar.add(ActionBarButtonType.Save, "Excel'i Kaydet");
-            actionBar.add(ActionBarButtonType.Upload, "POS_UrunAktarim_Yukle");
-            actionBar.add(ActionBarButtonType.Close);
+            actionBar.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.Upload
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             // Index 0 is the save-spreadsheet button, hidden until rows have been read; index 1 is
             // Upload, which shows the busy indicator on the client until importExcel registers the
             // script that hides it.
@@ -234,7 +232,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
                 DetectAndSaveNotGirisi();
                 DetectAndLoadNotGirisi();
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
         }
@@ -246,7 +244,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
         {
             // The save button is shown here even when importExcel failed; excelGrid_NeedDataSource
             // hides it again only when the grid rebinds.
-            case ActionBarButtonType.Upload:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Upload
                 importExcel();
                 actionBar.ButtonList[0].Visible = true;
                 break;
@@ -256,7 +254,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
                 // check boxes.
                 excelGrid.Rebind();
                 break;
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 // Hides only the import panel and shows the grade-entry panel again; ExcelData
                 // stays in ViewState.
                 bPanelXls.Visible = false;
@@ -520,7 +518,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.ExcelFormatNotValid, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ExcelFormatNotValid
                     System.Web.UI.ScriptManager.RegisterStartupScript(this, GetType(), "HideLoader", "hideBusyIndicator();", true);
                     return;
                 }
@@ -544,7 +542,7 @@ public class _KRM_TopluNotGirisi_dt : MainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.ExcelFormatNotValid, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ExcelFormatNotValid
                 System.Web.UI.ScriptManager.RegisterStartupScript(this, GetType(), "HideLoader", "hideBusyIndicator();", true);
                 return;
             }
@@ -737,9 +735,9 @@ public class _KRM_TopluNotGirisi_dt : MainPage
         // The "-1" entry stands for no selection, and the sync and selection checks test for it.
         DropSinif.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), "-1"));
         DataSet ds;
-        if (CurrentUser.IsInRole(Rol.SinifOgretmeni.ToString()))
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.SinifOgretmeni
         {
-            if (!CurrentUser.IsInRole(Rol.BolumOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.LiseMuduru.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.BolumOgretmeni, Rol.LiseMuduru
                 ds = new CyteTra.GNL.Data.SinifDAL()
                     .find_forSearch(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
             else
@@ -774,9 +772,9 @@ public class _KRM_TopluNotGirisi_dt : MainPage
 
         CyteTra.GNL.Data.SinifDersDAL sd = new CyteTra.GNL.Data.SinifDersDAL();
         DataSet ds;
-        if (CurrentUser.IsInRole(Rol.SinifOgretmeni.ToString()))
+        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.SinifOgretmeni
         {
-            if (!CurrentUser.IsInRole(Rol.BolumOgretmeni.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.LiseMuduru.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(Rol.BolumSekreteri.ToString()) && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.BolumOgretmeni, Rol.LiseMuduru
                 ds = sd.find_forSearch_byKisiID(SinifID, CurrentUser.UserID);
             else
                 ds = sd.find_forSearch(SinifID);

@@ -22,6 +22,7 @@ using CyteTra.KRM.Entities;
 using CyteTra.GNL.Data;
 using Microsoft.Reporting.WebForms;
 using CyteTra.KRM.Report;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda : ReportMainPage
 {
@@ -41,8 +42,8 @@ public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda : ReportM
                 RedirectPage("TDS_Sinavina_Girecekler_Ders.aspx");
                 return;
             }
-            raporAB.add(ActionBarButtonType.SEND_EXCEL, "SorumlulukSinavi_dt_ListeAl");
-            raporAB.add(ActionBarButtonType.CANCEL);
+            raporAB.add(ActionBarButtonType.Custom1, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.SEND_EXCEL
+            raporAB.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CANCEL
             // Order matters: fillDersler reads comboSinavNo, so setSorumlulukSinavSayisi must come
             // first. fillSiniflar needs the level items added by fillDdlSeviyeler. No class is
             // checked yet, so the first course lookup gets an empty IDLIST.
@@ -92,10 +93,10 @@ public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda : ReportM
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.CANCEL:
+            case ActionBarButtonType.Cancel: // was ActionBarButtonType.CANCEL
                 RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.SEND_EXCEL:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.SEND_EXCEL
                 // Nothing is printed unless the grid reports at least one selected ID; otherwise
                 // only a client-side alert is queued.
                 if (ogrencilerGrid.SelectedIDs.Count > 0)

@@ -27,10 +27,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Security.UI;
-using CyteTra.BLMain;
 
 using CyteTra.KTP;
 using CyteTra.KTP.Data;
@@ -42,6 +39,7 @@ using CyteTra.KRM;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Report;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPage
     {
@@ -108,16 +106,16 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
                 // The letter button only opens the footnote panel in the browser and returns
                 // false. The letter itself is printed by BActionBar2's Print button. The indexes
                 // used below follow this order of adding.
-                BActionBar1.ButtonList.Add(ActionBarButtonType.Report, "SorumlulukSinavi_dt_SorumlulukSinavMektubu", true, "changeVisibleControl('goster');return false;");
-                BActionBar1.ButtonList.Add(ActionBarButtonType.Custom, "SorumlulukSinavi_dt_ListeAl");
-                BActionBar1.ButtonList.Add(ActionBarButtonType.Kapat);
+                BActionBar1.ButtonList.Add(ActionBarButtonType.Custom1, "SorumlulukSinavi_dt_SorumlulukSinavMektubu", true, "changeVisibleControl('goster');return false;"); // was ActionBarButtonType.Report
+                BActionBar1.ButtonList.Add(ActionBarButtonType.Custom2, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.Custom
+                BActionBar1.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
                 BActionBar1.ButtonList[0].CssClass = "";
                 BActionBar1.ButtonList[0].Tooltip = this.BActionBar1.ButtonList[0].Text;
                 BActionBar1.ButtonList[1].Tooltip = this.BActionBar1.ButtonList[1].Text;
                 BActionBar1.ButtonList[2].Tooltip = this.BActionBar1.ButtonList[2].Text;
 
                 BActionBar2.ButtonList.Add(ActionBarButtonType.Print, "SorumlulukSinavi_dt_RaporDevam");
-                BActionBar2.ButtonList.Add(ActionBarButtonType.Kapat);
+                BActionBar2.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
                 BActionBar2.ButtonList[0].Tooltip = this.BActionBar2.ButtonList[0].Text;
                 BActionBar2.ButtonList[1].Tooltip = this.BActionBar2.ButtonList[1].Text;
                 // Hides the footnote panel in the browser without a postback, so the server-side
@@ -312,16 +310,16 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Report:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                     listeTuruTemp = (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerOzet;
                     printReport();
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom
                     listeTuruTemp = (rbDetayli.Checked == true ? (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetayli : (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetaysiz);
                     base.Preview(PopUpLiteralPanel);
                     printReport();
                     break;
-                case ActionBarButtonType.Kapat:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                     RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
             }
@@ -343,7 +341,7 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
                         printReport();
                     }
                     break;
-                case ActionBarButtonType.Kapat:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                     break;
             }
         }

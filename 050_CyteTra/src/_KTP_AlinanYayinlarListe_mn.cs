@@ -49,8 +49,8 @@ public partial class _KTP_AlinanYayinlarListe_mn : CyteTra.GNL.UI.Web.ReportMain
         // overwrite dates the user changed before pressing Search.
         if (!Page.IsPostBack)
         {
-            BActionBar.ButtonList.Add(ActionBarButtonType.Search, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar.ButtonList.Add(ActionBarButtonType.ExportToExcel, "Excel'e Aktar");
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.Search
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom2, "Excel'e Aktar"); // was ActionBarButtonType.ExportToExcel
 
             DateTime first, last;
             setIlkSonGunler(DateTime.Today, out first, out last);
@@ -165,11 +165,11 @@ public partial class _KTP_AlinanYayinlarListe_mn : CyteTra.GNL.UI.Web.ReportMain
     {
         switch (e.Button.Type)
         {
-            case (ActionBarButtonType.Search):
+            case (ActionBarButtonType.Custom1): // was ActionBarButtonType.Search
                  OdunclerGrid.Rebind();
                 break;
 
-            case (ActionBarButtonType.ExportToExcel):
+            case (ActionBarButtonType.Custom2): // was ActionBarButtonType.ExportToExcel
                 ExportGridToExcel();
                 break;
 

@@ -16,13 +16,11 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.Helper;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KTP.Data;
 using CyteTra.KTP.Entities;
 using CyteTra.KTP.Report;
-using CyteTra.KTP.Report.AlinanYayinlarSinifBazindaListeDataSetTableAdapters;
 using Telerik.Web.UI;
 
 public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.Web.MainPage
@@ -50,8 +48,8 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
     {
         if (!this.Page.IsPostBack)
         {
-            this.BActionBar.ButtonList.Add(ActionBarButtonType.Ara, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            this.BActionBar.ButtonList.Add(ActionBarButtonType.YaziciSimgesi);
+            this.BActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.Ara
+            this.BActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.YaziciSimgesi
 
             // An empty array lets the grid render with no rows on first load, before any class has
             // been chosen.
@@ -81,7 +79,7 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Ara:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 // Without a stored class, the search stops at a message and the grid keeps its
                 // current rows.
                 if (string.IsNullOrEmpty(this.SinifID))
@@ -95,7 +93,7 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
                 this.OdunclerGrid.DataSource = null;
                 OdunclerGrid.Rebind();
                 break;
-            case ActionBarButtonType.YaziciSimgesi:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.YaziciSimgesi
                 this.printReport();
                 break;
         }

@@ -46,8 +46,8 @@ public partial class _KTP_AlinanYayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
         // the user changed.
         if (!Page.IsPostBack)
         {
-            BActionBar.ButtonList.Add(ActionBarButtonType.Search, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar.ButtonList.Add(ActionBarButtonType.ExportToExcel, "Excel'e Aktar");
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.Search
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom2, "Excel'e Aktar"); // was ActionBarButtonType.ExportToExcel
 
             DateTime first, last;
             setIlkSonGunler(DateTime.Today, out first, out last);
@@ -180,11 +180,11 @@ public partial class _KTP_AlinanYayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case (ActionBarButtonType.Search):
+            case (ActionBarButtonType.Custom1): // was ActionBarButtonType.Search
                  OdunclerGrid.Rebind();
                 break;
 
-            case (ActionBarButtonType.ExportToExcel):
+            case (ActionBarButtonType.Custom2): // was ActionBarButtonType.ExportToExcel
                 ExportGridToExcel();
                 break;
 

@@ -22,7 +22,7 @@ public partial class _KTP_Ayarlar : MainPage
             // than reloading the stored ones.
             if (!Page.IsPostBack)
             {
-                action.add(ActionBarButtonType.Normal, ResourceManager.getResourceValue("Kutuphane_Ayarlar_Kaydet"));
+                action.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Kutuphane_Ayarlar_Kaydet")); // was ActionBarButtonType.Normal
                 action.add(ActionBarButtonType.Cancel, ResourceManager.getResourceValue("Kutuphane_Ayarlar_Varsayilan"));
                 AyarlariGetir();
 
@@ -32,7 +32,7 @@ public partial class _KTP_Ayarlar : MainPage
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Normal:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Normal
                     // Only three of the six boxes are checked here, and if any of those three is
                     // empty the click does nothing.
                     if (txtOduncLimitiPersonel.Text != "" && txtOduncLimitiOgrenci.Text != "" && txtRezervasyonLimiti.Text != "")

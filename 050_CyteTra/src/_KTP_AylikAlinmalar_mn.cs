@@ -90,7 +90,7 @@ public partial class _KTP_AylikAlinmalar_mn : CyteTra.GNL.UI.Web.ReportMainPage
                Preview(this);
                 break;
 
-            case (ActionBarButtonType.Search):
+            case (ActionBarButtonType.Custom1): // was ActionBarButtonType.Search
                 OdunclerGrid1.Rebind();
                 break;
 

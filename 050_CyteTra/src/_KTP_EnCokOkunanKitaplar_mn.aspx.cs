@@ -38,7 +38,7 @@ public partial class _KTP_EnCokOkunanKitaplar_mn : ReportMainPage
         if (!this.Page.IsPostBack)
         {
             this.BActionBar11.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.New, "Kutuphane_Rezervasyonlarim_mn_Ara",true);
-            this.BActionBar11.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Preview);
+            this.BActionBar11.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.Preview
 
             this.OdunclerGrid1.DataSource = new int[0];
 
@@ -117,7 +117,7 @@ public partial class _KTP_EnCokOkunanKitaplar_mn : ReportMainPage
     {
        switch (e.Button.Type)
         {
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 this.Preview(this);
                 break;
             case ActionBarButtonType.New:

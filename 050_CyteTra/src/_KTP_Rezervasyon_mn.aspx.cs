@@ -181,7 +181,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
             actionBar.ButtonList.Add(ActionBarButtonType.Save, ResourceManager.getResourceValue("Kutuphane_Rezervasyon_mn_Kaydet"));
             actionBar.ButtonList.Add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kutuphane_Rezervasyon_mn_Sil"));
-            actionPanel.ButtonList.Add(ActionBarButtonType.Next);
+            actionPanel.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Next
             // The Next button only hides the client panel and never posts back. The Edit button
             // added after it is the one handled by actionPanel_ActionBarClick.
             actionPanel[0].Attributes.Add("onclick", "hidePanel();return false;");
@@ -691,7 +691,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.DataError, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.DataError
         }
         #endregion Ödünç Ver Ödünç Ver
     }
@@ -834,7 +834,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
         }
         catch(Exception exc)
         {
-            SystemError(SystemErrorMessage.DataError, exc);
+            SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.DataError
         }
     }
 
@@ -859,7 +859,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
             catch (Exception exc)
             {
                 // burda dal sql den exception gönderecek...
-                SystemError(SystemErrorMessage.DeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DeleteError
             }
 
         }

@@ -15,9 +15,9 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using System.Web.UI.WebControls;
 using System.Web.UI;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 {
@@ -89,8 +89,8 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 			// The custom send button is added first, which is why ButtonList[0] below refers to
 			// it.
-			actionBar.ButtonList.Add(ActionBarButtonType.Custom, "VeliyeOzelMesajGonderme_mn_SMSGonder");
-			actionBar.ButtonList.Add(ActionBarButtonType.Geri);
+			actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.Custom
+			actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             // Preselects the term radio to match the user's current term. getMessage reads these
             // radios to choose which grades to include.
             if (CurrentUser.Donem == Donemler.IlkDonem)
@@ -202,10 +202,10 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 	{
 		switch (e.Button.Type)
 		{
-			case ActionBarButtonType.Geri:
+			case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
 				RedirectHomePage();
 				break;
-			case ActionBarButtonType.Custom:
+			case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
 				{
 					// Rows whose chosen parent numbers are missing are already left out of this
 					// list by GetPhoneItem.
@@ -234,7 +234,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 		DataSet ds;
 		// A teacher with none of the three administrator roles sees only classes tied to their own
 		// person ID; everyone else sees all classes of the course year.
-		if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulAmiri.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulYardimciAmiri.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduStrateji.ToString()))
+		if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduStrateji.ToString())) // was Rol.OkulAmiri, Rol.OkulYardimciAmiri
 		{
 			ds = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
 		}
@@ -266,7 +266,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			return;
 		SinifDersDAL dal = new SinifDersDAL();
 		DataSet ds;
-		if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulAmiri.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulYardimciAmiri.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduStrateji.ToString()))
+		if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi.ToString()) && !CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduStrateji.ToString())) // was Rol.OkulAmiri, Rol.OkulYardimciAmiri
 		{
 			ds = dal.find_forSearch_byKisiID(sinifId, CurrentUser.UserID);
 		}
@@ -505,7 +505,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 	{
 		string s = "-";
 		int sinavTuru = 0;
-		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.IlkOgretim || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul)
+		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul) // was KurumTurleri.IlkOgretim
 		{
 			for (int i = 0; i < 16; i++)
 			{
@@ -597,7 +597,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 		// The same school-type test also decides the loop length below: 15 items for these two
 		// types and 16 otherwise. The chosen resource must split into at least that many entries,
 		// or the indexing throws.
-		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.IlkOgretim || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul)
+		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul) // was KurumTurleri.IlkOgretim
 		{
 			sinavlarIlkOgretim = string.Format("  {0}  ", ResourceManager.getResourceValue("SMS_SinavKisaltmaIlkogretim"));
 		}
@@ -605,7 +605,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 		{
 			sinavlarIlkOgretim = string.Format("  {0}  ", ResourceManager.getResourceValue("SMS_SinavKisaltmaLise"));
 		}
-		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.IlkOgretim || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul)
+		if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ilkokul || CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.KarmaOkul) // was KurumTurleri.IlkOgretim
 		{
 			// İlköğretim için
 			for (int i = 0; i < 15; i++)

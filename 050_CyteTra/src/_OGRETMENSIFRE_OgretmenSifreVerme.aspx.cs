@@ -23,8 +23,6 @@ using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Security.Cryptography;
 using CyteTra.GNL.Business;
 using System.Xml;
-using CyteTra.GNL.Entities.Grid;
-using CyteTra.GNL.Entities.Filter;
 using Telerik.WebControls;
 
 public class _OGRETMENSIFRE_OgretmenSifreVerme : MainPage
@@ -63,11 +61,11 @@ public class _OGRETMENSIFRE_OgretmenSifreVerme : MainPage
         OgretmenlerGrid.ClientSettings.Scrolling.AllowScroll = true;
         OgretmenlerGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(380);
 
-        OgretmenlerGrid.ColumnList.Add(bGridColumnType.Text, "OgretmenSifre_OgretmenAdiSoyadi", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(40));
-        OgretmenlerGrid.ColumnList.Add(bGridColumnType.Text, "OgretmenSifre_KullaniciAdi","", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(35));
-        OgretmenlerGrid.ColumnList.Add(bGridColumnType.TextTemplate, "OgretmenSifre_Sifre", "", "Sifre", true, Unit.Percentage(25), new TextboxTemplateColumn("Sifre"));
+        OgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenSifre_OgretmenAdiSoyadi", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(40)); // was bGridColumnType.Text
+        OgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenSifre_KullaniciAdi","", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(35)); // was bGridColumnType.Text
+        OgretmenlerGrid.ColumnList.Add(bGridColumnType.Template, "OgretmenSifre_Sifre", "", "Sifre", true, Unit.Percentage(25), new TextboxTemplateColumn("Sifre")); // was bGridColumnType.TextTemplate
         // This cell's text is what both save paths read as each row's user ID.
-        OgretmenlerGrid.ColumnList.Add(bGridColumnType.Text, "", "", "KisiID", "KisiID", false);
+        OgretmenlerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KisiID", "KisiID", false); // was bGridColumnType.Text
 
         OgretmenlerGrid.ApplyColumns();
 
@@ -192,16 +190,16 @@ public class _OGRETMENSIFRE_OgretmenSifreVerme : MainPage
         // until Save is pressed in a later postback.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.AutoPass:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.AutoPass
                 otomatikSifreVer();
                 break;
-            case ActionBarButtonType.CreateTeacherUser:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.CreateTeacherUser
                 ogretmenleriKullaniciOlarakAta();
                 break;
             case ActionBarButtonType.Save:
                 sifreleriKaydet();
                 break;
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
         }

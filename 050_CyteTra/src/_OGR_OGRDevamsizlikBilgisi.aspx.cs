@@ -100,7 +100,7 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
         {
             // Only parents and students are gated by the school year's flag; any other role always
             // sees the absence panel.
-            if (base.CurrentUser.Kullanici.IsInRole(Rol.VEL) || base.CurrentUser.Kullanici.IsInRole(Rol.OGR))
+            if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin) || base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR, Rol.VEL
             {
                 DersYiliDAL dersYiliDAL = new DersYiliDAL();
                 DataRow row = dersYiliDAL.getByID(base.CurrentUser.DersYiliID);
@@ -136,12 +136,12 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
             rdpFilterDate.SelectedDate = DateTime.Now;
             GetSinifDevamsizlikTablosu();
 
-            if (base.CurrentUser.Kullanici.IsInRole(Rol.VEL))
+            if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.VEL
             {
                 // For a parent, the user's own ID is used as the student ID.
                 OgrenciID = base.CurrentUser.UserID;
             }
-            else if (base.CurrentUser.Kullanici.IsInRole(Rol.OGR))
+            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR
             {
                 // For a student, the active student ID is used, and the level record for the
                 // current year is looked up.
@@ -168,7 +168,7 @@ public partial class _OGR_OGRDevamsizlikBilgisi : MainPage
         // render, not only on the first request.
         if (Panel_Devamsizlik.Visible)
         {
-            if (base.CurrentUser.Kullanici.IsInRole(Rol.VEL) || base.CurrentUser.Kullanici.IsInRole(Rol.OGR))
+            if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin) || base.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGR, Rol.VEL
             {
                 yillariYukle();
                 devamsizliklariYukle();

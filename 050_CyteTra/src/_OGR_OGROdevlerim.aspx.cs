@@ -5,9 +5,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Exception;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Data.DosyaTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
@@ -38,7 +36,7 @@ public partial class _OGR_OGROdevlerim : MainPage
                 string ogrID;
                 if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
                     ogrID = ((Kisi)CurrentUser.Kullanici).ID;
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     ogrID = CurrentUser.AktifOgrenciID;
                 else
                 {
@@ -91,9 +89,9 @@ public partial class _OGR_OGROdevlerim : MainPage
                 pnlOgrenci.Visible = true;
                 pnlVeli.Visible = false;
                 actionOgr.Visible = true;
-                actionOgr.add(ActionBarButtonType.save);
-                actionOgr.add(ActionBarButtonType.delete);
-                actionOgr.add(ActionBarButtonType.close, "<< Geri");
+                actionOgr.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+                actionOgr.add(ActionBarButtonType.Delete); // was ActionBarButtonType.delete
+                actionOgr.add(ActionBarButtonType.Back, "<< Geri"); // was ActionBarButtonType.close
                 actionOgr.ButtonList[1].Tooltip = "Odevlerim_OgrenciCevapTemizle";
             }
             else
@@ -191,9 +189,9 @@ public partial class _OGR_OGROdevlerim : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.save: save(); break;
-            case ActionBarButtonType.delete: delete(); break;
-            case ActionBarButtonType.close: RedirectPage("~/_OGR/OGROdevlerim.aspx"); break;
+            case ActionBarButtonType.Save: save(); break; // was ActionBarButtonType.save
+            case ActionBarButtonType.Delete: delete(); break; // was ActionBarButtonType.delete
+            case ActionBarButtonType.Back: RedirectPage("~/_OGR/OGROdevlerim.aspx"); break; // was ActionBarButtonType.close
         }
     }
 
@@ -214,7 +212,7 @@ public partial class _OGR_OGROdevlerim : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.ProcessingError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ProcessingError
         }
         finally
         {
@@ -619,7 +617,7 @@ public partial class _OGR_OGROdevlerim : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.ProcessingError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.ProcessingError
         }
         finally
         {
@@ -687,12 +685,12 @@ public partial class _OGR_OGROdevlerim : MainPage
 
     public override string PageTitle()
     {
-        return CurrentUser.Kullanici.IsInRole(Rol.Veli) ? @"OGROdevlerim_Veli_PageTitle" : @"OGROdevim_PageTitle";
+        return CurrentUser.Kullanici.IsInRole(Rol.Yakin) ? @"OGROdevlerim_Veli_PageTitle" : @"OGROdevim_PageTitle"; // was Rol.Veli
     }
 
     public override string PageDescription()
     {
-        return CurrentUser.Kullanici.IsInRole(Rol.Veli) ? @"OGROdevlerim_Veli_PageDescription" : @"OGROdevim_PageDescription";
+        return CurrentUser.Kullanici.IsInRole(Rol.Yakin) ? @"OGROdevlerim_Veli_PageDescription" : @"OGROdevim_PageDescription"; // was Rol.Veli
     }
 
     protected void CikisBtn_Click(object sender, EventArgs e)

@@ -35,7 +35,7 @@ public partial class _GNL__Etkinlik_OgrenciFotograflari_mn : MainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Add);
+            actionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
             actionBar.add(ActionBarButtonType.Delete);
             actionBar.add(ActionBarButtonType.Cancel);
 
@@ -77,10 +77,10 @@ public partial class _GNL__Etkinlik_OgrenciFotograflari_mn : MainPage
 
         if (!Page.IsPostBack)
         {
-            gridResim.ColumnList.Add(bGridColumnType.Text, "Etkinlik Adı", "", "Etkinlik Adı", "EtkinlikAdı", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridResim.ColumnList.Add(bGridColumnType.Text, "Ad-Soyad", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridResim.ColumnList.Add(bGridColumnType.Text, "Resim Açıklama", "", "Resim Açıklama", "FaaliyetAdı", true, Unit.Percentage(15), HorizontalAlign.Center);
-            gridResim.ColumnList.Add(bGridColumnType.Text, "Eklenme Tarihi", "", "Eklenme Tarihi", "Tarihi", true, Unit.Percentage(15), HorizontalAlign.Center);
+            gridResim.ColumnList.Add(bGridColumnType.BoundColumn, "Etkinlik Adı", "", "Etkinlik Adı", "EtkinlikAdı", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.Text
+            gridResim.ColumnList.Add(bGridColumnType.BoundColumn, "Ad-Soyad", "", "AdSoyad", "AdSoyad", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.Text
+            gridResim.ColumnList.Add(bGridColumnType.BoundColumn, "Resim Açıklama", "", "Resim Açıklama", "FaaliyetAdı", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.Text
+            gridResim.ColumnList.Add(bGridColumnType.BoundColumn, "Eklenme Tarihi", "", "Eklenme Tarihi", "Tarihi", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.Text
 
 
             gridResim.ApplyColumns();

@@ -27,7 +27,7 @@ public partial class _Olcme_OlcmeBaglanti : MainPage
     
         // For the Veli role the person ID comes from OgrenciYakiniDAL.findByOgrenciID on the
         // user's ID; otherwise the user is the person.
-        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
         {
             KisiId = new OgrenciYakiniDAL().findByOgrenciID(CurrentUser.UserID);
         }

@@ -111,7 +111,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
         {
             // Only users in the parent role who are not also in the student role are checked;
             // everyone else keeps isVeli false and answers as themselves.
-            if (CurrentUser.IsInRole(Rol.Veli.ToString()))
+            if (CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
             {
                 if (!CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
                 {

@@ -309,7 +309,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotSaved, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordNotSaved
         }
     }
 
@@ -352,7 +352,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotDeleted, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.RecordNotDeleted
         }
     }
 
@@ -431,7 +431,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotSaved, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordNotSaved
         }
     }
 
@@ -455,7 +455,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotDeleted, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.RecordNotDeleted
         }
     }
 
@@ -535,7 +535,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotSaved, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordNotSaved
         }
     }
 
@@ -641,7 +641,7 @@ public class _RHB_OgrenciCevaplari_mn : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordNotSaved, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordNotSaved
         }
     }
 

@@ -444,7 +444,7 @@ public class _RHB_TestTurleri_mn : MainPage
             hfSilID.Value = string.Empty;
             Mesaj("Kayıt silindi.", true);
         }
-        catch (Exception ex) { SystemError(SystemErrorMessage.deleteingError, ex); }
+        catch (Exception ex) { SystemError(SystemErrorMessage.deleteError, ex); } // was SystemErrorMessage.deleteingError
     }
 
     // =========================================================================

@@ -16,12 +16,12 @@ using System.Xml;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SGL.Report;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
@@ -60,8 +60,8 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
         if (!IsPostBack)
         {            
             SinifSelector1.KurumSinifEnabled = true;    
-            actionBar.ButtonList.Add(ActionBarButtonType.Rapor);
-            actionBar.ButtonList.Add(ActionBarButtonType.GeriDon); 
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.GeriDon
             bMessageBox ms = new bMessageBox(this);
 
             // Script for the template save button: it shows an information message when the right
@@ -177,7 +177,7 @@ public partial class _SGL_Reports_SerbestRaporHazirlama_rpt : ReportMainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Rapor)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Rapor
         {
             if(chkExcelExport.Checked)
             {

@@ -29,6 +29,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
 using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 public partial class _SMS_Devamsizlik_mn : MainPage
 {
     private string cs = DALGlobalVariables.connectionstring;
@@ -87,9 +88,9 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             // Must run before the loops below, which check every item that fillDropDownList has
             // just added to both combo boxes.
             fillDropDownList();
-            actionBar.ButtonList.Add(ActionBarButtonType.VeliyeOzelMesajGonderme_mn_SMSGonder, "VeliyeOzelMesajGonderme_mn_SMSGonder");
-            actionBar.ButtonList.Add(ActionBarButtonType.AnaSayfa_BaslikSimgeleri);
-            actionBar.ButtonList.Add(ActionBarButtonType.KaydetSimgesi, "Ayarları Kaydet");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.VeliyeOzelMesajGonderme_mn_SMSGonder
+            actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfa_BaslikSimgeleri
+            actionBar.ButtonList.Add(ActionBarButtonType.Save, "Ayarları Kaydet"); // was ActionBarButtonType.KaydetSimgesi
             bDateTimePicker1.SelectedDate = DateTime.Today;
             bDateTimePicker2.SelectedDate = DateTime.Today;
             // Overrides the visibility that ApplyMessageTemplate just set, so the start-date
@@ -406,7 +407,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.VeliyeOzelMesajGonderme_mn_SMSGonder:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.VeliyeOzelMesajGonderme_mn_SMSGonder
                 {
                     {
                         // At least one channel must be chosen. This is checked before reading
@@ -486,10 +487,10 @@ public partial class _SMS_Devamsizlik_mn : MainPage
                     }
                     break;
                 }
-            case ActionBarButtonType.AnaSayfa_BaslikSimgeleri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfa_BaslikSimgeleri
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.KaydetSimgesi:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.KaydetSimgesi
                 SaveAyarlar();
                 Page.ClientScript.RegisterStartupScript(GetType(), "saved",
                     "alert('Ayarlar kaydedildi.');", true);

@@ -24,14 +24,13 @@ using CyteTra.KRM.Report;
 using System.Collections.Generic;
 using System.Xml;
 using System.Text;
-using CyteTra.KRM.Data.NysDerslerTableAdapters;
 using Telerik.WebControls;
 using Telerik.WebControls.GridEditForms;
-using RadWindowWrapperCloseAction = CyteTra.GNL.UI.Web.WindowWrapperCloseAction;
 using CyteTra.KRM.Data;
 using System.Data.Common;
 using CyteTra.KRM.Business;
 using CyteTra.GNL.Security.User;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
 {
@@ -85,7 +84,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
             chkSozluGirisiYapilsin.Checked = true;
 
             mainActionBar.ButtonList.Add(ActionBarButtonType.Save);
-            mainActionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            mainActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             mainActionBar.ButtonList.Add(ActionBarButtonType.Back);
             hdnSozluChk.Value = "0";
             ogrencilerGrid.Rebind();
@@ -154,7 +153,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
             case ActionBarButtonType.Save:
                 SaveSinav();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 SaveSinav();
                 Preview(PopUpLiteralPanel);
                 break;
@@ -491,7 +490,7 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
         ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Adı", "", "Adi", "Adi", true, Unit.Percentage(14), HorizontalAlign.Left);
         ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(14), HorizontalAlign.Left);
         
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "NYS Yazılı", "", "YaziliPuani",
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "NYS Yazılı", "", "YaziliPuani", // was bGridColumnType.TemplateColumn
                                       true, Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.YaziliNotu, "YaziliPuani", enable), HorizontalAlign.Center);
 
         // The oral column's enabled state is taken from the checkbox at the moment the grid is
@@ -502,18 +501,18 @@ public partial class _KRM__SNV_NYS_NotGirisi : ReportMainPage
             enable = false;
         
 
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "NYS Sözlü", "", "SozluPuani", true,
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "NYS Sözlü", "", "SozluPuani", true, // was bGridColumnType.TemplateColumn
                                       Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.YaziliNotu, "SozluPuani", enable), HorizontalAlign.Center);
 
         
         // Average score and grade boxes are built disabled, so their values come from the data
         // source or from client script rather than from typing.
         enable = false;
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Ort. Puan", "", "PuanOrtalamasi",
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "Ort. Puan", "", "PuanOrtalamasi", // was bGridColumnType.TemplateColumn
                                       true, Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.YaziliNotu, "PuanOrtalamasi", enable), HorizontalAlign.Center);
 
 
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "Ort. Not", "", "Notu", true,
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.Template, "Ort. Not", "", "Notu", true, // was bGridColumnType.TemplateColumn
                                       Unit.Percentage(6), new ColumnTemplate(bNotTextBox.FormatType.YazilininSayisalNotu, "Notu", enable), HorizontalAlign.Center);
 
         ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Agirligi", "Agirligi", true, false);

@@ -26,8 +26,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Data.Procedures;
-using CyteTra.GNL.Data.Procedures.KYS;
 using EntKRM = CyteTra.KLS.Entities;
 
 using CyteTra.KRM.Entities;
@@ -36,7 +34,7 @@ using CyteTra.GNL.Report;
 
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 
 
@@ -104,7 +102,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
             }
             fillDdlSeviyeler();
             fillSiniflar();
-            mainActionBar.ButtonList.Add(ActionBarButtonType.Tamam,
+            mainActionBar.ButtonList.Add(ActionBarButtonType.Save, // was ActionBarButtonType.Tamam
                 "OYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele");
             // Index 0 is the Tamam button because it is added first; adding buttons in a different
             // order would move the tooltip and the CSS reset to another button.
@@ -187,7 +185,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Tamam:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Tamam
                 // The course-list report needs checked courses, although buildReport sends the
                 // checked classes and the level text for this report type.
                 if (getCheckedDersIDList().Count > 0)
@@ -300,7 +298,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
         // Only courses with the average-raising exam type are returned for the checked classes,
         // sent as IDLIST XML.
         _dsYilsonuSinavlariDersleri = _dalYilsonuSinavlariDersleri.find_BySiniflarXMLSSGGelicekMiYilsonuSinavTurID(
-                getCheckedSinifIDListAsXML(), KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi);
+                getCheckedSinifIDListAsXML(), KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi); // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
 
         DersBCheckBoxList.DataSource = _dsYilsonuSinavlariDersleri;
         DersBCheckBoxList.DataBind();
@@ -409,18 +407,18 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
         ogrencilerGrid.AllowMultiRowSelection = true;
 
         // The number column is bound to no data field; ItemDataBound fills its text for each row.
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.Select, "", "", "Sec", "Sec", true, Unit.Percentage(6), HorizontalAlign.Center);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Adı", "", "Adi", "Adi", true, Unit.Percentage(14), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(14), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Sınıfı", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Ders", "", "DersAdi", "DersAdi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Sınav Türü", "", "YilSonuSinavTurID", "YilSonuSinavTurID", true, Unit.Percentage(12), HorizontalAlign.Left);
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "Ders Yılı", "", "EgitimYili", "EgitimYili", true, Unit.Percentage(8), HorizontalAlign.Center);
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "Sec", "Sec", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.Select
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "No'su", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Adı", "", "Adi", "Adi", true, Unit.Percentage(14), HorizontalAlign.Left); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Soyadı", "", "Soyadi", "Soyadi", true, Unit.Percentage(14), HorizontalAlign.Left); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Sınıfı", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Ders", "", "DersAdi", "DersAdi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Sınav Türü", "", "YilSonuSinavTurID", "YilSonuSinavTurID", true, Unit.Percentage(12), HorizontalAlign.Left); // was bGridColumnType.BoundedField
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Ders Yılı", "", "EgitimYili", "EgitimYili", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BoundedField
         // The OgrenciDersID column is declared so that the row key exists for SelectedIDUniqueName
         // and for the print selection.
-        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundedField, "", "", "OgrenciDersID", "OgrenciDersID", true, false);
+        ogrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", true, false); // was bGridColumnType.BoundedField
 
         ogrencilerGrid.ApplyColumns();
         ogrencilerGrid.SelectedIDUniqueName = "OgrenciDersID";
@@ -486,7 +484,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
         // hyphens; for example, "A_X_Y" becomes "X-Y", and a value with no underscore is kept
         // whole, with IndexOf returning -1 so the substring starts at index 0.
         _options.EgitimYili = CurrentUser.EgitimYili.ToString().Substring(CurrentUser.EgitimYili.ToString().IndexOf("_") + 1).Replace("_", "-");
-        _options.yilSonuSinavTuru = KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi;
+        _options.yilSonuSinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi; // was KRMYilsonuSinavTurleri.OrtalamaYukseltmeSinavi
 
         // If listeTuru was not set in this request, neither branch runs and the options carry only
         // the year and exam type.

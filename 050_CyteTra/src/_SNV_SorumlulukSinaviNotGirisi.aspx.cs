@@ -21,15 +21,12 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Yetki;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KA.Business;
-using CyteTra.KRM.Sozlesme;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Report;
 using CyteTra.KRM.UI.Web;
@@ -39,10 +36,9 @@ using CyteTra.SNV.Enumeration;
 using Microsoft.Reporting.WebForms;
 using Telerik.WebControls;
 using CyteTra.KRM.Business;
-using _KRM;
 using CyteTra.KRM.Entities;
 using CyteTra.OGT.Entities;
-using CyteTra.GNL.Business.RaporAktarma;
+using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.Report.ReportSayfaSabitleri (a class)
 
 public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
 {
@@ -110,14 +106,14 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
             // printing. Today is the starting value.
             dtpSinavTarihi.SelectedDate = DateTime.Today;
             this.setSorumlulukSinavSayisi();
-            BActionBar2.add(ActionBarButtonType.Exit);
+            BActionBar2.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.Exit
             BActionBar2.add(ActionBarButtonType.Save, "SorumlulukSinaviNotGirisi_dt_Kayit");
-            BActionBar2.add(ActionBarButtonType.Report, "SorumlulukSinavi_dt_ListeAl");
+            BActionBar2.add(ActionBarButtonType.Custom1, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.Report
             // Handled in the browser: the report button shows the report options panel and returns
             // false, so no postback happens.
             BActionBar2.ButtonList[2].ClientOnClick = "changeVisibleControl('goster');return false;";
             BActionBar1.add(ActionBarButtonType.Save, "SorumlulukSinavi_dt_RaporDevam");
-            BActionBar1.add(ActionBarButtonType.Exit);
+            BActionBar1.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.Exit
             // Exit on the report panel only hides the panel on the client; its server-side Exit
             // case does nothing.
             BActionBar1.ButtonList[1].ClientOnClick = "changeVisibleControl('gosterme');return false;";
@@ -185,20 +181,20 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
                     break;
                 }
 
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                 {
                     break;
                 }
-            case ActionBarButtonType.GridExcelPdf:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.GridExcelPdf
                 {
                     break;
                 }
-            case ActionBarButtonType.Kapat:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                 {
 
                     break;
                 }
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Custom3: // was ActionBarButtonType.Exit
                 {
                     this.RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
@@ -214,7 +210,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Custom3: // was ActionBarButtonType.Exit
                 break;
             case ActionBarButtonType.Save:
                 // The report is built from selected rows only (getReportSource(true) in
@@ -798,68 +794,68 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         GridOgrenciler.MasterTableView.Width = Unit.Percentage(100);
         GridOgrenciler.EnableAJAX = true;
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.CheckBoxSelect, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.CheckBox, "", // was bGridColumnType.CheckBoxSelect
                "", "Sec", "Sec",
                true, Unit.Percentage(3), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdNo",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdNo", // was bGridColumnType.Plain
                "", "Numarasi", "Numarasi",
               true, Unit.Percentage(4), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
                "", "OgrenciID", "OgrenciID",
               true, Unit.Percentage(0), HorizontalAlign.Left, false);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdAdi",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdAdi", // was bGridColumnType.Plain
                "", "Adi", "Adi",
               true, Unit.Percentage(10), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdSoyadi",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdSoyadi", // was bGridColumnType.Plain
                "", "Soyadi", "Soyadi",
               true, Unit.Percentage(15), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdSinifi",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdSinifi", // was bGridColumnType.Plain
                "", "SinifKodu", "SinifKodu",
               true, Unit.Percentage(8), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdDersAdi",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdDersAdi", // was bGridColumnType.Plain
                "", "DersAdi", "DersAdi",
               true, Unit.Percentage(21), HorizontalAlign.Left);
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
                 "", "DersID", "DersID",
                true, Unit.Percentage(0), HorizontalAlign.Left, false);
         // The four score columns are template text boxes from ColumnTemplate. The unique name
         // given here is also the data field and the prefix of the text box ID.
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateTextBox, "SorumlulukSinaviNotGirisi_GrdSSYaziliPuani",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdSSYaziliPuani", // was bGridColumnType.TemplateTextBox
               "", "SSYaziliPuani",
               true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "SSYaziliPuani"));
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateTextBox, "SorumlulukSinaviNotGirisi_GrdSSSozluPuani",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdSSSozluPuani", // was bGridColumnType.TemplateTextBox
               "", "SSSozluPuani",
               true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "SSSozluPuani"));
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateTextBox, "SorumlulukSinaviNotGirisi_GrdOrtalama",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdOrtalama", // was bGridColumnType.TemplateTextBox
               "", "Ortalama", true, Unit.Percentage(5),
               new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "Ortalama"));
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateTextBox, "SorumlulukSinaviNotGirisi_GrdNotu",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdNotu", // was bGridColumnType.TemplateTextBox
               "", "Notu", true, Unit.Percentage(5),
               new ColumnTemplate(bNotTextBox.FormatType.OneTwoNumberFormat, "Notu"));
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdSeviye",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdSeviye", // was bGridColumnType.Plain
               "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(5), HorizontalAlign.Left);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdDersYili",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdDersYili", // was bGridColumnType.Plain
               "", "EgitimYili", "EgitimYili", true, Unit.Percentage(4), HorizontalAlign.Left);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "SorumlulukSinaviNotGirisi_GrdSinavNo",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdSinavNo", // was bGridColumnType.Plain
               "", "SinavNo", "SinavNo", true, Unit.Percentage(4),
               HorizontalAlign.Left);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
              "", "YilSonuSinavID", "YilSonuSinavID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
              "", "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
              "", "EgitimYili", "EgitimYili", true, Unit.Percentage(0), HorizontalAlign.Left, false);
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Plain, "",
+        GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", // was bGridColumnType.Plain
              "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
         // Selection and getAll identify rows by the OgrenciID column.
         GridOgrenciler.SelectedIDUniqueName = "OgrenciID";

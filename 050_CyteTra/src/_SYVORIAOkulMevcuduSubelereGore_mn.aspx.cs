@@ -66,7 +66,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {            
-            OkulMevcuduBActionBar.add(ActionBarButtonType.Run);
+            OkulMevcuduBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Run
             OkulMevcuduBActionBar.ButtonList[0].Text = "SYVORIAOkulMevcudu_mn_Hesapla";
             // The Run button asks the user to confirm in the browser before it posts back.
             OkulMevcuduBActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOkulMevcudu_mn_HesaplaMesaj");
@@ -229,7 +229,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
     {
         switch (e.Button.Type)
         { 
-            case ActionBarButtonType.Run:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Run
                 OkulMevcuduBGrid.DataSource = new OkulMevcuduDAL().findForSubeler(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, true);
                 OkulMevcuduBGrid.DataBind();
                 break;
@@ -239,7 +239,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
             case ActionBarButtonType.Cancel:
                 OkulMevcuduRadAjaxManager.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Preview
                 break;
             case ActionBarButtonType.Print:
                 break;
@@ -373,24 +373,24 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
         OkulMevcuduBGrid.AllowAutomaticInserts = false;
         OkulMevcuduBGrid.AllowAutomaticDeletes = false;
         OkulMevcuduBGrid.AllowSorting = false;
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "SYVORIAOkulMevcudu_mn_Seviye", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(20));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());        
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_YatiliErkekSayisi", "", "YatiliErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_YatiliKizSayisi", "", "YatiliKizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_YatiliToplam", "", "YatiliToplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_BursluErkekSayisi", "", "BursluErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_BursluKizSayisi", "", "BursluKizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Custom, "SYVORIAOkulMevcudu_mn_BursluToplam", "", "BursluToplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "ID", "", "OkulMevcutID", "OkulMevcutID", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "YatiliErkekSayisi", "YatiliErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "YatiliKizSayisi", "YatiliKizSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "BursluErkekSayisi", "BursluErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "BursluKizSayisi", "BursluKizSayisi", false, Unit.Percentage(0));
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_mn_Seviye", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(20)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_YatiliErkekSayisi", "", "YatiliErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_YatiliKizSayisi", "", "YatiliKizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_YatiliToplam", "", "YatiliToplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_BursluErkekSayisi", "", "BursluErkekSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_BursluKizSayisi", "", "BursluKizSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_BursluToplam", "", "BursluToplam_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn()); // was bGridColumnType.Custom
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulMevcutID", "OkulMevcutID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YatiliErkekSayisi", "YatiliErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YatiliKizSayisi", "YatiliKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BursluErkekSayisi", "BursluErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BursluKizSayisi", "BursluKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
         OkulMevcuduBGrid.ApplyColumns();
         
         OkulMevcuduBGrid.Visible = true;        
@@ -704,7 +704,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
         b1.Visible = true;
         b1.ReadOnly = true;
         b1.CssClass = "EntryInputLock";
-        b1.TextBoxFormat = bTextBox.bTextBoxFormatType.Int32;
+        b1.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.Int32
         b1.Width = Unit.Pixel(25);
         b1.MaxLength = 4;
         b1.TextAlign = HorizontalAlign.Right;
@@ -724,7 +724,7 @@ public class _SYVORIA_SYVORIAOkulMevcuduSubelereGore_mn : ReportMainPage
             b1.ID = b1.ID + "_t";
             b1.ID = b1.ID.Replace("ctl", "");
             b1.Visible = true;
-            b1.TextBoxFormat = bTextBox.bTextBoxFormatType.Int32;
+            b1.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.Int32
             b1.OnFocusSelected = true;
             b1.Width = Unit.Pixel(25);
             b1.MaxLength = 4;

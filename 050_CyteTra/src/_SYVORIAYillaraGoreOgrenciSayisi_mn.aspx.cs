@@ -62,7 +62,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         if (!Page.IsPostBack)
         {
             // Retrieve must be added first, because the next two lines change ButtonList[0].
-            YillaraGoreOgrenciSayisiBActionBar.add(ActionBarButtonType.Retrieve);
+            YillaraGoreOgrenciSayisiBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Retrieve
 
             //Butonların Ayarlanması(Text , javascript function)
             YillaraGoreOgrenciSayisiBActionBar.ButtonList[0].Text = "SYVORIAYillaraGoreOgrenciSayisi_mn_Hesapla";
@@ -227,7 +227,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         // Back redirects through the RadAjaxManager.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Retrieve:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Retrieve
                 int EgitimYilBaslangic;
                 int EgitimYilBitis;
                 // The academic year ends in the next calendar year for months before September. In
@@ -371,53 +371,53 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         YillaraGoreOgrenciSayisiBGrid.AllowSorting = false;
 
         // The visible year label column, bound to EgitimYili.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili", "", "EgitimYili", "EgitimYili", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_DersYili", "", "EgitimYili", "EgitimYili", true, // was bGridColumnType.TextBox
             Unit.Percentage(20));
 
         // Each entry column gets an editable integer textbox from integerTextBoxTemplateColumn and
         // has the unique name "<field>_Entry", which addObjectColumns and addObjectFooters look
         // up.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", "", "YeniKayitErkekSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", "", "YeniKayitErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", "", "YeniKayitKizSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", "", "YeniKayitKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
         // Total columns use the same editable template; addObjectColumns then makes them
         // read-only.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", "", "YeniKayitToplam_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", "", "YeniKayitToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", "", "MezunErkekSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", "", "MezunErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", "", "MezunKizSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", "", "MezunKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", "", "MezunToplam_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", "", "MezunToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", "", "AyrilanErkekSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", "", "AyrilanErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", "", "AyrilanKizSayisi_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", "", "AyrilanKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.NumericEntry, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", "", "AyrilanToplam_Entry", true,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", "", "AyrilanToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
 
         // These columns are added with false and zero width; they hold the bound ID, year ID and
         // raw counts, which save and addObjectColumns read back by unique name.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "ID", "", "YillaraGoreOgrenciSayiID", "YillaraGoreOgrenciSayiID", false,
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "YillaraGoreOgrenciSayiID", "YillaraGoreOgrenciSayiID", false, // was bGridColumnType.TextBox
             Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "YeniKayitErkekSayisi", "YeniKayitErkekSayisi", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "YeniKayitKizSayisi", "YeniKayitKizSayisi", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "MezunErkekSayisi", "MezunErkekSayisi", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "MezunKizSayisi", "MezunKizSayisi", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "AyrilanErkekSayisi", "AyrilanErkekSayisi", false, Unit.Percentage(0));
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.TextBox, "", "", "AyrilanKizSayisi", "AyrilanKizSayisi", false, Unit.Percentage(0));
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YeniKayitErkekSayisi", "YeniKayitErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YeniKayitKizSayisi", "YeniKayitKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MezunErkekSayisi", "MezunErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MezunKizSayisi", "MezunKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AyrilanErkekSayisi", "AyrilanErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "AyrilanKizSayisi", "AyrilanKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.TextBox
 
         
         // Called once, after every column has been added.
@@ -467,7 +467,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         integerEntry.ReadOnly = true;
         integerEntry.CssClass = "EntryInputLock";
 
-        integerEntry.TextBoxFormat = bTextBox.bTextBoxFormatType.Int32;
+        integerEntry.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.Int32
         integerEntry.Width = Unit.Pixel(25);
         // Width 25 pixels and MaxLength 4, so values have at most four digits.
         integerEntry.MaxLength = 4;
@@ -879,7 +879,7 @@ data: [
             integerEntry.ID = integerEntry.ID.Replace("ctl", "");
             integerEntry.Visible = true;
 
-            integerEntry.TextBoxFormat = bTextBox.bTextBoxFormatType.Int32;
+            integerEntry.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.Int32
             // Text is selected when the box gets focus; keystrokes go to the client-side keyDown
             // function.
             integerEntry.OnFocusSelected = true;

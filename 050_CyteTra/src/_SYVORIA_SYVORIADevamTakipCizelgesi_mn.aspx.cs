@@ -75,7 +75,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         if(!Page.IsPostBack)
         {
             #region ACTION BAR
-            DevamTakipCizelgesiBActionBar.add(ActionBarButtonType.List);
+            DevamTakipCizelgesiBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.List
             // The List button is reused as the recalculate button; its text is a key string and
             // its click asks for confirmation first.
             DevamTakipCizelgesiBActionBar.ButtonList[0].Text = "SYVORIADevamTakipCizelgesi_mn_Hesapla";
@@ -203,7 +203,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
     {
         switch(e.Button.Type)
         {
-            case ActionBarButtonType.List :
+            case ActionBarButtonType.Custom1 : // was ActionBarButtonType.List
                 // The extra true argument asks the data layer for recalculated figures. The result
                 // is bound directly rather than going through NeedDataSource.
                 DevamTakipCizelgesiBGrid.DataSource = new DevamTakipCizelgesiDAL().find(CurrentUser.OkulID,EgitimYiliSelector.EgitimYili,true);
@@ -302,20 +302,20 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         DevamTakipCizelgesiBGrid.ShowFooter = true;
         
         // The first column shows the grade level; ItemDataBound fills its description text.
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Seviye,"SYVORIADevamTakipCizelgesi_mn_Seviyeler","","SeviyeID","SeviyeID_Description",true,Unit.Percentage(23));
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay9","","Ay_9_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay10","","Ay_10_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay11","","Ay_11_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay12","","Ay_12_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay1","","Ay_1_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay2","","Ay_2_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay3","","Ay_3_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay4","","Ay_4_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay5","","Ay_5_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"__GENEL_Ay6","","Ay_6_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"SYVORIADevamTakipCizelgesi_mn_Seviyeler","","SeviyeID","SeviyeID_Description",true,Unit.Percentage(23)); // was bGridColumnType.Seviye
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay9","","Ay_9_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay10","","Ay_10_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay11","","Ay_11_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay12","","Ay_12_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay1","","Ay_1_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay2","","Ay_2_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay3","","Ay_3_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay4","","Ay_4_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay5","","Ay_5_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay6","","Ay_6_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
         // The total column uses the same template as the months but is locked read-only in
         // addObjectColumns.
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Dynamic,"SYVORIADevamTakipCizelgesi_mn_Toplam","","Toplam_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center);
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"SYVORIADevamTakipCizelgesi_mn_Toplam","","Toplam_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
         
         columnArray = new ArrayList();
         columnArray.Add("Ay_9");
@@ -331,15 +331,15 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         
         // The hidden columns hold the raw record fields. Binding copies the month values into the
         // entry boxes, and save reads the IDs from here.
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Data,"ID","","DevamTakipCizelgeID","DevamTakipCizelgeID",false,Unit.Percentage(0));
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Data,"","","OkulID","OkulID",false,Unit.Percentage(0));
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Data,"","","EgitimYilID","EgitimYilID",false,Unit.Percentage(0));
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Data,"","","SeviyeID","SeviyeID",false,Unit.Percentage(0));
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"ID","","DevamTakipCizelgeID","DevamTakipCizelgeID",false,Unit.Percentage(0)); // was bGridColumnType.Data
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","OkulID","OkulID",false,Unit.Percentage(0)); // was bGridColumnType.Data
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","EgitimYilID","EgitimYilID",false,Unit.Percentage(0)); // was bGridColumnType.Data
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","","SeviyeID","SeviyeID",false,Unit.Percentage(0)); // was bGridColumnType.Data
         for(int i=0; i<columnArray.Count; i++)
         {
             // Month values are formatted with one decimal place, matching the one-digit precision
             // of the entry boxes.
-            DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Data,"","",columnArray[i].ToString(),columnArray[i].ToString(),false,Unit.Percentage(0),"{0:F1}");
+            DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"","",columnArray[i].ToString(),columnArray[i].ToString(),false,Unit.Percentage(0),"{0:F1}"); // was bGridColumnType.Data
         }
 
         
@@ -382,7 +382,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
             txt.ID += "_t";
             txt.ID = txt.ID.Replace("ctl", "");
             txt.Visible = true;
-            txt.TextBoxFormat = bTextBox.bTextBoxFormatType.DecimalFormat;
+            txt.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.DecimalFormat
             txt.Precision = 1;
             txt.IsZeroEmpty = true;
             txt.OnFocusSelected = true;
@@ -525,7 +525,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         txt.Visible = true;
         txt.ReadOnly = true;
         txt.CssClass = "EntryInputLock";
-        txt.TextBoxFormat = bTextBox.bTextBoxFormatType.DecimalFormat;
+        txt.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.DecimalFormat
         txt.Precision = 1;
         txt.IsZeroEmpty = true;
         txt.Width = Unit.Pixel(35);

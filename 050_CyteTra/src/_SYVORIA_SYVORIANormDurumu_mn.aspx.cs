@@ -105,11 +105,11 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
             // postback.
             ActionBar.ButtonList[0].ClientOnClick = BransPanel.ClientID + ".style.visibility='visible';return false;";
 
-            ActionBar.ButtonList.Add(ActionBarButtonType.Calculate);
+            ActionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Calculate
             ActionBar.ButtonList[1].Text = "SYVORIADallaraGoreOgrenciSayilari_mn_Hesapla";
             ActionBar.ButtonList.Add(ActionBarButtonType.Save);
             ActionBar.ButtonList.Add(ActionBarButtonType.Back);
-            ActionBar.ButtonList.Add(ActionBarButtonType.Report);
+            ActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
             ActionBar.ApplytoForm();
 
             BransActionBar.ButtonList.Add(ActionBarButtonType.New);
@@ -224,7 +224,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
                 printReport();
                 break;
             case ActionBarButtonType.Save:
@@ -236,7 +236,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_mn : ReportMainPage
             // After recalculation the table is rebuilt from fresh data. The maps are cleared first
             // because createNormTable adds to them again, and Hashtable.Add throws on the footer
             // keys already present.
-            case ActionBarButtonType.Calculate:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Calculate
                 calculate();
                 totalColumnObjects.Clear();
                 sumColumnObjects.Clear();

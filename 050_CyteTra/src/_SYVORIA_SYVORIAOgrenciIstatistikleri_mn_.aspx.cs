@@ -18,7 +18,6 @@ using System.Web.UI.HtmlControls;
 using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
-using CyteTra.HKM.Data;
 using CyteTra.SYVORIA.Data;
 using System.Xml;
 using CyteTra.GNL.Entities;
@@ -39,7 +38,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
 		// keeping them itself.
 		if(!this.Page.IsPostBack)
 		{
-			OgrenciIstatistigiBActionBar.add(ActionBarButtonType.Start);
+			OgrenciIstatistigiBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Start
 			// The text is a resource key, not display text; clicking asks for confirmation first.
 			OgrenciIstatistigiBActionBar.ButtonList[0].Text = "SYVORIAOgrenciIstatistikleri_mn_Hesapla";
 			OgrenciIstatistigiBActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj", "", MessageBoxButtonType.YesNoCancel);
@@ -58,7 +57,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Start:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Start
                 // Unlike NeedDataSource, this passes true as a third argument and binds directly,
                 // so the grid shows whatever this call returns rather than the stored rows.
                 OgrenciIstatistigiBGrid.DataSource = new OgrenciIstatistigiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, true);
@@ -73,7 +72,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
         }
     }
 	
-	protected void EgitimYiliSelector_SelectedIndexChanged(Component_Selectors_EgitimYiliSelector.EgitimYiliEventArgs e)
+	protected void EgitimYiliSelector_SelectedIndexChanged(EgitimYiliEventArgs e)
 	{
         // Rebind raises NeedDataSource, which reloads the rows for the newly selected year.
         OgrenciIstatistigiBGrid.Rebind();
@@ -160,21 +159,21 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
         OgrenciIstatistigiBGrid.ShowFooter = false;
 
         //* KOLONLAR BURADA EKLENÝYOR
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru", "", "OgrenciIstatistikTurID", "OgrenciIstatistikTurID_Description", true, Unit.Percentage(55));
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru", "", "OgrenciIstatistikTurID", "OgrenciIstatistikTurID_Description", true, Unit.Percentage(55)); // was bGridColumnType.ReadOnly
         // The three entry columns hold text boxes from decimalTextBoxTemplateColumn;
         // addObjectColumns finds them by appending "_Entry" to a base name.
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Property, "SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Property, "SYVORIAOgrenciIstatistikleri_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Property, "SYVORIAOgrenciIstatistikleri_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center);
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
 
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "ID", "", "OgrenciIstatistikID", "OgrenciIstatistikID", false, Unit.Percentage(0));
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "OkulID", "OkulID", false, Unit.Percentage(0));
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0));
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "OgrenciIstatistikTurID", "OgrenciIstatistikTurID", false, Unit.Percentage(0));
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OgrenciIstatistikID", "OgrenciIstatistikID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciIstatistikTurID", "OgrenciIstatistikTurID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
         // Hidden value columns hold the stored counts; F0 formats them without decimals, so 12.0
         // becomes "12" before being copied into the entry boxes.
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0), "{0:F0}");
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.ReadOnly, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0), "{0:F0}");
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0), "{0:F0}"); // was bGridColumnType.ReadOnly
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0), "{0:F0}"); // was bGridColumnType.ReadOnly
 
         OgrenciIstatistigiBGrid.ApplyColumns();
 
@@ -378,7 +377,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
             MiktarText.ID += "_t";
             MiktarText.ID = MiktarText.ID.Replace("ctl", "");
             MiktarText.Visible = true;
-            MiktarText.TextBoxFormat = bTextBox.bTextBoxFormatType.Decimal;
+            MiktarText.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Decimal
             MiktarText.Precision = 1;
             // Zero is displayed as empty, so an unfilled box and a zero count look the same.
             MiktarText.IsZeroEmpty = true;            

@@ -96,8 +96,8 @@ public class _SYVORIA_SYVORIAOkulIhtiyaclari_mn : MainPage
                 SeciliOkullar = null;
             }
 
-            OkulIhtiyaciBActionBar.add(ActionBarButtonType.save);
-            OkulIhtiyaciBActionBar.add(ActionBarButtonType.exit);
+            OkulIhtiyaciBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+            OkulIhtiyaciBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.exit
             OkulIhtiyaciBActionBar.ApplytoForm();
 
             fillDropDownList();
@@ -182,11 +182,11 @@ public class _SYVORIA_SYVORIAOkulIhtiyaclari_mn : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.save:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.save
                 save();
                 break;
 
-            case ActionBarButtonType.exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.exit
                 OkulIhtiyaciRadAjaxManager.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
         }
@@ -330,18 +330,18 @@ public class _SYVORIA_SYVORIAOkulIhtiyaclari_mn : MainPage
         OkulIhtiyaciBGrid.ClientSettings.Scrolling.ScrollHeight = Unit.Pixel(350);
         OkulIhtiyaciBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
 
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi", "", "OkulIhtiyacKalemi", "OkulIhtiyacKalemi_Description", true, Unit.Percentage(55));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.integerTextBoxTemplateColumn, "SYVORIAOkulIhtiyaclari_mn_Mevcut", "", "Mevcut_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.integerTextBoxTemplateColumn, "SYVORIAOkulIhtiyaclari_mn_Ihtiyac", "", "Ihtiyac_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.integerTextBoxTemplateColumn, "SYVORIAOkulIhtiyaclari_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center);
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulIhtiyaclari_mn_IhtiyacKalemi", "", "OkulIhtiyacKalemi", "OkulIhtiyacKalemi_Description", true, Unit.Percentage(55)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulIhtiyaclari_mn_Mevcut", "", "Mevcut_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.integerTextBoxTemplateColumn
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulIhtiyaclari_mn_Ihtiyac", "", "Ihtiyac_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.integerTextBoxTemplateColumn
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulIhtiyaclari_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.integerTextBoxTemplateColumn
 
         //gizlenmis atandi sadece dataset gondermek icin
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "ID", "", "OkulIhtiyacID", "OkulIhtiyacID", false, Unit.Percentage(0));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "", "", "OkulID", "OkulID", false, Unit.Percentage(0));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "", "", "OkulIhtiyacKalemID", "OkulIhtiyacKalemID", false, Unit.Percentage(0));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "", "", "Mevcut", "Mevcut", false, Unit.Percentage(0));
-        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.label, "", "", "Ihtiyac", "Ihtiyac", false, Unit.Percentage(0));
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulIhtiyacID", "OkulIhtiyacID", false, Unit.Percentage(0)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", false, Unit.Percentage(0)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "EgitimYilID", "EgitimYilID", false, Unit.Percentage(0)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulIhtiyacKalemID", "OkulIhtiyacKalemID", false, Unit.Percentage(0)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Mevcut", "Mevcut", false, Unit.Percentage(0)); // was bGridColumnType.label
+        OkulIhtiyaciBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Ihtiyac", "Ihtiyac", false, Unit.Percentage(0)); // was bGridColumnType.label
 
         OkulIhtiyaciBGrid.ApplyColumns();
 

@@ -15,11 +15,11 @@ public class _GNL_Kullanici_mn_OgretmenSec : MainPage {
 
    protected void Page_Load(object sender, EventArgs e) {
       if (!Page.IsPostBack) {
-         OgtSecBActionBar.add(ActionBarButtonType.SelectButton, "Kullanici_mn_OgretmenSec_OgtSecBtnText");
+         OgtSecBActionBar.add(ActionBarButtonType.Custom1, "Kullanici_mn_OgretmenSec_OgtSecBtnText"); // was ActionBarButtonType.SelectButton
          // The client-side guard returns false when the grid has no selected row, so no postback
          // reaches callBackScript.
          OgtSecBActionBar.ButtonList[0].ClientOnClick = "if(" + OgtSelect.GridClientID + ".MasterTableView.SelectedRows.length==0) return false;";
-         OgtSecBActionBar.add(ActionBarButtonType.ExitButton);
+         OgtSecBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ExitButton
          OgtSecBActionBar.ButtonList[1].ClientOnClick = "radCloseNoReloadWindow();return false;";
       }
       // This sits outside the IsPostBack check because event subscriptions do not survive between
@@ -28,7 +28,7 @@ public class _GNL_Kullanici_mn_OgretmenSec : MainPage {
    }
 
    private void OgtSecBActionBar_ActionBarClick(ActionBarEventArgs e) {
-      if (e.Button.Type == ActionBarButtonType.SelectButton) {
+      if (e.Button.Type == ActionBarButtonType.Custom1) { // was ActionBarButtonType.SelectButton
          callBackScript();
       }
    }

@@ -16,7 +16,6 @@ using System.Xml;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Certificate;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
@@ -24,7 +23,6 @@ using CyteTra.GNL.Report.GNL;
 using CyteTra.GNL.UI.Web;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
-using TelerikExtentions.Web.UI;
 
 
 public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
@@ -38,8 +36,8 @@ public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
         CurrentUser.CurrentFormID = PageID();
         if (!Page.IsPostBack)
         {
-            ActionBar.add(ActionBarButtonType.OK);
-            ActionBar.add(ActionBarButtonType.Close);
+            ActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
+            ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             ActionBar.ApplytoForm();
             
             okulDoldur();
@@ -77,11 +75,11 @@ public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Close:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 printReport();
                 break;
         }
@@ -96,7 +94,7 @@ public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
         DataSet dsOkul = new DataSet();
         // Non-Yonetici users get only their own school. Yonetici users get every school of their
         // KurumID, through the FormUhasebe query when that program is selected.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
         {
             dsOkul = new OkulDAL().findbyokul(CurrentUser.OkulID);
 
@@ -124,7 +122,7 @@ public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
         // Yonetici users get an extra first item with value "00", which printReport treats as no
         // single school. It is added after DataBind so it sits at index 0, above the bound
         // schools.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
         {
             ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
         }

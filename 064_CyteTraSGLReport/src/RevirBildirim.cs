@@ -23,15 +23,6 @@ using CyteTra.SGL.Data;
 namespace CyteTra.SGL.Report
 {
     /// <summary>
-    /// Holds the two texts getReport forwards to rptRevirBildirim; this class does not read them
-    /// itself.
-    /// </summary>
-    public class RevirBildirimOptions
-    {
-        public string hemsire;
-        public string hemsiretelefon;
-    }
-    /// <summary>
     /// 1.	Adı : Personele Revir Bildirme Formu
     /// 2.	Dosya Adı : RevirBildirim
     /// 3.	Sınıf Adı : CyteTra.SGL.Report.RevirBildirim

@@ -10,17 +10,6 @@ using CyteTra.PRF.Data;
 
 namespace CyteTra.PRF.Report
 {
-  public class RaporRubrikOptions2
-  {
-    public string OgrenciID;
-    public string SinifID;
-    public string RubrikID;
-    public string OgrenciXML;
-    public string DersYiliID;
-    public bool OnIzleme = false;
-    public int RecordCount = 0;
-    public string lastOgrenciID;
-  }
   public class RaporRubrik2 : BaseReport
   {
 

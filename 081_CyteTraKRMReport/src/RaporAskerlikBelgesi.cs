@@ -12,19 +12,6 @@ using CyteTra.GNL.Report;
 
 namespace CyteTra.KRM.Report
 {
-    public class AskerlikBelgesiOptions 
-    {
-        public string TanzimTarihi;
-        public string BelgeninSayisi;
-        public string ALRINIATarihi;
-        public string ALRINIASayisi;
-        public bool ogrHakkiVardir;
-        public bool ogrHakkiYoktur;
-        public string Notlar1;
-        public string Notlar2;
-        public bool SorumluGecenlerGECTI;
-    }
-
     public class RaporAskerlikBelgesi : BaseReport
     {
         private const string PROCEDURE_REPORT = "PRC_KRM_Rapor_AskerlikBelgesi_Report";

@@ -15,19 +15,6 @@ using CyteTra.GNL.Data;
 
 namespace CyteTra.KRM.Report
 {
-    public class GeciciMezuniyetBelgesiOptions
-    {
-        /// <summary>
-        /// Text for the layout only; the saved records take the current time instead.
-        /// </summary>
-        public string BelgeTarihi;        
-        /// <summary>
-        /// Sent to the procedure as Fotografli and also passed to the layout with the rest of the
-        /// options.
-        /// </summary>
-        public bool Fotografli;
-    }
-
     public class RaporGeciciMezuniyetBelgesi : BaseReport
     {
         private const string PROCEDURE_REPORT = "PRC_KRM_Rapor_GeciciMezuniyetBelgesi_Report";

@@ -21,19 +21,6 @@ using CyteTra.GNL.Data;
 
 namespace CyteTra.KRM.Report
 {
-    /// <summary>
-    /// Text values for the printed document, passed unchanged to the Genel and YilYil layouts; the
-    /// YilYilYeni layout gets only the year ID.
-    /// </summary>
-    public class Tasdikname_OgrenimBelgesiOptions
-    {
-        public string TasdiknameTarihi;
-        public string TasdiknameNo;
-        public string ProgramTuru;
-        public string Aciklama1;
-        public string Aciklama2;
-    }
-
     public class RaporTasdikname_OgrenimBelgesi : BaseReport
     {
         private const string PROCEDURE_REPORT_GENEL = "PRC_GNL_Rapor_TasdiknameOgrenimBelgesiGenel_Report";

@@ -15,16 +15,6 @@ using CyteTra.OGT.Data;
 namespace CyteTra.GNL.Report.GNL
 {
 	/// <summary>
-	/// GelirXML and OkulID are passed to the query unchanged; the whole object also goes to the
-	/// layout.
-	/// </summary>
-	public class RaporGelirDurumlarinaGoreVelilerOptions {
-		public string OkulID;
-		public string DersYiliID;
-		public string GelirXML;
-	}
-
-	/// <summary>
 	/// Velilere ulaşabilmek için rapor oluşturmak için kullanılan sınıf
 	/// </summary>
 	public class RaporGelirDurumlarinaGoreVeliler : BaseReport {

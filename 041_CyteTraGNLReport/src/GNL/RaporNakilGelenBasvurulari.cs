@@ -16,14 +16,6 @@ using CyteTra.GNL.Data.Nakil;
 
 namespace CyteTra.GNL.Report.GNL
 {
-    public class RaporNakilGelenBasvurulariOptions
-    {
-        /// <summary>
-        /// The only filter. It is sent straight to GetAllDersYili.
-        /// </summary>
-        public String DersYiliID;
-    }
-
     public class RaporNakilGelenBasvurulari : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

@@ -14,16 +14,6 @@ using CyteTra.GNL.Report.Raporlar;
 namespace CyteTra.GNL.Report.GNL
 {
 	/// <summary>
-	/// OgrenimXML and OkulID are passed to the query unchanged; the layout also receives this
-	/// object.
-	/// </summary>
-	public class RaporOgrenimDurumlarinaGoreVelilerOptions {
-		public string OkulID;
-		public string DersYiliID;
-		public string OgrenimXML;
-	}
-
-	/// <summary>
 	/// Velilere ulaşabilmek için rapor oluşturmak için kullanılan sınıf
 	/// </summary>
 	public class RaporOgrenimDurumlarinaGoreVeliler : BaseReport {

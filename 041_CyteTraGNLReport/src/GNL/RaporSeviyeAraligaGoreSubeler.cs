@@ -15,17 +15,6 @@ using CyteTra.GNL.Report.Raporlar;
 
 namespace CyteTra.GNL.Report.GNL
 {
-    public class RaporSeviyelereGoreSubelerOptions
-    {
-        public String DersYiliID;
-        /// <summary>
-        /// Lower end of the level range, sent before sonSeviye. Swapping the two fields changes
-        /// which bound the DAL receives first.
-        /// </summary>
-        public Seviyeler ilkSeviye;
-        public Seviyeler sonSeviye;
-    }
-
     public class RaporSeviyelereGoreSubeler : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

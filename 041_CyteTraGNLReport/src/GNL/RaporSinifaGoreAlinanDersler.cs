@@ -16,18 +16,6 @@ using CyteTra.GNL.Report.Raporlar;
 
 namespace CyteTra.GNL.Report.GNL
 {
-    /// <summary>
-    /// Fields are public and the object is kept by reference, so changes made after the report is
-    /// constructed still reach find and the layout.
-    /// </summary>
-    public class RaporSinifaGoreAlinanDerslerOptions
-    {
-        public String DersYiliID;
-        public String SeviyeID;
-        public String OrderBy;
-        public String OgrenciIds;
-    }
-
     public class RaporSinifaGoreAlinanDersler : BaseReport
     {
         private const string MEMBERNAME = "LISTE";

@@ -14,14 +14,6 @@ using CyteTra.OGT.Data;
 namespace CyteTra.GNL.Report.GNL
 {
 	/// <summary>
-	/// Only SinifID reaches the query; the layout receives the whole object through getReport.
-	/// </summary>
-	public class RaporSiniflaraGoreVelilerOptions {
-		public string SinifID;
-		public string DersYiliID;
-	}
-
-	/// <summary>
 	/// Velilere ulaşabilmek için rapor oluşturmak için kullanılan sınıf
 	/// </summary>
 	public class RaporSiniflaraGoreVeliler : BaseReport {

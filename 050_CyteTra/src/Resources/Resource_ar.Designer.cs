@@ -1,6 +1,35 @@
 namespace Resources {
     internal partial class Resource_ar {
 
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal Resource_ar() {
+        }
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if ((resourceMan == null)) {
+                    global::System.Reflection.Assembly assembly = global::System.Reflection.Assembly.Load("App_GlobalResources");
+                    resourceMan = new global::System.Resources.ResourceManager("Resources.Resource_ar", assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
         internal static string DersSabitleri_Lise_Meslek_Dersleri {
             get {
                 return ResourceManager.GetString("DersSabitleri_Lise_Meslek_Dersleri", resourceCulture);

@@ -185,7 +185,7 @@ namespace CyteTra.KRM.Report.Raporlar
             MetinTxt.Text = MetinTxt.Text.Replace("\\n", "\n");
             // Lists the current class's deputy principal names on separate lines, then adds the
             // title and the signature caption.
-            Onay1Txt.Text = sinifBilgileri.getOgretmenAdi(SinifIDTxt.Text, OgretmenTurleri.Muduryardimcisi, "\n");
+            Onay1Txt.Text = sinifBilgileri.getOgretmenAdi(SinifIDTxt.Text, OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Muduryardimcisi
             Onay1Txt.Text += "\n" + ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_MudurYardimcisi");
             Onay1Txt.Text += "\n" + ResourceManager.getResourceValue("RaporNakilIcinOgrenimBelgesi_Imza");
         }

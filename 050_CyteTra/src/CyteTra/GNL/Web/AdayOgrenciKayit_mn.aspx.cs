@@ -15,12 +15,9 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Generic;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Component.DataBoundControl;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
-using CyteTra.GNL.UI.Web.UserControlsV2.OdemeSekli;
 using CyteTra.GNL.UI.Web.Component.Upload;
 using CyteTra.KRM.Data;
 using CyteTra.OGT.Report;
@@ -28,10 +25,7 @@ using CyteTra.KTP.Data;
 using CyteTra.KTP.Entities;
 using CyteTra.KRM.Entities;
 using Telerik.Web.UI;
-using CyteTra.GNL.UI.Web.UserControls.TaksitSeceneklerUserControl;
-using CyteTra.KRM.UI.Web.Module.Kayit;
 using CyteTra.KLS.Data;
-using CyteTra.KLS.Data.Enumarator;
 using CyteTra.KLS.Entities;
 using CyteTra.KLS.UI.Web;
 using CyteTra.GNL.Report;
@@ -45,12 +39,9 @@ using CyteTra.ETK.Data;
 using ICSharpCode.SharpZipLib.Zip;
 using CyteTra.KRM.Business;
 using CyteTra.KTP.Report;
-using CyteTra.ETK.Data.Enumarator;
-using CyteTra.GNL.Business.ChargeProcess.Services;
 using Component = System.ComponentModel.Component;
 
-namespace CyteTra.GNL.Web
-{
+// One piece of the Web Site page class _GNL_AdayOgrenciKayit_mn (its other pieces are in src/); it declares the controls they use.
     public partial class _GNL_AdayOgrenciKayit_mn : MainPage
     {
         private bGrid GrdSinavDersleri;
@@ -571,4 +562,3 @@ namespace CyteTra.GNL.Web
             }
         }
     }
-}

@@ -106,10 +106,10 @@ namespace CyteTra.GNL.Web
 
             switch (type)
             {
-                case ActionBarButtonType.Refresh:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
                     printReport();
                     break;
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
             }
@@ -150,14 +150,14 @@ namespace CyteTra.GNL.Web
             this.ddlOkullar.DataValueField = "OkulID";
             this.ddlOkullar.DataTextField = "OkulAdi";
             DataSet list = new DataSet();
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Admin))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin
             {
                 list = new OkulDAL().findbyokul(CurrentUser.OkulID);
             
             }
             else
             {
-                if (this.CurrentUser.SelectedProgram == Programlar.FinansVeMuhasebe)
+                if (this.CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.FinansVeMuhasebe
                 {
                     list = new OkulDAL().Find_ByKurumIDformuhasebe(this.CurrentUser.KurumID);
                 }
@@ -169,7 +169,7 @@ namespace CyteTra.GNL.Web
             }
 
             // Users in the Hafiz role lose the more-results box and the check-all box.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Hafiz))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Hafiz
             {
                 ddlOkullar.ShowMoreResultsBox = false;
                 ddlOkullar.EnableCheckAllItemsCheckBox = false;
@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Web
             this.ddlOkullar.DataBind();
 
             // After binding, Hafiz users have their own school selected and checked in the list.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Hafiz))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Hafiz
             {
                 int idx = ddlOkullar.FindItemIndexByValue(CurrentUser.OkulID);
                 ddlOkullar.Items[idx].Selected = true;

@@ -104,7 +104,7 @@ namespace CyteTra.GNL.Web
             {
                 if (!this.IsSeviyeSelected())
                 {
-                    return Seviyeler.Tumu;
+                    return Seviyeler.None; // was Seviyeler.Tumu
                 }
                 return (Seviyeler)Convert.ToInt32(this.seviyeDdl.SelectedValue);
             }
@@ -839,13 +839,13 @@ namespace CyteTra.GNL.Web
             // True only for a user with the plain teacher role and none of the listed other roles.
             // getDataSource repeats the same test inline to set OgretmenID, so both places must
             // change together to keep the class list and the student search consistent.
-            return CurrentUser.Kullanici.IsInRole(Rol.Öğretmen)
-                && !CurrentUser.Kullanici.IsInRole(Rol.VeliÖğretmen)
-                && !CurrentUser.Kullanici.IsInRole(Rol.SınıfÖğretmeni)
-                && !CurrentUser.Kullanici.IsInRole(Rol.DanışmanÖğretmen)
-                && !CurrentUser.Kullanici.IsInRole(Rol.RehberÖğretmen)
+            return CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.Öğretmen
+                && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.VeliÖğretmen
+                && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.SınıfÖğretmeni
+                && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.DanışmanÖğretmen
+                && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.RehberÖğretmen
                 && !CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı)
-                && !CurrentUser.Kullanici.IsInRole(Rol.EtütÖğretmeni);
+                && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen); // was Rol.EtütÖğretmeni
         }
 
         /// <summary>
@@ -972,8 +972,8 @@ namespace CyteTra.GNL.Web
             // only the levels they teach. Everyone else gets the levels SeviyeHelper returns for
             // their school settings.
             if (!string.IsNullOrEmpty(EtutID) &&
-                    CurrentUser.Kullanici.IsInRole(Rol.Öğretmen) &&
-                    CurrentUser.Kullanici.IsInRole(Rol.EtütÖğretmeni))
+                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.Öğretmen
+                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.EtütÖğretmeni
             {
                 dt = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID).Tables[0];
             }
@@ -1067,7 +1067,7 @@ namespace CyteTra.GNL.Web
             }
             else
             {
-                searchParameters.Seviye = Seviyeler.Tumu;
+                searchParameters.Seviye = Seviyeler.None; // was Seviyeler.Tumu
             }
             // Number boxes with non-numeric text arrive here as 0 through their properties.
             searchParameters.TCKimlikNumarasi = TCKimlikNumarasi;
@@ -1079,7 +1079,7 @@ namespace CyteTra.GNL.Web
             searchParameters.PageSize = pageSize;
             // The same restriction as IsOgretmenSinifKisitli: a restricted teacher's ID limits the
             // search, and everyone else gets an empty string.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Öğretmen) && !CurrentUser.Kullanici.IsInRole(Rol.VeliÖğretmen) && !CurrentUser.Kullanici.IsInRole(Rol.SınıfÖğretmeni) && !CurrentUser.Kullanici.IsInRole(Rol.DanışmanÖğretmen) && !CurrentUser.Kullanici.IsInRole(Rol.RehberÖğretmen) && !CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı) && !CurrentUser.Kullanici.IsInRole(Rol.EtütÖğretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Öğretmen, Rol.DanışmanÖğretmen, Rol.EtütÖğretmeni, Rol.RehberÖğretmen, Rol.VeliÖğretmen, Rol.SınıfÖğretmeni
             {
                 searchParameters.OgretmenID = CurrentUser.Kullanici.ID;
             }

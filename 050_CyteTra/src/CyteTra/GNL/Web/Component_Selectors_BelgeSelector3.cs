@@ -189,8 +189,8 @@ namespace CyteTra.GNL.Web
             // keep them across postbacks.
             if (!this.IsPostBack)
             {
-                this.actionBarGoster.add(ActionBarButtonType.Search, "Component_Selectors_YayinSelector_Ara");
-                this.actionBarGoster.add(ActionBarButtonType.ShowAll, "Component_Selectors_YayinSelector_TumunuGoster");
+                this.actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Search
+                this.actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_TumunuGoster"); // was ActionBarButtonType.ShowAll
                 this.actionBarGoster.ApplytoForm();
             }
         }
@@ -202,12 +202,12 @@ namespace CyteTra.GNL.Web
             // opens on a page index left over from the previous one.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Search:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                     this.Arama = true;
                     this.GridBelgeler.CurrentPageIndex = 0;
                     this.GridBelgeler.Rebind();
                     break;
-                case ActionBarButtonType.ShowAll:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.ShowAll
                     this.Arama = false;
                     this.GridBelgeler.CurrentPageIndex = 0;
                     // Clears the fields before Rebind so the form no longer shows criteria that
@@ -305,16 +305,16 @@ namespace CyteTra.GNL.Web
 
             // "Sira" is the unique name that GridBelgeler_ItemDataBound fills with the running row
             // number; it has no data field.
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center);
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", "Sira", true, Unit.Percentage(3), HorizontalAlign.Center); // was bGridColumnType.Label
             // The ID columns have zero width, but the row still carries the values that loadValues
             // reads.
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "IsletmeID", "", "IsletmeID", "IsletmeID", true, Unit.Percentage(0), HorizontalAlign.Center, false);
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "Component_Selectors_BelgeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, Unit.Percentage(5));
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "Component_Selectors_BelgeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true, Unit.Percentage(5));
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "Component_Selectors_BelgeSelector_SiraNo", "", "SiraNo", "SiraNo", true, Unit.Percentage(3));
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5));
-            this.GridBelgeler.ColumnList.Add(bGridColumnType.Label, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5));
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "MalHareketID", "", "MalHareketID", "MalHareketID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "IsletmeID", "", "IsletmeID", "IsletmeID", true, Unit.Percentage(0), HorizontalAlign.Center, false); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IsletmeKodu", "", "IsletmeKodu", "IsletmeKodu", true, Unit.Percentage(5)); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IsletmeAdi", "", "IsletmeAdi", "IsletmeAdi", true, Unit.Percentage(5)); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_SiraNo", "", "SiraNo", "SiraNo", true, Unit.Percentage(3)); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_BelgeTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(5)); // was bGridColumnType.Label
+            this.GridBelgeler.ColumnList.Add(bGridColumnType.BoundColumn, "Component_Selectors_BelgeSelector_IslemTarihi", "", "IslemTarihi", "IslemTarihi", true, Unit.Percentage(5)); // was bGridColumnType.Label
 
             this.GridBelgeler.ApplyColumns();
 

@@ -2,9 +2,7 @@ using System;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.Interface;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.KRM.Report;
 using System.Web.UI.WebControls;
 

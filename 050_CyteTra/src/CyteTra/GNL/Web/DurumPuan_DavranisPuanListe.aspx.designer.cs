@@ -6,7 +6,7 @@ namespace CyteTra.GNL.Web {
         /// <summary>
         /// SinifSelect control.
         /// </summary>
-        protected global::CyteTra.GNL.Web.Component_Selectors_SinifSelector SinifSelect;
+        protected global::Component_Selectors_SinifSelector SinifSelect;
         
         /// <summary>
         /// pnlListePrm control.

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.BaseClasses;
 
 namespace CyteTra.GNL.Web
 {

@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web
     {
       if (!this.Page.IsPostBack)
       {
-        this.OgrenciAraActionBar.add(ActionBarButtonType.Search, "GonderileceklerSecimi_ActionBar_Ara_ToolTip");
+        this.OgrenciAraActionBar.add(ActionBarButtonType.Custom1, "GonderileceklerSecimi_ActionBar_Ara_ToolTip"); // was ActionBarButtonType.Search
         this.OgrenciKaydetActionBar.add(ActionBarButtonType.Save);
         this.OgrenciAraActionBar.ApplytoForm();
         this.OgrenciKaydetActionBar.ApplytoForm();
@@ -111,15 +111,15 @@ namespace CyteTra.GNL.Web
         return;
       switch (this.CurrentUser.OkulGrubu)
       {
-        case KurumGruplari.Ortaokul:
+        case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
           baslangicSeviyesi += 9;
           bitisSeviyesi += 9;
           break;
-        case KurumGruplari.Lise:
+        case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
           baslangicSeviyesi += 14;
           bitisSeviyesi += 14;
           break;
-        case KurumGruplari.Anaokulu:
+        case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
           baslangicSeviyesi += 100;
           bitisSeviyesi += 100;
           break;
@@ -138,7 +138,7 @@ namespace CyteTra.GNL.Web
       else
         tcNo = long.Parse(this.TcKimlikBTextBox.Text);
       DataSet dataSource = (DataSet) null;
-      if (this.checkKullanici() == _GNL_AdayOgrenciOnaylama_mn.KullaniciTipi.TemsilciDegil && this.CurrentUser.OkulGrubu == KurumGruplari.Lise)
+      if (this.checkKullanici() == _GNL_AdayOgrenciOnaylama_mn.KullaniciTipi.TemsilciDegil && this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
       {
         string adayKayitGrupId = this.dsTemsilciOlmayan.Tables[0].Rows[0]["AdayKayitGrupID"].ToString();
         dataSource = new AdayOgrenciDAL().FindForOnaySearchGruplu(this.CurrentUser.OkulID, this.CurrentUser.DersYiliID, this.AdiBTextBox.Text, this.SoyadiBTextBox.Text, tcNo, seviyeBas, seviyeBit, adayKayitGrupId, this.ddlSinavTipi.SelectedIndex + 1);
@@ -509,7 +509,7 @@ namespace CyteTra.GNL.Web
       ddlKesinKayitEdildigiOkul.DataSource = (object) this.dsLiseler;
       ((Control) ddlKesinKayitEdildigiOkul).DataBind();
       ddlKesinKayitEdildigiOkul.Items.Insert(0, new ListItem("", "-1"));
-      if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+      if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
         ddlKesinKayitEdildigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul").ToString();
       else
         ddlKesinKayitEdildigiOkul.SelectedValue = this.CurrentUser.OkulID;
@@ -554,7 +554,7 @@ namespace CyteTra.GNL.Web
         dtpDBSSinav3Tarihi.SelectedDate = new DateTime?(Convert.ToDateTime(DataBinder.Eval(gridDataItem.DataItem, "DBSSinav3Tarihi")));
       if (DataBinder.Eval(gridDataItem.DataItem, "KayitYaptirdiMi") != DBNull.Value)
         ddlKayitYaptirdiMi.SelectedIndex = Convert.ToInt32(DataBinder.Eval(gridDataItem.DataItem, "KayitYaptirdiMi").ToString() == "True" ? "1" : "2");
-      if (this.CurrentUser.OkulGrubu != KurumGruplari.İlkokul && this.CurrentUser.OkulGrubu != KurumGruplari.Anaokulu && this.CurrentUser.OkulGrubu != KurumGruplari.Lise)
+      if (this.CurrentUser.OkulGrubu != KurumGruplari.IlkOgretim && this.CurrentUser.OkulGrubu != KurumGruplari.OkulOncesi && this.CurrentUser.OkulGrubu != KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise, KurumGruplari.İlkokul, KurumGruplari.Anaokulu
       {
         ((TextBox) (((GridEditableItem) gridDataItem)["SBS8Puani"].FindControl("txtSBSPuani") as bTextBox)).Text = DataBinder.Eval(gridDataItem.DataItem, "SBS8Puani").ToString();
         ((TextBox) (((GridEditableItem) gridDataItem)["OYPPuani"].FindControl("txtOYPPuani") as bTextBox)).Text = DataBinder.Eval(gridDataItem.DataItem, "OYPPuani").ToString();
@@ -594,7 +594,7 @@ namespace CyteTra.GNL.Web
           ddlBursKazandigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "BursKazandigiOkul").ToString();
         if (DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul") != DBNull.Value)
         {
-          if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+          if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
             ddlKesinKayitEdildigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul").ToString();
           else
             ddlKesinKayitEdildigiOkul.SelectedValue = this.CurrentUser.OkulID;
@@ -642,7 +642,7 @@ namespace CyteTra.GNL.Web
       ((TextBox) txtNot).Text = DataBinder.Eval(gridDataItem.DataItem, "TemsilciNotu").ToString();
       if (DataBinder.Eval(gridDataItem.DataItem, "KazanmaTurID") != DBNull.Value)
         ddlKazanmaTuru.SelectedIndex = Convert.ToInt32(DataBinder.Eval(gridDataItem.DataItem, "KazanmaTurID"));
-      if (this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit) && !this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && (!this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))
+      if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) dtpRandevuTarihi).Enabled = true;
@@ -658,7 +658,7 @@ namespace CyteTra.GNL.Web
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = false;
       }
-      else if (this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit) && (this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))))
+      else if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
           ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
@@ -674,7 +674,7 @@ namespace CyteTra.GNL.Web
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
       }
-      else if (this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit) && (this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))))
+      else if (this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
           ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
@@ -695,7 +695,7 @@ namespace CyteTra.GNL.Web
         else
           ((WebControl) chkOnayYapilacakMi).Enabled = true;
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count == 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit))) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count == 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
           ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
@@ -711,7 +711,7 @@ namespace CyteTra.GNL.Web
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) ((GridEditableItem) gridDataItem)["Not"].FindControl("txtNot") as bTextBox).Enabled = true;
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count > 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit))) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && (this.dsTemsilci.Tables[0].Rows.Count > 0 && !this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         if (ddlOgrenciGorusmeTipi.SelectedValue == "0")
           ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = true;
@@ -730,7 +730,7 @@ namespace CyteTra.GNL.Web
         else
           ((WebControl) chkOnayYapilacakMi).Enabled = true;
       }
-      else if (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && !this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0) && (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)))
+      else if (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && (this.ddlSinavTipi.SelectedIndex == 0 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0) && (!this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi))) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         ((WebControl) ddlOgrenciGorusmeTipi).Enabled = false;
         ((WebControl) ddlOgrenciGorusmeTipiBireysel).Enabled = false;
@@ -748,7 +748,7 @@ namespace CyteTra.GNL.Web
         else
           ((WebControl) chkOnayYapilacakMi).Enabled = true;
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && this.CurrentUser.Kullanici.IsInRole(Rol.AdayKayit) && (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && !this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru))) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.ddlSinavTipi.SelectedIndex == 0 && this.CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi))) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, Rol.AdayOgrenciOnaylama, Rol.AdayKayit, KurumGruplari.İlkokul, KurumGruplari.Anaokulu, Rol.OkulMuduru
       {
         ((WebControl) txtRehberOgretmenGorusu).Enabled = true;
         ((WebControl) ddlRehberOgretmenGorusTipi).Enabled = true;
@@ -768,9 +768,9 @@ namespace CyteTra.GNL.Web
         else
           ((WebControl) chkOnayYapilacakMi).Enabled = true;
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.ddlSinavTipi.SelectedIndex == 1 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu))
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.ddlSinavTipi.SelectedIndex == 1 && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi)) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && !this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu) && this.ddlSinavTipi.SelectedIndex == 1)
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
@@ -778,7 +778,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if ((this.dsTemsilci.Tables.Count <= 0 || this.dsTemsilci.Tables[0].Rows.Count <= 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu) && this.ddlSinavTipi.SelectedIndex == 1)
+      else if ((this.dsTemsilci.Tables.Count <= 0 || this.dsTemsilci.Tables[0].Rows.Count <= 0) && (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Lise, KurumGruplari.Anaokulu, KurumGruplari.İlkokul
       {
         ((WebControl) ddlDBSSinav1Sonucu).Enabled = false;
         ((WebControl) ddlKazanmaTuru).Enabled = false;
@@ -791,7 +791,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && !this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1)
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) ddlKazanmaTuru).Enabled = false;
         ((WebControl) chkIptalMi).Enabled = false;
@@ -820,12 +820,12 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1)
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) txtNot).Enabled = false;
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1)
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
@@ -838,12 +838,12 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = true;
         }
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3))
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) txtNot).Enabled = false;
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) && !this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3))
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) txtSBSPuani).Enabled = false;
         ((WebControl) txtOYPPuani).Enabled = false;
@@ -877,7 +877,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.AdayOgrenciOnaylama) || this.CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3))
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         if (((CheckBox) chkIptalMi).Checked)
         {
@@ -885,7 +885,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
       {
         ((WebControl) txtSBSPuani).Enabled = false;
         ((WebControl) txtOYPPuani).Enabled = false;
@@ -941,7 +941,7 @@ namespace CyteTra.GNL.Web
 
     protected void OgrenciAraActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-      if (e.Button.Type != ActionBarButtonType.Search)
+      if (e.Button.Type != ActionBarButtonType.Custom1) // was ActionBarButtonType.Search
         return;
       this.datasetdoldur();
       this.OgrenciListesiBGrid.Rebind();
@@ -959,7 +959,7 @@ namespace CyteTra.GNL.Web
       }
       catch (Exception ex)
       {
-        this.SystemError(SystemErrorMessage.SystemError, ex);
+        this.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.SystemError
       }
     }
 
@@ -968,9 +968,9 @@ namespace CyteTra.GNL.Web
       this.dsAyar = new AdayKayitAyarDAL().FindRehberOnay(this.CurrentUser.OkulID);
       this.dsTemsilci = new AdayKayitGrupUyeDAL().findByOgretmenTemsilci(this.CurrentUser.UserID, 1, this.CurrentUser.OkulID, this.ddlAdayOnayGrubu.SelectedValue, this.CurrentUser.EgitimYili);
       this.dsTemsilciOlmayan = new AdayKayitGrupUyeDAL().findByOgretmenTemsilci(this.CurrentUser.UserID, 0, this.CurrentUser.OkulID, this.ddlAdayOnayGrubu.SelectedValue, this.CurrentUser.EgitimYili);
-      this.dsAnadoluLisesiMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.AnadoluLisesi);
-      this.dsFenLisesiMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.FenLisesi);
-      this.dsGenelLiseMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.Lise);
+      this.dsAnadoluLisesiMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.Anadolu_Lisesi); // was KurumTurleri.AnadoluLisesi
+      this.dsFenLisesiMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.Fen_Lisesi); // was KurumTurleri.FenLisesi
+      this.dsGenelLiseMi = new OkulDAL().Find_ByKurumTurID(this.CurrentUser.KurumID, KurumTurleri.Genel_Lise); // was KurumTurleri.Lise
       this.dsRehberOgretmenler = new GorusmeDAL().Find_OkulRehberlikOgretmenleri(this.CurrentUser.OkulID);
       this.dsLiseler = new KurumDAL().FindLiseler(this.CurrentUser.KurumID);
       if (this.dsAyar.Tables[0].Rows.Count != 0)
@@ -998,13 +998,13 @@ namespace CyteTra.GNL.Web
       string temsilciID = (string) null;
       if (dsGrupTemsilciOlmayan.Tables[0].Rows.Count > 0 && rehberRolIndex > -1)
         rehberOgretmenID = this.CurrentUser.UserID;
-      else if ((this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu) && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1)
+      else if ((this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1) // was KurumGruplari.Lise, KurumGruplari.İlkokul, KurumGruplari.Anaokulu
         ogrenciIsleriGorevliID = this.CurrentUser.UserID;
-      else if ((this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul || this.CurrentUser.OkulGrubu == KurumGruplari.Lise || this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu) && dsGrupTemsilci.Tables[0].Rows.Count > 0)
+      else if ((this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && dsGrupTemsilci.Tables[0].Rows.Count > 0) // was KurumGruplari.Lise, KurumGruplari.İlkokul, KurumGruplari.Anaokulu
         temsilciID = this.CurrentUser.UserID;
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1)
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1) // was KurumGruplari.Ortaokul
         ogrenciIsleriGorevliID = this.CurrentUser.UserID;
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && dsGrupTemsilci.Tables[0].Rows.Count > 0)
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && dsGrupTemsilci.Tables[0].Rows.Count > 0) // was KurumGruplari.Ortaokul
         temsilciID = this.CurrentUser.UserID;
       foreach (GridDataItem gridDataItem in this.OgrenciListesiBGrid.Items)
       {
@@ -1086,7 +1086,7 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "FenBursTalebi", ((ListControl) ddlFenBursTalebi).SelectedIndex == 1 ? "True" : "False");
         if (ddlAnadoluBursTalebi.SelectedValue != null && ((ListControl) ddlAnadoluBursTalebi).SelectedIndex != 0)
           xmlParameter.AddAttribute(parentRef, "AnadoluBursTalebi", ((ListControl) ddlAnadoluBursTalebi).SelectedIndex == 1 ? "True" : "False");
-        if (this.CurrentUser.OkulGrubu != KurumGruplari.Ortaokul)
+        if (this.CurrentUser.OkulGrubu != KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
           xmlParameter.AddAttribute(parentRef, "OkulTercihID", this.CurrentUser.OkulID);
         else if (ddlOkulTercihi.SelectedValue != null && ddlOkulTercihi.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "OkulTercihID", ddlOkulTercihi.SelectedValue);
@@ -1180,7 +1180,7 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "KayitTurID", ddlKayitTuru.SelectedValue);
         if (ddlBursKazandigiOkul.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "BursKazandigiOkul", ddlBursKazandigiOkul.SelectedValue);
-        if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+        if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
         {
           if (ddlKesinKayitEdildigiOkul.SelectedValue != "-1")
             xmlParameter.AddAttribute(parentRef, "KesinKayitEdildigiOkul", ddlKesinKayitEdildigiOkul.SelectedValue);
@@ -1293,32 +1293,32 @@ namespace CyteTra.GNL.Web
         this.SeviyeBDropDownList.Items.Clear();
       this.SeviyeBDropDownList.Items.Insert(0, new ListItem("", "-1"));
       DataSet dsSeviyeBas;
-      if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul)
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.İlkokul);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Ortaokul);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Anaokulu);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Lise)
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Lise);
+      if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkokul
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.İlkokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
       else
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Ortaokul);
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
       foreach (DataRow row in (InternalDataCollectionBase) dsSeviyeBas.Tables[0].Rows)
         this.SeviyeBDropDownList.Items.Add(new ListItem(row["SeviyeAdi"].ToString(), row["SeviyeID"].ToString()));
       if (this.SeviyeBDropDownListBit.Items.Count > 0)
         this.SeviyeBDropDownListBit.Items.Clear();
       this.SeviyeBDropDownListBit.Items.Insert(0, new ListItem("", "-1"));
       DataSet dsSeviyeBit;
-      if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkokul)
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.İlkokul);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Ortaokul);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Anaokulu);
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Lise)
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Lise);
+      if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkokul
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.İlkokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
       else
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Ortaokul);
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
       foreach (DataRow row in (InternalDataCollectionBase) dsSeviyeBit.Tables[0].Rows)
         this.SeviyeBDropDownListBit.Items.Add(new ListItem(row["SeviyeAdi"].ToString(), row["SeviyeID"].ToString()));
       DataSet dsOnayGruplari = new AdayKayitGrupUyeDAL().findByOgretmenTemsilci(this.CurrentUser.UserID, -1, this.CurrentUser.OkulID, (string) null, this.CurrentUser.EgitimYili);

@@ -14,7 +14,7 @@ namespace CyteTra.GNL.Web
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
 
                 grdGoruslerVeli.Visible = true;
@@ -22,9 +22,9 @@ namespace CyteTra.GNL.Web
                 return;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Mudur)
-                || CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi)
-                || CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Mudur
+                || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) // was Rol.MudurYardimcisi
+                || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.Rehberlik
                 )
             {
                 grdGoruslerVeli.Visible = false;

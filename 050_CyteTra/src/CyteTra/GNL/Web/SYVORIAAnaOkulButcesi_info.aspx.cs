@@ -24,6 +24,7 @@ namespace CyteTra.GNL.Web
     using CyteTra.SYVORIA.Data;
     using CyteTra.SYVORIA.Entities;
     using Telerik.WebControls;
+    using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
 
     public class _SYVORIA_SYVORIAAnaOkulButcesi_info : MainPage
     {

@@ -6,7 +6,7 @@ namespace CyteTra.GNL.Web
     using CyteTra.GNL.Business;
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.UI.Web;
-    using CyteTra.PRF.Business;
+    using CyteTra.KA.Business;
     using CyteTra.PRF.Data;
     using CyteTra.PRF.Entities;
     using System;
@@ -116,10 +116,10 @@ namespace CyteTra.GNL.Web
             {
                 #region Actionbar Olayları
 
-                bActionBarOgrPrg.add(ActionBarButtonType.Duzenle);
-                bActionBarOgrPrg.add(ActionBarButtonType.Sil);
-                bActionBarOgrPrg.add(ActionBarButtonType.Geri);
-                bActionBarOgrPrg.add(ActionBarButtonType.Excell_Gonder3);
+                bActionBarOgrPrg.add(ActionBarButtonType.Edit); // was ActionBarButtonType.Duzenle
+                bActionBarOgrPrg.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
+                bActionBarOgrPrg.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
+                bActionBarOgrPrg.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Excell_Gonder3
 
 
 
@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web
 
                 switch (e.Button.Type)
                 {
-                    case ActionBarButtonType.Sil:
+                    case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                         RadTreeNode NewSelectedNode = t1.SelectedNode;
                         if (t1.SelectedNode.Prev != null)
                             NewSelectedNode = t1.SelectedNode.Prev;
@@ -218,7 +218,7 @@ namespace CyteTra.GNL.Web
 
 
                         break;
-                    case ActionBarButtonType.Duzenle:
+                    case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
 
                         string Dugum = ((HiddenField)t1.SelectedNode.FindControl("H7")).Value;
                         string dugum = Dugum.Substring(Dugum.IndexOf("D=") + 2, Dugum.IndexOf("||") - Dugum.IndexOf("D=") - 2);
@@ -226,10 +226,10 @@ namespace CyteTra.GNL.Web
                         RAM.ResponseScripts.Add("setVisibleDugumForDuzenleme();");
 
                         break;
-                    case ActionBarButtonType.Excell_Gonder3:
+                    case ActionBarButtonType.Custom1: // was ActionBarButtonType.Excell_Gonder3
                         Response.Redirect("~/_PRF/Rubrikler/OgretimProgramiTanimlama_mn.aspx");
                         break;
-                    case ActionBarButtonType.SiraTasi_Yukari:
+                    case ActionBarButtonType.Custom2: // was ActionBarButtonType.SiraTasi_Yukari
                         try
                         {
                             RadTreeNode SelectedNode = t1.SelectedNode;
@@ -256,7 +256,7 @@ namespace CyteTra.GNL.Web
                         }
 
                         break;
-                    case ActionBarButtonType.SiraTasi_Asagi:
+                    case ActionBarButtonType.Custom3: // was ActionBarButtonType.SiraTasi_Asagi
 
                         break;
 
@@ -1183,7 +1183,7 @@ namespace CyteTra.GNL.Web
             newRow["DugumBilgisi"] = "D=" + DugumId + "||IK=0||DZ=||S=" + OgretimProgramiPrm.ToplamDersSaati.ToString() + "||K=||O=";
             newRow[DugumBLL.DAL.FIELD_DUZEYID] = String.Empty;
             newRow[DugumBLL.DAL.FIELD_ONCEKIDUGUMID] = String.Empty;
-            if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMENLER))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMENLER
                 newRow[DugumBLL.DAL.FIELD_ISBILSA] = "1";  //Fenrario
             else
                 newRow[DugumBLL.DAL.FIELD_ISBILSA] = "0"; //Diğer
@@ -1339,7 +1339,7 @@ namespace CyteTra.GNL.Web
                     );
 
                 if (XmlDugumListesi == null)
-                    XmlDugumListesi = new CyteTra.PRF.Business.XMLDugumList();
+                    XmlDugumListesi = new CyteTra.KA.Business.XMLDugumList(); // was CyteTra.PRF.Business
                 XmlDugumListesi.Add(DugumList);
             }
         }

@@ -102,12 +102,12 @@ namespace CyteTra.GNL.Web
 
             grid.MasterTableView.DataKeyNames = new string[] { "DersHavuzuID" };
 
-            grid.ColumnList.Add(bGridColumnType.lkNo, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center); // was bGridColumnType.lkNo
 
-            grid.ColumnList.Add(bGridColumnType.Text, "SeviyeDersSelector_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(15), HorizontalAlign.Left);
-            grid.ColumnList.Add(bGridColumnType.Text, "SeviyeDersSelector_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(35), HorizontalAlign.Left);
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "SeviyeDersSelector_DersKodu", "", "DersKodu", "DersKodu", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "SeviyeDersSelector_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(35), HorizontalAlign.Left); // was bGridColumnType.Text
 
-            grid.ColumnList.Add(bGridColumnType.Text, "", "", "DersHavuzuID", "DersHavuzuID", true, Unit.Percentage(0), false);
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", true, Unit.Percentage(0), false); // was bGridColumnType.Text
 
             grid.ApplyColumns();
 

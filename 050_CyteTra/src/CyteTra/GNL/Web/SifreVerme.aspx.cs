@@ -282,13 +282,13 @@ namespace CyteTra.GNL.Web
                                 // saved.
                                 if (k.Rolleri != null)
                                 {
-                                    if (!k.Rolleri.Contains(Rol.Veli))
-                                        k.Rolleri.Add(Rol.Veli);
+                                    if (!k.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
+                                        k.Rolleri.Add(Rol.Yakin); // was Rol.Veli
                                 }
                                 else
                                 {
                                     k.Rolleri = new List<Rol>();
-                                    k.Rolleri.Add(Rol.Veli);
+                                    k.Rolleri.Add(Rol.Yakin); // was Rol.Veli
                                 }
 
                                 KullaniciDAL ktu = new KullaniciDAL();

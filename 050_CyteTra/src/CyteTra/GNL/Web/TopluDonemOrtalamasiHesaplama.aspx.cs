@@ -45,11 +45,11 @@ namespace CyteTra.GNL.Web
             if (!Page.IsPostBack)
             {
                 // Action bar buttons are added only on the first load, not on postbacks.
-                hesaplaAction.add(ActionBarButtonType.Onay, "TopluDonemOrtalamasiHesaplama_HesaplaBtnText");
+                hesaplaAction.add(ActionBarButtonType.Save, "TopluDonemOrtalamasiHesaplama_HesaplaBtnText"); // was ActionBarButtonType.Onay
                 hesaplaAction.ApplytoForm();
 
-                dersGetir.add(ActionBarButtonType.Onay, "TopluDonemOrtalamasiHesaplama_DersGetir");
-                dersGetir.add(ActionBarButtonType.Geri);
+                dersGetir.add(ActionBarButtonType.Save, "TopluDonemOrtalamasiHesaplama_DersGetir"); // was ActionBarButtonType.Onay
+                dersGetir.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 dersGetir.ApplytoForm();
                 
                 //Default değerler
@@ -67,10 +67,10 @@ namespace CyteTra.GNL.Web
         {   
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Geri: //Ana sayfaya yönlendirilir.
+                case ActionBarButtonType.Back: //Ana sayfaya yönlendirilir. // was ActionBarButtonType.Geri
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Onay: //C# kodlarından çağırıldığı için burada select yapılmalı
+                case ActionBarButtonType.Save: //C# kodlarından çağırıldığı için burada select yapılmalı // was ActionBarButtonType.Onay
                     // Rebind makes the grid raise NeedDataSource, which reads the class selection
                     // as it is now.
                     grdDersler.Rebind();
@@ -94,7 +94,7 @@ namespace CyteTra.GNL.Web
         /// </summary>
         protected void hesaplaAction_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Onay)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Onay
             {
                 hesapla();
             }
@@ -138,12 +138,12 @@ namespace CyteTra.GNL.Web
                     switch (CurrentUser.OkulGrubu)
             		{
                         case KurumGruplari.IlkOgretim:
-                        case KurumGruplari.Liseler:                            
+                        case KurumGruplari.IlkVeOrtaOgretim: // was KurumGruplari.Liseler
                             CyteTra.KLS.Business.YilSonuHesaplama CAS = new CyteTra.KLS.Business.YilSonuHesaplama();
                             CAS.calculateStudentYsNot(OgrenciSeviyeIDList, CurrentUser.Donem, true, tran);
 
                             break;
-                        case KurumGruplari.FenLiseleri:
+                        case KurumGruplari.OrtaOgretim: // was KurumGruplari.FenLiseleri
 
                             CyteTra.KRM.Business.YilSonuHesaplama YSH = new CyteTra.KRM.Business.YilSonuHesaplama();
                             YSH.calculateStudentYsNot(OgrenciSeviyeIDList, CurrentUser.OkulID, CurrentUser.Donem, true, PolisKoleji, tran);
@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web
                             break;
                         case KurumGruplari.AskeriLiseler:
                             break;
-                        case KurumGruplari.ArsivOkullar:
+                        case KurumGruplari.Diger: // was KurumGruplari.ArsivOkullar
                             break;
             			default: 
                             break;

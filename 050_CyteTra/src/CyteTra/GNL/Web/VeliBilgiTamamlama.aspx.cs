@@ -56,15 +56,15 @@ namespace CyteTra.GNL.Web
         {
             YakinTurleri.Anne,
             YakinTurleri.Baba,
-            YakinTurleri.Anneanne,
+            YakinTurleri.Nine, // was YakinTurleri.Anneanne
             YakinTurleri.Dede,
-            YakinTurleri.Babaanne,
-            YakinTurleri.Buyukbaba,
+            YakinTurleri.Nine, // was YakinTurleri.Babaanne
+            YakinTurleri.Dede, // was YakinTurleri.Buyukbaba
             YakinTurleri.Teyze,
             YakinTurleri.Hala,
             YakinTurleri.Amca,
             YakinTurleri.Dayi,
-            YakinTurleri.Yenge,
+            YakinTurleri.Diger, // was YakinTurleri.Yenge
             YakinTurleri.Diger
         };
 
@@ -149,7 +149,7 @@ namespace CyteTra.GNL.Web
                     return "Anne";
                 case YakinTurleri.Baba:
                     return "Baba";
-                case YakinTurleri.Anneanne:
+                case YakinTurleri.Nine: // was YakinTurleri.Anneanne
                     return "Anneanne";
                 case YakinTurleri.Dede:
                     return "Dede";
@@ -181,12 +181,12 @@ namespace CyteTra.GNL.Web
             switch (tur)
             {
                 case YakinTurleri.Anne:
-                case YakinTurleri.Anneanne:
+                case YakinTurleri.Nine: // was YakinTurleri.Anneanne
                 case YakinTurleri.Babaanne:
                 case YakinTurleri.Teyze:
                 case YakinTurleri.Hala:
-                case YakinTurleri.Yenge:
-                    return Cinsiyetler.Kadin;
+                case YakinTurleri.Diger: // was YakinTurleri.Yenge
+                    return Cinsiyetler.Kiz; // was Cinsiyetler.Kadin
                 default:
                     return Cinsiyetler.Erkek;
             }
@@ -377,7 +377,7 @@ namespace CyteTra.GNL.Web
         {
             KisiTelefon telefon = new KisiTelefon();
             telefon.KisiID = veliKisiID;
-            telefon.TelefonTuru = KisiTelefonTurleri.Cep;
+            telefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
             telefon.UlkeKodu = VARSAYILAN_ULKE_KODU;
             telefon.AlanKodu = cep.Substring(0, ALAN_KODU_UZUNLUK);
             telefon.TelefonNo = cep.Substring(ALAN_KODU_UZUNLUK);
@@ -419,7 +419,7 @@ namespace CyteTra.GNL.Web
             kullanici.OkulID = (okulID != null) ? okulID : string.Empty;
 
             kullanici.Rolleri = new System.Collections.Generic.List<Rol>();
-            kullanici.Rolleri.Add(Rol.Veli);
+            kullanici.Rolleri.Add(Rol.Yakin); // was Rol.Veli
 
             kullaniciDal.save(kullanici, transaction);
         }

@@ -36,8 +36,8 @@ namespace CyteTra.GNL.Web
             // postback.
             if (!IsPostBack)
             {
-                this.actionBarKaydet.add(ActionBarButtonType.CLEAR);
-                this.actionBarKaydet.add(ActionBarButtonType.SAVE);
+                this.actionBarKaydet.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.CLEAR
+                this.actionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
                 this.actionBarKaydet.ApplytoForm();
 
                 this.radioFilter.DataSourceEnum = typeof(YazarTurleri);
@@ -47,7 +47,7 @@ namespace CyteTra.GNL.Web
                 // string.
                 if (Request.QueryString["P"] != null && Request.QueryString["P"] == "Select")
                 {
-                    this.actionBar.add(ActionBarButtonType.SELECT, "Kutuphane_Yazarlar_mn_Sec");
+                    this.actionBar.add(ActionBarButtonType.Custom2, "Kutuphane_Yazarlar_mn_Sec"); // was ActionBarButtonType.SELECT
                     this.actionBar.ApplytoForm();
                 }
             }
@@ -65,13 +65,13 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.CLEAR:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.CLEAR
                     this.txtAdi.Text = string.Empty;
                     this.txtSoyadi.Text = string.Empty;
                     this.yazarIDHdn.Value = string.Empty;
                     break;
 
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     // Both names must be non-empty; otherwise SAVE does nothing and shows no
                     // message.
                     if (this.txtAdi.Text != "" && this.txtSoyadi.Text != "")
@@ -147,7 +147,7 @@ namespace CyteTra.GNL.Web
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DELETE_ERROR, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DELETE_ERROR
             }
         }
 
@@ -174,7 +174,7 @@ namespace CyteTra.GNL.Web
             }
             catch (Exception e)
             {
-                SystemError(SystemErrorMessage.SAVE_ERROR, e);
+                SystemError(SystemErrorMessage.saveError, e); // was SystemErrorMessage.SAVE_ERROR
             }
         }
 

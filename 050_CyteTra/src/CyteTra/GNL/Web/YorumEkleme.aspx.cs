@@ -26,8 +26,8 @@ namespace CyteTra.GNL.Web
         {
             if (!Page.IsPostBack)
             {
-                this.actionBar.ButtonList.Add(ActionBarButtonType.SAVE);
-                this.actionBar.ButtonList.Add(ActionBarButtonType.RETURN);
+                this.actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+                this.actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.RETURN
                 this.actionBar.ApplytoForm();
                 // RETURN is the second button added, so it is index 1; turning off validation lets
                 // it leave without a comment typed.
@@ -46,11 +46,11 @@ namespace CyteTra.GNL.Web
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
             var bt = e.Button.Type;
-            if (bt == ActionBarButtonType.SAVE)
+            if (bt == ActionBarButtonType.Save) // was ActionBarButtonType.SAVE
             {
                 this.saveYorum();
             }
-            else if (bt == ActionBarButtonType.RETURN)
+            else if (bt == ActionBarButtonType.Back) // was ActionBarButtonType.RETURN
             {
                 this.RedirectHomePage();
             }

@@ -6,7 +6,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using Telerik.WebControls;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Data.DurumPuanTableAdapters;
 using CyteTra.OGT.Data;
 using CyteTra.GNL.Data;
 using CyteTra.OGT.Entities;
@@ -27,11 +26,11 @@ namespace CyteTra.GNL.Web
             if (!Page.IsPostBack)
             {
 
-                this.davranisAction.add(ActionBarButtonType.clear);
-                this.davranisAction.add(ActionBarButtonType.save);
-                this.davranisAction.add(ActionBarButtonType.delete);
-                this.davranisAction.add(ActionBarButtonType.back);
-                if (base.CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN))
+                this.davranisAction.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.clear
+                this.davranisAction.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+                this.davranisAction.add(ActionBarButtonType.Delete); // was ActionBarButtonType.delete
+                this.davranisAction.add(ActionBarButtonType.Back); // was ActionBarButtonType.back
+                if (base.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMEN
                 {
                     this.ogretmenDDL.DataSource = new OgretmenDAL().find_ByOgretmenID(base.CurrentUser.KurumID, ((Kisi)base.CurrentUser.Kullanici).ID);
                 }
@@ -171,16 +170,16 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.clear:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.clear
                     emptyScreen();
                     break;
-                case ActionBarButtonType.save:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.save
                     save();
                     break;
-                case ActionBarButtonType.delete:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.delete
                     delete();
                     break;
-                case ActionBarButtonType.back:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.back
                     RedirectHomePage();
                     break;
                 default:
@@ -279,7 +278,7 @@ namespace CyteTra.GNL.Web
             }
             catch (Exception ex)
             {
-                base.SystemError(SystemErrorMessage.SaveError, ex);
+                base.SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
             }
         }
 
@@ -301,7 +300,7 @@ namespace CyteTra.GNL.Web
             }
             catch (Exception ex)
             {
-                base.SystemError(SystemErrorMessage.DeleteError, ex);
+                base.SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
             }
         }
 

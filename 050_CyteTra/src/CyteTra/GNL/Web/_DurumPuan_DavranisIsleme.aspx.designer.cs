@@ -6,7 +6,7 @@ namespace CyteTra.GNL.Web {
         /// <summary>
         /// ogrSelect control.
         /// </summary>
-        protected global::CyteTra.GNL.Web.Component_Selectors_OgrenciSelector ogrSelect;
+        protected global::Component_Selectors_OgrenciSelector ogrSelect;
         
         /// <summary>
         /// pnlDavranis control.
@@ -21,7 +21,7 @@ namespace CyteTra.GNL.Web {
         /// <summary>
         /// ogrProfil control.
         /// </summary>
-        protected global::CyteTra.GNL.Web.Component_Ogrenci_OgrenciProfil ogrProfil;
+        protected global::Component_Ogrenci_OgrenciProfil ogrProfil;
         
         /// <summary>
         /// pnlOgrDurumBilgisi control.

@@ -29,8 +29,6 @@ using System.Xml;
 using System.Data;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Report.GNL;
-using CyteTra.GNL.Report.KLS;
-using CyteTra.GNL.Report.OGT;
 
 namespace CyteTra.GNL.Web
 {
@@ -84,8 +82,8 @@ namespace CyteTra.GNL.Web
 
 
 
-                this.ActionBar.add(ActionBarButtonType.Refresh);
-                this.ActionBar.add(ActionBarButtonType.Close);
+                this.ActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
+                this.ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 this.ActionBar.ApplytoForm();
 
 
@@ -165,10 +163,10 @@ namespace CyteTra.GNL.Web
 
             switch (type)
             {
-                case ActionBarButtonType.Refresh:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
                     printReport();
                     break;
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
             }
@@ -330,7 +328,7 @@ namespace CyteTra.GNL.Web
             {
                 // Any data error is reported through SystemError, and null is returned as the
                 // grid's data source.
-                SystemError(SystemErrorMessage.SystemError, e);
+                SystemError(SystemErrorMessage.generalError, e); // was SystemErrorMessage.SystemError
                 return null;
             }
         }

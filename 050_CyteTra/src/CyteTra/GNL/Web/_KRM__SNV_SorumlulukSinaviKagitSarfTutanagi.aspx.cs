@@ -14,7 +14,6 @@ namespace CyteTra.GNL.Web
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.Report;
     using CyteTra.GNL.UI.Web;
-    using CyteTra.GNL.UI.Web.SessionManagement;
     using CyteTra.KRM.Data;
     using CyteTra.KRM.Entities;
     using CyteTra.KRM.Report;

@@ -17,7 +17,6 @@ namespace CyteTra.GNL.Web {
     using System.Web.UI.HtmlControls;
     using Microsoft.Reporting.WebForms;
     using CyteTra.GNL.UI.Web;
-    using CyteTra.GNL.UI.Web.Telerik.Components;
     using CyteTra.GNL.Report;
     using CyteTra.GNL.Data;
     using CyteTra.GNL.Entities;
@@ -88,8 +87,8 @@ namespace CyteTra.GNL.Web {
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumsuz), "2")));
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec_Kilma), "3")));
                 this.PuanTipRBL.Items.Add((new ListItem("DurumPuanGunlukListe_PuanTip_DurumPuani", "4")));
-                this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.print);
-                this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.back);
+                this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.print
+                this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.back
                 // Both selections must be set before fillDavranis, which reads
                 // PuanTipRBL.SelectedValue; with index 0 ("1") it loads positive incident types
                 // and shows both optional rows.
@@ -144,10 +143,10 @@ namespace CyteTra.GNL.Web {
         /// </summary>
         protected void action_ActionBarClick(CyteTra.GNL.UI.Web.ActionBarEventArgs e) {
             switch (e.Button.Type) {
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.back:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.back
                     this.RedirectHomePage();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.print:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.print
                     this.printReport();
                     break;
             }
@@ -225,13 +224,13 @@ namespace CyteTra.GNL.Web {
             if ((this.ListeTurDDL.SelectedValue == "0")) {
                 // Durum Puani
                 if ((this.PuanTipRBL.SelectedValue == "4")) {
-                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.DurumPuani;
+                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.OkulDurumPuanListesi; // was DurumPuanGunlukListeTipleri.DurumPuani
                 }
                 else {
                     // The category value is cast directly to DuzensizlikTurleri, relying on the
                     // Page_Load values matching that enum.
                     options.duzensizlikTuru = ((CyteTra.GNL.Entities.DuzensizlikTurleri)(System.Convert.ToInt32(this.PuanTipRBL.SelectedValue)));
-                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.GenelListe;
+                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.GenelListeler; // was DurumPuanGunlukListeTipleri.GenelListe
                     options.BaslangicTarihi = this.Tar1DTP.SelectedDate;
                     options.BitisTarihi = this.Tar2DTP.SelectedDate;
                     // Gecikmeler
@@ -246,7 +245,7 @@ namespace CyteTra.GNL.Web {
                 if (((this.PuanTipRBL.SelectedValue == "1") 
                             || (this.PuanTipRBL.SelectedValue == "2"))) {
                     options.duzensizlikTuru = ((CyteTra.GNL.Entities.DuzensizlikTurleri)(System.Convert.ToInt32(this.PuanTipRBL.SelectedValue)));
-                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.AyrintiliListe;
+                    options.listeTipi = CyteTra.GNL.Report.DurumPuanGunlukListeTipleri.AyrintiliCezaOdulListesi; // was DurumPuanGunlukListeTipleri.AyrintiliListe
                     options.BaslangicTarihi = this.Tar1DTP.SelectedDate;
                     options.BitisTarihi = this.Tar2DTP.SelectedDate;
                     options.Secenek = this.CezaOdulDDL.SelectedValue;

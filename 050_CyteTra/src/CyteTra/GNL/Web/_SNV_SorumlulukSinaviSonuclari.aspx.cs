@@ -18,7 +18,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Text;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;

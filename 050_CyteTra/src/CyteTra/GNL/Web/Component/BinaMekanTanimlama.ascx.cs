@@ -733,5 +733,26 @@ namespace CyteTra.GNL.Web.Component
                 new CyteTra.GNL.UI.Web.bMessageBox(this).showMessage("Hata.");
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -262,5 +262,14 @@ namespace CyteTra.GNL.Web.Component
                 item["Sira"].Text = rowNumber.ToString();
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
     }
 }

@@ -4,6 +4,7 @@
  */
 using System;
 using CyteTra.GNL.Entities;
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 namespace CyteTra.GNL.Web.Component
 {

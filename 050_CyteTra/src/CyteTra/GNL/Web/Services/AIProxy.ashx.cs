@@ -314,7 +314,7 @@ namespace CyteTra.GNL.Web.Services
                     return 50;
                 case Rol.SINIF_YONETICISI:
                     return 80;
-                case Rol.OGRENCI:
+                case Rol.Ogrenci: // was Rol.OGRENCI
                     return 81;
                 default:
                     return 40 + (Math.Abs((int)r) % 4000);

@@ -7,7 +7,6 @@ using System.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Report;
-using CyteTra.PRF.Business;
 using Telerik.Web.UI;
 using System.Data.SqlClient;
 using System.Net.Mail;

@@ -335,7 +335,7 @@ namespace CyteTra.GNL.Web.Services
         private static bool YetkiliMi(SystemUser user)
         {
             // Yalniz OgrenciVeli rolleri engellenir; diger roller bu ozelligi goruntuleyebilir.
-            if (user.IsInRole(Rol.OgrenciVeli.ToString()) || user.IsInRole(Rol.OgrenciVeli2.ToString()))
+            if (user.IsInRole(Rol.Yakin.ToString()) || user.IsInRole(Rol.Yakin.ToString())) // was Rol.OgrenciVeli2, Rol.OgrenciVeli
                 return false;
 
             // Yetkilendirme kapaliysa izin verilir; acikken kisinin menu yetkisine gore karar verilir.

@@ -144,7 +144,7 @@ namespace CyteTra.GNL.Web.Services
                             kvm.metin = "";
                             kvm.tarihi = dt.ToString("MMMM", CultureInfo.InvariantCulture) + " " + dt.Day + ", " + dt.Year + " " + string.Format("{0:HH:mm:ss}", dt);
                             break;
-                        case OnlineSinavDegerlendirmeDurumlari.COMPLETED:
+                        case OnlineSinavDegerlendirmeDurumlari.Tamamlandi: // was OnlineSinavDegerlendirmeDurumlari.COMPLETED
                             if (sinavlarBll.IsOnlineSinavSonucuOgrenciyeGosterilsin)
                             {
                                 kvm.msg = "Puan hesabı tamamlandı!";

@@ -13,7 +13,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
 
-using CyteTra.GNL.Entities.ModulMenuYetki;
 
 namespace CyteTra.GNL.Web._ADMIN
 {

@@ -77,11 +77,11 @@ namespace CyteTra.GNL.Web._ADMIN
             // Each action bar's button list is cleared and rebuilt, so it shows exactly save and
             // delete in that order.
             abRolYetkilendirme.ButtonList.Clear();
-            abRolYetkilendirme.ButtonList.Add(ActionBarButtonType.save);
-            abRolYetkilendirme.ButtonList.Add(ActionBarButtonType.delete);
+            abRolYetkilendirme.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+            abRolYetkilendirme.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.delete
             abKisiYetkilendirme.ButtonList.Clear();
-            abKisiYetkilendirme.ButtonList.Add(ActionBarButtonType.save);
-            abKisiYetkilendirme.ButtonList.Add(ActionBarButtonType.delete);
+            abKisiYetkilendirme.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.save
+            abKisiYetkilendirme.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.delete
         }
 
         /// <summary>
@@ -533,7 +533,7 @@ namespace CyteTra.GNL.Web._ADMIN
         {
             lblSuccess.Visible = lblError.Visible = false;
 
-            if (e.Button.Type == ActionBarButtonType.save)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.save
             {
                 try
                 {
@@ -672,7 +672,7 @@ namespace CyteTra.GNL.Web._ADMIN
         {
             lblSuccess.Visible = lblError.Visible = false;
 
-            if (e.Button.Type == ActionBarButtonType.save)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.save
             {
                 try
                 {

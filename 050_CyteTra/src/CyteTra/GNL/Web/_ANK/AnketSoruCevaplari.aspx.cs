@@ -364,8 +364,8 @@ namespace CyteTra.GNL.Web._ANK {
             {
                 action.add(ActionBarButtonType.New);
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Update);
-                action.add(ActionBarButtonType.Other, "Geri");
+                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Custom2, "Geri"); // was ActionBarButtonType.Other
 
                 fillAnket(AnketID);
                 fillSoru();
@@ -498,7 +498,7 @@ namespace CyteTra.GNL.Web._ANK {
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                     updateAnketSoru();
                     break;
 
@@ -523,7 +523,7 @@ namespace CyteTra.GNL.Web._ANK {
                     grdCevapTanimlama.Rebind();
 
                     break;
-                case ActionBarButtonType.Other:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Other
                     Response.Redirect("~/_ANK/AnketSoruTanimlama.aspx?AnketId=" + AnketID);
                     break;
             }

@@ -16,7 +16,6 @@ using CyteTra.GNL.Security.User;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Data.Utils;
 using System.Web.UI;
 
 namespace CyteTra.GNL.Web._ANK
@@ -58,10 +57,10 @@ namespace CyteTra.GNL.Web._ANK
             // Postbacks keep the user's entries and selections.
             if (!IsPostBack)
             {
-                action.add(ActionBarButtonType.CloseWindow);
+                action.add(ActionBarButtonType.Back); // was ActionBarButtonType.CloseWindow
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Update);
-                action.add(ActionBarButtonType.GoBack, "Geri");
+                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Custom2, "Geri"); // was ActionBarButtonType.GoBack
                 // Index 1 is the second button added, Save. This ties it to validation group "1".
                 action.ButtonList[1].ValidatioGroup = "1";
                 
@@ -101,16 +100,16 @@ namespace CyteTra.GNL.Web._ANK
                 // Reset (CloseWindow) rebinds both dropdowns, which re-selects the query-string
                 // survey. It also clears the text and restores the suggested order, using the
                 // SoruSira that Page_Load computed on this postback.
-                case ActionBarButtonType.GoBack:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.GoBack
                     RedirectPage("~/_ANK/AnketTanimlama.aspx");
                     break;
                 case ActionBarButtonType.Save:
                     saveAnketSoru();
                     break;
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                     updateAnketSoru();
                     break;
-                case ActionBarButtonType.CloseWindow:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.CloseWindow
                     fillAnket();
                     fillSoruTip();
                     TextBox_Aciklama.Text = "";

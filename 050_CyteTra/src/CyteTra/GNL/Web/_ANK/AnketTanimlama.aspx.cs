@@ -45,8 +45,8 @@ namespace CyteTra.GNL.Web._ANK
             {
                 action.add(ActionBarButtonType.New);
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Update);
-                action.add(ActionBarButtonType.Exit);
+                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
                 action.ButtonList[1].ValidatioGroup = "1";
                 KimeUygulanacakDoldur();
                 KimGorunteleyecek();
@@ -179,10 +179,10 @@ namespace CyteTra.GNL.Web._ANK
                 case ActionBarButtonType.New:
                     Response.Redirect(Request.ServerVariables["URL"]);
                     break;
-                case ActionBarButtonType.Exit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectPage("~/_GNL/Default.aspx");
                     break;
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                     updateAnket();
                     break;
             }

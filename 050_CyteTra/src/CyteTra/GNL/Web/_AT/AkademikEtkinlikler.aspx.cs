@@ -16,7 +16,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Business.AkademikEtkinlikler;
 using CyteTra.GNL.Entities.AkademikEtkinlikler;
-using CyteTra.GNL.Entities.ModulMenuYetki;
 
 namespace CyteTra.GNL.Web._AT
 {

@@ -8,9 +8,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business.AkademikTakipFormlari;
 using CyteTra.GNL.Entities.AkademikTakipFormlari;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.UI.Web.Components;
 using Telerik.WebControls;
-using CyteTra.GNL.Business.NotlarveKarneBLL;
 using Telerik.Web.UI;
 using Microsoft.Reporting.WebForms;
 using System.Web.UI;
@@ -424,7 +422,7 @@ namespace CyteTra.GNL.Web._ATF
                     break;
             }
 
-            if ((CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.OgrenciVeli)))
+            if ((CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.OgrenciVeli
             { atfGirisActionBar.Visible = false; }
             else { atfGirisActionBar.Visible = true; }
 
@@ -437,15 +435,15 @@ namespace CyteTra.GNL.Web._ATF
         {
             if (!Page.IsPostBack)
             {
-                isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmenligi);
-                isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmenligi);
+                isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SinifOgretmenligi
+                isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.DersOgretmenligi
 
                 grupCalismaSinifID = null;
                 sinifID = string.Empty;
 
                 #region bTabStrip İşlemleri
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.__OgretmenDemo, Rol.RehberlikAlani, Rol.Secici
                 {
                     RadTab Tab = new RadTab();
                     Tab.Text = ResourceManager.getResourceValue("AkademikTakipForm_Tab_DersNotuKriterDegerGiris");
@@ -454,7 +452,7 @@ namespace CyteTra.GNL.Web._ATF
                     Tab.PageViewID = "DersNotuKriterBilgiGirisi";
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo) || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole((Rol.SinifOgretmeni)) || CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || allRolesSame(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole((Rol.Ogretmen)) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni) // was Rol.NobetAmir, Rol.OgrenciVeli, Rol.SinifOgretmeni, Rol.Secici, Rol.__OgretmenDemo, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.OgretmenUcreti
                 {
                     RadTab Tab = new RadTab();
                     Tab.Text = ResourceManager.getResourceValue("AkademikTakipForm_Tab_PDRBireyselGiris");
@@ -463,14 +461,14 @@ namespace CyteTra.GNL.Web._ATF
                     Tab.PageViewID = "PDRBireyselCalismaGirisi";
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || allRolesSame(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.NobetAmir, Rol.OgrenciVeli, Rol.SinifOgretmeni, Rol.Secici, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.OgretmenUcreti
                 {
                     multiPages.SelectedIndex = 1;
                     multiPageIndex = 1;
                     multiPages.FindPageViewByID("PDRBireyselCalismaGirisi").Selected = true;
                     butonKontrol(1);
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo) || isSinifOgretmeni)
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.__OgretmenDemo
                 {
                     multiPages.SelectedIndex = 0;
                     multiPageIndex = 0;
@@ -481,7 +479,7 @@ namespace CyteTra.GNL.Web._ATF
                     butonKontrol(0);
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                 {
                     lblOgretmen.Visible = true;
                     ddlOgretmen.Visible = true;
@@ -492,10 +490,10 @@ namespace CyteTra.GNL.Web._ATF
                     ddlOgretmen.Visible = false;
                 }
 
-                if (allRolesSame(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                if (allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OgrenciVeli
                 {
                     string kisiId = null;
-                    if (allRolesSame(Rol.OgrenciVeli))
+                    if (allRolesSame(Rol.Yakin)) // was Rol.OgrenciVeli
                         kisiId = this.CurrentUser.AktifOgrenciID.ToString();
                     else
                         kisiId = ((CyteTra.GNL.Entities.Kisi)this.CurrentUser.Kullanici).ID.ToString();
@@ -536,7 +534,7 @@ namespace CyteTra.GNL.Web._ATF
                     pnlOgrenciTextBox.Visible = true;
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                 {
                     RadTab Tab = new RadTab();
                     Tab.Text = ResourceManager.getResourceValue("AkademikTakipForm_Tab_BilgilendirmeFormu");
@@ -545,7 +543,7 @@ namespace CyteTra.GNL.Web._ATF
                     Tab.PageViewID = "ListeAl";
                 }
 
-                if ((!CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli)) || (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))) { atfGirisActionBar.Visible = true; }
+                if ((!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) || (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))) { atfGirisActionBar.Visible = true; } // was Rol.OgrenciVeli
                 else { atfGirisActionBar.Visible = false; }
 
                 oAtfGrid.DataSource = new DataTable();
@@ -601,7 +599,7 @@ namespace CyteTra.GNL.Web._ATF
         {
             atfSelected();
 
-            if ((!CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli)) || (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))) { butonKontrol(1); }
+            if ((!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) || (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))) { butonKontrol(1); } // was Rol.OgrenciVeli
             else { butonKontrol(2); }
 
             labelClear();
@@ -789,7 +787,7 @@ namespace CyteTra.GNL.Web._ATF
                             hd.Value = value2;
                         }
 
-                        if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.RehberlikAlani, Rol.__OgretmenDemo, Rol.NobetAmir, Rol.Secici
                         {
                             cbo.Enabled = true;
                         }
@@ -804,14 +802,14 @@ namespace CyteTra.GNL.Web._ATF
 
                 bTextBox txtOdev = (bTextBox)dataItem[DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI].FindControl(ChangeControlId(dataItem[DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI].ClientID, dataItem["ToplamVeYapilmayanOdevSayisiHd"].Parent.ClientID));
 
-                Boolean yetkiGirisKontrol = ((CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo)) ? true : false);
+                Boolean yetkiGirisKontrol = ((CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) ? true : false); // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.__OgretmenDemo, Rol.RehberlikAlani, Rol.Secici
                 txtDersTam.Enabled = yetkiGirisKontrol;
                 txtOdev.Enabled = yetkiGirisKontrol;
 
 
-                isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmenligi);
-                isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmenligi);
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+                isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SinifOgretmenligi
+                isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.DersOgretmenligi
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                 {
                     HiddenField hdnPdrSOG = (HiddenField)dataItem[PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].FindControl(ChangeControlId(dataItem[PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].ClientID, dataItem[PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].Parent.ClientID));
 
@@ -839,7 +837,7 @@ namespace CyteTra.GNL.Web._ATF
                         hdnPdrSOG.Value = value2;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+                    if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                     {
                         txtPdrSOG.Enabled = true;
                     }
@@ -891,7 +889,7 @@ namespace CyteTra.GNL.Web._ATF
                             hd.Value = value2;
                         }
 
-                        if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isOgretmen)
+                        if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isOgretmen) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                         {
                             cbo.Enabled = true;
                         }
@@ -908,7 +906,7 @@ namespace CyteTra.GNL.Web._ATF
                 bTextBox txtOdev = (bTextBox)dataItem[DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI].FindControl(ChangeControlId(dataItem[DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI].ClientID, dataItem["ToplamVeYapilmayanOdevSayisiHd"].Parent.ClientID));
                 txtOdev.Text = Server.HtmlDecode(dataItem["ToplamVeYapilmayanOdevSayisiHd"].Text).Trim();
 
-                Boolean yetkiGirisKontrol = ((CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isOgretmen) ? true : false);
+                Boolean yetkiGirisKontrol = ((CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isOgretmen) ? true : false); // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                 txtDersTam.Enabled = yetkiGirisKontrol;
                 txtOdev.Enabled = yetkiGirisKontrol;
             }
@@ -1014,7 +1012,7 @@ namespace CyteTra.GNL.Web._ATF
         #region Other Functions
         private void butonKontrol(int index)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo) || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.SinifOgretmeni, Rol.__OgretmenDemo, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.Secici
             {
                 switch (index)
                 {
@@ -1110,7 +1108,7 @@ namespace CyteTra.GNL.Web._ATF
         private void fillOgretmenler()
         {
             OkulOgretmenDAL okulOgretmenDAL = new OkulOgretmenDAL();
-            DataTable dtOkulOgretmenler = okulOgretmenDAL.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.DersOgretmenligi).Tables[0];
+            DataTable dtOkulOgretmenler = okulOgretmenDAL.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.DersOgretmenligi
             if (dtOkulOgretmenler != null)
             {
                 ddlOgretmen.DataSource = dtOkulOgretmenler;
@@ -1152,7 +1150,7 @@ namespace CyteTra.GNL.Web._ATF
             dersDdl.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_DersSeciniz"), "-1"));
 
             SinifOgretmenDAL sinifOgretmenDAL = new SinifOgretmenDAL();
-            DataTable dtSinifOgretmenleri = sinifOgretmenDAL.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmenligi);
+            DataTable dtSinifOgretmenleri = sinifOgretmenDAL.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.DersOgretmenligi
 
             if (dtSinifOgretmenleri != null)
             {
@@ -1239,7 +1237,7 @@ namespace CyteTra.GNL.Web._ATF
                 DataRow drForm = AkademikTakipFormlariBLL.GetByFormID(ddlAtfler0.SelectedValue);
                 if (drForm != null)
                 {
-                    if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
                     {
                         if (!Boolean.Parse(drForm["isVeliGorsun"].ToString()))
                         {
@@ -1307,7 +1305,7 @@ namespace CyteTra.GNL.Web._ATF
         }
         private void pdrSinifGorusleriGosterGizle(string atfId, string ogrenciSeviyedId)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.OgrenciVeli, Rol.SinifOgretmeni, Rol.__OgretmenDemo, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.Secici
             {
                 if (atfId != null && !string.IsNullOrEmpty(ogrenciSeviyeID))
                 {
@@ -1341,7 +1339,7 @@ namespace CyteTra.GNL.Web._ATF
                     }
                     else { pdrSinifOgretmeniGorusu.GrupCalismaSinifID = null; }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.OgrenciVeli, Rol.SinifOgretmeni, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.Secici
                     {
                         if (dt != null)
                         {
@@ -1360,7 +1358,7 @@ namespace CyteTra.GNL.Web._ATF
                         pdrSinifOgretmeniGorusu.BireyselCalisma = textBireysel.Text;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.OgrenciVeli, Rol.RehberlikAlani, Rol.Secici
                     {
                         pnlSinifOgretmeni.Visible = true;
 
@@ -1461,11 +1459,11 @@ namespace CyteTra.GNL.Web._ATF
             columnWidthPercentage = 0;
             int remainWidthPercentage = 0;
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.SinifOgretmeni, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.Secici
             {
                 maxColumnWidthPercentage -= 10;
             }
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
             {
                 maxColumnWidthPercentage -= 10;
             }
@@ -1485,43 +1483,43 @@ namespace CyteTra.GNL.Web._ATF
             }
 
             oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("HizliOgrenciKayit_mn_OgrenciBilgiTableHeader"), 3);
-            oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(10 + remainWidthPercentage));
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center); // was bGridColumnType.rowcount
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.bound
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(10 + remainWidthPercentage)); // was bGridColumnType.bound
 
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, DersNotlariBLL.DAL.FIELD_DERSNOTID, "", DersNotlariBLL.DAL.FIELD_DERSNOTID, DersNotlariBLL.DAL.FIELD_DERSNOTID, false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "ToplamVeYapilmayanOdevSayisiHd", false);
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bound
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariBLL.DAL.FIELD_DERSNOTID, "", DersNotlariBLL.DAL.FIELD_DERSNOTID, DersNotlariBLL.DAL.FIELD_DERSNOTID, false); // was bGridColumnType.bound
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false); // was bGridColumnType.bound
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "ToplamVeYapilmayanOdevSayisiHd", false); // was bGridColumnType.bound
 
-            oAtfGrid.ColumnList.Add(bGridColumnType.bound, PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, "", PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, false);
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, "", PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, PDRGrupCalismaSiniflariBLL.DAL.FIELD_GRUPCALISMASINIFID, false); // was bGridColumnType.bound
 
 
             oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_MiniTestDegerlendirmeNotu"), 1);
-            oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, HorizontalAlign.Center), HorizontalAlign.Center);
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
 
             oAtfGrid.HeaderColumnList.Add("ÖDEV DÜZENİ", 1);
-            oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, HorizontalAlign.Center), HorizontalAlign.Center);
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
 
             if (dtKriter != null)
             {
                 for (int i = 0; i < dtKriter.Rows.Count; i++)
                 {
                     oAtfGrid.HeaderColumnList.Add(dtKriter.Rows[i][KriterTanimlamalariBLL.DAL.FIELD_ACIKLAMA].ToString(), 1);
-                    oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", "K_" + i.ToString(), true, Unit.Percentage(columnWidthPercentage), new ComboBoxItemTemplate("TanimDegeri0", "-Puan-"), HorizontalAlign.Center);
+                    oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K_" + i.ToString(), true, Unit.Percentage(columnWidthPercentage), new ComboBoxItemTemplate("TanimDegeri0", "-Puan-"), HorizontalAlign.Center); // was bGridColumnType.rowcount
                     oAtfGrid.HeaderColumnList.Add("", 1);
-                    oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", "KriterBilgiID_" + i.ToString(), true, Unit.Percentage(0), new HiddenItemSpecTemplate(KriterBilgileriBLL.DAL.FIELD_KRITERBILGIID, HorizontalAlign.Center), HorizontalAlign.Center);
+                    oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KriterBilgiID_" + i.ToString(), true, Unit.Percentage(0), new HiddenItemSpecTemplate(KriterBilgileriBLL.DAL.FIELD_KRITERBILGIID, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
                 }
             }
-            isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmenligi);
-            isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmenligi);
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+            isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SinifOgretmenligi
+            isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.DersOgretmenligi
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
             {
                 oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_SinifOgretmeniGorusu"), 1);
-                oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, true, Unit.Percentage(10), new TextBoxStringItemTemplate(PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, HorizontalAlign.Left), HorizontalAlign.Center);
+                oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, true, Unit.Percentage(10), new TextBoxStringItemTemplate(PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, HorizontalAlign.Left), HorizontalAlign.Center); // was bGridColumnType.rowcount
 
                 oAtfGrid.HeaderColumnList.Add("", 1);
-                oAtfGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0", true, Unit.Percentage(0), new HiddenItemSpecTemplate(PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID, HorizontalAlign.Center), HorizontalAlign.Center);
+                oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0", true, Unit.Percentage(0), new HiddenItemSpecTemplate(PDRSinifOgretmeniGorusleriBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
             }
 
             oAtfGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
@@ -1565,29 +1563,29 @@ namespace CyteTra.GNL.Web._ATF
                 remainWidthPercentage = maxColumnWidthPercentage - columnWidthPercentage * dtKriter.Rows.Count;
             }
             oAtfByDersGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_OgrenciDersBilgileri"), 2);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.rowcount, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, ResourceManager.getResourceValue("AkademikTakipForm_Dersler"), "", "DersAdi", "DersAdi", true, Unit.Percentage(5 + remainWidthPercentage));
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, "OgrenciDersID", "", "OgrenciDersID", "OgrenciDersID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, DersNotlariBLL.DAL.FIELD_DERSNOTID, "", DersNotlariBLL.DAL.FIELD_DERSNOTID, DersNotlariBLL.DAL.FIELD_DERSNOTID, false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "ToplamVeYapilmayanOdevSayisiHd", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.bound, "isOgretmenDers", "", "isOgretmenDers", "isOgretmenDers", false);
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center); // was bGridColumnType.rowcount
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("AkademikTakipForm_Dersler"), "", "DersAdi", "DersAdi", true, Unit.Percentage(5 + remainWidthPercentage)); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciDersID", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariBLL.DAL.FIELD_DERSNOTID, "", DersNotlariBLL.DAL.FIELD_DERSNOTID, DersNotlariBLL.DAL.FIELD_DERSNOTID, false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, "ToplamVeYapilmayanOdevSayisiHd", false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.bound
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "isOgretmenDers", "", "isOgretmenDers", "isOgretmenDers", false); // was bGridColumnType.bound
 
             oAtfByDersGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_MiniTestDegerlendirmeNotu"), 1);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.rowcount, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, HorizontalAlign.Center), HorizontalAlign.Center);
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("AkademikTakipForm_DersTamPuani"), "", DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_DERSTAMPUANI, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
 
             oAtfByDersGrid.HeaderColumnList.Add("ÖDEV DÜZENİ", 1);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.rowcount, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, HorizontalAlign.Center), HorizontalAlign.Center);
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Toplam / Yapılmayan Ödev Sayısı", "", DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, true, Unit.Percentage(5), new TextBoxOneRowItemTemplate(DersNotlariBLL.DAL.FIELD_TOPLAMVEYAPILMAYANODEVSAYISI, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
 
             if (dtKriter != null)
             {
                 for (int i = 0; i < dtKriter.Rows.Count; i++)
                 {
                     oAtfByDersGrid.HeaderColumnList.Add(dtKriter.Rows[i][KriterTanimlamalariBLL.DAL.FIELD_ACIKLAMA].ToString(), 2);
-                    oAtfByDersGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", "K_" + i.ToString(), true, Unit.Percentage(columnWidthPercentage), new ComboBoxItemTemplate("TanimDegeri0", "-Puan-"), HorizontalAlign.Center);
-                    oAtfByDersGrid.ColumnList.Add(bGridColumnType.rowcount, "", "", "KriterBilgiID_" + i.ToString(), true, Unit.Percentage(0), new HiddenItemSpecTemplate(KriterBilgileriBLL.DAL.FIELD_KRITERBILGIID, HorizontalAlign.Center), HorizontalAlign.Center);
+                    oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "K_" + i.ToString(), true, Unit.Percentage(columnWidthPercentage), new ComboBoxItemTemplate("TanimDegeri0", "-Puan-"), HorizontalAlign.Center); // was bGridColumnType.rowcount
+                    oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KriterBilgiID_" + i.ToString(), true, Unit.Percentage(0), new HiddenItemSpecTemplate(KriterBilgileriBLL.DAL.FIELD_KRITERBILGIID, HorizontalAlign.Center), HorizontalAlign.Center); // was bGridColumnType.rowcount
                 }
             }
 
@@ -1692,7 +1690,7 @@ namespace CyteTra.GNL.Web._ATF
             {
                 bool status = false;
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || CurrentUser.Kullanici.IsInRole(Rol.__OgretmenDemo))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.__OgretmenDemo, Rol.RehberlikAlani, Rol.Secici
                 {
                     List<DersNotu> NotLar = new List<DersNotu>();
                     List<KriterBilgisi> kriterler = new List<KriterBilgisi>();
@@ -1779,7 +1777,7 @@ namespace CyteTra.GNL.Web._ATF
 
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenUcreti, Rol.NobetAmir, Rol.SinifOgretmeni, Rol.DersMufredatSorumlusu, Rol.RehberlikAlani, Rol.Secici
                 {
                     #region OgrenciSeviye_ATFGorus_PDR
                     if (!string.IsNullOrEmpty(grupCalismaSinifID))
@@ -1806,12 +1804,12 @@ namespace CyteTra.GNL.Web._ATF
                     pdrSinifOgretmeniGorusu.OkulOgretmenID = new Guid(CurrentUser.Kullanici.OkulOgretmenID);
                     pdrSinifOgretmeniGorusu.AkademikTakipFormID = new Guid(ddlAtfler0.SelectedValue);
 
-                    if ((CurrentUser.Kullanici.IsInRole(Rol.DersMufredatSorumlusu) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni)) && !string.IsNullOrEmpty(grupCalismaSinifID))
+                    if ((CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) && !string.IsNullOrEmpty(grupCalismaSinifID)) // was Rol.DersMufredatSorumlusu, Rol.SinifOgretmeni
                     {
                         PDRSinifOgretmeniGorusleriBLL.Save(pdrSinifOgretmeniGorusu);
                         status = true;
                     }
-                    else if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikAlani) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenUcreti) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.NobetAmir) || CurrentUser.Kullanici.IsInRole(Rol.Secici) || isSinifOgretmeni)
+                    else if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.Secici, Rol.RehberlikAlani, Rol.NobetAmir, Rol.OgretmenUcreti
                     {
                         PDRSinifOgretmeniGorusleriBLL.Save(pdrSinifOgretmeniGorusu);
                         status = true;
@@ -2067,7 +2065,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Decimal;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Decimal
                 TextBox.Width = Unit.Percentage(88);
                 TextBox.MaxLength = 4;
 
@@ -2115,7 +2113,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.String;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.String
                 TextBox.Width = Unit.Percentage(88);
 
                 TextBox.EnableViewState = false;
@@ -2190,7 +2188,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.String;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.String
                 TextBox.Width = Unit.Percentage(100);
 
                 TextBox.EnableViewState = false;

@@ -301,7 +301,7 @@ namespace CyteTra.GNL.Web._ATF
                 default:
                     break;
             }
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli)))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.Veli
             {
                 atfGirisActionBar.Visible = false;
             }
@@ -322,7 +322,7 @@ namespace CyteTra.GNL.Web._ATF
                 grupCalismaSinifID = null;
                 sinifID = string.Empty;
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.HizmetYonetici
                 {
                     //Akademik Takip Formu - Ders Notu - Kriter Değerleri Giriş Grid
                     RadTab Tab1 = new RadTab();
@@ -332,7 +332,7 @@ namespace CyteTra.GNL.Web._ATF
                     Tab1.PageViewID = "DersNotuKriterBilgiGirisi";
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || allRolesSame(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.Veli, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                 {
                     //Akademik Takip Formu - PDR Bireysel Çalışma Giriş Grid
                     RadTab Tab2 = new RadTab();
@@ -342,7 +342,7 @@ namespace CyteTra.GNL.Web._ATF
                     Tab2.PageViewID = "PDRBireyselCalismaGirisi";
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman) || allRolesSame(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.Veli, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                 {
                     multiPages.SelectedIndex = 1;
                     multiPageIndex = 1;
@@ -350,7 +350,7 @@ namespace CyteTra.GNL.Web._ATF
                     butonKontrol(1);
 
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || isSinifOgretmeni)
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni) // was Rol.OkulOgretmeni
                 {
                     multiPages.SelectedIndex = 0;
                     multiPageIndex = 0;
@@ -360,7 +360,7 @@ namespace CyteTra.GNL.Web._ATF
                     butonKontrol(0);
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                 {
                     lblOgretmen.Visible = true;
                     ddlOgretmen.Visible = true;
@@ -371,10 +371,10 @@ namespace CyteTra.GNL.Web._ATF
                     ddlOgretmen.Visible = false;
                 }
 
-                if (allRolesSame(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                if (allRolesSame(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Veli
                 {
                     string ogrId = null;
-                    if (allRolesSame(Rol.Veli))
+                    if (allRolesSame(Rol.Yakin)) // was Rol.Veli
                     {
                         ogrId = CurrentUser.AktifOgrenciID.ToString();
                     }
@@ -418,7 +418,7 @@ namespace CyteTra.GNL.Web._ATF
                     pnlOgrenciTextBox.Visible = true;
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                 {
                     //Akademik Bilgilendirme Takip Formu - PDF Rapor Alma 
                     RadTab Tab3 = new RadTab();
@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web._ATF
                     Tab3.PageViewID = "ListeAl";
                 }
 
-                if (!CurrentUser.Kullanici.IsInRole(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Veli
                 {
                     atfGirisActionBar.Visible = true;
                 }
@@ -486,7 +486,7 @@ namespace CyteTra.GNL.Web._ATF
         {
             atfSelected();
 
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Veli) || !CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin) || !CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Veli
             {
                 butonKontrol(1);
             }
@@ -676,7 +676,7 @@ namespace CyteTra.GNL.Web._ATF
                             hdnKriterBilgiID.Value = hiddenValue;
                         }
 
-                        if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.HizmetYonetici
                         {
                             cboKriterDegeri.Enabled = true;
                         }
@@ -703,7 +703,7 @@ namespace CyteTra.GNL.Web._ATF
                 txtDersNotu.Text = dersNotu.ToString("#,##0.00").ToString();
 
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.HizmetYonetici
                 {
                     txtDersNotu.Enabled = true;
                     txtDersTamPuani.Enabled = true;
@@ -714,7 +714,7 @@ namespace CyteTra.GNL.Web._ATF
                     txtDersTamPuani.Enabled = false;
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman) || isYakin)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || isYakin) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                 {
                     HiddenField hdnPdrSinifOgretmenGorusBaslik = (HiddenField)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].Parent.ClientID));
                     bComboBox cboBireyselCalismaSayisi = (bComboBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].Parent.ClientID));
@@ -738,7 +738,7 @@ namespace CyteTra.GNL.Web._ATF
                         hdnPdrSinifOgretmenGorusBaslik.Value = hiddenValue;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                     {
                         if (!string.IsNullOrEmpty(grupCalismaSinifID))
                         {
@@ -758,7 +758,7 @@ namespace CyteTra.GNL.Web._ATF
                 isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni);
                 isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmeni);
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                 {
                     HiddenField hdnPdrSinifOgretmenGorusBaslik = (HiddenField)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].Parent.ClientID));
                     bTextBox cboSinifOgretmeniGorusu = (bTextBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Parent.ClientID));
@@ -782,7 +782,7 @@ namespace CyteTra.GNL.Web._ATF
                         hdnPdrSinifOgretmenGorusBaslik.Value = hiddenValue;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                     {
                         cboSinifOgretmeniGorusu.Enabled = true;
                     }
@@ -836,7 +836,7 @@ namespace CyteTra.GNL.Web._ATF
                             hdnKriterBilgiID.Value = hiddenValue;
                         }
 
-                        if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || item["isOgretmenDers"].Text == "1")
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || item["isOgretmenDers"].Text == "1") // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                         {
                             cboKriterDegeri.Enabled = true;
                         }
@@ -864,7 +864,7 @@ namespace CyteTra.GNL.Web._ATF
 
                 txtDersTamPuani.Text = Server.HtmlDecode(item["DersTamPuaniHd"].Text).Trim();
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || item["isOgretmenDers"].Text == "1")
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || item["isOgretmenDers"].Text == "1") // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                 {
                     txtDersNotu.Enabled = true;
                     txtDersTamPuani.Enabled = true;
@@ -917,7 +917,7 @@ namespace CyteTra.GNL.Web._ATF
                     break;
                 #endregion Record Delete
                 #region Record List
-                case ActionBarButtonType.Preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                     switch (multiPageIndex)
                     {
                         case 0:
@@ -974,7 +974,7 @@ namespace CyteTra.GNL.Web._ATF
         #region Methods
         private void butonKontrol(int index)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
             {
                 switch (index)
                 {
@@ -1179,7 +1179,7 @@ namespace CyteTra.GNL.Web._ATF
 
                 if (dr != null)
                 {
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     {
                         if (!bool.Parse(dr["isVeliGorsun"].ToString()))
                         {
@@ -1258,7 +1258,7 @@ namespace CyteTra.GNL.Web._ATF
         /// </summary>
         private void pdrSinifGorusleriGosterGizle(string atfId, string ogrenciSeviyedId)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman) || CurrentUser.Kullanici.IsInRole(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.Veli, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
             {
                 if (atfId != null && !String.IsNullOrEmpty(ogrenciSeviyeID))
                 {
@@ -1292,7 +1292,7 @@ namespace CyteTra.GNL.Web._ATF
                         pdrSinifOgretmeniGorusu.GrupCalismaSinifID = null;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman) || CurrentUser.Kullanici.IsInRole(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.Veli, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                     {
                         pnlPdrBireysel.Visible = true;
                         if (dtPdrSinifOgretmeniGorus != null)
@@ -1314,7 +1314,7 @@ namespace CyteTra.GNL.Web._ATF
                         pdrSinifOgretmeniGorusu.BireyselCalisma = textBireysel.Text;
                     }
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Veli) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Yakin) || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.Veli, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.HizmetYonetici
                     {
                         pnlSinifOgretmeni.Visible = true;
                         if (dtPdrSinifOgretmeniGorus != null)
@@ -1409,12 +1409,12 @@ namespace CyteTra.GNL.Web._ATF
             Width = 0;
             int newWidth = 0;
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
             {
                 newWith = newWith - 10;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
             {
                 newWith = newWith - 10;
             }
@@ -1436,13 +1436,13 @@ namespace CyteTra.GNL.Web._ATF
             #region Basic Columns
             oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("HizliOgrenciKayit_mn_OgrenciBilgiTableHeader"), 3);
             oAtfGrid.ColumnList.Add(bGridColumnType.Template, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(10 + newWidth));
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, "", DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "", DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "DersPuaniHd", false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "", DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false);
-            oAtfGrid.ColumnList.Add(bGridColumnType.BoundField, PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, "", PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, false);
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(10 + newWidth)); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, "", DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, false); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "", DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "DersPuaniHd", false); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "", DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false); // was bGridColumnType.BoundField
+            oAtfGrid.ColumnList.Add(bGridColumnType.BoundColumn, PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, "", PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, PDRGrupCalismaSiniflariONLINEBLL.DAL.FIELD_GRUPCALISMASINIFID, false); // was bGridColumnType.BoundField
             #endregion Basic Columns
 
             #region ATF Columns
@@ -1467,7 +1467,7 @@ namespace CyteTra.GNL.Web._ATF
             isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni);
             isDersOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.DersOgretmeni);
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
             {
                 oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_PDRCalismaSayisi"), 1);
                 oAtfGrid.ColumnList.Add(bGridColumnType.Template, "", "", PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI, true, Unit.Percentage(10), new ComboBoxItemTemplate(PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI, "-Çalışma Sayısı-"), HorizontalAlign.Center);
@@ -1475,7 +1475,7 @@ namespace CyteTra.GNL.Web._ATF
                 oAtfGrid.ColumnList.Add(bGridColumnType.Template, "", "", PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0", true, Unit.Percentage(0), new HiddenItemSpecTemplate(PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID, System.Web.UI.WebControls.HorizontalAlign.Center), HorizontalAlign.Center);
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
             {
                 oAtfGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_SinifOgretmeniGorusu"), 1);
                 oAtfGrid.ColumnList.Add(bGridColumnType.Template, "", "", PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, true, Unit.Percentage(10), new TextBoxStringItemTemplate(PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU, HorizontalAlign.Left), HorizontalAlign.Center);
@@ -1521,14 +1521,14 @@ namespace CyteTra.GNL.Web._ATF
             #region Basic Columns
             oAtfByDersGrid.HeaderColumnList.Add(ResourceManager.getResourceValue("AkademikTakipForm_OgrenciDersBilgileri"), 2);
             oAtfByDersGrid.ColumnList.Add(bGridColumnType.Template, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, ResourceManager.getResourceValue("AkademikTakipForm_Dersler"), "", "DersAdi", "DersAdi", true, Unit.Percentage(5 + newWidth));
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "OgrenciDersID", "", "OgrenciDersID", "OgrenciDersID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, "", DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "Sınav Puanı", "", DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "DersPuaniHd", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "Öğrenci Puanı", "", DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false);
-            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundField, "isOgretmenDers", "", "isOgretmenDers", "isOgretmenDers", false);
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("AkademikTakipForm_Dersler"), "", "DersAdi", "DersAdi", true, Unit.Percentage(5 + newWidth)); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciDersID", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, "", DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, DersNotlariONLINEBLL.DAL.FIELD_DERSNOTID, false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Sınav Puanı", "", DersNotlariONLINEBLL.DAL.FIELD_DERSPUANI, "DersPuaniHd", false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Öğrenci Puanı", "", DersNotlariONLINEBLL.DAL.FIELD_DERSTAMPUANI, "DersTamPuaniHd", false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzuID", "", "DersHavuzuID", "DersHavuzuID", false); // was bGridColumnType.BoundField
+            oAtfByDersGrid.ColumnList.Add(bGridColumnType.BoundColumn, "isOgretmenDers", "", "isOgretmenDers", "isOgretmenDers", false); // was bGridColumnType.BoundField
             #endregion Basic Columns
 
             #region ATF Columns
@@ -1597,7 +1597,7 @@ namespace CyteTra.GNL.Web._ATF
                     DersNotlariONLINEBLL.SaveDersNotlari(CurrentUser.Kullanici.OkulOgretmenID, dersHavuzuID, XMLConverter.MakeXmlDersNotlari(dersNotuList));
 
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                     {
                         HiddenField hdnPdrSinifOgretmenGorusBaslik = (HiddenField)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_PDRSINIFOGRETMENGORUSID + "_0"].Parent.ClientID));
                         if (String.IsNullOrEmpty(Server.HtmlDecode(hdnPdrSinifOgretmenGorusBaslik.Value).Trim()))
@@ -1622,13 +1622,13 @@ namespace CyteTra.GNL.Web._ATF
 
                         bTextBox cboSinifOgretmeniGorusu = (bTextBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Parent.ClientID));
                         bComboBox cboBireyselCalismaSayisi = (bComboBox)item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].FindControl(ChangeControlId(item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].ClientID, item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_BIREYSELCALISMASAYISI].Parent.ClientID));
-                        if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                         {
                             pdrsinifogretmenigorus.SinifOgretmeniGorusu = cboSinifOgretmeniGorusu.Text;
                             pdrsinifogretmenigorus.BireyselCalismaSayisi = int.Parse(cboBireyselCalismaSayisi.SelectedValue);
 
                         }
-                        else if (CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+                        else if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RPSDanisman, Rol.RPDDanisman
                         {
                             pdrsinifogretmenigorus.SinifOgretmeniGorusu = item[PDRSinifOgretmeniGorusleriONLINEBLL.DAL.FIELD_SINIFOGRETMENIGORUSU].Text;
                             pdrsinifogretmenigorus.BireyselCalismaSayisi = int.Parse(cboBireyselCalismaSayisi.SelectedValue);
@@ -1702,7 +1702,7 @@ namespace CyteTra.GNL.Web._ATF
             try
             {
                 bool result = false;
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OkulYoneticisi, Rol.OkulOgretmeni, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.HizmetYonetici
                 {
                     List<DersNotu> dersNotuList = new List<DersNotu>();
                     List<KriterBilgisi> kriterBilgiList = new List<KriterBilgisi>();
@@ -1779,7 +1779,7 @@ namespace CyteTra.GNL.Web._ATF
                     }
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulYoneticisi, Rol.RPDYonetici, Rol.OlcmeDegerlendirme, Rol.Yonetici, Rol.RPSDanisman, Rol.HizmetYonetici, Rol.RPDDanisman
                 {
                     if (!string.IsNullOrEmpty(grupCalismaSinifID))
                     {
@@ -1799,12 +1799,12 @@ namespace CyteTra.GNL.Web._ATF
                     }
                     pdrSinifOgretmeniGorusu.OkulOgretmenID = new Guid(CurrentUser.Kullanici.OkulOgretmenID);
                     pdrSinifOgretmeniGorusu.AkademikTakipFormID = new Guid(ddlAtfler0.SelectedValue);
-                    if ((CurrentUser.Kullanici.IsInRole(Rol.RPDDanisman) || CurrentUser.Kullanici.IsInRole(Rol.RPSDanisman)) && !string.IsNullOrEmpty(grupCalismaSinifID))
+                    if ((CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) && !string.IsNullOrEmpty(grupCalismaSinifID)) // was Rol.RPSDanisman, Rol.RPDDanisman
                     {
                         PDRSinifOgretmeniGorusleriONLINEBLL.Save(pdrSinifOgretmeniGorusu, null);
                         result = true;
                     }
-                    else if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme) || CurrentUser.Kullanici.IsInRole(Rol.RPDYonetici) || CurrentUser.Kullanici.IsInRole(Rol.HizmetYonetici) || isSinifOgretmeni)
+                    else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || isSinifOgretmeni) // was Rol.OkulYoneticisi, Rol.Yonetici, Rol.OlcmeDegerlendirme, Rol.RPDYonetici, Rol.HizmetYonetici
                     {
                         PDRSinifOgretmeniGorusleriONLINEBLL.Save(pdrSinifOgretmeniGorusu, null);
                         result = true;
@@ -1977,7 +1977,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 bTextBox textBox = new bTextBox();
-                textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.NormalNumbers;
+                textBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.NormalNumbers
                 textBox.ID = container.ClientID.Replace(container.Parent.ClientID + "_", "");
                 textBox.ID = textBox.ID + "_txt";
                 textBox.ID = textBox.ID.Replace("ctl", "");
@@ -2059,7 +2059,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.DotDecimalOneNumbers;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.DotDecimalOneNumbers
                 TextBox.Width = System.Web.UI.WebControls.Unit.Percentage(88);
                 TextBox.MaxLength = 4;
                 TextBox.EnableViewState = false;
@@ -2106,7 +2106,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.NormalText;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.NormalText
                 TextBox.Width = System.Web.UI.WebControls.Unit.Percentage(88);
                 TextBox.EnableViewState = false;
                 TextBox.AutoPostBack = false;
@@ -2187,7 +2187,7 @@ namespace CyteTra.GNL.Web._ATF
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.NormalText;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.NormalText
                 TextBox.Width = System.Web.UI.WebControls.Unit.Percentage(100);
                 TextBox.EnableViewState = false;
                 TextBox.AutoPostBack = false;

@@ -122,12 +122,12 @@ namespace CyteTra.GNL.Web._ATF
             {
                 dataTable = new SinifDAL().Find_ByDersYiliID(CurrentUser.DersYiliID).Tables[0];
             }
-            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OGRETMEN) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI)))
+            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani))) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI, Rol.OGRETMEN
             {
                 // A user with both roles gets the union of the classes they are assigned to as
                 // class teacher and as guidance teacher.
                 DataTable dtSinifOgretmenRolu = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.SinifOgretmeni);
-                DataTable dtRehberlikOgretmeniRolu = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberlikOgretmeni);
+                DataTable dtRehberlikOgretmeniRolu = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberOgretmen); // was OgretmenTurleri.RehberlikOgretmeni
 
                 // Copy keeps dtSinifOgretmenRolu unchanged. Merge appends the second table's rows,
                 // so a class held under both teacher types can appear twice until
@@ -146,12 +146,12 @@ namespace CyteTra.GNL.Web._ATF
                     // teacher.
                     dataTable = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.SinifOgretmeni);
                 }
-                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))
+                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI
                 {
                     // For SINIFOGRETMENI or REHBERLIKOGRETMENI without OGRETMEN, only
                     // guidance-teacher assignments are looked up, whichever of the two roles is
                     // held.
-                    dataTable = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberlikOgretmeni);
+                    dataTable = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberOgretmen); // was OgretmenTurleri.RehberlikOgretmeni
                 }
             }
 
@@ -281,7 +281,7 @@ namespace CyteTra.GNL.Web._ATF
 
                 // Same condition as in fillSubeler and both ItemDataBound blocks: an
                 // administrator, or OGRETMEN together with SINIFOGRETMENI or REHBERLIKOGRETMENI.
-                if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OGRETMEN) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))))
+                if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)))) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI, Rol.OGRETMEN
                 {
                     kayitRolYeri = "A";
                     kayitYeri = "0";
@@ -298,14 +298,14 @@ namespace CyteTra.GNL.Web._ATF
 
                     trAdding.Visible = CurrentUser.Kullanici.isYonetici() ? true : false;
 
-                    bActionBarGelisim.add(ActionBarButtonType.Kaydet);
+                    bActionBarGelisim.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
                     if (CurrentUser.Kullanici.isYonetici())
                     {
                         // Liste_Turu is the button that calls printReport, so only administrators
                         // can print.
-                        bActionBarGelisim.add(ActionBarButtonType.Liste_Turu);
+                        bActionBarGelisim.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Liste_Turu
                     }
-                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
+                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
                     bActionBarGelisim.ApplytoForm();
 
                     chkDonemSonu.Visible = CurrentUser.Kullanici.isYonetici() ? true : false;
@@ -327,11 +327,11 @@ namespace CyteTra.GNL.Web._ATF
                     multiPages.PageViews[0].Visible = true;
                     multiPages.PageViews[1].Visible = true;
 
-                    bActionBarGelisim.add(ActionBarButtonType.Kaydet);
-                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
+                    bActionBarGelisim.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
                     bActionBarGelisim.ApplytoForm();
                 }
-                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))
+                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI
                 {
                     // These users see only tab 1 and its page view. kayitYeri "1" makes Kaydet go
                     // to KaydetGelisimRaporu.
@@ -346,8 +346,8 @@ namespace CyteTra.GNL.Web._ATF
                     multiPages.PageViews[1].Visible = true;
                     multiPages.SelectedIndex = 1;
 
-                    bActionBarGelisim.add(ActionBarButtonType.Kaydet);
-                    bActionBarGelisim.add(ActionBarButtonType.Tanimlar);
+                    bActionBarGelisim.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                    bActionBarGelisim.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Tanimlar
                     bActionBarGelisim.ApplytoForm();
                 }
 
@@ -408,7 +408,7 @@ namespace CyteTra.GNL.Web._ATF
                  * Ögretmen rolünde ise Akademik ve Kişisel Gelişim alanları aktif.
                  * RehberlikOgretmeni rolü var ise Rehberlik alanı aktif.
                  */
-                if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OGRETMEN) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))))
+                if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)))) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI, Rol.OGRETMEN
                 {
                     Akademik_Guclu.Visible = Akademik_Zayif.Visible = Kisisel_Guclu.Visible = Kisisel_Zayif.Visible = Rehberlik.Visible = true;
 
@@ -424,7 +424,7 @@ namespace CyteTra.GNL.Web._ATF
 
                     Rehberlik.Visible = false;
                 }
-                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))
+                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI
                 {
                     Akademik_Guclu.Visible = Akademik_Zayif.Visible = Kisisel_Guclu.Visible = Kisisel_Zayif.Visible = false;
 
@@ -451,7 +451,7 @@ namespace CyteTra.GNL.Web._ATF
 
             grdGelisimRaporlari.MasterTableView.ColumnGroups.FindGroupByName("Akademik").HeaderText = grdGelisimRaporlari.MasterTableView.ColumnGroups.FindGroupByName("Kisisel").HeaderText = "";
 
-            if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OGRETMEN) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))))
+            if (CurrentUser.Kullanici.isYonetici() || (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)))) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI, Rol.OGRETMEN
             {
                 colOB.Display = colRO.Display = colPDR.Display = true;
                 // The combined role also sees the GelisimRaporuID and OgrenciSeviyeID columns.
@@ -470,7 +470,7 @@ namespace CyteTra.GNL.Web._ATF
                 grdGelisimRaporlari.MasterTableView.ColumnGroups.FindGroupByName("Akademik").HeaderText = ResourceManager.getResourceValue("AkademikTakipFormlari_AkademikGelisim");
                 grdGelisimRaporlari.MasterTableView.ColumnGroups.FindGroupByName("Kisisel").HeaderText = ResourceManager.getResourceValue("AkademikTakipFormlari_KisiselGelisim");
             }
-            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SINIFOGRETMENI) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.REHBERLIKOGRETMENI))
+            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.REHBERLIKOGRETMENI, Rol.SINIFOGRETMENI
             {
                 // For guidance-only users the three group columns and the GelisimRaporuID column
                 // stay hidden, and only OgrenciSeviyeID is displayed.
@@ -498,7 +498,7 @@ namespace CyteTra.GNL.Web._ATF
             // Tanimlar and any other button type reach the default branch and do nothing here.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
 
                     // "0" means the social tab, whose rows are serialized and saved in one call.
                     // Any other value saves the development grid row by row.
@@ -538,7 +538,7 @@ namespace CyteTra.GNL.Web._ATF
                         KaydetGelisimRaporu();
                     }
                     break;
-                case ActionBarButtonType.Liste_Turu:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Liste_Turu
                     printReport();
                     break;
                 default:

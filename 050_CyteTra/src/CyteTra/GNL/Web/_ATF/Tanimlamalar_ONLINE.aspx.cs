@@ -414,7 +414,7 @@ namespace CyteTra.GNL.Web._ATF
             ActionBarButtonType type = e.Button.Type;
             switch (type)
             {
-                case ActionBarButtonType.NEW:
+                case ActionBarButtonType.New: // was ActionBarButtonType.NEW
 
                     LabelClear();
                     // multiPageIndex, not the tab strip, decides which record type the button acts
@@ -461,7 +461,7 @@ namespace CyteTra.GNL.Web._ATF
                             break;
                     }
                     break;
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     try
                     {
                         switch (multiPageIndex)
@@ -525,7 +525,7 @@ namespace CyteTra.GNL.Web._ATF
                     break;
                 // Each delete is followed by a rebind of that tab's grid; the confirmation text on
                 // ButtonList[1] is chosen by the grid selection handlers.
-                case ActionBarButtonType.DELETE:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DELETE
                     switch (multiPageIndex)
                     {                        
                         case 0:
@@ -545,7 +545,7 @@ namespace CyteTra.GNL.Web._ATF
                             break;
                     }
                     break;
-                case ActionBarButtonType.BACK:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.BACK
                     break;
             }
         }

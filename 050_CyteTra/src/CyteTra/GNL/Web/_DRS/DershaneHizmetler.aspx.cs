@@ -156,7 +156,7 @@ namespace CyteTra.GNL.Web._DRS
                     }
                     break;
 
-                case ActionBarButtonType.ReturnHomePage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.ReturnHomePage
                     RedirectHomePage();
                     break;
             }

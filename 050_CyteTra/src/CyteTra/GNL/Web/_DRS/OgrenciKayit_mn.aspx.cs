@@ -13,8 +13,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security;
 using CyteTra.GNL.UI.Web;
 using Telerik.Web.UI;
-using CyteTra.GNL.Report.DataSets.dsUI;
-using CyteTra.GNL.Report.Dataset;
 
 namespace CyteTra.GNL.Web._DRS {
     public partial class OgrenciKayit_mn : MainPage {
@@ -79,7 +77,7 @@ namespace CyteTra.GNL.Web._DRS {
                     lblWarning.Visible = true;
                     lblWarning.Text = ResourceManager.getResourceValue("OgrenciKayit_mn_SubeYokUyari");
                 }
-                if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OgrenciOkulBilgileri)) {
+                if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OgrenciIsleri_Gorevlisi)) { // was Rol.OgrenciOkulBilgileri
 
                     if (Request.QueryString["ID"] != null) {
                         OgrenciSeviyeID = Request.QueryString["ID"].ToString();
@@ -92,7 +90,7 @@ namespace CyteTra.GNL.Web._DRS {
                     }
                     return;
                 } else {
-                    if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Veli) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.BankaMuduru)) {
+                    if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe_Yoneticisi)) { // was Rol.BankaMuduru, Rol.Veli
                         Session["UserRol"] = "0";
                         Session["UserPgm"] = "Ogrenci";
                     } else {
@@ -111,16 +109,16 @@ namespace CyteTra.GNL.Web._DRS {
                     }
                     this.PrepareItemSettings();
 
-                    AktarActionBar.add(ActionBarButtonType.Aktar, "ArsivlerArasiAktarim_mn_AktarCaption");
+                    AktarActionBar.add(ActionBarButtonType.Custom1, "ArsivlerArasiAktarim_mn_AktarCaption"); // was ActionBarButtonType.Aktar
                     AktarActionBar.add(ActionBarButtonType.Cancel);
                     AktarActionBar.ApplytoForm();
                     ToList.Items.FindByValue("1").Enabled = false;
 
                     if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())
                      || CurrentUser.IsInRole(Rol.Ogrenci.ToString())
-                     || CurrentUser.IsInRole(Rol.BankaMuduru.ToString())
-                     || CurrentUser.IsInRole(Rol.Veli.ToString())
-                     || CurrentUser.IsInRole(Rol.SinavGorevlisi.ToString())) {
+                     || CurrentUser.IsInRole(Rol.Muhasebe_Yoneticisi.ToString()) // was Rol.BankaMuduru
+                     || CurrentUser.IsInRole(Rol.Yakin.ToString()) // was Rol.Veli
+                     || CurrentUser.IsInRole(Rol.Sinav_Gorevlisi.ToString())) { // was Rol.SinavGorevlisi
                         //Buttonlar Enabled false edilecek
                         this.BActionBar.add(ActionBarButtonType.New);
                         BActionBar.ButtonList[0].CausesValidation = false;
@@ -146,14 +144,14 @@ namespace CyteTra.GNL.Web._DRS {
 
                         BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
 
-                    } else if (CurrentUser.IsInRole(Rol.Memur.ToString())
-                        || CurrentUser.IsInRole(Rol.MuhasebeMuduru.ToString())
-                        || CurrentUser.IsInRole(Rol.MuhasebeMuduruYardimcisi.ToString())
-                        || CurrentUser.IsInRole(Rol.Muhasebeci.ToString())
-                        || CurrentUser.IsInRole(Rol.Hazine.ToString())
-                        || CurrentUser.IsInRole(Rol.Operasyon.ToString())
-                        || CurrentUser.IsInRole(Rol.MuhasebeCepsAltYetkisizOku.ToString())
-                        || CurrentUser.IsInRole(Rol.Mudur.ToString())
+                    } else if (CurrentUser.IsInRole(Rol.Personel.ToString()) // was Rol.Memur
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Yoneticisi.ToString()) // was Rol.MuhasebeMuduru
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Yoneticisi.ToString()) // was Rol.MuhasebeMuduruYardimcisi
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString()) // was Rol.Muhasebeci
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Yoneticisi.ToString()) // was Rol.Hazine
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString()) // was Rol.Operasyon
+                        || CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString()) // was Rol.MuhasebeCepsAltYetkisizOku
+                        || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) // was Rol.Mudur
                         || (Session["UserRol"] != null)) {
                         //Save Enabled false edilecek
                         this.BActionBar.add(ActionBarButtonType.Cancel);
@@ -193,7 +191,7 @@ namespace CyteTra.GNL.Web._DRS {
                     pnlArsiveAktar.Visible = false;
                     ogrenciBilgi.araButonClick();
                     break;
-                case ActionBarButtonType.Aktar:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Aktar
                     ArsivAktar();
                     break;
             }
@@ -235,7 +233,7 @@ namespace CyteTra.GNL.Web._DRS {
         #region Öğrenci Kaydet ,Sil ve Yeni Commandları
         protected void BActionBar_ActionBarClick(ActionBarEventArgs e) {
 
-            bool vIsVeliOrAday = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OgrenciOkulBilgileri.ToString());
+            bool vIsVeliOrAday = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OgrenciIsleri_Gorevlisi.ToString()); // was Rol.OgrenciOkulBilgileri
 
             switch (e.Button.Type) {
                 case ActionBarButtonType.New:
@@ -253,7 +251,7 @@ namespace CyteTra.GNL.Web._DRS {
 
                             if (retEntity == null) {
                                 BLabelKaydedildi.Visible = false;
-                                SystemError(SystemErrorMessage.DataSaveError, new Exception("öðrenci entity = null"));
+                                SystemError(SystemErrorMessage.saveError, new Exception("öðrenci entity = null")); // was SystemErrorMessage.DataSaveError
                                 return;
                             }
                             if (((OgrenciSeviye)retEntity).ID == "99999999-9999-9999-9999-999999999999") {
@@ -268,7 +266,7 @@ namespace CyteTra.GNL.Web._DRS {
 
                             if (retEntity2 == null) {
                                 BLabelKaydedildi.Visible = false;
-                                SystemError(SystemErrorMessage.DataSaveError, new Exception("diðer entity = null"));
+                                SystemError(SystemErrorMessage.saveError, new Exception("diðer entity = null")); // was SystemErrorMessage.DataSaveError
                                 return;
                             }
                             OgrenciSeviyeID = (retEntity as OgrenciSeviye).ID;
@@ -277,7 +275,7 @@ namespace CyteTra.GNL.Web._DRS {
                             BLabelKaydedildi.Visible = true;
                         } catch (Exception ex) {
                             BLabelKaydedildi.Visible = false;
-                            SystemError(SystemErrorMessage.DataSaveError, ex);
+                            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.DataSaveError
                         }
                     }
                     break;
@@ -315,7 +313,7 @@ namespace CyteTra.GNL.Web._DRS {
                                 this.Response.Redirect("~/_DRS/OgrenciKayit_mn.aspx");
                             }
                             else {
-                                SystemError(SystemErrorMessage.DataDeleteError, new Exception());
+                                SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.DataDeleteError
                             }
                         }
                         break;
@@ -391,7 +389,7 @@ namespace CyteTra.GNL.Web._DRS {
             System.Web.UI.WebControls.ListItem item3 = ToList.Items.FindByValue("2");// Pasif
             OgrenciArsivTurleri turu = CurrentUser.ArsivTuru;
             switch (turu) {
-                case OgrenciArsivTurleri.Ogrenci:
+                case OgrenciArsivTurleri.Normal: // was OgrenciArsivTurleri.Ogrenci
                     item1.Enabled = false;
                     item1.Selected = false;
                     item2.Enabled = true;
@@ -406,7 +404,7 @@ namespace CyteTra.GNL.Web._DRS {
                     break;
             }
 
-            CurrentUser.Kullanici.IsInRole(Rol.MuhasebeMuduruYardimcisi);
+            CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Yoneticisi); // was Rol.MuhasebeMuduruYardimcisi
 
             if (TasdiknameSilRow.Visible == true) {
                 if (CurrentUser.ArsivTuru == OgrenciArsivTurleri.Pasif) {
@@ -438,14 +436,14 @@ namespace CyteTra.GNL.Web._DRS {
                     throw new Exception();
                 }
 
-                if (src == OgrenciArsivTurleri.Ogrenci) {
+                if (src == OgrenciArsivTurleri.Normal) { // was OgrenciArsivTurleri.Ogrenci
                     result = geligidisDal.saveXML_forArsivlerArasiAktarim(sXmlList, dst, transaction);
                     if (result == false) {
                         ResourceManager.getResourceValue("ArsivlerArasiAktarim_mn_HATA_GelisGidisKaydiYapilamadi");
                         throw new Exception();
                     }
                 } else if (src == OgrenciArsivTurleri.ElenenKayitsiz
-                 && dst == OgrenciArsivTurleri.Ogrenci
+                 && dst == OgrenciArsivTurleri.Normal // was OgrenciArsivTurleri.Ogrenci
                  && chkTasdiknameSil.Checked) {
                     result = geligidisDal.deleteXML_forArsivlerArasiAktarim(sXmlList, transaction);
                     if (result == false) {

@@ -30,7 +30,6 @@ using CyteTra.MUH.Entities;
 using CyteTra.MUH.Data;
 using Telerik.Web.UI;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Security.User.Entities;
 using CyteTra.KRM.Business;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Data;
@@ -46,7 +45,7 @@ using CyteTra.GNL.Web._ETD.UserControls;
 
 namespace CyteTra.GNL.Web._DRS
 {
-    [Page(PageEnum.PageTypes.RootUserControl)]
+    [Page(PageEnum.PageTypes.Window)] // was PageTypes.RootUserControl
     public class OgrenciSec : MainPage
     {
         /// <summary>

@@ -62,29 +62,20 @@ using CyteTra.KRM.Business;
 using CyteTra.ETK.Entities;
 using CyteTra.ETK.Data;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.Connection;
-using CyteTra.Entities;
 using CyteTra.TPL.Entities;
-using CyteTra.GNL.Global;
 using System.Windows;
 using CyteTra.MSG.Data;
 using CyteTra.MSG.Entities;
-using CyteTra.KRM.UI.Web.Controls;
-using Enumeration;
 using CyteTra.KA.Business;
 using CyteTra.MUH.Report;
-using CyteTra.KRM.Report.DataSources;
-using static Enumeration.Sinav;
 using System.Data.SqlClient;
 using CyteTra.GNL.Security;
 using System.Linq.Expressions;
 using System.Linq;
 using CyteTra.MUH.Business;
 using System.IO.Compression;
-using CyteTra.KA.Entities;
 using CyteTra.KTP.Report;
 using CyteTra.KLS.Entities;
-using CyteTra.GNL.Interfaces;
 using CyteTra.GNL.Security.Cryptography;
 using GNLEntities = CyteTra.GNL.Entities;
 
@@ -5038,13 +5029,13 @@ namespace CyteTra.GNL.Web._DRS
         /// <summary>
         /// When null, fillOtherAddress returns without touching any control.
         /// </summary>
-        private Muh_BorcluBilgileri SelectedOgrenciBorcluBilgileri;
+        private Muh_BorcluBilgileri SelectedOgrenciBorcluBilgileri = new Muh_BorcluBilgileri();
 
         /// <summary>
         /// AutoBorcluOlustur calls getByOgrenciID on it without a null check, so it must be set
         /// before that method runs.
         /// </summary>
-        private Muh_BorcluBilgileriDAL SelectedOgrenciBorcluBilgileriDAL;
+        private Muh_BorcluBilgileriDAL SelectedOgrenciBorcluBilgileriDAL = new Muh_BorcluBilgileriDAL();
 
         /// <summary>
         /// The AdresTuru argument is not read; the address type comes from the chosen address row.

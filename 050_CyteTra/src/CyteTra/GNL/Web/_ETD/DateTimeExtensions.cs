@@ -5,8 +5,6 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 
 using CyteTra.ETD.Entities;
-using CyteTra.ETD.Enumeration;
-using CyteTra.ETD.Business;
 using CyteTra.ETD.Data;
 
 namespace CyteTra.GNL.Web._ETD

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-using CyteTra.ETD.Business;
 using CyteTra.ETD.Data;
 using CyteTra.ETD.Entities;
 
@@ -19,7 +18,7 @@ using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Web._ETD
 {
-    [PageAttribute(PageEnum.PageTypes.SubPage)]
+    [PageAttribute(PageEnum.PageTypes.Window)] // was PageTypes.SubPage
     public partial class DersSec : MainPage
     {
         protected void Page_Load(object sender, EventArgs e)

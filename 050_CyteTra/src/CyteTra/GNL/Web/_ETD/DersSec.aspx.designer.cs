@@ -6,7 +6,7 @@ namespace CyteTra.GNL.Web._ETD
         protected global::Telerik.Web.UI.RadAjaxPanel RadAjaxPanel1;
         protected global::Telerik.Web.UI.RadButton btnTamam;
         protected global::Telerik.Web.UI.RadButton btnIptal;
-        protected global::Component_Selectors_SeviyeDersSelector ucDersSelect;
+        protected global::CyteTra.GNL.Web.Component_Selectors_SeviyeDersSelector ucDersSelect;
         protected global::Telerik.Web.UI.RadWindowManager RAW;
     }
 }

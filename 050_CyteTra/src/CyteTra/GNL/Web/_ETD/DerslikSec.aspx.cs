@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using CyteTra.ETD.Business;
 using CyteTra.ETD.Entities;
 using CyteTra.ETD.Data;
 using Telerik.Web.UI;
@@ -15,7 +14,7 @@ using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Web._ETD
 {
-    [PageAttribute(PageEnum.PageTypes.SubPage)]
+    [PageAttribute(PageEnum.PageTypes.Window)] // was PageTypes.SubPage
     public partial class DerslikSec : MainPage
     {
         private DataSet ds;
@@ -47,9 +46,9 @@ namespace CyteTra.GNL.Web._ETD
         private void fillComboDerslikBinalari()
         {
             //Bakanlık rolüne veya Genel Müdürlük rolüne, Bölge Okul Müdürlüğü rolüne sahip kişiler tüm derslik binalarını görecektir.
-            if ((CurrentUser.Kullanici.IsInRole(Rol.AlriniaBakanlik))
-                || (CurrentUser.Kullanici.IsInRole(Rol.GenelMudurlukRolu))
-                || (CurrentUser.Kullanici.IsInRole(Rol.BolgeMudurluguRolu)))
+            if ((CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.AlriniaBakanlik
+                || (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.GenelMudurlukRolu
+                || (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi))) // was Rol.BolgeMudurluguRolu
             {
                 ds = new DerslikBinalariDAL().find();
             }

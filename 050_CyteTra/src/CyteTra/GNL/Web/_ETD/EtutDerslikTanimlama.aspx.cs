@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web._ETD
             ddlKurumListe.DataTextField = "KurumAdi";
             DataSet dsK = new DataSet();
             if (CurrentUser.SelectedProgram == Programlar.GenelKullanici ||
-                CurrentUser.Kullanici.IsInRole(Rol.AlriniaAdmin) || CurrentUser.Kullanici.IsInRole(Rol.AlriniaAdmin))
+                CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.AlriniaAdmin
             {
                 dsK = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
                 if (dsK.Tables[0].Rows.Count > 1)
@@ -110,8 +110,8 @@ namespace CyteTra.GNL.Web._ETD
             if (ddlKurumListe.SelectedValue != "0")
             {
                 if (CurrentUser.SelectedProgram == Programlar.GenelKullanici ||
-                    CurrentUser.Kullanici.IsInRole(Rol.AlriniaAdmin) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.AlriniaKurumYetkilisi))
+                    CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || // was Rol.AlriniaAdmin
+                    CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.AlriniaKurumYetkilisi
                     dsO = new OkulDAL().Find_ByKurumID(ddlKurumListe.SelectedValue);
                 else if (!chkHepsi.Checked)
                     dsO = new KullaniciDAL().FindOkulByKullaniciMesajKime(CurrentUser.UserID,
@@ -123,8 +123,8 @@ namespace CyteTra.GNL.Web._ETD
                 dsO = new KurumDAL().GetBagliKurumOkullari(CurrentUser.KurumID);
 
             if (dsO.Tables.Count == 0) return;
-            if ((!CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru) &&
-                 !CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi)) && dsO.Tables[0].Rows.Count > 1)
+            if ((!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && // was Rol.OkulMuduru
+                 !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) && dsO.Tables[0].Rows.Count > 1) // was Rol.MudurYardimcisi
                 ddlOkulListe.Items.Insert(0,
                     new RadComboBoxItem(
                         ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
@@ -248,7 +248,7 @@ namespace CyteTra.GNL.Web._ETD
                 if (!KayitSilinebilirmi())
                 {
                     fillMesajResult("Silme işlemi yapılamadı. \r\nİlgili kayıt Etüt Tanımlamalarında kullanılıyor !",
-                        VeliRandevu.MesajTipleri.EntryLabelError);
+                        ReportMainPage.MesajTipleri.EntryLabelError);
                     return;
                 }
                 else
@@ -368,7 +368,7 @@ namespace CyteTra.GNL.Web._ETD
             Response.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
         }
 
-        private void fillMesajResult(string mesaj, VeliRandevu.MesajTipleri hatatipi)
+        private void fillMesajResult(string mesaj, ReportMainPage.MesajTipleri hatatipi) // was VeliRandevu.MesajTipleri
         {
             vldResult.Visible = true;
             vldResult.Text = mesaj;

@@ -400,7 +400,7 @@ namespace CyteTra.GNL.Web._ETD
             // the user's EgitimYili; that lookup must return a row, or Rows[0] throws. With no
             // school, the user's own DersYiliID is used.
             string dersYiliID = !string.IsNullOrEmpty(okulID) ? new DersYiliDAL().find_byOkulEgitimYil(okulID, (int)CurrentUser.EgitimYili, null).Tables[0].Rows[0]["DersYiliID"].ToString() : CurrentUser.DersYiliID;
-            DataTable dtOkulOgretmen = okulOgretmenDAL.find_OgretmenlerByOkulDersYiliTur(okulID, dersYiliID, OgretmenTurleri.Ogretmen).Tables[0];
+            DataTable dtOkulOgretmen = okulOgretmenDAL.find_OgretmenlerByOkulDersYiliTur(okulID, dersYiliID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.Ogretmen
             cmbOgretmenler.DataTextField = cmbOgretmenler1.DataTextField = "AdiSoyadi";
             cmbOgretmenler.DataValueField = cmbOgretmenler1.DataValueField = "KisiID";
             // One table feeds both teacher combos, so the session tab and the totals tab offer the
@@ -479,7 +479,7 @@ namespace CyteTra.GNL.Web._ETD
 
             DataSet ds = new DataSet();
 
-            if (CurrentUser.SelectedProgram == Programlar.EBA || CurrentUser.Kullanici.IsInRole(Rol.OgretmenYardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.OgretmenYardimcisi))
+            if (CurrentUser.SelectedProgram == Programlar.EBA || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenYardimcisi
             {
                 ds = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
 
@@ -535,7 +535,7 @@ namespace CyteTra.GNL.Web._ETD
             DataSet ds = new DataSet();
             if (ddlKurumlar.SelectedValue != "0" || ddlKurumListe.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.EBA || CurrentUser.Kullanici.IsInRole(Rol.OgretmenYardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.ogretmen))
+                if (CurrentUser.SelectedProgram == Programlar.EBA || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.ogretmen, Rol.OgretmenYardimcisi
                 {
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 }
@@ -556,7 +556,7 @@ namespace CyteTra.GNL.Web._ETD
             // Users who are neither teachers nor assistants get an all item with an empty value
             // when there are several schools. Downstream, an empty school value means no school
             // filter.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.OgretmenYardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.ogretmen))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.ogretmen, Rol.OgretmenYardimcisi
             {
                 if (ds.Tables[0].Rows.Count > 1)
                 {

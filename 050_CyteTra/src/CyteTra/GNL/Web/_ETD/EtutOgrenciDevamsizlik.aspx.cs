@@ -9,11 +9,8 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 
 using CyteTra.ETD.Entities;
-using CyteTra.ETD.Enumeration;
-using CyteTra.ETD.Business;
 using CyteTra.ETD.Data;
 using CyteTra.GNL.Data;
-using CyteTra.ETD.Report;
 using CyteTra.GNL.Report;
 using ReportParameter = Microsoft.Reporting.WebForms.ReportParameter;
 using System.Web;
@@ -231,7 +228,7 @@ namespace CyteTra.GNL.Web._ETD
         {
 
             string OgretmenID = "";
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OGRETMEN) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.PDR, Rol.OGRETMEN
             {
                 OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
             }
@@ -320,7 +317,7 @@ namespace CyteTra.GNL.Web._ETD
             if (chkSMS.Checked)
             {
                 Session["isEtutBildirim"] = 1;
-                sms.sendSms(this.Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.ETUT, phoneItems, MesajGonderimTipleri.VELI);
+                sms.sendSms(this.Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.ETUT, phoneItems, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.VELI
             }
         }
 
@@ -328,7 +325,7 @@ namespace CyteTra.GNL.Web._ETD
         {
             List<PhoneItem> pItems = new List<PhoneItem>();
 
-            PhoneItem pItem = GetPhoneItem(OgrenciSeviyeID, MesajGonderimTipleri.VELI);
+            PhoneItem pItem = GetPhoneItem(OgrenciSeviyeID, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.VELI
 
             if (pItem != null)
             {
@@ -372,7 +369,7 @@ namespace CyteTra.GNL.Web._ETD
 
             string phone = dsKisiTelefon.Tables[0].Rows[0]["UlkeKodu"].ToString() + dsKisiTelefon.Tables[0].Rows[0]["AlanKodu"].ToString() + dsKisiTelefon.Tables[0].Rows[0]["Telefon"].ToString();
 
-            if (gonderimTipi == MesajGonderimTipleri.VELI)
+            if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.VELI
             {
                 if (phone != string.Empty)
                 {

@@ -242,9 +242,9 @@ namespace CyteTra.GNL.Web._ETD
         /// </summary>
         private void fillOgretmenler()
         {
-            DataSet ds = new OkulOgretmenDAL().find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.Ogretmen);
+            DataSet ds = new OkulOgretmenDAL().find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Ogretmen
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.PansiyonOgretmen) || CurrentUser.Kullanici.IsInRole(Rol.GenelMudurMudurYrd))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Belletmen) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.GenelMudurMudurYrd, Rol.PansiyonOgretmen
             {
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {

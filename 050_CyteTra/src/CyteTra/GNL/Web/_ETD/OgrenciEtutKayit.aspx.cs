@@ -15,7 +15,7 @@ using Telerik.Web.UI;
 
 namespace CyteTra.GNL.Web._ETD
 {
-    [Page(PageEnum.PageTypes.List)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.List
     public partial class OgrenciEtutKayit : MainPage
     {
         DataSet ds;

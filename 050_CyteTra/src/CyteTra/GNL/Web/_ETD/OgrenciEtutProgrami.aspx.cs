@@ -85,7 +85,7 @@ namespace CyteTra.GNL.Web._ETD
             {
                 OgrenciID = base.CurrentUser.UserID;
             }
-            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciID = base.CurrentUser.AktifOgrenciID;
             }

@@ -25,7 +25,7 @@ using System.Data.SqlClient;
 
 namespace CyteTra.GNL.Web._ETD
 {
-    [Page(PageEnum.PageTypes.Popup)]
+    [Page(PageEnum.PageTypes.Window)] // was PageTypes.Popup
      public class OgrenciSec : MainPage
      {
          /// <summary>

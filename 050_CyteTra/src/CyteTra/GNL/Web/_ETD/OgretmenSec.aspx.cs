@@ -7,7 +7,7 @@ using System.Data;
 
 namespace CyteTra.GNL.Web._ETD
 {
-    [Page(PageEnum.PageTypes.List)]
+    [Page(PageEnum.PageTypes.Window)] // was PageTypes.List
     public partial class OgretmenSec : MainPage
     {
         DataSet ds;

@@ -416,7 +416,7 @@ namespace CyteTra.GNL.Web._ETUT
                                     kurumId,
                                     okulId,
                                     dersYiliId,
-                                    SMSMesajTipleri.Metin,
+                                    SMSMesajTipleri.Ozel, // was SMSMesajTipleri.Metin
                                     new System.Collections.Generic.List<PhoneItem> { alici },
                                     MesajGonderimTipleri.ETUT);
                             }
@@ -678,7 +678,7 @@ namespace CyteTra.GNL.Web._ETUT
                             // and the recipient sets VeliGSM with the student ID as KisiID.
                             new SMSManager().sendSms(
                                 page, kurumId, okulId, dersYiliId,
-                                SMSMesajTipleri.Metin,
+                                SMSMesajTipleri.Ozel, // was SMSMesajTipleri.Metin
                                 new System.Collections.Generic.List<PhoneItem> { alici },
                                 MesajGonderimTipleri.Sinif);
                         }

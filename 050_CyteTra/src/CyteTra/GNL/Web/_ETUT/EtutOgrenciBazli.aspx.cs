@@ -154,7 +154,7 @@ namespace CyteTra.GNL.Web._ETUT
             if (kullanici == null || kullanici.Rolleri == null) return false;
             foreach (var rol in kullanici.Rolleri)
             {
-                if (rol != Rol.Ogrenci && rol != Rol.Veli) return true;
+                if (rol != Rol.Ogrenci && rol != Rol.Yakin) return true; // was Rol.Veli
             }
             return false;
         }

@@ -34,22 +34,13 @@ using System.Data.Common;
 using System.Text;
 using System.Web.Security;
 using System.Web.UI.WebControls.WebParts;
-using CyteTra.GNL.UI.Hesaplama;
-using CyteTra.GNL.Entities.Security;
 using System.Data.SqlTypes;
-using CyteTra.GNL.Data.Security;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.Entities.Guide;
-using CyteTra.DKU.Data;
-using CyteTra.DKU.Entities;
 using CyteTra.KA.Data;
 using System.Web.Script.Serialization;
 using ETUTDevamDurumu = CyteTra.GNL.Web._ETUT.Models.ETUTDevamDurumlari;
 using CyteTra.KRM.Business;
 using CyteTra.GNL.Security;
-using CyteTra.GNL.Security.User.Extensions;
-using CyteTra.GNL.Web.Helpers;
-using KLS.Entities;
 using CyteTra.KRM.Entities;
 using CyteTra.SB.Business;
 using CyteTra.SNV.Data;
@@ -2030,7 +2021,7 @@ namespace CyteTra.GNL.Web._ETUT
                 var items = getSelectedPhoneItems(ogrenciYakinID, mesaj);
                 if (items == null || items.Count == 0) return;
                 var smsMgr = new SMSManager();
-                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.BireyselMesaj, items, MesajGonderimTipleri.VeliCepIlk);
+                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, items, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.VeliCepIlk, SMSMesajTipleri.BireyselMesaj
             }
             catch { }
         }
@@ -2076,7 +2067,7 @@ namespace CyteTra.GNL.Web._ETUT
                         new PhoneItem { KisiID = ogrenciKisiId, OgrenciGSM = gsm, Mesaj = mesaj }
                     };
                 var smsMgr = new SMSManager();
-                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.BireyselMesaj, items, MesajGonderimTipleri.OgrenciCepIlk);
+                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, items, MesajGonderimTipleri.OgrenciyeGonder); // was MesajGonderimTipleri.OgrenciCepIlk, SMSMesajTipleri.BireyselMesaj
             }
             catch { }
         }
@@ -2118,7 +2109,7 @@ namespace CyteTra.GNL.Web._ETUT
                         new PhoneItem { KisiID = ogretmenKisiId, OgretmenGSM = gsm, Mesaj = mesaj }
                     };
                 var smsMgr = new SMSManager();
-                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.BireyselMesaj, items, MesajGonderimTipleri.OgretmenCepIlk);
+                smsMgr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, items, MesajGonderimTipleri.OgretmeneGonder); // was MesajGonderimTipleri.OgretmenCepIlk, SMSMesajTipleri.BireyselMesaj
             }
             catch { }
         }
@@ -3527,7 +3518,7 @@ namespace CyteTra.GNL.Web._ETUT
                 || String.IsNullOrEmpty(mekanId))
             {
                 ltInfo.Text = ShowMessage(
-                    hata ?? "Ders, öğretmen ve mekan seçilmelidir.", MessageType.Hata);
+                    hata ?? "Ders, öğretmen ve mekan seçilmelidir.", MessageType.Error); // was MessageType.Hata
                 return;
             }
 
@@ -3539,7 +3530,7 @@ namespace CyteTra.GNL.Web._ETUT
                     "Seçilen öğretmen ya da mekan bu saatte artık dolu. Lütfen yeniden seçiniz." + Yardim(
                         "Pencere açıkken bu saate başka bir etüt eklenmiş. Çizelgede aynı saate yeniden" +
                         " <b>sağ tıklayın</b>; güncel müsait öğretmen ve mekanlar listelenir."),
-                    MessageType.Hata);
+                    MessageType.Error); // was MessageType.Hata
                 return;
             }
 
@@ -3642,7 +3633,7 @@ namespace CyteTra.GNL.Web._ETUT
             // The message is shown as an error whenever any student was left out, even though the
             // form did open.
             ltInfo.Text = ShowMessage(mesaj.ToString(),
-                mesgulEklenmedi.Count > 0 || kapasiteDisi > 0 ? MessageType.Hata : MessageType.Bilgi);
+                mesgulEklenmedi.Count > 0 || kapasiteDisi > 0 ? MessageType.Error : MessageType.Info); // was MessageType.Bilgi, MessageType.Hata
         }
 
         /// <summary>
@@ -4065,7 +4056,7 @@ namespace CyteTra.GNL.Web._ETUT
                                 "girilen devamsızlık anlamını yitirir. Devamsızlığı düzeltmek için satırdaki " +
                                 "<b>Devamsızlık</b> düğmesini kullanın; farklı bir etüt gerekiyorsa " +
                                 "<b>＋ Yeni Etüt</b> ile yenisini açın."),
-                            MessageType.Attention);
+                            MessageType.Warning); // was MessageType.Attention
                         return;
                     }
                     // The chosen ID is stored before the form view is shown and the session is
@@ -4092,7 +4083,7 @@ namespace CyteTra.GNL.Web._ETUT
                     string engel = YoklamaEngeli(EtutBaslangici(etutId));
                     if (engel != null)
                     {
-                        ltInfo.Text = ShowMessage(YoklamaEngeliMesaji(engel), MessageType.Attention);
+                        ltInfo.Text = ShowMessage(YoklamaEngeliMesaji(engel), MessageType.Warning); // was MessageType.Attention
                         return;
                     }
                     EtutTanimID = etutId;
@@ -6515,7 +6506,7 @@ namespace CyteTra.GNL.Web._ETUT
         /// </summary>
         private PhoneItem CreatePhoneItem(ETUTOgrenci etutOgrenci)
         {
-            PhoneItem phoneItem = GetPhoneItem(etutOgrenci.OgrenciSeviyeID, MesajGonderimTipleri.Ogrenci);
+            PhoneItem phoneItem = GetPhoneItem(etutOgrenci.OgrenciSeviyeID, MesajGonderimTipleri.OgrenciyeGonder); // was MesajGonderimTipleri.Ogrenci
             if (phoneItem != null)
             {
                 phoneItem.Mesaj = getMessage(false, etutOgrenci.AdiSoyadi);
@@ -6628,7 +6619,7 @@ namespace CyteTra.GNL.Web._ETUT
         /// </summary>
         private bool IsKullaniciEtutYoneticisiOrKurumYoneticisi()
         {
-            if (base.CurrentUser.Kullanici.IsInRole(Rol.ETUTTanimlamalar)
+            if (base.CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi) // was Rol.ETUTTanimlamalar
                 || base.CurrentUser.Kullanici.isOnlyOkulYonetici())
             {
                 return true;
@@ -6992,7 +6983,7 @@ namespace CyteTra.GNL.Web._ETUT
             }
             liste = liste + "</ul>";
             string message = string.Format("<div style=\"width:100%;\">{0}</div>", liste);
-            ltInfo.Text = base.ShowMessage(message, MessageType.Alert);
+            ltInfo.Text = base.ShowMessage(message, MessageType.Warning); // was MessageType.Alert
         }
 
         /// <summary>
@@ -7007,7 +6998,7 @@ namespace CyteTra.GNL.Web._ETUT
                 SMSManager manager = new SMSManager();
 
                 if (SMSGonder)
-                    manager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.ETUTGonderim, phoneItemList, MesajGonderimTipleri.Ogrenci);
+                    manager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.ETUTGonderim, phoneItemList, MesajGonderimTipleri.OgrenciyeGonder); // was MesajGonderimTipleri.Ogrenci
             }
         }
 
@@ -7049,7 +7040,7 @@ namespace CyteTra.GNL.Web._ETUT
             }
             catch (Exception ex)
             {
-                ltInfo.Text = base.ShowMessage(ex.Message, MessageType.Alert);
+                ltInfo.Text = base.ShowMessage(ex.Message, MessageType.Warning); // was MessageType.Alert
             }
         }
     }

@@ -10,6 +10,7 @@ using Telerik.Web.UI.Calendar;
 using CyteTra.GDR.Data;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
+using OgrenciDurumlari = CyteTra.GDR.Entities.OgrenciDurumlari;
 
 namespace CyteTra.GNL.Web._GDR
 {
@@ -47,7 +48,7 @@ namespace CyteTra.GNL.Web._GDR
             this.hfOgretmentID.Value = this.CurrentUser.UserID;
 
             pnlOgrenciSecimi.Visible = false;
-            if (CurrentUser.Kullanici.IsInRole(GNL.Entities.Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(GNL.Entities.Rol.Yakin)) // was Rol.Veli
             {
                 IsReadOnly = true;
                 pnlOgrenciSecimi.Visible = true;
@@ -55,7 +56,7 @@ namespace CyteTra.GNL.Web._GDR
                 btnKaydet.Visible = false;
                 btnTumunuTemizle.Visible = false;
             }
-            else if (CurrentUser.Kullanici.IsInRole(GNL.Entities.Rol.Rehber))
+            else if (CurrentUser.Kullanici.IsInRole(GNL.Entities.Rol.PDR_Uzmani)) // was Rol.Rehber
             {
                 IsReadOnly = true;
                 pnlOgrenciSecimi.Visible = false;

@@ -27,7 +27,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.KA.Entities;
 using CyteTra.OGT.Entities;
 using CyteTra.KA.Business;
 using CyteTra.KA.Data;

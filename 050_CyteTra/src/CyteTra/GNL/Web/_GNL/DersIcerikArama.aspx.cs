@@ -7,18 +7,14 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.UI.Utility;
 using CyteTra.GNL.Business;
 using System.Xml;
 using CyteTra.GNL.Entities;
 using System.IO;
 using CyteTra.KLS.Business;
-using CyteTra.GNL.UI.Web.Utility;
 using Telerik.Web.UI;
 using System.Drawing;
-using CyteTra.GNL.UI.Web.Extensions;
 using CyteTra.KA.Business;
 
 namespace CyteTra.GNL.Web._GNL

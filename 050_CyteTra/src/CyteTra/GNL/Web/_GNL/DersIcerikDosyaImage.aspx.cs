@@ -13,15 +13,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Web.Component;
 using System.IO;
-using ICSharpCode.SharpZipLib;
-using CyteTra.GNL.Business.SecurityUtil;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Tar;
 using CyteTra.GNL.Business;
 
 namespace CyteTra.GNL.Web._GNL

@@ -2,7 +2,6 @@ namespace CyteTra.GNL.Web._GNL
 {
     using CyteTra.GNL.Business;
     using CyteTra.GNL.Data;
-    using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.UI.Web;
     using CyteTra.KA.Business;

@@ -250,7 +250,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader1;
+        protected global::Component_IcerikFileUploader flUploader1;
         
         /// <summary>
         /// urlRbt1 control.
@@ -313,7 +313,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader2;
+        protected global::Component_IcerikFileUploader flUploader2;
         
         /// <summary>
         /// urlRbt2 control.
@@ -376,7 +376,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader3;
+        protected global::Component_IcerikFileUploader flUploader3;
         
         /// <summary>
         /// urlRbt3 control.
@@ -439,7 +439,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader4;
+        protected global::Component_IcerikFileUploader flUploader4;
         
         /// <summary>
         /// urlRbt4 control.
@@ -502,7 +502,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader5;
+        protected global::Component_IcerikFileUploader flUploader5;
         
         /// <summary>
         /// urlRbt5 control.
@@ -565,7 +565,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader6;
+        protected global::Component_IcerikFileUploader flUploader6;
         
         /// <summary>
         /// urlRbt6 control.
@@ -628,7 +628,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader7;
+        protected global::Component_IcerikFileUploader flUploader7;
         
         /// <summary>
         /// urlRbt7 control.
@@ -691,7 +691,7 @@ namespace CyteTra.GNL.Web._GNL {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CyteTra.GNL.Web.Component_IcerikFileUploader flUploader8;
+        protected global::Component_IcerikFileUploader flUploader8;
         
         /// <summary>
         /// urlRbt8 control.

@@ -20,7 +20,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using Telerik.WebControls;
 using System.Collections.Generic;
-using CyteTra.Library.String;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web;
 

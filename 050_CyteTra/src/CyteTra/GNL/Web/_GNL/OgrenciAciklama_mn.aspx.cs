@@ -10,9 +10,8 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 
 using CyteTra.GNL.Business;
+using OgrenciAciklama = CyteTra.GNL.Entities.OgrenciAciklama;
 
-using CyteTra.SGL.Entities.LookupEntities;
-using CyteTra.SGL.Data.LookupDAL;
 
 namespace CyteTra.GNL.Web._GNL
 {

@@ -1347,6 +1347,16 @@ namespace CyteTra.GNL.Web._GNL
             return 1615;
         }
 
+        public override string PageTitle()
+        {
+            return "OgrenciDanismanlikVeTakipForm_PageTitle";
+        }
+
+        public override string PageDescription()
+        {
+            return "OgrenciDanismanlikVeTakipForm_PageDescription";
+        }
+
         #endregion
 
         #region Raporlar

@@ -12,7 +12,6 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web.Component;
 using CyteTra.GNL.Web.Component.Ogrenci;
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Data;
 using CyteTra.PRF.Report;
 using System;

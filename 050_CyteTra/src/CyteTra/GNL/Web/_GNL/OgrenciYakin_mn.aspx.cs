@@ -14,7 +14,7 @@ namespace CyteTra.GNL.Web._GNL
         protected CyteTra.GNL.Web.Component.Ogrenci.OgrenciTabs ogrenciTabs;
         protected bPanel mainPnl;
         protected Component_Ogrenci_OgrenciProfil ogrenciProfil;
-        protected Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
+        protected CyteTra.GNL.Web.Component.Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
         protected bActionBar BActionBar;
         protected Telerik.WebControls.RadAjaxManager RAM;
 

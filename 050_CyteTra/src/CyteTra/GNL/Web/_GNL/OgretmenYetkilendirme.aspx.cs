@@ -13,6 +13,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using Telerik.Web.UI;
+using RadComboBox = Telerik.Web.UI.RadComboBox;
 using System.Data;
 using CyteTra.GNL.Data;
 using System.Data.SqlClient;

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Data.ServislerTableAdapters;
 using CyteTra.GNL.Business;
 using System.Data.SqlClient;
 using CyteTra.GNL.Report;

@@ -13,7 +13,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.Data.ServislerTableAdapters;
 using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 

@@ -18,7 +18,6 @@ using CyteTra.MSG.Entities;
 using CyteTra.ODV.Entities;
 using CyteTra.SB.Business;
 using CyteTra.KRM.Business;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Drawing;
 using System.Data.SqlClient;
 using Telerik.Web.UI;

@@ -139,9 +139,9 @@ namespace CyteTra.GNL.Web._IST
 
             // System administrators see everything. A school administrator is limited to their
             // institution, a teacher to their school, and any other role gets no extra condition.
-            if (!CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()))
+            if (!CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SistemYoneticisi
             {
-                if (CurrentUser.IsInRole(Rol.Okulİdarecisi.ToString()))
+                if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.Okulİdarecisi
                     whereClause += " AND O.KurumID='" + CurrentUser.KurumID + "'";
                 else if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()))
                     whereClause += " AND O.OkulID='" + CurrentUser.OkulID + "'";
@@ -717,6 +717,32 @@ namespace CyteTra.GNL.Web._IST
             GraphNumber = 0;
             if (execGraph != null)
                 execGraph();
+        }
+
+        /// <summary>
+        /// Entity load, save and EntityID are not supported by this control and always throw, as in
+        /// istatistikFilterHDD.
+        /// </summary>
+        public override Entity load()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override Entity save()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new NotSupportedException();
+            }
+            set
+            {
+                throw new NotSupportedException();
+            }
         }
 
         /// <summary>

@@ -25,6 +25,7 @@ using CyteTra.IZL.Data;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Enumeration;
 using Telerik.Web.UI;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web._IZL
 {
@@ -227,7 +228,7 @@ namespace CyteTra.GNL.Web._IZL
         /// </summary>
         private bool IsOlcmeDegerlendirme
         {
-            get { return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)KurumTurleri.OlcmeDegerlendirme; }
+            get { return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)KurumTurleri.OlcmeDegerlendirmeBirimi; } // was KurumTurleri.OlcmeDegerlendirme
         }
 
         /// <summary>
@@ -923,7 +924,7 @@ namespace CyteTra.GNL.Web._IZL
             var currentUser = CurrentUser;
             // The system administrator flag is passed to the score and topic queries along with
             // school, year and level.
-            bool isSistemYonetici = currentUser != null && currentUser.IsInRole(Rol.SistemYoneticisi.ToString());
+            bool isSistemYonetici = currentUser != null && currentUser.IsInRole(Rol.Sistem_ADMIN.ToString()); // was Rol.SistemYoneticisi
 
             DataSet dsSinif = null;
             try
@@ -1363,7 +1364,7 @@ namespace CyteTra.GNL.Web._IZL
                         (int)CurrentUser.EgitimYili,
                         SelectedSeviyeID(),
                         SelectedSinifID(),
-                        CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()));
+                        CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())); // was Rol.SistemYoneticisi
                     if (dsKonuKazanim != null && dsKonuKazanim.Tables.Count > 0)
                         konuKazanimAll = dsKonuKazanim.Tables[0];
                 }
@@ -1622,7 +1623,7 @@ namespace CyteTra.GNL.Web._IZL
                         (int)CurrentUser.EgitimYili,
                         SelectedSeviyeID(),
                         SelectedSinifID(),
-                        CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()));
+                        CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())); // was Rol.SistemYoneticisi
                     if (dsList != null && dsList.Tables.Count > 0)
                         puanNetTable = dsList.Tables[0];
                 }
@@ -1969,7 +1970,7 @@ namespace CyteTra.GNL.Web._IZL
             {
                 SinavTurleri tur = (SinavTurleri)sinavTurId;
                 bool yazili = (int)tur == SinavTurYazili || (int)tur == SinavTurSTS;
-                bool lgs = tur == SinavTurleri.LGSYeniSinaviDeneme || tur == SinavTurleri.LGSSinavi;
+                bool lgs = tur == SinavTurleri.LGS || tur == SinavTurleri.LGS; // was SinavTurleri.LGSYeniSinaviDeneme, SinavTurleri.LGSSinavi
                 if (yazili || lgs)
                     return 100m;
             }
@@ -2103,7 +2104,7 @@ namespace CyteTra.GNL.Web._IZL
             {
                 SinavTurleri tur = (SinavTurleri)sinavTurId;
                 bool yazili = (int)tur == SinavTurYazili || (int)tur == SinavTurSTS;
-                bool lgs = tur == SinavTurleri.LGSYeniSinaviDeneme || tur == SinavTurleri.LGSSinavi;
+                bool lgs = tur == SinavTurleri.LGS || tur == SinavTurleri.LGS; // was SinavTurleri.LGSYeniSinaviDeneme, SinavTurleri.LGSSinavi
                 if (yazili || lgs)
                     return true;
             }
@@ -2383,13 +2384,13 @@ namespace CyteTra.GNL.Web._IZL
             string egitimYilIDStr = ((int)CurrentUser.EgitimYili).ToString();
             string seviyeIDStr = SelectedSeviyeID().HasValue ? SelectedSeviyeID().Value.ToString() : null;
             string sinifIDStr = SelectedSinifID();
-            bool isAdminRole = CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString());
+            bool isAdminRole = CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()); // was Rol.SistemYoneticisi
 
             try
             {
                 SinavTurleri tur = (SinavTurleri)sinavTurId;
                 bool yazili = (int)tur == SinavTurYazili || (int)tur == SinavTurSTS;
-                bool lgs = tur == SinavTurleri.LGSYeniSinaviDeneme || tur == SinavTurleri.LGSSinavi;
+                bool lgs = tur == SinavTurleri.LGS || tur == SinavTurleri.LGS; // was SinavTurleri.LGSYeniSinaviDeneme, SinavTurleri.LGSSinavi
                 if (yazili)
                 {
                     puanDataSet = bll.GetOgrenciYaziliPuanlari(okulIDRaw, sinavTurIdStr, egitimYilIDStr, null, seviyeIDStr, null, sinifIDStr, ogrenciId, isAdminRole);
@@ -2845,7 +2846,7 @@ namespace CyteTra.GNL.Web._IZL
                 // The course part is added only for users in
                 // KurumGruplari.KoordinatorluklarHighSchool whose OkulTuru equals 9901; all other
                 // users see number and class only.
-                if (CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.KoordinatorluklarHighSchool && (int)CurrentUser.OkulTuru == 9901)
+                if (CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && (int)CurrentUser.OkulTuru == 9901) // was KurumGruplari.KoordinatorluklarHighSchool
                 {
                     string kurs = string.IsNullOrEmpty(card.KursAdi) ? "-" : HttpUtility.HtmlEncode(card.KursAdi);
                     line2 += "  •  Kurs: " + kurs;

@@ -3019,7 +3019,7 @@ namespace CyteTra.GNL.Web._IZL
 
             try
             {
-                return CurrentUser.IsInRole(Rol.Veli.ToString());
+                return CurrentUser.IsInRole(Rol.Yakin.ToString()); // was Rol.Veli
             }
             catch
             {
@@ -3038,13 +3038,13 @@ namespace CyteTra.GNL.Web._IZL
 
             try
             {
-                return CurrentUser.IsInRole(Rol.Admin.ToString())
-                    || CurrentUser.IsInRole(Rol.KurumAdmin.ToString())
-                    || CurrentUser.IsInRole(Rol.KurumAdminYardimcisi.ToString())
-                    || CurrentUser.IsInRole(Rol.OlcmeDegerlendirmeSinavMerkeziAdmin.ToString())
-                    || CurrentUser.IsInRole(Rol.OlcmeDegerlendirmeSinavMerkeziAdminYardimcisi.ToString())
-                    || CurrentUser.IsInRole(Rol.SbAdmin.ToString())
-                    || CurrentUser.IsInRole(Rol.EtkinlikAdmin.ToString());
+                return CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) // was Rol.Admin
+                    || CurrentUser.IsInRole(Rol.Kurum_Yoneticisi.ToString()) // was Rol.KurumAdmin
+                    || CurrentUser.IsInRole(Rol.Kurum_Yoneticisi.ToString()) // was Rol.KurumAdminYardimcisi
+                    || CurrentUser.IsInRole(Rol.OlcmeDegerlendirme_Kordinatoru.ToString()) // was Rol.OlcmeDegerlendirmeSinavMerkeziAdmin
+                    || CurrentUser.IsInRole(Rol.OlcmeDegerlendirme_Memuru.ToString()) // was Rol.OlcmeDegerlendirmeSinavMerkeziAdminYardimcisi
+                    || CurrentUser.IsInRole(Rol.Soru_Bankasi_Yoneticisi.ToString()) // was Rol.SbAdmin
+                    || CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString()); // was Rol.EtkinlikAdmin
             }
             catch
             {

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Telerik.WebControls;
-using CyteTra.SNV.Business.SinavlarBLL;
 
 namespace CyteTra.GNL.Web._IZL
 {
@@ -131,11 +130,11 @@ namespace CyteTra.GNL.Web._IZL
         protected void OgrenciTumSinavlarSonucBelgesi(string OgrenciSeviyeID)
         {
             string Program = "";
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
             {
                 Program = "1";
             }
-            else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+            else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
             {
                 Program = "2";
             }
@@ -168,8 +167,8 @@ namespace CyteTra.GNL.Web._IZL
                  OgrenciSeviyeID != null ?  new ReportParameter("OgrenciSeviyeXML", OgrenciSeviyeID) : new ReportParameter("OgrenciSeviyeXML", XMLList.getIDListAsXML(OgrenciSeviyeIdList).Replace("<?xml version=\"1.0\" encoding=\"utf-16\"?>", string.Empty)),
                 new ReportParameter("EgitimYilID",Convert.ToString((int)CurrentUser.EgitimYili)),
                 (
-                    (CurrentUser.Kullanici.Rolleri.Count == 1 && (CurrentUser.IsInRole(Rol.OgrenciUser.ToString())) 
-                    ||(CurrentUser.Kullanici.Rolleri.Count == 1 && (CurrentUser.IsInRole(Rol.VeliUser.ToString())))
+                    (CurrentUser.Kullanici.Rolleri.Count == 1 && (CurrentUser.IsInRole(Rol.Ogrenci.ToString()))  // was Rol.OgrenciUser
+                    ||(CurrentUser.Kullanici.Rolleri.Count == 1 && (CurrentUser.IsInRole(Rol.Yakin.ToString()))) // was Rol.VeliUser
                     ) ? new ReportParameter("isOgrenciVeli", "1") : chkVeliGorunur.Checked ? new ReportParameter("isOgrenciVeli", "1") : new ReportParameter("isOgrenciVeli", "0")
                 ),
                 

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Business;
-using CyteTra.SNV.Business.SinavlarBLL;
 using CyteTra.GNL.Data;
 
 namespace CyteTra.GNL.Web._IZL

@@ -34,7 +34,7 @@ namespace CyteTra.GNL.Web._IZN
         {
             // Only parents get status HTML, because BindOnayDurumuOgrenci returns early for
             // everyone else. The column is hidden for other roles so it does not show up empty.
-            bool veliGoruyor = this.CurrentUser.Kullanici.IsInRole(Rol.Veli);
+            bool veliGoruyor = this.CurrentUser.Kullanici.IsInRole(Rol.Yakin); // was Rol.Veli
 
             grid1.MasterTableView.GetColumn("OnayDurumu").Visible = veliGoruyor;
             grid2.MasterTableView.GetColumn("OnayDurumu").Visible = veliGoruyor;
@@ -99,7 +99,7 @@ namespace CyteTra.GNL.Web._IZN
         {
             IzinDetayOgrenciDAL _DAL = new IzinDetayOgrenciDAL();
 
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 string kisiIDDeger = ((CyteTra.GNL.Entities.Kisi)this.CurrentUser.Kullanici).ID;
                 string dersYili = this.CurrentUser.DersYiliID;
@@ -128,7 +128,7 @@ namespace CyteTra.GNL.Web._IZN
         {
             IzinDetayOgrenciDAL _DAL = new IzinDetayOgrenciDAL();
 
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 string kisiIDDeger1 = ((CyteTra.GNL.Entities.Kisi)this.CurrentUser.Kullanici).ID;
                 string dersYili = this.CurrentUser.DersYiliID;
@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Web._IZN
 
             // Parents lose the Onay column and get status HTML with tabKind "Bekleyen". Unlike the
             // approved tab, this tab queries both approval tables.
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 ((Telerik.Web.UI.GridEditableItem)item)["Onay"].Visible = false;
                 BindOnayDurumuOgrenci(item, "Bekleyen");
@@ -285,7 +285,7 @@ namespace CyteTra.GNL.Web._IZN
         {
             IzinDetayOgrenciDAL _DAL = new IzinDetayOgrenciDAL();
 
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 string kisiIDDeger = ((CyteTra.GNL.Entities.Kisi)this.CurrentUser.Kullanici).ID;
                 string dersYili = this.CurrentUser.DersYiliID;
@@ -323,7 +323,7 @@ namespace CyteTra.GNL.Web._IZN
         /// </summary>
         private void BindOnayDurumuOgrenci(Telerik.Web.UI.GridDataItem item, string tabKind)
         {
-            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 return;
 
             Literal lit = item.FindControl("litOnayDurumu") as Literal;

@@ -24,7 +24,6 @@ using CyteTra.KRM.Data;
 using CyteTra.IZN.Data;
 using CyteTra.KTP.Data;
 using CyteTra.ETK.Data;
-using CyteTra.KTP.Business;
 using CyteTra.KLS.Business;
 using System.Web.Services;
 

@@ -14,7 +14,6 @@ using CyteTra.IZN.Data;
 using CyteTra.GNL.Entities;
 using System.Data;
 using CyteTra.KTP.Data;
-using CyteTra.KTP.Business;
 using CyteTra.ETK.Data;
 using testOneSignal;
 using System.Web;

@@ -11,7 +11,6 @@ using System.Data;
 using System.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.CustomAttribute;
 using CyteTra.KGS.Data;
 using CyteTra.KGS.Entities;
 using CyteTra.RHB.Entities;

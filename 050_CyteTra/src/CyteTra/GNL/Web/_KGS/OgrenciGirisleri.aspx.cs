@@ -192,13 +192,13 @@ namespace CyteTra.GNL.Web._KGS
             if (this.SelectedOkulID != "")
             {
                 Okul okul = (Okul)((OkulDAL)new OkulDAL()).convertToEntity(((OkulDAL)new OkulDAL()).getByID(cmbOkul.SelectedValue));
-                if (okul.KurumTuru == KurumTurleri.ilkokul)
+                if (okul.KurumTuru == KurumTurleri.Ilkokul) // was KurumTurleri.ilkokul
                     SelectedKurumTurID = 1;
-                if (okul.KurumTuru >= KurumTurleri.ortaokul && okul.KurumTuru <= KurumTurleri.ortaokul_imam_hatip)
+                if (okul.KurumTuru >= KurumTurleri.Ortaokul && okul.KurumTuru <= KurumTurleri.ImamHatipOrtaokul) // was KurumTurleri.ortaokul_imam_hatip, KurumTurleri.ortaokul
                     SelectedKurumTurID = 2;
-                if (okul.KurumTuru >= KurumTurleri.mes_ozel_teknik && okul.KurumTuru <= KurumTurleri.mes_ozel_endustri_meslek)
+                if (okul.KurumTuru >= KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise && okul.KurumTuru <= KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise) // was KurumTurleri.mes_ozel_endustri_meslek, KurumTurleri.mes_ozel_teknik
                     SelectedKurumTurID = 3;
-                if (okul.KurumTuru == KurumTurleri.universite)
+                if (okul.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.universite
                     SelectedKurumTurID = 4;
 
             }

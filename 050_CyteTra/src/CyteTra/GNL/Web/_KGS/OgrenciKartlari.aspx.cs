@@ -248,19 +248,19 @@ namespace CyteTra.GNL.Web._KGS
             {
                 Okul SelectedOkul = (CyteTra.GNL.Entities.Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
 
-                if (SelectedOkul.KurumTuru == KurumTurleri.Anaokulu)
+                if (SelectedOkul.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 {
                     SelectedKurumTurID = 1;
                 }
-                if (SelectedOkul.KurumTuru >= KurumTurleri.Ilkokul && SelectedOkul.KurumTuru <= KurumTurleri.İlkokulOrtaOkul)
+                if (SelectedOkul.KurumTuru >= KurumTurleri.Ilkokul && SelectedOkul.KurumTuru <= KurumTurleri.Ilkokul) // was KurumTurleri.İlkokulOrtaOkul
                 {
                     SelectedKurumTurID = 2;
                 }
-                if (SelectedOkul.KurumTuru >= KurumTurleri.Anadolu_Lisesi && SelectedOkul.KurumTuru <= KurumTurleri.Yatılı_Bölge_Okulu)
+                if (SelectedOkul.KurumTuru >= KurumTurleri.Anadolu_Lisesi && SelectedOkul.KurumTuru <= KurumTurleri.Ortaokul) // was KurumTurleri.Yatılı_Bölge_Okulu
                 {
                     SelectedKurumTurID = 3;
                 }
-                if (SelectedOkul.KurumTuru == KurumTurleri.Fenrario)
+                if (SelectedOkul.KurumTuru == KurumTurleri.FenrarioGenelMerkez) // was KurumTurleri.Fenrario
                 {
                     SelectedKurumTurID = 4;
                 }

@@ -131,15 +131,15 @@ namespace CyteTra.GNL.Web._KGS
             if (SelectedOkulID != "")
             {
                 Okul o = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
-                if (o.KurumTuru == KurumTurleri.Anaokul) 
+                if (o.KurumTuru == KurumTurleri.AnaOkulu)  // was KurumTurleri.Anaokul
                     SelectedKurumTurID = 1;
                 if (o.KurumTuru >= KurumTurleri.Ilkokul &&
-                        o.KurumTuru <= KurumTurleri.OzelGSurMuens)
+                        o.KurumTuru <= KurumTurleri.Diger) // was KurumTurleri.OzelGSurMuens
                     SelectedKurumTurID = 2;
-                if (o.KurumTuru >= KurumTurleri.MYOAy &&
-                        o.KurumTuru <= KurumTurleri.OrtaDers)
+                if (o.KurumTuru >= KurumTurleri.Diger && // was KurumTurleri.MYOAy
+                        o.KurumTuru <= KurumTurleri.Ortaokul) // was KurumTurleri.OrtaDers
                     SelectedKurumTurID = 3;
-                if (o.KurumTuru == KurumTurleri.Universite)
+                if (o.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.Universite
                     SelectedKurumTurID = 4;
 
             }

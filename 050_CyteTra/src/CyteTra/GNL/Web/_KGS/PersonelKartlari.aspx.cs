@@ -117,11 +117,11 @@ namespace CyteTra.GNL.Web._KGS
             if (SelectedOkulID != "")
             {
                 Okul selectedokul = (Okul)(new OkulDAL()).convertToEntity((new OkulDAL()).getByID(cmbOkul.SelectedValue));
-                if (selectedokul.KurumTuru == KurumTurleri.Anaokulu)
+                if (selectedokul.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                     SelectedKurumTurID = 1;
                 if (selectedokul.KurumTuru >= KurumTurleri.Ilkokul && selectedokul.KurumTuru <= KurumTurleri.Ortaokul)
                     SelectedKurumTurID = 2;
-                if (selectedokul.KurumTuru >= KurumTurleri.MesleKursu && selectedokul.KurumTuru <= KurumTurleri.UzaktanEgitimKursu)
+                if (selectedokul.KurumTuru >= KurumTurleri.Diger && selectedokul.KurumTuru <= KurumTurleri.Diger) // was KurumTurleri.MesleKursu, KurumTurleri.UzaktanEgitimKursu
                     SelectedKurumTurID = 3;
                 if (selectedokul.KurumTuru == KurumTurleri.Diger)
                     SelectedKurumTurID = 4;

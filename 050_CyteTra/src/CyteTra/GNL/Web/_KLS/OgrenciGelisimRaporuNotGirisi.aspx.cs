@@ -122,8 +122,8 @@ namespace CyteTra.GNL.Web._KLS
             AciklamaBLabel.Text = AciklamaBLabel.Text + ResourceManager.getResourceValue("KLSNotGirisi_SuAciklamalardanBiriniGir") + "<br>";
             AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.CokIyi)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.CokIyi) + "<br>";
             AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.Iyi)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.Iyi) + "<br>";
-            AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.Orta)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.Orta) + "<br>";
-            AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.Zayif)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.Zayif) + "<br>";
+            AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.Iyi)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.Iyi) + "<br>"; // was KLSGelisimRaporuNotlari.Orta
+            AciklamaBLabel.Text = AciklamaBLabel.Text + "(" + (Convert.ToInt32(KLSGelisimRaporuNotlari.Gelistirilmeli)).ToString() + ") " + ResourceManager.getEnumDescription(typeof(KLSGelisimRaporuNotlari), KLSGelisimRaporuNotlari.Gelistirilmeli) + "<br>"; // was KLSGelisimRaporuNotlari.Zayif
 
             #endregion
         }
@@ -435,15 +435,15 @@ namespace CyteTra.GNL.Web._KLS
                 OgrenciSecBGrid.AllowPaging = false;
                 OgrenciSecBGrid.AllowSorting = true;
                 OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "OgrSecChkB", true, Unit.Percentage(7), new SelectColumnTemplate(), HorizontalAlign.Center);
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "DavranisBilgiGirisi_mn_Sinif", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10));
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "DavranisBilgiGirisi_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(13));
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "DavranisBilgiGirisi_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20));
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "DavranisBilgiGirisi_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(28));
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Sinif", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10)); // was bGridColumnType.BoundField
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(13)); // was bGridColumnType.BoundField
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.BoundField
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DavranisBilgiGirisi_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(28)); // was bGridColumnType.BoundField
                 OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_1Donem", "", "D1Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center);
                 OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_2Donem", "", "D2Not", true, Unit.Percentage(7), new ImageColumnTemplate(), HorizontalAlign.Center);
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, Unit.Percentage(0));
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "Donem1", "Donem1", false, Unit.Percentage(0));
-                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "Donem2", "Donem2", false, Unit.Percentage(0));
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false, Unit.Percentage(0)); // was bGridColumnType.BoundField
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem1", "Donem1", false, Unit.Percentage(0)); // was bGridColumnType.BoundField
+                OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "Donem2", "Donem2", false, Unit.Percentage(0)); // was bGridColumnType.BoundField
                 OgrenciSecBGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
                 OgrenciSecBGrid.ApplyColumns();
 
@@ -532,13 +532,13 @@ namespace CyteTra.GNL.Web._KLS
                 GelisimBGrid.ClientSettings.Scrolling.AllowScroll = false;
                 GelisimBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(0);
 
-                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundField, "DersAdi", "", "DersAdi", "DersAdi", true, Unit.Pixel(30), HorizontalAlign.Left);
-                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundField, "BeceriAdi", "", "BeceriAdi", "BeceriAdi", true, Unit.Pixel(60), HorizontalAlign.Left);
+                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersAdi", "", "DersAdi", "DersAdi", true, Unit.Pixel(30), HorizontalAlign.Left); // was bGridColumnType.BoundField
+                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BeceriAdi", "", "BeceriAdi", "BeceriAdi", true, Unit.Pixel(60), HorizontalAlign.Left); // was bGridColumnType.BoundField
                 GelisimBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_1DonemNotu", "", "notD1Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center);
                 GelisimBGrid.ColumnList.Add(bGridColumnType.Template, "DavranisBilgiGirisi_mn_2DonemNotu", "", "notD2Text", true, Unit.Pixel(10), new TextColumnTemplate(), HorizontalAlign.Center);
 
-                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "GelisimRaporuNotTanimID", "GelisimRaporuNotTanimID", false);
-                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundField, "", "", "DersGelisimRaporuTanimID", "DersGelisimRaporuTanimID", false);
+                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "GelisimRaporuNotTanimID", "GelisimRaporuNotTanimID", false); // was bGridColumnType.BoundField
+                GelisimBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersGelisimRaporuTanimID", "DersGelisimRaporuTanimID", false); // was bGridColumnType.BoundField
                 GelisimBGrid.SelectedIDUniqueName = "DersGelisimRaporuTanimID";
                 GelisimBGrid.ApplyColumns();
 

@@ -112,7 +112,7 @@ namespace CyteTra.GNL.Web._KLS
             {
                 if (grdOkullar.SelectedIDs.Count == 0)
                 {
-                    if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+                    if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                     {
                         grdOgrenciler.DataSource = new KLSOgrenciDAL().FindLiseyeAktarilacaklar(CurrentUser.OkulID, CurrentUser.EgitimYili, Donemler.Genel, OgrenciArsivTurleri.GidecegiOkuldaOkunacakYil);
                     }
@@ -124,7 +124,7 @@ namespace CyteTra.GNL.Web._KLS
                 }                    
                 else
                 {
-                    if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+                    if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                     {
                         grdOgrenciler.DataSource = new KLSOgrenciDAL().FindLiseyeAktarilacaklar(CurrentUser.OkulID, CurrentUser.EgitimYili, Donemler.Genel, grdOkullar.SelectedIDs[0].ToString(), (EgitimYillari)(CurrentUser.EgitimYili + 1), OgrenciArsivTurleri.GidecegiOkuldaOkunacakYil);
                     }
@@ -152,7 +152,7 @@ namespace CyteTra.GNL.Web._KLS
         /// </summary>
         protected void grdOkullarNeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
         {
-            if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             {
                 grdOkullar.DataSource = new OkulDAL().Find_ByKurumTurID(CurrentUser.KurumID, KurumTurleri.Ilkokul);
             }
@@ -162,7 +162,7 @@ namespace CyteTra.GNL.Web._KLS
             }
             else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
             {
-                grdOkullar.DataSource = new OkulDAL().Find_ByKurumGrupID(KurumGruplari.LiseEtutSelnoro);
+                grdOkullar.DataSource = new OkulDAL().Find_ByKurumGrupID(KurumGruplari.OrtaOgretim); // was KurumGruplari.LiseEtutSelnoro
             }            
         }
 
@@ -181,19 +181,19 @@ namespace CyteTra.GNL.Web._KLS
                 cvError.Text = ResourceManager.getResourceValue("OgrencileriLiseyeAktarma_DonemSorunlu");
                 return;
             }
-            if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             {
                 // The class query for all three school types uses the next year and
                 // Donemler.IkinciDonem; only the query method differs by school type.
-                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForIlkokulAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.IkinciDonem, grdOkullar.SelectedIDs[0].ToString()); 
+                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForIlkokulAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.Donem2, grdOkullar.SelectedIDs[0].ToString());  // was Donemler.IkinciDonem
             }
             else if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
             {
-                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForOrtaokulAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.IkinciDonem, grdOkullar.SelectedIDs[0].ToString()); 
+                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForOrtaokulAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.Donem2, grdOkullar.SelectedIDs[0].ToString());  // was Donemler.IkinciDonem
             }
             else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
             {
-                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForLiseyeAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.IkinciDonem, grdOkullar.SelectedIDs[0].ToString());
+                Siniflar = new SinifDAL().FindSiniflarByEgitimYiliIdDonemIdOkulIdForLiseyeAktarim((EgitimYillari)(CurrentUser.EgitimYili + 1), Donemler.Donem2, grdOkullar.SelectedIDs[0].ToString()); // was Donemler.IkinciDonem
             }
             else
             {
@@ -309,7 +309,7 @@ namespace CyteTra.GNL.Web._KLS
                 case CyteTra.GNL.UI.Web.ActionBarButtonType.Save:
                     LiseyeAktarma();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.Exit:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectHomePage();
                     break;
             }

@@ -149,7 +149,7 @@ namespace CyteTra.GNL.Web._KTP
         {
             switch (istatistikCesit)
             {
-                case IstatistikCesitleri.SinifaGoreOkumaDagilimi:
+                case IstatistikCesitleri.OkumaSayilariSinifaGore: // was IstatistikCesitleri.SinifaGoreOkumaDagilimi
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -165,7 +165,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.EncokKitapOkuyanlar:
+                case IstatistikCesitleri.EnCokOkuyanlar: // was IstatistikCesitleri.EncokKitapOkuyanlar
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -183,7 +183,7 @@ namespace CyteTra.GNL.Web._KTP
                     break;
                 // Shares the ranking control with EncokKitapOkuyanlar; fillUserControls passes the
                 // statistic value so the control can tell them apart.
-                case IstatistikCesitleri.EnCokAmbargolaIstatistigi:
+                case IstatistikCesitleri.EnCokOkunanlar: // was IstatistikCesitleri.EnCokAmbargolaIstatistigi
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -199,7 +199,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.SinifaGoreagredilenSayisi:
+                case IstatistikCesitleri.OkumaSayilariTumeGore: // was IstatistikCesitleri.SinifaGoreagredilenSayisi
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -215,7 +215,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.YayinTurunaGoreOkunanlar:
+                case IstatistikCesitleri.OkunmaSayilariYayinTuruneGore: // was IstatistikCesitleri.YayinTurunaGoreOkunanlar
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -231,7 +231,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.YayinTurunaGoreYayinlarTumu:
+                case IstatistikCesitleri.KitapSayilariYayinTuruneGore: // was IstatistikCesitleri.YayinTurunaGoreYayinlarTumu
                     trBasTarih.Visible = false;
                     trBitTarih.Visible = false;
                     trAylar.Visible = false;
@@ -247,7 +247,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.YazarlaraGoreKitapYilDagilimi:
+                case IstatistikCesitleri.TumKitapOranlariYillaraGore: // was IstatistikCesitleri.YazarlaraGoreKitapYilDagilimi
                     trBasTarih.Visible = false;
                     trBitTarih.Visible = false;
                     trAylar.Visible = false;
@@ -263,7 +263,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.YillaraGoreAyDagilimi:
+                case IstatistikCesitleri.OkunmaSayilariYayinAyYilaGore: // was IstatistikCesitleri.YillaraGoreAyDagilimi
                     trBasTarih.Visible = false;
                     trBitTarih.Visible = false;
                     trAylar.Visible = true;
@@ -279,7 +279,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.TedarikSinifaGoreDagilim:
+                case IstatistikCesitleri.TedarikYolunaGore: // was IstatistikCesitleri.TedarikSinifaGoreDagilim
                     trBasTarih.Visible = false;
                     trBitTarih.Visible = false;
                     trAylar.Visible = false;
@@ -296,8 +296,8 @@ namespace CyteTra.GNL.Web._KTP
                     Gecikenler1.Visible = false;
                     break;
                 // Both gender statistics share one control and the same filters.
-                case IstatistikCesitleri.EnCokOkuyanCinsiyet:
-                case IstatistikCesitleri.EnCokAmbargolaCinsiyet:
+                case IstatistikCesitleri.OkunmaSayilariCinsiyetOgrenci: // was IstatistikCesitleri.EnCokOkuyanCinsiyet
+                case IstatistikCesitleri.OkunmaSayilariCinsiyetTum: // was IstatistikCesitleri.EnCokAmbargolaCinsiyet
                     trBasTarih.Visible = true;
                     trBitTarih.Visible = true;
                     trAylar.Visible = false;
@@ -313,7 +313,7 @@ namespace CyteTra.GNL.Web._KTP
                     TedarikDagilim1.Visible = false;
                     Gecikenler1.Visible = false;
                     break;
-                case IstatistikCesitleri.GecikenYayinlar:
+                case IstatistikCesitleri.Gecikenler: // was IstatistikCesitleri.GecikenYayinlar
                     trBasTarih.Visible = false;
                     trBitTarih.Visible = false;
                     trAylar.Visible = false;
@@ -422,34 +422,34 @@ namespace CyteTra.GNL.Web._KTP
             }
             switch (istatistikCesit)
             {
-                case IstatistikCesitleri.SinifaGoreOkumaDagilimi:
-                case IstatistikCesitleri.SinifaGoreagredilenSayisi:
+                case IstatistikCesitleri.OkumaSayilariSinifaGore: // was IstatistikCesitleri.SinifaGoreOkumaDagilimi
+                case IstatistikCesitleri.OkumaSayilariTumeGore: // was IstatistikCesitleri.SinifaGoreagredilenSayisi
                     SinifTumDagilim1.Load(bas, bit, min, top, true);
                     break;
-                case IstatistikCesitleri.EncokKitapOkuyanlar:
-                case IstatistikCesitleri.EnCokAmbargolaIstatistigi:
+                case IstatistikCesitleri.EnCokOkuyanlar: // was IstatistikCesitleri.EncokKitapOkuyanlar
+                case IstatistikCesitleri.EnCokOkunanlar: // was IstatistikCesitleri.EnCokAmbargolaIstatistigi
                     EnCokDagilim1.Load(bas, bit, min, top, true);
                     break;
-                case IstatistikCesitleri.YayinTurunaGoreOkunanlar:
+                case IstatistikCesitleri.OkunmaSayilariYayinTuruneGore: // was IstatistikCesitleri.YayinTurunaGoreOkunanlar
                     YayinTuruOkumaDagilim1.Load(bas, bit);
                     break;
-                case IstatistikCesitleri.YayinTurunaGoreYayinlarTumu:
+                case IstatistikCesitleri.KitapSayilariYayinTuruneGore: // was IstatistikCesitleri.YayinTurunaGoreYayinlarTumu
                     YayinTuruDagilim1.Load(bas, bit);
                     break;
-                case IstatistikCesitleri.YazarlaraGoreKitapYilDagilimi:
+                case IstatistikCesitleri.TumKitapOranlariYillaraGore: // was IstatistikCesitleri.YazarlaraGoreKitapYilDagilimi
                     KitapYilDagilim1.Load(bas, bit, true);
                     break;
-                case IstatistikCesitleri.YillaraGoreAyDagilimi:
+                case IstatistikCesitleri.OkunmaSayilariYayinAyYilaGore: // was IstatistikCesitleri.YillaraGoreAyDagilimi
                     AyYilDagilim1.Load(bas, bit, top, yil, ay);
                     break;
-                case IstatistikCesitleri.TedarikSinifaGoreDagilim:
+                case IstatistikCesitleri.TedarikYolunaGore: // was IstatistikCesitleri.TedarikSinifaGoreDagilim
                     TedarikDagilim1.Load(bas, bit);
                     break;
-                case IstatistikCesitleri.EnCokOkuyanCinsiyet:
-                case IstatistikCesitleri.EnCokAmbargolaCinsiyet:
+                case IstatistikCesitleri.OkunmaSayilariCinsiyetOgrenci: // was IstatistikCesitleri.EnCokOkuyanCinsiyet
+                case IstatistikCesitleri.OkunmaSayilariCinsiyetTum: // was IstatistikCesitleri.EnCokAmbargolaCinsiyet
                     CinsiyetDagilim1.Load(bas, bit, min);
                     break;
-                case IstatistikCesitleri.GecikenYayinlar:
+                case IstatistikCesitleri.Gecikenler: // was IstatistikCesitleri.GecikenYayinlar
                     // Overdue items ignore all filters.
                     Gecikenler1.Load(true);
                     break;

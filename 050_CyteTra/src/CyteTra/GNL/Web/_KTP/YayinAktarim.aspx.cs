@@ -6,7 +6,6 @@ using System.Xml;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web.Component.Upload;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.CustomAttribute;
 
 namespace CyteTra.GNL.Web._KTP
 {
@@ -47,7 +46,7 @@ namespace CyteTra.GNL.Web._KTP
                 // dispatches on their types.
                 this.actionBar.add(ActionBarButtonType.Custom1, "YayinAktarim_Yukle");
                 this.actionBar.add(ActionBarButtonType.Save);
-                this.actionBar.add(ActionBarButtonType.Clear);
+                this.actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
             }
         }
 
@@ -135,7 +134,7 @@ namespace CyteTra.GNL.Web._KTP
                     break;
                 case ActionBarButtonType.Cancel:
                     break;
-                case ActionBarButtonType.Clear:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
                     break;
                 case ActionBarButtonType.Print:
                     break;
@@ -198,7 +197,7 @@ namespace CyteTra.GNL.Web._KTP
                     }
                     catch (Exception exc)
                     {
-                        base.SystemError(SystemErrorMessage.SaveError,exc);
+                        base.SystemError(SystemErrorMessage.saveError,exc); // was SystemErrorMessage.SaveError
                     }
 
                     string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Server.MapPath(src) + ";Extended Properties=Excel 8.0;";
@@ -369,7 +368,7 @@ namespace CyteTra.GNL.Web._KTP
             }
             catch (Exception exc)
             {
-                base.SystemError(SystemErrorMessage.SaveError,exc);
+                base.SystemError(SystemErrorMessage.saveError,exc); // was SystemErrorMessage.SaveError
             }
         }
 

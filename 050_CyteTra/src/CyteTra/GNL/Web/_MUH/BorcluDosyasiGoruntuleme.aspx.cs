@@ -21,7 +21,7 @@ using CyteTra.MUH.Entities;
 
 namespace CyteTra.GNL.Web._MUH
 {
-    [Page(PageEnum.PageTypes.Page)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.Page
     public partial class BorcluDosyasiGoruntuleme : MainPage
     {
         DataSet ds;
@@ -133,7 +133,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.DeleteError, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
                 }
                 grdDosyalar.Rebind();
             }

@@ -156,9 +156,9 @@ namespace CyteTra.GNL.Web._MUH
             cbAlanTipi.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonAlanTipleri), MuhSablonAlanTipleri.DISARIDAN), "2"));
             cbAlanTipi.SelectedValue = "";
             cbTextYonu.Items.Add(new RadComboBoxItem("", ""));
-            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.SAGA_DAYALI), "1"));
-            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.SOLA_DAYALI), "2"));
-            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.ORTALI), "3"));
+            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.Sag), "1")); // was MuhSablonTextYonleri.SAGA_DAYALI
+            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.Sol), "2")); // was MuhSablonTextYonleri.SOLA_DAYALI
+            cbTextYonu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonTextYonleri), MuhSablonTextYonleri.Orta), "3")); // was MuhSablonTextYonleri.ORTALI
             cbTextYonu.SelectedValue = "";
    
 

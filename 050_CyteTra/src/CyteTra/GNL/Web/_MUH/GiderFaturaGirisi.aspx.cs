@@ -16,8 +16,6 @@ using CyteTra.KRM.Data;
 using CyteTra.KTP.Data;
 using CyteTra.MUH.Data;
 using CyteTra.MUH.Entities;
-using CyteTra.MUH.List.Web.muhConstants;
-using CyteTra.Resources;
 using Telerik.Web.UI;
 namespace CyteTra.GNL.Web._MUH
 {

@@ -13,8 +13,6 @@ using System.Globalization;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.MUH.Data;
-using CyteTra.MUH.List.Web.muhConstants;
-using CyteTra.Resources;
 using Telerik.Web.UI;
 
 namespace CyteTra.GNL.Web._MUH

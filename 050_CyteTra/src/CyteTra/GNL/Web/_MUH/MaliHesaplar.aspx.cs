@@ -384,7 +384,7 @@ namespace CyteTra.GNL.Web._MUH
                     CyteTra.OGT.Data.OgretmenDAL ogrDal = new CyteTra.OGT.Data.OgretmenDAL();
                     // Only active staff of the institution are listed, with the person ID (KisiID)
                     // as item value and the full name as text.
-                    DataSet ds = ogrDal.find(kurumId, CyteTra.OGT.Entities.OgretmenArsivTurleri.AktifPersonel);
+                    DataSet ds = ogrDal.find(kurumId, CyteTra.OGT.Entities.OgretmenArsivTurleri.Normal); // was OgretmenArsivTurleri.AktifPersonel
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         foreach (DataRow r in ds.Tables[0].Rows)

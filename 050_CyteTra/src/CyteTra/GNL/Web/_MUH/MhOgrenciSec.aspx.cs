@@ -25,7 +25,7 @@ namespace CyteTra.GNL.Web._MUH
     /// Sorgu, seçili eğitim yılı ve arşiv türündeki öğrencileri
     /// (GNL_OgrenciSeviyeleri) listeler.
     /// </remarks>
-    [Page(PageEnum.PageTypes.Page)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.Page
     public partial class MhOgrenciSec : MainPage
     {
         #region Page Properties

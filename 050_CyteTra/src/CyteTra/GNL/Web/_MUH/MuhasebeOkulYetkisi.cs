@@ -39,7 +39,7 @@ namespace CyteTra.GNL.Web._MUH
             if (user == null || user.Kullanici == null)
                 return false;
 
-            if (user.Kullanici.IsInRole(Rol.MuhasebeTumOkullar) || user.Kullanici.IsInRole(Rol.SuperAdmin))
+            if (user.Kullanici.IsInRole(Rol.Muhasebe_Yoneticisi) || user.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.SuperAdmin, Rol.MuhasebeTumOkullar
                 return true;
 
             return false;

@@ -71,7 +71,7 @@ namespace CyteTra.GNL.Web._MUH
                         ds = OgrenciSeviyelerDAL.find_byTCKimlikNo(Convert.ToInt32(txtTcKimlikNo.Text));
                         if (ds.Tables[0].Rows.Count == 0)
                         {
-                            showResultMessage("Aradığınız öğrenci bulunamadı.", _TPL.VeliRandevu.MesajTipleri.EntryLabelWarning);
+                            showResultMessage("Aradığınız öğrenci bulunamadı.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning);
                         }
                         else
                         {
@@ -167,21 +167,21 @@ namespace CyteTra.GNL.Web._MUH
         {
             if (txtBorcluAdi.Text == String.Empty)
             {
-                showResultMessage("Borçlu Adı boş geçilemez.", _TPL.VeliRandevu.MesajTipleri.EntryLabelWarning);
+                showResultMessage("Borçlu Adı boş geçilemez.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning);
                 return;
             }
             SelectedBorcluBilgileri.Adi = txtBorcluAdi.Text;
 
             if (txtBorcluSoyadi.Text == String.Empty)
             {
-                showResultMessage("Borçlu Soyadı boş geçilemez.", _TPL.VeliRandevu.MesajTipleri.EntryLabelWarning);
+                showResultMessage("Borçlu Soyadı boş geçilemez.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning);
                 return;
             }
             SelectedBorcluBilgileri.Soyadi = txtBorcluSoyadi.Text;
 
             if (txtBorcluTcKimlikNo.Text == String.Empty)
             {
-                showResultMessage("Borçlu Tc.Kimlik No boş geçilemez.", _TPL.VeliRandevu.MesajTipleri.EntryLabelWarning);
+                showResultMessage("Borçlu Tc.Kimlik No boş geçilemez.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning);
                 return;
             }
             SelectedBorcluBilgileri.TCKimlikNo = txtBorcluTcKimlikNo.Text;
@@ -190,7 +190,7 @@ namespace CyteTra.GNL.Web._MUH
 
             if (txtBorcluAdresi.Text == String.Empty)
             {
-                showResultMessage("Borçlu Adresi boş geçilemez.", _TPL.VeliRandevu.MesajTipleri.EntryLabelWarning);
+                showResultMessage("Borçlu Adresi boş geçilemez.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning);
                 return;
             }
             SelectedBorcluBilgileri.Adresi = txtBorcluAdresi.Text;
@@ -205,11 +205,11 @@ namespace CyteTra.GNL.Web._MUH
             try
             {
                 this.BorcluBilgileriDAL.save(this.SelectedBorcluBilgileri);
-                showResultMessage("Kaydetme işlemi tamamlandı", _TPL.VeliRandevu.MesajTipleri.EntryLabelSuccess);
+                showResultMessage("Kaydetme işlemi tamamlandı", UI.Web.ReportMainPage.MesajTipleri.EntryLabelSuccess);
             }
             catch (Exception ex)
             {
-                showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, _TPL.VeliRandevu.MesajTipleri.EntryLabelError);
+                showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, UI.Web.ReportMainPage.MesajTipleri.EntryLabelError);
             }
 
             if (Request.QueryString["ID"] != null)
@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Web._MUH
             }
             catch
             {
-                showResultMessage("Öğrenci seçilmemiş. \r\n Sözleşme işlemlerine gidilemedi.", _TPL.VeliRandevu.MesajTipleri.EntryLabelError);
+                showResultMessage("Öğrenci seçilmemiş. \r\n Sözleşme işlemlerine gidilemedi.", UI.Web.ReportMainPage.MesajTipleri.EntryLabelError);
             }
         }
 
@@ -320,7 +320,7 @@ namespace CyteTra.GNL.Web._MUH
             fillBorcluBilgileri();
         }
 
-        private void showResultMessage(string mesaj, _TPL.VeliRandevu.MesajTipleri hatatipi)
+        private void showResultMessage(string mesaj, UI.Web.ReportMainPage.MesajTipleri hatatipi) // was _TPL.VeliRandevu.MesajTipleri
         {
             vldResult.Text = mesaj;
             vldResult.CssClass = hatatipi.ToString();

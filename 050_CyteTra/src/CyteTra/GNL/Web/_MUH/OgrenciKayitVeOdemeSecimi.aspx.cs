@@ -13,7 +13,7 @@ using CyteTra.MUH.Data;
 
 namespace CyteTra.GNL.Web._MUH
 {
-    [PageAttribute(PageEnum.PageTypes.Dialog)]
+    [PageAttribute(PageEnum.PageTypes.Window)] // was PageTypes.Dialog
     public partial class OgrenciKayitVeOdemeSecimi : ReportMainPage
     {
         DataSet ds;

@@ -32,7 +32,7 @@ using Telerik.Web.UI;
 
 namespace CyteTra.GNL.Web._MUH
 {
-    [Page(PageEnum.PageTypes.OgrenciSecimiSayfalari)]
+    [Page(PageEnum.PageTypes.Window)] // was PageTypes.OgrenciSecimiSayfalari
     public partial class OgrenciSec : MainPage
     {
         public override int PageID()

@@ -16,7 +16,7 @@ using CyteTra.GNL.UI.Web;
 using System.Web.UI.WebControls;
 namespace CyteTra.GNL.Web._MUH
 {
-    [Page(PageEnum.PageTypes.FormPopUp)]
+    [Page(PageEnum.PageTypes.Window)] // was PageTypes.FormPopUp
     public partial class OgrenciSecAday : MainPage
     {
         public static string Fcs= "TCKimlikNo";

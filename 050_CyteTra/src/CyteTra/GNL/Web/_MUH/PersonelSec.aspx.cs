@@ -20,7 +20,7 @@ using Telerik.Web.UI;
 
 namespace CyteTra.GNL.Web._MUH
 {
-    [PageAttribute(PageEnum.PageTypes.Page)]
+    [PageAttribute(PageEnum.PageTypes.Window)] // was PageTypes.Page
     public partial class PersonelSec : MainPage
     {
         /// <summary>

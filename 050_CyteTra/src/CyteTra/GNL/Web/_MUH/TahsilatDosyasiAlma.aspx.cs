@@ -342,7 +342,7 @@ namespace CyteTra.GNL.Web._MUH
                 }
                 catch (Exception ex)
                 {
-                    this.SystemError(SystemErrorMessage.CANNOTDELETE, ex);
+                    this.SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.CANNOTDELETE
                 }
 
                 grdDosyalar.Rebind();

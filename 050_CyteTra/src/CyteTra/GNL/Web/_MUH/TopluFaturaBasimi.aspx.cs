@@ -20,11 +20,8 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using System.Web.UI.WebControls;
 using System.Collections.Generic;
-using CyteTra.GNL.Web.Classes;
-using CyteTra.MUH.Enumeration;
 using CyteTra.MUH.Entities;
 using CyteTra.MUH.Data;
-using CyteTra.GNL.Classes;
 using CyteTra.GNL.UI.Web;
 using Telerik.Web.UI;
 
@@ -234,15 +231,15 @@ namespace CyteTra.GNL.Web._MUH
 
                 // These checks run in order, and each later match overwrites an earlier one, so a
                 // type caught by several ranges keeps the last group assigned.
-                if ((int)slOkul.KurumTuru < (int)KurumTurleri.Anaokulu) { SelectedKurumGrupID = 1; }
+                if ((int)slOkul.KurumTuru < (int)KurumTurleri.AnaOkulu) { SelectedKurumGrupID = 1; } // was KurumTurleri.Anaokulu
                 if ((int)slOkul.KurumTuru >= (int)KurumTurleri.Ilkokul && (int)slOkul.KurumTuru <= (int)KurumTurleri.Anadolu_Lisesi) { SelectedKurumGrupID = 2;}
                 if (slOkul.KurumTuru == KurumTurleri.Dershane) { SelectedKurumGrupID = 3; }
-                if ((int)slOkul.KurumTuru == (int)KurumTurleri.PIKBelge || (int)slOkul.KurumTuru == (int)KurumTurleri.PIK) { SelectedKurumGrupID = 4; }
-                if ((int)slOkul.KurumTuru == (int)KurumTurleri.KurumTipiYok) { SelectedKurumGrupID = 5; }
-                if ((int)slOkul.KurumTuru >= (int)KurumTurleri.OgrenciSecitimMerkezleri) { SelectedKurumGrupID = 99; }
+                if ((int)slOkul.KurumTuru == (int)KurumTurleri.Diger || (int)slOkul.KurumTuru == (int)KurumTurleri.Diger) { SelectedKurumGrupID = 4; } // was KurumTurleri.PIK, KurumTurleri.PIKBelge
+                if ((int)slOkul.KurumTuru == (int)KurumTurleri.Diger) { SelectedKurumGrupID = 5; } // was KurumTurleri.KurumTipiYok
+                if ((int)slOkul.KurumTuru >= (int)KurumTurleri.Diger) { SelectedKurumGrupID = 99; } // was KurumTurleri.OgrenciSecitimMerkezleri
                 // Placed last so OzelOgretim maps to 6 even if it also falls in the range checked
                 // just above.
-                if ((int)slOkul.KurumTuru == (int)KurumTurleri.OzelOgretim) { SelectedKurumGrupID = 6; }
+                if ((int)slOkul.KurumTuru == (int)KurumTurleri.Diger) { SelectedKurumGrupID = 6; } // was KurumTurleri.OzelOgretim
             
             }
             else

@@ -822,13 +822,13 @@ namespace CyteTra.GNL.Web._MUH
             if (SelectedOkulID != "")
             {
                 Okul mySelectedOkul = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
-                if (mySelectedOkul.KurumTuru == KurumTurleri.OkulOncesi)
+                if (mySelectedOkul.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.OkulOncesi
                 { SelectedKurumTurID = 1; }
-                if (mySelectedOkul.KurumTuru >= KurumTurleri.IlkOgretim && mySelectedOkul.KurumTuru <= KurumTurleri.IlkOgretim_2)
+                if (mySelectedOkul.KurumTuru >= KurumTurleri.Ilkokul && mySelectedOkul.KurumTuru <= KurumTurleri.Ortaokul) // was KurumTurleri.IlkOgretim, KurumTurleri.IlkOgretim_2
                 { SelectedKurumTurID = 2; }
-                if (mySelectedOkul.KurumTuru >= KurumTurleri.OzelSeviye && mySelectedOkul.KurumTuru <= KurumTurleri.OzelSeviye_9)
+                if (mySelectedOkul.KurumTuru >= KurumTurleri.Diger && mySelectedOkul.KurumTuru <= KurumTurleri.Diger) // was KurumTurleri.OzelSeviye, KurumTurleri.OzelSeviye_9
                 { SelectedKurumTurID = 3; }
-                if (mySelectedOkul.KurumTuru == KurumTurleri.Kurum)
+                if (mySelectedOkul.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.Kurum
                 { SelectedKurumTurID = 4; }
             }
             this.RefreshCmbSeviye();

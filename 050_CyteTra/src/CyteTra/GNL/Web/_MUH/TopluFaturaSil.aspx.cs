@@ -245,13 +245,13 @@ namespace CyteTra.GNL.Web._MUH
             {
                 Okul EntOkul = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
 
-                if (EntOkul.KurumTuru == KurumTurleri.Anaokulu)
+                if (EntOkul.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                     SelectedKurumTurID = 1;
-                if (EntOkul.KurumTuru >= KurumTurleri.IlkOgretim && EntOkul.KurumTuru <= KurumTurleri.OrtaOgretim)
+                if (EntOkul.KurumTuru >= KurumTurleri.Ilkokul && EntOkul.KurumTuru <= KurumTurleri.Genel_Lise) // was KurumTurleri.IlkOgretim, KurumTurleri.OrtaOgretim
                     SelectedKurumTurID = 2;
-                if (EntOkul.KurumTuru >= KurumTurleri.YuksekOgrenimTurleri && EntOkul.KurumTuru <= KurumTurleri.SinavKursu)
+                if (EntOkul.KurumTuru >= KurumTurleri.Diger && EntOkul.KurumTuru <= KurumTurleri.Dershane) // was KurumTurleri.SinavKursu, KurumTurleri.YuksekOgrenimTurleri
                     SelectedKurumTurID = 3;
-                if (EntOkul.KurumTuru == KurumTurleri.Yurt)
+                if (EntOkul.KurumTuru == KurumTurleri.KiYurdu) // was KurumTurleri.Yurt
                     SelectedKurumTurID = 4;
             }
             RefreshCmbSeviye();

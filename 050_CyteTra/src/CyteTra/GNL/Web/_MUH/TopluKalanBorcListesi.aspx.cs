@@ -29,6 +29,7 @@ using CyteTra.GNL.Web.Component.Sozlesme;
 using System.Web.Services;
 using System.Web.Script.Services;
 using System.Web.Script.Serialization;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
 
 namespace CyteTra.GNL.Web._MUH
 {

@@ -347,10 +347,10 @@ namespace CyteTra.GNL.Web._MUH
             if (SelectedOkulID != "")
             {
                 Okul s = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
-                if (s.KurumTuru == KurumTurleri.Anaokul) SelectedKurumTurID = 1;
+                if (s.KurumTuru == KurumTurleri.AnaOkulu) SelectedKurumTurID = 1; // was KurumTurleri.Anaokul
                 if (s.KurumTuru >= KurumTurleri.Ilkokul && s.KurumTuru <= KurumTurleri.Ortaokul) SelectedKurumTurID = 2;
-                if (s.KurumTuru >= KurumTurleri.Lise && s.KurumTuru <= KurumTurleri.MTALisesi) SelectedKurumTurID = 3;
-                if (s.KurumTuru == KurumTurleri.Universite) SelectedKurumTurID = 4;
+                if (s.KurumTuru >= KurumTurleri.Genel_Lise && s.KurumTuru <= KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise) SelectedKurumTurID = 3; // was KurumTurleri.MTALisesi, KurumTurleri.Lise
+                if (s.KurumTuru == KurumTurleri.Diger) SelectedKurumTurID = 4; // was KurumTurleri.Universite
             }
 
             RefreshCmbSeviye();

@@ -397,7 +397,7 @@ namespace CyteTra.GNL.Web._MUH
         /// </summary>
         protected void actionBarOdemeDetay_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.PDFExport)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.PDFExport
             {
                 printReport();
             }

@@ -106,7 +106,7 @@ namespace CyteTra.GNL.Web._OGR
                 return string.Equals(user.Kullanici.ID, seviyeOgrencisi, StringComparison.OrdinalIgnoreCase);
             }
 
-            if (user.Kullanici.IsInRole(Rol.Veli))
+            if (user.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 return VeliOgrenciyeErisebilir(user.Kullanici.ID, seviyeOgrencisi);
             }

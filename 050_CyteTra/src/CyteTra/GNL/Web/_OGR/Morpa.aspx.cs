@@ -7,7 +7,6 @@ using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Util;
 using System.Data;
 using System.Net;
 using System.Xml;

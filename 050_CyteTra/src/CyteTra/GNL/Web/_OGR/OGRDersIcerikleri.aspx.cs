@@ -4,16 +4,19 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KA.Business;
 using Telerik.Web.UI;
 using Telerik.WebControls;
+using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
+using GridItemEventArgs = Telerik.Web.UI.GridItemEventArgs;
+using GridDataItem = Telerik.Web.UI.GridDataItem;
 using Telerik.Web.UI.Calendar;
 using RadTreeNode = Telerik.WebControls.RadTreeNode;
 using RadTreeNodeEventArgs = Telerik.WebControls.RadTreeNodeEventArgs;
 using ExpandMode = Telerik.WebControls.ExpandMode;
+using GridHeaderItem = Telerik.Web.UI.GridHeaderItem;
 
 
 namespace CyteTra.GNL.Web._OGR
@@ -56,7 +59,7 @@ namespace CyteTra.GNL.Web._OGR
 			{
 				if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
 					OgrenciID = CurrentUser.UserID;
-				else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+				else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
 					OgrenciID = CurrentUser.AktifOgrenciID;
 
 				OgrenciSeviye ogrenciSeviye = new OgrenciSeviye();
@@ -367,7 +370,7 @@ namespace CyteTra.GNL.Web._OGR
 
 		public override int PageID()
 		{
-			if (!CurrentUser.Kullanici.IsInRole(Rol.Veli))
+			if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
 				return 1312;
 			else
 				return 1412;

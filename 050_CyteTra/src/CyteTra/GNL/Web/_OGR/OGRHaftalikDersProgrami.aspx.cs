@@ -111,7 +111,7 @@ namespace CyteTra.GNL.Web._OGR
                 {
                     OgrenciID = CurrentUser.UserID;
                 }
-                else if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     OgrenciID = CurrentUser.AktifOgrenciID;
                 }
@@ -411,7 +411,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         public override int PageID()
         {
-            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 return 1309;
             else
                 return 1411;

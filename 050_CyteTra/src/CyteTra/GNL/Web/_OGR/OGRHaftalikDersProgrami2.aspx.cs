@@ -12,7 +12,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Web.UI;
 
-using CyteTra.GNL.Resources;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
@@ -41,7 +40,7 @@ namespace CyteTra.GNL.Web._OGR
             {
                 if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
                     OgrenciID = CurrentUser.UserID;
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     OgrenciID = CurrentUser.AktifOgrenciID;
 
                 OgrenciSeviye aktifOgrenciSeviye = new OgrenciSeviye();
@@ -138,7 +137,7 @@ namespace CyteTra.GNL.Web._OGR
             DataSet dsClassSubject = sinifDersDAL.find(SinifID, false);
 
             SinifOgretmenDAL sinifOgretmenDAL = new SinifOgretmenDAL();
-            DataSet dsSinifOgretmen = sinifOgretmenDAL.find_bySinifOgretmenTur(SinifID, OgretmenTurleri.Ders);
+            DataSet dsSinifOgretmen = sinifOgretmenDAL.find_bySinifOgretmenTur(SinifID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Ders
 
             // When SinifDersID values repeat, the existing entry is reused and the later row's
             // values overwrite it.
@@ -278,7 +277,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         public override int PageID()
         {
-            return (!CurrentUser.Kullanici.IsInRole(Rol.Veli)) ? 1309 : 1411;
+            return (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) ? 1309 : 1411; // was Rol.Veli
         }
         public override string PageTitle()
         {

@@ -6,7 +6,6 @@ using Telerik.Web.UI;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Util;
 using System.Data;
 
 
@@ -18,7 +17,7 @@ namespace CyteTra.GNL.Web._OGR
         {
             if (!IsPostBack)
             {
-                if (CurrentUser.IsInRole(Rol.Admin.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString()))
+                if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.Admin
                 {
                     td_SebepGirme.Visible = true;
                 }

@@ -100,7 +100,7 @@ namespace CyteTra.GNL.Web._OGR
 				// Users in neither role skip the switch check entirely and go on to first-load
 				// setup.
 				if (CurrentUser.IsInRole(Rol.Ogrenci.ToString())
-					|| CurrentUser.IsInRole(Rol.OgrenciVeli.ToString()))
+					|| CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.OgrenciVeli
 				{
 					// The check uses the session's DersYiliID, not the drop-down selection, so
 					// only the current year's setting decides whether grades are shown.
@@ -135,7 +135,7 @@ namespace CyteTra.GNL.Web._OGR
 				{
 					OgrenciID = CurrentUser.UserID;
 				}
-				else if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+				else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
 				{
 					// For a parent the student is the account's active student, and the first
 					// OgrenciSeviye row for the current DersYiliID supplies OgrenciSeviyeID; with
@@ -152,13 +152,13 @@ namespace CyteTra.GNL.Web._OGR
 				}
 				#endregion
 				if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)
-					|| CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+					|| CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
 				{
 					// yillariYukle must run first, because notGridYukle reads both the drop-down's
 					// selected value and its selected text.
 					yillariYukle();
-					notGridYukle(Donemler.BirinciDonem);
-					notGridYukle(Donemler.IkinciDonem);
+					notGridYukle(Donemler.Donem1); // was Donemler.BirinciDonem
+					notGridYukle(Donemler.Donem2); // was Donemler.IkinciDonem
 				}
 			}
 		}
@@ -169,8 +169,8 @@ namespace CyteTra.GNL.Web._OGR
 		/// </summary>
 		protected void dersYillariDbl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			notGridYukle(Donemler.BirinciDonem);
-			notGridYukle(Donemler.IkinciDonem);
+			notGridYukle(Donemler.Donem1); // was Donemler.BirinciDonem
+			notGridYukle(Donemler.Donem2); // was Donemler.IkinciDonem
 		}
 
 		/// <summary>
@@ -239,11 +239,11 @@ namespace CyteTra.GNL.Web._OGR
             EgitimYillari eY = (EgitimYillari)ResourceManager.findEnumInDescription(typeof(EgitimYillari), dersYillariDbl.SelectedItem.Text.Replace(" ", ""));
 
             // Donemler.BirinciDonem fills NotTableDonem1, and any other term fills NotTableDonem2.
-            HtmlTable NotTable = donem == Donemler.BirinciDonem ? NotTableDonem1 : NotTableDonem2;
+            HtmlTable NotTable = donem == Donemler.Donem1 ? NotTableDonem1 : NotTableDonem2; // was Donemler.BirinciDonem
 			// IlkOgretimOkulu and LiseDengiOkulu use the klasik layout, which is further chosen by
 			// year; every other KurumTuru uses the karma layout for all years.
-			if (okul.KurumTuru == KurumTurleri.IlkOgretimOkulu
-				|| okul.KurumTuru == KurumTurleri.LiseDengiOkulu)//klasik
+			if (okul.KurumTuru == KurumTurleri.Ilkokul // was KurumTurleri.IlkOgretimOkulu
+				|| okul.KurumTuru == KurumTurleri.Genel_Lise)//klasik // was KurumTurleri.LiseDengiOkulu
 			{
 				// A year value of 2006 or above selects klasikNotGirisi0607Yukle; lower values go
 				// to klasikNotGirisiYukle.
@@ -562,7 +562,7 @@ namespace CyteTra.GNL.Web._OGR
 		/// </summary>
 		public override int PageID()
 		{
-			if (!CurrentUser.Kullanici.IsInRole(Rol.OgrenciVeli))
+			if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.OgrenciVeli
 			{
 				return 1302;
 			}

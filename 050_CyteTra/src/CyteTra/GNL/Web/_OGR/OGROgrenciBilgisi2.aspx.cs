@@ -381,7 +381,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         public override int PageID()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 return 1401;
             else
                 return 1301;
@@ -478,7 +478,7 @@ namespace CyteTra.GNL.Web._OGR
 
             // Anyone not in the Veli role, students included, gets a disabled save button and no
             // phone lists, so the page is read-only for them.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 btnKaydet.Enabled = false;
 
@@ -504,7 +504,7 @@ namespace CyteTra.GNL.Web._OGR
                 ogrenciID = CurrentUser.UserID;
                 divKaydet.Visible = false;
             }
-            else if(CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if(CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // A parent works on the student marked as active for their session.
                 ogrenciID = CurrentUser.AktifOgrenciID;
@@ -577,7 +577,7 @@ namespace CyteTra.GNL.Web._OGR
             }
 
             KisiTelefonDAL kisiTelefonDal = new KisiTelefonDAL();
-            DataSet dsTelefon = kisiTelefonDal.findByTur(ogrenciID, (int)KisiTelefonTurleri.EvCep);
+            DataSet dsTelefon = kisiTelefonDal.findByTur(ogrenciID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
 
             if (dsTelefon.Tables[0].Rows.Count > 0)
             {
@@ -589,7 +589,7 @@ namespace CyteTra.GNL.Web._OGR
             // Runs the same query again. When it returns a row, its TelefonYarim column replaces
             // the text above, so the masked box ends up holding that column. This is the value
             // btnKaydet_Click reads back and splits into area code and number.
-            DataSet dsTelefonOgr = new KisiTelefonDAL().findByTur(ogrenciID, (int)KisiTelefonTurleri.EvCep);
+            DataSet dsTelefonOgr = new KisiTelefonDAL().findByTur(ogrenciID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
 
             if (dsTelefonOgr.Tables[0].Rows.Count > 0)
             {
@@ -726,7 +726,7 @@ namespace CyteTra.GNL.Web._OGR
                     // bDropDownList_TelNo, which bbutton_SendSMS_Click uses as the SMS target.
                     // Finding one makes the save area visible, even if the institution check above
                     // hid it.
-                    DataSet dsTel = kisiDal.findTel(ds.Tables[0].Rows[0]["KisiID"].ToString(), (int)CyteTra.GNL.Entities.KisiTelefonTurleri.EvCep);
+                    DataSet dsTel = kisiDal.findTel(ds.Tables[0].Rows[0]["KisiID"].ToString(), (int)CyteTra.GNL.Entities.KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
                     if (dsTel.Tables[0].Rows.Count > 0)
                     {
                         string TelNo = dsTel.Tables[0].Rows[0]["Telefon"].ToString();
@@ -889,7 +889,7 @@ namespace CyteTra.GNL.Web._OGR
                 txtTCKimlikAcil1.Text = ds.Tables[0].Rows[0]["TCKimlikNo"].ToString();
 
                 KisiTelefonDAL kTelDal = new KisiTelefonDAL();
-                DataSet bn = kTelDal.findByTur(ds.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.EvCep);
+                DataSet bn = kTelDal.findByTur(ds.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
                 if (bn.Tables[0].Rows.Count > 0)
                 {
                     txtTelefonAcil1.Text = bn.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -904,7 +904,7 @@ namespace CyteTra.GNL.Web._OGR
                 txtTCKimlikAcil2.Text = ds.Tables[0].Rows[0]["TCKimlikNo"].ToString();
 
                 KisiTelefonDAL kTelDal = new KisiTelefonDAL();
-                DataSet bn = kTelDal.findByTur(ds.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.EvCep);
+                DataSet bn = kTelDal.findByTur(ds.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
                 if (bn.Tables[0].Rows.Count > 0)
                 {
                     txtTelefonAcil2.Text = bn.Tables[0].Rows[0]["TelefonYarim"].ToString();
@@ -1005,7 +1005,7 @@ namespace CyteTra.GNL.Web._OGR
 
             // An existing mobile row for the student is updated under its TelefonID; otherwise a
             // new Guid is used and a new row is added.
-            DataSet dsOKT = ktdal.findByTur(ogrenciID, (int)KisiTelefonTurleri.EvCep);
+            DataSet dsOKT = ktdal.findByTur(ogrenciID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
 
             if (pnOgrenciCep != "")
             {
@@ -1024,7 +1024,7 @@ namespace CyteTra.GNL.Web._OGR
                 // fixed at "90".
                 kt.AlanKodu = pnOgrenciCep.Substring(0, 3);
                 kt.TelefonNo = pnOgrenciCep.Substring(3, 7);
-                kt.TelefonTuru = KisiTelefonTurleri.EvCep;
+                kt.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.EvCep
                 kt.Irtibat = true;
                 kt.UlkeKodu = "90";
 
@@ -1036,7 +1036,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1080,7 +1080,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 // Adres
@@ -1110,7 +1110,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
 
@@ -1139,7 +1139,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1165,7 +1165,7 @@ namespace CyteTra.GNL.Web._OGR
                 yakin.TCKimlikNo = Convert.ToInt64(txtTckimlik3.Text);
                 yakin.ePosta = txtEposta3.Text;
                 yakin.Yasamiyor = false;
-                yakin.Cinsiyeti = Cinsiyetler.Kadin;
+                yakin.Cinsiyeti = Cinsiyetler.Kiz; // was Cinsiyetler.Kadin
                 yakin.OgrenimDurumu = (OgrenimDurumlari)Convert.ToInt32(ddlOgrenimDurumu3.SelectedValue);
                 yakin.MeslekID = Convert.ToInt32(ddlMeslegi3.SelectedValue);
 
@@ -1175,7 +1175,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 kadres = new KisiAdres();
@@ -1201,7 +1201,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
 
@@ -1228,7 +1228,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1267,7 +1267,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 kadres = new KisiAdres();
@@ -1293,7 +1293,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 kadres = new KisiAdres();
@@ -1319,7 +1319,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1358,7 +1358,7 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
                 }
                 else
@@ -1392,7 +1392,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 //Kardeş bilgileri
@@ -1434,7 +1434,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 // The sibling's birth record is loaded or created. A new one also gets the birth
@@ -1455,7 +1455,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
             // Slot 2 takes the same steps as slot 1, using Kardes2ID and the second row of sibling
@@ -1489,7 +1489,7 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
                 }
                 else
@@ -1518,7 +1518,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 //Kardeş bilgileri
@@ -1557,7 +1557,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 nufus = (Nufus)ndal.convertToEntity(ndal.getByID(Kardes2ID));
@@ -1576,7 +1576,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
             // Slot 3 takes the same steps as slot 1, using Kardes3ID and the third row of sibling
@@ -1610,7 +1610,7 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
                 }
                 else
@@ -1639,7 +1639,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 //Kardeş bilgileri
@@ -1678,7 +1678,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 nufus = (Nufus)ndal.convertToEntity(ndal.getByID(Kardes3ID));
@@ -1697,7 +1697,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1732,7 +1732,7 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
                 }
                 else
@@ -1761,7 +1761,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 //Kardeş bilgileri
@@ -1800,7 +1800,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
 
                 nufus = (Nufus)ndal.convertToEntity(ndal.getByID(Kardes4ID));
@@ -1819,7 +1819,7 @@ namespace CyteTra.GNL.Web._OGR
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                    SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                 }
             }
 
@@ -1860,7 +1860,7 @@ namespace CyteTra.GNL.Web._OGR
                         }
                         catch (Exception ex)
                         {
-                            SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                            SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                         }
                     }
                     else
@@ -1917,7 +1917,7 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
 
                     // A non-empty phone updates the contact's existing mobile row or adds a new
@@ -1925,7 +1925,7 @@ namespace CyteTra.GNL.Web._OGR
                     // student's phone, and each field is set again here.
                     if (pnCepVeli1 != "")
                     {
-                        DataSet dsT2 = ktdal.findByTur(SehirIciID, (int)KisiTelefonTurleri.EvCep);
+                        DataSet dsT2 = ktdal.findByTur(SehirIciID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
 
                         if (dsT2.Tables[0].Rows.Count > 0)
                         {
@@ -1938,7 +1938,7 @@ namespace CyteTra.GNL.Web._OGR
                         kt.KisiID = SehirIciID;
                         kt.AlanKodu = pnCepVeli1.Substring(0, 3);
                         kt.TelefonNo = pnCepVeli1.Substring(3, 7);
-                        kt.TelefonTuru = KisiTelefonTurleri.EvCep;
+                        kt.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.EvCep
                         kt.Irtibat = true;
                         kt.UlkeKodu = "90";
 
@@ -1948,7 +1948,7 @@ namespace CyteTra.GNL.Web._OGR
                         }
                         catch (Exception ex)
                         {
-                            SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                            SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                         }
                     }
                 }
@@ -1988,7 +1988,7 @@ namespace CyteTra.GNL.Web._OGR
                         }
                         catch (Exception ex)
                         {
-                            SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                            SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                         }
                     }
                     else
@@ -2043,14 +2043,14 @@ namespace CyteTra.GNL.Web._OGR
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                        SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                     }
 
                     // The same phone rule applies: the existing mobile row of the out-of-city
                     // contact is updated, or a new one is added under a fresh Guid.
                     if (pnCepVeli2 != "")
                     {
-                        DataSet dsT2 = ktdal.findByTur(SehirDisiID, (int)KisiTelefonTurleri.EvCep);
+                        DataSet dsT2 = ktdal.findByTur(SehirDisiID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTurleri.EvCep
 
                         if (dsT2.Tables[0].Rows.Count > 0)
                         {
@@ -2063,7 +2063,7 @@ namespace CyteTra.GNL.Web._OGR
                         kt.KisiID = SehirDisiID;
                         kt.AlanKodu = pnCepVeli2.Substring(0, 3);
                         kt.TelefonNo = pnCepVeli2.Substring(3, 7);
-                        kt.TelefonTuru = KisiTelefonTurleri.EvCep;
+                        kt.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.EvCep
                         kt.Irtibat = true;
                         kt.UlkeKodu = "90";
                         try
@@ -2072,7 +2072,7 @@ namespace CyteTra.GNL.Web._OGR
                         }
                         catch (Exception ex)
                         {
-                            SystemError(SystemErrorMessage.UnknownError, new Exception(ex.ToString()));
+                            SystemError(SystemErrorMessage.generalError, new Exception(ex.ToString())); // was SystemErrorMessage.UnknownError
                         }
                     }
                 }

@@ -72,7 +72,7 @@ namespace CyteTra.GNL.Web._OGR
                 {
                     OgrenciID = CurrentUser.UserID;
                 }
-                else if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     OgrenciID = CurrentUser.AktifOgrenciID;
                 }
@@ -157,7 +157,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         public override int PageID()
         {
-            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (!this.CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 return 1307;
             else
                 return 1408;

@@ -68,7 +68,7 @@ namespace CyteTra.GNL.Web._OGR
                 {
                     OgrenciID = CurrentUser.UserID;
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     OgrenciID = CurrentUser.AktifOgrenciID;
                 }
@@ -143,7 +143,7 @@ namespace CyteTra.GNL.Web._OGR
                             kisiTelefonDAL = new KisiTelefonDAL();
                             kisiTelefon = (KisiTelefon)kisiTelefonDAL.convertToEntity(dr);
                             // Only mobile numbers are shown; other phone types are skipped.
-                            if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.Cep)
+                            if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
                             {
                                 servisSoforuCepTelLbl.Text = servisSoforuCepTelLbl.Text + "<br/>" + kisiTelefon.AlanKodu + "-" + kisiTelefon.TelefonNo;
                             }
@@ -168,7 +168,7 @@ namespace CyteTra.GNL.Web._OGR
                             CyteTra.GNL.Entities.KisiTelefon kisiTelefon = new KisiTelefon();
                             kisiTelefonDAL = new KisiTelefonDAL();
                             kisiTelefon = (KisiTelefon)kisiTelefonDAL.convertToEntity(dr);
-                            if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.Cep)
+                            if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
                             {
                                 servisSoforuYrdCepTelLbl.Text = servisSoforuYrdCepTelLbl.Text + "<br/>" + kisiTelefon.AlanKodu + "-" + kisiTelefon.TelefonNo;
                             }
@@ -195,7 +195,7 @@ namespace CyteTra.GNL.Web._OGR
         /// </summary>
         public override int PageID()
         {
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 return 1308;
             }

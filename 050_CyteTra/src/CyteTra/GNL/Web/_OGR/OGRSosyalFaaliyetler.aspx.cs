@@ -17,9 +17,9 @@ namespace CyteTra.GNL.Web._OGR
         {
             if (!Page.IsPostBack)
             {
-                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Sekreter) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Yonetici)
-                                          || CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen_Yonetici) 
-                                          || CurrentUser.Kullanici.Rolleri.Contains(Rol.RehberLigOgretmeni))
+                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Personel) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Okul_Yoneticisi) // was Rol.Yonetici, Rol.Sekreter
+                                          || CurrentUser.Kullanici.Rolleri.Contains(Rol.Okul_Yoneticisi)  // was Rol.Ogretmen_Yonetici
+                                          || CurrentUser.Kullanici.Rolleri.Contains(Rol.PDR_Uzmani)) // was Rol.RehberLigOgretmeni
                 {
                     grdEtkinlikYonetici.Visible = true;
                     grdEtkinlik.Visible = false;

@@ -7,7 +7,6 @@ using System;
 using System.Data;
 using System.Web.UI.WebControls;
 
-using CyteTra.GNL.Resources;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
@@ -62,7 +61,7 @@ namespace CyteTra.GNL.Web._OGR
             {
                 if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
                     OgrenciID = CurrentUser.UserID;
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                     OgrenciID = CurrentUser.AktifOgrenciID;
 
                 OgrenciSeviyeDAL _ogrenciSeviyeDAL = new OgrenciSeviyeDAL();

@@ -12,7 +12,6 @@ using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using CyteTra.GNL.Resources;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
@@ -142,18 +141,18 @@ namespace CyteTra.GNL.Web._OGR
             DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_DersAdi", "", "DersAdi", "DersAdi", true, Unit.Percentage(23));
             // OgretmenTemplate adds no controls, so this column shows only the text ItemDataBound
             // writes.
-            DersBGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "DersHavuzu_dt_DersOgretmeni", null, colOgretmenColumn, true, Unit.Percentage(15), new OgretmenTemplate(), HorizontalAlign.Left);
+            DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_dt_DersOgretmeni", null, colOgretmenColumn, true, Unit.Percentage(15), new OgretmenTemplate(), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
             // Anaokulu and Lisans users get wider hour and grade columns plus KarneSirasi; every
             // other group gets AlanDalDersi, SinavSayisi and SinavSekli instead.
-            if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu ||
-                CurrentUser.OkulGrubu == KurumGruplari.Lisans)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || // was KurumGruplari.Anaokulu
+                CurrentUser.OkulGrubu == KurumGruplari.Diger) // was KurumGruplari.Lisans
             {
                 // With the "{0:#}" format a weekly-hours value of 0 renders as empty text, while 4
                 // renders as "4".
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(8), "{0:#}", HorizontalAlign.Left);
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(8), HorizontalAlign.Left);
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(6), HorizontalAlign.Left);
-                DersBGrid.ColumnList.Add(bGridColumnType.CheckBoxColumn, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Left); 
+                DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Left);  // was bGridColumnType.CheckBoxColumn
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_KarneSirasi", "", "KarneSirasi", "KarneSirasi", true, Unit.Percentage(6), HorizontalAlign.Left);
             }
             else
@@ -161,8 +160,8 @@ namespace CyteTra.GNL.Web._OGR
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(5), "{0:#}", HorizontalAlign.Left);
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(5), HorizontalAlign.Left);
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_TakdirTesekkurNotu", "", "TakdirTesekkurNotu", "TakdirTesekkurNotu", true, Unit.Percentage(5), HorizontalAlign.Left);
-                DersBGrid.ColumnList.Add(bGridColumnType.CheckBoxColumn, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Left);                
-                DersBGrid.ColumnList.Add(bGridColumnType.CheckBoxColumn, "DersHavuzu_dt_AlanDalDersi", "", "AlanDalDersi", "AlanDalDersi", true, Unit.Percentage(6), HorizontalAlign.Left);
+                DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_SecmeliDers", "", "SecmeliDers", "SecmeliDers", true, Unit.Percentage(6), HorizontalAlign.Left);                 // was bGridColumnType.CheckBoxColumn
+                DersBGrid.ColumnList.Add(bGridColumnType.CheckBox, "DersHavuzu_dt_AlanDalDersi", "", "AlanDalDersi", "AlanDalDersi", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType.CheckBoxColumn
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSayisi", "", "SinavSayisi", "SinavSayisi", true, Unit.Percentage(6), HorizontalAlign.Left);
                 DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinavSekli","", "SinavSekli","SinavSekilID", true, Unit.Percentage(6), HorizontalAlign.Left);
             }
@@ -289,7 +288,7 @@ namespace CyteTra.GNL.Web._OGR
             // OgrenciID keeps its view-state value.
             if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
                 OgrenciID = CurrentUser.UserID;
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 OgrenciID = CurrentUser.AktifOgrenciID;
 
             // Takes SinifID from the first row of the first table returned for this pupil and
@@ -304,7 +303,7 @@ namespace CyteTra.GNL.Web._OGR
             SinifOgretmenDAL _sinifOgretmenDAL = new SinifOgretmenDAL();
             // Loads only teachers of type Ders, keyed by DersHavuzuID, for
             // dersOgretmenleriniGetir.
-            dsDersOgretmenleri= _sinifOgretmenDAL.find_bySinifOgretmenTur(_sinifID, OgretmenTurleri.Ders);            
+            dsDersOgretmenleri= _sinifOgretmenDAL.find_bySinifOgretmenTur(_sinifID, OgretmenTurleri.DersOgretmeni);             // was OgretmenTurleri.Ders
             DataSet dsSguDer = new SinifDersDAL().find(_sinifID, true);
             DersBGrid.DataSource = dsSguDer;
         } // NeedDataSource

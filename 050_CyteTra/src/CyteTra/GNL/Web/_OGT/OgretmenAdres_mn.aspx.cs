@@ -38,9 +38,9 @@ namespace CyteTra.GNL.Web._OGT
             {
                 if ((Session["UserRol"] == null))
                 {
-                    if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDHDanismani) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Danisman))
+                    if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.PDHDanismani, Rol.Danisman
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.Close);
+                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     }
                     else
@@ -49,7 +49,7 @@ namespace CyteTra.GNL.Web._OGT
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                         if (CurrentUser.Kullanici.Rolleri.Count == 1)
                         {
-                            if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Veli.ToString()))
+                            if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Yakin.ToString())) // was Rol.Veli
                             {
                                 OgretmenBActionBar.ButtonList[0].Visible = false;
                             }
@@ -57,7 +57,7 @@ namespace CyteTra.GNL.Web._OGT
                         OgretmenBActionBar.add(ActionBarButtonType.Save);
                         OgretmenBActionBar.ButtonList[1].CausesValidation = true;
                         
-                        OgretmenBActionBar.add(ActionBarButtonType.Close);
+                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
                         OgretmenBActionBar.ButtonList[2].CausesValidation = false;
                         EnableCheckForm = true;
                         CheckForm = false;
@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._OGT
                     OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     OgretmenBActionBar.add(ActionBarButtonType.Save);
                     OgretmenBActionBar.ButtonList[1].CausesValidation = true;
-                    OgretmenBActionBar.add(ActionBarButtonType.Close);
+                    OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
                     OgretmenBActionBar.ButtonList[2].CausesValidation = false; 
                     OgretmenBActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                     OgretmenBActionBar.ButtonList[2].ClientOnClick = getCheckFormMessageScript();
@@ -114,7 +114,7 @@ namespace CyteTra.GNL.Web._OGT
                         if (entity == null)
                         {
                             BLabelKaydedildi.Visible = false;
-                            SystemError(SystemErrorMessage.SystemError, new Exception("entity = null"));
+                            SystemError(SystemErrorMessage.generalError, new Exception("entity = null")); // was SystemErrorMessage.SystemError
                         }
                         else
                         {
@@ -125,10 +125,10 @@ namespace CyteTra.GNL.Web._OGT
                     catch (Exception exc)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.SystemError, exc);
+                        SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.SystemError
                     }
                     break;
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
             }         

@@ -32,24 +32,24 @@ namespace CyteTra.GNL.Web._OGT
         {
             if (!Page.IsPostBack) 
             {
-                if (CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticisi)
-                                   || CurrentUser.Kullanici.IsInRole(Rol.Uzmanlar)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) // was Rol.KurumYoneticisi
+                                   || CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) // was Rol.Uzmanlar
                                    || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.Mudur)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.Sekreter)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.Hizmetli)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.OkulMemuru)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.Psikolog)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.EtutSinav)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)
-                                    || CurrentUser.Kullanici.IsInRole(Rol.IdareciOgrenci))
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) // was Rol.MudurYardimcisi
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Mudur
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Sekreter
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Hizmetli
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.OkulMemuru
+                                    || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.Psikolog
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.EtutSinav
+                                    || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.Rehberlik
+                                    || CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.IdareciOgrenci
     
                 
                 {
                     UpdatePnl.Visible = true;
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) & !CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Mudur) )
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) ) // was Rol.MudurYardimcisi, Rol.Mudur
                     {
                         // Kendi Bilgileri Aliniyor
                         if (ViewState["OgretmenID"] == null)
@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._OGT
 
                         OgretmenBActionBar.ButtonList[0].CausesValidation = true;
 
-                        OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                        OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
 
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                       
@@ -110,20 +110,20 @@ namespace CyteTra.GNL.Web._OGT
                         int rolDeger = 0;
                         int bakanOkulKullanicisi = 0;
 
-                        if (CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticisi))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.KurumYoneticisi
                         {
                             Session["UserRol"] = null;
                             rolDeger = 2000;
                         }
-                        if (CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
                         {
                             rolDeger = 1000;
                         }
-                        if (CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi
                         {
                             rolDeger = 900;
                         }
-                        if (CurrentUser.Kullanici.IsInRole(Rol.Uzmanlar))
+                        if (CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani)) // was Rol.Uzmanlar
                         {
                             rolDeger = 800;
                         }
@@ -142,14 +142,14 @@ namespace CyteTra.GNL.Web._OGT
 
                                 eRol = (Rol)Convert.ToInt32(eDS2.Tables[0].Rows[i]["RolID"].ToString());
 
-                                if (eRol == Rol.KurumYoneticisi)
+                                if (eRol == Rol.Kurum_Yoneticisi) // was Rol.KurumYoneticisi
                                 {
                                     rolDeger = 2000;
 
                                     break;
                                 }
                                 else
-                                    if (eRol == Rol.Mudur)
+                                    if (eRol == Rol.Okul_Yoneticisi) // was Rol.Mudur
                                     {
                                         rolDeger = 1000;
 
@@ -157,14 +157,14 @@ namespace CyteTra.GNL.Web._OGT
                                     }
 
                                     else
-                                        if (eRol == Rol.MudurYardimcisi)
+                                        if (eRol == Rol.Okul_Yonetici_Yardimcisi) // was Rol.MudurYardimcisi
                                         {
                                             rolDeger = 900;
 
                                             break;
                                         }
                                         else
-                                            if (eRol == Rol.Uzmanlar)
+                                            if (eRol == Rol.Program_Gelistirme_Uzmani) // was Rol.Uzmanlar
                                             {
                                                 rolDeger = 800;
 
@@ -184,28 +184,28 @@ namespace CyteTra.GNL.Web._OGT
 
                                 eRol = (Rol)Convert.ToInt32(eDS.Tables[0].Rows[i]["RolID"].ToString());
 
-                                if (eRol == Rol.KurumYoneticisi)
+                                if (eRol == Rol.Kurum_Yoneticisi) // was Rol.KurumYoneticisi
                                 {
                                     bakanOkulKullanicisi = 2000;
 
                                     break;
                                 }
                                 else
-                                    if (eRol == Rol.Mudur)
+                                    if (eRol == Rol.Okul_Yoneticisi) // was Rol.Mudur
                                     {
                                         bakanOkulKullanicisi = 1000;
 
                                         break;
                                     }
                                     else
-                                        if (eRol == Rol.MudurYardimcisi)
+                                        if (eRol == Rol.Okul_Yonetici_Yardimcisi) // was Rol.MudurYardimcisi
                                         {
                                             bakanOkulKullanicisi = 900;
 
                                             break;
                                         }
                                         else
-                                            if (eRol == Rol.Uzmanlar)
+                                            if (eRol == Rol.Program_Gelistirme_Uzmani) // was Rol.Uzmanlar
                                             {
                                                 bakanOkulKullanicisi = 800;
 
@@ -230,9 +230,9 @@ namespace CyteTra.GNL.Web._OGT
 
                         if (Session["UserRol"] == null)
                         {
-                            if(CurrentUser.Kullanici.IsInRole(Rol.Uzmanlar) & !CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                            if(CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.MudurYardimcisi, Rol.Mudur, Rol.Uzmanlar
                             {
-                            OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                            OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                             OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                             }
                             else
@@ -247,9 +247,9 @@ namespace CyteTra.GNL.Web._OGT
                             OgretmenBActionBar.add(ActionBarButtonType.Delete, null, true, "", true, "OgretmenBilgisi_mn_OgretmenKayitSil");
                             OgretmenBActionBar.ButtonList[2].CausesValidation = false;
 
-                            OgretmenBActionBar.ButtonList[2].ClientOnClick = "if('" + OgretmenID.Replace("\\", "\\\\").Replace("'", "\\'") + "'.length > 0) " + new bMessageBox(this).getConfirmMessage("OgretmenBilgisi_mn_SilMesaj", "", MessageType.Question);
+                            OgretmenBActionBar.ButtonList[2].ClientOnClick = "if('" + OgretmenID.Replace("\\", "\\\\").Replace("'", "\\'") + "'.length > 0) " + new bMessageBox(this).getConfirmMessage("OgretmenBilgisi_mn_SilMesaj", "", MessageType.Info); // was MessageType.Question
 
-                            OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                            OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                             OgretmenBActionBar.ButtonList[3].CausesValidation = false;
 
 
@@ -261,7 +261,7 @@ namespace CyteTra.GNL.Web._OGT
                         }
                         else
                         {
-                            OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                            OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                             OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                            
                         }
@@ -381,12 +381,12 @@ namespace CyteTra.GNL.Web._OGT
                             {
                                 if (TCKimlikNoBCustomValidatorText.IsValid)
                                 {
-                                    SystemError(SystemErrorMessage.Save, new Exception("OgretmenID = null"));
+                                    SystemError(SystemErrorMessage.saveError, new Exception("OgretmenID = null")); // was SystemErrorMessage.Save
                                 }
                             }
                             else
                             {
-                                SystemError(SystemErrorMessage.Save, new Exception("OgretmenID = null"));
+                                SystemError(SystemErrorMessage.saveError, new Exception("OgretmenID = null")); // was SystemErrorMessage.Save
                             }
 
                         }
@@ -401,7 +401,7 @@ namespace CyteTra.GNL.Web._OGT
                     catch (Exception exception)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.Save, exception);
+                        SystemError(SystemErrorMessage.saveError, exception); // was SystemErrorMessage.Save
                     }
                     break;
                 case ActionBarButtonType.Delete:
@@ -480,21 +480,21 @@ namespace CyteTra.GNL.Web._OGT
                             }
                             else
                             {
-                                SystemError(SystemErrorMessage.Delete, new Exception("OgretmenID = null"));
+                                SystemError(SystemErrorMessage.deleteError, new Exception("OgretmenID = null")); // was SystemErrorMessage.Delete
                             }
 
 
                         }
                         catch (Exception exception1)
                         {
-                            SystemError(SystemErrorMessage.Delete, exception1);
+                            SystemError(SystemErrorMessage.deleteError, exception1); // was SystemErrorMessage.Delete
                         }
                     }
                     ogretmenDetay.delete(); 
                     break;
                 #endregion
 
-                case ActionBarButtonType.PrintAndExcel:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.PrintAndExcel
                     RedirectHomePage();
                     break;
 

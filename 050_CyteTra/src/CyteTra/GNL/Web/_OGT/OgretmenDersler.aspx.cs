@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Web._OGT
 
                     }
 
-                    OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                    OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                     OgretmenBActionBar.ButtonList[1].CausesValidation = false;
 
 
@@ -92,7 +92,7 @@ namespace CyteTra.GNL.Web._OGT
                 case ActionBarButtonType.New:
                     Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");
                     break;
-                case ActionBarButtonType.PrintAndExcel:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.PrintAndExcel
                     RedirectHomePage();
                     break;
 

@@ -11,7 +11,7 @@ namespace CyteTra.GNL.Web._OGT
         protected OgretmenTabs ogretmenTabs;
         protected bPanel mainPnl;
         protected Component_Kisi_Kisi ogretmenKisi;
-        protected Component_Ogretmen_Dersler ogretmenDersler;
+        protected CyteTra.GNL.Web.Component.Component_Ogretmen_Dersler ogretmenDersler;
         protected OgretmenDersProgrami ogretmenDersProgrami;
         protected bActionBar OgretmenBActionBar;
     }

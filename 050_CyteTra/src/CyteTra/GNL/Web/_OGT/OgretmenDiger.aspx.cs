@@ -32,9 +32,9 @@ namespace CyteTra.GNL.Web._OGT
             {
                 if (Session["UserRol"] == null)
                 {
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Uzmanlar) & !CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Program_Gelistirme_Uzmani) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) & !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.MudurYardimcisi, Rol.Mudur, Rol.Uzmanlar
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                        OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                         
                     }
@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web._OGT
                     OgretmenBActionBar.add(ActionBarButtonType.Save);
                     OgretmenBActionBar.ButtonList[1].CausesValidation = true;
 
-                    OgretmenBActionBar.add(ActionBarButtonType.PrintAndExcel);
+                    OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                     OgretmenBActionBar.ButtonList[2].CausesValidation = false;
 
                     EnableCheckForm = true;
@@ -110,7 +110,7 @@ namespace CyteTra.GNL.Web._OGT
                         if (entity == null)
                         {
                             BLabelKaydedildi.Visible = false;
-                            SystemError(SystemErrorMessage.Save, new Exception("entity = null"));
+                            SystemError(SystemErrorMessage.saveError, new Exception("entity = null")); // was SystemErrorMessage.Save
                         }
                         else
                         {
@@ -120,10 +120,10 @@ namespace CyteTra.GNL.Web._OGT
                     catch (Exception exception)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.Save, exception);
+                        SystemError(SystemErrorMessage.saveError, exception); // was SystemErrorMessage.Save
                     }
                     break;
-                case ActionBarButtonType.PrintAndExcel:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.PrintAndExcel
                     RedirectHomePage();
                     break;
 

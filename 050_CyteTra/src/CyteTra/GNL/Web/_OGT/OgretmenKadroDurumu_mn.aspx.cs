@@ -1,5 +1,4 @@
 using System;
-using CyteTra.Library;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 
@@ -27,10 +26,10 @@ namespace CyteTra.GNL.Web._OGT
                 if (Session["UserRol"] == null)
                 {
                     if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)
-                        && !CurrentUser.Kullanici.IsInRole(Rol.NufusSorumlusu)
-                            && !CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                        && !CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) // was Rol.NufusSorumlusu
+                            && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.Quit);
+                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
 
                     }
@@ -40,14 +39,14 @@ namespace CyteTra.GNL.Web._OGT
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                         if (CurrentUser.Kullanici.Rolleri.Count == 1)
                         {
-                            if (CurrentUser.IsInRole(Rol.MemurOgretmen.ToString()))
+                            if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.MemurOgretmen
                                 OgretmenBActionBar.ButtonList[0].Visible = false;
                         }
 
                         OgretmenBActionBar.add(ActionBarButtonType.Save);
                         OgretmenBActionBar.ButtonList[1].CausesValidation = true;
 
-                        OgretmenBActionBar.add(ActionBarButtonType.Quit);
+                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
                         OgretmenBActionBar.ButtonList[2].CausesValidation = false;
                         EnableCheckForm = true;
                         CheckForm = false;
@@ -105,7 +104,7 @@ namespace CyteTra.GNL.Web._OGT
                         if (temp == null)
                         {
                             BLabelKaydedildi.Visible = false;
-                            SystemError(SystemErrorMessage.KurumSaveMessage, new Exception());
+                            SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.KurumSaveMessage
                         }
                         else
                         {
@@ -115,10 +114,10 @@ namespace CyteTra.GNL.Web._OGT
                     catch (Exception exep)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.KurumSaveMessage, exep);
+                        SystemError(SystemErrorMessage.saveError, exep); // was SystemErrorMessage.KurumSaveMessage
                     }
                     break;
-                case ActionBarButtonType.Quit:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Quit
                     RedirectHomePage();
                     break;
             }

@@ -1,5 +1,4 @@
 using System;
-using CyteTra.Library;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 
@@ -30,11 +29,11 @@ namespace CyteTra.GNL.Web._OGT
                     OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     if (CurrentUser.Kullanici.Rolleri.Count == 1)
                     {
-                        if (CurrentUser.IsInRole(Rol.MemurOgretmen.ToString()))
+                        if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.MemurOgretmen
                             OgretmenBActionBar.ButtonList[0].Visible = false;
                     }
 
-                    OgretmenBActionBar.add(ActionBarButtonType.Quit);
+                    OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
                     OgretmenBActionBar.ButtonList[1].CausesValidation = false;
                 }
                 #endregion
@@ -78,7 +77,7 @@ namespace CyteTra.GNL.Web._OGT
                 case ActionBarButtonType.Back:
                     Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");
                     break;
-                case ActionBarButtonType.Quit:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Quit
                     RedirectHomePage();
                     break;
             }

@@ -438,14 +438,14 @@ namespace CyteTra.GNL.Web._OGT
         {
             if (CurrentUser == null || CurrentUser.Kullanici == null)
                 return false;
-            if (CurrentUser.SelectedProgram != Programlar.Muhasebe)
+            if (CurrentUser.SelectedProgram != Programlar.Program_Muhasebe) // was Programlar.Muhasebe
                 return false;
             var k = CurrentUser.Kullanici;
-            return k.IsInRole(Rol.SistemYoneticisi) ||
-                   k.IsInRole(Rol.KurumYoneticisi) ||
-                   k.IsInRole(Rol.OkulYoneticisi) ||
-                   k.IsInRole(Rol.OkulMuduruYardimcisi) ||
-                   k.IsInRole(Rol.SiniflarRehberOgretmeni);
+            return k.IsInRole(Rol.Sistem_ADMIN) || // was Rol.SistemYoneticisi
+                   k.IsInRole(Rol.Kurum_Yoneticisi) || // was Rol.KurumYoneticisi
+                   k.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.OkulYoneticisi
+                   k.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || // was Rol.OkulMuduruYardimcisi
+                   k.IsInRole(Rol.PDR_Uzmani); // was Rol.SiniflarRehberOgretmeni
         }
 
         /// <summary>
@@ -2179,7 +2179,7 @@ namespace CyteTra.GNL.Web._OGT
                 return list;
 
             string okulId = CurrentUser.OkulID ?? string.Empty;
-            if (CurrentUser.SelectedProgram != CyteTra.GNL.Entities.Programlar.Muhasebe)
+            if (CurrentUser.SelectedProgram != CyteTra.GNL.Entities.Programlar.Program_Muhasebe) // was Programlar.Muhasebe
             {
                 if (!string.IsNullOrEmpty(okulId))
                     list.Add(okulId);

@@ -44,9 +44,9 @@ namespace CyteTra.GNL.Web._OGT
                 {
                     // A user who has YGMOGRETMEN but neither OGRETMEN nor OGRETIMELEMANI gets only
                     // a close button, so the page is view-only for them.
-                    if (CurrentUser.Kullanici.IsInRole(Rol.YGMOGRETMEN) && !CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && !CurrentUser.Kullanici.IsInRole(Rol.OGRETIMELEMANI))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETIMELEMANI, Rol.YGMOGRETMEN, Rol.OGRETMEN
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.ClosePage);
+                        OgretmenBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ClosePage
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     }
                     else
@@ -60,14 +60,14 @@ namespace CyteTra.GNL.Web._OGT
                         // button but keeps Save and close.
                         if (CurrentUser.Kullanici.Rolleri.Count == 1)
                         {
-                            if (CurrentUser.IsInRole(Rol.OBIS_LISANS_OGRETMEN.ToString()))
+                            if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.OBIS_LISANS_OGRETMEN
                             {
                                 OgretmenBActionBar.ButtonList[0].Visible = false;
                             }
                         }
                         OgretmenBActionBar.add(ActionBarButtonType.Save);
                         OgretmenBActionBar.ButtonList[1].CausesValidation = true;
-                        OgretmenBActionBar.add(ActionBarButtonType.ClosePage);
+                        OgretmenBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ClosePage
                         OgretmenBActionBar.ButtonList[2].CausesValidation = false;
                         // Form-change checking is enabled but starts as unchanged. Cancel and
                         // ClosePage get the client script built from this state.
@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web._OGT
                         if (entity == null)
                         {
                             BLabelKaydedildi.Visible = false;
-                            SystemError(SystemErrorMessage.Unknown, new Exception("entity = null"));
+                            SystemError(SystemErrorMessage.generalError, new Exception("entity = null")); // was SystemErrorMessage.Unknown
                         }
                         else
                         {
@@ -134,7 +134,7 @@ namespace CyteTra.GNL.Web._OGT
                     catch (Exception ex)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.Unknown, ex);
+                        SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Unknown
                     }
                     break;
                 case ActionBarButtonType.Delete:
@@ -147,16 +147,16 @@ namespace CyteTra.GNL.Web._OGT
                             if (ogretmenSicil.delete())
                                 Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");
                             else
-                                SystemError(SystemErrorMessage.Delete, new Exception());
+                                SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.Delete
                         }
                         catch (Exception ex)
                         {
-                            SystemError(SystemErrorMessage.Delete, ex);
+                            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.Delete
                         }
                     }
                     this.ogretmenSicil.delete();
                     break;
-                case ActionBarButtonType.ClosePage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.ClosePage
                     // ClosePage goes to the home page, while Cancel goes back to the teacher list.
                     RedirectHomePage();
                     break;

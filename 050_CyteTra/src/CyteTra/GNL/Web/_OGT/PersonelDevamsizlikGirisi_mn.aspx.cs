@@ -307,10 +307,10 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
         // one of the four listed roles, so a user with other roles alone is also refused.
         if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogretmen.ToString()))
             return false;
-        return CurrentUser.Kullanici.IsInRole(Rol.Yonetici)
-               || CurrentUser.Kullanici.IsInRole(Rol.SubeYoneticisi)
-               || CurrentUser.Kullanici.IsInRole(Rol.Mudur)
-               || CurrentUser.Kullanici.IsInRole(Rol.InsanKaynaklari);
+        return CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Yonetici
+               || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.SubeYoneticisi
+               || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Mudur
+               || CurrentUser.Kullanici.IsInRole(Rol.Insan_Kaynaklari); // was Rol.InsanKaynaklari
     }
 
     /// <summary>Yalnız öğretmen rolündeki kullanıcılar (yalnız kendi satırını görür).</summary>
@@ -434,7 +434,7 @@ public class PersonelDevamsizlikGirisi_mn : CyteTra.GNL.UI.Web.MainPage
         // This is re-evaluated on every call, and many methods below branch on it. The page
         // therefore works in two modes: the session school only, or a selectable list of the
         // institution's schools.
-        return CurrentUser.SelectedProgram == Programlar.Muhasebe && !SadeceOgretmenMi();
+        return CurrentUser.SelectedProgram == Programlar.Program_Muhasebe && !SadeceOgretmenMi(); // was Programlar.Muhasebe
     }
 
     private void OkullariMuhasebeIcinDoldur()

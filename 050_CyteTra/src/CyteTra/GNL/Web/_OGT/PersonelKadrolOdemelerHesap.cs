@@ -395,7 +395,7 @@ namespace CyteTra.GNL.Web._OGT
         /// <summary>
         /// gunSatirlari: özetteki uOzet 1..5/7. uOzet=7: hücreler durumlarına göre ayrı kesintilenir.
         /// </summary>
-        public static KadrolAyOzetSonuc Hesapla(decimal brutMaas, int gunlukN, Dictionary<byte, KadrolParamKayit> paramTab, IList<CyteTra.GNL.Entities.PayrollKadrolGunOzetLine> gunSatirlari)
+        public static KadrolAyOzetSonuc Hesapla(decimal brutMaas, int gunlukN, Dictionary<byte, KadrolParamKayit> paramTab, IList<PayrollKadrolGunOzetLine> gunSatirlari) // was CyteTra.GNL.Entities.PayrollKadrolGunOzetLine
         {
             // Returns the totals together with the per-day rows and category sums. ToplamKesinti
             // adds every signed amount, additions included, while DonutTutar sums only the

@@ -94,7 +94,7 @@ namespace CyteTra.GNL.Web._OGT
                 // Only the accounting program gets the link to the payment parameters page. The
                 // resource text is HTML-encoded and the URL attribute-encoded, while the anchor
                 // markup itself stays raw because the Literal renders it as HTML.
-                if (CurrentUser.SelectedProgram == Programlar.MUHASEBE)
+                if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.MUHASEBE
                 {
                     string parmUrl = ResolveUrl("~/_OGT/PersonelOdemeParametreleri_mn.aspx");
                     litTipBand.Text += " <a href=\"" + HttpUtility.HtmlAttributeEncode(parmUrl) + "\">" + HttpUtility.HtmlEncode(ResourceManager.getResourceValue("PersonelOdemeler_mn_TipParametrelerLink")) + "</a>";
@@ -218,7 +218,7 @@ namespace CyteTra.GNL.Web._OGT
             // True only when the user has exactly one role and it is the teacher role. A teacher
             // who also holds any other role is treated as an administrator and sees the filters.
             return CurrentUser.Kullanici.Rolleri.Count == 1
-                   && CurrentUser.IsInRole(Rol.OGRETMEN.ToString());
+                   && CurrentUser.IsInRole(Rol.Ogretmen.ToString()); // was Rol.OGRETMEN
         }
 
         private string SeciliOgretmenId()
@@ -292,7 +292,7 @@ namespace CyteTra.GNL.Web._OGT
         /// </summary>
         private bool PdMuhasebeOkulFiltresiGoster()
         {
-            return CurrentUser.SelectedProgram == Programlar.MUHASEBE && !SadeceOgretmenMi();
+            return CurrentUser.SelectedProgram == Programlar.Program_Muhasebe && !SadeceOgretmenMi(); // was Programlar.MUHASEBE
         }
 
         private void OkullariMuhasebeIcinDoldur()
@@ -1443,7 +1443,7 @@ namespace CyteTra.GNL.Web._OGT
                 return;
             string tipBandEnc = HttpUtility.HtmlEncode(
                 kadrol ? ResourceManager.getResourceValue("PersonelOdemeler_mn_TipBandKadrol") : ResourceManager.getResourceValue("PersonelOdemeler_mn_TipBand"));
-            if (CurrentUser.SelectedProgram == Programlar.MUHASEBE)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.MUHASEBE
             {
                 string parmUrl = ResolveUrl("~/_OGT/PersonelOdemeParametreleri_mn.aspx");
                 tipBandEnc += " <a href=\"" + HttpUtility.HtmlAttributeEncode(parmUrl) + "\">" + HttpUtility.HtmlEncode(ResourceManager.getResourceValue("PersonelOdemeler_mn_TipParametrelerLink")) + "</a>";

@@ -280,7 +280,7 @@ namespace CyteTra.GNL.Web._PNS
                 return true;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 // A parent sees the child currently chosen in AktifOgrenciID; with no child
                 // chosen, a prompt is shown instead of data.

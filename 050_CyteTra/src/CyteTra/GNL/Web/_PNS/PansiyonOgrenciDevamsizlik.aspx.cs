@@ -199,7 +199,7 @@ namespace CyteTra.GNL.Web._PNS
         private bool IsKurumYoneticisi()
         {
             return CurrentUser != null && CurrentUser.Kullanici != null
-                   && CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yonetici);
+                   && CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi); // was Rol.Yonetici
         }
 
         /// <summary>Kurum yöneticisi için görev özeti: tüm pansiyon.</summary>

@@ -15,6 +15,7 @@ using CyteTra.GNL.Business.Pansiyon;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Entities.Pansiyon;
 using CyteTra.GNL.Security.User;
+using CyteTra.GNL.Web._PNS.Controls;
 
 namespace CyteTra.GNL.Web._PNS
 {

@@ -18,6 +18,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.POS.Entities;
 using CyteTra.POS.Data;
 using Telerik.WebControls;
+using Kisi = CyteTra.POS.Entities.Kisi;
 
 namespace CyteTra.GNL.Web._POS
 {
@@ -101,7 +102,7 @@ namespace CyteTra.GNL.Web._POS
                     okulNoTxt.Visible = false;
                     araBtn.Visible = false;
                 }
-                else if (this.CurrentUser.Kullanici.IsInRole(Rol.OgretmenMudur) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
+                else if (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenMudur
                 {
                     // Only staff get the index buttons and the query-string selection.
                     fillTabStript();
@@ -116,7 +117,7 @@ namespace CyteTra.GNL.Web._POS
                             OgrenciID = ogrenciProfil.OgrenciID;
                     }
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     // Parents get the same handling as pupils, bound to the session's active
                     // pupil.

@@ -32,8 +32,8 @@ namespace CyteTra.GNL.Web._POS {
             if (!Page.IsPostBack)
             {
                 fillDropSinif();
-                actionBar.add(ActionBarButtonType.Kaydet);
-                actionBar.add(ActionBarButtonType.AnaSayfayaDon);
+                actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfayaDon
             }
         }
         #region sinifDdl
@@ -70,10 +70,10 @@ namespace CyteTra.GNL.Web._POS {
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                     save();
                     break;
-                case ActionBarButtonType.AnaSayfayaDon:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfayaDon
                     RedirectHomePage();
                     break;
                 default:
@@ -146,7 +146,7 @@ namespace CyteTra.GNL.Web._POS {
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.KAYIT_SIRASINDA, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.KAYIT_SIRASINDA
                 }
             }
         }

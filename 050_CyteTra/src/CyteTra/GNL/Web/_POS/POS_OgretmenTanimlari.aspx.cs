@@ -146,7 +146,7 @@ namespace CyteTra.GNL.Web._POS
                 }
                 catch (Exception exc)
                 {
-                    base.SystemError(SystemErrorMessage.MSG0, exc);
+                    base.SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.MSG0
                 }
             }
         }

@@ -69,10 +69,10 @@ namespace CyteTra.GNL.Web._POS {
             if (!Page.IsPostBack)
             {
                 fillUrunGruplari();
-                actionBar.add(ActionBarButtonType.Yeni);
-                actionBar.add(ActionBarButtonType.Kaydet);
-                actionBar.add(ActionBarButtonType.Sil);
-                actionBar.add(ActionBarButtonType.AnaSayfayaDon);
+                actionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Yeni
+                actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                actionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.AnaSayfayaDon
 
                 actionBar[0].CausesValidation = false;
                 actionBar[3].CausesValidation = false;
@@ -165,7 +165,7 @@ namespace CyteTra.GNL.Web._POS {
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SILME_SIRASINDA, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.SILME_SIRASINDA
             }
         }
 
@@ -180,17 +180,17 @@ namespace CyteTra.GNL.Web._POS {
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Yeni:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                     yeni();
                     grupDdl.Focus();
                     break;
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                     save();
                     break;
-                case ActionBarButtonType.Sil:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                     delete();
                     break;
-                case ActionBarButtonType.AnaSayfayaDon:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfayaDon
                     RedirectHomePage();
                     break;
             }
@@ -261,7 +261,7 @@ namespace CyteTra.GNL.Web._POS {
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.KAYIT_SIRASINDA, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.KAYIT_SIRASINDA
             }
         }
         #endregion
@@ -294,7 +294,7 @@ namespace CyteTra.GNL.Web._POS {
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SILME_SIRASINDA, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.SILME_SIRASINDA
             }
         }
         

@@ -117,7 +117,7 @@ namespace CyteTra.GNL.Web._POS
             {
                 pnlYuklemeler.Visible = false;
                 //tanimlayan çalışan girişinde ise
-                if (CurrentUser.Kullanici.IsInRole(Rol.CALISAN) || CurrentUser.Kullanici.IsInRole(Rol.SISTEM_YONETICISI) || CurrentUser.Kullanici.IsInRole(Rol.SISTEM_YONETICISI_2))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Personel) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.SISTEM_YONETICISI_2, Rol.CALISAN, Rol.SISTEM_YONETICISI
                 {
                     fillTabStript();
 
@@ -177,15 +177,15 @@ namespace CyteTra.GNL.Web._POS
 
                     pnlYuklemeler.Visible = true;
 
-                    bActionBarKisiYukleme.add(ActionBarButtonType.List, "Listele");
+                    bActionBarKisiYukleme.add(ActionBarButtonType.Custom1, "Listele"); // was ActionBarButtonType.List
 
-                    bActionBarKisiYukleme.add(ActionBarButtonType.ExportToExcel, "Excel'e Gönder");
+                    bActionBarKisiYukleme.add(ActionBarButtonType.Custom2, "Excel'e Gönder"); // was ActionBarButtonType.ExportToExcel
                     bActionBarKisiYukleme.ButtonList[1].CssClass = "LargeButton";
 
                 }
 
                 //Öğrenci girişi ise
-                else if (CurrentUser.Kullanici.IsInRole(Rol.OGRENCI))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGRENCI
                 {
 
                     OgrenciID = CurrentUser.AktifOgrenciID;
@@ -227,7 +227,7 @@ namespace CyteTra.GNL.Web._POS
                     ogrenciProfil.Visible = true;
                     personelProfil.Visible = false;
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.CALISAN))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Personel)) // was Rol.CALISAN
                     {
                         yuklemePnl.Enabled = true;
                         yuklemeGrid.Enabled = true;
@@ -240,7 +240,7 @@ namespace CyteTra.GNL.Web._POS
                 }
 
                 actionBar.add(ActionBarButtonType.Save);
-                actionBar.add(ActionBarButtonType.Close);
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 actionBar.ButtonList[0].CausesValidation = true;
                 actionBar.ButtonList[0].ValidatioGroup = "tanimlama";
 
@@ -322,7 +322,7 @@ namespace CyteTra.GNL.Web._POS
                 case ActionBarButtonType.Save:
                     savePOSKisi();
                     break;
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
             }
@@ -409,7 +409,7 @@ namespace CyteTra.GNL.Web._POS
 
                 // Yüklemeden sonra ilk sayfadaki değerlerin dolması için buraya yazıldı.
                 fillTabStript();
-                if (CurrentUser.Kullanici.IsInRole(Rol.OGRENCI))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGRENCI
                 {
                     OgrenciFihristPlaceHolder.Visible = false;
                 }
@@ -447,7 +447,7 @@ namespace CyteTra.GNL.Web._POS
 
                 loadPOSKisi();
                 fillTabStript();
-                if (CurrentUser.Kullanici.IsInRole(Rol.OGRENCI))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGRENCI
                 {
                     OgrenciFihristPlaceHolder.Visible = false;
                 }
@@ -665,7 +665,7 @@ namespace CyteTra.GNL.Web._POS
                 setActive(true);
 
                 //öğrenci girişi yaptığında ise öğrenci profili gözükmesin.
-                if(CurrentUser.Kullanici.IsInRole(Rol.OGRENCI) && CurrentUser.Kullanici.IsInRole(Rol.CALISAN))
+                if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && CurrentUser.Kullanici.IsInRole(Rol.Personel)) // was Rol.CALISAN, Rol.OGRENCI
                 {
                     OgrenciFihristPlaceHolder.Visible = false;
                 }
@@ -677,7 +677,7 @@ namespace CyteTra.GNL.Web._POS
             }
             catch (Exception exp)
             {
-                SystemError(SystemErrorMessage.SYSTEM_ERROR, exp);
+                SystemError(SystemErrorMessage.generalError, exp); // was SystemErrorMessage.SYSTEM_ERROR
             }
         }
 
@@ -769,11 +769,11 @@ namespace CyteTra.GNL.Web._POS
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.List:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.List
                     grdKisiYukleme.Rebind();
                     break;
                
-                case ActionBarButtonType.ExportToExcel:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.ExportToExcel
                     ExportExcelByGrid(grdKisiYukleme);
                     break;
 

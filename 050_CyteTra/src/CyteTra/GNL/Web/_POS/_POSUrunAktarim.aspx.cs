@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web._POS
             {
                 // Buttons are added only on the first request; actionBar_ActionBarClick maps their
                 // types to import, save and redirect.
-                actionBar.add(ActionBarButtonType.Import, "POS_UrunAktarim_Yukle");
+                actionBar.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.Import
                 actionBar.add(ActionBarButtonType.Save, "Kaydet");
                 actionBar.add(ActionBarButtonType.Back);
             }
@@ -216,7 +216,7 @@ namespace CyteTra.GNL.Web._POS
             // for the product definitions page.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Import:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Import
                     importExcel();
                     break;
                 case ActionBarButtonType.Save:
@@ -283,7 +283,7 @@ namespace CyteTra.GNL.Web._POS
                 }
                 catch (Exception err)
                 {
-                    SystemError(SystemErrorMessage.DatabaseExecuteError, err);
+                    SystemError(SystemErrorMessage.generalError, err); // was SystemErrorMessage.DatabaseExecuteError
                 }
 
                 // The Jet 4.0 provider with Excel 8.0 properties opens the saved file as an .xls
@@ -437,7 +437,7 @@ namespace CyteTra.GNL.Web._POS
             }
             catch (Exception err)
             {
-                SystemError(SystemErrorMessage.DatabaseExecuteError, err);
+                SystemError(SystemErrorMessage.generalError, err); // was SystemErrorMessage.DatabaseExecuteError
             }
 
         }

@@ -31,13 +31,13 @@ namespace CyteTra.GNL.Web._RHB
         {
             if (!Page.IsPostBack)
             {
-                actionBar.add(ActionBarButtonType.SearchButton, "__Btn_Ara");
-                actionBar.add(ActionBarButtonType.ExcelAktar, ResourceManager.getResourceValue("Excele Aktar"));
+                actionBar.add(ActionBarButtonType.Custom1, "__Btn_Ara"); // was ActionBarButtonType.SearchButton
+                actionBar.add(ActionBarButtonType.Custom2, ResourceManager.getResourceValue("Excele Aktar")); // was ActionBarButtonType.ExcelAktar
 
                 actionBar.ApplytoForm();
                 fillDropDownLists();
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RehberlikOgretmeni
                     ddlRehberlikOgretmenleri.Enabled = false;
                 else
                     ddlRehberlikOgretmenleri.Enabled = true;
@@ -49,14 +49,14 @@ namespace CyteTra.GNL.Web._RHB
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.PrintButton:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.PrintButton
 
                     RehberlikGorusmeleriGrid.Columns[16].Visible = false; //Ekstra görüşmeyi excele aktarma
 
                     printReport();
                     break;
 
-                case ActionBarButtonType.ExcelAktar:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.ExcelAktar
 
                     RehberlikGorusmeleriGrid.Columns[16].Visible = true;  //Ekstra görüşmeyi excele aktarma
 
@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._RHB
                     RehberlikGorusmeleriGrid.MasterTableView.ExportToExcel();
                     break;
 
-                case ActionBarButtonType.SearchButton:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.SearchButton
 
                     RehberlikGorusmeleriGrid.Columns[16].Visible = false; //Ekstra görüşmeyi excele aktarma
                     RehberlikGorusmeleriGrid.Rebind();
@@ -164,7 +164,7 @@ namespace CyteTra.GNL.Web._RHB
 
         private string getRehberlikOgretmeniFiltresi()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikOgretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RehberlikOgretmeni
                 return CurrentUser.UserID ?? "";
 
             return ddlRehberlikOgretmenleri.SelectedValue;
@@ -216,7 +216,7 @@ namespace CyteTra.GNL.Web._RHB
                     );
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikOgretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RehberlikOgretmeni
                 ddlRehberlikOgretmenleri.SelectedValue = CurrentUser.UserID ?? "";
             else
                 ddlRehberlikOgretmenleri.SelectedIndex = -1;

@@ -32,7 +32,7 @@ namespace CyteTra.GNL.Web._RHB
         protected bPanel ogrenciBilgileriPanel;
         protected Panel updatePnl;
         protected Component_Rehberlik_RehberlikOgrenciProfil RehberlikOgrenciProfil;
-        protected Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
+        protected CyteTra.GNL.Web.Component.Component_Ogrenci_OgrenciYakiniListe ogrenciYakini;
         protected bLoadingPanel LoadPnl;
         protected bPanel pnlGorusmeDetaylari;
         protected bPanel pnlGorusmeDetaylari1;

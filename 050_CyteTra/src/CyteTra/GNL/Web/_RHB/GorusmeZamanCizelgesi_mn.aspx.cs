@@ -72,7 +72,7 @@ namespace CyteTra.GNL.Web._RHB
             if (!IsPostBack)
             {
                 this.fill();
-                BActBtn.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Dizayn);
+                BActBtn.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1); // was ActionBarButtonType.Dizayn
             }
             if (Thread.CurrentThread.CurrentUICulture.Name != "tr")
             {
@@ -131,7 +131,7 @@ namespace CyteTra.GNL.Web._RHB
                 cmbRehberlikOgretmenleri.Items.Add(new ListItem(_dr["AdiSoyadi"].ToString(), _dr["OgretmenID"].ToString()));
             }
             cmbRehberlikOgretmenleri.Enabled = false;
-            if (CurrentUser.Kullanici.IsInRole(Rol.OkulRehberlikOgretmeni))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulRehberlikOgretmeni
             {
                 cmbRehberlikOgretmenleri.SelectedValue = CurrentUser.UserID ?? "";
             }
@@ -156,7 +156,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             this.createDataTable();
 
-            bool _GizliGorusmeleriGorur = CurrentUser.Kullanici.IsInRole(Rol.OkulRehberlikOgretmeni);
+            bool _GizliGorusmeleriGorur = CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani); // was Rol.OkulRehberlikOgretmeni
             string _RehberlikOgretmenID = cmbRehberlikOgretmenleri.SelectedValue.ToString();
             string _UserID = this.CurrentUser.UserID.ToString();
             string schedule_kisi_id = _RehberlikOgretmenID;
@@ -206,7 +206,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             else
             {
-                if (CurrentUser.Kullanici.IsInRole(Rol.OkulRehberlikOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulRehberlikOgretmeni
                 {
                     itemDelete_Status0.Visible = true;
                     itemDelete_Status1.Visible = true;
@@ -260,7 +260,7 @@ namespace CyteTra.GNL.Web._RHB
             try
             {
                 e.Appointment.BackColor = appColor(e.Appointment.ID.ToString(), this.Page);
-                if (CurrentUser.Kullanici.IsInRole(Rol.OkulRehberlikOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.OkulRehberlikOgretmeni
                 {
 
                     e.Appointment.AllowEdit = true;

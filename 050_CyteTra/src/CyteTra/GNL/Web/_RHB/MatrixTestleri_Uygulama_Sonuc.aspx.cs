@@ -170,7 +170,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             get
             {
-                if (CurrentUser.Kullanici.Rolleri.BinarySearch(Rol.OGRENCI) >= 0)
+                if (CurrentUser.Kullanici.Rolleri.BinarySearch(Rol.Ogrenci) >= 0) // was Rol.OGRENCI
                 {
                     return "ogrenci";
                 }
@@ -258,7 +258,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch(Exception ex)
                 {
-                    SystemError(SystemErrorMessage._601_DatabaseError, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage._601_DatabaseError
                 }
                 (e.Item.FindControl("ltrPuani") as Literal).Text = puan.ToString();
                 (e.Item.FindControl("ltrDogruSayisi") as Literal).Text = dogru.ToString();

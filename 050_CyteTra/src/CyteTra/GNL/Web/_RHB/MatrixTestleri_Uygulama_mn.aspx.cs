@@ -153,7 +153,7 @@ namespace CyteTra.GNL.Web._RHB
 
             if (!IsPostBack) grdMatrixTestleri.Rebind();
 
-            if (!CurrentUser.Kullanici.IsInRole(Rol.OGRENCI))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OGRENCI
             {
                 Session.Remove("MatrixTestSoruSecenekSessionKey");
                 Session.Remove("MatrixTestSessionKey");

@@ -9,7 +9,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using System.Data;
 using CyteTra.RHB.Data;
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Data;
 
 namespace CyteTra.GNL.Web._RHB
@@ -38,17 +37,17 @@ namespace CyteTra.GNL.Web._RHB
             if (Page.IsPostBack)
                 return;
 
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.RehberlikUzmani))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RehberlikUzmani
             {
-                actionBar.add(ActionBarButtonType.KaydetVE_Geri);
-                actionBar.add(ActionBarButtonType.Sil);
-                actionBar.add(ActionBarButtonType.Geri);
+                actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.KaydetVE_Geri
+                actionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 actionBar.ButtonList[1].ConfirmationMessage = this.mesajSilinsinmi;
                 actionBar.ApplytoForm();
             }
             else
             {
-                actionBar.add(ActionBarButtonType.Geri);
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 actionBar.ApplytoForm();
             }
 
@@ -79,13 +78,13 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.KaydetVE_Geri:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KaydetVE_Geri
                     Kaydet();
                     break;
-                case ActionBarButtonType.Sil:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                     Sil();
                     break;
-                case ActionBarButtonType.Geri:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                     if (Request.QueryString["Sayfa"] != null)
                     {
                         if (Request.QueryString["Sayfa"].ToString() == "false")

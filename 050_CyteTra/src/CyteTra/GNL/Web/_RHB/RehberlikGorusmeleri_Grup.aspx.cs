@@ -86,17 +86,17 @@ namespace CyteTra.GNL.Web._RHB
                 this.dtpGorusmeTarihiBitis.SelectedDate = DateTime.Today;
                 fillDropDownLists();
                 BekleyenSevklerGrid.Rebind();
-                if (CurrentUser.Kullanici.IsInRole(Rol.Rehberlik_Ogretmeni) || CurrentUser.Kullanici.IsInRole(Rol.Rehberlik_ogretmeni_hizmetlicisi))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik_ogretmeni_hizmetlicisi, Rol.Rehberlik_Ogretmeni
                 {
-                    actionBar.add(ActionBarButtonType.Add);
+                    actionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Add
                     actionBar.add(ActionBarButtonType.Save);
                     actionBar.add(ActionBarButtonType.Delete);
                     actionBar.ApplytoForm();
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Operator) || CurrentUser.Kullanici.IsInRole(Rol.Statu_Kadinlik_Calisanlari))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Personel)) // was Rol.Operator, Rol.Statu_Kadinlik_Calisanlari
                 {
                     actionBar.add(ActionBarButtonType.Save);
-                    actionBar.add(ActionBarButtonType.Close);
+                    actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
                     actionBar.ApplytoForm();
                 }
                 else
@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             GrupGorusmeleriDAL grupGorusmeDAL = new CyteTra.RHB.Data.GrupGorusmeleriDAL();
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Rehberlik_Ogretmeni) || CurrentUser.Kullanici.IsInRole(Rol.Rehberlik_ogretmeni_hizmetlicisi))
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik_ogretmeni_hizmetlicisi, Rol.Rehberlik_Ogretmeni
             {
                 string kullaniciID = "";
                 kullaniciID = CurrentUser.UserID;
@@ -227,7 +227,7 @@ namespace CyteTra.GNL.Web._RHB
                 this.ddlRehberlikOgretmenleri.Items.Add(new ListItem(dr["AdiSoyadi"].ToString(), dr["OgretmenID"].ToString()));
             }
 
-            if ((CurrentUser.Kullanici.IsInRole(Rol.Rehberlik_Ogretmeni)))
+            if ((CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani))) // was Rol.Rehberlik_Ogretmeni
                 ddlRehberlikOgretmenleri.SelectedValue = CurrentUser.UserID ?? "";
             else
                 ddlRehberlikOgretmenleri.SelectedIndex = -1;
@@ -240,7 +240,7 @@ namespace CyteTra.GNL.Web._RHB
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     // With no session ID yet, Add opens the empty form and assigns a fresh GUID as
                     // the new session's ID. If an ID is already present, Add reloads the same URL
                     // as a new request, which returns the form and the hidden field to their
@@ -494,6 +494,17 @@ namespace CyteTra.GNL.Web._RHB
             }
             grdOgrenciSecimi.DataBind();
             grdOgrenciSecimi.Rebind();
+        }
+
+        // No report is produced for this page: buildReport and getReport both return null.
+        protected override BaseReport buildReport()
+        {
+            return null;
+        }
+
+        protected override BaseReport getReport()
+        {
+            return null;
         }
     }
 }

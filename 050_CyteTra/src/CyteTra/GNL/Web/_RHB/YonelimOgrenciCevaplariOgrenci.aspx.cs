@@ -317,7 +317,7 @@ namespace CyteTra.GNL.Web._RHB
                 catch (Exception Ex)
                 {
 
-                    SystemError(SystemErrorMessage.DBError, Ex);
+                    SystemError(SystemErrorMessage.generalError, Ex); // was SystemErrorMessage.DBError
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace CyteTra.GNL.Web._RHB
                 catch (Exception Ex)
                 {
 
-                    SystemError(SystemErrorMessage.DBError, Ex);
+                    SystemError(SystemErrorMessage.generalError, Ex); // was SystemErrorMessage.DBError
                 }
         }
 
@@ -431,7 +431,7 @@ namespace CyteTra.GNL.Web._RHB
             {
 
 
-                SystemError(SystemErrorMessage.SaveError, Ex);
+                SystemError(SystemErrorMessage.saveError, Ex); // was SystemErrorMessage.SaveError
             }
             var xmlParameter = new XMLParameter();
             var cevaplariDAL = new OgrenciCevaplariDAL();
@@ -596,8 +596,8 @@ namespace CyteTra.GNL.Web._RHB
             BLabelKaydedildi.Visible = false;
             if (!Page.IsPostBack)
             {
-                this.actionBar.add(ActionBarButtonType.Kaydet);
-                this.actionBar.add(ActionBarButtonType.Sil);
+                this.actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                this.actionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
                 this.actionBar.ButtonList[1].ConfirmationMessage = mesajSilinsinmi;
                 actionBar.ApplytoForm();
                 BLabelKaydedildi.Visible = false;
@@ -769,14 +769,14 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                     ogrenciCevapKaydet();
                     break;
-                case ActionBarButtonType.Sil:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                     ogrenciCevaplariSil();
                     break;
                 //   Yonelim Test Sil
-                case ActionBarButtonType.GnlReport:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.GnlReport
                     TestSil();
                     break;
             }

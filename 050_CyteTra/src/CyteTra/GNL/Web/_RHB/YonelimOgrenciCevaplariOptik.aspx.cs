@@ -261,7 +261,7 @@ namespace CyteTra.GNL.Web._RHB
                 actionBarOptik.add(ActionBarButtonType.Delete);
                 actionBarOptik.ButtonList[1].ConfirmationMessage = "Seçtiğiniz satır silinecektir. Devam edilsin mi?";
                 actionBarOptik.ApplytoForm();
-                actionBarOptikAktar.add(ActionBarButtonType.Ok, "Rehberlik_OptikYukle");
+                actionBarOptikAktar.add(ActionBarButtonType.Custom1, "Rehberlik_OptikYukle"); // was ActionBarButtonType.Ok
                 actionBarOptikAktar.ButtonList[0].ConfirmationMessage = ResourceManager.getResourceValue("Rehberlik_OgrenciCevaplari_OgrenciTesteAktarilmis");
                 actionBarOptikAktar.ApplytoForm();
                 actionBarOptikAktar.ButtonList[0].Enabled = true;
@@ -344,7 +344,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Ok:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ok
                     optikYukle();
                     grdOptikFormDetaylari.Rebind();
                     break;
@@ -506,7 +506,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.UnknowError, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnknowError
                 }
 
                 if (dsTestSoru.Tables[0].Rows.Count > 0)
@@ -599,7 +599,7 @@ namespace CyteTra.GNL.Web._RHB
                     }
                     catch (Exception ex)
                     {
-                        SystemError(SystemErrorMessage.UnknowError, ex);
+                        SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnknowError
                     }
                 }
 
@@ -783,15 +783,15 @@ namespace CyteTra.GNL.Web._RHB
                                 OptikFormAlanDBKarsiliklari optikFormAlanDBKarsilik = (OptikFormAlanDBKarsiliklari)testOptikFormDetay.OptikFormAlanDBKarsilikID;
                                 switch (optikFormAlanDBKarsilik)
                                 {
-                                    case OptikFormAlanDBKarsiliklari.Tckimlikno:
+                                    case OptikFormAlanDBKarsiliklari.TCKimlikNo: // was OptikFormAlanDBKarsiliklari.Tckimlikno
                                         value = txtTcKimlikNo.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.OgrenciNumarasi:
+                                    case OptikFormAlanDBKarsiliklari.OgrenciNo: // was OptikFormAlanDBKarsiliklari.OgrenciNumarasi
                                         value = txtOgrenciNo.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.AdiSoyadi:
+                                    case OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.AdiSoyadi
                                         value = txtAdiSoyadi.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
@@ -846,7 +846,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.UnknowError, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.UnknowError
             }
 
         }

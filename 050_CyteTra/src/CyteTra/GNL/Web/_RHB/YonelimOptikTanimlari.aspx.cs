@@ -61,7 +61,7 @@ namespace CyteTra.GNL.Web._RHB
                     TestTuruID = Request.QueryString["TestTuruID"];
                 }
 
-                ActionBarOptikDetay.add(ActionBarButtonType.SaveButton);
+                ActionBarOptikDetay.add(ActionBarButtonType.Save); // was ActionBarButtonType.SaveButton
                 ActionBarOptikDetay.ApplytoForm();
 
                 if (TestTuruID  != "")
@@ -113,7 +113,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.SaveButton:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SaveButton
                     {
                         optikDetayKaydet();
                         break;
@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SaveError, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
             }
         }
 

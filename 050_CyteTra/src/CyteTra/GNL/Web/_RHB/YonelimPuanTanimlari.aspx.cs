@@ -66,9 +66,9 @@ namespace CyteTra.GNL.Web._RHB
                     TestTuruID = Request.QueryString["TestTuruID"];
                 }
 
-                ActionBarKaydet.add(ActionBarButtonType.NewButton);
-                ActionBarKaydet.add(ActionBarButtonType.SaveButton);
-                ActionBarKaydet.add(ActionBarButtonType.DeleteButton, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil");
+                ActionBarKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.NewButton
+                ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.SaveButton
+                ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil"); // was ActionBarButtonType.DeleteButton
                 ActionBarKaydet.ApplytoForm();
 
                 DataSet ds = new YonelimAlanlarDal().Find();
@@ -93,14 +93,14 @@ namespace CyteTra.GNL.Web._RHB
             {
                 // Only the three text boxes are cleared, so the field and gender selections carry
                 // over. The new GUID is the ID the next save writes under.
-                case ActionBarButtonType.NewButton:
+                case ActionBarButtonType.New: // was ActionBarButtonType.NewButton
                     {
                         TextBoxBosalt();
                         puanYorumIDHdn.Value = Guid.NewGuid().ToString();
                         
                         break;
                     }
-                case ActionBarButtonType.DeleteButton:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DeleteButton
                     {
                         PuanYorumSil();
                         TextBoxBosalt();
@@ -109,7 +109,7 @@ namespace CyteTra.GNL.Web._RHB
                     }
                 // Saving needs the interpretation text and both scores. If any is empty, nothing
                 // is written and no message is shown.
-                case ActionBarButtonType.SaveButton:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SaveButton
                     {
                         if (txtPuanYorum.Text != "" && txtBaslangicPuan.Text != string.Empty && txtBitisPuan.Text != string.Empty)
                         {
@@ -221,7 +221,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.SaveError, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
                 }
                 TextBoxBosalt();
                 grdPuanYorum.Rebind();
@@ -279,7 +279,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.DeleteError, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
                 }
             }
         }

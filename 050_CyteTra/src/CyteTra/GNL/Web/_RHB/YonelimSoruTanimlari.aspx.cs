@@ -66,9 +66,9 @@ namespace CyteTra.GNL.Web._RHB
                     TestTuruID = Request.QueryString["TestTuruID"];
                 }
 
-                ActionBarKaydet.add(ActionBarButtonType.NewButton);
-                ActionBarKaydet.add(ActionBarButtonType.SaveButton);
-                ActionBarKaydet.add(ActionBarButtonType.DeleteButton, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil");
+                ActionBarKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.NewButton
+                ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.SaveButton
+                ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil"); // was ActionBarButtonType.DeleteButton
                 ActionBarKaydet.ApplytoForm();
 
                 EnableCheckForm = true;
@@ -142,7 +142,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.NewButton:
+                case ActionBarButtonType.New: // was ActionBarButtonType.NewButton
                     {
                         ekranBosalt();
 
@@ -150,7 +150,7 @@ namespace CyteTra.GNL.Web._RHB
                     }
                 // Only the number and text are cleared here. The answer, points and field list
                 // stay in the form.
-                case ActionBarButtonType.DeleteButton:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DeleteButton
                     {
                         soruSil();
                         txtSoruNo.Text = string.Empty;
@@ -159,7 +159,7 @@ namespace CyteTra.GNL.Web._RHB
                     }
                 // Saving needs a question number, the question text and a test type. If any is
                 // missing, cvError shows the resource message and nothing is written.
-                case ActionBarButtonType.SaveButton:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SaveButton
                     {
                         if (txtSoruNo.Text != "" && edtSoruMetni.Text != "" && TestTuruID != "")
                         {
@@ -278,7 +278,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SaveError, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
             }
         }
 
@@ -301,7 +301,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.DeleteError, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeleteError
                 }
             }
         }

@@ -36,9 +36,9 @@ namespace CyteTra.GNL.Web._RHB
                 RadTabTestTuru.Tabs[0].Text = ResourceManager.getResourceValue("Rehberlik_YNL_Sorular");
                 RadTabTestTuru.Tabs[1].Text = ResourceManager.getResourceValue("Rehberlik_YNL_Puanlar");
                 RadTabTestTuru.Tabs[2].Text = ResourceManager.getResourceValue("Rehberlik_YNL_Optik");
-                ActionBarKaydet.add(ActionBarButtonType.NEW);
-                ActionBarKaydet.add(ActionBarButtonType.SAVE);
-                ActionBarKaydet.add(ActionBarButtonType.DELETE, null, true, null, true, "Rehberlik_TestTurleri_mn_SilMesaj");
+                ActionBarKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.NEW
+                ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+                ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_TestTurleri_mn_SilMesaj"); // was ActionBarButtonType.DELETE
                 ActionBarKaydet.ApplytoForm();
                 fillDropDownLists();
             }
@@ -48,13 +48,13 @@ namespace CyteTra.GNL.Web._RHB
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.NEW:
+                case ActionBarButtonType.New: // was ActionBarButtonType.NEW
                     {
                         ekranBosalt();
                         txtTestTuru.Focus();
                         break;
                     }
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     {
 
                         // Both a name and a selected question type are required; if either is
@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._RHB
                         }
                         break;
                     }
-                case ActionBarButtonType.DELETE:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DELETE
                     {
                         testTuruSil();
                         break;
@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.CANNOT_BE_SAVED, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.CANNOT_BE_SAVED
             }
         }
 
@@ -193,7 +193,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.NOT_CONNOT_BE_DELETED, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.NOT_CONNOT_BE_DELETED
                 }
 
             }

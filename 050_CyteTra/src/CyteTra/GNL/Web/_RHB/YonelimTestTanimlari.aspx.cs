@@ -14,7 +14,6 @@ using System.Web.UI.WebControls;
 using Telerik.WebControls;
 
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Defaults;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
@@ -70,9 +69,9 @@ namespace CyteTra.GNL.Web._RHB
             // clears the items, so running it on a postback would lose the chosen type.
             if (!Page.IsPostBack)
             {
-                ActionBarKaydet.add(ActionBarButtonType.TemizleYeni);
-                ActionBarKaydet.add(ActionBarButtonType.Kaydet);
-                ActionBarKaydet.add(ActionBarButtonType.TestTanimiSil, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil");
+                ActionBarKaydet.add(ActionBarButtonType.New); // was ActionBarButtonType.TemizleYeni
+                ActionBarKaydet.add(ActionBarButtonType.Save); // was ActionBarButtonType.Kaydet
+                ActionBarKaydet.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_TestBilgisiSil"); // was ActionBarButtonType.TestTanimiSil
                 ActionBarKaydet.ApplytoForm();
 
                 fillDropDownLists();
@@ -92,16 +91,16 @@ namespace CyteTra.GNL.Web._RHB
             // nothing.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.TemizleYeni:
+                case ActionBarButtonType.New: // was ActionBarButtonType.TemizleYeni
                     ekranBosalt();
                     break;
-                case ActionBarButtonType.TestTanimiSil:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.TestTanimiSil
                     testSil();
                     break;
                 // The checks run in order and stop at the first failure, so only one message
                 // shows; for example, an empty number together with an empty description reports
                 // only the missing number.
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                     // Kontroller...
                     if (txtTestNo.Text == "")
                     {
@@ -323,7 +322,7 @@ namespace CyteTra.GNL.Web._RHB
             {
                 // An exception from any step ends here and is reported as a save error; this
                 // method does not undo steps that already ran.
-                SystemError(SystemErrorMessage.SaveError, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveError
             }
         }
 
@@ -342,7 +341,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 catch (Exception err)
                 {
-                    SystemError(SystemErrorMessage.DeleteError, err);
+                    SystemError(SystemErrorMessage.deleteError, err); // was SystemErrorMessage.DeleteError
                 }
             }
         }
@@ -390,7 +389,7 @@ namespace CyteTra.GNL.Web._RHB
            
             // Only users in the guidance-teacher role get the buttons at positions 1 and 2 enabled
             // again; the rest of the reset applies to everyone.
-            if (CurrentUser.Kullanici.IsInRole(Rol.RehberlikOgretmeni) == true)
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) == true) // was Rol.RehberlikOgretmeni
             {
                 ActionBarKaydet.ButtonList[1].Enabled = true;
                 ActionBarKaydet.ButtonList[2].Enabled = true;

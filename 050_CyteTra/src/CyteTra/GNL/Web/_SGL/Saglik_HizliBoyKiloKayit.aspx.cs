@@ -96,20 +96,20 @@ namespace CyteTra.GNL.Web._SGL
             // findbyokul must return at least one row, since Rows[0] is read directly.
             if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == 1 || Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == 2)
             {
-                ds = new SeviyeDAL().find(KurumGruplari.Temel);
+                ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Temel
             }
             else
                 if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == 100)
                 {
-                    ds = new SeviyeDAL().find(KurumGruplari.Mesleki);
+                    ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Mesleki
                 }
                 else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == 200)
                 {
-                    ds = new SeviyeDAL().find(KurumGruplari.UygulamaMerkezi);
+                    ds = new SeviyeDAL().find(KurumGruplari.Diger); // was KurumGruplari.UygulamaMerkezi
                 }
                 else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) >= 50 || Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) <= 59)
                 {
-                    ds = new SeviyeDAL().find(KurumGruplari.Lise);
+                    ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
                 }
 
             foreach (DataRow dr in ds.Tables[0].Rows)

@@ -17,7 +17,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Entities.Core;
 using CyteTra.GNL.Data;
 using System.Data.SqlClient;
 using CyteTra.SGL.Data;

@@ -14,10 +14,11 @@ using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Derleme;
 using Telerik.Web.UI;
 using System.Globalization;
 using Telerik.WebControls;
+using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
+using GridDataItem = Telerik.Web.UI.GridDataItem;
 using System.Data;
 using System.Threading;
 using CyteTra.OGT.Data;
@@ -282,7 +283,7 @@ namespace CyteTra.GNL.Web._SMS
         protected void smsActionBar_ActionBarClick(ActionBarEventArgs e)
         {
             // On this page the Fill button prints the report; no other button is handled.
-            if (e.Button.Type == ActionBarButtonType.Fill)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Fill
             {
                 printReport();
             }

@@ -16,6 +16,8 @@ using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using Telerik.WebControls;
+using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
+using GridDataItem = Telerik.Web.UI.GridDataItem;
 using System.Globalization;
 using System.Threading;
 using CyteTra.GNL.Data;
@@ -44,7 +46,7 @@ namespace CyteTra.GNL.Web._SMS
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Fill:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Fill
                     fillSMS();
                     break;
 

@@ -14,9 +14,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Security;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Web.wssms;
 using CyteTra.GNL.Security.Cryptography;
 using CyteTra.GNL.Data;
 using System.Web.Script.Serialization;
@@ -32,7 +30,7 @@ namespace CyteTra.GNL.Web._SMS
         {
             if (!Page.IsPostBack)
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.SendSMS, "VeliyeOzelMesajGonderme_mn_SMSGonder");
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "VeliyeOzelMesajGonderme_mn_SMSGonder"); // was ActionBarButtonType.SendSMS
                 actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
                 // Only the first row of the first table is read, and Session["kisiID"] must be set
@@ -67,7 +65,7 @@ namespace CyteTra.GNL.Web._SMS
             switch (e.Button.Type)
             {
                 //Mesaj Gonder
-                case ActionBarButtonType.SendSMS:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.SendSMS
                     sendSms();
                     break;
                 //Çık

@@ -12,6 +12,7 @@ using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Business;
 using CyteTra.GNL.Web.classes;
 using CyteTra.GNL.Entities;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web._SNV
 {
@@ -50,7 +51,7 @@ namespace CyteTra.GNL.Web._SNV
         protected void Page_Load(object sender, EventArgs e)
         {
             // Sadece yetkili kullanıcıların bu sayfaya erişmesine izin ver
-            if (!CurrentUser.IsInRole(Rol.HAZIRSINAVTALEPLERI.ToString()))
+            if (!CurrentUser.IsInRole(Rol.OlcmeDegerlendirme_Kordinatoru.ToString())) // was Rol.HAZIRSINAVTALEPLERI
             {
                 Response.Redirect("~/Default.aspx");
                 return;

@@ -5,6 +5,7 @@ using CyteTra.SNV.Business;
 using Telerik.Web.UI;
 using CyteTra.GNL.Business;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web._SNV
 {
@@ -76,8 +77,8 @@ namespace CyteTra.GNL.Web._SNV
             
             switch (AktifSinav.SinavTurID)
             {
-                case SinavTurleri.LYS:
-                case SinavTurleri.Test:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
+                case SinavTurleri.Optik: // was SinavTurleri.Test
                     break;
                 default:
                     AktifSinav = null;

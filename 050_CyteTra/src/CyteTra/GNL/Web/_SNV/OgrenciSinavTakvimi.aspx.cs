@@ -33,10 +33,10 @@ namespace CyteTra.GNL.Web._SNV
             if (!Page.IsPostBack)
             {
                 if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci) ||
-                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulOgrenci))
+                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci)) // was Rol.OkulOgrenci
                     OgrenciID = this.CurrentUser.UserID;
 
-                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
                     OgrenciID = this.CurrentUser.AktifOgrenciID;
             }
         }

@@ -6,9 +6,7 @@
 using System;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Enumaration;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Business.Global;
 using System.Data;
 using CyteTra.GNL.Data;
 
@@ -29,7 +27,7 @@ namespace CyteTra.GNL.Web._SNV
                 // and also a guardian role skips this block.
                 if (CurrentUser.Kullanici.Rolleri.Count == 1)
                 {
-                    if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Student.ToString()) || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Guardian.ToString()))
+                    if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Yakin.ToString())) // was Rol.Guardian, Rol.Student
                     {
                         // The row for the user's DersYiliID is loaded and converted to an entity
                         // so that its flag can be read.

@@ -33,10 +33,10 @@ public partial class SinavTakvimi : CyteTra.GNL.UI.Web.MainPage {
         if (!IsPostBack)
         {
             // yetki kontrolü
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Instructor)
-            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.SchoolAdmin)
-            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.InstructorSchoolAdmin)
-            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Coordinator)
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) // was Rol.Instructor
+            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) // was Rol.SchoolAdmin
+            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) // was Rol.InstructorSchoolAdmin
+            || CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Egitim_Kordinatoru) // was Rol.Coordinator
             )
             {
                 // The order matters: DersSecinizDoldur and SiniflariDoldur read the selected

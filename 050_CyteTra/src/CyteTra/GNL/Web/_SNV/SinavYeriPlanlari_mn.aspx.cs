@@ -127,7 +127,7 @@ namespace CyteTra.GNL.Web._SNV
                 actionBarPlan.add(CyteTra.GNL.UI.Web.ActionBarButtonType.New, "ActionBar_Yeni", true, "", true, "");
                 actionBarPlan.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save, "ActionBar_Kaydet", true, "", true, "");
                 actionBarPlan.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete, "ActionBar_Sil", true, "", true, "Akademik_DeleteMsg");
-                actionBarPlan.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Close, null, true, "return radCloseWindow();");
+                actionBarPlan.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back, null, true, "return radCloseWindow();"); // was ActionBarButtonType.Close
                 actionBarPlan.ApplytoForm();
 
 
@@ -143,8 +143,8 @@ namespace CyteTra.GNL.Web._SNV
 
                 fillKurum();
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.KurumKullaniciYetkilsi) || CurrentUser.Kullanici.IsInRole(Rol.SistemDestegi)
-                    || CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.GelistiriciDestegi))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) // was Rol.KurumKullaniciYetkilsi, Rol.SistemDestegi
+                    || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.GelistiriciDestegi, Rol.SistemYoneticisi
                 {
                     Tr3.Visible = Tr4.Visible = true;
                 }
@@ -404,7 +404,7 @@ namespace CyteTra.GNL.Web._SNV
 
             DataSet ds = new DataSet();
 
-            if (CurrentUser.SelectedProgram == Programlar.SINAV || CurrentUser.Kullanici.IsInRole(Rol.BelediyeKurumAdmini) || CurrentUser.Kullanici.IsInRole(Rol.BelediyeKurumAdmini))
+            if (CurrentUser.SelectedProgram == Programlar.Program_OlcmeDegerlendirme || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.BelediyeKurumAdmini, Programlar.SINAV
 
             {
                 ds = new KurumDAL().findBagliKurum(base.CurrentUser.KurumID);
@@ -445,7 +445,7 @@ namespace CyteTra.GNL.Web._SNV
             DataSet ds = new DataSet();
             if (ddlKurumlar.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.SINAV || CurrentUser.Kullanici.IsInRole(Rol.BelediyeKurumAdmini) || CurrentUser.Kullanici.IsInRole(Rol.KurumAdmini))
+                if (CurrentUser.SelectedProgram == Programlar.Program_OlcmeDegerlendirme || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.BelediyeKurumAdmini, Rol.KurumAdmini, Programlar.SINAV
                 {
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 }
@@ -464,7 +464,7 @@ namespace CyteTra.GNL.Web._SNV
                 return;
             }
 
-            if (!CurrentUser.Kullanici.IsInRole(Rol.OkulYetkilisi) && !CurrentUser.Kullanici.IsInRole(Rol.OkulAdmini) && ds.Tables[0].Rows.Count > 1)
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && ds.Tables[0].Rows.Count > 1) // was Rol.OkulAdmini, Rol.OkulYetkilisi
             {
                 ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
             }

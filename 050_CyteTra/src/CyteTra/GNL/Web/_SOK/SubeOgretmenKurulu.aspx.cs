@@ -24,7 +24,6 @@ using Telerik.WebControls;
 using Telerik.Web.UI;
 using OGTDA = CyteTra.OGT.Data;
 using CyteTra.GNL.Business.AkademikTakipFormlari;
-using CyteTra.GNL.Business.SubeOgretmenleriKurulu;
 
 using GridDataItem = Telerik.WebControls.GridDataItem;
 using GridItemEventArgs = Telerik.WebControls.GridItemEventArgs;
@@ -32,6 +31,7 @@ using GridItemEventHandler = Telerik.WebControls.GridItemEventHandler;
 using GridItemType = Telerik.WebControls.GridItemType;
 using RadTab = Telerik.Web.UI.RadTab;
 using RadTabStripEventArgs = Telerik.Web.UI.RadTabStripEventArgs;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
 
 namespace CyteTra.GNL.Web._SOK
 {
@@ -391,7 +391,7 @@ namespace CyteTra.GNL.Web._SOK
         /// </summary>
         private void butonKontrol(int index)
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
             {
                 switch (index)
                 {
@@ -428,8 +428,8 @@ namespace CyteTra.GNL.Web._SOK
                         break;
                 }
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni) ||
-                     CurrentUser.Kullanici.IsInRole(Rol.Pdr_UzmaniKoordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.DanismanOgretmen) || CurrentUser.Kullanici.IsInRole(Rol.RehberlikUzmani_Koordinator))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || isSinifOgretmeni || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni, Rol.OkulOgretmeni, Rol.OfflineOzelEgitimOgretmeni
+                     CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru)) // was Rol.DanismanOgretmen, Rol.Pdr_UzmaniKoordinatoru, Rol.RehberlikUzmani_Koordinator
             {
                 switch (index)
                 {
@@ -475,7 +475,7 @@ namespace CyteTra.GNL.Web._SOK
         /// </summary>
         private void ogretmenYoneticiSecim()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
             {
                 fillOgretmenler();
                 ddlOgretmen.Visible = true;
@@ -486,7 +486,7 @@ namespace CyteTra.GNL.Web._SOK
                 multiPages.FindPageViewByID("mpSokTutanakTanim").Selected = true;
                 multiPageIndex = 0;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.OkulOgretmeni))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OkulOgretmeni
             {
                 // These teachers always work on their own record, so kisiID is the logged-in
                 // user's id and the teacher combo stays hidden.
@@ -499,7 +499,7 @@ namespace CyteTra.GNL.Web._SOK
                 multiPages.FindPageViewByID("mpSokTutanakOgretmenGorusleri").Selected = true;
                 butonKontrol(1);
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni, Rol.OzelEgitimOgretmeni
             {
                 lblPdr.Visible = false;
                 ddlPdr.Visible = false;
@@ -685,7 +685,7 @@ namespace CyteTra.GNL.Web._SOK
 
                         // The performance column exists only for Lise, matching
                         // createOgretmenGorusGrid, so other school groups always save null there.
-                        if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+                        if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
                         {
                             bTextBox performansTxt = (bTextBox)item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS].FindControl(ChangeControlId(item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS + "_0"].ClientID, item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS].Parent.ClientID));
                             if (!string.IsNullOrEmpty(Server.HtmlDecode(performansTxt.Text).Trim()))
@@ -1006,7 +1006,7 @@ namespace CyteTra.GNL.Web._SOK
         {
             CyteTra.OGT.Data.OkulOgretmenDAL dal = new CyteTra.OGT.Data.OkulOgretmenDAL();
 
-            DataTable dtOgretmen = dal.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.OkulOgretmeni).Tables[0];
+            DataTable dtOgretmen = dal.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.OkulOgretmeni
             if (dtOgretmen != null)
             {
                 ddlOgretmen.DataSource = dtOgretmen;
@@ -1024,7 +1024,7 @@ namespace CyteTra.GNL.Web._SOK
                 ddlOgretmen0.DataBind();
             }
 
-            DataSet dsPdr = dal.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.RehberlikOgretmeni);
+            DataSet dsPdr = dal.find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.RehberOgretmen); // was OgretmenTurleri.RehberlikOgretmeni
             if (dsPdr != null)
             {
                 ddlPdr.DataSource = dsPdr;
@@ -1058,7 +1058,7 @@ namespace CyteTra.GNL.Web._SOK
                 ddlDers.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_DersSeciniz"), "-1"));
 
                 SinifOgretmenDAL dal = new SinifOgretmenDAL();
-                DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.OkulOgretmeni);
+                DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.OkulOgretmeni
                 if (dt != null)
                 {
                     foreach (DataRow dr in dt.Rows)
@@ -1076,7 +1076,7 @@ namespace CyteTra.GNL.Web._SOK
                 ddlDersIlkokul.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_DersSeciniz"), "-1"));
 
                 SinifOgretmenDAL dal = new SinifOgretmenDAL();
-                DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTuruForIlkokul(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.OkulOgretmeni).Tables[0];
+                DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTuruForIlkokul(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.OkulOgretmeni
                 if (dt != null)
                 {
                     foreach (DataRow dr in dt.Rows)
@@ -1121,7 +1121,7 @@ namespace CyteTra.GNL.Web._SOK
             ddlpdrSube.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), "-1"));
 
             SinifOgretmenDAL dal = new SinifOgretmenDAL();
-            DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberlikOgretmeni);
+            DataTable dt = dal.FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.RehberOgretmen); // was OgretmenTurleri.RehberlikOgretmeni
             if (dt != null)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -1172,7 +1172,7 @@ namespace CyteTra.GNL.Web._SOK
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.String;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.String
                 TextBox.Width = Unit.Percentage(90);
                 // With view state off, the box's text after a postback comes from the posted form
                 // value, which reaches it only while the ID matches the one rendered.
@@ -1225,7 +1225,7 @@ namespace CyteTra.GNL.Web._SOK
             // The school-group parameter is "3" for Lise and "2" otherwise; the value is also
             // stored in the field behind OkulGrubu, and the local of the same name is what the
             // report receives.
-            this.okulGrubu = CurrentUser.OkulGrubu == KurumGruplari.Lise ? "3": "2";
+            this.okulGrubu = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? "3": "2"; // was KurumGruplari.Lise
             string okulGrubu = this.okulGrubu;
 
             string bosGoster = "0";
@@ -1295,7 +1295,7 @@ namespace CyteTra.GNL.Web._SOK
                 RadTab tab = new RadTab();                
 
                 #region Tabs
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                 {
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_Tanim");
                     tab.ToolTip = tab.Text;
@@ -1305,9 +1305,9 @@ namespace CyteTra.GNL.Web._SOK
 
                 // The course remarks tab is withheld from Pdr_UzmaniKoordinatoru, DanismanOgretmen
                 // and both OzelEgitim roles even when the user also holds another role.
-                if (!CurrentUser.Kullanici.IsInRole(Rol.Pdr_UzmaniKoordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.DanismanOgretmen)
-                    && !CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni)
-                    && !CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
+                if (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.DanismanOgretmen, Rol.Pdr_UzmaniKoordinatoru
+                    && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.OzelEgitimOgretmeni
+                    && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_Gorusler");
@@ -1319,8 +1319,8 @@ namespace CyteTra.GNL.Web._SOK
                 // isSinifOgretmeni must be set here, before the class teacher tab check below and
                 // before ogretmenYoneticiSecim, both of which read it.
                 isSinifOgretmeni = ogretmenTurKontrol(CurrentUser.UserID, OgretmenTurleri.SinifOgretmeni);
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni, Rol.Yonetici
+                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_PdrOgrenciGorusBilgileri");
@@ -1328,7 +1328,7 @@ namespace CyteTra.GNL.Web._SOK
                     bTabStrip.Tabs.Add(tab);
                     tab.PageViewID = "mpSokOgrenciGorusKararBilgileri";
                 }
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || isSinifOgretmeni)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || isSinifOgretmeni) // was Rol.Yonetici
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_OgrenciGorusBilgileri");
@@ -1336,7 +1336,7 @@ namespace CyteTra.GNL.Web._SOK
                     bTabStrip.Tabs.Add(tab);
                     tab.PageViewID = "mpSokSinifOgrenciGorusBilgileri";
                 }
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_Kararlar");
@@ -1347,11 +1347,11 @@ namespace CyteTra.GNL.Web._SOK
                 // This tab also makes view 5 active and shows Save. ogretmenYoneticiSecim runs
                 // next and overrides the view for roles it knows, so view 5 stays active only for
                 // users matching none of its branches.
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole(Rol.Pdr_UzmaniKoordinatoru) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.DanismanOgretmen) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.RehberlikUzmani_Koordinator) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.OzelEgitimOgretmeni) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.OfflineOzelEgitimOgretmeni))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || // was Rol.Pdr_UzmaniKoordinatoru, Rol.Yonetici
+                    CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || // was Rol.DanismanOgretmen
+                    CurrentUser.Kullanici.IsInRole(Rol.PDR_Kordinatoru) || // was Rol.RehberlikUzmani_Koordinator
+                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || // was Rol.OzelEgitimOgretmeni
+                    CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OfflineOzelEgitimOgretmeni
                 {
                     tab = new RadTab();
                     tab.Text = ResourceManager.getResourceValue("SubeOgretmenKurulu_Tab_ListeSinif");
@@ -1432,7 +1432,7 @@ namespace CyteTra.GNL.Web._SOK
                     ddlDersGrubu.Visible = false;
                     // Administrators pick the teacher, so the list is refilled and kisiID follows
                     // ddlOgretmen; everyone else works as themselves.
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                     {
                         fillOgretmenler();
                         kisiID = ddlOgretmen.SelectedValue;
@@ -1455,7 +1455,7 @@ namespace CyteTra.GNL.Web._SOK
                     multiPages.FindPageViewByID("mpSokOgrenciGorusKararBilgileri").Selected = true;
                     btnNew.Visible = false;
                     btnDelete.Visible = false;
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                     {
                         fillOgretmenler();
                         kisiID = ddlPdr.SelectedValue;
@@ -1485,7 +1485,7 @@ namespace CyteTra.GNL.Web._SOK
                     btnNew.Visible = false;
                     btnDelete.Visible = false;
 
-                    if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                     {
                         kisiID = ddlOgretmen0.SelectedValue;
                         ddlOgretmen0.Visible = true;
@@ -1699,7 +1699,7 @@ namespace CyteTra.GNL.Web._SOK
                 sinifId = string.Empty;
             }
             SinifOgretmenDAL dalSO = new SinifOgretmenDAL();
-            DataTable dtSO = dalSO.FindByDersYiliIdOgretmenIdOgretmenTuruForIlkokul(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.OkulOgretmeni).Tables[1];
+            DataTable dtSO = dalSO.FindByDersYiliIdOgretmenIdOgretmenTuruForIlkokul(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmeni).Tables[1]; // was OgretmenTurleri.OkulOgretmeni
             // The filter compares SinifID to the quoted sinifId string; an empty sinifId matches
             // no rows and leaves dersHavuzList empty.
             dtSO.DefaultView.RowFilter = "SinifID = '" + sinifId + "'";
@@ -1778,7 +1778,7 @@ namespace CyteTra.GNL.Web._SOK
         {
             butonKontrol(4);
             selectedSokTutanakID = ddlTutanak1.SelectedValue.ToString();
-            okulGrubu = CurrentUser.OkulGrubu == KurumGruplari.Lise ? "3": "2";
+            okulGrubu = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? "3": "2"; // was KurumGruplari.Lise
             getDataByOgrenciSeviyeIDSokTutanakIDTip();
             ltrSinifOgretmenGorus.Text = Server.HtmlEncode(getSinifOgretmenGorus(selectedOkulOgretmenID, sinifId, selectedSokTutanakID));
         }
@@ -1948,7 +1948,7 @@ namespace CyteTra.GNL.Web._SOK
                             break;
                     }
                     break;
-                case ActionBarButtonType.List:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.List
                     switch (multiPageIndex)
                     {
                         case 4:
@@ -1987,24 +1987,24 @@ namespace CyteTra.GNL.Web._SOK
             oSOKGorusGrid.PageSize = 1000;
 
             oSOKGorusGrid.ColumnList.Add(bGridColumnType.Template, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(15));
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", "SinifID", "SinifID", false);
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinifID", "SinifID", false); // was bGridColumnType.bBoundInterpreter
 
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", OgretmenGorusleriBLL.DAL.FIELD_OGRETMENDERSSOKID, OgretmenGorusleriBLL.DAL.FIELD_OGRETMENDERSSOKID, false);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", OgretmenGorusleriBLL.DAL.FIELD_OGRETMENGORUSID, OgretmenGorusleriBLL.DAL.FIELD_OGRETMENGORUSID, false);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", OgretmenGorusleriBLL.DAL.FIELD_AKADEMIKGORUS, OgretmenGorusleriBLL.DAL.FIELD_AKADEMIKGORUS, false);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS, OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS, false);
-            oSOKGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS, OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS, false);
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenGorusleriBLL.DAL.FIELD_OGRETMENDERSSOKID, OgretmenGorusleriBLL.DAL.FIELD_OGRETMENDERSSOKID, false); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenGorusleriBLL.DAL.FIELD_OGRETMENGORUSID, OgretmenGorusleriBLL.DAL.FIELD_OGRETMENGORUSID, false); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenGorusleriBLL.DAL.FIELD_AKADEMIKGORUS, OgretmenGorusleriBLL.DAL.FIELD_AKADEMIKGORUS, false); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS, OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS, false); // was bGridColumnType.bBoundInterpreter
+            oSOKGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS, OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS, false); // was bGridColumnType.bBoundInterpreter
             
 
             // Lise gets its own header texts and narrower remark columns to make room for
             // performance: 5+5+15+30+30+20 = 105% for Lise, 5+5+15+40+40 = 105% otherwise.
-            string msgAkademikGorus = CurrentUser.OkulGrubu == KurumGruplari.Lise ? ResourceManager.getResourceValue("SubeOgretmenKurulu_AkademikGorusL"): ResourceManager.getResourceValue("SubeOgretmenKurulu_AkademikGorus");
-            string msgSosyalGorus = CurrentUser.OkulGrubu == KurumGruplari.Lise ? ResourceManager.getResourceValue("SubeOgretmenKurulu_SosyalGorusL"): ResourceManager.getResourceValue("SubeOgretmenKurulu_SosyalGorus");
-            int akademikGorus = CurrentUser.OkulGrubu == KurumGruplari.Lise ? 30 : 40;
-            int sosyalGorus = CurrentUser.OkulGrubu == KurumGruplari.Lise ? 30 : 40;
+            string msgAkademikGorus = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? ResourceManager.getResourceValue("SubeOgretmenKurulu_AkademikGorusL"): ResourceManager.getResourceValue("SubeOgretmenKurulu_AkademikGorus"); // was KurumGruplari.Lise
+            string msgSosyalGorus = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? ResourceManager.getResourceValue("SubeOgretmenKurulu_SosyalGorusL"): ResourceManager.getResourceValue("SubeOgretmenKurulu_SosyalGorus"); // was KurumGruplari.Lise
+            int akademikGorus = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? 30 : 40; // was KurumGruplari.Lise
+            int sosyalGorus = CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim ? 30 : 40; // was KurumGruplari.Lise
 
 
             oSOKGorusGrid.ColumnList.Add(bGridColumnType.Template, msgAkademikGorus, "",
@@ -2013,7 +2013,7 @@ namespace CyteTra.GNL.Web._SOK
             oSOKGorusGrid.ColumnList.Add(bGridColumnType.Template, msgSosyalGorus, "",
                 OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS + "_0", true, Unit.Percentage(sosyalGorus), new TextBoxStringItemTemplate(OgretmenGorusleriBLL.DAL.FIELD_SOSYALGORUS, System.Web.UI.WebControls.HorizontalAlign.Left), HorizontalAlign.Center);
 
-            if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
             {
                 oSOKGorusGrid.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SubeOgretmenKurulu_Performans"), "",
                     OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS + "_0", true, Unit.Percentage(20), new TextBoxStringItemTemplate(OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS, System.Web.UI.WebControls.HorizontalAlign.Left), HorizontalAlign.Center);
@@ -2117,7 +2117,7 @@ namespace CyteTra.GNL.Web._SOK
                     sosyalGorusTxt.Text = string.Empty;
                 }
 
-                if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
                 {
                     bTextBox performansTxt = (bTextBox)item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS].FindControl(ChangeControlId(item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS + "_0"].ClientID, item[OgretmenGorusleriBLL.DAL.FIELD_PERFORMANS].Parent.ClientID));
                     if (!string.IsNullOrEmpty(Server.HtmlDecode(performansTxt.Text).Trim()))
@@ -2149,16 +2149,16 @@ namespace CyteTra.GNL.Web._SOK
             oSOKSinifOgretmeniGorusGrid.PageSize = 1000;
 
             oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.Template, "#", "", "SiraNo", true, Unit.Percentage(5), null, HorizontalAlign.Center);
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(15));
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "", "SinifID", "SinifID", false);
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.bBoundInterpreter
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciAdi", "", "OgrenciAdiSoyadi", "OgrenciAdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.bBoundInterpreter
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluGorusIsle_OgrenciSeviyeID", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.bBoundInterpreter
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SinifID", "SinifID", false); // was bGridColumnType.bBoundInterpreter
 
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "",
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.bBoundInterpreter
                 OgrenciGorusKararBilgileriBLL.DAL.FIELD_OGRENCIGORUSKARARBILGIID, OgrenciGorusKararBilgileriBLL.DAL.FIELD_OGRENCIGORUSKARARBILGIID, false);
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "",
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.bBoundInterpreter
                 OgrenciGorusKararBilgileriBLL.DAL.FIELD_OGRENCISEVIYEID, OgrenciGorusKararBilgileriBLL.DAL.FIELD_OGRENCISEVIYEID, false);
-            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.bBoundInterpreter, "", "",
+            oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.bBoundInterpreter
                 OgrenciGorusKararBilgileriBLL.DAL.FIELD_ACIKLAMA, OgrenciGorusKararBilgileriBLL.DAL.FIELD_ACIKLAMA, false);
             oSOKSinifOgretmeniGorusGrid.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SubeOgretmenKurulu_PDRGorusu"), "",
                 OgrenciGorusKararBilgileriBLL.DAL.FIELD_ACIKLAMA + "_0", true, Unit.Percentage(80), new TextBoxStringItemTemplate(OgrenciGorusKararBilgileriBLL.DAL.FIELD_ACIKLAMA, HorizontalAlign.Left), HorizontalAlign.Center);

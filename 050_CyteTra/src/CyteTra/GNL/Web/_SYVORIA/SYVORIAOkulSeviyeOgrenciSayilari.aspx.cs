@@ -203,31 +203,31 @@ namespace CyteTra.GNL.Web._SYVORIA
             okulSeviyeOgrenciSayilariGrid.HeaderColumnList.Add("", 1);
             // The school column uses the custom label template, so PreRender can read the name
             // from a control and compare it with the next row.
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Custom, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_OkulSayilari"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_OkulSayilari"), // was bGridColumnType.Custom
                 "", "OkulAdi", true, Unit.Percentage(30), new LabelItemTemplate("OkulAdi"), HorizontalAlign.Left, VerticalAlign.Middle,true);
 
             // Second header column of grid
             okulSeviyeOgrenciSayilariGrid.HeaderColumnList.Add(CurrentUser.EgitimYili.ToString().Substring(4,CurrentUser.EgitimYili.ToString().Length-4).Replace("_","-") , 7);
 
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_Siniflar"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_Siniflar"), // was bGridColumnType.Text
                  "", "SeviyeAdi", "", true, Unit.Percentage(10), HorizontalAlign.Center);
 
             okulSeviyeOgrenciSayilariGrid.HeaderColumnList.Add("", 3);
             // The fields "1" to "4" are column names from the query. ItemDataBound reads its cells
             // by these same names, so renaming one means changing both places.
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_BirOncekiSenedenDevamEdenOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_BirOncekiSenedenDevamEdenOgrenciSayisi"), // was bGridColumnType.Text
                  "", "1", "1", true, Unit.Percentage(10), HorizontalAlign.Center);
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_YeniOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_YeniOgrenciSayisi"), // was bGridColumnType.Text
                  "", "2", "2", true, Unit.Percentage(10), HorizontalAlign.Center);
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilBasindakiToplamOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilBasindakiToplamOgrenciSayisi"), // was bGridColumnType.Text
                  "", "aToplam", "aToplam", true, Unit.Percentage(10), HorizontalAlign.Center);
 
             okulSeviyeOgrenciSayilariGrid.HeaderColumnList.Add("", 3);
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AyrilanOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AyrilanOgrenciSayisi"), // was bGridColumnType.Text
                  "", "3", "3", true, Unit.Percentage(10), HorizontalAlign.Center);
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_MezunOlanOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_MezunOlanOgrenciSayisi"), // was bGridColumnType.Text
                  "", "4", "4", true, Unit.Percentage(10), HorizontalAlign.Center);
-            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilSonundakiOgrenciSayisi"),
+            okulSeviyeOgrenciSayilariGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SYVORIAOkulSeviyeOgrenciSayilari_AkademikYilSonundakiOgrenciSayisi"), // was bGridColumnType.Text
                  "", "bToplam", "bToplam", true, Unit.Percentage(10), HorizontalAlign.Center);
 
             // Rows are identified by the SeviyeID field of the data.

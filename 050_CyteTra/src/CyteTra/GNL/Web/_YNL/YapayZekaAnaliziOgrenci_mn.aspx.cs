@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web._YNL
 
             try
             {
-                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Veli3.ToString());
+                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Yakin.ToString()); // was Rol.Veli3
             }
             catch
             {
@@ -142,13 +142,13 @@ namespace CyteTra.GNL.Web._YNL
 
             try
             {
-                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMudurlugu.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulYonetimi.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduru.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.MudurYrd.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.MudurBas.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.KurumYoneticisi.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.KurumYetkilisi.ToString());
+                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.OkulMudurlugu
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.OkulYonetimi
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.OkulMuduru
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi.ToString()) // was Rol.MudurYrd
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.MudurBas
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi.ToString()) // was Rol.KurumYoneticisi
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi.ToString()); // was Rol.KurumYetkilisi
             }
             catch
             {
@@ -167,9 +167,9 @@ namespace CyteTra.GNL.Web._YNL
 
             try
             {
-                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMudurlugu.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulYonetimi.ToString())
-                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduru.ToString());
+                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.OkulMudurlugu
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.OkulYonetimi
+                    || CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()); // was Rol.OkulMuduru
             }
             catch
             {
@@ -192,7 +192,7 @@ namespace CyteTra.GNL.Web._YNL
 
             try
             {
-                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci2.ToString())
+                return CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString()) // was Rol.Ogrenci2
                     || IsParentUser();
             }
             catch
@@ -216,7 +216,7 @@ namespace CyteTra.GNL.Web._YNL
 
             try
             {
-                if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci2.ToString()))
+                if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString())) // was Rol.Ogrenci2
                 {
                     var directStudentId = Convert.ToString(CurrentUser.AktifOgrenciID);
 
@@ -612,8 +612,8 @@ namespace CyteTra.GNL.Web._YNL
         /// </summary>
         private void AutoPreselectForStudentOrParent()
         {
-            var isStudent = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci2.ToString());
-            var isParent = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Veli3.ToString());
+            var isStudent = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString()); // was Rol.Ogrenci2
+            var isParent = CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Yakin.ToString()); // was Rol.Veli3
 
             if (!isStudent && !isParent)
                 return;

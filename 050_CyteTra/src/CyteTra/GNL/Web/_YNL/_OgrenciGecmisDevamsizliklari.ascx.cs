@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using System.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.YNL.Entities.Dal;
 using CyteTra.YNL.Data.Dal;
 
 namespace CyteTra.GNL.Web._YNL

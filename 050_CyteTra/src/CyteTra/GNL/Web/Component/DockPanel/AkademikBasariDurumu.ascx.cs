@@ -22,7 +22,6 @@ using CyteTra.GNL.Data;
 using CyteTra.KTP.Report;
 using Telerik.Web.UI;
 using CyteTra.KTP.Entities;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace CyteTra.GNL.Web.Component.DockPanel
 {

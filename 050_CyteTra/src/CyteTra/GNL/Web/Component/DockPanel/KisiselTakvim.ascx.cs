@@ -20,7 +20,6 @@ namespace CyteTra.GNL.Web.Component.DockPanel
     using CyteTra.GNL.Security.User;
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.UI.Web;
-    using CyteTra.GNL.Enumeration;
     using CyteTra.GNL.Data;
     using System.Data;
 

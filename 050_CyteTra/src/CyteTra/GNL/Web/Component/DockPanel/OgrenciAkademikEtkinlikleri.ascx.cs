@@ -192,5 +192,19 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             set { this.ViewState["EntityID"] = value; }
         }
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
     }
 }

@@ -16,11 +16,9 @@ namespace CyteTra.GNL.Web.Component.DockPanel
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using CyteTra.GNL.UI.Web;
-    using CyteTra.GNL.Enumeration;
     using CyteTra.GNL.Security.User;
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.Data;
-    using CyteTra.GNL.Data.OdevTakipTableAdapters;
     using CyteTra.ETK.Data;
     using CyteTra.OGT.Data;
 

@@ -20,7 +20,6 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.UI.Web;
 using CyteTra.KLS.Report;
 using CyteTra.OGT.Report;
-using CyteTra.KA.Entities;
 using CyteTra.KA.Business;
 using CyteTra.KRM.Report;
 using CyteTra.SGL.Entities;
@@ -29,7 +28,6 @@ using CyteTra.KLS.Entities;
 using CyteTra.KRM.Entities;
 using CyteTra.GNL.Security;
 using CyteTra.IZL.Business;
-using CyteTra.PRF.Business;
 using CyteTra.PRF.Entities;
 using CyteTra.SB.Business;
 using CyteTra.SNV.Enumeration;
@@ -41,27 +39,13 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Web.UI.HtmlControls;
-using CyteTra.Data;
-using CyteTra.Data.SqlProvider.KLS;
-using CyteTra.Data.SqlProvider.ODV;
-using CyteTra.Business.KA;
-using CyteTra.Data.SqlProvider.KrmIzleme;
-using CyteTra.Data.SqlProvider.OGT;
-using CyteTra.Entities;
-using CyteTra.Entities.KTP;
 using CyteTra.KLS.UI.Web;
-using CyteTra.Business.ODV;
 using CyteTra.OGT.Data;
 using CyteTra.KTP.Data;
-using ICSharpCode.SharpZipLib.Tar;
-using CyteTra.Component;
 using CyteTra.TPL.Data;
 using CyteTra.TPL.Entities;
-using CyteTra.Security.User;
-using CyteTra.Entities.ODV;
 using CyteTra.KRM.UI.Web;
 using CyteTra.OGT.Entities;
-using CyteTra.Business.KRM;
 using CyteTra.KLS.Business;
 using CyteTra.ODV.Data;
 using CyteTra.KRM.Data;
@@ -5593,5 +5577,31 @@ namespace CyteTra.GNL.Web.Component.Izleme
  * Loads sinavSelector for the current user's OkulID on the first request only, so postbacks skip
  * the load.
  */
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -13,7 +13,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using RadChart = Telerik.Web.UI.RadChart;
-using Fenrario.Util;
 using System.Data;
 using System.ComponentModel;
 using CyteTra.GNL.Business;

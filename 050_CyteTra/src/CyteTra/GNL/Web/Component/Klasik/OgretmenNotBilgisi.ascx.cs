@@ -22,8 +22,6 @@ using CyteTra.GNL.Data;
 using CyteTra.KTP.Report;
 using Telerik.Web.UI;
 using CyteTra.KTP.Entities;
-using ICSharpCode.SharpZipLib.Zip;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 namespace CyteTra.GNL.Web.Component.Klasik
 {

@@ -20,7 +20,6 @@ using CyteTra.GNL.UI.Web;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using CyteTra.GNL.Web.Component.Ogrenci;
-using CyteTra.GNL.Web.Component.Selectors;
 
 namespace CyteTra.GNL.Web.Component.Ogrenci
 {

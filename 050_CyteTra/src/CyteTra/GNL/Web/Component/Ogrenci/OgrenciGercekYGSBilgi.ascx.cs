@@ -511,5 +511,14 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             set { ViewState["OgrenciSeviyeID"] = value; }
         }
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
     }
 }

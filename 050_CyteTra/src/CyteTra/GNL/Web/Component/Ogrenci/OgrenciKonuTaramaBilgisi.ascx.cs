@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using RadGlobal.Web.UI;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;

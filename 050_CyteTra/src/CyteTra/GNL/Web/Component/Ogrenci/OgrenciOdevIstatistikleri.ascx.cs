@@ -361,6 +361,15 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                 this.RAM.ResponseScripts.Add("alert('Lütfen Öğrenci Seçiniz!')");
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
     }
 
 	#endregion

@@ -522,6 +522,15 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
         }
 
         #endregion
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
     }
 
 	#endregion

@@ -8,7 +8,6 @@
  * ViewState across postbacks.
  */
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.Interface;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
@@ -23,12 +22,12 @@ using System.Web.UI.WebControls;
 using System.Data;
 
 using CyteTra.IZL.Business;
-using CyteTra.IZL.Entities;
 
 using System.Drawing;
 
 using Telerik.Charting;
 using Telerik.Web.UI;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Ogrenci
 {

@@ -19,9 +19,9 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Web.ws.dravitor.net;
 using CyteTra.KA.Business;
 using Telerik.WebControls;
+using CyteTra.GNL.Web.ws.dravitor.net;
 
 namespace CyteTra.GNL.Web.Component.OgretimProgramlari
 {

@@ -23,7 +23,6 @@ using CyteTra.GNL.Security.User;
 using CyteTra.KRM.UI.Web;
 using CyteTra.KRM.Entities;
 using Telerik.WebControls;
-using CyteTra.PRF.Business;
 using CyteTra.RHB.Entities;
 using CyteTra.RHB.Data;
 using CyteTra.SGL.Entities;
@@ -554,5 +553,31 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
 
         #endregion
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -20,11 +20,9 @@ using CyteTra.OGT.Entities;
 using CyteTra.GNL.Entities;
 using CyteTra.PRF.Data;
 using CyteTra.PRF.Entities;
-using CyteTra.PRF.Business;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.SB.Business;
-using CyteTra.GNL.Entities.FilterClass;
 
 namespace CyteTra.GNL.Web.Component.Ogretmen
 {

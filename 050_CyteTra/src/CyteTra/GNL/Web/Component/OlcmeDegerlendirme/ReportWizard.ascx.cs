@@ -17,26 +17,20 @@ using System.Web;
 using System.Web.UI;
 using System.Data;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 using Telerik.WebControls;
 using Telerik.Web.UI;
 using System.Xml.XPath;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Report.LIST;
-using CyteTra.GNL.Report.PROFILE;
 using CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors;
 using CyteTra.SNV.Enumeration;
 using CyteTra.KRM.Entities;
 using System.Web.Configuration;
 using CyteTra.SNV.Business;
-using CyteTra.ODV.Business;
 using CyteTra.ODV.Data;
 using CyteTra.ODV.Entities;
 using CyteTra.OD.Enumeration;
-using CyteTra.GNL.Web.Cls;
-using CyteTra.GNL.Business.params_grupOgretmenOlcmeDagilim;
 using System.Configuration;
 using System.Web.Security;
 using System.Web.UI.WebControls.WebParts;
@@ -49,7 +43,6 @@ using Microsoft.Reporting.WebForms;
 using System.Text;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Entities;
-using CyteTra.SNV.Data.Common;
 using CyteTra.KTP.Entities;
 using CyteTra.KTP.Data;
 using CyteTra.OD.Business;
@@ -57,11 +50,10 @@ using Rol = CyteTra.GNL.Entities.Rol;
 using System.ComponentModel;
 using System.Drawing;
 using System.Web.Script.Serialization;
-using CyteTra.GNL.Security.Authorisation;
 using System.Globalization;
-using CyteTra.OGT.Enumeration;
 using CyteTra.OGT.Data;
 using CyteTra.OD.Data;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 {
@@ -5743,5 +5735,30 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             [Description("Optik Form Basımı")]
             LISE_12_LYS = 0
         }
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -23,7 +23,6 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
     using Microsoft.Reporting.WebForms;
     using CyteTra.GNL.Data;
     using CyteTra.GNL.Business;
-    using CyteTra.GNL.Business.Security.User;
     using CyteTra.GNL.UI.Web;
     using CyteTra.GNL.Entities;
     using CyteTra.SNV.Business;
@@ -31,6 +30,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
     using CyteTra.SNV.Enumeration;
     using Telerik.Web.UI;
     using System.Data.SqlClient;
+    using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
     public partial class ReportWizard : MainUserControl
     {

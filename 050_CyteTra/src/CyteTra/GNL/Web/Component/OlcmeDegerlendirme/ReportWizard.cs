@@ -27,7 +27,6 @@ using CyteTra.GNL.Data;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using CyteTra.SNV.Data;
-using CyteTra.GNL.Web.HelperClasses;
 using System.Web.Configuration;
 using CyteTra.GNL.Web;
 using CyteTra.GNL.Security.User;
@@ -55,6 +54,8 @@ using CyteTra.OD.Business;
 using Telerik.Web.UI;
 using CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors;
 using CyteTra.KLS.Business;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
+using RadTreeNode = Telerik.WebControls.RadTreeNode;
 
 namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 {

@@ -14,7 +14,6 @@ using System.Web.UI;
 using System.Text;
 using System.Xml;
 using System.Web.UI.WebControls;
-using CyteTra.GNL.Web.UserControl;
 using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SNV.Business;
@@ -262,8 +261,8 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 		// Only data rows carry the editable text boxes; header rows were handled above.
 		if (item is GridDataItem)
 		{
-			((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_ARITMETIKORTALAMA].FindControl("txtAritmetikOrtalama"))).Text = Convert.ToDecimal(((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_ARITMETIKORTALAMA].FindControl("txtAritmetikOrtalama"))).Text).ToString("###0.####");
-			((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_STANDARTSAPMA].FindControl("txtStandartSapma"))).Text = Convert.ToDecimal(((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_STANDARTSAPMA].FindControl("txtStandartSapma"))).Text).ToString("###0.####");
+			((bTextBox)(((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_ARITMETIKORTALAMA].FindControl("txtAritmetikOrtalama"))).Text = Convert.ToDecimal(((bTextBox)(((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_ARITMETIKORTALAMA].FindControl("txtAritmetikOrtalama"))).Text).ToString("###0.####");
+			((bTextBox)(((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_STANDARTSAPMA].FindControl("txtStandartSapma"))).Text = Convert.ToDecimal(((bTextBox)(((GridDataItem)item)[BolumKategorileriBLL.DAL.FIELD_STANDARTSAPMA].FindControl("txtStandartSapma"))).Text).ToString("###0.####");
 		}
 	}
 }
@@ -295,7 +294,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             }
             else if (item is GridDataItem)
             {
-    ((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategoriCarpimKatsayilariBLL.DAL.FIELD_KATSAYI].FindControl("txtKatsayi"))).Text = Convert.ToDecimal(((bTextBox)((GridEditableItem)((GridDataItem)item)[BolumKategoriCarpimKatsayilariBLL.DAL.FIELD_KATSAYI].FindControl("txtKatsayi"))).Text).ToString("###0.####");
+    ((bTextBox)(((GridDataItem)item)[BolumKategoriCarpimKatsayilariBLL.DAL.FIELD_KATSAYI].FindControl("txtKatsayi"))).Text = Convert.ToDecimal(((bTextBox)(((GridDataItem)item)[BolumKategoriCarpimKatsayilariBLL.DAL.FIELD_KATSAYI].FindControl("txtKatsayi"))).Text).ToString("###0.####");
             }
             
         }
@@ -446,5 +445,31 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
         }
         #endregion
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

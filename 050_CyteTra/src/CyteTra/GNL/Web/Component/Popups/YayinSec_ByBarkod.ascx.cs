@@ -15,8 +15,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.Services;
 using Telerik.Web.UI;
 
-using res = CyteTra.GNL.Web.Resources.Component.Selectors;
-using res2 = CyteTra.GNL.Web.Resources.Common;
 using CyteTra.GNL.Business;
 using CyteTra.KTP.Data;
 using CyteTra.KTP.Entities;

@@ -14,8 +14,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using res = CyteTra.GNL.Web.Resources.Component.Rehberlik.DanismanlikResource;
-using res2 = CyteTra.GNL.Web.Resources.Common;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using Telerik.Web.UI;

@@ -13,14 +13,10 @@ using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using System.IO;
 using System.Web;
-using CyteTra.GNL.Common;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Enumeration;
-using CyteTra.GNL.Security.Authorization;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Control;
 
 using CyteTra.GNL.Business;
 

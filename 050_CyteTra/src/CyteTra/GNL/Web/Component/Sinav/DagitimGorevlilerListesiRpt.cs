@@ -17,7 +17,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Security.User;
 using CyteTra.SNV.Business;
 using Microsoft.Reporting.WebForms;
-using CyteTra.PRF.Business;
 using CyteTra.SNV.Enumeration;
 using Telerik.WebControls;
 
@@ -354,5 +353,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             ReportManager vIBS = new ReportManager(this.Page, doc);
             vIBS.Execute();
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -24,6 +24,7 @@ using CyteTra.SNV.Business;
 using CyteTra.SNV.Enumeration;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

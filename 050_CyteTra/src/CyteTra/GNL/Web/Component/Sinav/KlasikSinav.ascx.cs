@@ -13,7 +13,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web._SNV;
 using CyteTra.OD.Business;
 using CyteTra.OGT.Data;
-using CyteTra.SB.Business.DersCalismaSaatleri;
 using CyteTra.SNV.Business;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Entities;
@@ -23,6 +22,7 @@ using Dersler = CyteTra.GNL.Entities.SinavTanimlari;
 using System.Data.Common;
 using CyteTra.KRM.Business;
 using CyteTra.ETK.Data;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

@@ -612,10 +612,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
             if (tvBinalar.SelectedNode == null)
             {
                 // seviye picker da sadece binalar beraber gelsin..
-                bDropDownList_MekanTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(BinaKatMekan), BinaKatMekan.BINA);
+                bDropDownList_MekanTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(BinaKatMekan), BinaKatMekan.Bina); // was BinaKatMekan.BINA
                 bDropDownList_MekanTuru.DataSourceEnumCategory = typeof(BinaKatMekan);
                 ParentKey = null;
-                registerMekanScripts(BinaKatMekan.BINA);
+                registerMekanScripts(BinaKatMekan.Bina); // was BinaKatMekan.BINA
             }
             else
             {
@@ -627,7 +627,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 switch (binaKatMekan)
                 {
                     // bina var mevcut nodda
-                    case BinaKatMekan.BINA:
+                    case BinaKatMekan.Bina: // was BinaKatMekan.BINA
                         // picker da sadece katlar gelsin.
                         bDropDownList_MekanTuru.DataSourceEnum = typeof(BinaKatMekan);
                         // Relies on the order in which the enum fills the list: the entry at index
@@ -635,20 +635,20 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         bDropDownList_MekanTuru.Items.Remove(bDropDownList_MekanTuru.Items[2]);
                         bDropDownList_MekanTuru.SelectedValueInt32 = 2; // Kat
                         ParentKey = tvBinalar.SelectedNode.Value;
-                        registerMekanScripts(BinaKatMekan.BINA);
+                        registerMekanScripts(BinaKatMekan.Bina); // was BinaKatMekan.BINA
                         break;
                     // kat veya mekan var mevcut nodda
-                    case BinaKatMekan.KAT:
-                    case BinaKatMekan.MEKAN:
-                        bDropDownList_MekanTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(BinaKatMekan), BinaKatMekan.MEKAN);
+                    case BinaKatMekan.Kat: // was BinaKatMekan.KAT
+                    case BinaKatMekan.Mekan: // was BinaKatMekan.MEKAN
+                        bDropDownList_MekanTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(BinaKatMekan), BinaKatMekan.Mekan); // was BinaKatMekan.MEKAN
                         bDropDownList_MekanTuru.DataSourceEnumCategory = typeof(BinaKatMekan);
                         // A room's new sibling goes under the same floor, so the parent key is
                         // taken one level up.
-                        if (binaKatMekan == BinaKatMekan.MEKAN)
+                        if (binaKatMekan == BinaKatMekan.Mekan) // was BinaKatMekan.MEKAN
                             ParentKey = tvBinalar.SelectedNode.Parent.Value;
                         else
                             ParentKey = tvBinalar.SelectedNode.Value;
-                        registerMekanScripts(BinaKatMekan.MEKAN);
+                        registerMekanScripts(BinaKatMekan.Mekan); // was BinaKatMekan.MEKAN
                         break;
                 }
 
@@ -683,15 +683,15 @@ namespace CyteTra.GNL.Web.Component.Sinav
             bDropDownList_MekanTuru.DataSourceEnumCategory = typeof(BinaKatMekan);
             switch ((BinaKatMekan)Convert.ToInt32(hdnTIP.Value))
             {
-                case BinaKatMekan.BINA:
+                case BinaKatMekan.Bina: // was BinaKatMekan.BINA
                     // editte sadece kendisini edit etsin..
                     ParentKey = null;
                     break;
-                case BinaKatMekan.KAT:
+                case BinaKatMekan.Kat: // was BinaKatMekan.KAT
                     // editte sadece kendisini edit etsin..
                     ParentKey = tvBinalar.SelectedNode.Parent.Value;
                     break;
-                case BinaKatMekan.MEKAN:
+                case BinaKatMekan.Mekan: // was BinaKatMekan.MEKAN
                         // editte sadece kendisini edit etsin..
                         ParentKey = tvBinalar.SelectedNode.Parent.Value;
                         // For a room, the full record is loaded to fill the layout, type, ONK and
@@ -726,7 +726,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Edit, supplies the parent key.
             switch ((BinaKatMekan)bDropDownList_MekanTuru.SelectedValueInt32)
             {
-                case BinaKatMekan.BINA:
+                case BinaKatMekan.Bina: // was BinaKatMekan.BINA
                     // Exam mode never saves buildings or floors; only rooms have an exam-mode
                     // action.
                     if (this.ID != "SinavMekanTanimlari")
@@ -738,7 +738,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         bina.Save();
                     }
                     break;
-                case BinaKatMekan.KAT:
+                case BinaKatMekan.Kat: // was BinaKatMekan.KAT
                     if (this.ID != "SinavMekanTanimlari")
                     {
                         KatlarBLL kat = new KatlarBLL();
@@ -748,7 +748,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         kat.Save();
                     }
                     break;
-                case BinaKatMekan.MEKAN:
+                case BinaKatMekan.Mekan: // was BinaKatMekan.MEKAN
                     if (this.ID != "SinavMekanTanimlari")
                     {
                         
@@ -796,7 +796,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             // Shows the room detail table only for rooms; buildings and floors show the
             // description alone.
-            bool isVisible = (binaKatMekan == BinaKatMekan.MEKAN);
+            bool isVisible = (binaKatMekan == BinaKatMekan.Mekan); // was BinaKatMekan.MEKAN
             tblMekanKoduMekanTuruKapasite.Visible = isVisible;
         }
 
@@ -812,13 +812,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 switch ((BinaKatMekan)Convert.ToInt32(hdnTIP.Value))
                 {
-                    case BinaKatMekan.BINA:
+                    case BinaKatMekan.Bina: // was BinaKatMekan.BINA
                         BinalarBLL.Delete(tvBinalar.SelectedNode.Value);
                         break;
-                    case BinaKatMekan.KAT:
+                    case BinaKatMekan.Kat: // was BinaKatMekan.KAT
                         KatlarBLL.Delete(tvBinalar.SelectedNode.Value);
                         break;
-                    case BinaKatMekan.MEKAN:
+                    case BinaKatMekan.Mekan: // was BinaKatMekan.MEKAN
                             MekanlarBLL.Delete(tvBinalar.SelectedNode.Value);
                         break;
                 }
@@ -931,6 +931,32 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
         }
         #endregion
+        #endregion
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
         #endregion
     }
 }

@@ -25,6 +25,7 @@ using CyteTra.SNV.Business;
 using CyteTra.SNV.Enumeration;
 using Telerik.WebControls;
 using System.Data.Common;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 #endregion
 
@@ -1629,5 +1630,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             #endregion
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

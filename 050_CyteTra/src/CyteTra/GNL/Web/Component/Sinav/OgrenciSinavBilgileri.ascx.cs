@@ -23,6 +23,7 @@ using CyteTra.SNV.Business;
 using Microsoft.Reporting.WebForms;
 using CyteTra.SNV.Enumeration;
 using CyteTra.OD.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

@@ -22,9 +22,10 @@ using System.Web.Script.Serialization;
 using System.Web.Hosting;
 using CyteTra.SNV.Data;
 using System.Data.Common;
-using CyteTra.PRF.Business;
 using CyteTra.OD.Business;
 using CyteTra.OGT.Data;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

@@ -27,6 +27,8 @@ using System.IO;
 using System.Xml;
 using System.Text;
 using System.Web.Script.Serialization;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
+using SoruTurleri = CyteTra.SB.Enumeration.SoruTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {
@@ -2055,5 +2057,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 SinavClientDialog.RegisterFromShowMessage(this, new ExceptionManager(ex).Message);
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -25,10 +25,12 @@ using CyteTra.SB.Business;
 using CyteTra.SB.Enumeration;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.HtmlUtils;
 using CyteTra.OD.Business;
 using CyteTra.OD.Data;
 using CyteTra.KA.Business;
+using CyteTra.GNL.Business.HtmlUtils;
+using HtmlElement = CyteTra.GNL.Business.HtmlUtils.HtmlElement;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {
@@ -1321,5 +1323,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         #endregion
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

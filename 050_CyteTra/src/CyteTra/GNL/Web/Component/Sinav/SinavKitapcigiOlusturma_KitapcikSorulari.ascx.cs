@@ -10,16 +10,16 @@ using CyteTra.SB.Enumeration;
 using System.Text;
 using System.Xml;
 using System.Collections.Generic;
-using Ionic.Zip;
 using CyteTra.KA.Business;
 using System.Net;
 using System.IO;
 using System.Web.Script.Serialization;
 using System.Web.UI;
-using CyteTra.GNL.Business.HtmlUtils;
 using System.Text.RegularExpressions;
 using System.Drawing;
 using System.Drawing.Imaging;
+using CyteTra.GNL.Business.HtmlUtils;
+using Ionic.Zip;
 
 
 namespace CyteTra.GNL.Web.Component.Sinav
@@ -1053,5 +1053,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             return returnNode;
         }
         #endregion Private Methods
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -18,7 +18,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using System.IO;
-using CyteTra.KA.Entities;
 using CyteTra.SNV.Business;
 using CyteTra.KA.Business;
 using CyteTra.SNV.Entities;

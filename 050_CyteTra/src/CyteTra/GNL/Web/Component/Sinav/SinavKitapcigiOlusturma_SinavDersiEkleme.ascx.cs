@@ -16,14 +16,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.WebControls;
 using CyteTra.SNV.Business;
-using CyteTra.GNL.UI.Web.Grid;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.SNV.Entities;
 using CyteTra.SNV.Data;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Component.SabitTanimlari;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {
@@ -604,5 +602,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             return eksikDersler;
         }
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

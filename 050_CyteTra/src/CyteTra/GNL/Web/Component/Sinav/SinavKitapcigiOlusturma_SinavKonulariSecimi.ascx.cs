@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Web.Util;
 using CyteTra.KA.Business;
 
 using Telerik.WebControls;
@@ -33,7 +32,7 @@ using CyteTra.KRM.Entities;
 using System.IO;
 using CyteTra.KRM.Business;
 using CyteTra.ETK.Entities;
-using ICSharpCode.SharpZipLib.Zip;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 
 namespace CyteTra.GNL.Web.Component.Sinav

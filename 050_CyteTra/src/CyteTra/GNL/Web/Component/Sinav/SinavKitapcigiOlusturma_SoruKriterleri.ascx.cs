@@ -18,6 +18,7 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.SB.Business;
 using CyteTra.SB.Enumeration;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

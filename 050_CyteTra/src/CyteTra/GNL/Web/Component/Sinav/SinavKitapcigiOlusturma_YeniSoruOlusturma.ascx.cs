@@ -17,7 +17,6 @@ using System.IO;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SNV.Business;
 using CyteTra.SNV.Entities;
-using CyteTra.GNL.Web.UserControls.Kutuphane;
 using CyteTra.KA.Business;
 using CyteTra.SNV.Enumeration;
 

@@ -17,7 +17,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.HtmlUtils;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 
@@ -29,8 +28,9 @@ using System.Collections.Generic;
 
 using CyteTra.SB.Business;
 using CyteTra.SB.Enumeration;
-using Ionic.Zip;
 using HtmlTableCell = System.Web.UI.HtmlControls.HtmlTableCell;
+using CyteTra.GNL.Business.HtmlUtils;
+using Ionic.Zip;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

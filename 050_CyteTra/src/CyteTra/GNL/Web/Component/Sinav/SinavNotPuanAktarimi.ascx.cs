@@ -14,6 +14,7 @@ using CyteTra.SNV.Entities;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Enumeration;
 using CyteTra.SNV.Business;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

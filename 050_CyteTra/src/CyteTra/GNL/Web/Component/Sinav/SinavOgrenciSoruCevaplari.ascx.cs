@@ -29,11 +29,6 @@ using System.Collections.Generic;
 using System.Text;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.Interfaces;
-using CyteTra.GNL.Security.Classes;
-using CyteTra.GNL.Security.Controls;
-using CyteTra.GNL.Security.Controls.Grid.HyperLinkColumnContainers;
-using CyteTra.GNL.Web.Classes;
 using CyteTra.KTP.Entities;
 using CyteTra.SNV.Data;
 using System.IO.Compression;
@@ -45,29 +40,28 @@ using System.Reflection;
 using CyteTra.KLS.Report;
 using CyteTra.OGT.Report;
 using CyteTra.KLS.Business;
-using CyteTra.KM.Business;
-using CyteTra.RHB.Business;
 using CyteTra.KLS.Data;
-using CyteTra.GNL.Business.Reflection;
 using CyteTra.RHB.Data;
 using Telerik.Web.UI.Skins;
-using CyteTra.PRF.Business;
 using CyteTra.GNL.Web.Component.Sinav;
 using CyteTra.KRM.UI.Web;
-using RadUpload;
-using CyteTra.GNL.Entities.Reflection;
 using System.Data.OleDb;
 using CyteTra.GNL.Security.User;
 using CyteTra.KA.Business;
-using CyteTra.KTP.BarkodHesaplamaService;
 using CyteTra.MSG.Data;
 using CyteTra.SB.Business;
-using ICSharpCode.SharpZipLib.Zip;
 using CyteTra.PRF.Entities;
 using CyteTra.KTP.Data;
 using System.Drawing;
 using System.Data.Common;
 using Image = System.Web.UI.WebControls.Image;
+using GridDataItem = Telerik.Web.UI.GridDataItem;
+using GridItemEventArgs = Telerik.Web.UI.GridItemEventArgs;
+using GridColumnCreatedEventArgs = Telerik.Web.UI.GridColumnCreatedEventArgs;
+using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
+using RadComboBox = Telerik.Web.UI.RadComboBox;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
+using RadComboBoxFilter = Telerik.Web.UI.RadComboBoxFilter;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {
@@ -2812,7 +2806,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             _grdSinavOptikDosyalari.MasterTableView.AllowCustomSorting = false;
             // Handlers are attached after ApplyColumns, and NeedDataSource supplies the rows on
             // every Rebind.
-            _grdSinavOptikDosyalari.NeedDataSource += new GridNeedDataSourceEventHandler(GrdSinavOptikDosyalariNeedDataSource);
+            _grdSinavOptikDosyalari.NeedDataSource += new Telerik.WebControls.GridNeedDataSourceEventHandler(GrdSinavOptikDosyalariNeedDataSource);
             _grdSinavOptikDosyalari.SelectedIndexChanged += new EventHandler(GrdSinavOptikDosyalariSelectedIndexChanged);
 
             // The panel is cleared first so that building the grid again does not leave a second
@@ -2821,7 +2815,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             pnlSinavOptikDosyalari.Controls.Add(_grdSinavOptikDosyalari);
         }
 
-        private void GrdSinavOptikDosyalariNeedDataSource(object source, GridNeedDataSourceEventArgs e)
+        private void GrdSinavOptikDosyalariNeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
         {
             // A null form id means no form has been chosen yet, so no data source is set at all.
             if (SinavOptikFormId == null)
@@ -6499,5 +6493,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             public int MaxPuani;
             public int SiraInt;
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -27,6 +27,7 @@ using CyteTra.RHB.Entities;
 using CyteTra.SNV.Business;
 using CyteTra.SNV.Enumeration;
 using Telerik.Web.UI;
+using OptikFormAlanDBKarsiliklari = CyteTra.SNV.Enumeration.OptikFormAlanDBKarsiliklari;
 namespace CyteTra.GNL.Web.Component.Sinav
 {
     public partial class SinavOgrenciSoruCevaplari : MainUserControl, IPostBackEventHandler
@@ -116,8 +117,6 @@ namespace CyteTra.GNL.Web.Component.Sinav
         protected RadMultiPage rmp;
         protected RadPageView rpvOgrenciListe;
         protected RadGrid grdOgrenciOptikDosya;
-        protected HiddenField hfDegerlendirYinelenenTcOnay;
-        protected RadButton btnDegerlendir;
         protected RadPageView rpvDetay;
         protected RadComboBox rcbOgrenciEslestirme;
         protected Panel pnlEditItemFields;

@@ -40,7 +40,6 @@ using Telerik.WebControls.TreeView;
 using IEnumerable = System.Collections.IEnumerable;
 using System.Collections;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip.Compression;
 using CyteTra.GNL.Web;
 
 namespace CyteTra.GNL.Web.Component.Sinav
@@ -1916,7 +1915,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // number check; the second check overwrites the first one's result.
             DataRow[] drBosOkulListesi;
             // Only the first selected row is evaluated, even when several rows are selected.
-            GridDataItem selectedGridItem = this._grdSinavOptikDosyalari.SelectedItems[0] as GridDataItem;
+            Telerik.WebControls.GridDataItem selectedGridItem = this._grdSinavOptikDosyalari.SelectedItems[0] as Telerik.WebControls.GridDataItem;
 
             // Validation only: nothing in this block saves answers, and any exception here ends
             // the click in the catch below.

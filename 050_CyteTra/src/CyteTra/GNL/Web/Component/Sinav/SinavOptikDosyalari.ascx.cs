@@ -17,7 +17,6 @@ using System.IO;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Ionic.Zip;
 using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
@@ -1310,6 +1309,32 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 ctl.Attributes.Add("onblur", blurScript);
             }
         }
+        #endregion
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
         #endregion
     }
 }

@@ -36,6 +36,7 @@ using CyteTra.SNV.Business;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Enumeration;
 using Telerik.WebControls;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

@@ -21,6 +21,7 @@ using System.Data.Common;
 using CyteTra.SNV.Business;
 using CyteTra.GNL.Business;
 using CyteTra.SNV.Enumeration;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 namespace CyteTra.GNL.Web.Component.Sinav
 {

@@ -19,7 +19,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CyteTra.RHB.Entities;
-using CyteTra.GNL.DataAccessLayer;
 using CyteTra.GNL.Business;
 using System.Text;
 using System.Xml;
@@ -660,5 +659,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 container.Controls.Add(lnkBtnDeselectAll);
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -16,13 +16,10 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Control;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Enumeration;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.Common;
 using CyteTra.SNV.Data;
 using CyteTra.SNV.Entities;
 using CyteTra.KLS.Entities;

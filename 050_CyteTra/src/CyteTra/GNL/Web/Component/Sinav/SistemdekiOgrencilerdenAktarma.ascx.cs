@@ -14,11 +14,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using CyteTra.GNL.Data.Util;
-using CyteTra.GNL.Security.Services;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Business.Security;
-using CyteTra.GNL.Business.Util;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SNV.Enumeration;
 using System.Collections.Generic;
@@ -31,13 +27,13 @@ using System.Data;
 using System.Xml;
 using System.Text;
 using CyteTra.GNL.Business;
-using Database = CyteTra.GNL.Data.Amb.Database;
 using GridNeedDataSourceEventArgs = Telerik.WebControls.GridNeedDataSourceEventArgs;
 using GridNeedDataSourceEventHandler = Telerik.WebControls.GridNeedDataSourceEventHandler;
 using GridItemEventArgs = Telerik.WebControls.GridItemEventArgs;
 using GridItemEventHandler = Telerik.WebControls.GridItemEventHandler;
 using GridDataItem = Telerik.WebControls.GridDataItem;
 using Microsoft.Reporting.WebForms;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 
 namespace CyteTra.GNL.Web.Component.Sinav
@@ -695,5 +691,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             var rm = new ReportManager(this.Page, rp);
             rm.Execute();
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

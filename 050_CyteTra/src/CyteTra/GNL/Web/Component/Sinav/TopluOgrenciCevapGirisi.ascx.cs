@@ -3165,5 +3165,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
         }
 
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

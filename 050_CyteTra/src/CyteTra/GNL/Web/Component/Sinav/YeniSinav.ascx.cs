@@ -17,6 +17,7 @@ using Telerik.Web.UI;
 
 using System.Xml;
 using CyteTra.OD.Business;
+using SinavTurleri = CyteTra.SNV.Enumeration.SinavTurleri;
 
 #endregion
 
@@ -1790,5 +1791,31 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 throw new Exception("Cevap anahtarı güncellenirken hata oluştu: " + ex.Message, ex);
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

@@ -18,7 +18,6 @@ using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using Telerik.WebControls;
-using CyteTra.GNL.UI.Web.Util;
 using CyteTra.SB.Enumeration;
 
 namespace CyteTra.GNL.Web.Component.SoruBankasi

@@ -22,7 +22,6 @@ using CyteTra.GNL.Data;
 using CyteTra.OGT.Data;
 using CyteTra.GNL.Business;
 using CyteTra.SB.Business;
-using CyteTra.RHB.Text;
 
 namespace CyteTra.GNL.Web.Component.SoruBankasi
 {

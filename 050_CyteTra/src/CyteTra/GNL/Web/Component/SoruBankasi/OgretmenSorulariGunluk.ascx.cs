@@ -14,9 +14,9 @@ using CyteTra.SB.Business;
 using CyteTra.KA.Business;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Business.HtmlUtils;
 using HtmlElement = CyteTra.GNL.Business.HtmlUtils.HtmlElement;
 using Enumeration = CyteTra.SB.Enumeration;
+using CyteTra.GNL.Business.HtmlUtils;
 
 namespace CyteTra.GNL.Web.Component.SoruBankasi
 {

@@ -15,8 +15,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.SB.Enumeration;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
-using CyteTra.OGT.Data.AppEntities;
-using CyteTra.GNL.UI.Web.AppEntities;
 using CyteTra.OGT.Entities;
 using CyteTra.KA.Business;
 using System.Data.Common;
@@ -24,7 +22,6 @@ using System.Text;
 using System.Net;
 using System.IO;
 using System.Xml;
-using CyteTra.KA.Entities;
 using Telerik.WebControls;
 
 namespace CyteTra.GNL.Web.Component.SoruBankasi

@@ -800,5 +800,42 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         }
       }
     }
+
+    #region IMainUserControl Members
+
+    /// <summary>
+    /// One-based position of the question in its booklet, as the host sets it; kept in ViewState
+    /// like SoruID.
+    /// </summary>
+    public int SoruSirasi
+    {
+      get { return ViewState["SoruGoster_SoruSirasi"] == null ? 0 : (int)ViewState["SoruGoster_SoruSirasi"]; }
+      set { ViewState["SoruGoster_SoruSirasi"] = value; }
+    }
+
+    /// <summary>
+    /// Shows the question named by SoruID (see LoadSoru); no entity is returned.
+    /// </summary>
+    public override Entity load()
+    {
+      LoadSoru();
+      return null;
+    }
+
+    public override Entity save()
+    {
+      throw new Exception("The method or operation is not implemented.");
+    }
+
+    /// <summary>
+    /// The question key; the same value as SoruID.
+    /// </summary>
+    public override string EntityID
+    {
+      get { return SoruID; }
+      set { SoruID = value; }
+    }
+
+    #endregion
   }
 }

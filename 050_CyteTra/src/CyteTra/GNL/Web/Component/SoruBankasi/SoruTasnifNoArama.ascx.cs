@@ -15,7 +15,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.KA.Business;
-using CyteTra.GNL.Business.HtmlUtils;
 using CyteTra.GNL.Data;
 using System.Collections.Generic;
 using CyteTra.SB.Business.AppEntities;
@@ -23,6 +22,7 @@ using CyteTra.SB.Enumeration;
 using CyteTra.SB.Business;
 using System.Text.RegularExpressions;
 using System.Globalization;
+using CyteTra.GNL.Business.HtmlUtils;
 
 namespace CyteTra.GNL.Web.Component.SoruBankasi
 {
@@ -372,5 +372,31 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       }
 
       #endregion
+
+       #region IMainUserControl Members
+
+       public override CyteTra.GNL.Entities.Entity load()
+       {
+           throw new Exception("The method or operation is not implemented.");
+       }
+
+       public override CyteTra.GNL.Entities.Entity save()
+       {
+           throw new Exception("The method or operation is not implemented.");
+       }
+
+       public override string EntityID
+       {
+           get
+           {
+               throw new Exception("The method or operation is not implemented.");
+           }
+           set
+           {
+               throw new Exception("The method or operation is not implemented.");
+           }
+       }
+
+       #endregion
    }
 }

@@ -12,7 +12,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SB.Enumeration;
-using CyteTra.GNL.Data.Util;
 using CyteTra.SB.Business;
 using CyteTra.KA.Business;
 

@@ -10,7 +10,6 @@
  */
 namespace CyteTra.GNL.Web.Component.SoruBankasi
 {
-    using CyteTra.GNL.Business.HtmlUtils;
     using System;
     using System.Data;
     using System.IO;
@@ -19,6 +18,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
+    using CyteTra.GNL.Business.HtmlUtils;
+    using HtmlElement = CyteTra.GNL.Business.HtmlUtils.HtmlElement;
 
     public class SoruViewerWord : UserControl
     {

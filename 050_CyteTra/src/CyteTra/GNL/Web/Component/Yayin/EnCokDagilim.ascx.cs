@@ -18,14 +18,10 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Telerik.Web.UI;
-using RadUpload.Net2;
-using CyteTra.GNL.Web.UserControl.KTP.SekilEkler.Resim.Formatlar;
 
-using RadWindow.Net2;
 using Telerik.Web.Design;
 using CyteTra.SNV.Enumeration;
 using CyteTra.KTP.Data;
-using CyteTra.KTP.Business;
 
 namespace CyteTra.GNL.Web.Component.Yayin
 {

@@ -131,8 +131,8 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
                 fakeBind(kaynakGrid);
                 fakeBind(hedefGrid);
 
-                actionBar.add(ActionBarButtonType.Kaydet, "TopluSinifDegistirme_mn_Degistir", true, "if(!validateForm()) return true;");
-                actionBar.add(ActionBarButtonType.Iptal);
+                actionBar.add(ActionBarButtonType.Save, "TopluSinifDegistirme_mn_Degistir", true, "if(!validateForm()) return true;"); // was ActionBarButtonType.Kaydet
+                actionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
                 actionBar.ApplytoForm();
                 // Must be set before fillHedefSinifBox, which reads OkulID to find the academic
                 // year.
@@ -258,7 +258,7 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
             if (string.IsNullOrEmpty(sinifID)) { fakeBind(grid); return; } // sinif secilmedi, grid bosaltilir.
 
             OgrenciSeviyeDAL dalOgrenciSeviye = new OgrenciSeviyeDAL();
-            DataSet dsOgrenciSeviye = dalOgrenciSeviye.find_bySinifID(sinifID, CurrentUser.ArsivTuru, NotFisiSiralamaTurleri.Numara);
+            DataSet dsOgrenciSeviye = dalOgrenciSeviye.find_bySinifID(sinifID, CurrentUser.ArsivTuru, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numara
             grid.DataSource = dsOgrenciSeviye;
             grid.DataBind();
         }
@@ -346,13 +346,13 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
 
             grid.MouseOverEffect = false;
 
-            if (grid == kaynakGrid) grid.ColumnList.Add(bGridColumnType.Selection, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center);
-            grid.ColumnList.Add(bGridColumnType.Text, "#", "", "", colNumber, true, Unit.Percentage(10), HorizontalAlign.Center);
-            grid.ColumnList.Add(bGridColumnType.Text, "TopluSinifDegistirme_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15), HorizontalAlign.Left);
-            grid.ColumnList.Add(bGridColumnType.Text, "TopluSinifDegistirme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(25), HorizontalAlign.Left);
-            grid.ColumnList.Add(bGridColumnType.Text, "TopluSinifDegistirme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Left);
-            grid.ColumnList.Add(bGridColumnType.Text, "AdayKayit_OdemeYaptiMi", "", "OdendiMi", "OdendiMi", true, Unit.Percentage(15), HorizontalAlign.Left);
-            grid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
+            if (grid == kaynakGrid) grid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Selection
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", colNumber, true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Numarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Adi", "", "Adi", "Adi", true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "TopluSinifDegistirme_mn_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "AdayKayit_OdemeYaptiMi", "", "OdendiMi", "OdendiMi", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.Text
+            grid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
 
             grid.SelectedIDUniqueName = "OgrenciSeviyeID";
             grid.ApplyColumns();
@@ -395,7 +395,7 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
         /// </summary>
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Kaydet)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
             {
                 ogrenciSiniflariniDegistir(kaynakGrid);
                 return;

@@ -17,5 +17,8 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
         protected Panel hedefPanel;
         protected bActionBar actionBar;
         protected RadAjaxManager RAM;
-    }
+    
+
+        protected global::Telerik.WebControls.RadWindow msgWindow;
+}
 }

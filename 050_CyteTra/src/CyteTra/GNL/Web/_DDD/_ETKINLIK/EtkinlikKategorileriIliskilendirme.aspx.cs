@@ -22,7 +22,7 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
         private readonly EtkinlikKategoriTanimlariDAL _etkinlikKategoriTanimlariDal = new EtkinlikKategoriTanimlariDAL();
 
         private string etkinlikId = string.Empty;
-        private EtkinlikKategoriTurleri etkinlikKategoriTuru = EtkinlikKategoriTurleri.TemelBeceriler;
+        private EtkinlikKategoriTurleri etkinlikKategoriTuru = EtkinlikKategoriTurleri.TemelBeceri; // was EtkinlikKategoriTurleri.TemelBeceriler
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -207,16 +207,16 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
             var title = "Açıklama";
             switch (etkinlikKategoriTuru)
             {
-                case EtkinlikKategoriTurleri.TemelBeceriler:
+                case EtkinlikKategoriTurleri.TemelBeceri: // was EtkinlikKategoriTurleri.TemelBeceriler
                     title = "Temel Beceriler";
                     break;
-                case EtkinlikKategoriTurleri.Kavramlar:
+                case EtkinlikKategoriTurleri.Kavram: // was EtkinlikKategoriTurleri.Kavramlar
                     title = "Kavramlar";
                     break;
-                case EtkinlikKategoriTurleri.Materyaller:
+                case EtkinlikKategoriTurleri.Materyal: // was EtkinlikKategoriTurleri.Materyaller
                     title = "Materyaller";
                     break;
-                case EtkinlikKategoriTurleri.Kaynaklar:
+                case EtkinlikKategoriTurleri.Kaynak: // was EtkinlikKategoriTurleri.Kaynaklar
                     title = "Kaynaklar";
                     break;
                 default:

@@ -244,14 +244,14 @@ namespace CyteTra.GNL.Web._DDD._ODP
                 foreach (Sinif sinif in siniflar)
                 {
                     // şubenin müdür yardımcılarını bulalım
-                    DataSet mdrYardimcilariDs = new SinifOgretmenDAL().find_bySinifOgretmenTur(sinif.SinifID, OgretmenTurleri.SinifMudurYardimcisi);
+                    DataSet mdrYardimcilariDs = new SinifOgretmenDAL().find_bySinifOgretmenTur(sinif.SinifID, OgretmenTurleri.MudurYardimcisi); // was OgretmenTurleri.SinifMudurYardimcisi
                     if (mdrYardimcilariDs.Tables[0].Rows.Count > 0)
                     {
                         smyOgretmenleri.Add(new SinifMudurYardimcisi { OgretmenID = mdrYardimcilariDs.Tables[0].Rows[0]["OgretmenID"].ToString(), SinifKodu = sinif.SinifKodu });
                     }
 
                     // öğrenci olan kişileri bulalım
-                    DataSet ogrenciDs = new OgrenciSeviyeDAL().find_bySinifID(sinif.SinifID, OgrenciArsivTurleri.GuncelKayitlar, NotFisiSiralamaTurleri.OgrenciAd);
+                    DataSet ogrenciDs = new OgrenciSeviyeDAL().find_bySinifID(sinif.SinifID, OgrenciArsivTurleri.Normal, NotFisiSiralamaTurleri.Adi); // was OgrenciArsivTurleri.GuncelKayitlar, NotFisiSiralamaTurleri.OgrenciAd
                     if (ogrenciDs.Tables[0].Rows.Count > 0)
                     {
                         foreach (DataRow row in ogrenciDs.Tables[0].Rows)

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
 using CyteTra.GNL.UI.Web;
-using CyteTra.DDD.UI.Web;
 using CyteTra.DDD.Data;
 using CyteTra.DDD.Enumeration;
 using CyteTra.GNL.Data;

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using Telerik.Web.UI;
 using CyteTra.GNL.UI.Web;
-using CyteTra.DDD.UI.Web;
 using CyteTra.DDD.Data;
 using CyteTra.DDD.Enumeration;
 using CyteTra.GNL.Data;
@@ -251,7 +250,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
                         sinifId = dsSeviye.Tables[0].Rows[0]["SinifID"].ToString();
                         sinifkodu = dsSeviye.Tables[0].Rows[0]["SinifKodu"].ToString();
                     }
-                    dsSeviye = new SinifOgretmenDAL().find_bySinifOgretmenTur(sinifId, OgretmenTurleri.SinifOgretmeniEAsil);
+                    dsSeviye = new SinifOgretmenDAL().find_bySinifOgretmenTur(sinifId, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SinifOgretmeniEAsil
                     if (dsSeviye.Tables[0].Rows.Count > 0)
                     {
                         XMLParameter parameter = new XMLParameter();

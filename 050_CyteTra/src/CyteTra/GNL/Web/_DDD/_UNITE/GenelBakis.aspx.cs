@@ -1,5 +1,6 @@
 using System;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using System.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;

@@ -14,8 +14,6 @@ using CyteTra.SNV.Enumeration;
 using System.Data.OleDb;
 using CyteTra.DDD.Entities;
 using CyteTra.DDD.Data;
-using CyteTra.DDD.Business;
-using CyteTra.GNL.Business.Messaging;
 
 namespace CyteTra.GNL.Web._DDD._UNITE
 {

@@ -13,7 +13,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Report.ReportSayfaSabitleri;
 using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Web._GNL.Reports

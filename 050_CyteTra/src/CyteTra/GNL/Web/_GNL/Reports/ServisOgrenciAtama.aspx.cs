@@ -16,17 +16,13 @@ namespace CyteTra.GNL.Web._GNL.Reports
     using System.Linq;
     using System.Web.UI;
     using Telerik.Web.UI;
-    using CyteTra.Report;
     using Telerik.WebControls;
     using System.Data.SqlClient;
     using System.Collections.Generic;
-    using CyteTra.Report.GNL.Data;
-    using CyteTra.GNL.UI.Web.Report;
     using CyteTra.GNL.Security.User;
-    using CyteTra.GNL.Data.GNL.Data;
-    using CyteTra.GNL.Business.GNL.Business;
     using CyteTra.GNL.Data;
     using System.Xml.Linq;
+    using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
     #endregion
 
     /// <summary>

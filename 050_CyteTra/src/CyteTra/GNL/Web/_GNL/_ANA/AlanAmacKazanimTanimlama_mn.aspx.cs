@@ -17,7 +17,6 @@ using Telerik.WebControls;
 
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.AnaOkuluTableAdapters;
 
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;

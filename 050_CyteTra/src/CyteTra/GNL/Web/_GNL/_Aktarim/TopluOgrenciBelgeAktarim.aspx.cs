@@ -20,7 +20,6 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.UI.Web.Component.Upload;
-using Ionic.Zip;
 
 namespace CyteTra.GNL.Web._GNL._Aktarim
 {

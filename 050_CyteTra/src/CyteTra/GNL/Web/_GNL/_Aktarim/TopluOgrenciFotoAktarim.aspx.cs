@@ -20,7 +20,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
-using Ionic.Zip;
 using CyteTra.GNL.UI.Web.Component.Upload;
 using Telerik.WebControls.RadUploadUtils;
 

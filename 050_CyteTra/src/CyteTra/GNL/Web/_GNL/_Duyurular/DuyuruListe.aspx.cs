@@ -11,7 +11,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Web.Table;
 using Dosya = CyteTra.GNL.Data.Dosya;
 using DosyaTableAdapters = CyteTra.GNL.Data.DosyaTableAdapters;
 using CyteTra.GNL.Data;

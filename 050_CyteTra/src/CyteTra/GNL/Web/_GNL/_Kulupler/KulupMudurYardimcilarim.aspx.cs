@@ -18,8 +18,6 @@ using CyteTra.ETK.Data;
 using Telerik.Web.UI;
 using System.Xml;
 using CyteTra.GNL.Data;
-using CyteTra.EBD.UI.Web;
-using CyteTra.SYS.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 

@@ -20,9 +20,7 @@ using CyteTra.GNL.Data;
 using System.Text;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
-using CyteTra.EBD.Data;
 using CyteTra.PRF.Data;
-using CyteTra.EBD.UI.Web;
 
 namespace CyteTra.GNL.Web._GNL._Kulupler
 {

@@ -12,7 +12,6 @@ using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
-using CyteTra.SYS.Entities;
 using CyteTra.GNL.Business;
 using System.Data;
 using CyteTra.KRM.Entities;
@@ -21,9 +20,7 @@ using CyteTra.ETK.Data;
 using Telerik.Web.UI;
 using System.Xml;
 using CyteTra.GNL.Data;
-using CyteTra.EBD.Data;
 using CyteTra.GNL.Entities;
-using CyteTra.EBD.UI.Web;
 
 namespace CyteTra.GNL.Web._GNL._Kulupler
 {

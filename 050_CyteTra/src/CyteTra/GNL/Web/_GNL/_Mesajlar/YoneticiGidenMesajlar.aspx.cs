@@ -13,7 +13,6 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Web.Util;
 using CyteTra.MSG.Data;
 
 namespace CyteTra.GNL.Web._GNL._Mesajlar

@@ -12,7 +12,6 @@ namespace CyteTra.GNL.Web._GNL._Nakil
     using CyteTra.GNL.UI.Web;
     using CyteTra.GNL.Data;
     using CyteTra.GNL.Data.Nakil;
-    using CyteTra.GNL.UI.Web.Controller;
     using System.Data;
     using CyteTra.KRM.Data;
     using CyteTra.KRM.Entities;

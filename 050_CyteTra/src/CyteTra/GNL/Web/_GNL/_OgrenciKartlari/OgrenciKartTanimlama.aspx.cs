@@ -1,5 +1,4 @@
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Util;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -27,7 +27,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.UI;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.UI.Report;
 
 using CyteTra.KLS.Data;
 using CyteTra.KLS.Entities;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
-using CyteTra.GNL.Util;
 using Telerik.Web.UI;
 
 namespace CyteTra.GNL.Web._GNL._OnKayit

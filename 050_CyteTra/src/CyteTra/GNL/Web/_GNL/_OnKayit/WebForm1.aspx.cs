@@ -1,4 +1,3 @@
-using CyteTra.GNL.Util;
 using System;
 
 namespace CyteTra.GNL.Web._GNL._OnKayit

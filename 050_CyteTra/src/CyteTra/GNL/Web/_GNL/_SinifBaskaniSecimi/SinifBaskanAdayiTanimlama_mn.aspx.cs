@@ -21,8 +21,6 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 
-using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
-using static CyteTra.GNL.Data.SinifBaskanligiSecimi;
 using CyteTra.GNL.Business;
 
 

@@ -14,8 +14,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
-using CyteTra.GNL.Data.SinifBaskanligiSecimi;
 using CyteTra.GNL.UI.Web;
 #endregion
 

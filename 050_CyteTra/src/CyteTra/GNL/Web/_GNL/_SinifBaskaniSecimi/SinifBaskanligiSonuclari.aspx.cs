@@ -9,8 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Drawing;
 
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
-using CyteTra.GNL.Data.SinifBaskanligiSecimi;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;

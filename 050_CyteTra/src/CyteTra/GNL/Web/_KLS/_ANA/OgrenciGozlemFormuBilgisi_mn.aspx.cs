@@ -22,7 +22,6 @@ using Telerik.WebControls;
 
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Entities.AnaOkulu;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 
@@ -115,8 +114,8 @@ namespace CyteTra.GNL.Web._KLS._ANA
                 OgrenciID = DAL.GuidIDConverterFromString(os.OgrenciID);
 
 
-                BActionBar_GozlemTarihi.add(ActionBarButtonType.Add, "AlanAmacKazanimTanimlama_Ekle", true, null, true, null, "LinkBtn");
-                BActionBar_GozlemTarihi.add(ActionBarButtonType.Update, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn");
+                BActionBar_GozlemTarihi.add(ActionBarButtonType.New, "AlanAmacKazanimTanimlama_Ekle", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Add
+                BActionBar_GozlemTarihi.add(ActionBarButtonType.Custom1, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Update
                 BActionBar_GozlemTarihi.add(ActionBarButtonType.Delete, "AlanAmacKazanimTanimlama_Sil", true, null, true, null, "LinkBtn");
                 // The third button is Delete. When the confirm returns false the postback stops,
                 // so the server handler never sees a cancelled delete.
@@ -219,7 +218,7 @@ namespace CyteTra.GNL.Web._KLS._ANA
             collapseAll();
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     #region
                     // A new Guid is prepared here, and Save later sends it with the chosen date.
                     hiddenField_GozlemTarihID.Value = System.Guid.NewGuid().ToString();
@@ -229,7 +228,7 @@ namespace CyteTra.GNL.Web._KLS._ANA
                     bDateTimePicker_Tarih.Focus();
                     #endregion
                     break;
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                     #region
                     if (BGrid_GozlemTarihi.SelectedItems.Count > 0)
                     {

@@ -54,7 +54,7 @@ namespace CyteTra.GNL.Web._KRM.Reports
             {
                 if (ViewState[KURUM_GRUBU] == null)
                 {
-                    ViewState[KURUM_GRUBU] = KurumGruplari.Madde16;
+                    ViewState[KURUM_GRUBU] = KurumGruplari.Diger; // was KurumGruplari.Madde16
                 }
                 return (KurumGruplari)ViewState[KURUM_GRUBU];
             }
@@ -72,8 +72,8 @@ namespace CyteTra.GNL.Web._KRM.Reports
             if (!Page.IsPostBack)
             {
                 
-                actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-                actionBar.ButtonList.Add(ActionBarButtonType.Close);
+                actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+                actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
                 // Values "1" to "3", cast to NotFisiSiralamaTurleri, with each text taken from
                 // that enum member's description.
@@ -87,11 +87,11 @@ namespace CyteTra.GNL.Web._KRM.Reports
                 BRadioButtonList_Siralama.Items[0].Selected = true;
                  
                 // Any term other than I_Donem and II_Donem selects the year-end radio.
-                if (CurrentUser.Donem == Donemler.I_Donem)
+                if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.I_Donem
                 {
                     rbIlkDonem.Checked = true;
                 }
-                else if (CurrentUser.Donem == Donemler.II_Donem)
+                else if (CurrentUser.Donem == Donemler.Donem2) // was Donemler.II_Donem
                 {
                     rbIkinciDonem.Checked = true;
                 }
@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Web._KRM.Reports
         /// </summary>
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
             {
                 OpenHtmlGoruntule();
                 return;

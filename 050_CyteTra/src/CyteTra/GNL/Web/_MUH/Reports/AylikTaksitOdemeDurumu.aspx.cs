@@ -495,26 +495,26 @@ namespace CyteTra.GNL.Web._MUH.Reports
             {
                 CyteTra.GNL.Entities.Okul okul = (CyteTra.GNL.Entities.Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue));
 
-                if (okul.KurumTuru == CyteTra.GNL.Entities.KurumTurleri.Anaokulu)
+                if (okul.KurumTuru == CyteTra.GNL.Entities.KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 {
                     SelectedKurumTurID = 1;
                 }
 
                 // These range checks depend on the numeric order of the KurumTurleri values. A
                 // later matching check overwrites an earlier one.
-                if ((int)okul.KurumTuru >= (int)CyteTra.GNL.Entities.KurumTurleri.DersaneDY
-                && (int)okul.KurumTuru <= (int)CyteTra.GNL.Entities.KurumTurleri.DersaneDKY)
+                if ((int)okul.KurumTuru >= (int)CyteTra.GNL.Entities.KurumTurleri.Dershane // was KurumTurleri.DersaneDY
+                && (int)okul.KurumTuru <= (int)CyteTra.GNL.Entities.KurumTurleri.Dershane) // was KurumTurleri.DersaneDKY
                 {
                     SelectedKurumTurID = 2;
                 }
 
-                if ((int)okul.KurumTuru >= (int)CyteTra.GNL.Entities.KurumTurleri.IlkOkulu
-                && (int)okul.KurumTuru <= (int)CyteTra.GNL.Entities.KurumTurleri.LiseY)
+                if ((int)okul.KurumTuru >= (int)CyteTra.GNL.Entities.KurumTurleri.Ilkokul // was KurumTurleri.IlkOkulu
+                && (int)okul.KurumTuru <= (int)CyteTra.GNL.Entities.KurumTurleri.Genel_Lise) // was KurumTurleri.LiseY
                 {
                     SelectedKurumTurID = 3;
                 }
 
-                if ((int)okul.KurumTuru == (int)CyteTra.GNL.Entities.KurumTurleri.Ozel_Egitim)
+                if ((int)okul.KurumTuru == (int)CyteTra.GNL.Entities.KurumTurleri.Diger) // was KurumTurleri.Ozel_Egitim
                 {
                     SelectedKurumTurID = 4;
                 }

@@ -354,13 +354,13 @@ namespace CyteTra.GNL.Web._MUH.Reports
             try
             {
                 Okul okul = (Okul)new OkulDAL().convertToEntity((new OkulDAL().getByID(kurumxml)));
-                if (okul.KurumTuru == KurumTurleri.Anaokulu)
+                if (okul.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                     SelectedKurumTurID = 1;
                 if (okul.KurumTuru >= KurumTurleri.Ilkokul && okul.KurumTuru <= KurumTurleri.Ortaokul)
                     SelectedKurumTurID = 2;
-                if (okul.KurumTuru >= KurumTurleri.Kolej_Ortaokul && okul.KurumTuru <= KurumTurleri.Kolej_Anaokulu)
+                if (okul.KurumTuru >= KurumTurleri.Ortaokul && okul.KurumTuru <= KurumTurleri.AnaOkulu) // was KurumTurleri.Kolej_Anaokulu, KurumTurleri.Kolej_Ortaokul
                     SelectedKurumTurID = 3;
-                if (okul.KurumTuru == KurumTurleri.Kurum)
+                if (okul.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.Kurum
                     SelectedKurumTurID = 4;
             }
             catch

@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 if ((int)seciliOkul.KurumTuru >= 50 && (int)seciliOkul.KurumTuru <= 59)
                     KurumGrupID = 2;
 
-                if (seciliOkul.KurumTuru == KurumTurleri.Sinavkursu)
+                if (seciliOkul.KurumTuru == KurumTurleri.Dershane) // was KurumTurleri.Sinavkursu
                     KurumGrupID = 3;
 
                 if ((int)seciliOkul.KurumTuru == 150 || (int)seciliOkul.KurumTuru == 151)
@@ -164,10 +164,10 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 if ((int)seciliOkul.KurumTuru == 500)
                     KurumGrupID = 5;
 
-                if (seciliOkul.KurumTuru >= KurumTurleri.Etutmerkezi)
+                if (seciliOkul.KurumTuru >= KurumTurleri.Dershane) // was KurumTurleri.Etutmerkezi
                     KurumGrupID = 99;
 
-                if (seciliOkul.KurumTuru == KurumTurleri.Surucukursu)
+                if (seciliOkul.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.Surucukursu
                     KurumGrupID = 6;
             }
             else

@@ -10,8 +10,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.IO;
 
 using CyteTra.GNL.Report;

@@ -11,7 +11,6 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
-using CyteTra.GNL.UI.Lib;
 using CyteTra.GNL.UI.Web;
 using CyteTra.MUH.Data;
 using CyteTra.MUH.Entities;

@@ -27,6 +27,7 @@ using Telerik.Web.UI.Upload;
 using CyteTra.GNL.Report;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
+using RadComboBoxItem = Telerik.Web.UI.RadComboBoxItem;
 
 namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 {

@@ -208,7 +208,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             {
                 try
                 {
-                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Tap_DeleteButton)) return;
+                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Tap_DeleteButton
                     if (!KayitSilinebilirmi())
                     {
                         fillOdemePlaniResult("Silme işlemi yapılamadı. \r\nİlgili kayıt işlemlerinde kullanılıyor !", MesajTipleri.EntryLabelError);

@@ -161,7 +161,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 try
                 {
                     // Without delete permission the handler returns silently.
-                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Silme)) return;
+                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Silme
                     // Groups still used by discounts are kept, and an error message is shown.
                     if (!KayitSilinebilirmi())
                     {

@@ -138,7 +138,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                     // With no record selected there is nothing to delete, and the authorization
                     // check stops the delete when the user lacks the delete right.
                     if (SelectedMakbuzID == "") return;
-                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Tap_DeleteButton)) return;
+                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Tap_DeleteButton
 
                     if (!KayitSilinebilirmi())
                     {
@@ -168,7 +168,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
             try
             {
                 if (SelectedMakbuzID == "") return;
-                if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Tap_DeleteButton)) return;
+                if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Tap_DeleteButton
                 if (!KayitSilinebilirmi())
                 {
                     fillOdemePlaniResult("Silme işlemi yapılamadı. \r\nİlgili kayıt Borçlu Sözleşmelerinde kullanılıyor !", MesajTipleri.EntryLabelError);

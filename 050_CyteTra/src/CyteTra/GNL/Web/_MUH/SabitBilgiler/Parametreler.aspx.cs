@@ -324,7 +324,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
                 {
                     // Without delete permission the handler returns with no message and nothing
                     // changes.
-                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Silme)) return;
+                    if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) return; // was ActionBarButtonType.Silme
 
                     CyteTra.MUH.Data.MuhKampusParametreleriDal d = new CyteTra.MUH.Data.MuhKampusParametreleriDal();
                     // Deletes by the ViewState ID. On failure the catch returns before the editor

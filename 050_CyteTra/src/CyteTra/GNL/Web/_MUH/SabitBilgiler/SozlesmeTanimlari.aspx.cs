@@ -414,7 +414,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
                         // When the delete permission check returns false, the handler stops before
                         // the usage query and before the delete.
-                        if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.DELETE))
+                        if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete)) // was ActionBarButtonType.DELETE
                         {
                             return;
                         }
@@ -484,7 +484,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
 
                 // The permission check comes after the empty-ID check and before the
                 // debtor-contract query, as in the AJAX path.
-                if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.DELETE))
+                if (!CheckAuthorizationActionForMuhasebe(CyteTra.GNL.UI.Web.ActionBarButtonType.Delete)) // was ActionBarButtonType.DELETE
                 {
                     return;
                 }

@@ -17,7 +17,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
 {
     using VeliRandevu = CyteTra.TPL.Entities.VeliRandevu;
 
-    [Page(PageEnum.PageTypes.ContenPage)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.ContenPage
     public partial class RandevuTakip_onay : MainPage
     {
         DataSet ds;
@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                         message, Encoding.UTF8, Encoding.UTF8,
                          okul.SmtpUserName, okul.SmtpHost, okul.SmtpPort,
                          okul.SmtpUserName, okul.SmtpPassword, okul.SmtpEnableSsl,
-                         MailSender.SmtpDeliveryMethodType._network, true);
+                         MailSender.SmtpDeliveryMethodType.Network, true); // was SmtpDeliveryMethodType._network
 
 
                 m.To.Add(yakin.ePosta);
@@ -225,7 +225,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                         message, Encoding.UTF8, Encoding.UTF8,
                          okul.SmtpUserName, okul.SmtpHost, okul.SmtpPort,
                          okul.SmtpUserName, okul.SmtpPassword, okul.SmtpEnableSsl,
-                         MailSender.SmtpDeliveryMethodType._network, true);
+                         MailSender.SmtpDeliveryMethodType.Network, true); // was SmtpDeliveryMethodType._network
 
 
                 m.To.Add(yakin.ePosta);
@@ -292,7 +292,7 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
                         message, Encoding.UTF8, Encoding.UTF8,
                          okul.SmtpUserName, okul.SmtpHost, okul.SmtpPort,
                          okul.SmtpUserName, okul.SmtpPassword, okul.SmtpEnableSsl,
-                         MailSender.SmtpDeliveryMethodType._network, true);
+                         MailSender.SmtpDeliveryMethodType.Network, true); // was SmtpDeliveryMethodType._network
 
 
                 m.To.Add(yakin.ePosta);
@@ -388,11 +388,11 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
         protected void grdOnayBekleyenler_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
            
-            if (base.CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()))
+            if (base.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SistemYoneticisi
             {
                 ds = new VeliRandevuDAL().findByTarihOnay(false, DateTime.Now);
             }
-            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Mudur) || base.CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi, Rol.Mudur
             {
                 ds = new VeliRandevuDAL().findByTarihOnayByOkulYoneticisi(false, DateTime.Now,base.CurrentUser.DersYiliID);
             }
@@ -405,11 +405,11 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
         }
         protected void grdOnaylananlar_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            if (base.CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()))
+            if (base.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SistemYoneticisi
             {
                 ds = new VeliRandevuDAL().findByTarihOnay(true, DateTime.Now);
             }
-            else if(base.CurrentUser.Kullanici.IsInRole(Rol.Mudur) || base.CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+            else if(base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi, Rol.Mudur
             {
                 ds = new VeliRandevuDAL().findByTarihOnayByOkulYoneticisi(true, DateTime.Now,base.CurrentUser.DersYiliID);
             }
@@ -423,11 +423,11 @@ namespace CyteTra.GNL.Web._RHB.VeliRandevu
         protected void grdIptal_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
             
-            if (base.CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()))
+            if (base.CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SistemYoneticisi
             {
                 ds = new VeliRandevuDAL().findByIptal(true, DateTime.Now);
             }
-            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Mudur) || base.CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi))
+            else if (base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || base.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi, Rol.Mudur
             {
                 ds = new VeliRandevuDAL().findByIptalOkulYoneticisi(true, DateTime.Now, base.CurrentUser.DersYiliID);
             }

@@ -25,7 +25,7 @@ using System.Data;
 
 namespace CyteTra.GNL.Web._TPL.Onkayit
 {
-    [Page(PageEnum.PageTypes.GeneralSetup)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.GeneralSetup
     public class KurumBazindaParametreGirisleri_mn : MainPage
     {
         protected bPanel BPanel1;

@@ -13,9 +13,9 @@ using System.Linq;
 using System.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
+using MesajTipleri = CyteTra.GNL.UI.Web.ReportMainPage.MesajTipleri;
 using Telerik.Web.UI;
 using CyteTra.GNL.Data;
-using CyteTra.KLS.Report.KLS;
 using System.Drawing;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
     using PageAttribute = CyteTra.GNL.UI.Web.PageAttribute;
     using PageTypes = CyteTra.GNL.UI.Web.PageEnum.PageTypes;
 
-    [PageAttribute(PageTypes.SmartPageMain)]
+    [PageAttribute(PageTypes.Normal)] // was PageTypes.SmartPageMain
     public partial class ParametreGirisleri_mn : MainPage
     {
         /// <summary>

@@ -31,7 +31,6 @@ using CyteTra.GNL.Security.User;
 using CyteTra.ODV.Entities;
 using CyteTra.ODV.Data;
 
-using CyteTra.PRF.Business;
 
 using CyteTra.TPL.Entities;
 using CyteTra.TPL.Data;

@@ -21,19 +21,19 @@ using System.Web.UI.WebControls.WebParts;
 using System.Text;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Utility;
 using CyteTra.TPL.Entities;
 using System.Globalization;
 using System.Diagnostics;
 using Telerik.Web.UI;
 using System.Net.Mail;
 using CyteTra.GNL.UI.Web;
+using MesajTipleri = CyteTra.GNL.UI.Web.ReportMainPage.MesajTipleri;
 
 namespace CyteTra.GNL.Web._TPL.VeliRandevu
 {
     using VeliRandevu = CyteTra.TPL.Entities.VeliRandevu;
 
-    [Page(PageEnum.PageTypes.VeliRandevuMN)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.VeliRandevuMN
     public partial class RandevuTakip_mn : MainPage
     {
         /// <summary>

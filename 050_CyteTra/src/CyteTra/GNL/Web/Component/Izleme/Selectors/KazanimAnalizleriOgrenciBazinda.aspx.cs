@@ -18,7 +18,6 @@ using CyteTra.GNL.Entities;
 
 using System.Collections.Generic;
 using CyteTra.KA.Business;
-using CyteTra.PRF.Business;
 using System.Linq;
 using System.Globalization;
 

@@ -25,7 +25,6 @@ using CyteTra.KA.Business;
 using CyteTra.SNV.Business;
 using CyteTra.SNV.Data;
 
-using CyteTra.SB.Entities;
 
 namespace CyteTra.GNL.Web.Component.Izleme.Selectors
 {

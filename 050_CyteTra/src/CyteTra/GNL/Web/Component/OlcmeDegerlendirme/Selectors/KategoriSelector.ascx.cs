@@ -10,7 +10,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml;
-using CyteTra.GNL.Web.UserControl;
 using CyteTra.SNV.Business;
 using CyteTra.GNL.Business;
 using Telerik.WebControls;
@@ -85,5 +84,31 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
                 return this.bGrid_Kategori.SelectedItems.Count;
             }
         }
+
+        #region IMainUserControl Members
+
+        public override CyteTra.GNL.Entities.Entity load()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override CyteTra.GNL.Entities.Entity save()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override string EntityID
+        {
+            get
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+            set
+            {
+                throw new Exception("The method or operation is not implemented.");
+            }
+        }
+
+        #endregion
     }
 }

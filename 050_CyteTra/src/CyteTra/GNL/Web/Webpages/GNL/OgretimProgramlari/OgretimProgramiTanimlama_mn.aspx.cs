@@ -6,11 +6,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using CyteTra.GNL.Security.Encryption;
 using CyteTra.GNL.Business;
-using CyteTra.GNL.Security.Authorization.Entities;
 using CyteTra.GNL.Entities;
-using CyteTra.GNL.Business.XML;
 using CyteTra.GNL.Data;
 
 namespace CyteTra.GNL.Web.Webpages.GNL.OgretimProgramlari

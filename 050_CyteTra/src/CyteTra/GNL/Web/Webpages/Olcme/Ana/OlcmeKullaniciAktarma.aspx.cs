@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
             }
             catch
             {
-                SystemError(SystemErrorMessage.AnErrorOccurredPleaseTryAgain, new Exception("K12KDS Veritabanı Bulunamadı"));
+                SystemError(SystemErrorMessage.generalError, new Exception("K12KDS Veritabanı Bulunamadı")); // was SystemErrorMessage.AnErrorOccurredPleaseTryAgain
             }
         }
         protected void grdAktarilacakKisiler_ItemCreated(object sender, GridItemEventArgs e)
@@ -247,7 +247,7 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
             }
             catch(Exception ex)
             {
-                SystemError(SystemErrorMessage.AnErrorOccurredWhileSaving, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.AnErrorOccurredWhileSaving
             }
         }
 
@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web.Webpages.Olcme.Ana
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.AnErrorOccurredPleaseTryAgain, ex);
+                SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.AnErrorOccurredPleaseTryAgain
             }
         }
 

@@ -15,7 +15,6 @@ using System.Text;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 

@@ -25,7 +25,6 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.ODV.Data;
-using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Data;
 using GNL_ = CyteTra.GNL;
 using CyteTra.ODV.Report;

@@ -23,7 +23,6 @@ using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Entities.AraKarne;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Report;
-using CyteTra.GNL.Entities.Views.AraKarne;
 using Microsoft.Reporting.WebForms;
 using CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne.Models;
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using CyteTra.GNL.Data.OgrenciTanimaFormu;
 using CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu.Models;
 using CyteTra.GNL.Entities.OgrenciTanimaFormu;
 using Newtonsoft.Json;
-using CyteTra.GNL.Data.Kurum;
 using System.Data;
 using System.Web;
 using GnlEntities = CyteTra.GNL.Entities;

@@ -18,6 +18,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using CyteTra.GNL.UI.Web;
+using MesajTipleri = CyteTra.GNL.UI.Web.ReportMainPage.MesajTipleri;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
@@ -29,7 +30,7 @@ using System.Threading;
 
 namespace CyteTra.GNL.Web._TPL.VeliRandevu.SabitBilgiler
 {
-    [Page(PageEnum.PageTypes.Entry)]
+    [Page(PageEnum.PageTypes.Normal)] // was PageTypes.Entry
     public partial class ParametreGirisleri_mn : MainPage
     {
         /// <summary>

@@ -1,4 +1,13 @@
 namespace CyteTra.GNL.Web.com.netahsilatservice.musteri {
+    // The data contracts this service shares with the payment (odeme) service are the ones declared there.
+    using Agent = CyteTra.GNL.Web.com.netahsilatservice.odeme.Agent;
+    using AgentUser = CyteTra.GNL.Web.com.netahsilatservice.odeme.AgentUser;
+    using Cheque = CyteTra.GNL.Web.com.netahsilatservice.odeme.Cheque;
+    using DynamicField = CyteTra.GNL.Web.com.netahsilatservice.odeme.DynamicField;
+    using DynamicFieldCollection = CyteTra.GNL.Web.com.netahsilatservice.odeme.DynamicFieldCollection;
+    using PaymentAccountTransaction = CyteTra.GNL.Web.com.netahsilatservice.odeme.PaymentAccountTransaction;
+    using PaymentItem = CyteTra.GNL.Web.com.netahsilatservice.odeme.PaymentItem;
+    using ReversalServiceModel = CyteTra.GNL.Web.com.netahsilatservice.odeme.ReversalServiceModel;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace CyteTra.GNL.Web.com.netahsilatservice.odeme {
+    using BankPaymentModel = CyteTra.GNL.Web.com.netahsilatservice.musteri.BankPaymentModel;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]

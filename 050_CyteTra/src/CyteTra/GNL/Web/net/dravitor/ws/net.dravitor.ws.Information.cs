@@ -107,6 +107,9 @@ namespace CyteTra.GNL.Web.net.dravitor.ws {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    public delegate void getInformationCompletedEventHandler(object sender, getInformationCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

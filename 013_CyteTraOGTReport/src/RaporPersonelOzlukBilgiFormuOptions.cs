@@ -1,0 +1,11 @@
+using System;
+
+namespace CyteTra.OGT.Report
+{
+    public class RaporPersonelOzlukBilgiFormuOptions
+    {
+        public string DersYiliID;
+        public string OkulID;
+        public Int32 recordCount;
+    }
+}

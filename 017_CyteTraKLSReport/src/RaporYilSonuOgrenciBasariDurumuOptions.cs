@@ -1,0 +1,9 @@
+
+namespace CyteTra.KLS.Report
+{
+    public class RaporYilSonuOgrenciBasariDurumuOptions
+    {
+        public string DersYiliID;
+        public int ogrenciArsivTuru;
+    }
+}

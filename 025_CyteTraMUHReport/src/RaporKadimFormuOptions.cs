@@ -1,0 +1,8 @@
+
+namespace CyteTra.MUH.Report
+{
+    public class RaporKadimFormuOptions
+    {
+        public string TarihAraligi;
+    }
+}

@@ -1,0 +1,9 @@
+
+namespace CyteTra.MUH.Report
+{
+    public class RaporSozlesmeOgrenciIsleriOptions
+    {
+        public string TarihAraligi;
+        public string Baslik;
+    }
+}

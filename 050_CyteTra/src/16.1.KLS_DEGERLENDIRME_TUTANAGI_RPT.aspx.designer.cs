@@ -1,0 +1,21 @@
+public partial class KLS_DegerlendirmeTutanagi_rpt
+{
+    protected global::CyteTra.GNL.UI.Web.bGrid BGrid;
+
+    protected global::System.Web.UI.WebControls.Panel PopUpLiteralPanel;
+
+    protected global::System.Web.UI.WebControls.HiddenField SelectedRowsCount;
+
+    protected global::Component_Selectors_SinifSelector SinifSelector1;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox kurulDegerlendirmesiTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox okulRehberOgrtGorusuTextBox;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl oylamaOgrtDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid oylamaOgrtGrid;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox sinifRehberOgrtGorusuTextBox;
+
+}

@@ -1,0 +1,9 @@
+public partial class _GNL_Reports_BasariBelgeleriIstatistigi_rpt
+{
+    protected global::Component_Selectors_SinifSelector SinifSelector1;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddlDonemSecimi;
+
+}

@@ -1,0 +1,12 @@
+namespace CyteTra.GNL.Web
+{
+    public partial class GeldigiGittigiOkul_Sec
+    {
+        protected global::CyteTra.GNL.UI.Web.bGrid BGrid1;
+
+        protected global::CyteTra.GNL.UI.Web.bLabel GelisGidisBLabel;
+
+        protected global::Telerik.Web.UI.RadButton IptalBtn;
+
+    }
+}

@@ -1,0 +1,18 @@
+namespace CyteTra.GNL.Web._ANK
+{
+    public partial class AnketSoruTanimlama
+    {
+        protected global::System.Web.UI.WebControls.HiddenField AnketSoruIDHF;
+
+        protected global::Telerik.Web.UI.RadComboBox RadComboBox1;
+
+        protected global::Telerik.Web.UI.RadComboBox RadComboBox_KurumAdi;
+
+        protected global::CyteTra.GNL.UI.Web.bActionBar action;
+
+        protected global::CyteTra.GNL.UI.Web.bLabel eksikbilgiLbl;
+
+        protected global::CyteTra.GNL.UI.Web.bGrid grdSoruTanimlama;
+
+    }
+}

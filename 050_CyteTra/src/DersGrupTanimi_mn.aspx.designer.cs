@@ -1,0 +1,27 @@
+public partial class _GNL_DersGrupTanimi_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bCustomValidator CV;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar DersHavuzuBActionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox GrupAdiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox GrupKoduBTextBox;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenDersHavuzuID;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenID;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenUstDersID;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList OgretmenBDDL;
+
+    protected global::Telerik.Web.UI.RadAjaxManager RAM;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelDersKodu;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersDersKodu;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid grdDersGrupOgretmenleri;
+
+}

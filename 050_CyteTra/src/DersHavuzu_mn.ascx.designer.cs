@@ -1,0 +1,43 @@
+public partial class _GNL_DersHavuzu_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bCheckBox AlanDalDersiBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCustomValidator CV;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox DersAgirligiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DersBDropDownList;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar DersHavuzuBActionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox DersKoduBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox HDSBTextBox;
+
+    protected global::System.Web.UI.WebControls.CheckBox HesabaGirsinCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox PuanNotGirilsinBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox SGNBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel SecilenSiniflarBLabel;
+
+    protected global::System.Web.UI.WebControls.HiddenField SecilenSiniflarHiddenField;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox SecmeliDersBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList SeviyeBDropDownList;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox SinavSayisiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList SinavSekliBDropDownList;
+
+    protected global::CyteTra.GNL.UI.Web.bButton SinifSecBButton;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox TTNBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersDersKodu;
+
+    protected global::System.Web.UI.WebControls.TextBox txtKazanimDersKodu;
+
+}

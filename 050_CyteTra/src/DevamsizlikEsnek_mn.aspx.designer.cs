@@ -1,0 +1,5 @@
+public partial class _GNL_DevamsizlikEsnek_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bLabel Seviye;
+
+}

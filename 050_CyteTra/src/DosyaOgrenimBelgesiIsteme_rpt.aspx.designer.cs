@@ -1,0 +1,36 @@
+public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt
+{
+    protected global::System.Web.UI.WebControls.DropDownList DropDownSelectedIndex;
+
+    protected global::Component_IlceSelector IlceSelector1;
+
+    protected global::Component_Selectors_OgrenciSelector OgrenciSelector;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar actionBarTR;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox diplomalariniBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox dosyalariniBCheckBox;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl istenenBelgelerDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox konuBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox nakilBelgeleriniBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox notlariniBCheckBox;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList okullarBDropDownList;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox okullarTextBox;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl okullarTextDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar raporActionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox sayiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihBDateTimePicker;
+
+    protected global::System.Web.UI.WebControls.Image backToDropDownImg;
+}

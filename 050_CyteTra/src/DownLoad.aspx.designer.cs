@@ -1,0 +1,7 @@
+public partial class _GNL_Download
+{
+    protected global::CyteTra.GNL.UI.Web.bButton downloadBButton;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel downloadBLabel;
+
+}

@@ -1,0 +1,7 @@
+public partial class DurumPuan_OgtVerilenPuanListe
+{
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DonemDDL;
+
+    protected global::Component_Selectors_OgretmenSelector OgtSelect;
+
+}

@@ -1,0 +1,5 @@
+public partial class _RHB_EnvanterSinav_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bGrid grdOnlineSinavlar;
+
+}

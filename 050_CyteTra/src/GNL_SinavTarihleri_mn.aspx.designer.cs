@@ -1,0 +1,21 @@
+public partial class _GNL_SinavTarihleri_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropDers;
+
+    protected global::System.Web.UI.WebControls.DropDownList DropDersGrup;
+
+    protected global::System.Web.UI.WebControls.DropDownList DropDonem;
+
+    protected global::System.Web.UI.WebControls.DropDownList DropSeviye;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropSinif;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar SinavTarihActionBar;
+
+    protected global::System.Web.UI.WebControls.CheckBox chkTamamenKapali;
+
+    protected global::System.Web.UI.WebControls.Label lbUyari;
+
+}

@@ -1,0 +1,5 @@
+public partial class Component_Istatistik_OkulProfil
+{
+    protected global::System.Web.UI.WebControls.PlaceHolder PH;
+
+}

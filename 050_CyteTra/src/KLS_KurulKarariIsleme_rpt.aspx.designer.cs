@@ -1,0 +1,17 @@
+public partial class KLS_KurulKarariIsleme_rpt
+{
+    protected global::CyteTra.GNL.UI.Web.bGrid BGridListe;
+
+    protected global::System.Web.UI.WebControls.DropDownList SOKKKarariDropDown;
+
+    protected global::System.Web.UI.WebControls.HiddenField SelectedRowsCount;
+
+    protected global::Component_Selectors_SinifSelector SinifSelector1;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox devamsizCheck;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar gosterActionBar;
+
+}

@@ -1,0 +1,5 @@
+public partial class Component_Ogrenci_OgrenciFihrist
+{
+    protected global::System.Web.UI.WebControls.PlaceHolder OgrenciFihristPlaceHolder;
+
+}

@@ -1,0 +1,13 @@
+public partial class _GNL_Reports_OgrenciGelirDurumlari_rpt
+{
+    protected global::System.Web.UI.WebControls.Panel PopUpLiteralPanel;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButtonList radioSiralama;
+
+    protected global::Component_Selectors_SinifSelector sinifSelector;
+
+    protected global::Telerik.Web.UI.RadTextBox txtBaslik;
+
+}

@@ -1,0 +1,21 @@
+public partial class Component_Selectors_OgrenciSelectorNakilOnayli
+{
+    protected global::CyteTra.GNL.UI.Web.bButton AraBButton;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox OgrenciAdiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox OgrenciNumarasiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox OgrenciSoyadiBTextBox;
+
+    protected global::Telerik.Web.UI.RadAjaxManager RAM;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBoxList SinifBCheckBoxList;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox TcKimlikNumarasiBTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox chksiniftumu;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList seviyeDdl;
+
+}

@@ -1,0 +1,5 @@
+public partial class Component_Ogretmen_OgretmenFihrist
+{
+    protected global::System.Web.UI.WebControls.PlaceHolder OgretmenFihristPlaceHolder;
+
+}

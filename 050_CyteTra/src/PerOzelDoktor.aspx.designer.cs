@@ -1,0 +1,6 @@
+public partial class Saglik_PerOzelDoktor
+{
+    protected global::SaglikPersonelTabs SaglikPerTab;
+
+    protected global::Component_SaglikKisiProfil saglikKisiProfil;
+}

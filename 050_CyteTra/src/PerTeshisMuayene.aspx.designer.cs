@@ -1,0 +1,6 @@
+public partial class Saglik_PerTeshisMuayene
+{
+    protected global::SaglikPersonelTabs SaglikPerTab;
+
+    protected global::Component_SaglikKisiProfil saglikKisiProfil;
+}

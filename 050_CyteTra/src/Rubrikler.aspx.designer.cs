@@ -1,0 +1,5 @@
+public partial class _PRF_Rubrikler_Rubrikler
+{
+    protected global::Telerik.Web.UI.RadTabStrip RadTabStrip1;
+
+}

@@ -1,0 +1,15 @@
+public partial class SaglikBoyKilo
+{
+    protected global::System.Web.UI.WebControls.TextBox BoyTxt;
+
+    protected global::System.Web.UI.WebControls.TextBox KiloTxt;
+
+    protected global::System.Web.UI.HtmlControls.HtmlInputText TarihDTP;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar action;
+
+    protected global::System.Web.UI.WebControls.HiddenField boyKiloIDHF;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid grid;
+
+}

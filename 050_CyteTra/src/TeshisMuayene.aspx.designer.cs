@@ -1,0 +1,6 @@
+public partial class Saglik_TeshisMuayene
+{
+    protected global::CyteTra.GNL.Web.Component.Saglik.SaglikOgrenciTabs SglOgrTab;
+
+    protected global::Component_SaglikOgrenciProfil SglOgrProfil;
+}

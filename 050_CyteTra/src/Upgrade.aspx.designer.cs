@@ -1,0 +1,5 @@
+public partial class _INSTALL_Upgrade
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl upgradeFrm;
+
+}

@@ -1,0 +1,5 @@
+public partial class WindowMaster
+{
+    protected global::CyteTra.GNL.UI.Web.bLabel versionLbl;
+
+}

@@ -1,0 +1,9 @@
+public partial class _GNL_Reports_HastaSevkKagidi_rpt
+{
+    protected global::Component_Ogrenci_OgrenciProfil OgrenciProfil;
+
+    protected global::Component_Selectors_OgrenciSelector OgrenciSelector;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar raporActionBar;
+
+}

@@ -1,0 +1,47 @@
+public partial class _KLS_DavranisBilgisiGiris_mn
+{
+    protected global::CyteTra.GNL.UI.Web.bLabel AciklamaBLabel;
+
+    protected global::CyteTra.GNL.UI.Web.bTabStript BTabStript1;
+
+    protected global::CyteTra.GNL.UI.Web.bCustomValidator CV;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar DavranisGirisBActionBar;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl DavranisGridDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox Not1BTextBox;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox Not2BTextBox;
+
+    protected global::System.Web.UI.WebControls.Panel OgrenciGridDiv;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl OgrenciSecDiv;
+
+    protected global::System.Web.UI.WebControls.Panel Panel1;
+
+    protected global::Telerik.Web.UI.RadAjaxManager RAM;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar SinifSecBActionBar;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl SinifSecDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDersGrubu;
+
+    protected global::CyteTra.GNL.UI.Web.bPanel dersGrubuPanel;
+
+    protected global::System.Web.UI.WebControls.HiddenField egitimYiliIDHiddenField;
+
+    protected global::System.Web.UI.WebControls.ImageButton kopyalaImageButton;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel lblDersGrubu;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel lblError;
+
+    protected global::System.Web.UI.WebControls.HiddenField ogrenciseviyeHDN;
+
+    protected global::System.Web.UI.WebControls.HiddenField secilimiHiddenField;
+
+    protected global::System.Web.UI.WebControls.HiddenField seviyeTurIDHDN;
+
+}

@@ -1,0 +1,21 @@
+public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt
+{
+    protected global::CyteTra.GNL.UI.Web.bTabStript BTabStript1;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenRaporTuru;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl IOKBilgiFormuEgitimOgretimDiv;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl IOKBilgiFormuOgretmenPersonelBinaDiv;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid PanelGrid;
+
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpListeTarihi;
+
+    protected global::System.Web.UI.WebControls.Label lbOgretimSekli;
+
+    protected global::System.Web.UI.WebControls.TextBox txtOgretimSekli;
+
+    protected global::System.Web.UI.WebControls.TextBox txtOgretimYili;
+
+}

@@ -1,0 +1,11 @@
+public partial class _RHB_EnvanterOnlineSinav
+{
+    protected global::System.Web.UI.WebControls.Panel pnlSinavBilgi;
+
+    protected global::System.Web.UI.WebControls.Panel pnlSinavlar;
+
+    protected global::System.Web.UI.WebControls.CustomValidator vldGenel;
+
+    protected global::System.Web.UI.WebControls.CustomValidator vldSonuc;
+
+}
