@@ -111,7 +111,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
         {
             fillDropDownLists();
 
-            actionBar.add(ActionBarButtonType.SaveClose, "Kantin_Kaydet");
+            actionBar.add(ActionBarButtonType.Back, "Kantin_Kaydet"); // was ActionBarButtonType.SaveClose
             actionBar.ApplytoForm();
 
             dtpBelgeTarihi.SelectedDate = Convert.ToDateTime(DateTime.Now.ToShortDateString());
@@ -129,7 +129,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.SaveClose)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.SaveClose
         {
             MalGeriVermeKaydet();
         }

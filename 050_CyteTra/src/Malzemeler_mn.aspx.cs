@@ -15,11 +15,11 @@ public partial class _AMB_Malzemeler_mn : ReportMainPage
     {
         if (!IsPostBack)
         {
-			actionBar.add(ActionBarButtonType.Yeni, "Kantin_Yeni");
-            actionBar.add(ActionBarButtonType.Duzenle, "Kantin_Duzenle");
-			actionBar.add(ActionBarButtonType.Sil, "Kantin_Sil");
-			actionBar.add(ActionBarButtonType.Liste, "Kantin_Liste");
-            actionBar.add(ActionBarButtonType.KBYS, "Kantin_Cikis");
+			actionBar.add(ActionBarButtonType.New, "Kantin_Yeni"); // was ActionBarButtonType.Yeni
+            actionBar.add(ActionBarButtonType.Edit, "Kantin_Duzenle"); // was ActionBarButtonType.Duzenle
+			actionBar.add(ActionBarButtonType.Delete, "Kantin_Sil"); // was ActionBarButtonType.Sil
+			actionBar.add(ActionBarButtonType.Custom1, "Kantin_Liste"); // was ActionBarButtonType.Liste
+            actionBar.add(ActionBarButtonType.Custom2, "Kantin_Cikis"); // was ActionBarButtonType.KBYS
             actionBar.ApplytoForm();
         }
     }
@@ -27,19 +27,19 @@ public partial class _AMB_Malzemeler_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.KBYS:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.KBYS
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Sil:
+            case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                 deleteMalzeme();
                 break;
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 redirectEditPage(e.Button.Type);
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 redirectEditPage(e.Button.Type);
                 break;
-            case ActionBarButtonType.Liste:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Liste
                 Preview(this);
                 break;
             default:
@@ -51,10 +51,10 @@ public partial class _AMB_Malzemeler_mn : ReportMainPage
     {
         switch (type)
         {
-            case ActionBarButtonType.Yeni:
+            case ActionBarButtonType.New: // was ActionBarButtonType.Yeni
                 RedirectPage("Malzemeler_dt.aspx");
                 break;
-            case ActionBarButtonType.Duzenle:
+            case ActionBarButtonType.Edit: // was ActionBarButtonType.Duzenle
                 RedirectPage("Malzemeler_dt.aspx?MalzemeID=" + malzemeselector.SelectedID);
                 break;
         }

@@ -21,7 +21,7 @@ public partial class _AMB_Miktarlar_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar.ButtonList.Add(ActionBarButtonType.Liste, "Kantin_Liste");
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Kantin_Liste"); // was ActionBarButtonType.Liste
         }
     }
 
@@ -90,10 +90,10 @@ public partial class _AMB_Miktarlar_mn : ReportMainPage
 
         switch (btn)
         {
-            case ActionBarButtonType.Liste:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Liste
                 Preview(this);
                 break;
-            case ActionBarButtonType.FarklıKaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.FarklıKaydet
                 MiktarlarGrid.Rebind();
                 break;
             default:

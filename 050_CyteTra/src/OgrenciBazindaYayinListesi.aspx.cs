@@ -52,8 +52,8 @@ public partial class _KTP_OgrenciBazindaYayinListesi_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            BActionBar11.ButtonList.Add(ActionBarButtonType.Temizle);
-            BActionBar11.ButtonList.Add(ActionBarButtonType.Rapor);
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Temizle
+            BActionBar11.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
             btnKisiSec.CausesValidation = false;
             btnKisiSec.Attributes.Add("onclick", "getPerson('Kisi'); return false; ");
             lbAramaHata.Visible = false;
@@ -172,9 +172,9 @@ public partial class _KTP_OgrenciBazindaYayinListesi_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Temizle:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Temizle
                 break;
-            case ActionBarButtonType.Rapor:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Rapor
                 Preview(this);
                 BGridAramaSonucu.DataSource = null;
                 BGridAramaSonucu.DataBind();

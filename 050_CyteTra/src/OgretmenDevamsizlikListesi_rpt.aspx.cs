@@ -67,11 +67,11 @@ public partial class _OGT_Reports_OgretmenDevamsizlikListesi_rpt : ReportMainPag
 
             // Only Return and Preview are handled; clicks on any other button type fall through
             // and do nothing.
-            case ActionBarButtonType.Return:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                 RedirectHomePage();
 
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 // The page itself is passed to Preview.
                 Preview(this);
                 break;
@@ -113,10 +113,10 @@ public partial class _OGT_Reports_OgretmenDevamsizlikListesi_rpt : ReportMainPag
         OgretmenGrid.Height = System.Web.UI.WebControls.Unit.Pixel(220);
         // Each column's third text argument is the data field it reads, so the query result must
         // provide Adi, Soyadi, DevamsizlikAdi and Tarih fields.
-        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, System.Web.UI.WebControls.Unit.Percentage(35), HorizontalAlign.Center);
-        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "_OgretmenDevamsizlik_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, System.Web.UI.WebControls.Unit.Percentage(25), HorizontalAlign.Center);
-        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, System.Web.UI.WebControls.Unit.Percentage(25), HorizontalAlign.Center);
-        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundField, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, System.Web.UI.WebControls.Unit.Percentage(15), HorizontalAlign.Center);
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, System.Web.UI.WebControls.Unit.Percentage(35), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_OgretmenSoyadi", "", "Soyadi", "Soyadi", true, System.Web.UI.WebControls.Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_DevamsizlikTuru", "", "DevamsizlikAdi", "DevamsizlikAdi", true, System.Web.UI.WebControls.Unit.Percentage(25), HorizontalAlign.Center); // was bGridColumnType.BoundField
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Tarih", "", "Tarih", "Tarih", true, System.Web.UI.WebControls.Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.BoundField
 
         //Yukarıdaki sütunların gridde grupalanmasını sağlayan kısım
         //Genelde grid'ler header denilen ortak bir alan ile gruplanırlar fakat burada Ay diye tek bir kolon grup vardır

@@ -57,14 +57,14 @@ public partial class _KTP_Rezervasyonlarim_mn : ReportMainPage
         {   
             // Buttons are added only on the first load. Parents get no Delete button, so they
             // cannot start deleteReservasyon from the bar.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.Report);
+                actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
                 actionBar.ButtonList.Add(ActionBarButtonType.Back);
             }
             else
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.Report);
+                actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
                 actionBar.ButtonList.Add(ActionBarButtonType.Back);
                 actionBar.ButtonList.Add(ActionBarButtonType.Delete);
             }
@@ -87,7 +87,7 @@ public partial class _KTP_Rezervasyonlarim_mn : ReportMainPage
         DataSet ds= new DataSet();
 
         // Parents query by the active student's ID, and every other role by its own UserID.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
         {
             KisiID = CurrentUser.AktifOgrenciID;
             ds = dal.Find_ByKisiIDForReport(KisiID);
@@ -132,7 +132,7 @@ public partial class _KTP_Rezervasyonlarim_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Report
                 Preview(this);
                 break;
             case ActionBarButtonType.Delete:
@@ -195,7 +195,7 @@ public partial class _KTP_Rezervasyonlarim_mn : ReportMainPage
 
         string KisiID = "";
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 KisiID = (new OgrenciYakiniDAL()).findByOgrenciID(CurrentUser.UserID);
                 options.KisiID = KisiID;

@@ -26,7 +26,7 @@ public partial class _AMB_Tedarikciler_mn : ReportMainPage
             actionBar.add(ActionBarButtonType.Edit, ResourceManager.getResourceValue("Kantin_Duzenle"));
             actionBar.add(ActionBarButtonType.Delete, ResourceManager.getResourceValue("Kantin_Sil"));
             actionBar.add(ActionBarButtonType.Print, ResourceManager.getResourceValue("Kantin_Yazdir"));
-            actionBar.add(ActionBarButtonType.Exit, ResourceManager.getResourceValue("Kantin_Cikis"));
+            actionBar.add(ActionBarButtonType.Back, ResourceManager.getResourceValue("Kantin_Cikis")); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
         }
 
@@ -55,7 +55,7 @@ public partial class _AMB_Tedarikciler_mn : ReportMainPage
                 base.Preview(this);
                 break;
 
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 this.RedirectHomePage();
                 break;
         }

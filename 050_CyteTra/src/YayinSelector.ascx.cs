@@ -333,9 +333,9 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         // selections across later postbacks.
         if (!IsPostBack)
         {
-            actionBarGoster.add(ActionBarButtonType.Ara, "Component_Selectors_YayinSelector_Ara");
-            actionBarGoster.add(ActionBarButtonType.TemizleLink, "Component_Selectors_YayinSelector_Temizle");
-            actionBarGoster.add(ActionBarButtonType.TumunuGosterLink, "Component_Selectors_YayinSelector_TumunuGoster");
+            actionBarGoster.add(ActionBarButtonType.Custom1, "Component_Selectors_YayinSelector_Ara"); // was ActionBarButtonType.Ara
+            actionBarGoster.add(ActionBarButtonType.Custom2, "Component_Selectors_YayinSelector_Temizle"); // was ActionBarButtonType.TemizleLink
+            actionBarGoster.add(ActionBarButtonType.Custom3, "Component_Selectors_YayinSelector_TumunuGoster"); // was ActionBarButtonType.TumunuGosterLink
             actionBarGoster.ApplytoForm();
             // Renders the first button, the search button, as a submit button.
             this.actionBarGoster[0].UseSubmitBehavior = true;
@@ -475,19 +475,19 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Ara:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Ara
                 this.GridYayinlar.CurrentPageIndex = 0;
                 this.GridYayinlar.Rebind();
                 this.txtYayinAdi.Focus();
                 break;
-            case ActionBarButtonType.TumunuGosterLink:
+            case ActionBarButtonType.Custom3: // was ActionBarButtonType.TumunuGosterLink
                 this.GridYayinlar.CurrentPageIndex = 0;
                 // Show-all and clear behave the same way: all filters reset, then the unfiltered
                 // first page is fetched.
                 emptySearch();
                 this.GridYayinlar.Rebind();
                 break;
-            case ActionBarButtonType.TemizleLink:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.TemizleLink
                 this.GridYayinlar.CurrentPageIndex = 0;
                 emptySearch();
                 this.GridYayinlar.Rebind();
@@ -748,7 +748,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
     {
         // Students and teachers are restricted; this decides both which filters are hidden and
         // whether the grid starts empty.
-        return this.CurrentUser.Kullanici.IsInRole(Rol.Öğrenci) || this.CurrentUser.Kullanici.IsInRole(Rol.Öğretmen);
+        return this.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen); // was Rol.Öğrenci, Rol.Öğretmen
     }	
     public void dataBind()
     {

@@ -844,7 +844,7 @@ namespace CyteTra.GNL.Web
                 && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.SınıfÖğretmeni
                 && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.DanışmanÖğretmen
                 && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.RehberÖğretmen
-                && !CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı)
+                && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) // was Rol.MüdürYardımcısı
                 && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen); // was Rol.EtütÖğretmeni
         }
 
@@ -1079,7 +1079,7 @@ namespace CyteTra.GNL.Web
             searchParameters.PageSize = pageSize;
             // The same restriction as IsOgretmenSinifKisitli: a restricted teacher's ID limits the
             // search, and everyone else gets an empty string.
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Öğretmen, Rol.DanışmanÖğretmen, Rol.EtütÖğretmeni, Rol.RehberÖğretmen, Rol.VeliÖğretmen, Rol.SınıfÖğretmeni
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.Öğretmen, Rol.DanışmanÖğretmen, Rol.EtütÖğretmeni, Rol.RehberÖğretmen, Rol.VeliÖğretmen, Rol.SınıfÖğretmeni // was Rol.MüdürYardımcısı
             {
                 searchParameters.OgretmenID = CurrentUser.Kullanici.ID;
             }

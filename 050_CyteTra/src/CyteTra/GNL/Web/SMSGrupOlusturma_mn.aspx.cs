@@ -158,12 +158,12 @@ namespace CyteTra.GNL.Web
             gruptakiOgrencilerGrid.ClientSettings.Resizing.AllowColumnResize = false;
             gruptakiOgrencilerGrid.ClientSettings.Resizing.ClipCellContentOnResize = true;
 
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "#", "", "", COL_NUMBER, true, Unit.Pixel(25), HorizontalAlign.Center);
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Selection, "", "", "", "SelectionColumn", true, Unit.Pixel(60));
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("Serbest_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(90), HorizontalAlign.Right);
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(80), HorizontalAlign.Left);
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciOgretmenBilgisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(150), HorizontalAlign.Left);
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Pixel(25), HorizontalAlign.Center); // was bGridColumnType.Text
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true, Unit.Pixel(60)); // was bGridColumnType.Selection
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("Serbest_Numarasi"), "", "Numarasi", "Numarasi", true, Unit.Pixel(90), HorizontalAlign.Right); // was bGridColumnType.Text
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciKriterSelector_Sinifi"), "", "SinifKodu", "SinifKodu", true, Unit.Pixel(80), HorizontalAlign.Left); // was bGridColumnType.Text
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciOgretmenBilgisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Pixel(150), HorizontalAlign.Left); // was bGridColumnType.Text
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Text
             gruptakiOgrencilerGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
             gruptakiOgrencilerGrid.ApplyColumns();
             gruptakiOgrencilerGrid.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -190,7 +190,7 @@ namespace CyteTra.GNL.Web
                     grdSorular.ColumnList.Add(UI.Web.bGridColumnType.BoundColumn, "", "", "isOnaylandi", "isOnaylandi", true, false);
                     // The Onay column gets a ColumnTemplate instance per row, which supplies the
                     // chkBox and lnkButton controls that ItemDataBound finds by ID.
-                    grdSorular.ColumnList.Add(UI.Web.bGridColumnType.TemplateColumn, HEADER_ONAY, "", ONAY_VALUE, true, Unit.Percentage(12), new SoruOnayi_SoruSecimi.ColumnTemplate());
+                    grdSorular.ColumnList.Add(UI.Web.bGridColumnType.Template, HEADER_ONAY, "", ONAY_VALUE, true, Unit.Percentage(12), new SoruOnayi_SoruSecimi.ColumnTemplate()); // was bGridColumnType.TemplateColumn
                     grdSorular.ColumnList.Add(UI.Web.bGridColumnType.BoundColumn, "", "", KomisyonUyeBLL.DAL.FIELD_KOMISYONUYE_ID, KomisyonUyeBLL.DAL.FIELD_KOMISYONUYE_ID, true, false);
                     grdSorular.ColumnList.Add(UI.Web.bGridColumnType.BoundColumn, "", "", SorularBLL.DAL.FIELD_SORUID, SorularBLL.DAL.FIELD_SORUID, true, false);
                     grdSorular.ColumnList.Add(UI.Web.bGridColumnType.BoundColumn, "", "", SorularBLL.DAL.FIELD_SORUDURUMID, SorularBLL.DAL.FIELD_SORUDURUMID, false, false);

@@ -30,8 +30,8 @@ namespace CyteTra.GNL.Web
             // postback.
             if (!this.IsPostBack)
             {
-                this.actionBar.ButtonList.Add(ActionBarButtonType.Preview);
-                this.actionBar.ButtonList.Add(ActionBarButtonType.Exit);
+                this.actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+                this.actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             }
         }
 
@@ -43,7 +43,7 @@ namespace CyteTra.GNL.Web
         {
             // Only Preview and Exit are added to the bar, so every other click here is Exit and
             // goes home.
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
             {
                 this.Preview(this);
             }

@@ -124,22 +124,22 @@ namespace CyteTra.GNL.Web
             // Column order matters: Columns[0] and Columns[1] get CSS classes by index below, and
             // getReportSource builds its report table from these columns in this order, reading
             // each cell by the column's unique name.
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.bCheckBoxBoundColumn, "", "", "Sec", "Sec", true, Unit.Percentage(5), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "DevamsizlikOgrenci_mn_OgrenciNo", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(15), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BeceriSinavi_Siralama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "DersSaatiDevamsizlik_mn_Sinif", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "BasarisizDerslerGrid_Svy", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(10), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "ToplantiTutanagi_DersYiliLabelText", "", "EgitimYili", "EgitimYili", true, Unit.Percentage(8), HorizontalAlign.Left);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "ToplantiTutanagi_SinavNo", "", "SinavNo", "SinavNo", true, Unit.Percentage(7), HorizontalAlign.Left);
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "#", "", "", COL_NUMBER, true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.BoundCheckBox, "", "", "Sec", "Sec", true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.bCheckBoxBoundColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "DevamsizlikOgrenci_mn_OgrenciNo", "", "Numarasi", "Numarasi", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "_OgretmenDevamsizlik_OgretmenAdi", "", "Adi", "Adi", true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_Siralama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "DersSaatiDevamsizlik_mn_Sinif", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BasarisizDerslerGrid_Svy", "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(10), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "ToplantiTutanagi_DersYiliLabelText", "", "EgitimYili", "EgitimYili", true, Unit.Percentage(8), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "ToplantiTutanagi_SinavNo", "", "SinavNo", "SinavNo", true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
             // DersAdi, DersKodu, DersID and OgrenciID take zero width and an extra false argument;
             // they still carry each row's keys, and getReportSource reads OgrenciID to choose
             // report rows.
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "DersAdi", "DersAdi", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "DersKodu", "DersKodu", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "DersID", "DersID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-            this.GridOgrenciler.ColumnList.Add(bGridColumnType.TemplateColumn, "", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "DersAdi", "DersAdi", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "DersKodu", "DersKodu", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "DersID", "DersID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
+            this.GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "", "", "OgrenciID", "OgrenciID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
 
 
             // Rows are identified by their OgrenciID values; SelectedIDs, used by the print check
@@ -246,16 +246,16 @@ namespace CyteTra.GNL.Web
                 // committee head, which the user may overwrite.
                 txtSinavKomisyonuBaskani.Text = okulBilgileri.MudurBilgisi[0].AdSoyad;
 
-                BActionBar1.add(ActionBarButtonType.Devam, "SorumlulukSinaviSarf_RaporDevam");
-                BActionBar1.add(ActionBarButtonType.Geri);
+                BActionBar1.add(ActionBarButtonType.Custom1, "SorumlulukSinaviSarf_RaporDevam"); // was ActionBarButtonType.Devam
+                BActionBar1.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 // ButtonList[1] is the Geri button just added. Its client script calls
                 // changeVisibleControl with 'gosterme' and returns false, so clicking it causes no
                 // postback.
                 BActionBar1.ButtonList[1].ClientOnClick = "changeVisibleControl('gosterme');return false;";
 
-                BActionBar2.add(ActionBarButtonType.Geri);
+                BActionBar2.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
                 // Here Geri comes first, so Devam is ButtonList[1].
-                BActionBar2.add(ActionBarButtonType.Devam, "SorumlulukSinaviSarf_ListeAl");
+                BActionBar2.add(ActionBarButtonType.Custom1, "SorumlulukSinaviSarf_ListeAl"); // was ActionBarButtonType.Devam
 
                 bMessageBox mb = new bMessageBox(this);
                 // The script checks the browser-side BGrid object. With no selected rows it shows
@@ -324,7 +324,7 @@ namespace CyteTra.GNL.Web
             // Only Geri is handled; it leaves the page through the Ajax manager's redirect.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Geri:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                     this.RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
             }
@@ -340,10 +340,10 @@ namespace CyteTra.GNL.Web
             // does nothing.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Geri:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Geri
                     break;
 
-                case ActionBarButtonType.Devam:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Devam
                     if (this.GridOgrenciler.SelectedIDs.Count > 0)
                     {
                         this.printReport();

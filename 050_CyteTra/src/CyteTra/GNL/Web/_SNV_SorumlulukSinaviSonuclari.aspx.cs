@@ -70,8 +70,8 @@ namespace CyteTra.GNL.Web
 
                 // The order of these two adds fixes the indexes: GoGeriYaz is ButtonList[0] and
                 // ListeAl is ButtonList[1], which the client script further down relies on.
-                BActionBar2.ButtonList.Add(ActionBarButtonType.GoGeriYaz);
-                BActionBar2.ButtonList.Add(ActionBarButtonType.ListeAl, "SorumlulukSinavi_dt_ListeAl");
+                BActionBar2.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GoGeriYaz
+                BActionBar2.ButtonList.Add(ActionBarButtonType.Custom2, "SorumlulukSinavi_dt_ListeAl"); // was ActionBarButtonType.ListeAl
                 BActionBar2.ApplytoForm();
                 cbKistas.Enabled = false;
 
@@ -110,11 +110,11 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.GoGeriYaz:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.GoGeriYaz
                     RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
 
-                case ActionBarButtonType.ListeAl:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.ListeAl
                     printReport();
                     break;
             }
@@ -159,60 +159,60 @@ namespace CyteTra.GNL.Web
 
             GridOgrenciler.MasterTableView.Width = Unit.Percentage(100);
 
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "#",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "#", // was bGridColumnType.Label
                                           "", "", COL_NUMBER, true, Unit.Percentage(5),
                                           HorizontalAlign.Left);
             // The Sec check column supplies the multi-row selection that the list action and
             // getReportSource depend on.
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Check, "", "", "Sec",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.CheckBox, "", "", "Sec", // was bGridColumnType.Check
                                           "Sec", true, Unit.Percentage(5),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "DevamsizlikOgrenci_mn_OgrenciNo", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikOgrenci_mn_OgrenciNo", "", // was bGridColumnType.Label
                                           "Numarasi", "Numarasi", true, Unit.Percentage(8),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "", "OgrenciID",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciID", // was bGridColumnType.Label
                                           "OgrenciID", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "_OgretmenDevamsizlik_OgretmenAdi", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_OgretmenAdi", "", // was bGridColumnType.Label
                                           "Adi", "Adi", true, Unit.Percentage(15),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "BeceriSinavi_Siralama_Soyadi", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "BeceriSinavi_Siralama_Soyadi", "", // was bGridColumnType.Label
                                           "Soyadi", "Soyadi", true, Unit.Percentage(15),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "Sınıfı", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "Sınıfı", "", // was bGridColumnType.Label
                                           "SinifKodu", "SinifKodu", true, Unit.Percentage(8),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "BasarisizDerslerGrid_Svy", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "BasarisizDerslerGrid_Svy", "", // was bGridColumnType.Label
                                           "Svy", "Svy", true, Unit.Percentage(6),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "NYS_Sinavina_Girecekler_Ders_Ders_Adi", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "NYS_Sinavina_Girecekler_Ders_Ders_Adi", "", // was bGridColumnType.Label
                                           "DersAdi", "DersAdi", true, Unit.Percentage(15),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "DersID", "DersID", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "NotBildirimiDerseGore_Notu", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "NotBildirimiDerseGore_Notu", "", // was bGridColumnType.Label
                                           "Notu", "Notu", true, Unit.Percentage(8),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "Puan", "Puan", true, Unit.Percentage(0),
                                           HorizontalAlign.Left);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "YilSonuSinavID", "YilSonuSinavID", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "OgrenciDersID", "OgrenciDersID", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "SinavNo", "SinavNo", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "OgrenciID", "OgrenciID", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.Label
                                           "SinavBasarisi", "SinavBasarisi", true, Unit.Percentage(0),
                                           HorizontalAlign.Left, false);
-            GridOgrenciler.ColumnList.Add(bGridColumnType.Label, "_OgretmenDevamsizlik_Aciklama", "",
+            GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Aciklama", "", // was bGridColumnType.Label
                                           "Aciklama", "Aciklama", true, Unit.Percentage(15),
                                           HorizontalAlign.Left);
 

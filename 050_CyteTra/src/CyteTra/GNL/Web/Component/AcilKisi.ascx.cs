@@ -33,7 +33,7 @@ namespace CyteTra.GNL.Web.Component
             {
                 if (AcilKisiActionBar.ButtonList.Count == 0)
                 {
-                    AcilKisiActionBar.add(ActionBarButtonType.Submit, "PhoneList_Kaydet", true, null, true, null, "");
+                    AcilKisiActionBar.add(ActionBarButtonType.Custom1, "PhoneList_Kaydet", true, null, true, null, ""); // was ActionBarButtonType.Submit
                     AcilKisiActionBar.add(ActionBarButtonType.Delete, "PhoneList_Sil", true, null, true, "AcilKisi_SilmeOnay", "");
                     AcilKisiActionBar.ApplytoForm();
                 }
@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web.Component
                 case ActionBarButtonType.Delete:
                     KaydiSil();
                     break;
-                case ActionBarButtonType.Submit:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Submit
                     Kaydet();
                     break;
             }

@@ -31,7 +31,7 @@ namespace CyteTra.GNL.Web.Component
 
             // Users outside the FenrarioYoneticisi role get announcements filtered by their school
             // and user ID; that role gets them by user ID alone.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.FenrarioYoneticisi))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.EFenrarioOkulYoneticisi)) // was Rol.FenrarioYoneticisi
                 ds = new DuyuruDAL().FindDuyuruByOkulKurum(CurrentUser.OkulID, CurrentUser.UserID);
             else
                 ds = new DuyuruDAL().FindDuyuruByOkulKurum(CurrentUser.UserID);

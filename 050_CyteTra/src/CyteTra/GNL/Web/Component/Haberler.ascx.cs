@@ -34,7 +34,7 @@ namespace CyteTra.GNL.Web.Component
 
             // Users outside the FenrarioYoneticisi role get news filtered by school and user ID;
             // that role gets them by user ID alone.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.FenrarioYoneticisi))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.EFenrarioOkulYoneticisi)) // was Rol.FenrarioYoneticisi
                 ds = new HaberDAL().FindHaberByOkulKurum(CurrentUser.OkulID, CurrentUser.UserID);
             else
                 ds = new HaberDAL().FindHaberByOkulKurum(CurrentUser.UserID);

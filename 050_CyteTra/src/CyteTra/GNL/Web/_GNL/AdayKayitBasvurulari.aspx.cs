@@ -70,7 +70,7 @@ namespace CyteTra.GNL.Web._GNL
                 ddlOkul.SelectedIndex = 0;
                 hdnokulID.Value = ddlOkul.SelectedValue;
 
-                OgrenciEkleBActionBar.add(ActionBarButtonType.Default, "bUpload_Temizle", true, "", true, "", "LargeButton");
+                OgrenciEkleBActionBar.add(ActionBarButtonType.Custom1, "bUpload_Temizle", true, "", true, "", "LargeButton"); // was ActionBarButtonType.Default
                 OgrenciEkleBActionBar.add(ActionBarButtonType.Save, "CokluOrtamlar_Ileri", true, "", true, "", "LargeButton");
                 OgrenciEkleBActionBar.ButtonList[0].CausesValidation = false;
                 OgrenciEkleBActionBar.ButtonList[1].ValidatioGroup = "OgrenciKayit";
@@ -345,7 +345,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Default: EmptyScreen();
+                case ActionBarButtonType.Custom1: EmptyScreen(); // was ActionBarButtonType.Default
                     kayitPnl.Visible = true;
                     break;
                 case ActionBarButtonType.Save: adayOgrenciKaydet();

@@ -41,7 +41,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             { 
-                case ActionBarButtonType.Update: DuzenleAlanBtn(); break; 
+                case ActionBarButtonType.Save: DuzenleAlanBtn(); break; // was ActionBarButtonType.Update
                 case ActionBarButtonType.Delete: SilAlanBtn(); break; 
             }
             
@@ -51,7 +51,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Update: DuzenleDalBtn(); break;
+                case ActionBarButtonType.Save: DuzenleDalBtn(); break; // was ActionBarButtonType.Update
                 case ActionBarButtonType.Delete: SilDalBtn(); break;
             }
         }
@@ -63,13 +63,13 @@ namespace CyteTra.GNL.Web._GNL
             if (!Page.IsPostBack)
             {
                 ActionBar.add(ActionBarButtonType.New, "AlanBolumDal_mn_NewTooltip");
-                ActionBar.add(ActionBarButtonType.Update, "AlanBolumDal_mn_UpdateTooltip");
+                ActionBar.add(ActionBarButtonType.Save, "AlanBolumDal_mn_UpdateTooltip"); // was ActionBarButtonType.Update
                 ActionBar.add(ActionBarButtonType.Delete, "AlanBolumDal_mn_DeleteTooltip");
                 ActionBar.ApplytoForm();
                 refreshLists();
 
                 ActionBarDAL.add(ActionBarButtonType.New, "AlanBolumDal_mn_NewTooltip");
-                ActionBarDAL.add(ActionBarButtonType.Update, "AlanBolumDal_mn_UpdateTooltip");
+                ActionBarDAL.add(ActionBarButtonType.Save, "AlanBolumDal_mn_UpdateTooltip"); // was ActionBarButtonType.Update
                 ActionBarDAL.add(ActionBarButtonType.Delete, "AlanBolumDal_mn_DeleteTooltip");
                 ActionBarDAL.ApplytoForm();
             }

@@ -181,10 +181,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.CancelButton:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.CancelButton
                     ClearForm();
                     break;
-                case ActionBarButtonType.DeleteButton:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DeleteButton
                     // After deleting, the form is cleared so SelectedKriter no longer points at
                     // the removed entity, and the grid is rebound.
                     DeleteSelectedKriter();
@@ -193,9 +193,9 @@ namespace CyteTra.GNL.Web._GNL
                     // dataGrid'i refresh et.
                     grdKriterler.Rebind();
                     break;
-                case ActionBarButtonType.FindButton:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.FindButton
                     break;
-                case ActionBarButtonType.SaveButton:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SaveButton
                     SaveForm();
                     break;
                 default: break;

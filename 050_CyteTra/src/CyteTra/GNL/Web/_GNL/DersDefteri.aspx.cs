@@ -61,7 +61,7 @@ namespace CyteTra.GNL.Web._GNL
 
         private bool IsYonetici()
         {
-            return CurrentUser.Kullanici.IsInRole(Rol.Müdür) || CurrentUser.Kullanici.IsInRole(Rol.MüdürYardımcısı);
+            return CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi); // was Rol.Müdür // was Rol.MüdürYardımcısı
         }
 
         // Yönetici sorguda verilen öğretmenin, nöbetçi şubedeki dersin öğretmeninin, diğerleri kendi defterini açar.

@@ -64,8 +64,8 @@ namespace CyteTra.GNL.Web._GNL
         /// </summary>
         private bool IsYonetici()
         {
-            return CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticisi) ||
-                   CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticisi);
+            return CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || // was Rol.KurumYoneticisi
+                   CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi); // was Rol.OkulYoneticisi
         }
 
         /// <summary>

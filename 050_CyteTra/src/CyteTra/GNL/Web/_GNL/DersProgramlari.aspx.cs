@@ -194,7 +194,7 @@ public class DersProgramlari : MainPage
             // The custom button starts the previous-term transfer handled in
             // actionbarBottom_ActionBarClick. Its extra arguments, a resource message and a wide
             // CSS class, are interpreted by bActionBar.
-            actionbarBottom.add(ActionBarButtonType.Custom, "DersProgramlari_GecmisDonemBilgiAktar", true, "", true, ResourceManager.getResourceValue("DersProgramlari_GecmisDonemBilgiAktarMsg"), "LargestButton");
+            actionbarBottom.add(ActionBarButtonType.Custom1, "DersProgramlari_GecmisDonemBilgiAktar", true, "", true, ResourceManager.getResourceValue("DersProgramlari_GecmisDonemBilgiAktarMsg"), "LargestButton"); // was ActionBarButtonType.Custom
             actionbarBottom.add(ActionBarButtonType.Save);
             actionbarBottom.add(ActionBarButtonType.Back);
 
@@ -202,7 +202,7 @@ public class DersProgramlari : MainPage
             // Remove and 2 is Back. This add order must stay in step with actionPanel[0..2] and
             // with actionPanel[1] in ProcessCellOpenPostBack.
             actionPanel.add(ActionBarButtonType.Save);
-            actionPanel.add(ActionBarButtonType.Remove);
+            actionPanel.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Remove
             actionPanel.add(ActionBarButtonType.Back);
 
             actionPanel[0].ClientOnClick = "hidePanel();";
@@ -657,7 +657,7 @@ public class DersProgramlari : MainPage
         // writes the selected class and term, and Back leaves the page.
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 try
                 {
                     DersProgramlariDAL dersProgramlariDAL = new DersProgramlariDAL();
@@ -691,7 +691,7 @@ public class DersProgramlari : MainPage
         // out; Back never reaches the server.
         ActionBarButtonType btnType = e.Button.Type;
 
-        if (btnType == ActionBarButtonType.Remove)
+        if (btnType == ActionBarButtonType.Delete) // was ActionBarButtonType.Remove
         {
             removeSubject();
         }
@@ -779,7 +779,7 @@ public class DersProgramlari : MainPage
 
     protected void actionCopy_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Copy)
+        if (e.Button.Type == ActionBarButtonType.Custom2) // was ActionBarButtonType.Copy
             copy();
     }
 

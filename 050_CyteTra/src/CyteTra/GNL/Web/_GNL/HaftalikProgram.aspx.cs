@@ -32,7 +32,7 @@ namespace CyteTra.GNL.Web._GNL
                 FillScheduler();
 
                
-                if(CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretici)||CurrentUser.Kullanici.Rolleri.Contains(Rol.Rehberlik)||CurrentUser.Kullanici.Rolleri.Contains(Rol.MudurYardimcisi))
+                if(CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen)||CurrentUser.Kullanici.Rolleri.Contains(Rol.PDR_Uzmani)||CurrentUser.Kullanici.Rolleri.Contains(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi, Rol.Ogretici, Rol.Rehberlik
                 {
                     OdevlerCheckBox.Visible = false;
                     EtutCheckBox.Visible = false;
@@ -151,13 +151,13 @@ namespace CyteTra.GNL.Web._GNL
                 checkNotStatus = true;
             }
 
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretici) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Rehberlik) || CurrentUser.Kullanici.Rolleri.Contains(Rol.MudurYardimcisi))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen) || CurrentUser.Kullanici.Rolleri.Contains(Rol.PDR_Uzmani) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MudurYardimcisi, Rol.Ogretici, Rol.Rehberlik
             {
                 EtkinlikTakvimDAL dal = new EtkinlikTakvimDAL();
                 dto = dal.GetProgramByYonetici(CurrentUser.Kullanici.ID, checkEtkinlikStatus, checkDuyuruStatus, checkHaberStatus, checkYemekStatus, checkNotStatus, checkOrtakSinavStatus, checkSinavStatus);
             }
 
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciSeviyeDAL ogrSeviyeDAL = new OgrenciSeviyeDAL();
                 string ogrenciSeviyeID = ogrSeviyeDAL.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();

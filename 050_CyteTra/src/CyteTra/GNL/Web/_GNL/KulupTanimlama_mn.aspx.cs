@@ -32,10 +32,10 @@ namespace CyteTra.GNL.Web._GNL
             {
                 (grid.MasterTableView.Columns[1] as GridButtonColumn).Text = ResourceManager.getResourceValue("KulupTanimlama_mn_Sec");
 
-                action.add(UI.Web.ActionBarButtonType.add);
-                action.add(UI.Web.ActionBarButtonType.save);
-                action.add(UI.Web.ActionBarButtonType.delete);
-                action.add(UI.Web.ActionBarButtonType.cancel);
+                action.add(UI.Web.ActionBarButtonType.New); // was ActionBarButtonType.add
+                action.add(UI.Web.ActionBarButtonType.Save); // was ActionBarButtonType.save
+                action.add(UI.Web.ActionBarButtonType.Delete); // was ActionBarButtonType.delete
+                action.add(UI.Web.ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
                 action.ButtonList[0].CausesValidation = false;
                 action.ButtonList[2].CausesValidation = false;
                 action.ButtonList[3].CausesValidation = false;
@@ -56,16 +56,16 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case UI.Web.ActionBarButtonType.add:
+                case UI.Web.ActionBarButtonType.New: // was ActionBarButtonType.add
                     clearScreen();
                     break;
-                case UI.Web.ActionBarButtonType.save:
+                case UI.Web.ActionBarButtonType.Save: // was ActionBarButtonType.save
                     save();
                     break;
-                case UI.Web.ActionBarButtonType.delete:
+                case UI.Web.ActionBarButtonType.Delete: // was ActionBarButtonType.delete
                     delete();
                     break;
-                case UI.Web.ActionBarButtonType.cancel:
+                case UI.Web.ActionBarButtonType.Cancel: // was ActionBarButtonType.cancel
                     base.RedirectHomePage();
                     break;
             }

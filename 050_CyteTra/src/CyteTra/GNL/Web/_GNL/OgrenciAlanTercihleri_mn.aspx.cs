@@ -97,7 +97,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 actionBar.add(ActionBarButtonType.Save);
                 actionBar.add(ActionBarButtonType.Print);
-                actionBar.add(ActionBarButtonType.PrintOHS, "OgrenciAlanTercihleri_mn_Dilekce");
+                actionBar.add(ActionBarButtonType.Custom1, "OgrenciAlanTercihleri_mn_Dilekce"); // was ActionBarButtonType.PrintOHS
                 actionBar.add(ActionBarButtonType.Cancel);
             }
         }
@@ -230,7 +230,7 @@ namespace CyteTra.GNL.Web._GNL
                 case ActionBarButtonType.Print:
                     printReport();
                     break;
-                case ActionBarButtonType.PrintOHS:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.PrintOHS
                     printReport2();
                     break;
 

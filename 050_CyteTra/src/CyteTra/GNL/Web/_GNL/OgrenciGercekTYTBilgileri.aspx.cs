@@ -177,8 +177,8 @@ namespace CyteTra.GNL.Web._GNL
             {
                 // The order of these add calls sets the ButtonList indexes: Import is 0, Ok is 1
                 // and Cancel is 2. actionBar_ActionBarClick relies on index 1 being Ok.
-                actionBarTYT.add(ActionBarButtonType.Import, "POS_UrunAktarim_Yukle");
-                actionBarTYT.add(ActionBarButtonType.Ok);
+                actionBarTYT.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.Import
+                actionBarTYT.add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
 
                 actionBarTYT.add(ActionBarButtonType.Cancel);
                 FillSeviyeler();
@@ -462,14 +462,14 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Import:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Import
                     importExcel();
                     // Enables the Ok button, which is index 1 because of the order used in
                     // Page_Load, once an import has been attempted.
                     actionBarTYT.ButtonList[1].Enabled = true;
                     break;
 
-                case ActionBarButtonType.Ok:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Ok
                     save();
                     break;
 

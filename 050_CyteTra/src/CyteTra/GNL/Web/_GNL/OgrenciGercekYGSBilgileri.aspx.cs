@@ -152,7 +152,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             if (!Page.IsPostBack)
             {
-                actionBar.add(ActionBarButtonType.Import, "POS_UrunAktarim_Yukle");
+                actionBar.add(ActionBarButtonType.Custom1, "POS_UrunAktarim_Yukle"); // was ActionBarButtonType.Import
                 actionBar.add(ActionBarButtonType.Save);
                 actionBar.add(ActionBarButtonType.Cancel);
                 FillSeviyeler();
@@ -377,7 +377,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Import:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Import
                     importExcel();
                     actionBar.ButtonList[1].Enabled = true;
                     break;

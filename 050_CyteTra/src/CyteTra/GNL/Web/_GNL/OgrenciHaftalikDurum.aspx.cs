@@ -145,7 +145,7 @@ namespace CyteTra.GNL.Web._GNL
          
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Yazdir:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Yazdir
                     printReport();
                     break;
 

@@ -75,9 +75,9 @@ namespace CyteTra.GNL.Web._GNL
 
                 // Index 0 is preview and index 1 is close, following the order of add; both skip
                 // validation.
-                BActionBar.add(ActionBarButtonType.preview);
+                BActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.preview
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.close);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -150,9 +150,9 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.close: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break;
+                case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.close
                 // Preview passes this page to Preview, which is inherited from ReportMainPage.
-                case ActionBarButtonType.preview: Preview(this); break; 
+                case ActionBarButtonType.Print: Preview(this); break; // was ActionBarButtonType.preview
             }
         }
 

@@ -28,8 +28,8 @@ namespace CyteTra.GNL.Web._GNL
                 
                 fillTeachers();
 
-                actionBar.ButtonList.Add(ActionBarButtonType.print);
-                actionBar.ButtonList.Add(ActionBarButtonType.cancel);
+                actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.print
+                actionBar.ButtonList.Add(ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
 
                 personelProfil.load(ogretmenDdl.SelectedValue);
 
@@ -67,10 +67,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.print:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.print
                     base.Preview(Page);
                     break;
-                case ActionBarButtonType.cancel:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.cancel
                     RedirectHomePage();
                     break;
             }

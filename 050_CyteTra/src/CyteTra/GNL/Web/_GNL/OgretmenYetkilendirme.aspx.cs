@@ -108,7 +108,7 @@ namespace CyteTra.GNL.Web._GNL {
 
                 // The save button is added before ApplytoForm is called, and both calls run only
                 // on the first load.
-                OgretmenYetkileriBActionBar.add(ActionBarButtonType.SaveButton);
+                OgretmenYetkileriBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.SaveButton
                 OgretmenYetkileriBActionBar.ApplytoForm();
             }
         }
@@ -198,25 +198,25 @@ namespace CyteTra.GNL.Web._GNL {
 
             //Adding Columns To the Grid.
 
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "#", "", "",
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", // was bGridColumnType.Text
                 COL_NUMBER, true, Unit.Pixel(25), HorizontalAlign.Center);
 
             // The checkbox column sets Selected on each row, which
             // getSelectedItemsForGruptakiOgrenciler reads.
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.CheckBoxSelector, "", "", "", "SelectionColumn", true);
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "", "SelectionColumn", true); // was bGridColumnType.CheckBoxSelector
 
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Numarasi", "", "Numarasi",
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Numarasi", "", "Numarasi", // was bGridColumnType.Text
                 "Numarasi", true, Unit.Pixel(70), HorizontalAlign.Left);
 
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "DevamsizlikBilgisiGun_mn_Sinifi", "", "SinifKodu",
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DevamsizlikBilgisiGun_mn_Sinifi", "", "SinifKodu", // was bGridColumnType.Text
                 "SinifKodu", true, Unit.Pixel(60), HorizontalAlign.Left);
             
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi",
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DiplomaDefteri_rpt_AdiSoyadiText", "", "AdiSoyadi", // was bGridColumnType.Text
                 "AdiSoyadi", true, Unit.Pixel(100), HorizontalAlign.Left);
 
             // The OgrenciSeviyeID column carries each row's ID; SelectedIDUniqueName names it so
             // both ID readers below can locate its cell index.
-            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+            gruptakiOgrencilerGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Text
             gruptakiOgrencilerGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
             // ApplyColumns comes after every ColumnList.Add call, and Columns[0] is styled only
             // after it.

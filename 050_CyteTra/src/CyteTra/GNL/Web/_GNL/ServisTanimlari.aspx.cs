@@ -64,8 +64,8 @@ namespace CyteTra.GNL.Web._GNL
                                 actionBar.add(ActionBarButtonType.New);
                                 actionBar.add(ActionBarButtonType.Save);
                                 actionBar.add(ActionBarButtonType.Delete);
-                                actionBar.add(ActionBarButtonType.Exit);
-                                actionBar.add(ActionBarButtonType.Other, "Öğrenci Listesi");
+                                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
+                                actionBar.add(ActionBarButtonType.Custom1, "Öğrenci Listesi"); // was ActionBarButtonType.Other
                                 FillServisHatti();
                                 actionBar[2].ClientOnClick = "if(document.getElementById('" + ServisID.ClientID + "').value==''){ return false; } " +
                                                               "else {if(!confirm('" + ResourceManager.getResourceValue("ServisTanimlari_SilmeMesaj") + "')) return false;}";
@@ -133,11 +133,11 @@ namespace CyteTra.GNL.Web._GNL
                                 case ActionBarButtonType.Delete:
                                     delete();
                                     break;
-                                case ActionBarButtonType.Exit:
+                                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                                     base.RedirectHomePage();
                                     break;
 
-                                case ActionBarButtonType.Other:
+                                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Other
                                     OgrenciListesi();
                                     break;
                             }

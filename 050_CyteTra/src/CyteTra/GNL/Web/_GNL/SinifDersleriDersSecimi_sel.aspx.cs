@@ -38,8 +38,8 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     SinifID = Request.QueryString["ID"].ToString();
                 }
-                actionBar.ButtonList.Add(ActionBarButtonType.SELECT,"SinifDersleriDersSecimi_sel_Sec");
-                actionBar.ButtonList.Add(ActionBarButtonType.CLOSE);
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom1,"SinifDersleriDersSecimi_sel_Sec"); // was ActionBarButtonType.SELECT
+                actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.CLOSE
 
                 bMessageBox mBox = new bMessageBox(this);
                 actionBar.ButtonList[0].ClientOnClick = "if(" + dersGrid.ClientID + ".MasterTableView.SelectedRows.length==0)\n" +
@@ -66,7 +66,7 @@ namespace CyteTra.GNL.Web._GNL
         }
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.SELECT && (dersGrid.SelectedIDs.Count > 0))
+            if (e.Button.Type == ActionBarButtonType.Custom1 && (dersGrid.SelectedIDs.Count > 0)) // was ActionBarButtonType.SELECT
             {
                 StringBuilder sb = new StringBuilder();
                 sb.Append("var oWindow = GetRadWindow();\n");

@@ -257,10 +257,10 @@ namespace CyteTra.GNL.Web._GNL
 
         private bool MudurYetkisiVarMi()
         {
-            return CurrentUser.Kullanici.IsInRole(Rol.OkulMuduru)
-                   || CurrentUser.Kullanici.IsInRole(Rol.OkulMuduruYardimcisi)
-                   || CurrentUser.Kullanici.IsInRole(Rol.OkulYonetici)
-                   || CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri);
+            return CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.OkulMuduru
+                   || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) // was Rol.OkulMuduruYardimcisi
+                   || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.OkulYonetici
+                   || CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi); // was Rol.OgrenciIsleri
         }
 
         private void MesajGoster(string basarili, string hata)

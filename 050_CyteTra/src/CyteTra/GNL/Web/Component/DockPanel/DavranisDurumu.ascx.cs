@@ -51,7 +51,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             {
                 OgrenciID = base.CurrentUser.UserID;
             }
-            else if (base.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Veli))
+            else if (base.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciID = base.CurrentUser.AktifOgrenciID;
             }

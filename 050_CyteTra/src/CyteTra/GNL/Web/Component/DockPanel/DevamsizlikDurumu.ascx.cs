@@ -63,7 +63,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 OgrenciID = CurrentUser.UserID;
             }
             else
-                if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciID = CurrentUser.AktifOgrenciID;
             }
@@ -75,7 +75,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // Runs for every role; for users who are neither student nor parent it is called with
             // an empty OgrenciID.
             loadTotalDevamsizlikInfo();
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 this.BHyperDevamsizlikBilgisi.Attributes.Add("onclick", "javascript:window.open('../_OGR/OGRDevamsizlikBilgisi.aspx');return false;");
                 bGridDevamsizlik.Rebind();

@@ -94,7 +94,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             }
             // The query always runs with the student role alone, no matter who is logged in.
             List<Rol> kullaniciRolleri = new List<Rol>();
-            kullaniciRolleri.Add(Rol.OGRENCI);
+            kullaniciRolleri.Add(Rol.Ogrenci); // was Rol.OGRENCI
 
             DataTable s = null; 
             // With no student ID the query is skipped, and the method returns an empty table with

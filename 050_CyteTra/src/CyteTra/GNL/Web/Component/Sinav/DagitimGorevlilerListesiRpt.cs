@@ -100,9 +100,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
             // The Standart button is the identity-card button. actionBar_Click maps Standart to
             // the card report and PrintCurrentPage to the list report.
-            actionBar.ButtonList.Add(ActionBarButtonType.Standart, ResourceManager.getResourceValue("GorevlilerListesiRpt_SinavGorevliKarti"),true,"",true,"","LargeButton");
-            actionBar.ButtonList.Add(ActionBarButtonType.PrintCurrentPage);
-            actionBar.ButtonList.Add(ActionBarButtonType.ExitWithoutRefresh);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("GorevlilerListesiRpt_SinavGorevliKarti"),true,"",true,"","LargeButton"); // was ActionBarButtonType.Standart
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.PrintCurrentPage
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom3); // was ActionBarButtonType.ExitWithoutRefresh
 
             if (!string.IsNullOrEmpty(Request.QueryString["sid"]))
             {
@@ -253,7 +253,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Standart:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Standart
                     // Both reports need at least one ticked row; otherwise a message is shown,
                     // chosen by its resource key.
                     if (this.GetSelectedRows().Count > 0)
@@ -265,7 +265,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         SinavClientDialog.RegisterFromShowMessage(this, "GorevlilerListesiRpt_GorevliKimlikKartiSecimiMsg");
                     }
                     break;
-                case ActionBarButtonType.PrintCurrentPage:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.PrintCurrentPage
                     if (this.GetSelectedRows().Count > 0)
                     {
                         this.printReport();

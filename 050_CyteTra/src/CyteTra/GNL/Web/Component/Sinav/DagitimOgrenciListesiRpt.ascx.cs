@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // The Custom button prints entry cards and Print prints the student list; both are
             // handled in actionBar_Click.
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom, GNL.Business.ResourceManager.getResourceValue("OgrenciListeleriRpt_SinavGirisKarti"), true, "", true, "", "LargeButton");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, GNL.Business.ResourceManager.getResourceValue("OgrenciListeleriRpt_SinavGirisKarti"), true, "", true, "", "LargeButton"); // was ActionBarButtonType.Custom
             actionBar.ButtonList.Add(ActionBarButtonType.Print);
             actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
@@ -294,7 +294,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
 
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                     if (grdOgrenciler.SelectedIDs.Count > 0)
                     {
                         printKimlikKartlari();
@@ -307,7 +307,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
                 case ActionBarButtonType.Cancel:
                     break;
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     break;
                 default:
                     break;

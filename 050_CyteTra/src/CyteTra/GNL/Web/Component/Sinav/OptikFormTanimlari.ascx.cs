@@ -90,8 +90,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Cancel.
             if (!Page.IsPostBack)
             {
-                abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Copy, ResourceManager.getResourceValue("OptikFormTanimlari_Kopyala"), true, "Kopyala();return false;");
-                abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Custom, ResourceManager.getResourceValue("OptikFormTanimlari_Varsayilan"), true, "return Varsayilan(this);");
+                abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("OptikFormTanimlari_Kopyala"), true, "Kopyala();return false;"); // was ActionBarButtonType.Copy
+                abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Custom2, ResourceManager.getResourceValue("OptikFormTanimlari_Varsayilan"), true, "return Varsayilan(this);"); // was ActionBarButtonType.Custom
                 abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Delete);
                 abOptikFormTanimlari.ButtonList.Add(ActionBarButtonType.Cancel);
                 abOptikFormTanimlari.ButtonList[0].CausesValidation = false;
@@ -129,7 +129,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case ActionBarButtonType.Delete:
                     OptikFormDelete();
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom
                     OptikFormVarsayilanYukle();
                     break;
                 default:

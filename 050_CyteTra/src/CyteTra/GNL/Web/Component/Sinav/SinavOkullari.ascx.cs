@@ -208,8 +208,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // not filled twice. Index 0 is Imza and index 1 is Kaydet, by this order.
             if (bActionBar != null && bActionBar.ButtonList.Count == 0)
             {
-                bActionBar.ButtonList.Add(ActionBarButtonType.Imza);
-                bActionBar.ButtonList.Add(ActionBarButtonType.Kaydet, "SinavKurumlari_OgrenciSave", true, "", true, "SinavKurumlari_OgrenciSaveMSG");
+                bActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Imza
+                bActionBar.ButtonList.Add(ActionBarButtonType.Save, "SinavKurumlari_OgrenciSave", true, "", true, "SinavKurumlari_OgrenciSaveMSG"); // was ActionBarButtonType.Kaydet
             }
 
             // Both buttons start disabled and are enabled only when SinaviDegistirmeYetkisi grants
@@ -285,20 +285,20 @@ namespace CyteTra.GNL.Web.Component.Sinav
             BGridKurumlar.AllowMultiRowSelection = false;
             BGridKurumlar.AllowPaging = false;
 
-            BGridKurumlar.ColumnList.Add(bGridColumnType.Data, "", "", SinavOkullariBLL.DAL.FIELD_SINAVOKULID,
+            BGridKurumlar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOkullariBLL.DAL.FIELD_SINAVOKULID, // was bGridColumnType.Data
                                          SinavOkullariBLL.DAL.FIELD_SINAVOKULID, false, true);
-            BGridKurumlar.ColumnList.Add(bGridColumnType.Data, "", "", SinavOkullariBLL.DAL.FIELD_OKULID,
+            BGridKurumlar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOkullariBLL.DAL.FIELD_OKULID, // was bGridColumnType.Data
                                          SinavOkullariBLL.DAL.FIELD_OKULID, false, true);
 
             BGridKurumlar.ColumnList.Add(bGridColumnType.Template, "", "", SinavOkullariBLL.DAL.SP_FIELD_ISSELECTED,
                                          true, Unit.Percentage(5), new CheckBoxItemTemplate(SinavOkullariBLL.DAL.SP_FIELD_ISSELECTED), HorizontalAlign.Center);
-            BGridKurumlar.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"), "", "OkulAdi", "OkulAdi",
+            BGridKurumlar.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"), "", "OkulAdi", "OkulAdi", // was bGridColumnType.Data
                                     true, Unit.Percentage(55), HorizontalAlign.Left);
 
             // In that mode the caption key switches to KurumAdi, while the bound field stays
             // OkulAdi.
             var yaziKuruhOkuOkul = IsDershaneModu() ? "SinavOptikDosyalari_KurumAdi" : "SinavOptikDosyalari_OkulAdi";
-            BGridKurumlar.ColumnList.Add(bGridColumnType.Data, ResourceManager.getResourceValue(yaziKuruhOkuOkul), "", "OkulAdi", "OkulAdi",
+            BGridKurumlar.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue(yaziKuruhOkuOkul), "", "OkulAdi", "OkulAdi", // was bGridColumnType.Data
                                     true, Unit.Percentage(55), HorizontalAlign.Left);
 
             BGridKurumlar.ApplyColumns();
@@ -370,7 +370,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         protected void bActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Imza || e.Button.Type == ActionBarButtonType.Kaydet)
+            if (e.Button.Type == ActionBarButtonType.Custom1 || e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Imza, ActionBarButtonType.Kaydet
             {
                 if (KilitliIseUyar())
                     return;
@@ -379,7 +379,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 switch (e.Button.Type)
                 {
-                    case ActionBarButtonType.Imza:
+                    case ActionBarButtonType.Custom1: // was ActionBarButtonType.Imza
                         SaveSinavOkullari();
                         // kaydete basınca kaydetin aktifliğini güncelle
                         bActionBar.ButtonList[0].Enabled = checkSinavOkullari();
@@ -387,7 +387,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.teogvsbk)
                             SaveOkulOgrencileri();
                         break;
-                    case ActionBarButtonType.Kaydet:
+                    case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                         SaveSinavOkullari();
                         SaveOkulOgrencileri();
                         break;
@@ -464,7 +464,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
 
 
-            if (CurrentUser.IsInRole(Rol.SistemYoneticisi.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SistemYoneticisi
             {
                 izin = true;
             }

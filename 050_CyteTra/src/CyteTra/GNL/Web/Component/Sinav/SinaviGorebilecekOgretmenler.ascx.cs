@@ -110,8 +110,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 return;
             }
-            this.abSinaviGorebilecekOgretmenler.ButtonList.Add(ActionBarButtonType.KAYDET);
-            this.abSinaviGorebilecekOgretmenler.ButtonList.Add(ActionBarButtonType.KAPAT, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();");
+            this.abSinaviGorebilecekOgretmenler.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
+            this.abSinaviGorebilecekOgretmenler.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.KAPAT
 
             // Clearing first drops edits left in session from an earlier visit to the same exam,
             // so both sets match the stored assignment exactly.
@@ -283,9 +283,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             this.BGridOgretmenler.AllowMultiRowSelection = false;
             this.BGridOgretmenler.AllowPaging = false;
 
-            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.String, "", "", SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID, SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID, false, true);
-            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.String, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerOkulAdi"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(50), HorizontalAlign.Left);
-            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.String, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerAdSoyad"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, true, Unit.Percentage(50), HorizontalAlign.Center);
+            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID, SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID, false, true); // was bGridColumnType.String
+            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerOkulAdi"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(50), HorizontalAlign.Left); // was bGridColumnType.String
+            this.BGridOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerAdSoyad"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, true, Unit.Percentage(50), HorizontalAlign.Center); // was bGridColumnType.String
             this.BGridOgretmenler.ApplyColumns();
             this.BGridOgretmenler.SelectedIDUniqueName = SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID;
             this.BGridOgretmenler.MasterTableView.DataKeyNames = new string[] { SinaviGorebilecekOgretmenlerBLL.DAL.FIELD_OKULOGRETMENID };
@@ -344,13 +344,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
             this.BGridSinavOgretmenler.AllowMultiRowSelection = false;
             this.BGridSinavOgretmenler.AllowPaging = false;
 
-            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.String, "", "", "OkulOgretmenID", "OkulOgretmenID", false, true);
-            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.String, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerOkulAdi"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(40), HorizontalAlign.Left);
-            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.String, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerAdSoyad"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, true, Unit.Percentage(40), HorizontalAlign.Center);
+            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulOgretmenID", "OkulOgretmenID", false, true); // was bGridColumnType.String
+            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerOkulAdi"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.String
+            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinaviGorebilecekOgretmenlerAdSoyad"), "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_OGRETMENADSOYAD, true, Unit.Percentage(40), HorizontalAlign.Center); // was bGridColumnType.String
             // Template column whose cells each hold one checkbox with ID chkSec.
             // SyncDegistirebilirFromGrid and the item command handler find the checkbox by that ID
             // inside this column.
-            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.TemplateColumn, "Değiştirebilir", "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_ISDEGISTIREBILIR, true, Unit.Percentage(20), new CheckBoxItemTemplate(chkSessionKey), HorizontalAlign.Center);
+            this.BGridSinavOgretmenler.ColumnList.Add(bGridColumnType.Template, "Değiştirebilir", "", SinaviGorebilecekOgretmenlerBLL.DAL.SP_FIELD_ISDEGISTIREBILIR, true, Unit.Percentage(20), new CheckBoxItemTemplate(chkSessionKey), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
             this.BGridSinavOgretmenler.ApplyColumns();
             // SelectedIDs and GetDataKeyValue on this grid return the OkulOgretmenID value of a
             // row.
@@ -454,7 +454,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         protected void bActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button != null && e.Button.Type == ActionBarButtonType.KAYDET)
+            if (e.Button != null && e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.KAYDET
             {
                 SaveSinaviGorebilecekOgretmenler();
             }

@@ -241,10 +241,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     soruNoDdl.SelectedValue = soru.SoruTasnifNo.Split('.')[3];
                 }
 
-                bActionBar.ButtonList.Add(ActionBarButtonType.Add, "ActionBar_Ok");
-                bActionBar.ButtonList.Add(ActionBarButtonType.Close, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();");
+                bActionBar.ButtonList.Add(ActionBarButtonType.New, "ActionBar_Ok"); // was ActionBarButtonType.Add
+                bActionBar.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.Close
                 bActionBar.ButtonList[1].CausesValidation = false;
-                abEkleSil.ButtonList.Add(ActionBarButtonType.Add, "AktarimAktifKonuSecimi_Ekle");
+                abEkleSil.ButtonList.Add(ActionBarButtonType.New, "AktarimAktifKonuSecimi_Ekle"); // was ActionBarButtonType.Add
                 abEkleSil.ButtonList.Add(ActionBarButtonType.Delete, "AktarimAktifKonuSecimi_Kaldir");
             }
             // Set on every request. Before posting back, the OK button checks grdKazanim's
@@ -256,7 +256,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
         protected void bActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Add)
+            if (e.Button.Type == ActionBarButtonType.New) // was ActionBarButtonType.Add
             {
                 // Page.IsValid includes kazanimRv, so the transfer runs only after the selection
                 // and classification number pass.
@@ -297,7 +297,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     // Selected grdKazanim rows are copied in, skipping any KazanimId already
                     // listed. Cells are HTML-decoded first, so IDs compare as plain text: adding
                     // K1 and K2 when K1 is present adds only K2.

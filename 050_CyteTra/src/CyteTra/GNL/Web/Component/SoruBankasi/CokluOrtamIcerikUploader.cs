@@ -60,9 +60,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                 // Later code reaches these buttons by index, so the order matters: 0 is upload, 1
                 // is preview, 2 is close.
-                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Image, "CokluOrtamIcerikUploader_Yukle");
-                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Active, "CokluOrtamIcerik_OnIzleme");
-                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.WindowClose);
+                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "CokluOrtamIcerikUploader_Yukle"); // was ActionBarButtonType.Image
+                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "CokluOrtamIcerik_OnIzleme"); // was ActionBarButtonType.Active
+                actionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3); // was ActionBarButtonType.WindowClose
                 // Preview stays disabled until some media exists, because SCRIPT has no value
                 // before that.
                 actionBar.ButtonList[1].Enabled = false;
@@ -87,10 +87,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.Image:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Image
                     mediaYukle();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.Active:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Active
                     mediaIzle();
                     break;
             }

@@ -186,7 +186,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // index 0 on the next line refers to it.
             if (!Page.IsPostBack)
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.Close);
+                actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 actionBar.ButtonList[0].ClientOnClick = "closeWindow();";
             }
             // sid must be present, because every later lookup keys on this value.

@@ -134,7 +134,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 "",
                 SoruOnaylariBLL.DAL.FIELD_ISLEMACIKLAMASI,
                 SoruOnaylariBLL.DAL.FIELD_ISLEMACIKLAMASI, true, Unit.Percentage(20));
-            grdSorular.ColumnList.Add(bGridColumnType.TemplateColumn,
+            grdSorular.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
                 HEADER_DETAY,
                 "",
                 DETAY_VALUE, true,

@@ -56,7 +56,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 }
 
                 actionBarKitapcikSorulari.ButtonList.Add(ActionBarButtonType.Save, ResourceManager.getResourceValue("KitapcikSorulariKayit_Kaydet"));
-                actionBarKitapcikSorulari.ButtonList.Add(ActionBarButtonType.Download, ResourceManager.getResourceValue("KitapcikSorulariKayit_Indir"));
+                actionBarKitapcikSorulari.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("KitapcikSorulariKayit_Indir")); // was ActionBarButtonType.Download
 
                 bDropDownList_TasnifNo.Items.Clear();
 
@@ -183,7 +183,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                         grdKitapcikSorulari.DataBind();
                         break;
                     }
-                case (ActionBarButtonType.Download):
+                case (ActionBarButtonType.Custom1): // was ActionBarButtonType.Download
                     {
                         ReturnStream();
                         break;

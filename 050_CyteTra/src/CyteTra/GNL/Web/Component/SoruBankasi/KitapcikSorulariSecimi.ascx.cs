@@ -85,7 +85,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             // The Update button is the one actionBarKitapcikSorulariSecimi_ActionBarClick handles
             // to save the booklet.
-            actionBarKitapcikSorulariSecimi.ButtonList.Add(ActionBarButtonType.Update, ResourceManager.getResourceValue("KitapcikSorulariSecimi_SorulariGoster"));
+            actionBarKitapcikSorulariSecimi.ButtonList.Add(ActionBarButtonType.Save, ResourceManager.getResourceValue("KitapcikSorulariSecimi_SorulariGoster")); // was ActionBarButtonType.Update
 
             if (!Page.IsPostBack)
             {
@@ -170,19 +170,19 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // for all topics and not just one page.
             GrdKitapcikSorulariSecimi.AllowPaging = false;
 
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_SORUTURID, SoruKitapciklariBLL.DAL.SP_FIELD_SORUTURID, false, false);
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMID, SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMID, false, false);
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMSIRA, SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMSIRA, false, false);
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_SIRA, SoruKitapciklariBLL.DAL.SP_FIELD_SIRA, false, false);
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_SORUTURID, SoruKitapciklariBLL.DAL.SP_FIELD_SORUTURID, false, false); // was bGridColumnType.Bound
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMID, SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMID, false, false); // was bGridColumnType.Bound
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMSIRA, SoruKitapciklariBLL.DAL.SP_FIELD_DUGUMSIRA, false, false); // was bGridColumnType.Bound
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_SIRA, SoruKitapciklariBLL.DAL.SP_FIELD_SIRA, false, false); // was bGridColumnType.Bound
 
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, ResourceManager.getResourceValue("KitapcikKonulariSecimi_DersAdi"), "", SoruKitapciklariBLL.DAL.SP_FIELD_DERSADI, SoruKitapciklariBLL.DAL.SP_FIELD_DERSADI, true, Unit.Percentage(20), HorizontalAlign.Left);
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("KitapcikKonulariSecimi_DersAdi"), "", SoruKitapciklariBLL.DAL.SP_FIELD_DERSADI, SoruKitapciklariBLL.DAL.SP_FIELD_DERSADI, true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Bound
 
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, ResourceManager.getResourceValue("KitapcikKonulariSecimi_Konu"), "", SoruKitapciklariBLL.DAL.SP_FIELD_KONU, SoruKitapciklariBLL.DAL.SP_FIELD_KONU, true, Unit.Percentage(20), HorizontalAlign.Left);
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("KitapcikKonulariSecimi_Konu"), "", SoruKitapciklariBLL.DAL.SP_FIELD_KONU, SoruKitapciklariBLL.DAL.SP_FIELD_KONU, true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.Bound
 
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, ResourceManager.getResourceValue("KitapcikKonulariSecimi_SoruSayisi"), "", SoruKitapciklariBLL.DAL.SP_FIELD_SORUSAYISI, SoruKitapciklariBLL.DAL.SP_FIELD_SORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("KitapcikKonulariSecimi_SoruSayisi"), "", SoruKitapciklariBLL.DAL.SP_FIELD_SORUSAYISI, SoruKitapciklariBLL.DAL.SP_FIELD_SORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Bound
             
             // The binder in ComboBoxItemTemplate reads this cell's text; "1" marks a total row.
-            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Bound, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_ISTOPLAM, SoruKitapciklariBLL.DAL.SP_FIELD_ISTOPLAM, false, false);
+            GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SoruKitapciklariBLL.DAL.SP_FIELD_ISTOPLAM, SoruKitapciklariBLL.DAL.SP_FIELD_ISTOPLAM, false, false); // was bGridColumnType.Bound
 
             // Each column gets its own template instance, bound to its own data field.
             GrdKitapcikSorulariSecimi.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("KitapcikKonulariSecimi_20"), "", SoruKitapciklariBLL.DAL.SP_FIELD_20, true, Unit.Percentage(10), new ComboBoxItemTemplate(SoruKitapciklariBLL.DAL.SP_FIELD_20), HorizontalAlign.Center);
@@ -353,7 +353,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                     {
                         try
                         {

@@ -56,8 +56,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!Page.IsPostBack)
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.KAYDET);
-                actionBar.ButtonList.Add(ActionBarButtonType.GERI_DON);
+                actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GERI_DON
 
                 // Cancels the save postback with a message when the client grid object
                 // GridOgretmenler has no selected row.
@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             { 
-                case ActionBarButtonType.KAYDET:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KAYDET
                     saveKomisyonUye();
                     break;
             }
@@ -90,12 +90,12 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             // Column order sets display order; OkulOgretmenID is the key column, and
             // SelectedIDUniqueName below makes SelectedIDs return its values.
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, "", "", "OkulOgretmenID", "OkulOgretmenID", true, false);
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(10));
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, HEADER_ADI, "", "Adi", "Adi", true, Unit.Percentage(30));
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, HEADER_SOYADI, "", "Soyadi", "Soyadi", true, Unit.Percentage(20));
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, HEADER_BRANSI, "", "Brans", "Brans", true, Unit.Percentage(25));
-            grdOgretmenler.ColumnList.Add(bGridColumnType.AlanAdi, HEADER_KULLANICIADI, "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(15));
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulOgretmenID", "OkulOgretmenID", true, false); // was bGridColumnType.AlanAdi
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(10)); // was bGridColumnType.AlanAdi
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_ADI, "", "Adi", "Adi", true, Unit.Percentage(30)); // was bGridColumnType.AlanAdi
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SOYADI, "", "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.AlanAdi
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_BRANSI, "", "Brans", "Brans", true, Unit.Percentage(25)); // was bGridColumnType.AlanAdi
+            grdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_KULLANICIADI, "", "KullaniciAdi", "KullaniciAdi", true, Unit.Percentage(15)); // was bGridColumnType.AlanAdi
 
             grdOgretmenler.SelectedIDUniqueName = "OkulOgretmenID";
             grdOgretmenler.ApplyColumns();

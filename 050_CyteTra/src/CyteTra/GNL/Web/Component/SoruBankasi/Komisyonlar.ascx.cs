@@ -74,25 +74,25 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // The order of these Add calls fixes the indexes used below: in actionBar 1 is DUZENLE
             // and 2 is SIL, in actionBarUyeler and actionBarDersler 0 is YENI and 1 is SIL, and in
             // the ab bars 0 is KAYDET.
-            actionBar.ButtonList.Add(ActionBarButtonType.YENI);
-            actionBar.ButtonList.Add(ActionBarButtonType.DUZENLE);
-            actionBar.ButtonList.Add(ActionBarButtonType.SIL);
-            actionBar.ButtonList.Add(ActionBarButtonType.GERI_DON);
+            actionBar.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.YENI
+            actionBar.ButtonList.Add(ActionBarButtonType.Edit); // was ActionBarButtonType.DUZENLE
+            actionBar.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.SIL
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.GERI_DON
 
-            actionBarUyeler.ButtonList.Add(ActionBarButtonType.YENI);
-            actionBarUyeler.ButtonList.Add(ActionBarButtonType.SIL);
+            actionBarUyeler.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.YENI
+            actionBarUyeler.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.SIL
 
-            actionBarDersler.ButtonList.Add(ActionBarButtonType.YENI);
-            actionBarDersler.ButtonList.Add(ActionBarButtonType.SIL);
+            actionBarDersler.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.YENI
+            actionBarDersler.ButtonList.Add(ActionBarButtonType.Delete); // was ActionBarButtonType.SIL
 
-            abKomisyon.ButtonList.Add(ActionBarButtonType.KAYDET);
-            abKomisyon.ButtonList.Add(ActionBarButtonType.IPTAL, "ActionBar_Iptal");
+            abKomisyon.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
+            abKomisyon.ButtonList.Add(ActionBarButtonType.Cancel, "ActionBar_Iptal"); // was ActionBarButtonType.IPTAL
 
-            abUyeler.ButtonList.Add(ActionBarButtonType.KAYDET);
-            abUyeler.ButtonList.Add(ActionBarButtonType.IPTAL, "ActionBar_Iptal");
+            abUyeler.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
+            abUyeler.ButtonList.Add(ActionBarButtonType.Cancel, "ActionBar_Iptal"); // was ActionBarButtonType.IPTAL
 
-            abDersler.ButtonList.Add(ActionBarButtonType.KAYDET);
-            abDersler.ButtonList.Add(ActionBarButtonType.IPTAL, "ActionBar_Iptal");
+            abDersler.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.KAYDET
+            abDersler.ButtonList.Add(ActionBarButtonType.Cancel, "ActionBar_Iptal"); // was ActionBarButtonType.IPTAL
             
             // Each guard script checks the rendered grid's SelectedRows, found through its
             // spliced-in ClientID. When nothing is selected it shows a message and returns false,
@@ -148,7 +148,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.KAYDET:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KAYDET
                     // A blank or whitespace-only name returns before the hide at the end, leaving
                     // the editor row open with nothing saved.
                     if (string.IsNullOrEmpty(txtKomisyonAdi.Text.Trim()))
@@ -173,7 +173,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.IPTAL:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.IPTAL
                     break;
             }
 
@@ -185,10 +185,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.GERI_DON:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.GERI_DON
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.YENI:
+                case ActionBarButtonType.New: // was ActionBarButtonType.YENI
                     
                     // Clearing the id makes the following KAYDET pass an empty id instead of the
                     // selected committee's, though the name box is still prefilled from the
@@ -202,7 +202,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.DUZENLE:
+                case ActionBarButtonType.Edit: // was ActionBarButtonType.DUZENLE
                     
                     trKomisyon.Visible = true;
                     
@@ -211,7 +211,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.SIL:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.SIL
 
                     try
                     {
@@ -230,7 +230,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.KAYDET:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KAYDET
                     break;
             }
         }
@@ -243,7 +243,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.YENI:
+                case ActionBarButtonType.New: // was ActionBarButtonType.YENI
                    
                     // Opens the teacher picker row and rebinds it so its candidates match the
                     // current committee.
@@ -252,7 +252,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.SIL:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.SIL
 
                     try
                     {
@@ -303,7 +303,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             { 
-                case ActionBarButtonType.KAYDET:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KAYDET
 
                     // The committee id comes from komisyonPrm and the teacher from the first
                     // selected row's OkulOgretmenID key; the client guard set in Page_Load cancels
@@ -315,7 +315,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.IPTAL:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.IPTAL
                     
                     // Only IPTAL hides the picker; after KAYDET it stays open for further picks.
                     trUyeler.Visible = false;
@@ -403,7 +403,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.YENI:
+                case ActionBarButtonType.New: // was ActionBarButtonType.YENI
 
                     // Levels are loaded before the pool grid rebinds, because its data source
                     // needs ddlSeviye to have a selection.
@@ -413,7 +413,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.SIL:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.SIL
 
                     try
                     {
@@ -441,7 +441,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             { 
-                case ActionBarButtonType.KAYDET:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.KAYDET
 
                     // Links the first selected pool's DersHavuzuID to komisyonId, passing an empty
                     // id for the new link record.
@@ -452,7 +452,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                     break;
 
-                case ActionBarButtonType.IPTAL:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.IPTAL
 
                     // Closes the pool picker; KAYDET leaves it open.
                     trDersler.Visible = false;

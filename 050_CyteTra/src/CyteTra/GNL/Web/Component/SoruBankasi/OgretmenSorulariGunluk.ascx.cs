@@ -45,9 +45,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!this.Page.IsPostBack)
             {
-                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Send);
-                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Download, "KitapcikSorulariKayit_Indir");
-                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Close, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;");
+                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Send
+                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Custom2, "KitapcikSorulariKayit_Indir"); // was ActionBarButtonType.Download
+                abOgretmenSorulariGunluk.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;"); // was ActionBarButtonType.Close
 
                 ddlTasnifNo.Items.Clear();
                 ddlTasnifNo.Items.Add(new ListItem(ResourceManager.getResourceValue("KitapcikSorulariKayit_Bolum1"), "2"));
@@ -96,7 +96,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         protected void abOgretmenSorulariGunluk_ActionBarClick(ActionBarEventArgs e)
         {
             SoruKitapcikID = string.Empty;
-            if (e.Button.Type == ActionBarButtonType.Send)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Send
             {
                 try
                 {

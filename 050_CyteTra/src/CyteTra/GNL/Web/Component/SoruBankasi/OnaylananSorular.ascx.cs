@@ -107,7 +107,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 {
                     // Similar-questions mode runs inside a window, so a client-only Close button
                     // is added; "return false" stops the postback.
-                    actionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Close);
+                    actionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.Close
                     actionBar.ButtonList[0].ClientOnClick = "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;";
                 }
 
@@ -171,24 +171,24 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             grdSorular.GroupingEnabled = true;
             // Twenty rows per page; one row can be selected at a time.
             grdSorular.PageSize = 20;
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(5));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(5)); // was bGridColumnType.Boundary
 
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_ADI, "", "Adi", "Adi", true, Unit.Percentage(20));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_ADI, "", "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.Boundary
 
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_SOYADI, "", "Soyadi", "Soyadi", true, Unit.Percentage(20));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SOYADI, "", "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.Boundary
 
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_BILGISAYARNO, "", SorularBLL.DAL.FIELD_BILGISAYARNO, SorularBLL.DAL.FIELD_BILGISAYARNO, true, Unit.Percentage(10));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_BILGISAYARNO, "", SorularBLL.DAL.FIELD_BILGISAYARNO, SorularBLL.DAL.FIELD_BILGISAYARNO, true, Unit.Percentage(10)); // was bGridColumnType.Boundary
 
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_DERSADI, "", "FullDugumName", "FullDugumName", true, Unit.Percentage(25));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_DERSADI, "", "FullDugumName", "FullDugumName", true, Unit.Percentage(25)); // was bGridColumnType.Boundary
 
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, HEADER_GONDERILMETARIHI, "", SorularBLL.DAL.FIELD_SORUTARIHI, SorularBLL.DAL.FIELD_SORUTARIHI, true, Unit.Percentage(10));
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_GONDERILMETARIHI, "", SorularBLL.DAL.FIELD_SORUTARIHI, SorularBLL.DAL.FIELD_SORUTARIHI, true, Unit.Percentage(10)); // was bGridColumnType.Boundary
 
             // Template column whose cells each get a detail link from ColumnTemplate.
             grdSorular.ColumnList.Add(bGridColumnType.Template, HEADER_DETAY, "", DETAY_VALUE, true, Unit.Percentage(10),new ColumnTemplate());
 
             // Holds each row's SoruID. ItemDataBound reads it back, and SelectedIDUniqueName
             // points at it.
-            grdSorular.ColumnList.Add(bGridColumnType.Boundary, "", "",SorularBLL.DAL.FIELD_SORUID, SorularBLL.DAL.FIELD_SORUID, true, false);
+            grdSorular.ColumnList.Add(bGridColumnType.BoundColumn, "", "",SorularBLL.DAL.FIELD_SORUID, SorularBLL.DAL.FIELD_SORUID, true, false); // was bGridColumnType.Boundary
 
             grdSorular.ApplyColumns();
             grdSorular.SelectedIDUniqueName = SorularBLL.DAL.FIELD_SORUID;

@@ -50,15 +50,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!Page.IsPostBack)
             {
-                this.bActionBarSoruKaynakcalari.ButtonList.Add(ActionBarButtonType.Add);
-                this.bActionBarSoruKaynakcalari.ButtonList.Add(ActionBarButtonType.Ok);
+                this.bActionBarSoruKaynakcalari.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.Add
+                this.bActionBarSoruKaynakcalari.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
                 this.bActionBarSoruKaynakcalari.ButtonList.Add(ActionBarButtonType.Cancel);
 
                 this.currentSoruID = Request.QueryString["SoruID"];
 
                 this.bActionBarSoruKaynakcalari.ButtonList[2].ClientOnClick = "return radCloseNoReloadWindowWithoutBrowserWindowReload();";
 
-                bActionBarKaynakcaKaydet.ButtonList.Add(ActionBarButtonType.Ok);
+                bActionBarKaynakcaKaydet.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
                 bActionBarKaynakcaKaydet.ButtonList.Add(ActionBarButtonType.Cancel);
             }
         }
@@ -66,10 +66,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     KaynakcaPanelID.Visible = true;
                     break;
-                case ActionBarButtonType.Ok:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Ok
                     {
                         SaveKaynakcalar();
                         Page.ClientScript.RegisterStartupScript(GetType(), "CLOSE_WINDOW", "radCloseWindowForSoruKaynakcaGuncelle('" + JsStringEncode(currentSoruID) + "');", true);
@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Ok:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Ok
                     using (DbTransaction trans = SoruKaynakcalariBLL.DAL.getTransaction())
                     {
                         try
@@ -177,8 +177,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             bgridSoruKaynakcalari.AllowSorting = false;
 
             bgridSoruKaynakcalari.ColumnList.Add(bGridColumnType.CheckBox, "", "", SorularBLL.DAL.FIELD_ISSELECTED, true, Unit.Percentage(10), new CheckBoxItemTemplate(SorularBLL.DAL.FIELD_ISSELECTED), HorizontalAlign.Center);
-            bgridSoruKaynakcalari.ColumnList.Add(bGridColumnType.String, "SoruKazanimlariniSecme_Kaynaklar", "", KaynakcalarBLL.DAL.FIELD_ACIKLAMA, KaynakcalarBLL.DAL.FIELD_ACIKLAMA, true, Unit.Percentage(90), HorizontalAlign.Left);
-            bgridSoruKaynakcalari.ColumnList.Add(bGridColumnType.String, "", "", KaynakcalarBLL.DAL.FIELD_KAYNAKCAID, KaynakcalarBLL.DAL.FIELD_KAYNAKCAID, false, Unit.Percentage(0), HorizontalAlign.Center);
+            bgridSoruKaynakcalari.ColumnList.Add(bGridColumnType.BoundColumn, "SoruKazanimlariniSecme_Kaynaklar", "", KaynakcalarBLL.DAL.FIELD_ACIKLAMA, KaynakcalarBLL.DAL.FIELD_ACIKLAMA, true, Unit.Percentage(90), HorizontalAlign.Left); // was bGridColumnType.String
+            bgridSoruKaynakcalari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", KaynakcalarBLL.DAL.FIELD_KAYNAKCAID, KaynakcalarBLL.DAL.FIELD_KAYNAKCAID, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.String
             bgridSoruKaynakcalari.ApplyColumns();
 
             bgridSoruKaynakcalari.Columns[0].ItemStyle.CssClass = "GridHeader";

@@ -44,7 +44,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
          {
             this.txtBilgisayarNo.Attributes.Add("onkeypress", "if(event.keyCode==13){btnBilgisayarNoAraOnKeyPress(); return false; }");
             grdSorular.ApplyColumns();
-            abTasnifNoBilgisayarNoArama.ButtonList.Add(ActionBarButtonType.Close, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;");
+            abTasnifNoBilgisayarNoArama.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();return false;"); // was ActionBarButtonType.Close
             //Soru Tasnif No ile Bilgisayar Numarasý Arama Sayfasý
             ddlKullanimYeri.Clear();
             ddlUnite.Clear();

@@ -54,7 +54,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!this.Page.IsPostBack)
             {
-                actionBarSoruYasamDongusu.ButtonList.Add(ActionBarButtonType.ExitWithoutRefresh, null, true,"radCloseNoReloadWindowWithoutBrowserWindowReload();");
+                actionBarSoruYasamDongusu.ButtonList.Add(ActionBarButtonType.Custom1, null, true,"radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.ExitWithoutRefresh
                 CurrentSoruID = Request.QueryString[SorularBLL.DAL.FIELD_SORUID].ToString();
                 // This must come after CurrentSoruID is set, because Rebind raises NeedDataSource,
                 // which reads that property.
@@ -80,13 +80,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             // Each column passes its data field name twice, and ItemDataBound finds the date cell
             // by that same name. The widths 10 + 50 + 20 + 20 add up to 100 percent.
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.LiteralColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Tarih")
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Tarih") // was bGridColumnType.LiteralColumn
                 , "", SoruYasamDongusuBLL.DAL.FIELD_TARIH, SoruYasamDongusuBLL.DAL.FIELD_TARIH, true, Unit.Percentage(10), HorizontalAlign.Left);
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.LiteralColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Aciklama")
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Aciklama") // was bGridColumnType.LiteralColumn
                 , "", SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, true, Unit.Percentage(50), HorizontalAlign.Left);
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.LiteralColumn, ResourceManager.getResourceValue("SoruYasamDongusu_SoruKullanimYeri")
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_SoruKullanimYeri") // was bGridColumnType.LiteralColumn
                 , "", SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, true, Unit.Percentage(20), HorizontalAlign.Left);
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.LiteralColumn, ResourceManager.getResourceValue("SoruYasamDongusu_AdiSoyadi")
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_AdiSoyadi") // was bGridColumnType.LiteralColumn
                 , "", SoruYasamDongusuBLL.DAL.SP_FIELD_ADISOYADI, SoruYasamDongusuBLL.DAL.SP_FIELD_ADISOYADI, true, Unit.Percentage(20), HorizontalAlign.Left);
 
             grdSoruYasamDongusu.ApplyColumns();

@@ -48,7 +48,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                 // The last argument is a client script, so the Close button calls
                 // radCloseNoReloadWindowWithoutBrowserWindowReload() in the browser.
-                BActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Close, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();");
+                BActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.Close
 
                 // Labels are filled in stage order from 1 to 5. Each key is the
                 // SoruYasamDongusuAsamalari_ prefix plus the stage name, and the Sira_n labels are

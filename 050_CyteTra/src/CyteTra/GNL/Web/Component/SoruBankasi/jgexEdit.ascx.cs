@@ -44,7 +44,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (IsPostBack == false)
             {
-                bActionBar.ButtonList.Add(ActionBarButtonType.Close);
+                bActionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 // The Close button is the only entry, so index 0 addresses it. The return passes
                 // radCloseNoReloadWindow()'s result to the click, so a false result stops the
                 // button's postback.

@@ -43,8 +43,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     donem2Rbt.Checked = true;
                 // Adds the print and cancel buttons, whose clicks come back through
                 // actionBar_ActionBarClick.
-                actionBar.add(ActionBarButtonType.yazdir);
-                actionBar.add(ActionBarButtonType.iptal);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.yazdir
+                actionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.iptal
 
                 tarihDtp.SelectedDate = DateTime.Today;
                 rwbasariKabul.Visible = false;
@@ -67,11 +67,11 @@ namespace CyteTra.GNL.Web._GNL.Reports
             switch (e.Button.Type)
             {
 
-                case ActionBarButtonType.iptal:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.iptal
                     RedirectHomePage();
                     break;
 
-                case ActionBarButtonType.yazdir:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.yazdir
                     printReport();
                     break;
             }

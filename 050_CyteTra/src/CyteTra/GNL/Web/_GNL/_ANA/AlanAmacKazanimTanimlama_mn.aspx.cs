@@ -51,30 +51,30 @@ namespace CyteTra.GNL.Web._GNL._ANA
                 BTabStript.Tabs[0].Selected = true;
                 bPanel_Amac.Text = ResourceManager.getResourceValue("AlanAmacKazanimTanimlama_Bilisim");
 
-                BActionBarAmaclar.add(ActionBarButtonType.Btn1, "AlanAmacKazanimTanimlama_Ekle", true, null, true, null, "LinkBtn");
-                BActionBarAmaclar.add(ActionBarButtonType.Btn2, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn");
-                BActionBarAmaclar.add(ActionBarButtonType.Btn3, "AlanAmacKazanimTanimlama_Sil", true, null, true, null, "LinkBtn");
+                BActionBarAmaclar.add(ActionBarButtonType.Custom1, "AlanAmacKazanimTanimlama_Ekle", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Btn1
+                BActionBarAmaclar.add(ActionBarButtonType.Custom2, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Btn2
+                BActionBarAmaclar.add(ActionBarButtonType.Custom3, "AlanAmacKazanimTanimlama_Sil", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Btn3
                 // ButtonList[2] is the third button added, Btn3 (delete). Returning false from
                 // confirm cancels the postback, so the delete branch never runs when the user
                 // declines.
                 BActionBarAmaclar.ButtonList[2].ClientOnClick = "if (!confirm('" + ResourceManager.getResourceValue("AlanAmacKazanimTanimlama_SilMSG") + "')) return false;";
                 BActionBarAmaclar.ApplytoForm();
 
-                BActionBar_Kazanim.add(ActionBarButtonType.Btn1, "AlanAmacKazanimTanimlama_Ekle", true, null,true, null, "LinkBtn");
-                BActionBar_Kazanim.add(ActionBarButtonType.Btn2, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn");
-                BActionBar_Kazanim.add(ActionBarButtonType.Btn3, "AlanAmacKazanimTanimlama_Sil", true, null, true, null, "LinkBtn");
+                BActionBar_Kazanim.add(ActionBarButtonType.Custom1, "AlanAmacKazanimTanimlama_Ekle", true, null,true, null, "LinkBtn"); // was ActionBarButtonType.Btn1
+                BActionBar_Kazanim.add(ActionBarButtonType.Custom2, "AlanAmacKazanimTanimlama_Duzenle", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Btn2
+                BActionBar_Kazanim.add(ActionBarButtonType.Custom3, "AlanAmacKazanimTanimlama_Sil", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Btn3
                 BActionBar_Kazanim.ButtonList[2].ClientOnClick = "if (!confirm('" + ResourceManager.getResourceValue("AlanAmacKazanimTanimlama_SilMSG") + "')) return false;";
                 BActionBar_Kazanim.ApplytoForm();
 
 
                 // The save bars reuse the OgrenciSaglikBilgisi resource keys for their Save and
                 // Exit labels.
-                BActionBar_AmacKaydet.add(ActionBarButtonType.Kaydet, "OgrenciSaglikBilgisi_Kaydet", true, null, true, null, "LinkBtn");
-                BActionBar_AmacKaydet.add(ActionBarButtonType.Cikis, "OgrenciSaglikBilgisi_Cikis", true, null, true, null, "LinkBtn");
+                BActionBar_AmacKaydet.add(ActionBarButtonType.Save, "OgrenciSaglikBilgisi_Kaydet", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Kaydet
+                BActionBar_AmacKaydet.add(ActionBarButtonType.Back, "OgrenciSaglikBilgisi_Cikis", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Cikis
                 BActionBar_AmacKaydet.ApplytoForm();
 
-                BActionBar_KazanimKaydet.add(ActionBarButtonType.Kaydet, "OgrenciSaglikBilgisi_Kaydet", true, null, true, null, "LinkBtn");
-                BActionBar_KazanimKaydet.add(ActionBarButtonType.Cikis, "OgrenciSaglikBilgisi_Cikis", true, null, true, null, "LinkBtn");
+                BActionBar_KazanimKaydet.add(ActionBarButtonType.Save, "OgrenciSaglikBilgisi_Kaydet", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Kaydet
+                BActionBar_KazanimKaydet.add(ActionBarButtonType.Back, "OgrenciSaglikBilgisi_Cikis", true, null, true, null, "LinkBtn"); // was ActionBarButtonType.Cikis
                 BActionBar_KazanimKaydet.ApplytoForm();
 
             }
@@ -95,7 +95,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
         /// </summary>
         private void BActionBar_KazanimKaydet_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Kaydet)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
             {
                 new AnaOkuluDersYiliKazanimlariTableAdapter().AnaOkuluDersYiliKazanimlari_Save(DAL.GuidIDConverterFromString(hiddenField_KazanimID.Value)
                                                                                               , DAL.GuidIDConverterFromString(hiddenField_AmacID.Value),
@@ -112,7 +112,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Btn1: //yeni kayit dursumu
+                case ActionBarButtonType.Custom1: //yeni kayit dursumu // was ActionBarButtonType.Btn1
                     // The new ID is generated here, so Save receives a GUID whether the record is
                     // new or existing.
                     this.hiddenField_KazanimID.Value = Guid.NewGuid().ToString();
@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
 
                     this.bTextBox_KazanimAdi.Focus();
                     break;
-                case ActionBarButtonType.Btn2:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Btn2
 
                     // Edit and delete do nothing without a selection. With several rows selected,
                     // only the first is used.
@@ -137,7 +137,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
                     this.bTextBox_KazanimAdi.Focus();
                     break;
 
-                case ActionBarButtonType.Btn3:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.Btn3
 
                     if (BGridKazanim.SelectedItems.Count <= 0) return;
                     GridDataItem selectedRow3 = (GridDataItem)BGridKazanim.SelectedItems[0];
@@ -177,7 +177,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
 
         private void BActionBar_AmacKaydet_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Kaydet)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Kaydet
             {
                 // Finds the area row for the current school year and the active tab, and takes the
                 // first result. If the query returns no rows, indexing [0] throws. The goal is
@@ -199,7 +199,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Btn1: //yeni kayit dursumu
+                case ActionBarButtonType.Custom1: //yeni kayit dursumu // was ActionBarButtonType.Btn1
                     // A new ID is generated on the server so that Save treats new and existing
                     // goals the same way.
                     this.hiddenField_AmacID.Value = Guid.NewGuid().ToString();
@@ -208,7 +208,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
 
                     this.bTextBox_AmacAdi.Focus();
                     break;
-                case ActionBarButtonType.Btn2:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Btn2
 
                     // Edit and delete need a selected goal. Only the first selected row is used.
                     if (BGridAmac.SelectedItems.Count <= 0) return;
@@ -221,7 +221,7 @@ namespace CyteTra.GNL.Web._GNL._ANA
                     this.bTextBox_AmacAdi.Focus();
                     break;
 
-                case ActionBarButtonType.Btn3:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.Btn3
 
                     if (BGridAmac.SelectedItems.Count <= 0) return;
                     GridDataItem selectedRow3 = (GridDataItem)BGridAmac.SelectedItems[0];

@@ -86,7 +86,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                 return false;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 return false;
             }

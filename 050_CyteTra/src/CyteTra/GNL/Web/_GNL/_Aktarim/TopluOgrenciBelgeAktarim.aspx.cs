@@ -128,8 +128,8 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
 
             // The client handler returns false when FileControl finds no file selected, which
             // cancels the postback before the server sees the click.
-            actionBar.ButtonList.Add(ActionBarButtonType.Yukle, ResourceManager.getResourceValue("TopluOgrenciBelgesi_Yukle"), true, "if(!FileControl()){ return false;}", true, string.Empty, "yeniButon");
-            actionBar.ButtonList.Add(ActionBarButtonType.Kapat, "yeniButon");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("TopluOgrenciBelgesi_Yukle"), true, "if(!FileControl()){ return false;}", true, string.Empty, "yeniButon"); // was ActionBarButtonType.Yukle
+            actionBar.ButtonList.Add(ActionBarButtonType.Back, "yeniButon"); // was ActionBarButtonType.Kapat
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                 return false;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 return false;
             }
@@ -239,9 +239,9 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Kapat:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Kapat
                     break;
-                case ActionBarButtonType.Yukle:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Yukle
                     // An exception that escapes ExtractAndSave, such as one from reading a damaged
                     // archive, is shown in a message box instead of an error page. In that case no
                     // result rows are shown, because the grid is bound only at the end of

@@ -293,9 +293,9 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 btnColumn.ConfirmText = ResourceManager.getResourceValue("NakilGelenBasvurulari_SilmekIstiyorMusunuz");
 
                 OkulNoBulImageButton.OnClientClick = "RadShowWindow('" + ResolveUrl("~/_GNL/BosOgrenciNumaralari_mn.aspx?Master=Window&ObjID=<%=OgrenciNoBTextBox.ClientID%>") + "',720, 590);return false;";
-                actionBar.add(ActionBarButtonType.OK, ResourceManager.getResourceValue("NakilGelenKabulu_BtnSave"));
+                actionBar.add(ActionBarButtonType.Save, ResourceManager.getResourceValue("NakilGelenKabulu_BtnSave")); // was ActionBarButtonType.OK
                 actionBar.ButtonList[0].Attributes.Add("onclick", getCheckFormMessageScript());
-                actionBar.add(ActionBarButtonType.HomePage);
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.HomePage
                 actionBar.ApplytoForm();
 
                 BTextBoxIlID.Text = "0";
@@ -454,7 +454,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             string msg = "";
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.OK:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                     #region onay işlemi
                     msg = ControlBeforeSave();
                     if (string.IsNullOrEmpty(msg))
@@ -514,7 +514,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                     }
                     #endregion
                     break;
-                case ActionBarButtonType.HomePage:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.HomePage
                     RedirectHomePage();
                     break;
             }

@@ -36,10 +36,10 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 NakilGidenIDHidden.Value = null;
                 (nakilGrid.Columns.FindByUniqueName("Delete") as GridButtonColumn).ConfirmText = ResourceManager.getResourceValue("NakilGelenBasvurulari_SilmekIstiyorMusunuz");
                 BasvuruTarihiBDateTimePicker.SelectedDate = DateTime.Now;
-                actionBar.add(ActionBarButtonType.Clear);
+                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Clear
                 actionBar.add(ActionBarButtonType.Save);
-                actionBar.add(ActionBarButtonType.Report);
-                actionBar.add(ActionBarButtonType.Exit);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
                 actionBar.ButtonList[0].CausesValidation = false;
                 actionBar.ButtonList[2].CausesValidation = false;
                 actionBar.ApplytoForm();
@@ -180,10 +180,10 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                         return;
                     }
                     break;
-                case ActionBarButtonType.Clear:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Clear
                     yeniNakil();
                     break;
-                case ActionBarButtonType.Exit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectHomePage();
                     break;
             }

@@ -19,7 +19,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
     {
         public override int PageID() 
         {
-            if (CurrentUser.IsInRole(Rol.Koordinator.ToString()))
+            if (CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.Koordinator
                 return 1904;
             else
                 return 1903;

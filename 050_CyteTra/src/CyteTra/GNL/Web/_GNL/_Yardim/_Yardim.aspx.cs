@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web._GNL._Yardim
                 return;
             }
 
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli) && CurrentUser.Kullanici.Rolleri.Count == 1)
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.Veli
             {
                 tblToplantilar.Visible = true;
                 trVeliRandevu.Visible = true;
@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Web._GNL._Yardim
             // Users with neither parent nor student role see every section, and so do parents or
             // students who also hold the teacher role. For example, roles {Veli, Ogrenci} without
             // Ogretmen leave everything hidden.
-            if (!CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli) && !CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) MenuGoster();
+            if (!CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) && !CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) MenuGoster(); // was Rol.Veli
             else if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogretmen)) MenuGoster();
             
 

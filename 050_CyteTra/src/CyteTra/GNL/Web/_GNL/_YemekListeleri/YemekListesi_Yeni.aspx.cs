@@ -41,7 +41,7 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
         private void FillScheduler()
         {
             DataSet ds_YemekListesi = null;
-            if (CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Veli))
+            if (CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.Rolleri.Contains(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
             {
                 OgrenciSeviyeDAL dal_OgrenciSeviye = new OgrenciSeviyeDAL();
                 string ogrenciSeviyeID = dal_OgrenciSeviye.find_byOgrenciIDDersYiliID(CurrentUser.AktifOgrenciID, CurrentUser.DersYiliID).Tables[0].Rows[0]["OgrenciSeviyeID"].ToString();

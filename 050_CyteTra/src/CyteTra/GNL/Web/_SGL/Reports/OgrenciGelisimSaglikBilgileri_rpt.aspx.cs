@@ -51,7 +51,7 @@ namespace CyteTra.GNL.Web._SGL.Reports
                     OgrenciProfil.load(Request.QueryString["ID"]);
                 }
                
-                raporActionBar.add(ActionBarButtonType.Ok);
+                raporActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
                 raporActionBar.add(ActionBarButtonType.Back);
                 raporActionBar.Alignment = ActionBarAlignment.LeftCenter;
                 raporActionBar.ApplytoForm();
@@ -70,7 +70,7 @@ namespace CyteTra.GNL.Web._SGL.Reports
                     else { RedirectHomePage(); }
 
                     break;
-                case ActionBarButtonType.Ok:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Ok
                     Preview(PopUpLiteralPanel);
                     break;
             }

@@ -30,14 +30,14 @@ namespace CyteTra.GNL.Web._SGL.Reports
         {
             if (!Page.IsPostBack)
             {
-                action.add(ActionBarButtonType.Ok);
+                action.add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
                 action.add(ActionBarButtonType.Back);
             }
         }
 
         protected void action_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Ok)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Ok
             {
                 Preview(ScriptPanel);
             }

@@ -42,11 +42,11 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme.Selectors
         {
             this.bGrid_Kategori.Width = Unit.Percentage(90);
             this.bGrid_Kategori.ColumnList.Clear();
-            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.Check, "", "", "SecX", "SecX", true, Unit.Percentage(5));
+            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.CheckBox, "", "", "SecX", "SecX", true, Unit.Percentage(5)); // was bGridColumnType.Check
             // This hidden id column is the one SelectedIDUniqueName points at, so the grid's
             // SelectedIDs hold category ids.
-            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.String, "", "", SinavKategorileriBLL.DAL.FIELD_SINAVKATEGORIID, SinavKategorileriBLL.DAL.FIELD_SINAVKATEGORIID, false, false);
-            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.String, BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, "", BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, true, Unit.Percentage(95));
+            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavKategorileriBLL.DAL.FIELD_SINAVKATEGORIID, SinavKategorileriBLL.DAL.FIELD_SINAVKATEGORIID, false, false); // was bGridColumnType.String
+            this.bGrid_Kategori.ColumnList.Add(bGridColumnType.BoundColumn, BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, "", BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, BolumKategorileriBLL.DAL.FIELD_BOLUMKATEGORIADI, true, Unit.Percentage(95)); // was bGridColumnType.String
             this.bGrid_Kategori.ApplyColumns();
 
             this.bGrid_Kategori.SelectedIDUniqueName = SinavKategorileriBLL.DAL.FIELD_SINAVKATEGORIID;

@@ -34,8 +34,8 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
             if (!IsPostBack)
             {
                 raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay");
-                raporActionBar.add(ActionBarButtonType.Prepare, "Rpt_NakilBelgesiButtonText");
-                raporActionBar.add(ActionBarButtonType.CustomButton3, "Report_GondermeYazisi");
+                raporActionBar.add(ActionBarButtonType.Custom1, "Rpt_NakilBelgesiButtonText"); // was ActionBarButtonType.Prepare
+                raporActionBar.add(ActionBarButtonType.Custom2, "Report_GondermeYazisi"); // was ActionBarButtonType.CustomButton3
                 raporActionBar.add(ActionBarButtonType.Cancel);
                 raporActionBar.Alignment = ActionBarAlignment.Center;
                 raporActionBar.ApplytoForm();
@@ -325,12 +325,12 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
                 case ActionBarButtonType.Cancel:
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Prepare:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Prepare
                     // Both print buttons share Preview and differ only in the raporTuru they set.
                     raporTuru = 1;
                     Preview(PopUpLiteralPanel);
                     break;
-                case ActionBarButtonType.CustomButton3:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.CustomButton3
                     raporTuru = 2;
                     Preview(PopUpLiteralPanel);
                     break;

@@ -104,7 +104,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
 
                 // A user counts as teacher-only when OGRETMEN is their sole role. Users with any
                 // extra role get the full lists.
-                if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && CurrentUser.Kullanici.Rolleri.Count == 1)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OGRETMEN
                     OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
 
 
@@ -161,7 +161,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
 
             // Teacher-only users get lists filtered by their own ID and the level. Both fill
             // methods return early when the level is blank.
-            if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && CurrentUser.Kullanici.Rolleri.Count == 1)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OGRETMEN
             {
                 this.FillSiniflarByOgretmenIDSeviyeID();
                 this.FillDerslerByOgretmenIDSeviyeID();
@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
 
             // Teacher-only users keep their locked teacher list, and only the course list is
             // narrowed to their class.
-            if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && CurrentUser.Kullanici.Rolleri.Count == 1)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OGRETMEN
                 this.FillDerslerByOgretmenIDSinifID();
             else
             {
@@ -556,7 +556,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
 
             // A count of one means only the blank entry is present. For users without the YONETICI
             // role, its empty value is then stored as OgretmenID.
-            if ((ddlOgretmenler.Items.Count == 1) && !CurrentUser.Kullanici.IsInRole(Rol.YONETICI))
+            if ((ddlOgretmenler.Items.Count == 1) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.YONETICI
                 OgretmenID = ddlOgretmenler.Items[0].Value.ToString();
         }
 
@@ -599,7 +599,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
 
             // The same single-item case as the level variant, except that here the empty value is
             // stored only for YONETICI users.
-            if ((ddlOgretmenler.Items.Count == 1) && CurrentUser.Kullanici.IsInRole(Rol.YONETICI))
+            if ((ddlOgretmenler.Items.Count == 1) && CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.YONETICI
                 OgretmenID = ddlOgretmenler.Items[0].Value.ToString();
         }
 
@@ -755,7 +755,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         /// </summary>
         private void FillAllDropDownLists()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && CurrentUser.Kullanici.Rolleri.Count == 1)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.OGRETMEN
             {
                 FillSeviyelerByOgretmenID();
                 FillSiniflarByOgretmenID();
@@ -822,7 +822,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             DersID = "";
             SinifID = "";
 
-            if ((CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN)) && (CurrentUser.Kullanici.Rolleri.Count == 1))
+            if ((CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) && (CurrentUser.Kullanici.Rolleri.Count == 1)) // was Rol.OGRETMEN
                 OgretmenID = ((Kisi)CurrentUser.Kullanici).ID;
             else
                 OgretmenID = "";
