@@ -173,22 +173,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
-        private DbCommand Prepared(DbTransaction transaction, string storedProcedureName, object[] parameterValues)
-            => GetStoredProcCommand(storedProcedureName, parameterValues);
-
         public int ExecuteNonQuery(DbCommand command) => Run(command, null, c => c.ExecuteNonQuery());
         public int ExecuteNonQuery(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteNonQuery());
         public int ExecuteNonQuery(CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText));
         public int ExecuteNonQuery(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteNonQuery(CreateCommand(commandType, commandText), transaction);
-        public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(Prepared(null, storedProcedureName, parameterValues));
-        public int ExecuteNonQuery(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+        public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(GetStoredProcCommand(storedProcedureName, parameterValues));
+        public int ExecuteNonQuery(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteNonQuery(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
 
         public object ExecuteScalar(DbCommand command) => Run(command, null, c => c.ExecuteScalar());
         public object ExecuteScalar(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => c.ExecuteScalar());
         public object ExecuteScalar(CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText));
         public object ExecuteScalar(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteScalar(CreateCommand(commandType, commandText), transaction);
-        public object ExecuteScalar(string storedProcedureName, params object[] parameterValues) => ExecuteScalar(Prepared(null, storedProcedureName, parameterValues));
-        public object ExecuteScalar(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteScalar(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+        public object ExecuteScalar(string storedProcedureName, params object[] parameterValues) => ExecuteScalar(GetStoredProcCommand(storedProcedureName, parameterValues));
+        public object ExecuteScalar(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteScalar(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
 
         /// <summary>Without a transaction the reader owns its connection and closes it with itself.</summary>
         public IDataReader ExecuteReader(DbCommand command)
@@ -202,8 +199,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => (IDataReader)c.ExecuteReader());
         public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText));
         public IDataReader ExecuteReader(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteReader(CreateCommand(commandType, commandText), transaction);
-        public IDataReader ExecuteReader(string storedProcedureName, params object[] parameterValues) => ExecuteReader(Prepared(null, storedProcedureName, parameterValues));
-        public IDataReader ExecuteReader(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteReader(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+        public IDataReader ExecuteReader(string storedProcedureName, params object[] parameterValues) => ExecuteReader(GetStoredProcCommand(storedProcedureName, parameterValues));
+        public IDataReader ExecuteReader(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteReader(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
 
         public DbDataAdapter GetDataAdapter() => factory.CreateDataAdapter();
 
@@ -229,8 +226,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public void LoadDataSet(DbCommand command, DataSet dataSet, string tableName, DbTransaction transaction) => LoadDataSet(command, dataSet, new[] { tableName }, transaction);
         public void LoadDataSet(CommandType commandType, string commandText, DataSet dataSet, string[] tableNames) => LoadDataSet(CreateCommand(commandType, commandText), dataSet, tableNames, null);
         public void LoadDataSet(DbTransaction transaction, CommandType commandType, string commandText, DataSet dataSet, string[] tableNames) => LoadDataSet(CreateCommand(commandType, commandText), dataSet, tableNames, transaction);
-        public void LoadDataSet(string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(Prepared(null, storedProcedureName, parameterValues), dataSet, tableNames, null);
-        public void LoadDataSet(DbTransaction transaction, string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(Prepared(transaction, storedProcedureName, parameterValues), dataSet, tableNames, transaction);
+        public void LoadDataSet(string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(GetStoredProcCommand(storedProcedureName, parameterValues), dataSet, tableNames, null);
+        public void LoadDataSet(DbTransaction transaction, string storedProcedureName, DataSet dataSet, string[] tableNames, params object[] parameterValues) => LoadDataSet(GetStoredProcCommand(storedProcedureName, parameterValues), dataSet, tableNames, transaction);
 
         public DataSet ExecuteDataSet(DbCommand command, DbTransaction transaction)
         {
@@ -242,8 +239,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public DataSet ExecuteDataSet(DbCommand command) => ExecuteDataSet(command, (DbTransaction)null);
         public DataSet ExecuteDataSet(CommandType commandType, string commandText) => ExecuteDataSet(CreateCommand(commandType, commandText));
         public DataSet ExecuteDataSet(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteDataSet(CreateCommand(commandType, commandText), transaction);
-        public DataSet ExecuteDataSet(string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(Prepared(null, storedProcedureName, parameterValues));
-        public DataSet ExecuteDataSet(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(Prepared(transaction, storedProcedureName, parameterValues), transaction);
+        public DataSet ExecuteDataSet(string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(GetStoredProcCommand(storedProcedureName, parameterValues));
+        public DataSet ExecuteDataSet(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
 
         public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
         {
