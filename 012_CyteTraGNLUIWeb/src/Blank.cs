@@ -18,6 +18,14 @@ namespace CyteTra.GNL.UI.Web
     public static class bStaticWindow
     {
         /// <summary>
+        /// Closes the window without reloading the opener.
+        /// </summary>
+        public static void closeRadWindow(System.Web.UI.Page page)
+        {
+            closeRadWindow(page, WindowCloseType.Close);
+        }
+
+        /// <summary>
         /// Passes an empty function name, which only the CloseAndRunFunction case would use.
         /// </summary>
         public static void closeRadWindow(System.Web.UI.Page page, WindowCloseType closeType)

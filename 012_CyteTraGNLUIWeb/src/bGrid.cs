@@ -87,6 +87,19 @@ namespace CyteTra.GNL.UI.Web
             get { return getSelectedIDs(); }
         }
         /// <summary>
+        /// The selected rows' ID values as strings, in selection order.
+        /// </summary>
+        public System.Collections.Generic.List<string> SelectedIDList
+        {
+            get
+            {
+                System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+                foreach (object id in getSelectedIDs())
+                    list.Add(Convert.ToString(id));
+                return list;
+            }
+        }
+        /// <summary>
         /// Grid üzerinde seçilen satırların id değerlerini string ifade olarak getirir.
         /// </summary>
         public string SelectedIDsToString

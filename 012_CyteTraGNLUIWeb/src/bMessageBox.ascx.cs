@@ -108,6 +108,22 @@ namespace CyteTra.GNL.UI.Web
         }
 
         /// <summary>
+        /// The message with a title, no expiry and no postback.
+        /// </summary>
+        public string getInformationMessage(string message, string title)
+        {
+            return getInformationMessage(message, title, 0, false);
+        }
+
+        /// <summary>
+        /// The message with no postback: the result ends in return false.
+        /// </summary>
+        public string getInformationMessage(string message, string title, int autoExpireDuration)
+        {
+            return getInformationMessage(message, title, autoExpireDuration, false);
+        }
+
+        /// <summary>
         /// The result ends in return true or return false, for use in an onclick attribute where
         /// false cancels the postback.
         /// </summary>
@@ -139,6 +155,22 @@ namespace CyteTra.GNL.UI.Web
             title = CleanMessage(title);
 
             return "if(!confirm(\"" + message + "\")) return false;";
+        }
+
+        /// <summary>
+        /// The confirm statement with no title and no delay before the buttons are enabled.
+        /// </summary>
+        public string getConfirmMessage(string message)
+        {
+            return getConfirmMessage(message, "", 0);
+        }
+
+        /// <summary>
+        /// The confirm statement with no delay before the buttons are enabled.
+        /// </summary>
+        public string getConfirmMessage(string message, string title)
+        {
+            return getConfirmMessage(message, title, 0);
         }
 
         public string getConfirmMessage(string message, string title, int buttonEnableDuration)

@@ -82,6 +82,7 @@ namespace CyteTra.GNL.Data.OdevTakipTableAdapters
         private const string PROCEDURE_FIND = "PRC_GNL_OgrenciOdevleri_Find";
         private const string PROCEDURE_SETGORDU = "PRC_GNL_OgrenciOdevleri_SetGordu";
         private const string PROCEDURE_OGRENCICEVAPSAVE = "PRC_GNL_OgrenciOdevleri_OgrenciCevapSave";
+        private const string PROCEDURE_OGRENCICEVAPDELETE = "PRC_GNL_OgrenciOdevleri_OgrenciCevapDelete";
 
         public OdevTakip.OgrenciOdevleriDataTable Find(Guid? ogrenciOdevID)
         {
@@ -107,6 +108,14 @@ namespace CyteTra.GNL.Data.OdevTakipTableAdapters
             AddInParameter(cmd, "OgrenciOnay", DbType.Boolean, ogrenciOnay);
             AddInParameter(cmd, "OgrenciTeslimTarihi", DbType.DateTime, ogrenciTeslimTarihi);
             AddInParameter(cmd, "OgrDosyaID", DbType.Guid, ogrDosyaID);
+            return Run(cmd);
+        }
+
+        /// <summary>Deletes the student's answer to the homework.</summary>
+        public int OgrenciCevapDelete(Guid? ogrenciOdevID)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_OGRENCICEVAPDELETE);
+            AddInParameter(cmd, "OgrenciOdevID", DbType.Guid, ogrenciOdevID);
             return Run(cmd);
         }
 

@@ -58,6 +58,14 @@ namespace CyteTra.KLS.Report
             options = rptOptions;
         }
 
+        /// <summary>
+        /// Rapor Constructor without options, for the page's default report
+        /// </summary>
+        public RaporMezuniyetBildirmeBelgesi()
+            : base("KLS_MezuniyetBildirmeBelgesi")
+        {
+        }
+
         #endregion
 
         #region Abstract Methods

@@ -69,6 +69,14 @@ namespace CyteTra.GNL.Entities
         Program_DijitalDersDefteri = 21,
         // The program that the header names (Component_Header); no member above means it.
         [DescriptionAttribute("Modul_Fenrario_EFenrario")]
-        EFenrario = 22
+        EFenrario = 22,
+        // Programs that widely used controls name (OgrenciProfil, OgretmenSelector, OgretmenTabs)
+        // and no member above means; their numbers are not known from the code.
+        [DescriptionAttribute("Modul_Fenrario_IMKB")]
+        IMKB = 23,
+        [DescriptionAttribute("Modul_Fenrario_MerkezKurum")]
+        MerkezKurum = 24,
+        [DescriptionAttribute("Modul_Fenrario_AileBilgisiSistemi")]
+        AileBilgisiSistemi = 25
     }  
 }

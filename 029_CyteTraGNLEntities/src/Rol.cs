@@ -161,6 +161,14 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_SabotajYonetici")]
         SabotajYonetici = 56,
         [DescriptionAttribute("Roller_SabotajOgretmen")]
-        SabotajOgretmen = 57
+        SabotajOgretmen = 57,
+        // Roles that widely used controls name (OgretmenSelector, OgretmenTabs) and no member
+        // above means; their numbers are not known from the code.
+        [DescriptionAttribute("Roller_AnaGrupYetkilisi")]
+        AnaGrupYetkilisi = 58,
+        [DescriptionAttribute("Roller_YK_Ogretmen")]
+        YK_Ogretmen = 59,
+        [DescriptionAttribute("Roller_AileBakanligiMuhasebe")]
+        AileBakanligiMuhasebe = 60
     }
 }

@@ -96,5 +96,26 @@ namespace CyteTra.KA.Business
             writer.Close();
             return sb.ToString();
         }
+
+        /// <summary>
+        /// One element per level ID of the model, in list order: DuzeyID and its 1-based Sira.
+        /// </summary>
+        public static string MakeXmlForModelDetay(System.Collections.ArrayList list)
+        {
+            var dal = ModelDetaylariBLL.DAL;
+            var sb = new StringBuilder();
+            XmlWriter writer = XmlWriter.Create(sb);
+            writer.WriteStartElement(NODES);
+            for (int i = 0; i < list.Count; i++)
+            {
+                writer.WriteStartElement(DUGUM);
+                writer.WriteAttributeString(dal.FIELD_DUZEY_ID, list[i].ToString());
+                writer.WriteAttributeString(dal.FIELD_SIRA, (i + 1).ToString());
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+            writer.Close();
+            return sb.ToString();
+        }
     }
 }

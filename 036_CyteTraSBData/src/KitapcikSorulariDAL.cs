@@ -31,6 +31,7 @@ namespace CyteTra.SB.Data
         public readonly string FIELD_SORUKITAPCIKID = "SoruKitapcikID";
         public readonly string FIELD_SORUID = "SoruID";
         public readonly string FIELD_SIRA = "Sira";
+        public readonly string FIELD_CEVAP = "Cevap";
         private const string SP_FIELD_XMLDATA = "XMLData";
 
         public override string Save(IDictionary parameterArray, DbTransaction transaction)

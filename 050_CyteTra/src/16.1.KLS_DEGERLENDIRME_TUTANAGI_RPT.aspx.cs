@@ -927,7 +927,7 @@ public partial class KLS_DegerlendirmeTutanagi_rpt : ReportMainPage
         SinifOgretmenDAL sinifOgretmenDAL = new SinifOgretmenDAL();
         // Class teachers of the selected classes must be loaded before deleteDuplicateOgrtAdi and
         // the item-bound handler use dsDersOgretmenleri.
-        dsDersOgretmenleri = sinifOgretmenDAL.find_forSinifXML_bySinifOgretmenTur(selectedIDListXML, OgretmenTurleri.Dersogretmeni);
+        dsDersOgretmenleri = sinifOgretmenDAL.find_forSinifXML_bySinifOgretmenTur(selectedIDListXML, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Dersogretmeni
         SinifDersDAL dal2 = new SinifDersDAL();
 
         DataSet ds = dal2.find_bySinifXML(selectedIDListXML);

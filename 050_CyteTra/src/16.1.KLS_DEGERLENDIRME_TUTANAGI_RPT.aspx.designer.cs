@@ -18,4 +18,13 @@ public partial class KLS_DegerlendirmeTutanagi_rpt
 
     protected global::CyteTra.GNL.UI.Web.bTextBox sinifRehberOgrtGorusuTextBox;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar kaydetActionBar;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar gosterActionBar;
+
+    protected global::System.Web.UI.WebControls.HiddenField KaydetOgrenciSeviyeId;
+
+    protected global::System.Web.UI.WebControls.HiddenField GoruslerChanged;
 }

@@ -119,19 +119,19 @@ public class _GNL_AdayOgrenciAtamalari_mn : MainPage
             //EBA-3617
             switch (Convert.ToInt32(item["SinavTipID"].Text))
             {
-                case (int)AdayKayitSinavTipi.DenemeSinavi:
+                case (int)AdayKayitSinavTipleri.OgrenciTanimaCalismasi: // was AdayKayitSinavTipi.DenemeSinavi
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_OgrenciTanimaCalismasi");
                     break;
-                case (int)AdayKayitSinavTipi.DuzeyBelirlemeSinav:
+                case (int)AdayKayitSinavTipleri.DBS: // was AdayKayitSinavTipi.DuzeyBelirlemeSinav
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_DBS");
                     break;
-                case (int)AdayKayitSinavTipi.SeviyeBelirlemeSinav:
+                case (int)AdayKayitSinavTipleri.SBS: // was AdayKayitSinavTipi.SeviyeBelirlemeSinav
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_SBS");
                     break;
-                case (int)AdayKayitSinavTipi.KurumdakiIlkogretimden:
+                case (int)AdayKayitSinavTipleri.KurumdakiIlkogretimden: // was AdayKayitSinavTipi.KurumdakiIlkogretimden
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_KurumdakiIlkogretimden");
                     break;
-                case (int)AdayKayitSinavTipi.AdayOgrenciBasvuru:
+                case (int)AdayKayitSinavTipleri.Basvuru: // was AdayKayitSinavTipi.AdayOgrenciBasvuru
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_Basvuru");
                     break;
                 default:

@@ -20,6 +20,8 @@ public partial class Component_Selectors_AdayOgrenciSelector
 
     protected global::CyteTra.GNL.UI.Web.bRadioButton radioSoyadi;
 
+    protected global::CyteTra.GNL.UI.Web.bRadioButton radioSeviyesi;
+
     protected global::CyteTra.GNL.UI.Web.bTextBox txtBasAdi;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtBasNumarasi;

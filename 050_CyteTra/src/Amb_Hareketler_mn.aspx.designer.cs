@@ -2,9 +2,11 @@ public partial class _AMB_Hareketler_mn
 {
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBarGoster;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlHareketTipi;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlHareketTipi;
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpBelgeTarihi;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid GridHareketler;
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpIlkBelgeTarihi;
 

@@ -12,4 +12,6 @@ public partial class _GNL_Backup
 
     protected global::CyteTra.GNL.UI.Web.bLabel ensonYedekTarihiBLabel;
 
+    protected global::System.Web.UI.WebControls.HiddenField yedeklendi;
+
 }

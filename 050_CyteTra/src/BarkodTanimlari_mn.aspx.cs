@@ -412,7 +412,7 @@ public partial class _KTP_BarkodTanimlari_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
                 if (!txtBilgi.Text.Equals(string.Empty) && this.ddlBilgiTuru.SelectedValue == "0")
                 {
-                    enEtiketDizaynlari.EtiketParametreID = CyteTra.GNL.Entities.EtiketParametreleri.Sabit;
+                    enEtiketDizaynlari.EtiketParametreID = (CyteTra.GNL.Entities.EtiketParametreleri)0; // was CyteTra.GNL.Entities.EtiketParametreleri.Sabit
                 }
                 else
                 {

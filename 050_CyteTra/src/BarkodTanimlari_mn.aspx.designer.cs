@@ -14,7 +14,7 @@ public partial class _KTP_BarkodTanimlari_mn
 
     protected global::System.Web.UI.WebControls.DropDownList ddlBilgiTuru;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlFontAdi;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlFontAdi;
 
     protected global::System.Web.UI.WebControls.DropDownList ddlFontBoyutu;
 
@@ -30,7 +30,7 @@ public partial class _KTP_BarkodTanimlari_mn
 
     protected global::CyteTra.GNL.UI.Web.bGrid grdBarkodTanimlari;
 
-    protected global::Telerik.Web.UI.RadGrid grdYayinlar;
+    protected global::Telerik.WebControls.RadGrid grdYayinlar;
 
     protected global::System.Web.UI.WebControls.Panel pnlBarkodDizayn;
 
@@ -46,4 +46,37 @@ public partial class _KTP_BarkodTanimlari_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtYukseklik;
 
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodNo;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtSiraNo;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodAciklama;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtSatirdakiBarkod;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtSutundakiBarkodSayisi;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodBaslangicX;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodBaslangicY;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodBoyu;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBarkodEni;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtDikeyBosluk;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtYatayBosluk;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtSolveSagBosluk;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtUstveAltBosluk;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox chkKalinMi;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox chkEgikMi;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox chkAltiCizgiliMi;
+
+    protected global::System.Web.UI.WebControls.CustomValidator error;
 }

@@ -4,6 +4,6 @@ public partial class _GNL_Reports_BasariBelgeleriIstatistigi_rpt
 
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlDonemSecimi;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDonemSecimi;
 
 }

@@ -325,7 +325,7 @@ public partial class _GNL_BosOgrenciNumaralari_mn : ReportMainPage
     {
 
         BaslikDAL bdal = new BaslikDAL();
-        Baslik oBaslik = (Baslik) bdal.convertToEntity(bdal.find(CurrentUser.OkulID, YabanciDiller.Türkçe).Tables[0].Rows[0]);
+        Baslik oBaslik = (Baslik) bdal.convertToEntity(bdal.find(CurrentUser.OkulID, YabanciDiller.Turkce).Tables[0].Rows[0]); // was YabanciDiller.Türkçe
 
         RaporBosOgrenciNumaralari rapor = new RaporBosOgrenciNumaralari(CurrentUser.DersYiliID, CurrentUser.OkulID, 
             Convert.ToInt64(BasNumaraBTextBox.Text), Convert.ToInt64(BitNumaraBTextBox.Text));

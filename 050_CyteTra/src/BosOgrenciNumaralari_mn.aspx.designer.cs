@@ -10,7 +10,7 @@ public partial class _GNL_BosOgrenciNumaralari_mn
 
     protected global::System.Web.UI.WebControls.Panel NumaralarPanel;
 
-    protected global::System.Web.UI.HtmlControls.HtmlTable NumralarTable;
+    protected global::System.Web.UI.WebControls.Table NumralarTable;
 
     protected global::System.Web.UI.HtmlControls.HtmlTable footerTable;
 
@@ -18,4 +18,11 @@ public partial class _GNL_BosOgrenciNumaralari_mn
 
     protected global::CyteTra.GNL.UI.Web.bTextBox sayfaBTextBox;
 
+    protected global::System.Web.UI.WebControls.HiddenField pageTypeHiddenField;
+
+    protected global::System.Web.UI.WebControls.HiddenField pageNoHiddenField;
+
+    protected global::System.Web.UI.WebControls.HiddenField objectIDHiddenField;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl numaralarFieldSet;
 }

@@ -180,7 +180,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
             // From the 2014/2015 year on, performance boxes 4 and 5 appear, the three average
             // radio buttons' roles change, and the performance homework group is hidden for every
             // school group.
-            if (CurrentUser.EgitimYili >= EgitimYillari.Y2014_2015)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari.Y2014_2015
             {
                 CB_DersPerf4.Visible = true;
                 CB_DersPerf5.Visible = true;
@@ -192,7 +192,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 // Kindergarten layout: the application group, project label, performance works
                 // group and exams 5 and 6 are shown, while in-class performance and the extra
                 // project choices are hidden.
-                if (CurrentUser.OkulGrubu == KurumGruplari.ANAOKULU)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.ANAOKULU
                 {
                     uygulama.Visible = LB_Proje.Visible = perfCalismalari.Visible = true;
                     perfOdevleri.Visible = false;
@@ -211,7 +211,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                     RB_Proje.Visible = CB_Proje2.Visible = true;
                     CB_Proje3.Visible = false;
 
-                    if (CurrentUser.EgitimYili >= EgitimYillari.Y2014_2015)
+                    if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari.Y2014_2015
                     {
                         RB_ProjeOrt.Visible = false;
                     }
@@ -241,7 +241,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
     {
         base.OnInit(e);
         hdnEgitimYilID.Value = ((int)CurrentUser.EgitimYili).ToString();
-        hdnProgram.Value = CurrentUser.OkulGrubu == KurumGruplari.ANAOKULU ? "2" : "1";
+        hdnProgram.Value = CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi ? "2" : "1"; // was KurumGruplari.ANAOKULU
     }
 
     #region JS
@@ -289,7 +289,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
     {
         CyteTra.GNL.Report.BaseReport rpt = null;
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.ANAOKULU)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.ANAOKULU
         {
             rpt = new CyteTra.KRM.Report.RaporCarsafNotFisi();
         }
@@ -308,7 +308,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
     /// </summary>
     protected override CyteTra.GNL.Report.BaseReport buildReport()
     {
-        if (CurrentUser.OkulGrubu == KurumGruplari.ANAOKULU)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.ANAOKULU
         {
             var options = new CyteTra.KRM.Report.RaporCarsafNotFisiOptions();
 
@@ -323,15 +323,15 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
             // type gives it.
             if (RB_Numara.Checked)
             {
-                options.OrderBy = NotFisiSiralamaTurleri.NumaraSirali;
+                options.OrderBy = NotFisiSiralamaTurleri.Numarasi; // was NotFisiSiralamaTurleri.NumaraSirali
             }
             else if (RB_Soyad.Checked)
             {
-                options.OrderBy = NotFisiSiralamaTurleri.SoyadSirali;
+                options.OrderBy = NotFisiSiralamaTurleri.Soyadi; // was NotFisiSiralamaTurleri.SoyadSirali
             }
             else if (RB_Ad.Checked)
             {
-                options.OrderBy = NotFisiSiralamaTurleri.AdSirali;
+                options.OrderBy = NotFisiSiralamaTurleri.Adi; // was NotFisiSiralamaTurleri.AdSirali
             }
 
             options.OnaylarTumSayfalar = CB_OnayAllPages.Checked;
@@ -340,11 +340,11 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
             if (RB_LaserMatbu.Checked)
             {
-                options.RaporTipi = CyteTra.KRM.Report.RaporTipi.Lazer;
+                options.RaporTipi = CyteTra.KRM.Report.RaporTipi.LazerMatbu; // was RaporTipi.Lazer
             }
             else
             {
-                options.RaporTipi = CyteTra.KRM.Report.RaporTipi.Normal;
+                options.RaporTipi = CyteTra.KRM.Report.RaporTipi.Duz; // was RaporTipi.Normal
             }
 
             #region Otomatik/Ozel Sinav Secimi
@@ -361,19 +361,19 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 // Manual kindergarten selection adds every checked box, visible or not, in a fixed
                 // order of exams, oral grades, project and homework. For example, Sinav1 and
                 // Sozlu2 checked gives Notlar = [Sinav1, Sozlu2].
-                if (CB_Sinav1.Checked) options.Notlar.Add(SinavTanimlari.Sinav1);
-                if (CB_Sinav2.Checked) options.Notlar.Add(SinavTanimlari.Sinav2);
-                if (CB_Sinav3.Checked) options.Notlar.Add(SinavTanimlari.Sinav3);
-                if (CB_Sinav4.Checked) options.Notlar.Add(SinavTanimlari.Sinav4);
-                if (CB_Sinav5.Checked) options.Notlar.Add(SinavTanimlari.Sinav5);
-                if (CB_Sinav6.Checked) options.Notlar.Add(SinavTanimlari.Sinav6);
+                if (CB_Sinav1.Checked) options.Notlar.Add(SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav1
+                if (CB_Sinav2.Checked) options.Notlar.Add(SinavTanimlari.Yazili_2); // was SinavTanimlari.Sinav2
+                if (CB_Sinav3.Checked) options.Notlar.Add(SinavTanimlari.Yazili_3); // was SinavTanimlari.Sinav3
+                if (CB_Sinav4.Checked) options.Notlar.Add(SinavTanimlari.Yazili_4); // was SinavTanimlari.Sinav4
+                if (CB_Sinav5.Checked) options.Notlar.Add(SinavTanimlari.Yazili_5); // was SinavTanimlari.Sinav5
+                if (CB_Sinav6.Checked) options.Notlar.Add(SinavTanimlari.Yazili_6); // was SinavTanimlari.Sinav6
 
-                if (CB_Sozlu1.Checked) options.Notlar.Add(SinavTanimlari.Sozlu1);
-                if (CB_Sozlu2.Checked) options.Notlar.Add(SinavTanimlari.Sozlu2);
-                if (CB_Sozlu3.Checked) options.Notlar.Add(SinavTanimlari.Sozlu3);
-                if (CB_Sozlu4.Checked) options.Notlar.Add(SinavTanimlari.Sozlu4);
-                if (CB_Sozlu5.Checked) options.Notlar.Add(SinavTanimlari.Sozlu5);
-                if (CB_Sozlu6.Checked) options.Notlar.Add(SinavTanimlari.Sozlu6);
+                if (CB_Sozlu1.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_1); // was SinavTanimlari.Sozlu1
+                if (CB_Sozlu2.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_2); // was SinavTanimlari.Sozlu2
+                if (CB_Sozlu3.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_3); // was SinavTanimlari.Sozlu3
+                if (CB_Sozlu4.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_4); // was SinavTanimlari.Sozlu4
+                if (CB_Sozlu5.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_5); // was SinavTanimlari.Sozlu5
+                if (CB_Sozlu6.Checked) options.Notlar.Add(SinavTanimlari.Sozlu_6); // was SinavTanimlari.Sozlu6
 
                 if (CB_Proje1.Checked) options.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
                 if (CB_Odev.Checked) options.Notlar.Add(SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
@@ -396,15 +396,15 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
         if (RB_Numara.Checked)
         {
-            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.NumaraSirali;
+            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.Numarasi; // was NotFisiSiralamaTurleri.NumaraSirali
         }
         else if (RB_Soyad.Checked)
         {
-            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.SoyadSirali;
+            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.Soyadi; // was NotFisiSiralamaTurleri.SoyadSirali
         }
         else if (RB_Ad.Checked)
         {
-            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.AdSirali;
+            optionsKlasik.OrderBy = NotFisiSiralamaTurleri.Adi; // was NotFisiSiralamaTurleri.AdSirali
         }
 
         optionsKlasik.OnaylarTumSayfalar = CB_OnayAllPages.Checked;
@@ -413,11 +413,11 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
         if (RB_LaserMatbu.Checked)
         {
-            optionsKlasik.RaporTipi = CyteTra.KLS.Report.RaporTipi.Lazer;
+            optionsKlasik.RaporTipi = CyteTra.KLS.Report.RaporTipi.LazerMatbu; // was RaporTipi.Lazer
         }
         else
         {
-            optionsKlasik.RaporTipi = CyteTra.KLS.Report.RaporTipi.Normal;
+            optionsKlasik.RaporTipi = CyteTra.KLS.Report.RaporTipi.Duz; // was RaporTipi.Normal
         }
 
         #region Otomatik/Ozel Sinav Secimi
@@ -427,7 +427,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
         {
             // From 2014/2015 automatic mode sets no average flags. Earlier years copy the three
             // average checkboxes instead.
-            if (optionsKlasik.EgitimYilID >= (int)EgitimYillari.Y2014_2015)
+            if (optionsKlasik.EgitimYilID >= (int)EgitimYillari.Yil_2014_2015) // was EgitimYillari.Y2014_2015
             {
                OtomatikSecimPanel.Visible = false;
             }
@@ -441,23 +441,23 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
         else
         {
             // Classic reports take only exams 1–4; exams 5 and 6 are never read in this branch.
-            if (CB_Sinav1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Sinav1);
-            if (CB_Sinav2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Sinav2);
-            if (CB_Sinav3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Sinav3);
-            if (CB_Sinav4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Sinav4);
+            if (CB_Sinav1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav1
+            if (CB_Sinav2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Yazili_2); // was SinavTanimlari.Sinav2
+            if (CB_Sinav3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Yazili_3); // was SinavTanimlari.Sinav3
+            if (CB_Sinav4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Yazili_4); // was SinavTanimlari.Sinav4
 
             // From 2014/2015 the average radio buttons are not consulted, and project and in-class
             // performance boxes go straight into Notlar.
-            if (optionsKlasik.EgitimYilID >= (int)EgitimYillari.Y2014_2015)
+            if (optionsKlasik.EgitimYilID >= (int)EgitimYillari.Yil_2014_2015) // was EgitimYillari.Y2014_2015
             {
                 if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
-                if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi);
+                if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_2); // was SinavTanimlari.ProjeResmi
 
-                if (CB_DersPerf1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat1);
-                if (CB_DersPerf2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat2);
-                if (CB_DersPerf3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat3);
-                if (CB_DersPerf4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat4);
-                if (CB_DersPerf5.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat5);
+                if (CB_DersPerf1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_1); // was SinavTanimlari.DersPercat1
+                if (CB_DersPerf2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_2); // was SinavTanimlari.DersPercat2
+                if (CB_DersPerf3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_3); // was SinavTanimlari.DersPercat3
+                if (CB_DersPerf4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_4); // was SinavTanimlari.DersPercat4
+                if (CB_DersPerf5.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_5); // was SinavTanimlari.DersPercat5
             }
             else
             {
@@ -470,13 +470,13 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 }
                 else
                 {
-                    if (CB_DersPerf1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat1);
-                    if (CB_DersPerf2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat2);
-                    if (CB_DersPerf3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat3);
+                    if (CB_DersPerf1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_1); // was SinavTanimlari.DersPercat1
+                    if (CB_DersPerf2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_2); // was SinavTanimlari.DersPercat2
+                    if (CB_DersPerf3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_3); // was SinavTanimlari.DersPercat3
                     if (optionsKlasik.EgitimYilID >= (int)CurrentUser.EgitimYili)
                     {
-                        if (CB_DersPerf4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat4);
-                        if (CB_DersPerf5.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.DersPercat5);
+                        if (CB_DersPerf4.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_4); // was SinavTanimlari.DersPercat4
+                        if (CB_DersPerf5.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Performans_5); // was SinavTanimlari.DersPercat5
                     }
                 }
 
@@ -488,9 +488,9 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 }
                 else
                 {
-                    if (CB_PerOdev1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.PerOdev1);
-                    if (CB_PerOdev2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.PerOdev2);
-                    if (CB_PerOdev3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.PerOdev3);
+                    if (CB_PerOdev1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.PerOdev1
+                    if (CB_PerOdev2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.PerOdev2
+                    if (CB_PerOdev3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.PerOdev3
                 }
                 // Same rule for projects; only this pre-2014/2015 path can add ProjeResmi_Lab.
                 if (RB_ProjeOrt.Checked)
@@ -500,8 +500,8 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
                 else
                 {
                     if (CB_Proje1.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
-                    if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi);
-                    if (CB_Proje3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.ProjeResmi_Lab);
+                    if (CB_Proje2.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_2); // was SinavTanimlari.ProjeResmi
+                    if (CB_Proje3.Checked) optionsKlasik.Notlar.Add(SinavTanimlari.Proje_3); // was SinavTanimlari.ProjeResmi_Lab
                 }
             }
         }
@@ -589,15 +589,15 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
 
         if (RB_Numara.Checked)
         {
-            options.OrderBy = NotFisiSiralamaTurleri.NumaraSirali;
+            options.OrderBy = NotFisiSiralamaTurleri.Numarasi; // was NotFisiSiralamaTurleri.NumaraSirali
         }
         else if (RB_Soyad.Checked)
         {
-            options.OrderBy = NotFisiSiralamaTurleri.SoyadSirali;
+            options.OrderBy = NotFisiSiralamaTurleri.Soyadi; // was NotFisiSiralamaTurleri.SoyadSirali
         }
         else if (RB_Ad.Checked)
         {
-            options.OrderBy = NotFisiSiralamaTurleri.AdSirali;
+            options.OrderBy = NotFisiSiralamaTurleri.Adi; // was NotFisiSiralamaTurleri.AdSirali
         }
 
         options.OnaylarTumSayfalar = CB_OnayAllPages.Checked;
@@ -614,33 +614,33 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
         // added even if the box is checked.
         if (!options.OtomatikSecim)
         {
-            AddNot(options.Notlar, CB_Sinav1, SinavTanimlari.Sinav1);
-            AddNot(options.Notlar, CB_Sinav2, SinavTanimlari.Sinav2);
-            AddNot(options.Notlar, CB_Sinav3, SinavTanimlari.Sinav3);
-            AddNot(options.Notlar, CB_Sinav4, SinavTanimlari.Sinav4);
-            AddNot(options.Notlar, CB_Sinav5, SinavTanimlari.Sinav5);
-            AddNot(options.Notlar, CB_Sinav6, SinavTanimlari.Sinav6);
+            AddNot(options.Notlar, CB_Sinav1, SinavTanimlari.Yazili_1); // was SinavTanimlari.Sinav1
+            AddNot(options.Notlar, CB_Sinav2, SinavTanimlari.Yazili_2); // was SinavTanimlari.Sinav2
+            AddNot(options.Notlar, CB_Sinav3, SinavTanimlari.Yazili_3); // was SinavTanimlari.Sinav3
+            AddNot(options.Notlar, CB_Sinav4, SinavTanimlari.Yazili_4); // was SinavTanimlari.Sinav4
+            AddNot(options.Notlar, CB_Sinav5, SinavTanimlari.Yazili_5); // was SinavTanimlari.Sinav5
+            AddNot(options.Notlar, CB_Sinav6, SinavTanimlari.Yazili_6); // was SinavTanimlari.Sinav6
 
-            AddNot(options.Notlar, CB_Sozlu1, SinavTanimlari.Sozlu1);
-            AddNot(options.Notlar, CB_Sozlu2, SinavTanimlari.Sozlu2);
-            AddNot(options.Notlar, CB_Sozlu3, SinavTanimlari.Sozlu3);
-            AddNot(options.Notlar, CB_Sozlu4, SinavTanimlari.Sozlu4);
-            AddNot(options.Notlar, CB_Sozlu5, SinavTanimlari.Sozlu5);
-            AddNot(options.Notlar, CB_Sozlu6, SinavTanimlari.Sozlu6);
+            AddNot(options.Notlar, CB_Sozlu1, SinavTanimlari.Sozlu_1); // was SinavTanimlari.Sozlu1
+            AddNot(options.Notlar, CB_Sozlu2, SinavTanimlari.Sozlu_2); // was SinavTanimlari.Sozlu2
+            AddNot(options.Notlar, CB_Sozlu3, SinavTanimlari.Sozlu_3); // was SinavTanimlari.Sozlu3
+            AddNot(options.Notlar, CB_Sozlu4, SinavTanimlari.Sozlu_4); // was SinavTanimlari.Sozlu4
+            AddNot(options.Notlar, CB_Sozlu5, SinavTanimlari.Sozlu_5); // was SinavTanimlari.Sozlu5
+            AddNot(options.Notlar, CB_Sozlu6, SinavTanimlari.Sozlu_6); // was SinavTanimlari.Sozlu6
 
-            AddNot(options.Notlar, CB_DersPerf1, SinavTanimlari.DersPercat1);
-            AddNot(options.Notlar, CB_DersPerf2, SinavTanimlari.DersPercat2);
-            AddNot(options.Notlar, CB_DersPerf3, SinavTanimlari.DersPercat3);
-            AddNot(options.Notlar, CB_DersPerf4, SinavTanimlari.DersPercat4);
-            AddNot(options.Notlar, CB_DersPerf5, SinavTanimlari.DersPercat5);
+            AddNot(options.Notlar, CB_DersPerf1, SinavTanimlari.Performans_1); // was SinavTanimlari.DersPercat1
+            AddNot(options.Notlar, CB_DersPerf2, SinavTanimlari.Performans_2); // was SinavTanimlari.DersPercat2
+            AddNot(options.Notlar, CB_DersPerf3, SinavTanimlari.Performans_3); // was SinavTanimlari.DersPercat3
+            AddNot(options.Notlar, CB_DersPerf4, SinavTanimlari.Performans_4); // was SinavTanimlari.DersPercat4
+            AddNot(options.Notlar, CB_DersPerf5, SinavTanimlari.Performans_5); // was SinavTanimlari.DersPercat5
 
-            AddNot(options.Notlar, CB_PerOdev1, SinavTanimlari.PerOdev1);
-            AddNot(options.Notlar, CB_PerOdev2, SinavTanimlari.PerOdev2);
-            AddNot(options.Notlar, CB_PerOdev3, SinavTanimlari.PerOdev3);
+            AddNot(options.Notlar, CB_PerOdev1, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.PerOdev1
+            AddNot(options.Notlar, CB_PerOdev2, SinavTanimlari.Perf_Odev_2); // was SinavTanimlari.PerOdev2
+            AddNot(options.Notlar, CB_PerOdev3, SinavTanimlari.Perf_Odev_3); // was SinavTanimlari.PerOdev3
 
             AddNot(options.Notlar, CB_Proje1, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje
-            AddNot(options.Notlar, CB_Proje2, SinavTanimlari.ProjeResmi);
-            AddNot(options.Notlar, CB_Proje3, SinavTanimlari.ProjeResmi_Lab);
+            AddNot(options.Notlar, CB_Proje2, SinavTanimlari.Proje_2); // was SinavTanimlari.ProjeResmi
+            AddNot(options.Notlar, CB_Proje3, SinavTanimlari.Proje_3); // was SinavTanimlari.ProjeResmi_Lab
 
             AddNot(options.Notlar, CB_Odev, SinavTanimlari.Odev_1); // was SinavTanimlari.Odev
         }
@@ -668,7 +668,7 @@ public class _GNL_Reports_CarsafNotFisi_rpt : ReportMainPage
     /// </summary>
     protected void Secim_CheckedChanged(object sender, EventArgs e)
     {
-        OtomatikSecimPanel.Visible = CurrentUser.EgitimYili < EgitimYillari.Y2014_2015 ? RB_OtomatikSecim.Checked : false;
+        OtomatikSecimPanel.Visible = CurrentUser.EgitimYili < EgitimYillari.Yil_2014_2015 ? RB_OtomatikSecim.Checked : false; // was EgitimYillari.Y2014_2015
         ManualSecimPanel.Visible = RB_ManualSecim.Checked;
     }
 

@@ -4,6 +4,8 @@ public partial class Component_DersSaatleri
 
     protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
 
+    protected global::CyteTra.GNL.UI.Web.bTimeField BaslangicSaatiTimeField;
+
     protected global::CyteTra.GNL.UI.Web.bTextBox DersSayisiTextBox;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox DersSuresiTextBox;

@@ -182,7 +182,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
         {
             // The limit rows are shown only for the KARMA program. The same check decides whether
             // limits are loaded and saved.
-            setDevamsizlikSinirlariVisibility(sysUser.SelectedProgram == Programlar.KARMA);
+            setDevamsizlikSinirlariVisibility(sysUser.SelectedProgram == Programlar.Program_Lise); // was Programlar.KARMA
         }
     }
 
@@ -236,7 +236,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
             OgleArasiSaatiTextBox.Text = yarimGunDal.OgleArasiSaatiGetir(dersYili.ID) ?? string.Empty;
         }
 
-        if (sysUser.SelectedProgram == Programlar.KARMA)
+        if (sysUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.KARMA
         {
             dsDAL = new DevamsizlikSinirDAL();
             dsDevamsizlik = dsDAL.find_forSinirlar(dersYili.ID);
@@ -311,7 +311,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
 
         HesaplamaAraligiDAL haDAL = new HesaplamaAraligiDAL();
 
-        dsDevamsizlik = haDAL.find(dersYili.ID, AralikTurleri.DevamsızlıkUyarıAralığı);
+        dsDevamsizlik = haDAL.find(dersYili.ID, AralikTurleri.ZorunluDevamsizlik); // was AralikTurleri.DevamsızlıkUyarıAralığı
 
         if (dsDevamsizlik.Tables[0].Rows.Count > 0)
         {
@@ -420,7 +420,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
         try
         {
             DataSet mevcutSinirlar = devamsizlikSinirDAL.find_forSinirlar(dersYili.ID);
-            DataSet mevcutAraliklar = hesaplamaAraligiDAL.find(dersYili.ID, AralikTurleri.DevamsızlıkUyarıAralığı);
+            DataSet mevcutAraliklar = hesaplamaAraligiDAL.find(dersYili.ID, AralikTurleri.ZorunluDevamsizlik); // was AralikTurleri.DevamsızlıkUyarıAralığı
 
             // The hidden-field IDs come back from the client. Each non-empty one must exist among
             // this year's records, so a save can only update rows of dersYili. An empty ID means a
@@ -441,11 +441,11 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
                 }
             }
 
-            if (sysUser.SelectedProgram == Programlar.KARMA)
+            if (sysUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.KARMA
             {
                 devamsizlikSinirID = OzursuzDevamsizlikIDHiddenField.Value;
                 devamsizlikSinirEntity.DersYiliID = dersYili.ID;
-                devamsizlikSinirEntity.DevamsizlikTuru = DevamsizlikTurleri.OzursuzDevamsizlik;
+                devamsizlikSinirEntity.DevamsizlikTuru = DevamsizlikTurleri.Ozursuz; // was DevamsizlikTurleri.OzursuzDevamsizlik
                 // A non-numeric limit makes Convert.ToDecimal throw, which the outer catch turns
                 // into the generic save error; validateData does not check these boxes.
                 devamsizlikSinirEntity.Siniri = Convert.ToDecimal(OzursuzDevamsizlikBTextBox.Text);
@@ -466,7 +466,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
 
                 devamsizlikSinirEntity = new DevamsizlikSinir();
                 devamsizlikSinirEntity.DersYiliID = dersYili.ID;
-                devamsizlikSinirEntity.DevamsizlikTuru = DevamsizlikTurleri.Devamsizlik;
+                devamsizlikSinirEntity.DevamsizlikTuru = DevamsizlikTurleri.Ozurlu; // was DevamsizlikTurleri.Devamsizlik
                 // Stores total minus unexcused, so total 30 with unexcused 10 is saved as 20.
                 // getDevamsizlikBilgileri adds the two back together when loading.
                 devamsizlikSinirEntity.Siniri = Convert.ToDecimal(ToplamDevamsizlikBTextBox.Text) - Convert.ToDecimal(OzursuzDevamsizlikBTextBox.Text);
@@ -487,7 +487,7 @@ public class Component_Devamsizlik : System.Web.UI.UserControl
             // One entity is reused for all four ranges; every field, including ID, is set again on
             // each pass.
             var hesapAralikEntity = new HesaplamaAraligi();
-            hesapAralikEntity.AralikTuru = AralikTurleri.DevamsızlıkUyarıAralığı;
+            hesapAralikEntity.AralikTuru = AralikTurleri.ZorunluDevamsizlik; // was AralikTurleri.DevamsızlıkUyarıAralığı
             hesapAralikEntity.DersYiliID = dersYili.ID;
 
             for (int i = 1; i < 5; i++)

@@ -132,7 +132,7 @@ public partial class Component_KisiProfil : MainUserControl
     {
         KisiFotograf.EntityID = KisiID;
         // Every gender other than Kadin gets the Erkek photo setting.
-        KisiFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz) ? Component_Kisi_Foto.FotografSahipleri.Kadin : Component_Kisi_Foto.FotografSahipleri.Erkek; // was Cinsiyetler.Kadin
+        KisiFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz) ? Component_Kisi_Foto.FotografSahipleri.KizBuyuk : Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk; // was Cinsiyetler.Kadin, FotografSahipleri.Kadin, FotografSahipleri.Erkek
 
         tcKimlikNoLbl.Text = this.TcKimlikNo.ToString();
         adSoyadLbl.Text = this.Adi + " " + this.Soyadi;

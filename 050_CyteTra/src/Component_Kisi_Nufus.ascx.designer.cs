@@ -16,7 +16,11 @@ public partial class Component_Kisi_Nufus
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList DiniBDropDownList;
 
-    protected global::System.Web.UI.WebControls.HiddenField DogumTarihiBDatePicker;
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker DogumTarihiBDatePicker;
+
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker VerilisTarihiBDatePicker;
+
+    protected global::Telerik.WebControls.RadUpload bUpload;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox DogumYeriBTextBox;
 

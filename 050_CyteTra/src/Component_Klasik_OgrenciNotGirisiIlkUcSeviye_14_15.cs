@@ -153,15 +153,15 @@ public class Component_Klasik_OgrenciNotGirisiIlkUcSeviye_14_15 : KlasikNotGiris
 
         // Haftalık ders saati.
         hdsColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "HaftalikDersSaati", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "HaftalikDersSaati", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText, FormatType.NoteEntry
 
         // AYS Min puan.
         aysPuanColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", false, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Score, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); //puan 0-100 // was bGridColumnType.EditText
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", false, yuzde4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); //puan 0-100 // was bGridColumnType.EditText, FormatType.Score
 
         // AYS Not.
         aysColumn = columnIndex2 = (columnIndex2 + 1);
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", false, yuzde3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NoteEntry, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", false, yuzde3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center); //not 0-100 // was bGridColumnType.EditText, FormatType.NoteEntry
 
         y1Column = columnIndex2 = (columnIndex2 + 1);
         // notGrid_ItemDataBound checks the box in SelectColumnG for a stored 1, SelectColumnI for

@@ -11,6 +11,7 @@ using CyteTra.GNL.Data;
 using Telerik.Web.UI;
 using CyteTra.MSG.Data;
 using CyteTra.ODV.Entities;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 
 public class Component_OdevInfo : CyteTra.GNL.UI.Web.MainUserControl

@@ -98,7 +98,7 @@ using CyteTra.KLS.UI.Web;
 			// Oral, written and homework cells share one input format chosen by education year:
 			// Sozlu before 2004, YKS from 2004 on. The other grade columns pass their format as a
 			// fixed number.
-			bNotTextBox.FormatType format = (int)CurrentUser.EgitimYili < 2004 ? bNotTextBox.FormatType.Sozlu : bNotTextBox.FormatType.YKS ;
+			bNotTextBox.FormatType format = (int)CurrentUser.EgitimYili < 2004 ? bNotTextBox.FormatType.Not : bNotTextBox.FormatType.Puan ; // was FormatType.Sozlu, FormatType.YKS
 
 			notGrid = new bGrid();
 			notGrid.ID = "G";
@@ -222,7 +222,7 @@ using CyteTra.KLS.UI.Web;
 			// The term comes from the drop-down value, parsed as an integer and cast to Donemler.
 			// Students are fetched for the class, term, the user's archive type and the course,
 			// ordered by Numarasi_Artan.
-			notGrid.DataSource = onDal.find(SinifID,(Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru,DersHavuzuID,NotFisiSiralamaTurleri.Numarasi_Artan);
+			notGrid.DataSource = onDal.find(SinifID,(Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru,DersHavuzuID,NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numarasi_Artan
 			notGrid.DataBind();
 		}
 

@@ -82,7 +82,7 @@ using CyteTra.GNL.UI.Web;
         if (Session["UserRol"] == null 
                 && OgretmenEgitimBActionBar.ButtonList.Count <= 0
                 && !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)
-                && (CurrentUser.Kullanici.IsInRole(Rol.OkulYetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.EgitimMuduru)))
+                && (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru))) // was Rol.OkulYetkilisi, Rol.EgitimMuduru
         {
             OgretmenEgitimBActionBar.add(ActionBarButtonType.New, "PhoneList_Ekle"); // was ActionBarButtonType.AddNew
             OgretmenEgitimBActionBar.add(ActionBarButtonType.Edit, "PhoneList_Duzenle");

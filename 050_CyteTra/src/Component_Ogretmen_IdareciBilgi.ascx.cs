@@ -65,7 +65,7 @@ public class Component_Ogretmen_IdareciBilgi : System.Web.UI.UserControl
         BransiInputBLabel.Text = _bransi;
 
         Fotograf.EntityID = _ogretmenID;
-        Fotograf.FotografSahibi = (_cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.Ogretmen : Component_Kisi_Foto.FotografSahipleri.OgretmenK;
+        Fotograf.FotografSahibi = (_cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk : Component_Kisi_Foto.FotografSahipleri.KizBuyuk; // was FotografSahipleri.Ogretmen, FotografSahipleri.OgretmenK
         Fotograf.ShowPhoto();
     }
 

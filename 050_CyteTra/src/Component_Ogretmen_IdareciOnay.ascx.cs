@@ -31,7 +31,7 @@ public class Component_Ogretmen_IdareciOnay : System.Web.UI.UserControl
         SoyadiInputBLabel.Text = _soyadi;
         UnvaniInputBLabel.Text = _unvani;
         Fotograf.EntityID = _ogretmenID;
-        Fotograf.FotografSahibi = (_cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.Ogretmen : Component_Kisi_Foto.FotografSahipleri.OgretmenK;
+        Fotograf.FotografSahibi = (_cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk : Component_Kisi_Foto.FotografSahipleri.KizBuyuk; // was FotografSahipleri.Ogretmen, FotografSahipleri.OgretmenK
         Fotograf.ShowPhoto();
     }
 

@@ -397,7 +397,7 @@ public class Component_Rehberlik_RehberlikOgrenciProfil : MainUserControl
         if (Mode == ProfilModes.Normal)
         {
             OgrenciFotograf.EntityID = OgrenciID;
-            OgrenciFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.Kiz : Component_Kisi_Foto.FotografSahipleri.Erkek;
+            OgrenciFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.KizOgrenci : Component_Kisi_Foto.FotografSahipleri.ErkekOgrenci; // was FotografSahipleri.Kiz, FotografSahipleri.Erkek
             tcKimlikNoLbl.Text = TcKimlikNo.ToString();
             adLbl.Text = Adi;
             soyadLbl.Text = Soyadi;

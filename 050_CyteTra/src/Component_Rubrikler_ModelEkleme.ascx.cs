@@ -219,7 +219,7 @@ public partial class Component_Rubrikler_ModelEkleme : MainUserControl
         if (FindSameModel() == true)
         {
             bMessageBox bmsg = new bMessageBox(this);
-            string bmsgScript = bmsg.getWarningMessage("ModelEkleme_ModelTanimli", "ModelEkleme_Dikkat", WarningMessageType.TAMAM, 0);
+            string bmsgScript = bmsg.getWarningMessage("ModelEkleme_ModelTanimli", "ModelEkleme_Dikkat", WarningMessageType.Low, 0); // was WarningMessageType.TAMAM
             RAM.ResponseScripts.Add(bmsgScript);
 
             isControlled = true;
@@ -229,7 +229,7 @@ public partial class Component_Rubrikler_ModelEkleme : MainUserControl
         if (FindModelIDFromKA_OgretimProgramlari() == true)
         {
             bMessageBox bmsg = new bMessageBox(this);
-            string modelOgretimProgramindaTanimliUyari = bmsg.getWarningMessage("ModelEkleme_ModelOgretimProgramindaTanimli", "ModelEkleme_Dikkat", WarningMessageType.TAMAM, 0);
+            string modelOgretimProgramindaTanimliUyari = bmsg.getWarningMessage("ModelEkleme_ModelOgretimProgramindaTanimli", "ModelEkleme_Dikkat", WarningMessageType.Low, 0); // was WarningMessageType.TAMAM
             RAM.ResponseScripts.Add(modelOgretimProgramindaTanimliUyari);
 
             isControlled = true;

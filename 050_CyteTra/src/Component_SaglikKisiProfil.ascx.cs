@@ -167,7 +167,7 @@ public partial class Component_SaglikKisiProfil : MainUserControl
         }
 
         KisiAdresDAL AdresDAL = new KisiAdresDAL();
-        ds = AdresDAL.find(kisi.ID, KisiAdresTurleri.EvAdres);
+        ds = AdresDAL.find(kisi.ID, KisiAdresTurleri.Ev); // was KisiAdresTurleri.EvAdres
         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
             KisiAdres kisiAdres = (KisiAdres)AdresDAL.convertToEntity(ds.Tables[0].Rows[0]);
@@ -191,7 +191,7 @@ public partial class Component_SaglikKisiProfil : MainUserControl
     public override Entity load()
     {
         KisiFotograf.EntityID = KisiID;
-        KisiFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.OgrenciKadin : Component_Kisi_Foto.FotografSahipleri.Ogrenci; // was Cinsiyetler.Kadin
+        KisiFotograf.FotografSahibi = Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.KizOgrenci : Component_Kisi_Foto.FotografSahipleri.Ogrenci; // was Cinsiyetler.Kadin, FotografSahipleri.OgrenciKadin
 
 
         tcKimlikNoLbl.Text = TcKimlikNo.ToString();

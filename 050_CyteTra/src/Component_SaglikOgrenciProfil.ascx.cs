@@ -87,14 +87,14 @@ using CyteTra.GNL.Business;
 		public override CyteTra.GNL.Entities.Entity load()
 		{
 			OgrenciFotograf.EntityID = OgrenciID;
-			OgrenciFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.Ogrenci : Component_Kisi_Foto.FotografSahipleri.OgrenciKiz;
+			OgrenciFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Erkek) ? Component_Kisi_Foto.FotografSahipleri.Ogrenci : Component_Kisi_Foto.FotografSahipleri.KizOgrenci; // was FotografSahipleri.OgrenciKiz
 			tcKimlikNoLbl.Text = TcKimlikNo.ToString();
 			adSoyadLbl.Text = Adi + " " + Soyadi;
 			okulNoSinifOgretimSuresiLbl.Text = Numarasi + " / " + SinifKodu;
 			// The teaching duration is added on a second line only for Ilkokul. For example,
 			// Numarasi 12, SinifKodu "3-A" and OgretimSuresi 4 give "12 / 3-A<br/>(4", then the
 			// resource text, then ")".
-			if (this.CurrentUser.SelectedProgram == Programlar.Ilkokul)
+			if (this.CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.Ilkokul
 				okulNoSinifOgretimSuresiLbl.Text += "<br/>(" + OgretimSuresi + ResourceManager.getResourceValue("OgrenciProfil_OgretimSuresi") + ")";
 				
 			OgrenciFotograf.ShowPhoto();

@@ -90,7 +90,7 @@ using CyteTra.GNL.Entities;
             {
                 // When no person is selected, the user sees an information message when the page
                 // loads and nothing is saved.
-                String scriptAlert = new bMessageBox(this.Page).getInformationMessage("Saglik_SaglikBilgi_OgrenciSecinizMsg", "Saglik_SaglikBilgi_OgrenciSecinizTitle", Enums.InformationMessageBoxTypes.Hide, false);
+                String scriptAlert = new bMessageBox(this.Page).getInformationMessage("Saglik_SaglikBilgi_OgrenciSecinizMsg", "Saglik_SaglikBilgi_OgrenciSecinizTitle", CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false); // was Enums.InformationMessageBoxTypes.Hide
                 this.Page.ClientScript.RegisterStartupScript(this.GetType(), "ALERT", scriptAlert.Replace("return false;",string.Empty), true);
                 return null;
             }

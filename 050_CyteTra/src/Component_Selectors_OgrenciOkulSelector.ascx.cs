@@ -542,7 +542,7 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
 
         // Users in the Formuhasebe program get their schools from a separate query. Everyone else
         // gets all schools of their institution.
-        if (CurrentUser.SelectedProgram == Programlar.Formuhasebe)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.Formuhasebe
         {
             dsOkullar = (new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID));
         }
@@ -704,7 +704,7 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
         // offered.
         DataSet ds = new OkulDAL().findbyokul(ddlOkullar.SelectedValue);
 
-        seviyeDdl.DataSource = SeviyeHelper.GetSeviyeler((KurumGruplari)Convert.ToInt32(ds.Tables[0].Rows[0]["KurumGrupID"].ToString()), (KurumTurleri)Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"].ToString()), (int)CurrentUser.EgitimYili,CurrentUser.OkulID,isForMezuniyetIslemleri);
+        seviyeDdl.DataSource = SeviyeHelper.GetSeviyeler((KurumGruplari)Convert.ToInt32(ds.Tables[0].Rows[0]["KurumGrupID"].ToString()), (KurumTurleri)Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"].ToString()), CurrentUser.EgitimYili,CurrentUser.OkulID,isForMezuniyetIslemleri);
         seviyeDdl.DataValueField = "SeviyeID";
         seviyeDdl.DataTextField = "SeviyeAdi";
         seviyeDdl.DataBind();
@@ -715,28 +715,28 @@ public class Component_Selectors_OgrenciOkulSelector : MainUserControl
         if (!isForMezuniyetIslemleri)
         {
             if(Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.OnSekizAylik_Bes_Yas).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_2_Yas).ToString()).Value; // was Seviyeler.OnSekizAylik_Bes_Yas
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Birinci_Sinif).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_1).ToString()).Value; // was Seviyeler.Birinci_Sinif
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.Lise
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Hazirlik_Sinifi).ToString()).Value;
-            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiTeknikEgitimMerkezi)
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Mesleki_Birinci_Seviye).ToString()).Value;
-            else seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ana_Sinif_1).ToString()).Value;            
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.LiseHazirlik).ToString()).Value; // was Seviyeler.Hazirlik_Sinifi
+            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiEgitimMerkezi) // was KurumTurleri.MeslekiTeknikEgitimMerkezi
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Mesleki_Birinci_Seviye
+            else seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.AnaSinifi).ToString()).Value;             // was Seviyeler.Ana_Sinif_1
         }
         else
         {
             // When isForMezuniyetIslemleri is set, the same school types start on a different
             // level.
             if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Beser_Yas).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_5_Yas).ToString()).Value; // was Seviyeler.Beser_Yas
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Dorduncu_Sinif).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_4).ToString()).Value; // was Seviyeler.Dorduncu_Sinif
             else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.Lise
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Onuncu_Sinif).ToString()).Value;
-            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiTeknikEgitimMerkezi)
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MesleklerHazirlikSinifi).ToString()).Value;
-            else seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.BirinciSeviye).ToString()).Value;            
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_2).ToString()).Value; // was Seviyeler.Onuncu_Sinif
+            else if (Convert.ToInt32(ds.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.MeslekiEgitimMerkezi) // was KurumTurleri.MeslekiTeknikEgitimMerkezi
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.LiseHazirlik).ToString()).Value; // was Seviyeler.MesleklerHazirlikSinifi
+            else seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.AnaSinifi).ToString()).Value;             // was Seviyeler.BirinciSeviye
         }
     }
 

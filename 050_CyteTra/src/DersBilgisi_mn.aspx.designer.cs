@@ -24,4 +24,5 @@ public partial class _GNL_DersBilgisi_mn
 
     protected global::System.Web.UI.HtmlControls.HtmlTable GridTable;
 
+    protected global::CyteTra.GNL.UI.Web.bGrid GridList;
 }

@@ -220,7 +220,7 @@ public partial class _GNL_DersGrupTanimi_mn : MainPage
            // On success the window closes and the opener is refreshed through RefreshGrid.
            ogrenciDersGrupTanimiDAL.delete(HID);
 
-            bStaticWindow.closeRadWindow(Page, WindowCloseType.RefreshPage, "RefreshGrid");
+            bStaticWindow.closeRadWindow(Page, WindowCloseType.CloseAndRunFunction, "RefreshGrid"); // was WindowCloseType.RefreshPage
         }
         catch
         {
@@ -285,7 +285,7 @@ public partial class _GNL_DersGrupTanimi_mn : MainPage
             RAM.ResponseScripts.Add(scrip);
 
 
-            bStaticWindow.closeRadWindow(Page, WindowCloseType.RefreshPage, "RefreshGrid");
+            bStaticWindow.closeRadWindow(Page, WindowCloseType.CloseAndRunFunction, "RefreshGrid"); // was WindowCloseType.RefreshPage
         }
         catch
         {

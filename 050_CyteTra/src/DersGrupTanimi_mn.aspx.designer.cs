@@ -24,4 +24,13 @@ public partial class _GNL_DersGrupTanimi_mn
 
     protected global::CyteTra.GNL.UI.Web.bGrid grdDersGrupOgretmenleri;
 
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelDersAdi;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersDersAdi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowUstDersKodu;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowUstDersAdi;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox bCheckBox_TumOkul;
 }

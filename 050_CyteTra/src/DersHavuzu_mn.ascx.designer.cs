@@ -40,4 +40,13 @@ public partial class _GNL_DersHavuzu_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtKazanimDersKodu;
 
+    protected global::System.Web.UI.WebControls.HiddenField HiddenID;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenTabValue;
+
+    protected global::System.Web.UI.WebControls.HiddenField HiddenUstDersID;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersDersAdi;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersHDS;
 }

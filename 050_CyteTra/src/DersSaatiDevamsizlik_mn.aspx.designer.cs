@@ -26,4 +26,5 @@ public partial class _OGT_DersSaatiDevamsizlik_mn
 
     protected global::CyteTra.GNL.UI.Web.bLabel warningLbl;
 
+    protected global::CyteTra.GNL.UI.Web.bLabel succeedLbl;
 }

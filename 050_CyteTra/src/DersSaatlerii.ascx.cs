@@ -16,6 +16,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.DersSatleriTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 

@@ -347,9 +347,9 @@ public class DersYili_mn : MainPage
             {
                 // The school-type test does not depend on s, so for the three listed types every
                 // tab except the definition tab is hidden.
-                if (CurrentUser.OkulTuru == OkulTurleri.MesleekTeknikAnadolu ||
-                    CurrentUser.OkulTuru == OkulTurleri.MesleekTeknikAnadoluLisesiKayitAlan ||
-                    CurrentUser.OkulTuru == OkulTurleri.MesleekTeknikAnadoluLisesiKayitAlamayan)
+                if (CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise || // was OkulTurleri.MesleekTeknikAnadolu
+                    CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise || // was OkulTurleri.MesleekTeknikAnadoluLisesiKayitAlan
+                    CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise) // was OkulTurleri.MesleekTeknikAnadoluLisesiKayitAlamayan
                 {
                     if (s.Index != TAB_DERSYILI) s.Visible = false;
                 }
@@ -358,10 +358,10 @@ public class DersYili_mn : MainPage
             // Visibility is hidden in steps by program and then by school type. None of these
             // steps turns a tab back on; only prepareDersYili does that for the SinavMerkezi
             // program.
-            if (CurrentUser.SelectedProgram == Programlar.Dershane)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Dershane) // was Programlar.Dershane
                 Sekmeler[TAB_PUANNOT].Visible = Sekmeler[TAB_TAKDIRTESEKKUR].Visible = false;
 
-            if (CurrentUser.OkulTuru == OkulTurleri.Dershane)
+            if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was OkulTurleri.Dershane
             {
                 Sekmeler[TAB_IDARECILISTE].Visible = Sekmeler[TAB_PUANNOT].Visible = Sekmeler[TAB_TAKDIRTESEKKUR].Visible =
                 Sekmeler[TAB_DEVAMSIZLIK].Visible = Sekmeler[TAB_VELIDEGERLENDIRMEMADDE].Visible = false;
@@ -386,7 +386,7 @@ public class DersYili_mn : MainPage
             // The past-year copy button is added for every program except SinavMerkezi. Its
             // confirmation text is formatted with the previous and current year descriptions,
             // found by casting EgitimYili - 1 and EgitimYili to the enum.
-            if (CurrentUser.SelectedProgram != Programlar.SinavMerkezi)
+            if (CurrentUser.SelectedProgram != Programlar.Program_OlcmeDegerlendirme) // was Programlar.SinavMerkezi
             {
                 abGecmisYilIslemleri.add(
                             ActionBarButtonType.Custom1, // was ActionBarButtonType.CopyRecords
@@ -911,9 +911,9 @@ public class DersYili_mn : MainPage
         // For the SinavMerkezi program, visibility is set again on every call. This block runs
         // after the enable block, so the calendar tab is enabled even when the year has no
         // definition.
-        if (CurrentUser.SelectedProgram == Programlar.SinavMerkezi)
+        if (CurrentUser.SelectedProgram == Programlar.Program_OlcmeDegerlendirme) // was Programlar.SinavMerkezi
         {
-            Sekmeler[TAB_IDARECILISTE].Visible = (CurrentUser.OkulTuru != OkulTurleri.Dershane);
+            Sekmeler[TAB_IDARECILISTE].Visible = (CurrentUser.OkulTuru != KurumTurleri.Dershane); // was OkulTurleri.Dershane
             Sekmeler[TAB_PUANNOT].Visible = false;
             Sekmeler[TAB_DEVAMSIZLIK].Visible = false;
             Sekmeler[TAB_TAKDIRTESEKKUR].Visible = false;
@@ -1428,7 +1428,7 @@ public class DersYili_mn : MainPage
         // Records that a grid has been filled. A year change clears this flag.
         ViewState["FillTakvimData"] = "FillIn";
 
-        bool shaneFollowsTakvim = (CurrentUser.OkulTuru == OkulTurleri.Dershane);
+        bool shaneFollowsTakvim = (CurrentUser.OkulTuru == KurumTurleri.Dershane); // was OkulTurleri.Dershane
         DateTime date;
 
         DataRow[] rows = null;
@@ -1578,7 +1578,7 @@ public class DersYili_mn : MainPage
 
         // True only for a Dershane school with no saved calendar rows, and passed to
         // applyTakvimDefaultValue.
-        bool onTanimliDisAcikDurumundaMi = (CurrentUser.OkulTuru == OkulTurleri.Dershane && !bTakvimKaydiVar);
+        bool onTanimliDisAcikDurumundaMi = (CurrentUser.OkulTuru == KurumTurleri.Dershane && !bTakvimKaydiVar); // was OkulTurleri.Dershane
 
         dsSchool.ReadXml(Server.MapPath(XML_FILE_NAME));
         // Null when the file has no table for this year. The lookup then gives no matches and

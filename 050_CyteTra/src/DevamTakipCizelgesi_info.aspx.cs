@@ -24,6 +24,7 @@ using Telerik.WebControls;
 using Telerik.Charting.Styles;
 using Telerik.Charting;
 using Unit = System.Web.UI.WebControls.Unit;
+using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
 public partial class _SYVORIA_SYVORIADevamTakipCizelgesi_info : MainPage
 {

@@ -36,4 +36,7 @@ public partial class _GNL_DevamsizlikGun_mn
 
     protected global::CyteTra.GNL.UI.Web.bGrid UyariTarihleriBGrid;
 
+    protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
+
+    protected global::System.Web.UI.WebControls.CheckBox DetailCB;
 }

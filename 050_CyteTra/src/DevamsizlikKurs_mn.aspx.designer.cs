@@ -12,4 +12,5 @@ public partial class _GNL_DevamsizlikKurs_mn
 
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
 
+    protected global::Component_KursDevamsizlik KursDevamsizlik1;
 }

@@ -39,8 +39,8 @@ public partial class _GNL_DevamsizlikOncekiToplam_dt : MainPage
 
             this.Pnl.Text = ResourceManager.getResourceValue("DevamsizlikOncekiToplam_dt_Legend_Donemler");
 
-            this.Donem1RB.Checked = this.CurrentUser.Donem == Donemler._1Donem;
-            this.Donem2RB.Checked = this.CurrentUser.Donem == Donemler._2Donem;
+            this.Donem1RB.Checked = this.CurrentUser.Donem == Donemler.Donem1; // was Donemler._1Donem
+            this.Donem2RB.Checked = this.CurrentUser.Donem == Donemler.Donem2; // was Donemler._2Donem
         }
     }
 

@@ -170,7 +170,7 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
             // with the typed text, so the first match wins. If nothing matches, the dropdown's
             // selection below is used instead.
             if (!ComboVisible)
-                for (DevamsizlikKodlari i = DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ; i <= DevamsizlikKodlari.TOREN_ADETI_TAKIBEN_DEVAMSIZ; i = i + 1)
+                for (DevamsizlikKodlari i = DevamsizlikKodlari.Devamsiz_Tam; i <= DevamsizlikKodlari.Karantina; i = i + 1) // was DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ, DevamsizlikKodlari.TOREN_ADETI_TAKIBEN_DEVAMSIZ
                     if (ResourceManager.getEnumAbbreviation(i.GetType(), i).Substring(0, 1) == DevamsizlikBTextBox.Text)
                         return i;
 
@@ -306,7 +306,7 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
 
         // Lowercase form of that code's abbreviation; dVC maps this lowercase keystroke to the
         // stored form before checking it against allowStr.
-        string devamsizlikTamAbbreviation = ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ).ToLower();
+        string devamsizlikTamAbbreviation = ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Devamsiz_Tam).ToLower(); // was DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ
 
         // The trailing ' ' entry lines up with the blank last dropdown option, so abbreviations[i]
         // is the abbreviation of option i. This holds only while the dropdown lists codes in enum
@@ -371,7 +371,7 @@ public partial class Component_DevamsizlikSelector : System.Web.UI.UserControl
                         "textObj.value='';" +
                         "if (myKeyCode == '" + devamsizlikTamAbbreviation + "')" +
                         "{" +
-                        "    myKeyCode = '" + ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ) + "'; " +
+                        "    myKeyCode = '" + ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Devamsiz_Tam) + "'; " + // was DevamsizlikKodlari.HERZAMANKI_DEVAMSIZ
                         "}" +
                         "if (allowStr.indexOf(myKeyCode)!=-1) " +
                         " textObj.value=myKeyCode; " +

@@ -110,9 +110,9 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
                 // passed as well. Both get the delivery option cast from the dropdown's integer
                 // value.
                 if (chkGonderen.Checked)
-                    man.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.DevamsizlikUyari, phoneList, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    man.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Devamsizlik, phoneList, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.DevamsizlikUyari
                 else
-                    man.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.DevamsizlikUyari, phoneList, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    man.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Devamsizlik, phoneList, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.DevamsizlikUyari
                 break;
             default:
                 break;
@@ -192,11 +192,11 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
         ddlMesajGondermeSecenekleri.Items.Clear();
         // Each option shows its enum description and stores the enum's integer value, which the
         // send code casts back. The first option, guardian number only, is the default.
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.SadeceVeliTelNoKullanilacak), ((int)MesajGonderimTipleri.SadeceVeliTelNoKullanilacak).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.SadeceAnne), ((int)MesajGonderimTipleri.SadeceAnne).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.SadeceBaba), ((int)MesajGonderimTipleri.SadeceBaba).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliTelNoYoksaAnneTelNoKullanilacak), ((int)MesajGonderimTipleri.VeliTelNoYoksaAnneTelNoKullanilacak).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliTelNoAnneBabaTelNolariKullanilacak), ((int)MesajGonderimTipleri.VeliTelNoAnneBabaTelNolariKullanilacak).ToString()));
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.SadeceVeliTelNoKullanilacak
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.SadeceAnne
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.SadeceBaba
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HerhangiBirineGonder), ((int)MesajGonderimTipleri.HerhangiBirineGonder).ToString())); // was MesajGonderimTipleri.VeliTelNoYoksaAnneTelNoKullanilacak
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumuneGonder), ((int)MesajGonderimTipleri.TumuneGonder).ToString())); // was MesajGonderimTipleri.VeliTelNoAnneBabaTelNolariKullanilacak
         ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 
         SinifBCheckBoxList.Items.Clear();
@@ -326,7 +326,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
 
         // A null return means the student has no number for the chosen option, and the caller
         // skips them without notice.
-        if (gonderimTipi == MesajGonderimTipleri.SadeceAnne)
+        if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.SadeceAnne
         {
             if (anneGSM != String.Empty)
             {
@@ -335,7 +335,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.SadeceBaba)
+        else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.SadeceBaba
         {
             if (babaGSM != String.Empty)
             {
@@ -344,7 +344,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.SadeceVeliTelNoKullanilacak)
+        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.SadeceVeliTelNoKullanilacak
         {
             if (veliGSM != String.Empty)
             {
@@ -353,7 +353,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.VeliTelNoYoksaAnneTelNoKullanilacak)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.VeliTelNoYoksaAnneTelNoKullanilacak
         {
             // Fallback order is guardian, then mother, then father; only the first non-empty
             // number is set.
@@ -377,7 +377,7 @@ public partial class _SMS_DevamsizlikUyari_mn : CyteTra.GNL.UI.Web.MainPage
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.VeliTelNoAnneBabaTelNolariKullanilacak)//3 secenegi beraber
+        else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder)//3 secenegi beraber // was MesajGonderimTipleri.VeliTelNoAnneBabaTelNolariKullanilacak
         {
             // Sets every non-empty number, so one student can produce up to three recipients; null
             // comes back only when all three are empty.

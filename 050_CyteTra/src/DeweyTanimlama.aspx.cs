@@ -355,7 +355,7 @@ public partial class DeweyTanimlama : MainPage
             int deweyID = int.Parse(hdnDeweyID.Value);
             if (!okulaAitDewey(deweyID) || !dal.delete(deweyID))
             {
-                SystemError(CyteTra.GNL.UI.Web.SystemErrorMessage.DeleteError, new Exception());
+                SystemError(SystemErrorMessage.deleteError, new Exception()); // was CyteTra.GNL.UI.Web.SystemErrorMessage.DeleteError
 
             }
 
@@ -363,7 +363,7 @@ public partial class DeweyTanimlama : MainPage
         }
         catch (Exception ex)
         {
-            SystemError(CyteTra.GNL.UI.Web.SystemErrorMessage.DeleteError, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was CyteTra.GNL.UI.Web.SystemErrorMessage.DeleteError
         }
         finally
         {

@@ -34,8 +34,8 @@ public partial class _GNL_Reports_DonemlerDevamsizlikListesi_rpt : ReportMainPag
 
         if (!Page.IsPostBack)
         {
-            this.actionBar.ButtonList.Add(ActionBarButtonType.PreviewWindow1);
-            this.actionBar.ButtonList.Add(ActionBarButtonType.Home);
+            this.actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.PreviewWindow1
+            this.actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Home
             bMessageBox m_bMsg = new bMessageBox(this);
              // Index 0 is the PreviewWindow1 button added first. The script reads the selected
              // rows of the class grid on the client and shows an information message when there
@@ -71,7 +71,7 @@ public partial class _GNL_Reports_DonemlerDevamsizlikListesi_rpt : ReportMainPag
     /// </summary>
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.PreviewWindow1)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.PreviewWindow1
         {
             printReport(); return;
         }

@@ -14,4 +14,5 @@ public partial class _DurumPuan_DurumPuanTanimlama
 
     protected global::CyteTra.GNL.UI.Web.bTextBox puanTxt;
 
+    protected global::System.Web.UI.WebControls.Button durumPuanBtn;
 }

@@ -10,4 +10,5 @@ public partial class DurumPuan_OgrPuanListe
 
     protected global::CyteTra.GNL.UI.Web.bActionBar action;
 
+    protected global::System.Web.UI.WebControls.RadioButtonList DavranisTurRBL;
 }

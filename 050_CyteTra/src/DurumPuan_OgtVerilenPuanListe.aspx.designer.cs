@@ -4,4 +4,5 @@ public partial class DurumPuan_OgtVerilenPuanListe
 
     protected global::Component_Selectors_OgretmenSelector OgtSelect;
 
+    protected global::System.Web.UI.WebControls.RadioButtonList DavranisTurRBL;
 }

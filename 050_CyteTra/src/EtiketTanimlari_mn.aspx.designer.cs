@@ -12,11 +12,11 @@ public partial class _GNL_EtiketTanimlari_mn
 
     protected global::System.Web.UI.WebControls.CheckBox chkKalinMi;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlBilgi;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlBilgi;
 
     protected global::System.Web.UI.WebControls.DropDownList ddlBilgiTuru;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlFontAdi;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlFontAdi;
 
     protected global::System.Web.UI.WebControls.DropDownList ddlFontBoyutu;
 
@@ -64,4 +64,5 @@ public partial class _GNL_EtiketTanimlari_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtYukseklik;
 
+    protected global::System.Web.UI.WebControls.CustomValidator error;
 }

@@ -8,4 +8,5 @@ public partial class FotografUploader
 
     protected global::CyteTra.GNL.UI.Web.Component.Upload.bUpload bUploadResim;
 
+    protected global::System.Web.UI.WebControls.Image image;
 }

@@ -26,4 +26,9 @@ public partial class _GNL_AdayKayitGruplari_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtAdayKayitGrupAdi;
 
+    protected global::System.Web.UI.WebControls.ImageButton ImageButtonLeft1;
+
+    protected global::System.Web.UI.WebControls.ImageButton ImageButtonRight1;
+
+    protected global::System.Web.UI.WebControls.ImageButton ImageButtonTemsilci;
 }

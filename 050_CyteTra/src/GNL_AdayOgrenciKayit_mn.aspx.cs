@@ -39,6 +39,7 @@ using CyteTra.SNV.Enumeration;
 using CyteTra.TPL.Data;
 using CyteTra.TPL.Entities;
 using Telerik.WebControls;
+using CyteTra.PRF.Report;
 
 public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 {

@@ -10,4 +10,5 @@ public partial class _GNL__Saglik_SevkTedaviBilgisi_mn
 
     protected global::System.Web.UI.WebControls.RadioButtonList BRadioButtonList1;
 
+    protected global::System.Web.UI.WebControls.Panel pnlGrid;
 }

@@ -18,4 +18,7 @@ public partial class _GNL_SinavTarihleri_mn
 
     protected global::System.Web.UI.WebControls.Label lbUyari;
 
+    protected global::CyteTra.GNL.UI.Web.bLabel BLabel1;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid bGrid;
 }

@@ -201,7 +201,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
 
         // Every outcome checkbox is passed as a flag together with the XML list of checked classes
         // and the current OrderStr, so the query itself does the filtering and sorting.
-        DataSet ASDS = ASDAL.find_bySinifIDXML(sinifIDXML, ArsivTurleri.Normal, 9999, (short)CurrentUser.ArsivTuru, OrderStr,normalKalanlarCheck.Checked, normalCheck.Checked, ortalamaCheck.Checked, sorumluCheck.Checked, devamsizCheck.Checked, SOKKCheck.Checked, SOKKKalanlarCheck.Checked, true);
+        DataSet ASDS = ASDAL.find_bySinifIDXML(sinifIDXML, (short)OgrenciArsivTurleri.Normal, 9999, (short)CurrentUser.ArsivTuru, OrderStr,normalKalanlarCheck.Checked, normalCheck.Checked, ortalamaCheck.Checked, sorumluCheck.Checked, devamsizCheck.Checked, SOKKCheck.Checked, SOKKKalanlarCheck.Checked, true); // was ArsivTurleri.Normal
         
         // The count for the pager is read from the first cell of the second result table; that
         // table must have at least one row, or this line throws.

@@ -16,4 +16,15 @@ public partial class GecmisYilOrtListesi_rpt
 
     protected global::System.Web.UI.WebControls.RadioButton rbPuan;
 
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Ortalama;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_SinifKodu;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Grup;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_NoGrup;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Azalan;
+
+    protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Artan;
 }

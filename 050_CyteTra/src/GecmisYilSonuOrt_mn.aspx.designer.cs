@@ -8,4 +8,5 @@ public partial class _GNL_GecmisYilSonuOrt_mn
 
     protected global::CyteTra.GNL.UI.Web.bPanel pnl;
 
+    protected global::Component_Ogrenci_OgrenciProfil OgrenciProfil;
 }

@@ -103,15 +103,15 @@ public partial class _GNL_Reports_GelirDurumlarinaGoreVeliler_rpt : ReportMainPa
 
         DataSet ds = new DataSet();
 
-        if (!this.CurrentUser.Kullanici.IsInRole(Rol.CoordinatorRole))
+        if (!this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.CoordinatorRole
             ds = new OkulDAL().findbyokul(this.CurrentUser.OkulID);
-        else if (this.CurrentUser.SelectedProgram == Programlar.KasaYonetimi)
+        else if (this.CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.KasaYonetimi
             ds = new OkulDAL().Find_ByKurumIDformuhasebe(this.CurrentUser.KurumID);
         else
             ds = new OkulDAL().Find_ByKurumID(this.CurrentUser.KurumID);
 
         // Teachers lose the more-results box and the check-all box.
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.OgretmenRole))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OgretmenRole
         {
             this.ddlOkullar.ShowMoreResultsBox = false;
             this.ddlOkullar.EnableCheckAllItemsCheckBox = false;
@@ -121,7 +121,7 @@ public partial class _GNL_Reports_GelirDurumlarinaGoreVeliler_rpt : ReportMainPa
         this.ddlOkullar.DataBind();
         // Inserted after DataBind so the "00" all-schools item stays at index 0 above the bound
         // rows; only coordinators get it.
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.CoordinatorRole))
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) // was Rol.CoordinatorRole
             this.ddlOkullar.Items.Insert(0, new RadComboBoxItem(ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
     }
 

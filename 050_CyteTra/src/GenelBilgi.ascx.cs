@@ -188,31 +188,31 @@ public partial class GenelBilgi : MainUserControl
         bLabel lb = null;
         switch (GuidToSaglikTanimGrup(grupID))
         {
-            case SaglikTanimGruplari.AileIrsiHastaliklar:
+            case SaglikTanimGruplari.AiledekiIrsiHastaliklar: // was SaglikTanimGruplari.AileIrsiHastaliklar
                 lb = AileIrsiHastalikInfo;
                 break;
-            case SaglikTanimGruplari.DogumProblemleri:
+            case SaglikTanimGruplari.DogumdaYasananProblemler: // was SaglikTanimGruplari.DogumProblemleri
                 lb = DogumProblemInfo;
                 break;
-            case SaglikTanimGruplari.Alerji:
+            case SaglikTanimGruplari.Alerjiler: // was SaglikTanimGruplari.Alerji
                 lb = AlerjiInfo;
                 break;
-            case SaglikTanimGruplari.KullandigiCihaz:
+            case SaglikTanimGruplari.KullanilanCihazveProtezler: // was SaglikTanimGruplari.KullandigiCihaz
                 lb = KullanilanCihazInfo;
                 break;
-            case SaglikTanimGruplari.BulasiciHastaliklar:
+            case SaglikTanimGruplari.GecirilenBulasiciHastaliklar: // was SaglikTanimGruplari.BulasiciHastaliklar
                 lb = BulasiciHastInfo;
                 break;
-            case SaglikTanimGruplari.SurekliGozetimHastalik:
+            case SaglikTanimGruplari.SurekliHastalik: // was SaglikTanimGruplari.SurekliGozetimHastalik
                 lb = SurekliHastInfo;
                 break;
-            case SaglikTanimGruplari.UzunTedaviHastalik:
+            case SaglikTanimGruplari.UzunTedaviGerektirenHastaliklar: // was SaglikTanimGruplari.UzunTedaviHastalik
                 lb = UzunTedaviHastInfo;
                 break;
-            case SaglikTanimGruplari.SaglikTaramaParametreleri:
+            case SaglikTanimGruplari.OkuldaYapilacakSaglikTaramalari: // was SaglikTanimGruplari.SaglikTaramaParametreleri
                 lb = SaglikTaramaInfo;
                 break;
-            case SaglikTanimGruplari.AlerjiIlac:
+            case SaglikTanimGruplari.Ilac: // was SaglikTanimGruplari.AlerjiIlac
                 lb = AlerjiIlacInfo;
                 break;
             default:

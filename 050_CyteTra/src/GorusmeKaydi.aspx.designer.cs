@@ -42,7 +42,7 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn
 
     protected global::Telerik.Web.UI.RadComboBox lstOgrenciler;
 
-    protected global::System.Web.UI.WebControls.ListBox lstVeli;
+    protected global::Telerik.Web.UI.RadComboBox lstVeli;
 
     protected global::CyteTra.GNL.UI.Web.bTabStript tabStript;
 
@@ -52,4 +52,21 @@ public partial class _GNL__VeliGorusme_GorusmeKaydi_mn
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtKonu;
 
+    protected global::CyteTra.GNL.UI.Web.bTextBox BtxtGorusmeNedeni;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox BTxtGorusmeOzeti;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox BtxtGorsulenKisi;
+
+    protected global::Telerik.Web.UI.RadDateTimePicker GorusmeTarihSaati;
+
+    protected global::Telerik.Web.UI.RadDateTimePicker GorusmeBitisTarihSaati;
+
+    protected global::Telerik.Web.UI.RadDateTimePicker BaslangıcZamani;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl FldEntry;
+
+    protected global::System.Web.UI.WebControls.HiddenField konuUpdate;
+
+    protected global::System.Web.UI.WebControls.HiddenField aciklamaUpdate;
 }

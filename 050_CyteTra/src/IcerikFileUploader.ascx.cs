@@ -263,13 +263,13 @@ public partial class Component_IcerikFileUploader : System.Web.UI.UserControl
                 // empty string unless it was set earlier.
                 switch (DosyaTuru)
                 {
-                    case DosyaTurleri.E_Icerik:
+                    case DosyaTurleri.E_icerik: // was DosyaTurleri.E_Icerik
                         DosyaKlasoru = "E_Icerik";
                         break;
-                    case DosyaTurleri.E_Kitap:
+                    case DosyaTurleri.E_kitap: // was DosyaTurleri.E_Kitap
                         DosyaKlasoru = "E_Kitap";
                         break;
-                    case DosyaTurleri.Akilli_Tahta:
+                    case DosyaTurleri.AkilliTahtaKaydi: // was DosyaTurleri.Akilli_Tahta
                         DosyaKlasoru = "Akilli_Tahta";
                         break;
                     case DosyaTurleri.Video:

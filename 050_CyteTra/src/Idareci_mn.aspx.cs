@@ -103,7 +103,7 @@ public partial class _OGT_Idareci_mn : MainPage
             }
             // Opens the teacher selection page in a 500 by 500 window filtered to the Ogretmen
             // service class, and return false stops the postback.
-            OgretmenBButton.OnClientClick = "RadShowWindow('" + ResolveUrl("~/_OGT/OgretmenSecim_sel.aspx?HizmetSinifi=" + Convert.ToInt32(HizmetSiniflari.Ogretmen) + "&Master=Window") + "',500,500);return false;";
+            OgretmenBButton.OnClientClick = "RadShowWindow('" + ResolveUrl("~/_OGT/OgretmenSecim_sel.aspx?HizmetSinifi=" + Convert.ToInt32(HizmetSiniflari.EgitimHizmetleri) + "&Master=Window") + "',500,500);return false;"; // was HizmetSiniflari.Ogretmen
 
             // The record is loaded before DersYiliID is read. For an existing record the teacher
             // button is hidden below, so its teacher cannot be changed here.

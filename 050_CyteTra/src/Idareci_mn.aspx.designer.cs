@@ -38,4 +38,17 @@ public partial class _OGT_Idareci_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtUnvanIng;
 
+    protected global::System.Web.UI.WebControls.Image imzaImg;
+
+    protected global::System.Web.UI.WebControls.CustomValidator UniqueKeyCV;
+
+    protected global::System.Web.UI.WebControls.FileUpload fuImza;
+
+    protected global::System.Web.UI.WebControls.PlaceHolder phImzaYukle;
+
+    protected global::System.Web.UI.WebControls.PlaceHolder phImzaNot;
+
+    protected global::System.Web.UI.WebControls.PlaceHolder phImzaBos;
+
+    protected global::System.Web.UI.WebControls.CustomValidator fileExtensionCvl;
 }

@@ -8,4 +8,5 @@ public partial class Component_Selectors_IsletmeSelector
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtIsletmeKodu;
 
+    protected global::CyteTra.GNL.UI.Web.bGrid GridIsletmeler;
 }

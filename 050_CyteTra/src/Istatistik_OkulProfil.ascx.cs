@@ -138,7 +138,7 @@ public partial class Component_Istatistik_OkulProfil : System.Web.UI.UserControl
             Foto.FotografTuru = Component_Kisi_Foto.FotografTurleri.Kucuk;
             Foto.EntityID = MudurBilgileri[iR].MudurKisiID;
             // Erkek gives the ErkekMudur photo owner; any other gender gives KadinMudur.
-            Foto.FotografSahibi = (MudurBilgileri[iR].MudurCinsiyeti == Cinsiyetler.Erkek ? Component_Kisi_Foto.FotografSahipleri.ErkekMudur : Component_Kisi_Foto.FotografSahipleri.KadinMudur);
+            Foto.FotografSahibi = (MudurBilgileri[iR].MudurCinsiyeti == Cinsiyetler.Erkek ? Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk : Component_Kisi_Foto.FotografSahipleri.KizBuyuk); // was FotografSahipleri.ErkekMudur, FotografSahipleri.KadinMudur
 
             tc_ = new TableCell();
             tr_.Cells.Add(tc_);

@@ -14,4 +14,15 @@ public partial class KLS_KurulKarariIsleme_rpt
 
     protected global::CyteTra.GNL.UI.Web.bActionBar gosterActionBar;
 
+    protected global::System.Web.UI.WebControls.HiddenField KaydetOgrenciSeviyeId;
+
+    protected global::System.Web.UI.WebControls.HiddenField KaydetSonucId;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox kaldiCheck;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox SOKKGectiCheck;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox SOKKKaldiCheck;
+
+    protected global::System.Web.UI.WebControls.BulletedList SOKKGirecegiDersler;
 }

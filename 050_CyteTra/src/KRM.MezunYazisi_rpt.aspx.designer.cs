@@ -43,4 +43,6 @@ public partial class KRM_MezunYazisi_rpt
     protected global::CyteTra.GNL.UI.Web.bLabel bLabel_TED;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox btextbox_MudurAdi;
+
+    protected global::CyteTra.GNL.UI.Web.bTextBox btextbox_MudurBasYardimciAdi;
 }

@@ -18,4 +18,17 @@ public partial class _SGL_Reports_KazaBildirimi_rpt
 
     protected global::CyteTra.GNL.UI.Web.bPanel pnlDetaylar;
 
+    protected global::System.Web.UI.WebControls.ListBox WarningLb;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar action;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox bosChb;
+
+    protected global::System.Web.UI.WebControls.TextBox AciklamaTxt1;
+
+    protected global::System.Web.UI.WebControls.TextBox AciklamaTxt2;
+
+    protected global::System.Web.UI.WebControls.TextBox AciklamaTxt3;
+
+    protected global::CyteTra.GNL.UI.Web.bActionBar ogrenciSelectorAction;
 }

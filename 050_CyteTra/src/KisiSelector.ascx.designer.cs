@@ -6,7 +6,7 @@ public partial class Component_Selectors_KisiSelector
 
     protected global::CyteTra.GNL.UI.Web.bButton btnAra;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlKisiTipleri;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlKisiTipleri;
 
     protected global::CyteTra.GNL.UI.Web.bLabel lblAdi;
 

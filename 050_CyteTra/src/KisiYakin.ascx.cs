@@ -128,7 +128,7 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
             AdiTextBox.Text = kisi.Adi;
             SoyadiBTextBox.Text = kisi.Soyadi;
             TcKimlikNoBTextBox.Text = kisi.TCKimlikNo.ToString();
-            if (kisi.Cinsiyeti == Cinsiyetler.Kadın)
+            if (kisi.Cinsiyeti == Cinsiyetler.Kiz) // was Cinsiyetler.Kadın
             {
                 CinsiyetBDropDownList.SelectedIndex = 2;
             }
@@ -185,7 +185,7 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
 
             prepareUserControl();
 
-            if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+            if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
             {
                 chkTC.Visible = true;
                 chkTC.Text = ResourceManager.getResourceValue("MILEVIO_OtomatikSayac");
@@ -354,10 +354,10 @@ public partial class Component_Kisi_KisiYakin : MainUserControl
         }
         else
         {
-            kisi.Cinsiyeti = Cinsiyetler.Kadın;
+            kisi.Cinsiyeti = Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
         }
         this.KisiFotograf.EntityID = this.kisi.ID;
-        this.KisiFotograf.FotografSahibi = this.kisi.Cinsiyeti == Cinsiyetler.Kadın ? Component_Kisi_Foto.FotografSahipleri.ÖğrenciAnne : Component_Kisi_Foto.FotografSahipleri.ÖğrenciBaba;
+        this.KisiFotograf.FotografSahibi = this.kisi.Cinsiyeti == Cinsiyetler.Kiz ? Component_Kisi_Foto.FotografSahipleri.KizBuyuk : Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk; // was Cinsiyetler.Kadın, FotografSahipleri.ÖğrenciAnne, FotografSahipleri.ÖğrenciBaba
         this.KisiFotograf.Enabled = enabled;
         KisiFotograf.ShowPhoto();
     }

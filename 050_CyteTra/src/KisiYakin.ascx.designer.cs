@@ -38,4 +38,9 @@ public partial class Component_Kisi_KisiYakin
 
     protected global::CyteTra.GNL.UI.Web.bTextBox ePostaBTextBox;
 
+    protected global::System.Web.UI.WebControls.Button araOgrenciBtn;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel bogrencidurumMesaj;
+
+    protected global::CyteTra.GNL.UI.Web.bLabel MezuniyetDurumuBildirmeBelgesi_rpt_Okulu;
 }

@@ -293,7 +293,7 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
         {
             // Öğretmen
             OgretmenDAL DAL = new OgretmenDAL();
-            ds = DAL.findForYakinlar(ddlOkullar.SelectedValue, CyteTra.OGT.Entities.OgretmenArsivTurleri.AktifArsiv, CyteTra.GNL.Business.Converter.stringToInt32(txtTCKimlikNo.Text), txtAdi.Text, txtSoyadi.Text);
+            ds = DAL.findForYakinlar(ddlOkullar.SelectedValue, CyteTra.OGT.Entities.OgretmenArsivTurleri.Normal, CyteTra.GNL.Business.Converter.stringToInt32(txtTCKimlikNo.Text), txtAdi.Text, txtSoyadi.Text); // was OgretmenArsivTurleri.AktifArsiv
             BGrid.DataSource = ds;
         }
         else if ((ddlKisiTipleri.SelectedIndex == 2) && (txtTCKimlikNo.Text != string.Empty))
@@ -503,7 +503,7 @@ public partial class Component_Selectors_KisiYakinSelector : MainUserControl
         this.ddlOkullar.DataValueField = "OkulID";
         this.ddlOkullar.DataTextField = "OkulAdi";
         CyteTra.GNL.Data.KurumDAL kurumDAL = new CyteTra.GNL.Data.KurumDAL();
-        Entity entity = kurumDAL.find(CurrentUser.KurumID);
+        Entity entity = kurumDAL.convertToEntity(kurumDAL.getByID(CurrentUser.KurumID)); // was kurumDAL.find(CurrentUser.KurumID) (a DataSet)
         DataSet ds = new DataSet();
         CyteTra.GNL.Data.OkulDAL Dal = new CyteTra.GNL.Data.OkulDAL();
         ds = Dal.Find_ByKurumID(CurrentUser.KurumID);

@@ -10,7 +10,7 @@ public partial class Component_Selectors_KisiYakinSelector
 
     protected global::CyteTra.GNL.UI.Web.bButton btnAra;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlKisiTipleri;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlKisiTipleri;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlOkullar;
 

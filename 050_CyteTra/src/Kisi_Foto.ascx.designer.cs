@@ -4,5 +4,5 @@ public partial class Component_Kisi_Foto
 
     protected global::System.Web.UI.WebControls.Panel fotoPnl;
 
-    protected global::System.Web.UI.WebControls.Button photoBtn;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton photoBtn;
 }

@@ -40,7 +40,7 @@ public partial class Component_Kisi_Kisi : MainUserControl
             // For MILEVIO schools a new person (empty ID) gets its number from the first row
             // TCkimlikHazirla returns, ignoring the text box; an existing person keeps what the
             // box holds.
-            if ((SchoolTypes)CurrentUser.OkulTuru == SchoolTypes.MILEVIO)
+            if ((KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was SchoolTypes
             {
                 if (kisi.ID == "")
                 {
@@ -129,10 +129,10 @@ public partial class Component_Kisi_Kisi : MainUserControl
             }
             
 
-            chkTC.Visible = chkTC.Checked = (SchoolTypes)CurrentUser.OkulTuru == SchoolTypes.MILEVIO ? true : false;
+            chkTC.Visible = chkTC.Checked = (KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.MILEVIO ? true : false; // was SchoolTypes
             // For MILEVIO schools the checkbox is shown ticked and locked, with resource texts for
             // the automatic counter and a relabelled ID field.
-            if ((SchoolTypes)CurrentUser.OkulTuru == SchoolTypes.MILEVIO)
+            if ((KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was SchoolTypes
             {
                 chkTC.Visible = true;
                 chkTC.Checked = true;

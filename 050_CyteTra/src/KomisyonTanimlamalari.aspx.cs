@@ -83,7 +83,7 @@ public partial class KomisyonTanimlamalari : CyteTra.GNL.UI.Web.MainPage
 
         if (string.IsNullOrEmpty(komisyonId)) return;
 
-        foreach (GridDataItem item in grdKomisyonlar.Items)
+        foreach (Telerik.WebControls.GridDataItem item in grdKomisyonlar.Items) // was GridDataItem (Telerik.Web.UI)
         {
             if (item.GetDataKeyValue("KomisyonID").ToString() == komisyonId)
             {

@@ -33,7 +33,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
         {
             // For the KursSorumlususu role or the DershaneYonetimi program, the three
             // password-page links are hidden.
-            if (CurrentUser.Kullanici.IsInRole(Rol.KursSorumlususu)  || CurrentUser.SelectedProgram == Programlar.DershaneYonetimi)
+            if (CurrentUser.Kullanici.IsInRole(Rol.KursSorumlususu)  || CurrentUser.SelectedProgram == Programlar.Program_Dershane) // was Programlar.DershaneYonetimi
             {
                 lblOgretmenler.Visible= false;
                 lblOgrenci.Visible = false;
@@ -105,7 +105,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
         // program only switches to Find_ByKurumForMuhasebe.
         if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.OkulYoneticisi
         {
-            if (CurrentUser.SelectedProgram == Programlar.MuhasebeModulu)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.MuhasebeModulu
             {
                 ds = new KullaniciDAL().Find_ByKurumForMuhasebe(CurrentUser.KurumID, 1, 0);
             }
@@ -131,7 +131,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
         {
             GridHeaderItem gridHeaderItem = (GridHeaderItem)e.Item;
 
-            if (CurrentUser.SelectedProgram == Programlar.DershaneYonetimi)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Dershane) // was Programlar.DershaneYonetimi
             {
                 gridHeaderItem["VeliMi"].Visible = false;
                 gridHeaderItem["VeliMi"].Width = Unit.Pixel(0);
@@ -168,7 +168,7 @@ public partial class _GNL_Kullanici_dt : CyteTra.GNL.UI.Web.MainPage
             // resource keys of the Rehberlik page.
             gridDataItem["VeliMi"].Text = gridDataItem["VeliMi"].Text == "True" ? ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_Evet") : ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_Hayir");
 
-            if (CurrentUser.SelectedProgram == Programlar.DershaneYonetimi)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Dershane) // was Programlar.DershaneYonetimi
             {
                 gridDataItem["VeliMi"].Visible = false;
                 gridDataItem["VeliMi"].Width = Unit.Pixel(0);

@@ -8,4 +8,11 @@ public partial class KulupDagitim
 
     protected global::CyteTra.GNL.UI.Web.bActionBar action;
 
+    protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
+
+    protected global::System.Web.UI.WebControls.CheckBox TemizlensinCB;
+
+    protected global::CyteTra.GNL.UI.Web.bGrid grid;
+
+    protected global::System.Web.UI.WebControls.Panel sonucPnl;
 }

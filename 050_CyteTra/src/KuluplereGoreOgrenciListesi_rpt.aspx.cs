@@ -449,7 +449,7 @@ protected void kuluplerDdl_SelectedIndexChanged(object sender, EventArgs e)
         string kulupidlist = this.getSelectedKulupIDAsXML();
         // Club, school year, archive type, sort order and term all feed the query; the fixed
         // arguments 1 and 1000 are passed as they stand.
-        return dal.find_byKulupIDXML(kulupidlist, CurrentUser.DersYiliID, 1, 1000, (int)CurrentUser.ArsivTuru,this.OrderStr,this.Donem);
+        return dal.find_byKulupIDXML(kulupidlist, CurrentUser.DersYiliID, 1, 1000, (short)CurrentUser.ArsivTuru,this.OrderStr,this.Donem); // was (int)CurrentUser.ArsivTuru
     }
 
     private void goster()

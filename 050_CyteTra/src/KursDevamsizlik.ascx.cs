@@ -817,8 +817,8 @@ public class Component_KursDevamsizlik : System.Web.UI.UserControl
         DevamsizliklarTable.Rows.Add(headerRow);
 
         AddDevamsizlikRow(DevamsizlikKodlari.Gec);
-        AddDevamsizlikRow(DevamsizlikKodlari.DevamsizTam);
-        AddDevamsizlikRow(DevamsizlikKodlari.DevamsizYarim);
+        AddDevamsizlikRow(DevamsizlikKodlari.Devamsiz_Tam); // was DevamsizlikKodlari.DevamsizTam
+        AddDevamsizlikRow(DevamsizlikKodlari.Devamsiz_Yarim); // was DevamsizlikKodlari.DevamsizYarim
     }
 
     /// <summary>
@@ -832,9 +832,9 @@ public class Component_KursDevamsizlik : System.Web.UI.UserControl
 
         // Full and half absences get fixed labels. Other descriptions are cut before their first
         // parenthesis when it is not at the start.
-        if (devamsizlikKodu == DevamsizlikKodlari.DevamsizTam)
+        if (devamsizlikKodu == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.DevamsizTam
             desc = "Devamsiz (Tam)";
-        else if (devamsizlikKodu == DevamsizlikKodlari.DevamsizYarim)
+        else if (devamsizlikKodu == DevamsizlikKodlari.Devamsiz_Yarim) // was DevamsizlikKodlari.DevamsizYarim
             desc = "Devamsiz (Yarim)";
         else if (desc.IndexOf("(") > 0)
             desc = desc.Substring(0, desc.IndexOf("("));

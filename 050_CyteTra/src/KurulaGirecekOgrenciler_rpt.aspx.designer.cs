@@ -10,4 +10,5 @@ public partial class KLS_KurulaGirecekOgrenciler_rpt
 
     protected global::CyteTra.GNL.UI.Web.bActionBar gosterActionBar;
 
+    protected global::System.Web.UI.WebControls.BulletedList SOKKGirecegiDersler;
 }

@@ -107,7 +107,7 @@ public class _GNL_KurumBilgisi_mn : MainPage
             CheckForm = false;
         }
 
-        if ((int)CurrentUser.OkulTuru == (int)OkulTurleri.AlriniaOkulOnlineDers)
+        if ((int)CurrentUser.OkulTuru == (int)KurumTurleri.UstKurumaBagliSanalOkul) // was OkulTurleri.AlriniaOkulOnlineDers
         {
             alriniaAlanlari.Visible = false;
             kartKampus.Visible = false;

@@ -72,7 +72,7 @@ public partial class _AMB_Malzemeler_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.KayitSilinemedi, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.KayitSilinemedi
             }
         }
     }

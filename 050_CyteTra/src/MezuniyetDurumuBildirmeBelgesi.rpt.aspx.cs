@@ -99,11 +99,11 @@ public partial class _KLS_Reports_MezuniyetDurumuBildirmeBelgesi_rpt : CyteTra.G
                 Sinif sinif = (Sinif)sinifDAL.convertToEntity(sinifDAL.getByID(seviyeOgrenciID));
                 txtOgrenciSinifi.Text = sinif.SinifKodu;
 
-                DataSet ds = new GelisGidisBilgisiDAL().find(ogrenciID, GelisGidisIslemTurleri.Cikis, GelisGidisBelgeTurleri.OgrenimiTerkEttigineDairBelge, dsOgrenci.Tables[0].Rows[0]["OgrenciOkulBilgiID"].ToString());
+                DataSet ds = new GelisGidisBilgisiDAL().find(ogrenciID, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Tasdikname, dsOgrenci.Tables[0].Rows[0]["OgrenciOkulBilgiID"].ToString()); // was GelisGidisBelgeTurleri.OgrenimiTerkEttigineDairBelge, GelisGidisIslemTurleri.Cikis
                 // Narrows the returned rows to the leaving-document type by its integer value. At
                 // least one matching row counts as graduated, which shows the label and enables
                 // Report.
-                ds.Tables[0].DefaultView.RowFilter = "GelisGidisBelgeTurID=" + Convert.ToInt32(GelisGidisBelgeTurleri.OgrenimiTerkEttigineDairBelge);
+                ds.Tables[0].DefaultView.RowFilter = "GelisGidisBelgeTurID=" + Convert.ToInt32(GelisGidisBelgeTurleri.Tasdikname); // was GelisGidisBelgeTurleri.OgrenimiTerkEttigineDairBelge
                 if (ds.Tables[0].DefaultView.Count > 0)
                 {
                     CV.ErrorMessage = "";

@@ -279,7 +279,7 @@ public partial class Component_OgretimProgramlari_ModelEkleme : MainUserControl
         {
 
             bMessageBox msg = new bMessageBox(this);
-            string responseScript = msg.getWarningMessage("ModelEkleme_ModelTanimli", "ModelEkleme_Dikkat", WarningMessageType.Critical, 0);
+            string responseScript = msg.getWarningMessage("ModelEkleme_ModelTanimli", "ModelEkleme_Dikkat", WarningMessageType.High, 0); // was WarningMessageType.Critical
             RAM.ResponseScripts.Add(responseScript);
             flag = true;
             return flag;
@@ -290,7 +290,7 @@ public partial class Component_OgretimProgramlari_ModelEkleme : MainUserControl
         if (this.FindModelIDFromKA_OgretimProgramlari())
         {
             bMessageBox msg = new bMessageBox(this);
-            RAM.ResponseScripts.Add(msg.getWarningMessage("ModelEkleme_ModelOgretimProgramindaTanimli", "ModelEkleme_Dikkat", WarningMessageType.Critical, 0));
+            RAM.ResponseScripts.Add(msg.getWarningMessage("ModelEkleme_ModelOgretimProgramindaTanimli", "ModelEkleme_Dikkat", WarningMessageType.High, 0)); // was WarningMessageType.Critical
             flag = true;
             return flag;
         }

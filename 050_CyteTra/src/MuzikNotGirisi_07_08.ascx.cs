@@ -26,6 +26,7 @@ using CyteTra.GNL.Security.User;
 using CyteTra.KLS.Business;
 using Telerik.WebControls;
 using Telerik.RadGridUtils;
+using CyteTra.KLS.UI.Web;
 
 public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzikNotGirisi_07_08
 {
@@ -153,28 +154,28 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         int i = -1;
 
         ogrenciNoColumn = i;
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5)); // was bGridColumnType.Text
         ogrenciAdiColumn = i;
         // Upper levels get 14% for the name column instead of 15%, which makes room for the two
         // exam columns.
-        notGrid.ColumnList.Add(bGridColumnType.Text, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye<(int)Seviyeler.Seviye5 ? Unit.Percentage(15): Unit.Percentage(14)));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye<(int)Seviyeler.Seviye5 ? Unit.Percentage(15): Unit.Percentage(14))); // was bGridColumnType.Text
 
         // Example trace: d1Puan=0, d1=1, d2Puan=2, d2=3, ysPuan=4, ysNot=5. Then y1=6 and y2=7
         // above Seviye4, so performans1 is 8 there and 6 otherwise.
         d1PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem1_PuanOrtalamasi"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem1_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         d1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem1_DonemNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem1_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         d2PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem2_PuanOrtalamasi"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem2_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         d2Column = ++i; ;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem2_DonemNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem2_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         ysPuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_YSP, "", "YilSonuPuani", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "YilSonuPuani", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSP, "", "YilSonuPuani", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "YilSonuPuani", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         ysNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, RESOURCEKEY_YSN, "", "YilSonuNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "YilSonuNotu", false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSN, "", "YilSonuNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // Written exam columns exist only for levels above Seviye4, which shifts every later index
         // by 2. Client code that relies on these indices must read the values computed for this
@@ -182,58 +183,58 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         if (sinif.Seviye > (int)Seviyeler.Seviye4)
         {
             y1Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili1") , HorizontalAlign.Left);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili1") , HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
             y2Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili2"), HorizontalAlign.Left);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         }
 
         // The remaining indices for an upper level run from performans1=8 to projeOrtalama=23. For
         // a lower level they run from 6 to 21.
         performans1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performans2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performans3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performansOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // Tick-box columns use "*" as their header key and stand before the score each one
         // governs.
         performansOdev1AldiColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf1OdevAldi", true, width3, new SelectColumnTemplate("Perf1OdevAldi", true));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf1OdevAldi", true, width3, new SelectColumnTemplate("Perf1OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1Odev"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performansOdev2AldiColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf2OdevAldi", true, width3, new SelectColumnTemplate("Perf2OdevAldi", true));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf2OdevAldi", true, width3, new SelectColumnTemplate("Perf2OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2Odev"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performansOdev3AldiColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "Perf3OdevAldi", true, width1, new SelectColumnTemplate("Perf3OdevAldi", true));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf3OdevAldi", true, width1, new SelectColumnTemplate("Perf3OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3Odev"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         performansOdevOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         pbycOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_PbycOrtalama", "", "PBYCOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0,string.Empty,false),HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PbycOrtalama", "", "PBYCOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0,string.Empty,false),HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // The project tick uses the music-specific template defined below, and its click handler
         // targets both project columns.
         projeAldiColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "*", "", "YillikProjeAldi", true, width1, new SelectColumnTemplate_Muzik("YillikProjeAldi", true));
+        notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, width1, new SelectColumnTemplate_Muzik("YillikProjeAldi", true)); // was bGridColumnType.TemplateColumn
         proje1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje1"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
         proje2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje2"), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
          projeOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         // Hidden ID columns carry the row keys. OgrenciSeviyeID is set as the grid's selected-ID
         // column on the next line.
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false);
-        notGrid.ColumnList.Add(bGridColumnType.Text, "", "", "OgrenciDersID", "OgrenciDersID", false);
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDonemNotID", "OgrenciDonemNotID", false); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciDersID", "OgrenciDersID", false); // was bGridColumnType.Text
 
         notGrid.SelectedIDUniqueName = "OgrenciSeviyeID";
 

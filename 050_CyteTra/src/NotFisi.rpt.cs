@@ -82,7 +82,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
         DersHavuzu ders = (DersHavuzu)dersManager.convertToEntity(dersManager.getByID(DersHavuzuID));
 
         SinifOgretmenDAL sinifOgretmenManager = new SinifOgretmenDAL();
-        System.Data.DataSet sinifOgretmenListDS = sinifOgretmenManager.find_bySinifOgretmenTur(SinifID, OgretmenTurleri.Ogretmen );
+        System.Data.DataSet sinifOgretmenListDS = sinifOgretmenManager.find_bySinifOgretmenTur(SinifID, OgretmenTurleri.DersOgretmeni ); // was OgretmenTurleri.Ogretmen
 
         // A null class, course or teacher list leaves Preview disabled and stops before any field
         // is filled.
@@ -316,7 +316,7 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
 
         // Primary schools get the IO variant of the year-end report path, and all other school
         // types get the general one.
-        if (CurrentUser.OkulTuru == KurumTurleri.IlkOgretim)
+        if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
         {
             parameters.ReportPath = "/CyteTra.GNL.Reports/YilSonuNotFisiIO";
         }

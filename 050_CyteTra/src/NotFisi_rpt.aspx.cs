@@ -19,6 +19,7 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Web;
 using CyteTra.GNL.Web._KRM.Reports;
 using System.Collections.Generic;
+using DersHavuzu = CyteTra.GNL.Entities.DersHavuzu;
 
 public class _KRM_Reports_NotFisi_rpt : CyteTra.GNL.UI.Web.MainPage
 {
@@ -187,7 +188,7 @@ public class _KRM_Reports_NotFisi_rpt : CyteTra.GNL.UI.Web.MainPage
         options.DersHavuzuIDList = new List<string>();
         options.DersHavuzuIDList.Add(this.BasilacakDersHavuzuID());
         // DonemID "2" selects YilSonu; any other value, such as "1" or null, selects DonemSonu.
-        options.Donem = Convert.ToString(DonemID) == "2" ? Donemler.YilSonu : Donemler.DonemSonu;
+        options.Donem = Convert.ToString(DonemID) == "2" ? Donemler.Donem2 : Donemler.Donem1; // was Donemler.DonemSonu, Donemler.YilSonu
         options.OgrenciArsivTuru = (int)this.CurrentUser.ArsivTuru;
         options.EgitimYilID = (int)this.CurrentUser.EgitimYili;
         options.OkulGrubu = (int)this.CurrentUser.OkulGrubu;

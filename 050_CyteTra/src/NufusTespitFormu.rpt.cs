@@ -49,7 +49,7 @@ public partial class _KLS_Reports_NufusTespitFormu_rpt : ReportMainPage
     {
         RaporNufusTespitOptions rOptions = new RaporNufusTespitOptions();
 
-        MaintainableDAL EgitimYiliDAL = new EgitimYiliDAL();
+        LookupDAL EgitimYiliDAL = new EgitimYiliDAL(); // was MaintainableDAL
         rOptions.DersYiliID = CurrentUser.DersYiliID;
         this.egitimYili = CurrentUser.EgitimYili;
         // A date must be selected, because Value throws when the picker is empty. The result uses

@@ -141,7 +141,7 @@ public class _OGR_OGRDersBasariGrafigi : MainPage
             {
             
                 //Ýþlemleri yapacak datasetini oluþturuyoruz
-                ds =new OgrenciOkulBilgileriDAL().find_forOgretmenAkademikBasariGrafigi(CurrentUser.DersYiliID, CurrentUser.UserID, OgretmenTurleri.Ders);
+                ds =new OgrenciOkulBilgileriDAL().find_forOgretmenAkademikBasariGrafigi(CurrentUser.DersYiliID, CurrentUser.UserID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Ders
 
                 // The table is bound before the empty check, and dt below is that same table, so
                 // adding the placeholder row changes what DataSource already points to.

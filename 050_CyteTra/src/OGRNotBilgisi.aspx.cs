@@ -305,9 +305,9 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         // 0607 layout.
         if (okul.KurumTuru == KurumTurleri.Özel_Okul || okul.KurumTuru == KurumTurleri.Özel_Kolej)
         {
-            if (egitimYili >= EgitimYillari._2006_2007)
+            if (egitimYili >= EgitimYillari.Yil_2006_2007) // was EgitimYillari._2006_2007
             {
-                if (egitimYili >= EgitimYillari._2014_2015)
+                if (egitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari._2014_2015
                 {
                     klasikNotGirisi1415Yukle(NotTable, ogrenciSeviye, sinif, donem);
                 }
@@ -692,7 +692,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         {
             egitimYili = 0;
         }
-        if (egitimYili >= EgitimYillari._2014_2015)
+        if (egitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari._2014_2015
         {
             addHeaders_ForKarmaNotlar_14_15(NotTable, sinif);
         }
@@ -705,7 +705,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         for (int i = 0; i < ogrenciDers.Tables[0].Rows.Count; i++)
         {
             HtmlTableRow row;
-            if (egitimYili >= EgitimYillari._2014_2015)
+            if (egitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari._2014_2015
             {
                 row = createRow_ForKarmaNotlar_14_15(sinif, ogrenciDers.Tables[0].Rows[i]);
             }

@@ -229,7 +229,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         Sinif sinif = (Sinif)sinifDAL.convertToEntity(sinifDAL.getByID(ogrenciSeviye.SinifID));
 
         // lütfen uygun deðerleri kullanýn.
-        if (sinif.Seviye < Siniflar.Sinif5)
+        if (sinif.Seviye < Seviyeler.Ortaokul_1) // was Siniflar.Sinif5
         {
             // Classes below level 5 get 9 score columns. Lesson 20 plus three groups of 3 × 6
             // (54), plus average 6 and term grade 6, plus teacher 14, adds up to 100.
@@ -255,11 +255,11 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         HtmlTable NotTable = (donem == Donemler.Donem1) ? this.NotTableDonem1 : this.NotTableDonem2; // was Donemler.Donem_1
         // The two school types listed here get the classic layouts. Every other school type gets
         // the mixed layout with oral, written, homework and project columns.
-        if (okul.KurumTuru == KurumTurleri.Ilkogretim || okul.KurumTuru == KurumTurleri.Ortaogretim)
+        if (okul.KurumTuru == KurumTurleri.Ilkokul || okul.KurumTuru == KurumTurleri.Genel_Lise) // was KurumTurleri.Ortaogretim, KurumTurleri.Ilkogretim
         {
             // This compares underlying enum values, so it depends on EgitimYillari being declared
             // in year order. The 2006 member and every later one select the 0607 layout.
-            if (egitimYili >= EgitimYillari.EgitimYili_2006)
+            if (egitimYili >= EgitimYillari.Yil_2006_2007) // was EgitimYillari.EgitimYili_2006
             {
                 this.klasikNotGirisi0607Yukle(NotTable, ogrenciSeviye, sinif, donem);
             }
@@ -421,7 +421,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
         hr1.Attributes.Add("class", "hdr");
         hr2.Attributes.Add("class", "hdr");
 
-        if (sinif.Seviye < Siniflar.Sinif5)
+        if (sinif.Seviye < Seviyeler.Ortaokul_1) // was Siniflar.Sinif5
         {
             addCell(hr1, 1, 2, dersAdiColumnWidth, "OGRNotBilgisi_DerslerHeader", HorizontalAlign.Center, false);
             addCell(hr1, 3, 1, notColumnWidth, "OGRNotBilgisi_DersIciPerformansHeader", HorizontalAlign.Center, false);
@@ -511,7 +511,7 @@ public class _OGR_OGRNotBilgisi_info : MainPage
 
 
         // Below level 5 no written scores are read and no averages are computed.
-        if (sinif.Seviye < Siniflar.Sinif5)
+        if (sinif.Seviye < Seviyeler.Ortaokul_1) // was Siniflar.Sinif5
         { // 1 - 2 - 3 - 4
             // 1. Dönem - 1. Sýnav
             Perf1 = dataRow["Perf1"].ToString();

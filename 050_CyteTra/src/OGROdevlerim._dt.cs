@@ -8,6 +8,7 @@ using System.Web.UI.HtmlControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
 {
@@ -49,7 +50,7 @@ public class _OGR_OGROdevlerim_dt : CyteTra.GNL.UI.Web.MainPage
 
     protected void odevGrid_NeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
     {
-        OgrenciOdevOzetleriDataTable tbl =
+        OdevTakip.OgrenciOdevOzetleriDataTable tbl =
             new OgrenciOdevOzetleriTableAdapter()
             .Find(Converter.GuidIDConverter(OgrenciID));
         odevGrid.DataSource = tbl;

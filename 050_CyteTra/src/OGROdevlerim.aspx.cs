@@ -24,6 +24,7 @@ using CyteTra.OGT.Entities;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Entities;
 using CyteTra.SNV.Enumeration;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 public class _OGR_OGROdevlerim_dt_new : MainPage
 {

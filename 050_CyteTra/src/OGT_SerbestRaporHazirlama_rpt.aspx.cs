@@ -27,6 +27,7 @@ using CyteTra.KLS.Entities;
 using CyteTra.GNL.Entities;
 using System.Data.SqlClient;
 using System.Web;
+using RaporSerbestRaporHazirlamaOptions = CyteTra.OGT.Report.RaporSerbestRaporHazirlamaOptions;
 /// <summary>
 /// A report page whose base-class overrides are buildReport, getReport, PageID, PageTitle and
 /// PageDescription; the spreadsheet export itself runs from actionBar_Click.

@@ -221,7 +221,7 @@ public partial class _KRM__SNV_OYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
         DataSet ds = new DataSet();
         int tempAktifPasif = 1;
         // Always asks for the final exam type, with only the checked classes passed as XML.
-        ds = dlDAL.find_OgrenciDersleriBySiniflarXMLSinavTuru(getCheckedSinifIDListAsXML(), KRMYilsonuSinavTurleri.Final, tempOrder, cbSinifBazinda.Checked, tempAktifPasif, 9999); 
+        ds = dlDAL.find_OgrenciDersleriBySiniflarXMLSinavTuru(getCheckedSinifIDListAsXML(), KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, tempOrder, cbSinifBazinda.Checked, tempAktifPasif, 9999); // was KRMYilsonuSinavTurleri.Final
         
         // If the result has no tables, DataSource is left unset.
         if (ds.Tables.Count > 0) 
@@ -355,11 +355,11 @@ public partial class _KRM__SNV_OYS_Sinavina_Girecekler_Ogrenci : ReportMainPage
         _options.OrderInt = tempOrder;
         _options.sayfaBasiBySinif = chkSayfaBasi.Checked;
         // Şablon seçimi
-        _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.NormalList;
+        _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_OgrenciBazinda; // was ListeTuruYilSonuSinavinaGirecekler.NormalList
 
         // Only the rows the user selected reach the report, each listed once.
         _options.OgrenciSeviyeXML = XMLList.getIDListAsXML(getSelectedIDS());
-        _options.yilSonuSinavTuru = KRMYilsonuSinavTurleri.Final;
+        _options.yilSonuSinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi; // was KRMYilsonuSinavTurleri.Final
 
         RaporYilSonuSinavinaGireceklerOptions options = _options;
         

@@ -12,6 +12,7 @@ using CyteTra.ODV.Entities;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
 using Telerik.Web.UI;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 public class OdevTakip_OdevDegerlendirme_mn : MainPage
 {

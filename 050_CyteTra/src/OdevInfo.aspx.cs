@@ -1000,7 +1000,7 @@ public partial class OdevTakip_OdevInfo : MainPage
         ddlSeviyeler.DataBind();
         ddlSeviyeler.Items.Insert(0, new ListItem("", "0"));
 
-        if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_Ana_Sınıfı).ToString()).Value;
         else if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_1_Sınıf).ToString()).Value;

@@ -49,7 +49,7 @@ public partial class _GNL_Reports_OdevProAlanAlmayanListesi_rpt : ReportMainPage
     {
         // The Preview button's client script returns false when the Telerik grid of DersSelector1
         // has no selected rows, so no postback is made without a course choice.
-        OdevProjeListeBActionBar.add(ActionBarButtonType.Preview, null, true,
+        OdevProjeListeBActionBar.add(ActionBarButtonType.Print, null, true, // was ActionBarButtonType.Preview
                                     "if (" + DersSelector1.GridClientID
                                    + ".MasterTableView.SelectedRows.length==0) return false;");
         OdevProjeListeBActionBar.add(ActionBarButtonType.Cancel);
@@ -124,7 +124,7 @@ public partial class _GNL_Reports_OdevProAlanAlmayanListesi_rpt : ReportMainPage
         
         // For the kindergarten group, the onchange scripts are removed and the count condition is
         // hidden, so it stays at its first item, "0".
-        if (CurrentUser.OkulGrubu == KurumGruplari.Anaokul)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokul
         {
             OdevProjeBDropDownList.Attributes.Clear();
             ListeTuruBDropDownList.Attributes.Clear();
@@ -135,7 +135,7 @@ public partial class _GNL_Reports_OdevProAlanAlmayanListesi_rpt : ReportMainPage
 
     protected void OdevProjeListeBActionBar_OnActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Preview)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             Preview(PopUpLiteralPanel);
         }
@@ -180,22 +180,22 @@ public partial class _GNL_Reports_OdevProAlanAlmayanListesi_rpt : ReportMainPage
             ListeTipi = OdevProjeBDropDownList.SelectedValue == "0" ? ListeTuru.Odev : ListeTuru.Proje,
             FiltreTipi = ListeTuruBDropDownList.SelectedValue == "0" ? FiltreTuru.Alanlar :
                          (ListeTuruBDropDownList.SelectedValue == "1") ? FiltreTuru.Almayanlar :
-                                                                         FiltreTuru.Tumu,
+                                                                         FiltreTuru.Hepsi, // was FiltreTuru.Tumu
             
             ProjeAlanAlmayan =   ListeTuruBDropDownList.SelectedValue == "0" ?  1 :
                                 (ListeTuruBDropDownList.SelectedValue == "1") ? 2 :
                                                                                 3,
                                                         
-            OdevSayisi = (OdevSayisiBDropDownList.SelectedValue == "1") ? OdevSayisiTuru.Bir  :
-                               (OdevSayisiBDropDownList.SelectedValue == "2") ? OdevSayisiTuru.Iki :
-                               (OdevSayisiBDropDownList.SelectedValue == "3") ? OdevSayisiTuru.Uc  :
+            OdevSayisi = (OdevSayisiBDropDownList.SelectedValue == "1") ? OdevSayisiTuru.Birinci  : // was OdevSayisiTuru.Bir
+                               (OdevSayisiBDropDownList.SelectedValue == "2") ? OdevSayisiTuru.Ikinci : // was OdevSayisiTuru.Iki
+                               (OdevSayisiBDropDownList.SelectedValue == "3") ? OdevSayisiTuru.Ucuncu  : // was OdevSayisiTuru.Uc
                                                                                OdevSayisiTuru.HerhangiBiri,
             DersHavuzuIDs = DersSelector1.SelectedIDList
         };
 
         // Primary and high school groups always get the combined homework-and-project report,
         // whatever ListeTipi holds; other groups get a separate report per assignment type.
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim || CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Ilkogretim, KurumGruplari.Lise
         {
             return new RaporOdevProjeAlanAlmayanlar(options);
         }

@@ -30,6 +30,7 @@ using GridNeedDataSourceEventArgs = Telerik.WebControls.GridNeedDataSourceEventA
 using RadTreeNode = Telerik.WebControls.RadTreeNode;
 using RadTreeNodeCollection = Telerik.WebControls.RadTreeNodeCollection;
 using RadTreeNodeEventArgs = Telerik.WebControls.RadTreeNodeEventArgs;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 public class OdevTakip_OdevAtama : MainPage
 {
@@ -898,7 +899,7 @@ public class OdevTakip_OdevAtama : MainPage
                         (string)dersIDParam[k],
                         (string)ogretmenIDParam[k],
                         OgrenciArsivTurleri.Normal,
-                        NotFisiSiralamaTurleri.No);
+                        NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.No
                 else
                 {
                     var ds = context.find_bySinifIDDersIDOgretmenID(
@@ -906,7 +907,7 @@ public class OdevTakip_OdevAtama : MainPage
                         (string)dersIDParam[k],
                         (string)ogretmenIDParam[k],
                         OgrenciArsivTurleri.Normal,
-                        NotFisiSiralamaTurleri.No);
+                        NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.No
                     foreach (DataRow dr in ds.Tables[0].Rows)
                         record.Tables[0].ImportRow(dr);
                 }
@@ -1782,11 +1783,11 @@ public class OdevTakip_OdevAtama : MainPage
             foreach (GridDataItem item in ogrenciGrid.SelectedItems)
             {
                 string toAddress = Server.HtmlDecode(item["EPostaVeli"].Text).Trim();
-                MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.Veli;
+                MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.VeliyeGonder; // was MesajGonderimTipleri.Veli
                 if (toAddress != "")
                 {
                     //Atama tipine göre e-postayı hazırlıyoruz
-                    string text = (gonderimTipi == MesajGonderimTipleri.Veli ? ("Sayın Velimiz, <br> <br><br> " + getMessage(item, gonderimTipi) + "<br><br><br> Bilginize sunarız. <br> Saygılarımızla") : getMessage(item, gonderimTipi));
+                    string text = (gonderimTipi == MesajGonderimTipleri.VeliyeGonder ? ("Sayın Velimiz, <br> <br><br> " + getMessage(item, gonderimTipi) + "<br><br><br> Bilginize sunarız. <br> Saygılarımızla") : getMessage(item, gonderimTipi)); // was MesajGonderimTipleri.Veli
 
                     string message = "<html>" + text;
                     message += "</html>";
@@ -1835,7 +1836,7 @@ public class OdevTakip_OdevAtama : MainPage
         {
             var list = getSelectedPhoneItems();
             var sms = new SMSManager();
-            sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.OdevBilgi, list, MesajGonderimTipleri.Veli);
+            sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.OdevBilgi, list, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
         }
         else
             new bMessageBox(this).showMessage("Lütfen Öğrenci Seçimi Yapınız!");
@@ -1855,7 +1856,7 @@ public class OdevTakip_OdevAtama : MainPage
         string sinifDersAdi = ((Telerik.Web.UI.RadComboBoxItem)RadComboBox_SinifDers.CheckedItems[0]).Text.Split('|')[1].Trim();
         string ogrenciAdi = item["Adi"].Text + " " + item["Soyadi"].Text + ogrenciKisiBilgileri;
         string mesaj =
-        gonderimTipi == MesajGonderimTipleri.Veli ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) :
+        gonderimTipi == MesajGonderimTipleri.VeliyeGonder ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) : // was MesajGonderimTipleri.Veli
             gonderimTipi == MesajGonderimTipleri.VeliOgretmen ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) :
             gonderimTipi == MesajGonderimTipleri.VeliOgrenci ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) :
             string.Format(GetResValue("SMSOdev_mn_OgrenciMesaj"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text);
@@ -1865,13 +1866,13 @@ public class OdevTakip_OdevAtama : MainPage
     private List<PhoneItem> getSelectedPhoneItems()
     {
         List<PhoneItem> PhoneItems = new List<PhoneItem>();
-        MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.Veli;
+        MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.VeliyeGonder; // was MesajGonderimTipleri.Veli
         for (int i = 0; i < ogrenciGrid.SelectedItems.Count; i++)
         {
             GridDataItem item = ogrenciGrid.SelectedItems[i] as GridDataItem;
             if (item != null)
             {
-                PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.Veli);
+                PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
                 if (phoneItem != null)
                 {
                     phoneItem.Mesaj = getMessage(item, gonderimTipi);  
@@ -1887,7 +1888,7 @@ public class OdevTakip_OdevAtama : MainPage
         PhoneItem phoneItem = null;
         phoneItem = new PhoneItem(item["OgrenciID"].Text, item["Numarasi"].Text, item["Adi"].Text, item["Soyadi"].Text, item["SinifKodu"].Text);
         string gsm = Server.HtmlDecode(item["VeliCepTelefonu"].Text).Trim();
-        if (gonderimTipi == MesajGonderimTipleri.Veli)
+        if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.Veli
         {
             if (gsm != string.Empty)
             {

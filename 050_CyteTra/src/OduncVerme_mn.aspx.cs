@@ -142,7 +142,7 @@ public partial class _KTP_OduncVerme_mn : CyteTra.GNL.UI.Web.MainPage
 
                     // The checks run in priority order: a non-lendable status beats being out, and
                     // being out beats a reservation, so at most one warning is shown.
-                    if (yayinEntitiy.OduncDurumu != OduncDurumlari.Kullanilabilir)
+                    if (yayinEntitiy.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Kullanilabilir
                     {
                         lbKisiSecimiUyari.Visible = true;
                         lbKisiSecimiUyari.Text = mesajYururlukteDegilKg;
@@ -709,7 +709,7 @@ public partial class _KTP_OduncVerme_mn : CyteTra.GNL.UI.Web.MainPage
         // Availability checks run in order: first the status, then whether the copy is out (unless
         // the loan being edited belongs to this borrower), then a reservation. Each failing check
         // shows a warning and skips the save.
-        if (yayinEntity.OduncDurumu != OduncDurumlari.Kullanilabilir)
+        if (yayinEntity.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Kullanilabilir
         {
             lbKisiSecimiUyari.Visible = true;
             lbKisiSecimiUyari.Text = mesajYururlukteDegilKg;

@@ -8,6 +8,8 @@ public partial class _KTP_OduncVerme_mn
 
     protected global::Component_Kisi_Foto KisiFotograf;
 
+    protected global::Component_Yayin_YayinFoto YayinFotograf;
+
     protected global::CyteTra.GNL.UI.Web.bGrid OdunclerGrid;
 
     protected global::Telerik.Web.UI.RadButton btnKaydet;

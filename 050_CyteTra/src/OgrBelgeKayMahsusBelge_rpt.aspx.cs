@@ -42,10 +42,10 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         // is not set up twice.
         if (!IsPostBack)
         {
-            raporActionBar.add(ActionBarButtonType.Rpt_Onay, "Rpt_Onay");
+            raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Rpt_Onay
             raporActionBar.add(ActionBarButtonType.Rpt_Uret);
             raporActionBar.add(ActionBarButtonType.RaporAnaSayfa);
-            raporActionBar.Alignment = ActionBarAlignment.Left;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Left
             raporActionBar.ApplytoForm();
             belgeTarihiBDateTimePicker.SelectedDate = DateTime.Now;
             // KLS and MTAL label the field as the study term and fill it with the description of
@@ -96,7 +96,7 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
             case ActionBarButtonType.RaporAnaSayfa:
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Rpt_Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Rpt_Onay
                 OnayShow(PopUpLiteralPanel);
                 break;
         }

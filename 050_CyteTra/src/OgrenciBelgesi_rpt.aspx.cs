@@ -69,7 +69,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
             }
             raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
             raporActionBar.add(ActionBarButtonType.Cancel);
-            raporActionBar.Alignment = ActionBarAlignment.Right;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
 
 
@@ -90,7 +90,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
 
                 break;
 
-                case KurumGruplari.Lise: // KurumGruplari has no member for this group
+                case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.Lise
                     break;
                 case KurumGruplari.YuksekOgrenim:
 
@@ -314,7 +314,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.KaliteliLiseProje: // KurumGruplari has no member for this group
+            case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.KaliteliLiseProje
 
                 if (RB_Turkce.Checked == true)
                 {
@@ -423,7 +423,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                 break;
             case KurumGruplari.OpenAnaokulu: // KurumGruplari has no member for this group
                 break;
-            case KurumGruplari.KaliteliLiseProje: // KurumGruplari has no member for this group
+            case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.KaliteliLiseProje
                 report = new CyteTra.KRM.Report.RaporOgrenciBelgesi();
                 break;
             case KurumGruplari.YuksekOgrenim:

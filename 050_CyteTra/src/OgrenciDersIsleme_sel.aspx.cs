@@ -184,7 +184,7 @@ public class _KLS_OgrenciDersIsleme_sel : MainPage
         if (e.Button.Type == ActionBarButtonType.Save)
         {
             dersleriOgrenciyeKaydet();
-            bStaticWindow.closeRadWindow(this, WindowCloseType.NewRecord);
+            bStaticWindow.closeRadWindow(this, WindowCloseType.CloseAndReload); // was WindowCloseType.NewRecord
         }
     }
 

@@ -17,6 +17,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using Telerik.WebControls;
+using CyteTra.GNL.Data.ServislerTableAdapters;
 
 public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
 {

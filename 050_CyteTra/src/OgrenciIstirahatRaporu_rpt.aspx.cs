@@ -56,9 +56,9 @@ public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
                 OgrenciProfil.load(OgrenciSeviyeID);
             }
             this.raporActionBar.add(ActionBarButtonType.Edit, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.OK);
+            this.raporActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
             this.raporActionBar.add(ActionBarButtonType.Back);
-            this.raporActionBar.Alignment = ActionBarAlignment.Right;
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             this.raporActionBar.ApplytoForm();
 
             this.belgeTarihiBDateTimePicker.SelectedDate = DateTime.Now;
@@ -196,7 +196,7 @@ public partial class _SGL_Reports_OgrenciIstirahatRaporu_rpt : ReportMainPage
                     base.RedirectHomePage();
                 }
                 break;
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 printReport();
                 break;
             case ActionBarButtonType.Edit:

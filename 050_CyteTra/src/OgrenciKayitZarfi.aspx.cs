@@ -38,7 +38,7 @@ public partial class OgrenciKayitZarfi : ReportMainPage
             this.raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.OK
             this.raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             this.raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CloseWindow
-            this.raporActionBar.Alignment = ActionBarAlignment.Right;
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             this.raporActionBar.ApplytoForm();
             #endregion
             // Liste Turu turleri Databind

@@ -68,7 +68,7 @@ public partial class OgrenciKayitZarfi_BRALATIX : MainPage
             // The action bar buttons are added only on the first request.
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Rapor
             raporActionBar.add(ActionBarButtonType.Cancel);
-            raporActionBar.Alignment = ActionBarAlignment.Left;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Left
             raporActionBar.ApplytoForm();
         }
     }

@@ -205,7 +205,7 @@ public partial class Component_Selectors_OgrenciKriterSelector : MainUserControl
             SinifDAL sd = new SinifDAL();
             DataSet dsSinif;
             // Anaokulu ise Anaokulu Sınıflarını getir
-            if (CurrentUser.OkulGrubu == KurumGruplari.anaokulu)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.anaokulu
             {
                 dsSinif = sd.Find_ByDersYiliID_ForAnaokulu(CurrentUser.DersYiliID);
             }

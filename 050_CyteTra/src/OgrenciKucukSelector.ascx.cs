@@ -483,7 +483,7 @@ public partial class Component_Selectors_OgrenciKucukSelector : MainUserControl
         bool ogretmenRehber = false;
         if (Request.Url.ToString().Contains("GorusmeIstatistikleri_Ogrenci") || Request.Url.ToString().Contains("RehberlikGorusmeleri_Grup"))
             ogretmenRehber = true;
-        if (this.CurrentUser.Kullanici.IsInRole(Rol.ServisLogon) || this.CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehber
+        if (this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehber, Rol.ServisLogon
             ogretmenRehber = false;
         return new OgrenciOkulBilgileriDAL().Find_BetweenNameSurnameNumberClass(this.CurrentUser.DersYiliID, queryKeyValue, firstValue, lastValue, this.CurrentUser.ArsivTuru, ((Kisi)this.CurrentUser.Kullanici).ID, ogretmenRehber);
     }

@@ -79,7 +79,7 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
             raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.RaporGoster
             raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
-            raporActionBar.Alignment = ActionBarAlignment.Right;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
 
             listeTuruBDropDownList.DataSourceEnum = typeof(RaporFotografTurleri);

@@ -56,7 +56,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
             this.raporActionBar.add(ActionBarButtonType.Custom1, "Rpt_NakilBelgesiButtonText"); // was ActionBarButtonType.NakilBelgesi
             this.raporActionBar.add(ActionBarButtonType.Custom2, "Report_GondermeYazisi"); // was ActionBarButtonType.GondermeYazisi
             this.raporActionBar.add(ActionBarButtonType.Back);
-            this.raporActionBar.Alignment = ActionBarAlignment.Center;
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             this.raporActionBar.ApplytoForm();
             // The same refresh icon is used on all three images that switch a free-text box back
             // to its dropdown.

@@ -121,14 +121,14 @@ public class Component_Klasik_OgrenciNotBilgisi : KlasikNotGirisi_07_08
         this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_HaftalikDersSaati", "", "HaftalikDersSaati", true,
             Unit.Pixel(40),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Number, "HaftalikDersSaati", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), // was FormatType.Number
              HorizontalAlign.Center);
 
         this.d1PuanColumn = ++orderCounter;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_1DonemPuan", "", "Donem1_PuanOrtalamasi", true,
             Unit.Pixel(50),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "Donem1_PuanOrtalamasi", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem1_PuanOrtalamasi", false), // was FormatType.Percentage
              HorizontalAlign.Center);
 
         // Unlike the other score templates, this one uses the two-argument constructor, leaving
@@ -137,14 +137,14 @@ public class Component_Klasik_OgrenciNotBilgisi : KlasikNotGirisi_07_08
         this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_2DonemPuan", "", "Donem2_PuanOrtalamasi", true,
             Unit.Pixel(50),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "Donem2_PuanOrtalamasi"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem2_PuanOrtalamasi"), // was FormatType.Percentage
              HorizontalAlign.Center);
 
         this.ysPuanColumn = ++orderCounter;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, // was bGridColumnType.TemplateColumn
             "Klasik_OgrenciNotGirisi_YilSonuPuan", "", "YilSonuPuani", true,
             Unit.Pixel(50),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Percentage, "YilSonuPuani", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilSonuPuani", false), // was FormatType.Percentage
              HorizontalAlign.Center);
 
         // These hidden columns carry row keys; DersIDs reads DersHavuzuID by unique name, so

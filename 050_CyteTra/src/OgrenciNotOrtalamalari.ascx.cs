@@ -172,7 +172,7 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
         // Only these two groups read a KLS record. Its three cells form the KLS row that
         // karmaKlasikUyarlamasiYap shows for every group other than Lise.
         if (KurumGrubu == Entities.KurumGruplari.IlkOgretim || // was KurumGruplari.Ilkogretim
-            KurumGrubu == Entities.KurumGruplari.SanayiMesleek)
+            KurumGrubu == Entities.KurumGruplari.OrtaOgretim) // was KurumGruplari.SanayiMesleek
         {
             KLS.Data.KLSYilsonuOrtalamalariDAL klsDal = new KLS.Data.KLSYilsonuOrtalamalariDAL();
             DataRow klsRecord = klsDal.getByID(OgrenciSeviyeID);
@@ -248,14 +248,14 @@ public partial class Component_Ogrenci_OgrenciNotOrtalamalari : System.Web.UI.Us
         // renders. It is replaced by the enum's description only when that term's certificate is
         // not Belirsiz.
         BasariBelgesiDonem1Cell.InnerHtml = "&nbsp;";
-        if (ortalama.Donem1BasariBelgesi != Entities.BasariBelgeleri.Belirsiz)
+        if (ortalama.Donem1BasariBelgesi != Entities.BasariBelgeleri.Belirtilmemis) // was BasariBelgeleri.Belirsiz
         {
             BasariBelgesiDonem1Cell.InnerText = Business.ResourceManager.getEnumDescription(
                 typeof(Entities.BasariBelgeleri), ortalama.Donem1BasariBelgesi);
         }
 
         BasariBelgesiDonem2Cell.InnerHtml = "&nbsp;";
-        if (ortalama.Donem2BasariBelgesi != Entities.BasariBelgeleri.Belirsiz)
+        if (ortalama.Donem2BasariBelgesi != Entities.BasariBelgeleri.Belirtilmemis) // was BasariBelgeleri.Belirsiz
         {
             BasariBelgesiDonem2Cell.InnerText = Business.ResourceManager.getEnumDescription(
                 typeof(Entities.BasariBelgeleri), ortalama.Donem2BasariBelgesi);

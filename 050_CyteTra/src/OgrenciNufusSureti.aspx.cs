@@ -33,7 +33,7 @@ public partial class _GNL_Reports_OgrenciNufusSureti : ReportMainPage
             raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.RaporGoster
             raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
-            raporActionBar.Alignment = ActionBarAlignment.Right;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
 
             listeTuruBDropDownList.DataSourceEnum = typeof(RaporFotografTurleri);

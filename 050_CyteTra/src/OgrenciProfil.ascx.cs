@@ -58,7 +58,7 @@ public partial class Component_Ogrenci_OgrenciProfil : MainUserControl
         }
 
         // Only for this school type, the caption above the school number and class is replaced.
-        if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTurleri.MTAL_ICTAL)
+        if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise) // was OkulTurleri.MTAL_ICTAL
             okulgizle.InnerText = "Kurum No / Sınıf:";
 
     }
@@ -282,8 +282,8 @@ public partial class Component_Ogrenci_OgrenciProfil : MainUserControl
             // Bayan selects the female photo owner; any other value, including the cleared 0,
             // selects the male one.
             OgrenciFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz // was Cinsiyetler.Bayan
-                ? Component_Kisi_Foto.FotografSahipleri.OgrenciBayanlar
-                : Component_Kisi_Foto.FotografSahipleri.OgrenciBaylar);
+                ? Component_Kisi_Foto.FotografSahipleri.KizOgrenci // was FotografSahipleri.OgrenciBayanlar
+                : Component_Kisi_Foto.FotografSahipleri.ErkekOgrenci); // was FotografSahipleri.OgrenciBaylar
 
             tcKimlikNoLbl.Text = TcKimlikNo.ToString();
             adLbl.Text = Adi;

@@ -4,6 +4,8 @@ public partial class Component_Ogrenci_OgrenciProfil
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl MinimizedProfile;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl okulgizle;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl NormalProfile;
 
     protected global::Component_Kisi_Foto OgrenciFotograf;

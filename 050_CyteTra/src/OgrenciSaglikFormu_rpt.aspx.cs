@@ -22,7 +22,7 @@ public partial class _SGL_Reports_OgrenciSaglikFormu_rpt : ReportMainPage
                 base.Preview(this.scriptPanel);
                 Page.ClientScript.RegisterStartupScript(typeof(Page), "GOBACK", "history.back();", true);
             }
-            this.action.add(ActionBarButtonType.OK);
+            this.action.add(ActionBarButtonType.Save); // was ActionBarButtonType.OK
             this.action.add(ActionBarButtonType.Back);
 
             bMessageBox msgbox = new bMessageBox(this);
@@ -38,7 +38,7 @@ public partial class _SGL_Reports_OgrenciSaglikFormu_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.OK:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.OK
                 printReport();
                 break;
             

@@ -553,7 +553,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // test, so the two must be changed together.
         if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) &&  // was Rol.OGRETMEN, Rol.MUDUR
             !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
-            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) && // was Rol.KOORDINATOR
+            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && // was Rol.KOORDINATOR, Rol.ALT_KOORDINATOR
             !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) { // was Rol.OGRETMENI
             dsSinif = (new SinifDAL()).Find_forDersYiliIDSeviyeIDOgretmenID(CurrentUser.DersYiliID, Seviye, (CurrentUser.Kullanici as Kisi).ID);
                 OGRMODU = 1;
@@ -605,36 +605,36 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
             // Each branch picks one level by school type, with one set for normal use and one for
             // graduation mode. FindByValue must find that level in the bound list.
             if (!isForMezuniyetIslemleri) { 
-                if ((CurrentUser.OkulTuru == KurumTurleri.IlkOgretim)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkogretim8).ToString()).Value;
-                } else if ((CurrentUser.OkulTuru == KurumTurleri.Ortaogretim)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaogretim12).ToString()).Value;
-                } else if ((CurrentUser.OkulTuru == KurumTurleri.MesleketEgitimi)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Abkisi11).ToString()).Value;
+                if ((CurrentUser.OkulTuru == KurumTurleri.Ilkokul)) { // was KurumTurleri.IlkOgretim
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_4).ToString()).Value; // was Seviyeler.Ilkogretim8
+                } else if ((CurrentUser.OkulTuru == KurumTurleri.Genel_Lise)) { // was KurumTurleri.Ortaogretim
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Ortaogretim12
+                } else if ((CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)) { // was KurumTurleri.MesleketEgitimi
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_3).ToString()).Value; // was Seviyeler.Abkisi11
                 } else if ((Int32)CurrentUser.OkulTuru == 200) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.UniversiteYuksek101).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MILEVIO_Ana_Sinifi).ToString()).Value; // was Seviyeler.UniversiteYuksek101
                 }
                 else if ((Int32)CurrentUser.OkulTuru == 9901)
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Moodle_Lisans).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Dershane_Diger).ToString()).Value; // was Seviyeler.Moodle_Lisans
                 } else {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ghs11).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_3).ToString()).Value; // was Seviyeler.Ghs11
                 }
             } else {
-                if ((CurrentUser.OkulTuru == KurumTurleri.IlkOgretim)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkogretim5).ToString()).Value;
-                } else if ((CurrentUser.OkulTuru == KurumTurleri.Ortaogretim)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaogretim9).ToString()).Value;
-                } else if ((CurrentUser.OkulTuru == KurumTurleri.MesleketEgitimi)) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Abkisi16).ToString()).Value;
+                if ((CurrentUser.OkulTuru == KurumTurleri.Ilkokul)) { // was KurumTurleri.IlkOgretim
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.Ilkogretim5
+                } else if ((CurrentUser.OkulTuru == KurumTurleri.Genel_Lise)) { // was KurumTurleri.Ortaogretim
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Ortaogretim9
+                } else if ((CurrentUser.OkulTuru == KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)) { // was KurumTurleri.MesleketEgitimi
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Abkisi16
                 } else if ((Int32)CurrentUser.OkulTuru == 200) {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Uzaktan113).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MILEVIO_Ihtisas_3_Sinif).ToString()).Value; // was Seviyeler.Uzaktan113
                 }
                 else if ((Int32)CurrentUser.OkulTuru == 9901)
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Moodle_Lisans).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Dershane_Diger).ToString()).Value; // was Seviyeler.Moodle_Lisans
                 } else {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ghs14).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Ghs14
                 }
             }
         }
@@ -668,7 +668,7 @@ public class Component_Selectors_OgrenciSelector : MainUserControl {
         // OgretmenID; all others get an empty string.
         if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && // was Rol.OGRETMEN, Rol.MUDUR
             !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.MUDUR_YARDIMCISI, Rol.REHBER
-            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.ALT_KOORDINATOR) && // was Rol.KOORDINATOR
+            && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && !CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) && // was Rol.KOORDINATOR, Rol.ALT_KOORDINATOR
             !CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.OGRETMENI
         {
             param.OgretmenID = (CurrentUser.Kullanici as Kisi).ID;

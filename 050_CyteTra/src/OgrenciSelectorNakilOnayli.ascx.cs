@@ -628,11 +628,11 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         { 
             //  Okul türüne göre default olarak seviyeleri seçiyoruz
 
-            if (CurrentUser.OkulTuru == KurumTurleri.IlkOgretim)
+            if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.HAZIRLIK).ToString()).Value;
             else if (CurrentUser.OkulTuru == KurumTurleri.OrtaOgretim)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ONDOKUZUNCUSINIF).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+            else if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.KUCUKGRUP).ToString()).Value;
             else if (CurrentUser.OkulTuru == KurumTurleri.YurtOkulu)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.YATILIILKOGRETIMBIR).ToString()).Value;
@@ -643,11 +643,11 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
         {
             //  Okul türüne göre default olarak seviyeleri seçiyoruz
 
-            if (CurrentUser.OkulTuru == KurumTurleri.IlkOgretim)
+            if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ILKOGRETIMUCUNCUSINIF).ToString()).Value;
             else if (CurrentUser.OkulTuru == KurumTurleri.OrtaOgretim)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.DOKUZUNCUSINIF).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.Anaokulu)
+            else if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ALTIAYLIKSINIF).ToString()).Value;
             else if (CurrentUser.OkulTuru == KurumTurleri.YurtOkulu)
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.YATILIILKOGRETIMUC).ToString()).Value;

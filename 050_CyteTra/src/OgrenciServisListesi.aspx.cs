@@ -208,7 +208,7 @@ public partial class _GNL_Reports_OgrenciServisListesi : MainPage
                 SelectedKurumGrupID = 1;
             if ((int)okul.KurumTuru >= 50 & (int)okul.KurumTuru <= 59)
                 SelectedKurumGrupID = 2;
-            if (okul.KurumTuru == KurumTurleri.Yurtlar)
+            if (okul.KurumTuru == KurumTurleri.KiYurdu) // was KurumTurleri.Yurtlar
                 SelectedKurumGrupID = 3;
             if (((int)okul.KurumTuru == 150) | ((int)okul.KurumTuru == 151))
                 SelectedKurumGrupID = 4;

@@ -12,7 +12,7 @@ public partial class _GNL_Reports_OgrenciServisListesi
 
     protected global::Telerik.Web.UI.RadGrid grdListe;
 
-    protected global::System.Web.UI.WebControls.Panel pnlAramaKriter;
+    protected global::CyteTra.GNL.UI.Web.bPanel pnlAramaKriter;
 
     protected global::CyteTra.GNL.UI.Web.bPanel pnlKurumOkul;
 

@@ -564,7 +564,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
             if (entity == null)
             {
                 entity = new OgrenciSeviye();
-                entity.OgrenciArsivTurID = OgrenciArsivTurleri.Yonetici;
+                entity.OgrenciArsivTurID = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Yonetici
             }
             entity.OgrenciID = this.OgrenciID;
             entity.YabanciDil = (YabanciDiller)Convert.ToInt32(YabanciDilBDropDownList.SelectedValue);
@@ -597,7 +597,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
                 ogrenci.ID = entity.OgrenciID;
                 if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
                 {
-                    ogrenci.AtladigiSeviye = (Seviyeler)Convert.ToInt32(Seviyeler.HazirlikSinifi);
+                    ogrenci.AtladigiSeviye = (Seviyeler)Convert.ToInt32(Seviyeler.LiseHazirlik); // was Seviyeler.HazirlikSinifi
                 }
                 ogrenci.ID = ogrenciDAL.save(ogrenci, transaction);
             }

@@ -1,8 +1,8 @@
 public partial class Component_Selectors_OgrenciSeviyeDersSelector
 {
-    protected global::Telerik.Web.UI.RadComboBox ddlDersler;
+    protected global::System.Web.UI.WebControls.DropDownList ddlDersler;
 
-    protected global::Telerik.Web.UI.RadComboBox ddlSeviyeler;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSeviyeler;
 
     protected global::System.Web.UI.WebControls.HiddenField hdnSinifID;
 

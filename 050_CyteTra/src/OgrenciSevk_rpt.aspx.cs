@@ -54,10 +54,10 @@ public partial class _SGL_Reports_OgrenciSevk_rpt : ReportMainPage
                 OgrenciProfil.load(OgrenciSeviyeID);
             }
 
-            this.raporActionBar.add(ActionBarButtonType.Onay, "Rpt_Onay");
-            this.raporActionBar.add(ActionBarButtonType.Preview);
-            this.raporActionBar.add(ActionBarButtonType.Exit);
-            this.raporActionBar.Alignment = ActionBarAlignment.Centered;
+            this.raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
+            this.raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            this.raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Centered
             this.raporActionBar.ApplytoForm();
             belgeTarihiBDateTimePicker.SelectedDate = DateTime.Now;
             sayiBTextBox.Text = "510 /";
@@ -155,7 +155,7 @@ public partial class _SGL_Reports_OgrenciSevk_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 if (Request.QueryString["prePage"] != null)
                 {
                     RedirectPage(Request.QueryString["prePage"].ToString());
@@ -165,10 +165,10 @@ public partial class _SGL_Reports_OgrenciSevk_rpt : ReportMainPage
                     RedirectHomePage();
                 }
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 this.Preview(PopUpLiteralPanel);
                 break;
-            case ActionBarButtonType.Onay:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                 this.OnayShow(PopUpLiteralPanel);
                 break;
         }

@@ -37,7 +37,7 @@ public partial class OgrenciSozlesmeTutanagi : ReportMainPage
         {
             this.raporActionBar.add(ActionBarButtonType.Print);
             this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
-            this.raporActionBar.Alignment = ActionBarAlignment.Center;
+            this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             this.raporActionBar.ApplytoForm();
 
             string sablon = "  Ben " + _ogrAdiSoyadi + ", " + _tarih + " tarihinde, öğretmenim " + _ogrtAdiSoyadi + ", tarafından " + _hataAciklama

@@ -39,7 +39,7 @@ public partial class Component_Ogrenci_OgrenciYakiniBilgi : System.Web.UI.UserCo
         chkYasamiyor.Checked = _Yasamiyor;
         // Any gender other than Erkek, including the default Kiz, selects the mother photo slot.
         // EntityID and FotografSahibi are both assigned before ShowPhoto runs.
-        YakinFotograf.FotografSahibi = _cinsiyeti == Cinsiyetler.Erkek ? Component_Kisi_Foto.FotografSahipleri.BabaFoto : Component_Kisi_Foto.FotografSahipleri.AnneFoto;
+        YakinFotograf.FotografSahibi = _cinsiyeti == Cinsiyetler.Erkek ? Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk : Component_Kisi_Foto.FotografSahipleri.KizBuyuk; // was FotografSahipleri.AnneFoto, FotografSahipleri.BabaFoto
         YakinFotograf.ShowPhoto();
         // The heading repeats the relationship description, so it changes with YakinTuru just as
         // the label above does.
@@ -64,7 +64,7 @@ public partial class Component_Ogrenci_OgrenciYakiniBilgi : System.Web.UI.UserCo
 
         // Reads the checkbox just set from _AyniOkulda, so both conditions must hold. For example,
         // a mother flagged AyniOkulda still shows no school or class fields.
-        if (BCheckBoxAyniOkulda.Checked && _yakinTuru == YakinTurleri.Kardesi)
+        if (BCheckBoxAyniOkulda.Checked && _yakinTuru == YakinTurleri.Kardes) // was YakinTurleri.Kardesi
         {
             lbOkulu.Visible = true;
             OkulInputLabel.Visible = true;

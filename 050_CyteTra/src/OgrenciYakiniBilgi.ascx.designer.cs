@@ -24,7 +24,7 @@ public partial class Component_Ogrenci_OgrenciYakiniBilgi
 
     protected global::CyteTra.GNL.UI.Web.bCheckBox VeliBCheckBox;
 
-    protected global::System.Web.UI.WebControls.Image YakinFotograf;
+    protected global::Component_Kisi_Foto YakinFotograf;
 
     protected global::CyteTra.GNL.UI.Web.bLabel YakinlikTuruInputBLabel;
 

@@ -47,7 +47,7 @@ using CyteTra.KLS.Report;
             {
                 this.raporActionBar.add(ActionBarButtonType.Print);
                 this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
-                this.raporActionBar.Alignment = ActionBarAlignment.Center;
+                this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
                 this.raporActionBar.ApplytoForm();
 
                 // Default letter, built from all eight tokens; staff may edit it before printing.

@@ -24,7 +24,7 @@ public partial class _KRM_Reports_OgrenimBelgesi_rpt : ReportMainPage
             #region İşlev Bar Ayarları
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             raporActionBar.add(ActionBarButtonType.Back);
-            raporActionBar.Alignment=ActionBarAlignment.Right;
+            raporActionBar.Alignment=ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
             #endregion
 

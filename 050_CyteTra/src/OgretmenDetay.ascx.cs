@@ -177,7 +177,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
         kullaniciBilgi.Roller.Add(Rol.IstatistikSinifEgitimSorumlusuCOMP);
         kullaniciBilgi.Roller.Add(Rol.IstatistikBeceriAtolyeSorumlusuCOMP);
         kullaniciBilgi.Roller.Add(Rol.IstatistikDikeyGecisSinavSorumlusuCOMP);
-        kullaniciBilgi.Roller.Add(Rol.DanismanOgretmen);
+        kullaniciBilgi.Roller.Add(Rol.PDR_Uzmani); // was Rol.DanismanOgretmen
         kullaniciBilgi.Roller.Add(Rol.DanismanOgretmenAdmin);
         kullaniciBilgi.Roller.Add(Rol.ResmiKurum);
         kullaniciBilgi.Roller.Add(Rol.IlceOptimization);

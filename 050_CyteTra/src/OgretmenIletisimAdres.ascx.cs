@@ -33,7 +33,7 @@ public partial class Component_Ogretmen_OgretmenIletisimAdres : MainUserControl
         // that was restored from ViewState rather than set on this request.
         this.OgretmenPhoneList.PhoneParentID = this.EntityID;
         KisiAdresDAL kal = new KisiAdresDAL();
-        DataSet ds = kal.find(this.EntityID, KisiAdresTurleri.İletisim);
+        DataSet ds = kal.find(this.EntityID, KisiAdresTurleri.Ev); // was KisiAdresTurleri.İletisim
         // Only the first row is used; when the person has no contact address, the editor is left
         // as it is and null is returned.
         if (ds.Tables[0].Rows.Count > 0)
@@ -58,7 +58,7 @@ public partial class Component_Ogretmen_OgretmenIletisimAdres : MainUserControl
             KisiAdresID = ViewState["KisiAdresID"].ToString();
         }
         ka.ID = KisiAdresID;
-        ka.KisiAdresTuru = KisiAdresTurleri.İletisim;
+        ka.KisiAdresTuru = KisiAdresTurleri.Ev; // was KisiAdresTurleri.İletisim
         ka.KisiID = this.EntityID;
         ka.AdresID = this.OgretmenAddresser.AdresID;
         ka.IlceID = this.OgretmenAddresser.IlceID;

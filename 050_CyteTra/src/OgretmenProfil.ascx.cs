@@ -110,7 +110,7 @@ public partial class Component_PersonelProfil : CyteTra.GNL.UI.Web.MainUserContr
         TcKimlikNo = 0;
         DogumTarihi = null;
         DogumYeri = string.Empty;
-        KanGrubu = KanGruplari.A_Rh_;
+        KanGrubu = KanGruplari.A_RH_Pozitif; // was KanGruplari.A_Rh_
         Cinsiyeti = Cinsiyetler.Erkek;
 
         KisiDAL kisiDal = new KisiDAL();
@@ -139,7 +139,7 @@ public partial class Component_PersonelProfil : CyteTra.GNL.UI.Web.MainUserContr
         }
 
         KisiAdresDAL kisiAdresDal = new KisiAdresDAL();
-        ktDs = kisiAdresDal.find(kisi.ID, KisiAdresTurleri.EvAdresi);
+        ktDs = kisiAdresDal.find(kisi.ID, KisiAdresTurleri.Ev); // was KisiAdresTurleri.EvAdresi
         if (ktDs.Tables.Count > 0 && ktDs.Tables[0].Rows.Count > 0)
         {
             KisiAdres kisiAdres = (KisiAdres)kisiAdresDal.convertToEntity(ktDs.Tables[0].Rows[0]);
@@ -191,7 +191,7 @@ public partial class Component_PersonelProfil : CyteTra.GNL.UI.Web.MainUserContr
         {
             KisiFotograf.EntityID = KisiID;
             // Only Kiz selects OgretmenK; every other value selects OgretmenE.
-            KisiFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz) ? Component_Kisi_Foto.FotografSahipleri.OgretmenK : Component_Kisi_Foto.FotografSahipleri.OgretmenE;
+            KisiFotograf.FotografSahibi = (Cinsiyeti == Cinsiyetler.Kiz) ? Component_Kisi_Foto.FotografSahipleri.KizBuyuk : Component_Kisi_Foto.FotografSahipleri.ErkekBuyuk; // was FotografSahipleri.OgretmenE, FotografSahipleri.OgretmenK
             tcKimlikNoLbl.Text = TcKimlikNo.ToString();
             adSoyadLbl.Text = Adi + " " + Soyadi;
             KisiFotograf.ShowPhoto();

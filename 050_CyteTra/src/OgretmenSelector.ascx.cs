@@ -59,7 +59,7 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         {
             if (this.ViewState["ArsivTuru"] == null)
             {
-                this.ViewState["ArsivTuru"] = OgretmenArsivTurleri.Aktif;
+                this.ViewState["ArsivTuru"] = OgretmenArsivTurleri.Normal; // was OgretmenArsivTurleri.Aktif
             }
 
             return (OgretmenArsivTurleri)ViewState["ArsivTuru"];
@@ -102,7 +102,7 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         {
             if (this.ViewState["HizmetSinifi"] == null)
             {
-                this.ViewState["HizmetSinifi"] = HizmetSiniflari.Ogretmen;
+                this.ViewState["HizmetSinifi"] = HizmetSiniflari.EgitimHizmetleri; // was HizmetSiniflari.Ogretmen
             }
 
             return (HizmetSiniflari)ViewState["HizmetSinifi"];
@@ -251,7 +251,7 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
     /// </summary>
     protected void HizmetSinifiBDropDownList_SelectedIndexChanged(object sender, EventArgs e)
     {
-        if (Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue) == (int)HizmetSiniflari.Ogretmen)
+        if (Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue) == (int)HizmetSiniflari.EgitimHizmetleri) // was HizmetSiniflari.Ogretmen
         {
             Pnl.Text = ResourceManager.getResourceValue("OgretmenSelector_Ogretmenler");
         }
@@ -338,7 +338,7 @@ public partial class Component_Selectors_OgretmenSelector : MainUserControl
         // int before it is selected.
         HizmetSinifiBDropDownList.SelectedValue = Convert.ToInt32(HizmetSinifi).ToString();
         ArsivTuruBRadioButtonList.SelectedValue = Convert.ToInt32(ArsivTuru).ToString();
-        if (Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue) == (int)HizmetSiniflari.Ogretmen)
+        if (Convert.ToInt32(HizmetSinifiBDropDownList.SelectedValue) == (int)HizmetSiniflari.EgitimHizmetleri) // was HizmetSiniflari.Ogretmen
         {
             Pnl.Text = "OgretmenSelector_Ogretmenler";
         }

@@ -22,8 +22,8 @@ public partial class _SGL_Reports_OgtPerRevirBilgiFormu_rpt : ReportMainPage
                 Page.ClientScript.RegisterStartupScript(typeof(Page), "GOBACK", "history.back();", true);
             }
 
-            action.ButtonList.Add(ActionBarButtonType.Preview);
-            action.ButtonList.Add(ActionBarButtonType.Exit);
+            action.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            action.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             bMessageBox BMB = new bMessageBox(this);
             action.ButtonList[0].ClientOnClick = "if(OgretmenSelectedRowsCount()<1) {" +
 
@@ -40,10 +40,10 @@ public partial class _SGL_Reports_OgtPerRevirBilgiFormu_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 this.RedirectHomePage();
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 this.Preview(this.scriptPanel);
                 break;
         }

@@ -52,7 +52,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_info : MainPage
 		// the controls keeping them between requests.
 		if (!Page.IsPostBack)
 		{
-			BActionBar.add(ActionBarButtonType.Geri);
+			BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
 			BActionBar.ApplytoForm();
 
 			fillDropDownList();
@@ -75,7 +75,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_info : MainPage
 
 	protected void BActionBar_ActionBarClick(ActionBarEventArgs e)
 	{
-		if (e.Button.Type == ActionBarButtonType.Geri)
+		if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Geri
 			RedirectHomePage();
 	}
 
@@ -225,10 +225,10 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_info : MainPage
 
 		// The subject column has no format string because its text is replaced later; the three
 		// average columns use "{0:F2}", two decimals, which sumGridColumn parses back to decimals.
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOkulAkademikNotOrtalamalari_info_Ders", "", "DersSabitID", "DersSabitID", true, Unit.Percentage(40));
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi", "", "Donem1NotOrtalamasi", "Donem1NotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center);
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi", "", "Donem2NotOrtalamasi", "Donem2NotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center);
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi", "", "YilsonuNotOrtalamasi", "YilsonuNotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center);
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulAkademikNotOrtalamalari_info_Ders", "", "DersSabitID", "DersSabitID", true, Unit.Percentage(40)); // was bGridColumnType.Bound
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulAkademikNotOrtalamalari_info_Donem1NotOrtalamasi", "", "Donem1NotOrtalamasi", "Donem1NotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center); // was bGridColumnType.Bound
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulAkademikNotOrtalamalari_info_Donem2NotOrtalamasi", "", "Donem2NotOrtalamasi", "Donem2NotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center); // was bGridColumnType.Bound
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulAkademikNotOrtalamalari_info_YilsonuNotOrtalamasi", "", "YilsonuNotOrtalamasi", "YilsonuNotOrtalamasi", true, Unit.Percentage(20), "{0:F2}", HorizontalAlign.Center); // was bGridColumnType.Bound
 
 		BGrid.ApplyColumns();
 		BGrid.EnableViewState = true;

@@ -126,7 +126,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
             }
             else
             {
-                return KurumGruplari.UNDEFINED;
+                return KurumGruplari.Bilinmiyor; // was KurumGruplari.UNDEFINED
             }
         }
     }
@@ -144,7 +144,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
             }
             else
             {
-                return KurumTurleri.UNDEFINED;
+                return KurumTurleri.None; // was KurumTurleri.UNDEFINED
             }
         }
     }
@@ -216,7 +216,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
 
         // Only SYVORIA users get the IlceSYVORIASelector strip. Everyone else gets a tree panel at full
         // height.
-        if (CurrentUser.OkulTuru == KurumTurleri.SYVORIA)
+        if (CurrentUser.OkulTuru == KurumTurleri.IlMilliEgitimMudurlugu) // was KurumTurleri.SYVORIA
         {
             IlceSYVORIASelector.SelectedIndexChanged += IlceSYVORIASelector_SelectedIndexChanged;
             IlcePanel.Height = Unit.Percentage(10);
@@ -314,19 +314,19 @@ public class Component_Selectors_OkulSelector : MainUserControl
         // In the statistics program, SYVORIA and ILCE_SYVORIA roots get the province and district layouts.
         // An ANADOLU_LSY user gets the linked-record layout and the method returns. Other cases
         // add nothing under the root.
-        if (CurrentUser.SelectedProgram == Programlar.ISTATISTIK)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) // was Programlar.ISTATISTIK
         {
-            if (kurum.KurumTuru == KurumTurleri.SYVORIA)
+            if (kurum.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu) // was KurumTurleri.SYVORIA
             {
                 IstatistikILOkulSecici(rootNode,kurum);
             }
-            if (kurum.KurumTuru == KurumTurleri.ILCE_SYVORIA)
+            if (kurum.KurumTuru == KurumTurleri.IlceMilliEgitimMudurlugu) // was KurumTurleri.ILCE_SYVORIA
             {
                 IstatistikILceOkulSecici(rootNode, kurum);
             }
             // This test uses the signed-in user's type, not the root record's type, so it can
             // apply on top of a layout already added above.
-            if (CurrentUser.OkulTuru == KurumTurleri.ANADOLU_LSY)
+            if (CurrentUser.OkulTuru == KurumTurleri.Anadolu_Lisesi) // was KurumTurleri.ANADOLU_LSY
             {
                 // Stored in ViewState, so this change persists for later requests and affects
                 // which prefix the non-statistics leaves would get.
@@ -403,7 +403,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
         {
             // Outside the statistics program, ANADOLU_LSY users get the same linked-record layout
             // as above. Everyone else gets rows grouped by category and then by type.
-            if (CurrentUser.OkulTuru != KurumTurleri.ANADOLU_LSY)
+            if (CurrentUser.OkulTuru != KurumTurleri.Anadolu_Lisesi) // was KurumTurleri.ANADOLU_LSY
             {
                 // SelectorTipi picks the source table, and the column names read below must match
                 // that choice.
@@ -436,7 +436,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                     RadTreeNode kurumGrubuNode = null;
                     // MERKEZ types hang directly under the root. Any other group gets a GRUP_ node
                     // under the root, with the TUR_ node below it.
-                    if (kurumGrubu == KurumGruplari.MERKEZ)
+                    if (kurumGrubu == KurumGruplari.GenelMudurluk) // was KurumGruplari.MERKEZ
                     {
                         // Each type node is reused if it exists. For example, two rows of type 5
                         // in group MERKEZ share one TUR_5 node holding both leaves.
@@ -487,7 +487,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
                     node2 = new RadTreeNode();
                     // A SYVORIA root spans several districts, so its leaves show "IlceAdi, KurumAdi"
                     // to tell apart records with the same name.
-                    if (kurum.KurumTuru == KurumTurleri.SYVORIA)
+                    if (kurum.KurumTuru == KurumTurleri.IlMilliEgitimMudurlugu) // was KurumTurleri.SYVORIA
                     {
                         node2.Text = _ilceAdi + ", " + _kurumAdi;
                     }

@@ -28,7 +28,7 @@ public partial class _GNL_Reports_Onaylar : MainPage
         if (!IsPostBack)
         {
             ActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
-            ActionBar.Alignment = ActionBarAlignment.Right;
+            ActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             ActionBar.ApplytoForm();
 
             setValues();

@@ -4,4 +4,8 @@ public partial class _GNL_Reports_Onaylar
 
     protected global::System.Web.UI.WebControls.CheckBox ortalaCheckBox;
 
+    protected global::Component_Ogretmen_IdareciOnayListesi OnayListesi;
+
+    protected global::System.Web.UI.WebControls.Label secilecekOnaySayisi;
+
 }

@@ -113,7 +113,7 @@ public partial class _OGT_Reports_PersonelOzlukBilgiFormu_rpt : CyteTra.GNL.UI.W
         }
         else
         {
-            if (CurrentUser.SelectedProgram == Programlar.OMUHASEBE)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.OMUHASEBE
             {
                 ds = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
             }

@@ -222,7 +222,7 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
 
             // The rejected input is echoed inside the message. showResultMessage HTML-encodes it.
             showResultMessage("Sayısal olmayan Envanter No girdiniz!(" + txtEnvanterNo.Text + ")",
-                MesajTipleri.Hata, vldEnvanterBilgi);
+                MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
         }
         
         
@@ -426,13 +426,13 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
                     }
                 }
             }
-            showResultMessage("Envanter başarıyla kaydedilmiştir.", MesajTipleri.Mesaj, vldEnvanterBilgi);
+            showResultMessage("Envanter başarıyla kaydedilmiştir.", MesajTipleri.EntryLabelSuccess, vldEnvanterBilgi); // was MesajTipleri.Mesaj
         }
         catch (Exception ex)
         {
             // Any exception raised after validation ends the save and shows the exception message
             // in the validator.
-            showResultMessage("Kaydetme işleminde bir hata oluştu!\r\n Hata : " + ex.Message, MesajTipleri.Hata, vldEnvanterBilgi);
+            showResultMessage("Kaydetme işleminde bir hata oluştu!\r\n Hata : " + ex.Message, MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
         }
     }
 
@@ -448,7 +448,7 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
                 DataSet ds = OgrenciTestleriObj.FindOgrenciCevaplariByTestID(item["TestID"].Text);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    showResultMessage("Seçilen testin veya testlerin daha önce kullanıldığı tespit edildi.", MesajTipleri.Hata, vldEnvanterBilgi);
+                    showResultMessage("Seçilen testin veya testlerin daha önce kullanıldığı tespit edildi.", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
                     return true;
                 }
             }
@@ -474,7 +474,7 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
                 {
                     if (Functions.toBoolNullable(rowTestTurleri["GrubaBagliMi"]) == true)
                     {
-                        showResultMessage("Seçilen testin veya testlerin türü gruba bağlı olmaması gerekmektedir.", MesajTipleri.Hata, vldEnvanterBilgi);
+                        showResultMessage("Seçilen testin veya testlerin türü gruba bağlı olmaması gerekmektedir.", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
                         return true;
                     }
                 }
@@ -494,17 +494,17 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
 
         if (CurrentUser.DersYiliID == null)
         {
-            showResultMessage("Ders Yılı boş geldi!", MesajTipleri.Hata, vldEnvanterBilgi);
+            showResultMessage("Ders Yılı boş geldi!", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
             return false;
         }
         if (CurrentUser.OkulID == null)
         {
-            showResultMessage("Okul bilgisi boş geldi!", MesajTipleri.Hata, vldEnvanterBilgi);
+            showResultMessage("Okul bilgisi boş geldi!", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
             return false;
         }
         if (!(int.TryParse(txtEnvanterNo.Text, out entEnvanterNo)))
         {
-            showResultMessage("Envanter No alanı sayısal bir değer değil!", MesajTipleri.Hata, vldEnvanterBilgi);
+            showResultMessage("Envanter No alanı sayısal bir değer değil!", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
             return false;
         }
         return true;
@@ -526,14 +526,14 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
             {
                 if (item["TestID"].Text == "")
                 {
-                    showResultMessage("Seçtiğiniz test bulunamadı!", MesajTipleri.Hata, vldEnvanterBilgi);
+                    showResultMessage("Seçtiğiniz test bulunamadı!", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
                     return false;
                 }
                 TextBox textBoxSiraNo = item.FindControl("YeniTestSiraNo") as TextBox;
                 int intSiraNo = 0;
                 if (int.TryParse(textBoxSiraNo.Text, out intSiraNo) == false)
                 {
-                    showResultMessage("Sayısal olmayan sıra numarası değeri girilmiş.", MesajTipleri.Hata, vldEnvanterBilgi);
+                    showResultMessage("Sayısal olmayan sıra numarası değeri girilmiş.", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
                     return false;
                 }
                 else
@@ -554,7 +554,7 @@ public partial class _RHB_EnvanterOlustur_mn : ReportMainPage
                 {
                     if (ListSiraNo[i].ToString() == ListSiraNo[j].ToString())
                     {
-                        showResultMessage("Girmiş olduğunuz sıra numaralarında tekrar kayıt tespit edildi.", MesajTipleri.Hata, vldEnvanterBilgi);
+                        showResultMessage("Girmiş olduğunuz sıra numaralarında tekrar kayıt tespit edildi.", MesajTipleri.EntryLabelError, vldEnvanterBilgi); // was MesajTipleri.Hata
                         return false;
                     }
                 }

@@ -24,8 +24,8 @@ public partial class _SGL_Reports_RevirDefteri_rpt : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            this.action.add(ActionBarButtonType.Preview);
-            this.action.add(ActionBarButtonType.Exit);
+            this.action.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+            this.action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             RevirlerDAL Rhd = new RevirlerDAL();
             DataSet ds = Rhd.Find(CurrentUser.KurumID);
             this.RevirDDL.DataTextField = "RevirAdi";
@@ -39,7 +39,7 @@ public partial class _SGL_Reports_RevirDefteri_rpt : ReportMainPage
 
     protected void action_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Preview)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
         {
             this.printReport();
         }

@@ -59,7 +59,7 @@ public partial class RevirHastaListesi_rpt : ReportMainPage
 
         if (!Page.IsPostBack)
         {
-            action.add(ActionBarButtonType.View, "Rhb_Goster");
+            action.add(ActionBarButtonType.Custom1, "Rhb_Goster"); // was ActionBarButtonType.View
             action.add(ActionBarButtonType.Print);
             action.add(ActionBarButtonType.Cancel);
 
@@ -404,7 +404,7 @@ public partial class RevirHastaListesi_rpt : ReportMainPage
             case ActionBarButtonType.Print:
                 printReport();
                 break;
-            case ActionBarButtonType.View:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.View
                 SearchTriggered = true;
                 grid.Rebind();
                 break;

@@ -34,7 +34,7 @@ public partial class RevirKagidi_rpt : ReportMainPage
 			action.add(ActionBarButtonType.Print);
 			action.add(ActionBarButtonType.Cancel);
 			// View sits on a second action bar with its own handler.
-			action2.add(ActionBarButtonType.View,"Rhb_Goster");
+			action2.add(ActionBarButtonType.Custom1,"Rhb_Goster"); // was ActionBarButtonType.View
 
 			// Infirmaries of the user's institution; RevirID is the value the grid and the print
 			// send.
@@ -53,7 +53,7 @@ public partial class RevirKagidi_rpt : ReportMainPage
 			case ActionBarButtonType.Print:
 				printReport();
 				break;
-			case ActionBarButtonType.Find:
+			case ActionBarButtonType.Custom2: // was ActionBarButtonType.Find
 				grid.Rebind();
 				break;
 			default:
@@ -64,7 +64,7 @@ public partial class RevirKagidi_rpt : ReportMainPage
 
 	protected void action2_ActionBarClick(ActionBarEventArgs e)
 	{
-		if(e.Button.Type == ActionBarButtonType.View)
+		if(e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.View
 		{
 			grid.Rebind();
 		}

@@ -34,8 +34,8 @@ public partial class _KTP_Rezervasyonlar_mn : ReportMainPage
         {
             // Both buttons are added only on the first load. On later postbacks they are expected
             // to be restored from the action bar's own state.
-            BActionBar.ButtonList.Add(ActionBarButtonType.Search, "Kutuphane_Rezervasyonlarim_mn_Ara", true);
-            BActionBar.ButtonList.Add(ActionBarButtonType.Report);
+            BActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Kutuphane_Rezervasyonlarim_mn_Ara", true); // was ActionBarButtonType.Search
+            BActionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
         }
     }
 
@@ -100,10 +100,10 @@ public partial class _KTP_Rezervasyonlar_mn : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Report:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Report
                 Preview(this);
                 break;
-            case ActionBarButtonType.Search:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                 // Rebind runs RezervasyonlarGrid_NeedDataSource again, which picks up the filters
                 // just entered.
                 RezervasyonlarGrid.Rebind();

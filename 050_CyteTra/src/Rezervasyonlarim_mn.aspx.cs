@@ -160,7 +160,7 @@ public partial class _KTP_Rezervasyonlarim_mn : ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RecordCannotBeDeleted, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.RecordCannotBeDeleted
         }
     }
 

@@ -183,11 +183,11 @@ public class _SMSDogumGunu_mn : MainPage
         // The literal values 1, 3, 4, 5 and 6 are cast back to MesajGonderimTipleri when rows are
         // read and sent. Each must equal the numeric value of the enum member beside it.
         ddlMesajGondermeSecenekleri.Items.Clear();
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Veli), "1"));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Anne), "3"));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Baba), "4"));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.IlkBulunan), "5"));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Ogrenci_ve_Veli_ortak), "6"));
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), "1")); // was MesajGonderimTipleri.Veli
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), "3")); // was MesajGonderimTipleri.Anne
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), "4")); // was MesajGonderimTipleri.Baba
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HerhangiBirineGonder), "5")); // was MesajGonderimTipleri.IlkBulunan
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumuneGonder), "6")); // was MesajGonderimTipleri.Ogrenci_ve_Veli_ortak
         ddlMesajGondermeSecenekleri.Items[0].Selected = true;
         #endregion
 
@@ -279,7 +279,7 @@ public class _SMSDogumGunu_mn : MainPage
 
         // Each single-target branch sets only that one number and returns null when the number is
         // blank.
-        if (gonderimTipi == MesajGonderimTipleri.Ogrenci)
+        if (gonderimTipi == MesajGonderimTipleri.OgrenciyeGonder) // was MesajGonderimTipleri.Ogrenci
         {
             if (ogrenciGSM != String.Empty)
             {
@@ -288,7 +288,7 @@ public class _SMSDogumGunu_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Anne)
+        else if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.Anne
         {
             if (anneGSM != String.Empty)
             {
@@ -297,7 +297,7 @@ public class _SMSDogumGunu_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Baba)
+        else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Baba
         {
             if (babaGSM != String.Empty)
             {
@@ -306,7 +306,7 @@ public class _SMSDogumGunu_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Veli)
+        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.Veli
         {
             if (veliGSM != String.Empty)
             {
@@ -315,7 +315,7 @@ public class _SMSDogumGunu_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.IlkBulunan)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.IlkBulunan
         {
             // Only the first non-blank number is set, checked in the order veli, anne, baba, then
             // öğrenci.
@@ -342,7 +342,7 @@ public class _SMSDogumGunu_mn : MainPage
 
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Ogrenci_ve_Veli_ortak)
+        else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder) // was MesajGonderimTipleri.Ogrenci_ve_Veli_ortak
         {
             // Every non-blank number is set, and null is returned only when all four are blank.
             if (veliGSM != String.Empty) { 

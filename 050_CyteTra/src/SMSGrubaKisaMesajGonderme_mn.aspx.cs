@@ -152,11 +152,11 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
                         // SelectedValue is the enum's integer as a string, written by
                         // fillMesajGondermeSecenekleri; the first option is preselected, so a
                         // value is present.
-                        smsManagerPM.sendSmsByOkulID(this, this.CurrentUser.OkulID, this.CurrentUser.DersYiliID, SMSMesajTipleri.NormalMesaj, selectedItems, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                        smsManagerPM.sendSmsByOkulID(this, this.CurrentUser.OkulID, this.CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, selectedItems, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NormalMesaj
                     }
                     else 
                     {
-                        smsManagerPM.sendSms(this, this.CurrentUser.KurumID, this.CurrentUser.OkulID, this.CurrentUser.DersYiliID, SMSMesajTipleri.NormalMesaj, selectedItems, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                        smsManagerPM.sendSms(this, this.CurrentUser.KurumID, this.CurrentUser.OkulID, this.CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, selectedItems, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NormalMesaj
                     }
 
                 break;
@@ -174,11 +174,11 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
         // twice. Each item shows the enum's localized description and stores the enum's integer,
         // which the send path parses back with Convert.ToInt32.
         ddlMesajGondermeSecenekleri.Items.Clear();
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciVelisi), ((int)MesajGonderimTipleri.OgrenciVelisi).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneOncelikli), ((int)MesajGonderimTipleri.AnneOncelikli).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabaOncelikli), ((int)MesajGonderimTipleri.BabaOncelikli).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliOncelikli), ((int)MesajGonderimTipleri.VeliOncelikli).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Hepsi), ((int)MesajGonderimTipleri.Hepsi).ToString()));
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.OgrenciVelisi
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.AnneOncelikli
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.BabaOncelikli
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HerhangiBirineGonder), ((int)MesajGonderimTipleri.HerhangiBirineGonder).ToString())); // was MesajGonderimTipleri.VeliOncelikli
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumuneGonder), ((int)MesajGonderimTipleri.TumuneGonder).ToString())); // was MesajGonderimTipleri.Hepsi
 
         // OgrenciVelisi (guardian only) is the default mode.
         ddlMesajGondermeSecenekleri.Items[0].Selected = true;
@@ -239,7 +239,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
         // The mother and father modes use only that parent's number and do not fall back. For
         // example, under AnneOncelikli a student with a father's number but no mother's number is
         // skipped.
-        if (gonderimTipi == MesajGonderimTipleri.AnneOncelikli)
+        if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.AnneOncelikli
         {
             if (anneGSM != String.Empty)
             {
@@ -249,7 +249,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
             else
                 return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.BabaOncelikli)
+        else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.BabaOncelikli
         {
             if (babaGSM != String.Empty)
             {
@@ -259,7 +259,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
             else
                 return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.OgrenciVelisi)
+        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.OgrenciVelisi
         {
             if (veliGSM != String.Empty)
             {
@@ -270,7 +270,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
                 return null;
         }
 
-        else if (gonderimTipi == MesajGonderimTipleri.VeliOncelikli)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.VeliOncelikli
         {
             if (veliGSM != String.Empty)
             {
@@ -291,7 +291,7 @@ public class _SMS_SMSGrubaKisaMesajGonderme_mn : MainPage
                 return null; ;
         }
 
-        else if (gonderimTipi == MesajGonderimTipleri.Hepsi)
+        else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder) // was MesajGonderimTipleri.Hepsi
         {
             if (veliGSM != String.Empty)
             {

@@ -104,9 +104,9 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
                 // When checked, only the school ID is passed; otherwise the institution ID goes
                 // along with it. Both calls use the same message type and sending type.
                 if (chkGonderen.Checked)
-                { sms.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.bilgi, phoneItems, MesajGonderimTipleri.OgretmenlereOzelSMS); }
+                { sms.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItems, MesajGonderimTipleri.OgretmeneGonder); } // was SMSMesajTipleri.bilgi, MesajGonderimTipleri.OgretmenlereOzelSMS
                 else
-                { sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.bilgi, phoneItems, MesajGonderimTipleri.OgretmenlereOzelSMS); }
+                { sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItems, MesajGonderimTipleri.OgretmeneGonder); } // was SMSMesajTipleri.bilgi, MesajGonderimTipleri.OgretmenlereOzelSMS
 
                 break;
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
@@ -199,7 +199,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
             GridDataItem dataItem = ogretmenGrid.SelectedItems[i] as GridDataItem;
             if (dataItem != null)
             {
-                PhoneItem item = getPhoneItem(dataItem, MesajGonderimTipleri.OgretmenlereOzelSMS);
+                PhoneItem item = getPhoneItem(dataItem, MesajGonderimTipleri.OgretmeneGonder); // was MesajGonderimTipleri.OgretmenlereOzelSMS
                 if (item != null)
                 {
                     item.Mesaj = getMessage(dataItem);
@@ -249,7 +249,7 @@ public partial class _SMSOgretmeneOzel_mn : MainPage
     {
         OgretmenDAL dal = new OgretmenDAL();
 
-        DataSet kurumDataSet = dal.Find_SMSOgretmeneOzel(CurrentUser.OkulID, OgretmenArsivTurleri.Aktif);
+        DataSet kurumDataSet = dal.Find_SMSOgretmeneOzel(CurrentUser.OkulID, OgretmenArsivTurleri.Normal); // was OgretmenArsivTurleri.Aktif
         ogretmenGrid.DataSource = kurumDataSet;
         ogretmenGrid.Rebind();
     }

@@ -56,7 +56,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             if (Request.QueryString["Aday"] == null)
             {
                 KisiDAL dal = new KisiDAL();
-                DataSet ds = dal.findTel(OgrenciYakiniID.Value, (int)CyteTra.GNL.Entities.KisiTelefon.Ev);
+                DataSet ds = dal.findTel(OgrenciYakiniID.Value, (int)CyteTra.GNL.Entities.KisiTelefonTurleri.EvTelefon); // was CyteTra.GNL.Entities.KisiTelefon.Ev
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     bLabelUyari2.Text = "Sms göndermek istediğiniz kişinin telefon numarası kayıtlı değildir.";
@@ -71,7 +71,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             else
             {
                 KisiDAL dal = new KisiDAL();
-                DataSet ds = dal.findTel(OgrenciYakiniID.Value, (int)CyteTra.GNL.Entities.KisiTelefon.Ev);
+                DataSet ds = dal.findTel(OgrenciYakiniID.Value, (int)CyteTra.GNL.Entities.KisiTelefonTurleri.EvTelefon); // was CyteTra.GNL.Entities.KisiTelefon.Ev
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     bLabelUyari2.Text = "Sms göndermek istediğiniz kişinin telefon numarası kayıtlı değildir.";
@@ -123,11 +123,11 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 int smsmsgTip = Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue);
                 if (chkGonderen.Checked == true)
                 {
-                    smsManager.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.AdayOgrenciKisiyeGonder, phoneItems); 
+                    smsManager.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItems);  // was SMSMesajTipleri.AdayOgrenciKisiyeGonder
                 }
                 else
                 {
-                    smsManager.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.AdayOgrenciKisiyeGonder, phoneItems); 
+                    smsManager.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItems);  // was SMSMesajTipleri.AdayOgrenciKisiyeGonder
                 }
 
                 kalanSMS();
@@ -203,7 +203,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             #region OgrenciYakiniEv.. başlangıç
             DataSet dsOgrenciYakini = new OgrenciYakiniDAL().findbyid(OgrenciYakiniID.Value);
             KisiDAL kisiDAL2 = new KisiDAL();
-            string msisdnEv = kisiDAL2.findTel(dsOgrenciYakini.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefon.Ev).Tables[0].Rows[0]["Telefon"].ToString();
+            string msisdnEv = kisiDAL2.findTel(dsOgrenciYakini.Tables[0].Rows[0]["YakinID"].ToString(), (int)KisiTelefonTurleri.EvTelefon).Tables[0].Rows[0]["Telefon"].ToString(); // was KisiTelefon.Ev
             
             PhoneItem item = new PhoneItem();
             item.VeliGSM = msisdnEv;
@@ -232,7 +232,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             DataSet tmp = myObj.FindByAdayOgrenciYakinID(OgrenciID.Value, OgrenciYakiniID.Value);
 
             KisiDAL kisiDAL = new KisiDAL();            
-            string msisdnEv = kisiDAL.findTel(kisiDAL.find_byTCKimlikNo((long)tmp.Tables[0].Rows[0]["TCKimlikNo"], null).Tables[0].Rows[0]["KisiID"].ToString(), (int)KisiTelefon.Ev).Tables[0].Rows[0]["Telefon"].ToString();
+            string msisdnEv = kisiDAL.findTel(kisiDAL.find_byTCKimlikNo((long)tmp.Tables[0].Rows[0]["TCKimlikNo"], null).Tables[0].Rows[0]["KisiID"].ToString(), (int)KisiTelefonTurleri.EvTelefon).Tables[0].Rows[0]["Telefon"].ToString(); // was KisiTelefon.Ev
             
             PhoneItem item = new PhoneItem();
             item.VeliGSM = msisdnEv;

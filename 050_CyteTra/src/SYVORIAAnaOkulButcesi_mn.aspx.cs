@@ -591,7 +591,7 @@ public partial class _SYVORIA_SYVORIAAnaOkulButcesi_mn : MainPage
     {
         // Rows are fetched for the current user's school, the year chosen in the selector and the
         // income budget type; the expense handler differs only in the budget type it passes.
-        OkulButcesiGelirBGrid.DataSource = new OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, CyteTra.SYVORIA.Entities.Butceler.Gelir);
+        OkulButcesiGelirBGrid.DataSource = new OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, CyteTra.SYVORIA.Entities.Butceler.AnaOkulGelir); // was CyteTra.SYVORIA.Entities.Butceler.Gelir
     }
 
     /// <summary>
@@ -601,7 +601,7 @@ public partial class _SYVORIA_SYVORIAAnaOkulButcesi_mn : MainPage
     /// <param name="e"></param>
     private void OkulButcesiGiderBGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
     {
-        OkulButcesiGiderBGrid.DataSource = new OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, CyteTra.SYVORIA.Entities.Butceler.Gider);
+        OkulButcesiGiderBGrid.DataSource = new OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, CyteTra.SYVORIA.Entities.Butceler.AnaOkulGider); // was CyteTra.SYVORIA.Entities.Butceler.Gider
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ public partial class _SYVORIA_SYVORIABinaBilgisi_info : MainPage
         // ilk yuklenme
         if (!this.Page.IsPostBack)
         {
-            BActionBar.add(ActionBarButtonType.Geri);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             BActionBar.ApplytoForm();
             // The dropdown must be filled before renderGrid reads its SelectedValue below.
             fillDropDownList();
@@ -66,7 +66,7 @@ public partial class _SYVORIA_SYVORIABinaBilgisi_info : MainPage
 
     protected void BActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Geri)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Geri
         {
             RedirectHomePage();
         }
@@ -110,11 +110,11 @@ public partial class _SYVORIA_SYVORIABinaBilgisi_info : MainPage
             // keep the bound text.
             switch ((BinaIstatistikTurleri)Convert.ToInt32(IstatistikBDropDownList.SelectedValue))
             {
-                case BinaIstatistikTurleri.IsinmaTuru:
+                case BinaIstatistikTurleri.IsinmaTurleri: // was BinaIstatistikTurleri.IsinmaTuru
                      item["IsinmaTurID"].Text = ResourceManager.getEnumDescription(typeof(IsinmaTurleri), (IsinmaTurleri)Convert.ToInt32(item["IsinmaTurID"].Text));
                      item["YakitTurID"].Text = ResourceManager.getEnumDescription(typeof(YakitTurleri), (YakitTurleri)Convert.ToInt32(item["YakitTurID"].Text));
                     break;
-                case BinaIstatistikTurleri.ArsaAlimSekli:
+                case BinaIstatistikTurleri.ArsaBilgileri: // was BinaIstatistikTurleri.ArsaAlimSekli
                     item["ArsaAlimSekilID"].Text = ResourceManager.getEnumDescription(typeof(ArsaAlimSekilleri), (ArsaAlimSekilleri)Convert.ToInt32(item["ArsaAlimSekilID"].Text));
                     break;
             }
@@ -143,19 +143,19 @@ public partial class _SYVORIA_SYVORIABinaBilgisi_info : MainPage
 
         switch ((BinaIstatistikTurleri)Convert.ToInt32(IstatistikBDropDownList.SelectedValue))
         {
-            case BinaIstatistikTurleri.IsinmaTuru:
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_IsinmaTuru", "", "IsinmaTurID", "IsinmaTurID", true, Unit.Percentage(20));
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_YakitTuru", "", "YakitTurID", "YakitTurID", true, Unit.Percentage(20), HorizontalAlign.Center);
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_BinaSayisi", "", "Sayisi", "Sayisi", true, Unit.Percentage(20), HorizontalAlign.Center);
+            case BinaIstatistikTurleri.IsinmaTurleri: // was BinaIstatistikTurleri.IsinmaTuru
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_IsinmaTuru", "", "IsinmaTurID", "IsinmaTurID", true, Unit.Percentage(20)); // was bGridColumnType.Text
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_YakitTuru", "", "YakitTurID", "YakitTurID", true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_BinaSayisi", "", "Sayisi", "Sayisi", true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
                 // The area is rounded to one decimal place, so 1234.56 shows as 1234.6 in the
                 // current culture's number format.
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_BinaM2", "", "BinaM2", "BinaM2", true, Unit.Percentage(20), "{0:F1}", HorizontalAlign.Center);
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_KatSayisi", "", "KatSayisi", "KatSayisi", true, Unit.Percentage(20), HorizontalAlign.Center);
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_BinaM2", "", "BinaM2", "BinaM2", true, Unit.Percentage(20), "{0:F1}", HorizontalAlign.Center); // was bGridColumnType.Text
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_KatSayisi", "", "KatSayisi", "KatSayisi", true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
                 break;
-            case BinaIstatistikTurleri.ArsaAlimSekli:
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_ArsaAlimSekli", "", "ArsaAlimSekilID", "ArsaAlimSekilID", true, Unit.Percentage(60));
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_ArsaSayisi", "", "Sayisi", "Sayisi", true, Unit.Percentage(20), HorizontalAlign.Center);
-                BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaBilgisi_info_ArsaM2", "", "ArsaM2", "ArsaM2", true, Unit.Percentage(20), HorizontalAlign.Center);
+            case BinaIstatistikTurleri.ArsaBilgileri: // was BinaIstatistikTurleri.ArsaAlimSekli
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_ArsaAlimSekli", "", "ArsaAlimSekilID", "ArsaAlimSekilID", true, Unit.Percentage(60)); // was bGridColumnType.Text
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_ArsaSayisi", "", "Sayisi", "Sayisi", true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
+                BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaBilgisi_info_ArsaM2", "", "ArsaM2", "ArsaM2", true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
                 break;
         }
 

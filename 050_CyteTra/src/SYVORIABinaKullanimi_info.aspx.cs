@@ -33,7 +33,7 @@ public partial class _SYVORIA_SYVORIABinaKullanimi_info : MainPage
             // The column set here never depends on a selection, so it is built only on first load
             // and is not cleared or rebuilt on postbacks.
             renderGrid();
-            BActionBar.add(ActionBarButtonType.Geri);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             BActionBar.ApplytoForm();
         }
 
@@ -47,7 +47,7 @@ public partial class _SYVORIA_SYVORIABinaKullanimi_info : MainPage
 
     protected void BActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Geri)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Geri
         {
             RedirectHomePage();
         }
@@ -130,8 +130,8 @@ public partial class _SYVORIA_SYVORIABinaKullanimi_info : MainPage
         BGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
        
         // The two widths add up to 100 percent (70 + 30).
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaKullanimi_info_KullanimSekli", "", "MekanTuru", "MekanTuru", true, Unit.Percentage(70));
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIABinaKullanimi_info_Sayisi", "", "MekanSayisi", "MekanSayisi", true, Unit.Percentage(30), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaKullanimi_info_KullanimSekli", "", "MekanTuru", "MekanTuru", true, Unit.Percentage(70)); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIABinaKullanimi_info_Sayisi", "", "MekanSayisi", "MekanSayisi", true, Unit.Percentage(30), HorizontalAlign.Center); // was bGridColumnType.Text
 
         BGrid.ApplyColumns();
         BGrid.Visible = true;

@@ -37,14 +37,14 @@ public partial class _SYVORIA_SYVORIANormDurumu_info : ReportMainPage
             h_panelMain.Visible = false;
             renderGrid();
             h_renderGrid();
-            BActionBar.add(ActionBarButtonType.Hesapla,ResourceManager.getResourceValue("SYVORIANormDurumu_info_Tarama"),true);
-            BActionBar.add(ActionBarButtonType.Preview);
+            BActionBar.add(ActionBarButtonType.Custom1,ResourceManager.getResourceValue("SYVORIANormDurumu_info_Tarama"),true); // was ActionBarButtonType.Hesapla
+            BActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             BActionBar.add(ActionBarButtonType.Cancel);
             // ButtonList[0] is the Hesapla button only because it was added first, so adding
             // another button ahead of it would move this tooltip.
             BActionBar.ButtonList[0].Tooltip = ResourceManager.getResourceValue("SYVORIANormDurumu_info_Tarama_Tooltip");
             BActionBar.ApplytoForm();
-            h_actionBar.add(ActionBarButtonType.Preview);
+            h_actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             h_actionBar.add(ActionBarButtonType.Cancel);
             h_actionBar.ApplytoForm();
         }
@@ -64,7 +64,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_info : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Preview :
+            case ActionBarButtonType.Print : // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
             case ActionBarButtonType.Cancel :
@@ -72,7 +72,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_info : ReportMainPage
                 break;
             // Hesapla only makes the recalculation panel visible; h_grid gets data once a node is
             // clicked in its own selector.
-            case ActionBarButtonType.Hesapla :
+            case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Hesapla
                 showHesapla();
                 break;
         }
@@ -127,7 +127,7 @@ public partial class _SYVORIA_SYVORIANormDurumu_info : ReportMainPage
             case ActionBarButtonType.Cancel:
                 h_panelMain.Visible = false;
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
         }

@@ -21,6 +21,7 @@ using Telerik.Charting.Styles;
 
 using System.Data;
 using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+using Unit = System.Web.UI.WebControls.Unit;
 // OkulSelectorIDType: the selected scope, the same values as the report scope RaporOkulMevcuduType.
 using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
@@ -36,7 +37,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_info : MainPage
 		{
 			renderGrid();
 
-			BActionBar.add(ActionBarButtonType.Close);
+			BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 			BActionBar.ApplytoForm();
 		}
 
@@ -51,7 +52,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_info : MainPage
 
 	protected void BActionBar_ActionBarClick(ActionBarEventArgs e)
 	{
-		if (e.Button.Type == ActionBarButtonType.Close)
+		if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Close
 		{
 			RedirectHomePage();
 		}
@@ -161,12 +162,12 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_info : MainPage
 
 		// Arguments are the header resource key, the data field and the width. The four widths add
 		// up to 100% (55 + 15 × 3), and the counts use one-decimal F1 formatting.
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOgrenciIstatistikleri_info_IstatistikTuru", string.Empty, "OgrenciIstatistikTurID", "OgrenciIstatistikTurID", true, Unit.Percentage(55));
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOgrenciIstatistikleri_info_ErkekSayisi", string.Empty, "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(15),
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_info_IstatistikTuru", string.Empty, "OgrenciIstatistikTurID", "OgrenciIstatistikTurID", true, Unit.Percentage(55)); // was bGridColumnType.Bound
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_info_ErkekSayisi", string.Empty, "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(15), // was bGridColumnType.Bound
 					"{0:F1}", HorizontalAlign.Center);
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOgrenciIstatistikleri_info_KizSayisi", string.Empty, "KizSayisi", "KizSayisi", true, Unit.Percentage(15),
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_info_KizSayisi", string.Empty, "KizSayisi", "KizSayisi", true, Unit.Percentage(15), // was bGridColumnType.Bound
 			"{0:F1}", HorizontalAlign.Center);
-		BGrid.ColumnList.Add(bGridColumnType.Bound, "SYVORIAOgrenciIstatistikleri_info_Toplam", string.Empty, "Toplam", "Toplam", true, Unit.Percentage(15),
+		BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_info_Toplam", string.Empty, "Toplam", "Toplam", true, Unit.Percentage(15), // was bGridColumnType.Bound
 			"{0:F1}", HorizontalAlign.Center);
 
 		BGrid.ApplyColumns();

@@ -25,6 +25,8 @@ using CyteTra.SYVORIA.Report;
 using CyteTra.SB.Business;
 using CyteTra.KRM.Business;
 using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+using RaporOgretmenDevamsizlikOptions = CyteTra.SYVORIA.Report.RaporOgretmenDevamsizlikOptions;
+using RaporOgretmenDevamsizlik = CyteTra.SYVORIA.Report.RaporOgretmenDevamsizlik;
 
 
 public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportMainPage {
@@ -52,8 +54,8 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportM
         if (!this.Page.IsPostBack) {
 
             //ActionBar
-            BActionBar.add(ActionBarButtonType._close);
-            BActionBar.add(ActionBarButtonType._preview);
+            BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType._close
+            BActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType._preview
 
             BActionBar.ApplytoForm();
         }
@@ -68,12 +70,12 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportM
     /// </summary>
     protected void BActionBar_ActionBarClick(ActionBarEventArgs e) {
         switch (e.Button.Type) {
-                case ActionBarButtonType._close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType._close
                 {
                     dhRAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
                 }
-                case ActionBarButtonType._preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType._preview
                 {
                     Preview(this);
                     break;
@@ -102,13 +104,13 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportM
 
         ColumnTemplate colTemplate = new ColumnTemplate();
 
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType._checkbox, "", "", "Sec", "Sec", true, Unit.Percentage(6), HorizontalAlign.Left);
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "_OgretmenDevamsizlik_Adi", "", "Adi", "Adi", true, Unit.Percentage(30), HorizontalAlign.Left);
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "_OgretmenDevamsizlik_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left);
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "_DevamsizlikSayisi", "", "ToplamDevamsizlik", "ToplamDevamsizlik", true, Unit.Percentage(16), HorizontalAlign.Left);
-        BGrid.ColumnList.Add(bGridColumnType._customTemplate, "Devamsızlıkları", "", "TemplateColumn", true, Unit.Percentage(25), colTemplate, HorizontalAlign.Left, true);
-        BGrid.ColumnList.Add(bGridColumnType._defaultBound, "", "", "OgretmenID", "OgretmenID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_NUMBER, true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType._defaultBound
+        BGrid.ColumnList.Add(bGridColumnType.CheckBox, "", "", "Sec", "Sec", true, Unit.Percentage(6), HorizontalAlign.Left); // was bGridColumnType._checkbox
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Adi", "", "Adi", "Adi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType._defaultBound
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_OgretmenDevamsizlik_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType._defaultBound
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "_DevamsizlikSayisi", "", "ToplamDevamsizlik", "ToplamDevamsizlik", true, Unit.Percentage(16), HorizontalAlign.Left); // was bGridColumnType._defaultBound
+        BGrid.ColumnList.Add(bGridColumnType.Template, "Devamsızlıkları", "", "TemplateColumn", true, Unit.Percentage(25), colTemplate, HorizontalAlign.Left, true); // was bGridColumnType._customTemplate
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgretmenID", "OgretmenID", true, Unit.Percentage(0), HorizontalAlign.Left, false); // was bGridColumnType._defaultBound
 
         BGrid.SelectedIDUniqueName = "OgretmenID";
 
@@ -142,7 +144,7 @@ public partial class _SYVORIA_SYVORIAOgretmenDevamsizlikBilgileri_info : ReportM
         {
 
             DataSet _ds = new DataSet();
-            _ds = _dal.find_ForDevamsizlik(_combineID, OgretmenArsivTurleri._normal, HizmetSiniflari._Idari);
+            _ds = _dal.find_ForDevamsizlik(_combineID, OgretmenArsivTurleri.Normal, HizmetSiniflari.GenelIdariHizmetler); // was HizmetSiniflari._Idari, OgretmenArsivTurleri._normal
             BGrid.DataSource = _ds;
         }
 

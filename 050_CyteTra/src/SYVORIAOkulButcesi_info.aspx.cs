@@ -65,7 +65,7 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
         if (!Page.IsPostBack) {
             renderOkulButcesiGrid();
 
-            OkulButcesiBActionBar.add(ActionBarButtonType.Close);
+            OkulButcesiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             OkulButcesiBActionBar.ApplytoForm();
         }
         OkulButcesiGiderBGrid.NeedDataSource += new GridNeedDataSourceEventHandler(OkulButcesiGiderBGrid_NeedDataSource);
@@ -81,7 +81,7 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
     /// Only the Close button is handled, and any other button type is ignored.
     /// </summary>
     private void OkulButcesiBActionBar_ActionBarClick(ActionBarEventArgs e) {
-        if (e.Button.Type == ActionBarButtonType.Close)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Close
             RedirectHomePage();
     }
 
@@ -116,19 +116,19 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
         // so the grid binds with no rows.
         switch (OkulSelector.SelectorIDTipi) {
             case OkulSelectorIDType.Kurum: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, EgitimYiliSelector.EgitimYili, Butceler.Gelir);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, EgitimYiliSelector.EgitimYili, Butceler.OkulGelir); // was Butceler.Gelir
                     break;
                 }
             case OkulSelectorIDType.KurumGrubu: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.Gelir);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.OkulGelir); // was Butceler.Gelir
                     break;
                 }
             case OkulSelectorIDType.KurumTuru: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.Gelir);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.OkulGelir); // was Butceler.Gelir
                     break;
                 }
             case OkulSelectorIDType.Okul: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.Gelir);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.OkulGelir); // was Butceler.Gelir
                     break;
                 }
         }
@@ -136,26 +136,26 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
     }
 
     /// <summary>
-    /// Mirrors the income handler but passes Butceler.Gider to get expense items, and it leaves the
+    /// Mirrors the income handler but passes Butceler.OkulGider to get expense items, and it leaves the // was Butceler.Gider
     /// heading label alone. Any change to the query choice has to be made in both handlers.
     /// </summary>
     private void OkulButcesiGiderBGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e) {
         DataSet _dsOkulButcesiStatistik = null;
         switch (OkulSelector.SelectorIDTipi) {
             case OkulSelectorIDType.Kurum: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, EgitimYiliSelector.EgitimYili, Butceler.Gider);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, EgitimYiliSelector.EgitimYili, Butceler.OkulGider); // was Butceler.Gider
                     break;
                 }
             case OkulSelectorIDType.KurumGrubu: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.Gider);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.OkulGider); // was Butceler.Gider
                     break;
                 }
             case OkulSelectorIDType.KurumTuru: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.Gider);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.OkulGider); // was Butceler.Gider
                     break;
                 }
             case OkulSelectorIDType.Okul: {
-                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.Gider);
+                    _dsOkulButcesiStatistik = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.OkulGider); // was Butceler.Gider
                     break;
                 }
         }
@@ -214,10 +214,10 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
         // The item column has no number format, while the two amount columns show two decimals and
         // are right aligned. The strings GercekTutar and TahminiTutar are also the keys the
         // ItemCreated handlers use to find footer and row cells.
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi", true, Unit.Pixel(90));
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_GercekTutar", "", "GercekTutar", "GercekTutar", true, Unit.Pixel(60), "{0:F2}",
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi", true, Unit.Pixel(90)); // was bGridColumnType.bTemplateColumn
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_GercekTutar", "", "GercekTutar", "GercekTutar", true, Unit.Pixel(60), "{0:F2}", // was bGridColumnType.bTemplateColumn
         HorizontalAlign.Right);
-        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_TahminiTutar", "", "TahminiTutar", "TahminiTutar", true, Unit.Pixel(60), "{0:F2}",
+        OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_TahminiTutar", "", "TahminiTutar", "TahminiTutar", true, Unit.Pixel(60), "{0:F2}", // was bGridColumnType.bTemplateColumn
         HorizontalAlign.Right);
 
         OkulButcesiGelirBGrid.ApplyColumns();
@@ -247,10 +247,10 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_info : MainPage {
 
         // The expense columns use the same cell keys as the income grid and differ only in the
         // header key, so the footer logic works unchanged for both.
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi", true, Unit.Pixel(90));
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_GercekTutar", "", "GercekTutar", "GercekTutar", true, Unit.Pixel(60), "{0:F2}",
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi", true, Unit.Pixel(90)); // was bGridColumnType.bTemplateColumn
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_GercekTutar", "", "GercekTutar", "GercekTutar", true, Unit.Pixel(60), "{0:F2}", // was bGridColumnType.bTemplateColumn
         HorizontalAlign.Right);
-        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.bTemplateColumn, "SYVORIAOkulButcesi_info_TahminiTutar", "", "TahminiTutar", "TahminiTutar", true, Unit.Pixel(60), "{0:F2}",
+        OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_info_TahminiTutar", "", "TahminiTutar", "TahminiTutar", true, Unit.Pixel(60), "{0:F2}", // was bGridColumnType.bTemplateColumn
         HorizontalAlign.Right);
 
         OkulButcesiGiderBGrid.ApplyColumns();

@@ -47,7 +47,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_info : MainPage
             // OgrenciBasinaEtkinlikSaati and Toplam.
             renderGrid();
 
-            OkulSosyalEtkinligiBActionBar.add(ActionBarButtonType.Return);
+            OkulSosyalEtkinligiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             OkulSosyalEtkinligiBActionBar.ApplytoForm();
 
             fillDropDownList();
@@ -72,7 +72,7 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_info : MainPage
     {
         #region - Return -
 
-        if (e.Button.Type == ActionBarButtonType.Return)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Return
         {
             RedirectHomePage();
         }
@@ -145,10 +145,10 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_info : MainPage
 
         // The data field names in the last three columns are the cell keys used in
         // BGrid_ItemCreated, so a rename must be made in both places.
-        this.BGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru", "", "SosyalEtkinlikTurAciklama", "SosyalEtkinlikTurAciklama", true, Unit.Percentage(55));
-        this.BGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi", "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(15), HorizontalAlign.Center);
-        this.BGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati", "OgrenciBasinaEtkinlikSaati", true, Unit.Percentage(15), HorizontalAlign.Center);
-        this.BGrid.ColumnList.Add(bGridColumnType.TemplateColumn, "SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat", "", "Toplam", "Toplam", true, Unit.Percentage(15), HorizontalAlign.Center);
+        this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_info_EtkinlikTuru", "", "SosyalEtkinlikTurAciklama", "SosyalEtkinlikTurAciklama", true, Unit.Percentage(55)); // was bGridColumnType.TemplateColumn
+        this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_info_OgrenciSayisi", "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_info_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati", "OgrenciBasinaEtkinlikSaati", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        this.BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_info_ToplamSaat", "", "Toplam", "Toplam", true, Unit.Percentage(15), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
 
         this.BGrid.ApplyColumns();
 

@@ -57,7 +57,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayilari_info : MainPage
         {
             renderGrid();
             //Adding Buttons
-            OkulMevcuduBActionBar.add(ActionBarButtonType.cancel);
+            OkulMevcuduBActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
             OkulMevcuduBActionBar.ApplytoForm();
         }
         // Event subscriptions are not kept between requests, so they are attached on every load,
@@ -70,7 +70,7 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayilari_info : MainPage
     protected void OkulMevcuduBActionBar_ActionBarClick(ActionBarEventArgs e)
     {
         // Only the cancel button is handled; any other button type does nothing here.
-        if (e.Button.Type == ActionBarButtonType.cancel)
+        if (e.Button.Type == ActionBarButtonType.Cancel) // was ActionBarButtonType.cancel
         {
             base.RedirectHomePage();
         }
@@ -191,16 +191,16 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayilari_info : MainPage
         // A page size of 1000 keeps the ten-year window on a single page, so the footer totals
         // cover every row.
         BGrid.PageSize = 1000;
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili", string.Empty, "EgitimYilID", "EgitimYilID", true, Unit.Percentage(28));
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek", string.Empty, "YeniKayitErkekSayisi", "YeniKayitErkekSayisi", true, Unit.Percentage(8),HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz", string.Empty, "YeniKayitKizSayisi", "YeniKayitKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam", string.Empty, "YeniKayitToplam", "YeniKayitToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek", string.Empty, "MezunErkekSayisi", "MezunErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz", string.Empty, "MezunKizSayisi", "MezunKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam", string.Empty, "MezunToplam", "MezunToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek", string.Empty, "AyrilanErkekSayisi", "AyrilanErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz", string.Empty, "AyrilanKizSayisi", "AyrilanKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.text, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam", string.Empty, "AyrilanToplam", "AyrilanToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_EgitimYili", string.Empty, "EgitimYilID", "EgitimYilID", true, Unit.Percentage(28)); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitErkek", string.Empty, "YeniKayitErkekSayisi", "YeniKayitErkekSayisi", true, Unit.Percentage(8),HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitKiz", string.Empty, "YeniKayitKizSayisi", "YeniKayitKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_YeniKayitToplam", string.Empty, "YeniKayitToplam", "YeniKayitToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunErkek", string.Empty, "MezunErkekSayisi", "MezunErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunKiz", string.Empty, "MezunKizSayisi", "MezunKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_MezunToplam", string.Empty, "MezunToplam", "MezunToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanErkek", string.Empty, "AyrilanErkekSayisi", "AyrilanErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanKiz", string.Empty, "AyrilanKizSayisi", "AyrilanKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayilari_info_AyrilanToplam", string.Empty, "AyrilanToplam", "AyrilanToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.text
         // Columns take effect only when ApplyColumns runs, so all ColumnList additions must come
         // before it.
         BGrid.ApplyColumns();

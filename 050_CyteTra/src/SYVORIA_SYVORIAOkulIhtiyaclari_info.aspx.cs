@@ -32,7 +32,7 @@ public partial class _SYVORIA_SYVORIAOkulIhtiyaclari_info : MainPage
         if (!Page.IsPostBack)
         {
             renderGrid();
-            OkulIhtiyaciBActionBar.add(ActionBarButtonType.Kapat);
+            OkulIhtiyaciBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
             OkulIhtiyaciBActionBar.ApplytoForm();
             // BGrid_NeedDataSource reads OkulIhtiyaciBTabStript.SelectedTab, so the tabs must
             // exist and one must be selected before the grid asks for data.
@@ -47,7 +47,7 @@ public partial class _SYVORIA_SYVORIAOkulIhtiyaclari_info : MainPage
 
     protected void OkulIhtiyaciBActionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Kapat)
+        if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Kapat
         {
             // The only button added is Kapat, so this is the only case handled.
             RedirectHomePage();
@@ -163,26 +163,26 @@ public partial class _SYVORIA_SYVORIAOkulIhtiyaclari_info : MainPage
 
         // The four column widths add up to 100 percent (55 + 15 + 15 + 15). Each column takes a
         // header key and is bound to the column of the same name in the returned DataSet.
-        BGrid.ColumnList.Add(bGridColumnType.Normal,
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Normal
                                   "SYVORIAOkulIhtiyaclari_info_IhtiyacKalemi", "", "OkulIhtiyacKalemi",
                                   "OkulIhtiyacKalemi",
                                   true,
                                   Unit.Percentage(55));
 
-        BGrid.ColumnList.Add(bGridColumnType.Normal,
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Normal
                                   "SYVORIAOkulIhtiyaclari_info_Mevcut", "", "Mevcut",
                                   "Mevcut",
                                   true,
                                   Unit.Percentage(15), HorizontalAlign.Center);
 
 
-        BGrid.ColumnList.Add(bGridColumnType.Normal,
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Normal
                                   "SYVORIAOkulIhtiyaclari_info_Ihtiyac", "", "Ihtiyac",
                                   "Ihtiyac",
                                   true,
                                   Unit.Percentage(15), HorizontalAlign.Center);
 
-        BGrid.ColumnList.Add(bGridColumnType.Normal,
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Normal
                                   "SYVORIAOkulIhtiyaclari_info_Toplam", "", "Toplam",
                                   "Toplam",
                                   true,

@@ -55,7 +55,7 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
             bActionButton b = ((bActionButton)bActionBarOgrPrg.ButtonList[1]);
             b.ClientOnClick = b.ClientOnClick + "if(getSelectedCount() == 0)\n" + "{ " + mb.getInformationMessage("SablonluProgramGirme_DeleteMsg") + " return false;}" +
                               "else{\n" +
-                              mb.getConfirmMessage("SablonluProgramGirme_DeleteConfirmMsg", "SablonluProgramGirme_DeleteConfirmTtl", gcMESSAGE_BUTTONS_TYPE.YESNO) +
+                              mb.getConfirmMessage("SablonluProgramGirme_DeleteConfirmMsg", "SablonluProgramGirme_DeleteConfirmTtl", 0) + // was gcMESSAGE_BUTTONS_TYPE.YESNO
                               "}";
 
             b = ((bActionButton)bActionBarOgrPrg.ButtonList[2]);
@@ -1238,9 +1238,9 @@ public partial class Component_OgretimProgramlari_SablonsuzProgramGirmeYeni : Ma
         bool isRoot = strData == nodeDugumID;
         //Eğer seçilen node'un bulunduğu seviye, başladığımız levelden büyük ise (durdurduğum yerden geri dönüyordur)
         if (node.Level > level && !isRoot)
-            sil = this.DugumSil(nodeDugumID, list);
+            sil = DugumSil(nodeDugumID, list);
         else if (nodeDugumID == dugumParentId && !isRoot)
-            sil = this.DugumSil(nodeDugumID, list);
+            sil = DugumSil(nodeDugumID, list);
 
         if (sil && !isRoot)
             node.Remove();

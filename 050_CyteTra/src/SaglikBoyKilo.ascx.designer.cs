@@ -4,7 +4,7 @@ public partial class SaglikBoyKilo
 
     protected global::System.Web.UI.WebControls.TextBox KiloTxt;
 
-    protected global::System.Web.UI.HtmlControls.HtmlInputText TarihDTP;
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker TarihDTP;
 
     protected global::CyteTra.GNL.UI.Web.bActionBar action;
 

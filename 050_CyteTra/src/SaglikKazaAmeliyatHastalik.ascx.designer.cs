@@ -6,7 +6,7 @@ public partial class SaglikKazaAmeliyatHastalik
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList TanimDDL;
 
-    protected global::System.Web.UI.HtmlControls.HtmlInputText TarihDTP;
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker TarihDTP;
 
     protected global::CyteTra.GNL.UI.Web.bActionBar action;
 

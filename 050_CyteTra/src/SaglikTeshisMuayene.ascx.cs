@@ -50,7 +50,7 @@ public partial class SaglikTeshisMuayene : MainUserControl
         }
 
         bMessageBox messageBox = new bMessageBox(this);
-        string message = messageBox.getInformationMessage("SaglikTeshisMuayene_KayitSecilmemis", "", bMessageBox.Icon.NONE, false);
+        string message = messageBox.getInformationMessage("SaglikTeshisMuayene_KayitSecilmemis", "", 0, false); // was bMessageBox.Icon.NONE
         string confirm = messageBox.getConfirmMessage("SaglikTeshisMuayene_KayitSilinsinmi");
 
         string shown = "if (" + this.teshisTedaviIDHF.ClientID + ".value == '') {" + message + "}" + confirm;

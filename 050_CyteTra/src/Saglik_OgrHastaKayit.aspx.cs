@@ -127,7 +127,7 @@ public partial class Saglik_OgrHastaKayit : MainPage
         kurumDAL.find(CurrentUser.KurumID); ;
 
         DataSet ds = new DataSet();
-        if (CurrentUser.SelectedProgram == Programlar.SGL)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Saglik) // was Programlar.SGL
         {
             ds = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
         }

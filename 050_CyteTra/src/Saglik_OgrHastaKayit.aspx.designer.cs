@@ -8,7 +8,7 @@ public partial class Saglik_OgrHastaKayit
 
     protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
 
-    protected global::Telerik.Web.UI.RadTabStrip SaglikOgrTab;
+    protected global::CyteTra.GNL.Web.Component.Saglik.SaglikOgrenciTabs SaglikOgrTab;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlOkullar;
 

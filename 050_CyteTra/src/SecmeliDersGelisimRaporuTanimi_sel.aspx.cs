@@ -154,7 +154,7 @@ public partial class _GNL_SecmeliDersGelisimRaporuTanimi_sel : MainPage
         BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", true, Unit.Percentage(8), null, HorizontalAlign.Center); // was bGridColumnType.Order
         BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Beceri"), "", "BeceriAdi", "BeceriAdi", true, Unit.Percentage(60), HorizontalAlign.Left);
         BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SecmeliDersGelisimRaporuTanimi_sel_Sirasi"), "", "DersGelisimRaporuTanimID", "DersGelisimRaporuTanimID", true, Unit.Percentage(0), HorizontalAlign.Left, false);
-        BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BeceriSirasi", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Int, "BeceriSirasi"), HorizontalAlign.Left); // was bGridColumnType.Order
+        BecerilerBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BeceriSirasi", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriSirasi"), HorizontalAlign.Left); // was bGridColumnType.Order, bNotTextBox.FormatType.Int
 
         BecerilerBGrid.SelectedIDUniqueName = "DersGelisimRaporuTanimID";
 

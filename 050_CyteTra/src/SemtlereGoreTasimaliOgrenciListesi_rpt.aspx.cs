@@ -423,9 +423,9 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
         // options object set it.
         switch (BRadioButtonListFormTipleri.SelectedValue)
         {
-            case "1": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi1; break;
-            case "2": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi2; break;
-            case "3": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi3; break;
+            case "1": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.TasimaFormu; break; // was RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi1
+            case "2": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.TasimaFormu2; break; // was RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi2
+            case "3": options.tip = CyteTra.KLS.Report.RaporSemtlereGoreTasimaliOgrenciListesiTipi.Detayli; break; // was RaporSemtlereGoreTasimaliOgrenciListesiTipi.FormTipi3
         }
         options.Tarih = BTextTarih.Text;
         

@@ -33,7 +33,7 @@ public partial class _GNL_SinifBilgileri_dt : MainPage
             SinifBilgisiBActionBar.ApplytoForm();
             // The two role checks run in order, so a user holding both a DepartmanSorumlusu role
             // and one of the later roles ends with ButtonList[0] visible.
-            if (CurrentUser.Kullanici.IsInRole(Rol.DepartmanSorumlusu))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Zumre_Baskani)) // was Rol.DepartmanSorumlusu
             {
                 SinifBilgisiBActionBar.ButtonList[0].Visible = false;
             }

@@ -104,7 +104,7 @@ public partial class _GNL_SinifDersleri_sel : MainPage{
 
             sinifDersDAL.save(SinifID, dersHavuzuIDString);
             trans.Commit();
-            bStaticWindow.closeRadWindow(Page, WindowCloseType.ReloadAndClose, "derslerReload");
+            bStaticWindow.closeRadWindow(Page, WindowCloseType.CloseAndRunFunction, "derslerReload"); // was WindowCloseType.ReloadAndClose
         }
         catch
         {

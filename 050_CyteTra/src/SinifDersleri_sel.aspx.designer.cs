@@ -6,4 +6,6 @@ public partial class _GNL_SinifDersleri_sel
 
     protected global::CyteTra.GNL.UI.Web.bGrid grdPH;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar sdAB;
+
 }

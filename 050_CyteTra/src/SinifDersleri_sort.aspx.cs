@@ -121,7 +121,7 @@ public partial class _GNL_SinifDersleri_sort : MainPage
 
 
 
-            bStaticWindow.closeRadWindow(Page,WindowCloseType.ReloadAndClose, "derslerReload");
+            bStaticWindow.closeRadWindow(Page,WindowCloseType.CloseAndRunFunction, "derslerReload"); // was WindowCloseType.ReloadAndClose
         }
         catch
         {

@@ -8,4 +8,6 @@ public partial class _GNL_SinifDersleri_sort
 
     protected global::System.Web.UI.WebControls.HiddenField hiddenList;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar sortAB;
+
 }

@@ -27,8 +27,8 @@ public partial class SinifGecmeDefteri_rpt : ReportMainPage
         OgrenciSelector.SelectorIDField = Component_Selectors_OgrenciSelector.KeyField.OgrenciSeviyeID;
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Till);
-            actionBar.add(ActionBarButtonType.Exit);
+            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Till
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
 
             bMessageBox b = new bMessageBox(this);
@@ -59,12 +59,12 @@ public partial class SinifGecmeDefteri_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
 
                 RedirectHomePage();
 
                 break;
-            case ActionBarButtonType.Till:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Till
 
                 // The server repeats the selection check, so no window opens with an empty list.
                 if (OgrenciSelector.SelectedIDList.Count > 0)

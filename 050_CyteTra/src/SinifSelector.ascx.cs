@@ -428,7 +428,7 @@ public class Component_Selectors_SinifSelector : MainUserControl
         // In the Muhasebe program, the school list is filtered through
         // MuhasebeOkulYetkisi.OkulListesiniSuz on OkulID, and no school is preselected, so the
         // first bound item stays selected.
-        if (CurrentUser.SelectedProgram == Programlar.Muhasebe)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.Muhasebe
         {
             ds = CyteTra.GNL.Web._MUH.MuhasebeOkulYetkisi.OkulListesiniSuz(CurrentUser, new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID), "OkulID");
             KurumSinifEnabled = true;
@@ -439,7 +439,7 @@ public class Component_Selectors_SinifSelector : MainUserControl
         }
         OkulBDropDownList.DataSource = ds;
         OkulBDropDownList.DataBind();
-        if (CurrentUser.SelectedProgram != Programlar.Muhasebe)
+        if (CurrentUser.SelectedProgram != Programlar.Program_Muhasebe) // was Programlar.Muhasebe
         {
             // Expects CurrentUser.OkulID to be among the bound OkulID values.
             OkulBDropDownList.SelectedValue = CurrentUser.OkulID;
@@ -479,23 +479,23 @@ public class Component_Selectors_SinifSelector : MainUserControl
         // Users in OgretmenYetkili who hold none of the listed oversight roles see only classes
         // tied to their own person ID. The "-1" all-levels item is passed as (Seviyeler?)-1 here
         // instead of being left unset as in the general branch.
-        if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenYetkili) &&
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && // was Rol.OgretmenYetkili
             (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) && // was Rol.Rehberlik
             (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && // was Rol.OkulMuduru
             (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) && // was Rol.OkulMuduruYardimcisi
-            (!CurrentUser.Kullanici.IsInRole(Rol.OzelOgretimSorumlusu)) &&
+            (!CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) && // was Rol.OzelOgretimSorumlusu
             (!CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) && // was Rol.KurumAmiriK12
-            (!CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeOgretmeni)))
+            (!CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani))) // was Rol.OlcmeDegerlendirmeOgretmeni
         {
 
             ds = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(Dersyili, (Seviyeler?)System.Convert.ToInt32(SeviyeBDropDownList.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
             BGrid.DataSource = ds;
         }
-        else if (CurrentUser.IsInRole(Rol.TutorProgrami.ToString()) &&
+        else if (CurrentUser.IsInRole(Rol.Etud_Yoneticisi.ToString()) && // was Rol.TutorProgrami
             (!CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) && // was Rol.Rehberlik
             (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && // was Rol.OkulMuduru
             (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) && // was Rol.OkulMuduruYardimcisi
-            (!CurrentUser.Kullanici.IsInRole(Rol.OzelOgretimSorumlusu)) &&
+            (!CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru)) && // was Rol.OzelOgretimSorumlusu
             (!CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi))) // was Rol.KurumAmiriK12
         {
 
@@ -531,8 +531,8 @@ public class Component_Selectors_SinifSelector : MainUserControl
             else if (SeviyeAralikli)
             {
                 param.SeviyeAralikli = true;
-                param.BaslangicSeviyesi = Seviyeler.F2;
-                param.BitisSeviyesi = Seviyeler.F4;
+                param.BaslangicSeviyesi = Seviyeler.Ilkokul_2; // was Seviyeler.F2
+                param.BitisSeviyesi = Seviyeler.Ilkokul_4; // was Seviyeler.F4
 
             }
             else if (SadeceSonSeviyeSiniflari)
@@ -540,7 +540,7 @@ public class Component_Selectors_SinifSelector : MainUserControl
                 param.OkulGrubu = CurrentUser.OkulGrubu;
                 param.SadeceSonSeviyeSiniflari = true;
             }
-            else if (CurrentUser.OkulGrubu == KurumGruplari.OgrenciYetisdirmeKurslari)
+            else if (CurrentUser.OkulGrubu == KurumGruplari.Dershane) // was KurumGruplari.OgrenciYetisdirmeKurslari
             {
                 // For the OgrenciYetisdirmeKurslari group, both IsAnaOkulu and IsGercekSinif are
                 // set. Every other user with no flag set gets IsGercekSinif alone.
@@ -623,20 +623,20 @@ public class Component_Selectors_SinifSelector : MainUserControl
                 // L9. The chosen value must be in the bound list.
                 if (Convert.ToInt32(ds_OKul.Tables[0].Rows[0]["KurumTurID"]) == (int)CyteTra.GNL.Entities.KurumTurleri.Ilkokul)
                 {
-                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.F2).ToString()).Value;
+                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.Ilkokul_2).ToString()).Value; // was Seviyeler.F2
                 }
                 else if (Convert.ToInt32(ds_OKul.Tables[0].Rows[0]["KurumTurID"]) == (int)CyteTra.GNL.Entities.KurumTurleri.Ortaokul)
                 {
-                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.F6).ToString()).Value;
+                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.Ortaokul_2).ToString()).Value; // was Seviyeler.F6
 
                 }
                 else if (Convert.ToInt32(ds_OKul.Tables[0].Rows[0]["KurumTurID"]) == 100)
                 {
-                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.SinifD1).ToString()).Value;
+                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.AnaSinifi).ToString()).Value; // was Seviyeler.SinifD1
                 }
                 else
                 {
-                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.L9).ToString()).Value;
+                    SeviyeBDropDownList.SelectedValue = SeviyeBDropDownList.Items.FindByValue(((int)Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.L9
                 }
             }
         }

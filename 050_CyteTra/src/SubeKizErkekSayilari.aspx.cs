@@ -64,7 +64,7 @@ public partial class mevcutlar_SubeKizErkekSayilari : EmptyMainPage
         }
         if (data.Tables[0].Rows.Count > 0)
         {
-            if (ISTFilter._grafikSayisi == istatistikFilter.GrafikSayisi.Bir)
+            if (ISTFilter._grafikSayisi == istatistikFilter.GrafikSayisi.Tek) // was istatistikFilter.GrafikSayisi.Bir
             {
                 ISTFilter.executeChart("Şube/Kız-Erkek Öğrenci Sayıları");
             }

@@ -1,6 +1,6 @@
 public partial class _GNL_Reports_SubelereGoreDersler_rpt
 {
-    protected global::CyteTra.GNL.UI.Web.bActionBar ActionBar;
+    protected global::CyteTra.GNL.UI.Web.bButton ActionBar;
 
     protected global::Telerik.Web.UI.RadComboBox ddlSeviyeler;
 

@@ -123,7 +123,7 @@ public partial class _GNL_Reports_TarihDevamsizlikListesi_rpt : ReportMainPage
         // Removes the comma left by the last append, so "2,3,1," becomes "2,3,1". "-99" and the
         // `Tumu` list have no trailing comma and pass through unchanged.
         opts.DevamsizlikTurleri = data.TrimEnd(',');
-        opts.TamGunluOkulmu = CurrentUser.Tedrisat == Tedrisatlar.TamGunlu;
+        opts.TamGunluOkulmu = CurrentUser.Tedrisat == Tedrisatlar.Normal; // was Tedrisatlar.TamGunlu
 
         String dersGrupTanimId = ddlDersGrubu.SelectedValue;
 

@@ -6,4 +6,6 @@ public partial class _KRM_Reports_TasdiknameDefteri_rpt
 
     protected global::CyteTra.GNL.UI.Web.bRadioButtonList radioSiralama;
 
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker dateTimePicker;
+
 }

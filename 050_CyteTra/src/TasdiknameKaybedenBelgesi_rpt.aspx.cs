@@ -56,7 +56,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
             raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Onay
             raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Goster
             raporActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.Iptal
-            raporActionBar.Alignment = ActionBarAlignment.Top;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Top
             raporActionBar.ApplytoForm();
             // Defaults are set only on the first load, so values the user has typed survive
             // postbacks.
@@ -138,7 +138,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
                     GelisGidisBilgisi ent = (GelisGidisBilgisi)this.getInstance();
                     ent.BelgeTarihi = belgeTarihiBDateTimePicker.SelectedDate;
                     ent.GelisGidisBelgeTuru = GelisGidisBelgeTurleri.Diploma;
-                    ent.GelisGidisIslemTuru = GelisGidisIslemTurleri.Cikis;
+                    ent.GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanAyrilma; // was GelisGidisIslemTurleri.Cikis
                     ent.OgrenciID = drRapor["OgrenciID"].ToString();
                     ent.BelgeSayi = belgeSayiBTextBox.Text;
                     ent.DiplomaDerecesi = DiplomaDereceleri.Normal;
@@ -147,7 +147,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
 
                     // Looks for an earlier exit record of the same document type for this student
                     // and school-info row.
-                    DataSet ds = dal.find(ent.OgrenciID, GelisGidisIslemTurleri.Cikis, GelisGidisBelgeTurleri.Diploma, drRapor["OgrenciOkulBilgiID"].ToString());
+                    DataSet ds = dal.find(ent.OgrenciID, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Diploma, drRapor["OgrenciOkulBilgiID"].ToString()); // was GelisGidisIslemTurleri.Cikis
                     if (ds.Tables[0].Rows.Count > 0)
                         if (ds.Tables[0].Rows[0] != null)
                         {

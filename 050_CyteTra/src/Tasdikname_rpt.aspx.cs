@@ -96,7 +96,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             // further down relies on.
             raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Onizle
             raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Kapat
-            raporActionBar.Alignment = ActionBarAlignment.Right;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
 
             // Builds the click script for the learning-record box. When it is ticked, the script
@@ -382,7 +382,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
 
                 ggbilgisi.OgrenciID = ogrenciSeviye.OgrenciID;
                 ggbilgisi.BelgeTarihi = tasdiknameTarihiBDateTimePicker.SelectedDate;
-                ggbilgisi.GelisGidisIslemTuru = GelisGidisIslemTurleri.Cikis;
+                ggbilgisi.GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanAyrilma; // was GelisGidisIslemTurleri.Cikis
                 ggbilgisi.GelisGidisBelgeTuru = GelisGidisBelgeTurleri.Tasdikname;
                 ggbilgisi.BelgeSayi = tasdiknameNoBTextBox.Text;
                 ggbilgisi.DiplomaDerecesi = DiplomaDereceleri.Bos;

@@ -98,7 +98,7 @@ public partial class _AMB_Tedarikciler_mn : ReportMainPage
             {
                 // Any exception from the delete or the rebind goes to SystemError with the general
                 // message and does not escape the handler.
-                this.SystemError(SystemErrorMessage.general, ex);
+                this.SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.general
             }
         }
     }

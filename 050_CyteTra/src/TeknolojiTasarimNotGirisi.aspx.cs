@@ -246,7 +246,7 @@ public class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi : KlasikTeknoloj
         DataSet ds = new OgrenciNotlariDAL().find(SinifID,
             (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue),
             CurrentUser.ArsivTuru, DersHavuzuID,
-            NotFisiSiralamaTurleri.OgrenciNo);
+            NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.OgrenciNo
 
         notGrid.DataSource = ds;
         notGrid.DataBind();

@@ -136,7 +136,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
         {
             SinifDersSecimiBActionBar.add(ActionBarButtonType.Custom1, "TeknolojiTasarimNotGirisi_dt_Ileri"); // was ActionBarButtonType.Custom
             SinifDersSecimiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
-            SinifDersSecimiBActionBar.Alignment = ActionBarAlignment.Right;
+            SinifDersSecimiBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             SinifDersSecimiBActionBar.ApplytoForm();
 
             NotGirisiBActionBar.add(ActionBarButtonType.Custom1, "TeknolojiTasarimNotGirisi_dt_Geri"); // was ActionBarButtonType.Custom
@@ -148,7 +148,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
 
             NotGirisiBActionBar.add(ActionBarButtonType.Save);
             NotGirisiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
-            NotGirisiBActionBar.Alignment = ActionBarAlignment.Right;
+            NotGirisiBActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             NotGirisiBActionBar.ApplytoForm();
         }
         EnableCheckForm = true;

@@ -760,13 +760,13 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
         this.seviyeDdl.DataBind();
         if (!isForMezuniyetIslemleri)
         {
-            if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokulu)
+            if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             {
                 this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.AnaokuluOrta).ToString()).Value;
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.IlkokulBirinci).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.Ilkokul_1).ToString()).Value; // was Seviyeler.IlkokulBirinci
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Surucu_Hazirlama)
             {
@@ -774,14 +774,14 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
             }
             else
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.OrtaOkulBirinci).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.OrtaOkulBirinci
             }
         }
         else
         {
-            if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokulu)
+            if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.OrtaOkulAltinci).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.Ortaokul_2).ToString()).Value; // was Seviyeler.OrtaOkulAltinci
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
             {

@@ -264,13 +264,13 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         hakkazananlar.EgitimYili = CurrentUser.EgitimYili;
 
         takdir.Tarih = hakkazananlar.Tarih = tarihDateTimePicker.SelectedDate;
-        takdir.belgeTuru = BasariBelgeleri.OnurBelgesi;
+        takdir.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         takdir.BelgeBasimTurleri = (TakdirBelgesiTurleri)Convert.ToInt32(takdirBelgeTurleriBDropDownList.SelectedValue);
         // The police text comes from Value, the last saved copy, so unsaved edits in the panel are
         // ignored.
         if (takdir.BelgeBasimTurleri == TakdirBelgesiTurleri.PolisSertifika)
             takdir.PolisKolejiBelgeMetni = belgeMetinTxt.Value;
-        hakkazananlar.belgeTuru = BasariBelgeleri.OnurBelgesi;
+        hakkazananlar.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         hakkazananlar.Donem = (int)CurrentUser.Donem;
 
         hakkazananlar.SiniftaSayfaBasi = siniftaSayfaBasiCheckBox.Checked;

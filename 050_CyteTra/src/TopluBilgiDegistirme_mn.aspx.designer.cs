@@ -1,6 +1,6 @@
 public partial class _GNL_TopluBilgiDegistirme_mn
 {
-    protected global::System.Web.UI.HtmlControls.HtmlTable BilgiTable;
+    protected global::System.Web.UI.WebControls.Table BilgiTable;
 
     protected global::CyteTra.GNL.UI.Web.bLabel BilgilerBLabel;
 

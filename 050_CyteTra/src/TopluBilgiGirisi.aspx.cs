@@ -139,7 +139,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
             }
             else
             {
-                ogretmenDDL.DataSource = new OgretmenDAL().find(CurrentUser.KurumID, OgretmenArsivTurleri.Aktif, 1, 0);
+                ogretmenDDL.DataSource = new OgretmenDAL().find(CurrentUser.KurumID, OgretmenArsivTurleri.Normal, 1, 0); // was OgretmenArsivTurleri.Aktif
             }
             ogretmenDDL.DataTextField = "AdiSoyadi";
             ogretmenDDL.DataValueField = "KisiID";

@@ -482,7 +482,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         // Filters by class, the current user's archive type and the course, and orders the rows by
         // student number.
-        DataSet ogrenciDataSet = new KRMYilSonuSinavDAL().find_NotFisi(SelectedSinifID, CurrentUser.ArsivTuru, DersID, NotFisiSiralamaTurleri.No);
+        DataSet ogrenciDataSet = new KRMYilSonuSinavDAL().find_NotFisi(SelectedSinifID, CurrentUser.ArsivTuru, DersID, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.No
         notGrid.DataSource = ogrenciDataSet;
         notGrid.DataBind();
     }

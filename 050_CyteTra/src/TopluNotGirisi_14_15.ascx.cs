@@ -266,10 +266,10 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
         // exam.
         switch (yaziliNo)
         {
-            case 1: return SinavTanimlari.bYaziliYazili1;
-            case 2: return SinavTanimlari.bYaziliYazili2;
-            case 3: return SinavTanimlari.bYaziliYazili3;
-            default: return SinavTanimlari.bYaziliYazili4;
+            case 1: return SinavTanimlari.Yazili_1; // was SinavTanimlari.bYaziliYazili1
+            case 2: return SinavTanimlari.Yazili_2; // was SinavTanimlari.bYaziliYazili2
+            case 3: return SinavTanimlari.Yazili_3; // was SinavTanimlari.bYaziliYazili3
+            default: return SinavTanimlari.Yazili_4; // was SinavTanimlari.bYaziliYazili4
         }
     }
     #endregion
@@ -726,7 +726,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
 
         // Does nothing when either the class or the course ID is empty, leaving the grid from
         // OnInit unbound.
-        DataSet ds = new CyteTra.GNL.Data.OgrenciNotlariDAL().find(this.SinifID, (Donemler)Convert.ToInt32(this.BDropDownListDonem.SelectedValue), this.CurrentUser.ArsivTuru, AltDers.DersHavuzuIDListesi(), NotFisiSiralamaTurleri.NoSoyadiAdi);
+        DataSet ds = new CyteTra.GNL.Data.OgrenciNotlariDAL().find(this.SinifID, (Donemler)Convert.ToInt32(this.BDropDownListDonem.SelectedValue), this.CurrentUser.ArsivTuru, AltDers.DersHavuzuIDListesi(), NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.NoSoyadiAdi
 
         // Alt dersli derste alt derslerin notları da gride birleştirilir.
         ds = AltDers.Birlestir(ds);
@@ -896,10 +896,10 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             }
 
             bNotTextBox yaziliNotuTextBox1 = (bNotTextBox)dataItem["Yazili1"].Controls[0];
-            yaziliNotuTextBox1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bYaziliYazili1);
+            yaziliNotuTextBox1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.bYaziliYazili1
             
             bNotTextBox yaziliNotuTextBox2 = (bNotTextBox)dataItem["Yazili2"].Controls[0];
-            yaziliNotuTextBox2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bYaziliYazili2);
+            yaziliNotuTextBox2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_2); // was SinavTanimlari.bYaziliYazili2
 
             bNotTextBox yaziliNotuTextBox3 = (bNotTextBox)dataItem["Yazili3"].Controls[0];
             bNotTextBox yaziliNotuTextBox4 = (bNotTextBox)dataItem["Yazili4"].Controls[0];
@@ -912,8 +912,8 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             }
             else
             {
-                yaziliNotuTextBox3.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bYaziliYazili3);
-                yaziliNotuTextBox4.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bYaziliYazili4);
+                yaziliNotuTextBox3.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_3); // was SinavTanimlari.bYaziliYazili3
+                yaziliNotuTextBox4.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_4); // was SinavTanimlari.bYaziliYazili4
             }
 
             // Alt dersli derste alt ders hücreleri de ilgili yazılının not girişi durumunu izler.
@@ -934,19 +934,19 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             bNotTextBox txtProje1 = (bNotTextBox)dataItem["Proje1"].Controls[0];
             bNotTextBox txtProje2 = (bNotTextBox)dataItem["Proje2"].Controls[0];
             ((CheckBox)dataItem["YillikProjeAldi"].Controls[0]).Visible = false;
-            txtProje1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformans_Proje_Proje_1);
-            txtProje2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformans_Proje_Proje_2);
+            txtProje1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Proje_1); // was SinavTanimlari.bPerformans_Proje_Proje_1
+            txtProje2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Proje_2); // was SinavTanimlari.bPerformans_Proje_Proje_2
 
             bNotTextBox p1 = (bNotTextBox)dataItem["Perf1"].Controls[0];
             bNotTextBox p2 = (bNotTextBox)dataItem["Perf2"].Controls[0];
             bNotTextBox p3 = (bNotTextBox)dataItem["Perf3"].Controls[0];
             bNotTextBox p4 = (bNotTextBox)dataItem["Perf4"].Controls[0];
             bNotTextBox p5 = (bNotTextBox)dataItem["Perf5"].Controls[0];
-            p1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformansPerformans1);
-            p2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformansPerformans2);
-            p3.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformansPerformans3);
-            p4.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformansPerformans4);
-            p5.Enabled = IsNotGirisiYapabilir(SinavTanimlari.bPerformansPerformans5);
+            p1.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Performans_1); // was SinavTanimlari.bPerformansPerformans1
+            p2.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Performans_2); // was SinavTanimlari.bPerformansPerformans2
+            p3.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Performans_3); // was SinavTanimlari.bPerformansPerformans3
+            p4.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Performans_4); // was SinavTanimlari.bPerformansPerformans4
+            p5.Enabled = IsNotGirisiYapabilir(SinavTanimlari.Performans_5); // was SinavTanimlari.bPerformansPerformans5
 
             // Locks the computed fields at bind time; OnPreRender repeats this for all rows.
             if (DersGrupNotGirisiMi)
@@ -1121,17 +1121,17 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
 
             // One detail entry is written per exam, project and activity cell, each tied to the
             // row's OgrenciDonemNotID.
-            this.notDetayAdd(writer2, item["Perf1"],    ogrenciDonemNotID, SinavTanimlari.bPerformansPerformans1);
-            this.notDetayAdd(writer2, item["Perf2"],    ogrenciDonemNotID, SinavTanimlari.bPerformansPerformans2);
-            this.notDetayAdd(writer2, item["Perf3"],    ogrenciDonemNotID, SinavTanimlari.bPerformansPerformans3);
-            this.notDetayAdd(writer2, item["Perf4"],    ogrenciDonemNotID, SinavTanimlari.bPerformansPerformans4);
-            this.notDetayAdd(writer2, item["Perf5"],    ogrenciDonemNotID, SinavTanimlari.bPerformansPerformans5);
-            this.notDetayAdd(writer2, item["Yazili1"],  ogrenciDonemNotID,    SinavTanimlari.bYaziliYazili1);
-            this.notDetayAdd(writer2, item["Yazili2"],  ogrenciDonemNotID,    SinavTanimlari.bYaziliYazili2);
-            this.notDetayAdd(writer2, item["Yazili3"],  ogrenciDonemNotID,    SinavTanimlari.bYaziliYazili3);
-            this.notDetayAdd(writer2, item["Yazili4"],  ogrenciDonemNotID,    SinavTanimlari.bYaziliYazili4);
-            this.notDetayAdd(writer2, item["Proje1"],   ogrenciDonemNotID,    SinavTanimlari.bPerformans_Proje_Proje_1);
-            this.notDetayAdd(writer2, item["Proje2"],   ogrenciDonemNotID,    SinavTanimlari.bPerformans_Proje_Proje_2);
+            this.notDetayAdd(writer2, item["Perf1"],    ogrenciDonemNotID, SinavTanimlari.Performans_1); // was SinavTanimlari.bPerformansPerformans1
+            this.notDetayAdd(writer2, item["Perf2"],    ogrenciDonemNotID, SinavTanimlari.Performans_2); // was SinavTanimlari.bPerformansPerformans2
+            this.notDetayAdd(writer2, item["Perf3"],    ogrenciDonemNotID, SinavTanimlari.Performans_3); // was SinavTanimlari.bPerformansPerformans3
+            this.notDetayAdd(writer2, item["Perf4"],    ogrenciDonemNotID, SinavTanimlari.Performans_4); // was SinavTanimlari.bPerformansPerformans4
+            this.notDetayAdd(writer2, item["Perf5"],    ogrenciDonemNotID, SinavTanimlari.Performans_5); // was SinavTanimlari.bPerformansPerformans5
+            this.notDetayAdd(writer2, item["Yazili1"],  ogrenciDonemNotID,    SinavTanimlari.Yazili_1); // was SinavTanimlari.bYaziliYazili1
+            this.notDetayAdd(writer2, item["Yazili2"],  ogrenciDonemNotID,    SinavTanimlari.Yazili_2); // was SinavTanimlari.bYaziliYazili2
+            this.notDetayAdd(writer2, item["Yazili3"],  ogrenciDonemNotID,    SinavTanimlari.Yazili_3); // was SinavTanimlari.bYaziliYazili3
+            this.notDetayAdd(writer2, item["Yazili4"],  ogrenciDonemNotID,    SinavTanimlari.Yazili_4); // was SinavTanimlari.bYaziliYazili4
+            this.notDetayAdd(writer2, item["Proje1"],   ogrenciDonemNotID,    SinavTanimlari.Proje_1); // was SinavTanimlari.bPerformans_Proje_Proje_1
+            this.notDetayAdd(writer2, item["Proje2"],   ogrenciDonemNotID,    SinavTanimlari.Proje_2); // was SinavTanimlari.bPerformans_Proje_Proje_2
         }
         // Each writer is ended and closed before its StringBuilder is read, which flushes any
         // buffered XML.

@@ -343,7 +343,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
         // ordered by pupil number.
         System.Data.DataSet ds = dal.find(this.SinifID,
                                           (Donemler)Convert.ToInt32
-                                                        (this.BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, this.DersHavuzuID,NotFisiSiralamaTurleri.Numara);
+                                                        (this.BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, this.DersHavuzuID,NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numara
 
         this.notGrid.DataSource = ds;
         this.notGrid.DataBind();
@@ -380,19 +380,19 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
             cbSelectG.Checked = (string.IsNullOrEmpty(Server.HtmlDecode(Item["Yazili1"].Text).Trim()) || Item["Yazili1"].Text != "1,0000") ? false : true;
             // When entry is restricted the boxes are hidden rather than disabled. All four calls
             // pass the same class and exam kind, so they give the same answer.
-            cbSelectG.Visible = IsNotGirisiYapabilir(SinavTanimlari.Klasik);
+            cbSelectG.Visible = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.Klasik
 
             bCheckBox cbSelectI = (Item["SelectColumnI"].Controls[0]) as bCheckBox;
             cbSelectI.Checked = (string.IsNullOrEmpty(Server.HtmlDecode(Item["Yazili1"].Text).Trim()) || Item["Yazili1"].Text != "2,0000") ? false : true;
-            cbSelectI.Visible = IsNotGirisiYapabilir(SinavTanimlari.Klasik);
+            cbSelectI.Visible = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.Klasik
 
             bCheckBox cbSelectC = (Item["SelectColumnC"].Controls[0]) as bCheckBox;
             cbSelectC.Checked = (string.IsNullOrEmpty(Server.HtmlDecode(Item["Yazili1"].Text).Trim()) || Item["Yazili1"].Text != "3,0000") ? false : true;
-            cbSelectC.Visible = IsNotGirisiYapabilir(SinavTanimlari.Klasik);
+            cbSelectC.Visible = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.Klasik
 
             bCheckBox cbSelectM = (Item["SelectColumnM"].Controls[0]) as bCheckBox;
             cbSelectM.Checked = (string.IsNullOrEmpty(Server.HtmlDecode(Item["Yazili1"].Text).Trim()) || Item["Yazili1"].Text != "-666666666,0000") ? false : true;
-            cbSelectM.Visible = IsNotGirisiYapabilir(SinavTanimlari.Klasik);
+            cbSelectM.Visible = IsNotGirisiYapabilir(SinavTanimlari.Yazili_1); // was SinavTanimlari.Klasik
 
             // A ticked fourth box locks the other three, the same state that check_CheckedChanged
             // sets when that box is ticked by hand.
@@ -539,7 +539,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_IlkUc_14_15 : KlasikNotGiri
         public void InstantiateIn(System.Web.UI.Control container)
         {
             TextBox = new bTextBox();
-            TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Normal;
+            TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.Normal
             TextBox.Width = Unit.Percentage(90);
             TextBox.AutoPostBack = false;
             TextBox.OnFocusSelected = true;

@@ -34,9 +34,9 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
             // Preview is added first, so it becomes ButtonList[0], which the client click script
             // further down depends on; changing this order would move that script onto the exit
             // button.
-            raporActionBar.add(ActionBarButtonType.preview);
-            raporActionBar.add(ActionBarButtonType.exit);
-            raporActionBar.Alignment = ActionBarAlignment.center;
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.preview
+            raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.exit
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.center
             raporActionBar.ApplytoForm();
 
             // 1-Ilkokul, 2-Ortaokul, 3- Lise, 6- Ozel
@@ -45,16 +45,16 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
             {
                 // Ilkokul, Lise and Ozel hide the checkbox, and buildReport reads it only for
                 // Ortaokul; unlisted groups keep every control visible.
-                case KurumGruplari.Ilkokul:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                     dersOgrtCiksinCheck.Style.Add(HtmlTextWriterStyle.Display, "none");
                     break;
-                case KurumGruplari.Lise:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     dersOgrtCiksinCheck.Style.Add(HtmlTextWriterStyle.Display, "none");
                     break;
                 case KurumGruplari.Ozel:
                     dersOgrtCiksinCheck.Style.Add(HtmlTextWriterStyle.Display, "none");
                     break;
-                case KurumGruplari.Ortaokul:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
                     // Ortaokul hides the performance and assignment type sections because its
                     // branch in buildReport uses OdevOptions and never reads those radios.
                     perfOdevDiv.Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -72,7 +72,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
 
             // Any term other than Birinci selects the second term; both buttons are set explicitly
             // so exactly one starts checked.
-            if (CurrentUser.Donem == Donemler.Birinci)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Birinci
             {
                 donem1BRadioButton.Checked = true;
                 donem2BRadioButton.Checked = false;
@@ -101,10 +101,10 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.exit:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.exit
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.preview
                 Preview(PopUpLiteralPanel);
                 break;
             default:
@@ -143,7 +143,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
         {
             // The Ilkokul, Lise and Ozel branches are identical. Each picks PerfOdevOptions when
             // the performance radio is checked and ProjeOptions otherwise.
-            case KurumGruplari.Ilkokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
                 if (perfOdevRadio.Checked)
                 {
                     // The term is Birinci only when donem1BRadioButton is checked; any other
@@ -166,7 +166,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                         options.OdevTuru = OdevTuru.EtkinlikOdevi;
                     }
 
-                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Birinci : Donemler.Ikinci;
+                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
                 }
                 else
                 {
@@ -174,7 +174,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                     options.ArsivTuru = CurrentUser.ArsivTuru;
                 }
                 break;
-            case KurumGruplari.Lise:
+            case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 if (perfOdevRadio.Checked)
                 { 
                     options = new PerfOdevOptions();
@@ -193,7 +193,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                         options.OdevTuru = OdevTuru.EtkinlikOdevi;
                     }
 
-                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Birinci : Donemler.Ikinci;
+                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
                 }
                 else
                 {
@@ -220,7 +220,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                         options.OdevTuru = OdevTuru.EtkinlikOdevi;
                     }
 
-                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Birinci : Donemler.Ikinci;
+                    ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
                 }                
                 else
                 {
@@ -228,13 +228,13 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                     options.ArsivTuru = CurrentUser.ArsivTuru;
                 }
                 break;
-            case KurumGruplari.Ortaokul:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
                 // Ortaokul always uses OdevOptions, whatever the project or performance radios
                 // say, and adds the DersOgrtCiksin checkbox value and the term.
                 options = new OdevOptions();
                 options.ArsivTuru = CurrentUser.ArsivTuru;                
                 ((OdevOptions)options).DersOgrtCiksin = dersOgrtCiksinCheck.Checked;
-                ((OdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Birinci : Donemler.Ikinci;
+                ((OdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
                 break;
             default:
                 break;

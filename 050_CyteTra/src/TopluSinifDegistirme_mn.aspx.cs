@@ -242,7 +242,7 @@ public partial class _GNL_TopluSinifDegistirme_mn : MainPage
 
         OgrenciSeviyeDAL ogrSeviyedal = new OgrenciSeviyeDAL();
 
-        DataSet ogrSeviyeDS = ogrSeviyedal.find_bySinifID(selectedSinifID, CurrentUser.ArsivTuru, NotFisiSiralamaTurleri.NumaradanSiralamaAdSoyadaGoreNumarasizaGore);
+        DataSet ogrSeviyeDS = ogrSeviyedal.find_bySinifID(selectedSinifID, CurrentUser.ArsivTuru, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.NumaradanSiralamaAdSoyadaGoreNumarasizaGore
         grid.DataSource = ogrSeviyeDS;
         grid.DataBind();
     }

@@ -145,9 +145,9 @@ public class _GNL_Reports_UstunBasariBelgesi_rpt : ReportMainPage
         trbo.EgitimYili = ResourceManager.getEnumDescription(typeof(EgitimYillari), CurrentUser.EgitimYili);
         
         tko.EgitimYili = CurrentUser.EgitimYili;
-        trbo.belgeTuru = BasariBelgeleri.Ustun;
+        trbo.belgeTuru = BasariBelgeleri.Ustun_basari_Belgesi; // was BasariBelgeleri.Ustun
         trbo.Tarih = tko.Tarih = tarihDateTimePicker.SelectedDate;
-        tko.belgeTuru = BasariBelgeleri.Ustun;
+        tko.belgeTuru = BasariBelgeleri.Ustun_basari_Belgesi; // was BasariBelgeleri.Ustun
         tko.Donem = (int)CurrentUser.Donem;
         tko.SiniftaSayfaBasi = siniftaSayfaBasiCheckBox.Checked;
 

@@ -93,12 +93,12 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             // when no row is selected in the grid for the send type, and it also requires
             // smsControl() to return true. Teachers and staff use the RadGrid client selection;
             // the student types use the client variable selectedGridRowCount.
-            if (MesajGonderimTipleri == MesajGonderimTipleri.Öğretmenler)
+            if (MesajGonderimTipleri == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
             {
                 actionBar.ButtonList[0].ClientOnClick = "if(" + grdOgretmen.ClientID + ".MasterTableView.SelectedRows.length==0)\n{" + messageBox.getInformationMessage(ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration) + "return false;};if(!smsControl()) return false;";
                 trOgretmenSec.Visible = true;
             }
-            else if (MesajGonderimTipleri == MesajGonderimTipleri.Personeller)
+            else if (MesajGonderimTipleri == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
             {
                 actionBar.ButtonList[0].ClientOnClick = "if(" + grdPersonel.ClientID + ".MasterTableView.SelectedRows.length==0)\n{" + messageBox.getInformationMessage(ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration) + "return false;};if(!smsControl()) return false;";
                 trOgretmenSec.Visible = true;
@@ -145,14 +145,14 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         pnlPersonel.Visible = false;
         ogrenciPnl.Visible = true;
         bMessageBox messageBox = new bMessageBox(this);
-        if (MesajGonderimTipleri == MesajGonderimTipleri.Öğretmenler)
+        if (MesajGonderimTipleri == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             pnlOgretmen.Visible = true;
             ogrenciPnl.Visible = false;
             actionBar.ButtonList[0].ClientOnClick = "if(" + grdOgretmen.ClientID + ".MasterTableView.SelectedRows.length==0)\n{" + messageBox.getInformationMessage(ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration) + "return false;};if(!smsControl()) return false;";
             trOgretmenSec.Visible = true;
         }
-        else if (MesajGonderimTipleri == MesajGonderimTipleri.Personeller)
+        else if (MesajGonderimTipleri == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             // The staff grid needs no class choice, so it loads as soon as staff is picked; the
             // teacher grid waits for the search button or a class change.
@@ -201,14 +201,14 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                     {
                         // The academic-year ID is looked up at send time for the chosen school and
                         // the user's current education year.
-                        smsManager.sendSmsByOkulID(this, ddlOkullar.SelectedValue, new DersYiliDAL().getDersYiliID(ddlOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili)), SMSMesajTipleri.OzelMesaj, phoneItem, gonderimTipi);
+                        smsManager.sendSmsByOkulID(this, ddlOkullar.SelectedValue, new DersYiliDAL().getDersYiliID(ddlOkullar.SelectedValue, Convert.ToInt32(CurrentUser.EgitimYili)), SMSMesajTipleri.Ozel, phoneItem, gonderimTipi); // was SMSMesajTipleri.OzelMesaj
                     }
                 }
                 else
                 {
                     // With the box unchecked, the send uses the user's own institution, school and
                     // academic year, whatever the dropdowns show.
-                    smsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.OzelMesaj, phoneItem, gonderimTipi);
+                    smsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phoneItem, gonderimTipi); // was SMSMesajTipleri.OzelMesaj
                 }
                 // Credit is read again after the send, using the same school-or-institution rule
                 // as the send.
@@ -229,11 +229,11 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         // Rebind makes the matching RadGrid raise NeedDataSource, which reads the current school
         // and class selections.
         MesajGonderimTipleri gonderimTipi = (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue);
-        if (gonderimTipi == MesajGonderimTipleri.Öğretmenler)
+        if (gonderimTipi == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             grdOgretmen.Rebind();
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Personeller)
+        else if (gonderimTipi == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             grdPersonel.Rebind();
         }
@@ -250,11 +250,11 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
     protected void ddlSiniflar_SelectdIndexChanged(object sender, EventArgs e)
     {
         MesajGonderimTipleri gonderimTipi = (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue);
-        if (gonderimTipi == MesajGonderimTipleri.Öğretmenler)
+        if (gonderimTipi == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             grdOgretmen.Rebind();
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Personeller)
+        else if (gonderimTipi == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             grdPersonel.Rebind();
         }
@@ -619,7 +619,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         MesajGonderimTipleri gonderimTipi = (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue);
 
         // The teacher and staff grids use RadGrid's own row selection.
-        if (gonderimTipi == MesajGonderimTipleri.Öğretmenler)
+        if (gonderimTipi == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             for (int i = 0; i < grdOgretmen.SelectedItems.Count; i++)
             {
@@ -635,7 +635,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 }
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Personeller)
+        else if (gonderimTipi == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             for (int i = 0; i < grdPersonel.SelectedItems.Count; i++)
             {
@@ -692,14 +692,14 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         string ocgsm = "";
         string opgsm = "";
 
-        if (gonderimTipi == MesajGonderimTipleri.Öğretmenler)
+        if (gonderimTipi == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             phoneItem = new PhoneItem(item["OgretmenID"].Text.ToString(), "", item["Adi"].Text.ToString(), item["Soyadi"].Text.ToString(), item["Siniflar"].Text.ToString());
             // HtmlDecode and then Trim turn an empty cell's rendered "&nbsp;" into an empty
             // string: the entity decodes to a non-breaking space, which Trim removes.
             ocgsm = Server.HtmlDecode(item["OgretmenGSM"].Text).Trim();
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Personeller)
+        else if (gonderimTipi == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             phoneItem = new PhoneItem(item["KisiID"].Text.ToString(), "", item["Adi"].Text.ToString(), item["Soyadi"].Text.ToString(), "");
             opgsm = Server.HtmlDecode(item["PersonelGSM"].Text).Trim();
@@ -728,7 +728,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
 
         // Single-target types return the item only when that one number is present, and null
         // otherwise.
-        if (gonderimTipi == MesajGonderimTipleri.AnneyeSMSGonder)
+        if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.AnneyeSMSGonder
         {
             if (acep != string.Empty)
             {
@@ -740,7 +740,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.ÖğrenciyeGönder)
+        else if (gonderimTipi == MesajGonderimTipleri.OgrenciyeGonder) // was MesajGonderimTipleri.ÖğrenciyeGönder
         {
             if (ocep != string.Empty)
             {
@@ -752,7 +752,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.BabayaSMSGonder)
+        else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.BabayaSMSGonder
         {
             if (bcep != string.Empty)
             {
@@ -764,7 +764,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGönder)
+        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.VeliyeGönder
         {
             if (vcep != string.Empty)
             {
@@ -776,7 +776,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Öğretmenler)
+        else if (gonderimTipi == MesajGonderimTipleri.OgretmeneGonder) // was MesajGonderimTipleri.Öğretmenler
         {
             if (ocgsm != string.Empty)
             {
@@ -788,7 +788,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Personeller)
+        else if (gonderimTipi == MesajGonderimTipleri.PersoneleGonder) // was MesajGonderimTipleri.Personeller
         {
             if (opgsm != string.Empty)
             {
@@ -802,7 +802,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             }
         }
 
-        else if (gonderimTipi == MesajGonderimTipleri.AileleriniSMSGonder)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.AileleriniSMSGonder
         {
             // Only one number is used, the first present in the order student, guardian, mother,
             // father; with no student number but a guardian number, only VeliGSM is set.
@@ -831,7 +831,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
                 return null;
             }
         }
-        else if (gonderimTipi == MesajGonderimTipleri.AileleriniAyriAyriGönder)
+        else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder) // was MesajGonderimTipleri.AileleriniAyriAyriGönder
         {
             // Every number that is present is set, so one item can reach up to four phones.
             if (ocep != string.Empty)

@@ -496,11 +496,11 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
         {
             case "1":
                 result = new RaporDevamsizlikMektubu(CurrentUser.DersYiliID, this.SelectedOgrenciIDList(),
-                                                     RaporDevamsizlikMektupTipleri.Duz);
+                                                     RaporDevamsizlikMektupTipleri.DuzForm); // was RaporDevamsizlikMektupTipleri.Duz
                 break;
             case "2":
                 result = new RaporDevamsizlikMektubu(CurrentUser.DersYiliID, this.SelectedOgrenciIDList(),
-                                                     RaporDevamsizlikMektupTipleri.Ozel1);
+                                                     RaporDevamsizlikMektupTipleri.OzelOkul1); // was RaporDevamsizlikMektupTipleri.Ozel1
                 break;
             default:
                 return result;

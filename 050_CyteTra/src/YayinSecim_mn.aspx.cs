@@ -67,7 +67,7 @@ public partial class _KTP_YayinSecim_mn : CyteTra.GNL.UI.Web.MainPage
             }
         }
 
-        if (entityYayin.OduncDurumu != OduncDurumlari.Kütüphane)
+        if (entityYayin.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Kütüphane
         {
             return mesajYururlukteDegilKg;
         }

@@ -367,7 +367,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
             // steps repeat in KitapSayisiniGetir, ExportToExcel and the grid's data source
             // handler.
             string kutuphaneUserID = CurrentUser.OkulID;
-            if (CurrentUser.SelectedProgram != Programlar.KutuphaneYonetimi)
+            if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KutuphaneYonetimi
             {
                 KutuphaneOkullariDAL kutuphaneDal = new KutuphaneOkullariDAL();
                 kutuphaneUserID = kutuphaneDal.GetGecerliKutuphaneID(CurrentUser.OkulID);
@@ -503,7 +503,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
     {
         string kutuphaneUserID = CurrentUser.OkulID;
 
-        if (CurrentUser.SelectedProgram != Programlar.KutuphaneYonetimi)
+        if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KutuphaneYonetimi
         {
             KutuphaneOkullariDAL kutuphaneDal = new KutuphaneOkullariDAL();
             kutuphaneUserID = kutuphaneDal.GetGecerliKutuphaneID(CurrentUser.OkulID);
@@ -532,7 +532,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
 
         string kutuphaneUserID = CurrentUser.OkulID;
 
-        if (CurrentUser.SelectedProgram != Programlar.KutuphaneYonetimi)
+        if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KutuphaneYonetimi
         {
             KutuphaneOkullariDAL kutuphaneDal = new KutuphaneOkullariDAL();
             kutuphaneUserID = kutuphaneDal.GetGecerliKutuphaneID(CurrentUser.OkulID);
@@ -1100,7 +1100,7 @@ public partial class Component_Selectors_YayinSelector : MainUserControl
         string kutuphaneUserID = CurrentUser.OkulID;
 
         
-        if (CurrentUser.SelectedProgram != Programlar.KutuphaneYonetimi)
+        if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KutuphaneYonetimi
         {
             KutuphaneOkullariDAL kutuphaneDal = new KutuphaneOkullariDAL();
             kutuphaneUserID = kutuphaneDal.GetGecerliKutuphaneID(CurrentUser.OkulID);

@@ -295,7 +295,7 @@ using Telerik.Web.UI;
 
                         arrayNames = cevirenSelector.YazarAdSoyadList;
                         arrayIds = cevirenSelector.YazarIDList;
-                        yayinYazarDAL.DeleteByYayinIDYazarTurID(y.YayinID, YazarTurleri.Ceviren, t);
+                        yayinYazarDAL.DeleteByYayinIDYazarTurID(y.YayinID, YazarTurleri.CeviriYapan, t); // was YazarTurleri.Ceviren
                         for (int i = 0; i < arrayNames.Count; i++)
                         {
                             string yazarName = arrayNames[i].ToString().Trim();
@@ -304,7 +304,7 @@ using Telerik.Web.UI;
                                 SaveYazar = new Yazar();
                                 SaveYazar.OkulID = CurrentUser.OkulID;
                                 SaveYazar.YazarID = Guid.NewGuid().ToString();
-                                SaveYazar.YazarTuru = YazarTurleri.Ceviren;
+                                SaveYazar.YazarTuru = YazarTurleri.CeviriYapan; // was YazarTurleri.Ceviren
                                 if (yazarName.LastIndexOf(' ') == -1)
                                 {
                                     SaveYazar.Soyadi = yazarName;
@@ -693,7 +693,7 @@ using Telerik.Web.UI;
 
                             }
 
-                            else if (YazYaz.YazarTuru == YazarTurleri.Ceviren)
+                            else if (YazYaz.YazarTuru == YazarTurleri.CeviriYapan) // was YazarTurleri.Ceviren
                             {
                                 if (cevirenSelector.YazarAdSoyadlari == "")
                                 {

@@ -20,7 +20,7 @@ public partial class _KTP_Yayinlar_dt
 
     protected global::System.Web.UI.WebControls.DropDownList dropOrijinalDiller;
 
-    protected global::System.Web.UI.WebControls.DropDownList dropParaBirimleri;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList dropParaBirimleri;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList dropTedarikYollari;
 
@@ -107,4 +107,7 @@ public partial class _KTP_Yayinlar_dt
     protected global::Component_Selectors_YazarSelector resimleyenSelector;
 
     protected global::Component_Selectors_YazarSelector yazSelector;
+
+    protected global::Component_Yayin_YayinFoto YayinFotograf;
+
 }

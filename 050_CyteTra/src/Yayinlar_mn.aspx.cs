@@ -125,15 +125,15 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 // Print and the Excel export are offered to every user with edit rights, whatever
                 // the setting says.
                 actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print);
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom, "Excele Aktar");
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Excele Aktar"); // was ActionBarButtonType.Custom
             }
             else
             {
                 if (!CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Anneveyababa) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen))
                 {
-                    actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Certificate, "Kutuphane_Yayinlar_mn_actionCustom1");
+                    actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "Kutuphane_Yayinlar_mn_actionCustom1"); // was ActionBarButtonType.Certificate
                     actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print);
-                    actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom, "Excele Aktar");
+                    actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1, "Excele Aktar"); // was ActionBarButtonType.Custom
 
                     CyteTra.GNL.UI.Web.bMessageBox bMessageBox1 = new CyteTra.GNL.UI.Web.bMessageBox(this);
                     actionBar.ButtonList[0].ClientOnClick = " if(YayinSelectedRowsCount() == 0) \n { " + bMessageBox1.getInformationMessage(CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.YayinSelectorMessageText, CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.YayinSelectorTitleText, CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false) + " } ";
@@ -144,14 +144,14 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             // dispatches on button type only, so the Certificate-typed "Rezerve Et" goes to
             // rezervasyonKaydet, Reset goes to OkumaListesineEkle and Previous goes to the reading
             // list page.
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Certificate, "Rezerve Et");
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Reset, "Okuma Listeme Ekle");
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "Rezerve Et"); // was ActionBarButtonType.Certificate
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3, "Okuma Listeme Ekle"); // was ActionBarButtonType.Reset
             // ButtonList.Count - 1 addresses the button just added, widening it so its longer
             // caption fits.
             actionBar.ButtonList[actionBar.ButtonList.Count - 1].Style.Add("min-width", "130px");
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Previous, "Okuma Listeme Git");
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom4, "Okuma Listeme Git"); // was ActionBarButtonType.Previous
             actionBar.ButtonList[actionBar.ButtonList.Count - 1].Style.Add("min-width", "120px");
-            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Close);
+            actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
             actionBar.ApplytoForm();
         }
@@ -173,7 +173,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Close:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Close
                 RedirectHomePage();
                 break;
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Delete:
@@ -188,10 +188,10 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Print:
                 Preview(this);
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Certificate:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Certificate
                 rezervasyonKaydet();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                 // Unlike Page_Load, there is no presence check here: a missing setting converts to
                 // false, while an empty or non-boolean value throws FormatException.
                 if (Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["isYayinlarYeniUC"]))
@@ -199,12 +199,12 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 else
                     ysEski.ExportToExcel();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Reset:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom3: // was ActionBarButtonType.Reset
                 OkumaListesineEkle();
                 break;
             case CyteTra.GNL.UI.Web.ActionBarButtonType.Save:
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Previous:
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom4: // was ActionBarButtonType.Previous
                 // ResolveUrl turns the app-relative path into a browser path.
                 // Response.Redirect(string) ends the response, so nothing after it runs in this
                 // request.
@@ -275,7 +275,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
         {
             // The exception goes to SystemError first. Its message is then run through
             // EscapeForJavaScript before being embedded in the single-quoted showMessage call.
-            SystemError(SystemErrorMessage.DataError, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.DataError
             this.Page.ClientScript.RegisterStartupScript(this.GetType(), "SilmeHatasi",
                 $"showMessage('Silme işlemi sırasında hata oluştu: {EscapeForJavaScript(ex.Message)}')", true);
         }
@@ -410,7 +410,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             DataSet dR = (DataSet)rezDAL.Find_ByKisiIDForReport(this.KisiID);
             // Settings are loaded for the school itself when the Kutuphane program is selected,
             // otherwise for the library that GetGecerliKutuphaneID returns for the school.
-            Ayarlar a = (Ayarlar)new AyarDAL().convertToEntity(new AyarDAL().getByID(CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.Kutuphane ? CurrentUser.OkulID : new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID)));
+            Ayarlar a = (Ayarlar)new AyarDAL().convertToEntity(new AyarDAL().getByID(CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.Program_Kutuphane ? CurrentUser.OkulID : new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID))); // was Programlar.Kutuphane
 
             int rezervasyonLimitiAyar = a.RezervasyonLimiti;
             int currentRezervasyonSayisi = dR.Tables[0].Rows.Count;
@@ -461,7 +461,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             {
                 this.Page.ClientScript.RegisterStartupScript(this.GetType(), "SHOWMESSAGE", "showMessage('" + mesajRezervasyonLimit + "')", true);
             }
-            else if (y.OduncDurumu != CyteTra.KTP.Entities.OduncDurumlari.Yururlukte)
+            else if (y.OduncDurumu != CyteTra.KTP.Entities.OduncDurumlari.Yürürlükte) // was OduncDurumlari.Yururlukte
             {
                 this.Page.ClientScript.RegisterStartupScript(this.GetType(), "SHOWMESSAGE", "showMessage('" + mesajYururlukteDegil + "')", true);
             }
@@ -578,7 +578,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
         // throws FormatException if the ID is not a GUID string.
         reportOptions.yayinFindParameters.OkulID = new Guid(CurrentUser.OkulID);
         string kutuphaneID = CurrentUser.OkulID;
-        if (CurrentUser.SelectedProgram != CyteTra.GNL.Entities.Programlar.Kutuphane)
+        if (CurrentUser.SelectedProgram != CyteTra.GNL.Entities.Programlar.Program_Kutuphane) // was Programlar.Kutuphane
         {
             kutuphaneID = new CyteTra.KTP.Data.KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID);
         }

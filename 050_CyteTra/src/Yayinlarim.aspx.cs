@@ -18,8 +18,8 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBar.ButtonList.Add(ActionBarButtonType.MIN6);
-            actionBar.ButtonList.Add(ActionBarButtonType.MIN4);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom3); // was ActionBarButtonType.MIN4
            
         }
     }
@@ -32,7 +32,7 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
         DataSet oduncSet = new DataSet() ;
         // Parents see the loans of CurrentUser.AktifOgrenciID; every other user sees the loans
         // recorded under their own user ID.
-        if (CurrentUser.Kullanici.IsInRole(Rol.ROL_VELI))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.ROL_VELI
         {
             ogrenciID = CurrentUser.AktifOgrenciID;
             oduncSet = odunc.Find_forDetay_ByOduncAlanKisiID(ogrenciID);
@@ -87,10 +87,10 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
     {
         switch (e.Button.Type)
         { 
-            case ActionBarButtonType.MIN4:                
+            case ActionBarButtonType.Custom3:                 // was ActionBarButtonType.MIN4
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.MIN6:
+            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
                 Preview(this);
         break;
         }
@@ -123,7 +123,7 @@ public partial class _KTP_AldigimYayinlar_mn : ReportMainPage
         // Here the parent's student is found through OgrenciYakiniDAL from the parent's own user
         // ID, while the grid uses AktifOgrenciID. A change to how the student is chosen has to be
         // made in both places.
-        if (CurrentUser.Kullanici.IsInRole(Rol.ROL_VELI))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.ROL_VELI
         {
 
             OgrenciYakiniDAL dal = new OgrenciYakiniDAL();

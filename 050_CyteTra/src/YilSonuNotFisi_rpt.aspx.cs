@@ -177,9 +177,9 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
 			// DonemNotunaGore selects term-based statistics; any other value falls to year-end
 			// statistics.
 			if (getStrAsEnum(IstatistikBRadioButtonList.SelectedValue) == valueList.DonemNotunaGore)
-				secenekler.IstatistikTipi = NotFisiIstatistikTipi.DonemeGore;
+				secenekler.IstatistikTipi = NotFisiIstatistikTipi.DonemNotunaGore; // was NotFisiIstatistikTipi.DonemeGore
 			else
-				secenekler.IstatistikTipi = NotFisiIstatistikTipi.YilSonunaGore;
+				secenekler.IstatistikTipi = NotFisiIstatistikTipi.YilSonuNotunaGore; // was NotFisiIstatistikTipi.YilSonunaGore
 
 			// BosForm is true only when Bos is chosen.
 			secenekler.BosForm = (getStrAsEnum(DoluBosBRadioButtonList.SelectedValue) == valueList.Bos);
@@ -188,13 +188,13 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
 			switch (getStrAsEnum(ListeTuruBRadioButtonList.SelectedValue))
             {
                 case valueList.DuzForm:
-                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.DuzForm1;
+                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.Duz; // was RaporTipi.DuzForm1
                     break;
                 case valueList.MatbuForm:
-                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.MatbuForm2;
+                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.LazerMatbu; // was RaporTipi.MatbuForm2
                     break;
                 case valueList.UstDersNotFisi:
-                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.BilesikDersNotFisi;
+                    secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.BilesikDers; // was RaporTipi.BilesikDersNotFisi
                     break;
                 case valueList.OgretmenNotCiz:
                     secenekler.FormTipi = CyteTra.KLS.Report.RaporTipi.OgretmenNotCizelgesi;
@@ -226,13 +226,13 @@ public class _GNL_Reports_YilSonuNotFisi_rpt : ReportMainPage
 			switch (getStrAsEnum(ListeTuruBRadioButtonList.SelectedValue))
 			{
 				case valueList.DuzForm:
-					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.DuzForm1;
+					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.Duz; // was RaporTipi.DuzForm1
 					break;
 				case valueList.MatbuForm:
-					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.MatbuForm2;
+					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.LazerMatbu; // was RaporTipi.MatbuForm2
 					break;
 				case valueList.UstDersNotFisi:
-					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.BilesikDersNotFisi;
+					secenekler.FormTipi = CyteTra.KRM.Report.RaporTipi.UstDersNotFisi; // was RaporTipi.BilesikDersNotFisi
 					break;
 			}
 			return new CyteTra.KRM.Report.RaporNotFisi(secenekler);

@@ -126,7 +126,7 @@ public partial class Component_YillikBasariOrtalamaHesapSonucu : MainUserControl
 		// rebinds the grid.
 		switch (CurrentUser.SelectedProgram)
 		{
-			case ProgramTipleri.Anaokulu:
+			case Programlar.Program_Anaokulu: // was ProgramTipleri.Anaokulu
 				YilsonuOrtalamaDAL dal = new YilsonuOrtalamaDAL();
 				DbTransaction trans = dal.getTransaction();
 				try
@@ -143,7 +143,8 @@ public partial class Component_YillikBasariOrtalamaHesapSonucu : MainUserControl
 				}
 				break;
 
-			case ProgramTipleri.IlkveOrta:
+			case Programlar.Program_Ilkokul: // was ProgramTipleri.IlkveOrta
+			case Programlar.Program_Ortaokul:
 				YilsonuOrtalamaDAL dal2 = new YilsonuOrtalamaDAL();
 				DbTransaction trans2 = dal2.getTransaction();
 				try

@@ -214,9 +214,9 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
                 DersYiliDAL dyDAL = new DersYiliDAL();
                 DersYili dersYili = (DersYili)dyDAL.convertToEntity(dyDAL.getByID(this.DersYiliID));
                 if (dersYili.DevamsizlikSabahOgleAyri)
-                    this.ViewState["DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.SABAH;
+                    this.ViewState["DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.Sabah; // was DevamsizlikPeriyodlari.SABAH
                 else
-                    this.ViewState["DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.TAMGUN;
+                    this.ViewState["DevamsizlikPeriyodu"] = DevamsizlikPeriyodlari.TamGun; // was DevamsizlikPeriyodlari.TAMGUN
             }
             return (DevamsizlikPeriyodlari)this.ViewState["DevamsizlikPeriyodu"];
         }
@@ -513,7 +513,7 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
         ctrl.ID = i.ToString() + "_" + j.ToString();
         // TamGunDevamsizlik is switched off only when the period is not TAMGUN. Otherwise the
         // selector keeps its own default.
-        if (DevamsizlikPeriyodu != DevamsizlikPeriyodlari.TAMGUN)
+        if (DevamsizlikPeriyodu != DevamsizlikPeriyodlari.TamGun) // was DevamsizlikPeriyodlari.TAMGUN
             ctrl.TamGunDevamsizlik = false;
         // Client handlers are attached only to editable selectors. F, B, kD and kU come from the
         // block that registerClientScript emits.
@@ -713,7 +713,7 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
                     int enumIntValue = (int)enumValue;
                     // Only members whose values lie between BELGESIZ and ELIMILEDEVAMSIZ, both
                     // included, get a row, in the order GetFields returns them.
-                    if (enumIntValue >= Convert.ToInt32(DevamsizlikKodlari.BELGESIZ) && enumIntValue <= Convert.ToInt32(DevamsizlikKodlari.ELIMILEDEVAMSIZ))
+                    if (enumIntValue >= Convert.ToInt32(DevamsizlikKodlari.Devamsiz_Tam) && enumIntValue <= Convert.ToInt32(DevamsizlikKodlari.ELIMILEDEVAMSIZ)) // was DevamsizlikKodlari.BELGESIZ
                     {
                         DevamsizlikKodlari kod = (DevamsizlikKodlari)enumIntValue;
                         // The Category attribute supplies the group name; a member without it
@@ -818,13 +818,13 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
             // whose next value is its Yarim variant, and the extra kod++ at the end of that branch
             // skips that next value. A pair starting at 2 makes one row for 2 and 3, and the loop
             // goes on at 4.
-            for (DevamsizlikKodlari kod = DevamsizlikKodlari.BELGESIZ; kod <= DevamsizlikKodlari.ELIMILEDEVAMSIZ; kod++)
+            for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.ELIMILEDEVAMSIZ; kod++) // was DevamsizlikKodlari.BELGESIZ
             {
                 HtmlTableRow row2 = new HtmlTableRow();
                 HtmlTableCell rowHeaderCell = new HtmlTableCell();
                 bLabel label = new bLabel();
                 // && binds tighter than ||, so this reads as BELGESIZ, or any value from 20 to 25.
-                if (kod == DevamsizlikKodlari.BELGESIZ || (int)kod >= 20 && (int)kod <= 25)
+                if (kod == DevamsizlikKodlari.Devamsiz_Tam || (int)kod >= 20 && (int)kod <= 25) // was DevamsizlikKodlari.BELGESIZ
                 {
                     label.Text = ResourceManager.getEnumDescription(kod.GetType(), kod);
                     if (label.Text.IndexOf("(") > -1)
@@ -1068,7 +1068,7 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
             {
                 if (item.DevamsizlikPeriyodu == DevamsizlikPeriyodu)
                 {
-                    if (this.DevamsizlikSabahOgleAyri && item.DevamsizlikPeriyodu == DevamsizlikPeriyodlari.TAMGUN)
+                    if (this.DevamsizlikSabahOgleAyri && item.DevamsizlikPeriyodu == DevamsizlikPeriyodlari.TamGun) // was DevamsizlikPeriyodlari.TAMGUN
                     {
                         if (!fullDayWarningShown)
                         {
@@ -1445,13 +1445,13 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
                 // BELGESIZ marks rG, the two YARIM codes mark rY, and any other code marks rV. The
                 // record's Aciklama goes into aL.
                 DevamsizlikKodlari kod = (DevamsizlikKodlari)row.DevamsizlikKodID;
-                if (kod == DevamsizlikKodlari.BELGESIZ)
+                if (kod == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.BELGESIZ
                 {
                     gec.Checked = true;
                     yok.Checked = false;
                     var.Checked = false;
                 }
-                else if (kod == DevamsizlikKodlari.BELGELIYARIM || kod == DevamsizlikKodlari.BELGESIZYARIM)
+                else if (kod == DevamsizlikKodlari.Mazeret_Yarim || kod == DevamsizlikKodlari.Devamsiz_Yarim) // was DevamsizlikKodlari.BELGELIYARIM // was DevamsizlikKodlari.BELGESIZYARIM
                 {
                     yok.Checked = true;
                     gec.Checked = false;
@@ -1478,7 +1478,7 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
     {
         string result = "<OgrenciDevamsizlikSaatleri>";
         string item = "<DevamsizlikSaati Saat=\"{0}\" Kod=\"{1}\" Aciklama=\"{2}\" />";
-        DevamsizlikKodlari devamsizlikKodu = DevamsizlikKodlari.BELGESIZ;
+        DevamsizlikKodlari devamsizlikKodu = DevamsizlikKodlari.Devamsiz_Tam; // was DevamsizlikKodlari.BELGESIZ
         int i = 0;
         foreach (HtmlTableRow row in table.Rows)
         {
@@ -1487,9 +1487,9 @@ public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl
             if (i != 0 && !((bRadioButton)row.Cells[1].Controls[0]).Checked)
             {
                 if (((bRadioButton)row.Cells[2].Controls[0]).Checked)
-                    devamsizlikKodu = DevamsizlikKodlari.BELGELIYARIM;
+                    devamsizlikKodu = DevamsizlikKodlari.Mazeret_Yarim; // was DevamsizlikKodlari.BELGELIYARIM
                 else if (((bRadioButton)row.Cells[3].Controls[0]).Checked)
-                    devamsizlikKodu = DevamsizlikKodlari.BELGESIZ;
+                    devamsizlikKodu = DevamsizlikKodlari.Devamsiz_Tam; // was DevamsizlikKodlari.BELGESIZ
                 // Saat is the row's position in the table, counting the header as 0, not the
                 // lesson's DersSirasi.
                 result += string.Format(item, i, (int)devamsizlikKodu, "");

@@ -144,7 +144,7 @@ public partial  class _AMB_MalCikis_mn : ReportMainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.KAYIT_SIRASINDA_HATA, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.KAYIT_SIRASINDA_HATA
         }
     }
     #endregion
@@ -177,7 +177,7 @@ public partial  class _AMB_MalCikis_mn : ReportMainPage
         }
         catch (Exception exc)
         {
-            SystemError(SystemErrorMessage.KAYIT_SIRASINDA_HATA, exc);
+            SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.KAYIT_SIRASINDA_HATA
         }
     }
     #endregion
@@ -463,7 +463,7 @@ public partial  class _AMB_MalCikis_mn : ReportMainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.SILME_SIRASINDA_HATA, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.SILME_SIRASINDA_HATA
             }
 
         }

@@ -189,7 +189,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
                     entity.DersYiliID = YeniDersYiliID;
                     entity.SinifKodu = BeklemeliSinifKodu;
                     entity.SinifAdi = BeklemeliSinifKodu;
-                    entity.Seviye = Seviyeler.ilkokul_1;
+                    entity.Seviye = Seviyeler.Ilkokul_1; // was Seviyeler.ilkokul_1
                     entity.Sanal = false;
                     string sinifID = sinifDAL.save(entity);
                     _beklemeliSinif = new ListItem(BeklemeliSinifKodu, sinifID);
@@ -245,7 +245,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
 
             // For KLASIK_IlkOgretim, modifyCheckBoxes forces only gecenler on, and the checkbox
             // cell is hidden so that choice cannot be changed; grid column index 6 is hidden too.
-            if (CurrentUser.SelectedProgram == Programlar.KLASIK_IlkOgretim)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.KLASIK_IlkOgretim
             {
                 BCheckBoxYilSonuKontrolu.Checked = true;
                 modifyCheckBoxes();
@@ -523,7 +523,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
         dropDownControl.AppendDataBoundItems = true;
         dropDownControl.Items.Insert(0, new ListItem("", ""));
 
-        if (Convert.ToInt32(seviye) == Convert.ToInt32(Seviyeler.lise_11) && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && BeklemeliSinif != null)
+        if (Convert.ToInt32(seviye) == Convert.ToInt32(Seviyeler.Lise_3) && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && BeklemeliSinif != null) // was Seviyeler.lise_11
         {
             dropDownControl.Items.Add(BeklemeliSinif);
         }
@@ -572,7 +572,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
 
             if (cbGecenler != null)
             {
-                fillGecenKalanSinif(Seviyeler.lise_10, cbGecenler);
+                fillGecenKalanSinif(Seviyeler.Lise_2, cbGecenler); // was Seviyeler.lise_10
             }
         }
     }
@@ -596,7 +596,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
         SinifDAL sinifDAL = new SinifDAL();
         DataSet dsSinif = sinifDAL.find(CurrentUser.DersYiliID);
 
-        if (CurrentUser.SelectedProgram == Programlar.KLASIK_IlkOgretim)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.KLASIK_IlkOgretim
         {
             dsSinif.Tables[0].DefaultView.RowFilter = "SeviyeID=17";
             sinifBGrid.DataSource = dsSinif.Tables[0].DefaultView;
@@ -705,7 +705,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
     /// </summary>
     public override string PageTitle()
     {
-        if (CurrentUser.SelectedProgram == Programlar.KLASIK_IlkOgretim)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.KLASIK_IlkOgretim
         {
             return ("BirUstSinifaGecirme_dt_IlkOgretim_PageTitle");
         }
@@ -715,7 +715,7 @@ public class _GNL_IlkokulaGecirme_dt : MainPage
 
     public override string PageDescription()
     {
-        if (CurrentUser.SelectedProgram == Programlar.KLASIK_IlkOgretim)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.KLASIK_IlkOgretim
         {
             return ("BirUstSinifaGecirme_IlkOgretimeAktarma");
         }

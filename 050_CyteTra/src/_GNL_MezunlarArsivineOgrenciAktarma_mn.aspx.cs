@@ -128,7 +128,7 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
 
         OgrenciSeviyeDAL ogrenciSeviyeDAL = new OgrenciSeviyeDAL();
 
-        DataSet mezuniyetDS = ogrenciSeviyeDAL.find_MezunOlanOgrenciler(CurrentUser.DersYiliID, OgrenciArsivTurleri.Mezun, selectedSeviye, selectedClassLevelIDList, false);
+        DataSet mezuniyetDS = ogrenciSeviyeDAL.find_MezunOlanOgrenciler(CurrentUser.DersYiliID, OgrenciArsivTurleri.Mezunlar, selectedSeviye, selectedClassLevelIDList, false); // was OgrenciArsivTurleri.Mezun
         if (chkMezuniyetBelgesiOlanlar.Checked)
             grid.DataSource = mezuniyetDS.Tables[0].Select("BelgeTarihi IS NOT NULL");
         else

@@ -49,7 +49,7 @@ public partial class _GNL_Ogrenci_sel : MainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Cancel: CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.NewRequest); break; // was ActionBarButtonType.Iptal
+            case ActionBarButtonType.Cancel: CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.Close); break; // was ActionBarButtonType.Iptal // was WindowCloseType.NewRequest
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Seciniz
 
                 // With no selection nothing is written, and the window stays open.

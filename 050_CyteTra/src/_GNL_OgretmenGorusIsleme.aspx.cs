@@ -136,7 +136,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
     {
         oRaporDal = new RaporSabitDAL();
 
-        oDs = oRaporDal.find(CurrentUser.OkulID, RaporSabitTurleri.OgretmenGorusuSablon);
+        oDs = oRaporDal.find(CurrentUser.OkulID, RaporSabitTurleri.OgretmenGorusuIslemeSablon); // was RaporSabitTurleri.OgretmenGorusuSablon
 
         string[] sablon = new string[5];
         string[] sablonID = new string[5];
@@ -460,7 +460,7 @@ public partial class _GNL_OgretmenGorusIsleme : MainPage
         oBtn = (bButton)sender;
 
         oRapor.OkulID = CurrentUser.OkulID;
-        oRapor.RaporSabitTurleri = RaporSabitTurleri.OgretmenGorusuSablon;
+        oRapor.RaporSabitTurleri = RaporSabitTurleri.OgretmenGorusuIslemeSablon; // was RaporSabitTurleri.OgretmenGorusuSablon
 
         string donem = SablonDonemHiddenField.Value;
 

@@ -44,7 +44,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
         {
             if (ViewState["ArsivTuru"] == null)
             {
-                ViewState["ArsivTuru"] = OgretmenArsivTurleri.Aktif;
+                ViewState["ArsivTuru"] = OgretmenArsivTurleri.Normal; // was OgretmenArsivTurleri.Aktif
             }
 
             return (OgretmenArsivTurleri)ViewState["ArsivTuru"];
@@ -330,7 +330,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
                             kullaniciBilgisiOlmayanlariAta(tcKimlik, tcKimlik);
                         }
 
-                        if (kuls.SifreyiTcyeSifirla(tcKimlik) == KullaniciDAL.SifreSifirlamaSonucu.Sifirlandi)
+                        if (kuls.SifreyiTcyeSifirla(tcKimlik) == KullaniciDAL.SifreSifirlamaSonucu.Basarili) // was SifreSifirlamaSonucu.Sifirlandi
                         {
                             islenen++;
                         }

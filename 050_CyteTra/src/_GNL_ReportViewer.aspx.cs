@@ -98,7 +98,7 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
                 // overwrite the same file.
                 virutalPDF = exportPhysicalPath + CurrentReport.ReportName + Session.SessionID + ".doc";
 
-                CurrentReport.Export(virutalPDF, ReportExportType.Word2003);
+                CurrentReport.Export(virutalPDF, ReportExportType.RTF); // was ReportExportType.Word2003
                 
                 // Replacing the physical folder prefix gives "~/ReportExports/Listeabc.doc". The
                 // Word branch passes this ~ form as FN as it is, while the Excel and Pdf branches
@@ -111,7 +111,7 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
             case "Excel":
                 virutalPDF = exportPhysicalPath + CurrentReport.ReportName + Session.SessionID + ".xls";
 
-                CurrentReport.Export(virutalPDF, ReportExportType.Excel9);
+                CurrentReport.Export(virutalPDF, ReportExportType.XLS); // was ReportExportType.Excel9
 
                 virutalPDF = virutalPDF.Replace(exportPhysicalPath, "~/ReportExports/");
                 // Trace: after the previous line, the value is "~/ReportExports/Listeabc.xls". It
@@ -126,7 +126,7 @@ public partial class _GNL_ReportViewer : CyteTra.GNL.UI.Web.MainPage, IPostBackE
             case "Pdf":
                 virutalPDF = exportPhysicalPath + CurrentReport.ReportName + Session.SessionID + ".pdf";
 
-                CurrentReport.Export(virutalPDF, ReportExportType.Pdf);
+                CurrentReport.Export(virutalPDF, ReportExportType.PDF); // was ReportExportType.Pdf
 
                 
 

@@ -133,7 +133,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
                     headerItemNames[5] = "POdev5ChkB";
                     break;
 
-                case Programlar.ORTAOGRETIM:
+                case Programlar.Program_Lise: // was Programlar.ORTAOGRETIM
                     headerItemNames = new String[6];
                     headerItemNames[0] = "ProjeChkB";
                     headerItemNames[1] = "POdev1ChkB";
@@ -190,7 +190,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
                     ((bCheckBox)item["POdev5ChkB"].Controls[0]).Checked = item["Perf5OdevAldi"].Text == "True";
                 }
 
-                if (CurrentUser.SelectedProgram == Programlar.ORTAOGRETIM)
+                if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.ORTAOGRETIM
                 {
                     ((bCheckBox)item["ProjeChkB"].Controls[0]).Checked = item["YProjeAldi"].Text == "True";
                     ((bCheckBox)item["POdev1ChkB"].Controls[0]).Checked = item["Perf1OdevAldi"].Text == "True";
@@ -321,7 +321,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
                 OgrenciSecBGrid.HeaderColumnList.Add("TopluOdevIsleme_mn_Header_Perf_Odev", 5);
                 break;
 
-            case Programlar.ORTAOGRETIM:
+            case Programlar.Program_Lise: // was Programlar.ORTAOGRETIM
                 OgrenciSecBGrid.HeaderColumnList.Add("TopluOdevIsleme_mn_Header_Ogrenci", 3);
                 OgrenciSecBGrid.HeaderColumnList.Add("TopluOdevIsleme_mn_Header_Proje", 1);
                 OgrenciSecBGrid.HeaderColumnList.Add("TopluOdevIsleme_mn_Header_Perf_Odev", 5);
@@ -364,7 +364,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 4", "", "Perf4OdevAldi", "Perf4OdevAldi", false); // was bGridColumnType.Normal
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Perf 5", "", "Perf5OdevAldi", "Perf5OdevAldi", false); // was bGridColumnType.Normal
         }
-        if (CurrentUser.SelectedProgram == Programlar.ORTAOGRETIM)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.ORTAOGRETIM
         {
             ProjeAciklamaBLabel.Visible = true;
             OgrenciSecBGrid.ColumnList.Add(bGridColumnType.Template, "OdevProAlanAlmayanListesi_rpt_Proje", "", "ProjeChkB", true, Unit.Percentage(11), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Template2
@@ -441,7 +441,7 @@ public partial class _GNL_TopluOdevIsleme_mn : MainPage
                 // other.
                 switch (CurrentUser.SelectedProgram)
                 {
-                    case Programlar.ORTAOGRETIM:
+                    case Programlar.Program_Lise: // was Programlar.ORTAOGRETIM
                         headerItemNames = new String[6];
                         oncekiHeaderItemNames = new String[6];
                         headerItemNames[0] = "ProjeChkB";

@@ -30,7 +30,7 @@ public partial class _KRM_Reports_SinifGecmeDefteri_rpt : ReportMainPage
             dtpTarih.SelectedDate = DateTime.Now.Date;
 
             #region Actionbar
-            bactionBar.ButtonList.Add(ActionBarButtonType.Preview);
+            bactionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             bactionBar.ButtonList.Add(ActionBarButtonType.Back);
             #endregion
 
@@ -49,7 +49,7 @@ public partial class _KRM_Reports_SinifGecmeDefteri_rpt : ReportMainPage
                 RedirectHomePage();
                 break;
 
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 // With no selected students the click does nothing on the server.
                 if (OgrenciSelector.SelectedIDList.Count > 0)
 			        OpenHtmlGoruntule();

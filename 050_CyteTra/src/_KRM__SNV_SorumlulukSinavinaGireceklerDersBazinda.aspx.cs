@@ -404,7 +404,7 @@ public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda : ReportM
         // underscores into dashes. Example: text "A_x_y" gives "x-y".
         opt.dersYili = CurrentUser.EgitimYili.ToString().Substring(CurrentUser.EgitimYili.ToString().IndexOf("_") + 1).Replace("_", "-");
         opt.dersYiliID = CurrentUser.DersYiliID;
-        opt.ListeTuru = SorumlulukSinavinaGireceklerListeTuru.TIP_5616;
+        opt.ListeTuru = SorumlulukSinavinaGireceklerListeTuru.DerseGore; // was SorumlulukSinavinaGireceklerListeTuru.TIP_5616
         // Only rows checked in the grid reach the report data source.
         opt.dataSource = getReportDataSource();
 

@@ -16,4 +16,6 @@ public partial class _KRM__SNV_SorumlulukSinavinaGireceklerDersBazinda
 
     protected global::CyteTra.GNL.UI.Web.bGrid ogrencilerGrid;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar raporAB;
+
 }

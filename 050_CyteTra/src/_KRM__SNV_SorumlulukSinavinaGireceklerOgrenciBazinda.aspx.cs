@@ -311,11 +311,11 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
             switch (e.Button.Type)
             {
                 case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
-                    listeTuruTemp = (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerOzet;
+                    listeTuruTemp = (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavMektubu; // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerOzet
                     printReport();
                     break;
                 case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom
-                    listeTuruTemp = (rbDetayli.Checked == true ? (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetayli : (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetaysiz);
+                    listeTuruTemp = (rbDetayli.Checked == true ? (int)SorumlulukSinavinaGireceklerListeTuru.DetayliListe : (int)SorumlulukSinavinaGireceklerListeTuru.DetaysizListe); // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetayli // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerDetaysiz
                     base.Preview(PopUpLiteralPanel);
                     printReport();
                     break;
@@ -337,7 +337,7 @@ public class _KRM__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda : ReportMainPa
                     {
                         txtDipNotStr = txtDipNot.Text;
                         txtDipNot.Text = "";
-                        listeTuruTemp = (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerOzet;
+                        listeTuruTemp = (int)SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavMektubu; // was SorumlulukSinavinaGireceklerListeTuru.SorumlulukSinavinaGireceklerOzet
                         printReport();
                     }
                     break;

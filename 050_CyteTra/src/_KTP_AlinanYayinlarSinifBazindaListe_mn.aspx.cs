@@ -116,7 +116,7 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
         // Users outside the KutuphaneKurumYetkilisi role get every school that appears in
         // ktp_kutuphaneokullari joined to gnl_okullar. Everyone else gets schools looked up by
         // their own KurumID.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.KutuphaneKurumYetkilisi))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Kutuphane_Yoneticisi)) // was Rol.KutuphaneKurumYetkilisi
         {
             using (SqlConnection conn = new SqlConnection(DALGlobalVariables.connectionstring))
             {
@@ -137,7 +137,7 @@ public partial class _KTP_AlinanYayinlarSinifBazindaListe_mn : CyteTra.GNL.UI.We
                 }
             }
         }
-        else if (CurrentUser.SelectedProgram == Programlar.TuhafiyeMuhasebe)
+        else if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.TuhafiyeMuhasebe
         {
             okullarData = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
         }

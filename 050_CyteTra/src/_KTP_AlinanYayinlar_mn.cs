@@ -76,11 +76,11 @@ public partial class _KTP_AlinanYayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
         {
             switch (this.CurrentUser.Donem)
             {
-                case 1:
+                case Donemler.Donem1: // was 1
                     first = Convert.ToDateTime(dsdersyili.Tables[0].Rows[0]["Donem1BaslangicTarihi"]);
                     last = Convert.ToDateTime(dsdersyili.Tables[0].Rows[0]["Donem2BitisTarihi"]);
                     break;
-                case 2:
+                case Donemler.Donem2: // was 2
                     first = Convert.ToDateTime(dsdersyili.Tables[0].Rows[0]["Donem1BaslangicTarihi"]);
                     last = Convert.ToDateTime(dsdersyili.Tables[0].Rows[0]["Donem2BitisTarihi"]);
                     break;

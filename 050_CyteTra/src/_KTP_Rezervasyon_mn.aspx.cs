@@ -221,7 +221,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
                     // A publication whose OduncDurumu is not Aktif ends setup here, and the
                     // reservation start stays at today.
-                    if (Entity.OduncDurumu != OduncDurumlari.Aktif)
+                    if (Entity.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Aktif
                     {
                         Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage('" + mesajYururlukteDegilKg + "')", true);
                         return;
@@ -629,7 +629,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
             #endregion Rezervasyon
 
-            if (Entity.OduncDurumu != OduncDurumlari.Aktif)
+            if (Entity.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Aktif
             {
                 Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage('" + mesajYururlukteDegilKg + "')", true);
                 return;
@@ -776,7 +776,7 @@ public partial class _KTP_Rezervasyon_mn : ReportMainPage
 
         #endregion Rezervasyon
 
-        if (Entity.OduncDurumu != OduncDurumlari.Aktif)
+        if (Entity.OduncDurumu != OduncDurumlari.Yürürlükte) // was OduncDurumlari.Aktif
         {
             Page.ClientScript.RegisterStartupScript(GetType(), "SHOWMESSAGE", "showMessage('" + mesajYururlukteDegilKg + "')", true);
             return;

@@ -93,7 +93,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			actionBar.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
             // Preselects the term radio to match the user's current term. getMessage reads these
             // radios to choose which grades to include.
-            if (CurrentUser.Donem == Donemler.IlkDonem)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.IlkDonem
             {
                 rbIlkDonem.Checked = true;
                 rbIkinciDonem.Checked = false;
@@ -215,9 +215,9 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 					// by institution and school. The recipient mode comes from the dropdown's enum
 					// integer.
 					if (chkGonderen.Checked)
-						manager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.NotBildirimi, list, (CyteTra.GNL.Business.MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+						manager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, list, (CyteTra.GNL.Business.MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NotBildirimi
                     else
-						manager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.NotBildirimi, list, (CyteTra.GNL.Business.MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+						manager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, list, (CyteTra.GNL.Business.MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NotBildirimi
 					break;
 				}
 		}

@@ -7,6 +7,7 @@ using Telerik.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Data.DosyaTableAdapters;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.UI.Web.Component.Upload;
@@ -300,7 +301,7 @@ public partial class _OGR_OGROdevlerim : MainPage
         foreach (DataRow r in dt.Rows)
         {
             if (TeslimEdildi(r)) teslim++; else bekleyen++;
-            if (OnayKodu(r) == (int)OdevOnayTipleri.Kabuledildi) kabul++;
+            if (OnayKodu(r) == (int)OdevOnayTipleri.KabulEdildi) kabul++; // was OdevOnayTipleri.Kabuledildi
         }
         ltKpiBekleyen.Text = bekleyen.ToString();
         ltKpiTeslim.Text = teslim.ToString();
@@ -339,10 +340,10 @@ public partial class _OGR_OGROdevlerim : MainPage
         DataRow r = rowView.Row;
         int onay = OnayKodu(r);
         string sinif, yazi;
-        if (onay == (int)OdevOnayTipleri.Kabuledildi) { sinif = "b-kabul"; yazi = "Kabul Edildi"; }
-        else if (onay == (int)OdevOnayTipleri.Kabuledilmedi) { sinif = "b-red"; yazi = "Kabul Edilmedi"; }
-        else if (onay == (int)OdevOnayTipleri.Yapilmadi) { sinif = "b-yapilmadi"; yazi = "Yapmadı"; }
-        else if (onay == (int)OdevOnayTipleri.EskiYapti) { sinif = "b-eksik"; yazi = "Eksik Yaptı"; }
+        if (onay == (int)OdevOnayTipleri.KabulEdildi) { sinif = "b-kabul"; yazi = "Kabul Edildi"; } // was OdevOnayTipleri.Kabuledildi
+        else if (onay == (int)OdevOnayTipleri.KabulEdilmedi) { sinif = "b-red"; yazi = "Kabul Edilmedi"; } // was OdevOnayTipleri.Kabuledilmedi
+        else if (onay == (int)OdevOnayTipleri.Yapmadi) { sinif = "b-yapilmadi"; yazi = "Yapmadı"; } // was OdevOnayTipleri.Yapilmadi
+        else if (onay == (int)OdevOnayTipleri.EksikYapti) { sinif = "b-eksik"; yazi = "Eksik Yaptı"; } // was OdevOnayTipleri.EskiYapti
         else if (TeslimEdildi(r)) { sinif = "b-teslim"; yazi = "Teslim Edildi"; }
         else if (r["OgrenciGordu"] != DBNull.Value && Convert.ToBoolean(r["OgrenciGordu"])) { sinif = "b-gorulen"; yazi = "Görüldü"; }
         else { sinif = "b-bekliyor"; yazi = "Bekliyor"; }
@@ -433,7 +434,7 @@ public partial class _OGR_OGROdevlerim : MainPage
 
             // Teslim edildiyse veya öğretmen değerlendirdiyse cevap kilitli.
             bool teslim = tableOData[0].OgrenciOnay;
-            bool kilit = teslim || tableOData[0].OdevOnayID == (int)OdevOnayTipleri.Kabuledildi || DegerlendirmeVarMi;
+            bool kilit = teslim || tableOData[0].OdevOnayID == (int)OdevOnayTipleri.KabulEdildi || DegerlendirmeVarMi; // was OdevOnayTipleri.Kabuledildi
             btnTaslak.Visible = !kilit;
             btnTeslim.Visible = !kilit;
             if (actionOgr.ButtonList.Count > 1)
@@ -505,10 +506,10 @@ public partial class _OGR_OGROdevlerim : MainPage
             OgtDegerlendirmeInfo.Text = "<span class=\"muted\">Henüz değerlendirilmedi — cevabını teslim ettikten sonra öğretmenin geri bildirimi burada görünecek.</span>";
 
         string rozetSinif, rozetMetin;
-        if (odevOnayID == (int)OdevOnayTipleri.Kabuledildi) { rozetSinif = "b-kabul"; rozetMetin = "Kabul Edildi"; }
-        else if (odevOnayID == (int)OdevOnayTipleri.Kabuledilmedi) { rozetSinif = "b-red"; rozetMetin = "Kabul Edilmedi"; }
-        else if (odevOnayID == (int)OdevOnayTipleri.Yapilmadi) { rozetSinif = "b-yapilmadi"; rozetMetin = "Yapmadı"; }
-        else if (odevOnayID == (int)OdevOnayTipleri.EskiYapti) { rozetSinif = "b-eksik"; rozetMetin = "Eksik Yaptı"; }
+        if (odevOnayID == (int)OdevOnayTipleri.KabulEdildi) { rozetSinif = "b-kabul"; rozetMetin = "Kabul Edildi"; } // was OdevOnayTipleri.Kabuledildi
+        else if (odevOnayID == (int)OdevOnayTipleri.KabulEdilmedi) { rozetSinif = "b-red"; rozetMetin = "Kabul Edilmedi"; } // was OdevOnayTipleri.Kabuledilmedi
+        else if (odevOnayID == (int)OdevOnayTipleri.Yapmadi) { rozetSinif = "b-yapilmadi"; rozetMetin = "Yapmadı"; } // was OdevOnayTipleri.Yapilmadi
+        else if (odevOnayID == (int)OdevOnayTipleri.EksikYapti) { rozetSinif = "b-eksik"; rozetMetin = "Eksik Yaptı"; } // was OdevOnayTipleri.EskiYapti
         else { rozetSinif = "b-bekliyor"; rozetMetin = "Değerlendirilmemiş"; }
         ltOnayRozet.Text = "<span class=\"badge " + rozetSinif + "\"><span class=\"dot\"></span>" + Server.HtmlEncode(rozetMetin) + "</span>";
 
@@ -529,9 +530,9 @@ public partial class _OGR_OGROdevlerim : MainPage
         OdevTakip.OgrenciOdevleriDataTable tab = new OgrenciOdevleriTableAdapter().Find(Converter.GuidIDConverter(OgrenciOdevID));
         if (tab.Rows.Count == 0) return false;
         int onay = tab[0].OdevOnayID;
-        return tab[0].OgrenciOnay || onay == (int)OdevOnayTipleri.Kabuledildi
-               || onay == (int)OdevOnayTipleri.Kabuledilmedi || onay == (int)OdevOnayTipleri.Yapilmadi
-               || onay == (int)OdevOnayTipleri.EskiYapti;
+        return tab[0].OgrenciOnay || onay == (int)OdevOnayTipleri.KabulEdildi // was OdevOnayTipleri.Kabuledildi
+               || onay == (int)OdevOnayTipleri.KabulEdilmedi || onay == (int)OdevOnayTipleri.Yapmadi // was OdevOnayTipleri.Kabuledilmedi // was OdevOnayTipleri.Yapilmadi
+               || onay == (int)OdevOnayTipleri.EksikYapti; // was OdevOnayTipleri.EskiYapti
     }
 
     private void save()
@@ -557,11 +558,11 @@ public partial class _OGR_OGROdevlerim : MainPage
 
         DosyalarTableAdapter dosyaTableAdapter = new DosyalarTableAdapter();
         OgrenciOdevleriTableAdapter tableAdapter = new OgrenciOdevleriTableAdapter();
-        System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection();
+        System.Data.Common.DbConnection con = new System.Data.SqlClient.SqlConnection(); // was SqlConnection: the table adapters take DbConnection
         con = tableAdapter.GetConnection();
         dosyaTableAdapter.SetConnection(ref con);
         tableAdapter.BeginTransaction();
-        System.Data.SqlClient.SqlTransaction sqlTran = tableAdapter.GetTransaction();
+        System.Data.Common.DbTransaction sqlTran = tableAdapter.GetTransaction(); // was SqlTransaction
         dosyaTableAdapter.SetTransaction(ref sqlTran);
 
         try

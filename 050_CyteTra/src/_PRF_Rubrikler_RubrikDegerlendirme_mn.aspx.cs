@@ -345,7 +345,7 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.Other, exc);
+                SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.Other
                 return;
             }
 
@@ -382,7 +382,7 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.Other, exc);
+                SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.Other
                 return;
             }           
             
@@ -391,7 +391,7 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
         catch (Exception ex)
         {
             tran.Rollback();
-            SystemError(SystemErrorMessage.Other, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Other
         }
     }
 
@@ -688,14 +688,14 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
         this.ddlSeviye.Items.Clear();
         ddlSeviye.Items.Insert(0, new RadComboBoxItem("", "-1"));
         DataSet ds = new DataSet();
-        if (CurrentUser.OkulGrubu== KurumGruplari.Anaokulu)
-            ds = new SeviyeDAL().find(KurumGruplari.Anaokulu);
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
-            ds = new SeviyeDAL().find(KurumGruplari.Ilkokul);
+        if (CurrentUser.OkulGrubu== KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
+            ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
+        else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+            ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkokul
         else if (CurrentUser.OkulGrubu == KurumGruplari.ZenrodorOkulu)
             ds = new SeviyeDAL().find(KurumGruplari.ZenrodorOkulu);
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
-            ds = new SeviyeDAL().find(KurumGruplari.Ortaokul);
+        else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+            ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
 
         foreach (DataRow dr in ds.Tables[0].Rows)
         {

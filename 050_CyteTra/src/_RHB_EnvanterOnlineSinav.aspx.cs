@@ -205,7 +205,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
             DataSet dsTest = testlerDP.FindByTestID(CurrentUser.OkulID, TestID);
             // The answer scale is read per row from the test record, keyed by school and TestID;
             // yes/no is assumed when the test is not found.
-            UygulamaTurleri1 uygulamaTurID = UygulamaTurleri1.Evet_Hayir;
+            UygulamaTurleri1 uygulamaTurID = UygulamaTurleri1.EvetHayir; // was UygulamaTurleri1.Evet_Hayir
             if (dsTest.Tables.Count > 0 && dsTest.Tables[0].Rows.Count > 0)
             {
                 uygulamaTurID = (UygulamaTurleri1)dsTest.Tables[0].Rows[0]["UygulamaTurID"];
@@ -240,7 +240,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                     // Yes/no tests store E and H; other scales store A to F for levels one to six.
                     // So the letter E means the first level on a yes/no test and the fifth level
                     // on other scales.
-                    if (uygulamaTurID == UygulamaTurleri1.Evet_Hayir)
+                    if (uygulamaTurID == UygulamaTurleri1.EvetHayir) // was UygulamaTurleri1.Evet_Hayir
                     {
                         switch (rows["Cevap"].ToString())
                         {
@@ -332,7 +332,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                 // row comes back.
                 DataSet dsUygulama = envanterTestDP.FindUygulamaTurleri(row["EnvanterTestID"].ToString());
 
-                UygulamaTurleri1 uygulamaTurID = UygulamaTurleri1.Evet_Hayir;
+                UygulamaTurleri1 uygulamaTurID = UygulamaTurleri1.EvetHayir; // was UygulamaTurleri1.Evet_Hayir
                 if (dsUygulama.Tables.Count > 0 && dsUygulama.Tables[0].Rows.Count > 0)
                 {
                     uygulamaTurID = (UygulamaTurleri1)dsUygulama.Tables[0].Rows[0]["UygulamaTurID"];
@@ -405,7 +405,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                             puan = puan1;
                             // Levels one and two are yes and no on a yes/no test, stored as E and
                             // H; on other scales they are stored as A and B.
-                            if (uygulamaTurID == UygulamaTurleri1.Evet_Hayir)
+                            if (uygulamaTurID == UygulamaTurleri1.EvetHayir) // was UygulamaTurleri1.Evet_Hayir
                                 cevap = "E";
                             else
                                 cevap = "A";
@@ -417,7 +417,7 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                         if (soru2.Checked)
                         {
                             puan = puan2;
-                            if (uygulamaTurID == UygulamaTurleri1.Evet_Hayir)
+                            if (uygulamaTurID == UygulamaTurleri1.EvetHayir) // was UygulamaTurleri1.Evet_Hayir
                                 cevap = "H";
                             else
                                 cevap = "B";
@@ -516,8 +516,8 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                                 // row; a later failure in the loop overwrites it with the error
                                 // text.
                                 ogrenciCevaplariDP.save(entity);
-                                showResultMessage("Cevaplarınız başarıyla alınmıştır.", MesajTipleri.Basarili, vldSonuc);
-                                showResultMessage("Cevaplarınız başarıyla alınmıştır.", MesajTipleri.Basarili, vldGenel);
+                                showResultMessage("Cevaplarınız başarıyla alınmıştır.", MesajTipleri.EntryLabelSuccess, vldSonuc); // was MesajTipleri.Basarili
+                                showResultMessage("Cevaplarınız başarıyla alınmıştır.", MesajTipleri.EntryLabelSuccess, vldGenel); // was MesajTipleri.Basarili
 
 
 
@@ -530,8 +530,8 @@ public partial class _RHB_EnvanterOnlineSinav : ReportMainPage
                             // A failure on one row is reported with the exception message, and the
                             // loop moves on to the next question. This handler does not undo rows
                             // saved before the failure.
-                            showResultMessage("Cevaplarınızın alımı başarısız! Hata : " + ex.Message, MesajTipleri.Hatali, vldSonuc);
-                            showResultMessage("Cevaplarınızın alımı başarısız! Hata : " + ex.Message, MesajTipleri.Hatali, vldGenel);
+                            showResultMessage("Cevaplarınızın alımı başarısız! Hata : " + ex.Message, MesajTipleri.EntryLabelError, vldSonuc); // was MesajTipleri.Hatali
+                            showResultMessage("Cevaplarınızın alımı başarısız! Hata : " + ex.Message, MesajTipleri.EntryLabelError, vldGenel); // was MesajTipleri.Hatali
                         }
                     }
 

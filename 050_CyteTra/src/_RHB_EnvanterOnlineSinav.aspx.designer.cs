@@ -1,6 +1,6 @@
 public partial class _RHB_EnvanterOnlineSinav
 {
-    protected global::System.Web.UI.WebControls.Panel pnlSinavBilgi;
+    protected global::CyteTra.GNL.UI.Web.bPanel pnlSinavBilgi;
 
     protected global::System.Web.UI.WebControls.Panel pnlSinavlar;
 

@@ -512,12 +512,12 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         if (chkGonderen.Checked)
         {
             manager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
-                SMSMesajTipleri.Diger, items, gonderimTipi);
+                SMSMesajTipleri.Devamsizlik, items, gonderimTipi); // was SMSMesajTipleri.Diger
         }
         else
         {
             manager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID,
-                SMSMesajTipleri.Diger, items, gonderimTipi);
+                SMSMesajTipleri.Devamsizlik, items, gonderimTipi); // was SMSMesajTipleri.Diger
         }
 
         return (items != null) ? items.Count : 0;
@@ -551,13 +551,13 @@ public partial class _SMS_Devamsizlik_mn : MainPage
                 AddUnique(emails, babaEmails);
                 break;
 
-            case MesajGonderimTipleri.Secili:
+            case MesajGonderimTipleri.HerhangiBirineGonder: // was MesajGonderimTipleri.Secili
                 if (veliEmails.Count > 0) AddUnique(emails, veliEmails);
                 else if (anneEmails.Count > 0) AddUnique(emails, anneEmails);
                 else if (babaEmails.Count > 0) AddUnique(emails, babaEmails);
                 break;
 
-            case MesajGonderimTipleri.HepsineGonder:
+            case MesajGonderimTipleri.TumuneGonder: // was MesajGonderimTipleri.HepsineGonder
                 AddUnique(emails, veliEmails);
                 AddUnique(emails, anneEmails);
                 AddUnique(emails, babaEmails);
@@ -696,7 +696,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
                 AddUnique(selected, babaIds);
                 break;
 
-            case MesajGonderimTipleri.Secili:
+            case MesajGonderimTipleri.HerhangiBirineGonder: // was MesajGonderimTipleri.Secili
                 if (veliIds.Count > 0)
                     AddUnique(selected, veliIds);
                 else if (anneIds.Count > 0)
@@ -705,7 +705,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
                     AddUnique(selected, babaIds);
                 break;
 
-            case MesajGonderimTipleri.HepsineGonder:
+            case MesajGonderimTipleri.TumuneGonder: // was MesajGonderimTipleri.HepsineGonder
                 AddUnique(selected, veliIds);
                 AddUnique(selected, anneIds);
                 AddUnique(selected, babaIds);
@@ -1048,70 +1048,70 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         string message = string.Empty;
         switch (devamsizlikKodu)
         {
-            case DevamsizlikKodlari.YarimGunDevamsiz:
+            case DevamsizlikKodlari.Devamsiz_Yarim: // was DevamsizlikKodlari.YarimGunDevamsiz
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Devamsiz");
                 break;
-            case DevamsizlikKodlari.TamGunDevamsiz:
+            case DevamsizlikKodlari.Devamsiz_Tam: // was DevamsizlikKodlari.TamGunDevamsiz
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Devamsiz");
                 break;
-            case DevamsizlikKodlari.YarimGunRaporlu:
+            case DevamsizlikKodlari.Rapor_Yarim: // was DevamsizlikKodlari.YarimGunRaporlu
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Raporlu");
                 break;
-            case DevamsizlikKodlari.TamGunRaporlu:
+            case DevamsizlikKodlari.Rapor_Tam: // was DevamsizlikKodlari.TamGunRaporlu
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Raporlu");
                 break;
-            case DevamsizlikKodlari.YarimGunHeyet:
+            case DevamsizlikKodlari.Heyet_Yarim: // was DevamsizlikKodlari.YarimGunHeyet
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Heyet");
                 break;
-            case DevamsizlikKodlari.TamGunHeyet:
+            case DevamsizlikKodlari.Heyet_Tam: // was DevamsizlikKodlari.TamGunHeyet
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Heyet");
                 break;
-            case DevamsizlikKodlari.TamGunIzinli:
+            case DevamsizlikKodlari.Izinli_Tam: // was DevamsizlikKodlari.TamGunIzinli
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Izinli");
                 break;
-            case DevamsizlikKodlari.YarimGunIzinli:
+            case DevamsizlikKodlari.Izinli_Yarim: // was DevamsizlikKodlari.YarimGunIzinli
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Izinli");
                 break;
-            case DevamsizlikKodlari.TamGunSevkli:
+            case DevamsizlikKodlari.Sevk_Tam: // was DevamsizlikKodlari.TamGunSevkli
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Sevkli");
                 break;
-            case DevamsizlikKodlari.YarimGunSevkli:
+            case DevamsizlikKodlari.Sevk_Yarim: // was DevamsizlikKodlari.YarimGunSevkli
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Sevkli");
                 break;
-            case DevamsizlikKodlari.TamGunCezali:
+            case DevamsizlikKodlari.Ceza_Tam: // was DevamsizlikKodlari.TamGunCezali
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Cezali");
                 break;
-            case DevamsizlikKodlari.YarimGunCezali:
+            case DevamsizlikKodlari.Ceza_Yarim: // was DevamsizlikKodlari.YarimGunCezali
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Cezali");
                 break;
-            case DevamsizlikKodlari.TamGunNobetci:
+            case DevamsizlikKodlari.Nobet_Tam: // was DevamsizlikKodlari.TamGunNobetci
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Nobetci");
                 break;
-            case DevamsizlikKodlari.YarimGunNobetci:
+            case DevamsizlikKodlari.Nobet_Yarim: // was DevamsizlikKodlari.YarimGunNobetci
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Nobetci");
                 break;
-            case DevamsizlikKodlari.DersGec:
+            case DevamsizlikKodlari.Gec: // was DevamsizlikKodlari.DersGec
                 message = GetResValue("SMSDevamsizlik_mn_Gec");
                 break;
-            case DevamsizlikKodlari.TamGunFaaliyetli:
+            case DevamsizlikKodlari.Faaliyet_Tam: // was DevamsizlikKodlari.TamGunFaaliyetli
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Faaliyet");
                 break;
-            case DevamsizlikKodlari.YarimGunFaaliyetli:
+            case DevamsizlikKodlari.Faaliyet_Yarim: // was DevamsizlikKodlari.YarimGunFaaliyetli
                 message = GetResValue("SMSDevamsizlik_mn_YarimGun") + " " + GetResValue("SMSDevamsizlik_mn_Faaliyet");
                 break;
-            case DevamsizlikKodlari.TamGun_Yangin:
+            case DevamsizlikKodlari.Yangin_Tam: // was DevamsizlikKodlari.TamGun_Yangin
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Yangin");
                 break;
-            case DevamsizlikKodlari.TamGun_Dogal_Afet:
+            case DevamsizlikKodlari.Dogal_Afet_Tam: // was DevamsizlikKodlari.TamGun_Dogal_Afet
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Dogal_Afet");
                 break;
-            case DevamsizlikKodlari.TamGun_Saglik_Kurulu:
+            case DevamsizlikKodlari.Saglik_Kurulu_Tam: // was DevamsizlikKodlari.TamGun_Saglik_Kurulu
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Saglik_Kurulu");
                 break;
-            case DevamsizlikKodlari.TamGun_Tutuklanma:
+            case DevamsizlikKodlari.Tutuklanma_Tam: // was DevamsizlikKodlari.TamGun_Tutuklanma
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Tutuklanma");
                 break;
-            case DevamsizlikKodlari.TamGun_Okuldan_Uzaklastirma:
+            case DevamsizlikKodlari.Okuldan_Uzaklastirma_Tam: // was DevamsizlikKodlari.TamGun_Okuldan_Uzaklastirma
                 message = GetResValue("SMSDevamsizlik_mn_TamGun") + " " + GetResValue("SMSDevamsizlik_mn_Okuldan_Uzaklastirma");
                 break;
             default:
@@ -1231,7 +1231,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.Secili)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.Secili
         {
             if (veliGSM != string.Empty)
             {
@@ -1250,7 +1250,7 @@ public partial class _SMS_Devamsizlik_mn : MainPage
             }
             return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.HepsineGonder)
+        else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder) // was MesajGonderimTipleri.HepsineGonder
         {
             if (veliGSM != string.Empty)
             {
@@ -1320,8 +1320,8 @@ public partial class _SMS_Devamsizlik_mn : MainPage
         ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), Convert.ToInt32(MesajGonderimTipleri.VeliyeGonder).ToString()));
         ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), Convert.ToInt32(MesajGonderimTipleri.AnneyeGonder).ToString()));
         ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), Convert.ToInt32(MesajGonderimTipleri.BabayaGonder).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.Secili), Convert.ToInt32(MesajGonderimTipleri.Secili).ToString()));
-        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HepsineGonder), Convert.ToInt32(MesajGonderimTipleri.HepsineGonder).ToString()));
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HerhangiBirineGonder), Convert.ToInt32(MesajGonderimTipleri.HerhangiBirineGonder).ToString())); // was MesajGonderimTipleri.Secili
+        ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumuneGonder), Convert.ToInt32(MesajGonderimTipleri.TumuneGonder).ToString())); // was MesajGonderimTipleri.HepsineGonder
         // The first option, VeliyeGonder, is the default selection.
         ddlMesajGondermeSecenekleri.Items[0].Selected = true;
         #endregion

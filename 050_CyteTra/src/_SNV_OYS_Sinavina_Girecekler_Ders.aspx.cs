@@ -190,7 +190,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
                 // checked classes and the level text for this report type.
                 if (getCheckedDersIDList().Count > 0)
                 {
-                    listeTuru = ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi;
+                    listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_Dersler; // was ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi
                     Preview(PopUpLiteralPanel);
                 }
                 else
@@ -206,7 +206,7 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
                 // is set to that column.
                 if (ogrencilerGrid.SelectedIDs.Count > 0)
                 {
-                    listeTuru = ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi;
+                    listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_DersBazinda; // was ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi
                     Preview(PopUpLiteralPanel);
                 }
                 else
@@ -488,15 +488,15 @@ public class _KRM__SNV_OYS_Sinavina_Girecekler_Ders : CyteTra.GNL.UI.Web.ReportM
 
         // If listeTuru was not set in this request, neither branch runs and the options carry only
         // the year and exam type.
-        if (listeTuru == ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi)
+        if (listeTuru == ListeTuruYilSonuSinavinaGirecekler.OYS_Dersler) // was ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi
         {
             _options.seviye = ddlSeviye.SelectedItem.Text;
             _options.SiniflarXML = getCheckedSinifIDListAsXML();
-            _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi;
+            _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_Dersler; // was ListeTuruYilSonuSinavinaGirecekler.SinavYapilacakDerslerinListesi
         }
-        else if (listeTuru == ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi)
+        else if (listeTuru == ListeTuruYilSonuSinavinaGirecekler.OYS_DersBazinda) // was ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi
         {
-            _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi;
+            _options.listeTuru = ListeTuruYilSonuSinavinaGirecekler.OYS_DersBazinda; // was ListeTuruYilSonuSinavinaGirecekler.OgrenciDersListesi
 
             // The selected OgrenciDersID values from the grid become the XML filter for the
             // student course report.

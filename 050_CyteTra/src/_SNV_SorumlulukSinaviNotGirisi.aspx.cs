@@ -617,7 +617,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
         {
             yilSonuSinav = new KRMYilSonuSinav();
-            yilSonuSinav.YilSonuSinavTuru = KRMYilsonuSinavTurleri.SorumlulukS1;
+            yilSonuSinav.YilSonuSinavTuru = KRMYilsonuSinavTurleri.Sorumluluk_Sinavi; // was KRMYilsonuSinavTurleri.SorumlulukS1
             // Scores are parsed with Puanlar.FromString from the strings read out of the grid, so
             // a blank field reaches it as an empty string.
             yilSonuSinav.YaziliPuani = Puanlar.FromString(ds.Tables[0].Rows[i]["SSYaziliPuani"].ToString());
@@ -822,19 +822,19 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         // given here is also the data field and the prefix of the text box ID.
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdSSYaziliPuani", // was bGridColumnType.TemplateTextBox
               "", "SSYaziliPuani",
-              true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "SSYaziliPuani"));
+              true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SSYaziliPuani")); // was FormatType.ThreeOneNumberFormat
 
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdSSSozluPuani", // was bGridColumnType.TemplateTextBox
               "", "SSSozluPuani",
-              true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "SSSozluPuani"));
+              true, Unit.Percentage(8), new ColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SSSozluPuani")); // was FormatType.ThreeOneNumberFormat
 
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdOrtalama", // was bGridColumnType.TemplateTextBox
               "", "Ortalama", true, Unit.Percentage(5),
-              new ColumnTemplate(bNotTextBox.FormatType.ThreeOneNumberFormat, "Ortalama"));
+              new ColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Ortalama")); // was FormatType.ThreeOneNumberFormat
 
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "SorumlulukSinaviNotGirisi_GrdNotu", // was bGridColumnType.TemplateTextBox
               "", "Notu", true, Unit.Percentage(5),
-              new ColumnTemplate(bNotTextBox.FormatType.OneTwoNumberFormat, "Notu"));
+              new ColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Notu")); // was FormatType.OneTwoNumberFormat
 
         GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdSeviye", // was bGridColumnType.Plain
               "", "SeviyeKodu", "SeviyeKodu", true, Unit.Percentage(5), HorizontalAlign.Left);

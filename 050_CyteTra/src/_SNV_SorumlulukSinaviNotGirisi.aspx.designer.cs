@@ -30,14 +30,16 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi
 
     protected global::System.Web.UI.WebControls.TextBox txtDersinSeviyesi;
 
-    protected global::System.Web.UI.WebControls.TextBox txtKomisyonUyesi1;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList txtKomisyonUyesi1;
 
-    protected global::System.Web.UI.WebControls.TextBox txtKomisyonUyesi2;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList txtKomisyonUyesi2;
 
-    protected global::System.Web.UI.WebControls.TextBox txtKomisyonUyesi3;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList txtKomisyonUyesi3;
 
-    protected global::System.Web.UI.WebControls.TextBox txtKomisyonUyesi4;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList txtKomisyonUyesi4;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtSinavKomisyonuBaskani;
+
+    protected global::System.Web.UI.WebControls.Panel PanelOgrenciler;
 
 }

@@ -620,14 +620,14 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_mn : MainPage
      /// </summary>
      private void OkulButcesiGelirBGrid_NeedDataSource(Object source, GridNeedDataSourceEventArgs e)
      {
-         OkulButcesiGelirBGrid.DataSource = new CyteTra.SYVORIA.Data.OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, Butceler.Gelir);
+         OkulButcesiGelirBGrid.DataSource = new CyteTra.SYVORIA.Data.OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, Butceler.OkulGelir); // was Butceler.Gelir
      }
      /// <summary>
      /// Loads the expense items for the same school and year, using Butceler.Gider.
      /// </summary>
      private void OkulButcesiGiderBGrid_NeedDataSource(Object source, GridNeedDataSourceEventArgs e)
      {
-         OkulButcesiGiderBGrid.DataSource = new CyteTra.SYVORIA.Data.OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, Butceler.Gider);
+         OkulButcesiGiderBGrid.DataSource = new CyteTra.SYVORIA.Data.OkulButcesiDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, Butceler.OkulGider); // was Butceler.Gider
      }
 
      private void OkulButcesiGelirBGrid_ItemDataBound(Object sender, GridItemEventArgs e)

@@ -101,7 +101,7 @@ public partial class GNL_Reports_MesleklereGoreVeliler_rpt : ReportMainPage
         }
         else
         {
-            if (CurrentUser.SelectedProgram == Programlar.FormUhasebe)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.FormUhasebe
             {
                 dsOkul = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
             }

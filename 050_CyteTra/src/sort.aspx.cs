@@ -125,7 +125,7 @@ public partial class _GNL_DersHavuzu_sort : MainPage
                 throw new Exception();
             }
 
-            bStaticWindow.closeRadWindow(Page, WindowCloseType.RadWindow, "RefreshGrid");
+            bStaticWindow.closeRadWindow(Page, WindowCloseType.CloseAndRunFunction, "RefreshGrid"); // was WindowCloseType.RadWindow
         }
         catch
         {

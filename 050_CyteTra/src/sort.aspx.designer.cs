@@ -8,4 +8,6 @@ public partial class _GNL_DersHavuzu_sort
 
     protected global::System.Web.UI.WebControls.HiddenField hiddenList;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar sortAB;
+
 }

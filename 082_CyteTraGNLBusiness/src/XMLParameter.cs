@@ -60,6 +60,14 @@ namespace CyteTra.GNL.Business
         }
 
         /// <summary>
+        /// Adds an empty element (no text node) under the root; attributes are set afterwards with AddAttribute.
+        /// </summary>
+        public XmlElement Add(string tagName)
+        {
+            return Add(this.xmlElement, tagName, null);
+        }
+
+        /// <summary>
         /// verilen parametrelere göre, oluşan XML elementini geriye döner örnek: &lt;ID&gt;000-0001&lt;/ID&gt;
         /// Yalnız, aldığı parametrelerden, parent u varsa onun altına aksi takdirde rootNode un altına ekleme yapar.
         /// </summary>

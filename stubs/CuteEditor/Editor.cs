@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace CuteEditor
 {
-    public enum AutoConfigure { Default, Full, Simple, Minimal, None }
+    public enum AutoConfigure { Default, Full, Simple, Minimal, Minimum, None }
     public enum URLType { Default, SiteRelative, Absolute, AbsoluteURL, Unlimited }
 
     /// <summary>The editor: the HTML posted back is in Text.</summary>
@@ -32,8 +32,30 @@ namespace CuteEditor
             return old != html;
         }
 
+        /// <summary>Named editor settings ("security:ImageGalleryPath", "CuteEditorFileStorageType"...).</summary>
+        public System.Collections.Specialized.NameValueCollection Setting { get; } = new System.Collections.Specialized.NameValueCollection();
+        public bool UseStandardDialog { get; set; }
+        public void SetSecurityAllowCreateFolder(bool allow) { Setting["security:AllowCreateFolder"] = allow.ToString(); }
+        public void SetSecurityFlashGalleryPath(string path) { Setting["security:FlashGalleryPath"] = path; }
+        public void SetSecurityGalleryPath(string path) { Setting["security:ImageGalleryPath"] = path; ImageGalleryPath = path; }
+        /// <summary>The toolbar's named slots; this stand-in draws no toolbar, so a name finds a slot only once one is added.</summary>
+        public ToolControlCollection ToolControls { get; } = new ToolControlCollection();
+
         /// <summary>The HTML without its tags.</summary>
         public string PlainText { get { return System.Web.HttpUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(Text ?? "", "<[^>]*>", "")); } }
     }
-}
 
+    /// <summary>A named toolbar slot and the control that holds its buttons.</summary>
+    public class ToolControl
+    {
+        public string Name { get; set; }
+        public System.Web.UI.Control Control { get; set; }
+    }
+
+    public class ToolControlCollection : System.Collections.ObjectModel.KeyedCollection<string, ToolControl>
+    {
+        protected override string GetKeyForItem(ToolControl item) { return item.Name; }
+        /// <summary>The slot of that name, or null when the toolbar has none.</summary>
+        public new ToolControl this[string name] { get { return Contains(name) ? base[name] : null; } }
+    }
+}

@@ -31,7 +31,7 @@ namespace Telerik.Charting.Styles
 
     public class TextProperties { public Font Font { get; set; } public Color Color { get; set; } }
     public class TextAppearance { public TextProperties TextProperties { get; } = new TextProperties(); public bool Visible { get; set; } = true; public AlignedPositions Position2 { get; set; } public bool AutoTextWrap { get; set; } public Dimensions Dimensions { get; } = new Dimensions(); public string MaxLength2 { get; set; } }
-    public class LabelAppearance { public int RotationAngle { get; set; } public bool Visible { get; set; } = true; public AlignedPositions Position2 { get; set; } public LabelPosition Position { get; } = new LabelPosition(); public Dimensions Dimensions { get; } = new Dimensions(); }
+    public class LabelAppearance { public float RotationAngle { get; set; } public bool Visible { get; set; } = true; public AlignedPositions Position2 { get; set; } public LabelPosition Position { get; } = new LabelPosition(); public Dimensions Dimensions { get; } = new Dimensions(); }
     public class LabelPosition { public AlignedPositions AlignedPosition { get; set; } public bool Auto { get; set; } }
     public class Dimensions { public Unit Height { get; set; } public Unit Width { get; set; } public bool AutoSize { get; set; } public Margins Margins { get; } = new Margins(); public Paddings Paddings { get; } = new Paddings(); }
     public class Margins { public Unit Top { get; set; } public Unit Bottom { get; set; } public Unit Left { get; set; } public Unit Right { get; set; } }
@@ -323,7 +323,7 @@ namespace Telerik.Web.UI
         public AxisTickMarks MajorTickMarks { get; } = new AxisTickMarks();
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public AxisTickMarks MinorTickMarks { get; } = new AxisTickMarks();
-        public int MajorTickSize { get; set; }
+        public System.Web.UI.WebControls.Unit MajorTickSize { get; set; }
         public decimal? AxisCrossingValue { get; set; }
         public Telerik.Web.UI.HtmlChart.PlotArea.FillStyle MajorGridLines { get; } = new Telerik.Web.UI.HtmlChart.PlotArea.FillStyle();
     }

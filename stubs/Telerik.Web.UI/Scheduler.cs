@@ -80,6 +80,12 @@ namespace Telerik.Web.UI
         public SchedulerTimeSlot TimeSlot { get; private set; }
         public bool Cancel { get; set; }
     }
+    public class TimeSlotContextMenuItemClickedEventArgs : EventArgs
+    {
+        public TimeSlotContextMenuItemClickedEventArgs(RadMenuItem item, SchedulerTimeSlot slot) { MenuItem = item; TimeSlot = slot; }
+        public RadMenuItem MenuItem { get; private set; }
+        public SchedulerTimeSlot TimeSlot { get; private set; }
+    }
     public class AppointmentContextMenuItemClickingEventArgs : SchedulerCancelEventArgs
     {
         public AppointmentContextMenuItemClickingEventArgs(RadMenuItem item, Appointment a) : base(a) { MenuItem = item; }
@@ -124,6 +130,7 @@ namespace Telerik.Web.UI
     public delegate void TimeSlotCreatedEventHandler(object sender, TimeSlotCreatedEventArgs e);
     public delegate void SchedulerNavigationCompleteEventHandler(object sender, SchedulerNavigationCompleteEventArgs e);
     public delegate void TimeSlotContextMenuItemClickingEventHandler(object sender, TimeSlotContextMenuItemClickingEventArgs e);
+    public delegate void TimeSlotContextMenuItemClickedEventHandler(object sender, TimeSlotContextMenuItemClickedEventArgs e);
     public delegate void AppointmentContextMenuItemClickingEventHandler(object sender, AppointmentContextMenuItemClickingEventArgs e);
 
     /// <summary>A day-by-day list of appointments bound from DataSource.</summary>
@@ -167,6 +174,7 @@ namespace Telerik.Web.UI
         public event TimeSlotCreatedEventHandler TimeSlotCreated;
         public event SchedulerNavigationCompleteEventHandler NavigationComplete;
         public event TimeSlotContextMenuItemClickingEventHandler TimeSlotContextMenuItemClicking;
+        public event TimeSlotContextMenuItemClickedEventHandler TimeSlotContextMenuItemClicked;
         public event AppointmentContextMenuItemClickingEventHandler AppointmentContextMenuItemClicking;
         public event AppointmentContextMenuItemClickedEventHandler AppointmentContextMenuItemClicked;
         public SchedulerViewSettings WeekView { get; } = new SchedulerViewSettings();

@@ -220,7 +220,7 @@ namespace MyPageTemplate
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Exit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
 
                     if (Request.QueryString["prePage"] != null && IsLocalUrl(Request.QueryString["prePage"]))
                     {
@@ -244,7 +244,7 @@ namespace MyPageTemplate
                         base.RedirectPage(URL_OGRENCIKAYIT + "?ID=" + OgrenciSeviyeID);
                     }
                     break;
-                case ActionBarButtonType.Onay:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Onay
                     OnayShow(PopUpLiteralPanel);
                     break;
             }

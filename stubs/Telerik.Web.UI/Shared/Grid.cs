@@ -255,7 +255,23 @@ namespace Telerik.Web.UI
     public class GridItemCollection : List<GridItem> { }
     public class GridDataItemCollection : List<GridDataItem>
     {
+        /// <summary>The item at an index string such as "3", as SelectedIndexes gives them.</summary>
+        public GridDataItem this[string index] { get { return this[Convert.ToInt32(index)]; } }
         public static implicit operator GridItemCollection(GridDataItemCollection items) { GridItemCollection r = new GridItemCollection(); r.AddRange(items); return r; }
+    }
+
+    /// <summary>The index strings of a grid's selected items; clearing it deselects them, adding an index selects that item.</summary>
+    public class GridIndexCollection : IEnumerable<string>
+    {
+        private readonly GridDataItemCollection items;
+        public GridIndexCollection(GridDataItemCollection items) { this.items = items; }
+        private List<string> Selected() { return items.Where(i => i.Selected).Select(i => i.ItemIndex.ToString()).ToList(); }
+        public int Count { get { return Selected().Count; } }
+        public string this[int index] { get { return Selected()[index]; } }
+        public void Clear() { foreach (GridDataItem i in items) i.Selected = false; }
+        public void Add(object index) { items[Convert.ToInt32(index)].Selected = true; }
+        public IEnumerator<string> GetEnumerator() { return Selected().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     // ----- columns -----
@@ -531,7 +547,7 @@ namespace Telerik.Web.UI
         public bool ReorderColumnsOnClient { get; set; }
         public bool AllowDragToGroup { get; set; }
         public bool AllowRowsDragDrop { get; set; }
-        public string ApplyStylesOnClient { get; set; }
+        public bool ApplyStylesOnClient { get; set; }
     }
 
     public class GridExportSettings
@@ -1068,6 +1084,8 @@ namespace Telerik.Web.UI
         public bool EnableAJAX { get; set; }
         public bool EnableOutsideScripts { get; set; }
         public GridLines GridLines { get; set; }
+        public int CellPadding { get { return master.CellPadding; } set { master.CellPadding = value; } }
+        public int CellSpacing { get { return master.CellSpacing; } set { master.CellSpacing = value; } }
         public int PageSize { get { return (int?)ViewState["PageSize"] ?? 10; } set { ViewState["PageSize"] = value; } }
         public int CurrentPageIndex { get { return master.CurrentPageIndex; } set { master.CurrentPageIndex = value; } }
         public int VirtualItemCount { get { return master.VirtualItemCount; } set { master.VirtualItemCount = value; } }
@@ -1080,7 +1098,7 @@ namespace Telerik.Web.UI
         public GridTableCellCollection SelectedCells { get; } = new GridTableCellCollection();
         public GridFilterMenu FilterMenu { get; } = new GridFilterMenu();
         public System.Globalization.CultureInfo Culture { get; set; }
-        public int[] SelectedIndexes { get { return master.Items.Where(i => i.Selected).Select(i => i.ItemIndex).ToArray(); } }
+        public GridIndexCollection SelectedIndexes { get { return new GridIndexCollection(master.Items); } }
         public string SelectedValue { get { GridDataItem i = master.Items.FirstOrDefault(x => x.Selected); return i == null || master.DataKeyNames == null || master.DataKeyNames.Length == 0 ? null : Convert.ToString(i.GetDataKeyValue(master.DataKeyNames[0])); } }
         public GridTableView[] GetDetailTables(GridTableView v) { return v.DetailTables.ToArray(); }
 
@@ -1354,7 +1372,8 @@ namespace Telerik.Web.UI
     {
         public GridDownloadAttachmentCommandEventArgs(GridItem item, object source, CommandEventArgs args) : base(item, source, args) { }
         public string FileName { get; set; }
-        public object AttachmentKeyValues { get; set; }
+        /// <summary>The data key values of the item whose attachment is asked for.</summary>
+        public Hashtable AttachmentKeyValues { get { GridDataItem i = Item as GridDataItem; return i == null ? new Hashtable() : i.KeyValuesTable; } }
     }
 
     public class GridDetailTableDataBindEventArgs : EventArgs

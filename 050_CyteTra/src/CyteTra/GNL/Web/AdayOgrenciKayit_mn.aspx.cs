@@ -285,9 +285,9 @@ using Component = System.ComponentModel.Component;
 
                 // Buttons are added in the order New, Save, Delete, which makes their ButtonList
                 // indexes 0, 1 and 2; reordering these calls would shift the indexes used below.
-                OgrenciEkleBActionBar.add(ActionBarButtonType.New_Post, "AdayOgrenciKayit_YeniOgrenci");
-                OgrenciEkleBActionBar.add(ActionBarButtonType.Save_Post, "AdayOgrenciKayit_OgrenciKaydet");
-                OgrenciEkleBActionBar.add(ActionBarButtonType.Delete_Post, "AdayOgrenciKayit_OgrenciSil");
+                OgrenciEkleBActionBar.add(ActionBarButtonType.New, "AdayOgrenciKayit_YeniOgrenci"); // was ActionBarButtonType.New_Post
+                OgrenciEkleBActionBar.add(ActionBarButtonType.Save, "AdayOgrenciKayit_OgrenciKaydet"); // was ActionBarButtonType.Save_Post
+                OgrenciEkleBActionBar.add(ActionBarButtonType.Delete, "AdayOgrenciKayit_OgrenciSil"); // was ActionBarButtonType.Delete_Post
                 // Delete gets a client-side confirmation built from the resource key, so the
                 // postback only happens after the user confirms.
                 OgrenciEkleBActionBar.ButtonList[2].Attributes.Add("onclick",
@@ -303,9 +303,9 @@ using Component = System.ComponentModel.Component;
 
                 // Same New, Save, Delete layout for relatives, validated under YakinKayit so
                 // saving a relative does not fire the applicant validators and vice versa.
-                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.New_Post, "AdayOgrenciKayit_YeniOgrenciYakini");
-                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.Save_Post, "AdayOgrenciKayit_OgrenciYakinKaydet");
-                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.Delete_Post, "AdayOgrenciKayit_OgrenciYakinSil");
+                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.New, "AdayOgrenciKayit_YeniOgrenciYakini"); // was ActionBarButtonType.New_Post
+                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.Save, "AdayOgrenciKayit_OgrenciYakinKaydet"); // was ActionBarButtonType.Save_Post
+                OgrenciYakinEkleBActionBar.add(ActionBarButtonType.Delete, "AdayOgrenciKayit_OgrenciYakinSil"); // was ActionBarButtonType.Delete_Post
                 OgrenciYakinEkleBActionBar.ButtonList[2].Attributes.Add("onclick",
                                                                    new bMessageBox(this).getConfirmMessage(
                                                                        "OgrenciKayitYakin_mn_SilMesaj", "",0));

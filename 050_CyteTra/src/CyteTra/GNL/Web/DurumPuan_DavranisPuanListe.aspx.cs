@@ -22,8 +22,8 @@ namespace CyteTra.GNL.Web
                 this.DavranisRBL.Items.Add(new ListItem("DurumPuan_OgrPuanListe_Tumu", "4"));
                 this.DavranisRBL.SelectedValue = "4";
 
-                this.action.add(ActionBarButtonType.preview);
-                this.action.add(ActionBarButtonType.back);
+                this.action.add(ActionBarButtonType.Print); // was ActionBarButtonType.preview
+                this.action.add(ActionBarButtonType.Back); // was ActionBarButtonType.back
 
             }
 
@@ -37,10 +37,10 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.back:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.back
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.preview
                     Preview(this.PopUpLiteralPanel);
                     break;
                 default:

@@ -28,7 +28,7 @@ namespace CyteTra.GNL.Web
             if (!this.IsPostBack)
             {
                 this.BActionBar1.ButtonList.Add(ActionBarButtonType.ReportView);
-                this.BActionBar1.ButtonList.Add(ActionBarButtonType.Close);
+                this.BActionBar1.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 bMessageBox bMessageBox = new bMessageBox(this);
 
                 // Client script that runs before the postback: when the class grid has no selected

@@ -8,5 +8,7 @@ namespace CyteTra.GNL.Web
 
         protected global::Telerik.Web.UI.RadButton IptalBtn;
 
+        protected global::System.Web.UI.WebControls.ObjectDataSource ODS;
+
     }
 }

@@ -25,6 +25,7 @@ namespace CyteTra.GNL.Web
     using CyteTra.SYVORIA.Entities;
     using Telerik.WebControls;
     using OkulSelectorEventArgs = CyteTra.GNL.Web.Component.OkulSelectorEventArgs;
+    using OkulSelectorIDType = CyteTra.SYVORIA.Report.RaporOkulMevcuduType;
 
     public class _SYVORIA_SYVORIAAnaOkulButcesi_info : MainPage
     {
@@ -47,7 +48,7 @@ namespace CyteTra.GNL.Web
             if (!Page.IsPostBack)
             {
                 this.renderOkulButcesiGrid();
-                OkulButcesiBActionBar.add(ActionBarButtonType.RETURN);
+                OkulButcesiBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.RETURN
                 OkulButcesiBActionBar.ApplytoForm();
             }
 
@@ -70,7 +71,7 @@ namespace CyteTra.GNL.Web
         /// </summary>
         private void OkulButcesiBActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.RETURN)
+            if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.RETURN
             {
                 this.RedirectHomePage();
             }
@@ -107,25 +108,25 @@ namespace CyteTra.GNL.Web
             {
                 case OkulSelectorIDType.Kurum:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(this.OkulSelector.SelectorKurumID, this.EgitimYiliSelector.EgitimYili, Butceler.GELIR);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(this.OkulSelector.SelectorKurumID, this.EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGelir); // was Butceler.GELIR
 
                     break;
 
                 case OkulSelectorIDType.KurumGrubu:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.GELIR);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGelir); // was Butceler.GELIR
 
                     break;
 
                 case OkulSelectorIDType.KurumTuru:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.GELIR);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGelir); // was Butceler.GELIR
 
                     break;
 
                 case OkulSelectorIDType.Okul:
 
-                    ds = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.GELIR);
+                    ds = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGelir); // was Butceler.GELIR
 
                     break;
             }
@@ -143,25 +144,25 @@ namespace CyteTra.GNL.Web
             {
                 case OkulSelectorIDType.Kurum:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(this.OkulSelector.SelectorKurumID, this.EgitimYiliSelector.EgitimYili, Butceler.GIDER);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(this.OkulSelector.SelectorKurumID, this.EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGider); // was Butceler.GIDER
 
                     break;
 
                 case OkulSelectorIDType.KurumGrubu:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.GIDER);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumGrubu, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGider); // was Butceler.GIDER
 
                     break;
 
                 case OkulSelectorIDType.KurumTuru:
 
-                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.GIDER);
+                    ds = new OkulButcesiDAL().findKurumIstatistik(OkulSelector.SelectorKurumID, OkulSelector.SelectorKurumTuru, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGider); // was Butceler.GIDER
 
                     break;
 
                 case OkulSelectorIDType.Okul:
 
-                    ds = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.GIDER);
+                    ds = new OkulButcesiDAL().findOkulIstatistik(OkulSelector.SelectorOkulID, EgitimYiliSelector.EgitimYili, Butceler.AnaOkulGider); // was Butceler.GIDER
 
                     break;
             }
@@ -230,15 +231,15 @@ namespace CyteTra.GNL.Web
             this.OkulButcesiGelirBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
 
             //Kolonlar
-            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi",
+            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi", // was bGridColumnType.SIMPLE_COLUMN
                 "OkulButceKalemi", true, Unit.Pixel(90));
 
             // The amount columns show two decimals, right-aligned. The footer code indexes cells
             // by the names GercekTutar and TahminiTutar, so these names must stay in step with it.
-            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_GercekTutar", "", "GercekTutar",
+            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_GercekTutar", "", "GercekTutar", // was bGridColumnType.SIMPLE_COLUMN
                 "GercekTutar", true, Unit.Pixel(60), "{0:F2}", HorizontalAlign.Right);
 
-            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_TahminiTutar", "", "TahminiTutar",
+            this.OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_TahminiTutar", "", "TahminiTutar", // was bGridColumnType.SIMPLE_COLUMN
                 "TahminiTutar", true, Unit.Pixel(60), "{0:F2}", HorizontalAlign.Right);
 
             this.OkulButcesiGelirBGrid.ApplyColumns();
@@ -268,13 +269,13 @@ namespace CyteTra.GNL.Web
             this.OkulButcesiGiderBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
 
             //Kolonlar
-            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi",
+            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_ButceGelirKalemi", "", "OkulButceKalemi", // was bGridColumnType.SIMPLE_COLUMN
                 "OkulButceKalemi", true, Unit.Pixel(90));
 
-            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_GercekTutar", "", "GercekTutar",
+            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_GercekTutar", "", "GercekTutar", // was bGridColumnType.SIMPLE_COLUMN
                 "GercekTutar", true, Unit.Pixel(60), "{0:F2}", HorizontalAlign.Right);
 
-            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.SIMPLE_COLUMN, "SYVORIAAnaOkulButcesi_info_TahminiTutar", "", "TahminiTutar",
+            this.OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAAnaOkulButcesi_info_TahminiTutar", "", "TahminiTutar", // was bGridColumnType.SIMPLE_COLUMN
                 "TahminiTutar", true, Unit.Pixel(60), "{0:F2}", HorizontalAlign.Right);
 
             this.OkulButcesiGiderBGrid.ApplyColumns();

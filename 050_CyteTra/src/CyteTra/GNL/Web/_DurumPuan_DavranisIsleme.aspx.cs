@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web
                 }
                 else
                 {
-                    this.ogretmenDDL.DataSource = new OgretmenDAL().find(this.CurrentUser.KurumID, OgretmenArsivTurleri.Okul, 1, 0);
+                    this.ogretmenDDL.DataSource = new OgretmenDAL().find(this.CurrentUser.KurumID, OgretmenArsivTurleri.Normal, 1, 0); // was OgretmenArsivTurleri.Okul
                 }
                 this.ogretmenDDL.DataTextField = "AdiSoyadi";
                 this.ogretmenDDL.DataValueField = "KisiID";

@@ -85,7 +85,7 @@ namespace CyteTra.GNL.Web {
                 // back to that enum and fillDavranis passes it as the type ID.
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumlu), "1")));
                 this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumsuz), "2")));
-                this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec_Kilma), "3")));
+                this.PuanTipRBL.Items.Add((new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Gec), "3"))); // was DuzensizlikTurleri.Gec_Kilma
                 this.PuanTipRBL.Items.Add((new ListItem("DurumPuanGunlukListe_PuanTip_DurumPuani", "4")));
                 this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.print
                 this.action.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.back

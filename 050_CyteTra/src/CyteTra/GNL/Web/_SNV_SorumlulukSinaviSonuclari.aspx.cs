@@ -95,9 +95,9 @@ namespace CyteTra.GNL.Web
                                     "if(OgrenciGrid.MasterTableView.SelectedRows.length==0)\n" +
                                     "{" +
                                         myBoxMessage.getInformationMessage(
-                                            ReportMessageBoxSabitleri.OgrenciSelectorMessageText,
-                                            ReportMessageBoxSabitleri.OgrenciSelectorTitleText,
-                                            ReportMessageBoxSabitleri.AutoExpireDuration) +
+                                            CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorMessageText,
+                                            CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.OgrenciSelectorTitleText,
+                                            CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration) +
                                     "}";
             }
         }
@@ -673,7 +673,7 @@ namespace CyteTra.GNL.Web
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 yilSonuSinav = new KRMYilSonuSinav();
-                yilSonuSinav.YilSonuSinavTuru = KRMYilsonuSinavTurleri.Sorumluluk;
+                yilSonuSinav.YilSonuSinavTuru = KRMYilsonuSinavTurleri.Sorumluluk_Sinavi; // was KRMYilsonuSinavTurleri.Sorumluluk
                 yilSonuSinav.YaziliPuani = Convert.ToDecimal(ds.Tables[0].Rows[i]["SSYaziliPuani"].ToString());
                 yilSonuSinav.SozluPuani = Convert.ToDecimal(ds.Tables[0].Rows[i]["SSSozluPuani"].ToString());
                 yilSonuSinav.SinavSirasi = int.Parse(ds.Tables[0].Rows[i]["SinavNo"].ToString());

@@ -288,9 +288,9 @@ namespace CyteTra.GNL.Web.Component
                     // indexes 0 and 1 in some cases.
                     if (base.CurrentUser.OkulTuru != OkulTuru.AIG)
                     {
-                        actionBar.ButtonList.Add(ActionBarButtonType.Remove, "BinaMekan_MekanSinavOkulIliskiKaldir", false, "", true, "BinaMekan_MekanSinavOkulIliskiKaldirMsg", "LargerButton");
+                        actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "BinaMekan_MekanSinavOkulIliskiKaldir", false, "", true, "BinaMekan_MekanSinavOkulIliskiKaldirMsg", "LargerButton"); // was ActionBarButtonType.Remove
                     }
-                    actionBar.ButtonList.Add(ActionBarButtonType.Refresh, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji");
+                    actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji"); // was ActionBarButtonType.Refresh
                 }
                 actionBar.ButtonList.Add(ActionBarButtonType.Cancel, null, true, "");
                 actionBarPanel.ButtonList.Add(ActionBarButtonType.Save);
@@ -347,13 +347,13 @@ namespace CyteTra.GNL.Web.Component
                     break;
                 // Unlinks the selected node from the exam for the user's school. No level check is
                 // made, and the node value is passed as it is.
-                case ActionBarButtonType.Remove:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Remove
                     if (tvBinalar.SelectedNode == null)
                         break;
                     MekanlarBLL.DeleteSinavOkulMekan(SelectedSinavID, tvBinalar.SelectedNode.Value, base.CurrentUser.OkulID);
                     loadKurumBinalar();
                     break;
-                case ActionBarButtonType.Refresh:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Refresh
                     loadKurumBinalar();
                     break;
                 case ActionBarButtonType.Delete:

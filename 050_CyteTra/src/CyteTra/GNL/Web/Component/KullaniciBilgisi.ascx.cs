@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web.Component
                 KullaniciAktifBCheckBox.Checked = true;
             }
             SystemUser currentKullanici = CurrentUser;
-            bool isAdminUser = currentKullanici.IsInRole(Rol.Admin.ToString()) || currentKullanici.IsInRole(Rol.Destek.ToString());
+            bool isAdminUser = currentKullanici.IsInRole(Rol.Sistem_ADMIN.ToString()) || currentKullanici.IsInRole(Rol.Destek.ToString()); // was Rol.Admin
 
             if (isAdminUser)
             {
@@ -176,7 +176,7 @@ namespace CyteTra.GNL.Web.Component
                 return;
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Admin) && cmRoller.Items.Count == 0)
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && cmRoller.Items.Count == 0) // was Rol.Admin
             {
                 cmRoller.Items.Clear();
                 for (int i = 28; i < 30; i++)
@@ -321,7 +321,7 @@ namespace CyteTra.GNL.Web.Component
                         //Ýl Milli Eðitim Kullanýcýsý ise 
                         if ((int)this.CurrentUser.OkulTuru == (int)Institution.IlSYVORIA)
                         {
-                            var item = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), Rol.Mudur), ((int)Rol.Mudur).ToString());
+                            var item = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), Rol.Okul_Yoneticisi), ((int)Rol.Okul_Yoneticisi).ToString()); // was Rol.Mudur
                             cmRoller.Items.Add(item);
                             var item1 = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), Rol.Ilceegitimuzmani), ((int)Rol.Ilceegitimuzmani).ToString());
                             cmRoller.Items.Add(item1);

@@ -137,7 +137,7 @@ namespace CyteTra.GNL.Web.Services
                             kvm.code = "2";
                             kvm.metin = "";
                             break;
-                        case OnlineSinavDegerlendirmeDurumlari.WAITING:
+                        case OnlineSinavDegerlendirmeDurumlari.Evde: // was OnlineSinavDegerlendirmeDurumlari.WAITING
                             DateTime dt = DateTime.Now.AddSeconds(10);
                             kvm.msg = "Değerlendirme işlemi devam ediyor!";
                             kvm.code = "3";

@@ -14,5 +14,9 @@ namespace CyteTra.GNL.Web._ANK
 
         protected global::CyteTra.GNL.UI.Web.bGrid grdSoruTanimlama;
 
+        protected global::System.Web.UI.WebControls.TextBox TextBox_Aciklama;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox_SoruSirasi;
+
     }
 }

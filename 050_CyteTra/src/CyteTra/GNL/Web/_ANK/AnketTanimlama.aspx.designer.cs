@@ -28,5 +28,13 @@ namespace CyteTra.GNL.Web._ANK
 
         protected global::Telerik.Web.UI.RadGrid grdAnketTanimlama;
 
+        protected global::System.Web.UI.WebControls.TextBox TextBox_Aciklama;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox_Baslik;
+
+        protected global::System.Web.UI.WebControls.Panel SilinsinMi;
+
+        protected global::System.Web.UI.WebControls.Label Label_KurumAdi;
+
     }
 }

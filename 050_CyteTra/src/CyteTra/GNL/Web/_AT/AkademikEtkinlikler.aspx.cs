@@ -13,6 +13,7 @@ using System.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Entities; 
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.AkademikEtkinlikler;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Business.AkademikEtkinlikler;
 using CyteTra.GNL.Entities.AkademikEtkinlikler;

@@ -1854,7 +1854,7 @@ namespace CyteTra.GNL.Web._ATF
         private void araOgrenci()
         {
             OgrenciSeviyeDAL dalOgrenciSeviye = new OgrenciSeviyeDAL();
-            long dersYiliID = CurrentUser.DersYiliID;
+            string dersYiliID = CurrentUser.DersYiliID; // was long (DersYiliID is a string)
             long numara = Converter.stringToInt64(OgrenciNoTextBox.Text);
             DataSet ds = dalOgrenciSeviye.find_forSearch(dersYiliID, CurrentUser.ArsivTuru, "", 0, numara,
                                                         "", "", "", (short)1, (short)0);

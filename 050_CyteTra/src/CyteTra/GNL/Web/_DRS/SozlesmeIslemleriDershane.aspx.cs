@@ -47,7 +47,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.ComponentModel;
 using System.Drawing;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum; // was ICSharpCode.SharpZipLib.Checksums (the name in SharpZipLib 1.x)
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Tar;
 using CyteTra.GNL.Web;

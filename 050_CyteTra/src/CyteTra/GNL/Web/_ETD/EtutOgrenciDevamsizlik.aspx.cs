@@ -317,7 +317,7 @@ namespace CyteTra.GNL.Web._ETD
             if (chkSMS.Checked)
             {
                 Session["isEtutBildirim"] = 1;
-                sms.sendSms(this.Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.ETUT, phoneItems, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.VELI
+                sms.sendSms(this.Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Devamsizlik, phoneItems, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.VELI // was SMSMesajTipleri.ETUT (an absence notice)
             }
         }
 

@@ -194,7 +194,7 @@ namespace CyteTra.GNL.Web._ETD
                 txtSecilenDerslikBilgisi.Text = string.Format("{0} / {1}", oDerslikBinalari.Aciklama, oDerslikler.Aciklama);
 
                 DersHavuzuDAL oDersHavuzuDAL = (DersHavuzuDAL)new DersHavuzuDAL();
-                DersHavuzu oDersHavuzu = (DersHavuzu)oDersHavuzuDAL.convertToEntity(oDersHavuzuDAL.getByID(SelectedDersHavuzuID));
+                CyteTra.GNL.Entities.DersHavuzu oDersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)oDersHavuzuDAL.convertToEntity(oDersHavuzuDAL.getByID(SelectedDersHavuzuID));
 
                 txtSecilenDersBilgisi.Text = oDersHavuzu.DersAdi;
 
@@ -994,7 +994,7 @@ namespace CyteTra.GNL.Web._ETD
                         this.SelectedDersHavuzuID = argumentArray[1];
 
                         DersHavuzuDAL oDersHavuzuDAL = (DersHavuzuDAL)new DersHavuzuDAL();
-                        DersHavuzu oDersHavuzu = (DersHavuzu)oDersHavuzuDAL.convertToEntity(oDersHavuzuDAL.getByID(SelectedDersHavuzuID));
+                        CyteTra.GNL.Entities.DersHavuzu oDersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)oDersHavuzuDAL.convertToEntity(oDersHavuzuDAL.getByID(SelectedDersHavuzuID));
 
                         txtSecilenDersBilgisi.Text = oDersHavuzu.DersAdi;
                         break;

@@ -177,7 +177,7 @@ namespace CyteTra.GNL.Web._ETD
                         CurrentUser.DersYiliID,
                         0,
                         null,
-                        DersDAL.OgretmenAraTurleri.Giris);
+                        DersDAL.OgretmenAraTurleri.DersYili); // was DersDAL.OgretmenAraTurleri.Giris (only the course year is passed)
                     return dersler != null && dersler.Tables.Count > 0
                         ? dersler.Tables[0]
                         : new DataTable();

@@ -350,7 +350,7 @@ namespace CyteTra.GNL.Web._ETD
 
                 SMSManager smsManager = new SMSManager();
                 if (SMSGonder)
-                    smsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.BilgilendirmeMesaji, PhoneItems, MesajGonderimTipleri.OgrenciARAMA);
+                    smsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, PhoneItems, MesajGonderimTipleri.VeliyeGonder); // was SMSMesajTipleri.BilgilendirmeMesaji, MesajGonderimTipleri.OgrenciARAMA (the number sent to is the relative's, VeliGSM)
             }
             else
             {
@@ -368,7 +368,7 @@ namespace CyteTra.GNL.Web._ETD
                 GridDataItem item = this.grdOgrenciler.Items[I];
                 if (item != null)
                 {
-                    CyteTra.GNL.Business.PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.OgrenciARAMA);
+                    CyteTra.GNL.Business.PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.OgrenciARAMA
 
                     if (phoneItem != null)
                     {
@@ -411,7 +411,7 @@ namespace CyteTra.GNL.Web._ETD
             DataSet dsTelefon = dalTelefon.findByTur(YakinID, 5);
             String sGSM = dsTelefon.Tables[0].Rows[0]["UlkeKodu"].ToString() + dsTelefon.Tables[0].Rows[0]["AlanKodu"].ToString() + dsTelefon.Tables[0].Rows[0]["Telefon"].ToString();
 
-            if (gonderimTipi == MesajGonderimTipleri.OgrenciARAMA)
+            if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.OgrenciARAMA
             {
                 if (sGSM != string.Empty)
                 {

@@ -126,7 +126,7 @@ namespace CyteTra.GNL.Web._ETD
                 DerslikBinalari bina = (DerslikBinalari)binaDal.convertToEntity(binaDal.getByDerslikID(SelectedDerslikID));
 
                 DersHavuzuDAL dersDal = new DersHavuzuDAL();
-                DersHavuzu dersHavuzu = (DersHavuzu)dersDal.convertToEntity(dersDal.getByID(SelectedDersHavuzuID));
+                CyteTra.GNL.Entities.DersHavuzu dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)dersDal.convertToEntity(dersDal.getByID(SelectedDersHavuzuID));
 
                 EtutOgrenciDAL eoDal = new EtutOgrenciDAL();
                 ds = eoDal.findbyEtutID(SelectedEtutID);
@@ -347,7 +347,7 @@ namespace CyteTra.GNL.Web._ETD
                         SelectedDersHavuzuID = arg[1];
 
                         DersHavuzuDAL daldHavuzu = new DersHavuzuDAL();
-                        DersHavuzu dersHavuzu = (DersHavuzu)daldHavuzu.convertToEntity(daldHavuzu.getByID(SelectedDersHavuzuID));
+                        CyteTra.GNL.Entities.DersHavuzu dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)daldHavuzu.convertToEntity(daldHavuzu.getByID(SelectedDersHavuzuID));
                         break;
 
                     case "Ogrenci":

@@ -137,7 +137,7 @@ namespace CyteTra.GNL.Web._ETD
                 DerslikBinalari DerslikBinalari = (DerslikBinalari)daDAL.convertToEntity(daDAL.getByDerslikID(this.SelectedDerslikID));
 
                 MaintainableDAL dhDAL = new DersHavuzuDAL();
-                DersHavuzu dersHavuzu = (DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(this.SelectedDersHavuzuID));
+                CyteTra.GNL.Entities.DersHavuzu dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(this.SelectedDersHavuzuID));
 
                 ds = new EtutOgrenciDAL().findbyEtutID(SelectedEtutID);
             }
@@ -337,7 +337,7 @@ namespace CyteTra.GNL.Web._ETD
                     case "Ders":
                         SelectedDersHavuzuID = parameters[1];
                         MaintainableDAL dhDAL = new DersHavuzuDAL();
-                        DersHavuzu dersHavuzu = (DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(this.SelectedDersHavuzuID));
+                        CyteTra.GNL.Entities.DersHavuzu dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)dhDAL.convertToEntity(dhDAL.getByID(this.SelectedDersHavuzuID));
                         break;
                     case "Ogrenci":
                         RAM.ResponseScripts.Add(string.Format("radalert('{0} adet öğrenci kaydedildi.',300,100,'Etüt Öğrenci Kayıt');", HttpUtility.JavaScriptStringEncode(parameters[1])));

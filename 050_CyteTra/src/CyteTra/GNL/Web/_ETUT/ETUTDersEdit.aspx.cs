@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
-
+using CyteTra.GNL.UI.Web;
 using Telerik.Web.UI;
 using CyteTra.ETUT.Data;
 using CyteTra.ETUT.Entities;

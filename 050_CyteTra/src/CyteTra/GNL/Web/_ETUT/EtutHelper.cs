@@ -418,7 +418,7 @@ namespace CyteTra.GNL.Web._ETUT
                                     dersYiliId,
                                     SMSMesajTipleri.Ozel, // was SMSMesajTipleri.Metin
                                     new System.Collections.Generic.List<PhoneItem> { alici },
-                                    MesajGonderimTipleri.ETUT);
+                                    MesajGonderimTipleri.OgretmeneGonder); // was MesajGonderimTipleri.ETUT
                             }
                             finally
                             {
@@ -680,7 +680,7 @@ namespace CyteTra.GNL.Web._ETUT
                                 page, kurumId, okulId, dersYiliId,
                                 SMSMesajTipleri.Ozel, // was SMSMesajTipleri.Metin
                                 new System.Collections.Generic.List<PhoneItem> { alici },
-                                MesajGonderimTipleri.Sinif);
+                                MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Sinif
                         }
                         finally
                         {

@@ -680,7 +680,7 @@ namespace CyteTra.GNL.Web._GNL
             #region Adres
             var kisiAdresiDAL = new KisiAdresDAL();
             var oKisiAdresi = new KisiAdres();
-            var dskisiadreskayit = kisiAdresiDAL.find(hdnYakinID.Value, KisiAdresTurleri.EvAdresi);
+            var dskisiadreskayit = kisiAdresiDAL.find(hdnYakinID.Value, KisiAdresTurleri.Ev); // was KisiAdresTurleri.EvAdresi
             if (dskisiadreskayit.Tables[0].Rows.Count > 0)
             {
                 oKisiAdresi.ID = dskisiadreskayit.Tables[0].Rows[0]["KisiAdresID"].ToString();
@@ -688,7 +688,7 @@ namespace CyteTra.GNL.Web._GNL
             oKisiAdresi.KisiID = hdnYakinID.Value;
             oKisiAdresi.Adresi = AdresTextBox.Text;
             oKisiAdresi.IlceID = 0;
-            oKisiAdresi.KisiAdresTuru = KisiAdresTurleri.EvAdresi;
+            oKisiAdresi.KisiAdresTuru = KisiAdresTurleri.Ev; // was KisiAdresTurleri.EvAdresi
             oKisiAdresi.PostaKodu = "";
             oKisiAdresi.Semt = "";
             oKisiAdresi.Irtibat = true;
@@ -701,7 +701,7 @@ namespace CyteTra.GNL.Web._GNL
                 return;
             }
             oKisiAdresi = new KisiAdres();
-            var okiadreskayit = kisiAdresiDAL.find(hdnYakinID.Value, KisiAdresTurleri.IsAdresi);
+            var okiadreskayit = kisiAdresiDAL.find(hdnYakinID.Value, KisiAdresTurleri.Is); // was KisiAdresTurleri.IsAdresi
             if (okiadreskayit.Tables[0].Rows.Count > 0)
             {
                 oKisiAdresi.ID = okiadreskayit.Tables[0].Rows[0]["KisiAdresID"].ToString();
@@ -709,7 +709,7 @@ namespace CyteTra.GNL.Web._GNL
             oKisiAdresi.KisiID = hdnYakinID.Value;
             oKisiAdresi.Adresi = IsAdresTextBox.Text;
             oKisiAdresi.IlceID = 0;
-            oKisiAdresi.KisiAdresTuru = KisiAdresTurleri.IsAdresi;
+            oKisiAdresi.KisiAdresTuru = KisiAdresTurleri.Is; // was KisiAdresTurleri.IsAdresi
             oKisiAdresi.PostaKodu = "";
             oKisiAdresi.Semt = "";
             oKisiAdresi.Irtibat = false;
@@ -738,7 +738,7 @@ namespace CyteTra.GNL.Web._GNL
             kisiTelefon.KisiID = hdnYakinID.Value;
             kisiTelefon.AlanKodu = cepTel.Substring(0, 3);
             kisiTelefon.TelefonNo = cepTel.Substring(3, 7);
-            kisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefonu;
+            kisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.CepTelefonu
             kisiTelefon.Irtibat = true;
             kisiTelefon.UlkeKodu = "90";
             try
@@ -797,10 +797,10 @@ namespace CyteTra.GNL.Web._GNL
             ds = seviyelerDAL.find(KurumGruplari.AgireBilimli);
             foreach (DataRow dr in ds.Tables[0].Rows)
                 SeviyeBDropDownList.Items.Add(new ListItem(dr["SeviyeAdi"].ToString(), dr["SeviyeID"].ToString()));
-            ds = seviyelerDAL.find(KurumGruplari.AnaOkulu);
+            ds = seviyelerDAL.find(KurumGruplari.OkulOncesi); // was KurumGruplari.AnaOkulu
             foreach (DataRow dr in ds.Tables[0].Rows)
                 SeviyeBDropDownList.Items.Add(new ListItem(dr["SeviyeAdi"].ToString(), dr["SeviyeID"].ToString()));
-            ds = seviyelerDAL.find(KurumGruplari.İlkOkul);
+            ds = seviyelerDAL.find(KurumGruplari.IlkOgretim); // was KurumGruplari.İlkOkul
             foreach (DataRow dr in ds.Tables[0].Rows)
                 SeviyeBDropDownList.Items.Add(new ListItem(dr["SeviyeAdi"].ToString(), dr["SeviyeID"].ToString()));
             YakinligiBDropDownList.DataSourceEnum = typeof(YakinTurleri);

@@ -124,8 +124,8 @@ namespace CyteTra.GNL.Web._GNL
             this.seviyelerDdl.Items.Clear();
             // Only two levels are offered. Each item's value is the enum's integer as text, which
             // save() turns back into Seviyeler.
-            this.seviyelerDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Onuncu), Convert.ToInt32(Seviyeler.Onuncu).ToString()));
-            this.seviyelerDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.OnbirinciveyaUstu), Convert.ToInt32(Seviyeler.OnbirinciveyaUstu).ToString()));
+            this.seviyelerDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Lise_2), Convert.ToInt32(Seviyeler.Lise_2).ToString())); // was Seviyeler.Onuncu
+            this.seviyelerDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Lise_3), Convert.ToInt32(Seviyeler.Lise_3).ToString())); // was Seviyeler.OnbirinciveyaUstu
         }
 
         private void clean()
@@ -170,7 +170,7 @@ namespace CyteTra.GNL.Web._GNL
             catch (Exception ex)
             {
                 trans.Rollback();
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
         }
 

@@ -210,7 +210,7 @@ namespace CyteTra.GNL.Web._GNL
             SelectedDersID = args;
             MaintainableDAL dersHavuzuDAL = new DersHavuzuDAL();
             DataRow dersHavuzuTable = dersHavuzuDAL.getByID(SelectedDersID);
-            DersHavuzu tmpDers = dersHavuzuDAL.convertToEntity(dersHavuzuTable) as DersHavuzu;
+            CyteTra.GNL.Entities.DersHavuzu tmpDers = dersHavuzuDAL.convertToEntity(dersHavuzuTable) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu, which here names the page class CyteTra.GNL.Web.DersHavuzu
 
             lblDersAdi.Text = tmpDers.DersAdi;
             grdKriterler.Rebind();

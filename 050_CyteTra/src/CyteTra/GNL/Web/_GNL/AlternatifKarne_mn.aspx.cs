@@ -173,7 +173,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             DataSet ds = null;
             if (CurrentUser.IsInRole(Rol.SalonSorumlusu.ToString())
-               || CurrentUser.IsInRole(Rol.Okul_Yonetici.ToString())
+               || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) // was Rol.Okul_Yonetici
                || CurrentUser.IsInRole(Rol.Kullanici.ToString())
                || CurrentUser.IsInRole(Rol.Kulup_Yonetici.ToString()))
             {
@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web._GNL
                 // class.
                 if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())
                    && !CurrentUser.IsInRole(Rol.Kulup_Yonetici.ToString())
-                   && !CurrentUser.IsInRole(Rol.Okul_Yonetici.ToString())
+                   && !CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) // was Rol.Okul_Yonetici
                    && !CurrentUser.IsInRole(Rol.SalonSorumlusu.ToString()))
                 {
                     dsDersler = taSinifDers.find_forSearch_byKisiID(SelectedSinifID, CurrentUser.UserID);

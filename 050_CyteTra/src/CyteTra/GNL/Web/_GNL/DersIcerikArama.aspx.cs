@@ -167,7 +167,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 GridDataItem dataBoundItem = e.Item as GridDataItem;
                 ImageButton lnkDelete = dataBoundItem["DeleteColumn"].Controls[0] as ImageButton;
-                if (CurrentUser.IsInRole(Rol.Veli.ToString()) || CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
+                if (CurrentUser.IsInRole(Rol.Yakin.ToString()) || CurrentUser.IsInRole(Rol.Ogrenci.ToString())) // was Rol.Veli
                 {
                     lnkDelete.Visible = false;
                 }
@@ -233,7 +233,7 @@ namespace CyteTra.GNL.Web._GNL
                         }
                 }
                 //Sadece Admin ve içerik oluşturan öğretmen silebilir....
-                if (dataBoundItem["EkleyenKisiID"].Text == CurrentUser.Kullanici.ID || CurrentUser.IsInRole(Rol.Admin.ToString()))
+                if (dataBoundItem["EkleyenKisiID"].Text == CurrentUser.Kullanici.ID || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                 {
                     dataBoundItem["DeleteColumn"].Visible = true;
                 }
@@ -248,7 +248,7 @@ namespace CyteTra.GNL.Web._GNL
                     dataBoundItem["DeleteColumn"].Visible = false;
                 }
 
-                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Veli.ToString()))
+                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
                 {
                     dataBoundItem["EkleyenAdiSoyadi"].Visible = false;
                 }
@@ -369,7 +369,7 @@ namespace CyteTra.GNL.Web._GNL
                 headerItem["DosyaAdi"].Text = GNL.Business.ResourceManager.getResourceValue("DersIcerikleri_DosyaAdi");//"Dosya Adi";
                 headerItem["DosyaImageColumn"].Text = GNL.Business.ResourceManager.getResourceValue("DersIcerikleri_DosyaResim");
                 headerItem["DeleteColumn"].Text = GNL.Business.ResourceManager.getResourceValue("ActionBar_Sil");
-                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Veli.ToString()))
+                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
                 {
                     headerItem["EkleyenAdiSoyadi"].Visible = false;
                     headerItem["DeleteColumn"].Visible = false;
@@ -403,7 +403,7 @@ namespace CyteTra.GNL.Web._GNL
             if (e.CommandName == "Delete")
             {
                 GridDataItem deleteItem = e.Item as GridDataItem;
-                if (deleteItem == null || !(deleteItem["EkleyenKisiID"].Text == CurrentUser.Kullanici.ID || CurrentUser.IsInRole(Rol.Admin.ToString())))
+                if (deleteItem == null || !(deleteItem["EkleyenKisiID"].Text == CurrentUser.Kullanici.ID || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()))) // was Rol.Admin
                 {
                     return;
                 }
@@ -431,7 +431,7 @@ namespace CyteTra.GNL.Web._GNL
                         break;
                     }
                 // KAPAT
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     {
                         RedirectHomePage();
                         break;
@@ -613,14 +613,14 @@ namespace CyteTra.GNL.Web._GNL
             DropSinif.Items.Add(new ListItem(GNL.Business.ResourceManager.getResourceValue("__GENEL_SinifSeciniz"), "-1"));
             //GRUBU = DataSET(SinifID,SinifKodu)
             DataSet ds;
-            if (CurrentUser.IsInRole(Rol.Teacher.ToString()) && !(CurrentUser.IsInRole(Rol.BransOgretmeni.ToString()) || CurrentUser.IsInRole(Rol.Admin.ToString()) || CurrentUser.IsInRole(Rol.Koordinatör.ToString())))
+            if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !(CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) || CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString()))) // was Rol.Admin, Rol.BransOgretmeni, Rol.Koordinatör, Rol.Teacher
             {
                 SinifDAL SinifDal = new SinifDAL();
                 ds = SinifDal.find_forSearch(CurrentUser.DersYiliID, CurrentUser.Kullanici.ID);
             }
             else
             {
-                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Veli.ToString()))
+                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Veli
                 {
                     if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
                     {
@@ -660,7 +660,7 @@ namespace CyteTra.GNL.Web._GNL
             SinifDersDAL SinifDersDAL = new SinifDersDAL();
             DataSet ds;
 
-            if (CurrentUser.IsInRole(Rol.Teacher.ToString()) && !(CurrentUser.IsInRole(Rol.BransOgretmeni.ToString()) || CurrentUser.IsInRole(Rol.Admin.ToString()) || CurrentUser.IsInRole(Rol.Koordinatör.ToString())))
+            if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) && !(CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) || CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString()))) // was Rol.Admin, Rol.BransOgretmeni, Rol.Koordinatör, Rol.Teacher
             {
 
                 ds = SinifDersDAL.find_forSearch_byKisiID(SinifID, CurrentUser.UserID);
@@ -738,7 +738,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception exp)
             {
-                SystemError(SystemErrorMessage.saveRecordTry, exp);
+                SystemError(SystemErrorMessage.saveError, exp); // was SystemErrorMessage.saveRecordTry
             }
         }
 
@@ -772,7 +772,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception exp)
             {
-                SystemError(SystemErrorMessage.deleteRecordTry, exp);
+                SystemError(SystemErrorMessage.deleteError, exp); // was SystemErrorMessage.deleteRecordTry
             }
         }
 

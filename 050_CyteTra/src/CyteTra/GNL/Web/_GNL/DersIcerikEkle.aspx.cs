@@ -201,10 +201,10 @@ namespace CyteTra.GNL.Web._GNL
                 // the course list holds only its own placeholder.
                 fillDropSinif();
                 fillDropDers();
-                actionBar.add(ActionBarButtonType.Clear);
+                actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
                 actionBar.add(ActionBarButtonType.Save);
                 actionBar.add(ActionBarButtonType.Back);
-                flUploader1.DosyaTuru = DosyaTurleri.EIcerik;
+                flUploader1.DosyaTuru = DosyaTurleri.E_icerik; // was DosyaTurleri.EIcerik
                 // Builds the four sharing items, which every later step addresses by index.
                 FillCheckBoxList();
             }
@@ -310,7 +310,7 @@ namespace CyteTra.GNL.Web._GNL
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Clear:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
                     clear();
                     break;
 
@@ -426,7 +426,7 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     // Dispatches on the file radio. The nested writers recompute the sharing level
                     // and SeviyeID from the same controls.
-                    save(dosyaRbt1, urlTxt1, flUploader1, DosyaTurleri.EIcerik);
+                    save(dosyaRbt1, urlTxt1, flUploader1, DosyaTurleri.E_icerik); // was DosyaTurleri.EIcerik
                 }
 
                 return true;
@@ -938,7 +938,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.AddError, exc);
+                SystemError(SystemErrorMessage.saveError, exc); // was SystemErrorMessage.AddError
             }
         }
 
@@ -974,7 +974,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception exc)
             {
-                SystemError(SystemErrorMessage.DeleteError, exc);
+                SystemError(SystemErrorMessage.deleteError, exc); // was SystemErrorMessage.DeleteError
             }
         }
 

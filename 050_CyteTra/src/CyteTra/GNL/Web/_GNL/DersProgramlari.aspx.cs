@@ -884,7 +884,7 @@ public class DersProgramlari : MainPage
         {
             succeedLbl.Text = "✖ Kaydetme hatası oluştu.";
             succeedLbl.Style["display"] = "";
-            SystemError(SystemErrorMessage.RecordSaveError, ex);
+            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.RecordSaveError
         }
     }
 

@@ -71,10 +71,10 @@ namespace CyteTra.GNL.Web._GNL
                         // Stays null for users in none of the four roles, so no class rows are
                         // bound for them.
                         DataSet ds = null;
-				if (this.CurrentUser.IsInRole(Rol.Müdür.ToString()) ||
-					this.CurrentUser.IsInRole(Rol.Müdür_Yardımcısı.ToString()) ||
-					this.CurrentUser.IsInRole(Rol.Öğretim_Elemanı.ToString()) ||
-					this.CurrentUser.IsInRole(Rol.Danışman.ToString()))
+				if (this.CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol.Müdür
+					this.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.Müdür_Yardımcısı
+					this.CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || // was Rol.Öğretim_Elemanı
+					this.CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString())) // was Rol.Danışman
 				{
 					ds = new SinifDAL().find_forSearch(CurrentUser.DersYiliID, true);
 				}

@@ -136,7 +136,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Delete, ex);                
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.Delete
             }
             clearScreen();
             grid.Rebind();
@@ -165,7 +165,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
 
             clearScreen();

@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Web;
 using System.Web.UI;
+using CyteTra.GNL.Business;
 
 namespace CyteTra.GNL.Web._GNL
 {

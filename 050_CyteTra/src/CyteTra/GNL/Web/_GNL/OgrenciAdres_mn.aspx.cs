@@ -59,15 +59,15 @@ namespace CyteTra.GNL.Web._GNL
                 ogrenciAdres.EntityID = OgrenciID;
 
                 ogrenciAdres.load();
-                if (CurrentUser.IsInRole(Rol.Memur.ToString()) || 
+                if (CurrentUser.IsInRole(Rol.Personel.ToString()) || // was Rol.Memur
                     CurrentUser.IsInRole(Rol.Ogretmen.ToString()) ||
-                    CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) || 
-                    CurrentUser.IsInRole(Rol.Mudur.ToString()) ||
-                    CurrentUser.IsInRole(Rol.MudurBasYardimcisi.ToString()) || 
-                    CurrentUser.IsInRole(Rol.RehberOgretmen.ToString())
-                    || CurrentUser.IsInRole(Rol.Admin.ToString()))
+                    CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
+                    CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol.Mudur
+                    CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurBasYardimcisi
+                    CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) // was Rol.RehberOgretmen
+                    || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                 {
-                    BActionBar.add(ActionBarButtonType.Default);
+                    BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Default
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                 }
@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web._GNL
                     BActionBar.add(ActionBarButtonType.Back);
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.add(ActionBarButtonType.Save);
-                    BActionBar.add(ActionBarButtonType.Default);
+                    BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Default
                     BActionBar.ButtonList[2].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                     BActionBar.ButtonList[2].ClientOnClick = getCheckFormMessageScript();
@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web._GNL
                 copyActionBar.ButtonList[0].ConfirmationMessage = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciAdres_mn_IletisimKopyalaMesaj");
                 copyActionBar.ButtonList[0].Style.Add("width", "120px");
 
-                copyActionBar.add(ActionBarButtonType.Update);
+                copyActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
                 copyActionBar.ButtonList[1].CssClass = "Btn";
                 copyActionBar.ButtonList[1].Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciAdres_mn_IletisimKopyalaAnne");
                 copyActionBar.ButtonList[1].ConfirmationMessage = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciAdres_mn_IletisimKopyalaMesaj");
@@ -132,7 +132,7 @@ namespace CyteTra.GNL.Web._GNL
                         CheckForm = false;
                         if (savedEntity == null)
                         {
-                            SystemError(SystemErrorMessage.Default, new System.Exception("entity = null"));
+                            SystemError(SystemErrorMessage.generalError, new System.Exception("entity = null")); // was SystemErrorMessage.Default
                         }
                         else
                         {
@@ -142,10 +142,10 @@ namespace CyteTra.GNL.Web._GNL
                     catch (Exception ex)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.Default, ex);
+                        SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Default
                     }
                     break;
-                case ActionBarButtonType.Default:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Default
                     RedirectHomePage();
                     break;
             }
@@ -156,9 +156,9 @@ namespace CyteTra.GNL.Web._GNL
             switch (e.Button.Type)
             {
                 case ActionBarButtonType.New:
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Update
                 case ActionBarButtonType.Delete:
-                    YakinTurleri yakinTur = YakinTurleri.Other;
+                    YakinTurleri yakinTur = YakinTurleri.Diger; // was YakinTurleri.Other
 
                     if (e.Button.Text == CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciAdres_mn_IletisimKopyalaAnne"))
                         yakinTur = YakinTurleri.Anne;
@@ -173,7 +173,7 @@ namespace CyteTra.GNL.Web._GNL
                         new KisiAdresDAL().CopyOgrenciIletisim(ogrenciAdres.EntityID, yakinTur);
                         if (savedEntity == null)
                         {
-                            SystemError(SystemErrorMessage.Default, new System.Exception("entity = null"));
+                            SystemError(SystemErrorMessage.generalError, new System.Exception("entity = null")); // was SystemErrorMessage.Default
                         }
                         else
                         {
@@ -183,7 +183,7 @@ namespace CyteTra.GNL.Web._GNL
                     catch (Exception ex)
                     {
                         BLabelKaydedildi.Visible = false;
-                        SystemError(SystemErrorMessage.Default, ex);
+                        SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Default
                     }
                     break;
             }

@@ -244,8 +244,8 @@ namespace CyteTra.GNL.Web._GNL
         private void fillDropDownList()
         {
             this.seviyeDdl.Items.Clear();
-            this.seviyeDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Onuncu), Convert.ToInt32(Seviyeler.Onuncu).ToString()));
-            this.seviyeDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.OnbirinciveyaUstu), Convert.ToInt32(Seviyeler.OnbirinciveyaUstu).ToString()));
+            this.seviyeDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Lise_2), Convert.ToInt32(Seviyeler.Lise_2).ToString())); // was Seviyeler.Onuncu
+            this.seviyeDdl.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(Seviyeler), Seviyeler.Lise_3), Convert.ToInt32(Seviyeler.Lise_3).ToString())); // was Seviyeler.OnbirinciveyaUstu
 
             // Selecting the first level explicitly lets fillSinifList load the classes for the
             // level shown.
@@ -288,7 +288,7 @@ namespace CyteTra.GNL.Web._GNL
             catch (Exception ex)
             {
                 this.BLabelKaydedildi.Visible = false;
-                SystemError(SystemErrorMessage.Save, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
             }
         }
 

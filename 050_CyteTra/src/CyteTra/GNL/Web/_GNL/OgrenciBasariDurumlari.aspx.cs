@@ -120,7 +120,7 @@ namespace CyteTra.GNL.Web._GNL
             get
             {
                 // False when no user is loaded; the school type is compared by its integer value.
-                return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)OkulTurleri.OlcmeDegerlendirme;
+                return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)KurumTurleri.OlcmeDegerlendirmeBirimi; // was OkulTurleri.OlcmeDegerlendirme
             }
         }
 
@@ -613,7 +613,7 @@ namespace CyteTra.GNL.Web._GNL
             if (CurrentUser != null)
             {
                 // Any term other than the first is shown as the second.
-                string donem = CurrentUser.Donem == Donemler.Birinci ? "1. dönem" : "2. dönem";
+                string donem = CurrentUser.Donem == Donemler.Donem1 ? "1. dönem" : "2. dönem"; // was Donemler.Birinci
                 parts.Add(donem);
             }
 

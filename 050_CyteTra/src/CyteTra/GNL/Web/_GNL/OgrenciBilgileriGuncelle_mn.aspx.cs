@@ -28,8 +28,8 @@ namespace CyteTra.GNL.Web._GNL
         private void FillSinif(UI.Web.bDropDownList cmb)
         {
             DataSet ds = null;
-            if (this.CurrentUser.IsInRole(Rol.ENTEGRASYON.ToString()) || this.CurrentUser.IsInRole(Rol.Yonetici.ToString()) ||
-                        this.CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || this.CurrentUser.IsInRole(Rol.Rehber.ToString()) ||
+            if (this.CurrentUser.IsInRole(Rol.ENTEGRASYON.ToString()) || this.CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol.Yonetici
+                        this.CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || this.CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) || // was Rol.Rehber
                         this.CurrentUser.IsInRole(Rol.StratejiGelistirmeExpert.ToString()))
                 ds = new SinifDAL().find_forSearch(this.CurrentUser.DersYiliID, true);
             cmb.Clear();

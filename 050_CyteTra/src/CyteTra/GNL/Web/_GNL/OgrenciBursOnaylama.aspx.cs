@@ -248,7 +248,7 @@ namespace CyteTra.GNL.Web._GNL
                 // Only applications for CurrentUser.EgitimYili are fetched; reading .Value means a
                 // user without that value throws here, and the empty catch then leaves the grid
                 // with no data source.
-                DataSet dspublic = new BursBasvurusuDAL().BursBasvurulari_Get_KayitYenileme(CurrentUser.EgitimYili.Value);
+                DataSet dspublic = new BursBasvurusuDAL().BursBasvurulari_Get_KayitYenileme((int)CurrentUser.EgitimYili); // was CurrentUser.EgitimYili.Value (EgitimYili is now the EgitimYillari enum)
 
                 foreach (DataRow _dr in dspublic.Tables[0].Rows)
                 {

@@ -370,7 +370,7 @@ namespace CyteTra.GNL.Web._GNL
 
                                                             tmp++;
 
-                                                            if (CurrentUser.Kullanici.IsInRole(Rol.Muduryardimcisi))
+                                                            if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.Muduryardimcisi
                                                             {
                                                                
                                                                new OgrenciDanismanlikSoruCevaplarDAL().Kayit(CatID, idd, januaryy, CurrentUser.Kullanici.ID, date);
@@ -607,7 +607,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             if (OgrenciID == "")
             {
-                ltlInfo.Text = ShowMessage("Geçersiz Kayıt İşlemi", MessageType.Stop);
+                ltlInfo.Text = ShowMessage("Geçersiz Kayıt İşlemi", MessageType.Error); // was MessageType.Stop
                 return;
             }
 
@@ -629,7 +629,7 @@ namespace CyteTra.GNL.Web._GNL
                             {
                                 this.Save();
 
-                                ltlInfo.Text = ShowMessage("Kaydedildi.", MessageType.Done);
+                                ltlInfo.Text = ShowMessage("Kaydedildi.", MessageType.Success); // was MessageType.Done
                                 this.SoruCevapYukle();
 
                                 break;
@@ -1303,7 +1303,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             if (OgrenciID == "")
             {
-                ltlInfo.Text = ShowMessage("Geçersiz Kayıt İşlemi", MessageType.Stop);
+                ltlInfo.Text = ShowMessage("Geçersiz Kayıt İşlemi", MessageType.Error); // was MessageType.Stop
                 return;
             }
 
@@ -1321,7 +1321,7 @@ namespace CyteTra.GNL.Web._GNL
                         this.Delete();
                         this.Save();
                         this.SoruCevapYukle();
-                        ltlInfo.Text = ShowMessage("Güncellendi.", MessageType.Done);
+                        ltlInfo.Text = ShowMessage("Güncellendi.", MessageType.Success); // was MessageType.Done
                         return;
                     }
                 }

@@ -52,7 +52,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             else
             {
-                SystemError(SystemErrorMessage.Delete, new Exception());
+                SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.Delete
             }
         }
 
@@ -65,7 +65,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             else
             {
-                SystemError(SystemErrorMessage.Delete, new Exception());
+                SystemError(SystemErrorMessage.deleteError, new Exception()); // was SystemErrorMessage.Delete
             }
         }
 		#region Baseclass Overrides

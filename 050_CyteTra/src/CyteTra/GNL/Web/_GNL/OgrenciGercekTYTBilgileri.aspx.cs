@@ -551,7 +551,7 @@ namespace CyteTra.GNL.Web._GNL
                     // A save failure is reported, but the import below still runs and then fails
                     // to open the file. That second failure is reported again by the catch around
                     // Fill.
-                    SystemError(SystemErrorMessage.Save, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
                 }
             #endregion
 
@@ -572,7 +572,7 @@ namespace CyteTra.GNL.Web._GNL
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.Save, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.Save
                 }
                 #endregion Aktarım Sırasında Oluşabilecek Hataların Kontrolü.
                 // Rebind raises RadGrid_Excel_Tyt_Bilgileri_NeedDataSource, where the raw rows are

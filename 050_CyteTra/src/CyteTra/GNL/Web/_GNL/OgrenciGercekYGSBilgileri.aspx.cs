@@ -442,7 +442,7 @@ namespace CyteTra.GNL.Web._GNL
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.Custom, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Custom
                 }
 
 
@@ -457,7 +457,7 @@ namespace CyteTra.GNL.Web._GNL
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.Custom, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.Custom
                 }
 
                 RadGrid_Excel_Ygs_Bilgileri.Rebind();

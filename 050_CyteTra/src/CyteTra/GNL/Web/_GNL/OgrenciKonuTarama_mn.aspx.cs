@@ -23,6 +23,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
 using Telerik.Web.UI;
+using CyteTra.PRF.Report;
 
 namespace CyteTra.GNL.Web._GNL
 {

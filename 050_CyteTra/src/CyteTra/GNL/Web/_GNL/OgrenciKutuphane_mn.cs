@@ -91,7 +91,7 @@ namespace CyteTra.GNL.Web._GNL
                 // which at index 1.
                 BActionBar.add(ActionBarButtonType.Save);
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.Exit);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
                 BActionBar.ButtonList[1].CausesValidation = false;
                 EnableCheckForm = true;
                 CheckForm = false;
@@ -109,7 +109,7 @@ namespace CyteTra.GNL.Web._GNL
                     Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx");
                     break;
 
-                case ActionBarButtonType.Exit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectHomePage();
                     break;
             }

@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._GNL
                 // validation.
                 BActionBar.add(ActionBarButtonType.@return);
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.close);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -92,7 +92,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
                 // An empty or non-local prePage makes close do nothing.
-                case ActionBarButtonType.close: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break;
+                case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.Back // was ActionBarButtonType.close
             }
         }
 

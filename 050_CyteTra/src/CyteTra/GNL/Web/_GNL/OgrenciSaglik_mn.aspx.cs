@@ -71,12 +71,12 @@ namespace CyteTra.GNL.Web._GNL
                 this.OgrenciSaglik.EntityID = OgrenciID;
                 this.OgrenciSaglik.load();
 
-                if ((CurrentUser.IsInRole(Rol.ogrenci.ToString())) ||
+                if ((CurrentUser.IsInRole(Rol.Ogrenci.ToString())) || // was Rol.ogrenci
                     (CurrentUser.IsInRole(Rol.akademik.ToString())) ||
                     (CurrentUser.IsInRole(Rol.saglik.ToString())) ||
-                    (CurrentUser.IsInRole(Rol.rehberlik.ToString())) ||
-                    (CurrentUser.IsInRole(Rol.ogretmen.ToString())) ||
-                    (CurrentUser.IsInRole(Rol.mudurYardimcisi.ToString())))
+                    (CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString())) || // was Rol.rehberlik
+                    (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) || // was Rol.ogretmen
+                    (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()))) // was Rol.mudurYardimcisi
                 {
                     this.BActionBar.add(ActionBarButtonType.Print);
                     this.BActionBar.ButtonList[0].CausesValidation = false;

@@ -80,7 +80,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             ogretmenDdl.Clear();
                         
-            DataSet ds = new OgretmenDAL().find_forSearch(CurrentUser.KurumID, CurrentUser.OkulID, OgretmenArsivTurleri.GuncelArsiv, HizmetSiniflari.Ogretmen, 0L, string.Empty, string.Empty, "ORDER BY Adi,Soyadi", 1, 0);
+            DataSet ds = new OgretmenDAL().find_forSearch(CurrentUser.KurumID, CurrentUser.OkulID, OgretmenArsivTurleri.Normal, HizmetSiniflari.EgitimHizmetleri, 0L, string.Empty, string.Empty, "ORDER BY Adi,Soyadi", 1, 0); // was HizmetSiniflari.Ogretmen, OgretmenArsivTurleri.GuncelArsiv
             ogretmenDdl.Items.Add(new System.Web.UI.WebControls.ListItem(ResourceManager.getResourceValue("__GENEL_OgretmenSeciniz")));
 
             foreach (DataRow row in ds.Tables[0].Rows)

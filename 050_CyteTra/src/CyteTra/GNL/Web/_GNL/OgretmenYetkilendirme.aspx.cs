@@ -327,8 +327,8 @@ namespace CyteTra.GNL.Web._GNL {
         /// </summary>
         private DataSet getOgretmenler() {            
             string okulID = base.CurrentUser.OkulID.ToString();
-            DataSet ds = new OgretmenDAL().findByOkulID(okulID, (OgretmenArsivTurleri)Convert.ToInt32(OgretmenArsivTurleri.Aktif),
-                  HizmetSiniflari.PrimerOgretmeni, string.Empty, 1, 0);
+            DataSet ds = new OgretmenDAL().findByOkulID(okulID, (OgretmenArsivTurleri)Convert.ToInt32(OgretmenArsivTurleri.Normal), // was OgretmenArsivTurleri.Aktif
+                  HizmetSiniflari.EgitimHizmetleri, string.Empty, 1, 0); // was HizmetSiniflari.PrimerOgretmeni
 
             return ds;
         }

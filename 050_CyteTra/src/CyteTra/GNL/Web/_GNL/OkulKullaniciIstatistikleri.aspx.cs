@@ -77,7 +77,7 @@ namespace CyteTra.GNL.Web._GNL
             rcbOkullar.DataValueField = "OkulID";
             rcbOkullar.DataTextField = "OkulAdi";
             KurumDAL kDal = new KurumDAL();
-            Kurum k = kDal.find(base.CurrentUser.KurumID);
+            Kurum k = (Kurum)kDal.convertToEntity(kDal.getByID(base.CurrentUser.KurumID)); // was kDal.find(...), which returns a DataSet
           
             DataSet ds = new DataSet();
              OkulDAL dal = new OkulDAL();

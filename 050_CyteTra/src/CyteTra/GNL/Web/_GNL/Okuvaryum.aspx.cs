@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void Page_Load(object sender, EventArgs e)
         {
             formOkuvaryum.Action = "";
-            if (CurrentUser.Kullanici.IsInRole(Rol.OkulOgrenci))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.OkulOgrenci
             {
                 formOkuvaryum.Action = "https://okuvaryum.com.tr/login?type=student";
             }

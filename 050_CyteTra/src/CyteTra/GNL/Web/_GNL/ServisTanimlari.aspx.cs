@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
+using CyteTra.GNL.Data.ServislerTableAdapters;
 using CyteTra.GNL.Business;
 using System.Data.SqlClient;
 using CyteTra.GNL.Report;
@@ -196,7 +197,7 @@ namespace CyteTra.GNL.Web._GNL
                             #endregion kisi
                             #region kisiTelefon
                             kisiTelefon = new KisiTelefon();
-                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.Cep;
+                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                             kisiTelefon.ID = soforTelefonNo1ID.Value;
                             kisiTelefon.KisiID = kisi.ID;
                             kisiTelefon.TelefonNo = soforTelefonNo1Txt.Text;
@@ -207,7 +208,7 @@ namespace CyteTra.GNL.Web._GNL
                             soforTelefonNo1ID.Value = kisiTelefon.ID;
 
                             kisiTelefon = new KisiTelefon();
-                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.Ev;
+                            kisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                             kisiTelefon.ID = soforTelefonNo2ID.Value;
                             kisiTelefon.KisiID = kisi.ID;
                             kisiTelefon.TelefonNo = soforTelefonNo2Txt.Text;
@@ -241,7 +242,7 @@ namespace CyteTra.GNL.Web._GNL
                                     #region kisiTelefon
 
                                     kisiTelefon = new KisiTelefon();
-                                    kisiTelefon.TelefonTuru = KisiTelefonTurleri.Cep;
+                                    kisiTelefon.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.Cep
                                     kisiTelefon.ID = soforYrdTelefonNo1ID.Value;
                                     kisiTelefon.KisiID = kisiSofor.ID;
                                     kisiTelefon.TelefonNo = soforYrdTelefonNo1Txt.Text;
@@ -252,7 +253,7 @@ namespace CyteTra.GNL.Web._GNL
                                     soforYrdTelefonNo1ID.Value = kisiTelefon.ID;
 
                                     kisiTelefon = new KisiTelefon();
-                                    kisiTelefon.TelefonTuru = KisiTelefonTurleri.Ev;
+                                    kisiTelefon.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                                     kisiTelefon.ID = soforYrdTelefonNo2ID.Value;
                                     kisiTelefon.KisiID = kisiSofor.ID;
                                     kisiTelefon.TelefonNo = soforYrdTelefonNo2Txt.Text;
@@ -308,7 +309,7 @@ namespace CyteTra.GNL.Web._GNL
                         {
                             BLabelKaydedildi.Visible = false;
                             transaction.Rollback();
-                            SystemError(SystemErrorMessage.EditError, ex);
+                            SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.EditError
                         }
                 }
 
@@ -378,7 +379,7 @@ namespace CyteTra.GNL.Web._GNL
                                 foreach (DataRow row in telefonDs.Tables[0].Rows)
                                     {
                                         kisiTelefon = (KisiTelefon)new KisiTelefonDAL().convertToEntity(row);
-                                        if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.Cep)
+                                        if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
                                             {
                                                 soforTelefonNo1ID.Value = kisiTelefon.ID;
                                                 soforTelefonNo1Txt.Text = kisiTelefon.TelefonNo;
@@ -419,7 +420,7 @@ namespace CyteTra.GNL.Web._GNL
                                 foreach (DataRow row in telefonDs.Tables[0].Rows)
                                     {
                                         kisiTelefon = (KisiTelefon)new KisiTelefonDAL().convertToEntity(row);
-                                        if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.Cep)
+                                        if (kisiTelefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
                                             {
                                                 soforYrdTelefonNo1ID.Value = kisiTelefon.ID;
                                                 soforYrdTelefonNo1Txt.Text = kisiTelefon.TelefonNo;

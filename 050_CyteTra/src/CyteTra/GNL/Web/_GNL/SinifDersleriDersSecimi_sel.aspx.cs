@@ -47,7 +47,7 @@ namespace CyteTra.GNL.Web._GNL
                 actionBar.ButtonList[1].ClientOnClick = "radCloseNoReloadWindow();return false;";
 
                 //Sistemde sadece lise ve myo okulları varsa bu alanların görünmesine gerek yoktur.
-                if (CurrentUser.OkulGrubu == KurumGruplari.Ortaogretim)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Ortaogretim
                 {
                     dersGrid.Columns.FindByUniqueName("AlanDalDersi").Visible = false;
                     dersGrid.Columns.FindByUniqueName("SinavSayisi").Visible = false;

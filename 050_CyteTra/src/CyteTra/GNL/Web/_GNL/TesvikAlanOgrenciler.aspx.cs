@@ -156,7 +156,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 if (CurrentUser.SelectedProgram == Programlar.KAMU_OTURUM ||
                     CurrentUser.Kullanici.IsInRole(Rol.KAMU_OTURUM_SORUMLUSU) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.MUDUR_YARDIMCISI))
+                    CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.MUDUR_YARDIMCISI
                 {
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumListe.SelectedValue);
                 }
@@ -175,7 +175,7 @@ namespace CyteTra.GNL.Web._GNL
                 return;
             }
 
-            if (!CurrentUser.Kullanici.IsInRole(Rol.OGRETMEN) && !CurrentUser.Kullanici.IsInRole(Rol.REHBER_OGRETMEN) && ds.Tables[0].Rows.Count > 1)
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && ds.Tables[0].Rows.Count > 1) // was Rol.OGRETMEN, Rol.REHBER_OGRETMEN
             {
                 ddlOkulListe.Items.Insert(0, new ListItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), ""));
             }

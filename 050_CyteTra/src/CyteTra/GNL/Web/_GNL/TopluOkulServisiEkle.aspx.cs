@@ -13,6 +13,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
+using CyteTra.GNL.Data.ServislerTableAdapters;
 using Telerik.WebControls;
 using CyteTra.GNL.UI.Web;
 
@@ -41,8 +42,8 @@ namespace CyteTra.GNL.Web._GNL
             {
 
                 // The action bar buttons and the route list are set up only on the first request.
-                actionBar.add(ActionBarButtonType.save);
-                actionBar.add(ActionBarButtonType.delete);
+                actionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Save // was ActionBarButtonType.save
+                actionBar.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Delete // was ActionBarButtonType.delete
                 fillDropDownList();
             };
         }
@@ -60,7 +61,7 @@ namespace CyteTra.GNL.Web._GNL
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
 
-            if (e.Button.Type == ActionBarButtonType.save)
+            if (e.Button.Type == ActionBarButtonType.Save) // was ActionBarButtonType.Save // was ActionBarButtonType.save
             {
                 save();
             }

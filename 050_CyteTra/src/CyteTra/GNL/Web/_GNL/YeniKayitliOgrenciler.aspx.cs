@@ -152,7 +152,7 @@ namespace CyteTra.GNL.Web._GNL
             {
                 if ((CurrentUser.SelectedProgram == Programlar.Sistem_Yoneticisi)
                 || CurrentUser.Kullanici.IsInRole(Rol.ilce)
-                || CurrentUser.Kullanici.IsInRole(Rol.ogretmen)
+                || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.ogretmen
                 )
                 {
                     dsOkul = new OkulDAL().Find_ByKurumID(ddlKurumListe.SelectedValue);
@@ -177,7 +177,7 @@ namespace CyteTra.GNL.Web._GNL
             // Parent roles never get an "all" school entry, and other users get it only when there
             // is more than one school; its empty value is what fillSinif tests for.
             if (!CurrentUser.Kullanici.IsInRole(Rol.sp_veli)
-                && !CurrentUser.Kullanici.IsInRole(Rol.veli)
+                && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.veli
                 && dsOkul.Tables[0].Rows.Count > 1
                 )
             {

@@ -301,7 +301,7 @@ namespace CyteTra.GNL.Web._IZL
             if (string.IsNullOrEmpty(okulID)) return;
             var bll = new PerformansBLL();
             DataSet ds = null;
-            try { ds = bll.ListSinavTurleri_ByOkulIDEgitimYilID(okulID, CurrentUser.EgitimYili); } catch { ds = null; }
+            try { ds = bll.ListSinavTurleri_ByOkulIDEgitimYilID(okulID, (int)CurrentUser.EgitimYili); } catch { ds = null; }
             if (ds == null || ds.Tables.Count == 0) return;
 
             foreach (DataRow r in ds.Tables[0].Rows)
@@ -353,7 +353,7 @@ namespace CyteTra.GNL.Web._IZL
             DataSet ds = null;
             // The same call is made again by FillOgrenciKarti, which picks the selected student's
             // row out of this class list.
-            try { ds = bll.Ogrenci_Find_BySinifIDEgitimYilID(sinifID, CurrentUser.EgitimYili); } catch { ds = null; }
+            try { ds = bll.Ogrenci_Find_BySinifIDEgitimYilID(sinifID, (int)CurrentUser.EgitimYili); } catch { ds = null; }
             if (ds == null || ds.Tables.Count == 0) return;
 
             foreach (DataRow r in ds.Tables[0].Rows)
@@ -553,7 +553,7 @@ namespace CyteTra.GNL.Web._IZL
                 // The Guid constructor throws on IDs that are not GUIDs. The catch turns that,
                 // like any data error, into an empty list, which UretAnaliz shows as the no-exam
                 // message.
-                var ds = bll.OgrenciAnalizRaporu_SonNSinav(okulID, new Guid(ogrenciId), new Guid(sinifId), CurrentUser.EgitimYili, sinavTurId, topN);
+                var ds = bll.OgrenciAnalizRaporu_SonNSinav(okulID, new Guid(ogrenciId), new Guid(sinifId), (int)CurrentUser.EgitimYili, sinavTurId, topN);
                 if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return new List<string>();
                 dtSonSinavlar = ds.Tables[0];
                 // Row order from the data call is kept, and the same row order drives the per-exam
@@ -601,7 +601,7 @@ namespace CyteTra.GNL.Web._IZL
             try
             {
                 var dal = new PerformansDAL();
-                ds = dal.Ogrenci_Find_BySinifIDEgitimYilID(sinifId, CurrentUser.EgitimYili);
+                ds = dal.Ogrenci_Find_BySinifIDEgitimYilID(sinifId, (int)CurrentUser.EgitimYili);
             }
             catch { }
 
@@ -836,7 +836,7 @@ namespace CyteTra.GNL.Web._IZL
                     // rows for the averages and topic lists. Table 1 holds rows keyed by SinavID
                     // and DersAdi, plus SinavSoruID and CevapDurumu when present, for the per-exam
                     // table. A failed call leaves dsKayip null and those sections empty.
-                    dsKayip = bll.DersKonuKazanimAnalizi_KayipPuan_Xml(okulID, new List<string> { ogrenciId }, sinavIds, CurrentUser.EgitimYili, SelectedSeviyeID(), SelectedSinifID(), sinavTurId, false);
+                    dsKayip = bll.DersKonuKazanimAnalizi_KayipPuan_Xml(okulID, new List<string> { ogrenciId }, sinavIds, (int)CurrentUser.EgitimYili, SelectedSeviyeID(), SelectedSinifID(), sinavTurId, false);
                 }
             }
             catch
@@ -2163,7 +2163,7 @@ namespace CyteTra.GNL.Web._IZL
 
                 // The data call made for the tables is repeated here to get subject rows carrying
                 // DersSabitID.
-                var ds = bll.DersKonuKazanimAnalizi_KayipPuan_Xml(okulID, new List<string> { ogrenciId }, sinavIds, CurrentUser.EgitimYili, SelectedSeviyeID(), SelectedSinifID(), sinavTurId, false);
+                var ds = bll.DersKonuKazanimAnalizi_KayipPuan_Xml(okulID, new List<string> { ogrenciId }, sinavIds, (int)CurrentUser.EgitimYili, SelectedSeviyeID(), SelectedSinifID(), sinavTurId, false);
                 if (ds != null && ds.Tables.Count >= 1 && ds.Tables[0].Rows.Count > 0)
                 {
                     var t = ds.Tables[0];

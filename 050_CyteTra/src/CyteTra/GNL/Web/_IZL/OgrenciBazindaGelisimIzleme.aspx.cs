@@ -232,7 +232,7 @@ namespace CyteTra.GNL.Web._IZL
         {
             get
             {
-                return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)OkulTurleri.OlcmeDegerlendirme;
+                return CurrentUser != null && (int)CurrentUser.OkulTuru == (int)KurumTurleri.OlcmeDegerlendirmeBirimi; // was OkulTurleri.OlcmeDegerlendirme
             }
         }
 

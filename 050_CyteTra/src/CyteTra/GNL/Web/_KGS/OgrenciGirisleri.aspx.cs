@@ -153,7 +153,7 @@ namespace CyteTra.GNL.Web._KGS
             cmbSinif.Items.Clear();
             if (SelectedOkulID != "" && CmbSeviye.SelectedValue != "")
             {
-                ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, base.CurrentUser.EgitimYili);
+                ds = new DersYiliDAL().find_byOkulEgitimYil(SelectedOkulID, (int)base.CurrentUser.EgitimYili);
 
                 Seviyeler seviye = (Seviyeler)Convert.ToInt32(CmbSeviye.SelectedValue);
                 cmbSinif.DataSource = new SinifDAL().find(ds.Tables[0].Rows[0]["DersYiliID"].ToString(), seviye);

@@ -465,7 +465,7 @@ namespace CyteTra.GNL.Web._KLS
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 bTextBox txt = new bTextBox();
-                txt.TextBoxFormat = bTextBox.bTextBoxFormatType.GelisimNot;
+                txt.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBox.bTextBoxFormatType.GelisimNot
                 txt.Text = "";
                 txt.MaxLength = 1;
                 txt.Visible = true;

@@ -705,7 +705,7 @@ namespace CyteTra.GNL.Web._KTP
                     // Ödünç Durumu seçimi
                     yayin.OduncDurumu = int.TryParse(dropOduncDurumlari.SelectedValue, out int oduncDurumu)
                         ? (OduncDurumlari)oduncDurumu
-                        : OduncDurumlari.MevcutMusait;
+                        : OduncDurumlari.Yürürlükte; // was OduncDurumlari.MevcutMusait
 
                     yayin.YayinArsivTurID = int.TryParse(dropArsiv.SelectedValue, out int arsivTur) ? arsivTur : 0;
 
@@ -714,9 +714,9 @@ namespace CyteTra.GNL.Web._KTP
                     // Iceride is fixed to true here; dropIceride feeds only YayinDurumu.
                     yayin.Iceride = true;
                     yayin.Rezerve = false; // Default false 
-                    yayin.ParaBirimi = ParaBirimleri.TurkLirasi;
+                    yayin.ParaBirimi = ParaBirimleri.TRL; // was ParaBirimleri.TurkLirasi
                     // yayın taramadan sonraki kayıtlar 2020-10-25
-                    yayin.TedarikYolu = TedarikYollari.Satin_Alma;
+                    yayin.TedarikYolu = TedarikYollari.SatinAlma; // was TedarikYollari.Satin_Alma
                     // yayın taramadan sonraki kayıtlar 2020-10-25
 
                     if (string.IsNullOrEmpty(yayin.ZimmetNo))// ZimmetNo boşsa
@@ -821,7 +821,7 @@ namespace CyteTra.GNL.Web._KTP
                             yazarEntity.YazarID = Guid.NewGuid().ToString();
                             yazarEntity.Adi = ad;
                             yazarEntity.Soyadi = soyad;
-                            yazarEntity.YazarTuru = YazarTurleri.Birinci;
+                            yazarEntity.YazarTuru = YazarTurleri.Yazar; // was YazarTurleri.Birinci
                             yazarEntity.OkulID = CurrentUser.OkulID;
 
                             // The author ID returned by the DAL is the one linked, which need not

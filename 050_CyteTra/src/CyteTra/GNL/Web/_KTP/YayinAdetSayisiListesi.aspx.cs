@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web._KTP
                 string OkulID = CurrentUser.OkulID;
 
                 // Seçili program KT değilse, kütüphane için geçerli OkulID'yi al
-                if (CurrentUser.SelectedProgram != Programlar.KT)
+                if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KT
                 {
                     OkulID = new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID);
                 }

@@ -351,7 +351,7 @@ namespace CyteTra.GNL.Web._MUH
                     else
                         whereBorcluSozlesmeID = " FD.BorcluSozlesmeID = '" + dr["BorcluSozlesmeID"].ToString() + "'";
                     
-                    dsindirimler = new Muh_FaturaDetayDAL().getFaturaDetayIndirimlerBySorgu(" BOP.FaturaDetayID = '" + dr["FaturaDetayId"].ToString() + "'", "IG.Sira DESC,I.Sira DESC", whereBorcluSozlesmeID);
+                    dsindirimler = new Muh_FaturaDetayDAL().getFaturaDetayIndirimlerBySorgu(" BOP.FaturaDetayID = '" + dr["FaturaDetayId"].ToString() + "'", "IG.Sira DESC,I.Sira DESC", whereBorcluSozlesmeID, null); // sorguSarti3 null: no period filter, as TopluFaturaGoster passes when it has none
                     if (dsindirimler.Tables[0].Rows.Count == 0)
                     {
                         StringBuilder SqlMetni = new StringBuilder();

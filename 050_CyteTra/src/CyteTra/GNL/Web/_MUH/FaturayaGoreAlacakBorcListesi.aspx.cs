@@ -90,8 +90,8 @@ namespace CyteTra.GNL.Web._MUH
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static string GetFaturaAlacakBorcData(string okulIDs, string seviyeIDs, string sinifIDs, string borcTurIDs, string odemePlanIDs, string sozlesmeIDs)
         {
-            okulIDs = CyteTra.MUH.Business.MuhasebeOkulYetkisi.OkulSecimiKisitla(
-                CyteTra.MUH.Business.MuhasebeOkulYetkisi.OturumKullanicisi(),
+            okulIDs = MuhasebeOkulYetkisi.OkulSecimiKisitla( // was CyteTra.MUH.Business.MuhasebeOkulYetkisi (the class is CyteTra.GNL.Web._MUH.MuhasebeOkulYetkisi)
+                MuhasebeOkulYetkisi.OturumKullanicisi(),
                 okulIDs);
 
             try

@@ -2376,7 +2376,7 @@ namespace CyteTra.GNL.Web._MUH
                     // Semt and IlceAdi each after a space, then IlAdi after a slash, skipping
                     // empty parts. For example, Adres "A", Semt "", IlceAdi "D" and IlAdi "P" give
                     // "A D/P".
-                    DataSet dsIsAdres = new KisiAdresDAL().find(row["KisiID"].ToString(), KisiAdresTurleri.İş);
+                    DataSet dsIsAdres = new KisiAdresDAL().find(row["KisiID"].ToString(), KisiAdresTurleri.Is); // was KisiAdresTurleri.İş
                     if (dsIsAdres.Tables[0].Rows.Count > 0)
                     {
                         switch (row["YakinTurID"].ToString())

@@ -603,14 +603,14 @@ namespace CyteTra.GNL.Web._MUH
         {
             // The linked-bank panel is shown only for POS accounts; the value is written straight
             // into the inline display style.
-            bool goster = cmbHesapTuru.SelectedValue == ((int)HesapTuru.POS).ToString();
+            bool goster = cmbHesapTuru.SelectedValue == ((int)MaliHesapTuru.POSHesabi).ToString(); // was HesapTuru.POS
             pnlBagliBanka.Style["display"] = goster ? "flex" : "none";
         }
 
         private void UpdateIbanVisibility()
         {
             // The IBAN panel is shown only for bank accounts, with the same inline style switch.
-            bool goster = cmbHesapTuru.SelectedValue == ((int)HesapTuru.Banka).ToString();
+            bool goster = cmbHesapTuru.SelectedValue == ((int)MaliHesapTuru.BankaHesabi).ToString(); // was HesapTuru.Banka
             pnlIban.Style["display"] = goster ? "flex" : "none";
         }
 
@@ -848,17 +848,17 @@ namespace CyteTra.GNL.Web._MUH
 
                 AddToDict(toplamPb, pb, bakiye);
 
-                if (hesapTuruID == (int)HesapTuru.Kasa)
+                if (hesapTuruID == (int)MaliHesapTuru.NakitKasa) // was HesapTuru.Kasa
                 {
                     AddToDict(kasaPb, pb, bakiye);
                     kasaAdet += adet;
                 }
-                else if (hesapTuruID == (int)HesapTuru.Banka)
+                else if (hesapTuruID == (int)MaliHesapTuru.BankaHesabi) // was HesapTuru.Banka
                 {
                     AddToDict(bankaPb, pb, bakiye);
                     bankaAdet += adet;
                 }
-                else if (hesapTuruID == (int)HesapTuru.POS)
+                else if (hesapTuruID == (int)MaliHesapTuru.POSHesabi) // was HesapTuru.POS
                 {
                     AddToDict(posPb, pb, bakiye);
                     posAdet += adet;
@@ -987,15 +987,15 @@ namespace CyteTra.GNL.Web._MUH
                 // Example keys: cash K01 gives '1_K01', bank B02 gives '2_B02_a', and a POS P01
                 // linked to B02 gives '2_B02_b_P01', which sorts right after its bank because '_a'
                 // precedes '_b'. Any other type gets a '9_' prefix and goes last.
-                if (hTur == (int)HesapTuru.Kasa)
+                if (hTur == (int)MaliHesapTuru.NakitKasa) // was HesapTuru.Kasa
                 {
                     r["SiraKey"] = "1_" + kod;
                 }
-                else if (hTur == (int)HesapTuru.Banka)
+                else if (hTur == (int)MaliHesapTuru.BankaHesabi) // was HesapTuru.Banka
                 {
                     r["SiraKey"] = "2_" + kod + "_a";
                 }
-                else if (hTur == (int)HesapTuru.POS)
+                else if (hTur == (int)MaliHesapTuru.POSHesabi) // was HesapTuru.POS
                 {
                     string bankaKod = (bagliId.Length > 0 && kodMap.ContainsKey(bagliId)) ? kodMap[bagliId] : "zzz";
                     r["SiraKey"] = "2_" + bankaKod + "_b_" + kod;
@@ -1272,7 +1272,7 @@ namespace CyteTra.GNL.Web._MUH
             // name>)' for a POS with a linked bank, plus ', Açılış Tarihi: dd.MM.yyyy' when a
             // record date exists.
             string detay = h.HesapTuruAdi + " - " + h.ParaBirimKodu;
-            if (h.HesapTuruID == (int)HesapTuru.POS && !string.IsNullOrEmpty(h.BagliBankaHesapAdi))
+            if (h.HesapTuruID == (int)MaliHesapTuru.POSHesabi && !string.IsNullOrEmpty(h.BagliBankaHesapAdi)) // was HesapTuru.POS
                 detay += " (Bağlı: " + h.BagliBankaHesapKodu + " - " + h.BagliBankaHesapAdi + ")";
             if (h.KayitTarihi.HasValue)
                 detay += ", Açılış Tarihi: " + h.KayitTarihi.Value.ToString("dd.MM.yyyy");
@@ -1661,7 +1661,7 @@ namespace CyteTra.GNL.Web._MUH
                 // The balance check applies only to POS accounts; other types may go below zero.
                 // Example: a POS balance of 100 allows an outflow of 100 (result 0) but refuses
                 // 150 (result -50).
-                if (hsbCikti != null && hsbCikti.HesapTuruID == (int)HesapTuru.POS)
+                if (hsbCikti != null && hsbCikti.HesapTuruID == (int)MaliHesapTuru.POSHesabi) // was HesapTuru.POS
                 {
                     decimal mevcutPos = _dal.GetMevcutBakiye(DetayHesapID, CurrentUser.KurumID);
                     if ((mevcutPos - h.Tutar) < 0)
@@ -1846,7 +1846,7 @@ namespace CyteTra.GNL.Web._MUH
                 // Only a POS source is balance-checked; the target receives money and needs no
                 // check. Example: a POS balance of 80 with a transfer of 100 gives -20 and is
                 // refused.
-                if (kaynak.HesapTuruID == (int)HesapTuru.POS)
+                if (kaynak.HesapTuruID == (int)MaliHesapTuru.POSHesabi) // was HesapTuru.POS
                 {
                     decimal mevcutPos = _dal.GetMevcutBakiye(kaynakHesapID, CurrentUser.KurumID);
                     if ((mevcutPos - tutar) < 0)
@@ -1869,7 +1869,7 @@ namespace CyteTra.GNL.Web._MUH
                 cikis.HesapID = kaynakHesapID;
                 cikis.KurumID = CurrentUser.KurumID;
                 cikis.Tarih = tarih;
-                cikis.HareketTipiID = (int)HareketTipi.AktarimCikis;
+                cikis.HareketTipiID = (int)HareketTipi.AktarimGiden; // was HareketTipi.AktarimCikis
                 cikis.Tutar = tutar;
                 cikis.YonGiren = false;
                 cikis.Aciklama = aciklama;
@@ -1882,7 +1882,7 @@ namespace CyteTra.GNL.Web._MUH
                 giris.HesapID = hedefHesapID;
                 giris.KurumID = CurrentUser.KurumID;
                 giris.Tarih = tarih;
-                giris.HareketTipiID = (int)HareketTipi.AktarimGiris;
+                giris.HareketTipiID = (int)HareketTipi.AktarimGelen; // was HareketTipi.AktarimGiris
                 giris.Tutar = tutar;
                 giris.YonGiren = true;
                 giris.Aciklama = aciklama;

@@ -136,19 +136,19 @@ namespace CyteTra.GNL.Web._MUH
                 ds = new KisiTelefonDAL().find(cmbYakinTurleri.SelectedValue == BORCLU_KENDISI ? strKisiID : cmbYakinTurleri.SelectedValue);
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonu.TelefonTurleri.Cep))
+                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.CepTelefon)) // was KisiTelefonu.TelefonTurleri.Cep
                     {
                         if (!isKisiEqual) txtBorcluCepTelefonu.Text = dr["AlanKodu"].ToString() + dr["Telefon"].ToString(); else txtBorcluCepTelefonu.Text = "";
                     }
-                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonu.TelefonTurleri.Ev))
+                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.EvTelefon)) // was KisiTelefonu.TelefonTurleri.Ev
                     {
                         if (!isKisiEqual) txtBorcluEvTelefonu.Text = dr["AlanKodu"].ToString() + dr["Telefon"].ToString(); else txtBorcluEvTelefonu.Text = "";
                     }
-                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonu.TelefonTurleri.Is))
+                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.IsTelefon)) // was KisiTelefonu.TelefonTurleri.Is
                     {
                         if (!isKisiEqual) txtBorcluIsTelefonu.Text = dr["AlanKodu"].ToString() + dr["Telefon"].ToString(); else txtBorcluIsTelefonu.Text = "";
                     }
-                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonu.TelefonTurleri.Fax))
+                    if (Convert.ToInt32(dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.EvFaks)) // was KisiTelefonu.TelefonTurleri.Fax
                     {
                         if (!isKisiEqual) txtBorcluFaxNumarasi.Text = dr["AlanKodu"].ToString() + dr["Telefon"].ToString(); else txtBorcluFaxNumarasi.Text = "";
                     }

@@ -530,7 +530,7 @@ namespace CyteTra.GNL.Web._MUH
                 isAdres = "";
                 if (SozlesmeHtml.Contains("[AnneIsAdres]") || SozlesmeHtml.Contains("[BabaIsAdres]"))
                 {
-                    DataSet dsAdres = new KisiAdresDAL().find(dr["KisiID"].ToString(), KisiAdresTurleri.İş);
+                    DataSet dsAdres = new KisiAdresDAL().find(dr["KisiID"].ToString(), KisiAdresTurleri.Is); // was KisiAdresTurleri.İş
                     if (dsAdres.Tables[0].Rows.Count > 0)
                     {
                         isAdres = dsAdres.Tables[0].Rows[0]["Adres"].ToString();

@@ -247,7 +247,7 @@ namespace CyteTra.GNL.Web._OGT
                             OgretmenBActionBar.add(ActionBarButtonType.Delete, null, true, "", true, "OgretmenBilgisi_mn_OgretmenKayitSil");
                             OgretmenBActionBar.ButtonList[2].CausesValidation = false;
 
-                            OgretmenBActionBar.ButtonList[2].ClientOnClick = "if('" + OgretmenID.Replace("\\", "\\\\").Replace("'", "\\'") + "'.length > 0) " + new bMessageBox(this).getConfirmMessage("OgretmenBilgisi_mn_SilMesaj", "", MessageType.Info); // was MessageType.Question
+                            OgretmenBActionBar.ButtonList[2].ClientOnClick = "if('" + OgretmenID.Replace("\\", "\\\\").Replace("'", "\\'") + "'.length > 0) " + new bMessageBox(this).getConfirmMessage("OgretmenBilgisi_mn_SilMesaj", ""); // was ..., MessageType.Question (getConfirmMessage takes no message type)
 
                             OgretmenBActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.PrintAndExcel
                             OgretmenBActionBar.ButtonList[3].CausesValidation = false;

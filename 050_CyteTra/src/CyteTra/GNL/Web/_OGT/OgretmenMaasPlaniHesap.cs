@@ -520,8 +520,8 @@ namespace CyteTra.GNL.Web._OGT
                         dyAday,
                         yil,
                         ay,
-                        ref dSaat,
-                        ref eSaat))
+                        out dSaat, // was ref (the DAL's parameter is out)
+                        out eSaat)) // was ref
                     {
                         u.DersSaatUcreti = dSaat;
                         u.EtutSaatUcreti = eSaat;

@@ -806,7 +806,7 @@ namespace CyteTra.GNL.Web._OGT
                     return;
                 }
                 // The Type query value is 5 when Cinsiyeti is Bay and 4 otherwise.
-                int type = ogretmen.Cinsiyeti == Cinsiyetler.Bay ? 5 : 4;
+                int type = ogretmen.Cinsiyeti == Cinsiyetler.Erkek ? 5 : 4; // was Cinsiyetler.Bay
                 // The current millisecond is appended as Rate, so the image URL differs between
                 // renders.
                 string url = ResolveClientUrl("~/_GNL/ReadImage.aspx?ImageID=" + ogretmen.ID + "&Type=" + type.ToString(System.Globalization.CultureInfo.InvariantCulture) +

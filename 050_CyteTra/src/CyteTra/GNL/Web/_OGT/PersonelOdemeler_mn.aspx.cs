@@ -484,7 +484,7 @@ namespace CyteTra.GNL.Web._OGT
             DataSet ds = null;
             try
             {
-                ds = new OkulOgretmenDAL().find_ForDevamsizlik(okulId, CurrentUser.OgretmenArsivTuru);
+                ds = new OkulOgretmenDAL().find_ForDevamsizlik(okulId, CurrentUser.OgretmenArsivTuru, null);
             }
             catch (Exception)
             {

@@ -134,7 +134,7 @@ namespace CyteTra.GNL.Web._PG
 
             // A user whose current school year is undefined gets only the warning. The wizard and
             // the forward button are hidden, so no transfer can start.
-            if (CurrentUser.EgitimYili == EgitimYillari.TanimsizEgitimYili)
+            if (CurrentUser.EgitimYili == EgitimYillari.Mufredatsiz) // was EgitimYillari.TanimsizEgitimYili
             {
                 lblEgitimYiliBilgileriEksikMsg.Style.Add(HtmlTextWriterStyle.Display, "block");
                 btnIleri.Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -402,7 +402,7 @@ namespace CyteTra.GNL.Web._PG
                 case (int)Views.viewDersler:
                     multiView.SetActiveView(viewSecilenDersler);
                     grdSecilenDersler.Rebind();
-                    btnIleri.OnClientClick = new bMessageBox(this).getConfirmMessage("OgretimProgramiAktarim_AktarimMsg", "OgretimProgramiAktarim_AktarimTtl", bMessageBox.MessageBoxTypes.Question);
+                    btnIleri.OnClientClick = new bMessageBox(this).getConfirmMessage("OgretimProgramiAktarim_AktarimMsg", "OgretimProgramiAktarim_AktarimTtl"); // was ..., bMessageBox.MessageBoxTypes.Question (getConfirmMessage takes no message type)
                     btnGeri.Style.Add(HtmlTextWriterStyle.Display, "block");
                     break;
 

@@ -682,8 +682,8 @@ namespace CyteTra.GNL.Web._PNS
                 fotoComp.FotografTuru = Component_Kisi_Foto.FotografTurleri.Kucuk;
                 // A null gender column uses Cinsiyet.Erkek, so only Cinsiyet.Kiz selects the
                 // girl-student photo type.
-                int cins = drv["KisiCinsiyetID"] != DBNull.Value ? Convert.ToInt32(drv["KisiCinsiyetID"], CultureInfo.InvariantCulture) : (int)Cinsiyet.Erkek;
-                fotoComp.FotografSahibi = (cins == (int)Cinsiyet.Kiz) ? Component_Kisi_Foto.FotografSahipleri.Kiz_Ogrenci : Component_Kisi_Foto.FotografSahipleri.Erkek_Ogrenci;
+                int cins = drv["KisiCinsiyetID"] != DBNull.Value ? Convert.ToInt32(drv["KisiCinsiyetID"], CultureInfo.InvariantCulture) : (int)Cinsiyetler.Erkek; // was Cinsiyet.Erkek
+                fotoComp.FotografSahibi = (cins == (int)Cinsiyetler.Kiz) ? Component_Kisi_Foto.FotografSahipleri.KizOgrenci : Component_Kisi_Foto.FotografSahipleri.ErkekOgrenci; // was ...FotografSahipleri.Kiz_Ogrenci / Erkek_Ogrenci // was Cinsiyet.Kiz
                 fotoComp.ShowPhoto();
             }
         }

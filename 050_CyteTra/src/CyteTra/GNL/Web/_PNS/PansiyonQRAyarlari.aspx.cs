@@ -118,7 +118,7 @@ namespace CyteTra.GNL.Web._PNS
                 return;
             }
 
-            DataTable zamanlar = PansiyonQRBLL.ZamanListe(OkulId, DersYiliId, SaatTuru);
+            var zamanlar = PansiyonQRBLL.ZamanListe(OkulId, DersYiliId, SaatTuru); // was DataTable (the BLL returns the list of PansiyonZamanTanimi)
             gvZaman.DataSource = zamanlar;
             gvZaman.DataBind();
         }

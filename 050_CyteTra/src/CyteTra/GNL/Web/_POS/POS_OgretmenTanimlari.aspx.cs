@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web._POS
         protected void OgrenciBGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
         {
             KisilerDAL kisilerDal = new KisilerDAL();
-            OgrenciBGrid.DataSource = kisilerDal.FindOgretmenByOkulIDArsivTurID(CurrentUser.OkulID, OgretmenArsivTurleri.Ogretmen);
+            OgrenciBGrid.DataSource = kisilerDal.FindOgretmenByOkulIDArsivTurID(CurrentUser.OkulID, OgretmenArsivTurleri.Normal); // was OgretmenArsivTurleri.Ogretmen
 
 
         }

@@ -49,14 +49,14 @@ namespace CyteTra.GNL.Web._POS
             {
                 // The role checks run in order, so a user holding the student role is treated as a
                 // student even if also a parent.
-                if (this.CurrentUser.Kullanici.IsInRole(KrsmKey.Ogrenci))
+                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci)) // was KrsmKey.Ogrenci
                 {
                     // Öğrenciyse, stokları ve kısıtlamaları kendisi görebilir.
                     OgrenciID = this.CurrentUser.UserID;
                     return;
                 }
 
-                if (this.CurrentUser.Kullanici.IsInRole(KrsmKey.OgrenciVeli))
+                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin)) // was KrsmKey.OgrenciVeli
                 {
                     OgrenciID = this.CurrentUser.AktifOgrenciID;
                     return;

@@ -25,7 +25,7 @@ namespace CyteTra.GNL.Web._RHB
         {
             try
             {
-                int kisiID = ((Kisi)CurrentUser.Kullanici).ID;
+                string kisiID = ((Kisi)CurrentUser.Kullanici).ID; // was int (Kisi.ID is a string)
 
                 KisiTestleriDAL dal = new KisiTestleriDAL();
 

@@ -46,5 +46,7 @@ namespace CyteTra.GNL.Web._RHB
 
         protected global::CyteTra.GNL.UI.Web.bTextBox txtSoruNo;
 
+        protected global::System.Web.UI.WebControls.Literal ltrMesaj;
+
     }
 }

@@ -96,7 +96,7 @@ namespace CyteTra.GNL.Web._RHB
                         }
                     }
                     else
-                        bStaticWindow.closeRadWindow(Page, WindowCloseType.None);
+                        bStaticWindow.closeRadWindow(Page, WindowCloseType.Close); // was WindowCloseType.None
                     break;
             }
         }

@@ -162,10 +162,10 @@ namespace CyteTra.GNL.Web._RHB
                 var optikFormAlanTurleri = (OptikFormAlanTurleri)testOptikFormDetay.OptikFormAlanTurID;
                 switch (optikFormAlanTurleri)
                 {
-                    case OptikFormAlanTurleri.Byte:
+                    case OptikFormAlanTurleri.Karakter: // was OptikFormAlanTurleri.Byte
                         dataTable.Columns.Add(optikFormAlanDBKarsiligi, Type.GetType("System.String"));
                         break;
-                    case OptikFormAlanTurleri.Int:
+                    case OptikFormAlanTurleri.Sayi: // was OptikFormAlanTurleri.Int
                         dataTable.Columns.Add(optikFormAlanDBKarsiligi, Type.GetType("System.Int64"));
                         break;
 

@@ -783,35 +783,35 @@ namespace CyteTra.GNL.Web._RHB
                                 OptikFormAlanDBKarsiliklari optikFormAlanDBKarsilik = (OptikFormAlanDBKarsiliklari)testOptikFormDetay.OptikFormAlanDBKarsilikID;
                                 switch (optikFormAlanDBKarsilik)
                                 {
-                                    case OptikFormAlanDBKarsiliklari.TCKimlikNo: // was OptikFormAlanDBKarsiliklari.Tckimlikno
+                                    case OptikFormAlanDBKarsiliklari.TCKIMLIKNO: // was OptikFormAlanDBKarsiliklari.Tckimlikno // was OptikFormAlanDBKarsiliklari.TCKimlikNo
                                         value = txtTcKimlikNo.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.OgrenciNo: // was OptikFormAlanDBKarsiliklari.OgrenciNumarasi
+                                    case OptikFormAlanDBKarsiliklari.OGRENCINO: // was OptikFormAlanDBKarsiliklari.OgrenciNumarasi // was OptikFormAlanDBKarsiliklari.OgrenciNo
                                         value = txtOgrenciNo.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.AdiSoyadi
+                                    case OptikFormAlanDBKarsiliklari.ADISOYADI: // was OptikFormAlanDBKarsiliklari.AdiSoyadi // was OptikFormAlanDBKarsiliklari.AdSoyad
                                         value = txtAdiSoyadi.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.Cinsiyet:
+                                    case OptikFormAlanDBKarsiliklari.CINSIYET: // was OptikFormAlanDBKarsiliklari.Cinsiyet
                                         value = txtCinsiyet.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.Sinifi:
+                                    case OptikFormAlanDBKarsiliklari.SINIF: // was OptikFormAlanDBKarsiliklari.Sinifi
                                         value = txtSinif.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.Cevaplar:
+                                    case OptikFormAlanDBKarsiliklari.CEVAPLAR: // was OptikFormAlanDBKarsiliklari.Cevaplar
                                         value = txtCevaplar.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.OkulNumarasi:
+                                    case OptikFormAlanDBKarsiliklari.OKULKODU: // was OptikFormAlanDBKarsiliklari.OkulNumarasi
                                         value = txtOkulKodu.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
-                                    case OptikFormAlanDBKarsiliklari.SubeNumarasi:
+                                    case OptikFormAlanDBKarsiliklari.SUBE: // was OptikFormAlanDBKarsiliklari.SubeNumarasi
                                         value = txtSube.Text;
                                         value = SetEditItemValuesLength(value, testOptikFormDetay.Uzunluk);
                                         break;
@@ -1092,10 +1092,10 @@ namespace CyteTra.GNL.Web._RHB
                     // column, so a non-numeric slice for it fails when RowsAdd stores it.
                     switch ((OptikFormAlanTurleri)testOptikFormDetay.OptikFormAlanTurID)
                     {
-                        case OptikFormAlanTurleri.Text:
+                        case OptikFormAlanTurleri.Karakter: // was OptikFormAlanTurleri.Text
                             dt.Columns.Add(fieldName, Type.GetType("System.String"));
                             break;
-                        case OptikFormAlanTurleri.Numara:
+                        case OptikFormAlanTurleri.Sayi: // was OptikFormAlanTurleri.Numara
                             dt.Columns.Add(fieldName, Type.GetType("System.Int64"));
                             break;
 

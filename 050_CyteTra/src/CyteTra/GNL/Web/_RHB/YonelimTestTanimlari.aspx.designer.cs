@@ -22,5 +22,7 @@ namespace CyteTra.GNL.Web._RHB
 
         protected global::System.Web.UI.WebControls.HiddenField ustuneKaydetHdn;
 
+        protected global::System.Web.UI.WebControls.CustomValidator cvTestAra;
+
     }
 }

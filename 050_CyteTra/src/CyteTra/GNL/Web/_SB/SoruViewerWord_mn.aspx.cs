@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web._SB
             else if (Request.QueryString["fileID"] != null)
             { 
                 pnlMain.Controls.Clear();
-                SoruYapisi soruYapisi = ObjectXMLSerializer<SoruYapisi>.Load(Server.MapPath(Path.Combine("~/WordDocs", Request.QueryString["fileID"].ToString() + ".xml")), SerializedFormat.Xml);
+                SoruYapisi soruYapisi = ObjectXMLSerializer<SoruYapisi>.Load(Server.MapPath(Path.Combine("~/WordDocs", Request.QueryString["fileID"].ToString() + ".xml")), SerializedFormat.Document); // was SerializedFormat.Xml
                 SoruViewerWord ctrl = (SoruViewerWord)Page.LoadControl("~/Component/SoruBankasi/SoruViewerWord.ascx");
                 ctrl.CevapSikHizalama = Convert.ToInt16(soruYapisi.CevapSikHizalama).ToString();
                 ctrl.load(soruYapisi);

@@ -17,7 +17,7 @@ using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
 using Telerik.WebControls;
 using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
-using GridDataItem = Telerik.Web.UI.GridDataItem;
+using GridDataItem = Telerik.WebControls.GridDataItem; // was Telerik.Web.UI.GridDataItem (mesajOgrenciGrid is a bGrid, whose Items are Telerik.WebControls items)
 using System.Globalization;
 using System.Threading;
 using CyteTra.GNL.Data;

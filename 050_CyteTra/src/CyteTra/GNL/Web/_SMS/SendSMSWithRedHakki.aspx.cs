@@ -14,6 +14,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Business.wssms; // the SMS service client (the page named it CyteTra.GNL.Web.wssms.Service1)
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Security.Cryptography;
 using CyteTra.GNL.Data;

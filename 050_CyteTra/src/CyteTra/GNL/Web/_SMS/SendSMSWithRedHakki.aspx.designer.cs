@@ -6,5 +6,7 @@ namespace CyteTra.GNL.Web._SMS
 
         protected global::System.Web.UI.WebControls.CheckBox chkOnay;
 
+        protected global::CyteTra.GNL.UI.Web.bLabel blabelRedHakki;
+
     }
 }

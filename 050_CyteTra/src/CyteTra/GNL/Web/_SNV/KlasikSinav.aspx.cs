@@ -43,7 +43,7 @@ namespace CyteTra.GNL.Web._SNV
 
         private void HideNotAktarimiIfDershane()
         {
-            if (this.CurrentUser.OkulTuru == OkulTurleri.Dershane)
+            if (this.CurrentUser.OkulTuru == KurumTurleri.Dershane) // was OkulTurleri.Dershane
             {
                 RadTab rt = rtsKlasikSinav.FindTabByValue("6");
                 if (rt != null)

@@ -147,7 +147,7 @@ namespace CyteTra.GNL.Web._SNV
         {
             if (!Page.IsPostBack)
             {
-                if (CurrentUser.OkulTuru == Enumerations.Common.OkulTuru.OlcmeDegerlendirmeBirimi)
+                if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.OlcmeDegerlendirmeBirimi) // was Enumerations.Common.OkulTuru.OlcmeDegerlendirmeBirimi
                 {
                     this.IsOlcmeDegerlendirmeBirimi = true;
                 }

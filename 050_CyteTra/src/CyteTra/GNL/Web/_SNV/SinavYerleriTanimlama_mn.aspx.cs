@@ -56,7 +56,7 @@ namespace CyteTra.GNL.Web._SNV
         {
             if (!IsPostBack)
             {
-                if (CurrentUser.OkulTuru == (int)OkulTurleri.OLCME_DEGERLENDIRME_BIRIMI)
+                if (CurrentUser.OkulTuru == KurumTurleri.OlcmeDegerlendirmeBirimi) // was (int)OkulTurleri.OLCME_DEGERLENDIRME_BIRIMI
                     this.IsOlcmeDegerlendirmeBirimi = true;
                 else
                     this.IsOlcmeDegerlendirmeBirimi = false;

@@ -2270,7 +2270,7 @@ namespace CyteTra.GNL.Web._SYP
                         {
                             byte[] dosyaIcerik = SoruKagidiOlusturucu.Olustur(sablon, salonOgrencileri[salonlar[i]], ayarlar);
                             string dosyaAdi = (i + 1).ToString("00") + "_" + SoruKagidiOlusturucu.DosyaAdi(salonlar[i]) + ".docx";
-                            zip.AddFileStream(dosyaAdi, "", new System.IO.MemoryStream(dosyaIcerik));
+                            zip.AddEntry(dosyaAdi, new System.IO.MemoryStream(dosyaIcerik)); // was zip.AddFileStream(dosyaAdi, "", ...): DotNetZip 1.16 names it AddEntry (entry at the archive root)
                         }
                         zip.Save(msZip);
                     }

@@ -7,6 +7,7 @@
  */
 using System;
 using System.Data;
+using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;

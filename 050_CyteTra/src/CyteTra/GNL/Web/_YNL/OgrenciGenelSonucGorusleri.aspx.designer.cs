@@ -10,5 +10,7 @@ namespace CyteTra.GNL.Web._YNL
 
         protected global::Telerik.Web.UI.RadTabStrip rtsSiniflar;
 
+        protected global::Telerik.Web.UI.RadButton btnKaydet;
+
     }
 }

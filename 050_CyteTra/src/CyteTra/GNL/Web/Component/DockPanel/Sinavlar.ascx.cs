@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                     OgrenciID = CurrentUser.UserID;
                    
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     OgrenciID = CurrentUser.AktifOgrenciID;
                 }
@@ -198,7 +198,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                     table = CyteTra.SNV.Business.SinavlarBLL.Find(this.CurrentUser.Kullanici.OkulOgretmenID, this.CurrentUser.EgitimYili, this.CurrentUser.OkulID, ((Kisi)this.CurrentUser.Kullanici).ID,
                                 this.CurrentUser.Kullanici.Rolleri, string.Empty);
                 }
-                else if (this.CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Veli) >= 0)
+                else if (this.CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Yakin) >= 0) // was Rol.Veli
                 {
                     this.Ogretmen = "0";
                     // With no active student, OgrenciID keeps its earlier value, while the query
@@ -502,8 +502,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // Staff roles get the review link and the method returns at once. A user who holds a
             // staff role alongside a student or guardian role therefore never reaches the result
             // or online buttons.
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Admin)
-                || this.CurrentUser.Kullanici.IsInRole(Rol.Mudur)
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) // was Rol.Admin
+                || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Mudur
                 || this.CurrentUser.Kullanici.IsInRole(Rol.MudurYard)
                 || this.CurrentUser.Kullanici.IsInRole(Rol.Sinav)
                 || this.CurrentUser.Kullanici.IsInRole(Rol.EkstraKategoriSinav)
@@ -526,7 +526,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // Students and guardians get the result link only once the exam is evaluated. It
             // carries OgrenciID and Ogretmen from ViewState. If neither this branch nor the online
             // branch adds a control, the placeholder stays empty.
-            if (this.CurrentUser.Kullanici.IsInRole(Rol.Veli) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci))
+            if (this.CurrentUser.Kullanici.IsInRole(Rol.Yakin) || this.CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.Veli
             {
                 if (isDegerlendirildi)
                 {

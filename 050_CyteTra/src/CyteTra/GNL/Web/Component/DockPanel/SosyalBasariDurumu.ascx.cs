@@ -53,7 +53,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 ogrenci = true;
                 
             }
-            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yakin)) // was Rol.Veli
             {
                 SelectedUserID = CurrentUser.AktifOgrenciID;
                 ogrenci = true;
@@ -64,14 +64,14 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 SelectedUserID = CurrentUser.UserID;
                 ogretmen = true;
             }
-            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OkulAdmin))
+            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi)) // was Rol.OkulAdmin
             {
                 // OkulAdmin sets bolyon and KurumAdmin sets yerelyon; both branches later call
                 // tabDoldur, so both roles get the same tabbed chart.
                 SelectedUserID = CurrentUser.UserID;
                 bolyon = true;
             }
-            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.KurumAdmin))
+            else if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Kurum_Yoneticisi)) // was Rol.KurumAdmin
             {
                 SelectedUserID = CurrentUser.UserID;
                 yerelyon = true;

@@ -99,7 +99,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 // above.
                 kulupGrid.Rebind();
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.RehberOgretmen))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.RehberOgretmen
             {
 
                 grdKulupler.Visible = true;

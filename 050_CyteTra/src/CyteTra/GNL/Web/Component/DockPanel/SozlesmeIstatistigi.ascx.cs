@@ -104,7 +104,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 OkulDAL okulDAL = new OkulDAL();
                 // The school is fetched by its ID and turned into an Okul entity to read
                 // KurumTuru.
-                DataSet okolDS = okulDAL.getByID(this.drpOkul.SelectedValue);
+                DataRow okolDS = okulDAL.getByID(this.drpOkul.SelectedValue);
                 Okul tempOkul = (Okul)okulDAL.convertToEntity(okolDS);
                 if ((int)tempOkul.KurumTuru < 50) { okulGrubu = 1; }
                 if ((int)tempOkul.KurumTuru >= 50 && (int)tempOkul.KurumTuru <= 59) { okulGrubu = 2; }

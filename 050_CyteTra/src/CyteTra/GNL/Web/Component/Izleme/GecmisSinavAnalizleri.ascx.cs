@@ -877,7 +877,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
                     break;
                 case "LISE":
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem("Sınav türü seçiniz", "0"));
-                    cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("STS_LISE"), ((int)SinavListeTurleri.STS_LISE).ToString(CultureInfo.InvariantCulture)));
+                    cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("STS_LISE"), ((int)SinavListeTurleri.STS_Lise).ToString(CultureInfo.InvariantCulture))); // was SinavListeTurleri.STS_LISE
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("YAZILI_LISE"), ((int)SinavListeTurleri.YAZILI_LISE).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("TYT"), ((int)SinavListeTurleri.TYT).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("YKS"), ((int)SinavListeTurleri.YKS).ToString(CultureInfo.InvariantCulture)));
@@ -887,7 +887,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("STS_IO"), ((int)SinavListeTurleri.STS_IO).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("LGS"), ((int)SinavListeTurleri.LGS).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("YAZILI_IO"), ((int)SinavListeTurleri.YAZILI_IO).ToString(CultureInfo.InvariantCulture)));
-                    cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("STS_LISE"), ((int)SinavListeTurleri.STS_LISE).ToString(CultureInfo.InvariantCulture)));
+                    cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("STS_LISE"), ((int)SinavListeTurleri.STS_Lise).ToString(CultureInfo.InvariantCulture))); // was SinavListeTurleri.STS_LISE
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("YAZILI_LISE"), ((int)SinavListeTurleri.YAZILI_LISE).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("TYT"), ((int)SinavListeTurleri.TYT).ToString(CultureInfo.InvariantCulture)));
                     cmbSinavTurleri.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("YKS"), ((int)SinavListeTurleri.YKS).ToString(CultureInfo.InvariantCulture)));

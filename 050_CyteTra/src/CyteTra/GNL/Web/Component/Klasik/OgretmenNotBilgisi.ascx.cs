@@ -22,6 +22,7 @@ using CyteTra.GNL.Data;
 using CyteTra.KTP.Report;
 using Telerik.Web.UI;
 using CyteTra.KTP.Entities;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
 namespace CyteTra.GNL.Web.Component.Klasik
 {

@@ -134,7 +134,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             this.OkulNoBTextBox.Focus();
             OkulNoBulImageButton.ToolTip = ResourceManager.getResourceValue("OgrenciSeviye_OkulNoBul_ToolTip");
 
-            if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+            if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
             {
                 chkTC.Visible = true;
                 chkTC.Text = ResourceManager.getResourceValue("MILEVIO_OtomatikSayac");
@@ -528,7 +528,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             {
                 KayitTarihiBDateTimePicker.SelectedDate = DateTime.Today;
 
-                if (Page.Request.QueryString["YeniKayit"] == "1" && CurrentUser.OkulTuru == OkulTurleri.Dershane)
+                if (Page.Request.QueryString["YeniKayit"] == "1" && CurrentUser.OkulTuru == KurumTurleri.Dershane) // was OkulTurleri.Dershane
                 {
                     long OgrenciNumarasi = new OgrenciOkulBilgileriDAL().GetSonrakiOgrenciNumarasi(CurrentUser.OkulID, CurrentUser.DersYiliID);
                     OkulNoBTextBox.Text = OgrenciNumarasi.ToString(); // otomatik okul numarası sorgulama
@@ -651,7 +651,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
             // Otomatik TC bürosu
 
-            if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+            if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
             {
                 if (EntityID == "")
                 {
@@ -751,7 +751,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             DbTransaction transaction = null;
             bool updateActiveDate = false;
 
-            if (CurrentUser.OkulTuru != OkulTurleri.MILEVIO && yeniOgr != null && ((Sinif)new SinifDAL().convertToEntity(new SinifDAL().getByID(yeniOgr.SinifID))).DersYiliID != CurrentUser.DersYiliID)
+            if (CurrentUser.OkulTuru != KurumTurleri.MILEVIO && yeniOgr != null && ((Sinif)new SinifDAL().convertToEntity(new SinifDAL().getByID(yeniOgr.SinifID))).DersYiliID != CurrentUser.DersYiliID) // was OkulTurleri.MILEVIO
             {
                 updateActiveDate = true;
                 Session.Add("mevcutSeviyeID", yeniOgr.ID);
@@ -769,7 +769,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                     yeniOgr.KayitYenileme = true;
                 }
             }
-            else if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+            else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
             {
                 if (yeniOgr.SinifID != SinifBDropDownList.SelectedValue)
                 {

@@ -65,7 +65,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             {
                 // Rehberlik is checked first, so a user in both roles gets UserID rather than
                 // AktifOgrenciID as the student id.
-                if (CurrentUser.Kullanici.IsInRole(Rol.Rehberlik))
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     RehberlikGorusmeleriGrid.Visible = false;
                     EntityID = CurrentUser.UserID;
@@ -91,7 +91,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             // The role checks are repeated because Page_Load does nothing on a postback. Even
             // then, a counsellor or student never gets meetings.
             bool gorElileRehberlik = RehberlikGorusmeleriGrid.Visible && BLabel1.Visible
-                && !CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)
+                && !CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.Rehberlik
                 && !CurrentUser.Kullanici.IsInRole(Rol.Ogrenci);
 
             kartGorusme.Visible = gorElileRehberlik;

@@ -104,7 +104,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
-							if (telefon.TelefonTuru == KisiTelefonTurleri.Cep)
+							if (telefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
 							{
 								servisSoforuCepTelLbl.Text += "<br/>" + telefon.AlanKodu + "-" + telefon.TelefonNo;
 							}
@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforYardimcisiID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
-							if (telefon.TelefonTuru == KisiTelefonTurleri.Cep)
+							if (telefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
 							{
 								servisSoforuYrdCepTelLbl.Text += "<br/>" + telefon.AlanKodu + "-" + telefon.TelefonNo;
 							}
@@ -151,7 +151,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
-							if (telefon.TelefonTuru == KisiTelefonTurleri.Cep)
+							if (telefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
 							{
 								BLabel14.Text += "<br/>" + telefon.AlanKodu + "-" + telefon.TelefonNo;
 							}
@@ -166,7 +166,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						foreach(DataRow row in new CyteTra.GNL.Data.KisiTelefonDAL().find( servis.SoforYardimcisiID.ToString()).Tables[0].Rows)
 						{
 							KisiTelefon telefon = (KisiTelefon)new CyteTra.GNL.Data.KisiTelefonDAL().convertToEntity(row);
-							if (telefon.TelefonTuru == KisiTelefonTurleri.Cep)
+							if (telefon.TelefonTuru == KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep
 							{
 								BLabel15.Text += "<br/>" + telefon.AlanKodu + "-" + telefon.TelefonNo;
 							}

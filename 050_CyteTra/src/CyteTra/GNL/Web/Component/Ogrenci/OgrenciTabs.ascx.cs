@@ -76,8 +76,8 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				// This isKRS covers four programs. Render's own isKRS also counts AIHL, so an AIHL
 				// user gets the non-KRS tabs but the KRS menu.
 				if (CurrentUser.SelectedProgram == Entities.Programlar.IlkOgretim ||
-						  CurrentUser.SelectedProgram == Entities.Programlar.Ortaokul ||
-						  CurrentUser.SelectedProgram == Entities.Programlar.Lise ||
+						  CurrentUser.SelectedProgram == Entities.Programlar.Program_Ortaokul || // was Programlar.Ortaokul
+						  CurrentUser.SelectedProgram == Entities.Programlar.Program_Lise || // was Programlar.Lise
 						  CurrentUser.SelectedProgram == Entities.Programlar.ENS)
 				{
 					isKRS = true;
@@ -243,8 +243,8 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 			// Unlike in Page_Load, AIHL counts as KRS here.
 			if (currentUser.SelectedProgram == Entities.Programlar.IlkOgretim ||
-					  currentUser.SelectedProgram == Entities.Programlar.Ortaokul ||
-					  currentUser.SelectedProgram == Entities.Programlar.Lise ||
+					  currentUser.SelectedProgram == Entities.Programlar.Program_Ortaokul || // was Programlar.Ortaokul
+					  currentUser.SelectedProgram == Entities.Programlar.Program_Lise || // was Programlar.Lise
 				    currentUser.SelectedProgram == Entities.Programlar.ENS ||
 				  	currentUser.SelectedProgram == Entities.Programlar.AIHL)
 			{
@@ -344,7 +344,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 
 					// The Ek3 education certificate is offered only for Ortaokul and Lise.
-					if (currentUser.SelectedProgram == Entities.Programlar.Ortaokul || currentUser.SelectedProgram == Entities.Programlar.Lise)
+					if (currentUser.SelectedProgram == Entities.Programlar.Program_Ortaokul || currentUser.SelectedProgram == Entities.Programlar.Program_Lise) // was Programlar.Lise, Programlar.Ortaokul
 					{
 						rMenuItem.Items.Add(new RadMenuItem(ResourceManager.getResourceValue("rptOgrenciKayit_OgrenimBelgesi_Ek3"), "~/_GNL/Reports/OgrenimBelgesi.aspx?" + arguments));
 					}

@@ -457,7 +457,7 @@ namespace CyteTra.GNL.Web.Component.OgretimProgramlari
 			// imported and one thrown gives the danger text with 2 and 1.
 			if (basarisizSayisi > 0)
 			{
-				ltInfo.Text = ShowMessage(string.Format(ResourceManager.getResourceValue("YeniOgretimProgramlari_GuncellemeHatali"), basariliSayisi, basarisizSayisi), MessageType.Danger);
+				ltInfo.Text = ShowMessage(string.Format(ResourceManager.getResourceValue("YeniOgretimProgramlari_GuncellemeHatali"), basariliSayisi, basarisizSayisi), MessageType.Error); // was MessageType.Danger
 			}
 			else if (basariliSayisi == 0)
 			{

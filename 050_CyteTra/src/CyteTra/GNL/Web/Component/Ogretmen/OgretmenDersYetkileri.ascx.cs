@@ -127,7 +127,7 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         {
             // Users in the district role get the main table hidden and a message instead, but the
             // rest of the setup still runs.
-            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ilce))
+            if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.Ilce
             {
                 TableMain1.Style[HtmlTextWriterStyle.Display] = "none";
                 new bMessageBox(this).showMessage("Ogretmenler_ILCEMEMMSG");
@@ -217,9 +217,9 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
 
             // Hidden ID columns: the OkulOgretmenID cell text is read back when a teacher is
             // selected.
-            GrdOgretmenler.ColumnList.Add(bGridColumnType.Text, "", "", "OgretmenID", "KisiID", false, false);
-            GrdOgretmenler.ColumnList.Add(bGridColumnType.Text, "", "", "OkulOgretmenID", "OkulOgretmenID", false, false);
-            GrdOgretmenler.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OgrenciVeliSifreVerme_AdSoyad"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(90), HorizontalAlign.Left);
+            GrdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgretmenID", "KisiID", false, false); // was bGridColumnType.Text
+            GrdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulOgretmenID", "OkulOgretmenID", false, false); // was bGridColumnType.Text
+            GrdOgretmenler.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OgrenciVeliSifreVerme_AdSoyad"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(90), HorizontalAlign.Left); // was bGridColumnType.Text
             
             GrdOgretmenler.ApplyColumns();
             GrdOgretmenler.Columns[0].ItemStyle.CssClass = "GridHeader";
@@ -258,10 +258,10 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
             // CommandName values reach GrdOgretmenDersYetkileriItemCommand.
             GrdOgretmenDersYetkileri.MasterTableView.CommandItemTemplate = new MyCommandItemTemplate();
 
-            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.Text, "", "", OgretmenDersYetkileriBLL.DAL.FIELD_OGRETMENDERSYETKIID, OgretmenDersYetkileriBLL.DAL.FIELD_OGRETMENDERSYETKIID, true, false);
-            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.Text, "", "", OgretmenDersYetkileriBLL.DAL.FIELD_DERSSABITID, OgretmenDersYetkileriBLL.DAL.FIELD_DERSSABITID, true, false);
-            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("Ogretmen_DersYetkiDersAdi"), "", "DersAdi", "DersAdi", true, Unit.Percentage(30), HorizontalAlign.Left);
-            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("Ogretmen_DersYetkiSoruSayisi"), "", OgretmenDersYetkileriBLL.DAL.FIELD_SORUSAYISI, OgretmenDersYetkileriBLL.DAL.FIELD_SORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center);
+            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenDersYetkileriBLL.DAL.FIELD_OGRETMENDERSYETKIID, OgretmenDersYetkileriBLL.DAL.FIELD_OGRETMENDERSYETKIID, true, false); // was bGridColumnType.Text
+            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgretmenDersYetkileriBLL.DAL.FIELD_DERSSABITID, OgretmenDersYetkileriBLL.DAL.FIELD_DERSSABITID, true, false); // was bGridColumnType.Text
+            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("Ogretmen_DersYetkiDersAdi"), "", "DersAdi", "DersAdi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Text
+            GrdOgretmenDersYetkileri.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("Ogretmen_DersYetkiSoruSayisi"), "", OgretmenDersYetkileriBLL.DAL.FIELD_SORUSAYISI, OgretmenDersYetkileriBLL.DAL.FIELD_SORUSAYISI, true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.Text
             // The template column's unique name "CheckBox" is the key used later as
             // item["CheckBox"]; the template gets the question-count field, which decides whether
             // a box is locked.
@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Yenile:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Yenile
                     OgretmenDersYetkileriLoad();
                     break;
             }

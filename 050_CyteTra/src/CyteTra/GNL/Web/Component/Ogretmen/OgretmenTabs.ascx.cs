@@ -114,10 +114,10 @@ namespace CyteTra.GNL.Web.Component.Ogretmen
             CyteTra.GNL.Entities.Kullanici kullanici = page.CurrentUser.Kullanici;
 
             // Any one of these five roles is enough.
-            return kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Sistem) ||
-                   kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Yonetici) ||
+            return kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Sistem_ADMIN) || // was Rol.Sistem
+                   kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) || // was Rol.Yonetici
                    kullanici.IsInRole(CyteTra.GNL.Entities.Rol.YK_Ogretmen) ||
-                   kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe) ||
+                   kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe_Gorevlisi) || // was Rol.Muhasebe
                    kullanici.IsInRole(CyteTra.GNL.Entities.Rol.AileBakanligiMuhasebe);
         }
 

@@ -832,7 +832,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
                 if (!string.IsNullOrEmpty(WebConfigurationManager.AppSettings["OgrenciVeliSiralamaGorsun"]))
                 {
-                    if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli)))
+                    if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.Veli
                     {
                         if(!Convert.ToBoolean(WebConfigurationManager.AppSettings["OgrenciVeliSiralamaGorsun"]))
                         {
@@ -842,11 +842,11 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 }
 
                 bLinkButton32.Visible = true;
-                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli)))
+                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.Veli
                 {
                     bLinkButton32.Visible = false;
                 }
-                if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli))
+                if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
                 {
                     btnSikKullanilan.Visible = false;
                 }
@@ -944,7 +944,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     }
                 }
 
-                if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Veli.ToString()) || CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
+                if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Yakin.ToString()) || CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogrenci.ToString())) // was Rol.Veli
                 {
                     bLinkButton_IzlemeYonlendirme.Visible = bLinkButton_IzlemeYonlendirme2.Visible = false;
                 }
@@ -1213,7 +1213,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
 
 
-            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Veli.ToString()) || CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
+            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Yakin.ToString()) || CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogrenci.ToString())) // was Rol.Veli
             {
                 reportParams[7] = new Microsoft.Reporting.WebForms.ReportParameter("isOgrenciVeli", "1");
             }
@@ -1297,7 +1297,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID),
                 new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString()),
                 new ReportParameter("OgrenciSeviyeID", string.IsNullOrEmpty(this.OgrenciSeviyeID)?((Kisi)this.CurrentUser.Kullanici).ID:this.OgrenciSeviyeID),
-                (this.CurrentUser.Kullanici.Rolleri.Count==1&&this.CurrentUser.IsInRole(Rol.Ogrenci.ToString()))||(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.IsInRole(Rol.Veli.ToString()))? new ReportParameter("isOgrenciVeli", "1"):new ReportParameter("isOgrenciVeli", "0"),
+                (this.CurrentUser.Kullanici.Rolleri.Count==1&&this.CurrentUser.IsInRole(Rol.Ogrenci.ToString()))||(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.IsInRole(Rol.Yakin.ToString()))? new ReportParameter("isOgrenciVeli", "1"):new ReportParameter("isOgrenciVeli", "0"), // was Rol.Veli
                  new ReportParameter("OkulID",this.CurrentUser.OkulID),
             
                 new ReportParameter("ListeBasligi", ResourceManager.getResourceValue("GecmisSinavAnalizleri_Ogrenci_TYT")),
@@ -1379,7 +1379,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 new ReportParameter("Program",Program),
                 new ReportParameter("OgrenciSeviyeXML", new string[1]),
                  new ReportParameter("EgitimYilID", Convert.ToString((int)this.CurrentUser.EgitimYili)),
-                 (this.CurrentUser.Kullanici.Rolleri.Count==1&&this.CurrentUser.IsInRole(Rol.Ogrenci.ToString()))||(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.IsInRole(Rol.Veli.ToString()))? new ReportParameter("isOgrenciVeli", "1"):new ReportParameter("isOgrenciVeli", "0"),
+                 (this.CurrentUser.Kullanici.Rolleri.Count==1&&this.CurrentUser.IsInRole(Rol.Ogrenci.ToString()))||(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.IsInRole(Rol.Yakin.ToString()))? new ReportParameter("isOgrenciVeli", "1"):new ReportParameter("isOgrenciVeli", "0"), // was Rol.Veli
                 new ReportParameter("DonemID",this.bdropdownlist_Donem_Gecmis.SelectedValue),
                 new ReportParameter("ConnectionString",DALGlobalVariables.connectionstring)
             };
@@ -1539,7 +1539,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     // A Veli qualifies even alongside other roles, but an Ogrenci qualifies only
                     // when it is the user's sole role. For example, a user with roles Veli and
                     // Ogretmen is checked, while one with Ogrenci and Ogretmen is not.
-                    if (this.CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli) || (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)))
+                    if (this.CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) || (this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci))) // was Rol.Veli
                     {
                         // A setting of "false" gives "0" and "true" keeps "1". Text that
                         // Convert.ToBoolean cannot parse throws FormatException, which the empty
@@ -4533,7 +4533,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
             // The flag is "1" only when the user has exactly one role and that role is parent or
             // student. A user with both a parent and a teacher role has a count of 2 and gets "0".
-            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Veli.ToString()) == true)
+            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Yakin.ToString()) == true) // was Rol.Veli
                 rptParameters[9] = new ReportParameter("isOgrenciVeli", "1");
             else if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogrenci.ToString()) == true)
                 rptParameters[9] = new ReportParameter("isOgrenciVeli", "1");
@@ -4606,7 +4606,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     new ReportParameter("ListeBasligi",ResourceManager.getResourceValue(@"GecmisSinavAnalizleri_Ogrenci_STS")),
                     new ReportParameter("DetayTablosuGoster",DetayTablosuGoster),
                     new ReportParameter("DersAdi",dersAdi),
-                    (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.OgrenciVeli.ToString()) )
+                    (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.Yakin.ToString()) ) // was Rol.OgrenciVeli
                     || (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.OgrenciVeliEmekli.ToString()) ) ? 
                     new ReportParameter("isOgrenciVeli","1")
                     : new ReportParameter("isOgrenciVeli","0"),
@@ -4662,7 +4662,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     new ReportParameter("OgrenciSeviyeXML", new string[1]), 
                     new ReportParameter("EgitimYilID", Convert.ToString((int)CurrentUser.EgitimYili)), 
 
-                    (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.OgrenciVeli.ToString()) )
+                    (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.Yakin.ToString()) ) // was Rol.OgrenciVeli
                     || (CurrentUser.Kullanici.Rolleri.Count==1 && CurrentUser.IsInRole(Rol.OgrenciVeliEmekli.ToString()) ) ? 
                     new ReportParameter("isOgrenciVeli","1")
                     : new ReportParameter("isOgrenciVeli","0"),

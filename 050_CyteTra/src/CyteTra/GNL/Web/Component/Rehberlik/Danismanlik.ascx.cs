@@ -89,7 +89,7 @@ namespace CyteTra.GNL.Web.Component.Rehberlik
                 // For example, Numarasi 123 and SinifKodu "9-A" give "123  9-A"; for Lise it
                 // becomes "123  9-A<br/>(4" plus the resource text and ")".
                 this.okulNoSinifOgretimSuresiLbl.Text = Numarasi + "  " + SinifKodu;
-                if (CurrentUser.SelectedProgram == Programlar.Lise)
+                if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Lise
                 {
                     this.okulNoSinifOgretimSuresiLbl.Text += "<br/>(" + OgretimSuresi + ResourceManager.getResourceValue("OgrenciProfil_OgretimSuresi") + ")";
                 }

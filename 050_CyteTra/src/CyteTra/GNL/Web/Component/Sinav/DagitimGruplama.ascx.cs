@@ -101,7 +101,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
             else
             {
-                actionBar.ButtonList.Add(ActionBarButtonType.Custom, "SinavYerleriTanimlama_Dagitim", true, null, true, "SinavYerleriTanimlama_DagitimMesaji");
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom3, "SinavYerleriTanimlama_Dagitim", true, null, true, "SinavYerleriTanimlama_DagitimMesaji"); // was ActionBarButtonType.Custom
                 bTextBox_GruptakiOgrenciSayisi.Visible = bLabelGrupOgrenciSayisi.Visible = false;
             }
 
@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Cancel, Add, Print and any other type do nothing here.
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.Custom
                     OgrenciDagitim();
                     break;
                 case ActionBarButtonType.Custom1:
@@ -183,7 +183,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
                 case ActionBarButtonType.Cancel:
                     break;
-                case ActionBarButtonType.Add:
+                case ActionBarButtonType.New: // was ActionBarButtonType.Add
                     break;
                 case ActionBarButtonType.Print:
                     break;

@@ -328,7 +328,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             Okul okulList = new Okul();
 
             // The school is read through OkulDAL only to put its OkulAdi into the report.
-            DbProcessEventArgs args1 = new OkulDAL().getByID(SelectedOkulID);
+            DataRow args1 = new OkulDAL().getByID(SelectedOkulID);
             okulList = (Okul)new OkulDAL().convertToEntity(args1);
 
 

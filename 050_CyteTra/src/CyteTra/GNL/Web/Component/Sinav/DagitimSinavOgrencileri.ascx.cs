@@ -143,12 +143,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             this.grdOgrenciler.MasterTableView.PageSize = 1000;
             this.grdOgrenciler.AllowSorting = false;
             this.grdOgrenciler.ClientSettings.Selecting.AllowRowSelect = true;
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "", "", SinavSiniflariBLL.DAL.FIELD_MEKANID, SinavSiniflariBLL.DAL.FIELD_MEKANID, true, false);
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "SinavYerleriTanimlama_MekanYeriSiraNo", "", SinavOgrencileriBLL.DAL.FIELD_MEKANYERISIRANO, SinavOgrencileriBLL.DAL.FIELD_MEKANYERISIRANO, true, Unit.Percentage(10));
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "SinavYerleriTanimlama_TckimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20));
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "SinavYerleriTanimlama_Adi", "", "Adi", "Adi", true, Unit.Percentage(35));
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "SinavYerleriTanimlama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35));
-            this.grdOgrenciler.ColumnList.Add(bGridColumnType.String, "", "", SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, true, false);
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavSiniflariBLL.DAL.FIELD_MEKANID, SinavSiniflariBLL.DAL.FIELD_MEKANID, true, false); // was bGridColumnType.String
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_MekanYeriSiraNo", "", SinavOgrencileriBLL.DAL.FIELD_MEKANYERISIRANO, SinavOgrencileriBLL.DAL.FIELD_MEKANYERISIRANO, true, Unit.Percentage(10)); // was bGridColumnType.String
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_TckimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20)); // was bGridColumnType.String
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_Adi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.String
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(35)); // was bGridColumnType.String
+            this.grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, true, false); // was bGridColumnType.String
             this.grdOgrenciler.SelectedIDUniqueName = SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID;
             this.grdOgrenciler.ApplyColumns();
 

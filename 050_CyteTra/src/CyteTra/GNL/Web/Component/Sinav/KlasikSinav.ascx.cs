@@ -276,13 +276,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         void createKlasikSinavActionBarButtons()
         {
-            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Clear);
+            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
             abKlasikSinav.ButtonList[0].CausesValidation = false;
             abKlasikSinav.ButtonList.Add(ActionBarButtonType.Delete);
             abKlasikSinav.ButtonList[1].ConfirmationMessage = "Sinav_DeleteMsg";
             abKlasikSinav.ButtonList.Add(ActionBarButtonType.Save);
             abKlasikSinav.ButtonList[2].CausesValidation = true;
-            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Close);
+            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
             abKlasikSinav.ButtonList[3].ClientOnClick = "javascript:self.close();return false;";
         }
 
@@ -648,7 +648,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Clear:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
                     clearPropertiesAndControls();
                     break;
                 case ActionBarButtonType.Delete:

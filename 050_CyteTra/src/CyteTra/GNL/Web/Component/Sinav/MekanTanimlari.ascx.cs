@@ -177,9 +177,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // EDIT and 2 is DELETE.
                 if (this.ID == "MekanTanimlari")
                 {
-                    actionBar.ButtonList.Add(ActionBarButtonType.NEW, "MekanTanimlamalari_New", true, "",true, "", "LargeButton");
+                    actionBar.ButtonList.Add(ActionBarButtonType.New, "MekanTanimlamalari_New", true, "",true, "", "LargeButton"); // was ActionBarButtonType.NEW
                     actionBar.ButtonList.Add(ActionBarButtonType.EDIT, "MekanTanimlamalari_Edit", true, "", true, "", "LargeButton");
-                    actionBar.ButtonList.Add(ActionBarButtonType.DELETE, null, true, null, true, "MekanTanimlari_Delete");
+                    actionBar.ButtonList.Add(ActionBarButtonType.Delete, null, true, null, true, "MekanTanimlari_Delete"); // was ActionBarButtonType.DELETE
                    
                     // OkulTuru oda users get these hidden until they pick a school, when
                     // grdKurumOkullariSinavOkullari_SelectedIndexChanged shows them again.
@@ -202,13 +202,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         actionBar.ButtonList.Add(ActionBarButtonType.USER_DEFINED7, "MekanTanimlari_MekanSinavOkulIliskiKaldir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskiKaldirMsg", "LargerButton");                    
                     actionBar.ButtonList.Add(ActionBarButtonType.USER_DEFINED8, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji");
                 }
-                actionBar.ButtonList.Add(ActionBarButtonType.CANCEL, null, true, "");
+                actionBar.ButtonList.Add(ActionBarButtonType.Cancel, null, true, ""); // was ActionBarButtonType.CANCEL
 
                 //binakatmekan/sinav/sinavokul secimi
-                actionBarPanel.ButtonList.Add(ActionBarButtonType.SAVE);
+                actionBarPanel.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
                 // This CANCEL becomes index 1 and is switched off from validation below, so the
                 // edit panel can be closed while required fields are still empty.
-                actionBarPanel.ButtonList.Add(ActionBarButtonType.CANCEL);
+                actionBarPanel.ButtonList.Add(ActionBarButtonType.Cancel); // was ActionBarButtonType.CANCEL
 
                 //Kaldir butonu validate edilmiyor.
                 actionBarPanel.ButtonList[1].CausesValidation = false;
@@ -400,7 +400,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.NEW:
+                case ActionBarButtonType.New: // was ActionBarButtonType.NEW
                     NewBinaKatMekan();
                     break;
                 // In building mode, and for oda users in exam mode, EDIT opens the edit panel. For
@@ -443,7 +443,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     OgretmenAtamaIptal();
                     loadKurumBinalar();
                     break;
-                case ActionBarButtonType.DELETE:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.DELETE
                     deleteBinaKatMekan();
                     break;
             }
@@ -452,10 +452,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     SaveBinaKatMekan();
                     break;
-                case ActionBarButtonType.CANCEL:
+                case ActionBarButtonType.Cancel: // was ActionBarButtonType.CANCEL
                     // Cancel only hides the panel for the current mode; nothing is saved.
                     if(this.ID == "MekanTanimlari")
                         pnlInfo.Visible = false;
@@ -494,12 +494,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
 
             grdOkullar.ColumnList.Add(bGridColumnType.SelectorColumn, "", "", "SecX", "SecX", true, Unit.Percentage(5));
-            grdOkullar.ColumnList.Add(bGridColumnType.Label, "MekanTanimlari_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(50));
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, "MekanTanimlari_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(50)); // was bGridColumnType.Label
             // The OkulID and MekanID columns carry the values that getSinavOkullari and
             // grdOkullar_ItemDataBound read; SelectedIDUniqueName makes OkulID the row id.
-            grdOkullar.ColumnList.Add(bGridColumnType.Label, "", "", "OkulID", "OkulID", true, false);
-            grdOkullar.ColumnList.Add(bGridColumnType.Label, "", "", MekanlarBLL.DAL.FIELD_MEKANID, MekanlarBLL.DAL.FIELD_MEKANID, true,false);
-            grdOkullar.ColumnList.Add(bGridColumnType.Label, "", "", "SEC", "SEC", true, false);
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", true, false); // was bGridColumnType.Label
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", MekanlarBLL.DAL.FIELD_MEKANID, MekanlarBLL.DAL.FIELD_MEKANID, true,false); // was bGridColumnType.Label
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SEC", "SEC", true, false); // was bGridColumnType.Label
             
             grdOkullar.SelectedIDUniqueName = "OkulID";
             grdOkullar.ApplyColumns();

@@ -312,28 +312,28 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdSinavDersleri.AllowPaging = false;
             GrdSinavDersleri.ClientSettings.EnablePostBackOnRowClick = true;
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String, "", "", SinavDersleriBLL.DAL.FIELD_SINAVDERSID,
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavDersleriBLL.DAL.FIELD_SINAVDERSID, // was bGridColumnType.String
                                             SinavDersleriBLL.DAL.FIELD_SINAVDERSID, false, false);
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                             SinavDersleriBLL.DAL.FIELD_SINAVDERSSABITID,
                                             SinavDersleriBLL.DAL.FIELD_SINAVDERSSABITID, false, false);
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                             ResourceManager.getResourceValue("SinavOgrencisi_BolumKategoriAdi"),
                                             "",
                                             OgrenciSonuclariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI,
                                             OgrenciSonuclariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, true,
                                             Unit.Percentage(25), HorizontalAlign.Left);
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                             ResourceManager.getResourceValue("SinavOgrencisi_DersAdi"),
                                             "",
                                             OgrenciSonuclariBLL.DAL.SP_FIELD_DERSADI,
                                             OgrenciSonuclariBLL.DAL.SP_FIELD_DERSADI, true, Unit.Percentage(25),
                                             HorizontalAlign.Left);
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                             ResourceManager.getResourceValue("SinavOgrencisi_DersSoruSayisi"),
                                             "",
                                             OgrenciSonuclariBLL.DAL.SP_FIELD_DERSSORUSAYISI,
@@ -348,14 +348,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     RAM.EnableAJAX = true;
                     break;
                 default:
-                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                                     ResourceManager.getResourceValue("SinavOgrencisi_Dogru"),
                                                     "",
                                                     OgrenciSonuclariBLL.DAL.FIELD_DOGRUSAYISI,
                                                     OgrenciSonuclariBLL.DAL.FIELD_DOGRUSAYISI, true,
                                                     Unit.Percentage(10),
                                                     HorizontalAlign.Center);
-                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                                     ResourceManager.getResourceValue("SinavOgrencisi_Yanlis"),
                                                     "",
                                                     OgrenciSonuclariBLL.DAL.FIELD_YANLISSAYISI,
@@ -365,7 +365,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
             }
 
-            GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+            GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                             ResourceManager.getResourceValue("SinavOgrencisi_Bos"),
                                             "",
                                             OgrenciSonuclariBLL.DAL.FIELD_BOSSAYISI,
@@ -378,7 +378,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.OptikDisiSinavOgrenciCevaplariPuanli:
                     break;
                 default:
-                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.String,
+                    GrdSinavDersleri.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                                     ResourceManager.getResourceValue("SinavOgrencisi_Net"),
                                                     "",
                                                     OgrenciSonuclariBLL.DAL.FIELD_NET,
@@ -418,38 +418,38 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdOgrenciCevaplari.AllowPaging = false;
             GrdOgrenciCevaplari.ClientSettings.EnablePostBackOnRowClick = false;
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavKitapcikSorulariBLL.DAL.FIELD_SINAVKITAPCIKSORUID,
                                                SinavKitapcikSorulariBLL.DAL.FIELD_SINAVKITAPCIKSORUID, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavSorulariBLL.DAL.SP_FIELD_SORUTURID,
                                                SinavSorulariBLL.DAL.SP_FIELD_SORUTURID, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavlarBLL.DAL.FIELD_SINAVTURID,
                                                SinavlarBLL.DAL.FIELD_SINAVTURID, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_ALDIGIPUAN,
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_ALDIGIPUAN, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_SINAVOGRENCISORUCEVAPID,
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_SINAVOGRENCISORUCEVAPID, false,
                                                false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "", SinavSorulariBLL.DAL.FIELD_SINAVSORUID,
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavSorulariBLL.DAL.FIELD_SINAVSORUID, // was bGridColumnType.String
                                                SinavSorulariBLL.DAL.FIELD_SINAVSORUID, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "", SinavSorulariBLL.DAL.FIELD_SORUID,
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavSorulariBLL.DAL.FIELD_SORUID, // was bGridColumnType.String
                                                SinavSorulariBLL.DAL.FIELD_SORUID, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_ISDOGRU,
                                                SinavOgrenciSoruCevaplariBLL.DAL.FIELD_ISDOGRU, false, false);
 
-            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "", OgrenciSonuclariBLL.DAL.SP_FIELD_SORUSIRA,
+            GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OgrenciSonuclariBLL.DAL.SP_FIELD_SORUSIRA, // was bGridColumnType.String
                                                OgrenciSonuclariBLL.DAL.SP_FIELD_SORUSIRA, true, Unit.Percentage(10),
                                                HorizontalAlign.Center);
 
@@ -489,7 +489,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 case SinavTurleri.OptikDisiSinavOgrenciCevaplari:
                 case SinavTurleri.OptikDisiSinavOgrenciCevaplariPuanli:
-                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String,
+                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                                        ResourceManager.getResourceValue(
                                                            "SinavOgrencisi_SoruPuani"),
                                                        "",
@@ -498,7 +498,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                                        HorizontalAlign.Center);
                     break;
                 default:
-                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String,
+                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.String
                                                        ResourceManager.getResourceValue(
                                                            "SinavOgrencisi_DogruCevap"),
                                                        "",
@@ -508,7 +508,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                                        HorizontalAlign.Center);
 
                     //tutucu alan
-                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.String, "", "",
+                    GrdOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", // was bGridColumnType.String
                                                        SinavSorulariBLL.DAL.FIELD_SORUPUANI,
                                                        SinavSorulariBLL.DAL.FIELD_SORUPUANI, false, false);
 

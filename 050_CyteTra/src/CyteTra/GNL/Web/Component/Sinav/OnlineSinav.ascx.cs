@@ -423,7 +423,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         "closeTanimlar", @"$(document).ready(function(){$('#jqDivTanimlar').hide();$('.mainTable').show();});", true);
                         break;
                     }
-                case ActionBarButtonType.Kaydet:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Kaydet
                     {
                         if (this.chkTelafiSinavi.Checked && this.ddlTelafiSinavi.SelectedValue == "0")
                         {
@@ -437,12 +437,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                         break;
                     }
-                case ActionBarButtonType.Sil:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.Sil
                     {
                         this.deleteSinav();
                         break;
                     }
-                case ActionBarButtonType.AnaSayfa:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.AnaSayfa
                     {
                         this.RedirectHomePage();
                         break;

@@ -89,7 +89,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
 
             }
-            bActionBar.ButtonList.Add(ActionBarButtonType.Ok, "ActionBar_Ok");
+            bActionBar.ButtonList.Add(ActionBarButtonType.Save, "ActionBar_Ok"); // was ActionBarButtonType.Ok
             bActionBar.ButtonList.Add(ActionBarButtonType.Cancel, null, true,
                 "radCloseNoReloadWindowWithoutBrowserWindowReload();");
         }
@@ -135,7 +135,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         protected void bActionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type != ActionBarButtonType.Ok || bGridSinavlar.SelectedIDs.Count <= 0)
+            if (e.Button.Type != ActionBarButtonType.Save || bGridSinavlar.SelectedIDs.Count <= 0) // was ActionBarButtonType.Ok
                 return;
 
             if (sinavTurID == string.Empty)

@@ -652,7 +652,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                 liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavIptalDuyurusu), Convert.ToInt16(MesajTipleri.SinavIptalDuyurusu).ToString());
                 ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
-                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Mudur) || this.CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni))
+                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi
                 {
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.DegerlendirmeDuyurusu), Convert.ToInt16(MesajTipleri.DegerlendirmeDuyurusu).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
@@ -664,7 +664,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // OlcmeDegerlendirmeOgretmeni gets the three student types, and any other user
                 // sees only the placeholder. For example, an OlcmeDegerlendirmeOgretmeni user with
                 // a single school row sees four items: the placeholder and three types.
-                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Mudur) || this.CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni))
+                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi
                 {
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.OlcmeDegerlendirmeSinavOncesi), Convert.ToInt16(MesajTipleri.OlcmeDegerlendirmeSinavOncesi).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);

@@ -237,12 +237,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdGorevliler.AllowSorting = false;
             grdGorevliler.ClientSettings.Selecting.AllowRowSelect = true;
 
-            grdGorevliler.ColumnList.Add(bGridColumnType.Selection, "", "", "SecX", "SecX", true, Unit.Percentage(5));
-            grdGorevliler.ColumnList.Add(bGridColumnType.Text, "SinavYerleriTanimlama_Adi", "", "Adi", "Adi", true, Unit.Percentage(35));
-            grdGorevliler.ColumnList.Add(bGridColumnType.Text, "SinavYerleriTanimlama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40));
+            grdGorevliler.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "SecX", "SecX", true, Unit.Percentage(5)); // was bGridColumnType.Selection
+            grdGorevliler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_Adi", "", "Adi", "Adi", true, Unit.Percentage(35)); // was bGridColumnType.Text
+            grdGorevliler.ColumnList.Add(bGridColumnType.BoundColumn, "SinavYerleriTanimlama_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(40)); // was bGridColumnType.Text
 
-            grdGorevliler.ColumnList.Add(bGridColumnType.Text, "", "", "OkulOgretmenID", "OkulOgretmenID", true, false);
-            grdGorevliler.ColumnList.Add(bGridColumnType.Text, "", "", "SEC", "SEC", true, false);
+            grdGorevliler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulOgretmenID", "OkulOgretmenID", true, false); // was bGridColumnType.Text
+            grdGorevliler.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SEC", "SEC", true, false); // was bGridColumnType.Text
 
             grdGorevliler.SelectedIDUniqueName = "OkulOgretmenID";
             grdGorevliler.ApplyColumns();

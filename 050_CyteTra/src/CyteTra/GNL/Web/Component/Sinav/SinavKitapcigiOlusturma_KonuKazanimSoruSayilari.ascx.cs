@@ -465,7 +465,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             soruSayisi = getSoruSayisi(ddl);
                             if (soruSayisi != 0)
                             {
-                                updateXMLNode(sinavDersID, dugumOrKazanimID, ZorlukDereceleri.Cok_Kolay, soruSayisi);
+                                updateXMLNode(sinavDersID, dugumOrKazanimID, ZorlukDereceleri.CokKolay, soruSayisi); // was ZorlukDereceleri.Cok_Kolay
                                 totalSS += soruSayisi;
                             }
                         }
@@ -509,7 +509,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             soruSayisi = getSoruSayisi(ddl);
                             if (soruSayisi != 0)
                             {
-                                updateXMLNode(sinavDersID, dugumOrKazanimID, ZorlukDereceleri.Cok_Zor, soruSayisi);
+                                updateXMLNode(sinavDersID, dugumOrKazanimID, ZorlukDereceleri.CokZor, soruSayisi); // was ZorlukDereceleri.Cok_Zor
                                 totalSS += soruSayisi;
                             }
                         }
@@ -589,7 +589,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             int totalSS = 0, soruSay = 0;
             CyteTra.GNL.UI.Web.bDropDownList ddl;
             // Çok Kolay
-            soruSay = getSoruSayForDugumFromXML((item as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text, (item as Telerik.WebControls.GridEditableItem)[DugumBLL.DAL.FIELD_DUGUMID].Text, ZorlukDereceleri.Cok_Kolay);
+            soruSay = getSoruSayForDugumFromXML((item as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text, (item as Telerik.WebControls.GridEditableItem)[DugumBLL.DAL.FIELD_DUGUMID].Text, ZorlukDereceleri.CokKolay); // was ZorlukDereceleri.Cok_Kolay
             ddl = (CyteTra.GNL.UI.Web.bDropDownList)(item as Telerik.WebControls.GridEditableItem)["CokKolay"].FindControl("ddlCK");
             totalSS += soruSay;
             loadDropDownList(ddl, 1, soruSay);
@@ -613,7 +613,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             loadDropDownList(ddl, 1, soruSay);
             ddl.SelectedValue = soruSay.ToString();
             // Çok Zor
-            soruSay = getSoruSayForDugumFromXML((item as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text, (item as Telerik.WebControls.GridEditableItem)[DugumBLL.DAL.FIELD_DUGUMID].Text, ZorlukDereceleri.Cok_Zor);
+            soruSay = getSoruSayForDugumFromXML((item as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text, (item as Telerik.WebControls.GridEditableItem)[DugumBLL.DAL.FIELD_DUGUMID].Text, ZorlukDereceleri.CokZor); // was ZorlukDereceleri.Cok_Zor
             ddl = (CyteTra.GNL.UI.Web.bDropDownList)(item as Telerik.WebControls.GridEditableItem)["CokZor"].FindControl("ddlCZ");
             totalSS += soruSay;
             loadDropDownList(ddl, 1, soruSay);

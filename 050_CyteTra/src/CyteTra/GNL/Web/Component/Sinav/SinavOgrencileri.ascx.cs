@@ -209,7 +209,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             if (AktifSinav.SinavUygulamaSekliID != CyteTra.SNV.Enumeration.SinavUygulamaSekilleri.Online)
             {
                 bActionBar.ButtonList.Add(ActionBarButtonType.Delete);
-                bActionBar.ButtonList.Add(ActionBarButtonType.Report, "Giriş Belgesi");
+                bActionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Giriş Belgesi"); // was ActionBarButtonType.Report
 
                 // The client confirm script receives IsDegerlendirildi as "True" or "False"; a
                 // false return from an onclick handler cancels the button's postback. The button
@@ -512,7 +512,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
             }
 
-            if (e.Button.Type == ActionBarButtonType.Report)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Report
             {
                 printReport();
             }

@@ -142,7 +142,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Indexes 0 and 1 used below are Save and Refresh, by the order they are added here.
             actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Save);
-            actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Refresh);
+            actionBarSinavOptikDosyalari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Refresh
 
             // Neither action button triggers page validation, so validators on the page do not
             // block a save or refresh.
@@ -1140,7 +1140,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             yetkili = (!AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir)
                 || (!AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID);
 
-            if (CurrentUser.IsInRole(Rol.Admin.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
                 yetkili = true;
 
             return yetkili;

@@ -640,8 +640,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Column 0 holds the hidden SinavOptikFormID. Load and selection code read a row's
             // form id from it by field name.
-            GrdSinavOptikFormlar.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikFormlariBLL.DAL.FIELD_SINAVOPTIKFORMID, SinavOptikFormlariBLL.DAL.FIELD_SINAVOPTIKFORMID, false, false);
-            GrdSinavOptikFormlar.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OptikFormTanimlari_OptikFormKodu"), "", SinavOptikFormlariBLL.DAL.SP_FIELD_OPTIKFORMKODU, SinavOptikFormlariBLL.DAL.SP_FIELD_OPTIKFORMKODU, true, Unit.Percentage(20), HorizontalAlign.Center);
+            GrdSinavOptikFormlar.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikFormlariBLL.DAL.FIELD_SINAVOPTIKFORMID, SinavOptikFormlariBLL.DAL.FIELD_SINAVOPTIKFORMID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikFormlar.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OptikFormTanimlari_OptikFormKodu"), "", SinavOptikFormlariBLL.DAL.SP_FIELD_OPTIKFORMKODU, SinavOptikFormlariBLL.DAL.SP_FIELD_OPTIKFORMKODU, true, Unit.Percentage(20), HorizontalAlign.Center); // was bGridColumnType.Text
             GrdSinavOptikFormlar.ApplyColumns();
 
             GrdSinavOptikFormlar.ClientSettings.ClientEvents.OnGridCreated = "OF_GridCreated";
@@ -703,17 +703,17 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdSinavOptikFormDetaylari.PageSize = 20;
             GrdSinavOptikFormDetaylari.ClientSettings.EnablePostBackOnRowClick = false;
 
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_SINAVOPTIKFORMDETAYID, SinavOptikFormDetaylariBLL.DAL.FIELD_SINAVOPTIKFORMDETAYID, false, false);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_OPTIKFORMDETAYID, SinavOptikFormDetaylariBLL.DAL.FIELD_OPTIKFORMDETAYID, false, false);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_SIRA, SinavOptikFormDetaylariBLL.DAL.FIELD_SIRA, false, false);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OptikFormTanimlari_BolumAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMADI, false, Unit.Percentage(32), HorizontalAlign.Left);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OptikFormTanimlari_BolumKategoriAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, false, Unit.Percentage(29), HorizontalAlign.Left);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OptikFormTanimlari_AlanAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI, true, Unit.Percentage(25), HorizontalAlign.Left);
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_SINAVOPTIKFORMDETAYID, SinavOptikFormDetaylariBLL.DAL.FIELD_SINAVOPTIKFORMDETAYID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_OPTIKFORMDETAYID, SinavOptikFormDetaylariBLL.DAL.FIELD_OPTIKFORMDETAYID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikFormDetaylariBLL.DAL.FIELD_SIRA, SinavOptikFormDetaylariBLL.DAL.FIELD_SIRA, false, false); // was bGridColumnType.Text
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OptikFormTanimlari_BolumAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMADI, false, Unit.Percentage(32), HorizontalAlign.Left); // was bGridColumnType.Text
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OptikFormTanimlari_BolumKategoriAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI, false, Unit.Percentage(29), HorizontalAlign.Left); // was bGridColumnType.Text
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OptikFormTanimlari_AlanAdi"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI, true, Unit.Percentage(25), HorizontalAlign.Left); // was bGridColumnType.Text
             // The data field name is passed in so one template class serves both the start and the
             // end column.
             GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("OptikFormTanimlari_Baslangic"), "", SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC, true, Unit.Percentage(5), new TextBoxItemTemplate(SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC), HorizontalAlign.Center);
             GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("OptikFormTanimlari_Bitis"), "", SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS, true, Unit.Percentage(5), new TextBoxItemTemplate(SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS), HorizontalAlign.Center);
-            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("OptikFormTanimlari_Uzunluk"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_UZUNLUK, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_UZUNLUK, true, Unit.Percentage(4), HorizontalAlign.Center);
+            GrdSinavOptikFormDetaylari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("OptikFormTanimlari_Uzunluk"), "", SinavOptikFormDetaylariBLL.DAL.SP_FIELD_UZUNLUK, SinavOptikFormDetaylariBLL.DAL.SP_FIELD_UZUNLUK, true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.Text
             GrdSinavOptikFormDetaylari.ApplyColumns();
 
             GrdSinavOptikFormDetaylari.Columns[0].ItemStyle.CssClass = "GridHeader";
@@ -743,14 +743,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdSinavOptikDosyalari.AllowPaging = true;
             GrdSinavOptikDosyalari.PageSize = 1000;
 
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID, false, false);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOKULID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOKULID, false, false);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKFORMID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKFORMID, false, false);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SinavOptikDosyalari_IlAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_ILADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_ILADI, false, Unit.Percentage(0), HorizontalAlign.Center);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SinavOptikDosyalari_IlceAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_ILCEADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_ILCEADI, false, Unit.Percentage(0), HorizontalAlign.Center);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SinavOptikDosyalari_KurumAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_KURUMADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_KURUMADI, false, Unit.Percentage(0), HorizontalAlign.Center);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SinavOptikDosyalari_ALRINIAKodu"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU, SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU, false, Unit.Percentage(0), HorizontalAlign.Center);
-            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Text, ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(36), HorizontalAlign.Center);
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOKULID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOKULID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKFORMID, SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKFORMID, false, false); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_IlAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_ILADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_ILADI, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_IlceAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_ILCEADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_ILCEADI, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_KurumAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_KURUMADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_KURUMADI, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_ALRINIAKodu"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU, SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.Text
+            GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"), "", SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI, true, Unit.Percentage(36), HorizontalAlign.Center); // was bGridColumnType.Text
             GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SinavOptikDosyalari_DosyaAdi"), "", SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYAADI, true, Unit.Percentage(30), new LinkButton(SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYAADI), HorizontalAlign.Center);
             GrdSinavOptikDosyalari.ColumnList.Add(bGridColumnType.Template, ResourceManager.getResourceValue("SinavOptikDosyalari_Dosya"), "", SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYA, true, Unit.Percentage(34), new UploadItemTemplate(), HorizontalAlign.Center);
             GrdSinavOptikDosyalari.ApplyColumns();

@@ -324,7 +324,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // The guard adds the calculate button only when the list is empty, so no duplicate is
             // created; the lines below address it as index 0.
             if (actionBarHesaplama.ButtonList.Count == 0)
-                actionBarHesaplama.ButtonList.Add(ActionBarButtonType.Custom, "YeniSinav_Hesapla");
+                actionBarHesaplama.ButtonList.Add(ActionBarButtonType.Custom1, "YeniSinav_Hesapla"); // was ActionBarButtonType.Custom
 
             actionBarHesaplama.ButtonList[0].Text = "Puanları Hesapla";
 
@@ -997,7 +997,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         protected void bActionBarHesaplama_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Custom)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Custom
             {
                 try
                 {
@@ -2056,7 +2056,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 // find returns -1 when the calculate button is not in the list, and the button's
                 // visibility is then left unchanged.
-                int btnSinavHesapla = actionBarHesaplama.ButtonList.find(ActionBarButtonType.Custom, "YeniSinav_Hesapla");
+                int btnSinavHesapla = actionBarHesaplama.ButtonList.find(ActionBarButtonType.Custom1, "YeniSinav_Hesapla"); // was ActionBarButtonType.Custom
                 if (btnSinavHesapla != -1)
                 {
                     actionBarHesaplama.ButtonList[btnSinavHesapla].Visible = !isDegerlendirildi;

@@ -192,7 +192,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 Degerlendirilmis = true;
 
             // The close button runs a client-side function that closes the hosting window.
-            bActionBar.ButtonList.Add(ActionBarButtonType.Close, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();");
+            bActionBar.ButtonList.Add(ActionBarButtonType.Back, null, true, "radCloseNoReloadWindowWithoutBrowserWindowReload();"); // was ActionBarButtonType.Close
 
             // A student looks up their own exam records, so their person ID becomes OgrenciID.
             if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogrenci) >= 0)
@@ -233,7 +233,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
 
             // Any student, or a user whose only role is parent, loses the graded-only link.
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli)))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin))) // was Rol.Veli
             {
                 lnkDegerlendirilmis.Visible = false;
             }
@@ -245,7 +245,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // student or parent.
             if (!string.IsNullOrEmpty(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"]) && Convert.ToBoolean(System.Web.Configuration.WebConfigurationManager.AppSettings["isBRALATIX"]))
             {
-                if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     if (CurrentUser.Kullanici.Rolleri.Count == 1)
                     {
@@ -305,7 +305,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (CurrentUser.Kullanici.Rolleri.Count == 1)
                 {
                     if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogrenci) >= 0 ||
-                        CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Veli) >= 0)
+                        CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Yakin) >= 0) // was Rol.Veli
                     {
                         ((GridHeaderItem)(item))["OgrenciVeliSinavVisible"].Visible = ((GridHeaderItem)(item))["NotAktarimi"].Visible = false;
                     }
@@ -366,9 +366,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // student still gets the staff link.
                 if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogretmen) >= 0 ||
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.OgretmenYardimcisi) >= 0 ||
-                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.RehberOgretmen) >= 0 ||
+                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.PDR_Uzmani) >= 0 || // was Rol.RehberOgretmen
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.OkulYonetimi) >= 0 ||
-                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.MudurYardimcisi) >= 0 ||
+                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Okul_Yonetici_Yardimcisi) >= 0 || // was Rol.MudurYardimcisi
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Eb_Bilgi) >= 0 ||
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Eb_Editor) >= 0)
                 {
@@ -419,7 +419,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                     }
                 }
-                else if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Veli) >= 0 || CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogrenci) >= 0)
+                else if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Yakin) >= 0 || CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogrenci) >= 0) // was Rol.Veli
                 {
                     // Students and parents get a detail link only for graded exams. Clearing the
                     // text leaves the link with nothing to click.
@@ -467,7 +467,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (CurrentUser.Kullanici.Rolleri.Count == 1)
                 {
                     if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogrenci) >= 0 ||
-                        CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Veli) >= 0)
+                        CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Yakin) >= 0) // was Rol.Veli
                     {
                         ((GridEditableItem)((GridDataItem)(item)))["OgrenciVeliSinavVisible"].Visible = ((GridEditableItem)((GridDataItem)(item)))["NotAktarimi"].Visible = false;
                     }
@@ -510,7 +510,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 			// start and end.
 			if (!string.IsNullOrEmpty(sinavUygulamaSekliID))
 			{
-				if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)||CurrentUser.Kullanici.IsInRole(Rol.Veli))
+				if(CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)||CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
 				{
 					if(Convert.ToInt32(sinavUygulamaSekliID)==2)
 					{
@@ -584,7 +584,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         tblSinavlar = CyteTra.SNV.Business.SinavlarBLL.Find(CurrentUser.Kullanici.OkulOgretmenID, CurrentUser.EgitimYili, CurrentUser.OkulID, ((Kisi)(CurrentUser.Kullanici)).ID, CurrentUser.Kullanici.Rolleri, null);
 
                     }
-                    else if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Veli) >= 0)
+                    else if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Yakin) >= 0) // was Rol.Veli
                     {
                         // A parent searches as a student for the active student. If no active
                         // student is set, OgrenciID keeps its earlier value.

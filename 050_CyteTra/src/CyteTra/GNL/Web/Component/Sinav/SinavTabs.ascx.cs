@@ -195,7 +195,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             AktifSinav = new SinavlarBLL().Get(CurrentUser.AktifSinavID, null);
             SinavOgretmen = new SinaviGorebilecekOgretmenlerBLL().Get(CurrentUser.AktifSinavID, CurrentUser.Kullanici.OkulOgretmenID);
 
-            if (CurrentUser.OkulTuru == OkulTurleri.Dershaneler)
+            if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was OkulTurleri.Dershaneler
             {
                 // This sets a resource key, not display text; it must come before LoadTabsTexts,
                 // which turns it into the resolved caption for institution-type schools.
@@ -614,7 +614,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 disableAllTabs();
                 enableTabs(radTabs.TopluOgrenciCevaplari);
             }
-            if (CurrentUser.OkulTuru == OkulTurleri.Dershaneler)
+            if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was OkulTurleri.Dershaneler
             {
                 disableTabs(radTabs.NotAktarimi);
             }

@@ -551,7 +551,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             result = !AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir ||
                 !AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID;
 
-            if (CurrentUser.IsInRole(Rol.Admin.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Admin
             {
                 result = true;
             }
@@ -593,21 +593,21 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdOgrenciler.AllowMultiRowSelection = true;
             grdOgrenciler.AllowPaging = false;
 
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_SIRA, SIRA_VALUE, String.Empty, SIRA_VALUE, true, Unit.Percentage(6));
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, SIRA_VALUE, String.Empty, SIRA_VALUE, true, Unit.Percentage(6)); // was bGridColumnType.Label
             grdOgrenciler.ColumnList.Add(bGridColumnType.ImageButton, String.Empty, SEL_VALUE, String.Empty, SEL_VALUE, true, Unit.Percentage(6));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, String.Empty, String.Empty, SEC_VALUE, SEC_VALUE, true, false);
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, String.Empty, String.Empty, "OgrenciID", "OgrenciID", true, false);
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, SEC_VALUE, SEC_VALUE, true, false); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, "OgrenciID", "OgrenciID", true, false); // was bGridColumnType.Label
 
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, String.Empty, String.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, false);
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, "OgrenciSeviyeID", "OgrenciSeviyeID", true, false); // was bGridColumnType.Label
 
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_SINIFI, String.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(8));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_NUMARASI, String.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(19));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_TCKIMLIKNO, String.Empty, "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_ADI, String.Empty, "Adi", "Adi", true, Unit.Percentage(20));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, HEADER_SOYADI, String.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(18));
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SINIFI, String.Empty, "SinifKodu", "SinifKodu", true, Unit.Percentage(8)); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_NUMARASI, String.Empty, "Numarasi", "Numarasi", true, Unit.Percentage(19)); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_TCKIMLIKNO, String.Empty, "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(15)); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_ADI, String.Empty, "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SOYADI, String.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(18)); // was bGridColumnType.Label
 
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, String.Empty, String.Empty, "OkulID", "OkulID", true, false);
-            grdOgrenciler.ColumnList.Add(bGridColumnType.Label, String.Empty, String.Empty, "AdayKayitGrupOgrenciID", "AdayKayitGrupOgrenciID", true, false);
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, "OkulID", "OkulID", true, false); // was bGridColumnType.Label
+            grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, "AdayKayitGrupOgrenciID", "AdayKayitGrupOgrenciID", true, false); // was bGridColumnType.Label
 
             // SelectedIDs is built from this column, which is why the save matches ticked rows by
             // OgrenciSeviyeID.

@@ -540,7 +540,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             actionBarOgrenciCevaplari.ButtonList[0].Enabled = SadeceTopluOgrenciCevapKaydeder();
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Approve, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifOnayla"), true, "if(!CheckPuanSifir(this)) return false;", SadeceTopluOgrenciCevapKaydeder());
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Print, CyteTra.GNL.Business.ResourceManager.getResourceValue("__Btn_Yazdir"), true, "", true);
-            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Send);
+            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Send
             btnYazdir.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrPuanlariniTextDosyayaGonder");
             RadButton_OP_CSVye_Gonder.Visible = true;
             RadButton_OP_CSVye_Gonder.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrPuanlariniCVSDosyayaGonder");
@@ -681,7 +681,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             if (SinaviAcan() || CurrentUser.Kullanici.isYonetici() ||
                 (SinaviDegistirmeYetkisi() &&
                  (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.ZumreBaskani) ||
-                  CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.MudurYardimcisi) ||
+                  CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi) || // was Rol.MudurYardimcisi
                   CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.BolumBaskani))))
             {
                 return true;
@@ -963,8 +963,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdSoruSiralari.AllowPaging = false;
             GrdSoruSiralari.ClientSettings.EnablePostBackOnRowClick = false;
 
-            GrdSoruSiralari.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Data, "", "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, false, false);
-            GrdSoruSiralari.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, true, Unit.Percentage(18), HorizontalAlign.Left);
+            GrdSoruSiralari.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, "", "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, false, false); // was bGridColumnType.Data
+            GrdSoruSiralari.ColumnList.Add(CyteTra.GNL.UI.Web.bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, true, Unit.Percentage(18), HorizontalAlign.Left); // was bGridColumnType.Data
 
             DataSet dsSinavSorulari = CyteTra.SNV.Business.SinavSorulariBLL.FindSinavSorulariForTopluCevapGirisi(AktifDers.Split('@')[0].ToString());
             int sayi = getMaxSoruSayisi();
@@ -1120,8 +1120,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             GrdSoruPuanlari.ShowHeader = false;
 
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Data, "", "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, false, false);
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, true, Unit.Percentage(18), HorizontalAlign.Left);
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_SINAVKITAPCIKID, false, false); // was bGridColumnType.Data
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKACIKLAMASI, true, Unit.Percentage(18), HorizontalAlign.Left); // was bGridColumnType.Data
             int sayi = getMaxSoruSayisi();
             for (int i = 1; i <= sayi; i++)
             {
@@ -1168,10 +1168,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdTopluOgrenciCevaplari.AllowPaging = false;
             GrdTopluOgrenciCevaplari.ClientSettings.EnablePostBackOnRowClick = false;
 
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Data, "", "", CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, false, false);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Data, "#", "", "SiraNo", "SiraNo", true, Unit.Percentage(2), HorizontalAlign.Left);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrNo"), "", CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, true, Unit.Percentage(2), HorizontalAlign.Left);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(7), HorizontalAlign.Left);
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_SINAVOGRENCIID, false, false); // was bGridColumnType.Data
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", "SiraNo", true, Unit.Percentage(2), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrNo"), "", CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, true, Unit.Percentage(2), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.Data
             GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Telafi"), "", "TelafiSinavinaGirecekMi", true, Unit.Percentage(2), new CheckBoxItemTemplate("TelafiSinavinaGirecekMi"), HorizontalAlign.Left);
             GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, true, Unit.Percentage(5), new KitapcikTuruComboBoxItemTemplate(CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, AktifSinav.SinavTurID, (int)AktifSinav.SinavKitapcikTurID, AktifSinav.SinavID), HorizontalAlign.Left);
 
@@ -1240,8 +1240,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             GrdIstatistikPuan.HeaderColumnList.Add(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Puanlar"), 2);
             GrdIstatistikPuan.MasterTableView.BackColor = System.Drawing.Color.PowderBlue;
-            GrdIstatistikPuan.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Bilgi"), "", "Puanlar", "Puanlar", true, Unit.Percentage(60), HorizontalAlign.Left);
-            GrdIstatistikPuan.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Deger"), "", "Deger", "Deger", true, Unit.Percentage(40), HorizontalAlign.Left);
+            GrdIstatistikPuan.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Bilgi"), "", "Puanlar", "Puanlar", true, Unit.Percentage(60), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdIstatistikPuan.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Deger"), "", "Deger", "Deger", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Data
 
             GrdIstatistikPuan.ApplyColumns();
 
@@ -1268,8 +1268,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             GrdIstatistikNot.HeaderColumnList.Add(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Notlar"), 2);
 
-            GrdIstatistikNot.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Bilgi"), "", "Notlar", "Notlar", true, Unit.Percentage(60), HorizontalAlign.Left);
-            GrdIstatistikNot.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Deger"), "", "Deger", "Deger", true, Unit.Percentage(40), HorizontalAlign.Left);
+            GrdIstatistikNot.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Bilgi"), "", "Notlar", "Notlar", true, Unit.Percentage(60), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdIstatistikNot.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Deger"), "", "Deger", "Deger", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Data
 
             GrdIstatistikNot.ApplyColumns();
 
@@ -1291,9 +1291,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdIstatistikSinifNot.ClientSettings.EnablePostBackOnRowClick = false;
 
             GrdIstatistikSinifNot.HeaderColumnList.Add(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifNotDagilimi"), 3);
-            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Puan"), "", "Puan", "Puan", true, Unit.Percentage(40), HorizontalAlign.Left);
-            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrenciSayisi"), "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(30), HorizontalAlign.Left);
-            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Yuzdesi"), "", "Yuzdesi", "Yuzdesi", true, Unit.Percentage(30), HorizontalAlign.Left);
+            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Puan"), "", "Puan", "Puan", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrenciSayisi"), "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdIstatistikSinifNot.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Yuzdesi"), "", "Yuzdesi", "Yuzdesi", true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Data
 
             GrdIstatistikSinifNot.ApplyColumns();
 
@@ -1316,8 +1316,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdIstatistikSinifPuan.ClientSettings.EnablePostBackOnRowClick = false;
 
             GrdIstatistikSinifPuan.HeaderColumnList.Add(CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifPuanDagilimi"), 2);
-            GrdIstatistikSinifPuan.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Puan"), "", "Aciklama", "Aciklama", true, Unit.Percentage(60), HorizontalAlign.Left);
-            GrdIstatistikSinifPuan.ColumnList.Add(bGridColumnType.Data, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Frekans"), "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(40), HorizontalAlign.Left);
+            GrdIstatistikSinifPuan.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Puan"), "", "Aciklama", "Aciklama", true, Unit.Percentage(60), HorizontalAlign.Left); // was bGridColumnType.Data
+            GrdIstatistikSinifPuan.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Frekans"), "", "OgrenciSayisi", "OgrenciSayisi", true, Unit.Percentage(40), HorizontalAlign.Left); // was bGridColumnType.Data
 
             GrdIstatistikSinifPuan.ApplyColumns();
 
@@ -2945,7 +2945,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         CyteTra.GNL.UI.Web.SinavClientDialog.RegisterInformation(this, new CyteTra.GNL.Business.ExceptionManager(myException).Message);
                     }
                     break;
-                case ActionBarButtonType.Send:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Send
                 case ActionBarButtonType.Delete:
 
                     break;

@@ -412,7 +412,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case UI.Web.ActionBarButtonType.Delete:
                     this.deleteSinav();
                     break;
-                case UI.Web.ActionBarButtonType.Reset:
+                case UI.Web.ActionBarButtonType.Custom2: // was ActionBarButtonType.Reset
                     this.RedirectHomePage();
                     break;
                 default:

@@ -123,7 +123,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
 
 
-                this.actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Ok, "ActionBar_Ok");
+                this.actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save, "ActionBar_Ok"); // was ActionBarButtonType.Ok
                 this.actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Cancel);
 
                 this.actionBar.ButtonList[0].ClientOnClick = "window.parent.bagliSoruEkle(" + hdnBagliSoruID.ClientID + ".value);return radCloseNoReloadWindowWithoutBrowserWindowReload();";

@@ -147,7 +147,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                 // With no file chosen, only a warning script is queued and nothing is saved.
                 CyteTra.GNL.UI.Web.bMessageBox msgBox = new CyteTra.GNL.UI.Web.bMessageBox(this);
-                RAM.ResponseScripts.Add(msgBox.getWarningMessageWithoutReturn("CokluOrtamIcerikUploader_DosyaSecimiMsg", "CokluOrtamIcerikUploader_Ttl", CyteTra.GNL.UI.Web.WarningMessageType.Warning, 0));
+                RAM.ResponseScripts.Add(msgBox.getWarningMessageWithoutReturn("CokluOrtamIcerikUploader_DosyaSecimiMsg", "CokluOrtamIcerikUploader_Ttl", CyteTra.GNL.UI.Web.WarningMessageType.Medium, 0)); // was WarningMessageType.Warning
             }
         }
 

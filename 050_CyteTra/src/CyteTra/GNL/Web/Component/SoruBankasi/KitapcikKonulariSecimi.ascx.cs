@@ -33,7 +33,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             konuSecimi.IsShowOnlyFilledKonu = true;
             konuSecimi.IsShowOnlyKazanimAnaliz = false;
 
-            actionBarKitapcikKonulariSecimi.ButtonList.Add(ActionBarButtonType.Tamam,
+            actionBarKitapcikKonulariSecimi.ButtonList.Add(ActionBarButtonType.Save, // was ActionBarButtonType.Tamam
                 CyteTra.GNL.Business.ResourceManager.getResourceValue("KitapcikKonulariSecimi_ActionBarKonu"));
             actionBarKitapcikKonulariSecimi.ButtonList.Add(ActionBarButtonType.Back);
         }
@@ -47,11 +47,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
                     FindCheckedNodes();
                     break;
 
-                case ActionBarButtonType.Tamam:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Tamam
                     FindCheckedNodes();
                     break;
 

@@ -404,35 +404,35 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 // SelectedValue is empty and they are skipped here.
                 if ((c as DropDownList).SelectedValue != string.Empty)
                 {
-                    SetValuesToBll(dataItem, c, ZorlukDereceleri.YirmiYuzde, soruKitapciklariBLLList);
+                    SetValuesToBll(dataItem, c, ZorlukDereceleri.CokZor, soruKitapciklariBLLList); // was ZorlukDereceleri.YirmiYuzde
                 }
 
                 c = dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_40].FindControl(ChangeControlId(dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_40].ClientID, dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_40].Parent.ClientID));
 
                 if ((c as DropDownList).SelectedValue != string.Empty)
                 {
-                    SetValuesToBll(dataItem, c, ZorlukDereceleri.KirkYuzde, soruKitapciklariBLLList);
+                    SetValuesToBll(dataItem, c, ZorlukDereceleri.Zor, soruKitapciklariBLLList); // was ZorlukDereceleri.KirkYuzde
                 }
 
                 c = dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_60].FindControl(ChangeControlId(dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_60].ClientID, dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_60].Parent.ClientID));
 
                 if ((c as DropDownList).SelectedValue != string.Empty)
                 {
-                    SetValuesToBll(dataItem, c, ZorlukDereceleri.AltmisYuzde, soruKitapciklariBLLList);
+                    SetValuesToBll(dataItem, c, ZorlukDereceleri.Orta, soruKitapciklariBLLList); // was ZorlukDereceleri.AltmisYuzde
                 }
 
                 c = dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_80].FindControl(ChangeControlId(dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_80].ClientID, dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_80].Parent.ClientID));
 
                 if ((c as DropDownList).SelectedValue != string.Empty)
                 {
-                    SetValuesToBll(dataItem, c, ZorlukDereceleri.SeksenYuzde, soruKitapciklariBLLList);
+                    SetValuesToBll(dataItem, c, ZorlukDereceleri.Kolay, soruKitapciklariBLLList); // was ZorlukDereceleri.SeksenYuzde
                 }
 
                 c = dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_100].FindControl(ChangeControlId(dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_100].ClientID, dataItem[SoruKitapciklariBLL.DAL.SP_FIELD_100].Parent.ClientID));
 
                 if ((c as DropDownList).SelectedValue != string.Empty)
                 {
-                    SetValuesToBll(dataItem, c, ZorlukDereceleri.YuzYuzde, soruKitapciklariBLLList);
+                    SetValuesToBll(dataItem, c, ZorlukDereceleri.CokKolay, soruKitapciklariBLLList); // was ZorlukDereceleri.YuzYuzde
                 }
             }
 

@@ -164,12 +164,12 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             // This column is bound to DersHavuzuID, which SelectedIDUniqueName below names as the
             // source of SelectedIDs.
-            grdDersHavuzlari.ColumnList.Add(bGridColumnType.Literal, "", "", "DersHavuzuID", "DersHavuzuID", true, false);
+            grdDersHavuzlari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "DersHavuzuID", "DersHavuzuID", true, false); // was bGridColumnType.Literal
 
             // Column widths 15 + 60 + 25 add up to the full 100 percent.
-            grdDersHavuzlari.ColumnList.Add(bGridColumnType.Literal, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(15));
-            grdDersHavuzlari.ColumnList.Add(bGridColumnType.Literal, HEADER_DERS, "", "DersAdi", "DersAdi", true, Unit.Percentage(60));
-            grdDersHavuzlari.ColumnList.Add(bGridColumnType.Literal, HEADER_SEVIYE, "", "SeviyeAdi", "SeviyeAdi", true, Unit.Percentage(25));
+            grdDersHavuzlari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, "", SIRA_VALUE, SIRA_VALUE, true, Unit.Percentage(15)); // was bGridColumnType.Literal
+            grdDersHavuzlari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_DERS, "", "DersAdi", "DersAdi", true, Unit.Percentage(60)); // was bGridColumnType.Literal
+            grdDersHavuzlari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SEVIYE, "", "SeviyeAdi", "SeviyeAdi", true, Unit.Percentage(25)); // was bGridColumnType.Literal
 
             grdDersHavuzlari.SelectedIDUniqueName = "DersHavuzuID";
             grdDersHavuzlari.ApplyColumns();

@@ -245,8 +245,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 {
                     TK.BeforeClientClick = "ClientNodeClicked";
 
-                    bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Ok, "ActionBar_Ok");
-                    bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Close, null, true, ScriptTypeTextJavascriptLanguageJavascriptRadclosewindowScript);
+                    bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Save, "ActionBar_Ok"); // was ActionBarButtonType.Ok
+                    bActionBar.ButtonList.Add(GNL.UI.Web.ActionBarButtonType.Back, null, true, ScriptTypeTextJavascriptLanguageJavascriptRadclosewindowScript); // was ActionBarButtonType.Close
                     Page.ClientScript.RegisterStartupScript(GetType(), "DISABLE_OK_BUTTON", ScriptTypeTextJavascriptLanguageJavascriptBactionbarEnabledScript);
                 }
                 #endregion
@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
         protected void bActionBar_ActionBarClick(GNL.UI.Web.ActionBarEventArgs e)
         {
-            if (e.Button.Type == GNL.UI.Web.ActionBarButtonType.Ok)
+            if (e.Button.Type == GNL.UI.Web.ActionBarButtonType.Save) // was ActionBarButtonType.Ok
             {
                 // hdnDugumID carries whatever node ID the client side wrote before OK was posted.
                 CurrentUser.AktifOgretimProgramiDugumID = hdnDugumID.Value;

@@ -67,8 +67,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                 hiddenFieldEditorName.Value = Request.QueryString["EditorName"].ToString();
 
-                bActionBar.ButtonList.Add(ActionBarButtonType.Tamam, "Tamam");
-                bActionBar.ButtonList.Add(ActionBarButtonType.Iptal, "İptal");
+                bActionBar.ButtonList.Add(ActionBarButtonType.Save, "Tamam"); // was ActionBarButtonType.Tamam
+                bActionBar.ButtonList.Add(ActionBarButtonType.Cancel, "İptal"); // was ActionBarButtonType.Iptal
 
                 bActionBar.ButtonList[0].ClientOnClick = "pasteMHtml();";
                 bActionBar.ButtonList[1].ClientOnClick = "return radCloseNoReloadWindow();";
@@ -109,7 +109,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Tamam:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Tamam
                     #region Equaiton Image
                     string queryString = Vitamin.questionMark + ImageConverter.QS_MATHML + Vitamin.equalMark + Server.UrlEncode(eqMLHidden.Value) +
                                         Vitamin.ampersandMark + ImageConverter.QS_FONT + Vitamin.equalMark + Server.UrlEncode(fontDdl.SelectedValue) +

@@ -116,8 +116,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                 Page.ClientScript.RegisterStartupScript(this.GetType(), "ALERT", "setTimeout(\"initializeEditor(" + designEditor.ClientID + ");\", 1000);", true);
                 
-                actionBar.add(ActionBarButtonType.Tamam, "Tamam");
-                actionBar.add(ActionBarButtonType.Iptal, "İptal");
+                actionBar.add(ActionBarButtonType.Save, "Tamam"); // was ActionBarButtonType.Tamam
+                actionBar.add(ActionBarButtonType.Cancel, "İptal"); // was ActionBarButtonType.Iptal
 
                 actionBar.ButtonList[0].ClientOnClick = "setHTML();window.close();top.parent.opener.focus();return;";
                 actionBar.ButtonList[1].ClientOnClick = "window.close();top.parent.opener.focus();return;";

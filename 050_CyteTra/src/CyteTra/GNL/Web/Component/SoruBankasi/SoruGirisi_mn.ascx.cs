@@ -232,7 +232,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 abSoruGirisi.ButtonList[(int)SoruActionBarValues.Save].Enabled = true;
                 abSoruGirisi.ButtonList[(int)ActionBarButtonType.Delete].Enabled = false;
                 abSoruGirisi.ButtonList[(int)ActionBarButtonType.Save].Enabled = false;
-                abSoruGirisi.ButtonList[(int)ActionBarButtonType.Exit].Enabled = false;
+                abSoruGirisi.ButtonList[(int)ActionBarButtonType.Back].Enabled = false; // was ActionBarButtonType.Exit
             }
 
             if (abCustom.ButtonList.Count > 0)
@@ -241,7 +241,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 abCustom.ButtonList[(int)SoruActionBarValues.CokluOrtam - 10].Enabled = false;
                 abCustom.ButtonList[(int)SoruActionBarValues.SoruYasamDongusu - 10].Enabled = false;
 
-                if (CurrentUser.OkulTuru != OkulTurleri.OlcmeDegerlendirmeMerkezi)
+                if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
                     abCustom.ButtonList[(int)SoruActionBarValues.OlcmeDegerlendirmeOnay - 10].Enabled = false;
             }
 
@@ -324,13 +324,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             abSoruGirisi.ButtonList.Add(ActionBarButtonType.Print, "SoruGiris_OnIzleme");
             abSoruGirisi.ButtonList[(int)SoruActionBarValues.Print].ClientOnClick = "setTimeout(function(){ if(typeof hideBusyIndicator==='function') hideBusyIndicator(); }, 1500);";
             abSoruGirisi.ButtonList.Add(ActionBarButtonType.ArsivPlanla, "SoruGiris_Aktarim", true, null, false);
-            abSoruGirisi.ButtonList.Add(ActionBarButtonType.Exit);
+            abSoruGirisi.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
 
             abCustom.ButtonList.Add(ActionBarButtonType.Onaya, "SoruGiris_OnayaGonder", true, null, false, "Soru_Giris_SoruOnay");
             abCustom.ButtonList.Add(ActionBarButtonType.ArsivPlanla, "SoruGiris_CokluOrtam");
             abCustom.ButtonList.Add(ActionBarButtonType.IptalEt, "SoruGiris_SoruYasamDongusu");
-            if (CurrentUser.OkulTuru != OkulTurleri.OlcmeDegerlendirmeMerkezi)
+            if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
                 abCustom.ButtonList.Add(ActionBarButtonType.TebligatGonder, "SoruGiris_OlcmeDegerlendirmeOnayaGonder", true, null, false, "SoruGiris_OlcmeDegerlendirmeOnayaGonderMsg", "LargestButton");
 
             soruSelectorPnl.Title = ResourceManager.getResourceValue("SoruGiris_Sorular");
@@ -515,14 +515,14 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             abSoruGirisi.ButtonList[(int)ActionBarButtonType.New].Enabled = true;
             abSoruGirisi.ButtonList[(int)ActionBarButtonType.Delete].Enabled = true;
             abSoruGirisi.ButtonList[(int)ActionBarButtonType.Save].Enabled = true;
-            abSoruGirisi.ButtonList[(int)ActionBarButtonType.Exit].Enabled = true;
+            abSoruGirisi.ButtonList[(int)ActionBarButtonType.Back].Enabled = true; // was ActionBarButtonType.Exit
             abSoruGirisi.ButtonList[(int)SoruActionBarValues.Save].Enabled = true;
 
             
             abCustom.ButtonList[(int)SoruActionBarValues.Onay - 10].Enabled = false;
             abCustom.ButtonList[(int)SoruActionBarValues.CokluOrtam - 10].Enabled = true;
             abCustom.ButtonList[(int)SoruActionBarValues.SoruYasamDongusu - 10].Enabled = true;
-            if (CurrentUser.OkulTuru != OkulTurleri.OlcmeDegerlendirmeMerkezi)
+            if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
                 abCustom.ButtonList[(int)SoruActionBarValues.OlcmeDegerlendirmeOnay - 10].Enabled = false;
 
 
@@ -531,7 +531,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             {
                 abCustom.ButtonList[(int)SoruActionBarValues.Onay - 10].Enabled = true;
 
-                if (CurrentUser.OkulTuru != OkulTurleri.OlcmeDegerlendirmeMerkezi)
+                if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
                     abCustom.ButtonList[(int)SoruActionBarValues.OlcmeDegerlendirmeOnay - 10].Enabled = (!string.IsNullOrEmpty(currentSoruID));
             }
             else if (sb.SoruDurumu == SoruDurumlari.Onaylanmis )
@@ -551,10 +551,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 abSoruGirisi.ButtonList[(int)ActionBarButtonType.New].Enabled = false;
                 abSoruGirisi.ButtonList[(int)SoruActionBarValues.Save].Enabled = false;
                 abSoruGirisi.ButtonList[(int)ActionBarButtonType.Delete].Enabled = false;
-                abSoruGirisi.ButtonList[(int)ActionBarButtonType.Exit].Enabled = false; 
+                abSoruGirisi.ButtonList[(int)ActionBarButtonType.Back].Enabled = false;  // was ActionBarButtonType.Exit
                 abCustom.ButtonList[(int)SoruActionBarValues.Onay - 10].Enabled = false;
 
-                if (CurrentUser.OkulTuru != OkulTurleri.OlcmeDegerlendirmeMerkezi)
+                if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
                     abCustom.ButtonList[(int)SoruActionBarValues.OlcmeDegerlendirmeOnay - 10].Enabled = false;
             }
 
@@ -659,7 +659,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     deleteSoru();
                     break;
 
-                case ActionBarButtonType.Exit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectHomePage();
                     break;
 

@@ -132,7 +132,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 SoruYasamDongusuBLL soruYasamDongusuBLL = new SoruYasamDongusuBLL();
                 soruYasamDongusuBLL.SoruYasamDongusuID = Guid.NewGuid().ToString();
                 soruYasamDongusuBLL.SoruID = currentSoruID;
-                soruYasamDongusuBLL.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.KaynakcalarGirilmis;
+                soruYasamDongusuBLL.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.KaynakcaUzerindeDegisiklik; // was SoruYasamDongusuDurumlari.KaynakcalarGirilmis
                 soruYasamDongusuBLL.Tarih = DateTime.Now;
                 soruYasamDongusuBLL.Aciklama = CyteTra.GNL.Business.ResourceManager.getResourceValue("SoruKaynakca_Aciklama");
                 soruYasamDongusuBLL.KisiID = ((CyteTra.GNL.Entities.Kisi)this.CurrentUser.Kullanici).ID;

@@ -186,7 +186,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     SoruYasamDongusuBLL soruYasamDongusuBLL = new SoruYasamDongusuBLL();
                     soruYasamDongusuBLL.SoruYasamDongusuID = Guid.NewGuid().ToString();
                     soruYasamDongusuBLL.SoruID = CurrentSoruID;
-                    soruYasamDongusuBLL.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.KazanimlarGirilmis;
+                    soruYasamDongusuBLL.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.KazanimUzerindeDegisiklik; // was SoruYasamDongusuDurumlari.KazanimlarGirilmis
                     soruYasamDongusuBLL.Tarih = DateTime.Now;
                     soruYasamDongusuBLL.Aciklama = ResourceManager.getResourceValue("SoruKazanim_Aciklama");
                     soruYasamDongusuBLL.KisiID = ((CyteTra.GNL.Entities.Kisi)CurrentUser.Kullanici).ID;
@@ -272,9 +272,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             GrdSoruKazanimlari.AllowSorting = true;
 
             GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.CheckBox, "", "", SorularBLL.DAL.FIELD_ISSELECTED, true, Unit.Percentage(10), new CheckBoxItemTemplate(SorularBLL.DAL.FIELD_ISSELECTED), HorizontalAlign.Center);
-            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.String, "KazanimSecimi_KazanimKodu", "", KazanimlarBLL.DAL.FIELD_KAZANIMKODU, KazanimlarBLL.DAL.FIELD_KAZANIMKODU, true, Unit.Percentage(20), HorizontalAlign.Left);
-            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.String, "SoruKazanimlariniSecme_Kazanimlar", "", KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA, KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA, true, Unit.Percentage(70), HorizontalAlign.Left);
-            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.String, "", "", KazanimlarBLL.DAL.FIELD_KAZANIMID, KazanimlarBLL.DAL.FIELD_KAZANIMID, false, Unit.Percentage(0), HorizontalAlign.Center);
+            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.BoundColumn, "KazanimSecimi_KazanimKodu", "", KazanimlarBLL.DAL.FIELD_KAZANIMKODU, KazanimlarBLL.DAL.FIELD_KAZANIMKODU, true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.String
+            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.BoundColumn, "SoruKazanimlariniSecme_Kazanimlar", "", KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA, KazanimlarBLL.DAL.FIELD_KAZANIMACIKLAMA, true, Unit.Percentage(70), HorizontalAlign.Left); // was bGridColumnType.String
+            GrdSoruKazanimlari.ColumnList.Add(bGridColumnType.BoundColumn, "", "", KazanimlarBLL.DAL.FIELD_KAZANIMID, KazanimlarBLL.DAL.FIELD_KAZANIMID, false, Unit.Percentage(0), HorizontalAlign.Center); // was bGridColumnType.String
             GrdSoruKazanimlari.ApplyColumns();
 
             GrdSoruKazanimlari.MasterTableView.AllowCustomSorting = false;

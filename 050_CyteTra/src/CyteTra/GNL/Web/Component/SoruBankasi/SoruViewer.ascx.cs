@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             if (!IsPostBack)
             {
                 hdnCokluOrtamURL.Value = "CokluOrtamViewer_mn.aspx";
-                actionBar.ButtonList.Add(ActionBarButtonType.PrintButton, "SoruViewer_CokluOrtamGoser");
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "SoruViewer_CokluOrtamGoser"); // was ActionBarButtonType.PrintButton
                 actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
                 SoruID = this.Request.QueryString["sid"].ToString();
@@ -207,9 +207,9 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             grdSoruYasamDongusu.AllowPaging = true;
             grdSoruYasamDongusu.PageSize = 15;
 
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.Normal, ResourceManager.getResourceValue("SoruYasamDongusu_Tarih"), "", SoruYasamDongusuBLL.DAL.FIELD_TARIH, SoruYasamDongusuBLL.DAL.FIELD_TARIH, true, Unit.Percentage(15), HorizontalAlign.Left);
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.Normal, ResourceManager.getResourceValue("SoruYasamDongusu_Aciklama"), "", SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, true, Unit.Percentage(55), HorizontalAlign.Left);
-            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.Normal, ResourceManager.getResourceValue("SoruYasamDongusu_SoruKullanimYeri"), "", SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, true, Unit.Percentage(30), HorizontalAlign.Left);
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Tarih"), "", SoruYasamDongusuBLL.DAL.FIELD_TARIH, SoruYasamDongusuBLL.DAL.FIELD_TARIH, true, Unit.Percentage(15), HorizontalAlign.Left); // was bGridColumnType.Normal
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_Aciklama"), "", SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, SoruYasamDongusuBLL.DAL.FIELD_ACIKLAMA, true, Unit.Percentage(55), HorizontalAlign.Left); // was bGridColumnType.Normal
+            grdSoruYasamDongusu.ColumnList.Add(bGridColumnType.BoundColumn, ResourceManager.getResourceValue("SoruYasamDongusu_SoruKullanimYeri"), "", SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, SoruYasamDongusuBLL.DAL.SP_FIELD_SORUKULLANIMYERI, true, Unit.Percentage(30), HorizontalAlign.Left); // was bGridColumnType.Normal
 
             grdSoruYasamDongusu.ApplyColumns();
 

@@ -1178,7 +1178,7 @@ namespace CyteTra.GNL.Web.Component.Sozlesme
                     // Each checked contract adds one ID entry through XMLParameter.Add, and the
                     // index that Add returns is used to attach the value as the VALUE attribute.
                     // Items with empty values add nothing.
-                    int IDIndis = filtreXML.Add("ID", "");
+                    System.Xml.XmlElement IDIndis = filtreXML.Add("ID", "");
                     filtreXML.AddAttribute(IDIndis, "VALUE", item.Value.ToString());
                 }
             }

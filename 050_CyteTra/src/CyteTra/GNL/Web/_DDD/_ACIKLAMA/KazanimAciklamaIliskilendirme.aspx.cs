@@ -236,7 +236,7 @@ namespace CyteTra.GNL.Web._DDD._ACIKLAMA
             lblInfo.Visible = false;
 
             // The course comes from the selected pool record, not from the tree node.
-            DersHavuzu dh = (DersHavuzu)new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(cmbDersHavuzu.SelectedValue));
+            CyteTra.GNL.Entities.DersHavuzu dh = (CyteTra.GNL.Entities.DersHavuzu)new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(cmbDersHavuzu.SelectedValue));
             bindDersler(dh.DersID);
 
         }

@@ -169,9 +169,9 @@ namespace CyteTra.GNL.Web._DDD._ETKINLIK
 
             try
             {
-                etkinlikDal.UpdateEtkinlikDurum(etkinlikId, EtkinlikDurumlari.OgretmenOnayindaBeklemede);
+                etkinlikDal.UpdateEtkinlikDurum(etkinlikId, EtkinlikDurumlari.OnayaGonderilmis); // was EtkinlikDurumlari.OgretmenOnayindaBeklemede
 
-                lblEtkinlikDurumu.Text = ResourceManager.getEnumDescription(typeof(EtkinlikDurumlari), EtkinlikDurumlari.OgretmenOnayindaBeklemede);
+                lblEtkinlikDurumu.Text = ResourceManager.getEnumDescription(typeof(EtkinlikDurumlari), EtkinlikDurumlari.OnayaGonderilmis); // was EtkinlikDurumlari.OgretmenOnayindaBeklemede
                 btnEtkinlikOnayaGonder.Enabled = false;
 
                 lblSuccess.Visible = true;

@@ -110,7 +110,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
             OgretmenDersPlaniIliskisiDersDefteriKonusu dersKonu = this.ogretmenDersPlaniIliskileriDal.GetAktifDersSaatiDersKonusuForDersDefteri(this.CurrentUser.Kullanici.ID,
                  this.CurrentUser.DersYiliID, this.CurrentUser.Donem, this.CurrentUser.Kullanici.isOnlyOgrenci(), sira.ToString());
 
-            if (dersKonu == null || !dersKonu.OgretmenDersPlaniIliskiID.HasValue)
+            if (dersKonu == null || dersKonu.OgretmenDersPlaniIliskiID == Guid.Empty) // was !dersKonu.OgretmenDersPlaniIliskiID.HasValue (the entity's ID is a Guid, not Guid?)
             {
                 btnOncekiKonu.Enabled = btnOnay.Enabled = false;
                 return;
@@ -263,7 +263,7 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
                 // belirlenen konu için sınav ve ödev oluşturulmuş mu?
                 DataTable dtYilDersiSinavlari = new OgretmenDersPlaniOlcmeDegerlendirmeDetaylariDAL().FindOlcmeDegerlendirmeDetaylari(iliskiId, OlcmeDegerlendirmeIcerikTurleri.Sinav);
-                DataTable dtYilDersiOdevleri = new OgretmenDersPlaniOlcmeDegerlendirmeDetaylariDAL().FindOlcmeDegerlendirmeDetaylari(iliskiId, OlcmeDegerlendirmeIcerikTurleri.OdevProje);
+                DataTable dtYilDersiOdevleri = new OgretmenDersPlaniOlcmeDegerlendirmeDetaylariDAL().FindOlcmeDegerlendirmeDetaylari(iliskiId, OlcmeDegerlendirmeIcerikTurleri.Odev); // was OlcmeDegerlendirmeIcerikTurleri.OdevProje
 
                 transaction = new DAL().getTransaction();
 

@@ -38,7 +38,7 @@ namespace CyteTra.GNL.Web._DDD._UNITE
         {
             cmbSiniflar.DataValueField = "SeviyeID";
             cmbSiniflar.DataTextField = "SeviyeAdi";
-            cmbSiniflar.DataSource = SeviyeHelper.GetSeviyeler((CyteTra.SNV.Enumeration.OkulGruplari)CurrentUser.OkulGrubu, (CyteTra.SNV.Enumeration.OkulTurleri)CurrentUser.OkulTuru, CurrentUser.EgitimYili, CurrentUser.OkulID, false);
+            cmbSiniflar.DataSource = SeviyeHelper.GetSeviyeler(CurrentUser.OkulGrubu, CurrentUser.OkulTuru, CurrentUser.EgitimYili, CurrentUser.OkulID, false); // was (CyteTra.SNV.Enumeration.OkulGruplari)/(CyteTra.SNV.Enumeration.OkulTurleri) casts
             cmbSiniflar.DataBind();
             
             bindDersler();

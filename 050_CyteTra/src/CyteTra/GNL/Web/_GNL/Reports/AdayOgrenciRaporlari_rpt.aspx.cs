@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             if (!Page.IsPostBack)
             {
                 //Okul Grubu Anadolu Lisesi ise aşagıdaki alanlar gelir
-                if (CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
                 {
                     // The score-threshold panels appear only for this school group; getRaporNo
                     // also ignores reports 1 to 4 for every other group.
@@ -132,7 +132,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // For this school group the two exam checkboxes get different captions and the
                 // third checkbox is shown; btnListele_Click maps the three of them to SinavTipID
                 // values 2, 4 and 1.
-                if (CurrentUser.OkulGrubu == KurumGruplari.İlkogretim)
+                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkogretim
                 {
                     this.chbSBSIleGeldi.Text = ResourceManager.getResourceValue("AdayOgrenciRaporlari_DBSIleGeldi");
                     this.chbKurumdakiIlkogretim.Text = ResourceManager.getResourceValue("AdayOgrenciRaporlari_KurumdakiAnaokulundan");
@@ -140,7 +140,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 }
                 // btnListele_Click adds no exam-type filter for this group, so these checkboxes
                 // would have no effect here anyway.
-                if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                 {
                     this.chbSBSIleGeldi.Visible = false;
                     this.chbKurumdakiIlkogretim.Visible = false;
@@ -264,7 +264,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             // invalid value in any box therefore blocks listing every report, including those that
             // do not use it. ErrorLabel shows only for this request, because Page_Load hides it
             // again each time.
-            if (CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
             {
                 String TMNetPuani = ToSqlNumber(this.txtTMNet.Text);
                 String YuzdelikDilim = ToSqlNumber(this.txtYuzdelikDilim.Text);
@@ -529,7 +529,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             // The exam-type filter uses alias AO in both query paths. For this group the first
             // checkbox maps to SinavTipID 3 and the second to 4; both checked give 3 or 4, and
             // neither checked adds no condition.
-            if (this.CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+            if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
             {
                 if (chbSBSIleGeldi.Checked == true && chbKurumdakiIlkogretim.Checked == false)
                 {
@@ -544,7 +544,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                     where += " AND (AO.SinavTipID = 4 OR AO.SinavTipID = 3)";
                 }
             }
-            else if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkogretim)
+            else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkogretim
             {
                 // Each of the seven non-empty checkbox combinations appends an OR of the checked
                 // ids. For example, the first and third checked give SinavTipID 2 OR 1; with none
@@ -607,7 +607,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             int raporNo = 0;
 
             // Reports 1 to 4 count only for this group, matching the panels Page_Load shows.
-            if (this.CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+            if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
             {
                 if (rbRapor1.Checked)
                 {
@@ -629,45 +629,45 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
             if (this.rbRapor5.Checked)
             {
-                if (this.CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+                if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
                 {
                     raporNo = 5;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkogretim)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkogretim
                 {
                     raporNo = 15;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                 {
                     raporNo = 25;
                 }
             }
             if (this.rbRapor6.Checked)
             {
-                if (this.CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+                if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
                 {
                     raporNo = 6;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkogretim)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkogretim
                 {
                     raporNo = 16;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                 {
                     raporNo = 26;
                 }
             }
             if (this.rbRapor7.Checked)
             {
-                if (this.CurrentUser.OkulGrubu == KurumGruplari.AnadoluLisesi)
+                if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.AnadoluLisesi
                 {
                     raporNo = 7;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.İlkogretim)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkogretim
                 {
                     raporNo = 17;
                 }
-                else if (this.CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+                else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                 {
                     raporNo = 27;
                 }

@@ -42,12 +42,12 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // Adds browser-side script that shows an information message when the class grid
                 // has no selected rows, so the user is told before the server-side check in
                 // actionBar_ActionBarClick runs.
-                actionBar.ButtonList[0].ClientOnClick = "if(" + SinifSelector1.GridClientID + ".MasterTableView.SelectedRows.length==0)\n{" + msgBox.getInformationMessage(ReportMessageBoxSabitleri.SinifSelectorMessageText, ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}";
+                actionBar.ButtonList[0].ClientOnClick = "if(" + SinifSelector1.GridClientID + ".MasterTableView.SelectedRows.length==0)\n{" + msgBox.getInformationMessage(ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorMessageText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.SinifSelectorTitleText, ReportSayfaSabitleri.ReportMessageBoxSabitleri.AutoExpireDuration, false) + "}"; // was ReportMessageBoxSabitleri (nested in ReportSayfaSabitleri)
 
                 // When the year value is at least 2014 and the school group is Ilkokul, rbYazili
                 // keeps all its items with the sixth relabelled, and the second list gets the
                 // performance header.
-                if ((int)CurrentUser.EgitimYili >= 2014 && CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+                if ((int)CurrentUser.EgitimYili >= 2014 && CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
                 {
                     rbYazili.Items[5].Text = "OS";
                     BLabel2.Text = ResourceManager.getResourceValue("KarmaNotFisiGirisi_HeaderGroup_Performans");

@@ -128,7 +128,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 if (o.SinifIdList.Count > 0)
                     opt.SinifID = o.SinifIdList[0];
                 // MatbuMod selects the MatbuFiyat report type; otherwise VeriGetir is used.
-                opt.RaporTipi = o.MatbuMod ? KRM.Report.RaporTipi.MatbuFiyat : KRM.Report.RaporTipi.VeriGetir;
+                opt.RaporTipi = o.MatbuMod ? KRM.Report.RaporTipi.LazerMatbu : KRM.Report.RaporTipi.Duz; // was RaporTipi.MatbuFiyat, RaporTipi.VeriGetir
 
                 var rapor = new KRM.Report.RaporCarsafNotFisi(opt);
                 rapor.IDList = o.SinifIdList;
@@ -152,7 +152,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             };
             if (o.SinifIdList.Count > 0)
                 klsOpt.SinifID = o.SinifIdList[0];
-            klsOpt.RaporTipi = o.MatbuMod ? KLS.Report.RaporTipi.MatbuFiyat : KLS.Report.RaporTipi.VeriGetir;
+            klsOpt.RaporTipi = o.MatbuMod ? KLS.Report.RaporTipi.LazerMatbu : KLS.Report.RaporTipi.Duz; // was RaporTipi.MatbuFiyat, RaporTipi.VeriGetir
 
             var klsRapor = new KLS.Report.RaporCarsafNotFisi(klsOpt);
             klsRapor.IDList = o.SinifIdList;

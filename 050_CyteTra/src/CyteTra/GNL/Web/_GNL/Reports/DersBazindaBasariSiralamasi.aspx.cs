@@ -29,7 +29,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 // Only these two buttons are added, and they are the two types
                 // actionBar_ActionBarClick handles.
-                actionBar.add(ActionBarButtonType.Icerik_Oku);
+                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Icerik_Oku
                 actionBar.add(ActionBarButtonType.Cancel);
 
                 SetDefaultDonem();
@@ -131,7 +131,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             // Term 1 users default to the first term and any other term defaults to the second;
             // year end is never the default.
-            if (CurrentUser.Donem == Donemler.Donem_1)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Donem_1
             {
                 donem1Rbt.Checked = true;
                 donem2Rbt.Checked = false;
@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 case ActionBarButtonType.Cancel:
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Icerik_Oku:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Icerik_Oku
                     printReport();
                     break;
             }

@@ -23,8 +23,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
             if (!Page.IsPostBack)
             {
                 //actionBar
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.print);
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.exit);
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.print
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.exit
 
                 fillDropSinif();
                 fillDonem();
@@ -38,10 +38,10 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             switch (e.Button.Type)
             {
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.exit:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.exit
                     RedirectHomePage();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.print: printReport();
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: printReport(); // was ActionBarButtonType.print
                     break;
             }
         }
@@ -88,7 +88,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             // branch passes the user's UserID, whereas fillDropSinif passes the ID of the Kisi
             // behind the user.
             if (
-                 (this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isOgretmen.ToString()) && (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isOkulYoneticisi.ToString()))) &&
+                 (this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()))) && // was Rol.isOgretmen, Rol.isOkulYoneticisi
                  (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isGenelYonetici.ToString())) &&
                  (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isIlceOkulYoneticisi.ToString()))
             )
@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             // school year. The cast of Kullanici to Kisi throws InvalidCastException if the user
             // object is of another type.
             if (
-                 (this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isOgretmen.ToString()) && (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isOkulYoneticisi.ToString()))) &&
+                 (this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen.ToString()) && (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()))) && // was Rol.isOgretmen, Rol.isOkulYoneticisi
                  (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isGenelYonetici.ToString())) &&
                  (!this.CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.isIlceOkulYoneticisi.ToString()))
             )

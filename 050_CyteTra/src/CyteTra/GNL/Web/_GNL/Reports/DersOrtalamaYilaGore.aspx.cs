@@ -76,7 +76,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // For a single institution, OFGBS users and the Ltemsilci and Mudur roles get all
                 // its schools; other users get the schools that FindOkulByKullaniciMesajKime
                 // returns for them.
-                if (CurrentUser.SelectedProgram == Programlar.OFGBS || CurrentUser.Kullanici.IsInRole(Rol.Ltemsilci) || CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                if (CurrentUser.SelectedProgram == Programlar.OFGBS || CurrentUser.Kullanici.IsInRole(Rol.Ltemsilci) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur
                 {
                     ds = new CyteTra.GNL.Data.OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 }

@@ -45,8 +45,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
             if (!Page.IsPostBack)
             {
                 //actionBar
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.print);
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.exit);
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was ActionBarButtonType.Print // was ActionBarButtonType.print
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.exit
                 fillDonem();
                 FillDropDownSeviye();
             }
@@ -56,10 +56,10 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             switch (e.Button.Type)
             {
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.exit:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Back // was ActionBarButtonType.exit
                     RedirectHomePage();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.print: printReport();
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: printReport(); // was ActionBarButtonType.Print // was ActionBarButtonType.print
                     break;
             }
         }

@@ -42,7 +42,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 #region Dönem
 
-                if (CurrentUser.Donem == CyteTra.GNL.Entities.Donemler.BirinciDonem)
+                if (CurrentUser.Donem == CyteTra.GNL.Entities.Donemler.Donem1) // was Donemler.BirinciDonem
                 {
                     donem1Rbt.Checked = true;
                 }
@@ -54,7 +54,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 #endregion Dönem
 
                 actionBar.add(ActionBarButtonType.Print);
-                actionBar.add(ActionBarButtonType.Home);
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.Home
 
                 tarihDtp.SelectedDate = DateTime.Today;
             }
@@ -64,7 +64,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Home:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Back // was ActionBarButtonType.Home
                     RedirectHomePage();
                     break;
                 case ActionBarButtonType.Print:

@@ -39,8 +39,8 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             if (!Page.IsPostBack)
             {
-                actionBar.add(ActionBarButtonType.YazdirPdf);
-                actionBar.add(ActionBarButtonType.Temizle);
+                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.YazdirPdf
+                actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Custom2 // was ActionBarButtonType.Temizle
                 BindOgrenciler();
             }
             else
@@ -86,10 +86,10 @@ namespace CyteTra.GNL.Web._GNL.Reports
             ActionBarButtonType _Index = e.Button.Type;
             switch (_Index)
             {
-                case ActionBarButtonType.YazdirPdf:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.YazdirPdf
                     printReport();
                     break;
-                case ActionBarButtonType.Temizle:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom2 // was ActionBarButtonType.Temizle
                     RedirectHomePage();
                     break;
             }

@@ -50,9 +50,9 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
             DataSet ds = new DataSet();
 
-            if (CurrentUser.SelectedProgram == Programlar.OD ||
-                CurrentUser.Kullanici.IsInRole(Rol.Yonetici) ||
-                CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+            if (CurrentUser.SelectedProgram == Programlar.Program_OlcmeDegerlendirme || // was Programlar.OD
+                CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.Yonetici
+                CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
             {
                 ds = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
 
@@ -104,9 +104,9 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
             if (ddlKurumListe.SelectedValue != "0" || ddlKurumListe.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.OD ||
-                CurrentUser.Kullanici.IsInRole(Rol.Yonetici) ||
-                CurrentUser.Kullanici.IsInRole(Rol.IlceTemsilcisi))
+                if (CurrentUser.SelectedProgram == Programlar.Program_OlcmeDegerlendirme || // was Programlar.OD
+                CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.Yonetici
+                CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.IlceTemsilcisi
                 {
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumListe.SelectedValue);
                 }

@@ -56,7 +56,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 DonemSecDDL.DataSourceEnum = typeof(Donemler);
                 DonemSecDDL.SelectedValue = Convert.ToInt32(CurrentUser.Donem).ToString();
                 rowOgretmen.Visible = false;
-                if (CurrentUser.Kullanici.IsInRole(Rol.MuduroluMuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Muduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+                if (CurrentUser.Kullanici.IsInRole(Rol.MuduroluMuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur, Rol.Muduryardimcisi
                 {
                     rowOgretmen.Visible = true;
                 }

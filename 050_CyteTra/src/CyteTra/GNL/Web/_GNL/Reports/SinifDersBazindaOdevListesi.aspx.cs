@@ -48,7 +48,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // stored; for everyone else the report receives an empty name.
                 if (!CurrentUser.IsInRole(Rol.Ogrenci.ToString()))
                 {
-                    if (!CurrentUser.IsInRole(Rol.Veli.ToString()) && !CurrentUser.IsInRole(Rol.BelgenetKullanicisi.ToString()))
+                    if (!CurrentUser.IsInRole(Rol.Yakin.ToString()) && !CurrentUser.IsInRole(Rol.BelgenetKullanicisi.ToString())) // was Rol.Veli
                     {
                         OgretmenAdiSoyadi = ((Kisi)CurrentUser.Kullanici).Adi + " " + ((Kisi)CurrentUser.Kullanici).Soyadi;
                     }

@@ -12,6 +12,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using Ionic.Zip;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -294,7 +295,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
 
             OgrenciSeviyeDAL osDAL = new OgrenciSeviyeDAL();
 
-            using (ZipFile zip = ZipFile.Read(zipBytes))
+            using (ZipFile zip = ZipFile.Read(new MemoryStream(zipBytes))) // was ZipFile.Read(zipBytes): DotNetZip 1.16 reads a byte array through a stream
             {
                 foreach (ZipEntry entry in zip)
                 {

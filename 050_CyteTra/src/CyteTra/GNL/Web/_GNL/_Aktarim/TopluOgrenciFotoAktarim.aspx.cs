@@ -8,6 +8,7 @@
  */
 using System;
 using System.IO;
+using Ionic.Zip;
 using System.Data;
 using System.Text;
 using System.Xml;
@@ -58,9 +59,9 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
             RegisterStartupScripts();
             if (Page.IsPostBack)
                 return;
-            actionBar.ButtonList.Add(ActionBarButtonType.haveQuery, ResourceManager.getResourceValue("TopluOgrenciFotoAktarim_Goster"), true, "", true, "", "yeniButon");
-            actionBar.ButtonList.Add(ActionBarButtonType.import, ResourceManager.getResourceValue("TopluOgrenciFotoAktarim_Aktar"), true, "if(!FileControl()){ return false;}", true, "", "yeniButon");
-            actionBar.ButtonList.Add(ActionBarButtonType.quit, "yeniButon");
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("TopluOgrenciFotoAktarim_Goster"), true, "", true, "", "yeniButon"); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.haveQuery
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom2, ResourceManager.getResourceValue("TopluOgrenciFotoAktarim_Aktar"), true, "if(!FileControl()){ return false;}", true, "", "yeniButon"); // was ActionBarButtonType.Custom2 // was ActionBarButtonType.import
+            actionBar.ButtonList.Add(ActionBarButtonType.Back, "yeniButon"); // was ActionBarButtonType.Back // was ActionBarButtonType.quit
         }
 
         public override int PageID()
@@ -131,10 +132,10 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.haveQuery:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.haveQuery
                     BindOgrenciFotograflari();
                     break;
-                case ActionBarButtonType.import:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom2 // was ActionBarButtonType.import
                     try
                     {
 
@@ -146,11 +147,11 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                         _messageBox.showMessage(new ExceptionManager(ex).Message);
                     }
                     break;
-                case ActionBarButtonType.quit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Back // was ActionBarButtonType.quit
                     break;
-                case ActionBarButtonType.yardim:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.Custom3 // was ActionBarButtonType.yardim
                     break;
-                case ActionBarButtonType.ihbar:
+                case ActionBarButtonType.Custom4: // was ActionBarButtonType.Custom4 // was ActionBarButtonType.ihbar
                     break;
                 default:
                     break;
@@ -171,7 +172,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
             {
 
                 List<TopluOgrenciFotograflari> liste = new List<TopluOgrenciFotograflari>();
-                using (ZipFile zip = ZipFile.Read(zippedStream))
+                using (ZipFile zip = ZipFile.Read(new MemoryStream(zippedStream))) // was ZipFile.Read(zippedStream): DotNetZip 1.16 reads a byte array through a stream
                 {
                     long ogrNo = 0;
                     DataSet ds = new DataSet();
@@ -213,7 +214,7 @@ namespace CyteTra.GNL.Web._GNL._Aktarim
                                 continue;
                             // Looks up the student by number within the selected class and the
                             // current year, and uses the first matching row for both IDs.
-                            ds = new OgrenciSeviyeDAL().find_forSearch(CurrentUser.DersYiliID, OgrenciArsivTurleri.Ogrenci,
+                            ds = new OgrenciSeviyeDAL().find_forSearch(CurrentUser.DersYiliID, OgrenciArsivTurleri.Normal, // was OgrenciArsivTurleri.Ogrenci
                                     sinifId.ToString(), 0, ogrNo, "", "", "");
                             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                             {

@@ -26,7 +26,7 @@ namespace CyteTra.GNL.Web._GNL._Anaokulu
         protected void Page_Load(object sender, EventArgs e)
         {
             // Anaokulu modülü kontrolü
-            if (CurrentUser.SelectedProgram != Programlar.Anaokulu)
+            if (CurrentUser.SelectedProgram != Programlar.Program_Anaokulu) // was Programlar.Anaokulu
             {
                 cvError.IsValid = false;
                 cvError.Text = "Bu sayfa sadece anaokulu modülü için kullanılabilir.";
@@ -39,7 +39,7 @@ namespace CyteTra.GNL.Web._GNL._Anaokulu
             if (!CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && 
                 !CurrentUser.Kullanici.IsInRole(Rol.Servis) && 
                 !CurrentUser.Kullanici.IsInRole(Rol.GuvenlikKulubu) &&
-                !CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yonetici))
+                !CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.Kurum_Yonetici
             {
                 cvError.IsValid = false;
                 cvError.Text = "Bu sayfaya erişim yetkiniz bulunmamaktadır.";

@@ -35,7 +35,7 @@ namespace CyteTra.GNL.Web._GNL._DurumPuan
                 }
                 else
                 {
-                    ogretmenDDL.DataSource = (new OGT.Data.OgretmenDAL()).find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.Mevcut, 1, 0);
+                    ogretmenDDL.DataSource = (new OGT.Data.OgretmenDAL()).find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.Normal, 1, 0); // was OgretmenArsivTurleri.Mevcut
                 }
                 ogretmenDDL.DataTextField = "AdiSoyadi";
                 ogretmenDDL.DataValueField = "KisiID";
@@ -110,7 +110,7 @@ namespace CyteTra.GNL.Web._GNL._DurumPuan
                 }
                 catch(Exception ex)
                 {
-                    SystemError(SystemErrorMessage.SistemselHata, ex);
+                    SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.SistemselHata
                 }
             }
         }

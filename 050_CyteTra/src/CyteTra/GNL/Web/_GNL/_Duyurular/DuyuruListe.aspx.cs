@@ -75,7 +75,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             {
                 action.add(ActionBarButtonType.New);
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Return);
+                action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
                 action.ButtonList[1].ValidatioGroup = "1";
                 RadDatePicker1.SelectedDate = DateTime.Now;
 
@@ -218,7 +218,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Return:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Return
                     RedirectHomePage();
                     break;
                 case ActionBarButtonType.Save:
@@ -243,7 +243,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                     }
                     Response.Redirect(Request.ServerVariables["URL"]);
                     break;
-                case ActionBarButtonType.Remove:
+                case ActionBarButtonType.Delete: // was ActionBarButtonType.Remove
                     deleteDuyuru();
                     break;
                 default:
@@ -262,7 +262,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
         private DataSet getDataSource()
         {
             DataSet duyurular = null;
-            if (CurrentUser.Kullanici.IsInRole(Rol.SuperAdministrator))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.SuperAdministrator
             {
                 duyurular = new DuyuruDAL().FindDuyuruByOkulKurumForEdit();
             }
@@ -679,7 +679,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             ddlOkullar.DataTextField = "OkulAdi";
             DataSet ds = new DataSet();
 
-            if (!CurrentUser.Kullanici.IsInRole(Rol.SuperAdministrator))
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.SuperAdministrator
             {
                 ds = new OkulDAL().findbyokul(CurrentUser.OkulID);
 
@@ -694,7 +694,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
 
             }
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Administrator))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Administrator
             {
                 ddlOkullar.ShowMoreResultsBox = false;
                 ddlOkullar.EnableCheckAllItemsCheckBox = false;
@@ -702,7 +702,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
             ddlOkullar.DataSource = ds;
             ddlOkullar.DataBind();
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Administrator))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Administrator
             {
                 int index = 0;
                 index = ddlOkullar.FindItemIndexByValue(CurrentUser.OkulID);

@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._GNL._Haberler
                 {
                     blinkButtonClose.Visible = false;
                     bactionbar.Visible = true;
-                    bactionbar.ButtonList.Add(ActionBarButtonType._21, "haber_Onay");
+                    bactionbar.ButtonList.Add(ActionBarButtonType.Custom1, "haber_Onay"); // was ActionBarButtonType.Custom1 // was ActionBarButtonType._21
                 }
                 else
                 {
@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web._GNL._Haberler
 
         protected void bactionbar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType._21) //haber_onay
+            if (e.Button.Type == ActionBarButtonType.Custom1) //haber_onay // was ActionBarButtonType.Custom1 // was ActionBarButtonType._21
             {
                 string haberId = Request.QueryString[FIELD_HABERID].ToString();
                 HaberDAL dRead = new HaberDAL();

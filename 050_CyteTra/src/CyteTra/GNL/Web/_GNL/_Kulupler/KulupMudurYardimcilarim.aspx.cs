@@ -96,7 +96,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
             {
                 KulupDAL kuluplerdal = new KulupDAL();
                 DataSet mudurYardimci = kuluplerdal.FindMudurYardimcilariByKulupIdDersYiliIDIdareciTurID(CurrentUser.DersYiliID, 
-                    (int)IdareciTurleri.MudurYardimcisi,kulupId);
+                    (int)CyteTra.OGT.Entities.IdareciTurleri.Mudur_Yardimcisi,kulupId); // was IdareciTurleri.MudurYardimcisi
                 cmbMudurYardimci.DataSource = mudurYardimci;
                 cmbMudurYardimci.DataTextField = "AdiSoyadi";
                 cmbMudurYardimci.DataValueField = "IdareciID";

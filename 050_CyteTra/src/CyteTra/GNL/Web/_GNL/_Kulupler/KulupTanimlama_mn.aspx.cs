@@ -480,7 +480,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DataSaveError, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.DataSaveError
             }
             // The redirect runs whether or not the save threw. It drops ID and adds OK=1, so the
             // form reopens empty with the saved label shown.
@@ -814,7 +814,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.DataDeleteError, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DataDeleteError
                 }
                 Response.Redirect(Request.RawUrl);
             } 
@@ -1070,7 +1070,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
 
                 }
                 catch (Exception ex)
-                { SystemError(SystemErrorMessage.DataDeleteError, ex); }
+                { SystemError(SystemErrorMessage.deleteError, ex); } // was SystemErrorMessage.DataDeleteError
 
 
 

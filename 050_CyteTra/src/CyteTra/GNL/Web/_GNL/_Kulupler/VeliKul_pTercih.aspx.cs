@@ -40,7 +40,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
                     btnSave.Visible = true;
 
                     //Başka bir kulübe zaten tercihlerini yaptmıı ise
-                    const OgrenciArsivTurleri kriterTipi = OgrenciArsivTurleri.GenelArsivNo;
+                    const OgrenciArsivTurleri kriterTipi = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.GenelArsivNo
                     // Takes the level ID from the first row of the lookup for the current lesson
                     // year and active student; it keys both the membership query below and the
                     // save.
@@ -158,7 +158,7 @@ namespace CyteTra.GNL.Web._GNL._Kulupler
                     RadNotification2.Show();
                     return;
                 }
-                const OgrenciArsivTurleri kriterTipi = OgrenciArsivTurleri.GenelArsivNo;
+                const OgrenciArsivTurleri kriterTipi = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.GenelArsivNo
                 var ogrenciSeviyeID =
                     new OgrenciSeviyeDAL().find_forSearch_new(CurrentUser.DersYiliID, kriterTipi,
                                                               CurrentUser.AktifOgrenciID).Tables[0].Rows[0][

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Web;
 using System.Web.UI;
+using CyteTra.GNL.Business;
 using CyteTra.GNL.Security.User;
 using CyteTra.GNL.UI.Web;
 using CyteTra.MSG.Data;

@@ -180,7 +180,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     {
                         for (int i = 0; i < dsogretmen.Tables[0].Rows.Count; i++)
                         {
-                            if (Convert.ToInt32(dsogretmen.Tables[0].Rows[i]["OgretmenTurID"]) == (int)OgretmenTurleri.Ogretmen)
+                            if (Convert.ToInt32(dsogretmen.Tables[0].Rows[i]["OgretmenTurID"]) == (int)OgretmenTurleri.DersOgretmeni) // was OgretmenTurleri.Ogretmen
                             {
                                 if (i == 0)
                                 {
@@ -295,7 +295,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         /// </summary>
         private void chkKendisinifGosterGizle()
         {
-            if ((CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) || (CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi)) || (CurrentUser.Kullanici.IsInRole(Rol.AlanSefi)))
+            if ((CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) || (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) || (CurrentUser.Kullanici.IsInRole(Rol.AlanSefi))) // was Rol.MudurYardimcisi
             {
                 if (cmbOkullar.SelectedIndex != 0)
                 {
@@ -598,7 +598,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             {
                 rolId = 5;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
             {
                 if (CurrentUser.Kullanici.isOnlyVeliOrOgrenci())
                 {
@@ -709,7 +709,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             cmbKurumlar.DataValueField = "KurumID";
             cmbKurumlar.DataTextField = "KurumAdi";
             DataSet dskurum = new DataSet();
-            if ((CurrentUser.SelectedProgram == Programlar.RH) || (CurrentUser.Kullanici.IsInRole(Rol.KurumYonetici)) || (CurrentUser.Kullanici.IsInRole(Rol.IlceTemsilcisi)))
+            if ((CurrentUser.SelectedProgram == Programlar.Program_PDR) || (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) || (CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi))) // was Programlar.RH, Rol.IlceTemsilcisi, Rol.KurumYonetici
             {
                 dskurum = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
                 if ((dskurum.Tables[0].Rows.Count > 1))
@@ -747,7 +747,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             DataSet dsokul = new DataSet();
             if (cmbKurumlar.SelectedValue != "0")
             {
-                if ((CurrentUser.SelectedProgram == Programlar.RH) || (CurrentUser.Kullanici.IsInRole(Rol.KurumYonetici)) || (CurrentUser.Kullanici.IsInRole(Rol.IlceTemsilcisi)))
+                if ((CurrentUser.SelectedProgram == Programlar.Program_PDR) || (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) || (CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi))) // was Programlar.RH, Rol.IlceTemsilcisi, Rol.KurumYonetici
                 {
                     dsokul = new OkulDAL().Find_ByKurumID(cmbKurumlar.SelectedValue);
                 }
@@ -768,7 +768,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
 
             // The "all" item is offered only to users who are neither students nor parents, and
             // only when more than one school exists.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole(Rol.Veli) && dsokul.Tables[0].Rows.Count > 1)
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) && dsokul.Tables[0].Rows.Count > 1) // was Rol.Veli
             {
                 cmbOkullar.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("DiplomaDefteri_rpt_HepsiRadioText"), "0"));
             }

@@ -15,7 +15,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
     {
         private Guid? MesajID
         {
-            get { return new DAL().GuidIDConverter(ViewState["MesajID"].ToString()); }
+            get { return (Guid?)new DAL().GuidIDConverter(ViewState["MesajID"].ToString()); } // was without the (Guid?) cast: GuidIDConverter returns a boxed Guid or null
             set { ViewState["MesajID"] = value; }
         }
         private String _MesajTipi
@@ -60,7 +60,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         {
             if (!Page.IsPostBack)
             {
-                MesajID = new DAL().GuidIDConverter(Request.QueryString["id"]);
+                MesajID = (Guid?)new DAL().GuidIDConverter(Request.QueryString["id"]); // was without the (Guid?) cast
                 if (Request.QueryString["MesajTipi"] != null)
                 {
                     _MesajTipi = Request.QueryString["MesajTipi"];
@@ -74,8 +74,8 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     IsReadOnly = Convert.ToBoolean(Request.QueryString["isReadOnly"]);
                 }
                 load();
-                actionbarBottom.add(ActionBarButtonType.Custom, "MesajGoster_Yanitla");
-                actionbarBottom.add(ActionBarButtonType.Custom, "MesajGoster_Ilet");
+                actionbarBottom.add(ActionBarButtonType.Custom1, "MesajGoster_Yanitla"); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Custom
+                actionbarBottom.add(ActionBarButtonType.Custom1, "MesajGoster_Ilet"); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Custom
                 actionbarBottom.Visible = !IsReadOnly;
             }
         }
@@ -84,7 +84,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Minimized:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom2 // was ActionBarButtonType.Minimized
                     break;
                 case ActionBarButtonType.Print:
                     break;
@@ -93,7 +93,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 case ActionBarButtonType.Save:
                     MesajDuzenleKaydet();
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Custom
                     if (e.Button.Text == "MesajGoster_Yanitla")
                         replyMessage();
                     else if (e.Button.Text == "MesajGoster_Ilet")

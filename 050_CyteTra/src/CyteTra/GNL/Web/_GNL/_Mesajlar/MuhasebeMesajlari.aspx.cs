@@ -286,7 +286,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         private void SendSmsForItems(List<PhoneItem> selectedPhoneItems)
         {
             SMSManager sms = new SMSManager();
-            MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.Veli;
+            MesajGonderimTipleri gonderimTipi = MesajGonderimTipleri.VeliyeGonder; // was MesajGonderimTipleri.Veli
             sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.SillyMessages, selectedPhoneItems, gonderimTipi);
         }
 
@@ -298,7 +298,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 GridDataItem item = grdGeciken.SelectedItems[i] as GridDataItem;
                 if (item != null)
                 {
-                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.Veli);
+                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
                     if (phoneItem != null)
                     {
                         phoneItems.Add(phoneItem);
@@ -316,7 +316,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 GridDataItem item = grdYaklasan.SelectedItems[i] as GridDataItem;
                 if (item != null)
                 {
-                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.Veli);
+                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
                     if (phoneItem != null)
                     {
                         phoneItems.Add(phoneItem);
@@ -334,7 +334,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 GridDataItem item = grdYapilan.SelectedItems[i] as GridDataItem;
                 if (item != null)
                 {
-                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.Veli);
+                    PhoneItem phoneItem = GetPhoneItem(item, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
                     if (phoneItem != null)
                     {
                         phoneItems.Add(phoneItem);

@@ -65,8 +65,8 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             ddlKurumlar.DataTextField = "KurumAdi";
             DataSet ds = new DataSet();
             if (CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.OKUL ||
-                CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OKUL_MUDURU) ||
-                CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OKUL_MUDUR_YRD))
+                CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) || // was Rol.OKUL_MUDURU
+                CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi)) // was Rol.OKUL_MUDUR_YRD
             {
                 ds = (new KurumDAL()).findBagliKurum(CurrentUser.KurumID);
                 // For example, if findBagliKurum returns 3 rows, the list gets an extra first
@@ -106,8 +106,8 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                 // only the schools that FindOkulByKullaniciMesajKime returns for their user ID and
                 // that institution.
                 if (CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.OKUL ||
-                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OKUL_MUDURU) ||
-                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.OKUL_MUDUR_YRD))
+                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi) || // was Rol.OKUL_MUDURU
+                    CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi)) // was Rol.OKUL_MUDUR_YRD
                     dsOkul = (new OkulDAL()).Find_ByKurumID(ddlKurumlar.SelectedValue);
                 else
                     dsOkul = (new KullaniciDAL()).FindOkulByKullaniciMesajKime(CurrentUser.UserID, ddlKurumlar.SelectedValue);

@@ -531,8 +531,8 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 // required fields are empty.
                 actionBar.add(ActionBarButtonType.New);
                 actionBar.add(ActionBarButtonType.Save);
-                actionBar.add(ActionBarButtonType.Preview);
-                actionBar.add(ActionBarButtonType.Close);
+                actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Print // was ActionBarButtonType.Preview
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.Close
                 
                 actionBar.ButtonList[0].CausesValidation = false;
                 actionBar.ButtonList[2].CausesValidation = false;
@@ -623,9 +623,9 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
             // These three school groups hide the department and branch cells. The dropdowns still
             // exist, and saveNakil still reads their selected index.
-            if (CurrentUser.OkulGrubu == KurumGruplari.Okul_LiseDengiOrtaOgretim ||
-                CurrentUser.OkulGrubu == KurumGruplari.Okul_MeslekTeknikEgitimKurumu ||
-                CurrentUser.OkulGrubu == KurumGruplari.Okul_OrtaOgretim
+            if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || // was KurumGruplari.Okul_LiseDengiOrtaOgretim
+                CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || // was KurumGruplari.Okul_MeslekTeknikEgitimKurumu
+                CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim // was KurumGruplari.Okul_OrtaOgretim
                 )
             {
                 BolumuLabelCol.Visible = false;
@@ -775,12 +775,12 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 #region Preview
                 // Preview skips validation, because its button was added with CausesValidation off
                 // in Page_Load.
-                case ActionBarButtonType.Preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Print // was ActionBarButtonType.Preview
                         Preview(this);
                     break;
                 #endregion
                 #region Kapat
-                case ActionBarButtonType.Close:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Back // was ActionBarButtonType.Close
                     {
                         RedirectHomePage();
                         break;
@@ -790,7 +790,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 // These button types are never added to the bar in Page_Load, so they do nothing.
                 case ActionBarButtonType.Cancel:
                 case ActionBarButtonType.Delete:
-                case ActionBarButtonType.Update:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.Save // was ActionBarButtonType.Update
                     break;
                 #endregion
             }

@@ -337,7 +337,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             ddlYeniSinif.DataBind();
 
             //Nakil geldigi okul turu
-            if (CurrentUser.SelectedProgram == Programlar.Lise)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Lise
             {
                 NakilGeldigiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriLise);
 
@@ -391,7 +391,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 NakilGeldigiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriIlkOrta);
             }
 
-            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.Anadolu || CurrentUser.OkulGrubu == KurumGruplari.Lise)
+            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Anadolu, KurumGruplari.Ilkokul, KurumGruplari.Lise
             {
                 BolumuLabelCol.Visible = false;
                 BolumuDataCol.Visible = false;
@@ -598,7 +598,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
                 if (ogrenciSeviyeEntity.ID == null || ogrenciSeviyeEntity.ID == string.Empty)
                 {
-                    SystemError(SystemErrorMessage.SaveFail, new Exception());
+                    SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFail
                     return;
                 }
                 trans.Commit();
@@ -646,7 +646,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 catch (Exception ex)
                 {
                     trans2.Rollback();
-                    SystemError(SystemErrorMessage.SaveFail, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                     CV.IsValid = false;
                     CV.CssClass = "EntryLabelError";
                     CV.Text = ex.Message.ToString();
@@ -675,7 +675,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
                     if (string.IsNullOrEmpty(tempNGKID))
                     {
-                        SystemError(SystemErrorMessage.SaveFail, new Exception());
+                        SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFail
                     }
 
                     CV.IsValid = false;
@@ -687,7 +687,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 catch (Exception ex)
                 {
                     trans3.Rollback();
-                    SystemError(SystemErrorMessage.SaveFail, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                     CV.IsValid = false;
                     CV.CssClass = "EntryLabelError";
                     CV.Text = ex.Message.ToString();
@@ -697,7 +697,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 DbTransaction trans4 = new DAL().getTransaction();
                 try
                 {
-                    if (CurrentUser.SelectedProgram == Programlar.Lise)
+                    if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Lise
                     {
                         #region
                         if (OgrenciSeviyeIDHiddenField.Value != string.Empty || BolumuBDropDownList.SelectedValue != "0")
@@ -711,7 +711,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
                             if (KRMOgrenciSeviyeEntity.ID == null || KRMOgrenciSeviyeEntity.ID == string.Empty)
                             {
-                                SystemError(SystemErrorMessage.SaveFail, new Exception());
+                                SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFail
                             }
                         }
                         #endregion
@@ -722,7 +722,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 catch (Exception ex)
                 {
                     trans4.Rollback();
-                    SystemError(SystemErrorMessage.SaveFail, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                     CV.IsValid = false;
                     CV.CssClass = "EntryLabelError";
                     CV.Text = ex.Message.ToString();
@@ -843,7 +843,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 {
                     Dal1Ddl.SelectedValue = dt.Rows[0]["GeldigiDali"].ToString();
                 }
-                if (CurrentUser.SelectedProgram == Programlar.Lise && !string.IsNullOrEmpty(OgrenciSeviyeIDHiddenField.Value))
+                if (CurrentUser.SelectedProgram == Programlar.Program_Lise && !string.IsNullOrEmpty(OgrenciSeviyeIDHiddenField.Value)) // was Programlar.Lise
                 {
                     DataRow dr = new KRMOgrenciSeviyeDAL().getByID(OgrenciSeviyeIDHiddenField.Value);
                     BolumuBDropDownList.SelectedValue = dr["AlanBolumID"].ToString();
@@ -1008,7 +1008,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SaveFail, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                 CV.IsValid = false;
                 CV.CssClass = "EntryLabelError";
                 CV.Text = ex.Message.ToString();
@@ -1021,19 +1021,19 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 ngobs.OkulID = CurrentUser.OkulID;
                 ngobs.Numarasi = Convert.ToInt32(OgrenciNoBTextBox.Text);
                 ngobs.OgretimSuresi = 0;
-                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
                 {
                     ngobs.OgretimSuresi = 4;
                 }
-                else if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+                else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
                 {
                     ngobs.OgretimSuresi = 4;
                 }
-                else if (CurrentUser.OkulGrubu == KurumGruplari.Anadolu)
+                else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Anadolu
                 {
                     ngobs.OgretimSuresi = 2;
                 }
-                else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+                else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
                 {
                     ngobs.OgretimSuresi = 13;
                 }
@@ -1073,7 +1073,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 catch (Exception ex)
                 {
                     trans.Rollback();
-                    SystemError(SystemErrorMessage.SaveFail, ex);
+                    SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                     CV.IsValid = false;
                     CV.CssClass = "EntryLabelError";
                     CV.Text = ex.Message.ToString();
@@ -1099,7 +1099,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SaveFail, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                 CV.IsValid = false;
                 CV.CssClass = "EntryLabelError";
                 CV.Text = ex.Message.ToString();
@@ -1107,7 +1107,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
             try
             {
-                if (CurrentUser.SelectedProgram == Programlar.Lise)
+                if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Lise
                 {
                     #region
                     if (OgrenciSeviyeIDHiddenField.Value != string.Empty || BolumuBDropDownList.SelectedValue != "0")
@@ -1121,7 +1121,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
 
                         if (KRMOgrenciSeviyeEntity.ID == null || KRMOgrenciSeviyeEntity.ID == string.Empty)
                         {
-                            SystemError(SystemErrorMessage.SaveFail, new Exception());
+                            SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SaveFail
                         }
                     }
                     #endregion
@@ -1129,7 +1129,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.SaveFail, ex);
+                SystemError(SystemErrorMessage.saveError, ex); // was SystemErrorMessage.SaveFail
                 CV.IsValid = false;
                 CV.CssClass = "EntryLabelError";
                 CV.Text = ex.Message.ToString();

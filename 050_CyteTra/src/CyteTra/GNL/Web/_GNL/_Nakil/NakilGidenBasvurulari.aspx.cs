@@ -69,7 +69,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             }
 
             //Eğer lise ise
-            if (CurrentUser.SelectedProgram == Programlar.Lise)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Lise
             {
                 NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriLise);
                 this.BolumuBDropDownList.DataTextField = "AlanBolumAdi";
@@ -99,7 +99,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             {
                 NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriIlkOrta);
             }
-            if (CurrentUser.OkulGrubu == KurumGruplari.AnaOkulu || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.AnaOkulu, KurumGruplari.Ortaokul
             {
                 this.BolumuLabelCol.Visible = false;
                 this.BolumuDataCol.Visible = false;

@@ -52,7 +52,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             if (sinifDAL.find_forSearch(CurrentUser.DersYiliID) != null)
             {
 
-                if (CurrentUser.SelectedProgram == Programlar.Ortaögretim)
+                if (CurrentUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Ortaögretim
                 {
 
                     NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(CyteTra.GNL.Entities._Nakil.NakilTurleriLise);
@@ -84,7 +84,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 {
                     NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(CyteTra.GNL.Entities._Nakil.NakilTurleriIlkOrta);
                 }
-                if (CurrentUser.OkulGrubu == KurumGruplari.AnaokuluBakimEvleri || CurrentUser.OkulGrubu == KurumGruplari.Mesleki_Teknik || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+                if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.AnaokuluBakimEvleri, KurumGruplari.Mesleki_Teknik, KurumGruplari.Ortaokul
                 {
                     BolumuLabelCol.Visible = false;
                     BolumuDataCol.Visible = false;

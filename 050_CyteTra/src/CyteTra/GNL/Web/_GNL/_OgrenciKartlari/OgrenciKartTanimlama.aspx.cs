@@ -251,13 +251,13 @@ kartTurID);
                             _ogrenciKartlariDAL.save(eOgrenciKartlari);
                         }
 
-                        ltInfo.Text = ShowMessage("Kart bilgileri kaydedilmiştir.");
+                        ltInfo.Text = ShowMessage("Kart bilgileri kaydedilmiştir.", UI.Web.MessageType.Success); // was ShowMessage(message) with no MessageType
                     }
                 }
             }
             catch (Exception exception)
             {
-                ltInfo.Text = ShowMessage(exception.Message, UI.Web.MessageType.ERROR);
+                ltInfo.Text = ShowMessage(exception.Message, UI.Web.MessageType.Error); // was MessageType.ERROR
             }
 
         }

@@ -44,7 +44,7 @@ namespace CyteTra.GNL.Web._GNL._OgrenciKartlari
             }
             catch (Exception ex)
             {
-                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.ERROR);
+                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.Error); // was MessageType.ERROR
             }
         }
         protected void btnGeriDon_Click(object sender, EventArgs e)
@@ -78,7 +78,7 @@ namespace CyteTra.GNL.Web._GNL._OgrenciKartlari
             }
             catch (Exception ex)
             {
-                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.ERROR);
+                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.Error); // was MessageType.ERROR
             }
         }
         protected void grid_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
@@ -97,7 +97,7 @@ namespace CyteTra.GNL.Web._GNL._OgrenciKartlari
             }
             catch (Exception ex)
             {
-                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.ERROR);
+                ltInfo.Text = ShowMessage(ex.Message, UI.Web.MessageType.Error); // was MessageType.ERROR
             }
         }
         public override string PageTitle()

@@ -120,7 +120,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
         sql += "EXEC dbo.PRC_OnKayit_And_Sinav_Bilgilerini_GetByEgitimYilID";
         sql += "\t@EgitimYilID = " + ((int)base.CurrentUser.EgitimYili).ToString();
         #endregion
-        DALDatabase dalDatabase = new DAL().DALDatabase;
+        Microsoft.Practices.EnterpriseLibrary.Data.Database dalDatabase = new DAL().DALDatabase; // was DALDatabase, the name of the property rather than its type
         System.Data.DataSet findByParameters = dalDatabase.ExecuteDataSet(System.Data.CommandType.Text, sql);
 
         RadGrid_OnKayitBasvurulariListesi.DataSource = findByParameters;

@@ -165,7 +165,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 
         protected void btnOyver_Click(object sender, EventArgs e)
         {
-            if (CurrentUser.IsInRole(Rol.Koordinator.ToString()))
+            if (CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.Egitim_Kordinatoru // was Rol.Koordinator
             {
                 bButton button = sender as bButton;
 
@@ -212,7 +212,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
         }
         protected void btnOyverBos_Click(object sender, EventArgs e)
         {
-            if (CurrentUser.IsInRole(Rol.Koordinator.ToString()))
+            if (CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.Egitim_Kordinatoru // was Rol.Koordinator
             {
                 SinifBaskanligiOylarTableAdapter dalOylar = new SinifBaskanligiOylarTableAdapter();
                 dalOylar.Insert(Guid.NewGuid(), new Guid(CurrentUser.Kullanici.ID), new Guid("00000000-0000-0000-0000-000000000000"), DateTime.Now, new Guid(SelectedSecimID));

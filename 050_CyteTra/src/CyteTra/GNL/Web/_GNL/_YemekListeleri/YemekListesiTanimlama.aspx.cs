@@ -30,8 +30,8 @@ namespace CyteTra.GNL.Web._GNL._YemekListeleri
                 fillOkullar();
                 if (CurrentUser.Kullanici.IsInRole(Rol.Genel_Sekreterlik)
                     || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)
-                    || CurrentUser.Kullanici.IsInRole(Rol.Rehberlik)
-                    || CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                    || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) // was Rol.Rehberlik
+                    || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Yonetici
                     btnKaydet.Visible = true;
                 else
                     btnKaydet.Visible = false;

@@ -93,7 +93,7 @@ namespace CyteTra.GNL.Web._KRM.Reports
                     ListeTarihi = opts.ListeTarihi,
                     BosForm = opts.BosForm,
                     UygundurGorunsun = opts.UygundurGorunsun,
-                    FormTipi = CyteTra.KRM.Report.RaporTipi.NotFisi
+                    FormTipi = CyteTra.KRM.Report.RaporTipi.Duz // was CyteTra.KRM.Report.RaporTipi.NotFisi
                 });
 
                 // This report is read with find, through the BaseReport type, rather than with

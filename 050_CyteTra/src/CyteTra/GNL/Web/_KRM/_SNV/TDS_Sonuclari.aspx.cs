@@ -40,8 +40,8 @@ namespace CyteTra.GNL.Web._KRM._SNV
             {
                 listeTarihiDtp.SelectedDate = DateTime.Now;
 
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Preview);
-                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Close);
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print); // was CyteTra.GNL.UI.Web.ActionBarButtonType.Preview
+                actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Back); // was CyteTra.GNL.UI.Web.ActionBarButtonType.Close
             }
         }
 
@@ -52,10 +52,10 @@ namespace CyteTra.GNL.Web._KRM._SNV
         {
             switch (e.Button.Type)
             {
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.Close:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Back: // was CyteTra.GNL.UI.Web.ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
-                case CyteTra.GNL.UI.Web.ActionBarButtonType.Preview:
+                case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was CyteTra.GNL.UI.Web.ActionBarButtonType.Preview
                     this.Preview(this.Page);
                     break;
             }

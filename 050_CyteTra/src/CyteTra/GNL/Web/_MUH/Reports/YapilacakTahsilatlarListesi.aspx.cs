@@ -143,7 +143,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             if (!string.IsNullOrEmpty(secilenOkulID))
             {
-                Okul seciliOkul = new OkulDAL().convertToEntity(new OkulDAL().getByID(secilenOkulID));
+                Okul seciliOkul = (Okul)new OkulDAL().convertToEntity(new OkulDAL().getByID(secilenOkulID));
 
                 // The tests are independent ifs rather than else-ifs, so a later match overwrites
                 // an earlier one. A value of 150 first gets 1 here, then 4 below, and can still be

@@ -157,7 +157,7 @@ namespace CyteTra.GNL.Web._MUH.SabitBilgiler
         protected void grdSenetler_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The grid's selected key is cast to Guid, so its data key has to hold GUID values.
-            SelectedSenet = new MuhSenetlerDAL().Get((Guid)grdSenetler.SelectedValue);
+            SelectedSenet = new MuhSenetlerDAL().Get(new Guid(grdSenetler.SelectedValue.ToString())); // was (Guid)grdSenetler.SelectedValue
             fillForm();
         }
 

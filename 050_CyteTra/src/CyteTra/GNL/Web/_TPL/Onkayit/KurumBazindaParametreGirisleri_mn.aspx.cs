@@ -268,7 +268,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
                 // For Dershane, okulseviye, okulseviye1, divDekont and the appointment and
                 // scholarship rows are hidden and both Dershane sections shown; for any other
                 // type, only the two Dershane sections are hidden.
-                if ((int)CurrentUser.OkulTuru == (int)Enums.KurumTurEnum.Dershane)
+                if ((int)CurrentUser.OkulTuru == (int)KurumTurleri.Dershane) // was Enums.KurumTurEnum.Dershane
                 {
                     divDekont.Visible = false;
                     okulseviye.Visible = false;

@@ -392,7 +392,7 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
 
         protected void bactionBar_ActionBarClick1(ActionBarEventArgs e)
         {
-            bActionBarButton btn = e.Button;
+            bActionButton btn = e.Button; // was bActionBarButton (ActionBarEventArgs.Button is a bActionButton)
 
             switch (btn.Type)
             {

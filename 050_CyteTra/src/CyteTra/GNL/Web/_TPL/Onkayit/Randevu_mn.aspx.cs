@@ -518,10 +518,10 @@ namespace CyteTra.GNL.Web._TPL.Onkayit
             ActionBarButtonType type = e.Button.Type;
             switch (type)
             {
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     saveRandevu();
                     break;
-                case ActionBarButtonType.BACK:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.BACK
                     pnlRandevular.Visible = true;
                     BPanelDuzenle.Visible = false;
                     break;

@@ -933,12 +933,12 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
             DateTime dtEnd = DateTime.Now;
             // Guz uses the Donem1 calendar and Bahar uses Donem2. Any other term leaves both ends
             // at the current time.
-            if (CurrentUser.Donem == Donemler.Guz)
+            if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Guz
             {
                 dtStart = SelectedParametreler.TakvimBaslangicDonem1;
                 dtEnd = SelectedParametreler.TakvimBitisDonem1;
             }
-            if (CurrentUser.Donem == Donemler.Bahar)
+            if (CurrentUser.Donem == Donemler.Donem2) // was Donemler.Bahar
             {
                 dtStart = SelectedParametreler.TakvimBaslangicDonem2;
                 dtEnd = SelectedParametreler.TakvimBitisDonem2;
@@ -1005,14 +1005,14 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         {
             if (SelectedParametreler.ParametreID != "" && SelectedParametreler.ParametreID != null)
             {
-                if (CurrentUser.Donem == Donemler.Guz)
+                if (CurrentUser.Donem == Donemler.Donem1) // was Donemler.Guz
                 {
                     dtpBaslangic.MaxDate = SelectedParametreler.TakvimBitisDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                     dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                     dtpBitis.MaxDate = SelectedParametreler.TakvimBitisDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                     dtpBitis.MinDate = SelectedParametreler.TakvimBaslangicDonem1.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                 }
-                if (CurrentUser.Donem == Donemler.Bahar)
+                if (CurrentUser.Donem == Donemler.Donem2) // was Donemler.Bahar
                 {
                     dtpBaslangic.MaxDate = SelectedParametreler.TakvimBitisDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);
                     dtpBaslangic.MinDate = SelectedParametreler.TakvimBaslangicDonem2.Date.AddHours(23).AddMinutes(59).AddSeconds(59);

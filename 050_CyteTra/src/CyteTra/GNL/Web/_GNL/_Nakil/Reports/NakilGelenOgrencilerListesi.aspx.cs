@@ -155,10 +155,10 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
         {
             if (!IsPostBack)
             {
-                raporActionBar.add(ActionBarButtonType.excel);
-                raporActionBar.add(ActionBarButtonType.quit);
+                raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Custom1 // was ActionBarButtonType.excel
+                raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.quit
 
-                raporActionBar.Alignment = ActionBarAlignment.Right;
+                raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
                 raporActionBar.ApplytoForm();
             }
 
@@ -174,12 +174,12 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.quit:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.Back // was ActionBarButtonType.quit
                     RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
 
 
-                case ActionBarButtonType.excel:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.excel
 
                     if (SinifSelector1.SelectedIDList.Count == 0)
                     {
@@ -197,7 +197,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
 
 
 
-                case ActionBarButtonType.haveQuery:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.haveQuery
                      OnayShow(PopUpLiteralPanel);
                     break;
 

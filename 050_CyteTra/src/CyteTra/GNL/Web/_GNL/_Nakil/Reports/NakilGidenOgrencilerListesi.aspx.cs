@@ -106,9 +106,9 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
         {
             if (!IsPostBack)
             {
-                raporActionBar.add(ActionBarButtonType.Preview);
+                raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Print // was ActionBarButtonType.Preview
                 raporActionBar.add(ActionBarButtonType.Cancel);
-                raporActionBar.Alignment = ActionBarAlignment.Center;
+                raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
                 raporActionBar.ApplytoForm();
             }
         }
@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
                 case ActionBarButtonType.Cancel:
                     RAM.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                     break;
-                case ActionBarButtonType.Preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Print // was ActionBarButtonType.Preview
                     // With no class selected, an alert made from a resource text plus "!" is sent,
                     // and break skips Preview, so printing never starts with an empty class
                     // selection.
@@ -131,7 +131,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
                     }
                     Preview(PopUpLiteralPanel);
                     break;
-                case ActionBarButtonType.Prepare:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom1 // was ActionBarButtonType.Prepare
                     break;
                 case ActionBarButtonType.Save:
                     OnayShow(PopUpLiteralPanel);

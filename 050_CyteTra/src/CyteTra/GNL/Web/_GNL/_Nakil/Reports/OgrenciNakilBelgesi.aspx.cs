@@ -37,7 +37,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
                 raporActionBar.add(ActionBarButtonType.Custom1, "Rpt_NakilBelgesiButtonText"); // was ActionBarButtonType.Prepare
                 raporActionBar.add(ActionBarButtonType.Custom2, "Report_GondermeYazisi"); // was ActionBarButtonType.CustomButton3
                 raporActionBar.add(ActionBarButtonType.Cancel);
-                raporActionBar.Alignment = ActionBarAlignment.Center;
+                raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
                 raporActionBar.ApplytoForm();
                 // Action-bar positions 1 and 2 are kept in step with bGonder everywhere on this
                 // page. All three stay off until a grid row is selected, and after that bGonder is
@@ -311,7 +311,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil.Reports
 
             // The period number is 1 when the user's period is Guz and 2 for any other value.
             RaporOgrenciNakilBelgesi rapor = new RaporOgrenciNakilBelgesi(
-                CurrentUser.Donem==Donemler.Guz ? 1 : 2,
+                CurrentUser.Donem==Donemler.Donem1 ? 1 : 2, // was Donemler.Guz
                 CurrentUser.DersYiliID,options);
             List<string> idList = new List<string>();
             idList.Add(OgrenciSeviyeIDHidden.Value);

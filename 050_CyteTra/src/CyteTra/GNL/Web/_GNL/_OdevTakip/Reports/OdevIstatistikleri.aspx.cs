@@ -15,6 +15,7 @@ using System.Text;
 using System.Web.UI.WebControls;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
 

@@ -464,7 +464,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         private void FillTumOgretmenler()
         {
             ddlOgretmenler.Items.Clear();
-            DataSet dsOgretmenler = new OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.NORMAL, OGT.Entities.HizmetSiniflari.EGITIM_OGRETMENI);
+            DataSet dsOgretmenler = new OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.Normal, OGT.Entities.HizmetSiniflari.EGITIM_OGRETMENI); // was OgretmenArsivTurleri.NORMAL
             ddlOgretmenler.DataValueField = "OgretmenID";
             ddlOgretmenler.DataTextField = "AdiSoyadi";
             ddlOgretmenler.DataSource = dsOgretmenler;

@@ -107,7 +107,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             List<string> ids = new List<string>();
             // Only students of the active archive type in the current school year are returned.
             DataSet ds = new OgrenciSeviyeDAL().find_BySinifIDSoyadiNumara(
-                CurrentUser.DersYiliID, OgrenciArsivTurleri.Aktif, sinifID, 0L, string.Empty, string.Empty);
+                CurrentUser.DersYiliID, OgrenciArsivTurleri.Normal, sinifID, 0L, string.Empty, string.Empty); // was OgrenciArsivTurleri.Aktif
             if (ds != null && ds.Tables.Count > 0)
                 foreach (DataRow r in ds.Tables[0].Rows)
                 {
@@ -124,7 +124,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             {
                 // For a parent, the user's own ID is passed as the student ID; for everyone else
                 // it is the active student ID. Only the first matching row is used.
-                string ogrenciId = CurrentUser.Kullanici.IsInRole(Rol.Veli)
+                string ogrenciId = CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.Yakin // was Rol.Veli
                     ? ((Kisi)CurrentUser.Kullanici).ID
                     : CurrentUser.AktifOgrenciID;
                 DataSet ds = new OgrenciSeviyeDAL().find_byOgrenciIDDersYiliID(ogrenciId, CurrentUser.DersYiliID);

@@ -25,6 +25,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.ODV.Data;
+using CyteTra.GNL.Data.OdevTakipTableAdapters;
 using CyteTra.GNL.Data;
 using GNL_ = CyteTra.GNL;
 using CyteTra.ODV.Report;
@@ -182,9 +183,9 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // preselected.
                 ddlMesajGondermeSecenekleri.Items.Clear();
                 ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliCep), ((int)MesajGonderimTipleri.VeliCep).ToString()));
-                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.Ogrenci), ((int)MesajGonderimTipleri.Ogrenci).ToString()));
-                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.Anne), ((int)MesajGonderimTipleri.Anne).ToString()));
-                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.Baba), ((int)MesajGonderimTipleri.Baba).ToString()));
+                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.Ogrenci
+                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.Anne
+                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.Baba
                 ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 
 
@@ -193,7 +194,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // student column otherwise.
                 ddlEmailGondermeSecenekleri.Items.Clear();
                 ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliCep), ((int)MesajGonderimTipleri.VeliCep).ToString()));
-                ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.Ogrenci), ((int)MesajGonderimTipleri.Ogrenci).ToString()));
+                ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.Ogrenci
 
 
                 // No homework row is selected yet, so this goes through FillOgrenciGrid's
@@ -219,7 +220,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 dtpBaslangicTarihi.Culture = dtpBitisTarihi.Culture = dtpTeslimBaslangic.Culture = dtpTeslimBitis.Culture = new CultureInfo("en-US");
             }
 
-            if (CurrentUser.OkulTuru == KurumTurleri.RehberlikAraştırma_Merkezi)
+            if (CurrentUser.OkulTuru == KurumTurleri.RehberlikArastirmaMerkezi) // was KurumTurleri.RehberlikAraştırma_Merkezi
             {
                 // Hidden for this institution type, so NotIleDegerlendirilsin keeps whatever it
                 // held before, false by default.
@@ -331,7 +332,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // The SMS and e-mail rows appear only when the chosen status equals the integer of
                 // Teslim_Edilmedi and the refreshed grid has at least one student. In every other
                 // case they and the sample message are hidden.
-                if (Convert.ToInt32(ddlOgrenciOdevDurumu.SelectedValue) == (int)CyteTra.ODV.Entities.OdevOgrenciDurumlari.Teslim_Edilmedi && ogrenciGrid.Items.Count > 0)
+                if (Convert.ToInt32(ddlOgrenciOdevDurumu.SelectedValue) == (int)CyteTra.ODV.Entities.OdevOgrenciDurumlari.TeslimEdilmedi && ogrenciGrid.Items.Count > 0) // was OdevOgrenciDurumlari.Teslim_Edilmedi
                 {
                     smsGonderSecenekler.Visible = true;
                     epostaGonderSecenekler.Visible = true;
@@ -533,7 +534,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             string anneCepTelefonu = ((Page)this).Server.HtmlDecode(item["AnneCepTelefonu"].Text).Trim();
             string babaCepTelefonu = ((Page)this).Server.HtmlDecode(item["BabaCepTelefonu"].Text).Trim();
 
-            if (gonderimTipi == MesajGonderimTipleri.Ogrenci)
+            if (gonderimTipi == MesajGonderimTipleri.OgrenciyeGonder) // was MesajGonderimTipleri.Ogrenci
             {
                 if (ogrenciCepTelefonu != String.Empty)
                 {
@@ -543,7 +544,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 else
                     return null;
             }
-            else if (gonderimTipi == MesajGonderimTipleri.Anne)
+            else if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.Anne
             {
                 if (anneCepTelefonu != String.Empty)
                 {
@@ -554,7 +555,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 else
                     return null;
             }
-            else if (gonderimTipi == MesajGonderimTipleri.Baba)
+            else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Baba
             {
                 if (babaCepTelefonu != String.Empty)
                 {
@@ -573,7 +574,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 }
                 else return null;
             }
-            else if (gonderimTipi == MesajGonderimTipleri.Herhangi_Birisi)
+            else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.Herhangi_Birisi
             {
                 // The first non-empty number in the order parent, mother, father is used, and only
                 // that one field is set. All three empty gives null.
@@ -595,7 +596,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 else
                     return null;
             }
-            else if (gonderimTipi == MesajGonderimTipleri.Hepsi)
+            else if (gonderimTipi == MesajGonderimTipleri.TumuneGonder) // was MesajGonderimTipleri.Hepsi
             {
                 // Sets every number that is present.
                 if (veliCepTelefonu != String.Empty)
@@ -622,7 +623,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // Recipients other than the student get a possessive suffix after the name, for
             // example the student's name with 'in appended. The Herhangi_Birisi and Hepsi types
             // also get it.
-            string gonderilmesiIcinIyelikEki = gonderimTipi != MesajGonderimTipleri.Ogrenci
+            string gonderilmesiIcinIyelikEki = gonderimTipi != MesajGonderimTipleri.OgrenciyeGonder // was MesajGonderimTipleri.Ogrenci
             ? findIyelikEki(((GridDataItem)item)["OgrenciAdiSoyadi"].Text)
             : "";
 
@@ -633,7 +634,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // Parent phone, mother and father use the parent template and every other type uses
             // the student template. The placeholders are {0} the name plus suffix, {1} the due
             // date, {2} the course name and {3} the homework title.
-            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.Anne || gonderimTipi == MesajGonderimTipleri.Baba)
+            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba
                                             ? GetResValue("SMSOdev_mn_VeliMesaj")
                                             : GetResValue("SMSOdev_mn_OgrenciMesaj")
                         , ((GridDataItem)item)["OgrenciAdiSoyadi"].Text + gonderilmesiIcinIyelikEki
@@ -756,7 +757,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             string dersAdi = "MATEMATİK";
             string tanim = "Sayılar";
 
-            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.Anne || gonderimTipi == MesajGonderimTipleri.Baba)
+            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba
                                     ? GetResValue("SMSOdev_mn_VeliMesaj")
                                     : GetResValue("SMSOdev_mn_OgrenciMesaj")
                                 , selectedOgrenci
@@ -872,11 +873,11 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // the first primary-school grade.
             if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Ortaokul)
             {
-                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Ortaokul_5_Sinif).ToString();
+                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Ortaokul_1).ToString(); // was Seviyeler.Ortaokul_5_Sinif
             }
-            else if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Lise)
+            else if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Genel_Lise) // was KurumTurleri.Lise
             {
-                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Lise_9_Sinif).ToString();
+                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Lise_1).ToString(); // was Seviyeler.Lise_9_Sinif
             }
             else if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.KurumTurleri.Enstitüler)
             {
@@ -888,7 +889,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             }
             else
             {
-                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Ilkokul_1_Sinif).ToString();
+                ddlSeviyeler.SelectedValue = ((int)Seviyeler.Ilkokul_1).ToString(); // was Seviyeler.Ilkokul_1_Sinif
             }
             ddlSeviyeler.Enabled = true;
             // A count of one means the query returned no levels and only the blank remains. The
@@ -1200,7 +1201,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             ddlOdevTipleri.Items.Clear();
             // The blank item carries "0", so no type selected stores 0 in OdevTipi.
             ddlOdevTipleri.Items.Add(new RadComboBoxItem("", "0"));
-            ddlOdevTipleri.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevTipleri), CyteTra.ODV.Entities.OdevTipleri.Ev_Ödevi), "1"));
+            ddlOdevTipleri.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevTipleri), CyteTra.ODV.Entities.OdevTipleri.Ev_Odevi), "1")); // was OdevTipleri.Ev_Ödevi
             ddlOdevTipleri.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevTipleri), CyteTra.ODV.Entities.OdevTipleri.Sinav), "2"));
             ddlOdevTipleri.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevTipleri), CyteTra.ODV.Entities.OdevTipleri.Bireysel_Etüt), "3"));
             ddlOdevTipleri.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevTipleri), CyteTra.ODV.Entities.OdevTipleri.Grup_Etütü), "4"));
@@ -1213,15 +1214,15 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // The value "0" means all statuses. The values 1 to 9 are the individual statuses,
             // passed to FindByOdevDurumu as integers.
             ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("OgrenciOdevListesi_Tümü"), "0"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Gorulmemis), "1"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Gorulmus), "2"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Kabul_Edilmis), "3"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Kabul_Edilmemis), "4"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Devam_Ediyor), "5"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Teslim_Edildi), "6"));
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Gormedi), "1")); // was OdevOgrenciDurumlari.Gorulmemis
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Gordu), "2")); // was OdevOgrenciDurumlari.Gorulmus
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.KabulEdildi), "3")); // was OdevOgrenciDurumlari.Kabul_Edilmis
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.KabulEdilmedi), "4")); // was OdevOgrenciDurumlari.Kabul_Edilmemis
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Yapiyor), "5")); // was OdevOgrenciDurumlari.Devam_Ediyor
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Yapti), "6")); // was OdevOgrenciDurumlari.Teslim_Edildi
             ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.E_Posta), "7"));
             ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.E_Tast), "8"));
-            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.Teslim_Edilmedi), "9"));
+            ddlOgrenciOdevDurumu.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(CyteTra.ODV.Entities.OdevOgrenciDurumlari), CyteTra.ODV.Entities.OdevOgrenciDurumlari.TeslimEdilmedi), "9")); // was OdevOgrenciDurumlari.Teslim_Edilmedi
             ddlOgrenciOdevDurumu.SelectedValue = "0";
         }
         #endregion

@@ -132,7 +132,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                     pnlKriter.Visible = false;
                 }
 
-                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli))
+                if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
                 {
                     pnlkurumYoneticisi.Visible = false;
                     pnlOgretmen.Visible = false;
@@ -160,8 +160,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                     pnlYoneticiVeOgretmen.Visible = true;
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.sistemyoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) ||
-                    CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.okulmuduru))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+                    CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
                 {
                     pnlOgretmen.Visible = false;
                     pnlkurumYoneticisi.Visible = true;
@@ -793,7 +793,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
 
         private void fillOgretmenler()
         {
-            var dt = new OkulOgretmenDAL().find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.Ogretmen).Tables[0];
+            var dt = new OkulOgretmenDAL().find_OgretmenlerByOkulDersYiliTur(CurrentUser.OkulID, CurrentUser.DersYiliID, OgretmenTurleri.DersOgretmeni).Tables[0]; // was OgretmenTurleri.Ogretmen
             if (dt != null)
             {
                 ddlOgretmen.DataSource = dt;
@@ -831,7 +831,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             dersDdlOgretmen.Clear();
             dersDdlOgretmen.Items.Add(new ListItem(ResourceManager.getResourceValue("__GENEL_DersSeciniz"), "-1"));
 
-            var dt = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.Ogretmen);
+            var dt = new SinifOgretmenDAL().FindByDersYiliIdOgretmenIdOgretmenTurId(CurrentUser.DersYiliID, kisiID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Ogretmen
 
             if (dt != null)
             {
@@ -1509,8 +1509,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
 
         private void dersSelected()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.sistemyoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) ||
-                           CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.okulmuduru))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+                           CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
             {
                 if (dersDdl.SelectedValue != "-1")
                 {
@@ -1826,7 +1826,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             {
                 OgrenciTable();
             }
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Veli))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin)) // was Rol.Veli
             {
                 YakinTable();
             }
@@ -1834,8 +1834,8 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             {
                 Table();
             }
-            if (CurrentUser.Kullanici.IsInRole(Rol.sistemyoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) ||
-                 CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.okulmuduru))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+                 CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
             {
                 TableYonetici();
             }

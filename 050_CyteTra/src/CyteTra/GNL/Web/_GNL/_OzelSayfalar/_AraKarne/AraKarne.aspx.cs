@@ -154,7 +154,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
                 AraKarneDersId = null;
 
                 // VELILER ICIN
-                if (CurrentUser.Kullanici.IsInRole(Rol.Veli))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.Veli
                 {
                     pnlVeli.Visible = true;
                     pnlOgrenciler.Visible = false;
@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne
 
                 // Managers, control users and department heads share the manager path: they pick
                 // the lesson themselves and, except heads (see below), cannot save.
-                if (CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || CurrentUser.Kullanici.IsInRole((Rol.MudurYardimcisi)) || CurrentUser.Kullanici.IsInRole((Rol.Mudur)) || CurrentUser.Kullanici.IsInRole(Rol.Kontrol) || IsZumreBaskani)
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole((Rol.Okul_Yonetici_Yardimcisi)) || CurrentUser.Kullanici.IsInRole((Rol.Okul_Yoneticisi)) || CurrentUser.Kullanici.IsInRole(Rol.Kontrol) || IsZumreBaskani) // was Rol.Mudur, Rol.MudurYardimcisi, Rol.Yonetici
                 {
                     cmbDers.Visible = lblDers.Visible = true;
                     btnKaydet.Visible = btnKaydet2.Visible = false;

@@ -1,0 +1,4 @@
+public partial class _AMB_IsletmeSecim_mn
+{
+    protected global::Component_Selectors_IsletmeSelector IsletmeSelector1;
+}

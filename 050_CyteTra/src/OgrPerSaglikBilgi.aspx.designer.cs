@@ -1,0 +1,5 @@
+public partial class OgrPerSaglikBilgi
+{
+    protected global::GenelBilgi Bilgi;
+
+}
