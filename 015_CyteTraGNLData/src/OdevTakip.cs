@@ -60,6 +60,12 @@ namespace CyteTra.GNL.Data
             public string OgretmenAdi { get { return this["OgretmenAdi"].ToString(); } }
             public DateTime Tarih { get { return Convert.ToDateTime(this["Tarih"]); } }
             public DateTime TeslimTarihi { get { return Convert.ToDateTime(this["TeslimTarihi"]); } }
+            public Guid TanimDosyaID { get { return ToGuid(this["TanimDosyaID"]); } }
+            public string TanimDosyaAdi { get { return this["TanimDosyaAdi"].ToString(); } }
+            public int TanimBoyut { get { return Convert.ToInt32(this["TanimBoyut"]); } }
+
+            // The definition's attached file is absent when its file id is null.
+            public bool IsTanimDosyaNull() { return IsNull("TanimDosyaID"); }
         }
 
         /// <summary>A student's marks for one homework (Puan read by column name).</summary>

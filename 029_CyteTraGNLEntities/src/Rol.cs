@@ -162,13 +162,24 @@ namespace CyteTra.GNL.Entities
         SabotajYonetici = 56,
         [DescriptionAttribute("Roller_SabotajOgretmen")]
         SabotajOgretmen = 57,
-        // Roles that widely used controls name (OgretmenSelector, OgretmenTabs) and no member
+        // Roles that widely used controls name (OgretmenSelector, OgretmenTabs,
+        // OgrenciOkulSelector, SaglikOgrenciTabs) and no member
         // above means; their numbers are not known from the code.
         [DescriptionAttribute("Roller_AnaGrupYetkilisi")]
         AnaGrupYetkilisi = 58,
         [DescriptionAttribute("Roller_YK_Ogretmen")]
         YK_Ogretmen = 59,
         [DescriptionAttribute("Roller_AileBakanligiMuhasebe")]
-        AileBakanligiMuhasebe = 60
+        AileBakanligiMuhasebe = 60,
+        [DescriptionAttribute("Roller_Gorevli")]
+        Gorevli = 61,
+        [DescriptionAttribute("Roller_Arar")]
+        Arar = 62,
+        [DescriptionAttribute("Roller_OdevModerator")]
+        OdevModerator = 63,
+        [DescriptionAttribute("Roller_NormalUserRole")]
+        NormalUserRole = 64,
+        [DescriptionAttribute("Roller_SuperUserRole")]
+        SuperUserRole = 65
     }
 }

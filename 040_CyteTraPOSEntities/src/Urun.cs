@@ -17,6 +17,7 @@ namespace CyteTra.POS.Entities
         /// </summary>
         public decimal? BirimFiyat { get; set; }
         public decimal KDVOrani { get; set; }
+        public int KDVTipi { get; set; }
         public string BarkodNo { get; set; }
         public string BarkodNo2 { get; set; }
         /// <summary>

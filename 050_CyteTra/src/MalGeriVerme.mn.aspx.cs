@@ -145,7 +145,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
         // The grid calls this whenever it needs rows, including on Rebind after save and delete.
         // When no business is chosen, a freshly generated Guid is passed in place of the business
         // ID.
-        var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.MalGeriVerme,
+        var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.GeriVerme, // was HareketTipleri.MalGeriVerme
                                                       IsletmeID != string.Empty
                                                           ? Converter.GuidIDConverter(IsletmeID).Value
                                                           : Guid.NewGuid(),
@@ -201,7 +201,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
             ddlOnay6.SelectedIndex = 5;
 
             var dLayer = new MalGeriVermeDAL();
-            var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.MalGeriVerme,
+            var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.GeriVerme, // was HareketTipleri.MalGeriVerme
                                                           IsletmeID != string.Empty
                                                               ? Converter.GuidIDConverter(IsletmeID).Value
                                                               : Guid.NewGuid(),
@@ -215,7 +215,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RequestProcessingFailure, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.RequestProcessingFailure
         }
     }
 
@@ -234,7 +234,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
         {
             emptyBelgeInfo();
             var dLayer = new MalGeriVermeDAL();
-            var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.MalGeriVerme,
+            var dsMalGeriVerme = dLayer.MalGeriVerme_Find(txtSiraNo.Text, (int)HareketTipleri.GeriVerme, // was HareketTipleri.MalGeriVerme
                                                           IsletmeID != string.Empty
                                                               ? Converter.GuidIDConverter(IsletmeID).Value
                                                               : Guid.NewGuid(),
@@ -413,7 +413,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
         var dLayerOnay = new OnayDAL();
         var entityOnay = (Onaylar)dLayerOnay.convertToEntity(dLayerOnay.getByID(OnayID));
 
-        entity.HareketTipi = HareketTipleri.MalGeriVerme;
+        entity.HareketTipi = HareketTipleri.GeriVerme; // was HareketTipleri.MalGeriVerme
         entity.MalzemeID = MalzemeID;
         entity.StokBirimID = entityMalzeme.StokBirimID;
         entity.StokGrupID = entityMalzeme.StokGrupID;
@@ -568,7 +568,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
             }
             catch (Exception ex)
             {
-                SystemError(SystemErrorMessage.DatabaseDeleteFailure, ex);
+                SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DatabaseDeleteFailure
             }
         }
     }
@@ -603,7 +603,7 @@ public partial class _AMB_MalGeriVerme_mn : ReportMainPage
             new RaporMalGeriVermeOptions
                 {
                     SiraNo = txtSiraNo.Text,
-                    HareketTipi = HareketTipleri.MalGeriVerme,
+                    HareketTipi = HareketTipleri.GeriVerme, // was HareketTipleri.MalGeriVerme
                     IsletmeID = IsletmeID != string.Empty
                                     ? Converter.GuidIDConverter(IsletmeID).Value
                                     : Guid.NewGuid(),

@@ -57,7 +57,7 @@ public partial class _AMB_MalGiris_mn : ReportMainPage
     {
         RaporMalGirisOptions raporMalGirisOptions = new RaporMalGirisOptions();
         raporMalGirisOptions.BelgeNo = txtBelgeNo.Text;
-        raporMalGirisOptions.HareketTipi = HareketTipleri.GIRIS;
+        raporMalGirisOptions.HareketTipi = HareketTipleri.Giris; // was HareketTipleri.GIRIS
         // With no supplier picked, a newly generated Guid is passed in place of a supplier ID. The
         // grid queries use the same rule, so the report and the grid are given the same search
         // values.
@@ -218,7 +218,7 @@ public partial class _AMB_MalGiris_mn : ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RenderPage, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.RenderPage
         }
     }
     protected void btnMalGirisBelge_Click(object sender, EventArgs e)
@@ -282,7 +282,7 @@ public partial class _AMB_MalGiris_mn : ReportMainPage
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.RenderPage, ex);
+            SystemError(SystemErrorMessage.generalError, ex); // was SystemErrorMessage.RenderPage
         }
     }
     protected void btnSecBelge_Click(object sender, EventArgs e)
@@ -418,7 +418,7 @@ public partial class _AMB_MalGiris_mn : ReportMainPage
         Malzeme m = (Malzeme)malDAL.convertToEntity(malDAL.getByID(MalzemeID));
         MaintainableDAL onayDAL = new OnayDAL();
         Onaylar onay = (Onaylar)onayDAL.convertToEntity(onayDAL.getByID(OnayID));
-        mh.HareketTipi = HareketTipleri.GIRIS;
+        mh.HareketTipi = HareketTipleri.Giris; // was HareketTipleri.GIRIS
         mh.MalzemeID = MalzemeID;
         mh.StokBirimID = m.StokBirimID;
         mh.StokGrupID = m.StokGrupID;
@@ -611,13 +611,13 @@ public partial class _AMB_MalGiris_mn : ReportMainPage
                 }
                 catch (Exception ex)
                 {
-                    SystemError(SystemErrorMessage.DeletingItem, ex);
+                    SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeletingItem
                 }
             }
         }
         catch (Exception ex)
         {
-            SystemError(SystemErrorMessage.DeletingItem, ex);
+            SystemError(SystemErrorMessage.deleteError, ex); // was SystemErrorMessage.DeletingItem
         }
     }
 

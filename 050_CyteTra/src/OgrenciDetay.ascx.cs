@@ -76,7 +76,7 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
     {
         // Only the school/institution bus transport type enables both bus lists; load() applies
         // the same rule when it shows a saved record.
-        if (Convert.ToInt32(UlasimSekliBDropDownList.SelectedValue) == (int)UlasimSekilleri.OlundugunYonde_Okul_Kurum_Servisiyle)
+        if (Convert.ToInt32(UlasimSekliBDropDownList.SelectedValue) == (int)UlasimSekilleri.Servis_Ile) // was UlasimSekilleri.OlundugunYonde_Okul_Kurum_Servisiyle
         {
             ServisBDropDownList.Enabled = true;
             AksamServisBDropDownList.Enabled = true;
@@ -182,7 +182,7 @@ public partial class Component_Ogrenci_OgrenciDetay : MainUserControl
         KarnemNetSifresiBTextBox.Text = ogrenciDetay.KarnemNetSifresi;
         KarnemNetSifreTarihiBDateTimePicker.SelectedDate = ogrenciDetay.KarnemNetSifreTarihi;
 
-        if (Convert.ToInt32(ogrenciDetay.UlasimSekli) == (int)UlasimSekilleri.OlundugunYonde_Okul_Kurum_Servisiyle)
+        if (Convert.ToInt32(ogrenciDetay.UlasimSekli) == (int)UlasimSekilleri.Servis_Ile) // was UlasimSekilleri.OlundugunYonde_Okul_Kurum_Servisiyle
         {
             ServisBDropDownList.Enabled = true;
             ServisBDropDownList.SelectedValue = ogrenciDetay.ServisID;

@@ -428,7 +428,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         // Institution-program users and admins see their connected institutions. When there is
         // more than one, an "all" entry with value "0" heads the list; otherwise the query is
         // replaced by the user's own institution only.
-        if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin
+        if (this.CurrentUser.SelectedProgram == Programlar.MerkezKurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Programlar.Kurum, Rol.Admin
         {
             kurum = new KurumDAL().findBagliKurum(this.CurrentUser.KurumID);
             if (kurum.Tables[0].Rows.Count > 1)
@@ -472,7 +472,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
         {
             // Institution-program users, admins and institution managers get every school of the
             // institution; other users get only the schools linked to their user for messaging.
-            if (this.CurrentUser.SelectedProgram == Programlar.Kurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.Admin, Rol.KurumYoneticisi
+            if (this.CurrentUser.SelectedProgram == Programlar.MerkezKurum || this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || this.CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Programlar.Kurum, Rol.Admin, Rol.KurumYoneticisi
             {
                 okul = new OkulDAL().Find_ByKurumID(this.ddlKurumlar.SelectedValue);
             }

@@ -161,7 +161,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
             AciklamaBTB.CausesValidation = false;
             txtDusulenDP.CausesValidation = false;
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciKayitSorumlusu))
+            if (CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi)) // was Rol.OgrenciKayitSorumlusu
             {
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Cancel);
                 OgrenciCeza_mn_BActionBar.ButtonList[0].CausesValidation = true;
@@ -702,7 +702,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
 
     private void dsDugmeSiniflari()
     {
-        foreach (var b in OgrenciCeza_mn_BActionBar.ButtonList)
+        foreach (bActionButton b in OgrenciCeza_mn_BActionBar.ButtonList)
         {
             if (b.Type == ActionBarButtonType.New) // was ActionBarButtonType.AddNew
             {
@@ -718,7 +718,7 @@ public class _KLS_OgrenciCeza_mn : MainPage
             }
         }
 
-        foreach (var b in Ceza_BActionBar.ButtonList)
+        foreach (bActionButton b in Ceza_BActionBar.ButtonList)
         {
             if (b.Type == ActionBarButtonType.Save)
             {

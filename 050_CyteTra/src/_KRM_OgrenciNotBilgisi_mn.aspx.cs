@@ -92,7 +92,7 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
 
         OgrenciProfil.load(ogrenci.ID);
         ogrenciNotlariYukle(ogrenci);
-        if (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Memur) &&
+        if (!this.CurrentUser.Kullanici.IsInRole(Rol.Personel) && // was Rol.Okul_Memur
             !this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && // was Rol.Admin
             !this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
         {
@@ -267,7 +267,7 @@ public partial class _KRM_OgrenciNotBilgisi_mn : MainPage
     private void actionBarOlustur()
     {
         if ((!this.CurrentUser.Kullanici.isYonetici() &&
-           this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Memur)) ||
+           this.CurrentUser.Kullanici.IsInRole(Rol.Personel)) || // was Rol.Okul_Memur
            this.CurrentUser.Kullanici.isOnlyOgretmen() ||
            this.CurrentUser.Kullanici.IsInRole(Rol.Ogretmen))
         {

@@ -41,7 +41,7 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
 			OgrenciIstatistigiBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Start
 			// The text is a resource key, not display text; clicking asks for confirmation first.
 			OgrenciIstatistigiBActionBar.ButtonList[0].Text = "SYVORIAOgrenciIstatistikleri_mn_Hesapla";
-			OgrenciIstatistigiBActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj", "", MessageBoxButtonType.YesNoCancel);
+			OgrenciIstatistigiBActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOgrenciIstatistikleri_mn_HesaplaMesaj", ""); // was ..., MessageBoxButtonType.YesNoCancel (getConfirmMessage takes no button type)
 			OgrenciIstatistigiBActionBar.add(ActionBarButtonType.Save);
 			OgrenciIstatistigiBActionBar.add(ActionBarButtonType.Cancel);
 			OgrenciIstatistigiBActionBar.ApplytoForm();           

@@ -49,6 +49,7 @@ using System.Web.Configuration;
 using System.Resources;
 using System.Configuration;
 using System.Linq;
+using Converter = CyteTra.GNL.Business.Converter;
 
 namespace CyteTra.GNL.Web._MUH
 {
@@ -1441,7 +1442,7 @@ namespace CyteTra.GNL.Web._MUH
             string cepNo = "";
             // Only the first cell-phone record's TelefonTam is used. With no table or no rows, the
             // placeholder is still added with an empty value.
-            DataSet dsTelefon = new KisiTelefonDAL().findByTur(SelectedOgrenci.ID, (int)KisiTelefonTuru.Cep);
+            DataSet dsTelefon = new KisiTelefonDAL().findByTur(SelectedOgrenci.ID, (int)KisiTelefonTurleri.CepTelefon); // was KisiTelefonTuru.Cep
             if (dsTelefon.Tables.Count != 0 && dsTelefon.Tables[0].Rows.Count != 0)
                 cepNo = dsTelefon.Tables[0].Rows[0]["TelefonTam"].ToString();
             Parameters.Add(String.Format("{0}#{1}", "[OgrenciCepTelefonu]", cepNo));
@@ -1461,7 +1462,7 @@ namespace CyteTra.GNL.Web._MUH
                     // compared as strings. Each matching row adds its own set of the three
                     // placeholders, so two matches add two sets. With no match, these three
                     // placeholders are not added at all.
-                    if (onceOkul["GelisGidisIslemTurID"].ToString() == ((int)GidisTuru.GitmeTasinma).ToString())
+                    if (onceOkul["GelisGidisIslemTurID"].ToString() == ((int)GelisGidisIslemTurleri.OkuldanAyrilma).ToString()) // was GidisTuru.GitmeTasinma
                     {
                         Parameters.Add(String.Format("{0}#{1}", "[OgrenciGeldigiOkul]", onceOkul["Okul"].ToString()));
                         Parameters.Add(String.Format("{0}#{1}", "[OgrenciGeldigiOkulSube]", onceOkul["Sinif"].ToString()));

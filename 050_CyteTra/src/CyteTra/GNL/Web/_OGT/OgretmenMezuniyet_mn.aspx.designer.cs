@@ -8,5 +8,9 @@ namespace CyteTra.GNL.Web._OGT
 
         protected global::Component_Kisi_Kisi ogretmenKisi;
 
+        protected global::CyteTra.GNL.Web.Component.Ogretmen.OgretmenTabs ogretmenTabs;
+
+        protected global::Component_Ogretmen_Egitim ogretmenEgitim;
+
     }
 }

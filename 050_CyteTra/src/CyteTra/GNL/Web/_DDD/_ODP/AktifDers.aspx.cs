@@ -10,6 +10,7 @@ using System.Web.UI.HtmlControls;
 
 using CyteTra.DDD.Entities;
 using CyteTra.DDD.Data;
+using CyteTra.DDD.Enumeration;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Security.User;
@@ -99,11 +100,11 @@ namespace CyteTra.GNL.Web._DDD._ODP
             lbOgretmenAracGerecKaynak.Items.Clear();
             lbOgrenciAracGerecKaynak.Items.Clear();
             
-            wndUniteKavramSembol.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramArac.UNITE_KAVRAM_SEMBOL).ToString());
-            wndGuvenlikOnlemleri.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramArac.GUVENLIK_ONLEMLERI).ToString());
-            wndYontemTeknik.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramArac.OGRENME_OGRETIM_YONTEM_TEKNIK).ToString());
-            wndOgretmenAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramArac.OGRETMEN_ARAC_GEREC_KAYNAK).ToString());
-            wndOgrenciAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramArac.OGRENCI_ARAC_GEREC_KAYNAK).ToString());
+            wndUniteKavramSembol.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.KavramAracTanimliUnite).ToString()); // was KavramArac.UNITE_KAVRAM_SEMBOL
+            wndGuvenlikOnlemleri.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.GuvenlikOnlemleri).ToString()); // was KavramArac.GUVENLIK_ONLEMLERI
+            wndYontemTeknik.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrenmeOgretmeYontemTeknikleri).ToString()); // was KavramArac.OGRENME_OGRETIM_YONTEM_TEKNIK
+            wndOgretmenAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgretmeninKullandigiArac).ToString()); // was KavramArac.OGRETMEN_ARAC_GEREC_KAYNAK
+            wndOgrenciAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrencininKullandigiArac).ToString()); // was KavramArac.OGRENCI_ARAC_GEREC_KAYNAK
 
             OgretmenDersPlaniKavramVeAraclariDAL dal = new OgretmenDersPlaniKavramVeAraclariDAL();
 
@@ -112,23 +113,23 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
             DataView dv = new DataView(dt);
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramArac.UNITE_KAVRAM_SEMBOL).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.KavramAracTanimliUnite).ToString(); // was KavramArac.UNITE_KAVRAM_SEMBOL
             lbUniteKavramSembol.DataSource = dv.ToTable();
             lbUniteKavramSembol.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramArac.GUVENLIK_ONLEMLERI).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.GuvenlikOnlemleri).ToString(); // was KavramArac.GUVENLIK_ONLEMLERI
             lbGuvenlikOnlemleri.DataSource = dv.ToTable();
             lbGuvenlikOnlemleri.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramArac.OGRENME_OGRETIM_YONTEM_TEKNIK).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrenmeOgretmeYontemTeknikleri).ToString(); // was KavramArac.OGRENME_OGRETIM_YONTEM_TEKNIK
             lbOgrenmeOgretmenYontemTeknik.DataSource = dv.ToTable();
             lbOgrenmeOgretmenYontemTeknik.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramArac.OGRETMEN_ARAC_GEREC_KAYNAK).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgretmeninKullandigiArac).ToString(); // was KavramArac.OGRETMEN_ARAC_GEREC_KAYNAK
             lbOgretmenAracGerecKaynak.DataSource = dv.ToTable();
             lbOgretmenAracGerecKaynak.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramArac.OGRENCI_ARAC_GEREC_KAYNAK).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrencininKullandigiArac).ToString(); // was KavramArac.OGRENCI_ARAC_GEREC_KAYNAK
             lbOgrenciAracGerecKaynak.DataSource = dv.ToTable();
             lbOgrenciAracGerecKaynak.DataBind();
         }

@@ -68,34 +68,34 @@ namespace CyteTra.GNL.Web._DDD._ODP
             lbOgretmenAracGerecKaynak.Items.Clear();
             lbOgrenciAracGerecKaynak.Items.Clear();
 
-            wndUniteKavramSembol.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramAracTurleri.UniteKavramSembol).ToString());
-            wndGuvenlikOnlemleri.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramAracTurleri.GuvenlikOnlemleriUyariSimgeler).ToString());
-            wndYontemTeknik.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramAracTurleri.OgrenmeOgretmenYontemlerTeknikler).ToString());
-            wndOgretmenAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramAracTurleri.OgretmenTarafindanOrtamaSunulanUrunlerArac).ToString());
-            wndOgrenciAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)KavramAracTurleri.OgrenciTarafindanKullaniliacakArac).ToString());
+            wndUniteKavramSembol.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.KavramAracTanimliUnite).ToString()); // was KavramAracTurleri.UniteKavramSembol
+            wndGuvenlikOnlemleri.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.GuvenlikOnlemleri).ToString()); // was KavramAracTurleri.GuvenlikOnlemleriUyariSimgeler
+            wndYontemTeknik.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrenmeOgretmeYontemTeknikleri).ToString()); // was KavramAracTurleri.OgrenmeOgretmenYontemlerTeknikler
+            wndOgretmenAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgretmeninKullandigiArac).ToString()); // was KavramAracTurleri.OgretmenTarafindanOrtamaSunulanUrunlerArac
+            wndOgrenciAracGerecKaynak.NavigateUrl = string.Format("KavramAracIliskilendirme.aspx?OgretmenDersPlaniIliskiID={0}&KavramAracTurID={1}", Request.QueryString["OgretmenDersPlaniIliskiID"], ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrencininKullandigiArac).ToString()); // was KavramAracTurleri.OgrenciTarafindanKullaniliacakArac
 
             DataTable dt = new OgretmenDersPlaniKavramVeAraclariDAL().Find(Request.QueryString["OgretmenDersPlaniIliskiID"]);
 
             if (dt == null) return;
 
             DataView dv = new DataView(dt);
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramAracTurleri.UniteKavramSembol).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.KavramAracTanimliUnite).ToString(); // was KavramAracTurleri.UniteKavramSembol
             lbUniteKavramSembol.DataSource = dv.ToTable();
             lbUniteKavramSembol.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramAracTurleri.GuvenlikOnlemleriUyariSimgeler).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.GuvenlikOnlemleri).ToString(); // was KavramAracTurleri.GuvenlikOnlemleriUyariSimgeler
             lbGuvenlikOnlemleri.DataSource = dv.ToTable();
             lbGuvenlikOnlemleri.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramAracTurleri.OgrenmeOgretmenYontemlerTeknikler).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrenmeOgretmeYontemTeknikleri).ToString(); // was KavramAracTurleri.OgrenmeOgretmenYontemlerTeknikler
             lbOgrenmeOgretmenYontemTeknik.DataSource = dv.ToTable();
             lbOgrenmeOgretmenYontemTeknik.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramAracTurleri.OgretmenTarafindanOrtamaSunulanUrunlerArac).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgretmeninKullandigiArac).ToString(); // was KavramAracTurleri.OgretmenTarafindanOrtamaSunulanUrunlerArac
             lbOgretmenAracGerecKaynak.DataSource = dv.ToTable();
             lbOgretmenAracGerecKaynak.DataBind();
 
-            dv.RowFilter = "KavramAracTurID = " + ((int)KavramAracTurleri.OgrenciTarafindanKullaniliacakArac).ToString();
+            dv.RowFilter = "KavramAracTurID = " + ((int)OgretmenDersPlaniKavramVeAracTurleri.OgrencininKullandigiArac).ToString(); // was KavramAracTurleri.OgrenciTarafindanKullaniliacakArac
             lbOgrenciAracGerecKaynak.DataSource = dv.ToTable();
             lbOgrenciAracGerecKaynak.DataBind();
 

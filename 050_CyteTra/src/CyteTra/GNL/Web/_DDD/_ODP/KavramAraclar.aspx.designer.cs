@@ -32,5 +32,15 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
         protected global::Telerik.Web.UI.RadWindow wndYontemTeknik;
 
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Ktg1;
+
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Ktg2;
+
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Ktg3;
+
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Ktg4;
+
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Ktg5;
+
     }
 }

@@ -60,12 +60,12 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
         public override string PageTitle()
         {
-            return Resources.DonemSonuPuanlari_PageTitle;
+            return "DonemSonuPuanlari_PageTitle"; // was Resources.DonemSonuPuanlari_PageTitle
         }
 
         public override string PageDescription()
         {
-            return Resources.DonemSonuPuanlari_PageDescription;
+            return "DonemSonuPuanlari_PageDescription"; // was Resources.DonemSonuPuanlari_PageDescription
         }
 
         #endregion

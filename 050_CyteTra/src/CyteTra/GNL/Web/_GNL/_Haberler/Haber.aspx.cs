@@ -6,6 +6,7 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using System.Data;
 using CyteTra.GNL.Entities;
+using DosyaTableAdapters = CyteTra.GNL.Data.DosyaTableAdapters;
 
 namespace CyteTra.GNL.Web._GNL._Haberler
 {

@@ -332,7 +332,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             try
             {
-                var ds = new OnKayitSayfalariAyarlariDAL().getByURL("OnKayitBasvurulari.aspx");
+                ds = new OnKayitSayfalariAyarlariDAL().getByURL("OnKayitBasvurulari.aspx"); // was var ds (the method already declares ds)
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
@@ -352,7 +352,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             try
             {
-                var ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursBasvuru.aspx");
+                ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursBasvuru.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
@@ -370,7 +370,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             try
             {
-                var ds = new OnKayitSayfalariAyarlariDAL().getByURL("RandevuZamanDegistir.aspx");
+                ds = new OnKayitSayfalariAyarlariDAL().getByURL("RandevuZamanDegistir.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];
@@ -388,7 +388,7 @@ namespace CyteTra.GNL.Web._GNL._OnKayit
 
             try
             {
-                var ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursVeKayitSonuclari.aspx");
+                ds = new OnKayitSayfalariAyarlariDAL().getByURL("BursVeKayitSonuclari.aspx"); // was var ds (the method already declares ds)
 
                 DataRow dr = ds.Tables[0].Rows[0];
                 var start = (DateTime)dr["KapatBaslangicTarihi"];

@@ -732,18 +732,18 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
                     dataSelectedOgretmen = (Kisi)MyKisiDAL.convertToEntity(MyKisiDAL.getByID(ogretmenID));
 
                     CyteTra.GNL.Business.MailSender objMailSender = new CyteTra.GNL.Business.MailSender(
-                        MailSub: "Veli Toplantı Randevu Bildirimi",
-                    MailBody: "Lütfen Veli Toplantı Randevu talebini Dravitor programından kontrol edin.",
-                    MailBodyEncoding: Encoding.UTF8,
-                    SubjectEncoding: Encoding.UTF8,
-                    MailFrom: dataSelectedOkul.SmtpUserName,
-                    Host: dataSelectedOkul.SmtpHost,
-                    Port: dataSelectedOkul.SmtpPort,
-                    SmtpUserName: dataSelectedOkul.SmtpUserName,
-                    SmtpPassword: dataSelectedOkul.SmtpPassword,
-                    EnableSsl: dataSelectedOkul.SmtpEnableSsl,
-                    DeliveryMethod: CyteTra.GNL.Business.MailSender.SmtpDeliveryMethodType.Network,
-                    IsBodyHtml: true
+                        subject: "Veli Toplantı Randevu Bildirimi",
+                    body: "Lütfen Veli Toplantı Randevu talebini Dravitor programından kontrol edin.",
+                    bodyEncoding: Encoding.UTF8,
+                    subjectEncoding: Encoding.UTF8,
+                    from: dataSelectedOkul.SmtpUserName,
+                    host: dataSelectedOkul.SmtpHost,
+                    port: dataSelectedOkul.SmtpPort,
+                    userName: dataSelectedOkul.SmtpUserName,
+                    password: dataSelectedOkul.SmtpPassword,
+                    enableSsl: dataSelectedOkul.SmtpEnableSsl,
+                    deliveryMethod: CyteTra.GNL.Business.MailSender.SmtpDeliveryMethodType.Network,
+                    isBodyHtml: true
 
                         )
                     { DeliveryNotificationOptions = DeliveryNotificationOptions.OnSuccess | DeliveryNotificationOptions.OnFailure | DeliveryNotificationOptions.Delay };
@@ -1141,18 +1141,18 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
                     testOneSignal.OneSignal objPushNotification = new testOneSignal.OneSignal();
                     objPushNotification.SendNotificationWithTag(dataSelectedOgretmen.ID, Mesaj);
                     CyteTra.GNL.Business.MailSender objMailSender = new CyteTra.GNL.Business.MailSender(
-                      MailSub: "Veli Toplantı Randevu Bildirimi",
-                    MailBody: Mesaj,
-                    MailBodyEncoding: Encoding.UTF8,
-                    SubjectEncoding: Encoding.UTF8,
-                    MailFrom: dataSelectedOkul.SmtpUserName,
-                    Host: dataSelectedOkul.SmtpHost,
-                    Port: dataSelectedOkul.SmtpPort,
-                    SmtpUserName: dataSelectedOkul.SmtpUserName,
-                    SmtpPassword: dataSelectedOkul.SmtpPassword,
-                    EnableSsl: dataSelectedOkul.SmtpEnableSsl,
-                    DeliveryMethod: CyteTra.GNL.Business.MailSender.SmtpDeliveryMethodType.Network,
-                    IsBodyHtml: true
+                      subject: "Veli Toplantı Randevu Bildirimi",
+                    body: Mesaj,
+                    bodyEncoding: Encoding.UTF8,
+                    subjectEncoding: Encoding.UTF8,
+                    from: dataSelectedOkul.SmtpUserName,
+                    host: dataSelectedOkul.SmtpHost,
+                    port: dataSelectedOkul.SmtpPort,
+                    userName: dataSelectedOkul.SmtpUserName,
+                    password: dataSelectedOkul.SmtpPassword,
+                    enableSsl: dataSelectedOkul.SmtpEnableSsl,
+                    deliveryMethod: CyteTra.GNL.Business.MailSender.SmtpDeliveryMethodType.Network,
+                    isBodyHtml: true
 
                         )
                     { DeliveryNotificationOptions = DeliveryNotificationOptions.OnSuccess | DeliveryNotificationOptions.OnFailure | DeliveryNotificationOptions.Delay };
@@ -1223,6 +1223,7 @@ namespace CyteTra.GNL.Web._TPL.VeliRandevu
         private CyteTra.GNL.Data.OgrenciSeviyeDAL MyOgrenciSeviyeDAL = new CyteTra.GNL.Data.OgrenciSeviyeDAL();
         private CyteTra.GNL.Data.OgrenciOkulBilgileriDAL MyOgrenciOkulBilgileriDAL = new CyteTra.GNL.Data.OgrenciOkulBilgileriDAL();
         private CyteTra.GNL.Data.SinifOgretmenDAL MySinifOgretmenDAL = new CyteTra.GNL.Data.SinifOgretmenDAL();
+        private CyteTra.OGT.Data.OgretmenDAL MyOgretmenDAL = new CyteTra.OGT.Data.OgretmenDAL();
         /// <summary>
         /// Table adapter used in cmbOgretmen_SelectedIndexChanged to fill dtogtdp.
         /// </summary>
