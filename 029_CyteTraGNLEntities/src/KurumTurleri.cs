@@ -16,11 +16,6 @@ namespace CyteTra.GNL.Entities
     /// </summary>
     public enum KurumTurleri
     {
-        // None is 0, the value an unset KurumTurleri field holds by default.
-        [DescriptionAttribute("")]
-        [CategoryAttribute("")]
-        None = 0,
-
         /// <summary>
         /// AmbientValue codes are shared between members. "IO" appears only here, but "OO" is
         /// carried by both Ortaokul and ImamHatipOrtaokul, so the code alone cannot tell those two

@@ -177,10 +177,6 @@ namespace CyteTra.KTP.Entities
     /// </summary>
     public enum YayinDurumlari
     {
-        // No condition given (0), the value an unset field holds.
-        [System.ComponentModel.Description("")]
-        BelirtilmemisDurum = 0,
-
         /// <summary>
         /// This scale is shared by Yayin.YayinDurumu and by both condition fields on Odunc, so a
         /// loan records the same scale at hand-out and at return.

@@ -144,7 +144,7 @@ public class Component_Selectors_OkulSelector : MainUserControl
             }
             else
             {
-                return KurumTurleri.None; // was KurumTurleri.UNDEFINED
+                return (KurumTurleri)0; // was KurumTurleri.UNDEFINED
             }
         }
     }

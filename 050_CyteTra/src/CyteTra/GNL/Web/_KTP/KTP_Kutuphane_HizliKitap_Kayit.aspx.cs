@@ -700,7 +700,7 @@ namespace CyteTra.GNL.Web._KTP
                     // Yayın Durumu seçimi
                     yayin.YayinDurumu = int.TryParse(dropIceride.SelectedValue, out int yayinDurumu)
                         ? (YayinDurumlari)yayinDurumu
-                        : YayinDurumlari.BelirtilmemisDurum;
+                        : (YayinDurumlari)0; // was YayinDurumlari.BelirtilmemisDurum
 
                     // Ödünç Durumu seçimi
                     yayin.OduncDurumu = int.TryParse(dropOduncDurumlari.SelectedValue, out int oduncDurumu)
