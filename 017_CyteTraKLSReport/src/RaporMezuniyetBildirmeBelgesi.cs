@@ -62,7 +62,7 @@ namespace CyteTra.KLS.Report
         /// Rapor Constructor without options, for the page's default report
         /// </summary>
         public RaporMezuniyetBildirmeBelgesi()
-            : base("KLS_MezuniyetBildirmeBelgesi")
+            : this(null)
         {
         }
 

@@ -1,12 +1,12 @@
 /*
  * Half-day period of an absence row (GNL_OgrenciDevamsizliklari.YarimGunPeriyodID): morning or
- * afternoon. The values are those of YarimGunPeriyoduDAL.PERIYOD_SABAH and PERIYOD_OGLE.
+ * afternoon, with the values of YarimGunPeriyoduDAL.PERIYOD_SABAH and PERIYOD_OGLE.
  */
 namespace CyteTra.GNL.Entities
 {
     public enum OgrenciDevamsizlikYarimGunTipi
     {
-        Sabah = 2,
-        OgledenSonra = 3
+        Sabah = CyteTra.GNL.Data.YarimGunPeriyoduDAL.PERIYOD_SABAH,
+        OgledenSonra = CyteTra.GNL.Data.YarimGunPeriyoduDAL.PERIYOD_OGLE
     }
 }
