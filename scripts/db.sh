@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
 # Starts the project's MariaDB on 127.0.0.1:3306 (data under .data/, ignored by git), with
-# lower_case_table_names=1 and sql_mode=MSSQL, creates the database CyteTra from db/*.sql on the
-# first start, and returns once the server answers. A running server is left as it is.
+# lower_case_table_names=1 and sql_mode=MSSQL, creates the database CyteTra from db/ on the first
+# start (or with --reload), and returns once the server answers. A running server is left as it is.
 set -euo pipefail
+export LC_ALL=C
 cd "$(dirname "$0")/.."
 ROOT="$PWD"
 DATA="$ROOT/.data/mariadb"
@@ -32,8 +33,17 @@ if [ "${NEW:-0}" = 1 ] || ! client -e 'USE CyteTra' >/dev/null 2>&1 || [ "${1:-}
   client -e "DROP DATABASE IF EXISTS CyteTra; CREATE DATABASE CyteTra;
     CREATE USER IF NOT EXISTS 'cytetra'@'127.0.0.1' IDENTIFIED BY 'cytetra';
     GRANT ALL ON CyteTra.* TO 'cytetra'@'127.0.0.1';"
-  for f in db/*.sql; do
+  # Tables and procedures first: the files that stand at db/ (all but the seed files), then
+  # each part's files db/<part folder>/*.sql (one per DAL class, all but seed.sql); then the
+  # seed rows: db/*seed*.sql, then db/<part folder>/seed.sql. Each group in name order.
+  shopt -s nullglob
+  files=()
+  for f in db/*.sql; do [[ "$f" == *seed* ]] || files+=("$f"); done
+  for f in db/*/*.sql; do [ "${f##*/}" = seed.sql ] || files+=("$f"); done
+  for f in db/*seed*.sql db/*/seed.sql; do files+=("$f"); done
+  for f in "${files[@]}"; do
     client --default-character-set=utf8mb4 CyteTra < "$f" || { echo "db: $f failed" >&2; exit 1; }
   done
+  echo "db: ${#files[@]} files loaded"
 fi
 echo "MariaDB on 127.0.0.1:$PORT, database CyteTra (user cytetra)"

@@ -155,6 +155,36 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             }
         }
 
+        /// <summary>
+        /// SQL Server let a procedure's parameters default to NULL, and many callers add a filter
+        /// only when it is set; MariaDB's procedures have no defaults. So each parameter that the
+        /// procedure declares and the command leaves out is added here, as NULL, once the command
+        /// has its open connection.
+        /// </summary>
+        private void AddLeftOutParameters(DbCommand command)
+        {
+            if (command.CommandType != CommandType.StoredProcedure) return;
+            DbCommand declared = CreateCommand(CommandType.StoredProcedure, command.CommandText);
+            declared.Connection = command.Connection;
+            declared.Transaction = command.Transaction;
+            DiscoverParameters(declared);
+            foreach (DbParameter parameter in declared.Parameters)
+            {
+                if (parameter.Direction == ParameterDirection.ReturnValue) continue;
+                string name = parameter.ParameterName.TrimStart('@', '?');
+                bool given = false;
+                foreach (DbParameter p in command.Parameters)
+                    if (string.Equals(p.ParameterName.TrimStart('@', '?'), name, StringComparison.OrdinalIgnoreCase)) { given = true; break; }
+                if (given) continue;
+                DbParameter leftOut = command.CreateParameter();
+                leftOut.ParameterName = BuildParameterName(name);
+                leftOut.DbType = parameter.DbType;
+                leftOut.Direction = parameter.Direction;
+                leftOut.Value = DBNull.Value;
+                command.Parameters.Add(leftOut);
+            }
+        }
+
         // ---- running ----
         private T Run<T>(DbCommand command, DbTransaction transaction, Func<DbCommand, T> action)
         {
@@ -162,13 +192,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             {
                 command.Connection = transaction.Connection;
                 command.Transaction = transaction;
+                AddLeftOutParameters(command);
                 return action(command);
             }
             using (DbConnection connection = CreateConnection())
             {
                 connection.Open();
                 command.Connection = connection;
-                try { return action(command); }
+                try { AddLeftOutParameters(command); return action(command); }
                 finally { command.Connection = null; }
             }
         }
@@ -193,7 +224,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             DbConnection connection = CreateConnection();
             connection.Open();
             command.Connection = connection;
-            try { return command.ExecuteReader(CommandBehavior.CloseConnection); }
+            try { AddLeftOutParameters(command); return command.ExecuteReader(CommandBehavior.CloseConnection); }
             catch { connection.Close(); throw; }
         }
         public IDataReader ExecuteReader(DbCommand command, DbTransaction transaction) => Run(command, transaction, c => (IDataReader)c.ExecuteReader());
@@ -245,7 +276,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
         {
             foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
-                if (c != null) { c.Connection = transaction.Connection; c.Transaction = transaction; }
+                if (c != null) { c.Connection = transaction.Connection; c.Transaction = transaction; AddLeftOutParameters(c); }
             return Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, false);
         }
 
@@ -256,7 +287,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                 connection.Open();
                 DbTransaction transaction = updateBehavior == UpdateBehavior.Transactional ? connection.BeginTransaction() : null;
                 foreach (DbCommand c in new[] { insertCommand, updateCommand, deleteCommand })
-                    if (c != null) { c.Connection = connection; c.Transaction = transaction; }
+                    if (c != null) { c.Connection = connection; c.Transaction = transaction; AddLeftOutParameters(c); }
                 try
                 {
                     int rows = Update(dataSet, tableName, insertCommand, updateCommand, deleteCommand, updateBehavior == UpdateBehavior.Continue);
