@@ -34,11 +34,10 @@ BEGIN
     WHERE K.TCKimlikNo = TcKimlikNo ORDER BY O.Sira;
 END //
 
--- KullaniciDAL.getByID(KisiID[, OkulID]): the person and user row with the roles held at the
--- first school, roles as "5,7". SQL Server let the OkulID parameter default; MySqlConnector needs
--- every declared parameter from the caller, and getByID(KisiID) sends only KisiID, so the
--- procedure declares KisiID alone and the OkulID that getByID(KisiID, OkulID) adds is not read.
-CREATE PROCEDURE PRC_GNL_Kullanici_Get(IN KisiID CHAR(36))
+-- KullaniciDAL.getByID(KisiID[, OkulID]): the person and user row with the roles held at OkulID,
+-- or at the first school when OkulID is left out (getByID(KisiID) sends no OkulID; it arrives as
+-- NULL), roles as "5,7".
+CREATE PROCEDURE PRC_GNL_Kullanici_Get(IN KisiID CHAR(36), IN OkulID CHAR(36))
 BEGIN
   SELECT K.KisiID, K.CinsiyetID, K.Adi, K.Soyadi, K.TCKimlikNo, K.ePosta, K.Yasamiyor, K.EPostaSifresi,
          U.KurumID, U.KullaniciAdi, U.Sifre, U.SifreSurekliGecerli, U.SifreSonKullanimTarihi, U.SonLoginTarihi,
@@ -47,7 +46,7 @@ BEGIN
            WHERE R.OkulKullaniciID = OK.OkulKullaniciID) AS Roller
     FROM GNL_Kisiler K
     INNER JOIN GNL_Kullanicilar U ON U.KisiID = K.KisiID
-    LEFT JOIN GNL_OkulKullanicilari OK ON OK.KisiID = K.KisiID
+    LEFT JOIN GNL_OkulKullanicilari OK ON OK.KisiID = K.KisiID AND (OkulID IS NULL OR OK.OkulID = OkulID)
     WHERE K.KisiID = KisiID
     LIMIT 1;
 END //
