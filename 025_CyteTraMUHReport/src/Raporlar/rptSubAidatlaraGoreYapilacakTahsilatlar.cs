@@ -1,0 +1,131 @@
+/*
+ * Sub-report of rptYoneticiRaporu: the collections to be made, by fee type, between the two dates. The
+ * caller hands in the rows of PRC_MUH_YoneticiRaporu (Muh_BorcluOdemePlaniDAL.findTahsilatByAidat), one per
+ * fee type with the instalment amounts that Muh_BorcluOdemePlaniDAL's fields name.
+ */
+using System;
+using System.ComponentModel;
+using DataDynamics.ActiveReports;
+
+namespace CyteTra.MUH.Report.Raporlar
+{
+    public class rptSubAidatlaraGoreYapilacakTahsilatlar : ActiveReport3
+    {
+        public rptSubAidatlaraGoreYapilacakTahsilatlar(System.Data.DataTable data, DateTime? baslangicTarihi, DateTime? bitisTarihi)
+        {
+            InitializeComponent();
+            this.DataSource = data;
+            txtTarihAraligi.Text = (baslangicTarihi.HasValue ? baslangicTarihi.Value.ToShortDateString() : "") + " - " + (bitisTarihi.HasValue ? bitisTarihi.Value.ToShortDateString() : "");
+        }
+
+        #region ActiveReports Designer generated code
+
+        private ReportHeader reportHeader;
+        private Label lblBaslik;
+        private TextBox txtTarihAraligi;
+        private Detail detail;
+        private TextBox txtBorcTuru;
+        private TextBox txtTaksitTutari;
+        private TextBox txtOdenenTutar;
+        private TextBox txtBakiye;
+
+        private void InitializeComponent()
+        {
+            this.reportHeader = new ReportHeader();
+            this.lblBaslik = new Label();
+            this.txtTarihAraligi = new TextBox();
+            this.detail = new Detail();
+            this.txtBorcTuru = new TextBox();
+            this.txtTaksitTutari = new TextBox();
+            this.txtOdenenTutar = new TextBox();
+            this.txtBakiye = new TextBox();
+            ((ISupportInitialize)(this)).BeginInit();
+            //
+            // reportHeader
+            //
+            this.reportHeader.Controls.AddRange(new ARControl[] {
+                this.lblBaslik,
+                this.txtTarihAraligi});
+            this.reportHeader.Name = "reportHeader";
+            this.reportHeader.Height = 0.45F;
+            //
+            // lblBaslik
+            //
+            this.lblBaslik.Height = 0.25F;
+            this.lblBaslik.Left = 0F;
+            this.lblBaslik.Name = "lblBaslik";
+            this.lblBaslik.Text = "AİDATLARA GÖRE YAPILACAK TAHSİLATLAR";
+            this.lblBaslik.Top = 0F;
+            this.lblBaslik.Width = 7.2F;
+            //
+            // txtTarihAraligi
+            //
+            this.txtTarihAraligi.Height = 0.2F;
+            this.txtTarihAraligi.Left = 0F;
+            this.txtTarihAraligi.Name = "txtTarihAraligi";
+            this.txtTarihAraligi.Text = null;
+            this.txtTarihAraligi.Top = 0.25F;
+            this.txtTarihAraligi.Width = 1.5F;
+            //
+            // detail
+            //
+            this.detail.Controls.AddRange(new ARControl[] {
+                this.txtBorcTuru,
+                this.txtTaksitTutari,
+                this.txtOdenenTutar,
+                this.txtBakiye});
+            this.detail.Name = "detail";
+            this.detail.Height = 0.2F;
+            //
+            // txtBorcTuru
+            //
+            this.txtBorcTuru.DataField = "BorcTuru";
+            this.txtBorcTuru.Height = 0.2F;
+            this.txtBorcTuru.Left = 0F;
+            this.txtBorcTuru.Name = "txtBorcTuru";
+            this.txtBorcTuru.Text = null;
+            this.txtBorcTuru.Top = 0F;
+            this.txtBorcTuru.Width = 1.5F;
+            //
+            // txtTaksitTutari
+            //
+            this.txtTaksitTutari.DataField = "TaksitTutari";
+            this.txtTaksitTutari.Height = 0.2F;
+            this.txtTaksitTutari.Left = 1.5F;
+            this.txtTaksitTutari.Name = "txtTaksitTutari";
+            this.txtTaksitTutari.Text = null;
+            this.txtTaksitTutari.Top = 0F;
+            this.txtTaksitTutari.Width = 1.5F;
+            //
+            // txtOdenenTutar
+            //
+            this.txtOdenenTutar.DataField = "OdenenTutar";
+            this.txtOdenenTutar.Height = 0.2F;
+            this.txtOdenenTutar.Left = 3F;
+            this.txtOdenenTutar.Name = "txtOdenenTutar";
+            this.txtOdenenTutar.Text = null;
+            this.txtOdenenTutar.Top = 0F;
+            this.txtOdenenTutar.Width = 1.5F;
+            //
+            // txtBakiye
+            //
+            this.txtBakiye.DataField = "Bakiye";
+            this.txtBakiye.Height = 0.2F;
+            this.txtBakiye.Left = 4.5F;
+            this.txtBakiye.Name = "txtBakiye";
+            this.txtBakiye.Text = null;
+            this.txtBakiye.Top = 0F;
+            this.txtBakiye.Width = 1.5F;
+            //
+            // rptSubAidatlaraGoreYapilacakTahsilatlar
+            //
+            this.MasterReport = false;
+            this.PrintWidth = 7.2F;
+            this.Sections.Add(this.reportHeader);
+            this.Sections.Add(this.detail);
+            ((ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+    }
+}
