@@ -97,7 +97,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     // The constructor argument true is passed through unchanged; its effect is
                     // decided inside the wrapper.
                     if (_raporSubReportBDersler == null)
-                        _raporSubReportBDersler = new CyteTra.KRM.Report.Raporlar.RaporSubReportTasdikname_ListeTuru2_SorumluDersler(true);
+                        _raporSubReportBDersler = new CyteTra.KRM.Report.RaporSubReportTasdikname_ListeTuru2_SorumluDersler(true); // was CyteTra.KRM.Report.Raporlar.RaporSubReportTasdikname_ListeTuru2_SorumluDersler
                     // Same order as above: set the level ID first, then build the report and hand
                     // it to the SorumluDerslersubReport control.
                     _raporSubReportBDersler.ID = Fields["OgrenciSeviyeID"].Value.ToString();
