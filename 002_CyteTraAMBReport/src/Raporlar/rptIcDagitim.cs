@@ -54,43 +54,28 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtBelgeTarihi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "İÇ DAĞITIM BELGESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtIsletmeAdi
-            //
             this.txtIsletmeAdi.DataField = "IsletmeAdi";
             this.txtIsletmeAdi.Height = 0.2F;
             this.txtIsletmeAdi.Left = 0F;
             this.txtIsletmeAdi.Name = "txtIsletmeAdi";
-            this.txtIsletmeAdi.Text = null;
             this.txtIsletmeAdi.Top = 0.25F;
             this.txtIsletmeAdi.Width = 1.5F;
-            //
-            // txtSiraNo
-            //
             this.txtSiraNo.DataField = "SiraNo";
             this.txtSiraNo.Height = 0.2F;
             this.txtSiraNo.Left = 1.5F;
             this.txtSiraNo.Name = "txtSiraNo";
-            this.txtSiraNo.Text = null;
             this.txtSiraNo.Top = 0.25F;
             this.txtSiraNo.Width = 1.5F;
-            //
-            // txtBelgeTarihi
-            //
             this.txtBelgeTarihi.DataField = "BelgeTarihi";
             this.txtBelgeTarihi.Height = 0.2F;
             this.txtBelgeTarihi.Left = 3F;
             this.txtBelgeTarihi.Name = "txtBelgeTarihi";
-            this.txtBelgeTarihi.Text = null;
             this.txtBelgeTarihi.Top = 0.25F;
             this.txtBelgeTarihi.Width = 1.5F;
             //
@@ -103,44 +88,28 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtToplamTutari});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtMalzemeAdi
-            //
             this.txtMalzemeAdi.DataField = "MalzemeAdi";
             this.txtMalzemeAdi.Height = 0.2F;
             this.txtMalzemeAdi.Left = 0F;
             this.txtMalzemeAdi.Name = "txtMalzemeAdi";
-            this.txtMalzemeAdi.Text = null;
             this.txtMalzemeAdi.Top = 0F;
             this.txtMalzemeAdi.Width = 1.5F;
-            //
-            // txtMiktar
-            //
             this.txtMiktar.DataField = "Miktar";
             this.txtMiktar.Height = 0.2F;
             this.txtMiktar.Left = 1.5F;
             this.txtMiktar.Name = "txtMiktar";
-            this.txtMiktar.Text = null;
             this.txtMiktar.Top = 0F;
             this.txtMiktar.Width = 1.5F;
-            //
-            // txtBirimFiyat
-            //
             this.txtBirimFiyat.DataField = "BirimFiyat";
             this.txtBirimFiyat.Height = 0.2F;
             this.txtBirimFiyat.Left = 3F;
             this.txtBirimFiyat.Name = "txtBirimFiyat";
-            this.txtBirimFiyat.Text = null;
             this.txtBirimFiyat.Top = 0F;
             this.txtBirimFiyat.Width = 1.5F;
-            //
-            // txtToplamTutari
-            //
             this.txtToplamTutari.DataField = "ToplamTutari";
             this.txtToplamTutari.Height = 0.2F;
             this.txtToplamTutari.Left = 4.5F;
             this.txtToplamTutari.Name = "txtToplamTutari";
-            this.txtToplamTutari.Text = null;
             this.txtToplamTutari.Top = 0F;
             this.txtToplamTutari.Width = 1.5F;
             //

@@ -58,43 +58,28 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtBelgeTarihi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "MAL GİRİŞ BELGESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTedarikciAdi
-            //
             this.txtTedarikciAdi.DataField = "TedarikciAdi";
             this.txtTedarikciAdi.Height = 0.2F;
             this.txtTedarikciAdi.Left = 0F;
             this.txtTedarikciAdi.Name = "txtTedarikciAdi";
-            this.txtTedarikciAdi.Text = null;
             this.txtTedarikciAdi.Top = 0.25F;
             this.txtTedarikciAdi.Width = 1.5F;
-            //
-            // txtBelgeNo
-            //
             this.txtBelgeNo.DataField = "BelgeNo";
             this.txtBelgeNo.Height = 0.2F;
             this.txtBelgeNo.Left = 1.5F;
             this.txtBelgeNo.Name = "txtBelgeNo";
-            this.txtBelgeNo.Text = null;
             this.txtBelgeNo.Top = 0.25F;
             this.txtBelgeNo.Width = 1.5F;
-            //
-            // txtBelgeTarihi
-            //
             this.txtBelgeTarihi.DataField = "BelgeTarihi";
             this.txtBelgeTarihi.Height = 0.2F;
             this.txtBelgeTarihi.Left = 3F;
             this.txtBelgeTarihi.Name = "txtBelgeTarihi";
-            this.txtBelgeTarihi.Text = null;
             this.txtBelgeTarihi.Top = 0.25F;
             this.txtBelgeTarihi.Width = 1.5F;
             //
@@ -109,64 +94,40 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtToplamTutari});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtMalzemeAdi
-            //
             this.txtMalzemeAdi.DataField = "MalzemeAdi";
             this.txtMalzemeAdi.Height = 0.2F;
             this.txtMalzemeAdi.Left = 0F;
             this.txtMalzemeAdi.Name = "txtMalzemeAdi";
-            this.txtMalzemeAdi.Text = null;
             this.txtMalzemeAdi.Top = 0F;
             this.txtMalzemeAdi.Width = 1.2F;
-            //
-            // txtMiktar
-            //
             this.txtMiktar.DataField = "Miktar";
             this.txtMiktar.Height = 0.2F;
             this.txtMiktar.Left = 1.2F;
             this.txtMiktar.Name = "txtMiktar";
-            this.txtMiktar.Text = null;
             this.txtMiktar.Top = 0F;
             this.txtMiktar.Width = 1.2F;
-            //
-            // txtBirimFiyat
-            //
             this.txtBirimFiyat.DataField = "BirimFiyat";
             this.txtBirimFiyat.Height = 0.2F;
             this.txtBirimFiyat.Left = 2.4F;
             this.txtBirimFiyat.Name = "txtBirimFiyat";
-            this.txtBirimFiyat.Text = null;
             this.txtBirimFiyat.Top = 0F;
             this.txtBirimFiyat.Width = 1.2F;
-            //
-            // txtKdv
-            //
             this.txtKdv.DataField = "Kdv";
             this.txtKdv.Height = 0.2F;
             this.txtKdv.Left = 3.6F;
             this.txtKdv.Name = "txtKdv";
-            this.txtKdv.Text = null;
             this.txtKdv.Top = 0F;
             this.txtKdv.Width = 1.2F;
-            //
-            // txtKdvTutari
-            //
             this.txtKdvTutari.DataField = "KdvTutari";
             this.txtKdvTutari.Height = 0.2F;
             this.txtKdvTutari.Left = 4.8F;
             this.txtKdvTutari.Name = "txtKdvTutari";
-            this.txtKdvTutari.Text = null;
             this.txtKdvTutari.Top = 0F;
             this.txtKdvTutari.Width = 1.2F;
-            //
-            // txtToplamTutari
-            //
             this.txtToplamTutari.DataField = "ToplamTutari";
             this.txtToplamTutari.Height = 0.2F;
             this.txtToplamTutari.Left = 6F;
             this.txtToplamTutari.Name = "txtToplamTutari";
-            this.txtToplamTutari.Text = null;
             this.txtToplamTutari.Top = 0F;
             this.txtToplamTutari.Width = 1.2F;
             //

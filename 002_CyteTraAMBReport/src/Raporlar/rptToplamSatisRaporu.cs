@@ -61,31 +61,20 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.lblTerminalAdi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "TOPLAM SATIŞ RAPORU";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // lblOkulAdi
-            //
             this.lblOkulAdi.Height = 0.2F;
             this.lblOkulAdi.Left = 0F;
             this.lblOkulAdi.Name = "lblOkulAdi";
-            this.lblOkulAdi.Text = null;
             this.lblOkulAdi.Top = 0.25F;
             this.lblOkulAdi.Width = 1.5F;
-            //
-            // lblTerminalAdi
-            //
             this.lblTerminalAdi.Height = 0.2F;
             this.lblTerminalAdi.Left = 1.5F;
             this.lblTerminalAdi.Name = "lblTerminalAdi";
-            this.lblTerminalAdi.Text = null;
             this.lblTerminalAdi.Top = 0.25F;
             this.lblTerminalAdi.Width = 1.5F;
             //
@@ -99,54 +88,34 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtSatisFiyati});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtTarih
-            //
             this.txtTarih.DataField = "Tarih";
             this.txtTarih.Height = 0.2F;
             this.txtTarih.Left = 0F;
             this.txtTarih.Name = "txtTarih";
-            this.txtTarih.Text = null;
             this.txtTarih.Top = 0F;
             this.txtTarih.Width = 1.44F;
-            //
-            // txtBarkodNo
-            //
             this.txtBarkodNo.DataField = "BarkodNo";
             this.txtBarkodNo.Height = 0.2F;
             this.txtBarkodNo.Left = 1.44F;
             this.txtBarkodNo.Name = "txtBarkodNo";
-            this.txtBarkodNo.Text = null;
             this.txtBarkodNo.Top = 0F;
             this.txtBarkodNo.Width = 1.44F;
-            //
-            // txtUrunAdi
-            //
             this.txtUrunAdi.DataField = "UrunAdi";
             this.txtUrunAdi.Height = 0.2F;
             this.txtUrunAdi.Left = 2.88F;
             this.txtUrunAdi.Name = "txtUrunAdi";
-            this.txtUrunAdi.Text = null;
             this.txtUrunAdi.Top = 0F;
             this.txtUrunAdi.Width = 1.44F;
-            //
-            // txtAdet
-            //
             this.txtAdet.DataField = "Adet";
             this.txtAdet.Height = 0.2F;
             this.txtAdet.Left = 4.32F;
             this.txtAdet.Name = "txtAdet";
-            this.txtAdet.Text = null;
             this.txtAdet.Top = 0F;
             this.txtAdet.Width = 1.44F;
-            //
-            // txtSatisFiyati
-            //
             this.txtSatisFiyati.DataField = "SatisFiyati";
             this.txtSatisFiyati.Height = 0.2F;
             this.txtSatisFiyati.Left = 5.76F;
             this.txtSatisFiyati.Name = "txtSatisFiyati";
-            this.txtSatisFiyati.Text = null;
             this.txtSatisFiyati.Top = 0F;
             this.txtSatisFiyati.Width = 1.44F;
             //
@@ -157,22 +126,14 @@ namespace CyteTra.AMB.Report.Raporlar
                 this.txtToplamIade});
             this.reportFooter.Name = "reportFooter";
             this.reportFooter.Height = 0.2F;
-            //
-            // txtToplamSatis
-            //
             this.txtToplamSatis.Height = 0.2F;
             this.txtToplamSatis.Left = 0F;
             this.txtToplamSatis.Name = "txtToplamSatis";
-            this.txtToplamSatis.Text = null;
             this.txtToplamSatis.Top = 0F;
             this.txtToplamSatis.Width = 1.5F;
-            //
-            // txtToplamIade
-            //
             this.txtToplamIade.Height = 0.2F;
             this.txtToplamIade.Left = 1.5F;
             this.txtToplamIade.Name = "txtToplamIade";
-            this.txtToplamIade.Text = null;
             this.txtToplamIade.Top = 0F;
             this.txtToplamIade.Width = 1.5F;
             //

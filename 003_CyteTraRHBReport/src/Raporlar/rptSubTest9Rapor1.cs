@@ -46,23 +46,16 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtTestNoTarihi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "TEST SONUÇ LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTestNoTarihi
-            //
             this.txtTestNoTarihi.DataField = "TestNoTarihi";
             this.txtTestNoTarihi.Height = 0.2F;
             this.txtTestNoTarihi.Left = 0F;
             this.txtTestNoTarihi.Name = "txtTestNoTarihi";
-            this.txtTestNoTarihi.Text = null;
             this.txtTestNoTarihi.Top = 0.25F;
             this.txtTestNoTarihi.Width = 1.5F;
             //
@@ -74,34 +67,22 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtGrupNo});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 0F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0F;
             this.txtAdiSoyadi.Width = 1.5F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 1.5F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.5F;
-            //
-            // txtGrupNo
-            //
             this.txtGrupNo.DataField = "GrupNo";
             this.txtGrupNo.Height = 0.2F;
             this.txtGrupNo.Left = 3F;
             this.txtGrupNo.Name = "txtGrupNo";
-            this.txtGrupNo.Text = null;
             this.txtGrupNo.Top = 0F;
             this.txtGrupNo.Width = 1.5F;
             //

@@ -58,41 +58,26 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtTestNoTarihi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "TEST SONUÇ LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // lblTestTuru
-            //
             this.lblTestTuru.Height = 0.2F;
             this.lblTestTuru.Left = 0F;
             this.lblTestTuru.Name = "lblTestTuru";
-            this.lblTestTuru.Text = null;
             this.lblTestTuru.Top = 0.25F;
             this.lblTestTuru.Width = 1.5F;
-            //
-            // lblListeAciklama
-            //
             this.lblListeAciklama.Height = 0.2F;
             this.lblListeAciklama.Left = 1.5F;
             this.lblListeAciklama.Name = "lblListeAciklama";
-            this.lblListeAciklama.Text = null;
             this.lblListeAciklama.Top = 0.25F;
             this.lblListeAciklama.Width = 1.5F;
-            //
-            // txtTestNoTarihi
-            //
             this.txtTestNoTarihi.DataField = "TestNoTarihi";
             this.txtTestNoTarihi.Height = 0.2F;
             this.txtTestNoTarihi.Left = 3F;
             this.txtTestNoTarihi.Name = "txtTestNoTarihi";
-            this.txtTestNoTarihi.Text = null;
             this.txtTestNoTarihi.Top = 0.25F;
             this.txtTestNoTarihi.Width = 1.5F;
             //
@@ -106,54 +91,34 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtSonuc});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.44F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 1.44F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0F;
             this.txtAdiSoyadi.Width = 1.44F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 2.88F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.44F;
-            //
-            // txtPuani
-            //
             this.txtPuani.DataField = "Puani";
             this.txtPuani.Height = 0.2F;
             this.txtPuani.Left = 4.32F;
             this.txtPuani.Name = "txtPuani";
-            this.txtPuani.Text = null;
             this.txtPuani.Top = 0F;
             this.txtPuani.Width = 1.44F;
-            //
-            // txtSonuc
-            //
             this.txtSonuc.DataField = "Sonuc";
             this.txtSonuc.Height = 0.2F;
             this.txtSonuc.Left = 5.76F;
             this.txtSonuc.Name = "txtSonuc";
-            this.txtSonuc.Text = null;
             this.txtSonuc.Top = 0F;
             this.txtSonuc.Width = 1.44F;
             //

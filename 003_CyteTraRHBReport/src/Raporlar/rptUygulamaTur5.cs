@@ -45,23 +45,16 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtTestTuru});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "UYGULAMA FORMU";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTestTuru
-            //
             this.txtTestTuru.DataField = "TestTuru";
             this.txtTestTuru.Height = 0.2F;
             this.txtTestTuru.Left = 0F;
             this.txtTestTuru.Name = "txtTestTuru";
-            this.txtTestTuru.Text = null;
             this.txtTestTuru.Top = 0.25F;
             this.txtTestTuru.Width = 1.5F;
             //
@@ -73,34 +66,22 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtSoruAciklama});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtSoruNo
-            //
             this.txtSoruNo.DataField = "SoruNo";
             this.txtSoruNo.Height = 0.2F;
             this.txtSoruNo.Left = 0F;
             this.txtSoruNo.Name = "txtSoruNo";
-            this.txtSoruNo.Text = null;
             this.txtSoruNo.Top = 0F;
             this.txtSoruNo.Width = 1.5F;
-            //
-            // txtSoruMetni
-            //
             this.txtSoruMetni.DataField = "SoruMetni";
             this.txtSoruMetni.Height = 0.2F;
             this.txtSoruMetni.Left = 1.5F;
             this.txtSoruMetni.Name = "txtSoruMetni";
-            this.txtSoruMetni.Text = null;
             this.txtSoruMetni.Top = 0F;
             this.txtSoruMetni.Width = 1.5F;
-            //
-            // txtSoruAciklama
-            //
             this.txtSoruAciklama.DataField = "SoruAciklama";
             this.txtSoruAciklama.Height = 0.2F;
             this.txtSoruAciklama.Left = 3F;
             this.txtSoruAciklama.Name = "txtSoruAciklama";
-            this.txtSoruAciklama.Text = null;
             this.txtSoruAciklama.Top = 0F;
             this.txtSoruAciklama.Width = 1.5F;
             //

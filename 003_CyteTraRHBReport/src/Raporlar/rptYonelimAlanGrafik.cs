@@ -53,31 +53,20 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.lblListeAciklama});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "ALANLARA GÖRE SONUÇLAR";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // lblTestTuru
-            //
             this.lblTestTuru.Height = 0.2F;
             this.lblTestTuru.Left = 0F;
             this.lblTestTuru.Name = "lblTestTuru";
-            this.lblTestTuru.Text = null;
             this.lblTestTuru.Top = 0.25F;
             this.lblTestTuru.Width = 1.5F;
-            //
-            // lblListeAciklama
-            //
             this.lblListeAciklama.Height = 0.2F;
             this.lblListeAciklama.Left = 1.5F;
             this.lblListeAciklama.Name = "lblListeAciklama";
-            this.lblListeAciklama.Text = null;
             this.lblListeAciklama.Top = 0.25F;
             this.lblListeAciklama.Width = 1.5F;
             //
@@ -90,44 +79,28 @@ namespace CyteTra.RHB.Report.Raporlar
                 this.txtPuan});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 0F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0F;
             this.txtAdiSoyadi.Width = 1.5F;
-            //
-            // txtSinifi
-            //
             this.txtSinifi.DataField = "Sinifi";
             this.txtSinifi.Height = 0.2F;
             this.txtSinifi.Left = 1.5F;
             this.txtSinifi.Name = "txtSinifi";
-            this.txtSinifi.Text = null;
             this.txtSinifi.Top = 0F;
             this.txtSinifi.Width = 1.5F;
-            //
-            // txtAlan
-            //
             this.txtAlan.DataField = "Alan";
             this.txtAlan.Height = 0.2F;
             this.txtAlan.Left = 3F;
             this.txtAlan.Name = "txtAlan";
-            this.txtAlan.Text = null;
             this.txtAlan.Top = 0F;
             this.txtAlan.Width = 1.5F;
-            //
-            // txtPuan
-            //
             this.txtPuan.DataField = "Puan";
             this.txtPuan.Height = 0.2F;
             this.txtPuan.Left = 4.5F;
             this.txtPuan.Name = "txtPuan";
-            this.txtPuan.Text = null;
             this.txtPuan.Top = 0F;
             this.txtPuan.Width = 1.5F;
             //

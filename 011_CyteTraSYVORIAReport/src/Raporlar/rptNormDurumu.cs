@@ -52,9 +52,6 @@ namespace CyteTra.SYVORIA.Report.Raporlar
                 this.lblBaslik});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -74,74 +71,46 @@ namespace CyteTra.SYVORIA.Report.Raporlar
                 this.txtIhtiyac});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtKodu
-            //
             this.txtKodu.DataField = "Kodu";
             this.txtKodu.Height = 0.2F;
             this.txtKodu.Left = 0F;
             this.txtKodu.Name = "txtKodu";
-            this.txtKodu.Text = null;
             this.txtKodu.Top = 0F;
             this.txtKodu.Width = 1.2F;
-            //
-            // txtBrans
-            //
             this.txtBrans.DataField = "Brans";
             this.txtBrans.Height = 0.2F;
             this.txtBrans.Left = 1.2F;
             this.txtBrans.Name = "txtBrans";
-            this.txtBrans.Text = null;
             this.txtBrans.Top = 0F;
             this.txtBrans.Width = 1.2F;
-            //
-            // txtToplamDersSaati
-            //
             this.txtToplamDersSaati.DataField = "ToplamDersSaati";
             this.txtToplamDersSaati.Height = 0.2F;
             this.txtToplamDersSaati.Left = 2.4F;
             this.txtToplamDersSaati.Name = "txtToplamDersSaati";
-            this.txtToplamDersSaati.Text = null;
             this.txtToplamDersSaati.Top = 0F;
             this.txtToplamDersSaati.Width = 1.2F;
-            //
-            // txtNorm
-            //
             this.txtNorm.DataField = "Norm";
             this.txtNorm.Height = 0.2F;
             this.txtNorm.Left = 3.6F;
             this.txtNorm.Name = "txtNorm";
-            this.txtNorm.Text = null;
             this.txtNorm.Top = 0F;
             this.txtNorm.Width = 1.2F;
-            //
-            // txtMevcut
-            //
             this.txtMevcut.DataField = "Mevcut";
             this.txtMevcut.Height = 0.2F;
             this.txtMevcut.Left = 4.8F;
             this.txtMevcut.Name = "txtMevcut";
-            this.txtMevcut.Text = null;
             this.txtMevcut.Top = 0F;
             this.txtMevcut.Width = 1.2F;
-            //
-            // txtSozlesmeli
-            //
             this.txtSozlesmeli.DataField = "Sozlesmeli";
             this.txtSozlesmeli.Height = 0.2F;
             this.txtSozlesmeli.Left = 6F;
             this.txtSozlesmeli.Name = "txtSozlesmeli";
-            this.txtSozlesmeli.Text = null;
             this.txtSozlesmeli.Top = 0F;
             this.txtSozlesmeli.Width = 1.2F;
-            //
-            // txtIhtiyac
-            //
             this.txtIhtiyac.DataField = "Ihtiyac";
             this.txtIhtiyac.Height = 0.2F;
             this.txtIhtiyac.Left = 0F;
             this.txtIhtiyac.Name = "txtIhtiyac";
-            this.txtIhtiyac.Text = null;
             this.txtIhtiyac.Top = 0.2F;
             this.txtIhtiyac.Width = 1.5F;
             //

@@ -55,9 +55,6 @@ namespace CyteTra.SYVORIA.Report.Raporlar
                 this.lblBaslik});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -78,84 +75,52 @@ namespace CyteTra.SYVORIA.Report.Raporlar
                 this.txtBursluToplam});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtSeviyeAdi
-            //
             this.txtSeviyeAdi.DataField = "SeviyeAdi";
             this.txtSeviyeAdi.Height = 0.2F;
             this.txtSeviyeAdi.Left = 0F;
             this.txtSeviyeAdi.Name = "txtSeviyeAdi";
-            this.txtSeviyeAdi.Text = null;
             this.txtSeviyeAdi.Top = 0F;
             this.txtSeviyeAdi.Width = 1.2F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 1.2F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.2F;
-            //
-            // txtSubeSayisi
-            //
             this.txtSubeSayisi.DataField = "SubeSayisi";
             this.txtSubeSayisi.Height = 0.2F;
             this.txtSubeSayisi.Left = 2.4F;
             this.txtSubeSayisi.Name = "txtSubeSayisi";
-            this.txtSubeSayisi.Text = null;
             this.txtSubeSayisi.Top = 0F;
             this.txtSubeSayisi.Width = 1.2F;
-            //
-            // txtErkekSayisi
-            //
             this.txtErkekSayisi.DataField = "ErkekSayisi";
             this.txtErkekSayisi.Height = 0.2F;
             this.txtErkekSayisi.Left = 3.6F;
             this.txtErkekSayisi.Name = "txtErkekSayisi";
-            this.txtErkekSayisi.Text = null;
             this.txtErkekSayisi.Top = 0F;
             this.txtErkekSayisi.Width = 1.2F;
-            //
-            // txtKizSayisi
-            //
             this.txtKizSayisi.DataField = "KizSayisi";
             this.txtKizSayisi.Height = 0.2F;
             this.txtKizSayisi.Left = 4.8F;
             this.txtKizSayisi.Name = "txtKizSayisi";
-            this.txtKizSayisi.Text = null;
             this.txtKizSayisi.Top = 0F;
             this.txtKizSayisi.Width = 1.2F;
-            //
-            // txtToplam
-            //
             this.txtToplam.DataField = "Toplam";
             this.txtToplam.Height = 0.2F;
             this.txtToplam.Left = 6F;
             this.txtToplam.Name = "txtToplam";
-            this.txtToplam.Text = null;
             this.txtToplam.Top = 0F;
             this.txtToplam.Width = 1.2F;
-            //
-            // txtYatiliToplam
-            //
             this.txtYatiliToplam.DataField = "YatiliToplam";
             this.txtYatiliToplam.Height = 0.2F;
             this.txtYatiliToplam.Left = 0F;
             this.txtYatiliToplam.Name = "txtYatiliToplam";
-            this.txtYatiliToplam.Text = null;
             this.txtYatiliToplam.Top = 0.2F;
             this.txtYatiliToplam.Width = 1.5F;
-            //
-            // txtBursluToplam
-            //
             this.txtBursluToplam.DataField = "BursluToplam";
             this.txtBursluToplam.Height = 0.2F;
             this.txtBursluToplam.Left = 1.5F;
             this.txtBursluToplam.Name = "txtBursluToplam";
-            this.txtBursluToplam.Text = null;
             this.txtBursluToplam.Top = 0.2F;
             this.txtBursluToplam.Width = 1.5F;
             //

@@ -111,355 +111,202 @@ namespace CyteTra.OGT.Report.Raporlar
                 this.KurumKayitNoTxt2});
             this.detail.Name = "detail";
             this.detail.Height = 1.65F;
-            //
-            // RaporBaslikLbl
-            //
             this.RaporBaslikLbl.Height = 0.25F;
             this.RaporBaslikLbl.Left = 0F;
             this.RaporBaslikLbl.Name = "RaporBaslikLbl";
             this.RaporBaslikLbl.Text = "RaporHastaSevk_RaporBaslik";
             this.RaporBaslikLbl.Top = 0F;
             this.RaporBaslikLbl.Width = 7.2F;
-            //
-            // KurumTxt
-            //
             this.KurumTxt.Height = 0.2F;
             this.KurumTxt.Left = 0F;
             this.KurumTxt.Name = "KurumTxt";
-            this.KurumTxt.Text = null;
             this.KurumTxt.Top = 0.25F;
             this.KurumTxt.Width = 1.2F;
-            //
-            // MemurAdSoyadTxt
-            //
             this.MemurAdSoyadTxt.Height = 0.2F;
             this.MemurAdSoyadTxt.Left = 1.2F;
             this.MemurAdSoyadTxt.Name = "MemurAdSoyadTxt";
-            this.MemurAdSoyadTxt.Text = null;
             this.MemurAdSoyadTxt.Top = 0.25F;
             this.MemurAdSoyadTxt.Width = 1.2F;
-            //
-            // MemurTCKimlikNoTxt
-            //
             this.MemurTCKimlikNoTxt.Height = 0.2F;
             this.MemurTCKimlikNoTxt.Left = 2.4F;
             this.MemurTCKimlikNoTxt.Name = "MemurTCKimlikNoTxt";
-            this.MemurTCKimlikNoTxt.Text = null;
             this.MemurTCKimlikNoTxt.Top = 0.25F;
             this.MemurTCKimlikNoTxt.Width = 1.2F;
-            //
-            // HastaTCKimlikNoLbl
-            //
             this.HastaTCKimlikNoLbl.Height = 0.2F;
             this.HastaTCKimlikNoLbl.Left = 3.6F;
             this.HastaTCKimlikNoLbl.Name = "HastaTCKimlikNoLbl";
             this.HastaTCKimlikNoLbl.Text = "RaporHastaSevk_HastaninTCKimlikNo";
             this.HastaTCKimlikNoLbl.Top = 0.25F;
             this.HastaTCKimlikNoLbl.Width = 1.2F;
-            //
-            // HastaTCKimlikNoTxt
-            //
             this.HastaTCKimlikNoTxt.Height = 0.2F;
             this.HastaTCKimlikNoTxt.Left = 4.8F;
             this.HastaTCKimlikNoTxt.Name = "HastaTCKimlikNoTxt";
-            this.HastaTCKimlikNoTxt.Text = null;
             this.HastaTCKimlikNoTxt.Top = 0.25F;
             this.HastaTCKimlikNoTxt.Width = 1.2F;
-            //
-            // HastaSaglikKarneNoLbl
-            //
             this.HastaSaglikKarneNoLbl.Height = 0.2F;
             this.HastaSaglikKarneNoLbl.Left = 6F;
             this.HastaSaglikKarneNoLbl.Name = "HastaSaglikKarneNoLbl";
             this.HastaSaglikKarneNoLbl.Text = "RaporHastaSevk_HastaninSaglikKarneNo";
             this.HastaSaglikKarneNoLbl.Top = 0.25F;
             this.HastaSaglikKarneNoLbl.Width = 1.2F;
-            //
-            // HastaSaglikKarneNoTxt
-            //
             this.HastaSaglikKarneNoTxt.Height = 0.2F;
             this.HastaSaglikKarneNoTxt.Left = 0F;
             this.HastaSaglikKarneNoTxt.Name = "HastaSaglikKarneNoTxt";
-            this.HastaSaglikKarneNoTxt.Text = null;
             this.HastaSaglikKarneNoTxt.Top = 0.45F;
             this.HastaSaglikKarneNoTxt.Width = 1.2F;
-            //
-            // HastaAdSoyadTxt
-            //
             this.HastaAdSoyadTxt.Height = 0.2F;
             this.HastaAdSoyadTxt.Left = 1.2F;
             this.HastaAdSoyadTxt.Name = "HastaAdSoyadTxt";
-            this.HastaAdSoyadTxt.Text = null;
             this.HastaAdSoyadTxt.Top = 0.45F;
             this.HastaAdSoyadTxt.Width = 1.2F;
-            //
-            // HastaYakinligiTxt
-            //
             this.HastaYakinligiTxt.Height = 0.2F;
             this.HastaYakinligiTxt.Left = 2.4F;
             this.HastaYakinligiTxt.Name = "HastaYakinligiTxt";
-            this.HastaYakinligiTxt.Text = null;
             this.HastaYakinligiTxt.Top = 0.45F;
             this.HastaYakinligiTxt.Width = 1.2F;
-            //
-            // GoreviTxt
-            //
             this.GoreviTxt.Height = 0.2F;
             this.GoreviTxt.Left = 3.6F;
             this.GoreviTxt.Name = "GoreviTxt";
-            this.GoreviTxt.Text = null;
             this.GoreviTxt.Top = 0.45F;
             this.GoreviTxt.Width = 1.2F;
-            //
-            // MebsisNoTxt
-            //
             this.MebsisNoTxt.Height = 0.2F;
             this.MebsisNoTxt.Left = 4.8F;
             this.MebsisNoTxt.Name = "MebsisNoTxt";
-            this.MebsisNoTxt.Text = null;
             this.MebsisNoTxt.Top = 0.45F;
             this.MebsisNoTxt.Width = 1.2F;
-            //
-            // EmekliSicilNoTxt
-            //
             this.EmekliSicilNoTxt.Height = 0.2F;
             this.EmekliSicilNoTxt.Left = 6F;
             this.EmekliSicilNoTxt.Name = "EmekliSicilNoTxt";
-            this.EmekliSicilNoTxt.Text = null;
             this.EmekliSicilNoTxt.Top = 0.45F;
             this.EmekliSicilNoTxt.Width = 1.2F;
-            //
-            // KadroDereceTxt
-            //
             this.KadroDereceTxt.Height = 0.2F;
             this.KadroDereceTxt.Left = 0F;
             this.KadroDereceTxt.Name = "KadroDereceTxt";
-            this.KadroDereceTxt.Text = null;
             this.KadroDereceTxt.Top = 0.65F;
             this.KadroDereceTxt.Width = 1.2F;
-            //
-            // AdresTxt
-            //
             this.AdresTxt.Height = 0.2F;
             this.AdresTxt.Left = 1.2F;
             this.AdresTxt.Name = "AdresTxt";
-            this.AdresTxt.Text = null;
             this.AdresTxt.Top = 0.65F;
             this.AdresTxt.Width = 1.2F;
-            //
-            // KurumYetkilisiTxt
-            //
             this.KurumYetkilisiTxt.Height = 0.2F;
             this.KurumYetkilisiTxt.Left = 2.4F;
             this.KurumYetkilisiTxt.Name = "KurumYetkilisiTxt";
-            this.KurumYetkilisiTxt.Text = null;
             this.KurumYetkilisiTxt.Top = 0.65F;
             this.KurumYetkilisiTxt.Width = 1.2F;
-            //
-            // KayitCikisTarihiTxt
-            //
             this.KayitCikisTarihiTxt.Height = 0.2F;
             this.KayitCikisTarihiTxt.Left = 3.6F;
             this.KayitCikisTarihiTxt.Name = "KayitCikisTarihiTxt";
-            this.KayitCikisTarihiTxt.Text = null;
             this.KayitCikisTarihiTxt.Top = 0.65F;
             this.KayitCikisTarihiTxt.Width = 1.2F;
-            //
-            // KayitCikisNoTxt
-            //
             this.KayitCikisNoTxt.Height = 0.2F;
             this.KayitCikisNoTxt.Left = 4.8F;
             this.KayitCikisNoTxt.Name = "KayitCikisNoTxt";
-            this.KayitCikisNoTxt.Text = null;
             this.KayitCikisNoTxt.Top = 0.65F;
             this.KayitCikisNoTxt.Width = 1.2F;
-            //
-            // SaglikKurulusuTxt
-            //
             this.SaglikKurulusuTxt.Height = 0.2F;
             this.SaglikKurulusuTxt.Left = 6F;
             this.SaglikKurulusuTxt.Name = "SaglikKurulusuTxt";
-            this.SaglikKurulusuTxt.Text = null;
             this.SaglikKurulusuTxt.Top = 0.65F;
             this.SaglikKurulusuTxt.Width = 1.2F;
-            //
-            // KurumKayitTarihiTxt
-            //
             this.KurumKayitTarihiTxt.Height = 0.2F;
             this.KurumKayitTarihiTxt.Left = 0F;
             this.KurumKayitTarihiTxt.Name = "KurumKayitTarihiTxt";
-            this.KurumKayitTarihiTxt.Text = null;
             this.KurumKayitTarihiTxt.Top = 0.85F;
             this.KurumKayitTarihiTxt.Width = 1.2F;
-            //
-            // KurumKayitNoTxt
-            //
             this.KurumKayitNoTxt.Height = 0.2F;
             this.KurumKayitNoTxt.Left = 1.2F;
             this.KurumKayitNoTxt.Name = "KurumKayitNoTxt";
-            this.KurumKayitNoTxt.Text = null;
             this.KurumKayitNoTxt.Top = 0.85F;
             this.KurumKayitNoTxt.Width = 1.2F;
-            //
-            // KurumTxt2
-            //
             this.KurumTxt2.Height = 0.2F;
             this.KurumTxt2.Left = 2.4F;
             this.KurumTxt2.Name = "KurumTxt2";
-            this.KurumTxt2.Text = null;
             this.KurumTxt2.Top = 0.85F;
             this.KurumTxt2.Width = 1.2F;
-            //
-            // MemurAdSoyadTxt2
-            //
             this.MemurAdSoyadTxt2.Height = 0.2F;
             this.MemurAdSoyadTxt2.Left = 3.6F;
             this.MemurAdSoyadTxt2.Name = "MemurAdSoyadTxt2";
-            this.MemurAdSoyadTxt2.Text = null;
             this.MemurAdSoyadTxt2.Top = 0.85F;
             this.MemurAdSoyadTxt2.Width = 1.2F;
-            //
-            // MemurTCKimlikNoTxt2
-            //
             this.MemurTCKimlikNoTxt2.Height = 0.2F;
             this.MemurTCKimlikNoTxt2.Left = 4.8F;
             this.MemurTCKimlikNoTxt2.Name = "MemurTCKimlikNoTxt2";
-            this.MemurTCKimlikNoTxt2.Text = null;
             this.MemurTCKimlikNoTxt2.Top = 0.85F;
             this.MemurTCKimlikNoTxt2.Width = 1.2F;
-            //
-            // HastaTCKimlikNoTxt2
-            //
             this.HastaTCKimlikNoTxt2.Height = 0.2F;
             this.HastaTCKimlikNoTxt2.Left = 6F;
             this.HastaTCKimlikNoTxt2.Name = "HastaTCKimlikNoTxt2";
-            this.HastaTCKimlikNoTxt2.Text = null;
             this.HastaTCKimlikNoTxt2.Top = 0.85F;
             this.HastaTCKimlikNoTxt2.Width = 1.2F;
-            //
-            // HastaSaglikKarneNoTxt2
-            //
             this.HastaSaglikKarneNoTxt2.Height = 0.2F;
             this.HastaSaglikKarneNoTxt2.Left = 0F;
             this.HastaSaglikKarneNoTxt2.Name = "HastaSaglikKarneNoTxt2";
-            this.HastaSaglikKarneNoTxt2.Text = null;
             this.HastaSaglikKarneNoTxt2.Top = 1.05F;
             this.HastaSaglikKarneNoTxt2.Width = 1.2F;
-            //
-            // HastaAdSoyadTxt2
-            //
             this.HastaAdSoyadTxt2.Height = 0.2F;
             this.HastaAdSoyadTxt2.Left = 1.2F;
             this.HastaAdSoyadTxt2.Name = "HastaAdSoyadTxt2";
-            this.HastaAdSoyadTxt2.Text = null;
             this.HastaAdSoyadTxt2.Top = 1.05F;
             this.HastaAdSoyadTxt2.Width = 1.2F;
-            //
-            // HastaYakinligiTxt2
-            //
             this.HastaYakinligiTxt2.Height = 0.2F;
             this.HastaYakinligiTxt2.Left = 2.4F;
             this.HastaYakinligiTxt2.Name = "HastaYakinligiTxt2";
-            this.HastaYakinligiTxt2.Text = null;
             this.HastaYakinligiTxt2.Top = 1.05F;
             this.HastaYakinligiTxt2.Width = 1.2F;
-            //
-            // GoreviTxt2
-            //
             this.GoreviTxt2.Height = 0.2F;
             this.GoreviTxt2.Left = 3.6F;
             this.GoreviTxt2.Name = "GoreviTxt2";
-            this.GoreviTxt2.Text = null;
             this.GoreviTxt2.Top = 1.05F;
             this.GoreviTxt2.Width = 1.2F;
-            //
-            // MebsisNoTxt2
-            //
             this.MebsisNoTxt2.Height = 0.2F;
             this.MebsisNoTxt2.Left = 4.8F;
             this.MebsisNoTxt2.Name = "MebsisNoTxt2";
-            this.MebsisNoTxt2.Text = null;
             this.MebsisNoTxt2.Top = 1.05F;
             this.MebsisNoTxt2.Width = 1.2F;
-            //
-            // EmekliSicilNoTxt2
-            //
             this.EmekliSicilNoTxt2.Height = 0.2F;
             this.EmekliSicilNoTxt2.Left = 6F;
             this.EmekliSicilNoTxt2.Name = "EmekliSicilNoTxt2";
-            this.EmekliSicilNoTxt2.Text = null;
             this.EmekliSicilNoTxt2.Top = 1.05F;
             this.EmekliSicilNoTxt2.Width = 1.2F;
-            //
-            // KadroDereceTxt2
-            //
             this.KadroDereceTxt2.Height = 0.2F;
             this.KadroDereceTxt2.Left = 0F;
             this.KadroDereceTxt2.Name = "KadroDereceTxt2";
-            this.KadroDereceTxt2.Text = null;
             this.KadroDereceTxt2.Top = 1.25F;
             this.KadroDereceTxt2.Width = 1.2F;
-            //
-            // AdresTxt2
-            //
             this.AdresTxt2.Height = 0.2F;
             this.AdresTxt2.Left = 1.2F;
             this.AdresTxt2.Name = "AdresTxt2";
-            this.AdresTxt2.Text = null;
             this.AdresTxt2.Top = 1.25F;
             this.AdresTxt2.Width = 1.2F;
-            //
-            // KurumYetkilisiTxt2
-            //
             this.KurumYetkilisiTxt2.Height = 0.2F;
             this.KurumYetkilisiTxt2.Left = 2.4F;
             this.KurumYetkilisiTxt2.Name = "KurumYetkilisiTxt2";
-            this.KurumYetkilisiTxt2.Text = null;
             this.KurumYetkilisiTxt2.Top = 1.25F;
             this.KurumYetkilisiTxt2.Width = 1.2F;
-            //
-            // KayitCikisTarihiTxt2
-            //
             this.KayitCikisTarihiTxt2.Height = 0.2F;
             this.KayitCikisTarihiTxt2.Left = 3.6F;
             this.KayitCikisTarihiTxt2.Name = "KayitCikisTarihiTxt2";
-            this.KayitCikisTarihiTxt2.Text = null;
             this.KayitCikisTarihiTxt2.Top = 1.25F;
             this.KayitCikisTarihiTxt2.Width = 1.2F;
-            //
-            // KayitCikisNoTxt2
-            //
             this.KayitCikisNoTxt2.Height = 0.2F;
             this.KayitCikisNoTxt2.Left = 4.8F;
             this.KayitCikisNoTxt2.Name = "KayitCikisNoTxt2";
-            this.KayitCikisNoTxt2.Text = null;
             this.KayitCikisNoTxt2.Top = 1.25F;
             this.KayitCikisNoTxt2.Width = 1.2F;
-            //
-            // SaglikKurulusuTxt2
-            //
             this.SaglikKurulusuTxt2.Height = 0.2F;
             this.SaglikKurulusuTxt2.Left = 6F;
             this.SaglikKurulusuTxt2.Name = "SaglikKurulusuTxt2";
-            this.SaglikKurulusuTxt2.Text = null;
             this.SaglikKurulusuTxt2.Top = 1.25F;
             this.SaglikKurulusuTxt2.Width = 1.2F;
-            //
-            // KurumKayitTarihiTxt2
-            //
             this.KurumKayitTarihiTxt2.Height = 0.2F;
             this.KurumKayitTarihiTxt2.Left = 0F;
             this.KurumKayitTarihiTxt2.Name = "KurumKayitTarihiTxt2";
-            this.KurumKayitTarihiTxt2.Text = null;
             this.KurumKayitTarihiTxt2.Top = 1.45F;
             this.KurumKayitTarihiTxt2.Width = 1.5F;
-            //
-            // KurumKayitNoTxt2
-            //
             this.KurumKayitNoTxt2.Height = 0.2F;
             this.KurumKayitNoTxt2.Left = 1.5F;
             this.KurumKayitNoTxt2.Name = "KurumKayitNoTxt2";
-            this.KurumKayitNoTxt2.Text = null;
             this.KurumKayitNoTxt2.Top = 1.45F;
             this.KurumKayitNoTxt2.Width = 1.5F;
             //

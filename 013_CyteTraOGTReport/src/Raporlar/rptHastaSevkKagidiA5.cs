@@ -96,22 +96,14 @@ namespace CyteTra.OGT.Report.Raporlar
             this.groupHeader.DataField = "OgretmenID";
             this.groupHeader.NewPage = NewPage.Before;
             this.groupHeader.Height = 0.2F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.2F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
-            this.lblBaslik.Text = null;
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 1.5F;
-            //
-            // KurumTxt
-            //
             this.KurumTxt.Height = 0.2F;
             this.KurumTxt.Left = 1.5F;
             this.KurumTxt.Name = "KurumTxt";
-            this.KurumTxt.Text = null;
             this.KurumTxt.Top = 0F;
             this.KurumTxt.Width = 1.5F;
             //
@@ -136,156 +128,92 @@ namespace CyteTra.OGT.Report.Raporlar
                 this.KurumKayitNoTxt});
             this.detail.Name = "detail";
             this.detail.Height = 0.6F;
-            //
-            // MemurAdSoyadTxt
-            //
             this.MemurAdSoyadTxt.DataField = "AdiSoyadi";
             this.MemurAdSoyadTxt.Height = 0.2F;
             this.MemurAdSoyadTxt.Left = 0F;
             this.MemurAdSoyadTxt.Name = "MemurAdSoyadTxt";
-            this.MemurAdSoyadTxt.Text = null;
             this.MemurAdSoyadTxt.Top = 0F;
             this.MemurAdSoyadTxt.Width = 1.2F;
-            //
-            // MemurTCKimlikNoTxt
-            //
             this.MemurTCKimlikNoTxt.DataField = "TCKimlikNo";
             this.MemurTCKimlikNoTxt.Height = 0.2F;
             this.MemurTCKimlikNoTxt.Left = 1.2F;
             this.MemurTCKimlikNoTxt.Name = "MemurTCKimlikNoTxt";
-            this.MemurTCKimlikNoTxt.Text = null;
             this.MemurTCKimlikNoTxt.Top = 0F;
             this.MemurTCKimlikNoTxt.Width = 1.2F;
-            //
-            // GoreviTxt
-            //
             this.GoreviTxt.DataField = "Gorev";
             this.GoreviTxt.Height = 0.2F;
             this.GoreviTxt.Left = 2.4F;
             this.GoreviTxt.Name = "GoreviTxt";
-            this.GoreviTxt.Text = null;
             this.GoreviTxt.Top = 0F;
             this.GoreviTxt.Width = 1.2F;
-            //
-            // MebsisNoTxt
-            //
             this.MebsisNoTxt.DataField = "MebsisNumarasi";
             this.MebsisNoTxt.Height = 0.2F;
             this.MebsisNoTxt.Left = 3.6F;
             this.MebsisNoTxt.Name = "MebsisNoTxt";
-            this.MebsisNoTxt.Text = null;
             this.MebsisNoTxt.Top = 0F;
             this.MebsisNoTxt.Width = 1.2F;
-            //
-            // EmekliSicilNoTxt
-            //
             this.EmekliSicilNoTxt.DataField = "EmekliSicilNo";
             this.EmekliSicilNoTxt.Height = 0.2F;
             this.EmekliSicilNoTxt.Left = 4.8F;
             this.EmekliSicilNoTxt.Name = "EmekliSicilNoTxt";
-            this.EmekliSicilNoTxt.Text = null;
             this.EmekliSicilNoTxt.Top = 0F;
             this.EmekliSicilNoTxt.Width = 1.2F;
-            //
-            // KadroDereceTxt
-            //
             this.KadroDereceTxt.DataField = "DerecesiKademesi";
             this.KadroDereceTxt.Height = 0.2F;
             this.KadroDereceTxt.Left = 6F;
             this.KadroDereceTxt.Name = "KadroDereceTxt";
-            this.KadroDereceTxt.Text = null;
             this.KadroDereceTxt.Top = 0F;
             this.KadroDereceTxt.Width = 1.2F;
-            //
-            // AdresTxt
-            //
             this.AdresTxt.DataField = "AdresTam";
             this.AdresTxt.Height = 0.2F;
             this.AdresTxt.Left = 0F;
             this.AdresTxt.Name = "AdresTxt";
-            this.AdresTxt.Text = null;
             this.AdresTxt.Top = 0.2F;
             this.AdresTxt.Width = 1.2F;
-            //
-            // HastaSaglikKarneNoTxt
-            //
             this.HastaSaglikKarneNoTxt.DataField = "SaglikKarnesiNo";
             this.HastaSaglikKarneNoTxt.Height = 0.2F;
             this.HastaSaglikKarneNoTxt.Left = 1.2F;
             this.HastaSaglikKarneNoTxt.Name = "HastaSaglikKarneNoTxt";
-            this.HastaSaglikKarneNoTxt.Text = null;
             this.HastaSaglikKarneNoTxt.Top = 0.2F;
             this.HastaSaglikKarneNoTxt.Width = 1.2F;
-            //
-            // HastaAdSoyadTxt
-            //
             this.HastaAdSoyadTxt.Height = 0.2F;
             this.HastaAdSoyadTxt.Left = 2.4F;
             this.HastaAdSoyadTxt.Name = "HastaAdSoyadTxt";
-            this.HastaAdSoyadTxt.Text = null;
             this.HastaAdSoyadTxt.Top = 0.2F;
             this.HastaAdSoyadTxt.Width = 1.2F;
-            //
-            // HastaYakinligiTxt
-            //
             this.HastaYakinligiTxt.Height = 0.2F;
             this.HastaYakinligiTxt.Left = 3.6F;
             this.HastaYakinligiTxt.Name = "HastaYakinligiTxt";
-            this.HastaYakinligiTxt.Text = null;
             this.HastaYakinligiTxt.Top = 0.2F;
             this.HastaYakinligiTxt.Width = 1.2F;
-            //
-            // KurumYetkilisiTxt
-            //
             this.KurumYetkilisiTxt.Height = 0.2F;
             this.KurumYetkilisiTxt.Left = 4.8F;
             this.KurumYetkilisiTxt.Name = "KurumYetkilisiTxt";
-            this.KurumYetkilisiTxt.Text = null;
             this.KurumYetkilisiTxt.Top = 0.2F;
             this.KurumYetkilisiTxt.Width = 1.2F;
-            //
-            // KayitCikisTarihiTxt
-            //
             this.KayitCikisTarihiTxt.Height = 0.2F;
             this.KayitCikisTarihiTxt.Left = 6F;
             this.KayitCikisTarihiTxt.Name = "KayitCikisTarihiTxt";
-            this.KayitCikisTarihiTxt.Text = null;
             this.KayitCikisTarihiTxt.Top = 0.2F;
             this.KayitCikisTarihiTxt.Width = 1.2F;
-            //
-            // KayitCikisNoTxt
-            //
             this.KayitCikisNoTxt.Height = 0.2F;
             this.KayitCikisNoTxt.Left = 0F;
             this.KayitCikisNoTxt.Name = "KayitCikisNoTxt";
-            this.KayitCikisNoTxt.Text = null;
             this.KayitCikisNoTxt.Top = 0.4F;
             this.KayitCikisNoTxt.Width = 1.5F;
-            //
-            // SaglikKurulusuTxt
-            //
             this.SaglikKurulusuTxt.Height = 0.2F;
             this.SaglikKurulusuTxt.Left = 1.5F;
             this.SaglikKurulusuTxt.Name = "SaglikKurulusuTxt";
-            this.SaglikKurulusuTxt.Text = null;
             this.SaglikKurulusuTxt.Top = 0.4F;
             this.SaglikKurulusuTxt.Width = 1.5F;
-            //
-            // KurumKayitTarihiTxt
-            //
             this.KurumKayitTarihiTxt.Height = 0.2F;
             this.KurumKayitTarihiTxt.Left = 3F;
             this.KurumKayitTarihiTxt.Name = "KurumKayitTarihiTxt";
-            this.KurumKayitTarihiTxt.Text = null;
             this.KurumKayitTarihiTxt.Top = 0.4F;
             this.KurumKayitTarihiTxt.Width = 1.5F;
-            //
-            // KurumKayitNoTxt
-            //
             this.KurumKayitNoTxt.Height = 0.2F;
             this.KurumKayitNoTxt.Left = 4.5F;
             this.KurumKayitNoTxt.Name = "KurumKayitNoTxt";
-            this.KurumKayitNoTxt.Text = null;
             this.KurumKayitNoTxt.Top = 0.4F;
             this.KurumKayitNoTxt.Width = 1.5F;
             //

@@ -61,9 +61,6 @@ namespace CyteTra.OGT.Report.Raporlar
             this.groupHeader.DataField = "OgretmenID";
             this.groupHeader.NewPage = NewPage.Before;
             this.groupHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -87,114 +84,70 @@ namespace CyteTra.OGT.Report.Raporlar
                 this.txtIlkIseBaslamaTarihi});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtTCKimlikNo
-            //
             this.txtTCKimlikNo.DataField = "TCKimlikNo";
             this.txtTCKimlikNo.Height = 0.2F;
             this.txtTCKimlikNo.Left = 0F;
             this.txtTCKimlikNo.Name = "txtTCKimlikNo";
-            this.txtTCKimlikNo.Text = null;
             this.txtTCKimlikNo.Top = 0F;
             this.txtTCKimlikNo.Width = 1.2F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 1.2F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0F;
             this.txtAdiSoyadi.Width = 1.2F;
-            //
-            // txtGorev
-            //
             this.txtGorev.DataField = "Gorev";
             this.txtGorev.Height = 0.2F;
             this.txtGorev.Left = 2.4F;
             this.txtGorev.Name = "txtGorev";
-            this.txtGorev.Text = null;
             this.txtGorev.Top = 0F;
             this.txtGorev.Width = 1.2F;
-            //
-            // txtBrans
-            //
             this.txtBrans.DataField = "Brans";
             this.txtBrans.Height = 0.2F;
             this.txtBrans.Left = 3.6F;
             this.txtBrans.Name = "txtBrans";
-            this.txtBrans.Text = null;
             this.txtBrans.Top = 0F;
             this.txtBrans.Width = 1.2F;
-            //
-            // txtMebsisNumarasi
-            //
             this.txtMebsisNumarasi.DataField = "MebsisNumarasi";
             this.txtMebsisNumarasi.Height = 0.2F;
             this.txtMebsisNumarasi.Left = 4.8F;
             this.txtMebsisNumarasi.Name = "txtMebsisNumarasi";
-            this.txtMebsisNumarasi.Text = null;
             this.txtMebsisNumarasi.Top = 0F;
             this.txtMebsisNumarasi.Width = 1.2F;
-            //
-            // txtKurumSicilNo
-            //
             this.txtKurumSicilNo.DataField = "KurumSicilNo";
             this.txtKurumSicilNo.Height = 0.2F;
             this.txtKurumSicilNo.Left = 6F;
             this.txtKurumSicilNo.Name = "txtKurumSicilNo";
-            this.txtKurumSicilNo.Text = null;
             this.txtKurumSicilNo.Top = 0F;
             this.txtKurumSicilNo.Width = 1.2F;
-            //
-            // txtEmekliSicilNo
-            //
             this.txtEmekliSicilNo.DataField = "EmekliSicilNo";
             this.txtEmekliSicilNo.Height = 0.2F;
             this.txtEmekliSicilNo.Left = 0F;
             this.txtEmekliSicilNo.Name = "txtEmekliSicilNo";
-            this.txtEmekliSicilNo.Text = null;
             this.txtEmekliSicilNo.Top = 0.2F;
             this.txtEmekliSicilNo.Width = 1.44F;
-            //
-            // txtSigortaSicilNo
-            //
             this.txtSigortaSicilNo.DataField = "SigortaSicilNo";
             this.txtSigortaSicilNo.Height = 0.2F;
             this.txtSigortaSicilNo.Left = 1.44F;
             this.txtSigortaSicilNo.Name = "txtSigortaSicilNo";
-            this.txtSigortaSicilNo.Text = null;
             this.txtSigortaSicilNo.Top = 0.2F;
             this.txtSigortaSicilNo.Width = 1.44F;
-            //
-            // txtMezunOlunanOkul
-            //
             this.txtMezunOlunanOkul.DataField = "MezunOlunanOkul";
             this.txtMezunOlunanOkul.Height = 0.2F;
             this.txtMezunOlunanOkul.Left = 2.88F;
             this.txtMezunOlunanOkul.Name = "txtMezunOlunanOkul";
-            this.txtMezunOlunanOkul.Text = null;
             this.txtMezunOlunanOkul.Top = 0.2F;
             this.txtMezunOlunanOkul.Width = 1.44F;
-            //
-            // txtIseBaslamaTarihi
-            //
             this.txtIseBaslamaTarihi.DataField = "IseBaslamaTarihi";
             this.txtIseBaslamaTarihi.Height = 0.2F;
             this.txtIseBaslamaTarihi.Left = 4.32F;
             this.txtIseBaslamaTarihi.Name = "txtIseBaslamaTarihi";
-            this.txtIseBaslamaTarihi.Text = null;
             this.txtIseBaslamaTarihi.Top = 0.2F;
             this.txtIseBaslamaTarihi.Width = 1.44F;
-            //
-            // txtIlkIseBaslamaTarihi
-            //
             this.txtIlkIseBaslamaTarihi.DataField = "IlkIseBaslamaTarihi";
             this.txtIlkIseBaslamaTarihi.Height = 0.2F;
             this.txtIlkIseBaslamaTarihi.Left = 5.76F;
             this.txtIlkIseBaslamaTarihi.Name = "txtIlkIseBaslamaTarihi";
-            this.txtIlkIseBaslamaTarihi.Text = null;
             this.txtIlkIseBaslamaTarihi.Top = 0.2F;
             this.txtIlkIseBaslamaTarihi.Width = 1.44F;
             //

@@ -69,22 +69,14 @@ namespace CyteTra.OGT.Report.Raporlar
                 this.txtTarih});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.2F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.2F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
-            this.lblBaslik.Text = null;
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 1.5F;
-            //
-            // txtTarih
-            //
             this.txtTarih.Height = 0.2F;
             this.txtTarih.Left = 1.5F;
             this.txtTarih.Name = "txtTarih";
-            this.txtTarih.Text = null;
             this.txtTarih.Top = 0F;
             this.txtTarih.Width = 1.5F;
             //

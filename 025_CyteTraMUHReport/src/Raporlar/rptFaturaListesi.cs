@@ -54,9 +54,6 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.lblBaslik});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -78,94 +75,58 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtToplamTutar});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtFaturaSeri
-            //
             this.txtFaturaSeri.DataField = "FaturaSeri";
             this.txtFaturaSeri.Height = 0.2F;
             this.txtFaturaSeri.Left = 0F;
             this.txtFaturaSeri.Name = "txtFaturaSeri";
-            this.txtFaturaSeri.Text = null;
             this.txtFaturaSeri.Top = 0F;
             this.txtFaturaSeri.Width = 1.2F;
-            //
-            // txtFaturaNo
-            //
             this.txtFaturaNo.DataField = "FaturaNo";
             this.txtFaturaNo.Height = 0.2F;
             this.txtFaturaNo.Left = 1.2F;
             this.txtFaturaNo.Name = "txtFaturaNo";
-            this.txtFaturaNo.Text = null;
             this.txtFaturaNo.Top = 0F;
             this.txtFaturaNo.Width = 1.2F;
-            //
-            // txtTarih
-            //
             this.txtTarih.DataField = "Tarih";
             this.txtTarih.Height = 0.2F;
             this.txtTarih.Left = 2.4F;
             this.txtTarih.Name = "txtTarih";
-            this.txtTarih.Text = null;
             this.txtTarih.Top = 0F;
             this.txtTarih.Width = 1.2F;
-            //
-            // txtBorcluAdiSoyadi
-            //
             this.txtBorcluAdiSoyadi.DataField = "BorcluAdiSoyadi";
             this.txtBorcluAdiSoyadi.Height = 0.2F;
             this.txtBorcluAdiSoyadi.Left = 3.6F;
             this.txtBorcluAdiSoyadi.Name = "txtBorcluAdiSoyadi";
-            this.txtBorcluAdiSoyadi.Text = null;
             this.txtBorcluAdiSoyadi.Top = 0F;
             this.txtBorcluAdiSoyadi.Width = 1.2F;
-            //
-            // txtOgrenciAdiSoyadi
-            //
             this.txtOgrenciAdiSoyadi.DataField = "OgrenciAdiSoyadi";
             this.txtOgrenciAdiSoyadi.Height = 0.2F;
             this.txtOgrenciAdiSoyadi.Left = 4.8F;
             this.txtOgrenciAdiSoyadi.Name = "txtOgrenciAdiSoyadi";
-            this.txtOgrenciAdiSoyadi.Text = null;
             this.txtOgrenciAdiSoyadi.Top = 0F;
             this.txtOgrenciAdiSoyadi.Width = 1.2F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 6F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.2F;
-            //
-            // txtTutar
-            //
             this.txtTutar.DataField = "Tutar";
             this.txtTutar.Height = 0.2F;
             this.txtTutar.Left = 0F;
             this.txtTutar.Name = "txtTutar";
-            this.txtTutar.Text = null;
             this.txtTutar.Top = 0.2F;
             this.txtTutar.Width = 1.5F;
-            //
-            // txtKDV
-            //
             this.txtKDV.DataField = "KDV";
             this.txtKDV.Height = 0.2F;
             this.txtKDV.Left = 1.5F;
             this.txtKDV.Name = "txtKDV";
-            this.txtKDV.Text = null;
             this.txtKDV.Top = 0.2F;
             this.txtKDV.Width = 1.5F;
-            //
-            // txtToplamTutar
-            //
             this.txtToplamTutar.DataField = "ToplamTutar";
             this.txtToplamTutar.Height = 0.2F;
             this.txtToplamTutar.Left = 3F;
             this.txtToplamTutar.Name = "txtToplamTutar";
-            this.txtToplamTutar.Text = null;
             this.txtToplamTutar.Top = 0.2F;
             this.txtToplamTutar.Width = 1.5F;
             //

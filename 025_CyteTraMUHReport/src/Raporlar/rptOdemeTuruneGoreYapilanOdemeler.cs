@@ -53,22 +53,15 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtTarihAraligi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "ÖDEME TÜRÜNE GÖRE YAPILAN ÖDEMELER";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTarihAraligi
-            //
             this.txtTarihAraligi.Height = 0.2F;
             this.txtTarihAraligi.Left = 0F;
             this.txtTarihAraligi.Name = "txtTarihAraligi";
-            this.txtTarihAraligi.Text = null;
             this.txtTarihAraligi.Top = 0.25F;
             this.txtTarihAraligi.Width = 1.5F;
             //
@@ -83,64 +76,40 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtPesinat});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtOdemeSekliAciklama
-            //
             this.txtOdemeSekliAciklama.DataField = "OdemeSekli_Aciklama";
             this.txtOdemeSekliAciklama.Height = 0.2F;
             this.txtOdemeSekliAciklama.Left = 0F;
             this.txtOdemeSekliAciklama.Name = "txtOdemeSekliAciklama";
-            this.txtOdemeSekliAciklama.Text = null;
             this.txtOdemeSekliAciklama.Top = 0F;
             this.txtOdemeSekliAciklama.Width = 1.2F;
-            //
-            // txtBankaAciklama
-            //
             this.txtBankaAciklama.DataField = "Banka_Aciklama";
             this.txtBankaAciklama.Height = 0.2F;
             this.txtBankaAciklama.Left = 1.2F;
             this.txtBankaAciklama.Name = "txtBankaAciklama";
-            this.txtBankaAciklama.Text = null;
             this.txtBankaAciklama.Top = 0F;
             this.txtBankaAciklama.Width = 1.2F;
-            //
-            // txtYil
-            //
             this.txtYil.DataField = "Yil";
             this.txtYil.Height = 0.2F;
             this.txtYil.Left = 2.4F;
             this.txtYil.Name = "txtYil";
-            this.txtYil.Text = null;
             this.txtYil.Top = 0F;
             this.txtYil.Width = 1.2F;
-            //
-            // txtAy
-            //
             this.txtAy.DataField = "Ay";
             this.txtAy.Height = 0.2F;
             this.txtAy.Left = 3.6F;
             this.txtAy.Name = "txtAy";
-            this.txtAy.Text = null;
             this.txtAy.Top = 0F;
             this.txtAy.Width = 1.2F;
-            //
-            // txtOdemeTutari
-            //
             this.txtOdemeTutari.DataField = "OdemeTutari";
             this.txtOdemeTutari.Height = 0.2F;
             this.txtOdemeTutari.Left = 4.8F;
             this.txtOdemeTutari.Name = "txtOdemeTutari";
-            this.txtOdemeTutari.Text = null;
             this.txtOdemeTutari.Top = 0F;
             this.txtOdemeTutari.Width = 1.2F;
-            //
-            // txtPesinat
-            //
             this.txtPesinat.DataField = "Pesinat";
             this.txtPesinat.Height = 0.2F;
             this.txtPesinat.Left = 6F;
             this.txtPesinat.Name = "txtPesinat";
-            this.txtPesinat.Text = null;
             this.txtPesinat.Top = 0F;
             this.txtPesinat.Width = 1.2F;
             //

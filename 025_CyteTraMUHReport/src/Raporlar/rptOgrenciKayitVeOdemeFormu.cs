@@ -69,82 +69,51 @@ namespace CyteTra.MUH.Report.Raporlar
             this.groupHeader1.DataField = "BorcluSozlesmeID";
             this.groupHeader1.NewPage = NewPage.Before;
             this.groupHeader1.Height = 0.65F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "ÖĞRENCİ KAYIT VE ÖDEME FORMU";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtEgitimYili
-            //
             this.txtEgitimYili.Height = 0.2F;
             this.txtEgitimYili.Left = 0F;
             this.txtEgitimYili.Name = "txtEgitimYili";
-            this.txtEgitimYili.Text = null;
             this.txtEgitimYili.Top = 0.25F;
             this.txtEgitimYili.Width = 1.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 1.2F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0.25F;
             this.txtNumarasi.Width = 1.2F;
-            //
-            // txtOgrenciAdi
-            //
             this.txtOgrenciAdi.DataField = "OgrenciAdi";
             this.txtOgrenciAdi.Height = 0.2F;
             this.txtOgrenciAdi.Left = 2.4F;
             this.txtOgrenciAdi.Name = "txtOgrenciAdi";
-            this.txtOgrenciAdi.Text = null;
             this.txtOgrenciAdi.Top = 0.25F;
             this.txtOgrenciAdi.Width = 1.2F;
-            //
-            // txtOgrenciSoyadi
-            //
             this.txtOgrenciSoyadi.DataField = "OgrenciSoyadi";
             this.txtOgrenciSoyadi.Height = 0.2F;
             this.txtOgrenciSoyadi.Left = 3.6F;
             this.txtOgrenciSoyadi.Name = "txtOgrenciSoyadi";
-            this.txtOgrenciSoyadi.Text = null;
             this.txtOgrenciSoyadi.Top = 0.25F;
             this.txtOgrenciSoyadi.Width = 1.2F;
-            //
-            // txtTaahhutNameNo
-            //
             this.txtTaahhutNameNo.DataField = "TaahhutNameNo";
             this.txtTaahhutNameNo.Height = 0.2F;
             this.txtTaahhutNameNo.Left = 4.8F;
             this.txtTaahhutNameNo.Name = "txtTaahhutNameNo";
-            this.txtTaahhutNameNo.Text = null;
             this.txtTaahhutNameNo.Top = 0.25F;
             this.txtTaahhutNameNo.Width = 1.2F;
-            //
-            // txtOdemePlaniAciklama
-            //
             this.txtOdemePlaniAciklama.DataField = "OdemePlani_Aciklama";
             this.txtOdemePlaniAciklama.Height = 0.2F;
             this.txtOdemePlaniAciklama.Left = 6F;
             this.txtOdemePlaniAciklama.Name = "txtOdemePlaniAciklama";
-            this.txtOdemePlaniAciklama.Text = null;
             this.txtOdemePlaniAciklama.Top = 0.25F;
             this.txtOdemePlaniAciklama.Width = 1.2F;
-            //
-            // txtToplamTutar
-            //
             this.txtToplamTutar.DataField = "ToplamTutar";
             this.txtToplamTutar.Height = 0.2F;
             this.txtToplamTutar.Left = 0F;
             this.txtToplamTutar.Name = "txtToplamTutar";
-            this.txtToplamTutar.Text = null;
             this.txtToplamTutar.Top = 0.45F;
             this.txtToplamTutar.Width = 1.5F;
             //
@@ -156,34 +125,22 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtTaksitTutari});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtTaksitNo
-            //
             this.txtTaksitNo.DataField = "TaksitNo";
             this.txtTaksitNo.Height = 0.2F;
             this.txtTaksitNo.Left = 0F;
             this.txtTaksitNo.Name = "txtTaksitNo";
-            this.txtTaksitNo.Text = null;
             this.txtTaksitNo.Top = 0F;
             this.txtTaksitNo.Width = 1.5F;
-            //
-            // txtOdemeTarihi
-            //
             this.txtOdemeTarihi.DataField = "OdemeTarihi";
             this.txtOdemeTarihi.Height = 0.2F;
             this.txtOdemeTarihi.Left = 1.5F;
             this.txtOdemeTarihi.Name = "txtOdemeTarihi";
-            this.txtOdemeTarihi.Text = null;
             this.txtOdemeTarihi.Top = 0F;
             this.txtOdemeTarihi.Width = 1.5F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 3F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0F;
             this.txtTaksitTutari.Width = 1.5F;
             //

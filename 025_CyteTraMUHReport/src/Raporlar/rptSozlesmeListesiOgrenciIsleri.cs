@@ -59,22 +59,15 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtTarihAraligi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "SÖZLEŞME LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTarihAraligi
-            //
             this.txtTarihAraligi.Height = 0.2F;
             this.txtTarihAraligi.Left = 0F;
             this.txtTarihAraligi.Name = "txtTarihAraligi";
-            this.txtTarihAraligi.Text = null;
             this.txtTarihAraligi.Top = 0.25F;
             this.txtTarihAraligi.Width = 1.5F;
             //
@@ -85,14 +78,10 @@ namespace CyteTra.MUH.Report.Raporlar
             this.groupHeader1.Name = "groupHeader1";
             this.groupHeader1.DataField = "OkulAdi";
             this.groupHeader1.Height = 0.2F;
-            //
-            // txtOkulAdi
-            //
             this.txtOkulAdi.DataField = "OkulAdi";
             this.txtOkulAdi.Height = 0.2F;
             this.txtOkulAdi.Left = 0F;
             this.txtOkulAdi.Name = "txtOkulAdi";
-            this.txtOkulAdi.Text = null;
             this.txtOkulAdi.Top = 0F;
             this.txtOkulAdi.Width = 1.5F;
             //
@@ -106,54 +95,34 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtVeliAdSoyad});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtTaahhutnameNo
-            //
             this.txtTaahhutnameNo.DataField = "TaahhutnameNo";
             this.txtTaahhutnameNo.Height = 0.2F;
             this.txtTaahhutnameNo.Left = 0F;
             this.txtTaahhutnameNo.Name = "txtTaahhutnameNo";
-            this.txtTaahhutnameNo.Text = null;
             this.txtTaahhutnameNo.Top = 0F;
             this.txtTaahhutnameNo.Width = 1.44F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 1.44F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.44F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 2.88F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.44F;
-            //
-            // txtOgrenciAdiSoyadi
-            //
             this.txtOgrenciAdiSoyadi.DataField = "OgrenciAdiSoyadi";
             this.txtOgrenciAdiSoyadi.Height = 0.2F;
             this.txtOgrenciAdiSoyadi.Left = 4.32F;
             this.txtOgrenciAdiSoyadi.Name = "txtOgrenciAdiSoyadi";
-            this.txtOgrenciAdiSoyadi.Text = null;
             this.txtOgrenciAdiSoyadi.Top = 0F;
             this.txtOgrenciAdiSoyadi.Width = 1.44F;
-            //
-            // txtVeliAdSoyad
-            //
             this.txtVeliAdSoyad.DataField = "VeliAdSoyad";
             this.txtVeliAdSoyad.Height = 0.2F;
             this.txtVeliAdSoyad.Left = 5.76F;
             this.txtVeliAdSoyad.Name = "txtVeliAdSoyad";
-            this.txtVeliAdSoyad.Text = null;
             this.txtVeliAdSoyad.Top = 0F;
             this.txtVeliAdSoyad.Width = 1.44F;
             //

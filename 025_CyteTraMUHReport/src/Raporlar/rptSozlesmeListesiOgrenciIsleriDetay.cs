@@ -64,22 +64,15 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtTarihAraligi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "SÖZLEŞME LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTarihAraligi
-            //
             this.txtTarihAraligi.Height = 0.2F;
             this.txtTarihAraligi.Left = 0F;
             this.txtTarihAraligi.Name = "txtTarihAraligi";
-            this.txtTarihAraligi.Text = null;
             this.txtTarihAraligi.Top = 0.25F;
             this.txtTarihAraligi.Width = 1.5F;
             //
@@ -90,14 +83,10 @@ namespace CyteTra.MUH.Report.Raporlar
             this.groupHeader1.Name = "groupHeader1";
             this.groupHeader1.DataField = "OkulAdi";
             this.groupHeader1.Height = 0.2F;
-            //
-            // txtOkulAdi
-            //
             this.txtOkulAdi.DataField = "OkulAdi";
             this.txtOkulAdi.Height = 0.2F;
             this.txtOkulAdi.Left = 0F;
             this.txtOkulAdi.Name = "txtOkulAdi";
-            this.txtOkulAdi.Text = null;
             this.txtOkulAdi.Top = 0F;
             this.txtOkulAdi.Width = 1.5F;
             //
@@ -114,84 +103,52 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtIndirimKodlari});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtTaahhutnameNo
-            //
             this.txtTaahhutnameNo.DataField = "TaahhutnameNo";
             this.txtTaahhutnameNo.Height = 0.2F;
             this.txtTaahhutnameNo.Left = 0F;
             this.txtTaahhutnameNo.Name = "txtTaahhutnameNo";
-            this.txtTaahhutnameNo.Text = null;
             this.txtTaahhutnameNo.Top = 0F;
             this.txtTaahhutnameNo.Width = 1.2F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 1.2F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 2.4F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.2F;
-            //
-            // txtOgrenciAdiSoyadi
-            //
             this.txtOgrenciAdiSoyadi.DataField = "OgrenciAdiSoyadi";
             this.txtOgrenciAdiSoyadi.Height = 0.2F;
             this.txtOgrenciAdiSoyadi.Left = 3.6F;
             this.txtOgrenciAdiSoyadi.Name = "txtOgrenciAdiSoyadi";
-            this.txtOgrenciAdiSoyadi.Text = null;
             this.txtOgrenciAdiSoyadi.Top = 0F;
             this.txtOgrenciAdiSoyadi.Width = 1.2F;
-            //
-            // txtVeliAdSoyad
-            //
             this.txtVeliAdSoyad.DataField = "VeliAdSoyad";
             this.txtVeliAdSoyad.Height = 0.2F;
             this.txtVeliAdSoyad.Left = 4.8F;
             this.txtVeliAdSoyad.Name = "txtVeliAdSoyad";
-            this.txtVeliAdSoyad.Text = null;
             this.txtVeliAdSoyad.Top = 0F;
             this.txtVeliAdSoyad.Width = 1.2F;
-            //
-            // txtVeliTcNo
-            //
             this.txtVeliTcNo.DataField = "VeliTcNo";
             this.txtVeliTcNo.Height = 0.2F;
             this.txtVeliTcNo.Left = 6F;
             this.txtVeliTcNo.Name = "txtVeliTcNo";
-            this.txtVeliTcNo.Text = null;
             this.txtVeliTcNo.Top = 0F;
             this.txtVeliTcNo.Width = 1.2F;
-            //
-            // txtOdemePlaniAciklama
-            //
             this.txtOdemePlaniAciklama.DataField = "OdemePlaniAciklama";
             this.txtOdemePlaniAciklama.Height = 0.2F;
             this.txtOdemePlaniAciklama.Left = 0F;
             this.txtOdemePlaniAciklama.Name = "txtOdemePlaniAciklama";
-            this.txtOdemePlaniAciklama.Text = null;
             this.txtOdemePlaniAciklama.Top = 0.2F;
             this.txtOdemePlaniAciklama.Width = 1.5F;
-            //
-            // txtIndirimKodlari
-            //
             this.txtIndirimKodlari.DataField = "IndirimKodlari";
             this.txtIndirimKodlari.Height = 0.2F;
             this.txtIndirimKodlari.Left = 1.5F;
             this.txtIndirimKodlari.Name = "txtIndirimKodlari";
-            this.txtIndirimKodlari.Text = null;
             this.txtIndirimKodlari.Top = 0.2F;
             this.txtIndirimKodlari.Width = 1.5F;
             //

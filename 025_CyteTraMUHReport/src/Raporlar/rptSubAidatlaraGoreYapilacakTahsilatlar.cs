@@ -48,22 +48,15 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtTarihAraligi});
             this.reportHeader.Name = "reportHeader";
             this.reportHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "AİDATLARA GÖRE YAPILACAK TAHSİLATLAR";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTarihAraligi
-            //
             this.txtTarihAraligi.Height = 0.2F;
             this.txtTarihAraligi.Left = 0F;
             this.txtTarihAraligi.Name = "txtTarihAraligi";
-            this.txtTarihAraligi.Text = null;
             this.txtTarihAraligi.Top = 0.25F;
             this.txtTarihAraligi.Width = 1.5F;
             //
@@ -76,44 +69,28 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtBakiye});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtBorcTuru
-            //
             this.txtBorcTuru.DataField = "BorcTuru";
             this.txtBorcTuru.Height = 0.2F;
             this.txtBorcTuru.Left = 0F;
             this.txtBorcTuru.Name = "txtBorcTuru";
-            this.txtBorcTuru.Text = null;
             this.txtBorcTuru.Top = 0F;
             this.txtBorcTuru.Width = 1.5F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 1.5F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0F;
             this.txtTaksitTutari.Width = 1.5F;
-            //
-            // txtOdenenTutar
-            //
             this.txtOdenenTutar.DataField = "OdenenTutar";
             this.txtOdenenTutar.Height = 0.2F;
             this.txtOdenenTutar.Left = 3F;
             this.txtOdenenTutar.Name = "txtOdenenTutar";
-            this.txtOdenenTutar.Text = null;
             this.txtOdenenTutar.Top = 0F;
             this.txtOdenenTutar.Width = 1.5F;
-            //
-            // txtBakiye
-            //
             this.txtBakiye.DataField = "Bakiye";
             this.txtBakiye.Height = 0.2F;
             this.txtBakiye.Left = 4.5F;
             this.txtBakiye.Name = "txtBakiye";
-            this.txtBakiye.Text = null;
             this.txtBakiye.Top = 0F;
             this.txtBakiye.Width = 1.5F;
             //

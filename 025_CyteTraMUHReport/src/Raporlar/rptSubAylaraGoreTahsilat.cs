@@ -56,9 +56,6 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.lblBaslik});
             this.reportHeader.Name = "reportHeader";
             this.reportHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -75,44 +72,28 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtBakiye});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtAy
-            //
             this.txtAy.DataField = "Ay";
             this.txtAy.Height = 0.2F;
             this.txtAy.Left = 0F;
             this.txtAy.Name = "txtAy";
-            this.txtAy.Text = null;
             this.txtAy.Top = 0F;
             this.txtAy.Width = 1.5F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 1.5F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0F;
             this.txtTaksitTutari.Width = 1.5F;
-            //
-            // txtOdenenTutar
-            //
             this.txtOdenenTutar.DataField = "OdenenTutar";
             this.txtOdenenTutar.Height = 0.2F;
             this.txtOdenenTutar.Left = 3F;
             this.txtOdenenTutar.Name = "txtOdenenTutar";
-            this.txtOdenenTutar.Text = null;
             this.txtOdenenTutar.Top = 0F;
             this.txtOdenenTutar.Width = 1.5F;
-            //
-            // txtBakiye
-            //
             this.txtBakiye.DataField = "Bakiye";
             this.txtBakiye.Height = 0.2F;
             this.txtBakiye.Left = 4.5F;
             this.txtBakiye.Name = "txtBakiye";
-            this.txtBakiye.Text = null;
             this.txtBakiye.Top = 0F;
             this.txtBakiye.Width = 1.5F;
             //
@@ -124,31 +105,19 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtBekleyenPesinat});
             this.reportFooter.Name = "reportFooter";
             this.reportFooter.Height = 0.2F;
-            //
-            // txtAlinmasiGerekenPesinat
-            //
             this.txtAlinmasiGerekenPesinat.Height = 0.2F;
             this.txtAlinmasiGerekenPesinat.Left = 0F;
             this.txtAlinmasiGerekenPesinat.Name = "txtAlinmasiGerekenPesinat";
-            this.txtAlinmasiGerekenPesinat.Text = null;
             this.txtAlinmasiGerekenPesinat.Top = 0F;
             this.txtAlinmasiGerekenPesinat.Width = 1.5F;
-            //
-            // txtAlinanPesinat
-            //
             this.txtAlinanPesinat.Height = 0.2F;
             this.txtAlinanPesinat.Left = 1.5F;
             this.txtAlinanPesinat.Name = "txtAlinanPesinat";
-            this.txtAlinanPesinat.Text = null;
             this.txtAlinanPesinat.Top = 0F;
             this.txtAlinanPesinat.Width = 1.5F;
-            //
-            // txtBekleyenPesinat
-            //
             this.txtBekleyenPesinat.Height = 0.2F;
             this.txtBekleyenPesinat.Left = 3F;
             this.txtBekleyenPesinat.Name = "txtBekleyenPesinat";
-            this.txtBekleyenPesinat.Text = null;
             this.txtBekleyenPesinat.Top = 0F;
             this.txtBekleyenPesinat.Width = 1.5F;
             //

@@ -60,9 +60,6 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.lblBaslik});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -81,54 +78,34 @@ namespace CyteTra.MUH.Report.Raporlar
             this.groupHeader1.Name = "groupHeader1";
             this.groupHeader1.DataField = "BorcluSozlesmeID";
             this.groupHeader1.Height = 0.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.44F;
-            //
-            // txtOgrenciAdi
-            //
             this.txtOgrenciAdi.DataField = "OgrenciAdi";
             this.txtOgrenciAdi.Height = 0.2F;
             this.txtOgrenciAdi.Left = 1.44F;
             this.txtOgrenciAdi.Name = "txtOgrenciAdi";
-            this.txtOgrenciAdi.Text = null;
             this.txtOgrenciAdi.Top = 0F;
             this.txtOgrenciAdi.Width = 1.44F;
-            //
-            // txtOgrenciSoyadi
-            //
             this.txtOgrenciSoyadi.DataField = "OgrenciSoyadi";
             this.txtOgrenciSoyadi.Height = 0.2F;
             this.txtOgrenciSoyadi.Left = 2.88F;
             this.txtOgrenciSoyadi.Name = "txtOgrenciSoyadi";
-            this.txtOgrenciSoyadi.Text = null;
             this.txtOgrenciSoyadi.Top = 0F;
             this.txtOgrenciSoyadi.Width = 1.44F;
-            //
-            // txtOdemePlaniAciklama
-            //
             this.txtOdemePlaniAciklama.DataField = "OdemePlani_Aciklama";
             this.txtOdemePlaniAciklama.Height = 0.2F;
             this.txtOdemePlaniAciklama.Left = 4.32F;
             this.txtOdemePlaniAciklama.Name = "txtOdemePlaniAciklama";
-            this.txtOdemePlaniAciklama.Text = null;
             this.txtOdemePlaniAciklama.Top = 0F;
             this.txtOdemePlaniAciklama.Width = 1.44F;
-            //
-            // txtToplamTutar
-            //
             this.txtToplamTutar.DataField = "ToplamTutar";
             this.txtToplamTutar.Height = 0.2F;
             this.txtToplamTutar.Left = 5.76F;
             this.txtToplamTutar.Name = "txtToplamTutar";
-            this.txtToplamTutar.Text = null;
             this.txtToplamTutar.Top = 0F;
             this.txtToplamTutar.Width = 1.44F;
             //
@@ -141,44 +118,28 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtOdenenTutar});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtTaksitNo
-            //
             this.txtTaksitNo.DataField = "TaksitNo";
             this.txtTaksitNo.Height = 0.2F;
             this.txtTaksitNo.Left = 0F;
             this.txtTaksitNo.Name = "txtTaksitNo";
-            this.txtTaksitNo.Text = null;
             this.txtTaksitNo.Top = 0F;
             this.txtTaksitNo.Width = 1.5F;
-            //
-            // txtOdemeTarihi
-            //
             this.txtOdemeTarihi.DataField = "OdemeTarihi";
             this.txtOdemeTarihi.Height = 0.2F;
             this.txtOdemeTarihi.Left = 1.5F;
             this.txtOdemeTarihi.Name = "txtOdemeTarihi";
-            this.txtOdemeTarihi.Text = null;
             this.txtOdemeTarihi.Top = 0F;
             this.txtOdemeTarihi.Width = 1.5F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 3F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0F;
             this.txtTaksitTutari.Width = 1.5F;
-            //
-            // txtOdenenTutar
-            //
             this.txtOdenenTutar.DataField = "OdenenTutar";
             this.txtOdenenTutar.Height = 0.2F;
             this.txtOdenenTutar.Left = 4.5F;
             this.txtOdenenTutar.Name = "txtOdenenTutar";
-            this.txtOdenenTutar.Text = null;
             this.txtOdenenTutar.Top = 0F;
             this.txtOdenenTutar.Width = 1.5F;
             //

@@ -54,22 +54,15 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtSorguBilgi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "TAKSİTLENDİRME LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtSorguBilgi
-            //
             this.txtSorguBilgi.Height = 0.2F;
             this.txtSorguBilgi.Left = 0F;
             this.txtSorguBilgi.Name = "txtSorguBilgi";
-            this.txtSorguBilgi.Text = null;
             this.txtSorguBilgi.Top = 0.25F;
             this.txtSorguBilgi.Width = 1.5F;
             //
@@ -84,64 +77,40 @@ namespace CyteTra.MUH.Report.Raporlar
                 this.txtOdenenTutar});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.2F;
-            //
-            // txtOgrenciAdiSoyadi
-            //
             this.txtOgrenciAdiSoyadi.DataField = "OgrenciAdiSoyadi";
             this.txtOgrenciAdiSoyadi.Height = 0.2F;
             this.txtOgrenciAdiSoyadi.Left = 1.2F;
             this.txtOgrenciAdiSoyadi.Name = "txtOgrenciAdiSoyadi";
-            this.txtOgrenciAdiSoyadi.Text = null;
             this.txtOgrenciAdiSoyadi.Top = 0F;
             this.txtOgrenciAdiSoyadi.Width = 1.2F;
-            //
-            // txtTaksitNo
-            //
             this.txtTaksitNo.DataField = "TaksitNo";
             this.txtTaksitNo.Height = 0.2F;
             this.txtTaksitNo.Left = 2.4F;
             this.txtTaksitNo.Name = "txtTaksitNo";
-            this.txtTaksitNo.Text = null;
             this.txtTaksitNo.Top = 0F;
             this.txtTaksitNo.Width = 1.2F;
-            //
-            // txtOdemeTarihi
-            //
             this.txtOdemeTarihi.DataField = "OdemeTarihi";
             this.txtOdemeTarihi.Height = 0.2F;
             this.txtOdemeTarihi.Left = 3.6F;
             this.txtOdemeTarihi.Name = "txtOdemeTarihi";
-            this.txtOdemeTarihi.Text = null;
             this.txtOdemeTarihi.Top = 0F;
             this.txtOdemeTarihi.Width = 1.2F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 4.8F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0F;
             this.txtTaksitTutari.Width = 1.2F;
-            //
-            // txtOdenenTutar
-            //
             this.txtOdenenTutar.DataField = "OdenenTutar";
             this.txtOdenenTutar.Height = 0.2F;
             this.txtOdenenTutar.Left = 6F;
             this.txtOdenenTutar.Name = "txtOdenenTutar";
-            this.txtOdenenTutar.Text = null;
             this.txtOdenenTutar.Top = 0F;
             this.txtOdenenTutar.Width = 1.2F;
             //

@@ -64,113 +64,70 @@ namespace CyteTra.MUH.Report.Raporlar
             this.detail.Name = "detail";
             this.detail.NewPage = NewPage.After;
             this.detail.Height = 0.65F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "FATURA";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtOgrenciNo
-            //
             this.txtOgrenciNo.DataField = "OgrenciNo";
             this.txtOgrenciNo.Height = 0.2F;
             this.txtOgrenciNo.Left = 0F;
             this.txtOgrenciNo.Name = "txtOgrenciNo";
-            this.txtOgrenciNo.Text = null;
             this.txtOgrenciNo.Top = 0.25F;
             this.txtOgrenciNo.Width = 1.2F;
-            //
-            // txtOgrenciAdSoyad
-            //
             this.txtOgrenciAdSoyad.DataField = "OgrenciAdSoyad";
             this.txtOgrenciAdSoyad.Height = 0.2F;
             this.txtOgrenciAdSoyad.Left = 1.2F;
             this.txtOgrenciAdSoyad.Name = "txtOgrenciAdSoyad";
-            this.txtOgrenciAdSoyad.Text = null;
             this.txtOgrenciAdSoyad.Top = 0.25F;
             this.txtOgrenciAdSoyad.Width = 1.2F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 2.4F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0.25F;
             this.txtSinifKodu.Width = 1.2F;
-            //
-            // txtBorcTuru
-            //
             this.txtBorcTuru.DataField = "BorcTuru";
             this.txtBorcTuru.Height = 0.2F;
             this.txtBorcTuru.Left = 3.6F;
             this.txtBorcTuru.Name = "txtBorcTuru";
-            this.txtBorcTuru.Text = null;
             this.txtBorcTuru.Top = 0.25F;
             this.txtBorcTuru.Width = 1.2F;
-            //
-            // txtTaksitNo
-            //
             this.txtTaksitNo.DataField = "TaksitNo";
             this.txtTaksitNo.Height = 0.2F;
             this.txtTaksitNo.Left = 4.8F;
             this.txtTaksitNo.Name = "txtTaksitNo";
-            this.txtTaksitNo.Text = null;
             this.txtTaksitNo.Top = 0.25F;
             this.txtTaksitNo.Width = 1.2F;
-            //
-            // txtTaksitTarihi
-            //
             this.txtTaksitTarihi.DataField = "TaksitTarihi";
             this.txtTaksitTarihi.Height = 0.2F;
             this.txtTaksitTarihi.Left = 6F;
             this.txtTaksitTarihi.Name = "txtTaksitTarihi";
-            this.txtTaksitTarihi.Text = null;
             this.txtTaksitTarihi.Top = 0.25F;
             this.txtTaksitTarihi.Width = 1.2F;
-            //
-            // txtTaksitTutari
-            //
             this.txtTaksitTutari.DataField = "TaksitTutari";
             this.txtTaksitTutari.Height = 0.2F;
             this.txtTaksitTutari.Left = 0F;
             this.txtTaksitTutari.Name = "txtTaksitTutari";
-            this.txtTaksitTutari.Text = null;
             this.txtTaksitTutari.Top = 0.45F;
             this.txtTaksitTutari.Width = 1.5F;
-            //
-            // txtOdenenTutar
-            //
             this.txtOdenenTutar.DataField = "OdenenTutar";
             this.txtOdenenTutar.Height = 0.2F;
             this.txtOdenenTutar.Left = 1.5F;
             this.txtOdenenTutar.Name = "txtOdenenTutar";
-            this.txtOdenenTutar.Text = null;
             this.txtOdenenTutar.Top = 0.45F;
             this.txtOdenenTutar.Width = 1.5F;
-            //
-            // txtKalanTutar
-            //
             this.txtKalanTutar.DataField = "KalanTutar";
             this.txtKalanTutar.Height = 0.2F;
             this.txtKalanTutar.Left = 3F;
             this.txtKalanTutar.Name = "txtKalanTutar";
-            this.txtKalanTutar.Text = null;
             this.txtKalanTutar.Top = 0.45F;
             this.txtKalanTutar.Width = 1.5F;
-            //
-            // txtAciklama
-            //
             this.txtAciklama.DataField = "Aciklama";
             this.txtAciklama.Height = 0.2F;
             this.txtAciklama.Left = 4.5F;
             this.txtAciklama.Name = "txtAciklama";
-            this.txtAciklama.Text = null;
             this.txtAciklama.Top = 0.45F;
             this.txtAciklama.Width = 1.5F;
             //

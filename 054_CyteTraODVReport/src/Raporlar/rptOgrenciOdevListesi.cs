@@ -89,76 +89,45 @@ namespace CyteTra.ODV.Report.Raporlar
                 this.txtTeslimTarihi});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.65F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "ÖĞRENCİ ÖDEV LİSTESİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtOkulAdi
-            //
             this.txtOkulAdi.Height = 0.2F;
             this.txtOkulAdi.Left = 0F;
             this.txtOkulAdi.Name = "txtOkulAdi";
-            this.txtOkulAdi.Text = null;
             this.txtOkulAdi.Top = 0.25F;
             this.txtOkulAdi.Width = 1.2F;
-            //
-            // txtDersAdi
-            //
             this.txtDersAdi.Height = 0.2F;
             this.txtDersAdi.Left = 1.2F;
             this.txtDersAdi.Name = "txtDersAdi";
-            this.txtDersAdi.Text = null;
             this.txtDersAdi.Top = 0.25F;
             this.txtDersAdi.Width = 1.2F;
-            //
-            // txtOgretmen
-            //
             this.txtOgretmen.Height = 0.2F;
             this.txtOgretmen.Left = 2.4F;
             this.txtOgretmen.Name = "txtOgretmen";
-            this.txtOgretmen.Text = null;
             this.txtOgretmen.Top = 0.25F;
             this.txtOgretmen.Width = 1.2F;
-            //
-            // txtTanim
-            //
             this.txtTanim.Height = 0.2F;
             this.txtTanim.Left = 3.6F;
             this.txtTanim.Name = "txtTanim";
-            this.txtTanim.Text = null;
             this.txtTanim.Top = 0.25F;
             this.txtTanim.Width = 1.2F;
-            //
-            // txtSinif
-            //
             this.txtSinif.Height = 0.2F;
             this.txtSinif.Left = 4.8F;
             this.txtSinif.Name = "txtSinif";
-            this.txtSinif.Text = null;
             this.txtSinif.Top = 0.25F;
             this.txtSinif.Width = 1.2F;
-            //
-            // txtTarih
-            //
             this.txtTarih.Height = 0.2F;
             this.txtTarih.Left = 6F;
             this.txtTarih.Name = "txtTarih";
-            this.txtTarih.Text = null;
             this.txtTarih.Top = 0.25F;
             this.txtTarih.Width = 1.2F;
-            //
-            // txtTeslimTarihi
-            //
             this.txtTeslimTarihi.Height = 0.2F;
             this.txtTeslimTarihi.Left = 0F;
             this.txtTeslimTarihi.Name = "txtTeslimTarihi";
-            this.txtTeslimTarihi.Text = null;
             this.txtTeslimTarihi.Top = 0.45F;
             this.txtTeslimTarihi.Width = 1.5F;
             //
@@ -173,64 +142,40 @@ namespace CyteTra.ODV.Report.Raporlar
                 this.txtPuan});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.2F;
-            //
-            // txtOgrenciAdiSoyadi
-            //
             this.txtOgrenciAdiSoyadi.DataField = "OgrenciAdiSoyadi";
             this.txtOgrenciAdiSoyadi.Height = 0.2F;
             this.txtOgrenciAdiSoyadi.Left = 1.2F;
             this.txtOgrenciAdiSoyadi.Name = "txtOgrenciAdiSoyadi";
-            this.txtOgrenciAdiSoyadi.Text = null;
             this.txtOgrenciAdiSoyadi.Top = 0F;
             this.txtOgrenciAdiSoyadi.Width = 1.2F;
-            //
-            // txtSinifAdi
-            //
             this.txtSinifAdi.DataField = "SinifAdi";
             this.txtSinifAdi.Height = 0.2F;
             this.txtSinifAdi.Left = 2.4F;
             this.txtSinifAdi.Name = "txtSinifAdi";
-            this.txtSinifAdi.Text = null;
             this.txtSinifAdi.Top = 0F;
             this.txtSinifAdi.Width = 1.2F;
-            //
-            // txtOgrenciTeslimTarihi
-            //
             this.txtOgrenciTeslimTarihi.DataField = "OgrenciTeslimTarihi";
             this.txtOgrenciTeslimTarihi.Height = 0.2F;
             this.txtOgrenciTeslimTarihi.Left = 3.6F;
             this.txtOgrenciTeslimTarihi.Name = "txtOgrenciTeslimTarihi";
-            this.txtOgrenciTeslimTarihi.Text = null;
             this.txtOgrenciTeslimTarihi.Top = 0F;
             this.txtOgrenciTeslimTarihi.Width = 1.2F;
-            //
-            // txtOdevOnayi
-            //
             this.txtOdevOnayi.DataField = "OdevOnayı";
             this.txtOdevOnayi.Height = 0.2F;
             this.txtOdevOnayi.Left = 4.8F;
             this.txtOdevOnayi.Name = "txtOdevOnayi";
-            this.txtOdevOnayi.Text = null;
             this.txtOdevOnayi.Top = 0F;
             this.txtOdevOnayi.Width = 1.2F;
-            //
-            // txtPuan
-            //
             this.txtPuan.DataField = "Puan";
             this.txtPuan.Height = 0.2F;
             this.txtPuan.Left = 6F;
             this.txtPuan.Name = "txtPuan";
-            this.txtPuan.Text = null;
             this.txtPuan.Top = 0F;
             this.txtPuan.Width = 1.2F;
             //
@@ -243,40 +188,24 @@ namespace CyteTra.ODV.Report.Raporlar
                 this.txtOdevOrtalama});
             this.reportFooter.Name = "reportFooter";
             this.reportFooter.Height = 0.2F;
-            //
-            // txtVerilenOgrenciSayisi
-            //
             this.txtVerilenOgrenciSayisi.Height = 0.2F;
             this.txtVerilenOgrenciSayisi.Left = 0F;
             this.txtVerilenOgrenciSayisi.Name = "txtVerilenOgrenciSayisi";
-            this.txtVerilenOgrenciSayisi.Text = null;
             this.txtVerilenOgrenciSayisi.Top = 0F;
             this.txtVerilenOgrenciSayisi.Width = 1.5F;
-            //
-            // txtKabulEdilmis
-            //
             this.txtKabulEdilmis.Height = 0.2F;
             this.txtKabulEdilmis.Left = 1.5F;
             this.txtKabulEdilmis.Name = "txtKabulEdilmis";
-            this.txtKabulEdilmis.Text = null;
             this.txtKabulEdilmis.Top = 0F;
             this.txtKabulEdilmis.Width = 1.5F;
-            //
-            // txtKabulEdilmemis
-            //
             this.txtKabulEdilmemis.Height = 0.2F;
             this.txtKabulEdilmemis.Left = 3F;
             this.txtKabulEdilmemis.Name = "txtKabulEdilmemis";
-            this.txtKabulEdilmemis.Text = null;
             this.txtKabulEdilmemis.Top = 0F;
             this.txtKabulEdilmemis.Width = 1.5F;
-            //
-            // txtOdevOrtalama
-            //
             this.txtOdevOrtalama.Height = 0.2F;
             this.txtOdevOrtalama.Left = 4.5F;
             this.txtOdevOrtalama.Name = "txtOdevOrtalama";
-            this.txtOdevOrtalama.Text = null;
             this.txtOdevOrtalama.Top = 0F;
             this.txtOdevOrtalama.Width = 1.5F;
             //

@@ -57,22 +57,15 @@ namespace CyteTra.SGL.Report.Raporlar
                 this.txtTarih});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "ÖĞRENCİ SAĞLIK BİLGİLERİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtTarih
-            //
             this.txtTarih.Height = 0.2F;
             this.txtTarih.Left = 0F;
             this.txtTarih.Name = "txtTarih";
-            this.txtTarih.Text = null;
             this.txtTarih.Top = 0.25F;
             this.txtTarih.Width = 1.5F;
             //
@@ -88,74 +81,46 @@ namespace CyteTra.SGL.Report.Raporlar
                 this.txtKanGrubu});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0F;
             this.txtNumarasi.Width = 1.2F;
-            //
-            // txtAdi
-            //
             this.txtAdi.DataField = "Adi";
             this.txtAdi.Height = 0.2F;
             this.txtAdi.Left = 1.2F;
             this.txtAdi.Name = "txtAdi";
-            this.txtAdi.Text = null;
             this.txtAdi.Top = 0F;
             this.txtAdi.Width = 1.2F;
-            //
-            // txtSoyadi
-            //
             this.txtSoyadi.DataField = "Soyadi";
             this.txtSoyadi.Height = 0.2F;
             this.txtSoyadi.Left = 2.4F;
             this.txtSoyadi.Name = "txtSoyadi";
-            this.txtSoyadi.Text = null;
             this.txtSoyadi.Top = 0F;
             this.txtSoyadi.Width = 1.2F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 3.6F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0F;
             this.txtSinifKodu.Width = 1.2F;
-            //
-            // txtTCKimlikNo
-            //
             this.txtTCKimlikNo.DataField = "TCKimlikNo";
             this.txtTCKimlikNo.Height = 0.2F;
             this.txtTCKimlikNo.Left = 4.8F;
             this.txtTCKimlikNo.Name = "txtTCKimlikNo";
-            this.txtTCKimlikNo.Text = null;
             this.txtTCKimlikNo.Top = 0F;
             this.txtTCKimlikNo.Width = 1.2F;
-            //
-            // txtDogumTarihi
-            //
             this.txtDogumTarihi.DataField = "DogumTarihi";
             this.txtDogumTarihi.Height = 0.2F;
             this.txtDogumTarihi.Left = 6F;
             this.txtDogumTarihi.Name = "txtDogumTarihi";
-            this.txtDogumTarihi.Text = null;
             this.txtDogumTarihi.Top = 0F;
             this.txtDogumTarihi.Width = 1.2F;
-            //
-            // txtKanGrubu
-            //
             this.txtKanGrubu.DataField = "KanGrubu";
             this.txtKanGrubu.Height = 0.2F;
             this.txtKanGrubu.Left = 0F;
             this.txtKanGrubu.Name = "txtKanGrubu";
-            this.txtKanGrubu.Text = null;
             this.txtKanGrubu.Top = 0.2F;
             this.txtKanGrubu.Width = 1.5F;
             //

@@ -48,51 +48,32 @@ namespace CyteTra.SGL.Report.Raporlar
             this.detail.Name = "detail";
             this.detail.NewPage = NewPage.After;
             this.detail.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "REVİR BİLDİRİMİ";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 0F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0.25F;
             this.txtAdiSoyadi.Width = 1.5F;
-            //
-            // txtTCKimlikNo
-            //
             this.txtTCKimlikNo.DataField = "TCKimlikNo";
             this.txtTCKimlikNo.Height = 0.2F;
             this.txtTCKimlikNo.Left = 1.5F;
             this.txtTCKimlikNo.Name = "txtTCKimlikNo";
-            this.txtTCKimlikNo.Text = null;
             this.txtTCKimlikNo.Top = 0.25F;
             this.txtTCKimlikNo.Width = 1.5F;
-            //
-            // txtHemsire
-            //
             this.txtHemsire.Height = 0.2F;
             this.txtHemsire.Left = 3F;
             this.txtHemsire.Name = "txtHemsire";
-            this.txtHemsire.Text = null;
             this.txtHemsire.Top = 0.25F;
             this.txtHemsire.Width = 1.5F;
-            //
-            // txtHemsireTelefon
-            //
             this.txtHemsireTelefon.Height = 0.2F;
             this.txtHemsireTelefon.Left = 4.5F;
             this.txtHemsireTelefon.Name = "txtHemsireTelefon";
-            this.txtHemsireTelefon.Text = null;
             this.txtHemsireTelefon.Top = 0.25F;
             this.txtHemsireTelefon.Width = 1.5F;
             //

@@ -53,9 +53,6 @@ namespace CyteTra.SGL.Report.Raporlar
                 this.lblBaslik});
             this.pageHeader.Name = "pageHeader";
             this.pageHeader.Height = 0.25F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
@@ -76,84 +73,52 @@ namespace CyteTra.SGL.Report.Raporlar
                 this.txtTedaviIlac});
             this.detail.Name = "detail";
             this.detail.Height = 0.4F;
-            //
-            // txtKayitNo
-            //
             this.txtKayitNo.DataField = "KayitNo";
             this.txtKayitNo.Height = 0.2F;
             this.txtKayitNo.Left = 0F;
             this.txtKayitNo.Name = "txtKayitNo";
-            this.txtKayitNo.Text = null;
             this.txtKayitNo.Top = 0F;
             this.txtKayitNo.Width = 1.2F;
-            //
-            // txtKayitTarihi
-            //
             this.txtKayitTarihi.DataField = "KayitTarihi";
             this.txtKayitTarihi.Height = 0.2F;
             this.txtKayitTarihi.Left = 1.2F;
             this.txtKayitTarihi.Name = "txtKayitTarihi";
-            this.txtKayitTarihi.Text = null;
             this.txtKayitTarihi.Top = 0F;
             this.txtKayitTarihi.Width = 1.2F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 2.4F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0F;
             this.txtAdiSoyadi.Width = 1.2F;
-            //
-            // txtGirisSaati
-            //
             this.txtGirisSaati.DataField = "GirisSaati";
             this.txtGirisSaati.Height = 0.2F;
             this.txtGirisSaati.Left = 3.6F;
             this.txtGirisSaati.Name = "txtGirisSaati";
-            this.txtGirisSaati.Text = null;
             this.txtGirisSaati.Top = 0F;
             this.txtGirisSaati.Width = 1.2F;
-            //
-            // txtCikisSaati
-            //
             this.txtCikisSaati.DataField = "CikisSaati";
             this.txtCikisSaati.Height = 0.2F;
             this.txtCikisSaati.Left = 4.8F;
             this.txtCikisSaati.Name = "txtCikisSaati";
-            this.txtCikisSaati.Text = null;
             this.txtCikisSaati.Top = 0F;
             this.txtCikisSaati.Width = 1.2F;
-            //
-            // txtSikayetler
-            //
             this.txtSikayetler.DataField = "Sikayetler";
             this.txtSikayetler.Height = 0.2F;
             this.txtSikayetler.Left = 6F;
             this.txtSikayetler.Name = "txtSikayetler";
-            this.txtSikayetler.Text = null;
             this.txtSikayetler.Top = 0F;
             this.txtSikayetler.Width = 1.2F;
-            //
-            // txtTanimAciklama
-            //
             this.txtTanimAciklama.DataField = "TanimAciklama";
             this.txtTanimAciklama.Height = 0.2F;
             this.txtTanimAciklama.Left = 0F;
             this.txtTanimAciklama.Name = "txtTanimAciklama";
-            this.txtTanimAciklama.Text = null;
             this.txtTanimAciklama.Top = 0.2F;
             this.txtTanimAciklama.Width = 1.5F;
-            //
-            // txtTedaviIlac
-            //
             this.txtTedaviIlac.DataField = "TedaviIlac";
             this.txtTedaviIlac.Height = 0.2F;
             this.txtTedaviIlac.Left = 1.5F;
             this.txtTedaviIlac.Name = "txtTedaviIlac";
-            this.txtTedaviIlac.Text = null;
             this.txtTedaviIlac.Top = 0.2F;
             this.txtTedaviIlac.Width = 1.5F;
             //

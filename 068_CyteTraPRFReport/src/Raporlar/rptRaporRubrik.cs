@@ -59,53 +59,34 @@ namespace CyteTra.PRF.Report.Raporlar
             this.groupHeader1.DataField = "OgrenciID";
             this.groupHeader1.NewPage = NewPage.Before;
             this.groupHeader1.Height = 0.45F;
-            //
-            // lblBaslik
-            //
             this.lblBaslik.Height = 0.25F;
             this.lblBaslik.Left = 0F;
             this.lblBaslik.Name = "lblBaslik";
             this.lblBaslik.Text = "RUBRİK DEĞERLENDİRME";
             this.lblBaslik.Top = 0F;
             this.lblBaslik.Width = 7.2F;
-            //
-            // txtNumarasi
-            //
             this.txtNumarasi.DataField = "Numarasi";
             this.txtNumarasi.Height = 0.2F;
             this.txtNumarasi.Left = 0F;
             this.txtNumarasi.Name = "txtNumarasi";
-            this.txtNumarasi.Text = null;
             this.txtNumarasi.Top = 0.25F;
             this.txtNumarasi.Width = 1.5F;
-            //
-            // txtAdiSoyadi
-            //
             this.txtAdiSoyadi.DataField = "AdiSoyadi";
             this.txtAdiSoyadi.Height = 0.2F;
             this.txtAdiSoyadi.Left = 1.5F;
             this.txtAdiSoyadi.Name = "txtAdiSoyadi";
-            this.txtAdiSoyadi.Text = null;
             this.txtAdiSoyadi.Top = 0.25F;
             this.txtAdiSoyadi.Width = 1.5F;
-            //
-            // txtSinifKodu
-            //
             this.txtSinifKodu.DataField = "SinifKodu";
             this.txtSinifKodu.Height = 0.2F;
             this.txtSinifKodu.Left = 3F;
             this.txtSinifKodu.Name = "txtSinifKodu";
-            this.txtSinifKodu.Text = null;
             this.txtSinifKodu.Top = 0.25F;
             this.txtSinifKodu.Width = 1.5F;
-            //
-            // txtRubrikAdi
-            //
             this.txtRubrikAdi.DataField = "RubrikAdi";
             this.txtRubrikAdi.Height = 0.2F;
             this.txtRubrikAdi.Left = 4.5F;
             this.txtRubrikAdi.Name = "txtRubrikAdi";
-            this.txtRubrikAdi.Text = null;
             this.txtRubrikAdi.Top = 0.25F;
             this.txtRubrikAdi.Width = 1.5F;
             //
@@ -118,44 +99,28 @@ namespace CyteTra.PRF.Report.Raporlar
                 this.txtOgretmenAdiSoyadi});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtDegerlendirmeTipi
-            //
             this.txtDegerlendirmeTipi.DataField = "DegerlendirmeTipi";
             this.txtDegerlendirmeTipi.Height = 0.2F;
             this.txtDegerlendirmeTipi.Left = 0F;
             this.txtDegerlendirmeTipi.Name = "txtDegerlendirmeTipi";
-            this.txtDegerlendirmeTipi.Text = null;
             this.txtDegerlendirmeTipi.Top = 0F;
             this.txtDegerlendirmeTipi.Width = 1.5F;
-            //
-            // txtDonem
-            //
             this.txtDonem.DataField = "Donem";
             this.txtDonem.Height = 0.2F;
             this.txtDonem.Left = 1.5F;
             this.txtDonem.Name = "txtDonem";
-            this.txtDonem.Text = null;
             this.txtDonem.Top = 0F;
             this.txtDonem.Width = 1.5F;
-            //
-            // txtAciklama
-            //
             this.txtAciklama.DataField = "Aciklama";
             this.txtAciklama.Height = 0.2F;
             this.txtAciklama.Left = 3F;
             this.txtAciklama.Name = "txtAciklama";
-            this.txtAciklama.Text = null;
             this.txtAciklama.Top = 0F;
             this.txtAciklama.Width = 1.5F;
-            //
-            // txtOgretmenAdiSoyadi
-            //
             this.txtOgretmenAdiSoyadi.DataField = "OgretmenAdiSoyadi";
             this.txtOgretmenAdiSoyadi.Height = 0.2F;
             this.txtOgretmenAdiSoyadi.Left = 4.5F;
             this.txtOgretmenAdiSoyadi.Name = "txtOgretmenAdiSoyadi";
-            this.txtOgretmenAdiSoyadi.Text = null;
             this.txtOgretmenAdiSoyadi.Top = 0F;
             this.txtOgretmenAdiSoyadi.Width = 1.5F;
             //

@@ -37,24 +37,16 @@ namespace CyteTra.PRF.Report.Raporlar
                 this.txtAciklama});
             this.detail.Name = "detail";
             this.detail.Height = 0.2F;
-            //
-            // txtKazanimAciklama
-            //
             this.txtKazanimAciklama.DataField = "KazanimAciklama";
             this.txtKazanimAciklama.Height = 0.2F;
             this.txtKazanimAciklama.Left = 0F;
             this.txtKazanimAciklama.Name = "txtKazanimAciklama";
-            this.txtKazanimAciklama.Text = null;
             this.txtKazanimAciklama.Top = 0F;
             this.txtKazanimAciklama.Width = 1.5F;
-            //
-            // txtAciklama
-            //
             this.txtAciklama.DataField = "Aciklama";
             this.txtAciklama.Height = 0.2F;
             this.txtAciklama.Left = 1.5F;
             this.txtAciklama.Name = "txtAciklama";
-            this.txtAciklama.Text = null;
             this.txtAciklama.Top = 0F;
             this.txtAciklama.Width = 1.5F;
             //
