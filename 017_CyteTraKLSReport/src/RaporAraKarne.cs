@@ -46,31 +46,31 @@ namespace CyteTra.KLS.Report
             // listed adds nothing.
             switch (karneTuru)
             {
-                case AraKarneTurleri.DuzForm:
+                case AraKarneTurleri.DuzFormKRM: // was AraKarneTurleri.DuzForm
                     _reportName += "DuzFormKRM";
                     break;
-                case AraKarneTurleri.DuzFormOrtalamali:
+                case AraKarneTurleri.DuzFormOrtalamaliKRM: // was AraKarneTurleri.DuzFormOrtalamali
                     _reportName += "DuzFormOrtalamaliKRM";
                     break;
-                case AraKarneTurleri.DuzFormBasariOranli:
+                case AraKarneTurleri.DuzFormBasariOranliKRM: // was AraKarneTurleri.DuzFormBasariOranli
                     _reportName += "DuzFormBasariOranliKRM";
                     break;
-                case AraKarneTurleri.MatbuForm:
+                case AraKarneTurleri.MatbuForm_EVR02: // was AraKarneTurleri.MatbuForm
                     _reportName += "MatbuForm";
                     break;
-                case AraKarneTurleri.LazerMatbuForm02L:
+                case AraKarneTurleri.LazerMatbuForm_EVR02L: // was AraKarneTurleri.LazerMatbuForm02L
                     _reportName += "LazerMatbuForm02L";
                     break;
-                case AraKarneTurleri.MatbuFormGoruslu:
+                case AraKarneTurleri.MatbuFormGoruslu_EVR53: // was AraKarneTurleri.MatbuFormGoruslu
                     _reportName += "MatbuFormGoruslu";
                     break;
                 case AraKarneTurleri.DuzFormKLS:
                     _reportName += "DuzFormKLS";
                     break;
-                case AraKarneTurleri.LazerMatbuForm:
+                case AraKarneTurleri.LazerMatbuForm_EVR05L: // was AraKarneTurleri.LazerMatbuForm
                     _reportName += "LazerMatbuForm05L";
                     break;
-                case AraKarneTurleri.DuzFormBasariSiralamali:
+                case AraKarneTurleri.DuzFormBasariSiralamaliKLS: // was AraKarneTurleri.DuzFormBasariSiralamali
                     _reportName += "DuzFormBasariSiralamali";
                     break;
                 default:

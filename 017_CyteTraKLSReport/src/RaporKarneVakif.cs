@@ -104,7 +104,7 @@ namespace CyteTra.KLS.Report
                                 }
                                 continue;
                             }
-                        case Sonuclar.Kaldi_DersdenKaldi_:
+                        case Sonuclar.Kaldi: // was Sonuclar.Kaldi_DersdenKaldi_
                             {
                                 if (raporKarneVakifOptions.kalanlarinKarnesiBasilsin == false)
                                 {
@@ -112,7 +112,7 @@ namespace CyteTra.KLS.Report
                                 }
                                 continue;
                             }
-                        case Sonuclar.Kaldi_Devamsizliktan:
+                        case Sonuclar.Devamsizliktan_Basarisiz: // was Sonuclar.Kaldi_Devamsizliktan
                             {
                                 if (raporKarneVakifOptions.devamsizliktanKalanlarinKarnesiBasilsin == false)
                                 {
@@ -120,7 +120,7 @@ namespace CyteTra.KLS.Report
                                 }
                                 continue;
                             }
-                        case Sonuclar.SokkİleGecti:
+                        case Sonuclar.Sube_Ogretmenler_Kuruluyla_Gecti: // was Sonuclar.SokkİleGecti
                             {
                                 if (raporKarneVakifOptions.sokkIleGecenlerinKarnesiBasilsin == false)
                                 {
@@ -128,7 +128,7 @@ namespace CyteTra.KLS.Report
                                 }
                                 continue;
                             }
-                        case Sonuclar.SokkİleKaldi:
+                        case Sonuclar.Sube_Ogretmenler_Kuruluyla_Kaldi: // was Sonuclar.SokkİleKaldi
                             {
                                 if (raporKarneVakifOptions.sokkIleKalanlarinKarnesiBasilsin == false)
                                 {

@@ -245,7 +245,7 @@ namespace CyteTra.KLS.Report
             // Levels below BesinciSinif get 13, all others 48, for every curriculum year,
             // including the oldest one where getReport splits layouts at DorduncuSinif instead.
             // Example: Duz at a level below BesinciSinif gives KLS_RPT_NotFisi_Duz13.
-            return reportName + (options.SinifSeviyesi < SinifSeviyeleri.BesinciSinif ? "13" : "48");
+            return reportName + (options.SinifSeviyesi < Seviyeler.Ortaokul_1 ? "13" : "48"); // was SinifSeviyeleri.BesinciSinif
         }
 
         /// <summary>
@@ -272,14 +272,14 @@ namespace CyteTra.KLS.Report
 
             // Newest curriculum: levels below BesinciSinif use the _13 layouts and the rest use
             // the _48 layouts.
-            if (reportOptions.DersYili >= DersYillari.DersYili1415)
+            if (reportOptions.DersYili >= EgitimYillari.Yil_2014_2015) // was DersYillari.DersYili1415
             {
                 switch (reportOptions.FormTipi)
                 {
                     case RaporTipi.LazerMatbu: // Lazer Matbu
                         // Example: LazerMatbu for a class below BesinciSinif gets
                         // rptNotFisi_LazerMatbu_13; at BesinciSinif or above it gets _48.
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_LazerMatbu_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_LazerMatbu_48(reportOptions);
@@ -287,24 +287,24 @@ namespace CyteTra.KLS.Report
                     case RaporTipi.BilesikDers: // Bilesik Dersler
                         // BilesikDers always passes the active student archive type here, not
                         // reportOptions.OgrenciArsivTuru, and has no level split.
-                        rpt = new NotFisi1415.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Aktif);
+                        rpt = new NotFisi1415.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Aktif
                         break;
                     case RaporTipi.Duz: // Duz Form
                     // The music slip shares the plain form layout in this curriculum.
                     case RaporTipi.MuzikNotFisi: // Muzik Not Fisi Duz Form
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_Duz_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_Duz_48(reportOptions);
                         break;
                     case RaporTipi.OgretmenNotCizelgesi: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCiz_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCiz_48(reportOptions);
                         break;
                     case RaporTipi.OgretmenNotCizelgesiWF: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCizWF_48(reportOptions);
@@ -324,19 +324,19 @@ namespace CyteTra.KLS.Report
                     case RaporTipi.GorselSanatlarNotFisi: // Gorsel Sanatlar Not Fisi
                         // Visual arts slips and charts, with and without photos, each have _13 and
                         // _48 layouts in this curriculum.
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlar_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlar_48(reportOptions);
                         break;
                     case RaporTipi.GorselSanatlarNotCizelgesi: // Gorsel Sanatlar Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlarCiz_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlarCiz_48(reportOptions);
                         break;
                     case RaporTipi.GorselSanatlarNotCizelgesiWF: // Gorsel Sanatlar Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlarCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_GorselSanatlarCizWF_48(reportOptions);
@@ -344,48 +344,48 @@ namespace CyteTra.KLS.Report
                     case RaporTipi.MuzikNotCizelgesi: // Muzik Ogretmen Not Cizelgesi
                         // Music charts reuse the general teacher chart layouts, both with and
                         // without photos.
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCiz_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCiz_48(reportOptions);
                         break;
                     case RaporTipi.MuzikNotCizelgesiWF: // Muzik Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi1415.rptNotFisi_OgretmenNotCizWF_48(reportOptions);
                         break;
                 }
             }
-            else if (reportOptions.DersYili >= DersYillari.DersYili0708)
+            else if (reportOptions.DersYili >= EgitimYillari.Yil_2007_2008) // was DersYillari.DersYili0708
             {
                 // Curriculum from DersYili0708 up to, but not including, DersYili1415, with the
                 // same BesinciSinif split.
                 switch (reportOptions.FormTipi)
                 {
                     case RaporTipi.LazerMatbu: // Lazer Matbu
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_LazerMatbu_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_LazerMatbu_48(reportOptions);
                         break;
                     case RaporTipi.BilesikDers: // Bilesik Dersler
-                        rpt = new NotFisi0708.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Aktif);
+                        rpt = new NotFisi0708.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Aktif
                         break;
                     case RaporTipi.Duz: // Duz Form
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_Duz_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_Duz_48(reportOptions);
                         break;
                     case RaporTipi.OgretmenNotCizelgesi: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_OgretmenNotCiz_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_OgretmenNotCiz_48(reportOptions);
                         break;
                     case RaporTipi.OgretmenNotCizelgesiWF: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_OgretmenNotCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_OgretmenNotCizWF_48(reportOptions);
@@ -401,19 +401,19 @@ namespace CyteTra.KLS.Report
                         rpt = new NotFisi0708.rptNotFisi_TeknolojiTasarimCizWF(reportOptions);
                         break;
                     case RaporTipi.GorselSanatlarNotFisi: // Gorsel Sanatlar Not Fisi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlar_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlar_13(reportOptions);
                         break;
                     case RaporTipi.GorselSanatlarNotCizelgesi: // Gorsel Sanatlar Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlarCiz_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlarCiz_13(reportOptions);
                         break;
                     case RaporTipi.GorselSanatlarNotCizelgesiWF: // Gorsel Sanatlar Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlarCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_GorselSanatlarCizWF_13(reportOptions);
@@ -421,26 +421,26 @@ namespace CyteTra.KLS.Report
                     case RaporTipi.MuzikNotFisi: // Muzik Not Fisi Duz Form
                         // Unlike the newer branch, music slips and charts here have their own _13
                         // and _48 layouts.
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_Muzik_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_Muzik_48(reportOptions);
                         break;
                     case RaporTipi.MuzikNotCizelgesi: // Muzik Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_MuzikCiz_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_MuzikCiz_48(reportOptions);
                         break;
                     case RaporTipi.MuzikNotCizelgesiWF: // Muzik Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.BesinciSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ortaokul_1) // was SinifSeviyeleri.BesinciSinif
                             rpt = new NotFisi0708.rptNotFisi_MuzikCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi0708.rptNotFisi_MuzikCizWF_48(reportOptions);
                         break;
                 }
             }
-            else if (reportOptions.DersYili <= DersYillari.DersYili0607)
+            else if (reportOptions.DersYili <= EgitimYillari.Yil_2006_2007) // was DersYillari.DersYili0607
             {
                 // Oldest curriculum, DersYili0607 and earlier: the level split is at DorduncuSinif
                 // rather than BesinciSinif. There are no music cases, so music form types return
@@ -450,28 +450,28 @@ namespace CyteTra.KLS.Report
                     case RaporTipi.Duz: // Duz Form
                         // Example: a class at DorduncuSinif or above gets rptNotFisi_Duz_48 for
                         // the plain form.
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.DorduncuSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ilkokul_4) // was SinifSeviyeleri.DorduncuSinif
                             rpt = new NotFisi0607.rptNotFisi_Duz_13(reportOptions);
                         else
                             rpt = new NotFisi0607.rptNotFisi_Duz_48(reportOptions);
                         break;
                     case RaporTipi.LazerMatbu: // Lazer Matbu
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.DorduncuSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ilkokul_4) // was SinifSeviyeleri.DorduncuSinif
                             rpt = new NotFisi0607.rptNotFisi_LazerMatbu_13(reportOptions);
                         else
                             rpt = new NotFisi0607.rptNotFisi_LazerMatbu_48(reportOptions);
                         break;
                     case RaporTipi.BilesikDers: // Bilesik Dersler
-                        rpt = new NotFisi0607.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Aktif);
+                        rpt = new NotFisi0607.rptNotFisi_BilesikDers(reportOptions, OgrenciArsivTurleri.Normal); // was OgrenciArsivTurleri.Aktif
                         break;
                     case RaporTipi.OgretmenNotCizelgesi: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.DorduncuSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ilkokul_4) // was SinifSeviyeleri.DorduncuSinif
                             rpt = new NotFisi0607.rptNotFisi_OgretmenNotCiz_13(reportOptions);
                         else
                             rpt = new NotFisi0607.rptNotFisi_OgretmenNotCiz_48(reportOptions);
                         break;
                     case RaporTipi.OgretmenNotCizelgesiWF: // Ogretmen Not Cizelgesi
-                        if (reportOptions.SinifSeviyesi < SinifSeviyeleri.DorduncuSinif)
+                        if (reportOptions.SinifSeviyesi < Seviyeler.Ilkokul_4) // was SinifSeviyeleri.DorduncuSinif
                             rpt = new NotFisi0607.rptNotFisi_OgretmenNotCizWF_13(reportOptions);
                         else
                             rpt = new NotFisi0607.rptNotFisi_OgretmenNotCizWF_48(reportOptions);
@@ -546,14 +546,14 @@ namespace CyteTra.KLS.Report
                     reportOptions.OgrenciArsivTuru, 
                     reportOptions.DersHavuzuIDList, 
                     withFoto,
-                    NotFisiSiralamaTurleri.OgrenciNumarasi);
+                    NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.OgrenciNumarasi
             }
             else
             {
                 // Slips and other non-chart forms read grades for the selected term through
                 // OgrenciNotlariDAL.
                 OgrenciNotlariDAL dal = new OgrenciNotlariDAL();
-                ds = dal.find(reportOptions.SinifID, reportOptions.Donem, reportOptions.OgrenciArsivTuru, reportOptions.DersHavuzuIDList, NotFisiSiralamaTurleri.OgrenciNumarasi);
+                ds = dal.find(reportOptions.SinifID, reportOptions.Donem, reportOptions.OgrenciArsivTuru, reportOptions.DersHavuzuIDList, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.OgrenciNumarasi
             }
 
             return ds;

@@ -249,16 +249,16 @@ namespace CyteTra.KLS.Report
 			// this switch.
 			switch (listeTuru)
 			{
-				case RaporSinifListesiListeTuru.tekSutun:
+				case RaporSinifListesiListeTuru.TekSutun: // was RaporSinifListesiListeTuru.tekSutun
 					_reportName = "TekSutun";
 					break;
-				case RaporSinifListesiListeTuru.ciftSutun:
+				case RaporSinifListesiListeTuru.CiftSutun: // was RaporSinifListesiListeTuru.ciftSutun
 					_reportName = "CiftSutun";
 					break;					
-				case RaporSinifListesiListeTuru.alanDalDetayli:
+				case RaporSinifListesiListeTuru.AlanDalDetayli: // was RaporSinifListesiListeTuru.alanDalDetayli
 					_reportName = "AlanDalDetayli";
 					break;
-				case RaporSinifListesiListeTuru.fotografli:
+				case RaporSinifListesiListeTuru.Fotografli: // was RaporSinifListesiListeTuru.fotografli
 					_reportName = "Fotografli";
 					break;
 				default:
@@ -286,7 +286,7 @@ namespace CyteTra.KLS.Report
 
 			switch (_listeTuru)
 			{
-				case RaporSinifListesiListeTuru.tekSutun:
+				case RaporSinifListesiListeTuru.TekSutun: // was RaporSinifListesiListeTuru.tekSutun
 					if (!this.Options.duzListe)
 					{
 						if (this.Options.Aciklamali)
@@ -305,7 +305,7 @@ namespace CyteTra.KLS.Report
                         rpt = new rptSinifListesi_TekSutun_Devamsizlikli(_dersYiliID, Options, OnayList);
                     }
 					break;
-				case RaporSinifListesiListeTuru.ciftSutun:
+				case RaporSinifListesiListeTuru.CiftSutun: // was RaporSinifListesiListeTuru.ciftSutun
 					if (!this.Options.duzListe)
 					{
                         if (this.Options.Aciklamali)
@@ -322,7 +322,7 @@ namespace CyteTra.KLS.Report
                         rpt = new rptSinifListesi_CiftSutun_Devamsizlikli(_dersYiliID, Options, OnayList);
                     }
 					break;
-				case RaporSinifListesiListeTuru.fotografli:
+				case RaporSinifListesiListeTuru.Fotografli: // was RaporSinifListesiListeTuru.fotografli
 					rpt = new rptSinifListesi_Fotografli(_dersYiliID, this.Options, this.OnayList);
 					break;					
 		}
@@ -360,7 +360,7 @@ namespace CyteTra.KLS.Report
 			AddInParameter(cmd, "ArsivTurID", DbType.Int16, arsivTurID);
 			// Photos are requested only for the fotografli list type, derived from _listeTuru
 			// rather than from an option.
-			AddInParameter(cmd, "Fotografli", DbType.Boolean, (_listeTuru == RaporSinifListesiListeTuru.fotografli));
+			AddInParameter(cmd, "Fotografli", DbType.Boolean, (_listeTuru == RaporSinifListesiListeTuru.Fotografli)); // was RaporSinifListesiListeTuru.fotografli
 			return ExecuteDataSet(cmd);
 		}
 	}
@@ -694,15 +694,15 @@ namespace CyteTra.KLS.Report
             // any other value leave _reportName unchanged.
             switch (opts.belgeTuru)
             {
-                case BasariBelgeleri.Takdir:
+                case BasariBelgeleri.Takdir_Belgesi: // was BasariBelgeleri.Takdir
                     break;
-                case BasariBelgeleri.Tesekkur:
+                case BasariBelgeleri.Tesekkur_Belgesi: // was BasariBelgeleri.Tesekkur
                     _reportName = "TesekkurHakKazananlarListesi";
                     break;
-                case BasariBelgeleri.Onur:
+                case BasariBelgeleri.Onur_Belgesi: // was BasariBelgeleri.Onur
                     _reportName = "OnurHakKazananlarListesi";
                     break;
-                case BasariBelgeleri.UstunBasariBelgesi:
+                case BasariBelgeleri.Ustun_basari_Belgesi: // was BasariBelgeleri.UstunBasariBelgesi
                     _reportName = "UstunBasariBelgesiHakKazananlarListesi";
                     break;
                 default:

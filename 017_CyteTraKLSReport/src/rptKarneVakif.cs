@@ -306,29 +306,29 @@ namespace CyteTra.KLS.Report
                 return "";
             switch((Seviyeler)Convert.ToInt32(seviyeID))
             { 
-                case CyteTra.GNL.Entities.Seviyeler.Seviye2:
+                case CyteTra.GNL.Entities.Seviyeler.Ilkokul_1: // was Seviyeler.Seviye2
                     seviyeID = "1.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.Seviye3:
+                case CyteTra.GNL.Entities.Seviyeler.Ilkokul_2: // was Seviyeler.Seviye3
                     seviyeID = "2.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.Seviye4:
+                case CyteTra.GNL.Entities.Seviyeler.Ilkokul_3: // was Seviyeler.Seviye4
                     seviyeID = "3.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.Seviye5:
+                case CyteTra.GNL.Entities.Seviyeler.Ilkokul_4: // was Seviyeler.Seviye5
                     seviyeID = "4.";
                     break;
 
-                case CyteTra.GNL.Entities.Seviyeler.FirstOrFifthSeviye:
+                case CyteTra.GNL.Entities.Seviyeler.Ortaokul_1: // was Seviyeler.FirstOrFifthSeviye
                     seviyeID = "1.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.SecondOrSixthSeviye:
+                case CyteTra.GNL.Entities.Seviyeler.Ortaokul_2: // was Seviyeler.SecondOrSixthSeviye
                     seviyeID = "2.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.ThirdOrSeventhSeviye:
+                case CyteTra.GNL.Entities.Seviyeler.Ortaokul_3: // was Seviyeler.ThirdOrSeventhSeviye
                     seviyeID = "3.";
                     break;
-                case CyteTra.GNL.Entities.Seviyeler.FourthOrEighthSeviye:
+                case CyteTra.GNL.Entities.Seviyeler.Ortaokul_4: // was Seviyeler.FourthOrEighthSeviye
                     seviyeID = "4.";
                     break;
             }

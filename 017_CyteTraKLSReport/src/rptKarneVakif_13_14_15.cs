@@ -145,14 +145,14 @@ namespace CyteTra.KLS.Report
                 return "";
             switch ((Seviyeler)Convert.ToInt32(seviyeID))
             {
-                case Seviyeler.Ilkokul1: seviyeID = "1."; break;
-                case Seviyeler.Ilkokul2: seviyeID = "2."; break;
-                case Seviyeler.Ilkokul3: seviyeID = "3."; break;
-                case Seviyeler.Ilkokul4: seviyeID = "4."; break;
-                case Seviyeler.Ortaokul5: seviyeID = "1."; break;
-                case Seviyeler.Ortaokul6: seviyeID = "2."; break;
-                case Seviyeler.Ortaokul7: seviyeID = "3."; break;
-                case Seviyeler.Ortaokul8: seviyeID = "4."; break;
+                case Seviyeler.Ilkokul_1: seviyeID = "1."; break; // was Seviyeler.Ilkokul1
+                case Seviyeler.Ilkokul_2: seviyeID = "2."; break; // was Seviyeler.Ilkokul2
+                case Seviyeler.Ilkokul_3: seviyeID = "3."; break; // was Seviyeler.Ilkokul3
+                case Seviyeler.Ilkokul_4: seviyeID = "4."; break; // was Seviyeler.Ilkokul4
+                case Seviyeler.Ortaokul_1: seviyeID = "1."; break; // was Seviyeler.Ortaokul5
+                case Seviyeler.Ortaokul_2: seviyeID = "2."; break; // was Seviyeler.Ortaokul6
+                case Seviyeler.Ortaokul_3: seviyeID = "3."; break; // was Seviyeler.Ortaokul7
+                case Seviyeler.Ortaokul_4: seviyeID = "4."; break; // was Seviyeler.Ortaokul8
             }
             return seviyeID;
         }

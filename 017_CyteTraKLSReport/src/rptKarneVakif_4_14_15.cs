@@ -287,7 +287,7 @@ namespace CyteTra.KLS.Report
 				// The comparison must come before the result box is overwritten below, because at
 				// that point the box still holds the numeric Sonuclar value. A successful result
 				// leaves the pass-grade box blank, and any other result shows "---".
-				if (Convert.ToInt32(SonucTextbox.Text) == (int)Sonuclar.Basarili)
+				if (Convert.ToInt32(SonucTextbox.Text) == (int)Sonuclar.Gecti) // was Sonuclar.Basarili
 				{
 					this.SinifGecmeDerecesiTextbox.Text = "";
 				}
@@ -334,31 +334,31 @@ namespace CyteTra.KLS.Report
 			switch ((Seviyeler)Convert.ToInt32(seviyeID))
 			{
 				// Each of the four unprefixed levels maps to its class number, "1." to "4.".
-				case Seviyeler.BirIkinciSinif:
+				case Seviyeler.Ilkokul_1: // was Seviyeler.BirIkinciSinif
 					seviyeID = "1.";
 					break;
-				case Seviyeler.IkiIkinciSinif:
+				case Seviyeler.Ilkokul_2: // was Seviyeler.IkiIkinciSinif
 					seviyeID = "2.";
 					break;
-				case Seviyeler.UcIkinciSinif:
+				case Seviyeler.Ilkokul_3: // was Seviyeler.UcIkinciSinif
 					seviyeID = "3.";
 					break;
-				case Seviyeler.DortIkinciSinif:
+				case Seviyeler.Ilkokul_4: // was Seviyeler.DortIkinciSinif
 					seviyeID = "4.";
 					break;
 
 				// The S-prefixed levels map to the same "1." to "4." prefixes as their unprefixed
 				// counterparts, so both groups print identically.
-				case Seviyeler.SBirIkinciSinif:
+				case Seviyeler.Ortaokul_1: // was Seviyeler.SBirIkinciSinif
 					seviyeID = "1.";
 					break;
-				case Seviyeler.SIkiIkinciSinif:
+				case Seviyeler.Ortaokul_2: // was Seviyeler.SIkiIkinciSinif
 					seviyeID = "2.";
 					break;
-				case Seviyeler.SUcIkinciSinif:
+				case Seviyeler.Ortaokul_3: // was Seviyeler.SUcIkinciSinif
 					seviyeID = "3.";
 					break;
-				case Seviyeler.SDortIkinciSinif:
+				case Seviyeler.Ortaokul_4: // was Seviyeler.SDortIkinciSinif
 					seviyeID = "4.";
 					break;
 

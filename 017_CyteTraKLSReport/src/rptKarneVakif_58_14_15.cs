@@ -327,28 +327,28 @@ namespace CyteTra.KLS.Report
 
             switch ((Seviyeler)Convert.ToInt32(seviyeID))
             {
-                case Seviyeler.DDS2:
+                case Seviyeler.Ilkokul_1: // was Seviyeler.DDS2
                     seviyeID = "1.";
                     break;
-                case Seviyeler.DDS3:
+                case Seviyeler.Ilkokul_2: // was Seviyeler.DDS3
                     seviyeID = "2.";
                     break;
-                case Seviyeler.DDS4:
+                case Seviyeler.Ilkokul_3: // was Seviyeler.DDS4
                     seviyeID = "3.";
                     break;
-                case Seviyeler.DDS5:
+                case Seviyeler.Ilkokul_4: // was Seviyeler.DDS5
                     seviyeID = "4.";
                     break;
-                case Seviyeler.DDS6:
+                case Seviyeler.Ortaokul_1: // was Seviyeler.DDS6
                     seviyeID = "1.";
                     break;
-                case Seviyeler.DDS7:
+                case Seviyeler.Ortaokul_2: // was Seviyeler.DDS7
                     seviyeID = "2.";
                     break;
-                case Seviyeler.DDS8:
+                case Seviyeler.Ortaokul_3: // was Seviyeler.DDS8
                     seviyeID = "3.";
                     break;
-                case Seviyeler.DDS9:
+                case Seviyeler.Ortaokul_4: // was Seviyeler.DDS9
                     seviyeID = "4.";
                     break;
             }

@@ -29,7 +29,20 @@ public enum AraKarneTurleri
     DuzFormYatayOrta_1415 = 15,
     DuzFormYatayOrtaGoruslu_1415 = 16,
     DuzForm2YatayIlkUc = 17,
-    DuzForm2KLS = 18
+    DuzForm2KLS = 18,
+    // The KLS student-document report cards (RaporOgrenimBelgesi) and the landscape card name
+    // these; no value is known for them, so they take the next free ones.
+    DuzFormIlkOkulLandscape = 19,
+    DuzFormOrtaOkulForklasik = 20,
+    LazerMatbuFormOrtaOkul = 21,
+    DuzFormIlkUcGoruslu = 22,
+    DuzFormIlkUc = 23,
+    DuzFormOrtaOkul_14_15 = 24,
+    DuzFormOrtaOkulForklasik_14_15 = 25,
+    DuzFormIlkUc_14_15 = 26,
+    DuzForm48_14_15 = 27,
+    DuzFormOrtaOkulBasariOranli = 28,
+    Matbu = 29
 }
 
 namespace CyteTra.GNL.Report
@@ -55,7 +68,9 @@ namespace CyteTra.GNL.Report
 
     public enum KunyeDefteriTurleri
     {
-        KunyeDefteri = 1
+        KunyeDefteri = 1,
+        // RaporOgrenciKunyeDefteri's registry-envelope print; the next free value.
+        NufusZarfi = 2
     }
 
     public enum RaporIstekTurleri

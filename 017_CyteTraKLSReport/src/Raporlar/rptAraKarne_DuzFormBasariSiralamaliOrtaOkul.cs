@@ -558,18 +558,18 @@ namespace CyteTra.KLS.Report.Raporlar
             {
                 // Each lookup asks the helper again for the list of that teacher type and takes
                 // its first entry.
-                lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.Yardimci)[0].AdSoyad;
+                lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.Yardimci
                 if (_seviyeID > 6)
                 {
-                    lblSubeSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.Rehber)[0].AdSoyad;
+                    lblSubeSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.RehberOgretmen)[0].AdSoyad; // was OgretmenTurleri.Rehber
                 }
                 else
                 {
-                    lblSubeSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.Sinif)[0].AdSoyad;
+                    lblSubeSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Sinif
                 }
                 // This label always uses the Sinif list, whatever the level, whereas
                 // lblSubeSinifOgrt above switches to the Rehber list for levels above 6.
-                lblSinifOgrt2.Text = sinifBilg.getOgretmenList (sinifID.ToString(), OgretmenTurleri.Sinif)[0].AdSoyad;
+                lblSinifOgrt2.Text = sinifBilg.getOgretmenList (sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Sinif
             }
 
         }

@@ -295,12 +295,12 @@ namespace CyteTra.KLS.Report.Raporlar
 			object sinifID = this.Fields["SinifID"].Value;
 			if (sinifID != System.DBNull.Value)
 			{				
-				lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), CyteTra.GNL.Entities.OgretmenTurleri.MuduYardimcisi)[0].AdSoyad;
+				lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), CyteTra.GNL.Entities.OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.MuduYardimcisi
 			}
 
 			if (_seviyeID > 6)
 			{
-				lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), CyteTra.GNL.Entities.OgretmenTurleri.SubeRehberOgretmeni)[0].AdSoyad;
+				lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), CyteTra.GNL.Entities.OgretmenTurleri.RehberOgretmen)[0].AdSoyad; // was OgretmenTurleri.SubeRehberOgretmeni
 			}
 			else
 				lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), CyteTra.GNL.Entities.OgretmenTurleri.SinifOgretmeni)[0].AdSoyad;

@@ -224,7 +224,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             
             txtHDS.Text = ReportUtilities.GetFieldValue(this.Fields["HaftalikDersSaati"], "0");
             txtDersOgretmeni.Text = sinifBilgileri.getOgretmenAdi(sinifBilgi.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]),"\n");
-            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.BolumBaskani,"\n");
+            txtMudurYardimcisi.Text = sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi,"\n"); // was OgretmenTurleri.BolumBaskani
 
         }
 
@@ -255,7 +255,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
             {
                 rk = txtYilsonuNotu_RK.Text.Trim(); 
             }
-            else if (options.Donem == Donemler.Birinci)
+            else if (options.Donem == Donemler.Donem1) // was Donemler.Birinci
             {
                 rk = txtDonem1_RK.Text.Trim(); 
             }      

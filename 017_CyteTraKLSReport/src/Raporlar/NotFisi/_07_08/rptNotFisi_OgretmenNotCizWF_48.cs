@@ -220,7 +220,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 			this.txtDersOgretmeni.Text			= sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
 			// Uses the same lookup with the vice principal teacher type instead of a subject,
 			// keyed by the SinifID field value.
-			this.txtMudurYardimcisi.Text		= sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.Mudur_Yardimcisi, "\n");
+			this.txtMudurYardimcisi.Text		= sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Mudur_Yardimcisi
 		}
 
 		private void groupHeader1_Format(object sender, System.EventArgs e)

@@ -228,7 +228,7 @@ namespace CyteTra.KLS.Report.Raporlar.NotFisi._07_08
 			this.txtDersOgretmeni.Text			= this.sinifBilgileri.getOgretmenAdi(sinif.ID, ReportUtilities.GetFieldValue(this.Fields["DersHavuzuID"]), "\n");
             // The vice principal lookup takes SinifID straight from the field rather than from the
             // resolved class, together with the Mudur_Yardimcisi teacher type.
-            this.txtMudurYardimcisi.Text		= this.sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.Mudur_Yardimcisi, "\n");
+            this.txtMudurYardimcisi.Text		= this.sinifBilgileri.getOgretmenAdi(ReportUtilities.GetFieldValue(this.Fields["SinifID"]), OgretmenTurleri.MudurYardimcisi, "\n"); // was OgretmenTurleri.Mudur_Yardimcisi
 		}
 		
 		private void groupHeader1_Format(object sender, System.EventArgs e)

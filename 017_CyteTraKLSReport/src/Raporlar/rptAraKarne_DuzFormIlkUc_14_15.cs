@@ -1,0 +1,17 @@
+/*
+ * Layout of the 2014-2015 plain-form interim report card for the first three grades
+ * (AraKarneTurleri.DuzFormIlkUc_14_15 in RaporSubReportAraKarne). No layout of its own is known,
+ * so it is the card of the same grades, rptAraKarne_DuzFormIlkUc, on the same data (table KARNE).
+ */
+using CyteTra.GNL.Report;
+
+namespace CyteTra.KLS.Report.Raporlar
+{
+    public class rptAraKarne_DuzFormIlkUc_14_15 : rptAraKarne_DuzFormIlkUc
+    {
+        public rptAraKarne_DuzFormIlkUc_14_15(RaporAraKarneOptions options, string dersYiliID, int seviyeID)
+            : base(options, dersYiliID, seviyeID)
+        {
+        }
+    }
+}
