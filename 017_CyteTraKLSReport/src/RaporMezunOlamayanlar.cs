@@ -23,7 +23,7 @@ namespace CyteTra.KLS.Report
         /// <summary>
         /// If left at this default, find_MezunOlamayanlar takes the Sinif_5 branch.
         /// </summary>
-        public KurumTurleri KurumTuru = KurumTurleri.Ilkogretim;
+        public KurumTurleri KurumTuru = KurumTurleri.Ilkokul; // was KurumTurleri.Ilkogretim
     }
 
     public class RaporMezunOlamayanlar : BaseReport
@@ -68,13 +68,13 @@ namespace CyteTra.KLS.Report
             // Always queries Devam_Ediyor records; only the level changes, with Ilkogretim using
             // Sinif_5 and any other KurumTuru using Sinif_9. The empty DataSet created above is
             // replaced in both branches.
-            if (reportOptions.KurumTuru == KurumTurleri.Ilkogretim)
+            if (reportOptions.KurumTuru == KurumTurleri.Ilkokul) // was KurumTurleri.Ilkogretim
             {
-                ds = ogrenciDAL.find_MezunOlamayanlar(reportOptions.DersYiliID, OgrenciArsivTurleri.Devam_Ediyor, Seviyeler.Sinif_5);
+                ds = ogrenciDAL.find_MezunOlamayanlar(reportOptions.DersYiliID, OgrenciArsivTurleri.Normal, Seviyeler.Ortaokul_1); // was OgrenciArsivTurleri.Devam_Ediyor, Seviyeler.Sinif_5
             }
             else
             {
-                ds = ogrenciDAL.find_MezunOlamayanlar(reportOptions.DersYiliID, OgrenciArsivTurleri.Devam_Ediyor, Seviyeler.Sinif_9);
+                ds = ogrenciDAL.find_MezunOlamayanlar(reportOptions.DersYiliID, OgrenciArsivTurleri.Normal, Seviyeler.Lise_1); // was OgrenciArsivTurleri.Devam_Ediyor, Seviyeler.Sinif_9
             }
 
             return ds;

@@ -14,6 +14,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DataDynamics.ActiveReports;
+using TextBox = DataDynamics.ActiveReports.TextBox;
 using DataDynamics.ActiveReports.Document;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Business;
