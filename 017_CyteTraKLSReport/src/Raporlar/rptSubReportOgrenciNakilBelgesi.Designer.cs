@@ -48,6 +48,49 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi14 = new Label();
             this.lblDersAdi22 = new Label();
             this.lblDersAdi11 = new Label();
+            this.lblDers4Yariyil1Notu = new Label();
+            this.lblDers5Yariyil1Notu = new Label();
+            this.lblDers7Yariyil1Notu = new Label();
+            this.lblDers6Yariyil1Notu = new Label();
+            this.lblDers8Yariyil1Notu = new Label();
+            this.lblDers9Yariyil1Notu = new Label();
+            this.lblDers10Yariyil1Notu = new Label();
+            this.lblDers12Yariyil1Notu = new Label();
+            this.lblDers11Yariyil1Notu = new Label();
+            this.lblDers13Yariyil1Notu = new Label();
+            this.lblDers14Yariyil1Notu = new Label();
+            this.lblDers16Yariyil1Notu = new Label();
+            this.lblDers15Yariyil1Notu = new Label();
+            this.lblDers17Yariyil1Notu = new Label();
+            this.lblDers18Yariyil1Notu = new Label();
+            this.lblDers20Yariyil1Notu = new Label();
+            this.lblDers19Yariyil1Notu = new Label();
+            this.lblDers21Yariyil1Notu = new Label();
+            this.lblDers22Yariyil1Notu = new Label();
+            this.lblDers1Yariyil1Notu = new Label();
+            this.lblDers2Yariyil1Notu = new Label();
+            this.lblDers3Yariyil1Notu = new Label();
+            this.lblDers5Yariyil2Notu = new Label();
+            this.lblDers7Yariyil2Notu = new Label();
+            this.lblDers8Yariyil2Notu = new Label();
+            this.lblDers6Yariyil2Notu = new Label();
+            this.lblDers9Yariyil2Notu = new Label();
+            this.lblDers11Yariyil2Notu = new Label();
+            this.lblDers10Yariyil2Notu = new Label();
+            this.lblDers14Yariyil2Notu = new Label();
+            this.lblDers13Yariyil2Notu = new Label();
+            this.lblDers15Yariyil2Notu = new Label();
+            this.lblDers16Yariyil2Notu = new Label();
+            this.lblDers17Yariyil2Notu = new Label();
+            this.lblDers18Yariyil2Notu = new Label();
+            this.lblDers20Yariyil2Notu = new Label();
+            this.lblDers19Yariyil2Notu = new Label();
+            this.lblDers22Yariyil2Notu = new Label();
+            this.lblDers21Yariyil2Notu = new Label();
+            this.lblDers3Yariyil2Notu = new Label();
+            this.lblDers1Yariyil2Notu = new Label();
+            this.lblDers2Yariyil2Notu = new Label();
+            this.lblDers12Yariyil2Notu = new Label();
             this.lblOzursuzDevamsiz = new Label();
             this.lblOzurluDevamsiz = new Label();
             this.txtTCKimlikNo1 = new TextBox();
@@ -68,8 +111,31 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblProjelerText = new Label();
             this.lblPerfOdevText = new Label();
             this.lblPerformansText = new Label();
+            this.lblDers1Sinavlar = new Label();
+            this.lblDers2Sinavlar = new Label();
+            this.lblDers4Yariyil2Notu = new Label();
+            this.lblDers3Sinavlar = new Label();
+            this.lblDers4Sinavlar = new Label();
+            this.lblDers5Sinavlar = new Label();
+            this.lblDers8Sinavlar = new Label();
             this.lblYabanciDilText = new Label();
             this.txtSinifKodu1 = new TextBox();
+            this.lblDers9Sinavlar = new Label();
+            this.lblDers10Sinavlar = new Label();
+            this.lblDers13Sinavlar = new Label();
+            this.lblDers14Sinavlar = new Label();
+            this.lblDers15Sinavlar = new Label();
+            this.lblDers16Sinavlar = new Label();
+            this.lblDers17Sinavlar = new Label();
+            this.lblDers18Sinavlar = new Label();
+            this.lblDers20Sinavlar = new Label();
+            this.lblDers21Sinavlar = new Label();
+            this.lblDers22Sinavlar = new Label();
+            this.lblDers11Sinavlar = new Label();
+            this.lblDers19Sinavlar = new Label();
+            this.lblDers12Sinavlar = new Label();
+            this.lblDers6Sinavlar = new Label();
+            this.lblDers7Sinavlar = new Label();
             this.lblAgirlikliYilsonuNotlariText = new Label();
             this.lblSinif6Text = new Label();
             this.lblSinif7Text = new Label();
@@ -98,11 +164,95 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi23 = new Label();
             this.lblDersAdi24 = new Label();
             this.lblDersAdi25 = new Label();
+            this.lblDers24Yariyil1Notu = new Label();
+            this.lblDers23Yariyil1Notu = new Label();
+            this.lblDers25Yariyil1Notu = new Label();
+            this.lblDers25Yariyil2Notu = new Label();
+            this.lblDers24Yariyil2Notu = new Label();
+            this.lblDers23Sinavlar = new Label();
+            this.lblDers24Sinavlar = new Label();
+            this.lblDers23Yariyil2Notu = new Label();
+            this.lblDers25Sinavlar = new Label();
             this.lblSinif4Text = new Label();
             this.lblDigerBilgiler2 = new Label();
             this.lblDigerBilgiler3 = new Label();
             this.lblDigerBilgiler4 = new Label();
             this.subReportOncekiYillar = new SubReport();
+            this.lblDers1Projeler = new TextBox();
+            this.lblDers2Projeler = new TextBox();
+            this.lblDers4Projeler = new TextBox();
+            this.lblDers3Projeler = new TextBox();
+            this.lblDers8Projeler = new TextBox();
+            this.lblDers6Projeler = new TextBox();
+            this.lblDers5Projeler = new TextBox();
+            this.lblDers7Projeler = new TextBox();
+            this.lblDers14Projeler = new TextBox();
+            this.lblDers10Projeler = new TextBox();
+            this.lblDers12Projeler = new TextBox();
+            this.lblDers11Projeler = new TextBox();
+            this.lblDers9Projeler = new TextBox();
+            this.lblDers13Projeler = new TextBox();
+            this.lblDers15Projeler = new TextBox();
+            this.lblDers23Projeler = new TextBox();
+            this.lblDers17Projeler = new TextBox();
+            this.lblDers16Projeler = new TextBox();
+            this.lblDers21Projeler = new TextBox();
+            this.lblDers19Projeler = new TextBox();
+            this.lblDers18Projeler = new TextBox();
+            this.lblDers20Projeler = new TextBox();
+            this.lblDers25Projeler = new TextBox();
+            this.lblDers24Projeler = new TextBox();
+            this.lblDers22Projeler = new TextBox();
+            this.lblDers7PerfOdevler = new TextBox();
+            this.lblDers2PerfOdevler = new TextBox();
+            this.lblDers4PerfOdevler = new TextBox();
+            this.lblDers3PerfOdevler = new TextBox();
+            this.lblDers8PerfOdevler = new TextBox();
+            this.lblDers6PerfOdevler = new TextBox();
+            this.lblDers5PerfOdevler = new TextBox();
+            this.lblDers1PerfOdevler = new TextBox();
+            this.lblDers14PerfOdevler = new TextBox();
+            this.lblDers10PerfOdevler = new TextBox();
+            this.lblDers12PerfOdevler = new TextBox();
+            this.lblDers11PerfOdevler = new TextBox();
+            this.lblDers9PerfOdevler = new TextBox();
+            this.lblDers13PerfOdevler = new TextBox();
+            this.lblDers15PerfOdevler = new TextBox();
+            this.lblDers23PerfOdevler = new TextBox();
+            this.lblDers17PerfOdevler = new TextBox();
+            this.lblDers16PerfOdevler = new TextBox();
+            this.lblDers21PerfOdevler = new TextBox();
+            this.lblDers19PerfOdevler = new TextBox();
+            this.lblDers18PerfOdevler = new TextBox();
+            this.lblDers20PerfOdevler = new TextBox();
+            this.lblDers25PerfOdevler = new TextBox();
+            this.lblDers24PerfOdevler = new TextBox();
+            this.lblDers22PerfOdevler = new TextBox();
+            this.lblDers6Performanslar = new TextBox();
+            this.lblDers2Performanslar = new TextBox();
+            this.lblDers4Performanslar = new TextBox();
+            this.lblDers3Performanslar = new TextBox();
+            this.lblDers8Performanslar = new TextBox();
+            this.lblDers7Performanslar = new TextBox();
+            this.lblDers5Performanslar = new TextBox();
+            this.lblDers1Performanslar = new TextBox();
+            this.lblDers14Performanslar = new TextBox();
+            this.lblDers10Performanslar = new TextBox();
+            this.lblDers12Performanslar = new TextBox();
+            this.lblDers11Performanslar = new TextBox();
+            this.lblDers9Performanslar = new TextBox();
+            this.lblDers13Performanslar = new TextBox();
+            this.lblDers15Performanslar = new TextBox();
+            this.lblDers23Performanslar = new TextBox();
+            this.lblDers17Performanslar = new TextBox();
+            this.lblDers16Performanslar = new TextBox();
+            this.lblDers21Performanslar = new TextBox();
+            this.lblDers19Performanslar = new TextBox();
+            this.lblDers18Performanslar = new TextBox();
+            this.lblDers20Performanslar = new TextBox();
+            this.lblDers25Performanslar = new TextBox();
+            this.lblDers24Performanslar = new TextBox();
+            this.lblDers22Performanslar = new TextBox();
             this.lblDigerBilgiler5 = new Label();
             this.TCKimlikNo = new Field();
             this.Numarasi = new Field();
@@ -116,25 +266,49 @@ namespace CyteTra.KLS.Report.Raporlar
             this.groupHeader1.Controls.AddRange(new ARControl[] {
                 this.lblOkulunText, this.lblIliText, this.lblIlcesiText, this.lblAdiText, this.lblOgrencininText, this.lblAdiSoyadiText,
                 this.lblBabaAdiText, this.lblNumarasiText, this.lblAnaAdiText, this.lblBelgeninText, this.lblDuzenlenmeTarihiText, this.lblBelgeNumarasiText,
-                this.lblYariyil1NotuText, this.lblDerslerText, this.lblOzurluDevamsizText, this.lblOzursuzDevamsiz, this.lblOzurluDevamsiz, this.lblYariyil2NotuText,
-                this.lblAltYazi, this.lblIl, this.lblOkulAdi, this.lblIlce, this.lblBelgeNumarasi, this.lblBelgeDuzenlemeTarihi,
-                this.lblAitOlduguDonemYilText, this.lblDonemiYili, this.lblSinavlarText, this.lblProjelerText, this.lblPerfOdevText, this.lblPerformansText,
-                this.lblYabanciDilText, this.lblAgirlikliYilsonuNotlariText, this.lblSinif6Text, this.lblSinif7Text, this.lblSinif5Text, this.lblDevamsizText,
-                this.lblSinif4OrtAciklama, this.lblSinif5OrtAciklama, this.lblSinif6OrtAciklama, this.lblSinif7OrtAciklama, this.lblTurkce6Notu, this.lblTurkce7Notu,
-                this.lblMatematik6Notu, this.lblMatematik7Notu, this.lblYabanciDil6Notu, this.lblYabanciDil7Notu, this.lblFen6Notu, this.lblFen7Notu,
-                this.lblResim6Notu, this.lblResim7Notu, this.lblMuzik6Notu, this.lblMuzik7Notu, this.lblDigerBilgiler1, this.txtYabanciDil1,
-                this.lblDigerBilgilerText, this.lblSinif4Text, this.lblDigerBilgiler2, this.lblDigerBilgiler3, this.lblDigerBilgiler4, this.subReportOncekiYillar,
-                this.lblDigerBilgiler5
+                this.lblYariyil1NotuText, this.lblDerslerText, this.lblOzurluDevamsizText, this.lblDersAdi15, this.lblDersAdi13, this.lblDersAdi3,
+                this.lblDersAdi21, this.lblDersAdi12, this.lblDersAdi18, this.lblDersAdi17, this.lblDersAdi16, this.lblDersAdi19,
+                this.lblDersAdi7, this.lblDersAdi4, this.lblDersAdi5, this.lblDersAdi8, this.lblDersAdi1, this.lblDersAdi9,
+                this.lblDersAdi10, this.lblDersAdi6, this.lblDersAdi20, this.lblDersAdi14, this.lblDersAdi22, this.lblDersAdi11,
+                this.lblDers4Yariyil1Notu, this.lblDers5Yariyil1Notu, this.lblDers7Yariyil1Notu, this.lblDers6Yariyil1Notu, this.lblDers8Yariyil1Notu, this.lblDers9Yariyil1Notu,
+                this.lblDers10Yariyil1Notu, this.lblDers12Yariyil1Notu, this.lblDers11Yariyil1Notu, this.lblDers13Yariyil1Notu, this.lblDers14Yariyil1Notu, this.lblDers16Yariyil1Notu,
+                this.lblDers15Yariyil1Notu, this.lblDers17Yariyil1Notu, this.lblDers18Yariyil1Notu, this.lblDers20Yariyil1Notu, this.lblDers19Yariyil1Notu, this.lblDers21Yariyil1Notu,
+                this.lblDers22Yariyil1Notu, this.lblDers1Yariyil1Notu, this.lblDers2Yariyil1Notu, this.lblDers3Yariyil1Notu, this.lblDers5Yariyil2Notu, this.lblDers7Yariyil2Notu,
+                this.lblDers8Yariyil2Notu, this.lblDers6Yariyil2Notu, this.lblDers9Yariyil2Notu, this.lblDers11Yariyil2Notu, this.lblDers10Yariyil2Notu, this.lblDers14Yariyil2Notu,
+                this.lblDers13Yariyil2Notu, this.lblDers15Yariyil2Notu, this.lblDers16Yariyil2Notu, this.lblDers17Yariyil2Notu, this.lblDers18Yariyil2Notu, this.lblDers20Yariyil2Notu,
+                this.lblDers19Yariyil2Notu, this.lblDers22Yariyil2Notu, this.lblDers21Yariyil2Notu, this.lblDers3Yariyil2Notu, this.lblDers1Yariyil2Notu, this.lblDers2Yariyil2Notu,
+                this.lblDers12Yariyil2Notu, this.lblOzursuzDevamsiz, this.lblOzurluDevamsiz, this.lblYariyil2NotuText, this.lblAltYazi, this.lblIl,
+                this.lblOkulAdi, this.lblIlce, this.lblBelgeNumarasi, this.lblBelgeDuzenlemeTarihi, this.lblAitOlduguDonemYilText, this.lblDonemiYili,
+                this.lblSinavlarText, this.lblProjelerText, this.lblPerfOdevText, this.lblPerformansText, this.lblDers1Sinavlar, this.lblDers2Sinavlar,
+                this.lblDers4Yariyil2Notu, this.lblDers3Sinavlar, this.lblDers4Sinavlar, this.lblDers5Sinavlar, this.lblDers8Sinavlar, this.lblYabanciDilText,
+                this.lblDers9Sinavlar, this.lblDers10Sinavlar, this.lblDers13Sinavlar, this.lblDers14Sinavlar, this.lblDers15Sinavlar, this.lblDers16Sinavlar,
+                this.lblDers17Sinavlar, this.lblDers18Sinavlar, this.lblDers20Sinavlar, this.lblDers21Sinavlar, this.lblDers22Sinavlar, this.lblDers11Sinavlar,
+                this.lblDers19Sinavlar, this.lblDers12Sinavlar, this.lblDers6Sinavlar, this.lblDers7Sinavlar, this.lblAgirlikliYilsonuNotlariText, this.lblSinif6Text,
+                this.lblSinif7Text, this.lblSinif5Text, this.lblDevamsizText, this.lblSinif4OrtAciklama, this.lblSinif5OrtAciklama, this.lblSinif6OrtAciklama,
+                this.lblSinif7OrtAciklama, this.lblTurkce6Notu, this.lblTurkce7Notu, this.lblMatematik6Notu, this.lblMatematik7Notu, this.lblYabanciDil6Notu,
+                this.lblYabanciDil7Notu, this.lblFen6Notu, this.lblFen7Notu, this.lblResim6Notu, this.lblResim7Notu, this.lblMuzik6Notu,
+                this.lblMuzik7Notu, this.lblDersAdi2, this.lblDigerBilgiler1, this.txtYabanciDil1, this.lblDigerBilgilerText, this.lblDersAdi23,
+                this.lblDersAdi24, this.lblDersAdi25, this.lblDers24Yariyil1Notu, this.lblDers23Yariyil1Notu, this.lblDers25Yariyil1Notu, this.lblDers25Yariyil2Notu,
+                this.lblDers24Yariyil2Notu, this.lblDers23Sinavlar, this.lblDers24Sinavlar, this.lblDers23Yariyil2Notu, this.lblDers25Sinavlar, this.lblSinif4Text,
+                this.lblDigerBilgiler2, this.lblDigerBilgiler3, this.lblDigerBilgiler4, this.subReportOncekiYillar, this.lblDers1Projeler, this.lblDers2Projeler,
+                this.lblDers4Projeler, this.lblDers3Projeler, this.lblDers8Projeler, this.lblDers6Projeler, this.lblDers5Projeler, this.lblDers7Projeler,
+                this.lblDers14Projeler, this.lblDers10Projeler, this.lblDers12Projeler, this.lblDers11Projeler, this.lblDers9Projeler, this.lblDers13Projeler,
+                this.lblDers15Projeler, this.lblDers23Projeler, this.lblDers17Projeler, this.lblDers16Projeler, this.lblDers21Projeler, this.lblDers19Projeler,
+                this.lblDers18Projeler, this.lblDers20Projeler, this.lblDers25Projeler, this.lblDers24Projeler, this.lblDers22Projeler, this.lblDers7PerfOdevler,
+                this.lblDers2PerfOdevler, this.lblDers4PerfOdevler, this.lblDers3PerfOdevler, this.lblDers8PerfOdevler, this.lblDers6PerfOdevler, this.lblDers5PerfOdevler,
+                this.lblDers1PerfOdevler, this.lblDers14PerfOdevler, this.lblDers10PerfOdevler, this.lblDers12PerfOdevler, this.lblDers11PerfOdevler, this.lblDers9PerfOdevler,
+                this.lblDers13PerfOdevler, this.lblDers15PerfOdevler, this.lblDers23PerfOdevler, this.lblDers17PerfOdevler, this.lblDers16PerfOdevler, this.lblDers21PerfOdevler,
+                this.lblDers19PerfOdevler, this.lblDers18PerfOdevler, this.lblDers20PerfOdevler, this.lblDers25PerfOdevler, this.lblDers24PerfOdevler, this.lblDers22PerfOdevler,
+                this.lblDers6Performanslar, this.lblDers2Performanslar, this.lblDers4Performanslar, this.lblDers3Performanslar, this.lblDers8Performanslar, this.lblDers7Performanslar,
+                this.lblDers5Performanslar, this.lblDers1Performanslar, this.lblDers14Performanslar, this.lblDers10Performanslar, this.lblDers12Performanslar, this.lblDers11Performanslar,
+                this.lblDers9Performanslar, this.lblDers13Performanslar, this.lblDers15Performanslar, this.lblDers23Performanslar, this.lblDers17Performanslar, this.lblDers16Performanslar,
+                this.lblDers21Performanslar, this.lblDers19Performanslar, this.lblDers18Performanslar, this.lblDers20Performanslar, this.lblDers25Performanslar, this.lblDers24Performanslar,
+                this.lblDers22Performanslar, this.lblDigerBilgiler5
             });
             this.groupHeader1.Name = "groupHeader1";
             this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
             this.detail.Controls.AddRange(new ARControl[] {
-                this.lblDersAdi15, this.lblDersAdi13, this.lblDersAdi3, this.lblDersAdi21, this.lblDersAdi12, this.lblDersAdi18,
-                this.lblDersAdi17, this.lblDersAdi16, this.lblDersAdi19, this.lblDersAdi7, this.lblDersAdi4, this.lblDersAdi5,
-                this.lblDersAdi8, this.lblDersAdi1, this.lblDersAdi9, this.lblDersAdi10, this.lblDersAdi6, this.lblDersAdi20,
-                this.lblDersAdi14, this.lblDersAdi22, this.lblDersAdi11, this.txtTCKimlikNo1, this.txtNumarasi1, this.txtAdiSoyadi1,
-                this.txtBabaAdi1, this.txtAnaAdi1, this.txtSinifKodu1, this.lblDersAdi2, this.lblDersAdi23, this.lblDersAdi24,
-                this.lblDersAdi25
+                this.txtTCKimlikNo1, this.txtNumarasi1, this.txtAdiSoyadi1, this.txtBabaAdi1, this.txtAnaAdi1, this.txtSinifKodu1
             });
             this.detail.Name = "detail";
             this.groupFooter1.Name = "groupFooter1";
@@ -195,6 +369,49 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi22.DataField = "DersAdi";
             this.lblDersAdi11.Name = "lblDersAdi11";
             this.lblDersAdi11.DataField = "DersAdi";
+            this.lblDers4Yariyil1Notu.Name = "lblDers4Yariyil1Notu";
+            this.lblDers5Yariyil1Notu.Name = "lblDers5Yariyil1Notu";
+            this.lblDers7Yariyil1Notu.Name = "lblDers7Yariyil1Notu";
+            this.lblDers6Yariyil1Notu.Name = "lblDers6Yariyil1Notu";
+            this.lblDers8Yariyil1Notu.Name = "lblDers8Yariyil1Notu";
+            this.lblDers9Yariyil1Notu.Name = "lblDers9Yariyil1Notu";
+            this.lblDers10Yariyil1Notu.Name = "lblDers10Yariyil1Notu";
+            this.lblDers12Yariyil1Notu.Name = "lblDers12Yariyil1Notu";
+            this.lblDers11Yariyil1Notu.Name = "lblDers11Yariyil1Notu";
+            this.lblDers13Yariyil1Notu.Name = "lblDers13Yariyil1Notu";
+            this.lblDers14Yariyil1Notu.Name = "lblDers14Yariyil1Notu";
+            this.lblDers16Yariyil1Notu.Name = "lblDers16Yariyil1Notu";
+            this.lblDers15Yariyil1Notu.Name = "lblDers15Yariyil1Notu";
+            this.lblDers17Yariyil1Notu.Name = "lblDers17Yariyil1Notu";
+            this.lblDers18Yariyil1Notu.Name = "lblDers18Yariyil1Notu";
+            this.lblDers20Yariyil1Notu.Name = "lblDers20Yariyil1Notu";
+            this.lblDers19Yariyil1Notu.Name = "lblDers19Yariyil1Notu";
+            this.lblDers21Yariyil1Notu.Name = "lblDers21Yariyil1Notu";
+            this.lblDers22Yariyil1Notu.Name = "lblDers22Yariyil1Notu";
+            this.lblDers1Yariyil1Notu.Name = "lblDers1Yariyil1Notu";
+            this.lblDers2Yariyil1Notu.Name = "lblDers2Yariyil1Notu";
+            this.lblDers3Yariyil1Notu.Name = "lblDers3Yariyil1Notu";
+            this.lblDers5Yariyil2Notu.Name = "lblDers5Yariyil2Notu";
+            this.lblDers7Yariyil2Notu.Name = "lblDers7Yariyil2Notu";
+            this.lblDers8Yariyil2Notu.Name = "lblDers8Yariyil2Notu";
+            this.lblDers6Yariyil2Notu.Name = "lblDers6Yariyil2Notu";
+            this.lblDers9Yariyil2Notu.Name = "lblDers9Yariyil2Notu";
+            this.lblDers11Yariyil2Notu.Name = "lblDers11Yariyil2Notu";
+            this.lblDers10Yariyil2Notu.Name = "lblDers10Yariyil2Notu";
+            this.lblDers14Yariyil2Notu.Name = "lblDers14Yariyil2Notu";
+            this.lblDers13Yariyil2Notu.Name = "lblDers13Yariyil2Notu";
+            this.lblDers15Yariyil2Notu.Name = "lblDers15Yariyil2Notu";
+            this.lblDers16Yariyil2Notu.Name = "lblDers16Yariyil2Notu";
+            this.lblDers17Yariyil2Notu.Name = "lblDers17Yariyil2Notu";
+            this.lblDers18Yariyil2Notu.Name = "lblDers18Yariyil2Notu";
+            this.lblDers20Yariyil2Notu.Name = "lblDers20Yariyil2Notu";
+            this.lblDers19Yariyil2Notu.Name = "lblDers19Yariyil2Notu";
+            this.lblDers22Yariyil2Notu.Name = "lblDers22Yariyil2Notu";
+            this.lblDers21Yariyil2Notu.Name = "lblDers21Yariyil2Notu";
+            this.lblDers3Yariyil2Notu.Name = "lblDers3Yariyil2Notu";
+            this.lblDers1Yariyil2Notu.Name = "lblDers1Yariyil2Notu";
+            this.lblDers2Yariyil2Notu.Name = "lblDers2Yariyil2Notu";
+            this.lblDers12Yariyil2Notu.Name = "lblDers12Yariyil2Notu";
             this.lblOzursuzDevamsiz.Name = "lblOzursuzDevamsiz";
             this.lblOzurluDevamsiz.Name = "lblOzurluDevamsiz";
             this.txtTCKimlikNo1.Name = "txtTCKimlikNo1";
@@ -220,9 +437,32 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblProjelerText.Name = "lblProjelerText";
             this.lblPerfOdevText.Name = "lblPerfOdevText";
             this.lblPerformansText.Name = "lblPerformansText";
+            this.lblDers1Sinavlar.Name = "lblDers1Sinavlar";
+            this.lblDers2Sinavlar.Name = "lblDers2Sinavlar";
+            this.lblDers4Yariyil2Notu.Name = "lblDers4Yariyil2Notu";
+            this.lblDers3Sinavlar.Name = "lblDers3Sinavlar";
+            this.lblDers4Sinavlar.Name = "lblDers4Sinavlar";
+            this.lblDers5Sinavlar.Name = "lblDers5Sinavlar";
+            this.lblDers8Sinavlar.Name = "lblDers8Sinavlar";
             this.lblYabanciDilText.Name = "lblYabanciDilText";
             this.txtSinifKodu1.Name = "txtSinifKodu1";
             this.txtSinifKodu1.DataField = "SinifKodu";
+            this.lblDers9Sinavlar.Name = "lblDers9Sinavlar";
+            this.lblDers10Sinavlar.Name = "lblDers10Sinavlar";
+            this.lblDers13Sinavlar.Name = "lblDers13Sinavlar";
+            this.lblDers14Sinavlar.Name = "lblDers14Sinavlar";
+            this.lblDers15Sinavlar.Name = "lblDers15Sinavlar";
+            this.lblDers16Sinavlar.Name = "lblDers16Sinavlar";
+            this.lblDers17Sinavlar.Name = "lblDers17Sinavlar";
+            this.lblDers18Sinavlar.Name = "lblDers18Sinavlar";
+            this.lblDers20Sinavlar.Name = "lblDers20Sinavlar";
+            this.lblDers21Sinavlar.Name = "lblDers21Sinavlar";
+            this.lblDers22Sinavlar.Name = "lblDers22Sinavlar";
+            this.lblDers11Sinavlar.Name = "lblDers11Sinavlar";
+            this.lblDers19Sinavlar.Name = "lblDers19Sinavlar";
+            this.lblDers12Sinavlar.Name = "lblDers12Sinavlar";
+            this.lblDers6Sinavlar.Name = "lblDers6Sinavlar";
+            this.lblDers7Sinavlar.Name = "lblDers7Sinavlar";
             this.lblAgirlikliYilsonuNotlariText.Name = "lblAgirlikliYilsonuNotlariText";
             this.lblSinif6Text.Name = "lblSinif6Text";
             this.lblSinif7Text.Name = "lblSinif7Text";
@@ -255,11 +495,95 @@ namespace CyteTra.KLS.Report.Raporlar
             this.lblDersAdi24.DataField = "DersAdi";
             this.lblDersAdi25.Name = "lblDersAdi25";
             this.lblDersAdi25.DataField = "DersAdi";
+            this.lblDers24Yariyil1Notu.Name = "lblDers24Yariyil1Notu";
+            this.lblDers23Yariyil1Notu.Name = "lblDers23Yariyil1Notu";
+            this.lblDers25Yariyil1Notu.Name = "lblDers25Yariyil1Notu";
+            this.lblDers25Yariyil2Notu.Name = "lblDers25Yariyil2Notu";
+            this.lblDers24Yariyil2Notu.Name = "lblDers24Yariyil2Notu";
+            this.lblDers23Sinavlar.Name = "lblDers23Sinavlar";
+            this.lblDers24Sinavlar.Name = "lblDers24Sinavlar";
+            this.lblDers23Yariyil2Notu.Name = "lblDers23Yariyil2Notu";
+            this.lblDers25Sinavlar.Name = "lblDers25Sinavlar";
             this.lblSinif4Text.Name = "lblSinif4Text";
             this.lblDigerBilgiler2.Name = "lblDigerBilgiler2";
             this.lblDigerBilgiler3.Name = "lblDigerBilgiler3";
             this.lblDigerBilgiler4.Name = "lblDigerBilgiler4";
             this.subReportOncekiYillar.Name = "subReportOncekiYillar";
+            this.lblDers1Projeler.Name = "lblDers1Projeler";
+            this.lblDers2Projeler.Name = "lblDers2Projeler";
+            this.lblDers4Projeler.Name = "lblDers4Projeler";
+            this.lblDers3Projeler.Name = "lblDers3Projeler";
+            this.lblDers8Projeler.Name = "lblDers8Projeler";
+            this.lblDers6Projeler.Name = "lblDers6Projeler";
+            this.lblDers5Projeler.Name = "lblDers5Projeler";
+            this.lblDers7Projeler.Name = "lblDers7Projeler";
+            this.lblDers14Projeler.Name = "lblDers14Projeler";
+            this.lblDers10Projeler.Name = "lblDers10Projeler";
+            this.lblDers12Projeler.Name = "lblDers12Projeler";
+            this.lblDers11Projeler.Name = "lblDers11Projeler";
+            this.lblDers9Projeler.Name = "lblDers9Projeler";
+            this.lblDers13Projeler.Name = "lblDers13Projeler";
+            this.lblDers15Projeler.Name = "lblDers15Projeler";
+            this.lblDers23Projeler.Name = "lblDers23Projeler";
+            this.lblDers17Projeler.Name = "lblDers17Projeler";
+            this.lblDers16Projeler.Name = "lblDers16Projeler";
+            this.lblDers21Projeler.Name = "lblDers21Projeler";
+            this.lblDers19Projeler.Name = "lblDers19Projeler";
+            this.lblDers18Projeler.Name = "lblDers18Projeler";
+            this.lblDers20Projeler.Name = "lblDers20Projeler";
+            this.lblDers25Projeler.Name = "lblDers25Projeler";
+            this.lblDers24Projeler.Name = "lblDers24Projeler";
+            this.lblDers22Projeler.Name = "lblDers22Projeler";
+            this.lblDers7PerfOdevler.Name = "lblDers7PerfOdevler";
+            this.lblDers2PerfOdevler.Name = "lblDers2PerfOdevler";
+            this.lblDers4PerfOdevler.Name = "lblDers4PerfOdevler";
+            this.lblDers3PerfOdevler.Name = "lblDers3PerfOdevler";
+            this.lblDers8PerfOdevler.Name = "lblDers8PerfOdevler";
+            this.lblDers6PerfOdevler.Name = "lblDers6PerfOdevler";
+            this.lblDers5PerfOdevler.Name = "lblDers5PerfOdevler";
+            this.lblDers1PerfOdevler.Name = "lblDers1PerfOdevler";
+            this.lblDers14PerfOdevler.Name = "lblDers14PerfOdevler";
+            this.lblDers10PerfOdevler.Name = "lblDers10PerfOdevler";
+            this.lblDers12PerfOdevler.Name = "lblDers12PerfOdevler";
+            this.lblDers11PerfOdevler.Name = "lblDers11PerfOdevler";
+            this.lblDers9PerfOdevler.Name = "lblDers9PerfOdevler";
+            this.lblDers13PerfOdevler.Name = "lblDers13PerfOdevler";
+            this.lblDers15PerfOdevler.Name = "lblDers15PerfOdevler";
+            this.lblDers23PerfOdevler.Name = "lblDers23PerfOdevler";
+            this.lblDers17PerfOdevler.Name = "lblDers17PerfOdevler";
+            this.lblDers16PerfOdevler.Name = "lblDers16PerfOdevler";
+            this.lblDers21PerfOdevler.Name = "lblDers21PerfOdevler";
+            this.lblDers19PerfOdevler.Name = "lblDers19PerfOdevler";
+            this.lblDers18PerfOdevler.Name = "lblDers18PerfOdevler";
+            this.lblDers20PerfOdevler.Name = "lblDers20PerfOdevler";
+            this.lblDers25PerfOdevler.Name = "lblDers25PerfOdevler";
+            this.lblDers24PerfOdevler.Name = "lblDers24PerfOdevler";
+            this.lblDers22PerfOdevler.Name = "lblDers22PerfOdevler";
+            this.lblDers6Performanslar.Name = "lblDers6Performanslar";
+            this.lblDers2Performanslar.Name = "lblDers2Performanslar";
+            this.lblDers4Performanslar.Name = "lblDers4Performanslar";
+            this.lblDers3Performanslar.Name = "lblDers3Performanslar";
+            this.lblDers8Performanslar.Name = "lblDers8Performanslar";
+            this.lblDers7Performanslar.Name = "lblDers7Performanslar";
+            this.lblDers5Performanslar.Name = "lblDers5Performanslar";
+            this.lblDers1Performanslar.Name = "lblDers1Performanslar";
+            this.lblDers14Performanslar.Name = "lblDers14Performanslar";
+            this.lblDers10Performanslar.Name = "lblDers10Performanslar";
+            this.lblDers12Performanslar.Name = "lblDers12Performanslar";
+            this.lblDers11Performanslar.Name = "lblDers11Performanslar";
+            this.lblDers9Performanslar.Name = "lblDers9Performanslar";
+            this.lblDers13Performanslar.Name = "lblDers13Performanslar";
+            this.lblDers15Performanslar.Name = "lblDers15Performanslar";
+            this.lblDers23Performanslar.Name = "lblDers23Performanslar";
+            this.lblDers17Performanslar.Name = "lblDers17Performanslar";
+            this.lblDers16Performanslar.Name = "lblDers16Performanslar";
+            this.lblDers21Performanslar.Name = "lblDers21Performanslar";
+            this.lblDers19Performanslar.Name = "lblDers19Performanslar";
+            this.lblDers18Performanslar.Name = "lblDers18Performanslar";
+            this.lblDers20Performanslar.Name = "lblDers20Performanslar";
+            this.lblDers25Performanslar.Name = "lblDers25Performanslar";
+            this.lblDers24Performanslar.Name = "lblDers24Performanslar";
+            this.lblDers22Performanslar.Name = "lblDers22Performanslar";
             this.lblDigerBilgiler5.Name = "lblDigerBilgiler5";
             this.TCKimlikNo.Name = "TCKimlikNo";
             this.Numarasi.Name = "Numarasi";
