@@ -37,6 +37,12 @@ namespace CyteTra.KLS.Report
             reportOptions = options;
         }
 
+        // The pages' getReport asks for the report without options (MezunOlamayanlar.rpt.aspx).
+        public RaporMezunOlamayanlar()
+            : this(new RaporMezunOlamayanlarOptions())
+        {
+        }
+
         protected override DataSet buildDataset()
         {
             DataSet ds = this.find();
