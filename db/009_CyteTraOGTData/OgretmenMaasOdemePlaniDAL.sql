@@ -31,19 +31,26 @@ BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(RowsXml, 'count(/rows/r)'), 0);
   DECLARE i INT DEFAULT 1;
   DECLARE p VARCHAR(20);
+  DECLARE id_ VARCHAR(36);
+  DECLARE aciklama_ VARCHAR(500);
   DELETE FROM OGT_OgretmenMaasOdemePlani
     WHERE OGT_OgretmenMaasOdemePlani.OgretmenID = OgretmenID AND OGT_OgretmenMaasOdemePlani.EgitimYilID = EgitimYilID;
   WHILE i <= n DO
     SET p = CONCAT('/rows/r[', i, ']/@');
+    SET id_ = ExtractValue(RowsXml, CONCAT(p, 'id'));
+    IF id_ = '' THEN SET id_ = UUID(); END IF;
+    -- ExtractValue leaves the escaped characters of the note (SecurityElement.Escape) as they are.
+    SET aciklama_ = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(ExtractValue(RowsXml, CONCAT(p, 'aciklama')),
+      '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&');
     INSERT INTO OGT_OgretmenMaasOdemePlani (OgretmenMaasOdemePlaniID, OgretmenID, EgitimYilID, SiraNo, OdemeTuruID,
       Tutar, OdemeTarihi, Odenen, Aciklama)
-    VALUES (IFNULL(NULLIF(ExtractValue(RowsXml, CONCAT(p, 'id')), ''), UUID()), OgretmenID, EgitimYilID,
+    VALUES (id_, OgretmenID, EgitimYilID,
       IFNULL(NULLIF(ExtractValue(RowsXml, CONCAT(p, 'sira')), ''), i),
       IFNULL(NULLIF(ExtractValue(RowsXml, CONCAT(p, 'tur')), ''), 1),
       IFNULL(NULLIF(ExtractValue(RowsXml, CONCAT(p, 'tutar')), ''), 0),
       ExtractValue(RowsXml, CONCAT(p, 'tarih')),
       IFNULL(NULLIF(ExtractValue(RowsXml, CONCAT(p, 'odenen')), ''), 0),
-      NULLIF(ExtractValue(RowsXml, CONCAT(p, 'aciklama')), ''));
+      NULLIF(aciklama_, ''));
     SET i = i + 1;
   END WHILE;
 END //
