@@ -1,6 +1,6 @@
 -- Seed rows of the canteen card pages (POS): the kinds of movement, a terminal of the seeded school, a
 -- product group with two products, a card for Ahmet Çelik (9-A) with a daily limit, a product he may not
--- buy, a load of money and one sale of two lines at the terminal.
+-- buy, a load of money and one sale (three bottles of water) at the terminal.
 
 INSERT INTO POS_Islemler (IslemID, IslemAciklama) VALUES (1, 'Satış'), (2, 'İade');
 
