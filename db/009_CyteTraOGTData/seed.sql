@@ -54,13 +54,13 @@ INSERT INTO OGT_MezuniyetDurumlari (MezuniyetDurumID, OgrenimDurumID, OgretmenID
 INSERT INTO OGT_OgretmenYabanciDilleri (OgretmenYabanciDilID, OgretmenID, YabanciDilID) VALUES
  ('5a1e0000-0000-4000-8009-000000000021', '5a1e0000-0000-4000-8000-000000000102', 1);
 
--- Two absences of Deneme Öğretmen in the year.
+-- Two absences of Deneme Öğretmen in the year (on a doctor's report, and absent), each a full day.
 INSERT INTO OGT_OgretmenDevamsizliklari (OgretmenDevamsizlikID, DersYiliID, OgretmenID, Tarih, DevamsizlikKodID,
   DevamsizlikPeriyodID, Aciklama) VALUES
  ('5a1e0000-0000-4000-8009-000000000031', '5a1e0000-0000-4000-8000-000000000d01',
-  '5a1e0000-0000-4000-8000-000000000102', '2025-10-06', 1, 1, 'Raporlu'),
+  '5a1e0000-0000-4000-8000-000000000102', '2025-10-06', 4, 1, 'Raporlu'),
  ('5a1e0000-0000-4000-8009-000000000032', '5a1e0000-0000-4000-8000-000000000d01',
-  '5a1e0000-0000-4000-8000-000000000102', '2025-11-03', 1, 1, NULL);
+  '5a1e0000-0000-4000-8000-000000000102', '2025-11-03', 2, 1, NULL);
 
 -- Pay: hourly rates of the year for the hourly teachers, the salary of the staff teacher, the
 -- contracts of the education year 2025, and the institution's parameters from the year's start
