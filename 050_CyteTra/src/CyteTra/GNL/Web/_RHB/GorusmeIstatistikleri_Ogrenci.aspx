@@ -2,7 +2,7 @@
     CodeBehind="GorusmeIstatistikleri_Ogrenci.aspx.cs" Inherits="CyteTra.GNL.Web._RHB.GorusmeIstatistikleri_Ogrenci"
     MaintainScrollPositionOnPostback="true" MasterPageFile="~/MasterPages/DefaultMaster.Master" %>
 
-<%@ Register Src="../../Component/Selectors/GenelOgrenciKucukSelector.ascx" TagName="OgrenciSelector" TagPrefix="uc2" %>
+<%@ Register Src="~/Component/Selectors/OgrenciKucukSelector.ascx" TagName="OgrenciSelector" TagPrefix="uc2" %>
 <asp:Content ContentPlaceHolderID="master_Content" runat="server">
     <div class="master_Content">
         <gnl:bLabel ID="lblError" runat="server" CssClass="error"></gnl:bLabel>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TestSonuclari.aspx.cs" EnableEventValidation="false" Inherits="_RHB_TestSonuclari_vo"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TestSonuclari.aspx.cs" EnableEventValidation="false" Inherits="_RHB_TestSonuclari_vo"
     MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
 
 <asp:Content ID="cnt1" ContentPlaceHolderID="pageContent" runat="server">

@@ -1,5 +1,5 @@
 <%@ Page Title="Page_Page_Header_lbl_Title" MaintainScrollPositionOnPostback="true" Language="C#" MasterPageFile="~/Site.Master"
-    AutoEventWireup="true" CodeBehind="OgrenciGelisim.aspx.cs" Inherits="CyteTra.GNL.Web._RUB.Listeler" DynamicMasterPageFile="~/MasterPages/DefaultMaster.Master" %>
+    AutoEventWireup="true" CodeBehind="OgrenciGelisim.aspx.cs" Inherits="CyteTra.GNL.Web._RUB.Listeler" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="master_Content" runat="Server">
     <!-- Sınıf Seçimi -->

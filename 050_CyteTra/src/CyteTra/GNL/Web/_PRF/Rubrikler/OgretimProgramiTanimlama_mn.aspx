@@ -1,7 +1,7 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="OgretimProgramiTanimlama.aspx.cs" Inherits="_PRF_Rubrikler_OgretimProgramiTanimlama_mn" MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="OgretimProgramiTanimlama.aspx.cs" Inherits="_PRF_Rubrikler_OgretimProgramiTanimlama_mn" MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
 
-<%@ Register TagPrefix="uc" TagName="Rubrikler_ParametreSecme" Src="../Rubrikler_ParametreSecme.ascx" %>
-<%@ Register TagPrefix="uc" TagName="ProgramGirmeSablonlu" Src="../Rubrikler_SablonsuzProgramGirmeYeni.ascx" %>
+<%@ Register TagPrefix="uc" TagName="Rubrikler_ParametreSecme" Src="~/Component/OgretimProgramlari/OgretimProgramiParametreSecme.ascx" %>
+<%@ Register TagPrefix="uc" TagName="ProgramGirmeSablonlu" Src="~/Component/OgretimProgramlari/SablonsuzProgramGirmeYeni.ascx" %>
 <asp:Content ID="pageContent" ContentPlaceHolderID="pageContent" runat="server">
     <div id="divParametreSecme" runat="server" class="test" >
         <div class="ortayerlestirici">

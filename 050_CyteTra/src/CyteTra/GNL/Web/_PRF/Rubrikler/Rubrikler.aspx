@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Rubrikler.aspx.cs" Inherits="_PRF_Rubrikler_Rubrikler"  MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master"%>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Rubrikler.aspx.cs" Inherits="_PRF_Rubrikler_Rubrikler"  MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master"%>
 
 <asp:Content ID="pageContent" ContentPlaceHolderID="pageContent" runat="server">
 

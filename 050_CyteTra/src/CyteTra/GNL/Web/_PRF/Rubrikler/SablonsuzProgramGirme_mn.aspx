@@ -1,6 +1,6 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SablonsuzProgramGirme.aspx.cs" Inherits="_PRF_Rubrikler_SablonsuzProgramGirme_mn" MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SablonsuzProgramGirme.aspx.cs" Inherits="_PRF_Rubrikler_SablonsuzProgramGirme_mn" MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master" %>
 
-<%@ Register TagPrefix="uc" TagName="SablonsuzProgramGirmeYeni" Src="../Rubrikler_SablonsuzProgramGirmeYeni.ascx" %>
+<%@ Register TagPrefix="uc" TagName="SablonsuzProgramGirmeYeni" Src="~/Component/OgretimProgramlari/SablonsuzProgramGirmeYeni.ascx" %>
 <asp:Content ID="pageContent" ContentPlaceHolderID="pageContent" runat="server">
 
     <uc:SablonsuzProgramGirmeYeni ID="SablonsuzProgramGirme" runat="server" />

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="TestParametreleri.aspx.cs" Inherits="_RHB_TestParametreleri_TestParametreleri"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="TestParametreleri.aspx.cs" Inherits="_RHB_TestParametreleri_TestParametreleri"
     MasterPageFile="~/Page/MasterPage/MasterPage_Temp.master"  %>
 
 <asp:Content ID="pageContent" ContentPlaceHolderID="pageContent" runat="server">
