@@ -680,6 +680,8 @@ namespace Telerik.Web.UI
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public TableItemStyle SelectedItemStyle { get; } = new TableItemStyle();
         [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle CommandItemStyle { get; } = new TableItemStyle();
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridCommandItemSettings CommandItemSettings { get; } = new GridCommandItemSettings();
         [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridEditFormSettings EditFormSettings { get; } = new GridEditFormSettings();

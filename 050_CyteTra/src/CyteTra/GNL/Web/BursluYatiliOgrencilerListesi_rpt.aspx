@@ -1,0 +1,32 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="BursluYatiliOgrencilerListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:HiddenField ID="SelectedRowsCount" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="sinifLbl" runat="server" />
+    <asp:Panel ID="SinifPanel" runat="server" />
+    <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+    <gnl:bCheckBox ID="bursluCheck" runat="server" />
+    <gnl:bCheckBox ID="yatiliCheck" runat="server" />
+    <gnl:bCheckBox ID="yemekliCheck" runat="server" />
+    <gnl:bCheckBox ID="servisliCheck" runat="server" />
+    <gnl:bCheckBox ID="tasimaliCheck" runat="server" />
+    <gnl:bCheckBox ID="gunduzluCheck" runat="server" />
+    <gnl:bCheckBox ID="kaynastirmaCheck" runat="server" />
+    <gnl:bLabel ID="dersYiliLabel" runat="server" />
+    <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bLoadingPanel ID="ogrenciGridLoadingPanel" runat="server" />
+    <gnl:bPanel ID="Pnl2" runat="server" />
+    <asp:Panel ID="ogrencilerPanel" runat="server" />
+    <gnl:bGrid ID="BGrid" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridTemplateColumn UniqueName="Column1" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bButton ID="actionBar" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" />
+</asp:Content>

@@ -1,0 +1,19 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.BinaMekanTanimlama" %>
+<telerik:RadMultiPage ID="rmpMekanTanimlama" runat="server" />
+<telerik:RadGrid ID="gridBina" runat="server" OnNeedDataSource="gridBina_NeedDataSource" OnItemCommand="gridBina_ItemCommand" OnInsertCommand="gridBina_InsertCommand" OnUpdateCommand="gridBina_UpdateCommand" />
+<telerik:RadGrid ID="gridKat" runat="server" OnNeedDataSource="gridKat_NeedDataSource" OnItemCommand="gridKat_ItemCommand" OnInsertCommand="gridKat_InsertCommand" OnUpdateCommand="gridKat_UpdateCommand" />
+<telerik:RadGrid ID="gridMekan" runat="server" OnNeedDataSource="gridMekan_NeedDataSource" OnItemCommand="gridMekan_ItemCommand" />
+<telerik:RadComboBox ID="cmbSeviyeler" runat="server" />
+<telerik:RadComboBox ID="cmbMekanTuru" runat="server" />
+<asp:TextBox ID="txtMekanKodu" runat="server" />
+<asp:TextBox ID="txtMekanAdi" runat="server" />
+<telerik:RadNumericTextBox ID="txtKapasite" runat="server" />
+<telerik:RadNumericTextBox ID="txtYanSiraSayisi" runat="server" />
+<telerik:RadNumericTextBox ID="txtArkaSiraSayisi" runat="server" />
+<telerik:RadNumericTextBox ID="txtSiraOgrenciSayisi" runat="server" />
+<telerik:RadNumericTextBox ID="txtGozlemciSayisi" runat="server" />
+<telerik:RadNumericTextBox ID="txtMaxEtutKapasitesiSayisi" runat="server" />
+<asp:CheckBox ID="chbOnKayisSinaviIcinKullanilsin" runat="server" />
+<asp:Literal ID="Mekan" runat="server" />
+<asp:Label ID="lblError" runat="server" />
+<asp:Label ID="lblSuccess" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Ogrenci.OgrenciAraSinavBilgisi" %>
+<gnl:bLabel ID="BLabel1" runat="server" />

@@ -1,0 +1,11 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Ogrenci.OgrenciKutuphaneBilgisi" %>
+<gnl:bLabel ID="BLabel1" runat="server" />
+<asp:Literal ID="ltOduncOzet" runat="server" />
+<asp:PlaceHolder ID="phOduncTablo" runat="server" />
+<asp:Repeater ID="gridAldiklarim" runat="server" />
+<asp:PlaceHolder ID="phOduncBos" runat="server" />
+<gnl:bLabel ID="lbOduncAlinanlar" runat="server" />
+<asp:Literal ID="ltRezervasyonOzet" runat="server" />
+<asp:PlaceHolder ID="phRezervasyonTablo" runat="server" />
+<asp:Repeater ID="gridRezervasyonlar" runat="server" />
+<asp:PlaceHolder ID="phRezervasyonBos" runat="server" />

@@ -1,0 +1,9 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_OgretimProgramlari_KazanimSecimi" %>
+<telerik:RadAjaxManager ID="RAM" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" />
+<div id="divDuzenleme" runat="server"></div>
+<gnl:bGrid ID="grdKazanimlar" runat="server" OnNeedDataSource="grdKazanimlar_NeedDataSource" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+<gnl:bTextBox ID="txtAranacakKelime" runat="server" />
+<asp:TextBox ID="txtBeceri" runat="server" />
+<asp:TextBox ID="txtKazanim" runat="server" />
+<asp:TextBox ID="txtSure" runat="server" />

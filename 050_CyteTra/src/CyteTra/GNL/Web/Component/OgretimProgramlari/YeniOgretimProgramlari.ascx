@@ -1,0 +1,34 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.OgretimProgramlari.YeniOgretimProgramlari" %>
+<asp:Panel ID="pnlInfo" runat="server" />
+<asp:Literal ID="ltInfo" runat="server" />
+<asp:HiddenField ID="HiddenTabID" runat="server" />
+<asp:HiddenField ID="HiddenSeciliOgretimProgramiSayisi" runat="server" />
+<asp:HiddenField ID="HdnSelectedOgretimProgramlari" runat="server" />
+<gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
+<gnl:bButton ID="btnSorgula" runat="server" OnClick="btnSorgula_Click" />
+<asp:Panel ID="pnlDersHavuzu" runat="server" />
+<gnl:bGrid ID="DersHavuzuBGrid" runat="server" OnNeedDataSource="DersHavuzuBGrid_NeedDataSource" OnItemCommand="DersHavuzuBGrid_ItemCommand" OnItemDataBound="DersHavuzuBGrid_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="OgretimProgramiFarkliMi">
+                <ItemTemplate>
+                    <gnl:bLabel ID="lblOgretimProgramiFarkliMi" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="OgretimProgramiGuncellemeDurumu">
+                <ItemTemplate>
+                    <gnl:bLabel ID="lblOgretimProgramiGuncellemeDurumu" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="checkbox">
+                <ItemTemplate>
+                    <gnl:bCheckBox ID="chkSec" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<asp:Panel ID="pnlServisProgrami" runat="server" />
+<asp:Literal ID="ltServisProgramiBaslik" runat="server" />
+<asp:Literal ID="ltServisProgrami" runat="server" />
+<gnl:bButton ID="btnGuncelle" runat="server" OnClick="btnGuncelle_Click" />

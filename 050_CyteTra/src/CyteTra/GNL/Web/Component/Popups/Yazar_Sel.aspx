@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Component_Popups_Yazar_Sel" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarList" runat="server" />
+    <gnl:bDropDownList ID="dropTuru" runat="server" />
+    <gnl:bGrid ID="grdYazarlar" runat="server" OnPageIndexChanged="grdYazarlar_PageIndexChanged" />
+    <asp:HiddenField ID="hdnHdnYazarIDClientID" runat="server" />
+    <asp:HiddenField ID="hdnHdnYazariClientID" runat="server" />
+    <asp:HiddenField ID="hdnTxtYazariClientID" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+</asp:Content>

@@ -1,0 +1,24 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_KurumSelector" %>
+<%@ Register Src="~/Component/IlceSelector.ascx" TagPrefix="uc" TagName="Component_IlceSelector" %>
+<gnl:bLabel ID="lbLegend" runat="server" />
+<gnl:bRadioButton ID="radioAdi" runat="server" />
+<gnl:bRadioButton ID="radioAlriniaKodu" runat="server" />
+<gnl:bRadioButton ID="radioTuru" runat="server" />
+<gnl:bRadioButton ID="radioIlIlce" runat="server" />
+<gnl:bLabel ID="lbAdi" runat="server" />
+<gnl:bTextBox ID="txtAdi" runat="server" />
+<gnl:bLabel ID="lbAlriniaKodu" runat="server" />
+<gnl:bTextBox ID="txtAlriniaKodu" runat="server" />
+<gnl:bDropDownList ID="ddlKurumTuru" runat="server" />
+<uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bLoadingPanel ID="loadingPanelKurum" runat="server" />
+<gnl:bGrid ID="kurumGrid" runat="server">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<asp:HiddenField ID="SelectedRowsCount" runat="server" />
+<asp:HiddenField ID="hdnQueryKey" runat="server" />

@@ -1,0 +1,35 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciKucukSelector" %>
+<gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
+<gnl:bRadioButton ID="radioAdi" runat="server" />
+<gnl:bRadioButton ID="radioSoyadi" runat="server" />
+<gnl:bRadioButton ID="radioNumarasi" runat="server" />
+<gnl:bRadioButton ID="radioSinifi" runat="server" />
+<gnl:bLabel ID="lbBasAdi" runat="server" />
+<gnl:bTextBox ID="txtBasAdi" runat="server" />
+<gnl:bLabel ID="lbBitisAdi" runat="server" />
+<gnl:bTextBox ID="txtBitisAdi" runat="server" />
+<gnl:bLabel ID="lbBasSoyadi" runat="server" />
+<gnl:bTextBox ID="txtBasSoyadi" runat="server" />
+<gnl:bLabel ID="lbBitisSoyadi" runat="server" />
+<gnl:bTextBox ID="txtBitisSoyadi" runat="server" />
+<gnl:bLabel ID="lbBasNumarasi" runat="server" />
+<gnl:bTextBox ID="txtBasNumarasi" runat="server" />
+<gnl:bLabel ID="lbBitisNumarasi" runat="server" />
+<gnl:bTextBox ID="txtBitisNumarasi" runat="server" />
+<gnl:bLabel ID="lbBasSinifi" runat="server" />
+<gnl:bDropDownList ID="dropBasSinif" runat="server" />
+<gnl:bLabel ID="lbBitisSinifi" runat="server" />
+<gnl:bDropDownList ID="dropBitisSinif" runat="server" />
+<gnl:bButton ID="btn" runat="server" />
+<gnl:bLoadingPanel ID="loadingPanelOgrenciler" runat="server" />
+<gnl:bGrid ID="ogrenciGrid" runat="server">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<asp:HiddenField ID="SelectedRowsCount" runat="server" />
+<asp:HiddenField ID="hdnQueryKey" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,29 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciOkulSelector" %>
+<gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
+<gnl:bLabel ID="lbOkul" runat="server" />
+<gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+<gnl:bLabel ID="seviyeLbl" runat="server" />
+<gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
+<gnl:bLabel ID="sinifLbl" runat="server" />
+<asp:Panel ID="SinifPanel" runat="server" />
+<gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+<gnl:bLabel ID="OgrenciNumarasiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+<gnl:bLabel ID="TcKimlikNumarasiBLabel" runat="server" />
+<gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
+<gnl:bLabel ID="OgrenciAdiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
+<gnl:bLabel ID="OgrenciSoyadiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bLoadingPanel ID="loading" runat="server" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,29 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciSelector" %>
+<gnl:bPanel ID="OgrenciSelectorPnl" runat="server" />
+<gnl:bLabel ID="seviyeLbl" runat="server" />
+<gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
+<gnl:bLabel ID="sinifLbl" runat="server" />
+<asp:Panel ID="SinifPanel" runat="server" />
+<gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+<gnl:bLabel ID="OgrenciNumarasiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+<gnl:bLabel ID="TcKimlikNumarasiBLabel" runat="server" />
+<gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
+<gnl:bLabel ID="OgrenciAdiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
+<gnl:bLabel ID="OgrenciSoyadiBLabel" runat="server" />
+<gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bLoadingPanel ID="loading" runat="server" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+            <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_SinavOgrenciSelector" %>

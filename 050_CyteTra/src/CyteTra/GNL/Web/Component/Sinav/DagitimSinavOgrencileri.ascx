@@ -1,0 +1,18 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.DagitimSinavOgrencileri" %>
+<gnl:bWindow ID="bWindow" runat="server" />
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
+<asp:Panel ID="pnlOkulSecimi" runat="server" />
+<gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<gnl:bLegendLabel ID="bLegendLabel_OkulMekanlari" runat="server" />
+<gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeBound="tvMekanlar_NodeBound" />
+<div id="divOgrenciEdit" runat="server"></div>
+<gnl:bLabel ID="BLabel1" runat="server" />
+<gnl:bDropDownList ID="bDropDownList_Mekan" runat="server" />
+<gnl:bLabel ID="Label1" runat="server" />
+<gnl:bTextBox ID="bTextBox_MekanSiraNo" runat="server" />
+<gnl:bActionBar ID="bActionBar_OgrenciEdit" runat="server" />
+<asp:HiddenField ID="hiddenField_SinavOgrenciID" runat="server" />
+<asp:Panel ID="aspPanelOgrenciler" runat="server" />
+<gnl:bActionBar ID="BActionBarOgrenci" runat="server" />

@@ -1,0 +1,41 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.KitapcikSorulariKayit" %>
+<gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnItemDataBound="grdKitapcikSorulari_ItemDataBound" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Change">
+                <ItemTemplate>
+                    <gnl:bLinkButton ID="btnChange" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="View">
+                <ItemTemplate>
+                    <gnl:bLinkButton ID="btnView" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="checkbox">
+                <ItemTemplate>
+                    <gnl:bCheckBox ID="chkTmp" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bLabel ID="lblKitapcikAdi" runat="server" />
+<gnl:bTextBox ID="txtKitapcikAdi" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvKitapcikAdi" runat="server" ControlToValidate="txtKitapcikAdi" />
+<gnl:bLabel ID="lblKitapcikAciklamasi" runat="server" />
+<gnl:bTextBox ID="txtKitapcikAciklamasi" runat="server" />
+<gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
+<gnl:bLabel ID="BLabel1" runat="server" />
+<gnl:bTextBox ID="BTextBox_SoruBaslangicNo" runat="server" />
+<gnl:bLabel ID="BLabel_Sablon" runat="server" />
+<gnl:bDropDownList ID="bDropDownList_WordSablon" runat="server" />
+<gnl:bCheckBox ID="bCheckbox_TasnifNo" runat="server" />
+<gnl:bLabel ID="BLabel_TasnifNo" runat="server" />
+<gnl:bDropDownList ID="bDropDownList_TasnifNo" runat="server" />
+<gnl:bCheckBox ID="bCheckbox_Kazanim" runat="server" />
+<gnl:bCheckBox ID="bCheckbox_Cozum" runat="server" />
+<gnl:bActionBar ID="actionBarKitapcikSorulari" runat="server" />
+<gnl:bWindow ID="BWindow1" runat="server" />
+<gnl:bLoadingPanel ID="lpKitapcikSorulari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

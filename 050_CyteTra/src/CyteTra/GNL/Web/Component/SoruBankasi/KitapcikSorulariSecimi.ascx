@@ -1,0 +1,15 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.KitapcikSorulariSecimi" %>
+<rad:RadAjaxManager ID="RAM" runat="server" />
+<gnl:bTreeView ID="bTreeview_Users" runat="server" />
+<gnl:bLabel ID="bLabel15" runat="server" />
+<gnl:bDropDownList ID="kullanimYeriDdl1" runat="server" />
+<gnl:bDropDownList ID="uniteDdl1" runat="server" />
+<gnl:bDropDownList ID="testDdl1" runat="server" />
+<gnl:bDropDownList ID="soruNoDdl1" runat="server" />
+<gnl:bButton ID="btnSayfayiYenile" runat="server" OnClick="btnSayfayiYenile_Click" />
+<gnl:bButton ID="BButton_SelectAll" runat="server" />
+<gnl:bCheckBox ID="bCheckBox_KullanilanSorularGelmesin" runat="server" />
+<gnl:bCheckBox ID="bCheckBox_SinavdaKullanilanSorularGelmesin" runat="server" />
+<gnl:bLoadingPanel ID="lpKitapcikSorulariSecimi" runat="server" />
+<asp:Panel ID="pnlKitapcikSorulariSecimi" runat="server" />
+<gnl:bActionBar ID="actionBarKitapcikSorulariSecimi" runat="server" />

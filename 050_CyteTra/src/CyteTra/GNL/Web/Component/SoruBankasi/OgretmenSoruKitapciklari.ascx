@@ -1,0 +1,19 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.OgretmenSoruKitapciklari" %>
+<gnl:bWindow ID="BWindow1" runat="server" />
+<gnl:bGrid ID="grdOgretmenSoruKitapciklari" runat="server" OnNeedDataSource="grdOgretmenSoruKitapciklari_NeedDataSource" OnItemDataBound="grdOgretmenSoruKitapciklari_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Download">
+                <ItemTemplate>
+                    <gnl:bLinkButton ID="btnDownload" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="Edit">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="btnEdit" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bActionBar ID="actionBarOgretmenSoruKitapciklari" runat="server" />

@@ -1,0 +1,4 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.SoruSelector" %>
+<asp:PlaceHolder ID="sorularPH" runat="server">
+    <asp:Button ID="Soru" runat="server" />
+</asp:PlaceHolder>

@@ -1,0 +1,7 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.CinsiyetDagilim" %>
+<table><tr><td id="trSinif" runat="server"></td></tr></table>
+<telerik:RadChart ID="Chart1" runat="server" />
+<asp:Repeater ID="Repeater1" runat="server" />
+<table><tr><td id="trTum" runat="server"></td></tr></table>
+<telerik:RadChart ID="Chart2" runat="server" />
+<asp:Repeater ID="Repeater2" runat="server" />

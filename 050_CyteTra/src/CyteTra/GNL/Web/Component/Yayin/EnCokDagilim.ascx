@@ -1,0 +1,10 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.EnCokDagilim" %>
+<telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
+<table><tr><td id="thTum" runat="server"></td></tr></table>
+<gnl:bLabel ID="BLabel3" runat="server" />
+<table><tr><td id="thSinif" runat="server"></td></tr></table>
+<gnl:bLabel ID="BLabel1" runat="server" />
+<table><tr><td id="trTum" runat="server"></td></tr></table>
+<asp:Repeater ID="Repeater1" runat="server" />
+<table><tr><td id="trSinif" runat="server"></td></tr></table>
+<asp:Repeater ID="Repeater2" runat="server" />

@@ -1,0 +1,4 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.Gecikenler" %>
+<telerik:RadButton ID="rbExcelListe" runat="server" OnClick="rbExcelListe_Click" />
+<gnl:bLabel ID="BLabel3" runat="server" />
+<asp:Repeater ID="Repeater1" runat="server" />

@@ -1,0 +1,3 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Yayin.YayinTuruDagilim" %>
+<gnl:bLabel ID="BLabel3" runat="server" />
+<asp:Repeater ID="Repeater1" runat="server" />

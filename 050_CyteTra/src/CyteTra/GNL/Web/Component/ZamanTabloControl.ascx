@@ -1,0 +1,22 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.ZamanTabloControl" %>
+<asp:Literal ID="litTablo" runat="server" />
+<asp:Label ID="lblMesaj" runat="server" />
+<asp:Panel ID="pnlSaatOlusturucu" runat="server" />
+<gnl:bTimeField ID="txtIlkDersSaati" runat="server" />
+<asp:TextBox ID="txtDersSuresi" runat="server" />
+<asp:TextBox ID="txtTeneffus" runat="server" />
+<asp:TextBox ID="txtDersSayisi" runat="server" />
+<asp:Button ID="btnSaatleriOlustur" runat="server" OnClick="btnSaatleriOlustur_Click" />
+<asp:Button ID="btnTumSaatleriSil" runat="server" OnClick="btnTumSaatleriSil_Click" />
+<asp:Repeater ID="rptDersSaatleri" runat="server" OnItemCommand="rptDersSaatleri_ItemCommand" />
+<asp:Panel ID="pnlDuzenle" runat="server" />
+<asp:Label ID="lblDersBilgi" runat="server" />
+<gnl:bTimeField ID="txtBaslangic" runat="server" />
+<gnl:bTimeField ID="txtBitis" runat="server" />
+<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+<asp:Button ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" />
+<asp:Button ID="btnSil" runat="server" OnClick="btnSil_Click" />
+<asp:Button ID="btnKapat" runat="server" OnClick="btnKapat_Click" />
+<asp:HiddenField ID="hfDersSirasi" runat="server" />
+<asp:HiddenField ID="hfGun" runat="server" />
+<asp:HiddenField ID="hfDersSaatID" runat="server" />

@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="KLS_KurulKarariIsleme_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="BGridListe" runat="server" />
+    <asp:DropDownList ID="SOKKKarariDropDown" runat="server" />
+    <asp:HiddenField ID="SelectedRowsCount" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bCheckBox ID="devamsizCheck" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <asp:HiddenField ID="KaydetOgrenciSeviyeId" runat="server" />
+    <asp:HiddenField ID="KaydetSonucId" runat="server" />
+    <gnl:bCheckBox ID="kaldiCheck" runat="server" />
+    <gnl:bCheckBox ID="SOKKGectiCheck" runat="server" />
+    <gnl:bCheckBox ID="SOKKKaldiCheck" runat="server" />
+    <asp:BulletedList ID="SOKKGirecegiDersler" runat="server" />
+</asp:Content>

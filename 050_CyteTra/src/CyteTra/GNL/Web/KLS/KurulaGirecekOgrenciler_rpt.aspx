@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="KLS_KurulaGirecekOgrenciler_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="BGridOgrenci" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <asp:BulletedList ID="SOKKGirecegiDersler" runat="server" />
+</asp:Content>

@@ -1,0 +1,21 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="KomisyonOnaylari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+    <asp:Button ID="btnEtkinlikOnay" runat="server" OnClick="btnEtkinlikOnay_Click" />
+    <asp:Button ID="btnIncelemeOnay" runat="server" OnClick="btnIncelemeOnay_Click" />
+    <telerik:RadEditor ID="editorIslemAciklamasi" runat="server" />
+    <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound" OnPreRender="grdEtkinlikler_PreRender" OnSelectedIndexChanged="grdEtkinlikler_SelectedIndexChanged">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="Onay">
+                    <ItemTemplate>
+                        <asp:LinkButton ID="lnkOnay" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+</asp:Content>

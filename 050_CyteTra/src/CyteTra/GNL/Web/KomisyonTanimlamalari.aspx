@@ -1,0 +1,15 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="KomisyonTanimlamalari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Button ID="btnKomisyonDelete" runat="server" OnClick="btnKomisyonDelete_Click" />
+    <asp:Button ID="btnKomisyonEdit" runat="server" />
+    <asp:Button ID="btnMngKomisyonDers" runat="server" />
+    <asp:Button ID="btnMngKomisyonUye" runat="server" />
+    <gnl:bGrid ID="grdKomisyonDersleri" runat="server" />
+    <gnl:bGrid ID="grdKomisyonUyeleri" runat="server" />
+    <gnl:bGrid ID="grdKomisyonlar" runat="server" OnSelectedIndexChanged="grdKomisyonlar_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <telerik:RadWindow ID="wndKomisyonDers" runat="server" />
+    <telerik:RadWindow ID="wndKomisyonEdit" runat="server" />
+    <telerik:RadWindow ID="wndKomisyonUye" runat="server" />
+</asp:Content>

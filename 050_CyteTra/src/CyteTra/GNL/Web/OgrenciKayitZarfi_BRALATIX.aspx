@@ -1,0 +1,8 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="OgrenciKayitZarfi_BRALATIX" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" />
+</asp:Content>

@@ -1,0 +1,30 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SMSGrupOlusturma_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgrenciKucukSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciKucukSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="PanelGrup" runat="server" />
+    <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
+    <asp:Panel ID="pnlGrup" runat="server" />
+    <gnl:bGrid ID="smsGrupGrid" runat="server" OnNeedDataSource="smsGrupGrid_NeedDataSource" OnSelectedIndexChanged="smsGrupGrid_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbYeniGrupAdi" runat="server" />
+    <gnl:bTextBox ID="txtYenigrupAdi" runat="server" />
+    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bButton ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnYeniGrupEkle" runat="server" OnClick="btnYeniGrupEkle_Click" />
+    <gnl:bLabel ID="lbGrupDuzenle" runat="server" />
+    <gnl:bTextBox ID="txtGrupDuzenle" runat="server" />
+    <gnl:bButton ID="btnGrupDuzenle" runat="server" />
+    <gnl:bButton ID="btnGrupOgrenciGoster" runat="server" OnClick="btnGrupOgrenciGoster_Click" />
+    <uc:Component_Selectors_OgrenciKucukSelector ID="OgrenciKucukSelector1" runat="server" />
+    <asp:Panel ID="leftRightPanel" runat="server" />
+    <asp:ImageButton ID="ImageButtonRight" runat="server" OnClick="ImageButtonRight_Click" />
+    <asp:ImageButton ID="ImageButtonLeft" runat="server" OnClick="ImageButtonLeft_Click" />
+    <gnl:bLoadingPanel ID="BLoadingPanelGrupOgr" runat="server" />
+    <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
+    <gnl:bLabel ID="lbGrupOgrHeader" runat="server" />
+    <asp:Panel ID="pnlGruptakiOgrenciler" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <asp:HiddenField ID="hdnSelectedGrupID" runat="server" />
+    <asp:HiddenField ID="hdnSelectedGrupAdi" runat="server" />
+    <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+</asp:Content>

@@ -1,0 +1,6 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Webpages.AMB.Ambulance._AMB_BelgeSecim_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/BelgeSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_BelgeSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Selectors_BelgeSelector ID="BelgeSelector1" runat="server" />
+    <gnl:bButton ID="BButton1" runat="server" OnClick="BButton1_Click" />
+</asp:Content>

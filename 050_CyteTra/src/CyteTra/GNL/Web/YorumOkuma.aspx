@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KTP_YorumOkuma" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/YayinSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_YayinSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <rad:RadMultiPage ID="multiPage" runat="server">
+        <rad:PageView ID="pwYayinSecimi" runat="server" />
+        <rad:PageView ID="pwYorumlar" runat="server" />
+    </rad:RadMultiPage>
+    <uc:Component_Selectors_YayinSelector ID="ys" runat="server" />
+    <asp:Label ID="lblYorumlarBaslik" runat="server" />
+    <asp:TextBox ID="txtYayinAdi" runat="server" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+    <gnl:bButton ID="btnIleri" runat="server" OnClick="btnIleri_Click" />
+</asp:Content>

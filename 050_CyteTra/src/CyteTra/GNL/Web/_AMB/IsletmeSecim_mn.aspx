@@ -1,0 +1,5 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_IsletmeSecim_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/IsletmeSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_IsletmeSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Selectors_IsletmeSelector ID="IsletmeSelector1" runat="server" />
+</asp:Content>

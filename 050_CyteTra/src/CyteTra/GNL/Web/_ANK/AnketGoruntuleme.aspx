@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketGoruntuleme" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlAnket" runat="server" />
+    <asp:Label ID="Label_AnketAdi" runat="server" />
+    <asp:LinkButton ID="TestLinkButton" runat="server" />
+    <asp:LinkButton ID="TestGeriLinkButton" runat="server" />
+    <asp:Label ID="lblOK" runat="server" />
+    <gnl:bButton ID="btnYayin" runat="server" />
+    <gnl:bButton ID="btnDon" runat="server" />
+</asp:Content>

@@ -1,0 +1,32 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketSoruCevaplari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelAnketTanimlama" runat="server" />
+    <telerik:RadTabStrip ID="RTS" runat="server" />
+    <telerik:RadMultiPage ID="RMP" runat="server">
+        <telerik:RadPageView ID="RadPageView_AnketSoruCevapTanimlama" runat="server" />
+    </telerik:RadMultiPage>
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Anket" runat="server" />
+    <asp:Label ID="Label_Soru" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Soru" runat="server" />
+    <asp:Label ID="label_soruYaz" runat="server" />
+    <asp:Label ID="Label2" runat="server" />
+    <asp:Label ID="Label4" runat="server" />
+    <asp:TextBox ID="cevapSayisi" runat="server" />
+    <asp:TextBox ID="cevapSayisi_Duzenle" runat="server" />
+    <asp:Button ID="CevapYaz" runat="server" />
+    <asp:Label ID="Label3" runat="server" />
+    <asp:Panel ID="textCevap2" runat="server" />
+    <asp:Label ID="Label_Cevap" runat="server" />
+    <asp:TextBox ID="TextBox_Cevap" runat="server" />
+    <gnl:bLabel ID="TumSec" runat="server" />
+    <gnl:bCheckBox ID="SnvCheckbox" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="ltrUyari" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrip1" runat="server" />
+    <telerik:RadGrid ID="grdCevapTanimlama" runat="server" />
+    <asp:HiddenField ID="IlkDeger" runat="server" />
+    <asp:HiddenField ID="AnketSoruIDHF" runat="server" />
+</asp:Content>

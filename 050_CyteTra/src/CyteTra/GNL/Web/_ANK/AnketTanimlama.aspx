@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:CheckBox ID="AnketCheckbox" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Ilceler" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Iller" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_KimGorunteleyecek" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_KimeUygulanacak" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_KurumAdi" runat="server" />
+    <telerik:RadDateTimePicker ID="RadDateTimePicker_BaslamaTarihi" runat="server" />
+    <telerik:RadDateTimePicker ID="RadDateTimePicker_BitisTarihi" runat="server" />
+    <asp:CheckBox ID="SilinsinMiCheckBox" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <asp:HiddenField ID="anketIDHdn" runat="server" />
+    <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
+    <telerik:RadGrid ID="grdAnketTanimlama" runat="server" OnNeedDataSource="grdAnketTanimlama_NeedDataSource" OnItemCommand="grdAnketTanimlama_ItemCommand" />
+    <asp:TextBox ID="TextBox_Aciklama" runat="server" />
+    <asp:TextBox ID="TextBox_Baslik" runat="server" />
+    <asp:Panel ID="SilinsinMi" runat="server" />
+    <asp:Label ID="Label_KurumAdi" runat="server" />
+</asp:Content>

@@ -1,0 +1,56 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ATF.Formlar" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblInfo" runat="server" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <telerik:RadMultiPage ID="multiPages" runat="server">
+        <telerik:RadPageView ID="DersNotuKriterBilgiGirisi" runat="server" />
+        <telerik:RadPageView ID="PDRBireyselCalismaGirisi" runat="server" />
+        <telerik:RadPageView ID="ListeAl" runat="server" />
+    </telerik:RadMultiPage>
+    <gnl:bLabel ID="lblTarih" runat="server" />
+    <telerik:RadComboBox ID="ddlAtfler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtfler_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblOgretmen" runat="server" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+    <asp:Panel ID="pnlNotGrid" runat="server" />
+    <gnl:bLabel ID="lblPdrInfo" runat="server" />
+    <asp:PlaceHolder ID="NotGridPlaceHolder" runat="server" />
+    <asp:Panel ID="pnlFihrist" runat="server" />
+    <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist" runat="server" />
+    <asp:Panel ID="pnlOgrenciTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <gnl:bLinkButton ID="lnkSevkMesaj" runat="server" />
+    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
+    <gnl:bPanel ID="updatePnl" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <telerik:RadComboBox ID="ddlAtfler0" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtfler0_SelectedIndexChanged" />
+    <asp:Panel ID="pnlDersGrid" runat="server" />
+    <asp:PlaceHolder ID="DersGridPlaceHolder" runat="server" />
+    <asp:Panel ID="pnlPdrBireysel" runat="server" />
+    <gnl:bLabel ID="BLabel15" runat="server" />
+    <telerik:RadComboBox ID="ddlCalismaSayisi" runat="server" />
+    <gnl:bTextBox ID="textBireysel" runat="server" />
+    <gnl:bLabel ID="BLabel14" runat="server" />
+    <gnl:bTextBox ID="textGrup" runat="server" />
+    <gnl:bLabel ID="lblGrupBos" runat="server" />
+    <asp:Panel ID="pnlSinifOgretmeni" runat="server" />
+    <gnl:bLabel ID="BLabel13" runat="server" />
+    <gnl:bTextBox ID="textSinifOgretmenGorusu" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadComboBox ID="ddlAtfler1" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <telerik:RadComboBox ID="ddlSiniflar" runat="server" />
+    <gnl:bActionBar ID="atfGirisActionBar" runat="server" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+</asp:Content>

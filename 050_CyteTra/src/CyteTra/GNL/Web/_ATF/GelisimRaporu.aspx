@@ -1,0 +1,127 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ATF.GelisimRaporu" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
+    <telerik:RadNotification ID="RadNotification1" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bDropDownList ID="ddlSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSiniflar_SelectedIndexChanged" />
+    <table><tr id="trDonemler" runat="server"></tr></table>
+    <gnl:bLabel ID="DonemLb" runat="server" />
+    <gnl:bRadioButtonList ID="rd_Donemler" runat="server" />
+    <telerik:RadMultiPage ID="multiPages" runat="server">
+        <telerik:RadPageView ID="mvSosyal" runat="server" />
+        <telerik:RadPageView ID="mvAkademik" runat="server" />
+    </telerik:RadMultiPage>
+    <table><tr id="trAdding" runat="server"></tr></table>
+    <gnl:bButton ID="btnKlpAdd" runat="server" />
+    <gnl:bButton ID="btnSporAdd" runat="server" />
+    <gnl:bButton ID="btnEnstrumanAdd" runat="server" />
+    <telerik:RadAjaxPanel ID="rapConfiguration" runat="server" />
+    <telerik:RadWindow ID="modalPopupKLP" runat="server" />
+    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+    <telerik:RadWindow ID="modalPopupSPR" runat="server" />
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadTextBox ID="txtYeniSpor" runat="server" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="ddlSiniflar" />
+    <telerik:RadButton ID="btnSporSave" runat="server" OnClick="btnSporSave_Click" />
+    <telerik:RadButton ID="btnSporYeni" runat="server" OnClick="btnSporYeni_Click" />
+    <asp:HiddenField ID="hdnSporDalID" runat="server" />
+    <telerik:RadGrid ID="grdSporDallari" runat="server" OnNeedDataSource="grdSporDallari_NeedDataSource" OnSelectedIndexChanged="grdSporDallari_SelectedIndexChanged" />
+    <telerik:RadAjaxPanel ID="RadAjaxPanel2" runat="server" />
+    <telerik:RadWindow ID="modalPopupEnstruman" runat="server" />
+    <telerik:RadCodeBlock ID="RadCodeBlock2" runat="server" />
+    <asp:Label ID="Label2" runat="server" />
+    <telerik:RadTextBox ID="txtYeniEnstruman" runat="server" />
+    <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="ddlSiniflar" />
+    <telerik:RadButton ID="btnEnstrumanSave" runat="server" OnClick="btnEnstrumanSave_Click" />
+    <telerik:RadButton ID="btnEnstrumanYeni" runat="server" OnClick="btnEnstrumanYeni_Click" />
+    <asp:HiddenField ID="hdnEnstrumanID" runat="server" />
+    <telerik:RadGrid ID="grdEnstrumanlar" runat="server" OnNeedDataSource="grdEnstrumanlar_NeedDataSource" OnSelectedIndexChanged="grdEnstrumanlar_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdSosyal" runat="server" OnNeedDataSource="grdSosyal_NeedDataSource" OnItemDataBound="grdSosyal_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <telerik:GridBoundColumn UniqueName="OgrenciAdSoyad" DataField="OgrenciAdSoyad" />
+                <telerik:GridBoundColumn UniqueName="DonemID" DataField="DonemID" />
+                <telerik:GridTemplateColumn UniqueName="Enstruman">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlEnstruman" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Kulup">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlKulup" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="LisansliSpor">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlLisansliSpor" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="OkuduguKitap">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtOkuduguKitapSayisi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Spor">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlSpor" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grdGelisimRaporlari" runat="server" OnNeedDataSource="grdGelisimRaporlari_NeedDataSource" OnItemDataBound="grdGelisimRaporlari_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="Column0" />
+                <telerik:GridTemplateColumn UniqueName="Column1" />
+                <telerik:GridTemplateColumn UniqueName="Column2" />
+                <telerik:GridTemplateColumn UniqueName="Column3" />
+                <telerik:GridTemplateColumn UniqueName="Column4" />
+                <telerik:GridTemplateColumn UniqueName="Column5" />
+                <telerik:GridTemplateColumn UniqueName="Column6" />
+                <telerik:GridTemplateColumn UniqueName="Column7" />
+                <telerik:GridTemplateColumn UniqueName="Column8" />
+                <telerik:GridTemplateColumn UniqueName="Column9" />
+                <telerik:GridTemplateColumn UniqueName="Column10" />
+                <telerik:GridTemplateColumn UniqueName="Column11" />
+                <telerik:GridTemplateColumn UniqueName="Column12" />
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <telerik:GridBoundColumn UniqueName="OgrenciAdSoyad" DataField="OgrenciAdSoyad" />
+                <telerik:GridBoundColumn UniqueName="DonemID" DataField="DonemID" />
+                <telerik:GridTemplateColumn UniqueName="AkademikGucluYonler">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtAkademikGuclu" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="AkademikZayifYonler">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtAkademikZayif" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="KisiselGucluYonler">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtKisiselGuclu" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="KisiselZayifYonler">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtKisiselZayif" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="RehberlikDegerlendirmesi">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtRehberlik" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bCheckBox ID="chkDonemSonu" runat="server" />
+    <gnl:bActionBar ID="bActionBarGelisim" runat="server" />
+</asp:Content>

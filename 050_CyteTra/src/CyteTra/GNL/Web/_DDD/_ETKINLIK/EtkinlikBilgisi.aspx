@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikBilgisi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblEtkinlikBilgisiInfo" runat="server" />
+    <asp:Label ID="lblEtkinlikDurumu" runat="server" />
+    <telerik:RadTextBox ID="txtEtkinlikKodu" runat="server" />
+    <telerik:RadTextBox ID="txtEtkinlikAdi" runat="server" />
+    <telerik:RadComboBox ID="cmbEtkinlikTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadButton ID="btnEtkinlikNew" runat="server" OnClick="btnEtkinlikNew_Click" />
+    <telerik:RadButton ID="btnEtkinlikSave" runat="server" OnClick="btnEtkinlikSave_Click" />
+    <telerik:RadButton ID="btnEtkinlikOnayaGonder" runat="server" OnClick="btnEtkinlikOnayaGonder_Click" />
+    <telerik:RadButton ID="btnEtkinlikDelete" runat="server" OnClick="btnEtkinlikDelete_Click" />
+    <telerik:RadButton ID="btnEtkinlikExit" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndEtkinlikSearch" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikKategorileri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadListBox ID="lbTemelBeceriler" runat="server" />
+    <asp:Button ID="btnTemelBeceriAdd" runat="server" />
+    <telerik:RadListBox ID="lbKavramlar" runat="server" />
+    <asp:Button ID="btnKavramlarAdd" runat="server" />
+    <telerik:RadListBox ID="lbMateryaller" runat="server" />
+    <asp:Button ID="btnMateryallerAdd" runat="server" />
+    <telerik:RadListBox ID="lbKaynaklar" runat="server" />
+    <asp:Button ID="btnKaynaklarAdd" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndTemelBeceriler" runat="server" />
+    <telerik:RadWindow ID="wndKavramlar" runat="server" />
+    <telerik:RadWindow ID="wndMateryaller" runat="server" />
+    <telerik:RadWindow ID="wndKaynaklar" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

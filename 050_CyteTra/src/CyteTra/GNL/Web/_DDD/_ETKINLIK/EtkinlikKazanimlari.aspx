@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikKazanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblEtkinlikKazanimlariInfo" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
+    <telerik:RadTreeView ID="tvOgretimProgrami" runat="server" OnNodeDataBound="tvOgretimProgrami_NodeDataBound">
+        <NodeTemplate>
+            <gnl:bCheckBox ID="chkKznm" runat="server" />
+            <asp:HiddenField ID="ekId" runat="server" />
+            <gnl:bLabel ID="lblDa" runat="server" />
+        </NodeTemplate>
+    </telerik:RadTreeView>
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

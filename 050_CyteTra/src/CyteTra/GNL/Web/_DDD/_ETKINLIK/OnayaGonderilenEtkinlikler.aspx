@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.OnayaGonderilenEtkinlikler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemDataBound="grdEtkinlikler_ItemDataBound" OnSelectedIndexChanged="grdEtkinlikler_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdEtkinlikOnaylari" runat="server" OnSelectedIndexChanged="grdEtkinlikOnaylari_SelectedIndexChanged" />
+    <telerik:RadEditor ID="editorIslemAciklamasi" runat="server" />
+    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

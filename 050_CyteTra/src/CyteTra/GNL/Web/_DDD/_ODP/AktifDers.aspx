@@ -1,0 +1,35 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.AktifDers" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblInfo" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
+    <img id="btnDersPlaniSearch" runat="server" />
+    <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" />
+    <asp:Button ID="btnUniteKavramSembol" runat="server" />
+    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" />
+    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" />
+    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" />
+    <asp:Button ID="btnYontemTeknik" runat="server" />
+    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" />
+    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" />
+    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" />
+    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndDersPlaniSearch" runat="server" />
+    <telerik:RadWindow ID="wndUniteKavramSembol" runat="server" />
+    <telerik:RadWindow ID="wndGuvenlikOnlemleri" runat="server" />
+    <telerik:RadWindow ID="wndYontemTeknik" runat="server" />
+    <telerik:RadWindow ID="wndOgretmenAracGerecKaynak" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server" />
+</asp:Content>

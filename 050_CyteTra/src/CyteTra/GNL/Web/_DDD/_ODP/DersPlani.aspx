@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.DersPlani" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadMultiPage ID="mp" runat="server">
+        <telerik:RadPageView ID="pvKonuKazanim" runat="server" />
+        <telerik:RadPageView ID="pvKavramAraclar" runat="server" />
+        <telerik:RadPageView ID="pvOgrenmeOgretme" runat="server" />
+        <telerik:RadPageView ID="pvOlcmeDegerlendirme" runat="server" />
+        <telerik:RadPageView ID="pvDigerDersIliski" runat="server" />
+        <telerik:RadPageView ID="pvAciklamalar" runat="server" />
+    </telerik:RadMultiPage>
+</asp:Content>

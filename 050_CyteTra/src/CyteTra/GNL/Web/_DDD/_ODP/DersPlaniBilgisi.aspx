@@ -1,0 +1,22 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.DersPlaniBilgisi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblInfo" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <div id="sd" runat="server"></div>
+    <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
+    <img id="btnDersPlaniSearch" runat="server" />
+    <div id="knAdi" runat="server"></div>
+    <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />
+    <div id="kznmlr" runat="server"></div>
+    <telerik:RadGrid ID="grdKazanimlar" runat="server" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+    <div id="suresi" runat="server"></div>
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+    <telerik:RadButton ID="btnExit" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndDersPlaniSearch" runat="server" />
+    <telerik:RadCodeBlock ID="rcb" runat="server" />
+</asp:Content>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.KavramAraclar" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Button ID="btnGuvenlikOnlemleri" runat="server" />
+    <asp:Button ID="btnOgrenciAracGerecKaynak" runat="server" />
+    <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" />
+    <asp:Button ID="btnUniteKavramSembol" runat="server" />
+    <asp:Button ID="btnYontemTeknik" runat="server" />
+    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" />
+    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" />
+    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" />
+    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" />
+    <telerik:RadWindow ID="wndGuvenlikOnlemleri" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciAracGerecKaynak" runat="server" />
+    <telerik:RadWindow ID="wndOgretmenAracGerecKaynak" runat="server" />
+    <telerik:RadWindow ID="wndUniteKavramSembol" runat="server" />
+    <telerik:RadWindow ID="wndYontemTeknik" runat="server" />
+    <div id="Ktg1" runat="server"></div>
+    <div id="Ktg2" runat="server"></div>
+    <div id="Ktg3" runat="server"></div>
+    <div id="Ktg4" runat="server"></div>
+    <div id="Ktg5" runat="server"></div>
+</asp:Content>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.OlcmeDegerlendirme" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblInfo" runat="server" />
+    <asp:HiddenField ID="hdnSelectedType" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" />
+    <div id="surecDetay" runat="server"></div>
+    <telerik:RadListBox ID="lbOlcmeDegerlendirmeDetaylari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="lbOlcmeDegerlendirmeDetaylari_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnNew" runat="server" OnClick="btnNew_Click" />
+    <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+    <telerik:RadButton ID="btnExit" runat="server" />
+    <div id="divIcerikTuru" runat="server"></div>
+    <div id="icerikTuru" runat="server"></div>
+    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged" />
+    <div id="divIcerikTanimi" runat="server"></div>
+    <telerik:RadTextBox ID="txtIcerikAciklamasi" runat="server" />
+    <div id="spanIliskiliSiniflar" runat="server"></div>
+    <telerik:RadComboBox ID="cmbSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSiniflar_SelectedIndexChanged" />
+    <div id="divSinavlar" runat="server"></div>
+    <telerik:RadGrid ID="grdSinavlar" runat="server" OnPreRender="grdSinavlar_PreRender" OnItemCommand="grdSinavlar_ItemCommand" OnNeedDataSource="grdSinavlar_NeedDataSource" />
+    <div id="divOdevler" runat="server"></div>
+    <telerik:RadGrid ID="grdOdevler" runat="server" OnPreRender="grdOdevler_PreRender" OnItemCommand="grdOdevler_ItemCommand" OnNeedDataSource="grdOdevler_NeedDataSource" />
+    <div id="divNotlar" runat="server"></div>
+    <telerik:RadEditor ID="editorNotlar" runat="server" />
+    <telerik:RadButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <telerik:RadButton ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DRS.DershaneHizmetler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bPanel ID="HizmetlerPanel" runat="server" />
+    <gnl:bLabel ID="bLabelTanim" runat="server" />
+    <input type="hidden" id="hizmetIDTextBox" runat="server" />
+    <gnl:bTextBox ID="TanimTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="TanimRequiredValidator" runat="server" ControlToValidate="TanimTextBox" />
+    <gnl:bLabel ID="bLabelAciklama" runat="server" />
+    <gnl:bTextBox ID="AciklamaTextBox" runat="server" />
+    <gnl:bLabel ID="bLabelAktif" runat="server" />
+    <asp:CheckBox ID="AktifCheckBox" runat="server" />
+    <gnl:bButton ID="KaydetButton" runat="server" OnClick="KaydetButton_Click" />
+    <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" />
+    <gnl:bPanel ID="HizmetListesiPanel" runat="server" />
+    <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound" />
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+</asp:Content>

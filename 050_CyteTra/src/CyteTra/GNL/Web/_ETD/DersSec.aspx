@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.DersSec" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/SeviyeDersSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SeviyeDersSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
+    <telerik:RadButton ID="btnIptal" runat="server" />
+    <uc:Component_Selectors_SeviyeDersSelector ID="ucDersSelect" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+</asp:Content>

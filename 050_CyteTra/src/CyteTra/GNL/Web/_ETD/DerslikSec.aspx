@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.DerslikSec" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
+    <telerik:RadButton ID="btnIptal" runat="server" />
+    <asp:Label ID="lblDerslikBinasi" runat="server" />
+    <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
+    <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
+    <telerik:RadGrid ID="grdDerslikler" runat="server" OnNeedDataSource="grdDerslikler_NeedDataSource" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="radCodeBlock1" runat="server" />
+</asp:Content>

@@ -1,0 +1,43 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.EtutTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlBilgiler" runat="server" />
+    <gnl:bLabel ID="lblOgretmen" runat="server" />
+    <telerik:RadComboBox ID="cmbOgretmenler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmenler_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblDerslik" runat="server" />
+    <telerik:RadTextBox ID="txtSecilenDerslikBilgisi" runat="server" />
+    <gnl:bLabel ID="lblDers" runat="server" />
+    <telerik:RadTextBox ID="txtSecilenDersBilgisi" runat="server" />
+    <gnl:bLabel ID="lblDersKonusu" runat="server" />
+    <telerik:RadTextBox ID="txtDersinKonusu" runat="server" />
+    <gnl:bLabel ID="lblBaslangic" runat="server" />
+    <telerik:RadDateTimePicker ID="dtpBaslangic" runat="server" />
+    <gnl:bLabel ID="lblBitis" runat="server" />
+    <telerik:RadDateTimePicker ID="dtpBitis" runat="server" />
+    <gnl:bPanel ID="pnlTekrarlama" runat="server" />
+    <gnl:bLabel ID="lblTekrar" runat="server" />
+    <telerik:RadComboBox ID="cmbTekrarTur" runat="server" />
+    <gnl:bLabel ID="lblTekrarBitisTarihi" runat="server" />
+    <telerik:RadDatePicker ID="dtpEtutBitisTarihi" runat="server" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <asp:HiddenField ID="hdAction" runat="server" />
+    <gnl:bPanel ID="pnlListeler" runat="server" />
+    <telerik:RadButton ID="btnRapor1" runat="server" />
+    <telerik:RadButton ID="btnRapor3" runat="server" />
+    <div id="ContentDiv" runat="server"></div>
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <gnl:bGrid ID="planGrid" runat="server" />
+    <gnl:bPanel ID="pnlEtutler" runat="server" />
+    <telerik:RadScheduler ID="schEtut" runat="server" OnNavigationComplete="schEtut_NavigationComplete" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
+    <telerik:RadGrid ID="raporgrid" runat="server" OnNeedDataSource="raporgrid_NeedDataSource" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndOgretmenSec" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciKayit" runat="server" />
+    <telerik:RadWindow ID="wndDerslikSec" runat="server" />
+    <telerik:RadWindow ID="wndDersSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+</asp:Content>

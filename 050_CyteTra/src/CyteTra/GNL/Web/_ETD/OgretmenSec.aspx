@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.OgretmenSec" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
+    <div id="lblselectedchar" runat="server"></div>
+    <telerik:RadButton ID="btnIptal" runat="server" />
+    <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
+    <telerik:RadGrid ID="grdOgretmenler" runat="server" OnNeedDataSource="grdOgretmenler_NeedDataSource" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+</asp:Content>

@@ -1,0 +1,39 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETUT.EtutZamanTablolari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:LinkButton ID="tabKurum" runat="server" />
+    <asp:LinkButton ID="tabOgretmen" runat="server" />
+    <asp:LinkButton ID="tabMekan" runat="server" />
+    <asp:Panel ID="pnlPickerOgretmen" runat="server" />
+    <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <asp:Panel ID="pnlPickerMekan" runat="server" />
+    <asp:DropDownList ID="ddlMekan" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMekan_SelectedIndexChanged" />
+    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:Literal ID="ltHafta" runat="server" />
+    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <asp:LinkButton ID="btnOncekiHaftadanDoldur" runat="server" OnClick="btnOncekiHaftadanDoldur_Click" />
+    <asp:LinkButton ID="btnTabloBosalt" runat="server" OnClick="btnTabloBosalt_Click" />
+    <asp:LinkButton ID="btnDonemDisiKapat" runat="server" OnClick="btnDonemDisiKapat_Click" />
+    <asp:Panel ID="pnlHedefUyari" runat="server" />
+    <asp:Literal ID="ltHedefUyari" runat="server" />
+    <asp:Panel ID="pnlIzgara" runat="server" />
+    <asp:LinkButton ID="btnAc" runat="server" OnClick="btnAc_Click" />
+    <asp:LinkButton ID="btnKapat" runat="server" OnClick="btnKapat_Click" />
+    <asp:Literal ID="ltGunBasliklari" runat="server" />
+    <asp:Repeater ID="rptZaman" runat="server" OnItemDataBound="rptZaman_ItemDataBound">
+        <ItemTemplate>
+            <asp:Literal ID="ltHucreler" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Literal ID="ltBosSatir" runat="server" />
+    <asp:Literal ID="ltLegend" runat="server" />
+    <asp:Panel ID="pnlDersEdit" runat="server" />
+    <asp:HiddenField ID="hfDersEditID" runat="server" />
+    <input type="text" id="txtDersBaslama" runat="server" />
+    <input type="text" id="txtDersBitis" runat="server" />
+    <asp:LinkButton ID="btnBuguneUyarla" runat="server" OnClick="btnBuguneUyarla_Click" />
+    <asp:LinkButton ID="btnHaftayaUyarla" runat="server" OnClick="btnHaftayaUyarla_Click" />
+    <asp:LinkButton ID="btnDersEditKaydet" runat="server" OnClick="btnDersEditKaydet_Click" />
+    <asp:HiddenField ID="hfSecili" runat="server" />
+</asp:Content>

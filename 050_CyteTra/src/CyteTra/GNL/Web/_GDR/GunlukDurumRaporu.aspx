@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GDR.GunlukDurumRaporu" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxManager ID="ramGDR" runat="server" OnAjaxRequest="ramGDR_AjaxRequest" />
+    <asp:Panel ID="pnlMain" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <asp:HiddenField ID="hfOkulID" runat="server" />
+    <asp:HiddenField ID="hfOgretmentID" runat="server" />
+    <gnl:bPanel ID="pnlOgrenciSecimi" runat="server" />
+    <telerik:RadComboBox ID="cmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSeviye_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <telerik:RadGrid ID="gridOgrenci" runat="server" OnItemCommand="gridOgrenci_ItemCommand" />
+    <gnl:bPanel ID="pnlRapor" runat="server" />
+    <telerik:RadDatePicker ID="rdpRaporTarihi" runat="server" AutoPostBack="true" OnSelectedDateChanged="rdpRaporTarihi_SelectedDateChanged" />
+    <telerik:RadButton ID="btnRaporGoster" runat="server" OnClick="btnRaporGoster_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" />
+    <telerik:RadButton ID="btnTumunuTemizle" runat="server" />
+    <asp:Panel ID="pnlRaporTable" runat="server" />
+    <asp:PlaceHolder ID="phRaporTable" runat="server" />
+</asp:Content>

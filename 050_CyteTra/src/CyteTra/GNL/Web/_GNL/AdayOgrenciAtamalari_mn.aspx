@@ -1,0 +1,28 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_AdayOgrenciAtamalari_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCustomValidator ID="CV" runat="server" />
+    <gnl:bLoadingPanel ID="BLP" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bPanel ID="pnlNumaraSinifAta" runat="server" />
+    <gnl:bLabel ID="ltrUyari" runat="server" />
+    <gnl:bLabel ID="lbBaslikOgrenciAdi" runat="server" />
+    <gnl:bLabel ID="lbOgrenciAdi" runat="server" />
+    <gnl:bLabel ID="lbAtanabilecekBos" runat="server" />
+    <gnl:bDropDownList ID="NumarasiDropDownList" runat="server" />
+    <gnl:bButton ID="bButton_OtomatikNoAta" runat="server" OnClick="bButton_OtomatikNoAta_Click" />
+    <gnl:bLabel ID="lbNumarasi" runat="server" />
+    <gnl:bTextBox ID="txtNumarasi" runat="server" />
+    <gnl:bLabel ID="BlabelErrorNo" runat="server" />
+    <gnl:bLabel ID="lbSinifi" runat="server" />
+    <gnl:bDropDownList ID="SinifiDropDownList" runat="server" />
+    <gnl:bLabel ID="BlabelErrorSinif" runat="server" />
+    <gnl:bLabel ID="lbKaporaTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="dtpKaporaTarihi" runat="server" />
+    <gnl:bLabel ID="lbKaporaTutari" runat="server" />
+    <gnl:bTextBox ID="txtKaporaTutari" runat="server" />
+    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" />
+    <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />
+    <gnl:bPanel ID="ogrenciPnl" runat="server" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemCommand="OgrenciListesiBGrid_ItemCommand" />
+    <rad:RadAjaxManager ID="RAM" runat="server" />
+</asp:Content>

@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="MyPageTemplate._GNL_AdayOgrenciKayit_Dekont" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <div id="lblTekrarUyari" runat="server"></div>
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLoadingPanel ID="BLP" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelError" runat="server" />
+    <gnl:bButton ID="btnOnaylanmayanlar" runat="server" OnClick="btnOnaylanmayanlar_Click" />
+    <gnl:bButton ID="btnOnaylananlar" runat="server" OnClick="btnOnaylananlar_Click" />
+    <gnl:bPanel ID="detayPnl" runat="server" />
+    <gnl:bButton ID="btnDekontIndir" runat="server" OnClick="btnDekontIndir_Click" />
+    <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
+    <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" />
+    <gnl:bPanel ID="ogrenciPnl" runat="server" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" />
+    <asp:Literal ID="ltrScript" runat="server" />
+</asp:Content>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.AlternatifKarneKriter_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnlDersSecimi" runat="server" />
+    <gnl:bPanel ID="pnlHeader" runat="server" />
+    <gnl:bCustomValidator ID="CustomValidator" runat="server" />
+    <asp:Literal ID="lblDersAdi" runat="server" />
+    <gnl:bLabel ID="lblKriter" runat="server" />
+    <gnl:bTextBox ID="txtKriterTanim" runat="server" />
+    <gnl:bTextBox ID="txtSiraNo" runat="server" />
+    <gnl:bActionBar ID="abKriter" runat="server" />
+    <gnl:bGrid ID="grdKriterler" runat="server" OnNeedDataSource="grdKriterler_NeedDataSource" OnSelectedIndexChanged="grdKriterler_SelectedIndexChanged" />
+</asp:Content>

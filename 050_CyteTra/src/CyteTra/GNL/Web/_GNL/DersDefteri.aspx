@@ -1,0 +1,34 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersDefteri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="litDersAdi" runat="server" />
+    <asp:Literal ID="litBilgi" runat="server" />
+    <asp:LinkButton ID="btnGeriHaftalik" runat="server" OnClick="btnGeriHaftalik_Click" />
+    <asp:LinkButton ID="btnGeriDevamsizlik" runat="server" />
+    <asp:Panel ID="pnlVekil" runat="server" />
+    <asp:Literal ID="litVekil" runat="server" />
+    <asp:Panel ID="pnlKaydedildi" runat="server" />
+    <asp:Panel ID="pnlHata" runat="server" />
+    <asp:Literal ID="litHata" runat="server" />
+    <asp:PlaceHolder ID="phProgram" runat="server" />
+    <asp:DropDownList ID="dugumCmb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dugumCmb_SelectedIndexChanged" />
+    <asp:Panel ID="pnlKazanimlar" runat="server" />
+    <asp:CheckBoxList ID="kazanimCmb" runat="server" />
+    <asp:Panel ID="pnlKazanimArac" runat="server" />
+    <asp:Panel ID="pnlKazanimYok" runat="server" />
+    <asp:PlaceHolder ID="phSerbestKonu" runat="server" />
+    <asp:TextBox ID="konuTxt" runat="server" />
+    <asp:TextBox ID="aciklamaTxt" runat="server" />
+    <asp:CheckBox ID="chkKonuIslendi" runat="server" />
+    <asp:LinkButton ID="btnKonuKaydet" runat="server" />
+    <asp:LinkButton ID="btnKonuYeni" runat="server" />
+    <asp:Literal ID="litKonuSayisi" runat="server" />
+    <asp:PlaceHolder ID="phKonular" runat="server" />
+    <asp:Repeater ID="rptKonular" runat="server" OnItemDataBound="rptKonular_ItemDataBound" OnItemCommand="rptKonular_ItemCommand">
+        <ItemTemplate>
+            <asp:PlaceHolder ID="btnOdevAta" runat="server" />
+            <asp:PlaceHolder ID="btnSil" runat="server" />
+            <asp:PlaceHolder ID="btnTamamla" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:PlaceHolder ID="phKonuYok" runat="server" />
+</asp:Content>

@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersDefteriGirisi_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="litMesaj" runat="server" />
+    <asp:PlaceHolder ID="phIcerik" runat="server" />
+    <asp:HiddenField ID="hfTarih" runat="server" OnValueChanged="hfTarih_ValueChanged" />
+    <asp:DropDownList ID="ddlSube" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSube_SelectedIndexChanged" />
+    <asp:DropDownList ID="ddlDersSaati" runat="server" />
+    <asp:LinkButton ID="btnDefterAc" runat="server" OnClick="btnDefterAc_Click" />
+    <asp:Literal ID="litHafta" runat="server" />
+    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:LinkButton ID="btnBuHafta" runat="server" OnClick="btnBuHafta_Click" />
+    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <asp:PlaceHolder ID="phTablo" runat="server" />
+    <asp:Repeater ID="rptProgram" runat="server" OnItemCommand="rptProgram_ItemCommand" />
+    <asp:PlaceHolder ID="phBos" runat="server" />
+    <asp:Literal ID="litBos" runat="server" />
+</asp:Content>

@@ -1,0 +1,76 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersProgramlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="succeedLbl" runat="server" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <gnl:bPanel ID="mainPnl" runat="server" />
+    <div id="timetableDiv" runat="server"></div>
+    <gnl:bLabel ID="sinifLbl" runat="server" />
+    <gnl:bDropDownList ID="sinifDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="sinifDdl_SelectedIndexChanged" />
+    <gnl:bLabel ID="donemLbl" runat="server" />
+    <gnl:bDropDownList ID="donemDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="donemDdl_SelectedIndexChanged" />
+    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="grid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Weekday">
+                    <ItemTemplate>
+                        <asp:HiddenField ID="Hw" runat="server" />
+                        <asp:Label ID="Lw" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bActionBar ID="actionbarBottom" runat="server" />
+    <gnl:bCustomValidator ID="customErrorCvl" runat="server" />
+    <asp:HiddenField ID="CellOpenArg" runat="server" />
+    <asp:LinkButton ID="lnkOpenCellPanel" runat="server" OnClick="lnkOpenCellPanel_Click" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <asp:Panel ID="subjectPnl" runat="server" />
+    <gnl:bLabel ID="dersLbl" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" />
+    <gnl:bActionBar ID="actionPanel" runat="server" />
+    <asp:HiddenField ID="Weekday" runat="server" />
+    <asp:HiddenField ID="RowIndex" runat="server" />
+    <asp:HiddenField ID="PnlLeft" runat="server" />
+    <asp:HiddenField ID="PnlTop" runat="server" />
+    <gnl:bPanel ID="copyPnl" runat="server" />
+    <gnl:bLabel ID="copyFromLbl" runat="server" />
+    <gnl:bDropDownList ID="copyFromDdl" runat="server" />
+    <gnl:bActionBar ID="actionCopy" runat="server" />
+    <gnl:bWindow ID="BWindow1" runat="server" />
+    <asp:LinkButton ID="sekmeDersProgrami" runat="server" />
+    <asp:LinkButton ID="sekmeNobetciOgretmen" runat="server" />
+    <asp:Panel ID="pnlSekmeDersProgrami" runat="server" />
+    <asp:Panel ID="pnlSekmeNobetciOgretmen" runat="server" />
+    <asp:LinkButton ID="btnNobetGorunumSaat" runat="server" />
+    <asp:LinkButton ID="btnNobetGorunumYer" runat="server" />
+    <asp:LinkButton ID="btnNobetOncekiHafta" runat="server" OnClick="btnNobetOncekiHafta_Click" />
+    <asp:Literal ID="ltNobetHafta" runat="server" />
+    <asp:LinkButton ID="btnNobetSonrakiHafta" runat="server" OnClick="btnNobetSonrakiHafta_Click" />
+    <asp:LinkButton ID="btnNobetBuHafta" runat="server" OnClick="btnNobetBuHafta_Click" />
+    <asp:LinkButton ID="btnNobetOncekiHaftadanDoldur" runat="server" OnClick="btnNobetOncekiHaftadanDoldur_Click" />
+    <asp:LinkButton ID="btnNobetTemizle" runat="server" OnClick="btnNobetTemizle_Click" />
+    <asp:Literal ID="ltNobetMesaj" runat="server" />
+    <asp:Literal ID="ltNobetTablo" runat="server" />
+    <asp:HiddenField ID="NobetHucreArg" runat="server" />
+    <asp:LinkButton ID="lnkNobetHucreAc" runat="server" OnClick="lnkNobetHucreAc_Click" />
+    <asp:HiddenField ID="NobetKomutArg" runat="server" />
+    <asp:LinkButton ID="lnkNobetKomut" runat="server" OnClick="lnkNobetKomut_Click" />
+    <asp:Literal ID="ltNobetHucreBaslik" runat="server" />
+    <asp:Literal ID="ltNobetOgrListe" runat="server" />
+    <asp:LinkButton ID="btnNobetHucreKaydet" runat="server" OnClick="btnNobetHucreKaydet_Click" />
+    <asp:LinkButton ID="btnNobetHucreTemizle" runat="server" OnClick="btnNobetHucreTemizle_Click" />
+    <asp:Literal ID="ltNobetYerGunBaslik" runat="server" />
+    <asp:Literal ID="ltNobetYerGunListe" runat="server" />
+    <asp:LinkButton ID="btnNobetYerGunKaydet" runat="server" OnClick="btnNobetYerGunKaydet_Click" />
+    <asp:LinkButton ID="btnNobetYerGunTemizle" runat="server" OnClick="btnNobetYerGunTemizle_Click" />
+    <asp:Literal ID="ltNobetYerMesaj" runat="server" />
+    <asp:TextBox ID="txtNobetYeniYer" runat="server" />
+    <asp:LinkButton ID="btnNobetYerEkle" runat="server" OnClick="btnNobetYerEkle_Click" />
+    <asp:Literal ID="ltNobetYerListe" runat="server" />
+    <asp:LinkButton ID="btnNobetYerKaydet" runat="server" OnClick="btnNobetYerKaydet_Click" />
+</asp:Content>

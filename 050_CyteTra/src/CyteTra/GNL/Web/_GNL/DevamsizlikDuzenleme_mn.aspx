@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DevamsizlikDuzenleme_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/OgrenciSiralamaAnahtar.ascx" TagPrefix="uc" TagName="Component_OgrenciSiralamaAnahtar" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bCheckBoxList ID="BCheckBoxList1" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    <gnl:bGrid ID="OgrenciGrid" runat="server" OnNeedDataSource="OgrenciGrid_NeedDataSource" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_KullaniciTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCheckBox ID="AktifBCheckBox" runat="server" />
+    <gnl:bTabStript ID="BTabStript" runat="server" AutoPostBack="true" OnTabClick="BTabStript_TabClick" />
+    <asp:HiddenField ID="CinsiyetHiddenField" runat="server" />
+    <asp:HiddenField ID="KisiIDHiddenField" runat="server" />
+    <gnl:bLabel ID="KullaniciAdiBTextBox" runat="server" />
+    <gnl:bActionBar ID="KullaniciTanimBActionBar" runat="server" />
+    <asp:Panel ID="OkulPanel" runat="server" />
+    <gnl:bTextBox ID="SifreBTextBox" runat="server" />
+    <gnl:bTextBox ID="SifreSonGecerlilikBTextBox" runat="server" />
+    <gnl:bCheckBox ID="SifreSurekliGecerliBCheckBox" runat="server" />
+    <asp:Panel ID="TanimPanel" runat="server" />
+</asp:Content>

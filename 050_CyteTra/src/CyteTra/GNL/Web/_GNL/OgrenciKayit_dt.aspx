@@ -1,0 +1,6 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgrenciKayit_dt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="OgrenciKayitBActionBar" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
+</asp:Content>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgretmenDersProgramlari" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/PersonelProfil.ascx" TagPrefix="uc" TagName="Component_PersonelProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="ogretmenLbl" runat="server" />
+    <gnl:bDropDownList ID="ogretmenDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ogretmenDdl_SelectedIndexChanged" />
+    <uc:Component_PersonelProfil ID="personelProfil" runat="server" />
+    <gnl:bGrid ID="grid" runat="server" OnItemDataBound="grid_ItemDataBound" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

@@ -1,0 +1,61 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgretmenGorusIsleme" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLoadingPanel ID="TopluDersBLoadingPanel" runat="server" />
+    <asp:HiddenField ID="OgrenciSeviyeIDHiddenField" runat="server" />
+    <asp:HiddenField ID="DonemIDHiddenField" runat="server" />
+    <asp:HiddenField ID="SablonDonemHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon1IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon2IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon3IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon4IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon5IDHiddenField" runat="server" />
+    <asp:HiddenField ID="SinifOgretmenIDHiddenField" runat="server" />
+    <asp:HiddenField ID="OgrenciGorus1IDHiddenField" runat="server" />
+    <asp:HiddenField ID="OgrenciGorus2IDHiddenField" runat="server" />
+    <gnl:bLabel ID="SiniflarBLabel" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="OgretmenGorusOgrenciProfil" runat="server" />
+    <gnl:bDropDownList ID="DonemBDropDownList" runat="server" />
+    <table><tr><td id="gridTD" runat="server">        <gnl:bGrid ID="OgretmenGorusuBGrid" runat="server" />
+</td></tr></table>
+    <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
+    <gnl:bButton ID="Temizle1BButton" runat="server" />
+    <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
+    <gnl:bButton ID="Temizle2BButton" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bPanel ID="listDiv" runat="server" />
+    <gnl:bPanel ID="SablonDivVer1" runat="server" />
+    <gnl:bLabel ID="Sablon1BLabel" runat="server" />
+    <gnl:bButton ID="ver1_sablon1EkleBButton" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon1BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bButton ID="ver1_sablon2EkleBButton" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon2BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bButton ID="ver1_sablon3EkleBButton" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bButton ID="ver1_sablon4EkleBButton" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon4BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <gnl:bButton ID="ver1_sablon5EkleBButton" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon5BTextBox" runat="server" />
+    <gnl:bPanel ID="SablonDivAl1" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <gnl:bButton ID="SablondanVerButton1" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon1BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel7" runat="server" />
+    <gnl:bButton ID="SablondanVerButton2" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon2BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bButton ID="SablondanVerButton3" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon3BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel9" runat="server" />
+    <gnl:bButton ID="SablondanVerButton4" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon4BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel10" runat="server" />
+    <gnl:bButton ID="SablondanVerButton5" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon5BTextBox" runat="server" />
+</asp:Content>

@@ -1,0 +1,7 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_Reports_BasariBelgeleriIstatistigi_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bDropDownList ID="ddlDonemSecimi" runat="server" />
+</asp:Content>

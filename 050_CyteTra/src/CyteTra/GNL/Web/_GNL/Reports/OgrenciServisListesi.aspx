@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_Reports_OgrenciServisListesi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
+    <gnl:bCheckBox ID="chkIptal" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" />
+    <telerik:RadGrid ID="grdListe" runat="server" OnNeedDataSource="grdListe_NeedDataSource" />
+    <gnl:bPanel ID="pnlAramaKriter" runat="server" />
+    <gnl:bPanel ID="pnlKurumOkul" runat="server" />
+</asp:Content>

@@ -1,0 +1,21 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_TopluGecmisYilOrtKilit_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="AciklamaBLabel" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <asp:DropDownList ID="DersYili_bDDL" runat="server" />
+    <gnl:bActionBar ID="KilitIslemBActionBar" runat="server" />
+    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Kilit">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkKilit" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bActionBar ID="SinifSecimBActionBar" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="SinifSelect" runat="server" />
+</asp:Content>

@@ -1,0 +1,16 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_VeliDegerlendirmeFormu_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bDropDownList ID="ddlDonem" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDonem_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbOgrenciListesi" runat="server" />
+    <asp:Panel ID="pnlOgrenciGrid" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <asp:Panel ID="pnlKonuGrid" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <asp:TextBox ID="txtJavaResult" runat="server" />
+</asp:Content>

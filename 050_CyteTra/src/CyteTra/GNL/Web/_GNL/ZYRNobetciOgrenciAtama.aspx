@@ -1,0 +1,16 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.ZYRNobetciOgrenciAtama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadWindowManager ID="rwmZYRNobetciOgrenciAtama" runat="server" />
+    <telerik:RadWindow ID="rwIcerikEkle" runat="server" />
+    <telerik:RadWindow ID="rwIcerikGoruntuleme" runat="server" />
+    <telerik:RadAjaxManager ID="AjaxManager" runat="server" OnAjaxRequest="AjaxManager_AjaxRequest" />
+    <asp:Panel ID="pnlMain" runat="server" />
+    <asp:Menu ID="MenuUzep" runat="server" OnMenuItemClick="MenuUzep_MenuItemClick" />
+    <asp:MultiView ID="MultiViewUzep" runat="server">
+        <asp:View ID="ViewUzepOgretmen" runat="server" />
+    </asp:MultiView>
+    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:Label ID="lblHaftaAraligi" runat="server" />
+    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <asp:PlaceHolder ID="phTable" runat="server" />
+</asp:Content>

@@ -1,0 +1,21 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.ZYROgrenciCikisIzinRaporlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bTabStript ID="tabRapor" runat="server" AutoPostBack="true" OnTabClick="tabRapor_TabClick" />
+    <gnl:bPanel ID="pnlGunluk" runat="server" />
+    <gnl:bDateTimePicker ID="dtpGunlukBas" runat="server" />
+    <gnl:bDateTimePicker ID="dtpGunlukBit" runat="server" />
+    <gnl:bTextBox ID="txtOkulNo" runat="server" />
+    <gnl:bButton ID="btnGunlukListele" runat="server" OnClick="btnGunlukListele_Click" />
+    <gnl:bButton ID="btnGunlukExcel" runat="server" OnClick="btnGunlukExcel_Click" />
+    <gnl:bGrid ID="BGridGunluk" runat="server" />
+    <gnl:bPanel ID="pnlAylik" runat="server" />
+    <gnl:bDateTimePicker ID="dtpAylikBas" runat="server" />
+    <gnl:bDateTimePicker ID="dtpAylikBit" runat="server" />
+    <gnl:bButton ID="btnAylikListele" runat="server" OnClick="btnAylikListele_Click" />
+    <gnl:bButton ID="btnAylikExcel" runat="server" OnClick="btnAylikExcel_Click" />
+    <gnl:bGrid ID="BGridAylik" runat="server" OnItemCommand="BGridAylik_ItemCommand" />
+    <gnl:bPanel ID="pnlAylikDetay" runat="server" />
+    <gnl:bGrid ID="BGridAylikDetay" runat="server" />
+</asp:Content>

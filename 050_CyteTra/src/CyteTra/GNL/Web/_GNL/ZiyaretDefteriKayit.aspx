@@ -1,0 +1,45 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.ZiyaretDefteriKayit" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadCodeBlock ID="RadCodeBlock2" runat="server" />
+    <gnl:bTabStript ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick" />
+    <gnl:bPanel ID="tanimPnlGiris" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblTCKimlikNoGiris" runat="server" />
+    <gnl:bTextBox ID="txtTCKimlikNoGiris" runat="server" AutoPostBack="true" OnTextChanged="txtTCKimlikNoGiris_TextChanged" />
+    <gnl:bLabel ID="lblYakinBilgisi" runat="server" />
+    <gnl:bLabel ID="lblAdSoyad" runat="server" />
+    <gnl:bTextBox ID="txtAdSoyadGiris" runat="server" />
+    <gnl:bLabel ID="lblKartNo" runat="server" />
+    <gnl:bTextBox ID="txtKartNoGiris" runat="server" />
+    <gnl:bLabel ID="lblLokasyon" runat="server" />
+    <telerik:RadComboBox ID="rcbLokasyonGiris" runat="server" />
+    <gnl:bLabel ID="lblGorusulecekKisi" runat="server" />
+    <telerik:RadComboBox ID="rcbGorusulecekKisiGiris" runat="server" />
+    <gnl:bLabel ID="lblZiyaretTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="rdtpZiyaretTarihiGiris" runat="server" />
+    <gnl:bLabel ID="lblZiyaretAciklama" runat="server" />
+    <gnl:bTextBox ID="txtZiyaretAciklama" runat="server" />
+    <gnl:bButton ID="btnGirisKaydet" runat="server" OnClick="btnGirisKaydet_Click" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bGrid ID="BGrid2" runat="server" OnItemCommand="BGrid2_ItemCommand" />
+    <gnl:bPanel ID="cikisPnl" runat="server" />
+    <gnl:bLabel ID="lblSuccess1" runat="server" />
+    <gnl:bLabel ID="lblError1" runat="server" />
+    <gnl:bLabel ID="lblTCKimlikNoCikis" runat="server" />
+    <gnl:bTextBox ID="txtTCKimlikNoCikis" runat="server" />
+    <gnl:bLabel ID="lblAdSoyadCikis" runat="server" />
+    <gnl:bTextBox ID="txtAdSoyadCikis" runat="server" />
+    <gnl:bLabel ID="lblKartNoCikis" runat="server" />
+    <gnl:bTextBox ID="txtKartNoCikis" runat="server" />
+    <gnl:bLabel ID="lblLokasyonCikis" runat="server" />
+    <telerik:RadComboBox ID="rcbLokasyonCikis" runat="server" />
+    <gnl:bLabel ID="lblZiyaretTarihiCikis" runat="server" />
+    <gnl:bDateTimePicker ID="rdtpZiyaretTarihiCikis1" runat="server" />
+    <gnl:bButton ID="btnCikisKaydet" runat="server" OnClick="btnCikisKaydet_Click" />
+    <gnl:bLabel ID="aciklama2" runat="server" />
+    <gnl:bGrid ID="BGrid1" runat="server" OnItemCommand="BGrid1_ItemCommand" />
+    <gnl:bPanel ID="pnlIzinliOgrenciler" runat="server" />
+    <gnl:bButton ID="btnIzinListele" runat="server" OnClick="btnIzinListele_Click" />
+    <gnl:bGrid ID="BGridIzinliOgrenciler" runat="server" />
+</asp:Content>

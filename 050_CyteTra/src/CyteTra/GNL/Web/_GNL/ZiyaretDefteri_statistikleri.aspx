@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.ZiyaretDefteriİstatistikleri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+    <gnl:bTabStript ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick" />
+    <gnl:bPanel ID="tanimPnl" runat="server" />
+    <gnl:bLabel ID="trhBas" runat="server" />
+    <gnl:bLabel ID="trhBit" runat="server" />
+    <gnl:bDateTimePicker ID="tarihCld1" runat="server" />
+    <gnl:bDateTimePicker ID="tarihCld2" runat="server" />
+    <gnl:bButton ID="btn_Listele" runat="server" />
+    <gnl:bGrid ID="BGridZiyaretciSayilari" runat="server" OnItemCommand="BGridZiyaretciSayilari_ItemCommand" />
+    <gnl:bGrid ID="BgridDetails" runat="server" />
+    <asp:UpdatePanel ID="upGrafik" runat="server" UpdateMode="Conditional" />
+    <asp:PlaceHolder ID="phGrafik" runat="server" />
+    <gnl:bPanel ID="hatPnl" runat="server" />
+    <gnl:bLabel ID="lblSecilenAy" runat="server" />
+    <gnl:bDropDownList ID="ddlAySecilen" runat="server" />
+    <gnl:bButton ID="btnListeleGorusulenKisi" runat="server" OnClick="btnListeleGorusulenKisi_Click" />
+    <gnl:bGrid ID="BGridGorusulenKisiler" runat="server" />
+</asp:Content>

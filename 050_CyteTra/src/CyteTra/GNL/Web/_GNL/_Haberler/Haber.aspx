@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._Haberler.Haber" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlResim" runat="server" />
+    <asp:Panel ID="pnlIcerik" runat="server" />
+    <asp:Image ID="imgHaberResim" runat="server" />
+    <asp:Label ID="lblBaslik" runat="server" />
+    <asp:Label ID="lblTarih" runat="server" />
+    <gnl:bLinkButton ID="blinkButtonClose" runat="server" />
+    <gnl:bActionBar ID="bactionbar" runat="server" />
+    <asp:Label ID="lblMesaj" runat="server" />
+    <asp:Panel ID="Panel_Dosya" runat="server" />
+    <telerik:RadButton ID="RadButton_Dosya" runat="server" />
+</asp:Content>

@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._HaftalikDersIcerik.HaftalikDersIcerigiEkle" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltInfo" runat="server" />
+    <telerik:RadTextBox ID="txtBaslik" runat="server" />
+    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" />
+    <asp:Panel ID="pnlVideo" runat="server" />
+    <telerik:RadTextBox ID="txtIcerikAdresi" runat="server" />
+    <asp:Panel ID="pnlBaslamaSaati" runat="server" />
+    <telerik:RadTimePicker ID="rtpBaslamaSaati" runat="server" />
+    <asp:Panel ID="pnlDosya" runat="server" />
+    <asp:Panel ID="pnlDosyaLink" runat="server" />
+    <asp:HyperLink ID="hlDosya" runat="server" />
+    <telerik:RadButton ID="btnDosyaSil" runat="server" OnClick="btnDosyaSil_Click" />
+    <asp:FileUpload ID="upDosya" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <asp:CheckBox ID="chbAktif" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKapat" runat="server" OnClick="btnKapat_Click" />
+</asp:Content>

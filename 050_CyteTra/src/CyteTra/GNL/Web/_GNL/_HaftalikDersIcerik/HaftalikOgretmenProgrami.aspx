@@ -1,0 +1,28 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._HaftalikDersIcerik.HaftalikOgretmenProgrami" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadWindowManager ID="rwmHaftalikDers" runat="server" />
+    <telerik:RadWindow ID="rwIcerikEkle" runat="server" />
+    <telerik:RadWindow ID="rwIcerikGoruntuleme" runat="server" />
+    <telerik:RadWindow ID="rwIcerikGecmisi" runat="server" />
+    <telerik:RadAjaxManager ID="AjaxManager" runat="server" OnAjaxRequest="AjaxManager_AjaxRequest" />
+    <asp:Panel ID="pnlMain" runat="server" />
+    <asp:Menu ID="MenuUzep" runat="server" OnMenuItemClick="MenuUzep_MenuItemClick" />
+    <asp:MultiView ID="MultiViewUzep" runat="server">
+        <asp:View ID="ViewUzepOgretmen" runat="server" />
+        <asp:View ID="ViewUzepSinif" runat="server" />
+        <asp:View ID="ViewUzepAnlikCanlıDers" runat="server" />
+    </asp:MultiView>
+    <div id="divOgretmen" runat="server"></div>
+    <telerik:RadComboBox ID="cmbOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOgretmen_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:Label ID="lblHaftaAraligi" runat="server" />
+    <telerik:RadButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <table><tr><td id="tdIcerikGecmisi" runat="server"></td></tr></table>
+    <asp:PlaceHolder ID="phIcerikGecmisi" runat="server" />
+    <telerik:RadComboBox ID="RadComboBoxSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBoxSiniflar_SelectedIndexChanged" />
+    <telerik:RadButton ID="rdBtnSinifOnceki" runat="server" OnClick="rdBtnSinifOnceki_Click" />
+    <asp:Label ID="lblSinifTarih" runat="server" />
+    <telerik:RadButton ID="rdBtnSinifSonraki" runat="server" OnClick="rdBtnSinifSonraki_Click" />
+    <telerik:RadButton ID="BtnSinifIcerik" runat="server" />
+    <asp:PlaceHolder ID="phTable" runat="server" />
+</asp:Content>

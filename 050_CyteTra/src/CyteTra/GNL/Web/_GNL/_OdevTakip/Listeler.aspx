@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OdevTakip.Listeler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:TextBox ID="txtAra" runat="server" />
+    <asp:DropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <asp:DropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
+    <asp:DropDownList ID="ddlTip" runat="server" />
+    <input type="text" id="rdBas" runat="server" />
+    <input type="text" id="rdBit" runat="server" />
+    <asp:LinkButton ID="btnTemizle" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" />
+    <asp:Literal ID="ltKpis" runat="server" />
+    <asp:Literal ID="ltTabs" runat="server" />
+    <asp:Literal ID="ltPills" runat="server" />
+    <asp:Literal ID="ltGrid" runat="server" />
+    <asp:HiddenField ID="hfCat" runat="server" />
+    <asp:HiddenField ID="hfList" runat="server" />
+</asp:Content>

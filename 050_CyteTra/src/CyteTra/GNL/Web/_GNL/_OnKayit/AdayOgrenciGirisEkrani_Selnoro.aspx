@@ -1,0 +1,22 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OnKayit.AdayOgrenciGirisEkrani_Selnoro" %>
+<!DOCTYPE html>
+<html>
+<head runat="server">
+    <title></title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Image ID="logoImg" runat="server" />
+        <gnl:bLabel ID="bLabel_Head" runat="server" />
+        <asp:Panel ID="Panel_GirisKontrol" runat="server" />
+        <telerik:RadTextBox ID="RadTextBox_OTc" runat="server" />
+        <gnl:bButton ID="bButton_OKontrolEt" runat="server" OnClick="bButton_OKontrolEt_Click" />
+        <gnl:bLabel ID="bLabel_HataMesaj" runat="server" />
+        <asp:Panel ID="Panel_Menuler" runat="server" />
+        <asp:LinkButton ID="LinkButton_AdayBilgileriGuncelle" runat="server" OnClick="LinkButton_AdayBilgileriGuncelle_Click" />
+        <asp:LinkButton ID="LinkButton_BursBasvuru" runat="server" OnClick="LinkButton_BursBasvuru_Click" />
+        <asp:LinkButton ID="LinkButton_RandevuZamanDegistir" runat="server" OnClick="LinkButton_RandevuZamanDegistir_Click" />
+        <asp:LinkButton ID="LinkButton_BursVeKayitSonuclari" runat="server" OnClick="LinkButton_BursVeKayitSonuclari_Click" />
+    </form>
+</body>
+</html>

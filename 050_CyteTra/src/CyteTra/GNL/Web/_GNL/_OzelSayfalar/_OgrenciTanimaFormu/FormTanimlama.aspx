@@ -1,0 +1,74 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OzelSayfalar._OgrenciTanimaFormu.FormTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <telerik:RadMultiPage ID="rmpFormTanimlama" runat="server">
+        <telerik:RadPageView ID="rpvFormListesi" runat="server" />
+        <telerik:RadPageView ID="rpvFormTanimlama" runat="server" />
+        <telerik:RadPageView ID="rpvSoruTanimlari" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadButton ID="btnYeniForm" runat="server" OnClick="btnYeniForm_Click" />
+    <telerik:RadGrid ID="grdForm" runat="server" OnItemCommand="grdForm_ItemCommand" OnNeedDataSource="grdForm_NeedDataSource" />
+    <asp:HiddenField ID="hfOgrenciTanimaFormlariID" runat="server" />
+    <asp:Panel ID="pnlMain" runat="server" />
+    <telerik:RadTextBox ID="txtFormAdi" runat="server" />
+    <asp:RequiredFieldValidator ID="rfvFormAdi" runat="server" ControlToValidate="txtFormAdi" />
+    <telerik:RadTextBox ID="txtFormBasligi" runat="server" />
+    <asp:RequiredFieldValidator ID="rfvFormBasligi" runat="server" ControlToValidate="txtFormBasligi" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <asp:RequiredFieldValidator ID="rfvAciklama" runat="server" ControlToValidate="txtAciklama" />
+    <telerik:RadComboBox ID="cmbEgitimYili" runat="server" />
+    <telerik:RadComboBox ID="cmbRol" runat="server" />
+    <telerik:RadButton ID="btnFormKaydet" runat="server" OnClick="btnFormKaydet_Click" />
+    <telerik:RadButton ID="btnFormIptal" runat="server" OnClick="btnFormIptal_Click" />
+    <telerik:RadButton ID="btnListeyeGeriDon" runat="server" OnClick="btnListeyeGeriDon_Click" />
+    <telerik:RadButton ID="btnOnizleme" runat="server" OnClick="btnOnizleme_Click" />
+    <asp:Panel ID="pnlSorular" runat="server" />
+    <telerik:RadTreeView ID="rtvSorular" runat="server" OnContextMenuItemClick="rtvSorular_ContextMenuItemClick" OnNodeClick="rtvSorular_NodeClick" OnNodeDrop="rtvSorular_NodeDrop" OnNodeEdit="rtvSorular_NodeEdit" />
+    <telerik:RadTreeViewContextMenu ID="rtvSorular_BolumContextMenu" runat="server" />
+    <telerik:RadTreeViewContextMenu ID="rtvSorular_SoruContextMenu" runat="server" />
+    <asp:Panel ID="pnlSoruTanimlama" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetUst" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetYeniUst" runat="server" />
+    <telerik:RadButton ID="btnSoruSilUst" runat="server" />
+    <telerik:RadTextBox ID="txtSoru" runat="server" />
+    <telerik:RadTextBox ID="txtSoruAciklama" runat="server" />
+    <telerik:RadComboBox ID="cmbYanitTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbYanitTuru_SelectedIndexChanged" />
+    <asp:Panel ID="pnlControls" runat="server" />
+    <asp:Panel ID="pnlKisaYanit" runat="server" />
+    <telerik:RadTextBox ID="txtKisaYanit" runat="server" />
+    <asp:Panel ID="pnlParagraf" runat="server" />
+    <telerik:RadTextBox ID="txtParagraf" runat="server" />
+    <asp:Panel ID="pnlSecenekler" runat="server" />
+    <asp:Repeater ID="rptSoruSecenekleri" runat="server">
+        <ItemTemplate>
+            <asp:CheckBox ID="cbMetinAlaniGosterItem" runat="server" />
+            <asp:CheckBox ID="cbMetinAlaniGosterSatirItem" runat="server" />
+            <asp:HiddenField ID="hfSatirID" runat="server" />
+            <asp:HiddenField ID="hfSecenekId" runat="server" />
+            <asp:HiddenField ID="hfSutunID" runat="server" />
+            <telerik:RadTextBox ID="txtSatirItem" runat="server" />
+            <telerik:RadTextBox ID="txtSecenekItem" runat="server" />
+            <telerik:RadTextBox ID="txtSutunItem" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <telerik:RadTextBox ID="txtSoruSecenek" runat="server" />
+    <asp:CheckBox ID="cbSecenekMetinAlaniGoster" runat="server" />
+    <telerik:RadButton ID="btnSoruSecenekKaydet" runat="server" />
+    <asp:Panel ID="pnlSecmeliTablo" runat="server" />
+    <asp:Repeater ID="rptSecmeliTabloSatir" runat="server" />
+    <telerik:RadTextBox ID="txtSatirAciklama" runat="server" />
+    <asp:CheckBox ID="cbMetinAlaniGosterSatir" runat="server" />
+    <telerik:RadButton ID="btnSatirEkle" runat="server" OnClick="btnSatirEkle_Click" />
+    <asp:Repeater ID="rptSecmeliTalobSutun" runat="server" />
+    <telerik:RadTextBox ID="txtSutunAciklama" runat="server" />
+    <telerik:RadButton ID="btnSutunEkle" runat="server" OnClick="btnSutunEkle_Click" />
+    <asp:Panel ID="pnlTarih" runat="server" />
+    <telerik:RadDatePicker ID="rdpTarih" runat="server" />
+    <asp:Panel ID="pnlSaat" runat="server" />
+    <telerik:RadTimePicker ID="rtpSaat" runat="server" />
+    <asp:CheckBox ID="cbZorunlu" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetAlt" runat="server" />
+    <telerik:RadButton ID="btnSoruKaydetYeniAlt" runat="server" />
+    <telerik:RadButton ID="btnSoruSilAlt_Click" runat="server" />
+</asp:Content>

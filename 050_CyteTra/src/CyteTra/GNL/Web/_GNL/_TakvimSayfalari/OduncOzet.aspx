@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._TakvimSayfalari.OduncOzet" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="PanelEtkinlik" runat="server" />
+    <asp:Label ID="Label5" runat="server" />
+    <asp:Label ID="lblOduncAlma" runat="server" />
+    <asp:Label ID="Label4" runat="server" />
+    <asp:Label ID="lblOduncIade" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <asp:Label ID="lblYayinAdi" runat="server" />
+</asp:Content>

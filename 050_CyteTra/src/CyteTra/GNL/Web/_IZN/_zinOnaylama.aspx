@@ -1,0 +1,9 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZN.İzinOnaylama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Label ID="lblMesaj" runat="server" />
+    <gnl:bLabel ID="lbAciklama" runat="server" />
+    <gnl:bTextBox ID="txtTestAciklama" runat="server" />
+    <gnl:bButton ID="Onay" runat="server" />
+    <gnl:bButton ID="Onaylama" runat="server" />
+    <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
+</asp:Content>

@@ -1,0 +1,15 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZN.İzinOnaylamaYonetici" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnlOnayYon" runat="server" />
+    <div id="panelIznTitle" runat="server"></div>
+    <asp:Literal ID="ltlInfo" runat="server" />
+    <asp:Panel ID="pnlVeliDurum" runat="server" />
+    <asp:Literal ID="litVeliDurum" runat="server" />
+    <asp:Panel ID="pnlVeliAciklama" runat="server" />
+    <asp:Literal ID="litVeliAciklama" runat="server" />
+    <gnl:bLabel ID="lbAciklama" runat="server" />
+    <gnl:bTextBox ID="txtTestAciklama" runat="server" />
+    <gnl:bButton ID="Onay" runat="server" OnClick="Onay_Click" />
+    <gnl:bButton ID="Onaylama" runat="server" OnClick="Onaylama_Click" />
+    <gnl:bLabel ID="lbAciklamaOnay" runat="server" />
+</asp:Content>

@@ -1,0 +1,27 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZN.İzinTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLoadingPanel ID="BLP" runat="server" />
+    <asp:Button ID="btnRefreshGrids" runat="server" OnClick="btnRefreshGrids_Click" />
+    <asp:Panel ID="pnlIznOnayModal" runat="server" />
+    <asp:HyperLink ID="lnkPansiyonIzinAyarlari" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" />
+    <telerik:RadMultiPage ID="RadTabStrip2" runat="server">
+        <telerik:RadPageView ID="rpvOnaylanmamış" runat="server" />
+        <telerik:RadPageView ID="rpvOnayBekleyen" runat="server" />
+        <telerik:RadPageView ID="rpvOnaylanmış" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadGrid ID="grid1" runat="server" OnNeedDataSource="grid1_NeedDataSource" OnItemDataBound="grid1_ItemDataBound" />
+    <telerik:RadGrid ID="grid2" runat="server" OnNeedDataSource="grid2_NeedDataSource" OnItemCommand="grid2_ItemCommand" OnItemDataBound="grid2_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="VeliOnayi" DataField="VeliOnayi" />
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:Literal ID="litVeliDurum" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grid3" runat="server" OnItemDataBound="grid3_ItemDataBound" OnNeedDataSource="grid3_NeedDataSource" />
+</asp:Content>

@@ -1,0 +1,31 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KGS.OgrenciGirisleri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlOgrenciGirisleri" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <asp:Label ID="lblBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbIstasyon" runat="server" />
+    <gnl:bPanel ID="pnlKurumOkul" runat="server" />
+    <gnl:bLabel ID="Blabel1" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" />
+    <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
+    <gnl:bLabel ID="label1" runat="server" />
+    <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
+    <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
+    <telerik:RadGrid ID="grdOgrenciGirisleri" runat="server" OnNeedDataSource="grdOgrenciGirisleri_NeedDataSource" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndPersonelSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,39 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KGS.PersonelKartlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlPersonelKartlari" runat="server" />
+    <gnl:bPanel ID="pnlKurumOkul" runat="server" />
+    <gnl:bLabel ID="Blabel1" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
+    <gnl:bLabel ID="label1" runat="server" />
+    <telerik:RadTextBox ID="txtTCKimlikNo" runat="server" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" />
+    <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
+    <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
+    <telerik:RadGrid ID="grdPersonelKartlari" runat="server" OnNeedDataSource="grdPersonelKartlari_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="chkAktif" runat="server" />
+                        <telerik:RadTextBox ID="txtKartNumarasi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndPersonelSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,36 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KLS.OgrenciGelisimRaporuNotGirisi" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
+    <gnl:bTabStript ID="BTabStript1" runat="server" />
+    <asp:Panel ID="Panel1" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" />
+    <asp:HiddenField ID="seviyeTurIDHDN" runat="server" />
+    <div id="SinifSecDiv" runat="server"></div>
+    <gnl:bLabel ID="lblError" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="GelisimBilgileriSinifSelector" runat="server" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" />
+    <div id="OgrenciSecDiv" runat="server"></div>
+    <asp:Panel ID="OgrenciGridDiv" runat="server">
+        <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />
+    </asp:Panel>
+    <asp:Image ID="Image2" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <asp:Image ID="NotsuzImage" runat="server" />
+    <gnl:bLabel ID="aciklama1Blabel" runat="server" />
+    <gnl:bLiteral ID="GelisimGirBLiteral" runat="server" />
+    <asp:Panel ID="GelisimGridDiv" runat="server" />
+    <asp:ImageButton ID="kopyalaImageButton" runat="server" OnClick="kopyalaImageButton_Click" />
+    <gnl:bTextBox ID="Not1BTextBox" runat="server" />
+    <gnl:bTextBox ID="Not2BTextBox" runat="server" />
+    <gnl:bLabel ID="AciklamaBLabel" runat="server" />
+    <gnl:bLiteral ID="scriptIsleBLiteral" runat="server" />
+    <gnl:bActionBar ID="GelisimGirisBActionBar" runat="server" />
+    <asp:HiddenField ID="secilimiHiddenField" runat="server" />
+    <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
+    <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" />
+</asp:Content>

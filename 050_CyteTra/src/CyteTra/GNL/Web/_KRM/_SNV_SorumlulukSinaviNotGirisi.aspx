@@ -1,0 +1,24 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KRM__SNV_SorumlulukSinaviNotGirisi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar2" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+    <gnl:bDropDownList ID="comboSinavNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="comboSinavNo_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlSeviyeDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeDers_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlSeviyeSinif" runat="server" />
+    <gnl:bDateTimePicker ID="dtpSinavTarihi" runat="server" />
+    <gnl:bRadioButton ID="rbDolu" runat="server" />
+    <asp:RadioButton ID="rbSozluPuaninaGore" runat="server" />
+    <asp:RadioButton ID="rbYaziliPuaninaGore" runat="server" />
+    <asp:TextBox ID="txtDersinAdi" runat="server" />
+    <asp:TextBox ID="txtDersinSeviyesi" runat="server" />
+    <gnl:bDropDownList ID="txtKomisyonUyesi1" runat="server" />
+    <gnl:bDropDownList ID="txtKomisyonUyesi2" runat="server" />
+    <gnl:bDropDownList ID="txtKomisyonUyesi3" runat="server" />
+    <gnl:bDropDownList ID="txtKomisyonUyesi4" runat="server" />
+    <gnl:bTextBox ID="txtSinavKomisyonuBaskani" runat="server" />
+    <asp:Panel ID="PanelOgrenciler" runat="server" />
+</asp:Content>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_AlinanYayinlarSinifBazindaListe_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" />
+    <asp:CheckBox ID="chkGetirmeyenler" runat="server" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlSeviyeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSiniflar_SelectedIndexChanged" />
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bDateTimePicker ID="dtpVerildigiTarih" runat="server" />
+    <gnl:bDateTimePicker ID="dtpIadeAlinacagiTarih" runat="server" />
+    <gnl:bDateTimePicker ID="dtpVerildigiIlk" runat="server" />
+    <gnl:bDateTimePicker ID="dtpVerildigiSon" runat="server" />
+</asp:Content>

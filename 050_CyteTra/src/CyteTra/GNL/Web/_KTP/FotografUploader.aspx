@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_FotografUploader" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="MesajBLabel" runat="server" />
+    <asp:Image ID="image" runat="server" />
+    <gnl:bLabel ID="DosyaAdiBLabel" runat="server" />
+    <upload:bUpload ID="bUploadResim" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" OnServerValidate="DosyaBCustomValidator_ServerValidate" />
+    <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" OnServerValidate="KaydetBCustomValidator_ServerValidate" />
+</asp:Content>

@@ -1,0 +1,16 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_GecikenlerListe_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="BPanelFiltre" runat="server" />
+    <gnl:bLabel ID="lblAdi" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bLabel ID="lblSoyadi" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bLabel ID="lblVerildigiTarih" runat="server" />
+    <gnl:bDateTimePicker ID="dtpVerildigiTarih" runat="server" />
+    <gnl:bLabel ID="lblIadeAlinacagiTarih" runat="server" />
+    <gnl:bDateTimePicker ID="dtpIadeAlinacagiTarih" runat="server" />
+    <gnl:bLabel ID="lblYayinAdi" runat="server" />
+    <gnl:bTextBox ID="txtYayinAdi" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" />
+</asp:Content>

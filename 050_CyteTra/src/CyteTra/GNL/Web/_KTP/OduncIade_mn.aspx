@@ -1,0 +1,51 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_OduncIade_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnItemDataBound="OdunclerGrid_ItemDataBound" OnNeedDataSource="OdunclerGrid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="AlindigiYayinDurumID">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlAlindigiYayinDurumu" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="CezaAciklama">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtCezaAciklama" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="CezaliGunSayisi">
+                    <ItemTemplate>
+                        <asp:Label ID="lblCezaliGunSayisi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="CezaliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkCezaliMi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="IadeTarihi">
+                    <ItemTemplate>
+                        <gnl:bDateTimePicker ID="dtpIadeTarihi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bLabel ID="lbAramaHata" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bTextBox ID="txtBarkodNo" runat="server" />
+    <gnl:bTextBox ID="txtNumara" runat="server" />
+    <gnl:bTextBox ID="txtOkulu" runat="server" />
+    <telerik:RadTextBox ID="txtSinifi" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+</asp:Content>

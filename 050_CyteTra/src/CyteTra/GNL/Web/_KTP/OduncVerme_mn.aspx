@@ -1,0 +1,37 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_OduncVerme_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<%@ Register Src="~/Component/Yayin/YayinFoto.ascx" TagPrefix="uc" TagName="Component_Yayin_YayinFoto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
+    <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />
+    <gnl:bGrid ID="OdunclerGrid" runat="server" OnNeedDataSource="OdunclerGrid_NeedDataSource" OnItemCommand="OdunclerGrid_ItemCommand" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <gnl:bButton ID="btnYayinSec" runat="server" />
+    <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
+    <gnl:bLabel ID="lbAramaHata" runat="server" />
+    <asp:Label ID="lbCezaAciklama" runat="server" />
+    <asp:Label ID="lbKisiSecimiUyari" runat="server" />
+    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" />
+    <asp:Label ID="lblKayitYok" runat="server" />
+    <asp:HiddenField ID="oduncIDHdn" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bTextBox ID="txtBarkodNo" runat="server" />
+    <asp:TextBox ID="txtIsnbNo" runat="server" />
+    <gnl:bTextBox ID="txtKonusu" runat="server" />
+    <gnl:bTextBox ID="txtNumara" runat="server" />
+    <gnl:bTextBox ID="txtOduncSuresi" runat="server" />
+    <gnl:bTextBox ID="txtOkulu" runat="server" />
+    <telerik:RadTextBox ID="txtSinifi" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+    <gnl:bTextBox ID="txtYayinAdi" runat="server" />
+    <gnl:bTextBox ID="txtYayinEvi" runat="server" />
+    <gnl:bTextBox ID="txtYayinTuru" runat="server" />
+    <gnl:bTextBox ID="txtYazari" runat="server" />
+    <gnl:bTextBox ID="txtZimmetNo" runat="server" />
+</asp:Content>

@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_OgrenciBazindaYayinListesi_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="updatePnl" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="lbAramaHata" runat="server" />
+    <gnl:bLabel ID="lbYayinBilgileri" runat="server" />
+    <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
+    <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
+    <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <gnl:bLabel ID="lblNumara" runat="server" />
+    <gnl:bTextBox ID="txtNumara" runat="server" />
+    <gnl:bLabel ID="AdiBLabel" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bLabel ID="SoyadiBLabel" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bLabel ID="lblSinifi" runat="server" />
+    <gnl:bTextBox ID="txtSinifi" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="txtOkulu" runat="server" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bLabel ID="lbOduncAlinanlar" runat="server" />
+    <gnl:bGrid ID="GrdOkunanYayin" runat="server" OnItemDataBound="GrdOkunanYayin_ItemDataBound" OnNeedDataSource="GrdOkunanYayin_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="AlindigiYayinDurumID">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlAlindigiYayinDurumu" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bActionBar ID="BActionBar11" runat="server" />
+    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+</asp:Content>

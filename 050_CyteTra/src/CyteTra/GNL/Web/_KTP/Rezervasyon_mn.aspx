@@ -1,0 +1,74 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_Rezervasyon_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<%@ Register Src="~/Component/Yayin/YayinFoto.ascx" TagPrefix="uc" TagName="Component_Yayin_YayinFoto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="updatePnl" runat="server" />
+    <gnl:bPanel ID="pnlmain" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="lbOduncLimitiAsildi" runat="server" />
+    <gnl:bLabel ID="lbAramaHata" runat="server" />
+    <gnl:bLabel ID="lbYayinBilgileri" runat="server" />
+    <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
+    <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
+    <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+    <gnl:bLabel ID="lblNumara" runat="server" />
+    <gnl:bTextBox ID="txtNumara" runat="server" />
+    <gnl:bLabel ID="AdiBLabel" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bLabel ID="SoyadiBLabel" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bLabel ID="lblSinifi" runat="server" />
+    <gnl:bTextBox ID="txtSinifi" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bTextBox ID="txtOkulu" runat="server" />
+    <gnl:bButton ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
+    <gnl:bButton ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
+    <gnl:bButton ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <uc:Component_Yayin_YayinFoto ID="YayinFotograf" runat="server" />
+    <gnl:bLabel ID="lbBarkodNo" runat="server" />
+    <gnl:bTextBox ID="txtBarkodNo" runat="server" />
+    <gnl:bPanel ID="rPnl" runat="server" />
+    <asp:Panel ID="Panel1" runat="server" />
+    <asp:Repeater ID="rptRezervasyonlar" runat="server" />
+    <gnl:bLabel ID="lbZimmetNo" runat="server" />
+    <gnl:bTextBox ID="txtZimmetNo" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="txtYayinAdi" runat="server" />
+    <gnl:bButton ID="btnTemizleYayin" runat="server" OnClick="btnTemizleYayin_Click" />
+    <gnl:bButton ID="btnYayinAra" runat="server" OnClick="btnYayinAra_Click" />
+    <gnl:bButton ID="btnYayinSec" runat="server" OnClick="btnYayinSec_Click" />
+    <gnl:bLabel ID="lbYazari0" runat="server" />
+    <gnl:bDateTimePicker ID="dtpRezervasBaslangicTarihi" runat="server" />
+    <gnl:bLabel ID="lbYazari" runat="server" />
+    <gnl:bTextBox ID="txtYazari" runat="server" />
+    <gnl:bLabel ID="lbYayinEvi" runat="server" />
+    <gnl:bTextBox ID="txtYayinEvi" runat="server" />
+    <gnl:bLabel ID="lbKonusu" runat="server" />
+    <gnl:bTextBox ID="txtKonusu" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bGrid ID="gridRezervasyonlar" runat="server" OnNeedDataSource="gridRezervasyonlar_NeedDataSource" OnItemDataBound="gridRezervasyonlar_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="OduncVer">
+                    <ItemTemplate>
+                        <asp:PlaceHolder ID="btnOduncVer" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <asp:Panel ID="subjectPnl" runat="server" />
+    <gnl:bLabel ID="lbOduncVerilme" runat="server" />
+    <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
+    <gnl:bLabel ID="lbOduncIade" runat="server" />
+    <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
+    <gnl:bActionBar ID="actionPanel" runat="server" />
+    <asp:HiddenField ID="oduncYayinIDHdn" runat="server" />
+    <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+</asp:Content>

@@ -1,0 +1,16 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KTP.YayinAdetSayisiListesi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="BPanelFiltre" runat="server" />
+    <gnl:bLabel ID="lblYazar" runat="server" />
+    <gnl:bTextBox ID="txtYazar" runat="server" />
+    <gnl:bLabel ID="lblYayinevi" runat="server" />
+    <gnl:bDropDownList ID="ddlYayinevi" runat="server" />
+    <gnl:bLabel ID="lblYayinturu" runat="server" />
+    <gnl:bDropDownList ID="ddlYayinTuru" runat="server" />
+    <gnl:bButton ID="btnFiltrele" runat="server" OnClick="btnFiltrele_Click" />
+    <gnl:bButton ID="btnExcel" runat="server" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bButton ID="btnToplamGoster" runat="server" OnClick="btnToplamGoster_Click" />
+    <gnl:bGrid ID="GridYayinAdetSayisi" runat="server" OnNeedDataSource="GridYayinAdetSayisi_NeedDataSource" />
+    <gnl:bGrid ID="GridYayinToplam" runat="server" OnNeedDataSource="GridYayinToplam_NeedDataSource" />
+</asp:Content>

@@ -1,0 +1,21 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_Yayinevleri_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="LabelYayinevleri" runat="server" />
+    <gnl:bLabel ID="lbYayinevi" runat="server" />
+    <gnl:bTextBox ID="txtYayinevi" runat="server" />
+    <asp:HiddenField ID="yayineviIDHdn" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bGrid ID="grdYayinEvleri" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Sil">
+                    <ItemTemplate>
+                        <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

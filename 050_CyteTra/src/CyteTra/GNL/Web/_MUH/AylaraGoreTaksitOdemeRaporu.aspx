@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.AylaraGoreTaksitOdemeRaporu" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sozlesme/SozlesmeFiltreleme.ascx" TagPrefix="uc" TagName="SozlesmeFiltreleme" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
+    <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
+    <gnl:bLabel ID="lblTarihAraligi" runat="server" />
+    <gnl:bDateTimePicker ID="BasTarih" runat="server" />
+    <gnl:bDateTimePicker ID="BitTarih" runat="server" />
+    <telerik:RadButton ID="AraBtn" runat="server" OnClick="AraBtn_Click" />
+    <asp:Label ID="lblHata" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+</asp:Content>

@@ -1,0 +1,31 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.GiderFaturaGirisi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlGiderFaturaIslemleri" runat="server" />
+    <gnl:bPanel ID="pnlFirma" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <telerik:RadComboBox ID="CmbFirma" runat="server" />
+    <gnl:bPanel ID="pnlGiderTur" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <telerik:RadComboBox ID="cmbGelirGiderTuru" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaNo" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <telerik:RadDatePicker ID="dtpFaturaTarih" runat="server" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaTutari" runat="server" />
+    <gnl:bLabel ID="BLabel7" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaKdv" runat="server" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bGrid ID="grdGiderFatura" runat="server" OnNeedDataSource="grdGiderFatura_NeedDataSource" OnItemCommand="grdGiderFatura_ItemCommand" OnItemDataBound="grdGiderFatura_ItemDataBound" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,45 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.KasaIslemleri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlKasaIslemleri" runat="server" />
+    <gnl:bPanel ID="pnlKasa" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <telerik:RadComboBox ID="CmbKasa" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKasa_SelectedIndexChanged" />
+    <gnl:bPanel ID="pnlKurumOkul" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
+    <gnl:bPanel ID="pnlGelirGider" runat="server" />
+    <asp:RadioButton ID="RdbGelir" runat="server" />
+    <asp:RadioButton ID="RdbGider" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bLabel ID="Label1" runat="server" />
+    <gnl:bLabel ID="Label2" runat="server" />
+    <gnl:bLabel ID="Label3" runat="server" />
+    <gnl:bLabel ID="Label5" runat="server" />
+    <gnl:bLabel ID="Label4" runat="server" />
+    <asp:Label ID="Label6" runat="server" />
+    <telerik:RadDatePicker ID="dtpTarih" runat="server" />
+    <telerik:RadNumericTextBox ID="txtTutar" runat="server" />
+    <telerik:RadComboBox ID="cmbGelirGiderTuru" runat="server" />
+    <telerik:RadTextBox ID="txtPersonel" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" />
+    <gnl:bRadGrid ID="grdGelirGiderHareketleri" runat="server" OnSelectedIndexChanged="grdGelirGiderHareketleri_SelectedIndexChanged" OnNeedDataSource="grdGelirGiderHareketleri_NeedDataSource" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
+    <asp:RadioButton ID="rdbPreview" runat="server" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <gnl:bLabel ID="Label8" runat="server" />
+    <telerik:RadComboBox ID="cmbKasaMakbuzu" runat="server" />
+    <telerik:RadButton ID="btnKasaMakbuzuYazdir" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndPersonelSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

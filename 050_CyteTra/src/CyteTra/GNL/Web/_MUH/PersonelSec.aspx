@@ -1,0 +1,15 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.PersonelSec" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/_ETD/UserControls/Fihrist.ascx" TagPrefix="uc" TagName="Fihrist" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+    <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
+    <telerik:RadButton ID="btnIptal" runat="server" />
+    <asp:Label ID="lblOkulAdi" runat="server" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+    <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
+    <telerik:RadGrid ID="grdPersonel" runat="server" OnItemCreated="grdPersonel_ItemCreated" OnItemCommand="grdPersonel_ItemCommand" OnPreRender="grdPersonel_PreRender" OnNeedDataSource="grdPersonel_NeedDataSource" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

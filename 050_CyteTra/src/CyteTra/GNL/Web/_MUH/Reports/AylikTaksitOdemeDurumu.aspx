@@ -1,0 +1,15 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.Reports.AylıkTaksitOdemeDurumu" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+    <asp:Label ID="lblBaslangic" runat="server" />
+    <telerik:RadDatePicker ID="dpBaslangic" runat="server" />
+    <asp:Label ID="lblBitis" runat="server" />
+    <telerik:RadDatePicker ID="dpBitis" runat="server" />
+    <asp:Label ID="lblOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <asp:Label ID="lblBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <asp:Button ID="btnGetir" runat="server" OnClick="btnGetir_Click" />
+    <asp:Button ID="btnExcel" runat="server" OnClick="btnExcel_Click" />
+    <telerik:RadGrid ID="grdAylikRapor" runat="server" OnNeedDataSource="grdAylikRapor_NeedDataSource" />
+</asp:Content>

@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.Reports.MuhasebeOzetBilgileri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnlMain" runat="server" />
+    <telerik:RadComboBox ID="dersyiliDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersyiliDdl_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadButton ID="btnIndirimlerPdf" runat="server" />
+    <telerik:RadButton ID="btnKalanBorcListesi" runat="server" OnClick="btnKalanBorcListesi_Click" />
+    <telerik:RadTabStrip ID="TabStrip1" runat="server" />
+    <telerik:RadMultiPage ID="RadMultiPag1" runat="server">
+        <telerik:RadPageView ID="RadPageView1" runat="server" />
+        <telerik:RadPageView ID="RadPageView2" runat="server" />
+        <telerik:RadPageView ID="RadPageView3" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadGrid ID="grdIndirimler" runat="server" OnSortCommand="grdIndirimler_SortCommand" />
+    <telerik:RadGrid ID="grdGelirler" runat="server" OnSortCommand="grdGelirler_SortCommand" />
+    <telerik:RadGrid ID="grdSayilar" runat="server" OnSortCommand="grdSayilar_SortCommand" />
+</asp:Content>

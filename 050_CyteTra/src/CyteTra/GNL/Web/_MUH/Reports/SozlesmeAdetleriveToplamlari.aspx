@@ -1,0 +1,16 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.Reports.SozlesmeAdetleriveToplamlari" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sozlesme/SozlesmeFiltreleme.ascx" TagPrefix="uc" TagName="SozlesmeFiltreleme" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
+    <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
+    <asp:Label ID="lblTarihAraligi" runat="server" />
+    <gnl:bDateTimePicker ID="TarihBaslangic" runat="server" />
+    <asp:Label ID="Label5" runat="server" />
+    <gnl:bDateTimePicker ID="TarihBitis" runat="server" />
+    <asp:CheckBox ID="chkTahsilatAraligiCiksin" runat="server" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <asp:Label ID="lblHata" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <asp:Repeater ID="rptListe" runat="server" />
+</asp:Content>

@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SabitBilgiler.BankaGrupTanimlamalari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlBankaGrup" runat="server" />
+    <asp:Label ID="lblResultLabel" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadTextBox ID="txtKod" runat="server" />
+    <asp:Label ID="lblAciklama" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadGrid ID="grdBankaGrup" runat="server" OnSelectedIndexChanged="grdBankaGrup_SelectedIndexChanged" OnNeedDataSource="grdBankaGrup_NeedDataSource" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

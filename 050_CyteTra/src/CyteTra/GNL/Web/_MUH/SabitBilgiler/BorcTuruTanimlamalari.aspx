@@ -1,0 +1,40 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SabitBilgiler.BorcTuruTanimlamalari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlBorcTuru" runat="server" />
+    <asp:Label ID="lblResultLabel" runat="server" />
+    <asp:Label ID="Label3" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcGrubu" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadTextBox ID="txtKod" runat="server" />
+    <asp:Label ID="lblAciklama" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <asp:Label ID="Label2" runat="server" />
+    <telerik:RadComboBox ID="cmdEgitimYili" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" />
+    <telerik:RadButton ID="btnGunSayisi" runat="server" OnClick="btnGunSayisi_Click" />
+    <gnl:bRadButton ID="btnSil" runat="server" />
+    <gnl:bRadGrid ID="grdBorcTuru" runat="server" OnSelectedIndexChanged="grdBorcTuru_SelectedIndexChanged" OnNeedDataSource="grdBorcTuru_NeedDataSource" />
+    <gnl:bPanel ID="pblGunSayisi" runat="server" />
+    <asp:Label ID="lblBorcTuruResultLabel" runat="server" />
+    <asp:Label ID="lblEgitimOgretimYili" runat="server" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+    <telerik:RadGrid ID="grdGunSayisi" runat="server" OnNeedDataSource="grdGunSayisi_NeedDataSource" OnItemDataBound="grdGunSayisi_ItemDataBound" OnItemCommand="grdGunSayisi_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadNumericTextBox ID="txtGunSayisi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadButton ID="btnGunSayisiKaydet" runat="server" OnClick="btnGunSayisiKaydet_Click" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

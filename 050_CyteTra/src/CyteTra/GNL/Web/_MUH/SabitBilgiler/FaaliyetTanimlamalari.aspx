@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SabitBilgiler.FaaliyetTanimlamalari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlFaaliyet" runat="server" />
+    <asp:Label ID="lblResultLabel" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadTextBox ID="txtKod" runat="server" />
+    <asp:Label ID="lblAciklama" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <gnl:bRadGrid ID="grdFaaliyet" runat="server" OnSelectedIndexChanged="grdFaaliyet_SelectedIndexChanged" OnNeedDataSource="grdFaaliyet_NeedDataSource" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

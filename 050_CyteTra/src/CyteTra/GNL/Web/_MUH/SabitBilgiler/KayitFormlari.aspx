@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SabitBilgiler.KayitFormlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlListe" runat="server" />
+    <gnl:bRadGrid ID="grdKayitFormlari" runat="server" OnNeedDataSource="grdKayitFormlari_NeedDataSource" OnSelectedIndexChanged="grdKayitFormlari_SelectedIndexChanged" />
+    <gnl:bPanel ID="pnlForm" runat="server" />
+    <asp:Label ID="lblAciklama" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bPanel ID="pnlKayitFormuTaslak" runat="server" />
+    <telerik:RadEditor ID="KayitFormuMetniHtml" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,30 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SabitBilgiler.SozlesmeTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlListe" runat="server" />
+    <gnl:bRadGrid ID="grdSozlesmeler" runat="server" OnNeedDataSource="grdSozlesmeler_NeedDataSource" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" />
+    <gnl:bPanel ID="pnlForm" runat="server" />
+    <asp:Label ID="lblAciklama" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadComboBox ID="cmdEgitimYili" runat="server" />
+    <asp:Label ID="Label2" runat="server" />
+    <gnl:bCheckBox ID="chkIsKayitFormu" runat="server" AutoPostBack="true" OnCheckedChanged="chkIsKayitFormu_CheckedChanged" />
+    <gnl:bLabel ID="lblAlriniaHata" runat="server" />
+    <asp:Label ID="Label3" runat="server" />
+    <gnl:bCheckBox ID="chkIsAlriniaSozlesme" runat="server" AutoPostBack="true" OnCheckedChanged="chkIsAlriniaSozlesme_CheckedChanged" />
+    <gnl:bLinkButton ID="lbGetALRINIASozlesme" runat="server" OnClick="lbGetALRINIASozlesme_Click" />
+    <gnl:bPanel ID="pnlSozlesmeTaslak" runat="server" />
+    <telerik:RadEditor ID="SozlesmeMetniHtml" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bPanel ID="pnlSozlesmeParametre" runat="server" />
+    <gnl:bPanel ID="pnlKayitFormuParametre" runat="server" />
+    <asp:Literal ID="ltScript" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,98 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.TopluFaturaOlustur" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlTopluFaturaIslemleri" runat="server" />
+    <gnl:bPanel ID="PnlIslemTuru" runat="server" />
+    <asp:RadioButton ID="rdbTaksit" runat="server" />
+    <asp:RadioButton ID="rdbSozlesme" runat="server" />
+    <asp:RadioButton ID="rdbGunBazindaFaturalandir" runat="server" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <asp:Label ID="lblBorcTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbBorcTuru" runat="server" />
+    <asp:Label ID="lblOdemePlani" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemePlani" runat="server" />
+    <gnl:bPanel ID="pnlKurumOkul" runat="server" />
+    <gnl:bLabel ID="Blabel1" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" />
+    <gnl:bLabel ID="BLabel7" runat="server" />
+    <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
+    <gnl:bLabel ID="lblBaslamaTarihi" runat="server" />
+    <gnl:bLabel ID="lblBitisTarihi" runat="server" />
+    <gnl:bLabel ID="lblDonem" runat="server" />
+    <telerik:RadDatePicker ID="dtpTarihBaslangic" runat="server" />
+    <telerik:RadDatePicker ID="dtpTarihBitis" runat="server" />
+    <telerik:RadComboBox ID="cmbDonem" runat="server" />
+    <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <gnl:bPanel ID="pnlSozlesmeTutari" runat="server" />
+    <asp:Label ID="label17" runat="server" />
+    <telerik:RadNumericTextBox ID="txtbol" runat="server" />
+    <asp:Label ID="label2" runat="server" />
+    <asp:Label ID="label1" runat="server" />
+    <telerik:RadNumericTextBox ID="RadNumericTextBox_IndirimOrani" runat="server" />
+    <asp:Label ID="label3" runat="server" />
+    <telerik:RadButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" />
+    <asp:CustomValidator ID="vldGelirGiderHareketleri" runat="server" />
+    <gnl:bPanel ID="pnlFaturaNo" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bLabel ID="Blabel10" runat="server" />
+    <gnl:bLabel ID="Blabel11" runat="server" />
+    <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFaturaNoBas" runat="server" />
+    <gnl:bRadButton ID="btnFaturaOlustur" runat="server" OnClick="btnFaturaOlustur_Click" />
+    <asp:Label ID="Label9" runat="server" />
+    <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
+    <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <telerik:RadGrid ID="gridDonemlikEgitimUcreti" runat="server" OnNeedDataSource="gridDonemlikEgitimUcreti_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bPanel ID="pnlSozlesmeListesi" runat="server" />
+    <telerik:RadGrid ID="grdSozlesmeTutari" runat="server" OnItemDataBound="grdSozlesmeTutari_ItemDataBound" OnNeedDataSource="grdSozlesmeTutari_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadNumericTextBox ID="txtTutar" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndPersonelSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

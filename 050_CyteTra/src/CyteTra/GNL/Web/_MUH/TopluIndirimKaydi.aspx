@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.TopluIndirimKaydi" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bPanel ID="pnlServis" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bPanel ID="PnlOgrenciListesi" runat="server" />
+    <gnl:bButton ID="btnOGrenciListeAl" runat="server" OnClick="btnOGrenciListeAl_Click" />
+    <gnl:bGrid ID="GrdOgrencliListesi" runat="server" />
+    <asp:Label ID="Label_IndirimGrubu" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_IndirimGruplari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_IndirimGruplari_SelectedIndexChanged" />
+    <asp:Label ID="Label_Indirim" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_Indirim" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_BorcGrubu" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+</asp:Content>

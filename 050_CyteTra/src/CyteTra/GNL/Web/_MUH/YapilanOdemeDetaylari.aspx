@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.YapilanOdemeDetaylari" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sozlesme/SozlesmeFiltreleme.ascx" TagPrefix="uc" TagName="SozlesmeFiltreleme" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
+    <telerik:RadPanelBar ID="pnlRaporKriterleri" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekil" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <telerik:RadComboBox ID="cmbBanka" runat="server" />
+    <gnl:bLabel ID="lblBaslangicTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="BasTarih" runat="server" />
+    <gnl:bLabel ID="lblBitisTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="BitTarih" runat="server" />
+    <telerik:RadButton ID="actionBarOdemeDetayt" runat="server" OnClick="actionBarOdemeDetayt_Click" />
+    <asp:Label ID="lblHata" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <asp:Label ID="lblToplamTutar" runat="server" />
+    <telerik:RadButton ID="btnExceleAktar" runat="server" OnClick="btnExceleAktar_Click" />
+    <asp:Repeater ID="rptListe" runat="server" />
+</asp:Content>

@@ -1,0 +1,8 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._OGR.OGRSosyalFaaliyetler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <telerik:RadButton ID="getirCheck" runat="server" OnClick="getirCheck_Click" />
+    <telerik:RadGrid ID="grdEtkinlik" runat="server" OnNeedDataSource="grdEtkinlik_NeedDataSource" OnItemCommand="grdEtkinlik_ItemCommand" />
+    <telerik:RadGrid ID="grdEtkinlikYonetici" runat="server" OnNeedDataSource="grdEtkinlikYonetici_NeedDataSource" OnItemCommand="grdEtkinlikYonetici_ItemCommand" />
+</asp:Content>

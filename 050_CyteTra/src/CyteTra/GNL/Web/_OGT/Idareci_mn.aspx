@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_OGT_Idareci_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bTextBox ID="BransiBTextBox" runat="server" />
+    <asp:HiddenField ID="DersYiliIDHiddenField" runat="server" />
+    <asp:HiddenField ID="DosyaIDHF" runat="server" />
+    <gnl:bTextBox ID="GoreviBTextBox" runat="server" />
+    <gnl:bTextBox ID="HizmetSinifiBTextBox" runat="server" />
+    <asp:HiddenField ID="IdareciIDHiddenField" runat="server" />
+    <asp:PlaceHolder ID="IdareciPH" runat="server" />
+    <asp:RadioButtonList ID="IdareciTuruBRadioButtonList" runat="server" />
+    <gnl:bButton ID="OgretmenBButton" runat="server" />
+    <asp:HiddenField ID="OgretmenIDHiddenField" runat="server" />
+    <gnl:bTextBox ID="OnayBTextBox" runat="server" />
+    <gnl:bTextBox ID="UnvanBTextBox" runat="server" />
+    <gnl:bTextBox ID="YanBransiBTextBox" runat="server" />
+    <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
+    <asp:Literal ID="ltOgretmen" runat="server" />
+    <asp:TextBox ID="txtUnvanFra" runat="server" />
+    <asp:TextBox ID="txtUnvanIng" runat="server" />
+    <asp:Image ID="imzaImg" runat="server" />
+    <asp:CustomValidator ID="UniqueKeyCV" runat="server" OnServerValidate="UniqueKeyCV_ServerValidate" />
+    <asp:FileUpload ID="fuImza" runat="server" />
+    <asp:PlaceHolder ID="phImzaYukle" runat="server" />
+    <asp:PlaceHolder ID="phImzaNot" runat="server" />
+    <asp:PlaceHolder ID="phImzaBos" runat="server" />
+    <asp:CustomValidator ID="fileExtensionCvl" runat="server" />
+</asp:Content>

@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._OGT.OgretmenKadroDurumu_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Kisi.ascx" TagPrefix="uc" TagName="Component_Kisi_Kisi" %>
+<%@ Register Src="~/Component/Ogretmen/Kadro.ascx" TagPrefix="uc" TagName="Component_Ogretmen_Kadro" %>
+<%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" />
+    <uc:Component_Kisi_Kisi ID="ogretmenKisi" runat="server" />
+    <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
+    <uc:Component_Ogretmen_Kadro ID="ogretmenKadro" runat="server" />
+</asp:Content>

@@ -1,0 +1,6 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_OGT_Reports_OgretmenDevamsizlikListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgretmenSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgretmenSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="OgretmenGrid" runat="server" />
+    <uc:Component_Selectors_OgretmenSelector ID="OgretmenSelector" runat="server" />
+</asp:Content>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PNS.PansiyonBilgilerim" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlHata" runat="server" />
+    <asp:Literal ID="litHata" runat="server" />
+    <asp:Panel ID="pnlIcerik" runat="server" />
+    <asp:Panel ID="pnlUyari" runat="server" />
+    <asp:Literal ID="litUyari" runat="server" />
+    <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
+    <asp:Literal ID="litOkulNo" runat="server" />
+    <asp:Literal ID="litAdSoyad" runat="server" />
+    <asp:Literal ID="litSinif" runat="server" />
+    <asp:Literal ID="litOgrenciCinsiyet" runat="server" />
+    <asp:Panel ID="pnlYerlesimVar" runat="server" />
+    <asp:Literal ID="litBina" runat="server" />
+    <asp:Literal ID="litKat" runat="server" />
+    <asp:Literal ID="litOda" runat="server" />
+    <asp:Literal ID="litYatak" runat="server" />
+    <asp:Literal ID="litDolap" runat="server" />
+    <asp:Panel ID="pnlBosDurum" runat="server" />
+    <asp:Button ID="btnDevOnceki" runat="server" OnClick="btnDevOnceki_Click" />
+    <asp:Literal ID="litDevAy" runat="server" />
+    <asp:Button ID="btnDevSonraki" runat="server" OnClick="btnDevSonraki_Click" />
+    <asp:Repeater ID="rptDevamsizlikGun" runat="server" />
+    <asp:Panel ID="pnlIzinBos" runat="server" />
+    <asp:Panel ID="pnlIzinListe" runat="server" />
+    <asp:Repeater ID="rptIzin" runat="server" />
+    <asp:HyperLink ID="lnkIzinTalep" runat="server" />
+</asp:Content>

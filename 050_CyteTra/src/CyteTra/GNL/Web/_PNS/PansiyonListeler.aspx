@@ -1,0 +1,37 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PNS.PansiyonListeler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upMain" runat="server" UpdateMode="Conditional" />
+    <asp:Label ID="lblMesaj" runat="server" />
+    <telerik:RadTabStrip ID="tabMain" runat="server" AutoPostBack="true" OnTabClick="tabMain_TabClick" />
+    <telerik:RadMultiPage ID="mpMain" runat="server">
+        <telerik:RadPageView ID="pvOgrenci" runat="server" />
+        <telerik:RadPageView ID="pvDevamsizlik" runat="server" />
+        <telerik:RadPageView ID="pvIzin" runat="server" />
+    </telerik:RadMultiPage>
+    <gnl:bLinkButton ID="btnOgrPdf" runat="server" />
+    <gnl:bLinkButton ID="btnOgrExcel" runat="server" OnClick="btnOgrExcel_Click" />
+    <asp:Button ID="btnOgrTemizle" runat="server" OnClick="btnOgrTemizle_Click" />
+    <asp:Literal ID="litOgrPrintHeader" runat="server" />
+    <asp:Literal ID="litOgrPrintTable" runat="server" />
+    <asp:Panel ID="pnlOgrTable" runat="server" />
+    <asp:Repeater ID="rptPnsOgrenci" runat="server" />
+    <asp:PlaceHolder ID="phOgrNoRecords" runat="server" />
+    <gnl:bDateTimePicker ID="dtpDevBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBas_SelectedDateChanged" />
+    <gnl:bDateTimePicker ID="dtpDevBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBit_SelectedDateChanged" />
+    <gnl:bLinkButton ID="btnDevPdf" runat="server" />
+    <gnl:bLinkButton ID="btnDevExcel" runat="server" OnClick="btnDevExcel_Click" />
+    <asp:Button ID="btnDevTemizle" runat="server" OnClick="btnDevTemizle_Click" />
+    <asp:Literal ID="litDevPrintTable" runat="server" />
+    <asp:Panel ID="pnlDevTable" runat="server" />
+    <asp:Repeater ID="rptPnsDevamsizlik" runat="server" />
+    <asp:PlaceHolder ID="phDevNoRecords" runat="server" />
+    <gnl:bDateTimePicker ID="dtpIznBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBas_SelectedDateChanged" />
+    <gnl:bDateTimePicker ID="dtpIznBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBit_SelectedDateChanged" />
+    <gnl:bLinkButton ID="btnIznPdf" runat="server" />
+    <gnl:bLinkButton ID="btnIznExcel" runat="server" OnClick="btnIznExcel_Click" />
+    <asp:Button ID="btnIznTemizle" runat="server" OnClick="btnIznTemizle_Click" />
+    <asp:Literal ID="litIznPrintTable" runat="server" />
+    <asp:Panel ID="pnlIznTable" runat="server" />
+    <asp:Repeater ID="rptPnsIzin" runat="server" />
+    <asp:PlaceHolder ID="phIznNoRecords" runat="server" />
+</asp:Content>

@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PNS.PansiyonNobetciOgretmenAtama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upMain" runat="server" UpdateMode="Conditional" />
+    <asp:HiddenField ID="hfSeciliTarih" runat="server" />
+    <asp:Label ID="lblMesaj" runat="server" />
+    <asp:Literal ID="litOzetToplamBaslik" runat="server" />
+    <asp:Literal ID="litOzetToplam" runat="server" />
+    <asp:Literal ID="litOzetBugun" runat="server" />
+    <asp:Literal ID="litOzetBosGenelBaslik" runat="server" />
+    <asp:Literal ID="litOzetBosGenel" runat="server" />
+    <asp:Literal ID="litOzetBosFiltreBaslik" runat="server" />
+    <asp:Literal ID="litOzetBosFiltre" runat="server" />
+    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" />
+    <asp:Literal ID="litDonemBaslik" runat="server" />
+    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" />
+    <asp:Button ID="btnGorunumHafta" runat="server" OnClick="btnGorunumHafta_Click" />
+    <asp:Button ID="btnGorunumAy" runat="server" OnClick="btnGorunumAy_Click" />
+    <asp:Panel ID="pnlHaftaTakvim" runat="server" />
+    <asp:Repeater ID="rptGunler" runat="server" OnItemDataBound="rptGunler_ItemDataBound" OnItemCommand="rptGunler_ItemCommand">
+        <ItemTemplate>
+            <asp:Literal ID="litBugunRozet" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Panel ID="pnlAyTakvim" runat="server" />
+    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand" />
+    <asp:Panel ID="mpModal" runat="server" />
+    <asp:Literal ID="litModalBaslik" runat="server" />
+    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
+    <asp:Literal ID="litAtaBaslik" runat="server" />
+    <asp:DropDownList ID="ddlAtaBina" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAtaBina_SelectedIndexChanged" />
+    <asp:Panel ID="pnlKatComboWrap" runat="server" />
+    <telerik:RadComboBox ID="rcbAtaKatlar" runat="server" />
+    <asp:DropDownList ID="ddlAtaBelletmen" runat="server" />
+    <asp:TextBox ID="txtAtaAciklama" runat="server" />
+    <asp:CheckBox ID="chkAtaAktif" runat="server" />
+    <asp:Button ID="btnNobetKaydet" runat="server" OnClick="btnNobetKaydet_Click" />
+    <asp:Button ID="btnNobetGuncelle" runat="server" OnClick="btnNobetGuncelle_Click" />
+    <asp:Button ID="btnAtaSil" runat="server" OnClick="btnAtaSil_Click" />
+    <asp:Button ID="btnPanelTemizle" runat="server" OnClick="btnPanelTemizle_Click" />
+    <asp:GridView ID="gvSeciliGun" runat="server" OnRowCommand="gvSeciliGun_RowCommand" />
+</asp:Content>

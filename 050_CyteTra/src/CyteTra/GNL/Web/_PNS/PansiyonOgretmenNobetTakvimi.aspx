@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PNS.PansiyonOgretmenNobetTakvimi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upMain" runat="server" UpdateMode="Conditional" />
+    <asp:Panel ID="pnlUyari" runat="server" />
+    <asp:Literal ID="litUyari" runat="server" />
+    <asp:Panel ID="pnlIcerik" runat="server" />
+    <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" />
+    <asp:Literal ID="litAyBaslik" runat="server" />
+    <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" />
+    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand" />
+    <asp:Panel ID="mpDetayModal" runat="server" />
+    <asp:Literal ID="litModalBaslik" runat="server" />
+    <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
+    <asp:Panel ID="pnlDetayBos" runat="server" />
+    <asp:Repeater ID="rptNobetDetay" runat="server" />
+    <asp:HyperLink ID="lnkDevamsizlik" runat="server" />
+</asp:Content>

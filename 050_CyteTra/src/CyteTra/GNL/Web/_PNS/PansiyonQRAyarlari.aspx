@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PNS.PansiyonQRAyarlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upMain" runat="server" UpdateMode="Conditional" />
+    <asp:Label ID="lblMesaj" runat="server" />
+    <asp:CheckBox ID="chkQRPansiyon" runat="server" />
+    <asp:CheckBox ID="chkQREvci" runat="server" />
+    <asp:CheckBox ID="chkVeliBildirim" runat="server" />
+    <asp:TextBox ID="txtSure" runat="server" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:TextBox ID="txtZamanAd" runat="server" />
+    <asp:TextBox ID="txtBaslangicSaat" runat="server" />
+    <asp:TextBox ID="txtBitisSaat" runat="server" />
+    <asp:CheckBoxList ID="cblGunler" runat="server" />
+    <asp:LinkButton ID="lnkHepsi" runat="server" OnClick="lnkHepsi_Click" />
+    <asp:LinkButton ID="lnkHaftaIci" runat="server" OnClick="lnkHaftaIci_Click" />
+    <asp:LinkButton ID="lnkHaftaSonu" runat="server" OnClick="lnkHaftaSonu_Click" />
+    <asp:Button ID="btnZamanEkle" runat="server" OnClick="btnZamanEkle_Click" />
+    <asp:Label ID="lblZamanMesaj" runat="server" />
+    <asp:GridView ID="gvZaman" runat="server" OnRowCommand="gvZaman_RowCommand" />
+</asp:Content>

@@ -1,0 +1,24 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._POS.POS_OgretmenTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="GunlukLimit">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="tutarTxt" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="KartID">
+                    <ItemTemplate>
+                        <gnl:bCustomValidator ID="kartIDCv" runat="server" />
+                        <gnl:bTextBox ID="kartIDTxt" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bCustomValidator ID="kartIDCheckCv" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

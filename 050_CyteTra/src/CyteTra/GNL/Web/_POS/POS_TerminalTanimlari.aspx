@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._POS.POS_TerminalTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="terminalNoLbl" runat="server" />
+    <gnl:bRequiredFieldValidator ID="terminalNoRfv" runat="server" ControlToValidate="terminalNoTxt" />
+    <gnl:bLabel ID="terminalAdiLbl" runat="server" />
+    <gnl:bRequiredFieldValidator ID="terminalAdiRfv" runat="server" ControlToValidate="terminalAdiTxt" />
+    <gnl:bLabel ID="macLbl" runat="server" />
+    <gnl:bLabel ID="ipLbl" runat="server" />
+    <gnl:bLabel ID="comPortLbl" runat="server" />
+    <gnl:bTextBox ID="terminalNoTxt" runat="server" />
+    <asp:HiddenField ID="terminalID" runat="server" />
+    <gnl:bTextBox ID="terminalAdiTxt" runat="server" />
+    <gnl:bTextBox ID="macTxt" runat="server" />
+    <gnl:bTextBox ID="ipTxt" runat="server" />
+    <gnl:bTextBox ID="comPortTxt" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bGrid ID="terminalGrid" runat="server" OnNeedDataSource="terminalGrid_NeedDataSource" OnItemCommand="terminalGrid_ItemCommand" />
+</asp:Content>

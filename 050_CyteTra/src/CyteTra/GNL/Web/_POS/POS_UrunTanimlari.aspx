@@ -1,0 +1,47 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._POS.POS_UrunTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLabel ID="lblUyari" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="grupLbl" runat="server" />
+    <gnl:bRequiredFieldValidator ID="grupRfv" runat="server" ControlToValidate="grupLb" />
+    <gnl:bDropDownList ID="grupDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupDdl_SelectedIndexChanged" />
+    <gnl:bLabel ID="urunAdiLbl" runat="server" />
+    <gnl:bRequiredFieldValidator ID="urunAdiRfv" runat="server" ControlToValidate="urunAdiTxt" />
+    <gnl:bTextBox ID="urunAdiTxt" runat="server" />
+    <asp:HiddenField ID="urunID" runat="server" />
+    <gnl:bLabel ID="barkodNoLbl" runat="server" />
+    <gnl:bTextBox ID="barkodNoTxt" runat="server" />
+    <gnl:bCustomValidator ID="barkodNoCv" runat="server" OnServerValidate="barkodNoCv_ServerValidate" />
+    <gnl:bButton ID="btnBarKodAra" runat="server" OnClick="btnBarKodAra_Click" />
+    <gnl:bLabel ID="barkodNo2Lbl" runat="server" />
+    <gnl:bTextBox ID="barkodNo2Txt" runat="server" />
+    <gnl:bLabel ID="satisFiyatiLbl" runat="server" />
+    <gnl:bRequiredFieldValidator ID="satisFiyatiRfv" runat="server" ControlToValidate="satisFiyatiTxt" />
+    <gnl:bTextBox ID="satisFiyatiTxt" runat="server" />
+    <gnl:bLabel ID="stokKodulbl" runat="server" />
+    <gnl:bTextBox ID="stokKoduTxt" runat="server" />
+    <gnl:bLabel ID="birimFiyatLbl" runat="server" />
+    <gnl:bTextBox ID="birimFiyatTxt" runat="server" />
+    <gnl:bLabel ID="aktifLbl" runat="server" />
+    <gnl:bCheckBox ID="aktifChk" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="alisFiyatiTxt" runat="server" />
+    <gnl:bLabel ID="kdvLbl" runat="server" />
+    <gnl:bTextBox ID="kdvTxt" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" />
+    <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" />
+    <gnl:bHyperlink ID="excelBtn" runat="server" />
+    <gnl:bGrid ID="urunlerGrid" runat="server" OnNeedDataSource="urunlerGrid_NeedDataSource" OnItemCommand="urunlerGrid_ItemCommand" />
+    <gnl:bPanel ID="grupPnl" runat="server" />
+    <gnl:bLabel ID="grupAdiLbl" runat="server" />
+    <gnl:bTextBox ID="grupAdiTxt" runat="server" />
+    <asp:HiddenField ID="grupIDHdn" runat="server" />
+    <gnl:bRequiredFieldValidator ID="grupAdiRfv" runat="server" ControlToValidate="grupAdiTxt" />
+    <gnl:bButton ID="duzenleBtn" runat="server" />
+    <gnl:bButton ID="silBtn" runat="server" OnClick="silBtn_Click" />
+    <gnl:bButton ID="yeniBtn" runat="server" />
+    <gnl:bListBox ID="grupLb" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupLb_SelectedIndexChanged" />
+    <gnl:bButton ID="kapatBtn" runat="server" OnClick="kapatBtn_Click" />
+</asp:Content>

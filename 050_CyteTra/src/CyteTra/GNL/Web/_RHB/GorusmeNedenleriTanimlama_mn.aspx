@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_GorusmeNedenleriTanimlama_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltYeniEtiket" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Literal ID="ltSekmeler" runat="server" />
+    <asp:LinkButton ID="btnSekmeDegistir" runat="server" OnClick="btnSekmeDegistir_Click" />
+    <asp:Literal ID="ltBaslik" runat="server" />
+    <asp:Literal ID="ltIpucu" runat="server" />
+    <asp:Literal ID="ltListe" runat="server" />
+    <asp:Literal ID="ltOzet" runat="server" />
+    <asp:HiddenField ID="hfSekme" runat="server" />
+    <asp:HiddenField ID="hfKayitID" runat="server" />
+    <asp:HiddenField ID="hfSilID" runat="server" />
+    <asp:TextBox ID="txtAd" runat="server" />
+    <input type="checkbox" id="chkAktif" runat="server" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+</asp:Content>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._RHB.GorusmeZamanCizelgesi_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnlKisiselTakvim" runat="server" />
+    <asp:Label ID="Label1" runat="server" />
+    <asp:LinkButton ID="LinkButtonKullaniciTakvimi" runat="server" OnClick="LinkButtonKullaniciTakvimi_Click" />
+    <gnl:bLabel ID="lblRehberOgretmen" runat="server" />
+    <gnl:bDropDownList ID="cmbRehberlikOgretmenleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbRehberlikOgretmenleri_SelectedIndexChanged" />
+    <gnl:bActionBar ID="BActBtn" runat="server" />
+    <asp:Label ID="lblAppointment" runat="server" />
+    <telerik:RadScheduler ID="RadScheduler1" runat="server" OnAppointmentUpdate="RadScheduler1_AppointmentUpdate" OnAppointmentInsert="RadScheduler1_AppointmentInsert" OnAppointmentDelete="RadScheduler1_AppointmentDelete" OnAppointmentDataBound="RadScheduler1_AppointmentDataBound" OnTimeSlotContextMenuItemClicking="RadScheduler1_TimeSlotContextMenuItemClicking" OnAppointmentContextMenuItemClicking="RadScheduler1_AppointmentContextMenuItemClicking" />
+    <telerik:RadSchedulerContextMenu ID="SchedulerAppointmentContextMenu" runat="server" />
+    <telerik:RadSchedulerContextMenu ID="SchedulerTimeSlotContextMenu" runat="server" />
+</asp:Content>

@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_OgrenciCevaplari_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltMeta" runat="server" />
+    <asp:Literal ID="ltSonucLink" runat="server" />
+    <asp:Literal ID="ltOzne" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Literal ID="ltKatilimOzet" runat="server" />
+    <asp:TextBox ID="txtOgrAra" runat="server" />
+    <asp:LinkButton ID="btnOgrAra" runat="server" OnClick="btnOgrAra_Click" />
+    <asp:LinkButton ID="btnCoklu" runat="server" />
+    <asp:LinkButton ID="btnOptik" runat="server" />
+    <asp:Literal ID="ltKatilimci" runat="server" />
+    <asp:Literal ID="ltKatilimSayi" runat="server" />
+    <asp:Literal ID="ltCevapKim" runat="server" />
+    <asp:Literal ID="ltCevaplar" runat="server" />
+    <asp:Panel ID="pnlCevapAksiyon" runat="server" />
+    <asp:Literal ID="ltEksikNot" runat="server" />
+    <asp:LinkButton ID="btnCevapSil" runat="server" OnClick="btnCevapSil_Click" />
+    <asp:LinkButton ID="btnCevapKaydet" runat="server" OnClick="btnCevapKaydet_Click" />
+    <asp:HiddenField ID="hfTestID" runat="server" />
+    <asp:HiddenField ID="hfPencere" runat="server" />
+    <asp:HiddenField ID="hfKatilimciID" runat="server" />
+    <asp:HiddenField ID="hfSilID" runat="server" />
+    <asp:LinkButton ID="btnKatilimciSec" runat="server" OnClick="btnKatilimciSec_Click" />
+    <asp:Literal ID="ltOgrenciSonuc" runat="server" />
+    <asp:LinkButton ID="btnOgrEkle" runat="server" OnClick="btnOgrEkle_Click" />
+    <asp:DropDownList ID="ddlCokluSinif" runat="server" />
+    <asp:LinkButton ID="btnCokluEkle" runat="server" OnClick="btnCokluEkle_Click" />
+    <asp:DropDownList ID="ddlOptikForm" runat="server" />
+    <asp:FileUpload ID="fuOptik" runat="server" />
+    <asp:Literal ID="ltOptikDurum" runat="server" />
+    <asp:Literal ID="ltOptikSatir" runat="server" />
+    <asp:LinkButton ID="btnCozumle" runat="server" OnClick="btnCozumle_Click" />
+    <asp:LinkButton ID="btnOptikAktar" runat="server" OnClick="btnOptikAktar_Click" />
+    <asp:LinkButton ID="btnCevapSilOnay" runat="server" OnClick="btnCevapSilOnay_Click" />
+    <asp:LinkButton ID="btnKatilimciSilOnay" runat="server" OnClick="btnKatilimciSilOnay_Click" />
+    <asp:Literal ID="ltKatilimSayfalar" runat="server" />
+    <asp:HiddenField ID="hfKatilimSayfa" runat="server" />
+    <asp:LinkButton ID="btnKatilimSayfa" runat="server" OnClick="btnKatilimSayfa_Click" />
+</asp:Content>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_OgretmenYetkileri_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upListe" runat="server" />
+    <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <asp:DropDownList ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <asp:TextBox ID="txtAra" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" OnClick="btnUygula_Click" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Literal ID="ltSolSayi" runat="server" />
+    <asp:Literal ID="ltSol" runat="server" />
+    <asp:LinkButton ID="btnAta" runat="server" OnClick="btnAta_Click" />
+    <asp:LinkButton ID="btnCikar" runat="server" OnClick="btnCikar_Click" />
+    <asp:Literal ID="ltSagBaslik" runat="server" />
+    <asp:Literal ID="ltSagSayi" runat="server" />
+    <asp:Literal ID="ltSag" runat="server" />
+    <asp:Literal ID="ltSolOzet" runat="server" />
+    <asp:Literal ID="ltSolSayfalar" runat="server" />
+    <asp:Literal ID="ltSagOzet" runat="server" />
+    <asp:Literal ID="ltSagSayfalar" runat="server" />
+    <asp:HiddenField ID="hfSolSayfa" runat="server" />
+    <asp:HiddenField ID="hfSagSayfa" runat="server" />
+    <asp:LinkButton ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
+</asp:Content>

@@ -1,0 +1,43 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._RHB.RehberlikGorusmeleri_Grup" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgrenciKucukSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciKucukSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bPanel ID="pnl" runat="server" />
+    <gnl:bGrid ID="BekleyenSevklerGrid" runat="server" OnNeedDataSource="BekleyenSevklerGrid_NeedDataSource" OnItemCommand="BekleyenSevklerGrid_ItemCommand" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bPanel ID="pnlGorusmeDetaylari" runat="server" />
+    <gnl:bPanel ID="pnlGorusmeDetaylari1" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="txtGrupGorusmeAdi" runat="server" />
+    <gnl:bLabel ID="gorusmeTuruLb" runat="server" />
+    <gnl:bDropDownList ID="ddlGorusmeTipleri" runat="server" />
+    <gnl:bLabel ID="lblGorusmeNedeni" runat="server" />
+    <gnl:bDropDownList ID="ddlGorusmeNedenleri" runat="server" />
+    <gnl:bLabel ID="lbEkGorusmeNedeni" runat="server" />
+    <gnl:bDropDownList ID="ddlEkGorusmeNedeni" runat="server" />
+    <gnl:bLabel ID="sevkEdilenRehberLb" runat="server" />
+    <gnl:bDropDownList ID="ddlRehberlikOgretmenleri" runat="server" />
+    <gnl:bLabel ID="lblGorusmeTarihiSaati" runat="server" />
+    <gnl:bDateTimePicker ID="dtpGorusmeTarihi" runat="server" />
+    <gnl:bTimeField ID="tflGorusmeSaati" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDateTimePicker ID="dtpGorusmeTarihiBitis" runat="server" />
+    <gnl:bTimeField ID="tflGorusmeSaatiBitis" runat="server" />
+    <gnl:bLabel ID="lbGorusmeSonucu" runat="server" />
+    <gnl:bDropDownList ID="ddlGorusmeSonuclari" runat="server" />
+    <gnl:bLabel ID="aciklamaLb" runat="server" />
+    <telerik:RadEditor ID="txtAciklama" runat="server" />
+    <gnl:bLabel ID="lbGorusmeOzeti" runat="server" />
+    <telerik:RadEditor ID="txtGorusmeOzeti" runat="server" />
+    <gnl:bPanel ID="pnlOgrenciler" runat="server" />
+    <uc:Component_Selectors_OgrenciKucukSelector ID="OgrSelect" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" />
+    <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" />
+    <gnl:bGrid ID="grdOgrenciSecimi" runat="server" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource" />
+    <asp:HiddenField ID="grupgorusmeIDHdn" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

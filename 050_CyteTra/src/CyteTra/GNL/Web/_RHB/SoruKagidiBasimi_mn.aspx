@@ -1,0 +1,54 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_SoruKagidiBasimi_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upListe" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Panel ID="pnlListe" runat="server" />
+    <asp:LinkButton ID="btnYeniTest" runat="server" OnClick="btnYeniTest_Click" />
+    <asp:TextBox ID="txtAra" runat="server" />
+    <asp:DropDownList ID="ddlFiltreTur" runat="server" />
+    <asp:DropDownList ID="ddlFiltreRol" runat="server" />
+    <asp:DropDownList ID="ddlFiltreDurum" runat="server" />
+    <input type="text" id="dtBas" runat="server" />
+    <input type="text" id="dtBit" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" />
+    <asp:Literal ID="ltKpi" runat="server" />
+    <asp:Literal ID="ltListe" runat="server" />
+    <asp:Literal ID="ltOzet" runat="server" />
+    <asp:Literal ID="ltSayfalar" runat="server" />
+    <asp:Panel ID="pnlForm" runat="server" />
+    <asp:Literal ID="ltFormBaslik" runat="server" />
+    <asp:Literal ID="ltFormMeta" runat="server" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:DropDownList ID="ddlTestTuru" runat="server" />
+    <asp:Literal ID="ltTurIpucu" runat="server" />
+    <asp:TextBox ID="txtTestNo" runat="server" />
+    <input type="text" id="dtTarih" runat="server" />
+    <input type="text" id="tmBas" runat="server" />
+    <input type="text" id="dtBitTarih" runat="server" />
+    <input type="text" id="tmBit" runat="server" />
+    <asp:TextBox ID="txtAciklama" runat="server" />
+    <asp:DropDownList ID="ddlUygulanacakRol" runat="server" />
+    <asp:Panel ID="pnlSinif" runat="server" />
+    <asp:DropDownList ID="ddlSinif" runat="server" />
+    <asp:TextBox ID="txtYonerge" runat="server" />
+    <input type="checkbox" id="chkBosForm" runat="server" />
+    <asp:Panel ID="pnlVeliGorsun" runat="server" />
+    <input type="checkbox" id="chkVeliGorsun" runat="server" />
+    <input type="checkbox" id="chkOnline" runat="server" />
+    <asp:Literal ID="ltSorular" runat="server" />
+    <asp:LinkButton ID="btnVazgec" runat="server" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:HiddenField ID="hfGorunum" runat="server" />
+    <asp:HiddenField ID="hfSayfa" runat="server" />
+    <asp:HiddenField ID="hfTestID" runat="server" />
+    <asp:HiddenField ID="hfSilID" runat="server" />
+    <asp:HiddenField ID="hfKayitAcik" runat="server" />
+    <asp:LinkButton ID="btnSayfaGit" runat="server" OnClick="btnSayfaGit_Click" />
+    <asp:LinkButton ID="btnDuzenle" runat="server" OnClick="btnDuzenle_Click" />
+    <asp:Literal ID="ltKayitBaslik" runat="server" />
+    <asp:Literal ID="ltKayitOzet" runat="server" />
+    <asp:Literal ID="ltKayitNo" runat="server" />
+    <asp:Literal ID="ltKayitLink" runat="server" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+</asp:Content>

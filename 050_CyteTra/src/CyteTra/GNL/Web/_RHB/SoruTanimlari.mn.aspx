@@ -1,0 +1,73 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_SoruTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="lbError" runat="server" />
+    <gnl:bPanel ID="pnlSoruTanimlama" runat="server" />
+    <gnl:bLabel ID="lbTestTuru" runat="server" />
+    <gnl:bDropDownList ID="ddlTestTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTurleri_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbGrupTanimi" runat="server" />
+    <gnl:bDropDownList ID="ddlGrupTanimlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlGrupTanimlari_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbSoruBolumu" runat="server" />
+    <gnl:bDropDownList ID="ddlSoruBolumu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSoruBolumu_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbSoruNo" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bTextBox ID="txtSoruNo" runat="server" />
+    <gnl:bLabel ID="lbSoruMetni" runat="server" />
+    <gnl:bTextBox ID="edtSoruMetni" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
+    <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridTemplateColumn UniqueName="Column1" />
+                <rad:GridTemplateColumn UniqueName="Column2" />
+                <rad:GridTemplateColumn UniqueName="Column3" />
+                <rad:GridTemplateColumn UniqueName="Column4" />
+                <rad:GridTemplateColumn UniqueName="Column5" />
+                <rad:GridTemplateColumn UniqueName="Column6" />
+                <rad:GridTemplateColumn UniqueName="Column7" />
+                <rad:GridTemplateColumn UniqueName="Column8" />
+                <rad:GridTemplateColumn UniqueName="AtamaYap">
+                    <ItemTemplate>
+                        <asp:Button ID="btnAtamaYap" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="OlumluMu">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkOlumluMu" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="PuanTersDeger">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkPuanTersDeger" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="Yorum">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlYorum" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="pnlGrupAtama" runat="server" />
+    <gnl:bGrid ID="grdGrupAtama" runat="server" OnNeedDataSource="grdGrupAtama_NeedDataSource" OnItemDataBound="grdGrupAtama_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkGrupSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bButton ID="btnGrupKaydet" runat="server" OnClick="btnGrupKaydet_Click" />
+    <gnl:bButton ID="btnSorularKaydet" runat="server" OnClick="btnSorularKaydet_Click" />
+    <gnl:bButton ID="btnPuanTablo" runat="server" OnClick="btnPuanTablo_Click" />
+    <asp:HiddenField ID="testTurIDHdn" runat="server" />
+    <asp:HiddenField ID="soruIDHdn" runat="server" />
+    <asp:HiddenField ID="ustuneKaydetHdn" runat="server" />
+    <gnl:bCustomValidator ID="cvError" runat="server" />
+</asp:Content>

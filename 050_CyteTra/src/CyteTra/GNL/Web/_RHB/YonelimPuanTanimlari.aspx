@@ -1,0 +1,22 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._RHB.YonelimPuanTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bPanel ID="pnlPuanYorum" runat="server" />
+    <gnl:bLabel ID="lbBaslangicPuan" runat="server" />
+    <gnl:bTextBox ID="txtBaslangicPuan" runat="server" />
+    <gnl:bLabel ID="lbBitisPuan" runat="server" />
+    <gnl:bTextBox ID="txtBitisPuan" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="BTextBox1" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="BTextBox2" runat="server" />
+    <gnl:bLabel ID="lbPuanYorum" runat="server" />
+    <gnl:bTextBox ID="txtPuanYorum" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bGrid ID="grdPuanYorum" runat="server" OnItemCommand="grdPuanYorum_ItemCommand" OnNeedDataSource="grdPuanYorum_NeedDataSource" />
+    <asp:HiddenField ID="puanYorumIDHdn" runat="server" />
+    <gnl:bCustomValidator ID="cvError" runat="server" />
+    <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />
+    <gnl:bDropDownList ID="ddlAlanlar" runat="server" />
+</asp:Content>

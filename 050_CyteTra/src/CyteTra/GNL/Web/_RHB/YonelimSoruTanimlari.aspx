@@ -1,0 +1,26 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._RHB.YonelimSoruTanimlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="lbError" runat="server" />
+    <gnl:bPanel ID="pnlSoruTanimlama" runat="server" />
+    <gnl:bLabel ID="lbSoruNo" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+    <gnl:bTextBox ID="txtSoruNo" runat="server" />
+    <gnl:bLabel ID="lbSoruMetni" runat="server" />
+    <gnl:bTextBox ID="edtSoruMetni" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="txtCevap" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="txtPuan" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bCheckBoxList ID="chkAlanlar" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bTextBox ID="txtAlan" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
+    <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand" />
+    <asp:HiddenField ID="testTurIDHdn" runat="server" />
+    <asp:HiddenField ID="soruIDHdn" runat="server" />
+    <asp:HiddenField ID="ustuneKaydetHdn" runat="server" />
+    <gnl:bCustomValidator ID="cvError" runat="server" />
+</asp:Content>

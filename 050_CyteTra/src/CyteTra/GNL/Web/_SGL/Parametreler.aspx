@@ -1,0 +1,12 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SGL_Parametreler" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:HiddenField ID="AciklamaIDHF" runat="server" />
+    <asp:ListBox ID="AciklamaLst" runat="server" AutoPostBack="true" OnSelectedIndexChanged="AciklamaLst_SelectedIndexChanged" OnPreRender="AciklamaLst_PreRender" />
+    <gnl:bTextBox ID="AciklamaTxt" runat="server" />
+    <asp:HiddenField ID="GrupIDHF" runat="server" />
+    <gnl:bGrid ID="grdLst" runat="server" OnSelectedIndexChanged="grdLst_SelectedIndexChanged" />
+    <asp:Button ID="DuzenleAciklamaBtn" runat="server" OnClick="DuzenleAciklamaBtn_Click" />
+    <asp:Button ID="IlkDegerlerBtn" runat="server" OnClick="IlkDegerlerBtn_Click" />
+    <asp:Button ID="SilAciklamaBtn" runat="server" OnClick="SilAciklamaBtn_Click" />
+    <asp:Button ID="YeniAciklamaBtn" runat="server" />
+</asp:Content>

@@ -1,0 +1,40 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMS_Devamsizlik_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="bLabelUyari" runat="server" />
+    <gnl:bPanel ID="secenekPnl" runat="server" />
+    <gnl:bLabel ID="aciklamaLbl" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bDateTimePicker ID="bDateTimePicker1" runat="server" />
+    <gnl:bDateTimePicker ID="bDateTimePicker2" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <telerik:RadComboBox ID="rcbSiniflar" runat="server" />
+    <gnl:bCheckBox ID="chkGonderen" runat="server" />
+    <gnl:bLabel ID="lbLegend_DK" runat="server" />
+    <telerik:RadComboBox ID="rcbDevamsizlikKodlari" runat="server" />
+    <gnl:bButton ID="BButton1" runat="server" />
+    <gnl:bPanel ID="ogrenciPnl" runat="server" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnItemDataBound="ogrenciGrid_ItemDataBound" OnNeedDataSource="ogrenciGrid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TamGun" DataField="TamGun" />
+                <rad:GridBoundColumn UniqueName="Sabah" DataField="Sabah" />
+                <rad:GridBoundColumn UniqueName="Ogle" DataField="Ogle" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="mesajpnl" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bTextBox ID="txtMsgHeader" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_DevamsizlikGosterme" runat="server" AutoPostBack="true" OnCheckedChanged="bCheckBox_DevamsizlikGosterme_CheckedChanged" />
+    <gnl:bCheckBox ID="bCheckBox_DetayliGonder" runat="server" AutoPostBack="true" OnCheckedChanged="bCheckBox_DetayliGonder_CheckedChanged" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <gnl:bTextBox ID="txtMesaj" runat="server" />
+    <gnl:bPanel ID="bildirimpnl" runat="server" />
+    <gnl:bCheckBox ID="chkSMS" runat="server" />
+    <gnl:bCheckBox ID="chkMail" runat="server" />
+    <gnl:bCheckBox ID="chkBildirim" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

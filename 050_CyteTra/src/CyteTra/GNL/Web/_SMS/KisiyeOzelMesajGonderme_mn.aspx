@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMS_KisiyeOzelMesajGonderme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:HiddenField ID="OgrenciID" runat="server" />
+    <asp:HiddenField ID="OgrenciSeviyeID" runat="server" />
+    <asp:HiddenField ID="OgrenciYakiniID" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bCheckBox ID="chkGonderen" runat="server" />
+    <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
+    <gnl:bLabel ID="kalanSMSLbl" runat="server" />
+    <gnl:bTextBox ID="txtCharsCount" runat="server" />
+    <gnl:bTextBox ID="txtMsgHeader" runat="server" />
+    <gnl:bTextBox ID="txtMsjBody" runat="server" />
+    <gnl:bLabel ID="bLabelUyari2" runat="server" />
+</asp:Content>

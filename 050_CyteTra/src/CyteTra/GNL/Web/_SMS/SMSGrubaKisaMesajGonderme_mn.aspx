@@ -1,0 +1,35 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMS_SMSGrubaKisaMesajGonderme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lbGrupLegend" runat="server" />
+    <asp:Panel ID="pnlGrup" runat="server" />
+    <gnl:bGrid ID="smsGrupGrid" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Column0" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <gnl:bLoadingPanel ID="BLoadingPanel1" runat="server" />
+    <asp:Panel ID="pnlOgrenci" runat="server" />
+    <gnl:bGrid ID="gruptakiOgrencilerGrid" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Column0" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bRadioButtonList ID="ddlMesajGondermeSecenekleri" runat="server" />
+    <gnl:bCheckBox ID="chkGonderen" runat="server" />
+    <gnl:bLabel ID="lbSmsLegend" runat="server" />
+    <gnl:bButton ID="btnSelectTemplateMessage" runat="server" />
+    <gnl:bTextBox ID="txtMsgHeader" runat="server" />
+    <gnl:bTextBox ID="txtMsjBody" runat="server" />
+    <gnl:bTextBox ID="txtCharsCount" runat="server" />
+    <gnl:bLabel ID="bLabelUyari" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <asp:HiddenField ID="hdnSelectedGrupID" runat="server" />
+    <asp:HiddenField ID="hdnSelectedGrupAdi" runat="server" />
+    <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+</asp:Content>

@@ -1,0 +1,51 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMS_VeliyeOzelMesajGonderme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="bLabelUyari" runat="server" />
+    <gnl:bPanel ID="secenekPnl" runat="server" />
+    <gnl:bLabel ID="lbKurum" runat="server" />
+    <gnl:bDropDownList ID="ddlKurumlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKurumlar_SelectedIndexChanged" />
+    <table><tr id="Tr2" runat="server"></tr></table>
+    <gnl:bLabel ID="lbOkul" runat="server" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <gnl:bLabel ID="SiniflarLabel" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bLinkButton ID="lnkSinif" runat="server" />
+    <gnl:bLinkButton ID="lnkTumu" runat="server" OnClick="lnkTumu_Click" />
+    <gnl:bLinkButton ID="lnkHicbiri" runat="server" OnClick="lnkHicbiri_Click" />
+    <gnl:bCheckBoxList ID="classCbl" runat="server" />
+    <gnl:bButton ID="searchBtn" runat="server" OnClick="searchBtn_Click" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
+    <gnl:bCheckBox ID="chkGonderen" runat="server" AutoPostBack="true" OnCheckedChanged="chkGonderen_CheckedChanged" />
+    <table><tr id="trOgretmenSec" runat="server"></tr></table>
+    <gnl:bCheckBox ID="chkSinifSecimsiz" runat="server" AutoPostBack="true" OnCheckedChanged="chkSinifSecimsiz_CheckedChanged" />
+    <gnl:bLabel ID="lblMesajHavuzu" runat="server" />
+    <gnl:bDropDownList ID="ddlMesajHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajHavuzu_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="txtMsgHeader" runat="server" />
+    <gnl:bTextBox ID="txtMsjBody" runat="server" />
+    <gnl:bTextBox ID="txtCharsCount" runat="server" />
+    <gnl:bLabel ID="lblSmsCount" runat="server" />
+    <gnl:bTextBox ID="txtSmsCount" runat="server" />
+    <gnl:bRequiredFieldValidator ID="mesajRfv" runat="server" ControlToValidate="ddlMesajHavuzu" />
+    <gnl:bPanel ID="ogrenciPnl" runat="server" />
+    <gnl:bLabel ID="kalanSMSLbl" runat="server" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" />
+    <gnl:bPanel ID="pnlOgretmen" runat="server" />
+    <gnl:bLabel ID="OgtKalanSms" runat="server" />
+    <gnl:bGrid ID="grdOgretmen" runat="server" OnNeedDataSource="grdOgretmen_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <input type="checkbox" id="cbSelectRow" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="pnlPersonel" runat="server" />
+    <gnl:bLabel ID="PersonelKalanSms" runat="server" />
+    <gnl:bGrid ID="grdPersonel" runat="server" OnNeedDataSource="grdPersonel_NeedDataSource" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

@@ -1,0 +1,25 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_SMSDogumGunu_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="bLabelUyari" runat="server" />
+    <gnl:bPanel ID="secenekPnl" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <asp:Panel ID="SinifPanel" runat="server" />
+    <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" />
+    <gnl:bCheckBox ID="chkGonderen" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bTextBox ID="txtMsgHeader" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bTextBox ID="txtMsjTebrik" runat="server" />
+    <gnl:bLabel ID="lbLegendTarih" runat="server" />
+    <gnl:bLabel ID="lbTarihGun" runat="server" />
+    <gnl:bDropDownList ID="gunDdl" runat="server" />
+    <gnl:bLabel ID="lbAyrac" runat="server" />
+    <gnl:bLabel ID="lbTarihAy" runat="server" />
+    <gnl:bDropDownList ID="ayDdl" runat="server" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bPanel ID="ogrenciPnl" runat="server" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

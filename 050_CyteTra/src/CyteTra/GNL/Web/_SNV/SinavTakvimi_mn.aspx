@@ -1,0 +1,46 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavTakvimi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnl" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bLabel ID="bLabel_SeviyeSeciniz" runat="server" />
+    <asp:DropDownList ID="DropDownList_SeviyeSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_SeviyeSeciniz_SelectedIndexChanged" />
+    <gnl:bLabel ID="bLabel_DersSeciniz" runat="server" />
+    <asp:DropDownList ID="DropDownList_DersSeciniz" runat="server" />
+    <gnl:bLabel ID="bLabel_dersSaatiSirasi" runat="server" />
+    <asp:DropDownList ID="DropDownList_DersSirasiSaati" runat="server" />
+    <gnl:bLabel ID="bLabel_SinavTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="bDateTimePicker_SinavTarihi" runat="server" />
+    <gnl:bLabel ID="bLabel_KacinciOrtakSinavSayisi" runat="server" />
+    <asp:DropDownList ID="DropDownList_KacinciOrtakSinavSayisi" runat="server" />
+    <gnl:bGrid ID="bGrid_Siniflar" runat="server" />
+    <gnl:bButton ID="bButton_YeniKayit" runat="server" OnClick="bButton_YeniKayit_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bPanel ID="bPanel_Guncelle" runat="server" />
+    <gnl:bLabel ID="BLabel_Guncelle_Basarili" runat="server" />
+    <gnl:bLabel ID="BLabel_Guncelle_Hatali" runat="server" />
+    <gnl:bLabel ID="bLabel3" runat="server" />
+    <gnl:bTextBox ID="bTextBox_GuncelleDers" runat="server" />
+    <gnl:bLabel ID="bLabel4" runat="server" />
+    <asp:DropDownList ID="DropDownList_Guncelle_SinavSaatiSirasi" runat="server" />
+    <gnl:bLabel ID="bLabel5" runat="server" />
+    <gnl:bDateTimePicker ID="bDateTimePicker_Guncelle_SinavSirasiSaati" runat="server" />
+    <gnl:bLabel ID="bLabel6" runat="server" />
+    <asp:DropDownList ID="DropDownList_Guncelle_OrtakSinavProgrami" runat="server" />
+    <gnl:bButton ID="bButton_GuncelleKaydet" runat="server" OnClick="bButton_GuncelleKaydet_Click" />
+    <gnl:bButton ID="bButton_Guncelle_Iptal" runat="server" OnClick="bButton_Guncelle_Iptal_Click" />
+    <asp:HiddenField ID="HiddenField_SinavTakvimi" runat="server" />
+    <gnl:bPanel ID="BPanel_Sinavlar" runat="server" />
+    <gnl:bButton ID="bButton_YeniSinavKaydet" runat="server" OnClick="bButton_YeniSinavKaydet_Click" />
+    <gnl:bLabel ID="bLabel2" runat="server" />
+    <asp:DropDownList ID="DropDownList_OrtakSinavSeciniz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList_OrtakSinavSeciniz_SelectedIndexChanged" />
+    <gnl:bButton ID="btnSinavKurallari" runat="server" OnClick="btnSinavKurallari_Click" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bGrid ID="bGrid_SinavTakvimi" runat="server" />
+    <gnl:bPanel ID="BPanel_SinavKurallari" runat="server" />
+    <gnl:bLabel ID="BLabel_Kurallar_Basarili" runat="server" />
+    <gnl:bLabel ID="BLabel_Kurallar_Hatali" runat="server" />
+    <telerik:RadEditor ID="SinavKurallariHtml" runat="server" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+</asp:Content>

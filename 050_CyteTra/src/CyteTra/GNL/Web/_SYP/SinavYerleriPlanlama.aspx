@@ -1,0 +1,149 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYP.SinavYerleriPlanlama" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/BinaMekanTanimlama.ascx" TagPrefix="uc" TagName="BinaMekanTanimlama" %>
+<%@ Register Src="~/Component/DagitilanSiniflar.ascx" TagPrefix="uc" TagName="Component_DagitilanSiniflar" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="bPanel_Mekanlar" runat="server" />
+    <telerik:RadButton ID="RadButton_GeriDon" runat="server" OnClick="RadButton_GeriDon_Click" />
+    <uc:BinaMekanTanimlama ID="binaMekanTanimlama1" runat="server" />
+    <gnl:bPanel ID="bPanel_SYP" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrip" runat="server" />
+    <telerik:RadMultiPage ID="RadMultiPage" runat="server">
+        <telerik:RadPageView ID="RadPageView_Dagitimlar" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Mekan" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Sinif" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Gozlemci" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Ogrenciler" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Dagitim" runat="server" />
+        <telerik:RadPageView ID="RadPageView_DagitilanSiniflar" runat="server" />
+        <telerik:RadPageView ID="RadPageView_Raporlar" runat="server" />
+    </telerik:RadMultiPage>
+    <gnl:bPanel ID="bPanel_Tanimlama" runat="server" />
+    <gnl:bLinkButton ID="bLinkButton_MekanEkle" runat="server" OnClick="bLinkButton_MekanEkle_Click" />
+    <gnl:bTextBox ID="bTextBox_Adi" runat="server" />
+    <gnl:bDateTimePicker ID="bDateTimePicker_Tarih" runat="server" AutoPostBack="true" OnSelectedDateChanged="bDateTimePicker_Tarih_SelectedDateChanged" />
+    <telerik:RadComboBox ID="RadComboBox_SinavSaati" runat="server" />
+    <gnl:bTextBox ID="bTextBox_SinavSuresi" runat="server" />
+    <gnl:bButton ID="bButton_Yeni" runat="server" OnClick="bButton_Yeni_Click" />
+    <gnl:bButton ID="bButton_Kaydet" runat="server" OnClick="bButton_Kaydet_Click" />
+    <gnl:bPanel ID="bPanel_SinavPlanlari" runat="server" />
+    <telerik:RadGrid ID="RadGrid_SinavYerleriPlanlamari" runat="server" OnItemDataBound="RadGrid_SinavYerleriPlanlamari_ItemDataBound" OnItemCommand="RadGrid_SinavYerleriPlanlamari_ItemCommand" />
+    <gnl:bPanel ID="bPanel_Mekan" runat="server" />
+    <asp:Literal ID="Literal_MekanUyari" runat="server" />
+    <gnl:bLabel ID="bLabel_SecilenOgrenciSayisi" runat="server" />
+    <gnl:bLabel ID="bLabel_SecilenMekanKapasitesi" runat="server" />
+    <gnl:bButton ID="bButton_TumMekanSec" runat="server" OnClick="bButton_TumMekanSec_Click" />
+    <gnl:bButton ID="bButton_TumMekanKaldir" runat="server" OnClick="bButton_TumMekanKaldir_Click" />
+    <telerik:RadGrid ID="RadGrid_Mekan" runat="server" OnItemDataBound="RadGrid_Mekan_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadComboBox ID="RadComboBox_MekanCinsiyet" runat="server" />
+                        <telerik:RadComboBox ID="RadComboBox_SiraCinsiyet" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="bButton_MekanKaydet" runat="server" OnClick="bButton_MekanKaydet_Click" />
+    <gnl:bPanel ID="bPanel_SinifDers" runat="server" />
+    <asp:Literal ID="Literal_SinifUyari" runat="server" />
+    <gnl:bLabel ID="bLabel_SinavDers" runat="server" />
+    <gnl:bDropDownList ID="bDropDownList_SinavDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bDropDownList_SinavDers_SelectedIndexChanged" />
+    <gnl:bButton ID="bButton_TumSinifSec" runat="server" OnClick="bButton_TumSinifSec_Click" />
+    <gnl:bButton ID="bButton_TumSinifKaldir" runat="server" OnClick="bButton_TumSinifKaldir_Click" />
+    <telerik:RadGrid ID="RadGrid_SinifDers" runat="server" OnItemDataBound="RadGrid_SinifDers_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Dersler" DataField="Dersler" />
+                <telerik:GridBoundColumn UniqueName="Sec" DataField="Sec" />
+                <telerik:GridBoundColumn UniqueName="Kaldir" DataField="Kaldir" />
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadComboBox ID="RadComboBox_Dersler" runat="server" />
+                        <telerik:RadComboBox ID="RadComboBox_Kitapcik" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="bButton_SinifKaydet" runat="server" OnClick="bButton_SinifKaydet_Click" />
+    <gnl:bPanel ID="bPanel_Gozlemci" runat="server" />
+    <asp:Literal ID="Literal_GozlemciUyari" runat="server" />
+    <gnl:bLabel ID="bLabel_GozlemciKapasitesi" runat="server" />
+    <gnl:bLabel ID="bLabel_SecilenGozlemciSayisi" runat="server" />
+    <gnl:bButton ID="bButton_TumGozlemciSec" runat="server" OnClick="bButton_TumGozlemciSec_Click" />
+    <gnl:bButton ID="bButton_DersProgramindanAl" runat="server" OnClick="bButton_DersProgramindanAl_Click" />
+    <gnl:bButton ID="bButton_TumGozlemciKaldir" runat="server" OnClick="bButton_TumGozlemciKaldir_Click" />
+    <telerik:RadGrid ID="RadGrid_Gozlemci" runat="server" OnItemDataBound="RadGrid_Gozlemci_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadComboBox ID="RadComboBox_GozlemciMekanSecimi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="bButton_GozlemciKaydet" runat="server" OnClick="bButton_GozlemciKaydet_Click" />
+    <gnl:bPanel ID="bPanel_Ogrenciler" runat="server" />
+    <asp:Literal ID="Literal_OgrenciUyari" runat="server" />
+    <gnl:bLabel ID="bLabel_SecilenOgrenciSayisi_Ogrenciler" runat="server" />
+    <gnl:bLabel ID="bLabel_ManuelAtananOgrenciSayisi" runat="server" />
+    <telerik:RadGrid ID="RadGrid_Ogrenciler" runat="server" OnItemDataBound="RadGrid_Ogrenciler_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:Label ID="Label_AtamaDurumu" runat="server" />
+                        <asp:LinkButton ID="LinkButton_Kaldir" runat="server" OnClick="LinkButton_Kaldir_Click" />
+                        <telerik:RadComboBox ID="RadComboBox_MekanSecimi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_MekanSecimi_SelectedIndexChanged" />
+                        <telerik:RadComboBox ID="RadComboBox_SiraSecimi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bButton ID="bButton_OgrenciKaydet" runat="server" OnClick="bButton_OgrenciKaydet_Click" />
+    <gnl:bPanel ID="bPanel_Dagitim" runat="server" />
+    <gnl:bRadioButtonList ID="bRadioButtonList_TamDagit" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_MekanKapasiteleriniDoldur" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_MekanlariEsitDoldur" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_OncelikYanYana" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_OncelikArkaArkaya" runat="server" />
+    <gnl:bCheckBox ID="bCheckBox_OncelikCapraz" runat="server" />
+    <gnl:bLabel ID="bLabel_DagitimDurumu" runat="server" />
+    <gnl:bLabel ID="bLabel_Uyari" runat="server" />
+    <telerik:RadButton ID="RadButton_Kaydet" runat="server" OnClick="RadButton_Kaydet_Click" />
+    <telerik:RadButton ID="RadButton_Iptal" runat="server" OnClick="RadButton_Iptal_Click" />
+    <gnl:bLabel ID="bLabel_OgrenciSayisi" runat="server" />
+    <gnl:bLabel ID="bLabel_MekanKapasite" runat="server" />
+    <asp:Literal ID="Literal_SeviyeBilgileri" runat="server" />
+    <gnl:bLabel ID="bLabel_GozlemciSayisi" runat="server" />
+    <gnl:bLabel ID="bLabel_GozlemciKapasite" runat="server" />
+    <gnl:bPanel ID="bPanel_DagitilanSiniflar" runat="server" />
+    <uc:Component_DagitilanSiniflar ID="DagitilanSiniflar" runat="server" />
+    <gnl:bPanel ID="bPanel_Raporlar" runat="server" />
+    <gnl:bLinkButton ID="bLinkButton_OgretmenListesi" runat="server" OnClick="bLinkButton_OgretmenListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_SalonListesi" runat="server" OnClick="bLinkButton_SalonListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_FotografliSalonListesi" runat="server" OnClick="bLinkButton_FotografliSalonListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_SinifListesi" runat="server" OnClick="bLinkButton_SinifListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_YoklamaListesi" runat="server" OnClick="bLinkButton_YoklamaListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_SalonYoklamaListesi" runat="server" OnClick="bLinkButton_SalonYoklamaListesi_Click" />
+    <gnl:bLinkButton ID="bLinkButton_SinavDagitimTablosu" runat="server" OnClick="bLinkButton_SinavDagitimTablosu_Click" />
+    <gnl:bLinkButton ID="bLinkButton_SinavYerlesimTablosu" runat="server" OnClick="bLinkButton_SinavYerlesimTablosu_Click" />
+    <asp:FileUpload ID="FileUpload_SoruKagidi" runat="server" />
+    <asp:DropDownList ID="DropDownList_SoruKagidiDers" runat="server" />
+    <asp:DropDownList ID="DropDownList_SoruKagidiKitapcik" runat="server" />
+    <asp:TextBox ID="TextBox_SoruKagidiBaslik" runat="server" />
+    <asp:DropDownList ID="DropDownList_SoruKagidiPunto" runat="server" />
+    <asp:DropDownList ID="DropDownList_SoruKagidiSatirSil" runat="server" />
+    <asp:CheckBoxList ID="CheckBoxList_SoruKagidiSalon" runat="server" />
+    <asp:CheckBox ID="CheckBox_SoruKagidiOkulAdi" runat="server" />
+    <asp:CheckBox ID="CheckBox_SoruKagidiKitapcik" runat="server" />
+    <asp:CheckBox ID="CheckBox_SoruKagidiFotograf" runat="server" />
+    <asp:CheckBox ID="CheckBox_SoruKagidiSiraListesi" runat="server" />
+    <asp:CheckBox ID="CheckBox_SoruKagidiSalonBazinda" runat="server" />
+    <asp:Button ID="Button_SoruKagidiOlustur" runat="server" OnClick="Button_SoruKagidiOlustur_Click" />
+</asp:Content>

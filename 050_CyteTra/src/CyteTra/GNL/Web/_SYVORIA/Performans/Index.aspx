@@ -1,0 +1,46 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.Index" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="pnlOkulSecimi" runat="server" />
+    <telerik:RadComboBox ID="cmbOkulTuru" runat="server" />
+    <telerik:RadComboBox ID="cmbIller" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIller_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbIlceler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIlceler_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" />
+    <telerik:RadButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
+    <asp:Panel ID="pnlPages" runat="server" />
+    <telerik:RadMultiPage ID="RadMultiPage11" runat="server">
+        <telerik:RadPageView ID="RadPageView11" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage1" runat="server">
+        <telerik:RadPageView ID="RadPageView1" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage2" runat="server">
+        <telerik:RadPageView ID="RadPageView2" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage3" runat="server">
+        <telerik:RadPageView ID="RadPageView3" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage4" runat="server">
+        <telerik:RadPageView ID="RadPageView4" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage5" runat="server">
+        <telerik:RadPageView ID="RadPageView5" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage6" runat="server">
+        <telerik:RadPageView ID="RadPageView6" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage7" runat="server">
+        <telerik:RadPageView ID="RadPageView7" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage12" runat="server">
+        <telerik:RadPageView ID="RadPageView12" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage9" runat="server">
+        <telerik:RadPageView ID="RadPageView9" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadMultiPage ID="RadMultiPage8" runat="server">
+        <telerik:RadPageView ID="RadPageView8" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
+    <telerik:RadAjaxManager ID="radAjaxManager" runat="server" OnAjaxRequest="radAjaxManager_AjaxRequest" />
+    <telerik:RadCodeBlock ID="rcb" runat="server" />
+</asp:Content>

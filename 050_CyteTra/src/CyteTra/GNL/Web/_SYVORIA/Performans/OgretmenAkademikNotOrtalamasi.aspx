@@ -1,0 +1,25 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.OgretmenAkademikNotOrtalamasi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="pnlEgitimYili" runat="server" />
+    <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
+    <asp:Panel ID="pnlDersler" runat="server" />
+    <telerik:RadTabStrip ID="rtsDersler" runat="server" AutoPostBack="true" OnTabClick="rtsDersler_TabClick" />
+    <telerik:RadGrid ID="grdNotlar" runat="server" OnItemDataBound="grdNotlar_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadNumericTextBox ID="txtDonem1Puan" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtDonem2Puan" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtYilSonu" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:PlaceHolder ID="grafikHolder" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="lp" runat="server" />
+    <telerik:RadAjaxManager ID="radAjaxManager" runat="server" />
+</asp:Content>

@@ -1,0 +1,48 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SYVORIA.Performans.ProjeVeFaaliyet" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <telerik:RadTabStrip ID="rts" runat="server" />
+    <telerik:RadMultiPage ID="rmp" runat="server">
+        <telerik:RadPageView ID="pvOzet" runat="server" />
+    </telerik:RadMultiPage>
+    <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
+    <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
+    <telerik:RadTabStrip ID="rtsSiniflar" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflar_TabClick" />
+    <telerik:RadGrid ID="grdDurum" runat="server" OnItemDataBound="grdDurum_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <telerik:RadNumericTextBox ID="txt" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtOgrenciSayisi" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtOgretmenSayisi" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtToplam" runat="server" />
+                        <telerik:RadNumericTextBox ID="txtVeliSayisi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadButton ID="btnKaydetDurum" runat="server" />
+    <asp:PlaceHolder ID="phGrafik" runat="server" />
+    <telerik:RadTabStrip ID="rtsTanim" runat="server" />
+    <telerik:RadMultiPage ID="rmpTanim" runat="server">
+        <telerik:RadPageView ID="pvTanim" runat="server" />
+        <telerik:RadPageView ID="pvTanim_Kod" runat="server" />
+        <telerik:RadPageView ID="pvTanim_Tanim" runat="server" />
+    </telerik:RadMultiPage>
+    <asp:ValidationSummary ID="vs" runat="server" />
+    <telerik:RadTextBox ID="txtKodAdi" runat="server" />
+    <asp:RequiredFieldValidator ID="rfvKodAdi" runat="server" ControlToValidate="txtKodAdi" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadGrid ID="grdKod" runat="server" OnNeedDataSource="grdKod_NeedDataSource" OnItemCommand="grdKod_ItemCommand" />
+    <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
+    <telerik:RadComboBox ID="cmbKod" runat="server" />
+    <telerik:RadTextBox ID="txtAdi" runat="server" />
+    <asp:RequiredFieldValidator ID="frvtxtAdi" runat="server" ControlToValidate="txtKodAdi" />
+    <telerik:RadButton ID="btnYeniTanim" runat="server" OnClick="btnYeniTanim_Click" />
+    <telerik:RadButton ID="btnKaydetTanim" runat="server" OnClick="btnKaydetTanim_Click" />
+    <telerik:RadGrid ID="gridProje" runat="server" OnNeedDataSource="gridProje_NeedDataSource" OnItemCommand="gridProje_ItemCommand" />
+</asp:Content>
