@@ -4,7 +4,12 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <asp:HiddenField ID="hdnModulId" runat="server" />
     <asp:HiddenField ID="hdnOkulId" runat="server" />
-    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
+        <Tabs>
+            <telerik:RadTab PageViewID="pv1" />
+            <telerik:RadTab PageViewID="pv2" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
         <telerik:RadPageView ID="pv1" runat="server" />
         <telerik:RadPageView ID="pv2" runat="server" />

@@ -1,6 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketKullaniciGoruntuleme" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" MultiPageID="RadTabStrip2">
+        <Tabs>
+            <telerik:RadTab PageViewID="rpvYayinAnketler" />
+            <telerik:RadTab PageViewID="rpvGecmisAnketlerim" />
+            <telerik:RadTab PageViewID="rpvAnketSonuc" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadTabStrip2" runat="server">
         <telerik:RadPageView ID="rpvYayinAnketler" runat="server" />
         <telerik:RadPageView ID="rpvGecmisAnketlerim" runat="server" />

@@ -1,6 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketSonuclari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTabStrip ID="RadTabStrips" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrips" runat="server" MultiPageID="RadTabStrip2">
+        <Tabs>
+            <telerik:RadTab PageViewID="rpvButonnAnketler" />
+            <telerik:RadTab PageViewID="rpvTextAnketler" />
+            <telerik:RadTab PageViewID="rpvTextAnketlerKisi" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadTabStrip2" runat="server">
         <telerik:RadPageView ID="rpvButonnAnketler" runat="server" OnLoad="rpvButonnAnketler_Load" />
         <telerik:RadPageView ID="rpvTextAnketler" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ANK.AnketSoruCevaplari" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelAnketTanimlama" runat="server" />
-    <telerik:RadTabStrip ID="RTS" runat="server" />
+    <telerik:RadTabStrip ID="RTS" runat="server" MultiPageID="RMP" />
     <telerik:RadMultiPage ID="RMP" runat="server">
         <telerik:RadPageView ID="RadPageView_AnketSoruCevapTanimlama" runat="server" />
     </telerik:RadMultiPage>
@@ -25,7 +25,7 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLabel ID="ltrUyari" runat="server" />
-    <telerik:RadTabStrip ID="RadTabStrip1" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrip1" runat="server" MultiPageID="RMP" />
     <telerik:RadGrid ID="grdCevapTanimlama" runat="server" />
     <asp:HiddenField ID="IlkDeger" runat="server" />
     <asp:HiddenField ID="AnketSoruIDHF" runat="server" />

@@ -5,7 +5,13 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblInfo" runat="server" />
-    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="DersNotuKriterBilgiGirisi" />
+            <telerik:RadTab PageViewID="PDRBireyselCalismaGirisi" />
+            <telerik:RadTab PageViewID="ListeAl" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="multiPages" runat="server">
         <telerik:RadPageView ID="DersNotuKriterBilgiGirisi" runat="server" />
         <telerik:RadPageView ID="PDRBireyselCalismaGirisi" runat="server" />

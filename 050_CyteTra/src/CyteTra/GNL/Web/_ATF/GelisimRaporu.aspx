@@ -5,7 +5,12 @@
     <telerik:RadNotification ID="RadNotification1" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="mvSosyal" />
+            <telerik:RadTab PageViewID="mvAkademik" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bDropDownList ID="ddlSiniflar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSiniflar_SelectedIndexChanged" />
     <table><tr id="trDonemler" runat="server"></tr></table>

@@ -3,7 +3,12 @@
     <asp:Panel ID="updatePanel" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="atfKriterTanimlama" />
+            <telerik:RadTab PageViewID="atfPdrGrupCalismasi" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="multiPages" runat="server">
         <telerik:RadPageView ID="atfKriterTanimlama" runat="server" />
         <telerik:RadPageView ID="atfPdrGrupCalismasi" runat="server" />

@@ -32,7 +32,19 @@
     <gnl:bGrid ID="planGrid" runat="server" />
     <gnl:bPanel ID="pnlEtutler" runat="server" />
     <telerik:RadScheduler ID="schEtut" runat="server" OnNavigationComplete="schEtut_NavigationComplete" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
-    <telerik:RadGrid ID="raporgrid" runat="server" OnNeedDataSource="raporgrid_NeedDataSource" />
+    <telerik:RadGrid ID="raporgrid" runat="server" OnNeedDataSource="raporgrid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <telerik:GridBoundColumn UniqueName="BaslangicZamani" DataField="BaslangicZamani" />
+                <telerik:GridBoundColumn UniqueName="BitisZamani" DataField="BitisZamani" />
+                <telerik:GridBoundColumn UniqueName="Konu" DataField="Konu" />
+                <telerik:GridBoundColumn UniqueName="Derslik_Aciklama" DataField="Derslik_Aciklama" />
+                <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgretmenSec" runat="server" />
     <telerik:RadWindow ID="wndOgrenciKayit" runat="server" />

@@ -4,7 +4,12 @@
     <gnl:bLabel ID="BLabelKaydedildiTYT" runat="server" />
     <gnl:bLabel ID="BLabelHataTYT" runat="server" />
     <gnl:bPanel ID="bPanelTYT" runat="server" />
-    <telerik:RadTabStrip ID="RTSTYT" runat="server" />
+    <telerik:RadTabStrip ID="RTSTYT" runat="server" MultiPageID="RMPTYT">
+        <Tabs>
+            <telerik:RadTab PageViewID="RadPageView_TytBilgileriKaydet" />
+            <telerik:RadTab PageViewID="RadPageView_ExcelleTytBilgileriAl" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMPTYT" runat="server">
         <telerik:RadPageView ID="RadPageView_TytBilgileriKaydet" runat="server" />
         <telerik:RadPageView ID="RadPageView_ExcelleTytBilgileriAl" runat="server" />

@@ -5,7 +5,12 @@
     <gnl:bActionBar ID="BeceriEkleBActionBar" runat="server" />
     <gnl:bLabel ID="CVBLabel" runat="server" />
     <gnl:bActionBar ID="SecmeliDersBActionBar" runat="server" />
-    <rad:RadTabStrip ID="SecmeliDersGelisimRaporuBTabStript" runat="server" />
+    <rad:RadTabStrip ID="SecmeliDersGelisimRaporuBTabStript" runat="server">
+        <Tabs>
+            <rad:Tab />
+            <rad:Tab />
+        </Tabs>
+    </rad:RadTabStrip>
     <gnl:bLabel ID="SirasiBLabel" runat="server" />
     <gnl:bTextBox ID="SirasiBTextBox" runat="server" />
     <asp:Panel ID="pnlBasariIslemleri" runat="server" />

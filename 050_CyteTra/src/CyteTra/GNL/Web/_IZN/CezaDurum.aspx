@@ -1,7 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._IZN.CezaDurum" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/CezaOgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_CezaOgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" AutoPostBack="true" OnTabClick="RadTabStrips2_TabClick" />
+    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" MultiPageID="RadTabStrip2" AutoPostBack="true" OnTabClick="RadTabStrips2_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="CezaEkleme" />
+            <telerik:RadTab PageViewID="CezaListeleme" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadTabStrip2" runat="server">
         <telerik:RadPageView ID="CezaEkleme" runat="server" />
         <telerik:RadPageView ID="CezaListeleme" runat="server" />

@@ -4,7 +4,13 @@
     <asp:Literal ID="ltlInfo" runat="server" />
     <asp:Button ID="btnRefreshGrids" runat="server" OnClick="btnRefreshGrids_Click" />
     <asp:Panel ID="pnlIznOnayModal" runat="server" />
-    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrips2" runat="server" MultiPageID="RadTabStrip2">
+        <Tabs>
+            <telerik:RadTab PageViewID="rpvOnaylanmamış" />
+            <telerik:RadTab PageViewID="rpvOnayBekleyen" />
+            <telerik:RadTab PageViewID="rpvOnaylanmış" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadTabStrip2" runat="server">
         <telerik:RadPageView ID="rpvOnaylanmamış" runat="server" />
         <telerik:RadPageView ID="rpvOnayBekleyen" runat="server" />

@@ -2,7 +2,12 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLoadingPanel ID="TopluGelisimBLoadingPanel" runat="server" />
-    <gnl:bTabStript ID="BTabStript1" runat="server" />
+    <gnl:bTabStript ID="BTabStript1" runat="server">
+        <Tabs>
+            <rad:Tab />
+            <rad:Tab />
+        </Tabs>
+    </gnl:bTabStript>
     <asp:Panel ID="Panel1" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <asp:HiddenField ID="seviyeTurIDHDN" runat="server" />

@@ -30,7 +30,12 @@
     <telerik:RadButton ID="btnIptal" runat="server" />
     <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadButton ID="btnSil" runat="server" />
-    <telerik:RadTabStrip ID="rtsMaliHesap" runat="server" />
+    <telerik:RadTabStrip ID="rtsMaliHesap" runat="server" MultiPageID="rmpMaliHesap">
+        <Tabs>
+            <telerik:RadTab PageViewID="pvMaliHesaplar" />
+            <telerik:RadTab PageViewID="pvTumHareketler" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="rmpMaliHesap" runat="server">
         <telerik:RadPageView ID="pvMaliHesaplar" runat="server" />
         <telerik:RadPageView ID="pvTumHareketler" runat="server" />

@@ -30,7 +30,13 @@
     </telerik:RadGrid>
     <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
     <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
-    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick" />
+    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick">
+        <Tabs>
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+        </Tabs>
+    </telerik:RadTabStrip>
     <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
     <asp:CustomValidator ID="vldYapilanOdemeler" runat="server" />
     <asp:Label ID="label17" runat="server" />

@@ -2,7 +2,13 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:UpdatePanel ID="upMain" runat="server" UpdateMode="Conditional" />
     <asp:Label ID="lblMesaj" runat="server" />
-    <telerik:RadTabStrip ID="tabMain" runat="server" AutoPostBack="true" OnTabClick="tabMain_TabClick" />
+    <telerik:RadTabStrip ID="tabMain" runat="server" MultiPageID="mpMain" AutoPostBack="true" OnTabClick="tabMain_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="pvOgrenci" />
+            <telerik:RadTab PageViewID="pvDevamsizlik" />
+            <telerik:RadTab PageViewID="pvIzin" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mpMain" runat="server">
         <telerik:RadPageView ID="pvOgrenci" runat="server" />
         <telerik:RadPageView ID="pvDevamsizlik" runat="server" />

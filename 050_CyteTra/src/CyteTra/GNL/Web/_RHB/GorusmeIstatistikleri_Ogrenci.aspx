@@ -208,55 +208,55 @@
                     EditMode="PopUp">
                     <CommandItemStyle CssClass="GridToolBar" BorderStyle="Solid" BorderWidth="0px" />
                     <Columns>
-                        <gnl:bGridCheckboxColumn></gnl:bGridCheckboxColumn>
-                        <telerik:GridBoundColumn DataField="OgretmenAdSoyadi" ReadOnly="True" SortExpression="OgretmenAdSoyad"
+                        <rad:GridClientSelectColumn></rad:GridClientSelectColumn><%-- was gnl:bGridCheckboxColumn; the columns were telerik: (Telerik.Web.UI), bGrid is a Telerik.WebControls grid --%>
+                        <rad:GridBoundColumn DataField="OgretmenAdSoyadi" ReadOnly="True" SortExpression="OgretmenAdSoyad"
                             UniqueName="OgretmenAdSoyadi">
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="resourceGorusmeTipi" ReadOnly="True" SortExpression="resourceGorusmeTipi"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="resourceGorusmeTipi" ReadOnly="True" SortExpression="resourceGorusmeTipi"
                             UniqueName="resourceGorusmeTipi">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="resourceGorusmeTuru" ReadOnly="True" SortExpression="resourceGorusmeTuru"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="resourceGorusmeTuru" ReadOnly="True" SortExpression="resourceGorusmeTuru"
                             UniqueName="resourceGorusmeTuru">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="resourceGorusmeNedeni" ReadOnly="True" SortExpression="resourceGorusmeNedeni"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="resourceGorusmeNedeni" ReadOnly="True" SortExpression="resourceGorusmeNedeni"
                             UniqueName="resourceGorusmeNedeni">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="EkGorusmeNedeni" ReadOnly="True" SortExpression="EkGorusmeNedeni"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="EkGorusmeNedeni" ReadOnly="True" SortExpression="EkGorusmeNedeni"
                             UniqueName="EkGorusmeNedeni">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="SevkEdilenRehber" ReadOnly="True" SortExpression="SevkEdilenRehber"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="SevkEdilenRehber" ReadOnly="True" SortExpression="SevkEdilenRehber"
                             UniqueName="SevkEdilenRehberAdi">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Veli" ReadOnly="True" SortExpression="Veli" UniqueName="VeliAdi">
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="Veli" ReadOnly="True" SortExpression="Veli" UniqueName="VeliAdi">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Tarih" ReadOnly="True" SortExpression="Tarih"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="Tarih" ReadOnly="True" SortExpression="Tarih"
                             UniqueName="Tarih" DataFormatString="{0:dd.MM.yyyy}" HeaderStyle-Width="80px">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="Saat" ReadOnly="True" SortExpression="Saat" UniqueName="Saat"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="Saat" ReadOnly="True" SortExpression="Saat" UniqueName="Saat"
                             DataFormatString="{0:hh\:mm}" HeaderStyle-Width="80px">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridBoundColumn DataField="GorusmeSonucu" ReadOnly="True" SortExpression="GorusmeSonucu"
+                        </rad:GridBoundColumn>
+                        <rad:GridBoundColumn DataField="GorusmeSonucu" ReadOnly="True" SortExpression="GorusmeSonucu"
                             UniqueName="GorusmeSonucu">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
-                        <telerik:GridTemplateColumn UniqueName="GorusmeOzeti" DataField="GorusmeOzeti" SortExpression="GorusmeOzeti"
+                        </rad:GridBoundColumn>
+                        <rad:GridTemplateColumn UniqueName="GorusmeOzeti" DataField="GorusmeOzeti" SortExpression="GorusmeOzeti"
                             HeaderText="" ReadOnly="True" ItemStyle-Width="400px">
                             <ItemTemplate>
                                 <div style="overflow: auto; height: 65px; width: 300px">
@@ -265,12 +265,12 @@
                             </ItemTemplate>
                             <HeaderStyle HorizontalAlign="Center" />
                             <ItemStyle HorizontalAlign="Left" />
-                        </telerik:GridTemplateColumn>
-                        <telerik:GridBoundColumn DataField="GizliMi" ReadOnly="True" SortExpression="GizliMi"
+                        </rad:GridTemplateColumn>
+                        <rad:GridBoundColumn DataField="GizliMi" ReadOnly="True" SortExpression="GizliMi"
                             UniqueName="GizliMi">
                             <HeaderStyle HorizontalAlign="left" />
                             <ItemStyle HorizontalAlign="left" />
-                        </telerik:GridBoundColumn>
+                        </rad:GridBoundColumn>
                     </Columns>
                 </MasterTableView>
                 <ClientSettings AllowDragToGroup="True" AllowColumnsReorder="True" ReorderColumnsOnClient="True">

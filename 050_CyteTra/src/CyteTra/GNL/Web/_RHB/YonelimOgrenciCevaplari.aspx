@@ -2,7 +2,12 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="pnlTanimlanmisTestler" runat="server" />
     <gnl:bGrid ID="grdTestler" runat="server" OnNeedDataSource="grdTestler_NeedDataSource" OnItemCommand="grdTestler_ItemCommand" OnItemDataBound="grdTestler_ItemDataBound" />
-    <telerik:RadTabStrip ID="RadTabTestOgrenci" runat="server" />
+    <telerik:RadTabStrip ID="RadTabTestOgrenci" runat="server" MultiPageID="RadMultiPage">
+        <Tabs>
+            <telerik:RadTab PageViewID="RadPageViewOgrenciler" />
+            <telerik:RadTab PageViewID="RadPageViewOptik" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadMultiPage" runat="server">
         <telerik:RadPageView ID="RadPageViewOgrenciler" runat="server" />
         <telerik:RadPageView ID="RadPageViewOptik" runat="server" />

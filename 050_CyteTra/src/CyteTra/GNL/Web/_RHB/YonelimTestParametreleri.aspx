@@ -27,7 +27,13 @@
     <gnl:bGrid ID="grdTestTurleri" runat="server" OnNeedDataSource="grdTestTurleri_NeedDataSource" OnItemCommand="grdTestTurleri_ItemCommand" OnItemDataBound="grdTestTurleri_ItemDataBound" />
     <asp:HiddenField ID="testTurIDHdn" runat="server" />
     <gnl:bCustomValidator ID="cvError" runat="server" />
-    <telerik:RadTabStrip ID="RadTabTestTuru" runat="server" />
+    <telerik:RadTabStrip ID="RadTabTestTuru" runat="server">
+        <Tabs>
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadPageView ID="RadPageViewSorular" runat="server" />
     <telerik:RadPageView ID="RadPageViewPuanlar" runat="server" />
     <telerik:RadPageView ID="RadPageViewOptik" runat="server" />

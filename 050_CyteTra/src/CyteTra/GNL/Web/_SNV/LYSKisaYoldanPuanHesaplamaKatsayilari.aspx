@@ -3,7 +3,12 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <gnl:bPanel ID="bPanel" runat="server" />
-    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick" />
+    <telerik:RadTabStrip ID="RTS" runat="server" MultiPageID="RMP" AutoPostBack="true" OnTabClick="RTS_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="RadPageView_LYSTabanPuanlari" />
+            <telerik:RadTab PageViewID="RadPageView_LYSKatsayilari" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RMP" runat="server">
         <telerik:RadPageView ID="RadPageView_LYSTabanPuanlari" runat="server" />
         <telerik:RadPageView ID="RadPageView_LYSKatsayilari" runat="server" />

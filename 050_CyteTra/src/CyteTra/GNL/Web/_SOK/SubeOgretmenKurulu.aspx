@@ -5,7 +5,16 @@
     <asp:HiddenField ID="veriVarmi" runat="server" />
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="bTabStrip" runat="server" AutoPostBack="true" OnTabClick="bTabStrip_TabClick" />
+    <telerik:RadTabStrip ID="bTabStrip" runat="server" MultiPageID="multiPages" AutoPostBack="true" OnTabClick="bTabStrip_TabClick">
+        <Tabs>
+            <telerik:RadTab PageViewID="mpSokTutanakTanim" />
+            <telerik:RadTab PageViewID="mpSokTutanakOgretmenGorusleri" />
+            <telerik:RadTab PageViewID="mpSokOgrenciGorusKararBilgileri" />
+            <telerik:RadTab PageViewID="mpSokSinifOgrenciGorusBilgileri" />
+            <telerik:RadTab PageViewID="mpSokKarar" />
+            <telerik:RadTab PageViewID="mpSokListeSinif" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="multiPages" runat="server">
         <telerik:RadPageView ID="mpSokTutanakTanim" runat="server" />
         <telerik:RadPageView ID="mpSokTutanakOgretmenGorusleri" runat="server" />

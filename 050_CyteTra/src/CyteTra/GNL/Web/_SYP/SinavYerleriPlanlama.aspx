@@ -6,7 +6,18 @@
     <telerik:RadButton ID="RadButton_GeriDon" runat="server" OnClick="RadButton_GeriDon_Click" />
     <uc:BinaMekanTanimlama ID="binaMekanTanimlama1" runat="server" />
     <gnl:bPanel ID="bPanel_SYP" runat="server" />
-    <telerik:RadTabStrip ID="RadTabStrip" runat="server" />
+    <telerik:RadTabStrip ID="RadTabStrip" runat="server" MultiPageID="RadMultiPage">
+        <Tabs>
+            <telerik:RadTab PageViewID="RadPageView_Dagitimlar" />
+            <telerik:RadTab PageViewID="RadPageView_Mekan" />
+            <telerik:RadTab PageViewID="RadPageView_Sinif" />
+            <telerik:RadTab PageViewID="RadPageView_Gozlemci" />
+            <telerik:RadTab PageViewID="RadPageView_Ogrenciler" />
+            <telerik:RadTab PageViewID="RadPageView_Dagitim" />
+            <telerik:RadTab PageViewID="RadPageView_DagitilanSiniflar" />
+            <telerik:RadTab PageViewID="RadPageView_Raporlar" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadMultiPage" runat="server">
         <telerik:RadPageView ID="RadPageView_Dagitimlar" runat="server" />
         <telerik:RadPageView ID="RadPageView_Mekan" runat="server" />

@@ -5,8 +5,8 @@
     <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
     <asp:Panel ID="EgitimYiliPanel" runat="server" />
     <uc:Component_Selectors_EgitimYiliSelector ID="EgitimYiliSelector" runat="server" />
-    <gnl:bTabStript ID="BTabStript" runat="server" />
-    <gnl:bTabStript ID="SeviyeBTabStript" runat="server" AutoPostBack="true" OnTabClick="SeviyeBTabStript_TabClick" />
+    <gnl:bTabStript ID="BTabStript" runat="server" MultiPageID="MultiPage" />
+    <gnl:bTabStript ID="SeviyeBTabStript" runat="server" MultiPageID="MultiPage" AutoPostBack="true" OnTabClick="SeviyeBTabStript_TabClick" />
     <asp:Panel ID="OkulPanel" runat="server" />
     <uc:Component_Selectors_OkulSelector ID="OkulSelector" runat="server" />
     <asp:Panel ID="MultiPagePanel" runat="server" />

@@ -34,4 +34,3 @@
 <asp:HiddenField ID="hdnKazanimUrl" runat="server" />
 <gnl:bWindow ID="BWindow" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
-<asp:PlaceHolder ID="H7" runat="server" />

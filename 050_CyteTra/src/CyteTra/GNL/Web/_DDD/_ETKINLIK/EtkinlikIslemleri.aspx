@@ -1,6 +1,17 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikIslemleri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
+        <Tabs>
+            <telerik:RadTab PageViewID="pvEtkinlikBilgisi" />
+            <telerik:RadTab PageViewID="pvEtkinlikOzellikleri" />
+            <telerik:RadTab PageViewID="pvEtkinlikKazanimlari" />
+            <telerik:RadTab PageViewID="pvEtkinlikOgrenmeOgretmeSureci" />
+            <telerik:RadTab PageViewID="pvEtkinlikCalismaKagitlari" />
+            <telerik:RadTab PageViewID="pvEtkinlikOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvOnayaGonderilenEtkinlikler" />
+            <telerik:RadTab PageViewID="pvKomisyonOnaylari" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
         <telerik:RadPageView ID="pvEtkinlikBilgisi" runat="server" />
         <telerik:RadPageView ID="pvEtkinlikOzellikleri" runat="server" />

@@ -14,7 +14,17 @@
     <telerik:RadButton ID="btnOnay" runat="server" OnClick="btnOnay_Click" />
     <telerik:RadButton ID="btnSonrakiKonu" runat="server" OnClick="btnSonrakiKonu_Click" />
     <gnl:bLabel ID="lblInfo" runat="server" />
-    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
+        <Tabs>
+            <telerik:RadTab PageViewID="pvKonuKazanim" />
+            <telerik:RadTab PageViewID="pvKavramAraclar" />
+            <telerik:RadTab PageViewID="pvOgrenmeOgretme" />
+            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvDigerDersIliski" />
+            <telerik:RadTab PageViewID="pvAciklamalar" />
+            <telerik:RadTab PageViewID="pvOgrenciYorumlari" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
         <telerik:RadPageView ID="pvKonuKazanim" runat="server" />
         <telerik:RadPageView ID="pvKavramAraclar" runat="server" />

@@ -1,6 +1,15 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.DersPlani" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
+        <Tabs>
+            <telerik:RadTab PageViewID="pvKonuKazanim" />
+            <telerik:RadTab PageViewID="pvKavramAraclar" />
+            <telerik:RadTab PageViewID="pvOgrenmeOgretme" />
+            <telerik:RadTab PageViewID="pvOlcmeDegerlendirme" />
+            <telerik:RadTab PageViewID="pvDigerDersIliski" />
+            <telerik:RadTab PageViewID="pvAciklamalar" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
         <telerik:RadPageView ID="pvKonuKazanim" runat="server" />
         <telerik:RadPageView ID="pvKavramAraclar" runat="server" />

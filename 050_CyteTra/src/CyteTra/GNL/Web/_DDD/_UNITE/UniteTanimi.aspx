@@ -8,7 +8,19 @@
     <telerik:RadComboBox ID="cmbDugumler" runat="server" />
     <asp:Label ID="Label3" runat="server" />
     <gnl:bTextBox ID="btextboxUniteSaati" runat="server" />
-    <telerik:RadTabStrip ID="ts" runat="server" />
+    <telerik:RadTabStrip ID="ts" runat="server" MultiPageID="mp">
+        <Tabs>
+            <telerik:RadTab PageViewID="rpvGenelBakis" />
+            <telerik:RadTab PageViewID="rpvamaci" />
+            <telerik:RadTab PageViewID="rpvOdak" />
+            <telerik:RadTab PageViewID="rpvkonuBasliklari" />
+            <telerik:RadTab PageViewID="rpvkavramHaritasi" />
+            <telerik:RadTab PageViewID="rpvKazanimlarEtkinlikler" />
+            <telerik:RadTab PageViewID="rpvBeceriler" />
+            <telerik:RadTab PageViewID="rpvAracGerecler" />
+            <telerik:RadTab PageViewID="rpvOgrenmeOgretmeYontemleri" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="mp" runat="server">
         <telerik:RadPageView ID="rpvGenelBakis" runat="server" />
         <telerik:RadPageView ID="rpvamaci" runat="server" />

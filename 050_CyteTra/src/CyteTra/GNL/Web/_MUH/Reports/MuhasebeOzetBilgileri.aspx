@@ -5,7 +5,13 @@
     <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
     <telerik:RadButton ID="btnIndirimlerPdf" runat="server" />
     <telerik:RadButton ID="btnKalanBorcListesi" runat="server" OnClick="btnKalanBorcListesi_Click" />
-    <telerik:RadTabStrip ID="TabStrip1" runat="server" />
+    <telerik:RadTabStrip ID="TabStrip1" runat="server" MultiPageID="RadMultiPag1">
+        <Tabs>
+            <telerik:RadTab PageViewID="RadPageView1" />
+            <telerik:RadTab PageViewID="RadPageView2" />
+            <telerik:RadTab PageViewID="RadPageView3" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="RadMultiPag1" runat="server">
         <telerik:RadPageView ID="RadPageView1" runat="server" />
         <telerik:RadPageView ID="RadPageView2" runat="server" />

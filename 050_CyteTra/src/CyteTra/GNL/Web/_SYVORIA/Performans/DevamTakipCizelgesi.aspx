@@ -4,12 +4,12 @@
     <telerik:RadButton ID="btnOkulKarsilastirma" runat="server" OnClick="btnOkulKarsilastirma_Click" />
     <asp:RadioButton ID="rbDevamsizlikSayisinaGore" runat="server" AutoPostBack="true" OnCheckedChanged="rbDevamsizlikSayisinaGore_CheckedChanged" />
     <asp:RadioButton ID="rbOgrenciSayisinaGore" runat="server" AutoPostBack="true" OnCheckedChanged="rbOgrenciSayisinaGore_CheckedChanged" />
-    <telerik:RadTabStrip ID="rtsDevamsizlikTakip" runat="server" AutoPostBack="true" OnTabClick="rtsDevamsizlikTakip_TabClick" />
+    <telerik:RadTabStrip ID="rtsDevamsizlikTakip" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsDevamsizlikTakip_TabClick" />
     <telerik:RadMultiPage ID="rmpDevamsizlikTakip" runat="server">
         <telerik:RadPageView ID="pvGenel" runat="server" />
         <telerik:RadPageView ID="pvTureGore" runat="server" />
     </telerik:RadMultiPage>
-    <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
+    <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadGrid ID="grdTablo" runat="server" OnItemDataBound="grdTablo_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -26,8 +26,8 @@
     <telerik:RadButton ID="btnHesapla" runat="server" OnClick="btnHesapla_Click" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <asp:PlaceHolder ID="phGrafik" runat="server" />
-    <telerik:RadTabStrip ID="rtsSeviyelerTur" runat="server" AutoPostBack="true" OnTabClick="rtsSeviyelerTur_TabClick" />
-    <telerik:RadTabStrip ID="rtsSiniflarTur" runat="server" AutoPostBack="true" OnTabClick="rtsSiniflarTur_TabClick" />
+    <telerik:RadTabStrip ID="rtsSeviyelerTur" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyelerTur_TabClick" />
+    <telerik:RadTabStrip ID="rtsSiniflarTur" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSiniflarTur_TabClick" />
     <telerik:RadGrid ID="grdDevamsizlikKod" runat="server" OnItemDataBound="grdDevamsizlikKod_ItemDataBound">
         <MasterTableView>
             <Columns>

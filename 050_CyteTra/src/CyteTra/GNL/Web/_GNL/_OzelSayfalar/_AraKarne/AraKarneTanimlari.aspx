@@ -2,7 +2,22 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadTabStrip ID="rtsAraKarneTanimlari" runat="server" />
+    <telerik:RadTabStrip ID="rtsAraKarneTanimlari" runat="server" MultiPageID="rmpAraKarneTanimlari">
+        <Tabs>
+            <telerik:RadTab PageViewID="rpvDersListesi" />
+            <telerik:RadTab PageViewID="rpvDersTanimi" />
+            <telerik:RadTab PageViewID="rpvDonemListesi" />
+            <telerik:RadTab PageViewID="prvDonemTanimi" />
+            <telerik:RadTab PageViewID="rpvPuanKategoriListesi" />
+            <telerik:RadTab PageViewID="rpvPuanKategoriTanimi" />
+            <telerik:RadTab PageViewID="rpvDersYetenekListesi" />
+            <telerik:RadTab PageViewID="rpvDersYetenekTanimlama" />
+            <telerik:RadTab PageViewID="rpvDersPuanTurListesi" />
+            <telerik:RadTab PageViewID="rpvDersPuanTuruTanimlama" />
+            <telerik:RadTab PageViewID="rpvGorusDonemleriListesi" />
+            <telerik:RadTab PageViewID="rpvGorusDonemiTanimlama" />
+        </Tabs>
+    </telerik:RadTabStrip>
     <telerik:RadMultiPage ID="rmpAraKarneTanimlari" runat="server">
         <telerik:RadPageView ID="rpvDersListesi" runat="server" />
         <telerik:RadPageView ID="rpvDersTanimi" runat="server" />
