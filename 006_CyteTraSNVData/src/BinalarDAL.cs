@@ -106,10 +106,9 @@ namespace CyteTra.SNV.Data
         public void Kaydet(Bina bina)
         {
             DbCommand command = GetStoredProcCommand(PROCEDURE_SAVE);
-            // Unlike Save, the Guid values go in as they are, as input-only parameters with no
-            // transaction, so the key stays whatever the caller set on bina and nothing is
-            // returned.
-            AddInParameter(command, FIELD_BINAID, DbType.Guid, bina.BinaID);
+            // Unlike Save, the Guid values go in as they are, with no transaction, so the key
+            // stays whatever the caller set on bina and nothing is read back.
+            AddParameter(command, FIELD_BINAID, DbType.Guid, ParameterDirection.InputOutput, FIELD_BINAID, DataRowVersion.Default, bina.BinaID); // was AddInParameter: the procedure's key is INOUT, as Save gives it
             AddInParameter(command, FIELD_OKULID, DbType.Guid, bina.OkulID);
             AddInParameter(command, FIELD_ACIKLAMA, DbType.String, bina.Aciklama);
             ExecuteNonQuery(command);

@@ -84,7 +84,7 @@ namespace CyteTra.SNV.Data
         {
             DbCommand dbCommand = GetStoredProcCommand(PROCEDURE_SAVE);
 
-            AddInParameter(dbCommand, FIELD_KATID, DbType.Guid, k.KatID);
+            AddParameter(dbCommand, FIELD_KATID, DbType.Guid, ParameterDirection.InputOutput, FIELD_KATID, DataRowVersion.Default, k.KatID); // was AddInParameter: the procedure's key is INOUT, as Save gives it
             AddInParameter(dbCommand, FIELD_BINAID, DbType.Guid, k.BinaID);
             AddInParameter(dbCommand, FIELD_ACIKLAMA, DbType.String, k.Aciklama);
 

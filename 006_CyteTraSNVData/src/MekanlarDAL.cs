@@ -219,7 +219,7 @@ namespace CyteTra.SNV.Data
         {
             DbCommand command = GetStoredProcCommand(PROCEDURE_SAVE);
 
-            this.AddInParameter(command, this.FIELD_MEKANID, DbType.Guid, mekan.MekanID);
+            this.AddParameter(command, this.FIELD_MEKANID, DbType.Guid, ParameterDirection.InputOutput, this.FIELD_MEKANID, DataRowVersion.Default, mekan.MekanID); // was AddInParameter: the procedure's key is INOUT, as Save gives it
             this.AddInParameter(command, this.FIELD_KATID, DbType.Guid, mekan.KatID);
             this.AddInParameter(command, this.FIELD_MEKANTURID, DbType.Int32, mekan.MekanTurID);
             this.AddInParameter(command, this.FIELD_MEKANKODU, DbType.String, mekan.MekanKodu);

@@ -1,0 +1,86 @@
+-- SinavYeriPlanlariDAL (SNV_SinavYeriPlanlari): named plans of exam places, each a set of rooms
+-- (SNV_SinavYeriPlanMekanlari); an exam takes plans (SNV_SinavPlanlari). The seats of a room that
+-- the plans use (SiraNo, isKapali) stand in SNV_SinavYeriMekanSiralari, which the DALs' own SQL reads.
+
+CREATE TABLE IF NOT EXISTS SNV_SinavYeriPlanlari (
+  SinavYeriPlanID CHAR(36) NOT NULL PRIMARY KEY,
+  PlanAciklama VARCHAR(500) NULL
+);
+
+CREATE TABLE IF NOT EXISTS SNV_SinavYeriPlanMekanlari (
+  SinavYeriPlanMekanID CHAR(36) NOT NULL PRIMARY KEY,
+  SinavYeriPlanID CHAR(36) NOT NULL,
+  MekanID CHAR(36) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS SNV_SinavYeriMekanSiralari (
+  SinavYeriMekanSiraID CHAR(36) NOT NULL PRIMARY KEY,
+  MekanID CHAR(36) NOT NULL,
+  SiraNo INT NOT NULL,
+  isKapali TINYINT(1) NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- Save: inserts the plan (a new key when none is given) or updates it; the key goes back.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanlari_Save(INOUT SinavYeriPlanID CHAR(36), IN PlanAciklama VARCHAR(500))
+BEGIN
+  IF SinavYeriPlanID IS NULL THEN SET SinavYeriPlanID = UUID(); END IF;
+  INSERT INTO SNV_SinavYeriPlanlari (SinavYeriPlanID, PlanAciklama) VALUES (SinavYeriPlanID, PlanAciklama)
+    ON DUPLICATE KEY UPDATE PlanAciklama = VALUES(PlanAciklama);
+END //
+
+-- base getByID.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanlari_Get(IN SinavYeriPlanID CHAR(36))
+BEGIN
+  SELECT P.* FROM SNV_SinavYeriPlanlari P WHERE P.SinavYeriPlanID = SinavYeriPlanID;
+END //
+
+-- base delete: the plan with its rooms.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanlari_Delete(IN SinavYeriPlanID CHAR(36))
+BEGIN
+  DELETE FROM SNV_SinavYeriPlanMekanlari WHERE SNV_SinavYeriPlanMekanlari.SinavYeriPlanID = SinavYeriPlanID;
+  DELETE FROM SNV_SinavPlanlari WHERE SNV_SinavPlanlari.SinavYeriPlanID = SinavYeriPlanID;
+  DELETE FROM SNV_SinavYeriPlanlari WHERE SNV_SinavYeriPlanlari.SinavYeriPlanID = SinavYeriPlanID;
+END //
+
+-- Find: every plan by name.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanlari_Find()
+BEGIN
+  SELECT P.* FROM SNV_SinavYeriPlanlari P ORDER BY P.PlanAciklama;
+END //
+
+-- FindPlanlarWithMekan: every plan with its rooms' names ("Plan (Oda 1, Oda 2)").
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanlari_FindWithMekanlar()
+BEGIN
+  SELECT P.SinavYeriPlanID,
+         CONCAT(P.PlanAciklama, ' (', IFNULL((SELECT GROUP_CONCAT(M.MekanAciklama ORDER BY M.MekanAciklama SEPARATOR ', ')
+           FROM SNV_SinavYeriPlanMekanlari PM INNER JOIN SNV_Mekanlar M ON M.MekanID = PM.MekanID
+           WHERE PM.SinavYeriPlanID = P.SinavYeriPlanID), 'Atanmamış'), ')') AS PlanAciklama
+    FROM SNV_SinavYeriPlanlari P
+    ORDER BY P.PlanAciklama;
+END //
+
+-- GetPlanMekanBySinavYeriPlanID: the plan's rooms.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanMekanlari_GetBySinavYeriPlanID(IN SinavYeriPlanID CHAR(36))
+BEGIN
+  SELECT PM.SinavYeriPlanMekanID, PM.SinavYeriPlanID, PM.MekanID, M.MekanKodu, M.MekanAciklama, M.Kapasite
+    FROM SNV_SinavYeriPlanMekanlari PM INNER JOIN SNV_Mekanlar M ON M.MekanID = PM.MekanID
+    WHERE PM.SinavYeriPlanID = SinavYeriPlanID
+    ORDER BY M.MekanAciklama;
+END //
+
+-- SaveXML: <Mekanlar><Mekan MekanID=".."/>...</Mekanlar>: the plan's rooms become exactly those listed.
+CREATE PROCEDURE PRC_SNV_SinavYeriPlanMekanlari_SaveXML(IN SinavYeriPlanID CHAR(36), IN XML LONGTEXT)
+BEGIN
+  DECLARE n INT DEFAULT ExtractValue(XML, 'count(//*[@MekanID])');
+  DECLARE i INT DEFAULT 1;
+  DELETE FROM SNV_SinavYeriPlanMekanlari WHERE SNV_SinavYeriPlanMekanlari.SinavYeriPlanID = SinavYeriPlanID;
+  WHILE i <= n DO
+    INSERT INTO SNV_SinavYeriPlanMekanlari (SinavYeriPlanMekanID, SinavYeriPlanID, MekanID)
+      VALUES (UUID(), SinavYeriPlanID, ExtractValue(XML, CONCAT('//*[@MekanID][', i, ']/@MekanID')));
+    SET i = i + 1;
+  END WHILE;
+END //
+
+DELIMITER ;
