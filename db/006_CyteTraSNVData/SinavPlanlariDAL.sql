@@ -8,10 +8,11 @@ CREATE TABLE IF NOT EXISTS SNV_SinavPlanlari (
 
 DELIMITER //
 
--- Save: inserts the exam's plan (a new key when none is given) or updates it.
-CREATE PROCEDURE PRC_SNV_SinavPlanlari_Save(IN SinavPlanID CHAR(36), IN SinavID CHAR(36), IN SinavYeriPlanID CHAR(36))
+-- Save: inserts the exam's plan (a new key when none is given) or updates it; the key goes back.
+CREATE PROCEDURE PRC_SNV_SinavPlanlari_Save(INOUT SinavPlanID CHAR(36), IN SinavID CHAR(36), IN SinavYeriPlanID CHAR(36))
 BEGIN
-  INSERT INTO SNV_SinavPlanlari (SinavPlanID, SinavID, SinavYeriPlanID) VALUES (IFNULL(SinavPlanID, UUID()), SinavID, SinavYeriPlanID)
+  IF SinavPlanID IS NULL THEN SET SinavPlanID = UUID(); END IF;
+  INSERT INTO SNV_SinavPlanlari (SinavPlanID, SinavID, SinavYeriPlanID) VALUES (SinavPlanID, SinavID, SinavYeriPlanID)
     ON DUPLICATE KEY UPDATE SinavID = VALUES(SinavID), SinavYeriPlanID = VALUES(SinavYeriPlanID);
 END //
 

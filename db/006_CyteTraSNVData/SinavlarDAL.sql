@@ -63,6 +63,16 @@ CREATE TABLE IF NOT EXISTS SNV_Sinavlar (
 
 DELIMITER //
 
+-- Helpers for the SNV/SB/OD/KA procedures: a computed 0/1 column comes back from MariaDB as a
+-- BIGINT or INT, a count as a BIGINT; where the callers unbox such a column as bool or int (as
+-- SQL Server's bit and int gave them), it goes through these, whose result columns are TINYINT(1)
+-- (read as bool) and INT.
+CREATE FUNCTION FN_SNV_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC
+RETURN CASE WHEN Deger IS NULL THEN NULL WHEN Deger <> 0 THEN 1 ELSE 0 END //
+
+CREATE FUNCTION FN_SNV_Int(Deger BIGINT) RETURNS INT DETERMINISTIC
+RETURN Deger //
+
 -- Save: inserts the exam (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_SNV_Sinavlar_Save(INOUT SinavID CHAR(36), IN OkulID CHAR(36), IN OkulOgretmenID CHAR(36),
   IN SinavTurID INT, IN SeviyeID INT, IN SinavUygulamaSekliID INT, IN KitapcikTurID INT, IN SinavKodu VARCHAR(100),
@@ -307,7 +317,7 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForKurumOkulYoneticisi(IN OkulOgretmenID C
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          SV.SeviyeKodu, SV.SeviyeAdi,
-         CASE WHEN EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID) THEN 1 ELSE 0 END AS isNotAktarildi,
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible
     FROM SNV_Sinavlar S
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
@@ -326,7 +336,7 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForOgretmen(IN OkulOgretmenID CHAR(36), IN
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          SV.SeviyeKodu, SV.SeviyeAdi,
-         CASE WHEN EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID) THEN 1 ELSE 0 END AS isNotAktarildi,
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible
     FROM SNV_Sinavlar S
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
@@ -349,7 +359,7 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForOgrenci(IN OkulOgretmenID CHAR(36), IN 
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          SV.SeviyeKodu, SV.SeviyeAdi,
-         CASE WHEN EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID) THEN 1 ELSE 0 END AS isNotAktarildi,
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible, SOG.SinavOgrenciID
     FROM SNV_SinavOgrencileri SOG
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID
