@@ -681,7 +681,7 @@ BEGIN
 END //
 
 -- FindByOgrenciNoForOptikDosyaEditXml: the school's students of the level and year whose school
--- number is in the optical file's rows (<Nodes><Dugum Sira=".." OgrenciNo=".."/>).
+-- number is in the optical file's rows (<Nodes><Dugum Sira=".." OgrenciNumarasi=".."/>).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_FindByOgrenciNo_ForOptikDosyaEdit_Xml(IN XMLData LONGTEXT, IN SeviyeID INT, IN OkulID CHAR(36),
   IN EgitimYilID INT)
 BEGIN
@@ -690,7 +690,7 @@ BEGIN
   CREATE OR REPLACE TEMPORARY TABLE TmpNo (Sira BIGINT, OgrenciNo BIGINT);
   WHILE i <= n DO
     INSERT INTO TmpNo VALUES (ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@Sira')),
-      NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@OgrenciNo')), ''));
+      NULLIF(ExtractValue(XMLData, CONCAT('//Dugum[', i, ']/@OgrenciNumarasi')), ''));
     SET i = i + 1;
   END WHILE;
   SELECT T.Sira, T.OgrenciNo, K.KisiID, OS.OgrenciID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,

@@ -459,35 +459,39 @@ BEGIN
   UPDATE SNV_SinavSorulari SET SNV_SinavSorulari.AcikUcluCevap = AcikUcluCevap WHERE SNV_SinavSorulari.SoruID = SoruID;
 END //
 
--- SinavlarCreateForDisaridanAlinanKonular: <Dersler><Ders SinavDersID=".." SoruSayisi=".."/></Dersler>
--- (topics taken from outside): for each lesson, as many questions as it asks for are created in
--- the question bank (SoruSecenekSayisi choices each, written by SinaviAcanKisiID) and put on the
--- exam's lesson, numbered after its last question.
+-- SinavlarCreateForDisaridanAlinanKonular: the lesson list of the lesson page (<DERSLER><DERS
+-- SinavID SinavKategoriID BolumKategoriID SinavDersSabitID SinavDersID DersHavuzuID DersSoruSayisi
+-- .../></DERSLER>, as for PRC_SNV_SinavDersleri_SaveXML_WithSinavKategorileri) for an exam whose
+-- topics are not taken from the question bank: the lessons are saved as there, then each lesson is
+-- given questions up to its question count: empty questions of the bank with SoruSecenekSayisi
+-- choices (A, B, C ...), written by SinaviAcanKisiID, numbered after the lesson's last question.
 CREATE PROCEDURE PRC_SNV_Sinavlar_CreateForDisaridanAlinanKonular(IN DerslerXML LONGTEXT, IN SinaviAcanKisiID CHAR(36),
   IN SoruSecenekSayisi SMALLINT)
 BEGIN
-  DECLARE n INT DEFAULT ExtractValue(DerslerXML, 'count(//Ders)');
-  DECLARE i INT DEFAULT 1;
-  DECLARE j INT;
-  DECLARE k INT;
-  DECLARE adet INT;
+  DECLARE bitti INT DEFAULT 0;
   DECLARE ders CHAR(36);
   DECLARE sinav CHAR(36);
-  DECLARE soru CHAR(36);
+  DECLARE eksik INT;
   DECLARE sira INT;
-  WHILE i <= n DO
-    SET ders = NULLIF(ExtractValue(DerslerXML, CONCAT('//Ders[', i, ']/@SinavDersID')), '');
-    IF ders IS NULL THEN SET ders = NULLIF(ExtractValue(DerslerXML, CONCAT('//Ders[', i, ']/SinavDersID')), ''); END IF;
-    SET adet = CAST(NULLIF(ExtractValue(DerslerXML, CONCAT('//Ders[', i, ']/@SoruSayisi')), '') AS INT);
-    IF adet IS NULL THEN SET adet = CAST(NULLIF(ExtractValue(DerslerXML, CONCAT('//Ders[', i, ']/SoruSayisi')), '') AS INT); END IF;
-    SELECT SK.SinavID INTO sinav FROM SNV_SinavDersleri SD INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
-      WHERE SD.SinavDersID = ders;
-    SELECT IFNULL(MAX(SS.Sira), 0) INTO sira FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = ders;
+  DECLARE j INT;
+  DECLARE k INT;
+  DECLARE soru CHAR(36);
+  DECLARE c CURSOR FOR
+    SELECT SD.SinavDersID, SK.SinavID, SD.DersSoruSayisi - (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID),
+           (SELECT IFNULL(MAX(SS.Sira), 0) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID)
+      FROM SNV_SinavDersleri SD INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
+      WHERE SK.SinavID = NULLIF(ExtractValue(DerslerXML, '//DERS[1]/@SinavID'), '');
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET bitti = 1;
+  CALL PRC_SNV_SinavDersleri_SaveXML_WithSinavKategorileri(DerslerXML);
+  OPEN c;
+  oku: LOOP
+    FETCH c INTO ders, sinav, eksik, sira;
+    IF bitti = 1 THEN LEAVE oku; END IF;
     SET j = 1;
-    WHILE j <= IFNULL(adet, 0) DO
+    WHILE j <= eksik DO
       SET soru = UUID();
-      INSERT INTO SB_Sorular (SoruID, SoruTurID, KisiID, SecenekSayisi, OlusturmaTarihi, isAktif)
-        VALUES (soru, 1, SinaviAcanKisiID, SoruSecenekSayisi, NOW(), 1);
+      INSERT INTO SB_Sorular (SoruID, SoruTurID, SoruDurumID, isAktif, SoruTarihi, OgretmenID)
+        VALUES (soru, 1, 1, 1, NOW(), SinaviAcanKisiID);
       SET k = 1;
       WHILE k <= IFNULL(SoruSecenekSayisi, 0) DO
         INSERT INTO SB_SoruCevaplari (SoruCevaplariID, SoruID, Sira, CevapIcerik) VALUES (UUID(), soru, k, CHAR(64 + k));
@@ -497,8 +501,8 @@ BEGIN
         VALUES (UUID(), sinav, soru, ders, 1, sira + j);
       SET j = j + 1;
     END WHILE;
-    SET i = i + 1;
-  END WHILE;
+  END LOOP;
+  CLOSE c;
 END //
 
 -- GetOkulSinavDurum: the answers of a class's students in one lesson of the exam, one row per
