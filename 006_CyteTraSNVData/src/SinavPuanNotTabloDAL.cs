@@ -20,16 +20,16 @@ namespace CyteTra.SNV.Data
         #region Tablo Ad ve Alan Adları
         /// <summary>
         /// Save looks up its dictionary by these exact strings, so the caller's keys must match
-        /// them character for character, trailing spaces included.
+        /// them character for character.
         /// </summary>
-        public readonly string FIELD_PUANNOTID = "PuanNotID ";
-        public readonly string FIELD_EGITIMYILID = "EgitimYilID ";
-        public readonly string FIELD_KURUMGRUPID = "KurumGrupID ";
-        public readonly string FIELD_NOTU = "Notu ";
-        public readonly string FIELD_BASLANGICPUAN = "BaslangicPuan ";
-        public readonly string FIELD_BITISPUAN = "BitisPuan ";
+        public readonly string FIELD_PUANNOTID = "PuanNotID"; // was "PuanNotID ": the parameter and column names have no trailing space
+        public readonly string FIELD_EGITIMYILID = "EgitimYilID"; // was "EgitimYilID ": the parameter and column names have no trailing space
+        public readonly string FIELD_KURUMGRUPID = "KurumGrupID"; // was "KurumGrupID ": the parameter and column names have no trailing space
+        public readonly string FIELD_NOTU = "Notu"; // was "Notu ": the parameter and column names have no trailing space
+        public readonly string FIELD_BASLANGICPUAN = "BaslangicPuan"; // was "BaslangicPuan ": the parameter and column names have no trailing space
+        public readonly string FIELD_BITISPUAN = "BitisPuan"; // was "BitisPuan ": the parameter and column names have no trailing space
 
-        public readonly string FIELD_SIRA = "Sira ";
+        public readonly string FIELD_SIRA = "Sira"; // was "Sira ": the parameter and column names have no trailing space
         public readonly string FIELD_ACIKLAMA = "Aciklama";
         private const string TABLE_NAME = "SNV_PuanNotTablolari";
         #endregion
