@@ -155,7 +155,7 @@ BEGIN
  SS.SoruID, SS.SinavDersID, SS.SoruPuani, SS.SinavSoruDurumID, SS.AcikUcluCevap, SR.SoruTurID, SR.BilgisayarNo, SR.DugumID,
  FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
  IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi, ROW_NUMBER() OVER (ORDER BY KS.Sira) AS RowNumber,
-    C.SinavOgrenciSoruCevapID, C.SinavKitapcikSoruCevapSiraID, C.OgrenciYaniti AS OgrenciCevap, C.AcikUcluOgrenciYaniti, C.isDogru, C.AldigiPuan,
+    C.SinavOgrenciSoruCevapID, C.SinavKitapcikSoruCevapSiraID, CONVERT(C.OgrenciYaniti USING utf8mb4) AS OgrenciCevap, C.AcikUcluOgrenciYaniti, C.isDogru, C.AldigiPuan,
     FN_SNV_Bit(C.SinavOgrenciSoruCevapID IS NOT NULL) AS IsCevaplamis
   FROM SNV_SinavKitapcikSorulari KS
   INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID

@@ -17,13 +17,13 @@ DELIMITER //
 
 -- Save: inserts the booklet (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_SNV_SinavKitapciklari_Save(INOUT SinavKitapcikID CHAR(36), IN SinavID CHAR(36), IN KitapcikTurID INT,
-  IN KitapcikAdi VARCHAR(100), IN KitapcikAciklamasi VARCHAR(500), IN OlusturulmaTarihi DATETIME)
+  IN KitapcikAdi VARCHAR(100), IN KitapcikAciklamasi VARCHAR(500), IN OlusturulmaTarihi DATETIME, IN KitapcikIcerigi LONGBLOB)
 BEGIN
   IF SinavKitapcikID IS NULL THEN SET SinavKitapcikID = UUID(); END IF;
-  INSERT INTO SNV_SinavKitapciklari (SinavKitapcikID, SinavID, KitapcikTurID, KitapcikAdi, KitapcikAciklamasi, OlusturulmaTarihi)
-    VALUES (SinavKitapcikID, SinavID, KitapcikTurID, KitapcikAdi, KitapcikAciklamasi, IFNULL(OlusturulmaTarihi, NOW()))
+  INSERT INTO SNV_SinavKitapciklari (SinavKitapcikID, SinavID, KitapcikTurID, KitapcikAdi, KitapcikAciklamasi, OlusturulmaTarihi, KitapcikIcerigi)
+    VALUES (SinavKitapcikID, SinavID, KitapcikTurID, KitapcikAdi, KitapcikAciklamasi, IFNULL(OlusturulmaTarihi, NOW()), KitapcikIcerigi)
   ON DUPLICATE KEY UPDATE SinavID = VALUES(SinavID), KitapcikTurID = VALUES(KitapcikTurID), KitapcikAdi = VALUES(KitapcikAdi),
-    KitapcikAciklamasi = VALUES(KitapcikAciklamasi), OlusturulmaTarihi = VALUES(OlusturulmaTarihi);
+    KitapcikAciklamasi = VALUES(KitapcikAciklamasi), OlusturulmaTarihi = VALUES(OlusturulmaTarihi), KitapcikIcerigi = VALUES(KitapcikIcerigi);
 END //
 
 -- base getByID: the booklet.

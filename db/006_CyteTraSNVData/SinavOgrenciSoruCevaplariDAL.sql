@@ -1,7 +1,8 @@
 -- SinavOgrenciSoruCevaplariDAL (SNV_SinavOgrenciSoruCevaplari): a student's answer to a question of
 -- the exam: the choice marked (SinavKitapcikSoruCevapSiraID: its place in the student's booklet),
 -- its letter (OgrenciYaniti), whether it is right, the score it got, the time spent on it and the
--- answer to an open-ended question. The answer lists are XML built by SNV_XMLConverter: either
+-- answer to an open-ended question. OgrenciYaniti is binary (the DAL sends it as an image); the
+-- letter of the choice marked is kept in it as text when no answer is sent, and read back as text. The answer lists are XML built by SNV_XMLConverter: either
 -- <Nodes><Dugum SinavOgrenciSoruCevapID SinavOgrenciID SinavSoruID SinavKitapcikSoruCevapSiraID
 -- isDogru AldigiPuan/></Nodes> or, for optical forms and written exams, the short form
 -- <Nodes><M A=key B=SinavOgrenciID C=SinavSoruID D=SinavKitapcikSoruCevapSiraID E=isDogru H=AldigiPuan
@@ -15,7 +16,7 @@ CREATE TABLE IF NOT EXISTS SNV_SinavOgrenciSoruCevaplari (
   SinavSoruID CHAR(36) NOT NULL,
   AldigiPuan DECIMAL(9,3) NULL,
   isDogru TINYINT(1) NULL,
-  OgrenciYaniti VARCHAR(10) NULL,
+  OgrenciYaniti LONGBLOB NULL,
   Sure INT NULL,
   AcikUcluOgrenciYaniti VARCHAR(4000) NULL,
   KEY IX_SNV_SinavOgrenciSoruCevaplari_Ogrenci (SinavOgrenciID, SinavSoruID)
@@ -72,15 +73,16 @@ END //
 
 -- Save: inserts the answer (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_SNV_SinavOgrenciSoruCevaplari_Save(INOUT SinavOgrenciSoruCevapID CHAR(36), IN SinavKitapcikSoruCevapSiraID CHAR(36),
-  IN SinavOgrenciID CHAR(36), IN SinavSoruID CHAR(36), IN AldigiPuan DECIMAL(9,3), IN isDogru TINYINT(1), IN Sure INT,
-  IN AcikUcluOgrenciYaniti VARCHAR(4000))
+  IN SinavOgrenciID CHAR(36), IN SinavSoruID CHAR(36), IN AldigiPuan DECIMAL(9,3), IN isDogru TINYINT(1), IN OgrenciYaniti LONGBLOB,
+  IN Sure INT, IN AcikUcluOgrenciYaniti VARCHAR(4000))
 BEGIN
   IF SinavOgrenciSoruCevapID IS NULL THEN SET SinavOgrenciSoruCevapID = UUID(); END IF;
   INSERT INTO SNV_SinavOgrenciSoruCevaplari (SinavOgrenciSoruCevapID, SinavKitapcikSoruCevapSiraID, SinavOgrenciID, SinavDersID, SinavSoruID,
       AldigiPuan, isDogru, OgrenciYaniti, Sure, AcikUcluOgrenciYaniti)
     VALUES (SinavOgrenciSoruCevapID, SinavKitapcikSoruCevapSiraID, SinavOgrenciID,
       (SELECT SS.SinavDersID FROM SNV_SinavSorulari SS WHERE SS.SinavSoruID = SinavSoruID), SinavSoruID, AldigiPuan, isDogru,
-      (SELECT CHAR(64 + CS.CevapSiklariSirasi) FROM SNV_SinavKitapcikSoruCevapSiralari CS WHERE CS.SinavKitapcikSoruCevapSiraID = SinavKitapcikSoruCevapSiraID),
+      IFNULL(OgrenciYaniti, (SELECT CHAR(64 + CS.CevapSiklariSirasi) FROM SNV_SinavKitapcikSoruCevapSiralari CS
+                             WHERE CS.SinavKitapcikSoruCevapSiraID = SinavKitapcikSoruCevapSiraID)),
       Sure, AcikUcluOgrenciYaniti)
   ON DUPLICATE KEY UPDATE SinavKitapcikSoruCevapSiraID = VALUES(SinavKitapcikSoruCevapSiraID), AldigiPuan = VALUES(AldigiPuan),
     isDogru = VALUES(isDogru), OgrenciYaniti = VALUES(OgrenciYaniti), Sure = VALUES(Sure), AcikUcluOgrenciYaniti = VALUES(AcikUcluOgrenciYaniti);
@@ -89,7 +91,7 @@ END //
 -- SaveForOnlineSinav: an online exam's answer; the time spent adds up over the visits to the question.
 CREATE PROCEDURE PRC_SNV_SinavOgrenciSoruCevaplari_SaveForOnlineSinav(INOUT SinavOgrenciSoruCevapID CHAR(36),
   IN SinavKitapcikSoruCevapSiraID CHAR(36), IN SinavOgrenciID CHAR(36), IN SinavSoruID CHAR(36), IN AldigiPuan DECIMAL(9,3),
-  IN isDogru TINYINT(1), IN Sure INT)
+  IN isDogru TINYINT(1), IN OgrenciYaniti LONGBLOB, IN Sure INT)
 BEGIN
   IF SinavOgrenciSoruCevapID IS NULL THEN
     SET SinavOgrenciSoruCevapID = (SELECT C.SinavOgrenciSoruCevapID FROM SNV_SinavOgrenciSoruCevaplari C
@@ -100,7 +102,8 @@ BEGIN
       AldigiPuan, isDogru, OgrenciYaniti, Sure)
     VALUES (SinavOgrenciSoruCevapID, SinavKitapcikSoruCevapSiraID, SinavOgrenciID,
       (SELECT SS.SinavDersID FROM SNV_SinavSorulari SS WHERE SS.SinavSoruID = SinavSoruID), SinavSoruID, AldigiPuan, isDogru,
-      (SELECT CHAR(64 + CS.CevapSiklariSirasi) FROM SNV_SinavKitapcikSoruCevapSiralari CS WHERE CS.SinavKitapcikSoruCevapSiraID = SinavKitapcikSoruCevapSiraID),
+      IFNULL(OgrenciYaniti, (SELECT CHAR(64 + CS.CevapSiklariSirasi) FROM SNV_SinavKitapcikSoruCevapSiralari CS
+                             WHERE CS.SinavKitapcikSoruCevapSiraID = SinavKitapcikSoruCevapSiraID)),
       Sure)
   ON DUPLICATE KEY UPDATE SinavKitapcikSoruCevapSiraID = VALUES(SinavKitapcikSoruCevapSiraID), AldigiPuan = VALUES(AldigiPuan),
     isDogru = VALUES(isDogru), OgrenciYaniti = VALUES(OgrenciYaniti), Sure = IFNULL(SNV_SinavOgrenciSoruCevaplari.Sure, 0) + IFNULL(VALUES(Sure), 0);
@@ -180,7 +183,7 @@ END //
 CREATE PROCEDURE PRC_OD_OgrenciSonuclariDersBazinda_GetBySinavOgrenciID(IN SinavOgrenciID CHAR(36), IN SinavDersID CHAR(36))
 BEGIN
   SELECT KS.Sira AS SoruSira, SS.SinavSoruID, KD.DugumAciklama AS DugumKoken, FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevapSira,
-         C.OgrenciYaniti AS OgrenciCevabi, C.isDogru, C.AldigiPuan, SS.SoruPuani, C.Sure, C.AcikUcluOgrenciYaniti
+         CONVERT(C.OgrenciYaniti USING utf8mb4) AS OgrenciCevabi, C.isDogru, C.AldigiPuan, SS.SoruPuani, C.Sure, C.AcikUcluOgrenciYaniti
     FROM SNV_SinavOgrencileri SOG
     INNER JOIN SNV_SinavKitapcikSorulari KS ON KS.SinavKitapcikID = IFNULL((SELECT DK.SinavKitapcikID FROM SNV_SinavOgrenciDersKitapciklari DK
         WHERE DK.SinavOgrenciID = SOG.SinavOgrenciID AND DK.SinavDersID = SinavDersID LIMIT 1), SOG.SinavKitapcikID)

@@ -15,13 +15,13 @@ DELIMITER //
 
 -- Save: inserts the file's row (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_SNV_SinavOptikDosyalari_Save(INOUT SinavOptikDosyaID CHAR(36), IN SinavOkulID CHAR(36), IN SinavOptikFormID CHAR(36),
-  IN OptikDosyaAdi VARCHAR(500), IN isDegerlendirildi TINYINT(1))
+  IN OptikDosyaAdi VARCHAR(500), IN OptikDosya LONGBLOB, IN isDegerlendirildi TINYINT(1))
 BEGIN
   IF SinavOptikDosyaID IS NULL THEN SET SinavOptikDosyaID = UUID(); END IF;
-  INSERT INTO SNV_SinavOptikDosyalari (SinavOptikDosyaID, SinavOkulID, SinavOptikFormID, OptikDosyaAdi, isDegerlendirildi)
-    VALUES (SinavOptikDosyaID, SinavOkulID, SinavOptikFormID, OptikDosyaAdi, IFNULL(isDegerlendirildi, 0))
+  INSERT INTO SNV_SinavOptikDosyalari (SinavOptikDosyaID, SinavOkulID, SinavOptikFormID, OptikDosyaAdi, OptikDosya, isDegerlendirildi)
+    VALUES (SinavOptikDosyaID, SinavOkulID, SinavOptikFormID, OptikDosyaAdi, OptikDosya, IFNULL(isDegerlendirildi, 0))
   ON DUPLICATE KEY UPDATE SinavOkulID = VALUES(SinavOkulID), SinavOptikFormID = VALUES(SinavOptikFormID),
-    OptikDosyaAdi = VALUES(OptikDosyaAdi), isDegerlendirildi = VALUES(isDegerlendirildi);
+    OptikDosyaAdi = VALUES(OptikDosyaAdi), OptikDosya = VALUES(OptikDosya), isDegerlendirildi = VALUES(isDegerlendirildi);
 END //
 
 -- base getByID.

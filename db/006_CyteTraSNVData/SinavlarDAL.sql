@@ -522,7 +522,7 @@ BEGIN
   CREATE OR REPLACE TEMPORARY TABLE TmpSinavDurum AS
     SELECT SOG.SinavOgrenciID, SOG.OgrenciNumarasi AS No, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
            IFNULL(SN.SinifAdi, SOG.SinifKodu) AS SinifAdi, SKT.KitapcikTurID AS Kitapcik, SKT.KitapcikAdi,
-           KS.Sira AS SoruNo, C.OgrenciYaniti AS Cevap
+           KS.Sira AS SoruNo, CONVERT(C.OgrenciYaniti USING utf8mb4) AS Cevap
       FROM SNV_SinavOkullari SO
       INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOkulID = SO.SinavOkulID
       INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = SOG.OgrenciSeviyeID

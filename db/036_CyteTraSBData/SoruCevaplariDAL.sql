@@ -1,0 +1,57 @@
+-- SoruCevaplariDAL (SB_SoruCevaplari): the answer choices of a bank question in their own order
+-- (Sira 1, 2, ... = A, B, ...) with their content; which one is right is marked in
+-- SB_SoruIcerikleri (isDogru). (Its delete procedure name for a question is empty in the DAL.)
+
+CREATE TABLE IF NOT EXISTS SB_SoruCevaplari (
+  SoruCevaplariID CHAR(36) NOT NULL PRIMARY KEY,
+  SoruID CHAR(36) NOT NULL,
+  Sira INT NULL,
+  CevapIcerik LONGBLOB NULL,
+  KEY IX_SB_SoruCevaplari_Soru (SoruID)
+);
+
+DELIMITER //
+
+-- Save: inserts the choice (a new key when none is given) or updates it; the key goes back.
+CREATE PROCEDURE PRC_SB_SoruCevaplari_Save(INOUT SoruCevaplariID CHAR(36), IN SoruID CHAR(36), IN Sira INT)
+BEGIN
+  IF SoruCevaplariID IS NULL THEN SET SoruCevaplariID = UUID(); END IF;
+  INSERT INTO SB_SoruCevaplari (SoruCevaplariID, SoruID, Sira) VALUES (SoruCevaplariID, SoruID, Sira)
+    ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), Sira = VALUES(Sira);
+END //
+
+-- base getByID.
+CREATE PROCEDURE PRC_SB_SoruCevaplari_Get(IN SoruCevaplariID CHAR(36))
+BEGIN
+  SELECT C.* FROM SB_SoruCevaplari C WHERE C.SoruCevaplariID = SoruCevaplariID;
+END //
+
+-- base delete: the choice with its content.
+CREATE PROCEDURE PRC_SB_SoruCevaplari_Delete(IN SoruCevaplariID CHAR(36))
+BEGIN
+  DELETE FROM SB_SoruIcerikleri WHERE SB_SoruIcerikleri.SoruCevaplariID = SoruCevaplariID;
+  DELETE FROM SB_SoruCevaplari WHERE SB_SoruCevaplari.SoruCevaplariID = SoruCevaplariID;
+END //
+
+-- Find: the question's choices in order, with their letter and isDogru.
+CREATE PROCEDURE PRC_SB_SoruCevaplari_Find(IN SoruID CHAR(36))
+BEGIN
+  SELECT C.SoruCevaplariID, C.SoruID, C.Sira, C.CevapIcerik, CHAR(64 + C.Sira) AS Harf,
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID AND I.isDogru = 1)) AS isDogru
+    FROM SB_SoruCevaplari C WHERE C.SoruID = SoruID ORDER BY C.Sira;
+END //
+
+-- FindBySinavKitapcikSoruID: the choices of the exam booklet's question in the booklet's order
+-- (CevapSiklariSirasi), with their content and isDogru.
+CREATE PROCEDURE PRC_SB_SoruCevaplari_FindBySinavKitapcikSoruID(IN SinavKitapcikSoruID CHAR(36))
+BEGIN
+  SELECT C.SoruCevaplariID, C.SoruID, C.Sira, C.CevapIcerik, CS.SinavKitapcikSoruCevapSiraID, CS.CevapSiklariSirasi,
+         CHAR(64 + CS.CevapSiklariSirasi) AS Harf,
+         FN_SNV_Bit(EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruCevaplariID = C.SoruCevaplariID AND I.isDogru = 1)) AS isDogru
+    FROM SNV_SinavKitapcikSoruCevapSiralari CS
+    INNER JOIN SB_SoruCevaplari C ON C.SoruCevaplariID = CS.SoruCevaplariID
+    WHERE CS.SinavKitapcikSoruID = SinavKitapcikSoruID
+    ORDER BY CS.CevapSiklariSirasi;
+END //
+
+DELIMITER ;

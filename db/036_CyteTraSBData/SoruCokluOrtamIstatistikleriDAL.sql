@@ -1,0 +1,71 @@
+-- SoruCokluOrtamIstatistikleriDAL (SB_SoruCokluOrtamIstatistikleri): each viewing of a question's
+-- media (by whom, when, from where) with the viewer's comment and vote. (Its delete and find
+-- procedure names are empty in the DAL.)
+
+CREATE TABLE IF NOT EXISTS SB_SoruCokluOrtamIstatistikleri (
+  SoruCokluOrtamIstatistikID CHAR(36) NOT NULL PRIMARY KEY,
+  SoruCokluOrtamIcerikID CHAR(36) NOT NULL,
+  UserID CHAR(36) NULL,
+  IzlenmeTarihi DATETIME NULL,
+  IzleyenIP VARCHAR(50) NULL,
+  Yorumu VARCHAR(4000) NULL,
+  Oy DECIMAL(5,2) NULL
+);
+
+DELIMITER //
+
+-- Save: inserts the viewing (a new key when none is given) or updates it; the key goes back.
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_Save(INOUT SoruCokluOrtamIstatistikID CHAR(36), IN SoruCokluOrtamIcerikID CHAR(36),
+  IN UserID CHAR(36), IN IzlenmeTarihi DATETIME, IN IzleyenIP VARCHAR(50), IN Yorumu VARCHAR(4000), IN Oy DECIMAL(5,2))
+BEGIN
+  IF SoruCokluOrtamIstatistikID IS NULL THEN SET SoruCokluOrtamIstatistikID = UUID(); END IF;
+  INSERT INTO SB_SoruCokluOrtamIstatistikleri (SoruCokluOrtamIstatistikID, SoruCokluOrtamIcerikID, UserID, IzlenmeTarihi, IzleyenIP, Yorumu, Oy)
+    VALUES (SoruCokluOrtamIstatistikID, SoruCokluOrtamIcerikID, UserID, IFNULL(IzlenmeTarihi, NOW()), IzleyenIP, Yorumu, Oy)
+  ON DUPLICATE KEY UPDATE SoruCokluOrtamIcerikID = VALUES(SoruCokluOrtamIcerikID), UserID = VALUES(UserID), IzlenmeTarihi = VALUES(IzlenmeTarihi),
+    IzleyenIP = VALUES(IzleyenIP), Yorumu = VALUES(Yorumu), Oy = VALUES(Oy);
+END //
+
+-- base getByID.
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_Get(IN SoruCokluOrtamIstatistikID CHAR(36))
+BEGIN
+  SELECT I.* FROM SB_SoruCokluOrtamIstatistikleri I WHERE I.SoruCokluOrtamIstatistikID = SoruCokluOrtamIstatistikID;
+END //
+
+-- FindForSearch: the bank's media of the kind whose question's keywords or file name hold Keyword,
+-- one page (PageNumber from 1, PageItemCount rows), each with SiraNo, who sent it and how often it
+-- was viewed, voted and commented on.
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_FindForSearch(IN OkulSoruBankaID CHAR(36), IN CokluOrtamTurID INT, IN Keyword VARCHAR(4000),
+  IN PageNumber INT, IN PageItemCount INT)
+BEGIN
+  SELECT X.* FROM (
+    SELECT ROW_NUMBER() OVER (ORDER BY M.YuklemeTarihi DESC) AS SiraNo, M.SoruCokluOrtamIcerikID, M.SoruID, M.DosyaAdi, M.DosyaUzantisi,
+           M.YuklemeTarihi, M.CokluOrtamTurID, CONCAT(K.Adi, ' ', K.Soyadi) AS GonderenAdiSoyadi,
+           FN_SNV_Int((SELECT COUNT(*) FROM SB_SoruCokluOrtamIstatistikleri I WHERE I.SoruCokluOrtamIcerikID = M.SoruCokluOrtamIcerikID)) AS IzlenmeSayisi,
+           FN_SNV_Int((SELECT COUNT(I.Oy) FROM SB_SoruCokluOrtamIstatistikleri I WHERE I.SoruCokluOrtamIcerikID = M.SoruCokluOrtamIcerikID)) AS OySayisi,
+           (SELECT IFNULL(SUM(I.Oy), 0) FROM SB_SoruCokluOrtamIstatistikleri I WHERE I.SoruCokluOrtamIcerikID = M.SoruCokluOrtamIcerikID) AS ToplamOyPuani,
+           FN_SNV_Int((SELECT COUNT(I.Yorumu) FROM SB_SoruCokluOrtamIstatistikleri I WHERE I.SoruCokluOrtamIcerikID = M.SoruCokluOrtamIcerikID)) AS YorumSayisi
+      FROM SB_SoruCokluOrtamIcerikleri M
+      INNER JOIN SB_Sorular S ON S.SoruID = M.SoruID
+      LEFT JOIN GNL_Kisiler K ON K.KisiID = S.OgretmenID
+      WHERE M.isAktif = 1 AND (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID)
+        AND (IFNULL(CokluOrtamTurID, 0) = 0 OR M.CokluOrtamTurID = CokluOrtamTurID)
+        AND (NULLIF(Keyword, '') IS NULL OR S.AnahtarKelimeler LIKE CONCAT('%', Keyword, '%') OR M.DosyaAdi LIKE CONCAT('%', Keyword, '%'))) X
+  WHERE IFNULL(PageItemCount, 0) = 0 OR X.SiraNo BETWEEN (GREATEST(PageNumber, 1) - 1) * PageItemCount + 1 AND GREATEST(PageNumber, 1) * PageItemCount
+  ORDER BY X.SiraNo;
+END //
+
+-- FindBySoruID: the viewings of the question's media, newest first.
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_FindBySoruID(IN SoruID CHAR(36))
+BEGIN
+  SELECT I.*, CONCAT(K.Adi, ' ', K.Soyadi) AS GonderenAdiSoyadi
+    FROM SB_SoruCokluOrtamIstatistikleri I
+    INNER JOIN SB_SoruCokluOrtamIcerikleri M ON M.SoruCokluOrtamIcerikID = I.SoruCokluOrtamIcerikID
+    LEFT JOIN GNL_Kisiler K ON K.KisiID = I.UserID
+    WHERE M.SoruID = SoruID
+    ORDER BY I.IzlenmeTarihi DESC;
+END //
+
+-- PRC_SB_SoruCokluOrtamIstatistikleri_FindYorumlarBySoruCokluOrtamIcerikID is not here: its name
+-- is longer than the 64 characters MariaDB allows.
+
+DELIMITER ;
