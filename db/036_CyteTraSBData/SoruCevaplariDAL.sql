@@ -13,11 +13,11 @@ CREATE TABLE IF NOT EXISTS SB_SoruCevaplari (
 DELIMITER //
 
 -- Save: inserts the choice (a new key when none is given) or updates it; the key goes back.
-CREATE PROCEDURE PRC_SB_SoruCevaplari_Save(INOUT SoruCevaplariID CHAR(36), IN SoruID CHAR(36), IN Sira INT)
+CREATE PROCEDURE PRC_SB_SoruCevaplari_Save(INOUT SoruCevaplariID CHAR(36), IN SoruID CHAR(36), IN Sira INT, IN CevapIcerik LONGBLOB)
 BEGIN
   IF SoruCevaplariID IS NULL THEN SET SoruCevaplariID = UUID(); END IF;
-  INSERT INTO SB_SoruCevaplari (SoruCevaplariID, SoruID, Sira) VALUES (SoruCevaplariID, SoruID, Sira)
-    ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), Sira = VALUES(Sira);
+  INSERT INTO SB_SoruCevaplari (SoruCevaplariID, SoruID, Sira, CevapIcerik) VALUES (SoruCevaplariID, SoruID, Sira, CevapIcerik)
+    ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), Sira = VALUES(Sira), CevapIcerik = VALUES(CevapIcerik);
 END //
 
 -- base getByID.

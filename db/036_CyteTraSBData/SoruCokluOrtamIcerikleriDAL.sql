@@ -16,13 +16,13 @@ CREATE TABLE IF NOT EXISTS SB_SoruCokluOrtamIcerikleri (
 DELIMITER //
 
 -- Save: inserts the media (a new key when none is given) or updates it; the key goes back.
-CREATE PROCEDURE PRC_SB_SoruCokluOrtamIcerikleri_Save(INOUT SoruCokluOrtamIcerikID CHAR(36), IN SoruID CHAR(36), IN DosyaAdi VARCHAR(500),
-  IN DosyaUzantisi VARCHAR(20), IN YuklemeTarihi DATETIME, IN isAktif TINYINT(1), IN CokluOrtamTurID INT)
+CREATE PROCEDURE PRC_SB_SoruCokluOrtamIcerikleri_Save(INOUT SoruCokluOrtamIcerikID CHAR(36), IN SoruID CHAR(36), IN Icerik LONGBLOB,
+  IN DosyaAdi VARCHAR(500), IN DosyaUzantisi VARCHAR(20), IN YuklemeTarihi DATETIME, IN isAktif TINYINT(1), IN CokluOrtamTurID INT)
 BEGIN
   IF SoruCokluOrtamIcerikID IS NULL THEN SET SoruCokluOrtamIcerikID = UUID(); END IF;
-  INSERT INTO SB_SoruCokluOrtamIcerikleri (SoruCokluOrtamIcerikID, SoruID, DosyaAdi, DosyaUzantisi, YuklemeTarihi, isAktif, CokluOrtamTurID)
-    VALUES (SoruCokluOrtamIcerikID, SoruID, DosyaAdi, DosyaUzantisi, IFNULL(YuklemeTarihi, NOW()), IFNULL(isAktif, 1), CokluOrtamTurID)
-  ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), DosyaAdi = VALUES(DosyaAdi), DosyaUzantisi = VALUES(DosyaUzantisi),
+  INSERT INTO SB_SoruCokluOrtamIcerikleri (SoruCokluOrtamIcerikID, SoruID, Icerik, DosyaAdi, DosyaUzantisi, YuklemeTarihi, isAktif, CokluOrtamTurID)
+    VALUES (SoruCokluOrtamIcerikID, SoruID, Icerik, DosyaAdi, DosyaUzantisi, IFNULL(YuklemeTarihi, NOW()), IFNULL(isAktif, 1), CokluOrtamTurID)
+  ON DUPLICATE KEY UPDATE SoruID = VALUES(SoruID), Icerik = VALUES(Icerik), DosyaAdi = VALUES(DosyaAdi), DosyaUzantisi = VALUES(DosyaUzantisi),
     YuklemeTarihi = VALUES(YuklemeTarihi), isAktif = VALUES(isAktif), CokluOrtamTurID = VALUES(CokluOrtamTurID);
 END //
 
