@@ -454,14 +454,17 @@ BEGIN
   ORDER BY BS.BolumSabitID, BK.BolumKategoriID, IFNULL(SDS.Sira, SD.Sira), DersAdi;
 END //
 
--- FindBySinavKategoriID: the lessons of the exam category.
+-- FindBySinavKategoriID: the lessons of the exam category, with how many questions each still lacks
+-- (EksikSoruSayisi and EksikDersSoruSayisi: DersSoruSayisi less the exam's questions of the lesson).
 CREATE PROCEDURE PRC_SNV_SinavDersleri_Find_BySinavKategoriID(IN SinavKategoriID CHAR(36))
 BEGIN
   SELECT SD.SinavDersID, SD.SinavKategoriID, SD.SinavDersSabitID, SD.DersHavuzuID, SD.UstSinavDersID, SD.isAltDers,
  SD.AritmetikOrtalama, SD.StandartSapma, SD.DersSoruSayisi, SD.BasariPuani, SD.IsPrintable, SD.AcikUcluSoruSayisi,
  SK.SinavID, SK.BolumKategoriID, BK.BolumKategoriAdi, BK.BolumSabitID, BS.BolumAdi, BS.BolumKodu,
  SDS.DersSabitID, SDS.DersKodu, IFNULL(SDS.Sira, SD.Sira) AS Sira, SDS.SoruSayisi,
- IFNULL(D.DersID, D2.DersID) AS DersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi
+ IFNULL(D.DersID, D2.DersID) AS DersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
+    FN_SNV_Int(GREATEST(IFNULL(SD.DersSoruSayisi, 0) - (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID), 0)) AS EksikSoruSayisi,
+    FN_SNV_Int(GREATEST(IFNULL(SD.DersSoruSayisi, 0) - (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID), 0)) AS EksikDersSoruSayisi
   FROM SNV_SinavDersleri SD
   INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
   LEFT JOIN SNV_BolumKategorileri BK ON BK.BolumKategoriID = SK.BolumKategoriID
@@ -484,7 +487,9 @@ BEGIN
  SDS.DersSabitID, SDS.DersKodu, IFNULL(SDS.Sira, SD.Sira) AS Sira, SDS.SoruSayisi,
  IFNULL(D.DersID, D2.DersID) AS DersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
     CASE WHEN SD.DersHavuzuID IS NULL OR EXISTS (SELECT 1 FROM SB_KomisyonDersleri KD WHERE KD.DersHavuzuID = SD.DersHavuzuID)
-         THEN 1 ELSE 0 END AS HasYetki
+         THEN 1 ELSE 0 END AS HasYetki,
+    FN_SNV_Int(GREATEST(IFNULL(SD.DersSoruSayisi, 0) - (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID), 0)) AS EksikSoruSayisi,
+    FN_SNV_Int(GREATEST(IFNULL(SD.DersSoruSayisi, 0) - (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID), 0)) AS EksikDersSoruSayisi
   FROM SNV_SinavDersleri SD
   INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
   LEFT JOIN SNV_BolumKategorileri BK ON BK.BolumKategoriID = SK.BolumKategoriID

@@ -523,83 +523,163 @@ BEGIN
   ORDER BY DR.DersAdi, KD.DugumSira;
 END //
 
--- FindTopOfOgretimPlani: as FindBySeviyeIDDersYiliIDDerslerXML for the listed levels (comma-separated),
--- the question count on each node counting the bank's questions by the authors (SoruYazarlari) and
--- in the date range when given.
+-- The questions the exam-building pages count (not a DAL's procedure, called by the procedures
+-- below): fills the temporary table TmpFiltreSorular (SoruID, DugumID, ZorlukDerecesi) with the
+-- active questions that pass the page's filters. WhereClauseForSoru and SoruYazarlari are SQL
+-- conditions the pages build ("SORU.OkulSoruBankaID='..' AND (SORU.SoruTurID IN (..))",
+-- "OO.OkulOgretmenID IN ('..')"), SORU standing for SB_Sorular and OO for the author's school
+-- teacher row; the dates bound the question's date and its node's start date (yearly plan). A
+-- condition MariaDB cannot run (a decimal written with a comma, say) is left out: then every
+-- active question passes it.
+CREATE PROCEDURE PRC_KA_Yardimci_SoruFiltresi(IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME,
+  IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru VARCHAR(4000))
+BEGIN
+  DECLARE hata INT DEFAULT 0;
+  DECLARE CONTINUE HANDLER FOR SQLEXCEPTION SET hata = 1;
+  CREATE OR REPLACE TEMPORARY TABLE TmpFiltreSorular (SoruID CHAR(36) NOT NULL PRIMARY KEY, DugumID CHAR(36) NULL,
+    ZorlukDerecesi DECIMAL(9,4) NULL, SoruTarihi DATETIME NULL, EgitimBaslangicTarihi DATETIME NULL, KEY IX_TmpFiltreSorular_Dugum (DugumID));
+  SET @KA_SoruFiltresi = CONCAT('INSERT IGNORE INTO TmpFiltreSorular SELECT SORU.SoruID, SORU.DugumID, SORU.ZorlukDerecesi, SORU.SoruTarihi, SD.EgitimBaslangicTarihi',
+    ' FROM SB_Sorular SORU LEFT JOIN KA_Dugumler SD ON SD.DugumID = SORU.DugumID WHERE SORU.isAktif = 1',
+    IF(NULLIF(TRIM(WhereClauseForSoru), '') IS NULL, '', CONCAT(' AND (', WhereClauseForSoru, ')')),
+    IF(NULLIF(TRIM(SoruYazarlari), '') IS NULL, '',
+       CONCAT(' AND EXISTS (SELECT 1 FROM OGT_OkulOgretmenleri OO WHERE OO.OgretmenID = SORU.OgretmenID AND (', SoruYazarlari, '))')));
+  PREPARE KA_SoruFiltresiKomutu FROM @KA_SoruFiltresi;
+  IF hata = 0 THEN
+    EXECUTE KA_SoruFiltresiKomutu;
+    DEALLOCATE PREPARE KA_SoruFiltresiKomutu;
+  END IF;
+  IF hata = 1 THEN
+    DELETE FROM TmpFiltreSorular;
+    INSERT INTO TmpFiltreSorular SELECT SORU.SoruID, SORU.DugumID, SORU.ZorlukDerecesi, SORU.SoruTarihi, SD.EgitimBaslangicTarihi
+      FROM SB_Sorular SORU LEFT JOIN KA_Dugumler SD ON SD.DugumID = SORU.DugumID WHERE SORU.isAktif = 1;
+  END IF;
+  DELETE FROM TmpFiltreSorular
+   WHERE (SoruTarihiBaslangic IS NOT NULL AND (SoruTarihi IS NULL OR SoruTarihi < SoruTarihiBaslangic))
+      OR (SoruTarihiBitis IS NOT NULL AND (SoruTarihi IS NULL OR SoruTarihi > SoruTarihiBitis))
+      OR (YillikPlanTarihiBaslangic IS NOT NULL AND (EgitimBaslangicTarihi IS NULL OR EgitimBaslangicTarihi < YillikPlanTarihiBaslangic))
+      OR (YillikPlanTarihiBitis IS NOT NULL AND (EgitimBaslangicTarihi IS NULL OR EgitimBaslangicTarihi > YillikPlanTarihiBitis));
+END //
+
+-- FindTopOfOgretimPlani: the top nodes of the curricula of the lessons in the year, for the listed
+-- levels (Seviyeler: "9, 10") and lessons (DerslerXML: <DERSLER><DERS DersID=".."/></DERSLER>) when
+-- given, each with its lesson (DersKodu, DersAdi, SeviyeID) and how many of the filtered questions
+-- (PRC_KA_Yardimci_SoruFiltresi) stand on it or below it (SoruSayisi).
 CREATE PROCEDURE PRC_KA_Dugum_FindTopOfOgretimPlaniWithSoruSayilari(IN Seviyeler VARCHAR(4000), IN DerslerXML VARCHAR(4000), IN DersYiliID CHAR(36),
   IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME,
   IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru VARCHAR(4000))
 BEGIN
+  CALL PRC_KA_Yardimci_SoruFiltresi(SoruYazarlari, YillikPlanTarihiBaslangic, YillikPlanTarihiBitis, SoruTarihiBaslangic, SoruTarihiBitis, WhereClauseForSoru);
+  CREATE OR REPLACE TEMPORARY TABLE TmpKokler (DugumID CHAR(36) NOT NULL PRIMARY KEY);
+  INSERT INTO TmpKokler
+  SELECT KD.DugumID
+    FROM KA_Dugumler KD
+    INNER JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID AND DH.DersYiliID = DersYiliID
+    WHERE KD.ParentDugumID IS NULL AND KD.isAktif = 1
+      AND (NULLIF(Seviyeler, '') IS NULL OR FIND_IN_SET(DH.SeviyeID, REPLACE(Seviyeler, ' ', '')) > 0)
+      AND (NULLIF(DerslerXML, '') IS NULL OR LOCATE(DH.DersID, DerslerXML) > 0 OR LOCATE(DH.DersHavuzuID, DerslerXML) > 0);
+  CREATE OR REPLACE TEMPORARY TABLE TmpKokSayilari (DugumID CHAR(36) NOT NULL PRIMARY KEY, SoruSayisi INT NOT NULL);
+  INSERT INTO TmpKokSayilari
+  WITH RECURSIVE Alt AS (
+    SELECT K.DugumID AS KokID, K.DugumID FROM TmpKokler K
+    UNION ALL
+    SELECT A.KokID, C.DugumID FROM Alt A INNER JOIN KA_Dugumler C ON C.ParentDugumID = A.DugumID)
+  SELECT A.KokID, COUNT(T.SoruID) FROM Alt A INNER JOIN TmpFiltreSorular T ON T.DugumID = A.DugumID GROUP BY A.KokID;
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
  KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
- MD.DuzeyAciklama, KZ.KazanimKodu, DR.DersID, DR.DersAdi, DH.DersHavuzuID, DH.SeviyeID,
-         FN_SNV_Int((SELECT COUNT(*) FROM SB_Sorular S INNER JOIN KA_Dugumler X ON X.DugumID = S.DugumID
-                     WHERE X.OgretimProgramiID = KD.OgretimProgramiID AND S.isAktif = 1
-                       AND (NULLIF(SoruYazarlari, '') IS NULL OR FIND_IN_SET(S.OgretmenID, REPLACE(SoruYazarlari, ' ', '')) > 0)
-                       AND (SoruTarihiBaslangic IS NULL OR S.SoruTarihi >= SoruTarihiBaslangic)
-                       AND (SoruTarihiBitis IS NULL OR S.SoruTarihi <= SoruTarihiBitis))) AS DugumSoruSayisi
+ MD.DuzeyAciklama, KZ.KazanimKodu, DR.DersID, DR.DersAdi, DH.DersHavuzuID, DH.DersKodu, DH.SeviyeID,
+         FN_SNV_Int(IFNULL(KS.SoruSayisi, 0)) AS SoruSayisi
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
+  INNER JOIN TmpKokler K ON K.DugumID = KD.DugumID
   INNER JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
-  INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID AND DH.DersYiliID = DersYiliID
+  INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
   INNER JOIN GNL_Dersler DR ON DR.DersID = DH.DersID
-  WHERE KD.ParentDugumID IS NULL AND KD.isAktif = 1
-    AND (NULLIF(Seviyeler, '') IS NULL OR FIND_IN_SET(DH.SeviyeID, REPLACE(Seviyeler, ' ', '')) > 0)
-    AND (NULLIF(DerslerXML, '') IS NULL OR LOCATE(DR.DersID, DerslerXML) > 0 OR LOCATE(DH.DersHavuzuID, DerslerXML) > 0)
+  LEFT JOIN TmpKokSayilari KS ON KS.DugumID = KD.DugumID
   ORDER BY DR.DersAdi, KD.DugumSira;
+  DROP TEMPORARY TABLE TmpKokSayilari;
+  DROP TEMPORARY TABLE TmpKokler;
+  DROP TEMPORARY TABLE TmpFiltreSorular;
 END //
 
--- FindChildsByParentDugumIDWhereClause: the active nodes below the parent with the bank's question
--- count on each (by the authors, in the date range when given).
+-- FindChildsByParentDugumIDWhereClause: the active nodes below the parent, each with its lesson's
+-- level (SeviyeID) and how many of the filtered questions stand on it or below it (SoruSayisi).
 CREATE PROCEDURE PRC_KA_Dugum_FindChildsByParentDugumIDWhereClause(IN ParentDugumID CHAR(36), IN SoruYazarlari VARCHAR(4000),
   IN YillikPlanTarihiBaslangic DATETIME, IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME,
   IN WhereClauseForSoru VARCHAR(4000))
 BEGIN
+  CALL PRC_KA_Yardimci_SoruFiltresi(SoruYazarlari, YillikPlanTarihiBaslangic, YillikPlanTarihiBitis, SoruTarihiBaslangic, SoruTarihiBitis, WhereClauseForSoru);
+  CREATE OR REPLACE TEMPORARY TABLE TmpKokSayilari (DugumID CHAR(36) NOT NULL PRIMARY KEY, SoruSayisi INT NOT NULL);
+  INSERT INTO TmpKokSayilari
+  WITH RECURSIVE Alt AS (
+    SELECT X.DugumID AS KokID, X.DugumID FROM KA_Dugumler X WHERE X.ParentDugumID = ParentDugumID AND X.isAktif = 1
+    UNION ALL
+    SELECT A.KokID, C.DugumID FROM Alt A INNER JOIN KA_Dugumler C ON C.ParentDugumID = A.DugumID)
+  SELECT A.KokID, COUNT(T.SoruID) FROM Alt A INNER JOIN TmpFiltreSorular T ON T.DugumID = A.DugumID GROUP BY A.KokID;
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
  KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
- MD.DuzeyAciklama, KZ.KazanimKodu,
-         FN_SNV_Int((SELECT COUNT(*) FROM SB_Sorular S WHERE S.DugumID = KD.DugumID AND S.isAktif = 1
-                       AND (NULLIF(SoruYazarlari, '') IS NULL OR FIND_IN_SET(S.OgretmenID, REPLACE(SoruYazarlari, ' ', '')) > 0)
-                       AND (SoruTarihiBaslangic IS NULL OR S.SoruTarihi >= SoruTarihiBaslangic)
-                       AND (SoruTarihiBitis IS NULL OR S.SoruTarihi <= SoruTarihiBitis))) AS DugumSoruSayisi
+ MD.DuzeyAciklama, KZ.KazanimKodu, DH.SeviyeID, DH.DersHavuzuID,
+         FN_SNV_Int(IFNULL(KS.SoruSayisi, 0)) AS SoruSayisi
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
+  LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
+  LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
+  LEFT JOIN TmpKokSayilari KS ON KS.DugumID = KD.DugumID
   WHERE KD.ParentDugumID = ParentDugumID AND KD.isAktif = 1
   ORDER BY KD.DugumSira;
+  DROP TEMPORARY TABLE TmpKokSayilari;
+  DROP TEMPORARY TABLE TmpFiltreSorular;
 END //
 
--- FindSoruSayilariWithZorlukDereceleri: for the chosen nodes (<...DugumID|ID=".."/>), the bank's
--- question counts by difficulty (Kolay < 0.4, Orta, Zor >= 0.7 of ZorlukDerecesi) and in all, and
--- how many the exam's lesson already has on each.
+-- FindSoruSayilariWithZorlukDereceleri: for the chosen nodes (<DUGUMLER><DUGUM ID=".." SEVIYEID=".."/>),
+-- the filtered questions on each node or below it by difficulty band (CokKolay, Kolay, Orta, Zor,
+-- CokZor: ZorlukDerecesi above 0.79, to 0.79, to 0.64, to 0.34, to 0.19; none counts as Orta), in
+-- all (SoruSayisi), and how many the exam's lesson already has on it (SinavSoruSayisi).
 CREATE PROCEDURE PRC_KA_Dugum_FindSoruSayilariForKonularWithZorlukDereceleri(IN SoruYazarlari VARCHAR(4000), IN YillikPlanTarihiBaslangic DATETIME,
   IN YillikPlanTarihiBitis DATETIME, IN SoruTarihiBaslangic DATETIME, IN SoruTarihiBitis DATETIME, IN WhereClauseForSoru VARCHAR(4000),
   IN DugumlerXML LONGTEXT, IN SinavDersID CHAR(36))
 BEGIN
   DECLARE n INT DEFAULT IFNULL(ExtractValue(DugumlerXML, 'count(//*[@DugumID or @ID])'), 0);
   DECLARE i INT DEFAULT 1;
-  CREATE OR REPLACE TEMPORARY TABLE TmpDugumler (DugumID CHAR(36));
+  CALL PRC_KA_Yardimci_SoruFiltresi(SoruYazarlari, YillikPlanTarihiBaslangic, YillikPlanTarihiBitis, SoruTarihiBaslangic, SoruTarihiBitis, WhereClauseForSoru);
+  CREATE OR REPLACE TEMPORARY TABLE TmpKokler (DugumID CHAR(36) NOT NULL PRIMARY KEY);
   WHILE i <= n DO
-    INSERT INTO TmpDugumler VALUES (IFNULL(NULLIF(ExtractValue(DugumlerXML, CONCAT('//*[@DugumID or @ID][', i, ']/@DugumID')), ''),
-                                           ExtractValue(DugumlerXML, CONCAT('//*[@DugumID or @ID][', i, ']/@ID'))));
+    INSERT IGNORE INTO TmpKokler VALUES (IFNULL(NULLIF(ExtractValue(DugumlerXML, CONCAT('//*[@DugumID or @ID][', i, ']/@DugumID')), ''),
+                                                ExtractValue(DugumlerXML, CONCAT('//*[@DugumID or @ID][', i, ']/@ID'))));
     SET i = i + 1;
   END WHILE;
-  SELECT KD.DugumID, KD.DugumAciklama, KD.DugumSira, SinavDersID AS SinavDersID,
-         FN_SNV_Int(COUNT(S.SoruID)) AS SoruSayisi,
-         FN_SNV_Int(SUM(CASE WHEN IFNULL(S.ZorlukDerecesi, 0.5) < 0.4 THEN 1 ELSE 0 END)) AS KolaySoruSayisi,
-         FN_SNV_Int(SUM(CASE WHEN IFNULL(S.ZorlukDerecesi, 0.5) >= 0.4 AND IFNULL(S.ZorlukDerecesi, 0.5) < 0.7 THEN 1 ELSE 0 END)) AS OrtaSoruSayisi,
-         FN_SNV_Int(SUM(CASE WHEN IFNULL(S.ZorlukDerecesi, 0.5) >= 0.7 THEN 1 ELSE 0 END)) AS ZorSoruSayisi,
+  CREATE OR REPLACE TEMPORARY TABLE TmpKokSayilari (DugumID CHAR(36) NOT NULL PRIMARY KEY, SoruSayisi INT NOT NULL, CokKolay INT NOT NULL,
+    Kolay INT NOT NULL, Orta INT NOT NULL, Zor INT NOT NULL, CokZor INT NOT NULL);
+  INSERT INTO TmpKokSayilari
+  WITH RECURSIVE Alt AS (
+    SELECT K.DugumID AS KokID, K.DugumID FROM TmpKokler K
+    UNION ALL
+    SELECT A.KokID, C.DugumID FROM Alt A INNER JOIN KA_Dugumler C ON C.ParentDugumID = A.DugumID)
+  SELECT A.KokID, COUNT(T.SoruID),
+         SUM(CASE WHEN IFNULL(T.ZorlukDerecesi, 0.5) > 0.79 THEN 1 ELSE 0 END),
+         SUM(CASE WHEN IFNULL(T.ZorlukDerecesi, 0.5) > 0.64 AND IFNULL(T.ZorlukDerecesi, 0.5) <= 0.79 THEN 1 ELSE 0 END),
+         SUM(CASE WHEN IFNULL(T.ZorlukDerecesi, 0.5) > 0.34 AND IFNULL(T.ZorlukDerecesi, 0.5) <= 0.64 THEN 1 ELSE 0 END),
+         SUM(CASE WHEN IFNULL(T.ZorlukDerecesi, 0.5) > 0.19 AND IFNULL(T.ZorlukDerecesi, 0.5) <= 0.34 THEN 1 ELSE 0 END),
+         SUM(CASE WHEN IFNULL(T.ZorlukDerecesi, 0.5) <= 0.19 THEN 1 ELSE 0 END)
+    FROM Alt A INNER JOIN TmpFiltreSorular T ON T.DugumID = A.DugumID GROUP BY A.KokID;
+  SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
+ KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
+ MD.DuzeyAciklama, KZ.KazanimKodu, SinavDersID AS SinavDersID,
+         FN_SNV_Int(IFNULL(KS.SoruSayisi, 0)) AS SoruSayisi, FN_SNV_Int(IFNULL(KS.CokKolay, 0)) AS CokKolay,
+         FN_SNV_Int(IFNULL(KS.Kolay, 0)) AS Kolay, FN_SNV_Int(IFNULL(KS.Orta, 0)) AS Orta, FN_SNV_Int(IFNULL(KS.Zor, 0)) AS Zor,
+         FN_SNV_Int(IFNULL(KS.CokZor, 0)) AS CokZor,
          FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SinavDersID AND SS.DugumID = KD.DugumID)) AS SinavSoruSayisi
-    FROM TmpDugumler T
-    INNER JOIN KA_Dugumler KD ON KD.DugumID = T.DugumID
-    LEFT JOIN SB_Sorular S ON S.DugumID = KD.DugumID AND S.isAktif = 1
-      AND (NULLIF(SoruYazarlari, '') IS NULL OR FIND_IN_SET(S.OgretmenID, REPLACE(SoruYazarlari, ' ', '')) > 0)
-      AND (SoruTarihiBaslangic IS NULL OR S.SoruTarihi >= SoruTarihiBaslangic)
-      AND (SoruTarihiBitis IS NULL OR S.SoruTarihi <= SoruTarihiBitis)
-    GROUP BY KD.DugumID, KD.DugumAciklama, KD.DugumSira
-    ORDER BY KD.DugumSira;
-  DROP TEMPORARY TABLE TmpDugumler;
+  FROM KA_Dugumler KD
+  LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
+  LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
+  INNER JOIN TmpKokler K ON K.DugumID = KD.DugumID
+  LEFT JOIN TmpKokSayilari KS ON KS.DugumID = KD.DugumID
+  ORDER BY KD.DugumSira;
+  DROP TEMPORARY TABLE TmpKokSayilari;
+  DROP TEMPORARY TABLE TmpKokler;
+  DROP TEMPORARY TABLE TmpFiltreSorular;
 END //
 
 -- FindByDugumlerXMLSinavDersID: the chosen nodes, with how many questions of the exam's lesson are on each.
