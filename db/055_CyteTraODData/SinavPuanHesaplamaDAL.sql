@@ -1,7 +1,8 @@
 -- SinavPuanHesaplamaDAL: the result calculation of an exam. PRC_OD_SinavSonuclari_Hesapla marks the
 -- answers that have no mark yet against the key of the student's booklet, then writes afresh, for
 -- each student who sat the exam: a result row per lesson (OD_OgrenciSonuclari: right, wrong and
--- blank counts, net = right - wrong / DogruSilenYanlisSayisi, the points of a written exam as Puan)
+-- blank counts (an open answer given full points counts as right), net = right - wrong /
+-- DogruSilenYanlisSayisi, the points of a written exam as Puan)
 -- and per section category (BolumKategoriID, the lessons' sums; a question cancelled as right for
 -- all or given to all, SinavSoruDurumID 1 or 3, counts as right, one cancelled as wrong, 2, does
 -- not count); a score per score type of the
@@ -60,10 +61,11 @@ BEGIN
                           OR NULLIF(C.AcikUcluOgrenciYaniti, '') IS NOT NULL OR C.isDogru IS NOT NULL))
                  + (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID AND SS.SinavSoruDurumID IN (1, 3)) AS Cevaplanan,
                  (SELECT COUNT(*) FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
-                   WHERE C.SinavOgrenciID = T.SinavOgrenciID AND SS.SinavDersID = SD.SinavDersID AND C.isDogru = 1
+                   WHERE C.SinavOgrenciID = T.SinavOgrenciID AND SS.SinavDersID = SD.SinavDersID
+                     AND (C.isDogru = 1 OR (C.isDogru IS NULL AND C.AldigiPuan IS NOT NULL AND C.AldigiPuan >= SS.SoruPuani))
                      AND IFNULL(SS.SinavSoruDurumID, 0) NOT IN (1, 2, 3))
                  + (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID AND SS.SinavSoruDurumID IN (1, 3)) AS Dogru,
-                 (SELECT SUM(IFNULL(C.AldigiPuan, CASE WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END))
+                 (SELECT SUM(IFNULL(C.AldigiPuan, CASE WHEN SS.SoruPuani IS NULL THEN NULL WHEN C.isDogru = 1 THEN SS.SoruPuani ELSE 0 END))
                     FROM SNV_SinavOgrenciSoruCevaplari C INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = C.SinavSoruID
                    WHERE C.SinavOgrenciID = T.SinavOgrenciID AND SS.SinavDersID = SD.SinavDersID) AS Puan,
                  IF(IFNULL(SD.AcikUcluSoruSayisi, 0) > 0, 1, 0) AS AcikUclu
