@@ -52,7 +52,7 @@ END //
 CREATE PROCEDURE PRC_SNV_BinaSorumlulari_FindByOkulID(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
   SELECT X.* FROM (
-    SELECT B.BinaID AS ID, CAST(NULL AS CHAR(36)) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur, B.OkulID,
+    SELECT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur, B.OkulID,
            (SELECT COUNT(*) FROM SNV_BinaSorumlulari S WHERE S.BinaID = B.BinaID AND S.SinavID = SinavID) AS SorumluSayisi
       FROM SNV_Binalar B
       WHERE EXISTS (SELECT 1 FROM SNV_Katlar K INNER JOIN SNV_Mekanlar M ON M.KatID = K.KatID
@@ -79,7 +79,7 @@ END //
 CREATE PROCEDURE PRC_SNV_BinaSorumlulari_FindByOkulIDSinavIDUseDagitim(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
   SELECT X.* FROM (
-    SELECT DISTINCT B.BinaID AS ID, CAST(NULL AS CHAR(36)) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur
+    SELECT DISTINCT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur
       FROM SNV_SinavSiniflari SS INNER JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
       INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
       WHERE SS.SinavID = SinavID AND (B.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkulMekanlari SM

@@ -37,7 +37,7 @@ END //
 CREATE PROCEDURE PRC_SNV_Binalar_FindByOkulID(IN OkulID CHAR(36), IN SinavID CHAR(36))
 BEGIN
   SELECT X.* FROM (
-    SELECT B.BinaID AS ID, CAST(NULL AS CHAR(36)) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur,
+    SELECT B.BinaID AS ID, IF(0, B.BinaID, NULL) AS ParentID, B.Aciklama, B.Aciklama AS Text, 1 AS Tur,
            B.OkulID, 0 AS MekanUsed, CAST(NULL AS SIGNED) AS MekanTurID, CAST(NULL AS SIGNED) AS Kapasite, B.Aciklama AS S1, '' AS S2, '' AS S3
       FROM SNV_Binalar B
       WHERE B.OkulID = OkulID

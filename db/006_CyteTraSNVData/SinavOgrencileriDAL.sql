@@ -578,7 +578,7 @@ BEGIN
   LEFT JOIN SNV_SinavKitapciklari SKT ON SKT.SinavKitapcikID = SOG.SinavKitapcikID
   WHERE SO.SinavID = SinavID AND (ShowAll = 1 OR OkulID IS NULL OR SO.OkulID = OkulID)
     AND (NULLIF(SearchStr, '') IS NULL OR CONCAT(IFNULL(K.Adi, ''), ' ', IFNULL(K.Soyadi, '')) LIKE CONCAT('%', SearchStr, '%')
-         OR CAST(SOG.OgrenciNumarasi AS CHAR) = SearchStr OR K.TCKimlikNo = SearchStr)
+         OR (SearchStr REGEXP '^[0-9]+$' AND SOG.OgrenciNumarasi = CAST(SearchStr AS UNSIGNED)) OR K.TCKimlikNo = SearchStr)
   ORDER BY O.OkulAdi, SOG.SinifKodu, SOG.OgrenciNumarasi, K.Adi, K.Soyadi;
 END //
 

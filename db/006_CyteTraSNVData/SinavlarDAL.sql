@@ -73,6 +73,63 @@ RETURN CASE WHEN Deger IS NULL THEN NULL WHEN Deger <> 0 THEN 1 ELSE 0 END //
 CREATE FUNCTION FN_SNV_Int(Deger BIGINT) RETURNS INT DETERMINISTIC
 RETURN Deger //
 
+-- A level's name and code (SeviyeAdi "9. Sınıf", SeviyeKodu "9") from its number
+-- (CyteTra.GNL.Entities.Seviyeler), for the lists that showed GNL_Seviyeler's: that table is not in
+-- this database (it is SeviyeDAL's, part 015).
+CREATE FUNCTION FN_SNV_SeviyeAdi(SeviyeID INT) RETURNS VARCHAR(50) DETERMINISTIC
+RETURN CASE SeviyeID
+    WHEN 1 THEN 'Ana Sınıfı'
+    WHEN 2 THEN '1. Sınıf'
+    WHEN 3 THEN '2. Sınıf'
+    WHEN 4 THEN '3. Sınıf'
+    WHEN 5 THEN '4. Sınıf'
+    WHEN 6 THEN '5. Sınıf'
+    WHEN 7 THEN '6. Sınıf'
+    WHEN 8 THEN '7. Sınıf'
+    WHEN 9 THEN '8. Sınıf'
+    WHEN 10 THEN 'Hazırlık'
+    WHEN 11 THEN '9. Sınıf'
+    WHEN 12 THEN '10. Sınıf'
+    WHEN 13 THEN '11. Sınıf'
+    WHEN 14 THEN '12. Sınıf'
+    WHEN 15 THEN 'Anaokulu 4 Yaş'
+    WHEN 16 THEN 'Anaokulu 5 Yaş'
+    WHEN 17 THEN 'Anaokulu 6 Yaş'
+    WHEN 18 THEN 'Anaokulu 3 Yaş'
+    WHEN 23 THEN 'Anaokulu 2 Yaş'
+    WHEN 19 THEN 'LGS'
+    WHEN 20 THEN 'TYT'
+    WHEN 21 THEN 'AYT'
+    WHEN 22 THEN 'Diğer'
+    ELSE CAST(SeviyeID AS CHAR(10)) END //
+
+CREATE FUNCTION FN_SNV_SeviyeKodu(SeviyeID INT) RETURNS VARCHAR(10) DETERMINISTIC
+RETURN CASE SeviyeID
+    WHEN 1 THEN 'AS'
+    WHEN 2 THEN '1'
+    WHEN 3 THEN '2'
+    WHEN 4 THEN '3'
+    WHEN 5 THEN '4'
+    WHEN 6 THEN '5'
+    WHEN 7 THEN '6'
+    WHEN 8 THEN '7'
+    WHEN 9 THEN '8'
+    WHEN 10 THEN 'HZ'
+    WHEN 11 THEN '9'
+    WHEN 12 THEN '10'
+    WHEN 13 THEN '11'
+    WHEN 14 THEN '12'
+    WHEN 15 THEN '4Y'
+    WHEN 16 THEN '5Y'
+    WHEN 17 THEN '6Y'
+    WHEN 18 THEN '3Y'
+    WHEN 23 THEN '2Y'
+    WHEN 19 THEN 'LGS'
+    WHEN 20 THEN 'TYT'
+    WHEN 21 THEN 'AYT'
+    WHEN 22 THEN 'DGR'
+    ELSE CAST(SeviyeID AS CHAR(10)) END //
+
 -- Save: inserts the exam (a new key when none is given) or updates it; the key goes back.
 CREATE PROCEDURE PRC_SNV_Sinavlar_Save(INOUT SinavID CHAR(36), IN OkulID CHAR(36), IN OkulOgretmenID CHAR(36),
   IN SinavTurID INT, IN SeviyeID INT, IN SinavUygulamaSekliID INT, IN KitapcikTurID INT, IN SinavKodu VARCHAR(100),
@@ -316,14 +373,13 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForKurumOkulYoneticisi(IN OkulOgretmenID C
   IN OkulID CHAR(36), IN KisiID CHAR(36))
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         SV.SeviyeKodu, SV.SeviyeAdi,
+         FN_SNV_SeviyeKodu(S.SeviyeID) AS SeviyeKodu, FN_SNV_SeviyeAdi(S.SeviyeID) AS SeviyeAdi,
          FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible
     FROM SNV_Sinavlar S
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
     LEFT JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = S.OkulOgretmenID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
-    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = S.SeviyeID
     WHERE S.EgitimYilID = EgitimYilID
       AND (S.OkulID = OkulID OR EXISTS (SELECT 1 FROM SNV_SinavOkullari SO WHERE SO.SinavID = S.SinavID AND SO.OkulID = OkulID))
     ORDER BY S.SinavTarihi DESC, S.SinavKodu;
@@ -335,14 +391,13 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForOgretmen(IN OkulOgretmenID CHAR(36), IN
   IN OkulID CHAR(36), IN KisiID CHAR(36))
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         SV.SeviyeKodu, SV.SeviyeAdi,
+         FN_SNV_SeviyeKodu(S.SeviyeID) AS SeviyeKodu, FN_SNV_SeviyeAdi(S.SeviyeID) AS SeviyeAdi,
          FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible
     FROM SNV_Sinavlar S
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
     LEFT JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = S.OkulOgretmenID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
-    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = S.SeviyeID
     WHERE S.EgitimYilID = EgitimYilID
       AND (S.OkulOgretmenID = OkulOgretmenID
         OR EXISTS (SELECT 1 FROM SNV_SinaviGorebilecekOgretmenler G WHERE G.SinavID = S.SinavID AND G.OkulOgretmenID = OkulOgretmenID)
@@ -358,7 +413,7 @@ CREATE PROCEDURE PRC_SNV_Sinavlar_FindForOgrenci(IN OkulOgretmenID CHAR(36), IN 
   IN OkulID CHAR(36), IN KisiID CHAR(36), IN OgrenciVeliSinav VARCHAR(4000))
 BEGIN
   SELECT S.*, ST.SinavTurAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS UserName, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
-         SV.SeviyeKodu, SV.SeviyeAdi,
+         FN_SNV_SeviyeKodu(S.SeviyeID) AS SeviyeKodu, FN_SNV_SeviyeAdi(S.SeviyeID) AS SeviyeAdi,
          FN_SNV_Bit(EXISTS (SELECT 1 FROM SNV_SinavNotAktarimlari NA WHERE NA.SinavID = S.SinavID)) AS isNotAktarildi,
          S.isOgrenciVeliSinavVisible AS OgrenciVeliSinavVisible, SOG.SinavOgrenciID
     FROM SNV_SinavOgrencileri SOG
@@ -368,7 +423,6 @@ BEGIN
     LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
     LEFT JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = S.OkulOgretmenID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = OO.OgretmenID
-    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = S.SeviyeID
     WHERE OS.OgrenciID = KisiID AND S.EgitimYilID = EgitimYilID AND S.isOgrenciVeliSinavVisible = 1
       AND (OgrenciVeliSinav IS NULL OR S.isDegerlendirildi = (OgrenciVeliSinav = '1'))
     ORDER BY S.SinavTarihi DESC, S.SinavKodu;

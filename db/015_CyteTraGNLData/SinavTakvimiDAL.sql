@@ -33,15 +33,15 @@ BEGIN
     ORDER BY DS.DersSirasi, DS.BaslangicSaati;
 END //
 
--- GetSeviyelerByOkulID: the levels the school has classes of in its active year (SeviyeID, SeviyeAdi).
+-- GetSeviyelerByOkulID: the levels the school has classes of in its active year (SeviyeID, SeviyeAdi:
+-- FN_SNV_SeviyeAdi, SinavlarDAL.sql; GNL_Seviyeler is not in this database).
 CREATE PROCEDURE PRC_GNL_GetSeviyeler_ByOkulID(IN OkulID CHAR(36))
 BEGIN
-  SELECT DISTINCT SV.SeviyeID, SV.SeviyeAdi
+  SELECT DISTINCT S.SeviyeID, FN_SNV_SeviyeAdi(S.SeviyeID) AS SeviyeAdi
     FROM GNL_Siniflar S
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
-    INNER JOIN GNL_Seviyeler SV ON SV.SeviyeID = S.SeviyeID
     WHERE DY.OkulID = OkulID AND DY.Aktif = 1
-    ORDER BY SV.SeviyeID;
+    ORDER BY S.SeviyeID;
 END //
 
 -- SinavTakvimi_GetDersler: the lessons of the level in the school's year (DersID, DersAdi).

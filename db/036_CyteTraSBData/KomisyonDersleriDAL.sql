@@ -32,11 +32,10 @@ END //
 -- FindByKomisyonID: the committee's lessons with their name and level, by level and order.
 CREATE PROCEDURE PRC_SB_KomisyonDersleri_FindByKomisyonID(IN KomisyonID CHAR(36))
 BEGIN
-  SELECT KD.KomisyonDersID, KD.KomisyonID, KD.DersHavuzuID, D.DersID, D.DersAdi, DH.DersKodu, DH.SeviyeID, SV.SeviyeAdi, DH.Sira
+  SELECT KD.KomisyonDersID, KD.KomisyonID, KD.DersHavuzuID, D.DersID, D.DersAdi, DH.DersKodu, DH.SeviyeID, FN_SNV_SeviyeAdi(DH.SeviyeID) AS SeviyeAdi, DH.Sira
     FROM SB_KomisyonDersleri KD
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = KD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
-    LEFT JOIN GNL_Seviyeler SV ON SV.SeviyeID = DH.SeviyeID
     WHERE KD.KomisyonID = KomisyonID
     ORDER BY DH.SeviyeID, DH.Sira, D.DersAdi;
 END //

@@ -63,7 +63,7 @@ BEGIN
     WHERE (OkulSoruBankaID IS NULL OR S.OkulSoruBankaID = OkulSoruBankaID)
       AND (NULLIF(SoruIcerik, '') IS NULL OR S.AnahtarKelimeler LIKE CONCAT('%', SoruIcerik, '%')
            OR EXISTS (SELECT 1 FROM SB_SoruIcerikleri I WHERE I.SoruID = S.SoruID AND I.SoruCevaplariID IS NULL
-                      AND CONVERT(I.SoruIcerik USING utf8mb4) LIKE CONCAT('%', SoruIcerik, '%')))
+                      AND CONVERT(I.SoruIcerik USING utf8mb4) LIKE CONVERT(CONCAT('%', SoruIcerik, '%') USING utf8mb4)))
     GROUP BY S.SoruID, S.TasnifNo, S.SoruKodu, S.SoruTarihi, S.AnahtarKelimeler, S.OgretmenID, K.Adi, K.Soyadi
     ORDER BY OrtakKelimeSayisi DESC;
   DROP TEMPORARY TABLE TmpKelimeler;
