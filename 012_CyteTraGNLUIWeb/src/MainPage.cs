@@ -958,6 +958,12 @@ namespace CyteTra.GNL.UI.Web
             this.PageSession[key] = _value;
             return (T)_value;
         }
+
+        /// <summary>The page-session value of key, or default(T) when there is none.</summary>
+        protected T FromPageSession<T>(string key)
+        {
+            return FromPageSession<T>(key, default(T));
+        }
         #endregion
 
         #region SınavGiriş

@@ -92,6 +92,13 @@ namespace CyteTra.GNL.Data
             get { return (TRow)Rows[index]; }
         }
 
+        /// <summary>The column of that name, added (untyped) while the table has not been loaded yet,
+        /// so that callers can read a column's name from an empty table.</summary>
+        protected DataColumn Column(string name)
+        {
+            return Columns.Contains(name) ? Columns[name] : Columns.Add(name);
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
         {
             return _newRow(builder);

@@ -80,6 +80,15 @@ namespace CyteTra.MUH.Data
         public const int SIKLIK_HERGUN = 1;
         public const int SIKLIK_HAFTALIK = 7;
 
+        /// <summary>The overdue-payment notice frequency the accounting messages page offers, with
+        /// the values of the SIKLIK_ constants (days between notices; 0 is off).</summary>
+        public enum GecikenOdemeBildirimSikligi
+        {
+            Kapali = SIKLIK_HICBIRZAMAN,
+            GunlukSabah = SIKLIK_HERGUN,
+            Haftalik = SIKLIK_HAFTALIK
+        }
+
         private DbCommand GetStoredProcCommandNoDiscovery(string storedProcedureName)
         {
             DbConnection conn = CreateConnection();

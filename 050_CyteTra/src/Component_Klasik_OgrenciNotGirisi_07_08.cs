@@ -109,7 +109,7 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
 
         // Upper levels get one point less on the weekly-hours and course-name widths, leaving room
         // for the four extra written-exam columns.
-        if (sinif.Seviye > SinifSeviye.Dort)
+        if (sinif.Seviye > Seviyeler.Ilkokul_4) // was SinifSeviye.Dort
         {
             columnWidth2 = Unit.Percentage(2);
             columnWidth3 = Unit.Percentage(2);
@@ -198,7 +198,7 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
 
         // Written exams 1 to 4 exist only above level four. Any code that reads y1Column to
         // y4Column should only do so for those levels.
-        if (sinif.Seviye > SinifSeviye.Dort)
+        if (sinif.Seviye > Seviyeler.Ilkokul_4) // was SinifSeviye.Dort
         {
             y1Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true,
@@ -305,7 +305,7 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
         // 2+2+2+2+2+4+5+4+11+1 gives 35, which is course name and hours, four pairs, four exams,
         // five project columns, four performance columns, eleven homework columns and one overall
         // average.
-        if (sinif.Seviye > SinifSeviye.Dort)
+        if (sinif.Seviye > Seviyeler.Ilkokul_4) // was SinifSeviye.Dort
         {
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Ders", 2);
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Donem1", 2);

@@ -137,7 +137,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         OkulNoBTextBox.Focus();
         OkulNoBulImageButton.ToolTip = ResourceManager.getResourceValue("OgrenciSeviye_OkulNoBul_ToolTip"); ;
 
-        if (CurrentUser.OkulTuru == CyteTra.GNL.Entities.OkulTurleri.MILEVIO)
+        if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was CyteTra.GNL.Entities.OkulTurleri.MILEVIO
         {
             chkTC.Visible = true;
             chkTC.Text = ResourceManager.getResourceValue("MILEVIO_OtomatikSayac"); ;
@@ -667,7 +667,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         }
         // A new MILEVIO record takes a generated ID number that replaces anything typed. Other
         // saves require exactly 11 characters, and only the length is checked, so "123" fails.
-        if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+        if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
         {
             if (EntityID == "")
             {
@@ -796,7 +796,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         // A non-MILEVIO edit whose stored class belongs to another DersYiliID is a level renewal.
         // A new level record is created, and the old ID goes to Session for the transfer cleanup.
         bool SeviyeYenilemeMi = false;
-        if ((CurrentUser.OkulTuru != OkulTurleri.MILEVIO) && (_OgrenciSeviye != null))
+        if ((CurrentUser.OkulTuru != KurumTurleri.MILEVIO) && (_OgrenciSeviye != null)) // was OkulTurleri.MILEVIO
         {
             Sinif tmpEskiSinif = (Sinif)new SinifDAL().convertToEntity(new SinifDAL().getByID(_OgrenciSeviye.SinifID));
 
@@ -822,7 +822,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
                 _OgrenciSeviye.KayitYenileme = true;
             }
         }
-        else if (CurrentUser.OkulTuru == OkulTurleri.MILEVIO)
+        else if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was OkulTurleri.MILEVIO
         {
             if (_OgrenciSeviye.SinifID != SinifBDropDownList.SelectedValue)
             {

@@ -123,7 +123,7 @@ public partial class Component_Phone : MainUserControl
             UlkeKoduBTextBox.Text = "90";
         }
 
-        if (CurrentUser.OkulTuru == OkulTurleri.YBO)
+        if (CurrentUser.OkulTuru == KurumTurleri.YBO) // was OkulTurleri.YBO
         {
             AlanKoduBTextBox.MaxLength = 5;
             AlanKoduBTextBox.Width = Unit.Pixel(30);

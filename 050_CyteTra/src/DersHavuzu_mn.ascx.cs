@@ -44,7 +44,7 @@ public partial class _GNL_DersHavuzu_mn : MainPage
 
     private bool IsDershane()
     {
-        return CurrentUser.OkulTuru == OkulTurleri.Dershane;
+        return CurrentUser.OkulTuru == KurumTurleri.Dershane; // was OkulTurleri.Dershane
     }
 
     private void ApplyDershaneWindowVisibility()

@@ -89,7 +89,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
     private bool IsKurssis
     {
-        get { return CurrentUser.OkulTuru == OkulTuruTipleri.KursIs; }
+        get { return CurrentUser.OkulTuru == KurumTurleri.KursIs; } // was OkulTuruTipleri.KursIs
     }
 
     protected void Page_Load(object sender, EventArgs e)

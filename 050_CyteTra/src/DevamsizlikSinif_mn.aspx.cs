@@ -105,7 +105,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         }
         // This runs on every request, not only the first, so the header text is set again after
         // each postback.
-        if (CurrentUser.OkulTuru == M_OkulTurleri.FenLisesi)
+        if (CurrentUser.OkulTuru == KurumTurleri.Fen_Lisesi) // was M_OkulTurleri.FenLisesi
         {
             GridColumn gc = BGrid.MasterTableView.GetColumn("Numarasi");
             if (gc != null)

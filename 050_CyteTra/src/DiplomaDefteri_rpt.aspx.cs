@@ -326,7 +326,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
         bool sokkGecenlerRadio = secimRadioList.Items[3].Selected;
 
 
-        DataSet dsOgrenciSeviye = ogdQ.find_forDiplomaDefteri_bySinifIDXML(sinifIDList, (short)DersYiliDurum.Aktif,0, (short)CurrentUser.ArsivTuru, OrderStr, sokkGecenlerRadio, normalGecenlerRadio,tumuRadio);
+        DataSet dsOgrenciSeviye = ogdQ.find_forDiplomaDefteri_bySinifIDXML(sinifIDList, (short)DersYiliDurumlari.Aktif,0, (short)CurrentUser.ArsivTuru, OrderStr, sokkGecenlerRadio, normalGecenlerRadio,tumuRadio); // was DersYiliDurum.Aktif
         BGrid.DataSource = dsOgrenciSeviye;
     }
 

@@ -141,7 +141,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
             }
         } else if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
 
-            if (CurrentUser.OkulTuru == OkulTurleri.Anaokulu) {
+            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) { // was OkulTurleri.Anaokulu
 
                 for (int i = 1; i <= 2; i++) {//Okul Müdürü ve Müd. Yrd. ekliyoruz
                     rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), (Rol)i));
@@ -154,7 +154,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
             }
-            if (CurrentUser.OkulTuru == OkulTurleri.YetistirmeYurdu) {
+            if (CurrentUser.OkulTuru == KurumTurleri.YetistirmeYurdu) { // was OkulTurleri.YetistirmeYurdu
                 for (int i = 1; i <= 3; i++) {// Okul Müdürü, Müd. Yrd. ve Yatýlý Ve Gündüzlü Okullarda Müd. Yrd. ekliyoruz
                     if (i != 2) {
                         rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), (Rol)i));
@@ -289,7 +289,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
             }
         } else if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
 
-            if (CurrentUser.OkulTuru == OkulTurleri.Anaokulu) {
+            if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) { // was OkulTurleri.Anaokulu
                 for (int i = 1; i < 3; i++) {//Okul Müdürü, Müd. Yrd. ekliyoruz
                     rollerCH.Items.Add(ResourceManager.getEnumDescription(typeof(Rol), (Rol)i));
                     rollerCH.Items[rollerCH.Items.Count - 1].Value = i.ToString();
@@ -312,7 +312,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
             }
-            if (CurrentUser.OkulTuru == OkulTurleri.YetistirmeYurdu) {
+            if (CurrentUser.OkulTuru == KurumTurleri.YetistirmeYurdu) { // was OkulTurleri.YetistirmeYurdu
 
                 for (int i = 1; i <= 3; i++) {// Okul Müdürü, Müd. Yrd. ve Yatýlý Ve Gündüzlü Okullarda Müd. Yrd. ekliyoruz
                     if (i != 2) {

@@ -130,11 +130,11 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
             case ActionBarButtonType.PREVIEW:
                 if (CurrentUser.SelectedProgram == Programlar.MedyaSinif)
                 {
-                    if (CurrentUser.OkulTuru == OkulTurleri.IlMopakSinav)
+                    if (CurrentUser.OkulTuru == KurumTurleri.IlMopakSinav) // was OkulTurleri.IlMopakSinav
                     {
                         IlHesapla();
                     }
-                    if (CurrentUser.OkulTuru == OkulTurleri.IlceMopakSinav)
+                    if (CurrentUser.OkulTuru == KurumTurleri.IlceMopakSinav) // was OkulTurleri.IlceMopakSinav
                     {
                         IlceHesapla();
                     }

@@ -346,7 +346,7 @@ using Component = System.ComponentModel.Component;
 
             // Checked on every request, not only the first: for club institutions the
             // previous-school label and box are hidden.
-            if ((TKRM.InstitutionWorkType)CurrentUser.OkulTuru == TKRM.InstitutionWorkType.Kulupler)
+            if (CurrentUser.OkulTuru == KurumTurleri.Kulupler) // was (TKRM.InstitutionWorkType)CurrentUser.OkulTuru == TKRM.InstitutionWorkType.Kulupler
             {
                 txtGeldigiOkul.Visible = false;
                 lbGeldigiOkul.Visible = false;

@@ -72,7 +72,7 @@ namespace CyteTra.GNL.Web
                     }
 
                     string kodu = "";
-                    Kullanici k = (Kullanici)new SystemUserDAL().findForLoginByTcKimlikNo(alriniaKodu, tc, eskiSifre, ref kodu);
+                    Kullanici k = (Kullanici)new SystemUserDAL().findForLoginByTcKimlikNo(alriniaKodu, tc, eskiSifre, out kodu);
 
                     DataSet kisi = new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT * FROM GNL_Kisiler gki WHERE gki.TCKimlikNo = " + SayisalSorguDegeri(tc));
 

@@ -272,13 +272,13 @@ namespace CyteTra.GNL.Web.Component
                     actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlamalari_Edit", true, "", true, "", "LargeButton");
                     actionBar.ButtonList.Add(ActionBarButtonType.Delete, null, true, null, true, "BinaMekan_Delete");
                     //Eðer okul düzeyinde girildiyse, düzenleme ve yeni bina ekleme iþlemi yapýlamaz
-                    if (base.CurrentUser.OkulTuru == OkulTuru.AIG)
+                    if (base.CurrentUser.OkulTuru == KurumTurleri.AIG) // was OkulTuru.AIG
                         actionBar.ButtonList[0].Visible = actionBar.ButtonList[1].Visible = actionBar.ButtonList[2].Visible = false;
                 }
                 else//Sýnav Bina-Mekan Tanýmla
                 {
                     //Ýlçe ve Ýl Milli Eðitim için butonlarýn iþlevleri
-                    if (base.CurrentUser.OkulTuru != OkulTuru.AIG)
+                    if (base.CurrentUser.OkulTuru != KurumTurleri.AIG) // was OkulTuru.AIG
                         actionBar.ButtonList.Add(ActionBarButtonType.Edit, "BinaMekan_MekanSinavOkulIliskilendir", false, "", true, "BinaMekan_MekanSinavOkulIliskilendirMsg", "LargerButton");
                     else//Okul seçiliyse
                         actionBar.ButtonList.Add(ActionBarButtonType.Edit, "BinaMekan_MekanSinavOkulIliskilendir", false, "", true, "", "LargerButton");
@@ -286,7 +286,7 @@ namespace CyteTra.GNL.Web.Component
                     // Remove is added only for non-AIG users, so indexes 0 and 1 hold Edit and
                     // Remove for them but Edit and Refresh for AIG users; loadKurumBinalar hides
                     // indexes 0 and 1 in some cases.
-                    if (base.CurrentUser.OkulTuru != OkulTuru.AIG)
+                    if (base.CurrentUser.OkulTuru != KurumTurleri.AIG) // was OkulTuru.AIG
                     {
                         actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "BinaMekan_MekanSinavOkulIliskiKaldir", false, "", true, "BinaMekan_MekanSinavOkulIliskiKaldirMsg", "LargerButton"); // was ActionBarButtonType.Remove
                     }
@@ -327,7 +327,7 @@ namespace CyteTra.GNL.Web.Component
                     // form instead.
                     if (this.ID == "BinaMekan1")
                         EditBinaKatMekan();
-                    else if (this.ID == "SinavBinaMekan" && base.CurrentUser.OkulTuru != OkulTuru.AIG)
+                    else if (this.ID == "SinavBinaMekan" && base.CurrentUser.OkulTuru != KurumTurleri.AIG) // was OkulTuru.AIG
                     {
                         //Kurumun adý seçiliyse
                         if (tvBinalar.SelectedNode == null)
@@ -444,7 +444,7 @@ namespace CyteTra.GNL.Web.Component
                     foreach (RadTreeNode item3 in (item2 as RadTreeNode).Nodes)
                     {
                         //ALRINIA kullanýcýsý için seçilmiþ ise YEÞÝL yap
-                        if (base.CurrentUser.OkulTuru == OkulTuru.AIG)
+                        if (base.CurrentUser.OkulTuru == KurumTurleri.AIG) // was OkulTuru.AIG
                         {
                             // The casts assume every third-level template contains hdnTIP,
                             // hdnMekanUsed and lblAd; a missing control throws

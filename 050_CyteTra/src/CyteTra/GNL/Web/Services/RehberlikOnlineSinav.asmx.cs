@@ -148,7 +148,7 @@ namespace CyteTra.GNL.Web.Services
                 return list11;
             }
 
-            if (testTipi == (int)Rol2.OGRENCI)
+            if (testTipi == (int)Rol.Ogrenci) // was Rol2.OGRENCI
             {
                 var dt = new OgrenciCevaplariDAL();
 
@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web.Services
 
 
             }
-            if (testTipi == (int)Rol2.OGRENCI)
+            if (testTipi == (int)Rol.Ogrenci) // was Rol2.OGRENCI
             {
                 var dal = new OgrenciCevaplariDAL();
                 var ds = dal.FindByTestSoruIDOgrenciTestID(testSoruId, testId, ogrenciTestId);
@@ -334,7 +334,7 @@ namespace CyteTra.GNL.Web.Services
             {
             }
 
-            if (testTipi==(int)Rol2.OGRENCI)
+            if (testTipi==(int)Rol.Ogrenci) // was Rol2.OGRENCI
             {
                 try
                 {
@@ -400,7 +400,7 @@ namespace CyteTra.GNL.Web.Services
             {
             }
 
-            if (testTipi == (int)Rol2.OGRENCI)
+            if (testTipi == (int)Rol.Ogrenci) // was Rol2.OGRENCI
             {
                 try
                 {
@@ -456,7 +456,7 @@ namespace CyteTra.GNL.Web.Services
             }
 
 
-            if (testTipi == (int)Rol2.OGRENCI)
+            if (testTipi == (int)Rol.Ogrenci) // was Rol2.OGRENCI
             {
                 var dt = new OgrenciTestleriDAL();
                 var ds = dt.FindOgrenciByOgrenciTestId(ogrenciTestId);

@@ -986,7 +986,7 @@ namespace CyteTra.GNL.Web._DRS
             // Checked on every request and after the isBRALATIX settings, so these sections stay hidden
             // for KURUM users in either mode. The school labels are renamed to institution and
             // student-number wording.
-            if (CurrentUser.OkulTuru == OkulTuruKisalt.KURUM)
+            if (CurrentUser.OkulTuru == KurumTurleri.KURUM) // was OkulTuruKisalt.KURUM
             {
                 pnlKardesler.Visible = false;
                 pnlSozlesmeIptali.Visible = false;

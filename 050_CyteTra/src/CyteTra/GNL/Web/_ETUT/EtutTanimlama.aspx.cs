@@ -5888,7 +5888,7 @@ namespace CyteTra.GNL.Web._ETUT
             {
                 // The time-table control is cleared before EtutSaatleri is nulled, so neither a
                 // selected date nor a clicked cell carries over from the previous session.
-                ucETUTZamanTabloControl.SetSecili((DateTime?)null);
+                ucETUTZamanTabloControl.SetSecili(null); // was SetSecili((DateTime?)null)
                 ucETUTZamanTabloControl.TiklananHucreyiTemizle();
             }
 

@@ -162,7 +162,7 @@ namespace CyteTra.GNL.Web._GNL
                     ServislerTableAdapter servislerTableAdapter = new ServislerTableAdapter();
 
                     servislerTableAdapter.BeginTransaction();
-                    SqlTransaction transaction = servislerTableAdapter.GetTransaction();
+                    System.Data.Common.DbTransaction transaction = servislerTableAdapter.GetTransaction(); // was SqlTransaction
                     servislerTableAdapter.SetTransaction(ref transaction);
 
                     try
@@ -313,7 +313,7 @@ namespace CyteTra.GNL.Web._GNL
                         }
                 }
 
-                private void sayiUyarisiGoster(SqlTransaction transaction)
+                private void sayiUyarisiGoster(System.Data.Common.DbTransaction transaction) // was SqlTransaction
                     {
                         transaction.Rollback();
                         BLabelKaydedildi.Visible = false;

@@ -785,7 +785,7 @@ namespace CyteTra.GNL.Web._MUH
 
             // For this school type, two labels get wording different from the markup defaults.
             // This runs on every request.
-            if (CurrentUser.OkulTuru == OkulTuru.Motorluyapimenstitusu)
+            if (CurrentUser.OkulTuru == KurumTurleri.Motorluyapimenstitusu) // was OkulTuru.Motorluyapimenstitusu
                 {
                 lblOkulu.Text = "Kurumu";
                 lblOkulNumarasi.Text = "Öğrenci No";

@@ -46,7 +46,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
         {
             // Secondary-education schools show a Monday-to-Sunday week; every other school type
             // shows Monday to Saturday.
-            if (CurrentUser.OkulTuru == OkulTuru.OrtaOgretimEgitimKurumu)
+            if (CurrentUser.OkulTuru == KurumTurleri.OrtaOgretimEgitimKurumu) // was OkulTuru.OrtaOgretimEgitimKurumu
             {
                 kisiselTakvim.FirstDayOfWeek = DayOfWeek.Monday;
                 kisiselTakvim.LastDayOfWeek = DayOfWeek.Sunday;

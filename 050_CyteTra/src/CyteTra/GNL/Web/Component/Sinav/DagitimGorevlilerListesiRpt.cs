@@ -115,7 +115,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // Users of the OrtakSinavlarKurumu school type choose the school from the school
                 // grid, so SelectedOkulID stays empty and the staff grid stays empty until a row
                 // is selected. All other users are fixed to their own school.
-                if (this.CurrentUser.OkulTuru == EnumSinavOkulTuru.OrtakSinavlarKurumu)
+                if (this.CurrentUser.OkulTuru == KurumTurleri.OrtakSinavlarKurumu) // was EnumSinavOkulTuru.OrtakSinavlarKurumu
                 {
                     grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(SelectedSinavID);
                     grdKurumOkullariSinavOkullari.DataBind();

@@ -176,7 +176,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         }
         protected void grdSinavOgrencileri_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
         {
-            if (divAciklama.Visible == false && (int)base.CurrentUser.OkulTuru == (int)OkulTuru.MesleketiOkullari)
+            if (divAciklama.Visible == false && (int)base.CurrentUser.OkulTuru == (int)KurumTurleri.MesleketiOkullari) // was OkulTuru.MesleketiOkullari
             {
                 if (AktifSinav != null && !String.IsNullOrEmpty(AktifSinav.SinavID))
                     grdSinavOgrencileri.DataSource = findOlcmeDegerlendirmeOgrencileri();
@@ -184,7 +184,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 return;
             }
 
-            if (divAciklama.Visible == false && (int)base.CurrentUser.OkulTuru != (int)OkulTuru.MesleketiOkullari)
+            if (divAciklama.Visible == false && (int)base.CurrentUser.OkulTuru != (int)KurumTurleri.MesleketiOkullari) // was OkulTuru.MesleketiOkullari
             {
                 DataSet ds = null;
                 if (AktifSinav.SinavTurID == SinavTurleri.MerkeziTeog_TemelEgitim || AktifSinav.SinavTurID == SinavTurleri.MerkeziTeog_OrtaogretimGecis)
@@ -318,7 +318,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                 }
 
-                if ((int)base.CurrentUser.OkulTuru == (int)OkulTuru.MesleketiOkullari)
+                if ((int)base.CurrentUser.OkulTuru == (int)KurumTurleri.MesleketiOkullari) // was OkulTuru.MesleketiOkullari
                 {
                     trSinavOkulOgrenciDersHavuzlari.Visible = true;
                     BLabel5.Text = ResourceManager.getResourceValue("SinavNOTAktarimi_SinavOkulOgrenciDersHavuzlari");
@@ -682,7 +682,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         }
         public override Entity save()
         {
-            if ((int)base.CurrentUser.OkulTuru == (int)OkulTuru.MesleketiOkullari)
+            if ((int)base.CurrentUser.OkulTuru == (int)KurumTurleri.MesleketiOkullari) // was OkulTuru.MesleketiOkullari
             {
                 if (grdSinavOkulOgrenciDersHavuzlari.Items.Count == 0)
                 {
@@ -777,7 +777,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         }
         protected void ddlSinavDersleri_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if ((int)base.CurrentUser.OkulTuru == (int)OkulTuru.MesleketiOkullari)
+            if ((int)base.CurrentUser.OkulTuru == (int)KurumTurleri.MesleketiOkullari) // was OkulTuru.MesleketiOkullari
             {
                 grdSinavOkulOgrenciDersHavuzlari.Rebind();
                 reloadGrid();

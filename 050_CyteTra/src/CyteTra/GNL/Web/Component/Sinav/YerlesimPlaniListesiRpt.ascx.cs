@@ -108,7 +108,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // A distribution centre serves several schools, so it gets a grid to pick one, and
                 // no students are loaded until the pick is made. Other users are tied to their own
                 // school, so its students load at once.
-                if (CurrentUser.OkulTuru == OkulTuru.OrtakSinavDagitim)
+                if (CurrentUser.OkulTuru == KurumTurleri.OrtakSinavDagitim) // was OkulTuru.OrtakSinavDagitim
                 {
                     grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(Request.QueryString["sid"]);
                     grdKurumOkullariSinavOkullari.DataBind();
@@ -154,7 +154,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                              _sinavlarBLL.SinavSuresi.ToString() + ")";
 
 
-                if (CurrentUser.OkulTuru == OkulTuru.OrtakSinavDagitim)
+                if (CurrentUser.OkulTuru == KurumTurleri.OrtakSinavDagitim) // was OkulTuru.OrtakSinavDagitim
                 {
                     grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(Request.QueryString["sid"]);
                     grdKurumOkullariSinavOkullari.DataBind();

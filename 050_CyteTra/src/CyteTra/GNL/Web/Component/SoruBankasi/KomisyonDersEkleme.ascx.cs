@@ -136,7 +136,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // Both sides are cast to int, so the underlying values are compared; only the
             // public-institution school type uses SeviyeHelper, and every other type loads levels
             // by school and education year.
-            if ((int)(CurrentUser.OkulTuru) != (int)OkulTurleri.KAMU_KURUM)
+            if ((int)(CurrentUser.OkulTuru) != (int)KurumTurleri.KAMU_KURUM) // was OkulTurleri.KAMU_KURUM
             {
                 ddlSeviye.DataSource = new CyteTra.GNL.Data.SeviyeDAL().FindByOkulIDEgitimYiliID(CurrentUser.OkulID, CurrentUser.EgitimYili);
             }

@@ -527,7 +527,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             ddlSeviye.DataValueField = "SeviyeID";
             ddlSeviye.DataTextField = "SeviyeAdi";
 
-            if (CurrentUser.OkulTuru != OkulTuru.KURSLAR)
+            if (CurrentUser.OkulTuru != KurumTurleri.KURSLAR) // was OkulTuru.KURSLAR
             {
                 ddlSeviye.DataSource = new SeviyeDAL().FindByOkulIDEgitimYiliID(CurrentUser.OkulID, CurrentUser.EgitimYili);
             }

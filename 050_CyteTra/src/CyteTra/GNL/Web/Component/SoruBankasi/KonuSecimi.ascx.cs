@@ -205,7 +205,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 // Resmi users choose from the schools they may work in. Other users get a single
                 // hidden entry with their own school, so SelectedOkulXML still has an item to
                 // read.
-                if (this.CurrentUser.OkulTuru == OkulTuruEnum.Resmi)
+                if (this.CurrentUser.OkulTuru == KurumTurleri.Resmi) // was OkulTuruEnum.Resmi
                 {
                     fillOkullar();
                     tblOkullar.Visible = true;
@@ -274,7 +274,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             // Resmi users get levels for the school XML and education year. Others get them from
             // SeviyeHelper using the user's school group, type, year and school.
-            if (CurrentUser.OkulTuru == OkulTuruEnum.Resmi)
+            if (CurrentUser.OkulTuru == KurumTurleri.Resmi) // was OkulTuruEnum.Resmi
             {
                 String OkulXML = this.SelectedOkulXML;
                 if (!String.IsNullOrEmpty(OkulXML))

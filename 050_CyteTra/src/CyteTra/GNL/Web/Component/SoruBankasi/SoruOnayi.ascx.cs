@@ -64,7 +64,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             if (!Page.IsPostBack)
             {
-                if (CurrentUser.OkulTuru == OkulTurleri.TarsimMerkezi)
+                if (CurrentUser.OkulTuru == KurumTurleri.TarsimMerkezi) // was OkulTurleri.TarsimMerkezi
                 {
                     bcheckbox_moveSoru.Visible = false;
                 }
@@ -209,7 +209,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     SOOnayBLL.Save(trans);
 
                     bool moveQuestion = bcheckbox_moveSoru.Checked;
-                    if (CurrentUser.OkulTuru == OkulTurleri.TarsimMerkezi)
+                    if (CurrentUser.OkulTuru == KurumTurleri.TarsimMerkezi) // was OkulTurleri.TarsimMerkezi
                     {
                         moveQuestion = true;
                     }

@@ -56,7 +56,7 @@ namespace CyteTra.GNL.Web._GNL._Haberler
                 FillGrid();
                 GetRoles();
                 GetNewsData();
-                if (CurrentUser.OkulTuru == OkulTurleri.KURUM)
+                if (CurrentUser.OkulTuru == KurumTurleri.KURUM) // was OkulTurleri.KURUM
                 {
                     bLiteral1.Text = "Kurumlar";
                 }

@@ -1,0 +1,29 @@
+/*
+ * Named values that pages pass to bMessageBox in its duration slots (getInformationMessage's
+ * autoExpireDuration, getConfirmMessage's buttonEnableDuration): the message length, type, button
+ * set and count. Their durations are not known from the code; each is 0, what the overloads
+ * without that argument pass. bMessageBox writes a plain alert or confirm and does not read them.
+ */
+namespace CyteTra.GNL.UI.Web
+{
+    public static class MessageLength
+    {
+        public const int Short = 0;
+    }
+
+    public static class MessageCount
+    {
+        public const int Multiple = 0;
+    }
+
+    public static class MessageBoxType
+    {
+        public const int Uyari = 0;
+    }
+
+    public static class MessageBoxButtonType
+    {
+        public const int OK = 0;
+        public const int YesNo = 0;
+    }
+}
