@@ -161,6 +161,12 @@ namespace CyteTra.GNL.Entities
             return Rolleri.IndexOf(role) >= 0;
         }
 
+        /// <summary>The role given by its number (some pages pass (int)Rol.X).</summary>
+        public bool IsInRole(int role)
+        {
+            return IsInRole((Rol)role);
+        }
+
         /// <summary>
         /// Kullanıcının adinda rol (veli veya öğrenci) var mı
         /// </summary>

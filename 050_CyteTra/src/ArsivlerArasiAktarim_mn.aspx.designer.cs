@@ -16,4 +16,6 @@ public partial class ArsivlerArasiAktarim_mn
 
     protected global::CyteTra.GNL.UI.Web.bLabel sonucLbl;
 
+    protected global::Component_Selectors_OgrenciSelector OS;
+    protected global::CyteTra.GNL.UI.Web.bRadioButtonList FromList;
 }

@@ -49,4 +49,19 @@ public partial class _GNL_DersHavuzu_mn
     protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersDersAdi;
 
     protected global::CyteTra.GNL.UI.Web.bLabel bLabelUstDersHDS;
+    protected global::CyteTra.GNL.UI.Web.bDualListBox BDualListBox1;
+    protected global::CyteTra.GNL.UI.Web.bRequiredFieldValidator DersAgirligiRequired;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow RowUstDers;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowAlanDalDersi;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowDersAgirligi;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowDersinIslenecegiSiniflar;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowHDS;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowHesabaGirsin;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowPuanNotGirilsin;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowSGNotu;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowSecmeliDers;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowSeviye;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowSinavSayisi;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowSinavSekli;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow rowTTNotu;
 }

@@ -359,7 +359,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         {
             // With the flag off every class row is listed; with it on, only rows whose SeviyeID
             // equals AnaSinifi. The cast requires SeviyeID to come back as an Int32.
-            if (!isOnlyAnaSinifi || (Int32)row["SeviyeID"] == (Int32)SeviyeDuzeyi.AnaSinifi)
+            if (!isOnlyAnaSinifi || (Int32)row["SeviyeID"] == (Int32)Seviyeler.AnaSinifi) // was SeviyeDuzeyi.AnaSinifi
             {
                 ddlSinif.Items.Add(new ListItem(row["SinifKodu"].ToString() + " / " + row["SinifOgretmeni"].ToString(), row[SINIFID].ToString()));
             }

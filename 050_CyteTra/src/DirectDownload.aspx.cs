@@ -19,7 +19,7 @@ public class DirectDownload : System.Web.UI.Page
         {
             if (!icerikmi)
             {
-                DosyaTableAdapters.DosyalarTableAdapter dosyaDal = new DosyaTableAdapters.DosyalarTableAdapter();
+                CyteTra.GNL.Data.DosyaTableAdapters.DosyalarTableAdapter dosyaDal = new CyteTra.GNL.Data.DosyaTableAdapters.DosyalarTableAdapter(); // was DosyaTableAdapters.
 
                 Dosya.DosyalarDataTable dt = dosyaDal.Find(ID);
 
@@ -36,7 +36,7 @@ public class DirectDownload : System.Web.UI.Page
             }
             else
             {
-                DersIcerikleriTableAdapters.DersIcerikDosyalariTableAdapter dersdal = new DersIcerikleriTableAdapters.DersIcerikDosyalariTableAdapter();
+                CyteTra.GNL.Data.DersIcerikleriTableAdapters.DersIcerikDosyalariTableAdapter dersdal = new CyteTra.GNL.Data.DersIcerikleriTableAdapters.DersIcerikDosyalariTableAdapter(); // was DersIcerikleriTableAdapters.
 
                 DersIcerikleri.DersIcerikDosyalariDataTable dt = dersdal.Get(ID);
 

@@ -17,6 +17,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using  CyteTra.GNL.Entities;
 using  CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Data.DurumPuanTableAdapters;
 
 public partial class _DurumPuan_DurumPuanTanimlama : MainPage
 {

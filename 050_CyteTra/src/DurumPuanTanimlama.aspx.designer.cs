@@ -15,4 +15,7 @@ public partial class _DurumPuan_DurumPuanTanimlama
     protected global::CyteTra.GNL.UI.Web.bTextBox puanTxt;
 
     protected global::System.Web.UI.WebControls.Button durumPuanBtn;
+    protected global::CyteTra.GNL.UI.Web.bActionBar editAction;
+    protected global::CyteTra.GNL.UI.Web.bCustomValidator durumPuanCV;
+    protected global::CyteTra.GNL.UI.Web.bCustomValidator puanCV;
 }

@@ -467,19 +467,19 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
 
             switch (sinavTipId)
             {
-                case (int)SinavTipleri.OgrenciTanimaCalismasi:
+                case (int)AdayKayitSinavTipleri.OgrenciTanimaCalismasi: // was SinavTipleri.
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_OgrenciTanimaCalismasi");
                     break;
-                case (int)SinavTipleri.DBS:
+                case (int)AdayKayitSinavTipleri.DBS: // was SinavTipleri.
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_DBS");
                     break;
-                case (int)SinavTipleri.SBS:
+                case (int)AdayKayitSinavTipleri.SBS: // was SinavTipleri.
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_SBS");
                     break;
-                case (int)SinavTipleri.KurumdakiIlkogretimden:
+                case (int)AdayKayitSinavTipleri.KurumdakiIlkogretimden: // was SinavTipleri.
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_KurumdakiIlkogretimden");
                     break;
-                case (int)SinavTipleri.Basvuru:
+                case (int)AdayKayitSinavTipleri.Basvuru: // was SinavTipleri.
                     item["SinavTipi"].Text = ResourceManager.getResourceValue("AdayKayit_Basvuru");
                     break;
             }

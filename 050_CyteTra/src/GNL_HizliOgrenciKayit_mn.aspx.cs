@@ -825,7 +825,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             Kullanici entTmpKullanici = new Kullanici();
             string okulId = CurrentUser.OkulID;
             MainPage mp = ((MainPage)Page);
-            CurrentUser kullanici2 = mp.CurrentUser;
+            CyteTra.GNL.Security.User.SystemUser kullanici2 = mp.CurrentUser; // was CurrentUser
             KullaniciDAL KullaniciDAL = new KullaniciDAL();
             KisiDAL KisiDAL = new KisiDAL();
             Kisi details = new Kisi();
@@ -959,7 +959,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
                 entTmpKullanici = new Kullanici();
                 string okulId2 = CurrentUser.OkulID;
                 MainPage mp2 = ((MainPage)Page);
-                CurrentUser kullanici4 = mp2.CurrentUser;
+                CyteTra.GNL.Security.User.SystemUser kullanici4 = mp2.CurrentUser; // was CurrentUser
                 KullaniciDAL = new KullaniciDAL();
                 KisiDAL = new KisiDAL();
                 details = (Kisi)KisiDAL.convertToEntity(KisiDAL.getByID(ent.YakinID));
@@ -1005,7 +1005,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         Kullanici kullaniciForSave = new Kullanici();
         string okulId = CurrentUser.OkulID;
         MainPage mp = ((MainPage)Page);
-        CurrentUser kullanici2 = mp.CurrentUser;
+        CyteTra.GNL.Security.User.SystemUser kullanici2 = mp.CurrentUser; // was CurrentUser
         KullaniciDAL KullaniciDAL = new KullaniciDAL();
         KisiDAL KisiDAL = new KisiDAL();
         Kisi details = (Kisi)KisiDAL.convertToEntity(KisiDAL.getByID(EntityID));

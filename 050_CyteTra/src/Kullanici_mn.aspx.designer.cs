@@ -26,4 +26,5 @@ public partial class _GNL_Kullanici_mn
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlOkullar;
 
+    protected global::CyteTra.GNL.UI.Web.bCheckBoxList rollerCH;
 }

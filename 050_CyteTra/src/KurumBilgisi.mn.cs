@@ -153,9 +153,9 @@ public class _GNL_KurumBilgisi_mn : MainPage
     {
         get
         {
-            return CurrentUser.Kullanici.IsInRole(GNL_Roller.KURUM_YONETICISI) ||
-                   CurrentUser.Kullanici.IsInRole(GNL_Roller.MODUL_YONETICISI) ||
-                   CurrentUser.Kullanici.IsInRole(GNL_Roller.PROGRAM_YONETICISI);
+            return CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || // was GNL_Roller.KURUM_YONETICISI
+                   CurrentUser.Kullanici.IsInRole(Rol.MODUL_YONETICISI) || // was GNL_Roller.MODUL_YONETICISI
+                   CurrentUser.Kullanici.IsInRole(Rol.PROGRAM_YONETICISI); // was GNL_Roller.PROGRAM_YONETICISI
         }
     }
     private void fillDropDownList()

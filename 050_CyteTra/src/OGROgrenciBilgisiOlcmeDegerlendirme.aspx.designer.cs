@@ -60,6 +60,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme
 
     protected global::System.Web.UI.HtmlControls.HtmlTableRow tr_KaraListeyeGonder;
 
-    protected global::System.Web.UI.WebControls.HyperLink geriLink;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor geriLink;
 
+    protected global::CyteTra.GNL.Web.Component.Sinav.OgrenciSinavBilgileri OgrSinav;
 }

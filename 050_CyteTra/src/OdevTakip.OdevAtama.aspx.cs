@@ -679,11 +679,11 @@ public class OdevTakip_OdevAtama : MainPage
         Guid? id = null;
         DosyalarTableAdapter diContext = new DosyalarTableAdapter();
         OdevTanimlariTableAdapter context = new OdevTanimlariTableAdapter();
-        SqlConnection connection = new SqlConnection();
+        System.Data.Common.DbConnection connection = new SqlConnection(); // was SqlConnection
         connection = context.GetConnection();
         diContext.SetConnection(ref connection);
         context.BeginTransaction();
-        SqlTransaction itransaction = context.GetTransaction();
+        System.Data.Common.DbTransaction itransaction = context.GetTransaction(); // was SqlTransaction
         diContext.SetTransaction(ref itransaction);
         Guid? diId = null;
         try
@@ -1562,11 +1562,11 @@ public class OdevTakip_OdevAtama : MainPage
         DosyalarTableAdapter diContext = new DosyalarTableAdapter();
         OdevTanimlariTableAdapter context = new OdevTanimlariTableAdapter();
 
-        SqlConnection connection = new SqlConnection();
+        System.Data.Common.DbConnection connection = new SqlConnection(); // was SqlConnection
         connection = context.GetConnection();
         diContext.SetConnection(ref connection);
         context.BeginTransaction();
-        SqlTransaction itransaction = context.GetTransaction();
+        System.Data.Common.DbTransaction itransaction = context.GetTransaction(); // was SqlTransaction
         diContext.SetTransaction(ref itransaction);
         XMLParameter xml = new XMLParameter();
         XmlElement root;
@@ -2053,7 +2053,7 @@ public class OdevTakip_OdevAtama : MainPage
         if (ids.Count == 0) return map;
         string sql = "SELECT SD.SinifDersID, DH.HaftalikDersSaati AS HDS, (SELECT COUNT(*) FROM VIEW_Ogrenciler WHERE SinifID = SD.SinifID) AS Ogr " +
                      "FROM GNL_SinifDersleri SD INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID WHERE SD.SinifDersID IN (" + string.Join(",", ids.ToArray()) + ")";
-        SqlConnection conn = new OdevTanimlariTableAdapter().GetConnection();
+        System.Data.Common.DbConnection conn = new OdevTanimlariTableAdapter().GetConnection(); // was SqlConnection
         bool opened = false;
         try
         {

@@ -138,7 +138,7 @@ public partial class OdevTakip_OdevDegerlendirme_dt : CyteTra.GNL.UI.Web.MainPag
         }
 
         CyteTra.GNL.Data.OdevTakipTableAdapters.OdevOzetleriTableAdapter odevOzetleriT = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevOzetleriTableAdapter();
-        OdevTakip.OdevOzetleriDataTable odevOzetleriDT = odevOzetleriT.Find(ID.GuidIDConverter(), CurrentUser.DersYiliID.GuidIDConverter(), this.showAll);
+        OdevTakip.OdevOzetleriDataTable odevOzetleriDT = odevOzetleriT.Find(Converter.GuidIDConverter(ID), Converter.GuidIDConverter(CurrentUser.DersYiliID), this.showAll); // was CurrentUser.DersYiliID.GuidIDConverter(), ID.GuidIDConverter()
         this.odevGrid.DataSource = odevOzetleriDT;
     }
 

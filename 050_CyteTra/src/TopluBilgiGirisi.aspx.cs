@@ -28,6 +28,7 @@ using CyteTra.GNL.UI.Web;
 using CyteTra.KRM.Data;
 using CyteTra.OGT.Data;
 using CyteTra.OGT.Entities;
+using CyteTra.GNL.Data.DurumPuanTableAdapters;
 using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 public partial class _GNL_TopluBilgiGirisi_mn : MainPage

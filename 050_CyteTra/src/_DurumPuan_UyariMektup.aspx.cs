@@ -112,7 +112,7 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
 
     protected void uyariSinirGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
     {
-        DurumPuan.DuzensizlikDataTable dt = new DurumPuanTableAdapters.DuzensizlikTableAdapter().FindForUyariMektubu(Converter.GuidIDConverter(CurrentUser.OkulID));
+        DurumPuan.DuzensizlikDataTable dt = new CyteTra.GNL.Data.DurumPuanTableAdapters.DuzensizlikTableAdapter().FindForUyariMektubu(Converter.GuidIDConverter(CurrentUser.OkulID)); // was DurumPuanTableAdapters.
 
         this.uyariSinirGrid.DataSource = dt;
     }
@@ -126,7 +126,7 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
         //biz de hidden tesadüfi gelirse diye heryeni instert için boşaltmadık
         try
         {
-            DurumPuanTableAdapters.RaporSabitleriTableAdapter cmd = new DurumPuanTableAdapters.RaporSabitleriTableAdapter();
+            CyteTra.GNL.Data.DurumPuanTableAdapters.RaporSabitleriTableAdapter cmd = new CyteTra.GNL.Data.DurumPuanTableAdapters.RaporSabitleriTableAdapter(); // was DurumPuanTableAdapters.
             Guid? id=null;
             if (raporSabitIDHF.Value != String.Empty)
             {
@@ -164,7 +164,7 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
 
             // Students come from the OSA selection, filtered by the XML limits and the chosen
             // term.
-            DurumPuan.OgrenciDuzensizlikMektupDataTable dt = new DurumPuanTableAdapters.OgrenciDuzensizlikMektupTableAdapter().Find(OSA.OgrenciID, xml.ToString(), Convert.ToInt32(donemDDL.SelectedValue));
+            DurumPuan.OgrenciDuzensizlikMektupDataTable dt = new CyteTra.GNL.Data.DurumPuanTableAdapters.OgrenciDuzensizlikMektupTableAdapter().Find(OSA.OgrenciID, xml.ToString(), Convert.ToInt32(donemDDL.SelectedValue)); // was DurumPuanTableAdapters.
 
         this.ogrGrid.DataSource = dt;
     }
@@ -182,7 +182,7 @@ public partial class _DurumPuan_UyariMektup : ReportMainPage
     }
     private void raporSabitGetir()
     {
-        DurumPuanTableAdapters.RaporSabitleriTableAdapter cmd = new DurumPuanTableAdapters.RaporSabitleriTableAdapter();
+        CyteTra.GNL.Data.DurumPuanTableAdapters.RaporSabitleriTableAdapter cmd = new CyteTra.GNL.Data.DurumPuanTableAdapters.RaporSabitleriTableAdapter(); // was DurumPuanTableAdapters.
         DurumPuan.RaporSabitleriDataTable dt = cmd.Find(Converter.GuidIDConverter(CurrentUser.OkulID), 5000);
         if (dt.Rows.Count == 0)//demek ki daha hiç girilmemiş
         {

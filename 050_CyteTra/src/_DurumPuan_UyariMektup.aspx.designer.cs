@@ -6,7 +6,7 @@ public partial class _DurumPuan_UyariMektup
 
     protected global::CyteTra.GNL.UI.Web.bActionBar action;
 
-    protected global::System.Web.UI.WebControls.DropDownList donemDDL;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList donemDDL;
 
     protected global::System.Web.UI.WebControls.CheckBox konuSayiGorunsunChk;
 

@@ -6,5 +6,9 @@ namespace CyteTra.GNL.Web
 
         protected global::CyteTra.GNL.UI.Web.bGrid grdDersler;
 
-    }
+            protected global::CyteTra.GNL.UI.Web.bActionBar dersGetir;
+        protected global::CyteTra.GNL.UI.Web.bActionBar hesaplaAction;
+        protected global::CyteTra.GNL.UI.Web.bRadioButton Donem1RB;
+        protected global::CyteTra.GNL.UI.Web.bRadioButton Donem2RB;
+}
 }

@@ -9,6 +9,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.OGT.Data;
 using CyteTra.GNL.Data;
 using CyteTra.OGT.Entities;
+using CyteTra.GNL.Data.DurumPuanTableAdapters;
 
 namespace CyteTra.GNL.Web
 {

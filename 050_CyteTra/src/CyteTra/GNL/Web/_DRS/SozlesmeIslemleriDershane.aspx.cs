@@ -4972,19 +4972,19 @@ namespace CyteTra.GNL.Web._DRS
                     ds = new KisiTelefonDAL().find(dr["KisiID"].ToString());
                     foreach (DataRow _dr in ds.Tables[0].Rows)
                     {
-                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTuruTipleri.Mobil))
+                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.CepTelefon)) // was KisiTelefonTuruTipleri.Mobil
                         {
                             txtBorcluCepTelefonu.Text = _dr["AlanKodu"].ToString() + _dr["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTuruTipleri.Ev))
+                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.EvTelefon)) // was KisiTelefonTuruTipleri.Ev
                         {
                             txtBorcluEvTelefonu.Text = _dr["AlanKodu"].ToString() + _dr["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTuruTipleri.Is))
+                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.IsTelefon)) // was KisiTelefonTuruTipleri.Is
                         {
                             txtBorcluIsTelefonu.Text = _dr["AlanKodu"].ToString() + _dr["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTuruTipleri.Fax))
+                        if (Convert.ToInt32(_dr["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.IsFaks)) // was KisiTelefonTuruTipleri.Fax
                         {
                             txtBorcluFaxNumarasi.Text = _dr["AlanKodu"].ToString() + _dr["Telefon"].ToString();
                         }

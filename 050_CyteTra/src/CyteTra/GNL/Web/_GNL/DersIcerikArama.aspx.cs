@@ -16,6 +16,7 @@ using CyteTra.KLS.Business;
 using Telerik.Web.UI;
 using System.Drawing;
 using CyteTra.KA.Business;
+using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 
 namespace CyteTra.GNL.Web._GNL
 {
@@ -747,7 +748,7 @@ namespace CyteTra.GNL.Web._GNL
             try
             {
                 DersIcerikDosyalariTableAdapter dend = new DersIcerikDosyalariTableAdapter();
-                DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter dendDugum = new DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter();
+                CyteTra.GNL.Data.DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter dendDugum = new CyteTra.GNL.Data.DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter(); // was DersIcerikleriTableAdapters.
 
                 dend.DeleteByDersIcerikID(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
                 dendDugum.DeleteByDersIcerikID(Converter.GuidIDConverter(dersIcerikIDHdn.Value));

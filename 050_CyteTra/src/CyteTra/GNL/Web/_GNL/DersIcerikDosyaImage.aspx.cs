@@ -18,6 +18,7 @@ using CyteTra.GNL.Entities;
 using CyteTra.GNL.Web.Component;
 using System.IO;
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 
 namespace CyteTra.GNL.Web._GNL
 {

@@ -15,6 +15,7 @@ namespace CyteTra.GNL.Web._GNL
     using System.Xml;
     using Telerik.Web.UI;
     using CyteTra.GNL.Report;
+    using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
     using DersIcerikleriDataSet = CyteTra.GNL.Data.DersIcerikleri;
 
     public partial class DersIcerikleri : MainPage

@@ -13,6 +13,7 @@ using GridNeedDataSourceEventArgs = Telerik.Web.UI.GridNeedDataSourceEventArgs;
 using GridItemEventArgs = Telerik.Web.UI.GridItemEventArgs;
 using GridDataItem = Telerik.Web.UI.GridDataItem;
 using Telerik.Web.UI.Calendar;
+using CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 using RadTreeNode = Telerik.WebControls.RadTreeNode;
 using RadTreeNodeEventArgs = Telerik.WebControls.RadTreeNodeEventArgs;
 using ExpandMode = Telerik.WebControls.ExpandMode;

@@ -11,6 +11,7 @@ using System.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Data.DurumPuanTableAdapters;
 
 #endregion
 

@@ -21,6 +21,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
     using CyteTra.GNL.Data;
     using CyteTra.ETK.Data;
     using CyteTra.OGT.Data;
+    using CyteTra.GNL.Data.OdevTakipTableAdapters;
 
     public class SosyalKlupler : MainUserControl
     {

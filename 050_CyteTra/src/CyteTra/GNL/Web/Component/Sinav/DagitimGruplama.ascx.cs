@@ -94,7 +94,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // sub-institutions; every other school type gets the Custom button for its own school.
             // Either way this button is the first in ButtonList, which later code reads as index
             // 0.
-            if (CurrentUser.OkulTuru == KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
+            if (CurrentUser.OkulTuru == GNL.Entities.KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
             {
                 actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "SinavYerleriTanimlama_AltKurumlarSinavYerleriDagitiminiYap", true, "", true, "", "LargestButton");
                 bTextBox_GruptakiOgrenciSayisi.Visible = bLabelGrupOgrenciSayisi.Visible = false;
@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 // Only Enabled is set here, so a button hidden by CheckAnotherSinavExists stays
                 // hidden.
-                if (CurrentUser.OkulTuru == KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
+                if (CurrentUser.OkulTuru == GNL.Entities.KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
                 {
                     actionBar.ButtonList[0].Enabled = true;
                 }
@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             if (existsAnotherSinav)
             {
                 SinavClientDialog.RegisterFromShowMessage(this, "SinavYerleriTanimlama_SinavUsingAnotherDagitim");
-                if (CurrentUser.OkulTuru == KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
+                if (CurrentUser.OkulTuru == GNL.Entities.KurumTurleri.IlSinavMerkezi) // was (GNL.Enumerations.OkulTuruEnum)CurrentUser.OkulTuru == GNL.Enumerations.OkulTuruEnum.IlSinavMerkezi
                 {
                     actionBar.ButtonList[0].Visible = bTextBox_GruptakiOgrenciSayisi.Visible = bLabelGrupOgrenciSayisi.Visible = false;
                 }

@@ -159,7 +159,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 // Shared-exam venue users choose a school from the grid; everyone else is fixed to
                 // their own school and sees its places straight away.
-                if (CurrentUser.OkulTuru == EnumOkul_TurTipi.OrtakSinavYeri)
+                if (CurrentUser.OkulTuru == KurumTurleri.OrtakSinavYeri) // was EnumOkul_TurTipi.OrtakSinavYeri
                 {
                     grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(Request.QueryString["sid"]);
                     grdKurumOkullariSinavOkullari.DataBind();

@@ -12,6 +12,7 @@ namespace CyteTra.GNL.Web._GNL._DurumPuan
     using CyteTra.GNL.UI.Web;
     using CyteTra.GNL.Entities;
     using CyteTra.GNL.Business;
+    using CyteTra.GNL.Data.DurumPuanTableAdapters;
 
     public partial class TopluDavranisIsleme : MainPage
     {
