@@ -1363,6 +1363,12 @@ namespace CyteTra.GNL.Data
             return base.ExecuteNonQuery(cmd);
         }
 
+        /// <summary>The classes' students with no order given (OrderColumn null).</summary>
+        public DataSet find_bySinifIDXML(string SiniflarXML, int arsivTuru)
+        {
+            return find_bySinifIDXML(SiniflarXML, arsivTuru, null);
+        }
+
         public DataSet find_bySinifIDXML(string SiniflarXML, int arsivTuru, string OrderColumn)
         {
             DbCommand cmd = base.GetStoredProcCommand(PROCEDURE_FIND_BYSINIFIDXML_WITHOUT_PAGE);

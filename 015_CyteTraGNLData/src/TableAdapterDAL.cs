@@ -92,6 +92,11 @@ namespace CyteTra.GNL.Data
             get { return (TRow)Rows[index]; }
         }
 
+        public int Count
+        {
+            get { return Rows.Count; }
+        }
+
         /// <summary>The column of that name, added (untyped) while the table has not been loaded yet,
         /// so that callers can read a column's name from an empty table.</summary>
         protected DataColumn Column(string name)

@@ -287,7 +287,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
                             XMLParameter parameter = new XMLParameter("IDLIST");
                             for (int i = 0; i < ogrenciSeviyeDataSet.Tables[0].Rows.Count; i++)
                             {
-                                int idNode = parameter.Add("ID", "");
+                                System.Xml.XmlElement idNode = parameter.Add("ID", ""); // was int idNode =
                                 parameter.AddAttribute(idNode, "VALUE", ogrenciSeviyeDataSet.Tables[0].Rows[i]["SinifID"].ToString());
                             }
 

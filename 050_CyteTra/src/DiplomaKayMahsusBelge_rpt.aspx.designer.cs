@@ -22,4 +22,5 @@ public partial class DiplomaKayMahsusBelge_rpt
 
     protected global::CyteTra.GNL.UI.Web.bTextBox sayiBTextBox;
 
+    protected global::System.Web.UI.HtmlControls.HtmlTable KLSDiplomaTabel;
 }

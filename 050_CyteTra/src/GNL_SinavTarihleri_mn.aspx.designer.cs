@@ -21,4 +21,5 @@ public partial class _GNL_SinavTarihleri_mn
     protected global::CyteTra.GNL.UI.Web.bLabel BLabel1;
 
     protected global::CyteTra.GNL.UI.Web.bGrid bGrid;
+    protected global::Telerik.WebControls.RadCalendar calendar;
 }

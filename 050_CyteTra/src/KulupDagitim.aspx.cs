@@ -22,6 +22,7 @@ using CyteTra.GNL.Report;
 using CyteTra.ETK.Report;
 using CyteTra.GNL.Data;
 using Telerik.WebControls;
+using CyteTra.GNL.Data.VeliKulupTercihleriTableAdapters;
 
 public partial class KulupDagitim : ReportMainPage
 {

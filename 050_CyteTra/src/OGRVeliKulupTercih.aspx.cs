@@ -16,6 +16,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using VeliKulupTercihleriDALNS = CyteTra.GNL.Data;
 using CyteTra.ETK.Data;
+using CyteTra.GNL.Data.VeliKulupTercihleriTableAdapters;
 
 public class OGRVeliKulupTercih : MainPage {
     protected HtmlTableRow trinfolbl;

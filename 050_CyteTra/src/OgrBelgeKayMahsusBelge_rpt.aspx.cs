@@ -4,7 +4,7 @@
  * term/serial field according to the user's school group. Button clicks go through
  * ActionBar_Click: confirm opens the approval popup, and generate calls printReport, which sends
  * the form values as parameters to a server report through ReportManager. buildReport and
- * getReport give the base page report objects, choosing the partial class by school group the same way the
+ * getReport give the base page report objects, choosing the class by school group the same way the
  * field is labelled.
  */
 using System;

@@ -1,4 +1,4 @@
-public partial class by
+public partial class OgrBelgeKayMahsusBelge_rpt
 {
     protected global::CyteTra.GNL.UI.Web.bActionBar raporActionBar;
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker belgeTarihiBDateTimePicker;

@@ -392,9 +392,9 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
             writer.WriteAttributeString("DilekceVerdi", (dataitem["DilekceVerdi"].Text.ToUpper() == "TRUE" ? "1" : "0"));
             // Each score goes through FromString and back to text, with commas turned into dots,
             // so a culture that writes 85,5 produces 85.5 in the XML.
-            writer.WriteAttributeString("YaziliPuani", ((bNotTextBox)dataitem["YaziliPuani"].Controls[0] as bNotTextBox).Text.FromString().ToString().Replace(",", "."));
-            writer.WriteAttributeString("SozluPuani", ((bNotTextBox)dataitem["SozluPuani"].Controls[0] as bNotTextBox).Text.FromString().ToString().Replace(",", "."));
-            writer.WriteAttributeString("PuanOrtalamasi", ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString().ToString().Replace(",", "."));
+            writer.WriteAttributeString("YaziliPuani", Puanlar.FromString(((bNotTextBox)dataitem["YaziliPuani"].Controls[0] as bNotTextBox).Text).ToString().Replace(",", ".")); // was ((bNotTextBox)dataitem["YaziliPuani"].Controls[0] as bNotTextBox).Text.FromString()
+            writer.WriteAttributeString("SozluPuani", Puanlar.FromString(((bNotTextBox)dataitem["SozluPuani"].Controls[0] as bNotTextBox).Text).ToString().Replace(",", ".")); // was ((bNotTextBox)dataitem["SozluPuani"].Controls[0] as bNotTextBox).Text.FromString()
+            writer.WriteAttributeString("PuanOrtalamasi", Puanlar.FromString(((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text).ToString().Replace(",", ".")); // was ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString()
             // The grade is written exactly as typed, without the numeric conversion used for the
             // scores.
             writer.WriteAttributeString("Notu", ((bNotTextBox)dataitem["Notu"].Controls[0] as bNotTextBox).Text);
@@ -450,9 +450,9 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
             // The weighted points are the weekly hours times the parsed average, unless the
             // average equals one of the two values checked here, in which case the fixed string is
             // written. For example, 4 hours and an average of 72.5 give 290.0.
-            if (((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString() != -999999999 && ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString() != -777777777)
+            if (Puanlar.FromString(((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text) != -999999999 && Puanlar.FromString(((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text) != -777777777) // was ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString()
             {
-                DersAgirlikGuncel = HaftalikDersSaati * ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString();
+                DersAgirlikGuncel = HaftalikDersSaati * Puanlar.FromString(((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text); // was ((bNotTextBox)dataitem["PuanOrtalamasi"].Controls[0] as bNotTextBox).Text.FromString()
                  writer.WriteAttributeString("PuanAgirligi", DersAgirlikGuncel.ToString().Replace(",", "."));
             }
             else

@@ -18,4 +18,5 @@ public partial class TeknikLiseGecis_BolumveDersler_mn
 
     protected global::System.Web.UI.WebControls.TextBox txtBolumOrt;
 
+    protected global::CyteTra.GNL.UI.Web.bActionBar bolumAction;
 }

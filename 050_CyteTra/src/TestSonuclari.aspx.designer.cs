@@ -8,4 +8,5 @@ public partial class _RHB_TestSonuclari_vo
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtListeAciklamasi;
 
+    protected global::CyteTra.GNL.UI.Web.bDropDownList dllListeSecenekleri;
 }

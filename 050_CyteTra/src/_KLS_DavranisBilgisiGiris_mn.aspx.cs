@@ -394,7 +394,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                             oPrm.AddAttribute(oElm, "OgrenciSeviyeID", gdi["OgrenciSeviyeID"].Text);
                             oPrm.AddAttribute(oElm, "OgrenciDavranisID", gdiDavranIs["OgrenciDavranisID"].Text);
 
-                            oPrm.AddAttribute(oElm, "DonemID", ((int)KLSDonem.BirinciDonem).ToString());
+                            oPrm.AddAttribute(oElm, "DonemID", ((int)Donemler.Donem1).ToString()); // was KLSDonem.BirinciDonem
 
                             // An empty box sends DavranisNotID "0" for that term.
                             if (((bTextBox)gdiDavranIs["notD1Text"].Controls[0]).Text != "" && ((bTextBox)gdiDavranIs["notD1Text"].Controls[0]) != null)
@@ -423,7 +423,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn : MainPage
                             oPrm.AddAttribute(oElm, "OgrenciSeviyeID", gdi["OgrenciSeviyeID"].Text);
                             oPrm.AddAttribute(oElm, "OgrenciDavranisID", gdiDavranIs["OgrenciDavranisID"].Text);
 
-                            oPrm.AddAttribute(oElm, "DonemID", ((int)KLSDonem.IkinciDonem).ToString());
+                            oPrm.AddAttribute(oElm, "DonemID", ((int)Donemler.Donem2).ToString()); // was KLSDonem.IkinciDonem
 
                             if (((bTextBox)gdiDavranIs["notD2Text"].Controls[0]).Text != "" && ((bTextBox)gdiDavranIs["notD2Text"].Controls[0]) != null)
                             {

@@ -44,4 +44,5 @@ public partial class _KLS_DavranisBilgisiGiris_mn
 
     protected global::System.Web.UI.WebControls.HiddenField seviyeTurIDHDN;
 
+    protected global::Component_Selectors_SinifSelector DavranisBilgileriSinifSelector;
 }

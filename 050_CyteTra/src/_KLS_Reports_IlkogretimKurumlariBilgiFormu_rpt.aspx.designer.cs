@@ -18,4 +18,7 @@ public partial class _KLS_Reports_IlkogretimKurumlariBilgiFormu_rpt
 
     protected global::System.Web.UI.WebControls.TextBox txtOgretimYili;
 
+    protected global::System.Web.UI.WebControls.Panel PanelOgretmenDurumu;
+    protected global::System.Web.UI.WebControls.Panel PanelPersonelDurumu;
+    protected global::System.Web.UI.WebControls.Panel PanelBinaDurumu;
 }

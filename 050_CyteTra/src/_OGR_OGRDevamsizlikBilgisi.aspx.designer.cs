@@ -6,4 +6,8 @@ public partial class _OGR_OGRDevamsizlikBilgisi
 
     protected global::CyteTra.GNL.UI.Web.bGrid phGrid;
 
+    protected global::Component_YillikDevamsizlik DC;
+    protected global::System.Web.UI.WebControls.Panel Panel_Devamsizlik;
+    protected global::System.Web.UI.WebControls.Panel Panel_VeliOgrenciDevamsizlikDurumu;
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker rdpFilterDate;
 }

@@ -214,7 +214,7 @@ namespace CyteTra.GNL.Web.Services
                     return null;
 
                 DersHavuzuDAL dersHavuzuDAL = new DersHavuzuDAL();
-                DersHavuzu dersHavuzu = dersHavuzuDAL.convertToEntity(dersHavuzuDAL.getByID(ogrenciDers.DersHavuzuID)) as DersHavuzu;
+                CyteTra.GNL.Entities.DersHavuzu dersHavuzu = dersHavuzuDAL.convertToEntity(dersHavuzuDAL.getByID(ogrenciDers.DersHavuzuID)) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu
                 if (dersHavuzu == null || dersHavuzu.UstDersID == null || dersHavuzu.UstDersID.Trim().Length == 0)
                     return null;
 

@@ -392,7 +392,7 @@ namespace CyteTra.GNL.Web._GNL
             DataTable dtIcerik =new DersIcerikleriTableAdapter().Get(Converter.GuidIDConverter((IcerikGRD.SelectedItems[0] as GridDataItem)["DersIcerikID"].Text));
             if (dtIcerik.Rows.Count > 0)
             {
-                DersIcerikleri.DersIcerikleriRow dr = (DersIcerikleri.DersIcerikleriRow)(dtIcerik.Rows[0]);
+                CyteTra.GNL.Data.DersIcerikleri.DersIcerikleriRow dr = (CyteTra.GNL.Data.DersIcerikleri.DersIcerikleriRow)(dtIcerik.Rows[0]); // was DersIcerikleri.
                 dersIcerikIDHdn.Value = dr.DersIcerikID.ToString();
                 LoadTreeViev();
                 DropDers.SelectedValue = dr.SinifDersID.ToString();
@@ -409,7 +409,7 @@ namespace CyteTra.GNL.Web._GNL
                     return;
                 }
                 DersIcerikDosyalariTableAdapter ta = new DersIcerikDosyalariTableAdapter();
-                DersIcerikleri.DersIcerikDosyalariRow dr = (DersIcerikleri.DersIcerikDosyalariRow)(ta.Get(Converter.GuidIDConverter(((e.Item as GridDataItem)["DersIcerikDosyaID"].Text))).Rows[0]);
+                CyteTra.GNL.Data.DersIcerikleri.DersIcerikDosyalariRow dr = (CyteTra.GNL.Data.DersIcerikleri.DersIcerikDosyalariRow)(ta.Get(Converter.GuidIDConverter(((e.Item as GridDataItem)["DersIcerikDosyaID"].Text))).Rows[0]); // was DersIcerikleri.
                 ta.Delete1(dr.DersIcerikDosyaID);
             }
         }
@@ -462,7 +462,7 @@ namespace CyteTra.GNL.Web._GNL
             DataTable dtKADugumler = dersIcerikKADugumlerTabeleAdapter.FindByKAParentDugumID(Converter.GuidIDConverter(e.NodeClicked.Value));
             DataSet ds = new DataSet();
             DersIcerikDugumleriTableAdapter dersIcerikDugumlerTabeleAdapter = new DersIcerikDugumleriTableAdapter();
-            DersIcerikleri.DersIcerikDugumleriDataTable dtSecilenDugum = dersIcerikDugumlerTabeleAdapter.Find(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
+            CyteTra.GNL.Data.DersIcerikleri.DersIcerikDugumleriDataTable dtSecilenDugum = dersIcerikDugumlerTabeleAdapter.Find(Converter.GuidIDConverter(dersIcerikIDHdn.Value)); // was DersIcerikleri.
             ds.Tables.Add(dtSecilenDugum);
             string deger = "";
 
@@ -514,7 +514,7 @@ namespace CyteTra.GNL.Web._GNL
         {
 
             DersIcerikDugumleriTableAdapter dersIcerikDugumlerTabeleAdapter = new DersIcerikDugumleriTableAdapter();
-            DersIcerikleri.DersIcerikDugumleriDataTable dtAllDugumler = dersIcerikDugumlerTabeleAdapter.Find(Converter.GuidIDConverter(dersIcerikIDHdn.Value));
+            CyteTra.GNL.Data.DersIcerikleri.DersIcerikDugumleriDataTable dtAllDugumler = dersIcerikDugumlerTabeleAdapter.Find(Converter.GuidIDConverter(dersIcerikIDHdn.Value)); // was DersIcerikleri.
             DataSet ds = new DataSet();
             ds.Tables.Add(dtAllDugumler);
             string deger = "";
@@ -757,7 +757,7 @@ namespace CyteTra.GNL.Web._GNL
                 Guid? dersicerikID = Converter.GuidIDConverter(dersIcerikIDHdn.Value);
                 dendIcerik.Delete(dersicerikID);
 
-                DersIcerikleri.DersIcerikDosyalariDataTable dtIcerikDosya = dend.FindByDersIcerikID(dersicerikID);
+                CyteTra.GNL.Data.DersIcerikleri.DersIcerikDosyalariDataTable dtIcerikDosya = dend.FindByDersIcerikID(dersicerikID); // was DersIcerikleri.
                 for (int i = 0; i < dtIcerikDosya.Rows.Count; i++)
                 {
                     if (System.IO.File.Exists(Server.MapPath(dtIcerikDosya.Rows[i]["DosyaUrl"].ToString())))

@@ -66,7 +66,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             if (String.IsNullOrEmpty(CurrentUser.OkulID))
                 return;
             //Seviyeler
-            foreach (System.Data.DataRow dr in SeviyeHelper.GetSeviyeler(CurrentUser.OkulGrubu, (int)CurrentUser.OkulTuru, CurrentUser.EgitimYili, CurrentUser.OkulID, false).Rows)
+            foreach (System.Data.DataRow dr in SeviyeHelper.GetSeviyeler(CurrentUser.OkulGrubu, CurrentUser.OkulTuru, CurrentUser.EgitimYili, CurrentUser.OkulID, false).Rows) // was (int)CurrentUser.OkulTuru
             {
                 RadTab tab = new RadTab();
                 tab.Text = dr["SeviyeAdi"].ToString();

@@ -145,10 +145,10 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                 chkTC.Visible = false;
             }
             
-            if (!string.IsNullOrEmpty(base.EntityID))
+            if (!string.IsNullOrEmpty(this.EntityID)) // was base.EntityID
             {
                 OgrenciSeviyeDAL dalOgrenciSeviye = new OgrenciSeviyeDAL();
-                DataRow drOgrSeviye = dalOgrenciSeviye.find_ById(base.EntityID);
+                DataRow drOgrSeviye = dalOgrenciSeviye.find_ById(this.EntityID); // was base.EntityID
                 if (drOgrSeviye == null) return;
 
                 int arsivTuru = Convert.ToInt32(drOgrSeviye["OgrenciArsivTurID"].ToString());
@@ -179,7 +179,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
         protected void OkulNoBCustomValidator_ServerValidate(object source, ServerValidateEventArgs args)
         {
             DataRow drCheck = null;
-            if (base.EntityID == string.Empty)//Yeni
+            if (this.EntityID == string.Empty)//Yeni // was base.EntityID
             {
                 drCheck = new OgrenciSeviyeDAL().FindByDersYiliOkulNoArsivTuru(CurrentUser.DersYiliID, Converter.stringToInt64(OkulNoBTextBox.Text), CurrentUser.ArsivTuru);
                 args.IsValid = drCheck == null;

@@ -105,7 +105,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             try
             {
-                DersHavuzu dersHavuzu = new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(dersHavuzuId)) as DersHavuzu;
+                CyteTra.GNL.Entities.DersHavuzu dersHavuzu = new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(dersHavuzuId)) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu
                 if (dersHavuzu != null && !String.IsNullOrEmpty(dersHavuzu.UstDersID))
                     return dersHavuzu.UstDersID;
             }
@@ -276,7 +276,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (AktifSinav.YaziliStsSinavDersiDersHavuzuID != null)
                 {
                     trNotAktarilacakDersHavuzu.Visible = true;
-                    DersHavuzu dersHavuzu = (DersHavuzu)new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(AktifSinav.YaziliStsSinavDersiDersHavuzuID));
+                    CyteTra.GNL.Entities.DersHavuzu dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)new DersHavuzuDAL().convertToEntity(new DersHavuzuDAL().getByID(AktifSinav.YaziliStsSinavDersiDersHavuzuID)); // was DersHavuzu
                     DersHavuzuID = dersHavuzu.ID;
                     DersSabitID = dersHavuzu.DersSabitID;
                     string seviyesi = ((short)dersHavuzu.Seviyesi).ToString();
@@ -566,7 +566,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (!String.IsNullOrEmpty(DersHavuzuID))
                 {
                     MaintainableDAL d = new DersHavuzuDAL();
-                    DersHavuzu dh = d.convertToEntity(d.getByID(DersHavuzuID)) as DersHavuzu;
+                    CyteTra.GNL.Entities.DersHavuzu dh = d.convertToEntity(d.getByID(DersHavuzuID)) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu
                     if (dh != null)
                         dersSabitID = dh.DersSabitID;
                 }

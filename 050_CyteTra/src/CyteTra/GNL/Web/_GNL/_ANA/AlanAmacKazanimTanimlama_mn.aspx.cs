@@ -21,6 +21,7 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Security;
+using CyteTra.GNL.Data.AnaOkuluTableAdapters;
 
 
 namespace CyteTra.GNL.Web._GNL._ANA

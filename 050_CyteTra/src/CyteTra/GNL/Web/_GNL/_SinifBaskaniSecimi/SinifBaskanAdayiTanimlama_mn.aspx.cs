@@ -22,6 +22,8 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 
 using CyteTra.GNL.Business;
+using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
+using static CyteTra.GNL.Data.SinifBaskanligiSecimi;
 
 
 namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi

@@ -15,6 +15,8 @@ using CyteTra.GNL.Entities;
 
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
+using static CyteTra.GNL.Data.SinifBaskanligiSecimi;
 #endregion
 
 namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi

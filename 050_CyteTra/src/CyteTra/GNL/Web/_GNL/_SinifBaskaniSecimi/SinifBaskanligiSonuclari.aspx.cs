@@ -12,6 +12,8 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.UI.Web;
+using CyteTra.GNL.Data.SinifBaskanligiSecimiTableAdapters;
+using static CyteTra.GNL.Data.SinifBaskanligiSecimi;
 
 namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
 {
