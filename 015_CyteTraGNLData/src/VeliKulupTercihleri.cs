@@ -22,13 +22,20 @@ namespace CyteTra.GNL.Data
             public DataColumn KulupAdiColumn { get { return Columns.Contains("KulupAdi") ? Columns["KulupAdi"] : Columns.Add("KulupAdi"); } }
         }
 
-        /// <summary>Clubs with their key (KulupID) and name (KulupAdi).</summary>
-        public class AtanmisKuluplerDataTable : DataTable
+        /// <summary>Chosen clubs with their key (KulupID), name (KulupAdi) and whether the parent confirmed them (Onay).</summary>
+        public class AtanmisKuluplerDataTable : TypedDataTable<AtanmisKuluplerRow>
         {
-            public AtanmisKuluplerDataTable() : base("AtanmisKulupler") { }
+            public AtanmisKuluplerDataTable() : base("AtanmisKulupler", b => new AtanmisKuluplerRow(b)) { }
 
-            public DataColumn KulupIDColumn { get { return Columns.Contains("KulupID") ? Columns["KulupID"] : Columns.Add("KulupID"); } }
-            public DataColumn KulupAdiColumn { get { return Columns.Contains("KulupAdi") ? Columns["KulupAdi"] : Columns.Add("KulupAdi"); } }
+            public DataColumn KulupIDColumn { get { return Column("KulupID"); } }
+            public DataColumn KulupAdiColumn { get { return Column("KulupAdi"); } }
+        }
+
+        public class AtanmisKuluplerRow : DataRow
+        {
+            internal AtanmisKuluplerRow(DataRowBuilder builder) : base(builder) { }
+
+            public bool Onay { get { return this["Onay"] != DBNull.Value && Convert.ToBoolean(this["Onay"]); } }
         }
 
         /// <summary>The students and the clubs the distribution gave them (bound as loaded).</summary>

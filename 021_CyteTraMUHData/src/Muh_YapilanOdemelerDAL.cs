@@ -851,10 +851,10 @@ WHERE  GDY.OkulID = @OkulID
 
         /// <summary>
         /// Sends a whole credit-card payment in one call: total amount, instalment count, first due
-        /// date and day interval. No rows are built here. OdemeGrubu ties the payment to
+        /// date, day interval and payment kind. No rows are built here. OdemeGrubu ties the payment to
         /// SilKrediKartTumTaksitleri, which deletes by that same value.
         /// </summary>
-        public void YapilanOdemeByKrediKarti_Save(string borcluSozlesmeID, int taksitSayisi, DateTime odemeTarihi, DateTime ilkVadeTarihi, int vadeGunSayisi, string bankaID, decimal odemeTutari, string aciklama, string odemeGrubu)
+        public void YapilanOdemeByKrediKarti_Save(string borcluSozlesmeID, int taksitSayisi, DateTime odemeTarihi, DateTime ilkVadeTarihi, int vadeGunSayisi, string bankaID, decimal odemeTutari, string aciklama, int? odemeSekliID, string odemeGrubu)
         {
             DbCommand cmd = this.GetStoredProcCommand(PROCEDURE_YAPILANODEMELERKREDIKARTISAVE);
             AddInParameter(cmd, "BorcluSozlesmeID", DbType.Guid, GuidIDConverter(borcluSozlesmeID));
@@ -865,6 +865,7 @@ WHERE  GDY.OkulID = @OkulID
             AddInParameter(cmd, "BankaID", DbType.Guid, GuidIDConverter(bankaID));
             AddInParameter(cmd, "OdemeTutari", DbType.Decimal, odemeTutari);
             AddInParameter(cmd, "Aciklama", DbType.String, aciklama);
+            AddInParameter(cmd, "OdemeSekliID", DbType.Int32, odemeSekliID);
             AddInParameter(cmd, "OdemeGrubu", DbType.Guid, GuidIDConverter(odemeGrubu));
             ExecNonQuery(cmd);
         }

@@ -299,7 +299,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
         if (dsOgrenci.Tables[0].Rows.Count == 0 ||
             (OgrenciFihrist1.isOnlyAnaSinifi && dsOgrenci.Tables[0].Rows.Count > 0 &&
-                    (int)dsOgrenci.Tables[0].Rows[0]["SeviyeID"] != (int)Seviye.Anasinifi))
+                    (int)dsOgrenci.Tables[0].Rows[0]["SeviyeID"] != (int)Seviyeler.AnaSinifi)) // was (int)Seviye.Anasinifi
         {
             OgrenciNumarasiBCustomValidator.IsValid = false;
             OgrenciNumarasiBCustomValidator.ErrorMessage = string.Format(

@@ -4,7 +4,7 @@ public partial class DiplomaKayMahsusBelge_rpt
 
     protected global::System.Web.UI.WebControls.Panel PopUpLiteralPanel;
 
-    protected global::CyteTra.GNL.UI.Web.bActionBar actionBarTR;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow actionBarTR;
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker belgeTarihiBDateTimePicker;
 

@@ -1,12 +1,12 @@
 public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt
 {
-    protected global::System.Web.UI.WebControls.DropDownList DropDownSelectedIndex;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden DropDownSelectedIndex;
 
     protected global::Component_IlceSelector IlceSelector1;
 
     protected global::Component_Selectors_OgrenciSelector OgrenciSelector;
 
-    protected global::CyteTra.GNL.UI.Web.bActionBar actionBarTR;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow actionBarTR;
 
     protected global::CyteTra.GNL.UI.Web.bCheckBox diplomalariniBCheckBox;
 
@@ -32,5 +32,5 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihBDateTimePicker;
 
-    protected global::System.Web.UI.WebControls.Image backToDropDownImg;
+    protected global::System.Web.UI.HtmlControls.HtmlImage backToDropDownImg;
 }

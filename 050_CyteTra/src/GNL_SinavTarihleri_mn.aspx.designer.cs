@@ -4,11 +4,11 @@ public partial class _GNL_SinavTarihleri_mn
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList DropDers;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropDersGrup;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropDersGrup;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropDonem;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropDonem;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropSeviye;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropSeviye;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList DropSinif;
 

@@ -10,7 +10,7 @@ public partial class _GNL_Kullanici_mn
 
     protected global::CyteTra.GNL.UI.Web.bTextBox KisiSoyadiBTextBox;
 
-    protected global::CyteTra.GNL.UI.Web.bLabel KullaniciAdiBTextBox;
+    protected global::CyteTra.GNL.UI.Web.bTextBox KullaniciAdiBTextBox;
 
     protected global::CyteTra.GNL.UI.Web.bActionBar KullaniciBActionBar;
 

@@ -237,7 +237,7 @@ public class OdevTakip_OdevAtama : MainPage
     {
         get
         {
-            return new DAL().GuidIDConverter(ViewState["incomingMID"].ToString());
+            return DAL.GuidIDConverterFromString(ViewState["incomingMID"].ToString()); // was new DAL().GuidIDConverter(
         }
         set
         {

@@ -28,10 +28,10 @@ public partial class _GNL_OgrenciSecim_sel
 
     protected global::System.Web.UI.WebControls.Panel pnlAramaKriterleri;
 
-    protected global::System.Web.UI.WebControls.RadioButton rbKriter;
+    protected global::CyteTra.GNL.UI.Web.bRadioButtonList rbKriter;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtBaslangic;
 
-    protected global::System.Web.UI.WebControls.TextBox txtBitis;
+    protected global::CyteTra.GNL.UI.Web.bTextBox txtBitis;
 
 }

@@ -6,4 +6,6 @@ public partial class _GNL_OgrenciGecmisYilOrtalamalari_mn
 
     protected global::System.Web.UI.WebControls.Literal ltAltBar;
 
+    protected global::System.Web.UI.WebControls.Literal ltOgrenciAlt;
+    protected global::System.Web.UI.WebControls.LinkButton lnkOgrenciKayitDon;
 }

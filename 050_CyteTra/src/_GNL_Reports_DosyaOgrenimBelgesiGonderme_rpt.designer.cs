@@ -1,12 +1,12 @@
 public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt
 {
-    protected global::System.Web.UI.WebControls.DropDownList DropDownSelectedIndex;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden DropDownSelectedIndex;
 
     protected global::Component_IlceSelector IlceSelector1;
 
     protected global::Component_Selectors_OgrenciSelector OgrenciSelector;
 
-    protected global::CyteTra.GNL.UI.Web.bActionBar actionBarTR;
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow actionBarTR;
 
     protected global::System.Web.UI.WebControls.CustomValidator avalidator;
 
@@ -44,5 +44,5 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihBDateTimePicker;
 
-    protected global::System.Web.UI.WebControls.Image backToDropDownImg;
+    protected global::System.Web.UI.HtmlControls.HtmlImage backToDropDownImg;
 }

@@ -22,6 +22,7 @@ using GridDataItem = Telerik.Web.UI.GridDataItem;
 using System.Data;
 using System.Threading;
 using CyteTra.OGT.Data;
+using CyteTra.GNL.Entities;
 
 namespace CyteTra.GNL.Web._SMS
 {
