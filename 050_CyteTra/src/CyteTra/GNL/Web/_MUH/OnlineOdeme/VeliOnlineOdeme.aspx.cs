@@ -1043,7 +1043,7 @@ namespace CyteTra.GNL.Web._MUH.OnlineOdeme
             };
 
             com.netahsilatservice.musteri.VendorWebService hesap = new com.netahsilatservice.musteri.VendorWebService();
-            hesap.Url = "http://tenant.netahsilatservice.example/Vendor/VendorWebService.svc";
+            hesap.Url = System.Configuration.ConfigurationManager.AppSettings["NetahsilatVendorServiceUrl"]; // was the service's fixed address
             // The customer is created first because the account refers to it through
             // VendorErpCode.
             hesap.CreateCustomer(authInfo, customer);
@@ -1058,7 +1058,7 @@ namespace CyteTra.GNL.Web._MUH.OnlineOdeme
         {
             List<CATCreateOrUpdateParameters> items = new List<CATCreateOrUpdateParameters>();
             com.netahsilatservice.borc.CurrentAccountTransaction borc = new com.netahsilatservice.borc.CurrentAccountTransaction();
-            borc.Url = "http://tenant.netahsilatservice.example/ERP/CurrentAccountTransaction.svc";
+            borc.Url = System.Configuration.ConfigurationManager.AppSettings["NetahsilatCurrentAccountTransactionUrl"]; // was the service's fixed address
             com.netahsilatservice.borc.AuthenticationInfo authInfo = new com.netahsilatservice.borc.AuthenticationInfo
             {
                 UserName = "erp@school.example",
