@@ -622,7 +622,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         DataSet ds = tkDAL.find(CurrentUser.DersYiliID);
         // Keeps only calendar rows whose holiday type is not TatilYok; each remaining date is made
         // unselectable.
-        ds.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + Convert.ToInt32(CyteTra.GNL.Entities.TatilTuru.TatilYok).ToString();
+        ds.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + Convert.ToInt32(CyteTra.GNL.Entities.TatilTurleri.Normal).ToString(); // was CyteTra.GNL.Entities.TatilTuru.TatilYok
         for (int i = 0; i < ds.Tables[0].DefaultView.Count; i++)
         {
             RadCalendarDay day = new RadCalendarDay();

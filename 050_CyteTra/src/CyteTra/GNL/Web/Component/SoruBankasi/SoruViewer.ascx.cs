@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 sb.GetByID(SoruID);
 
                 SoruGoster.CevapYerlesimSekli = sb.CevapYerlesimSekili;
-                int SeviyeID = Convert.ToInt32(DugumBLL.FindByDugumID(sb.DugumID).Tables[0].Rows[0][CyteTra.GNL.Entities.Dugumler.FIELD_SEVIYEID]);
+                int SeviyeID = Convert.ToInt32(DugumBLL.FindByDugumID(sb.DugumID).Tables[0].Rows[0][CyteTra.KA.Data.DugumDAL.SP_FIELD_SEVIYEID]); // was CyteTra.GNL.Entities.Dugumler.FIELD_SEVIYEID
 
                 SoruGoster.CevapSikSayisi = GetCevapSikSayisi((Seviyeler)SeviyeID);
 

@@ -1,0 +1,27 @@
+/*
+ * The schools under an institution with their principals, as the statistics user screen lists
+ * them: one row per school and person (KurumID, OkulAdi, the school group and the person's
+ * details), the rows of one school adjacent, for the chosen education year.
+ */
+using System.Data;
+using System.Data.Common;
+using CyteTra.GNL.Entities;
+
+namespace CyteTra.GNL.Data
+{
+    public class KurumOkullariDAL : DAL
+    {
+        private const string PROCEDURE_FIND = "PRC_GNL_KurumOkullari_Find";
+
+        public const string FIELD_KURUMID = "KurumID";
+        public const string FIELD_EGITIMYILID = "EgitimYilID";
+
+        public DataSet find(string kurumID, EgitimYillari egitimYili)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND);
+            AddInParameter(cmd, FIELD_KURUMID, DbType.Guid, GuidIDConverter(kurumID));
+            AddInParameter(cmd, FIELD_EGITIMYILID, DbType.Int32, (int)egitimYili);
+            return ExecuteDataSet(cmd);
+        }
+    }
+}
