@@ -4,13 +4,13 @@ public partial class OdevTakip_OdevInfo
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDers;
 
-    protected global::Telerik.Web.UI.RadComboBox ddlOgretmen;
+    protected global::System.Web.UI.WebControls.DropDownList ddlOgretmen;
 
-    protected global::Telerik.Web.UI.RadComboBox ddlSeviyeler;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSeviyeler;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlSinif;
 
-    protected global::Telerik.Web.UI.RadComboBox ddlSiniflar;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSiniflar;
 
     protected global::System.Web.UI.WebControls.DropDownList ddlTip;
 

@@ -1,9 +1,9 @@
 public partial class _PRF_Rubrikler_RubrikTanimlari_mn
 {
-    protected global::Telerik.WebControls.RadTreeView RadTreeView1;
-    protected global::CyteTra.GNL.UI.Web.bTreeView btvOgretimProgrami;
-    protected global::CyteTra.GNL.UI.Web.bGrid grdRubrikler;
-    protected global::CyteTra.GNL.UI.Web.bGrid grdRubrikKazanimlari;
+    protected global::Telerik.Web.UI.RadTreeView RadTreeView1;
+    protected global::Telerik.Web.UI.RadTreeView btvOgretimProgrami;
+    protected global::Telerik.Web.UI.RadGrid grdRubrikler;
+    protected global::Telerik.Web.UI.RadGrid grdRubrikKazanimlari;
     protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpBaslangic;
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker dtpBitis;
@@ -11,7 +11,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn
     protected global::CyteTra.GNL.UI.Web.bButton btnListele;
     protected global::CyteTra.GNL.UI.Web.bButton btnSil;
     protected global::CyteTra.GNL.UI.Web.bButton btnYeni;
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDers;
+    protected global::Telerik.Web.UI.RadComboBox ddlDers;
     protected global::System.Web.UI.WebControls.Panel pnlinformationmessage;
     protected global::System.Web.UI.WebControls.HiddenField altGrupIliskiIDHdn;
     protected global::System.Web.UI.WebControls.HiddenField degTipIliskiIDHdn;
@@ -21,14 +21,14 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn
     protected global::System.Web.UI.WebControls.HiddenField silinenkazanimlerHdn;
     protected global::CyteTra.GNL.UI.Web.bLabel lblinformationmessage;
     protected global::CyteTra.GNL.UI.Web.bTextBox txtRubrikTanimi;
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlSeviye;
+    protected global::Telerik.Web.UI.RadComboBox ddlSeviye;
     protected global::CyteTra.GNL.UI.Web.bTextBox txtOgrenmeAlani;
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlSinif;
+    protected global::Telerik.Web.UI.RadComboBox ddlSinif;
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlAltGrup;
-    protected global::CyteTra.GNL.UI.Web.bLabel grupLb;
+    protected global::CyteTra.GNL.UI.Web.bListBox grupLb;
     protected global::System.Web.UI.WebControls.HiddenField altGrupIDHdn;
     protected global::System.Web.UI.WebControls.Panel pnlRubrikKazanimlari;
     protected global::CyteTra.GNL.UI.Web.bPanel BPanel2;
     protected global::CyteTra.GNL.UI.Web.bTextBox grupAdiTxt;
-    protected global::System.Web.UI.WebControls.Panel altGrupPnl;
+    protected global::CyteTra.GNL.UI.Web.bPanel altGrupPnl;
 }
