@@ -20,7 +20,7 @@ public partial class _KLS_DavranisBilgisiGiris_mn
 
     protected global::System.Web.UI.WebControls.Panel Panel1;
 
-    protected global::Telerik.Web.UI.RadAjaxManager RAM;
+    protected global::Telerik.WebControls.RadAjaxManager RAM;
 
     protected global::CyteTra.GNL.UI.Web.bActionBar SinifSecBActionBar;
 
