@@ -72,7 +72,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
 
                 ds = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
 
-                ddlOkullar.Items.Insert(0, new RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
+                ddlOkullar.Items.Insert(0, new Telerik.WebControls.RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00")); // was new RadComboBoxItem (Telerik.Web.UI); ddlOkullar is a bComboBox
             }
         }
         else
@@ -92,7 +92,7 @@ public partial class _GNL_Reports_OgretmenDurumlarinaGoreVeliler_rpt : ReportMai
         // printReport treats "00" as all schools.
         if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi)) // was Rol.MuhasebeUser
         {
-            ddlOkullar.Items.Insert(0, new RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00"));
+            ddlOkullar.Items.Insert(0, new Telerik.WebControls.RadComboBoxItem(CyteTra.GNL.Business.ResourceManager.getResourceValue("Idareci_mn_TumuSecili"), "00")); // was new RadComboBoxItem (Telerik.Web.UI); ddlOkullar is a bComboBox
         }
     }
 
