@@ -210,3 +210,26 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000912', '5a1e0000-0000-4000-8000-000000000902', '9-A Matematik yazılısı', '1. yazılı', CURDATE() + INTERVAL 11 HOUR, CURDATE() + INTERVAL 12 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
+
+-- Surveys (ANK, AnketDAL ...): "Okul Memnuniyet Anketi" for the school's teachers and parents
+-- (roles 7, 9; results for the head, role 5), published, open for the school year, with a choice
+-- question (three answers) and a written one; Deneme Öğretmen has answered, Fatma Çelik not yet.
+-- Keys 5a1e0000-0000-4000-8015-0000000a0xxx.
+INSERT INTO ANK_Anket (AnketID, Baslik, Aciklama, BaslamaTarihi, BitisTarihi, HazirlayanKisiID, OkulID, RolID, IlID, IlceID,
+  IsChecked, IsSilinsinMi, IsYayinla, VerilecekRolID, OlusturmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0001', 'Okul Memnuniyet Anketi', 'Okulumuz hakkındaki görüşleriniz', '2025-09-08 00:00:00',
+   '2026-06-26 23:59:00', '5a1e0000-0000-4000-8000-000000000101', '5a1e0000-0000-4000-8000-000000000001', '7,9', '', '',
+   0, 0, 1, '5', '2025-09-01 10:00:00');
+INSERT INTO ANK_Sorular (SoruID, Soru, SoruTipID, AnketID, SoruSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0101', 'Okulumuzdan memnun musunuz?', 1, '5a1e0000-0000-4000-8015-0000000a0001', 1),
+  ('5a1e0000-0000-4000-8015-0000000a0102', 'Önerileriniz nelerdir?', 2, '5a1e0000-0000-4000-8015-0000000a0001', 2);
+INSERT INTO ANK_AnketSoruCevaplari (AnketSoruCevapID, Cevap, SoruID, IsChecked, CevapSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0201', 'Evet', '5a1e0000-0000-4000-8015-0000000a0101', 0, 1),
+  ('5a1e0000-0000-4000-8015-0000000a0202', 'Kısmen', '5a1e0000-0000-4000-8015-0000000a0101', 0, 2),
+  ('5a1e0000-0000-4000-8015-0000000a0203', 'Hayır', '5a1e0000-0000-4000-8015-0000000a0101', 0, 3);
+INSERT INTO ANK_AnketYapilacakKisiler (AnketYapilacaklarID, AnketID, KisiID, IsCevaplandi, AnketCevaplanmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0301', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000102', 1, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0302', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000831', 0, NULL);
+INSERT INTO ANK_AnketCevaplari (AnketCevapID, AnketSoruCevapID, SoruID, YanitlayanKisiID, Cevap, CevapTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0401', '5a1e0000-0000-4000-8015-0000000a0201', '5a1e0000-0000-4000-8015-0000000a0101', '5a1e0000-0000-4000-8000-000000000102', NULL, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0402', NULL, '5a1e0000-0000-4000-8015-0000000a0102', '5a1e0000-0000-4000-8000-000000000102', 'Kütüphane genişletilmeli.', '2025-10-01 12:00:00');
