@@ -233,3 +233,43 @@ INSERT INTO ANK_AnketYapilacakKisiler (AnketYapilacaklarID, AnketID, KisiID, IsC
 INSERT INTO ANK_AnketCevaplari (AnketCevapID, AnketSoruCevapID, SoruID, YanitlayanKisiID, Cevap, CevapTarihi) VALUES
   ('5a1e0000-0000-4000-8015-0000000a0401', '5a1e0000-0000-4000-8015-0000000a0201', '5a1e0000-0000-4000-8015-0000000a0101', '5a1e0000-0000-4000-8000-000000000102', NULL, '2025-10-01 12:00:00'),
   ('5a1e0000-0000-4000-8015-0000000a0402', NULL, '5a1e0000-0000-4000-8015-0000000a0102', '5a1e0000-0000-4000-8000-000000000102', 'Kütüphane genişletilmeli.', '2025-10-01 12:00:00');
+
+-- Academic tracking forms (ATF and GNL_AkademikTakipForm...): a form of the year (first term, shown
+-- to parents and students), two criteria, a lesson entry of Ahmet Çelik (Matematik, Deneme
+-- Öğretmen) with its criterion values, a guidance group work, the class teacher's view of Ahmet and
+-- his development report; the school's tracking form with a criterion, a mini-test and the
+-- performance dates. Keys 5a1e0000-0000-4000-8015-0000000b0xxx.
+INSERT INTO ATF_AkademikTakipFormlari (AkademikTakipFormID, DersYiliID, Tarih, Aciklama, isVeliGorsun, isOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000d01', '2025-11-14 00:00:00', '1. Dönem Ara Değerlendirme', 1, 1);
+INSERT INTO ATF_KriterTanimlamalari (KriterTanimID, DersYiliID, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0101', '5a1e0000-0000-4000-8000-000000000d01', 'Derse katılım', 1),
+  ('5a1e0000-0000-4000-8015-0000000b0102', '5a1e0000-0000-4000-8000-000000000d01', 'Ödev düzeni', 2);
+INSERT INTO ATF_KriterSeviyeleri (KriterSeviyeID, KriterTanimID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0111', '5a1e0000-0000-4000-8015-0000000b0101', 11),
+  ('5a1e0000-0000-4000-8015-0000000b0112', '5a1e0000-0000-4000-8015-0000000b0102', 11);
+INSERT INTO ATF_DersNotlari (DersNotID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, DersHavuzuID, DersTamPuani, ToplamVeYapilmayanOdevSayisi, DersPuani) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000621', '100', '10/1', 85);
+INSERT INTO ATF_KriterBilgileri (KriterBilgiID, DersNotID, KriterTanimID, TanimDegeri) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0211', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0101', 4),
+  ('5a1e0000-0000-4000-8015-0000000b0212', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0102', 5);
+INSERT INTO ATF_PDRGrupCalismalari (GrupCalismaID, DersYiliID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0301', '5a1e0000-0000-4000-8000-000000000d01', 'Verimli ders çalışma');
+INSERT INTO ATF_PDRSinifOgretmeniGorusleri (PDRSinifOgretmenGorusID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, BireyselCalisma,
+  GrupCalismaSinifID, SinifOgretmeniGorusu, BireyselCalismaSayisi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0401', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', 'Zaman yönetimi görüşmesi', NULL, 'Çalışkan, sorumluluk sahibi.', 1);
+INSERT INTO ATF_GelisimRaporlari (GelisimRaporuID, OgrenciSeviyeID, OkulOgretmenID, DonemID, AkademikGucluYonler, AkademikZayifYonler,
+  KisiselGucluYonler, KisiselZayifYonler, PDROkulOgretmenID, RehberlikDegerlendirmesi, Tarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0501', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000551', 1,
+   'Matematik', 'Fizik', 'Liderlik', 'Dikkat', NULL, 'Sayısal alana uygun.', '2026-01-10 00:00:00');
+INSERT INTO GNL_AkademikTakipFormTanimlari (AkademikTakipFormID, OkulID, DersYiliID, DonemID, Tarih, Aciklama, IsVeliGorsun, IsOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0601', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1,
+   '2025-11-21 00:00:00', 'Kasım Takip Formu', 1, 0);
+INSERT INTO GNL_AkademikTakipFormKriterTanimlari (AkademikTakipFormKriterTanimID, OkulID, DersYiliID, KriterAciklama, Sira, VeriGirisTipi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0611', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 'Kitap getirme', 1, 1);
+INSERT INTO GNL_AkademikTakipMiniTestTanim (AkademikTakipMiniTestID, DersYiliID, OkulID, TanimAdi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0621', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001', 'Mini Test 1');
+INSERT INTO GNL_AkademikTakipFormPerformansTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0631', 1, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+   '2025-12-01 00:00:00', '2025-12-15 00:00:00');
