@@ -33,7 +33,7 @@ namespace CyteTra.PRF.Data
         private const string PROCEDURE_DELETE = "PRC_PRF_RubrikOgrencileri_Delete";
         private const string PROCEDURE_FIND = "PRC_PRF_RubrikOgrencileri_Find";
         private const string PROCEDURE_FINDBYRUBRIKID = "PRC_PRF_RubrikOgrencileri_FindByRubrikID";
-        private const string PROCEDURE_FINDXML = "PRC_PRF_RubrikOgrencileri_Findxml ";
+        private const string PROCEDURE_FINDXML = "PRC_PRF_RubrikOgrencileri_Findxml"; // was "PRC_PRF_RubrikOgrencileri_Findxml " (SQL Server ignores the trailing space)
         private const string PROCEDURE_FINDRUBRIKSINIFOGRENCI = "PRC_PRF_RubrikOgrencileri_FindRubrikSinifOgrenci";
         private const string PROCEDURE_FINDFORRUBRIKDEGERLENDIRME = "PRC_PRF_RubrikOgrencileri_FindForDegerlendirme";
 
