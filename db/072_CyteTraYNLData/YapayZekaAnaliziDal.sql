@@ -2,7 +2,8 @@
 -- student's success, one text per student and month, and the two exam summaries the analysis is
 -- built from. The DAL names its parameters with '@' (MySqlConnector drops it). Exam success is
 -- read from the students' answers (SNV_SinavOgrenciSoruCevaplari, the exam part's table): a
--- lesson's success in an exam is the share of its questions the student answered right.
+-- lesson's success in an exam is the share of its questions the student answered right (right as
+-- the answer row says, else when the answer is the booklet's, else the question's, right answer).
 
 CREATE TABLE IF NOT EXISTS YZ_OgrenciBasariAnalizleri (
   OgrenciBasariAnaliziID CHAR(36) NOT NULL PRIMARY KEY,
@@ -69,7 +70,13 @@ BEGIN
     JOIN SNV_SinavOgrencileri SO ON SO.OgrenciSeviyeID = OS.OgrenciSeviyeID
     JOIN SNV_SinavOkullari SOK ON SOK.SinavOkulID = SO.SinavOkulID
     JOIN SNV_Sinavlar SN ON SN.SinavID = SOK.SinavID
-    JOIN SNV_SinavOgrenciSoruCevaplari C ON C.SinavOgrenciID = SO.SinavOgrenciID
+    JOIN (SELECT C0.SinavOgrenciSoruCevapID, C0.SinavOgrenciID, C0.SinavDersID,
+            CASE WHEN C0.isDogru IS NOT NULL THEN C0.isDogru WHEN IFNULL(C0.OgrenciYaniti, '') = '' THEN NULL
+                 WHEN C0.OgrenciYaniti = IFNULL(KS0.DogruCevap, SS0.DogruCevap) THEN 1 ELSE 0 END AS isDogru
+       FROM SNV_SinavOgrenciSoruCevaplari C0
+       JOIN SNV_SinavOgrencileri SO0 ON SO0.SinavOgrenciID = C0.SinavOgrenciID
+       LEFT JOIN SNV_SinavSorulari SS0 ON SS0.SinavSoruID = C0.SinavSoruID
+       LEFT JOIN SNV_SinavKitapcikSorulari KS0 ON KS0.SinavSoruID = C0.SinavSoruID AND KS0.SinavKitapcikID = SO0.SinavKitapcikID) C ON C.SinavOgrenciID = SO.SinavOgrenciID
     JOIN SNV_SinavDersleri SD ON SD.SinavDersID = C.SinavDersID
     LEFT JOIN SNV_SinavDersSabitleri SDS ON SDS.SinavDersSabitID = SD.SinavDersSabitID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
@@ -96,7 +103,13 @@ BEGIN
     JOIN SNV_SinavOkullari SOK2 ON SOK2.SinavID = SOK.SinavID AND SOK2.OkulID = DY.OkulID
     JOIN SNV_SinavOgrencileri SO2 ON SO2.SinavOkulID = SOK2.SinavOkulID
     JOIN GNL_OgrenciSeviyeleri OS2 ON OS2.OgrenciSeviyeID = SO2.OgrenciSeviyeID
-    JOIN SNV_SinavOgrenciSoruCevaplari C ON C.SinavOgrenciID = SO2.SinavOgrenciID
+    JOIN (SELECT C0.SinavOgrenciSoruCevapID, C0.SinavOgrenciID, C0.SinavDersID,
+            CASE WHEN C0.isDogru IS NOT NULL THEN C0.isDogru WHEN IFNULL(C0.OgrenciYaniti, '') = '' THEN NULL
+                 WHEN C0.OgrenciYaniti = IFNULL(KS0.DogruCevap, SS0.DogruCevap) THEN 1 ELSE 0 END AS isDogru
+       FROM SNV_SinavOgrenciSoruCevaplari C0
+       JOIN SNV_SinavOgrencileri SO0 ON SO0.SinavOgrenciID = C0.SinavOgrenciID
+       LEFT JOIN SNV_SinavSorulari SS0 ON SS0.SinavSoruID = C0.SinavSoruID
+       LEFT JOIN SNV_SinavKitapcikSorulari KS0 ON KS0.SinavSoruID = C0.SinavSoruID AND KS0.SinavKitapcikID = SO0.SinavKitapcikID) C ON C.SinavOgrenciID = SO2.SinavOgrenciID
     JOIN SNV_SinavDersleri SD ON SD.SinavDersID = C.SinavDersID
     LEFT JOIN SNV_SinavDersSabitleri SDS ON SDS.SinavDersSabitID = SD.SinavDersSabitID
     LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
