@@ -19,7 +19,7 @@ namespace CyteTra.GNL.Data
 
         #region // Stored Procedures
         private const string TABLE_NAME = "ANK_AnketYapilacakKisiler";
-        private const string PROCEDURE_GET = "PRC_ANK_ AnketYapilacakKisiler_GET";
+        private const string PROCEDURE_GET = "PRC_ANK_AnketYapilacakKisiler_GET"; // was "PRC_ANK_ AnketYapilacakKisiler_GET"
         private const string PROCEDURE_DELETE = "";
 
         private const string PROCEDURE_UPDATECEVAPLAMADURUM = "";
@@ -52,7 +52,7 @@ namespace CyteTra.GNL.Data
             return ExecuteDataSet(dbCommand);
         }
 
-        private const string PROCEDURE_GETANKETYAPAN = "PRC_ANK_ AnketTamamlanan_GET";
+        private const string PROCEDURE_GETANKETYAPAN = "PRC_ANK_AnketTamamlanan_GET"; // was "PRC_ANK_ AnketTamamlanan_GET"
         /// <summary>
         /// Runs the procedure with ExecuteNonQuery and returns nothing to the caller.
         /// </summary>

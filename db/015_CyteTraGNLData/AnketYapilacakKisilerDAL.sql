@@ -1,6 +1,7 @@
 -- AnketYapilacakKisilerDAL (ANK_AnketYapilacakKisiler): who is to answer a published survey and
--- whether (and when) he did. The two procedure names hold a space after PRC_ANK_, as the DAL
--- spells them; the answered flag is set by the DAL's own inline SQL.
+-- whether (and when) he did. The DAL spelled its two procedure names with a space after PRC_ANK_
+-- (which no call can name unquoted); its constants now name them without it. The answered flag is
+-- set by the DAL's own inline SQL.
 
 CREATE TABLE IF NOT EXISTS ANK_AnketYapilacakKisiler (
   AnketYapilacaklarID CHAR(36) NOT NULL PRIMARY KEY,
@@ -13,7 +14,7 @@ CREATE TABLE IF NOT EXISTS ANK_AnketYapilacakKisiler (
 DELIMITER //
 
 -- GetByCevaplanmaDurum: the survey's answerers, with their names and whether they answered.
-CREATE PROCEDURE `PRC_ANK_ AnketYapilacakKisiler_GET`(IN AnketID VARCHAR(36))
+CREATE PROCEDURE PRC_ANK_AnketYapilacakKisiler_GET(IN AnketID VARCHAR(36))
 BEGIN
   SELECT Y.AnketYapilacaklarID, Y.AnketID, Y.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          IFNULL(Y.IsCevaplandi, 0) AS IsCevaplandi, Y.AnketCevaplanmaTarihi
@@ -22,7 +23,7 @@ BEGIN
 END //
 
 -- GetTamamlananOgrenciler: those who answered.
-CREATE PROCEDURE `PRC_ANK_ AnketTamamlanan_GET`(IN AnketID VARCHAR(36))
+CREATE PROCEDURE PRC_ANK_AnketTamamlanan_GET(IN AnketID VARCHAR(36))
 BEGIN
   SELECT Y.AnketYapilacaklarID, Y.AnketID, Y.KisiID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          Y.AnketCevaplanmaTarihi

@@ -1,0 +1,265 @@
+/*
+ * Group IZL-IZN-ANK-YNL-PRF-IST-SYP-KGS-DRS-ATF: the jobs of the entry gates (KGS), leave (IZN),
+ * surveys (ANK), guidance views (YNL), academic tracking forms (ATF), rubrics (PRF) and monitoring
+ * (IZL) pages, each through the data classes the pages call, on the seeded school (db/005_..., 
+ * db/062_..., db/072_..., db/074_..., db/080_..., the ANK and ATF rows of db/015_.../seed.sql).
+ * A test that writes removes what it wrote.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.AkademikTakipFormlari;
+using CyteTra.GNL.Entities;
+using CyteTra.IZL.Data;
+using CyteTra.IZN.Data;
+using CyteTra.KGS.Data;
+using CyteTra.KGS.Entities;
+using CyteTra.PRF.Data;
+using CyteTra.YNL.Data.Dal;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class IzlIznAnkYnlPrfIstSypKgsDrsAtfTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
+        private const string FatmaCelik = "5a1e0000-0000-4000-8000-000000000831";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string Anket = "5a1e0000-0000-4000-8015-0000000a0001";
+        private const string Rubrik = "5a1e0000-0000-4000-8080-000000000301";
+
+        public IzlIznAnkYnlPrfIstSypKgsDrsAtfTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataSet ds, string column)
+        {
+            return ds.Tables[0].Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // _KGS/OgrenciKartlari: the year's students of the school with their cards (the page's own
+        // condition text); a card saved in an empty row is listed, and its delete empties the row.
+        [Fact]
+        public void StudentCardsAreListedSavedAndDeleted()
+        {
+            var dal = new KGS_KisiKartlariDAL();
+            string sorgu = " DY.EgitimYilID = 2025 AND OKL.OkulID = '" + Okul + "' AND SNF.SinifID = '" + Sinif9A + "'";
+            DataSet ds = dal.findOgrenciKartlariBySorgu(sorgu, "");
+            Assert.Equal(new[] { "101", "102", "103" }, Column(ds, "Numarasi"));
+            Assert.Equal(new[] { "KGS0001", "KGS0002", "" }, Column(ds, "KartNumarasi"));
+            string id = dal.save(new KGS_KisiKartlari { KisiID = new Guid(CanDogan), KartNumarasi = "KGS0003", Aktif = true });
+            try
+            {
+                Assert.Equal("KGS0003", Column(dal.findOgrenciKartlariBySorgu(sorgu, ""), "KartNumarasi")[2]);
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.Equal("", Column(dal.findOgrenciKartlariBySorgu(sorgu + " AND KSOGR.TCKimlikNo = 10000001204", ""), "KartNumarasi")[0]);
+        }
+
+        // _KGS/PersonelKartlari and the gates' station choice: the school's teachers with their cards,
+        // the stations by name.
+        [Fact]
+        public void StaffCardsAndStationsAreListed()
+        {
+            DataSet ds = new KGS_KisiKartlariDAL().findOgretmenKartlariBySorgu(" 1=1  AND OKL.OkulID = '" + Okul + "'", "");
+            Assert.Equal("KGS0101", ds.Tables[0].Rows.Cast<DataRow>().Single(r => r["OgretmenId"].ToString() == DenemeOgretmen)["KartNumarasi"]);
+            Assert.Equal(4, ds.Tables[0].Rows.Count);
+            Assert.Equal(new[] { "Ana Kapı Çıkış", "Ana Kapı Giriş" }, Column(new KGS_IstasyonlarDAL().findAll(), "Aciklama"));
+        }
+
+        // _IZN/İzinTalep, İzinOnaylama, İzinOnaylamaYonetici: a request waits; the parent's and then the
+        // head's approval moves it to the approved list (the parent, queried by his own key, sees it).
+        [Fact]
+        public void LeaveRequestIsApprovedByParentAndHead()
+        {
+            var dal = new IzinDetayOgrenciDAL();
+            dal.Kaydet(AhmetCelik, new DateTime(2026, 3, 2, 9, 0, 0), new DateTime(2026, 3, 2, 17, 0, 0), "Test izni", DersYili);
+            string id = Column(dal.OnayBekleyenİzin(AhmetCelik, DersYili), "IzinDetayOgrenciID")
+                .Single(x => Column(dal.GetDetay(x, DersYili), "IzinAciklama")[0] == "Test izni");
+            try
+            {
+                new IzinVeliOnayDAL().Onay(id, DateTime.Now, "Uygun");
+                Assert.Contains(id, Column(dal.OnayBekleyenİzin(FatmaCelik, DersYili), "IzinDetayOgrenciID"));
+                new IzinYoneticiOnayDAL().Onay(id, DateTime.Now, "Onay");
+                Assert.Contains(id, Column(dal.Onaylananİzin(FatmaCelik, DersYili), "IzinDetayOgrenciID"));
+                Assert.Contains(id, Column(dal.YoneticiOnaylananİzin(DersYili), "IzinDetayOgrenciID"));
+                Assert.Equal("Uygun", Column(dal.GetDetay(id, DersYili), "veliAciklama")[0]);
+            }
+            finally
+            {
+                dal.Delete(id);
+            }
+            Assert.DoesNotContain(id, Column(dal.YoneticiOnaylananİzin(DersYili), "IzinDetayOgrenciID"));
+        }
+
+        // A refusal by the head when the year asks no parent approval (NotOnay2) refuses the request.
+        [Fact]
+        public void HeadsRefusalRefusesTheRequest()
+        {
+            var dal = new IzinDetayOgrenciDAL();
+            dal.Kaydet(CanDogan, new DateTime(2026, 4, 6, 9, 0, 0), new DateTime(2026, 4, 6, 12, 0, 0), "Ret testi", DersYili);
+            string id = Column(dal.OnayBekleyenİzin(CanDogan, DersYili), "IzinDetayOgrenciID").Single();
+            try
+            {
+                new IzinYoneticiOnayDAL().NotOnay2(id, DateTime.Now, "Uygun değil");
+                Assert.Empty(Column(dal.OnayBekleyenİzin(CanDogan, DersYili), "IzinDetayOgrenciID"));
+                Assert.Equal(new[] { id }, Column(dal.Onaylanmayanİzin(CanDogan, DersYili), "IzinDetayOgrenciID"));
+            }
+            finally
+            {
+                dal.Delete(id);
+            }
+        }
+
+        // _IZN/CezaDurum: the year's penalised students; a penalty saved for a student of the XML list
+        // is listed with his class, and its delete removes it.
+        [Fact]
+        public void PenaltiesAreListedSavedAndDeleted()
+        {
+            var dal = new CezaliOgrenciDAL();
+            Assert.Equal(new[] { "Doğan" }, Column(dal.GetCezaOgrenciListe(DersYili), "Soyadi"));
+            dal.Kaydet("<IDLIST><ID VALUE=\"" + AhmetCelik + "\" /></IDLIST>", DateTime.Today, DateTime.Today.AddDays(7).AddHours(23), DersYili);
+            DataRow row = dal.GetCezaOgrenciListe(DersYili).Tables[0].Rows.Cast<DataRow>().Single(r => r["OgrenciID"].ToString() == AhmetCelik);
+            dal.Delete(row["CezaliOgrenciID"].ToString());
+            Assert.Equal("9-A", row["SinifKodu"]);
+            Assert.Single(dal.GetCezaOgrenciListe(DersYili).Tables[0].Rows);
+        }
+
+        // _ANK/AnketTanimlama and AnketKullaniciGoruntuleme: a survey is saved, listed with its
+        // question count, published to the school's teachers, then deleted with its answerers.
+        [Fact]
+        public void SurveyIsSavedPublishedAndDeleted()
+        {
+            var dal = new AnketDAL();
+            string id = Guid.NewGuid().ToString();
+            dal.Kayit(id, "Test Anketi", "Açıklama", DateTime.Today, DateTime.Today.AddDays(10), Yonetici, Okul, "7", "", "", false, false, false, "5");
+            try
+            {
+                DataRow row = dal.Find().Tables[0].Rows.Cast<DataRow>().Single(r => r["AnketID"].ToString() == id);
+                Assert.Equal("0", row["SoruSayisi"].ToString());
+                dal.AnketIsYayinlaUpdate(id);
+                Assert.Contains(id, Column(dal.KisiAnketGoruntule(DenemeOgretmen), "AnketID"));
+                Assert.DoesNotContain(id, Column(dal.KisiAnketGoruntule(FatmaCelik), "AnketID"));
+            }
+            finally
+            {
+                dal.DeleteAnket(id);
+            }
+            Assert.DoesNotContain(id, Column(dal.Find(), "AnketID"));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ANK_AnketYapilacakKisiler WHERE AnketID = '" + id + "'")));
+        }
+
+        // _ANK/AnketGoruntuleme and AnketSonuclari: the answer page reads the questions and choices by
+        // position; an answer saved is read back and counted in the results; the answerer list (whose
+        // procedure name holds a space) shows who answered.
+        [Fact]
+        public void SurveyIsAnsweredAndCounted()
+        {
+            var cevapDal = new AnketCevapDAL();
+            DataRow soru = cevapDal.GetSoruByAnketID(Anket).Tables[0].Rows[0];
+            Assert.Equal("Okulumuzdan memnun musunuz?", soru[0]);
+            Assert.Equal("Buton", soru[3]);
+            DataRow kismen = cevapDal.GetCevapBySoruID(soru[1].ToString()).Tables[0].Rows[1];
+            Assert.Equal("Kısmen", kismen[0]);
+            cevapDal.Kayit(Guid.NewGuid().ToString(), soru[1].ToString(), kismen[1].ToString(), FatmaCelik);
+            try
+            {
+                Assert.Equal(kismen[1].ToString(), cevapDal.GetCevap(soru[1].ToString(), FatmaCelik).Tables[0].Rows[0][0].ToString());
+                DataRow sonuc = new AnketSorulariDAL().AnketSonuclar(Anket).Tables[0].Rows.Cast<DataRow>().Single(r => r["Cevap"].ToString() == "Kısmen");
+                Assert.Equal("1", sonuc["CevapSayisi"].ToString());
+            }
+            finally
+            {
+                cevapDal.DeleteAnketCevap(Anket, FatmaCelik);
+            }
+            DataSet kisiler = new AnketYapilacakKisilerDAL().GetByCevaplanmaDurum(Anket);
+            Assert.Equal(new[] { "Deneme Öğretmen", "Fatma Çelik" }, Column(kisiler, "AdiSoyadi"));
+        }
+
+        // _YNL/SinifOgretmenGorusleri: the class teacher's levels, the class's students with his views;
+        // the grid's XML save writes the view (an ampersand kept) and the list shows it.
+        [Fact]
+        public void ClassTeachersViewsAreListedAndSaved()
+        {
+            var dal = new SinifOgretmenGorusleriDAL();
+            Assert.Equal(new[] { "11" }, dal.Find_TumSeviyeler(Okul, EgitimYillari.Yil_2025_2026, DenemeOgretmen).Rows.Cast<DataRow>().Select(r => r["SeviyeID"].ToString()));
+            DataTable t = dal.Find(Okul, EgitimYillari.Yil_2025_2026, DenemeOgretmen, 11, Sinif9A);
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan", "Can Doğan" }, t.Rows.Cast<DataRow>().Select(r => r["AdiSoyadi"].ToString()));
+            Assert.Equal("", t.Rows[2]["SinifOgretmenGorusID"]);
+            string id = Guid.NewGuid().ToString();
+            string xml = "<Table><SinifOgretmenGorusleri><SinifOgretmenGorusID>" + id + "</SinifOgretmenGorusID><SinifOgretmenID>" + DenemeOgretmen
+                + "</SinifOgretmenID><SinifOgretmenGorusu>Dikkatli &amp; özenli</SinifOgretmenGorusu><OgrenciSeviyeID>" + t.Rows[2]["OgrenciSeviyeID"]
+                + "</OgrenciSeviyeID></SinifOgretmenGorusleri></Table>";
+            try
+            {
+                Assert.True(dal.save(xml));
+                Assert.Equal("Dikkatli & özenli", dal.Find(Okul, EgitimYillari.Yil_2025_2026, DenemeOgretmen, 11, Sinif9A).Rows[2]["SinifOgretmenGorusu"]);
+            }
+            finally
+            {
+                Scalar("DELETE FROM YNL_SinifOgretmenGorusleri WHERE SinifOgretmenGorusID = '" + id + "'");
+            }
+        }
+
+        // _YNL/YakinGorusleri: the parent's children of the year with his view.
+        [Fact]
+        public void ParentsViewsAreListed()
+        {
+            DataTable t = new YakinGorusleriDAL().Find(Okul, EgitimYillari.Yil_2025_2026, FatmaCelik);
+            Assert.Equal(new[] { "Mühendislik okumak istiyor." }, t.Rows.Cast<DataRow>().Select(r => r["YakinGorusu"].ToString()));
+        }
+
+        // _ATF/GelisimRaporu: the class's students with their term report, the texts read as a..e.
+        [Fact]
+        public void DevelopmentReportsAreListed()
+        {
+            DataSet ds = new GelisimRaporlariDAL().findGelisimRaporlariBySinifIDDonemID(Sinif9A, Donemler.Donem1);
+            Assert.Equal(new[] { "Matematik", "", "" }, Column(ds, "a"));
+            Assert.Equal("Sayısal alana uygun.", ds.Tables[0].Rows[0]["e"]);
+        }
+
+        // _PRF/Rubrikler/RubrikTanimlari_mn and RubrikDegerlendirme_mn: the school's rubrics with the
+        // level's and lesson's names; a student's rubric row and his evaluation check.
+        [Fact]
+        public void RubricsAreListedAndStudentEvaluationChecked()
+        {
+            DataSet ds = new RubrikTanimDAL().FindRubrikDetay(Okul, DersYili, "", 0, 0, "", DateTime.MinValue, DateTime.MinValue, "");
+            DataRow row = ds.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Problem Çözme", "Lise 1", "Matematik" }, new[] { row["RubrikAdi"], row["SeviyeAdi"], row["DersAdi"] });
+            DataRow ro = new RubrikOgrenciDAL().FindRubrikSinifOgrenci(Rubrik, Sinif9A, AhmetCelik).Tables[0].Rows[0];
+            var degerlendirme = new RubrikDegerlendirmeDAL();
+            Assert.Equal(1, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, ro["RubrikOgrenciID"].ToString()));
+            Assert.Equal(0, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, Guid.NewGuid().ToString()));
+        }
+
+        // _IZL pages' student choice: the class's students with number and name.
+        [Fact]
+        public void MonitoringStudentChoiceListsTheClass()
+        {
+            DataSet ds = new PerformansDAL().Ogrenci_Find_BySinifIDEgitimYilID(Sinif9A, 2025);
+            Assert.Equal(new[] { "101 - Ahmet Çelik", "102 - Elif Arslan", "103 - Can Doğan" }, Column(ds, "OgrenciNoAdSoyad"));
+        }
+    }
+}
