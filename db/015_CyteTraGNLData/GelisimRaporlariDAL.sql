@@ -56,7 +56,8 @@ END //
 CREATE PROCEDURE PRC_ATF_GelisimRaporFindBySinifIDDonemID(IN SinifID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT IFNULL(R.GelisimRaporuID, '') AS GelisimRaporuID, OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi,
-         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, DonemID AS DonemID, R.OkulOgretmenID, R.PDROkulOgretmenID,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdSoyad, DonemID AS DonemID,
+         R.OkulOgretmenID, R.PDROkulOgretmenID,
          R.AkademikGucluYonler AS a, R.AkademikZayifYonler AS b, R.KisiselGucluYonler AS c, R.KisiselZayifYonler AS d,
          R.RehberlikDegerlendirmesi AS e, R.AkademikGucluYonler, R.AkademikZayifYonler, R.KisiselGucluYonler, R.KisiselZayifYonler,
          R.RehberlikDegerlendirmesi, R.Tarih, S.SinifID, S.SinifKodu
@@ -74,6 +75,7 @@ END //
 CREATE PROCEDURE PRC_ATF_GelisimSosyalFindBySinifIDDonemID(IN SinifID CHAR(36), IN DonemID INT)
 BEGIN
   SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdSoyad,
          DonemID AS DonemID, IFNULL(G.KulupID, '') AS KulupID, IFNULL(G.SporDalID, '') AS SporDalID,
          IFNULL(G.LisansliSporDalID, '') AS LisansliSporDalID, IFNULL(G.EnstrumanID, '') AS EnstrumanID,
          G.OkuduguKitapSayisi, S.SinifKodu

@@ -4,7 +4,7 @@
     <telerik:RadComboBox ID="cmbEgitimYillari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYillari_SelectedIndexChanged" />
     <asp:Panel ID="pnlDersler" runat="server" />
     <telerik:RadGrid ID="grdNotlar" runat="server" OnItemDataBound="grdNotlar_ItemDataBound">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="YakinGorusID,OgrenciSeviyeID,YakinID">
             <Columns>
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
