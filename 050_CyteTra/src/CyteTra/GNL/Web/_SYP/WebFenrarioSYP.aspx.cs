@@ -24,7 +24,7 @@ namespace CyteTra.GNL.Web._SYP
                 CyteTra.GNL.Security.User.Lisans.mFenrarioLisans FenrarioLisans = new CyteTra.GNL.Security.User.Lisans.mFenrarioLisans();
                 FenrarioLisans.isFenrarioSite = true;
                 FenrarioLisans.fenrarioOkulKodu = 66465;
-                FenrarioLisans.connectionString = "Server=203.0.113.10;Database=CYTETRA_SYP;Integrated Security=False;User ID=<db-user>;Password=<db-password>;";
+                FenrarioLisans.connectionString = System.Configuration.ConfigurationManager.AppSettings["FenrarioSYPConnectionString"]; // was "Server=203.0.113.10;Database=CYTETRA_SYP;..." (a fixed address: a setting points it at this machine)
                 DataProvider.connectionString = CyteTra.GNL.Data.DALGlobalVariables.connectionstring = FenrarioLisans.connectionString;
                 string DatabankKodu = Request.QueryString["DatabankKodu"];
                 string KurumTurID = Request.QueryString["KurumTurID"];
@@ -39,7 +39,7 @@ namespace CyteTra.GNL.Web._SYP
 
                 base.CurrentUser.Kullanici = ki;
                 base.CurrentUser.OkulID = DS_SYP_KISI.Tables[0].Rows[0]["OkulID"].ToString();
-                FenrarioLisans.connectionString =  "Server=<db-server>;Database=CYTETRA_SYP;Integrated Security=False;User ID=<db-user>;Password=<db-password>;";
+                FenrarioLisans.connectionString = System.Configuration.ConfigurationManager.AppSettings["FenrarioSYPConnectionString"]; // was "Server=<db-server>;Database=CYTETRA_SYP;..."
 
                 bHyperlink_Siniflar.Attributes.Add("link", "http://portal.example/_GNL/SinifBilgisi_dt.aspx");
                 bHyperlink_Ogrenci.Attributes.Add("link", "http://portal.example/_GNL/HizliOgrenciKayit_mn.aspx");
