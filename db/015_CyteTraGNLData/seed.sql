@@ -210,3 +210,66 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000912', '5a1e0000-0000-4000-8000-000000000902', '9-A Matematik yazılısı', '1. yazılı', CURDATE() + INTERVAL 11 HOUR, CURDATE() + INTERVAL 12 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
+
+-- Surveys (ANK, AnketDAL ...): "Okul Memnuniyet Anketi" for the school's teachers and parents
+-- (roles 7, 9; results for the head, role 5), published, open for the school year, with a choice
+-- question (three answers) and a written one; Deneme Öğretmen has answered, Fatma Çelik not yet.
+-- Keys 5a1e0000-0000-4000-8015-0000000a0xxx.
+INSERT INTO ANK_Anket (AnketID, Baslik, Aciklama, BaslamaTarihi, BitisTarihi, HazirlayanKisiID, OkulID, RolID, IlID, IlceID,
+  IsChecked, IsSilinsinMi, IsYayinla, VerilecekRolID, OlusturmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0001', 'Okul Memnuniyet Anketi', 'Okulumuz hakkındaki görüşleriniz', '2025-09-08 00:00:00',
+   '2026-06-26 23:59:00', '5a1e0000-0000-4000-8000-000000000101', '5a1e0000-0000-4000-8000-000000000001', '7,9', '', '',
+   0, 0, 1, '5', '2025-09-01 10:00:00');
+INSERT INTO ANK_Sorular (SoruID, Soru, SoruTipID, AnketID, SoruSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0101', 'Okulumuzdan memnun musunuz?', 1, '5a1e0000-0000-4000-8015-0000000a0001', 1),
+  ('5a1e0000-0000-4000-8015-0000000a0102', 'Önerileriniz nelerdir?', 2, '5a1e0000-0000-4000-8015-0000000a0001', 2);
+INSERT INTO ANK_AnketSoruCevaplari (AnketSoruCevapID, Cevap, SoruID, IsChecked, CevapSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0201', 'Evet', '5a1e0000-0000-4000-8015-0000000a0101', 0, 1),
+  ('5a1e0000-0000-4000-8015-0000000a0202', 'Kısmen', '5a1e0000-0000-4000-8015-0000000a0101', 0, 2),
+  ('5a1e0000-0000-4000-8015-0000000a0203', 'Hayır', '5a1e0000-0000-4000-8015-0000000a0101', 0, 3);
+INSERT INTO ANK_AnketYapilacakKisiler (AnketYapilacaklarID, AnketID, KisiID, IsCevaplandi, AnketCevaplanmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0301', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000102', 1, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0302', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000831', 0, NULL);
+INSERT INTO ANK_AnketCevaplari (AnketCevapID, AnketSoruCevapID, SoruID, YanitlayanKisiID, Cevap, CevapTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0401', '5a1e0000-0000-4000-8015-0000000a0201', '5a1e0000-0000-4000-8015-0000000a0101', '5a1e0000-0000-4000-8000-000000000102', NULL, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0402', NULL, '5a1e0000-0000-4000-8015-0000000a0102', '5a1e0000-0000-4000-8000-000000000102', 'Kütüphane genişletilmeli.', '2025-10-01 12:00:00');
+
+-- Academic tracking forms (ATF and GNL_AkademikTakipForm...): a form of the year (first term, shown
+-- to parents and students), two criteria, a lesson entry of Ahmet Çelik (Matematik, Deneme
+-- Öğretmen) with its criterion values, a guidance group work, the class teacher's view of Ahmet and
+-- his development report; the school's tracking form with a criterion, a mini-test and the
+-- performance dates. Keys 5a1e0000-0000-4000-8015-0000000b0xxx.
+INSERT INTO ATF_AkademikTakipFormlari (AkademikTakipFormID, DersYiliID, Tarih, Aciklama, isVeliGorsun, isOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000d01', '2025-11-14 00:00:00', '1. Dönem Ara Değerlendirme', 1, 1);
+INSERT INTO ATF_KriterTanimlamalari (KriterTanimID, DersYiliID, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0101', '5a1e0000-0000-4000-8000-000000000d01', 'Derse katılım', 1),
+  ('5a1e0000-0000-4000-8015-0000000b0102', '5a1e0000-0000-4000-8000-000000000d01', 'Ödev düzeni', 2);
+INSERT INTO ATF_KriterSeviyeleri (KriterSeviyeID, KriterTanimID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0111', '5a1e0000-0000-4000-8015-0000000b0101', 11),
+  ('5a1e0000-0000-4000-8015-0000000b0112', '5a1e0000-0000-4000-8015-0000000b0102', 11);
+INSERT INTO ATF_DersNotlari (DersNotID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, DersHavuzuID, DersTamPuani, ToplamVeYapilmayanOdevSayisi, DersPuani) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000621', '100', '10/1', 85);
+INSERT INTO ATF_KriterBilgileri (KriterBilgiID, DersNotID, KriterTanimID, TanimDegeri) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0211', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0101', 4),
+  ('5a1e0000-0000-4000-8015-0000000b0212', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0102', 5);
+INSERT INTO ATF_PDRGrupCalismalari (GrupCalismaID, DersYiliID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0301', '5a1e0000-0000-4000-8000-000000000d01', 'Verimli ders çalışma');
+INSERT INTO ATF_PDRSinifOgretmeniGorusleri (PDRSinifOgretmenGorusID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, BireyselCalisma,
+  GrupCalismaSinifID, SinifOgretmeniGorusu, BireyselCalismaSayisi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0401', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', 'Zaman yönetimi görüşmesi', NULL, 'Çalışkan, sorumluluk sahibi.', 1);
+INSERT INTO ATF_GelisimRaporlari (GelisimRaporuID, OgrenciSeviyeID, OkulOgretmenID, DonemID, AkademikGucluYonler, AkademikZayifYonler,
+  KisiselGucluYonler, KisiselZayifYonler, PDROkulOgretmenID, RehberlikDegerlendirmesi, Tarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0501', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000551', 1,
+   'Matematik', 'Fizik', 'Liderlik', 'Dikkat', NULL, 'Sayısal alana uygun.', '2026-01-10 00:00:00');
+INSERT INTO GNL_AkademikTakipFormTanimlari (AkademikTakipFormID, OkulID, DersYiliID, DonemID, Tarih, Aciklama, IsVeliGorsun, IsOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0601', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1,
+   '2025-11-21 00:00:00', 'Kasım Takip Formu', 1, 0);
+INSERT INTO GNL_AkademikTakipFormKriterTanimlari (AkademikTakipFormKriterTanimID, OkulID, DersYiliID, KriterAciklama, Sira, VeriGirisTipi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0611', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 'Kitap getirme', 1, 1);
+INSERT INTO GNL_AkademikTakipMiniTestTanim (AkademikTakipMiniTestID, DersYiliID, OkulID, TanimAdi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0621', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001', 'Mini Test 1');
+INSERT INTO GNL_AkademikTakipFormPerformansTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0631', 1, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+   '2025-12-01 00:00:00', '2025-12-15 00:00:00');
