@@ -191,7 +191,7 @@ BEGIN
       FROM GNL_OgrenciSeviyeleri OS
       INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
       INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-      WHERE FIND_IN_SET('1', KisiTipIDs) > 0 AND OS.OgrenciArsivTurID = 0
+      WHERE FIND_IN_SET('1', KisiTipIDs) > 0 AND OS.OgrenciArsivTurID = 1
         AND (yillar IS NULL OR FIND_IN_SET(S.DersYiliID, yillar) > 0)
         AND (siniflar IS NULL OR siniflar = '' OR FIND_IN_SET(S.SinifID, siniflar) > 0)
     UNION
@@ -209,7 +209,7 @@ BEGIN
            CASE WHEN FIND_IN_SET('3', KisiTipIDs) > 0 THEN 3 WHEN OY.YakinTurID = 1 THEN 6 ELSE 7 END,
            S.SinifID, S.SinifKodu, CONCAT(OK.Adi, ' ', OK.Soyadi)
       FROM GNL_OgrenciYakinlari OY
-      INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OY.OgrenciID AND OS.OgrenciArsivTurID = 0
+      INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OY.OgrenciID AND OS.OgrenciArsivTurID = 1
       INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
       INNER JOIN GNL_Kisiler K ON K.KisiID = OY.YakinID
       INNER JOIN GNL_Kisiler OK ON OK.KisiID = OY.OgrenciID
@@ -276,11 +276,11 @@ BEGIN
     SELECT DISTINCT X.KisiID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdSoyad, X.RolID, K.Adi, K.Soyadi, K.TCKimlikNo
       FROM (
         SELECT OS.OgrenciID AS KisiID, 8 AS RolID FROM GNL_OgrenciSeviyeleri OS
-          WHERE FIND_IN_SET(OS.SinifID, siniflar) > 0 AND OS.OgrenciArsivTurID = 0
+          WHERE FIND_IN_SET(OS.SinifID, siniflar) > 0 AND OS.OgrenciArsivTurID = 1
         UNION
         SELECT OY.YakinID, 9 FROM GNL_OgrenciSeviyeleri OS
           INNER JOIN GNL_OgrenciYakinlari OY ON OY.OgrenciID = OS.OgrenciID
-          WHERE FIND_IN_SET(OS.SinifID, siniflar) > 0 AND OS.OgrenciArsivTurID = 0
+          WHERE FIND_IN_SET(OS.SinifID, siniflar) > 0 AND OS.OgrenciArsivTurID = 1
         UNION
         SELECT SO.OgretmenID, 7 FROM GNL_SinifOgretmenleri SO WHERE FIND_IN_SET(SO.SinifID, siniflar) > 0) X
       INNER JOIN GNL_Kisiler K ON K.KisiID = X.KisiID

@@ -68,7 +68,7 @@ BEGIN
     ' INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID',
     ' LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID',
     ' LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID',
-    ' WHERE S.DersYiliID = ? AND OS.OgrenciArsivTurID IN (0, 1)',
+    ' WHERE S.DersYiliID = ? AND OS.OgrenciArsivTurID = 1',
     ' AND (? IS NULL OR FIND_IN_SET(S.SeviyeID, ?) > 0)',
     ' AND (? IS NULL OR FIND_IN_SET(S.SinifID, ?) > 0)',
     ' ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED), K.Adi, K.Soyadi');

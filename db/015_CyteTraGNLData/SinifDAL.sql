@@ -4,7 +4,7 @@
 -- capacity. The columns that SinifDAL.convertToEntity and its SQL read are added here; every
 -- procedure SinifDAL names. Class rows carry the level's code and name (SeviyeKodu, SeviyeAdi), the
 -- class teacher (SinifOgretmenID, SinifOgretmeni), the deputy head (MudurYardimcisi) and the
--- number of pupils (SinifOgrenciSayisi: OgrenciArsivTurID 0 or 1, the pupils not archived) that the
+-- number of pupils (SinifOgrenciSayisi: the current pupils, OgrenciArsivTurID 1) that the
 -- lists and selectors show. Class lists come by level and code. Lists of classes in XML are
 -- <IDLIST><ID>..</ID>..</IDLIST> (XMLList.getIDListAsXML).
 
@@ -68,7 +68,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.SinifID = SinifID;
@@ -84,7 +84,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID, DY.EgitimYilID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID, DY.EgitimYilID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -101,7 +101,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(SinifKodu, '') = '' OR S.SinifKodu = SinifKodu)
@@ -118,7 +118,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -147,7 +147,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -165,7 +165,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -185,7 +185,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(SeviyeID, 0) <= 0 OR S.SeviyeID = SeviyeID) AND S.Sanal = 0
@@ -205,7 +205,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.Sanal = 0
@@ -226,11 +226,11 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi,
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi,
            (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-              WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1) AND K.CinsiyetID = 1) AS ErkekSayisi,
+              WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1 AND K.CinsiyetID = 1) AS ErkekSayisi,
            (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-              WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1) AND K.CinsiyetID = 2) AS KizSayisi,
+              WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1 AND K.CinsiyetID = 2) AS KizSayisi,
            ROW_NUMBER() OVER (ORDER BY S.SeviyeID, S.SinifKodu) AS RowNum
       FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
@@ -260,7 +260,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi,
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi,
          (SELECT IFNULL(MAX(CAST(OOB.Numarasi AS UNSIGNED)), 0) + 1 FROM GNL_OgrenciOkulBilgileri OOB
             INNER JOIN GNL_DersYillari DY ON DY.OkulID = OOB.OkulID WHERE DY.DersYiliID = S.DersYiliID) AS BasBosNumara,
          9999 AS BitBosNumara
@@ -280,7 +280,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(SeviyeID, 0) <= 0 OR S.SeviyeID = SeviyeID) AND S.Sanal = 0
@@ -297,7 +297,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(SeviyeID, 0) <= 0 OR S.SeviyeID = SeviyeID)
@@ -314,7 +314,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.SeviyeID = SeviyeID AND S.Sanal = 0
@@ -331,7 +331,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.SeviyeID = SeviyeID AND S.SinifKodu = SinifKodu;
@@ -347,7 +347,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND (IFNULL(SeviyeID, 0) <= 0 OR S.SeviyeID = SeviyeID) AND S.Sanal = 0
@@ -364,7 +364,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND FIND_IN_SET(S.SeviyeID, REPLACE(SeviyeID, ' ', '')) > 0 AND S.Sanal = 0
@@ -381,7 +381,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID, O.OkulAdi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID, O.OkulAdi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID AND DY.Aktif = 1
@@ -400,7 +400,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.SeviyeID BETWEEN LEAST(Seviye1, Seviye2) AND GREATEST(Seviye1, Seviye2)
@@ -418,7 +418,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.Sanal = 0
@@ -435,7 +435,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND S.Sanal = 0
@@ -454,7 +454,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID
@@ -472,7 +472,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID AND DY.Aktif = 1
@@ -504,7 +504,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     WHERE S.DersYiliID = DersYiliID AND SEV.KurumGrupID = 3
@@ -523,7 +523,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -541,7 +541,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -559,7 +559,7 @@ BEGIN
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 1 LIMIT 1) AS SinifOgretmeni,
          (SELECT CONCAT(K.Adi, ' ', K.Soyadi) FROM GNL_SinifOgretmenleri SO INNER JOIN GNL_Kisiler K ON K.KisiID = SO.OgretmenID
             WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1) AS MudurYardimcisi,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS SinifOgrenciSayisi, DY.OkulID
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1) AS SinifOgrenciSayisi, DY.OkulID
     FROM GNL_Siniflar S
     LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
@@ -578,7 +578,7 @@ BEGIN
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-    WHERE OS.SinifID = SinifID AND (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID IN (0, 1)
+    WHERE OS.SinifID = SinifID AND (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = 1
     ORDER BY CAST(OOB.Numarasi AS UNSIGNED), K.Adi, K.Soyadi;
 END //
 
