@@ -212,3 +212,61 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000912', '5a1e0000-0000-4000-8000-000000000902', '9-A Matematik yazılısı', '1. yazılı', CURDATE() + INTERVAL 11 HOUR, CURDATE() + INTERVAL 12 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
+
+-- GNL-3's rows (keys 5a1e0000-0000-4000-8015-00000000 3xxx): what the group's list pages show.
+-- Base clubs (KulupTanimlama_mn), student card kinds and a card (OgrenciKartTur, OgrenciKartTanimlama),
+-- a campus, a message template of the head (MesajHavuzu), a class teacher's note on Ahmet Çelik,
+-- the year's absence limits (excused 10, unexcused 20), a home address for Ahmet and his mother and
+-- her mobile number, a visitors' place and a barred visitor, Ahmet's information form, an entry of
+-- the lesson-hour attendance (today's first hour, 9-A, Can Doğan late) and an SMS message.
+INSERT INTO GNL_BazKulupler (BazKulupID, BazKulupAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000003001', 'Satranç Kulübü'),
+ ('5a1e0000-0000-4000-8015-000000003002', 'Kütüphanecilik Kulübü');
+
+INSERT INTO GNL_OgrenciKartTurleri (ID, KartTuru) VALUES (1, 'Yemekhane'), (2, 'Turnike');
+INSERT INTO GNL_OgrenciKartlari (ID, OkulID, OgrenciID, OgrenciKartTurID, KartNo, IsAktif) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000801', 1, 'YK-0001', 1);
+
+INSERT INTO GNL_Kampusler (KampusID, KurumID, KampusAdi, KampusAciklamasi) VALUES
+ ('5a1e0000-0000-4000-8015-000000003011', '5a1e0000-0000-4000-8000-0000000000a1', 'Merkez Kampüs', 'Deneme Lisesi binası');
+
+INSERT INTO MSJ_MesajHavuzu (MesajHavuzID, KisiID, Konu, Mesaj) VALUES
+ ('5a1e0000-0000-4000-8015-000000003021', '5a1e0000-0000-4000-8000-000000000101', 'Veli toplantısı', 'Veli toplantımız cuma günü saat 14.00''tedir.');
+
+INSERT INTO GNL_OgrenciAciklamalari (OgrenciAciklamaID, OgrenciID, DersYiliID, OgrenciAciklamaTurID, OgrenciAciklama, Tarih) VALUES
+ ('5a1e0000-0000-4000-8015-000000003031', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 1,
+  'Derslere ilgili, ödevlerini zamanında getiriyor.', '2025-11-14');
+
+INSERT INTO GNL_DevamsizlikSinirlari (DevamsizlikSinirID, DersYiliID, DevamsizlikTurID, Siniri) VALUES
+ ('5a1e0000-0000-4000-8015-000000003041', '5a1e0000-0000-4000-8000-000000000d01', 1, 10),
+ ('5a1e0000-0000-4000-8015-000000003042', '5a1e0000-0000-4000-8000-000000000d01', 2, 20);
+
+INSERT INTO GNL_Adresler (AdresID, IlceID, Adres, PostaKodu, Semt, Irtibat) VALUES
+ ('5a1e0000-0000-4000-8015-000000003051', 1231, 'Atatürk Bulvarı No: 10 Daire: 3', '06420', 'Kızılay', 1),
+ ('5a1e0000-0000-4000-8015-000000003052', 1231, 'Atatürk Bulvarı No: 10 Daire: 3', '06420', 'Kızılay', 1);
+INSERT INTO GNL_KisiAdresleri (KisiAdresID, AdresID, KisiID, KisiAdresTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000003053', '5a1e0000-0000-4000-8015-000000003051', '5a1e0000-0000-4000-8000-000000000801', 1),
+ ('5a1e0000-0000-4000-8015-000000003054', '5a1e0000-0000-4000-8015-000000003052', '5a1e0000-0000-4000-8000-000000000831', 1);
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8015-000000003055', '90', '532', '5550101');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000003055', '5a1e0000-0000-4000-8000-000000000831', 5);
+
+INSERT INTO ZYR_Lokasyon (LokasyonID, LokasyonAdi, KayitTarihi, Aktiflik) VALUES
+ ('5a1e0000-0000-4000-8015-000000003061', 'Ana Giriş', '2025-09-01', 1);
+INSERT INTO ZYR_Engellenenler (EngellenenKisiID, EngellenenAdiSoyadi, Tarih, KisiID) VALUES
+ ('5a1e0000-0000-4000-8015-000000003062', 'Ali Veli', '2025-10-01', '5a1e0000-0000-4000-8000-000000000801');
+
+INSERT INTO GNL_OgrenciBilgiFormu (OgrenciSeviyeID, AdSoyad, AnneAdi, BabaAdi, AnneSag, BabaSag, AnneOz, BabaOz,
+  DogumYeri, DogumYili, ToplamKardesSayisi, SecmekIstediginizMeslek, HoslandiginizSporDallari, SinifNo) VALUES
+ ('5a1e0000-0000-4000-8000-000000000821', 'Ahmet Çelik', 'Fatma', 'Mustafa', 1, 1, 1, 1, 'Ankara', '2010', '2',
+  'Mühendis', 'Basketbol', '9-A 101');
+
+INSERT INTO GNL_OgrenciDevamsizlikSaatleri (OgrenciDevamsizlikSaatID, OgrenciID, DersYiliID, Tarih, DersSirasi, SinifDersID,
+  DevamsizlikKodID, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000000003071', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01',
+  CURDATE(), 1, '5a1e0000-0000-4000-8000-000000000631', 1, 'Geç geldi');
+
+INSERT INTO GNL_SMSMesajlari (SMSMesajID, OkulID, DersYiliID, MesajMetni, MesajTuru, Tarih) VALUES
+ ('5a1e0000-0000-4000-8015-000000003081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01',
+  'Yarın okul saat 10.00''da başlayacaktır.', 1, '2025-10-06 08:30:00');
