@@ -120,8 +120,7 @@ BEGIN
   DECLARE tablo VARCHAR(64);
   DECLARE kolon VARCHAR(64);
   DECLARE hata TEXT DEFAULT NULL;
-  DECLARE sube_k CHAR(36);
-  DECLARE sube_s CHAR(36);
+  DECLARE silinenNo VARCHAR(20);
   DECLARE tablolar CURSOR FOR
     SELECT C.TABLE_NAME, C.COLUMN_NAME FROM information_schema.COLUMNS C
       INNER JOIN information_schema.TABLES T ON T.TABLE_SCHEMA = C.TABLE_SCHEMA AND T.TABLE_NAME = C.TABLE_NAME
@@ -152,6 +151,8 @@ BEGIN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Kalacak ve silinecek öğrenci iki ayrı kayıtlı öğrenci olmalı.';
   END IF;
 
+  SET silinenNo = (SELECT OOB.Numarasi FROM GNL_OgrenciOkulBilgileri OOB
+                     WHERE OOB.OgrenciID = SilinecekOgrenciID AND OOB.OkulID = OkulID LIMIT 1);
   START TRANSACTION;
 
   -- class rows of a year that the kept student has a class row of too: joined into that one
@@ -217,8 +218,7 @@ BEGIN
     SilinenOgrenciID, SilinenAdiSoyadi, SilinenTCKimlikNo, SilinenOkulNo, IslemYapanKisiID)
   SELECT UUID(), OkulID, NOW(), KalacakOgrenciID, (SELECT CONCAT(KK.Adi, ' ', KK.Soyadi) FROM GNL_Kisiler KK WHERE KK.KisiID = KalacakOgrenciID),
          SilinecekOgrenciID, CONCAT(KS.Adi, ' ', KS.Soyadi), KS.TCKimlikNo,
-         (SELECT OOB.Numarasi FROM GNL_OgrenciOkulBilgileri OOB WHERE OOB.OgrenciID = KalacakOgrenciID AND OOB.OkulID = OkulID LIMIT 1),
-         IslemYapanKisiID
+         silinenNo, IslemYapanKisiID
     FROM GNL_Kisiler KS WHERE KS.KisiID = SilinecekOgrenciID;
 
   -- the identity number moves when only the removed record's is valid

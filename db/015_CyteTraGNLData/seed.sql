@@ -215,10 +215,11 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
 
 -- GNL-3's rows (keys 5a1e0000-0000-4000-8015-00000000 3xxx): what the group's list pages show.
 -- Base clubs (KulupTanimlama_mn), student card kinds and a card (OgrenciKartTur, OgrenciKartTanimlama),
--- a campus, a message template of the head (MesajHavuzu), a class teacher's note on Ahmet Çelik,
--- the year's absence limits (excused 10, unexcused 20), a home address for Ahmet and his mother and
--- her mobile number, a visitors' place and a barred visitor, Ahmet's information form, an entry of
--- the lesson-hour attendance (today's first hour, 9-A, Can Doğan late) and an SMS message.
+-- a campus, a message template of the head (MesajHavuzu), a class teacher's thoughts on Ahmet Çelik
+-- (OgrenciAciklamaTurleri.Dusunceler), the year's absence limits (excused 10, unexcused 20), a
+-- home address for Ahmet and his mother and her mobile number, a visitors' place and a barred
+-- visitor, Ahmet's information form, an entry of the lesson-hour attendance (today's first hour,
+-- 9-A, Can Doğan late) and an SMS message.
 INSERT INTO GNL_BazKulupler (BazKulupID, BazKulupAdi) VALUES
  ('5a1e0000-0000-4000-8015-000000003001', 'Satranç Kulübü'),
  ('5a1e0000-0000-4000-8015-000000003002', 'Kütüphanecilik Kulübü');
@@ -234,7 +235,7 @@ INSERT INTO MSJ_MesajHavuzu (MesajHavuzID, KisiID, Konu, Mesaj) VALUES
  ('5a1e0000-0000-4000-8015-000000003021', '5a1e0000-0000-4000-8000-000000000101', 'Veli toplantısı', 'Veli toplantımız cuma günü saat 14.00''tedir.');
 
 INSERT INTO GNL_OgrenciAciklamalari (OgrenciAciklamaID, OgrenciID, DersYiliID, OgrenciAciklamaTurID, OgrenciAciklama, Tarih) VALUES
- ('5a1e0000-0000-4000-8015-000000003031', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 1,
+ ('5a1e0000-0000-4000-8015-000000003031', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 3,
   'Derslere ilgili, ödevlerini zamanında getiriyor.', '2025-11-14');
 
 INSERT INTO GNL_DevamsizlikSinirlari (DevamsizlikSinirID, DersYiliID, DevamsizlikTurID, Siniri) VALUES

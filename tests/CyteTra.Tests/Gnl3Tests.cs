@@ -1,0 +1,319 @@
+/*
+ * Group GNL-3: the jobs of the general pages whose data classes GNL-3 wrote (db/015_CyteTraGNLData:
+ * the person, class, school year, student selector, merge, card, club, note, absence limit,
+ * grade-entry permission and school user DALs), each through the data classes the pages call, on
+ * the seeded school. A test that writes removes what it wrote.
+ */
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl3Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string FatmaCelik = "5a1e0000-0000-4000-8000-000000000831";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+
+        public Gnl3Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // MaintainableDAL.delete with no delete procedure of its own (PRC_Genel_Delete) removes the
+        // row by the DAL's table and key and says so; the student notes of OgrenciAciklama use it.
+        [Fact]
+        public void NoteIsSavedFoundAndDeletedThroughTheGenericDelete()
+        {
+            var dal = new OgrenciAciklamaDAL();
+            string id = dal.save(new OgrenciAciklama
+            {
+                OgrenciID = AhmetCelik, DersYiliID = DersYili, OgrenciAciklamaTuru = OgrenciAciklamaTurleri.Oduller,
+                OgrenciAciklamasi = "Resim yarışması birincisi", Tarih = new DateTime(2025, 12, 1)
+            });
+            try
+            {
+                DataSet ds = dal.find(AhmetCelik, DersYili, OgrenciAciklamaTurleri.Oduller, 1, 0);
+                Assert.Equal(new[] { "Resim yarışması birincisi" }, Column(ds.Tables[0], "OgrenciAciklama"));
+                var not = (OgrenciAciklama)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(OgrenciAciklamaTurleri.Oduller, not.OgrenciAciklamaTuru);
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.Null(dal.getByID(id));
+            Assert.False(dal.delete(id));
+            Assert.Equal("Derslere ilgili, ödevlerini zamanında getiriyor.", dal.GetOgrenciAciklama(AhmetCelik, DersYili).OgrenciAciklamasi);
+        }
+
+        // KisiDAL.save (run before every teacher's and relative's save): a new person gets a key
+        // back, an update keeps it, and the person is found by name and identity number.
+        [Fact]
+        public void PersonIsSavedUpdatedAndFound()
+        {
+            var dal = new KisiDAL();
+            string id = dal.save(new Kisi { Adi = "Deniz", Soyadi = "Yılmaz", TCKimlikNo = 10000009990, Cinsiyeti = Cinsiyetler.Erkek, ePosta = "deniz@example.org" });
+            try
+            {
+                Assert.True(Guid.TryParse(id, out _));
+                var kisi = (Kisi)dal.convertToEntity(dal.getByID(id));
+                kisi.ePosta = "deniz.yilmaz@example.org";
+                Assert.Equal(id, dal.save(kisi));
+                DataSet ds = dal.find_byAdiSoyadiTCKimlikNo("Deniz", "Yılmaz", 10000009990);
+                Assert.Equal(new[] { "deniz.yilmaz@example.org" }, Column(ds.Tables[0], "ePosta"));
+                Assert.Empty(dal.find_byAdiSoyadiTCKimlikNo("Deniz", "Yılmaz", 10000009991).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_Kisiler WHERE KisiID = '" + id + "'");
+            }
+        }
+
+        // The guardian's details on the enrolment pages: the person of the number with the mobile
+        // number and contact address; a new person's temporary number is the next free one.
+        [Fact]
+        public void GuardianDetailsCarryMobileAndAddress()
+        {
+            var dal = new KisiDAL();
+            DataRow r = dal.find_byTCKimlikNoDetayli(10000002058).Tables[0].Rows[0];
+            Assert.Equal(FatmaCelik, r["KisiID"].ToString());
+            Assert.Equal("532 5550101", r["CepTel"].ToString());
+            Assert.Equal("Atatürk Bulvarı No: 10 Daire: 3", r["Adres"].ToString());
+            Assert.Equal("5550101", dal.findTel(FatmaCelik, (int)KisiTelefonTurleri.CepTelefon).Tables[0].Rows[0]["Telefon"].ToString());
+            Assert.Equal(1L, Convert.ToInt64(dal.TCkimlikHazirla().Tables[0].Rows[0]["TCKimlikNo"]));
+        }
+
+        // The class lists and selectors: the year's classes by level and code with the class
+        // teacher and the number of current pupils; a new class is found by its code, may be
+        // deleted while empty, and goes.
+        [Fact]
+        public void ClassesAreListedSavedCheckedAndDeleted()
+        {
+            var dal = new SinifDAL();
+            DataTable dt = dal.find(DersYili).Tables[0];
+            Assert.Equal(new[] { "9-A", "9-B", "10-A" }, Column(dt, "SinifKodu"));
+            Assert.Equal(new[] { "3", "3", "2" }, Column(dt, "SinifOgrenciSayisi"));
+            Assert.Equal("Deneme Öğretmen", dt.Rows[0]["SinifOgretmeni"].ToString());
+            string id = dal.save(new Sinif { DersYiliID = DersYili, Seviye = Seviyeler.Lise_1, SinifKodu = "9-Z", SinifAdi = "9. Sınıf Z Şubesi" });
+            try
+            {
+                Assert.True(dal.CheckSinifExist(DersYili, (int)Seviyeler.Lise_1, "9-Z"));
+                var sinif = (Sinif)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(Seviyeler.Lise_1, sinif.Seviye);
+                Assert.True(dal.deleteControl(id));
+                Assert.False(dal.deleteControl(DokuzA));
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.False(dal.CheckSinifExist(DersYili, (int)Seviyeler.Lise_1, "9-Z"));
+            Assert.Equal(new[] { "9-A", "9-B" }, Column(dal.find(DersYili, Seviyeler.Lise_1).Tables[0], "SinifKodu"));
+        }
+
+        // The school year as the header reads it, and the term a date falls in.
+        [Fact]
+        public void SchoolYearIsReadAndDatesFallInTerms()
+        {
+            var dal = new DersYiliDAL();
+            var yil = (DersYili)dal.convertToEntity(dal.getByID(DersYili));
+            Assert.True(yil.AktifMi);
+            Assert.Equal(new DateTime(2026, 2, 2), yil.Donem2BaslangicTarihi);
+            Assert.Equal("2025 - 2026", dal.find(Okul).Tables[0].Rows[0]["EgitimYili"].ToString());
+            Assert.Equal(1, dal.FindBetweenDersYiliTarihForDonem(DersYili, new DateTime(2025, 10, 1)));
+            Assert.Equal(2, dal.FindBetweenDersYiliTarihForDonem(DersYili, new DateTime(2026, 3, 2)));
+            Assert.Equal(0, dal.FindBetweenDersYiliTarihForDonem(DersYili, new DateTime(2026, 1, 26)));
+        }
+
+        // The student selector: the chosen classes' current pupils, a page in the order asked
+        // for, and the count of all of them; a name part and a number filter.
+        [Fact]
+        public void StudentSelectorPagesFiltersAndCounts()
+        {
+            var p = new OgrenciSelectorParameters
+            {
+                DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.None,
+                SinifXML = "<IDLIST><ID VALUE=\"" + DokuzA + "\" /><ID VALUE=\"" + DokuzB + "\" /></IDLIST>",
+                OrderKey = "ORDER BY Adi", PageIndex = 2, PageSize = 4
+            };
+            DataSet ds = new OgrenciSelectorDAL(p).find();
+            Assert.Equal(new[] { "Selin", "Zehra" }, Column(ds.Tables[0], "Adi"));
+            Assert.Equal(6, Convert.ToInt32(ds.Tables[1].Rows[0][0]));
+
+            p = new OgrenciSelectorParameters { DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.None, Soyadi = "Çel" };
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(new OgrenciSelectorDAL(p).find().Tables[0], "AdiSoyadi"));
+            p = new OgrenciSelectorParameters { DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.Lise_2, OgrenciNumarasi = 108 };
+            Assert.Equal(new[] { "Derya" }, Column(new OgrenciSelectorDAL(p).find().Tables[0], "Adi"));
+            p = new OgrenciSelectorParameters { DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Mezunlar, Seviye = Seviyeler.None };
+            Assert.Equal(0, Convert.ToInt32(new OgrenciSelectorDAL(p).find().Tables[1].Rows[0][0]));
+        }
+
+        // OgrenciKartTanimlama: the card list has a column per kind of card holding the student's
+        // number; a number saved for a kind shows there, and saving again changes the same card.
+        [Fact]
+        public void CardListShowsNumbersPerKind()
+        {
+            var dal = new OgrenciKartlariDAL();
+            DataTable dt = dal.GetOgrenciKartListesi(DersYili, "11", "'" + DokuzA + "'");
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi"));
+            Assert.Equal("YK-0001", dt.Rows[0]["Yemekhane"].ToString());
+            string kart = dal.save(new OgrenciKartlari { OkulID = Okul, OgrenciID = "5a1e0000-0000-4000-8000-000000000802", OgrenciKartTurID = 2, KartNo = "T-7", IsAktif = true });
+            try
+            {
+                Assert.Equal(kart, dal.save(new OgrenciKartlari { OkulID = Okul, OgrenciID = "5a1e0000-0000-4000-8000-000000000802", OgrenciKartTurID = 2, KartNo = "T-8", IsAktif = true }));
+                dt = dal.GetOgrenciKartListesi(DersYili, null, null);
+                Assert.Equal("T-8", dt.Rows.Cast<DataRow>().Single(r => r["Adi"].ToString() == "Elif")["Turnike"].ToString());
+                Assert.Equal(8, dt.Rows.Count);
+            }
+            finally
+            {
+                dal.deleteByIntID(int.Parse(kart));
+            }
+        }
+
+        // KulupTanimlama_mn: base clubs are listed by name, added and deleted.
+        [Fact]
+        public void BaseClubsAreAddedListedAndDeleted()
+        {
+            var dal = new BazKulupDAL();
+            dal.save("Münazara Kulübü");
+            DataTable dt = dal.find().Tables[0];
+            Assert.Equal(new[] { "Kütüphanecilik Kulübü", "Münazara Kulübü", "Satranç Kulübü" }, Column(dt, "BazKulupAdi"));
+            string id = dt.Rows[1]["BazKulupID"].ToString();
+            Assert.Equal("Münazara Kulübü", dal.getByID(id).Tables[0].Rows[0]["BazKulupAdi"].ToString());
+            Assert.True(dal.delete(id));
+            Assert.Equal(2, dal.find().Tables[0].Rows.Count);
+        }
+
+        // OgrenciBirlestirme: the preview tries the merge and undoes it; applying it moves the
+        // removed record's class row, relative and enrolment to the kept student, joins what both
+        // have, removes the person and logs it.
+        [Fact]
+        public void StudentRecordsAreMergedAfterAPreview()
+        {
+            string kalan = Guid.NewGuid().ToString(), silinen = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES ('" + kalan + "', 1, 'Kaan', 'Test', 10000009001), ('" + silinen + "', 1, 'Kaan', 'Test', 10000009002)");
+            Scalar("INSERT INTO GNL_Ogrenciler (OgrenciID) VALUES ('" + kalan + "'), ('" + silinen + "')");
+            Scalar("INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Numarasi) VALUES (UUID(), '" + kalan + "', '" + Okul + "', '901'), (UUID(), '" + silinen + "', '" + Okul + "', '902')");
+            Scalar("INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES (UUID(), '" + silinen + "', '" + DokuzB + "', 1)");
+            Scalar("INSERT INTO GNL_OgrenciYakinlari (OgrenciYakinID, OgrenciID, YakinID, YakinTurID, Veli) VALUES (UUID(), '" + silinen + "', '" + FatmaCelik + "', 1, 1)");
+            try
+            {
+                var dal = new OgrenciBirlestirmeDAL();
+                Assert.Contains(kalan, Column(dal.Liste(Okul), "OgrenciID"));
+                DataSet onizleme = dal.Birlestir(Okul, kalan, silinen, false, false, Yonetici);
+                Assert.Equal("ONIZLEME", onizleme.Tables[0].Rows[0]["Durum"].ToString());
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_Kisiler WHERE KisiID = '" + silinen + "'")));
+
+                DataSet sonuc = dal.Birlestir(Okul, kalan, silinen, true, false, Yonetici);
+                Assert.Equal("UYGULANDI", sonuc.Tables[0].Rows[0]["Durum"].ToString());
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_Kisiler WHERE KisiID = '" + silinen + "'")));
+                DataSet bilgi = dal.Bilgi(Okul, kalan);
+                Assert.Equal(new[] { "9. Sınıf B Şubesi" }, Column(bilgi.Tables[1], "SinifAdi"));
+                Assert.Equal(new[] { "Fatma Çelik" }, Column(bilgi.Tables[2], "AdiSoyadi"));
+                Assert.Equal("901", bilgi.Tables[0].Rows[0]["Numarasi"].ToString());
+                Assert.Equal("902", dal.Kayitlar(Okul).Rows[0]["SilinenOkulNo"].ToString());
+                Assert.Equal("HATA", dal.Birlestir(Okul, kalan, kalan, true, false, Yonetici).Tables[0].Rows[0]["Durum"].ToString());
+            }
+            finally
+            {
+                foreach (string t in new[] { "GNL_OgrenciSeviyeleri", "GNL_OgrenciYakinlari", "GNL_OgrenciOkulBilgileri" })
+                    Scalar("DELETE FROM " + t + " WHERE OgrenciID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_Ogrenciler WHERE OgrenciID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_Kisiler WHERE KisiID IN ('" + kalan + "', '" + silinen + "')");
+                Scalar("DELETE FROM GNL_OgrenciBirlestirmeKayitlari WHERE KalacakOgrenciID = '" + kalan + "'");
+            }
+        }
+
+        // The absence settings read the excused limit first and the unexcused one second; a
+        // limit saved without a key changes the year's limit of its kind.
+        [Fact]
+        public void AbsenceLimitsComeByKind()
+        {
+            var dal = new DevamsizlikSinirDAL();
+            DataTable dt = dal.find_forSinirlar(DersYili).Tables[0];
+            Assert.Equal(new[] { "10.00", "20.00" }, Column(dt, "Siniri"));
+            var sinir = (DevamsizlikSinir)dal.convertToEntity(dt.Rows[1]);
+            Assert.Equal(dt.Rows[1]["DevamsizlikSinirID"].ToString(), dal.save(new DevamsizlikSinir { DersYiliID = DersYili, DevamsizlikTuru = sinir.DevamsizlikTuru, Siniri = 25 }));
+            try
+            {
+                Assert.Equal("25.00", dal.find_forSinirlar(DersYili).Tables[0].Rows[1]["Siniri"].ToString());
+            }
+            finally
+            {
+                sinir.Siniri = 20;
+                dal.save(sinir);
+            }
+        }
+
+        // TopluNotGirisKisitlama: a class may enter every kind of grade until a kind is closed.
+        [Fact]
+        public void GradeEntryIsClosedPerClassAndKind()
+        {
+            var dal = new NotGirisiKisitlamaDAL();
+            Assert.True(dal.GetSinifNotGirisDurumu(DokuzA, SinavTanimlari.Yazili_1));
+            Assert.False(dal.NotGirisiYapilmisBySinif(Okul, DokuzA));
+            dal.save(new NotGirisiKisitlama { SinifID = DokuzA, SinavTanimID = (int)SinavTanimlari.Yazili_1, NotGirisiYapabilir = false });
+            try
+            {
+                Assert.False(dal.GetSinifNotGirisDurumu(DokuzA, SinavTanimlari.Yazili_1));
+                Assert.True(dal.GetSinifNotGirisDurumu(DokuzA, SinavTanimlari.Yazili_2));
+                Assert.True(dal.NotGirisiYapilmisBySeviye(Okul, (int)Seviyeler.Lise_1));
+                DataRow yazili1 = dal.GetSinavTurleri(Okul, DersYili, (int)Seviyeler.Lise_1, DokuzA).Rows[0];
+                Assert.False(Convert.ToBoolean(yazili1["Kisitlandi"]));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_NotGirisiKisitlama WHERE SinifID = '" + DokuzA + "'");
+            }
+        }
+
+        // Kullanici_mn: a person's user at a school keeps its roles as the DAL passes them.
+        [Fact]
+        public void SchoolUserKeepsItsRoles()
+        {
+            var dal = new OkulKullaniciDAL();
+            var ok = (OkulKullanici)dal.convertToEntity(dal.Find_ByOkulIDKisiID(Okul, Yonetici).Tables[0].Rows[0]);
+            Assert.Equal(new[] { Rol.Okul_Yoneticisi }, ok.Roller.ToArray());
+            string kisi = "5a1e0000-0000-4000-8000-000000000544";
+            string id = dal.save(new OkulKullanici { OkulID = Okul, KisiID = kisi, Roller = new List<Rol> { Rol.Ogretmen, Rol.PDR_Uzmani } });
+            try
+            {
+                var kayit = (OkulKullanici)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(new[] { Rol.Ogretmen, Rol.PDR_Uzmani }.OrderBy(r => (int)r), kayit.Roller.OrderBy(r => (int)r));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OkulKullaniciRolleri WHERE OkulKullaniciID = '" + id + "'");
+                Assert.True(dal.delete(id));
+            }
+        }
+    }
+}
