@@ -60,7 +60,7 @@ BEGIN
 END //
 
 -- OgrenciSelectorByOkul: the year's students who went to (or came from) the school of that name in
--- the district (IlceID 0: any), as their leaving/coming record (GNL_NakilGelenKabulu, of the
+-- the district (IlceID 0: any), as their leaving/coming record (GNL_NakilKabulGelisGidisBilgileri, of the
 -- kind GelisGidisIslemTurID) says.
 CREATE PROCEDURE PRC_GNL_OgrenciSelector_FindByOkul(IN DersYiliID CHAR(36), IN ArsivTurID INT, IN TCKimlikNo BIGINT, IN Numarasi BIGINT,
   IN Adi VARCHAR(100), IN Soyadi VARCHAR(100), IN OrderStr VARCHAR(500), IN pageNo SMALLINT, IN pageRecCount SMALLINT,
@@ -91,7 +91,7 @@ BEGIN
         AND (IFNULL(Soyadi, '') = '' OR K.Soyadi LIKE IF(INSTR(Soyadi, '%') = 0, CONCAT('%', Soyadi, '%'), Soyadi))
         AND (OgretmenID IS NULL OR EXISTS (SELECT 1 FROM GNL_SinifOgretmenleri SO WHERE SO.SinifID = S.SinifID
                AND SO.OgretmenID = OgretmenID))
-        AND EXISTS (SELECT 1 FROM GNL_NakilGelenKabulu GG WHERE GG.OgrenciID = OS.OgrenciID
+        AND EXISTS (SELECT 1 FROM GNL_NakilKabulGelisGidisBilgileri GG WHERE GG.OgrenciID = OS.OgrenciID
                AND (IFNULL(GelisGidisIslemTurID, 0) = 0 OR GG.GelisGidisIslemTurID = GelisGidisIslemTurID)
                AND (IFNULL(Okul, '') = '' OR GG.Okul = Okul) AND (IFNULL(IlceID, 0) = 0 OR GG.IlceID = IlceID));
   SET @secici_sql = CONCAT('SELECT T.* FROM (SELECT X.*, ROW_NUMBER() OVER (', siralama, ') AS rownum FROM tmp_ogrenci_secici X) T',
