@@ -642,3 +642,68 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The class success analysis report (RaporSinifBasariAnalizi): per chosen class
+-- (<IDLIST><ID VALUE=".."/></IDLIST>) and lesson, the boys and girls (current pupils), those of
+-- them whose term score (GNL_OgrenciDonemNotlari.PuanOrtalamasi of term DonemNo) passes, those with
+-- no score, and the class's average score of the lesson. KRM (secondary) passes at 50 points, KLS
+-- (primary) at 45; BasarisizDahil 0 leaves out the pupils without a score from the average only.
+DELIMITER //
+
+CREATE PROCEDURE PRC_KRM_SinifBasariAnalizi(IN SiniflarXML LONGTEXT, IN ReportNo INT, IN DonemNo INT, IN BasarisizDahil TINYINT(1),
+  IN YilSonunaGoreKabul TINYINT(1))
+BEGIN
+  DECLARE siniflar TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(SiniflarXML, ''), '//ID/@VALUE')), ' ', ',');
+  SELECT S.SinifID, S.SinifKodu, SD.DersHavuzuID, D.DersAdi, DH.HaftalikDersSaati,
+         SUM(K.CinsiyetID = 1) AS ErkekSayisi, SUM(K.CinsiyetID = 2) AS KizSayisi,
+         SUM(K.CinsiyetID = 1 AND DN.PuanOrtalamasi >= 50) AS BasariliErkekSayisi,
+         SUM(K.CinsiyetID = 2 AND DN.PuanOrtalamasi >= 50) AS BasariliKizSayisi,
+         SUM(K.CinsiyetID = 1 AND DN.PuanOrtalamasi IS NULL) AS NotYokErkek,
+         SUM(K.CinsiyetID = 2 AND DN.PuanOrtalamasi IS NULL) AS NotYokKiz,
+         SUM(DN.PuanOrtalamasi IS NULL) AS NotYok,
+         IFNULL(AVG(DN.PuanOrtalamasi), 0) AS Ortalama
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID
+    LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemNo
+    WHERE FIND_IN_SET(S.SinifID, siniflar) > 0
+    GROUP BY S.SinifID, S.SinifKodu, S.SeviyeID, SD.DersHavuzuID, D.DersAdi, DH.HaftalikDersSaati, DH.Sira
+    ORDER BY S.SeviyeID, S.SinifKodu, DH.Sira, D.DersAdi;
+END //
+
+CREATE PROCEDURE PRC_KLS_SinifBasariAnalizi(IN SiniflarXML LONGTEXT, IN ReportNo INT, IN DonemNo INT)
+BEGIN
+  DECLARE siniflar TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(SiniflarXML, ''), '//ID/@VALUE')), ' ', ',');
+  SELECT S.SinifID, S.SinifKodu, SD.DersHavuzuID, D.DersAdi, DH.HaftalikDersSaati,
+         SUM(K.CinsiyetID = 1) AS ErkekSayisi, SUM(K.CinsiyetID = 2) AS KizSayisi,
+         SUM(K.CinsiyetID = 1 AND DN.PuanOrtalamasi >= 45) AS BasariliErkekSayisi,
+         SUM(K.CinsiyetID = 2 AND DN.PuanOrtalamasi >= 45) AS BasariliKizSayisi,
+         SUM(K.CinsiyetID = 1 AND DN.PuanOrtalamasi IS NULL) AS NotYokErkek,
+         SUM(K.CinsiyetID = 2 AND DN.PuanOrtalamasi IS NULL) AS NotYokKiz,
+         SUM(DN.PuanOrtalamasi IS NULL) AS NotYok,
+         IFNULL(AVG(DN.PuanOrtalamasi), 0) AS Ortalama
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 1
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID
+    LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemNo
+    WHERE FIND_IN_SET(S.SinifID, siniflar) > 0
+    GROUP BY S.SinifID, S.SinifKodu, S.SeviyeID, SD.DersHavuzuID, D.DersAdi, DH.HaftalikDersSaati, DH.Sira
+    ORDER BY S.SeviyeID, S.SinifKodu, DH.Sira, D.DersAdi;
+END //
+
+-- PRC_GNL_SinifBasariAnalizi (named by SinifDAL, no caller): the secondary analysis, failed pupils
+-- counted in.
+CREATE PROCEDURE PRC_GNL_SinifBasariAnalizi(IN SiniflarXML LONGTEXT, IN ReportNo INT, IN DonemNo INT)
+BEGIN
+  CALL PRC_KRM_SinifBasariAnalizi(SiniflarXML, ReportNo, DonemNo, 1, 0);
+END //
+
+DELIMITER ;

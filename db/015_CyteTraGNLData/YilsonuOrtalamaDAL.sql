@@ -263,3 +263,116 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The reports on the year-end averages (the students of the chosen classes or year, current
+-- pupils of the archive kind asked for).
+DELIMITER //
+
+-- find_IlkOgretimNotDurumCizelgesi: the chosen students (<IDLIST><ID VALUE=".."/></IDLIST>) with
+-- their year-end average (OrtalamaTipi 1: arithmetic, else weighted), class, number and guardian.
+CREATE PROCEDURE PRC_KLS_Rapor_IlkogretimNotDurumCizelgesi_Report(IN OgrencilerXML LONGTEXT, IN OrtalamaTipi INT,
+  IN DersYiliID VARCHAR(36), IN OgrenciArsivTuru INT)
+BEGIN
+  DECLARE ogrenciler TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(OgrencilerXML, ''), '//ID/@VALUE')), ' ', ',');
+  SELECT OS.OgrenciID, OOB.Numarasi AS OgrenciNo, K.Adi AS OgrenciAdi, K.Soyadi AS OgrenciSoyadi, S.SinifKodu AS Sinif,
+         SEV.SeviyeAdi AS Seviye,
+         CASE WHEN OrtalamaTipi = 1 THEN Y.YilsonuAritmetikOrtalama ELSE Y.YilsonuAgirlikliOrtalama END AS Ortalama,
+         (SELECT VK.Adi FROM GNL_OgrenciYakinlari OY INNER JOIN GNL_Kisiler VK ON VK.KisiID = OY.YakinID
+            WHERE OY.OgrenciID = OS.OgrenciID ORDER BY OY.Veli DESC, OY.YakinTurID LIMIT 1) AS VeliAdi,
+         (SELECT VK.Soyadi FROM GNL_OgrenciYakinlari OY INNER JOIN GNL_Kisiler VK ON VK.KisiID = OY.YakinID
+            WHERE OY.OgrenciID = OS.OgrenciID ORDER BY OY.Veli DESC, OY.YakinTurID LIMIT 1) AS VeliSoyadi
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    WHERE FIND_IN_SET(OS.OgrenciID, ogrenciler) > 0 AND S.DersYiliID = DersYiliID
+      AND (OgrenciArsivTuru IS NULL OR OS.OgrenciArsivTurID = OgrenciArsivTuru)
+    ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
+END //
+
+-- find_OgrenciNotOrtalamalari: the chosen students (<IDLIST><ID VALUE=".."/></IDLIST>) whose average
+-- of the term (DonemNo 1, 2; else the year; NotTuru 1 arithmetic, else weighted) lies between
+-- Minnot and Maxnot, in the order asked for (OrderBy: a column of the rows, with DESC).
+CREATE PROCEDURE PRC_GNL_Rapor_NotOrtalamasinaGoreOgrenciListesi(IN ogrencilerXML LONGTEXT, IN DonemNo INT, IN NotTuru INT,
+  IN NotPuan INT, IN Minnot DECIMAL(18,4), IN Maxnot DECIMAL(18,4), IN OrderBy VARCHAR(100))
+BEGIN
+  DECLARE ogrenciler TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(ogrencilerXML, ''), '//ID/@VALUE')), ' ', ',');
+  SELECT X.* FROM (
+    SELECT OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, S.SinifKodu, S.SeviyeID AS seviyeID,
+           CASE WHEN DonemNo = 1 THEN IF(NotTuru = 1, Y.Donem1AritmetikOrtalama, Y.Donem1AgirlikliOrtalama)
+                WHEN DonemNo = 2 THEN IF(NotTuru = 1, Y.Donem2AritmetikOrtalama, Y.Donem2AgirlikliOrtalama)
+                ELSE IF(NotTuru = 1, Y.YilsonuAritmetikOrtalama, Y.YilsonuAgirlikliOrtalama) END AS Ortalama
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+      WHERE FIND_IN_SET(OS.OgrenciID, ogrenciler) > 0) X
+    WHERE X.Ortalama BETWEEN IFNULL(Minnot, 0) AND IFNULL(Maxnot, 100)
+    ORDER BY CASE WHEN OrderBy LIKE '%Ortalama%DESC%' THEN -X.Ortalama WHEN OrderBy LIKE '%Ortalama%' THEN X.Ortalama ELSE 0 END,
+             X.SeviyeID, X.SinifKodu, CAST(X.Numarasi AS UNSIGNED);
+END //
+
+-- Find_Rapor_OkulBasariAnalizi: per level of the chosen classes (<IDLIST><ID VALUE=".."/></IDLIST>)
+-- the boys, girls and all, and of them those who passed and failed the year (SonucID 1 passed,
+-- else failed; ListeTuru not used further; BeklemelilerCiksin 1 leaves out the undecided, no result).
+CREATE PROCEDURE PRC_GNL_Rapor_OkulBasariAnalizi_Report(IN SinifIDXML LONGTEXT, IN ListeTuru INT, IN BeklemelilerCiksin TINYINT(1),
+  IN DersYiliID CHAR(36), IN ArsivTurID INT)
+BEGIN
+  DECLARE siniflar TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(SinifIDXML, ''), '//ID/@VALUE')), ' ', ',');
+  SELECT S.SeviyeID, SEV.SeviyeAdi, SUM(K.CinsiyetID = 1) AS OgrSayErkek, SUM(K.CinsiyetID = 2) AS OgrSayKiz,
+         COUNT(*) AS OgrSayToplam,
+         SUM(Y.SonucID = 1) AS ToplamBasarili, SUM(Y.SonucID = 1 AND K.CinsiyetID = 1) AS ToplamBasariliErkek,
+         SUM(Y.SonucID = 1 AND K.CinsiyetID = 2) AS ToplamBasariliKiz,
+         SUM(IFNULL(Y.SonucID, 0) <> 1) AS ToplamBasarisiz, SUM(IFNULL(Y.SonucID, 0) <> 1 AND K.CinsiyetID = 1) AS ToplamBasarisizErkek,
+         SUM(IFNULL(Y.SonucID, 0) <> 1 AND K.CinsiyetID = 2) AS ToplamBasarisizKiz
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
+    LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+    WHERE FIND_IN_SET(S.SinifID, siniflar) > 0 AND (DersYiliID IS NULL OR S.DersYiliID = DersYiliID)
+      AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)
+      AND NOT (IFNULL(BeklemelilerCiksin, 0) = 1 AND IFNULL(Y.SonucID, 0) = 0)
+    GROUP BY S.SeviyeID, SEV.SeviyeAdi
+    ORDER BY S.SeviyeID;
+END //
+
+-- Find_Rapor_GecenlerKalanlar: per class of the year the boys and girls, those who passed and those
+-- who failed (of them the ones failed for absence, SonucID 3), and per failed student (RaporTuru 2:
+-- the list) the name and number.
+CREATE PROCEDURE PRC_GNL_Rapor_GecenlerKalanlarIstatistigi_Report(IN DersYiliID CHAR(36), IN RaporTuru INT, IN ArsivTurID INT)
+BEGIN
+  IF IFNULL(RaporTuru, 1) = 2 THEN
+    SELECT S.SinifID, S.SinifKodu, SEV.SeviyeAdi, OOB.Numarasi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, Y.Aciklama
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID AND Y.SonucID IN (2, 3)
+      LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+      WHERE S.DersYiliID = DersYiliID AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)
+      ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
+  ELSE
+    SELECT S.SinifID, S.SinifKodu, SEV.SeviyeAdi, SUM(K.CinsiyetID = 1) AS OgrSayErkek, SUM(K.CinsiyetID = 2) AS OgrSayKiz,
+           COUNT(*) AS T_OgrSay, SUM(Y.SonucID = 1 AND K.CinsiyetID = 1) AS GecenErkek, SUM(Y.SonucID = 1 AND K.CinsiyetID = 2) AS GecenKiz,
+           SUM(Y.SonucID = 1) AS T_Gecen, SUM(Y.SonucID IN (2, 3)) AS T_Kalan,
+           SUM(Y.SonucID IN (2, 3) AND K.CinsiyetID = 1) AS T_KalanErkek, SUM(Y.SonucID IN (2, 3) AND K.CinsiyetID = 2) AS T_KalanKiz,
+           SUM(Y.SonucID = 3 AND K.CinsiyetID = 1) AS DBKalanErkek, SUM(Y.SonucID = 3 AND K.CinsiyetID = 2) AS DBKalanKiz
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = S.SeviyeID
+      LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+      WHERE S.DersYiliID = DersYiliID AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)
+      GROUP BY S.SinifID, S.SinifKodu, S.SeviyeID, SEV.SeviyeAdi
+      ORDER BY S.SeviyeID, S.SinifKodu;
+  END IF;
+END //
+
+DELIMITER ;

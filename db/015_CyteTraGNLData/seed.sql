@@ -271,3 +271,10 @@ INSERT INTO GNL_OgrenciDevamsizlikSaatleri (OgrenciDevamsizlikSaatID, OgrenciID,
 INSERT INTO GNL_SMSMesajlari (SMSMesajID, OkulID, DersYiliID, MesajMetni, MesajTuru, Tarih) VALUES
  ('5a1e0000-0000-4000-8015-000000003081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01',
   'Yarın okul saat 10.00''da başlayacaktır.', 1, '2025-10-06 08:30:00');
+
+-- 9-A's year-end averages (YilsonuOrtalamaDAL's reports): Ahmet and Elif passed, Can failed.
+INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem1AritmetikOrtalama,
+  YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8000-000000000821', 1, 82.50, 81.00, 84.25, 83.00, NULL),
+ ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
+ ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
