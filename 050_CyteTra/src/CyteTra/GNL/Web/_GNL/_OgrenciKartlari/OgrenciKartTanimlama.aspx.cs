@@ -86,7 +86,7 @@ namespace CyteTra.GNL.Web._GNL._OgrenciKartlari
             if (!string.IsNullOrEmpty(selSeviyeler))
             {
                 cmbSinif.Items.Clear();
-                cmbSinif.DataSource = _sinifDal.GetSiniflarBySeviyeler(CurrentUser.DersYiliID, selSeviyeler);
+                cmbSinif.DataSource = _sinifDal.GetSiniflarBySeviyeler(CurrentUser.DersYiliID, selSeviyeler.Replace("'", "")); // was selSeviyeler: the combo's values come quoted ('11'), the DAL takes the level numbers
                 cmbSinif.DataTextField = "SinifAdi";
                 cmbSinif.DataValueField = "SinifID";
                 cmbSinif.DataBind();
