@@ -1,0 +1,334 @@
+/*
+ * Group RHB-SGL-PNS on MariaDB: the jobs of the boarding (PNS), health (SGL) and guidance (RHB)
+ * pages, each through the business and data classes the page calls, on the seeded school
+ * (db/015_CyteTraGNLData/seed.sql: boarding students, buildings 1 "Erkek Pansiyonu" and 2 "Kız
+ * Pansiyonu", placements, duties, roll calls). A test that writes removes its rows afterwards.
+ */
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Business.Pansiyon;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities.Pansiyon;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class RhbSglPnsTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+        private const string MatematikOgretmeni = "5a1e0000-0000-4000-8000-000000000102";
+        private const string KimyaOgretmeni = "5a1e0000-0000-4000-8000-000000000542";
+        private const string ErkekBinasi = "5a1e0000-0000-4000-8015-00000b000001";
+        private const string ErkekZeminKat = "5a1e0000-0000-4000-8015-00000b000011";
+        private const string Oda101 = "5a1e0000-0000-4000-8015-00000b000021";
+        private const string Oda102 = "5a1e0000-0000-4000-8015-00000b000022";
+        private const string KizOda101 = "5a1e0000-0000-4000-8015-00000b000025";
+        private const string Ahmet = "5a1e0000-0000-4000-8000-000000000801";
+        private const string Elif = "5a1e0000-0000-4000-8000-000000000802";
+        private const string Emre = "5a1e0000-0000-4000-8000-000000000805";
+        private const string EmreSeviye = "5a1e0000-0000-4000-8000-000000000825";
+
+        public RhbSglPnsTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static void Sql(string sql, params object[] values)
+        {
+            using (var conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand(sql, conn);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static string[] Column(DataTable t, string column)
+        {
+            return t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).ToArray();
+        }
+
+        // ---- PNS: BinaKatOdaTanimlama --------------------------------------------------------
+
+        [Fact]
+        public void PnsBuildingFloorAndRoomAreDefinedListedAndDeleted()
+        {
+            string bina = null;
+            try
+            {
+                bina = PansiyonBinaBLL.Save(new PansiyonBina { OkulID = Okul, BinaNo = "9", BinaAdi = "Test Binası", CinsiyetID = 1, Aktif = true },
+                    PansiyonBinaBLL.ListByOkul(Okul), Yonetici);
+                string kat = PansiyonKatBLL.Save(new PansiyonKat { BinaID = bina, KatNo = 1, KatAdi = "Zemin", CinsiyetID = 1, Aktif = true },
+                    PansiyonKatBLL.ListByBina(bina), 1, Yonetici);
+                string oda = PansiyonOdaBLL.Save(new PansiyonOda { BinaID = bina, KatID = kat, OdaNo = "5", YatakSayisi = 3, DolapSayisi = 3,
+                    OdaTuruID = 1, CinsiyetID = 2, Aktif = true }, PansiyonOdaBLL.ListByKat(kat), 1, 1, Yonetici);
+
+                DataRow binaSatiri = PansiyonBinaBLL.ListByOkul(Okul).Rows.Cast<DataRow>().Single(r => r["BinaID"].ToString() == bina);
+                Assert.Equal("Test Binası", binaSatiri["BinaAdi"]);
+                Assert.Equal(1L, Convert.ToInt64(binaSatiri["KatSayisi"]));
+                DataRow odaSatiri = PansiyonOdaBLL.ListByKat(kat).Rows.Cast<DataRow>().Single();
+                Assert.Equal("5", odaSatiri["OdaNo"]);
+                Assert.Equal("Yatakhane", odaSatiri["OdaTuruAdi"]);
+                Assert.Equal("Erkek", odaSatiri["CinsiyetAdi"]);
+
+                PansiyonOdaBLL.DeleteHard(oda);
+                Assert.Empty(PansiyonOdaBLL.ListByKat(kat).Rows);
+            }
+            finally
+            {
+                if (bina != null) Sql("DELETE FROM PNS_Odalar WHERE BinaID = @p0; DELETE FROM PNS_Katlar WHERE BinaID = @p0; DELETE FROM PNS_Binalar WHERE BinaID = @p0", bina);
+            }
+        }
+
+        [Fact]
+        public void PnsBuildingGenderGoesToItsFloorsAndRooms()
+        {
+            string bina = null;
+            try
+            {
+                bina = PansiyonBinaBLL.Save(new PansiyonBina { OkulID = Okul, BinaNo = "9", CinsiyetID = 1, Aktif = true },
+                    PansiyonBinaBLL.ListByOkul(Okul), Yonetici);
+                string kat = PansiyonKatBLL.Save(new PansiyonKat { BinaID = bina, KatNo = 1, CinsiyetID = 1, Aktif = true },
+                    PansiyonKatBLL.ListByBina(bina), 1, Yonetici);
+                PansiyonOdaBLL.Save(new PansiyonOda { BinaID = bina, KatID = kat, OdaNo = "1", OdaTuruID = 1, CinsiyetID = 1, Aktif = true },
+                    PansiyonOdaBLL.ListByKat(kat), 1, 1, Yonetici);
+
+                PansiyonBina b = PansiyonBinaBLL.Get(bina);
+                b.CinsiyetID = 3;
+                PansiyonBinaBLL.Save(b, PansiyonBinaBLL.ListByOkul(Okul), Yonetici);
+
+                Assert.Equal(3, PansiyonKatBLL.Get(kat).CinsiyetID);
+                Assert.Equal(new[] { "3" }, Column(PansiyonOdaBLL.ListByKat(kat), "CinsiyetID"));
+            }
+            finally
+            {
+                if (bina != null) Sql("DELETE FROM PNS_Odalar WHERE BinaID = @p0; DELETE FROM PNS_Katlar WHERE BinaID = @p0; DELETE FROM PNS_Binalar WHERE BinaID = @p0", bina);
+            }
+        }
+
+        [Fact]
+        public void PnsBuildingWithFloorsIsMadePassiveAndAnEmptyOneIsDeleted()
+        {
+            string dolu = null, bos = null;
+            try
+            {
+                dolu = PansiyonBinaBLL.Save(new PansiyonBina { OkulID = Okul, BinaNo = "8", CinsiyetID = 1, Aktif = true }, PansiyonBinaBLL.ListByOkul(Okul), Yonetici);
+                PansiyonKatBLL.Save(new PansiyonKat { BinaID = dolu, KatNo = 1, CinsiyetID = 1, Aktif = true }, PansiyonKatBLL.ListByBina(dolu), 1, Yonetici);
+                bos = PansiyonBinaBLL.Save(new PansiyonBina { OkulID = Okul, BinaNo = "9", CinsiyetID = 1, Aktif = true }, PansiyonBinaBLL.ListByOkul(Okul), Yonetici);
+
+                PansiyonBinaBLL.DeleteOrDeactivate(dolu, Yonetici);
+                PansiyonBinaBLL.DeleteOrDeactivate(bos, Yonetici);
+
+                Assert.False(PansiyonBinaBLL.Get(dolu).Aktif);
+                Assert.Null(PansiyonBinaBLL.Get(bos));
+                // The numbers of the active buildings stay unique.
+                Assert.Equal("Bu bina numarasi bu okulda zaten kullaniliyor.", Assert.Throws<InvalidOperationException>(() =>
+                    PansiyonBinaBLL.Save(new PansiyonBina { OkulID = Okul, BinaNo = "1", CinsiyetID = 1, Aktif = true }, PansiyonBinaBLL.ListByOkul(Okul), Yonetici)).Message);
+            }
+            finally
+            {
+                foreach (string b in new[] { dolu, bos })
+                    if (b != null) Sql("DELETE FROM PNS_Katlar WHERE BinaID = @p0; DELETE FROM PNS_Binalar WHERE BinaID = @p0", b);
+            }
+        }
+
+        // ---- PNS: OdayaOgrenciAtama, PansiyonBilgilerim --------------------------------------
+
+        [Fact]
+        public void PnsStudentIsPlacedInARoomAndTakenOut()
+        {
+            try
+            {
+                int? yatak, dolap;
+                PansiyonOgrenciOdaYerlesimBLL.GetFirstFree(Oda102, out yatak, out dolap);
+                Assert.Equal(1, yatak);
+                PansiyonOgrenciOdaYerlesimBLL.Ata(Okul, Emre, EmreSeviye, Oda102, yatak.Value, dolap.Value, "Test", Yonetici);
+
+                DataRow yerlesim = PansiyonOgrenciOdaYerlesimBLL.ListByOda(Oda102).Rows.Cast<DataRow>().Single();
+                Assert.Equal("Emre Şahin", yerlesim["AdSoyad"]);
+                Assert.Equal(new[] { true, false, false, false }, PansiyonOgrenciOdaYerlesimBLL.ListOdaYatakSlotlari(Oda102).Rows.Cast<DataRow>().Select(r => (bool)r["Dolu"]).ToArray());
+                Assert.DoesNotContain(Emre, Column(PansiyonOgrenciOdaYerlesimBLL.ListYatiliOgrenci(Okul, DersYili, null, null, "", "", "", null, 1), "OgrenciID"));
+
+                PansiyonOgrenciOdaYerlesimBLL.Cikar(yerlesim["YerlesimID"].ToString(), Yonetici);
+                Assert.Empty(PansiyonOgrenciOdaYerlesimBLL.ListByOda(Oda102).Rows);
+                Assert.Contains(Emre, Column(PansiyonOgrenciOdaYerlesimBLL.ListYatiliOgrenci(Okul, DersYili, null, null, "", "", "", null, 1), "OgrenciID"));
+            }
+            finally
+            {
+                Sql("DELETE FROM PNS_OgrenciOdaYerlesimleri WHERE OgrenciID = @p0; UPDATE PNS_Odalar SET DoluYatakSayisi = 0, DoluDolapSayisi = 0 WHERE OdaID = @p1", Emre, Oda102);
+            }
+        }
+
+        [Fact]
+        public void PnsStudentsForAGirlsRoomAreTheUnplacedGirls()
+        {
+            // Room type 3 (girls): Zehra (9-B, not placed) may go there; Elif is in it already and
+            // the boys are left out.
+            DataTable t = PansiyonOgrenciOdaYerlesimBLL.ListYatiliOgrenci(Okul, DersYili, KizOda101, 3, "", "", "", null, 2);
+            Assert.Equal(new[] { "Zehra Koç" }, Column(t, "AdSoyad"));
+            Assert.Equal(new[] { "Ahmet Çelik", "Can Doğan" },
+                Column(PansiyonOgrenciOdaYerlesimBLL.ListYatiliOgrenci(Okul, DersYili, KizOda101, null, "", "", "9-A", 2, 4), "AdSoyad"));
+        }
+
+        [Fact]
+        public void PnsStudentSeesTheirPlacement()
+        {
+            DataRow r = PansiyonOgrenciOdaYerlesimBLL.GetAktifYerlesimDetayByOgrenci(Okul, Ahmet);
+            Assert.Equal("Erkek Pansiyonu / Zemin Kat / 101 / 1 / 1",
+                string.Join(" / ", r["BinaAdi"], r["KatAdi"], r["OdaNo"], r["YatakNo"], r["DolapNo"]));
+            Assert.Equal("101", r["OkulNo"]);
+            Assert.Equal(1L, Convert.ToInt64(r["AktifYerlesimSayisi"]));
+        }
+
+        // ---- PNS: PansiyonNobetciOgretmenAtama, PansiyonOgretmenNobetTakvimi ------------------
+
+        [Fact]
+        public void PnsDutyIsAssignedListedAndDeleted()
+        {
+            DateTime gun = DateTime.Today.AddDays(10);
+            string id = null;
+            try
+            {
+                id = PansiyonNobetciOgretmenAtamaBLL.Save(new PansiyonNobetciOgretmenAtama { PersonelID = KimyaOgretmeni, NobetTarihi = gun,
+                    GorevAlanTipID = 3, BinaID = ErkekBinasi, KatID = ErkekZeminKat, Aktif = true }, PansiyonBelletmenBLL.ListByOkul(Okul), Okul, Yonetici);
+
+                DataRow r = PansiyonNobetciOgretmenAtamaBLL.ListByAyForPersonel(Okul, gun, KimyaOgretmeni).Rows.Cast<DataRow>()
+                    .Single(x => Convert.ToDateTime(x["NobetTarihi"]) == gun);
+                Assert.Equal("Mehmet Kaya / Kat / Erkek Pansiyonu / Zemin Kat", string.Join(" / ", r["AdSoyad"], r["GorevAlanAdi"], r["BinaOzeti"], r["KatOzeti"]));
+
+                PansiyonNobetciOgretmenAtamaBLL.Delete(id, Yonetici);
+                Assert.Empty(PansiyonNobetciOgretmenAtamaBLL.ListByGun(Okul, gun).Rows);
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM PNS_NobetciOgretmenAtamalari WHERE NobetAtamaID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void PnsDutyOnlyForTheSchoolsTeachers()
+        {
+            var e = new PansiyonNobetciOgretmenAtama { PersonelID = Ahmet, NobetTarihi = DateTime.Today, GorevAlanTipID = 1, Aktif = true };
+            Assert.Equal("Seçilen Kişi Bu Okulda Aktif Belletmen Listesinde Değil.", Assert.Throws<InvalidOperationException>(() =>
+                PansiyonNobetciOgretmenAtamaBLL.Save(e, PansiyonBelletmenBLL.ListByOkul(Okul), Okul, Yonetici)).Message);
+        }
+
+        // ---- PNS: PansiyonOgrenciDevamsizlik, PansiyonDevamsizlikAyarlari ---------------------
+
+        [Fact]
+        public void PnsRollCallOfTheDutyTeachersRoomsIsTakenAndShown()
+        {
+            DateTime bugun = DateTime.Today;
+            try
+            {
+                Assert.True(PansiyonOgrenciDevamsizlikBLL.PersonelNobetVar(Okul, MatematikOgretmeni, bugun));
+                string odalar = string.Join(",", Column(PansiyonOgrenciDevamsizlikBLL.GorevliOdalar(Okul, MatematikOgretmeni, bugun, false), "OdaID"));
+                DataTable liste = PansiyonOgrenciDevamsizlikBLL.OgrenciListesi(Okul, DersYili, MatematikOgretmeni, bugun, odalar, false, null);
+                Assert.Equal(new[] { "Ahmet", "Can", "Elif" }, Column(liste, "Adi"));
+
+                var kayitlar = liste.Rows.Cast<DataRow>().Select(r => new PansiyonOgrenciDevamsizlikKayit
+                {
+                    OgrenciID = r["OgrenciID"].ToString(), OgrenciSeviyeID = r["OgrenciSeviyeID"].ToString(),
+                    IzinliMi = Convert.ToBoolean(r["IzinliMi"]), DevamsizlikDurumID = r["Adi"].ToString() == "Can" ? 2 : 1
+                }).ToList();
+                PansiyonOgrenciDevamsizlikBLL.Kaydet(kayitlar, Okul, MatematikOgretmeni, bugun, MatematikOgretmeni, false, null);
+
+                // Elif is on approved leave today: her state is 3 whatever was chosen.
+                DataTable sonra = PansiyonOgrenciDevamsizlikBLL.OgrenciListesi(Okul, DersYili, MatematikOgretmeni, bugun, odalar, false, null);
+                Assert.Equal(new[] { "1", "2", "3" }, Column(sonra, "SeciliDurumID"));
+                Assert.Equal("Yok", PansiyonOgrenciDevamsizlikBLL.ListByOgrenci(Okul, "5a1e0000-0000-4000-8000-000000000803").Rows[0]["DevamsizlikDurumAdi"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM PNS_OgrenciDevamsizliklari WHERE Tarih = CURDATE() AND ZamanID IS NULL");
+            }
+        }
+
+        [Fact]
+        public void PnsRollCallNeedsADutyThatDay()
+        {
+            var k = new List<PansiyonOgrenciDevamsizlikKayit> { new PansiyonOgrenciDevamsizlikKayit { OgrenciID = Ahmet, OgrenciSeviyeID = "5a1e0000-0000-4000-8000-000000000821", DevamsizlikDurumID = 1 } };
+            Assert.Equal("Seçili tarihte pansiyon nöbet göreviniz bulunmamaktadır.", Assert.Throws<InvalidOperationException>(() =>
+                PansiyonOgrenciDevamsizlikBLL.Kaydet(k, Okul, KimyaOgretmeni, DateTime.Today, KimyaOgretmeni, false, null)).Message);
+        }
+
+        [Fact]
+        public void PnsRollCallTimeIsDefinedForItsDays()
+        {
+            string id = null;
+            try
+            {
+                int bugunBiti = 1 << (((int)DateTime.Today.DayOfWeek + 6) % 7);
+                id = PansiyonQRBLL.ZamanKaydet(new PansiyonZamanTanimi { OkulID = Okul, DersYiliID = DersYili, ZamanTuru = 3, Ad = "Test yoklaması",
+                    BaslangicSaat = new TimeSpan(23, 15, 0), GunMaskesi = 127 & ~bugunBiti, Aktif = true, SiraNo = 3 }, Yonetici);
+                PansiyonZamanTanimi z = PansiyonQRBLL.ZamanListe(Okul, DersYili, 3).Single(x => x.ZamanID == id);
+                Assert.Equal(new TimeSpan(23, 15, 0), z.BaslangicSaat);
+                Assert.DoesNotContain(id, Column(PansiyonOgrenciDevamsizlikBLL.YoklamaZamanlari(Okul, DersYili, DateTime.Today), "ZamanID"));
+                Assert.Contains(id, Column(PansiyonOgrenciDevamsizlikBLL.YoklamaZamanlari(Okul, DersYili, DateTime.Today.AddDays(1)), "ZamanID"));
+
+                PansiyonQRBLL.ZamanSil(id);
+                Assert.DoesNotContain(PansiyonQRBLL.ZamanListe(Okul, DersYili, 3), x => x.ZamanID == id);
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM PNS_ZamanTanimlari WHERE ZamanID = @p0", id);
+            }
+        }
+
+        // ---- PNS: PansiyonQRAyarlari, PansiyonQREkranTam, PansiyonQRKod, PansiyonListeler -----
+
+        [Fact]
+        public void PnsQrSettingsAreSavedAndACodeIsMade()
+        {
+            PansiyonQRAyar onceki = PansiyonQRBLL.GetAyar(Okul, DersYili);
+            try
+            {
+                PansiyonQRBLL.SaveAyar(new PansiyonQRAyar { OkulID = Okul, DersYiliID = DersYili, QRPansiyonAktif = true, QREvciAktif = false,
+                    TokenGecerlilikSaniye = 1000 }, Yonetici);
+                PansiyonQRAyar ayar = PansiyonQRBLL.GetAyar(Okul, DersYili);
+                Assert.False(ayar.QREvciAktif);
+                Assert.Equal(30, ayar.TokenGecerlilikSaniye);
+
+                PansiyonQRToken t = PansiyonQRBLL.TokenUret(Okul, DersYili, PansiyonQRTokenTurleri.Giris, Yonetici);
+                PansiyonQRTokenDurum d = PansiyonQRBLL.TokenDurum(t.TokenID);
+                Assert.False(d.YenilenmeliMi);
+                PansiyonQRToken yeni = PansiyonQRBLL.TokenUret(Okul, DersYili, PansiyonQRTokenTurleri.Giris, Yonetici);
+                Assert.True(PansiyonQRBLL.TokenDurum(t.TokenID).Iptal);
+                Assert.NotEqual(t.Kod, yeni.Kod);
+            }
+            finally
+            {
+                PansiyonQRBLL.SaveAyar(onceki, Yonetici);
+                Sql("DELETE FROM PNS_QRTokenlari WHERE OkulID = @p0", Okul);
+            }
+        }
+
+        [Fact]
+        public void PnsEntryAndExitReportFiltersByClassAndKind()
+        {
+            DataTable t = PansiyonQRBLL.GirisCikisRapor(Okul, DersYili, DateTime.Today, DateTime.Today.AddDays(-3), 1, "", "5a1e0000-0000-4000-8000-000000000601");
+            Assert.Equal(new[] { "Ahmet Çelik", "Can Doğan" }, Column(t, "AdSoyad"));
+            Assert.Equal(new[] { "Can Doğan" }, Column(PansiyonQRBLL.EvciRapor(Okul, DersYili, DateTime.Today.AddDays(-3), DateTime.Today), "AdSoyad"));
+        }
+
+        [Fact]
+        public void PnsListsOfPlacementsRollCallsAndLeaves()
+        {
+            DateTime bas = DateTime.Today.AddDays(-7), bit = DateTime.Today;
+            DataTable ogr = PansiyonListelerBLL.ListOgrenciYerlesim(Okul, DersYili, 0L, "", "", 0, "", "", "", 0, 1);
+            Assert.Equal(new[] { "Erkek Pansiyonu", "Erkek Pansiyonu", "Kız Pansiyonu" }, Column(ogr, "Bina"));
+            DataTable dev = PansiyonListelerBLL.ListDevamsizlik(Okul, DersYili, bas, bit, 103L, "", "", "", "", "", 0, "");
+            Assert.Equal(new[] { "Yok / Deneme Öğretmen" }, dev.Rows.Cast<DataRow>().Select(r => r["DevamsizlikDurumu"] + " / " + r["KaydiAlanOgretmen"]).ToArray());
+            DataTable izn = PansiyonListelerBLL.ListIzin(Okul, DersYili, bas, bit, 0L, "", "", "", "", "", 0);
+            Assert.Equal(new[] { "Elif / Onaylandı / Onaylandı" }, izn.Rows.Cast<DataRow>().Select(r => r["Adi"] + " / " + r["VeliOnayDurumu"] + " / " + r["YoneticiOnayDurumu"]).ToArray());
+        }
+    }
+}
