@@ -12,6 +12,8 @@ using System.Linq;
 using CyteTra.GNL.Business.Pansiyon;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities.Pansiyon;
+using CyteTra.SGL.Data;
+using CyteTra.SGL.Entities;
 using MySqlConnector;
 using Xunit;
 
@@ -329,6 +331,194 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Yok / Deneme Öğretmen" }, dev.Rows.Cast<DataRow>().Select(r => r["DevamsizlikDurumu"] + " / " + r["KaydiAlanOgretmen"]).ToArray());
             DataTable izn = PansiyonListelerBLL.ListIzin(Okul, DersYili, bas, bit, 0L, "", "", "", "", "", 0);
             Assert.Equal(new[] { "Elif / Onaylandı / Onaylandı" }, izn.Rows.Cast<DataRow>().Select(r => r["Adi"] + " / " + r["VeliOnayDurumu"] + " / " + r["YoneticiOnayDurumu"]).ToArray());
+        }
+
+        // ---- SGL ------------------------------------------------------------------------------
+
+        private const string Kurum = "5a1e0000-0000-4000-8000-0000000000a1";
+        private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string Can = "5a1e0000-0000-4000-8000-000000000803";
+        private const string TeshisGrubu = "00000000-0000-0000-0000-000000000010";
+        private const string AsiGrubu = "00000000-0000-0000-0000-000000000002";
+        private const string AlerjiGrubu = "00000000-0000-0000-0000-000000000013";
+
+        [Fact]
+        public void SglDefinitionIsAddedListedWithItsUseAndDeleted()
+        {
+            // _SGL_Parametreler: the group list, a group's definitions with 'TanimID_uses', save, delete.
+            Assert.Contains(TeshisGrubu, Column(new TanimGruplariDAL().Find().Tables[0], "GrupID"));
+            string id = null;
+            try
+            {
+                id = new TanimlarDAL().save(new Tanimlar { GrupID = TeshisGrubu, KurumID = Kurum, Tanim = "Mide bulantısı" });
+                Dictionary<string, string> liste = new TanimlarDAL().Find(TeshisGrubu, Kurum).Tables[0].Rows.Cast<DataRow>()
+                    .ToDictionary(r => r["Tanim"].ToString(), r => r["ItemKey"].ToString());
+                Assert.Equal(id + "_0", liste["Mide bulantısı"]);
+                Assert.EndsWith("_2", liste["Baş ağrısı"]);
+
+                new TanimlarDAL().DeleteByGrupIDTanimID(id, TeshisGrubu, Kurum);
+                Assert.DoesNotContain("Mide bulantısı", Column(new TanimlarDAL().Find(TeshisGrubu, Kurum).Tables[0], "Tanim"));
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM SGL_Tanimlar WHERE TanimID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void SglBulkEntryGivesEachStudentTheVaccineAccidentAndAllergy()
+        {
+            // Saglik_TopluBilgiGirisi: new keys made by the page, a vaccine, an accident and a ticked
+            // allergy for the chosen students.
+            string[] ogrenciler = { Ahmet, Elif };
+            try
+            {
+                foreach (string ogr in ogrenciler)
+                {
+                    new AsilarDAL().save(new Asilar { AsiID = Guid.NewGuid().ToString(), KisiID = ogr, KurumID = Kurum,
+                        AsiTanimID = "5a1e0000-0000-4000-8014-000000000102", AsiTarihi = new DateTime(2026, 3, 2) });
+                    new AmeliyatKazaYaralanmalarDAL().save(new AmeliyatKazaYaralanmalar { AmeliyatKazaYaralanmaID = Guid.NewGuid().ToString(),
+                        KisiID = ogr, KurumID = Kurum, AKYGrupID = "00000000-0000-0000-0000-000000000005",
+                        AKYTanimID = "5a1e0000-0000-4000-8014-000000000103", Tarih = new DateTime(2026, 3, 2), Diger = string.Empty });
+                    string saglikBilgi = new SaglikBilgileriDAL().Find(ogr, Kurum).Tables[0].Rows[0]["SaglikBilgiID"].ToString();
+                    new SaglikBilgiDetaylariDAL().save(new SaglikBilgiDetaylari { SaglikBilgiID = saglikBilgi, TanimGrupID = AlerjiGrubu,
+                        TanimID = "5a1e0000-0000-4000-8014-000000000114" });
+                }
+
+                DataTable asi = new AsilarDAL().Find(Elif, Kurum).Tables[0];
+                Assert.Contains("Hepatit B", Column(asi, "Tanim"));
+                Assert.Equal(2, asi.Rows.Cast<DataRow>().Count(r => r["AsiTanimID"].ToString() == "5a1e0000-0000-4000-8014-000000000102"));
+                Assert.Contains("Kazalar / Düşme", new AmeliyatKazaYaralanmalarDAL().Find(Elif, Kurum).Tables[0].Rows.Cast<DataRow>().Select(r => r["GrupAdi"] + " / " + r["Tanim"]));
+                DataRow fistik = new SaglikBilgiDetaylariDAL().Find("5a1e0000-0000-4000-8014-000000000401", Kurum).Tables[0].Rows.Cast<DataRow>()
+                    .Single(r => r["Tanim"].ToString() == "Fıstık alerjisi");
+                Assert.True(Convert.ToBoolean(fistik["isChecked"]));
+            }
+            finally
+            {
+                Sql("DELETE FROM SGL_Asilar WHERE KisiID IN (@p0, @p1) AND AsiTarihi = '2026-03-02'; " +
+                    "DELETE FROM SGL_AmeliyatKazaYaralanmalar WHERE KisiID IN (@p0, @p1) AND Tarih = '2026-03-02'; " +
+                    "DELETE FROM SGL_SaglikBilgiDetaylari WHERE TanimID = '5a1e0000-0000-4000-8014-000000000114'", Ahmet, Elif);
+            }
+        }
+
+        [Fact]
+        public void SglHeightAndWeightOfAClassAreEnteredAtOnce()
+        {
+            // Saglik_HizliBoyKiloKayit: the class with each student's latest measurement, then the
+            // grid's rows as <Table><OGRBoyKilo .../></Table> with the date in the site's culture.
+            DataTable sinif = new BoyKiloDAL().FindBySinifID(Sinif9A, null, null).Tables[0];
+            Assert.Equal(new[] { "167", "158", "" }, Column(sinif, "Boy"));
+            string yeni = Guid.NewGuid().ToString();
+            try
+            {
+                new BoyKiloDAL().InsertXML("<Table><OGRBoyKilo BoyKiloID=\"" + yeni + "\" KisiID=\"" + Can +
+                    "\" Boy=\"171\" Kilo=\"60.5\" Tarih=\"3/9/2026 10:15:00 AM\" /></Table>");
+                DataRow r = new BoyKiloDAL().Find(Can).Tables[0].Rows[0];
+                Assert.Equal("171 / 60.50 / 2026-03-09 10:15", r["Boy"] + " / " + Convert.ToDecimal(r["Kilo"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
+                    + " / " + Convert.ToDateTime(r["Tarih"]).ToString("yyyy-MM-dd HH:mm"));
+            }
+            finally
+            {
+                Sql("DELETE FROM SGL_BoyKiloBilgileri WHERE BoyKiloID = @p0", yeni);
+            }
+        }
+
+        [Fact]
+        public void SglMedicinePlanShowsInTheDayPlanAndIsMarkedGiven()
+        {
+            // IlacTakibi: a plan with two times, the day's plan, a dose marked as given, the plan deleted.
+            string id = null;
+            DateTime gun = DateTime.Today;
+            try
+            {
+                id = new IlacTakipDAL().save(new IlacTakip { OkulID = Okul, DersYiliID = DersYili, OgrenciID = Can, IlacAdi = "Vitamin",
+                    Doz = "1 tablet", BaslangicTarihi = gun.AddDays(-1), BitisTarihi = gun.AddDays(5), Gunler = IlacTakip.GUN_HERGUN, Aktif = true,
+                    OlusturanKisiID = Yonetici });
+                new IlacSaatiDAL().esitle(id, new List<int> { 720, 480 });
+                Assert.Equal("08:00, 12:00", new IlacTakipDAL().get(id).Tables[0].Rows[0]["Saatler"]);
+
+                DataTable plan = new IlacTakipDAL().gunlukPlan(Okul, gun, DersYili, Sinif9A, null, Can).Tables[0];
+                Assert.Equal(new[] { "08:00", "12:00" }, Column(plan, "SaatMetni"));
+                new IlacUygulamaDAL().isaretle(plan.Rows[0]["IlacSaatID"].ToString(), gun, IlacUygulamaDurumlari.Verildi, MatematikOgretmeni, "Öğle arası");
+                DataRow verildi = new IlacTakipDAL().gunlukPlan(Okul, gun, DersYili, Sinif9A, null, Can).Tables[0].Rows[0];
+                Assert.Equal("1 / Deneme Öğretmen", verildi["DurumID"] + " / " + verildi["UygulayanAdi"]);
+
+                new IlacTakipDAL().sil(id);
+                Assert.Empty(new IlacTakipDAL().gunlukPlan(Okul, gun, DersYili, Sinif9A, null, Can).Tables[0].Rows);
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM SGL_IlacUygulamalari WHERE IlacSaatID IN (SELECT IlacSaatID FROM SGL_IlacSaatleri WHERE IlacTakipID = @p0); " +
+                    "DELETE FROM SGL_IlacSaatleri WHERE IlacTakipID = @p0; DELETE FROM SGL_IlacTakipleri WHERE IlacTakipID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void SglMedicineNotOnItsWeekdayIsNotPlanned()
+        {
+            DateTime gun = DateTime.Today;
+            int bugunBiti = 1 << (((int)gun.DayOfWeek + 6) % 7);
+            string id = null;
+            try
+            {
+                id = new IlacTakipDAL().save(new IlacTakip { OkulID = Okul, DersYiliID = DersYili, OgrenciID = Can, IlacAdi = "Vitamin",
+                    BaslangicTarihi = gun.AddDays(-1), Gunler = IlacTakip.GUN_HERGUN & ~bugunBiti, Aktif = true });
+                new IlacSaatiDAL().esitle(id, new List<int> { 480 });
+                Assert.Empty(new IlacTakipDAL().gunlukPlan(Okul, gun, DersYili, null, null, Can).Tables[0].Rows);
+                Assert.Single(new IlacTakipDAL().gunlukPlan(Okul, gun.AddDays(1), DersYili, null, null, Can).Tables[0].Rows);
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM SGL_IlacSaatleri WHERE IlacTakipID = @p0; DELETE FROM SGL_IlacTakipleri WHERE IlacTakipID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void SglReminderOfADoseIsClaimedOnce()
+        {
+            const string takip = "5a1e0000-0000-4000-8014-000000000801", saat = "5a1e0000-0000-4000-8014-000000000812";
+            try
+            {
+                IlacHatirlatmaDAL dal = new IlacHatirlatmaDAL();
+                DataTable bekleyen = dal.bekleyenler(DateTime.Today.AddMinutes(785), 10, Okul).Tables[0];
+                Assert.Contains(MatematikOgretmeni, Column(bekleyen, "AliciKisiID"));
+                Assert.True(dal.slotuUstlen(takip, saat, DateTime.Today, MatematikOgretmeni, "Ogretmen", "hatırlatma"));
+                Assert.False(dal.slotuUstlen(takip, saat, DateTime.Today, MatematikOgretmeni, "Ogretmen", "hatırlatma"));
+                Assert.DoesNotContain(MatematikOgretmeni, Column(dal.bekleyenler(DateTime.Today.AddMinutes(785), 10, Okul).Tables[0], "AliciKisiID"));
+            }
+            finally
+            {
+                Sql("DELETE FROM SGL_IlacHatirlatmaLog WHERE IlacSaatID = @p0", saat);
+            }
+        }
+
+        [Fact]
+        public void SglAccidentNoticeHasTheStudentAndTheContactPhone()
+        {
+            // KazaBildirimi_rpt: the accident record the notice prints.
+            DataRow r = new AmeliyatKazaYaralanmalarDAL().FindForOgrenci("5a1e0000-0000-4000-8014-000000000501", Kurum, 11).Tables[0].Rows[0];
+            Assert.Equal("Ahmet Çelik / 9-A / Düşme / 0532 000 00 02", string.Join(" / ", r["AdiSoyadi"], r["SinifKodu"], r["Kaza"], r["IrtibatTelefonu"]));
+        }
+
+        [Fact]
+        public void SglInfirmaryPatientsAndRecordNumber()
+        {
+            // RevirHastaListesi_rpt: students only (1), all modes (0), by number; the examination
+            // form's next record number comes from FindforMaxKayitNo as an int.
+            DataSet ds = new SaglikRaporlariDAL().Find_RevirHastaListesi("5a1e0000-0000-4000-8014-000000000201", "1", DateTime.Today, DateTime.Today,
+                0, "", "Numara", "", DersYili);
+            Assert.Equal(new[] { "101", "104" }, Column(ds.Tables[0], "Numara"));
+            Assert.Equal(new[] { "Zehra" }, Column(new SaglikRaporlariDAL().Find_RevirHastaListesi("5a1e0000-0000-4000-8014-000000000201", "3",
+                DateTime.Today, DateTime.Today, 5, "", "Numara", "5a1e0000-0000-4000-8014-000000000110", DersYili).Tables[0], "Adi"));
+            Assert.Equal(3, new TeshisTedavilerDAL().FindforMaxKayitNo(Kurum));
+        }
+
+        [Fact]
+        public void SglGivenMedicinesOfAPeriod()
+        {
+            DataTable t = new TeshisTedavilerDAL().findVerilenIlaclar(new DateTime(2025, 9, 1), new DateTime(2025, 12, 31), null,
+                "5a1e0000-0000-4000-8014-000000000108").Tables[0];
+            Assert.Equal(new[] { "Ayşe Yıldız / İbuprofen" }, t.Rows.Cast<DataRow>().Select(r => r["AdSoyad"] + " / " + r["IlacAdi"]).ToArray());
         }
     }
 }
