@@ -44,7 +44,7 @@ BEGIN
       WHERE B2.KisiID = OS.OgrenciID AND (BasTarih IS NULL OR B2.Tarih >= DATE(BasTarih))
         AND (BitTarih IS NULL OR B2.Tarih < DATE(BitTarih) + INTERVAL 1 DAY)
       ORDER BY B2.Tarih DESC LIMIT 1)
-    WHERE (S.SinifID = SinifID OR S.DersYiliID = SinifID) AND OS.OgrenciArsivTurID = 0
+    WHERE (S.SinifID = SinifID OR S.DersYiliID = SinifID) AND OS.OgrenciArsivTurID IN (0, 1)
     ORDER BY S.SinifKodu, CASE WHEN OOB.Numarasi REGEXP '^[0-9]+$' THEN CAST(OOB.Numarasi AS UNSIGNED) ELSE 999999 END, K.Adi;
 END //
 

@@ -134,7 +134,7 @@ END //
 CREATE PROCEDURE PRC_SGL_IlacTakip_Siniflar_Find(IN DersYiliID CHAR(36), IN OgretmenID CHAR(36))
 BEGIN
   SELECT S.SinifID, S.SinifKodu, S.SinifAdi, S.SeviyeID,
-         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID = 0) AS OgrenciSayisi
+         (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = S.SinifID AND OS.OgrenciArsivTurID IN (0, 1)) AS OgrenciSayisi
     FROM GNL_Siniflar S
     WHERE S.DersYiliID = DersYiliID
       AND (OgretmenID IS NULL OR EXISTS (SELECT 1 FROM GNL_SinifOgretmenleri SO WHERE SO.SinifID = S.SinifID AND SO.OgretmenID = OgretmenID))
@@ -177,7 +177,7 @@ BEGIN
     FROM GNL_OgrenciSeviyeleri OS
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = OkulID
-    WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID = 0
+    WHERE OS.SinifID = SinifID AND OS.OgrenciArsivTurID IN (0, 1)
     ORDER BY CASE WHEN OOB.Numarasi REGEXP '^[0-9]+$' THEN CAST(OOB.Numarasi AS UNSIGNED) ELSE 999999 END, K.Adi;
 END //
 

@@ -14,7 +14,7 @@ END //
 CREATE PROCEDURE PRC_PNS_Dashboard_Ozet(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN Tarih DATE)
 BEGIN
   SELECT (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
-            WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID = 0) AS YatiliOgrenciSayisi,
+            WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID IN (0, 1)) AS YatiliOgrenciSayisi,
          (SELECT COUNT(*) FROM PNS_OgrenciOdaYerlesimleri Y WHERE Y.OkulID = OkulID AND Y.Aktif = 1) AS YerlesikOgrenciSayisi,
          (SELECT COALESCE(SUM(O.YatakSayisi), 0) FROM PNS_Odalar O INNER JOIN PNS_Binalar B ON B.BinaID = O.BinaID
             WHERE B.OkulID = OkulID AND B.Aktif = 1 AND O.Aktif = 1) AS ToplamYatak,
@@ -45,7 +45,7 @@ BEGIN
     LEFT JOIN PNS_OgrenciOdaYerlesimleri Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID AND Y.Aktif = 1
     LEFT JOIN PNS_Odalar O ON O.OdaID = Y.OdaID
     LEFT JOIN PNS_Binalar B ON B.BinaID = O.BinaID
-    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID = 0
+    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID IN (0, 1)
       AND (BinaID IS NULL OR O.BinaID = BinaID)
       AND (UPPER(Tur) = 'YATILI'
         OR (UPPER(Tur) = 'YERLESMEMIS' AND Y.YerlesimID IS NULL)

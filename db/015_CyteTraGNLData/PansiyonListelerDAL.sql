@@ -13,7 +13,7 @@ DELIMITER //
 CREATE PROCEDURE PRC_PNS_Listeler_Ozet(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN BaslangicTarihi DATE, IN BitisTarihi DATE)
 BEGIN
   SELECT (SELECT COUNT(*) FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
-            WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID = 0) AS YatiliOgrenciSayisi,
+            WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID IN (0, 1)) AS YatiliOgrenciSayisi,
          (SELECT COUNT(*) FROM PNS_OgrenciOdaYerlesimleri Y WHERE Y.OkulID = OkulID AND Y.Aktif = 1) AS YerlesikOgrenciSayisi,
          (SELECT COUNT(*) FROM PNS_OgrenciDevamsizliklari D WHERE D.OkulID = OkulID
             AND D.Tarih BETWEEN BaslangicTarihi AND BitisTarihi) AS DevamsizlikKayitSayisi,

@@ -84,7 +84,7 @@ BEGIN
     INNER JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = OkulID
     LEFT JOIN PNS_OgrenciOdaYerlesimleri Y ON Y.OgrenciID = OS.OgrenciID AND Y.OkulID = OkulID AND Y.Aktif = 1
     LEFT JOIN PNS_Odalar O ON O.OdaID = Y.OdaID
-    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID = 0
+    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID IN (0, 1)
       AND (OdaCinsiyetID IS NULL OR OdaCinsiyetID NOT IN (2, 3) OR K.CinsiyetID = OdaCinsiyetID - 1)
       AND (FilterKisiCinsiyetID IS NULL OR FilterKisiCinsiyetID NOT IN (2, 3) OR K.CinsiyetID = FilterKisiCinsiyetID - 1)
       AND (FilterOkulNo IS NULL OR OOB.Numarasi LIKE CONCAT('%', FilterOkulNo, '%'))

@@ -229,7 +229,7 @@ BEGIN
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     INNER JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = OkulID
-    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID = 0
+    WHERE S.DersYiliID = DersYiliID AND OS.Yatili = 1 AND OS.OgrenciArsivTurID IN (0, 1)
       AND NOT EXISTS (SELECT 1 FROM PNS_QRHareketleri H WHERE H.OgrenciID = OS.OgrenciID AND H.OkulID = OkulID
                       AND H.HareketTuru = 1 AND DATE(H.HareketZamani) = gun)
     ORDER BY S.SinifKodu, K.Adi, K.Soyadi;

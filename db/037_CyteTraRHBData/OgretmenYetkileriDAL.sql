@@ -1,7 +1,7 @@
 -- OgretmenYetkileriDAL (RHB_OgretmenYetkileri): the students (their level in a class of a year) assigned
 -- to a guidance teacher. SaveXML / SaveXML2 assign the students of an <IDLIST><ID VALUE="OgrenciSeviyeID"/>
--- list (those already assigned to the teacher stay once). ArsivTuru (OgrenciArsivTurID) 0 is the
--- current students, -1 everyone. The delete removes the teacher's assignments (its key field is
+-- list (those already assigned to the teacher stay once). ArsivTuru (OgrenciArsivTurleri) 0
+-- (Arastirilmadi) is no archive filter; a level row with OgrenciArsivTurID 0 counts as Normal (1). The delete removes the teacher's assignments (its key field is
 -- RehberlikOgretmenID).
 
 CREATE TABLE IF NOT EXISTS RHB_OgretmenYetkileri (
@@ -74,7 +74,7 @@ BEGIN
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_Kisiler RK ON RK.KisiID = OY.RehberlikOgretmenID
     WHERE OY.RehberlikOgretmenID = RehberlikOgretmenID AND (DersYiliID IS NULL OR SN.DersYiliID = DersYiliID)
-      AND (ArsivTuru IS NULL OR ArsivTuru < 0 OR OS.OgrenciArsivTurID = ArsivTuru)
+      AND (COALESCE(ArsivTuru, 0) <= 0 OR OS.OgrenciArsivTurID = ArsivTuru OR (ArsivTuru = 1 AND OS.OgrenciArsivTurID = 0))
     ORDER BY SN.SinifKodu, CASE WHEN OOB.Numarasi REGEXP '^[0-9]+$' THEN CAST(OOB.Numarasi AS UNSIGNED) ELSE 999999 END, K.Adi;
 END //
 
@@ -94,7 +94,7 @@ BEGIN
     LEFT JOIN GNL_Kisiler RK ON RK.KisiID = OY.RehberlikOgretmenID
     LEFT JOIN RHB_OgrenciTestleri OT ON OT.OgrenciSeviyeID = OY.OgrenciSeviyeID AND OT.TestID = TestID
     WHERE OY.RehberlikOgretmenID = RehberlikOgretmenID AND (DersYiliID IS NULL OR SN.DersYiliID = DersYiliID)
-      AND (ArsivTuru IS NULL OR ArsivTuru < 0 OR OS.OgrenciArsivTurID = ArsivTuru)
+      AND (COALESCE(ArsivTuru, 0) <= 0 OR OS.OgrenciArsivTurID = ArsivTuru OR (ArsivTuru = 1 AND OS.OgrenciArsivTurID = 0))
     ORDER BY SN.SinifKodu, K.Adi;
 END //
 

@@ -36,7 +36,7 @@ BEGIN
   INSERT INTO RHB_OgrenciTestleri (OgrenciTestID, OgrenciID, OgrenciSeviyeID, TestID, DersYiliID)
     SELECT UUID(), OS.OgrenciID, OS.OgrenciSeviyeID, T.TestID, T.DersYiliID
       FROM RHB_Testler T INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.SinifID = T.SinifID
-      WHERE T.TestID = TestID AND OS.OgrenciArsivTurID = 0
+      WHERE T.TestID = TestID AND OS.OgrenciArsivTurID IN (0, 1)
         AND NOT EXISTS (SELECT 1 FROM RHB_OgrenciTestleri OT WHERE OT.TestID = T.TestID AND OT.OgrenciSeviyeID = OS.OgrenciSeviyeID);
 END //
 

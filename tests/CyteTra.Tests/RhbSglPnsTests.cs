@@ -12,6 +12,7 @@ using System.Linq;
 using CyteTra.GNL.Business.Pansiyon;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities.Pansiyon;
+using CyteTra.RHB.Data;
 using CyteTra.SGL.Data;
 using CyteTra.SGL.Entities;
 using MySqlConnector;
@@ -519,6 +520,191 @@ namespace CyteTra.Tests
             DataTable t = new TeshisTedavilerDAL().findVerilenIlaclar(new DateTime(2025, 9, 1), new DateTime(2025, 12, 31), null,
                 "5a1e0000-0000-4000-8014-000000000108").Tables[0];
             Assert.Equal(new[] { "Ayşe Yıldız / İbuprofen" }, t.Rows.Cast<DataRow>().Select(r => r["AdSoyad"] + " / " + r["IlacAdi"]).ToArray());
+        }
+
+        // ---- RHB ------------------------------------------------------------------------------
+
+        private const string RehberOgretmen = "5a1e0000-0000-4000-8000-000000000544";
+        private const string SinavKaygisi = "5a1e0000-0000-4000-8037-000000000041";
+        private const string KaygiTesti = "5a1e0000-0000-4000-8037-0000000000b1";
+
+        [Fact]
+        public void RhbMeetingReasonIsAddedAndAUsedOneCannotBeDeleted()
+        {
+            // GorusmeNedenleriTanimlama_mn: the reasons with their use count; a used reason is refused.
+            string id = null;
+            try
+            {
+                id = new GorusmeNedenleriDAL().save(new CyteTra.RHB.Entities.GorusmeNedenleri { GorusmeNedeni = "Motivasyon" });
+                Dictionary<string, string> kullanim = new GorusmeNedenleriDAL().FindTanim(1, 0).Tables[0].Rows.Cast<DataRow>()
+                    .ToDictionary(r => r["GorusmeNedeni"].ToString(), r => r["KullanimSayisi"].ToString());
+                Assert.Equal("0", kullanim["Motivasyon"]);
+                Assert.Equal("2", kullanim["Arkadaş ilişkileri"]);
+                Assert.Empty(new GorusmeNedenleriDAL().CheckExists(id).Tables[0].Rows);
+                Assert.NotEmpty(new GorusmeNedenleriDAL().CheckExists("5a1e0000-0000-4000-8037-000000000013").Tables[0].Rows);
+                Assert.DoesNotContain("Meslek seçimi", Column(new GorusmeNedenleriDAL().Find(1, 0).Tables[0], "GorusmeNedeni"));
+                new GorusmeNedenleriDAL().delete(id);
+                Assert.DoesNotContain("Motivasyon", Column(new GorusmeNedenleriDAL().FindTanim(1, 0).Tables[0], "GorusmeNedeni"));
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM RHB_GorusmeNedenleri WHERE GorusmeNedeniID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void RhbNewMeetingTypeTakesTheNextNumber()
+        {
+            try
+            {
+                string id = new GorusmeTurleriDAL().save(new CyteTra.RHB.Entities.GorusmeTurleri { GorusmeTipi = "Telefon", IsAktif = true, SiraNo = 9 });
+                Assert.Equal("9", id);
+                Assert.Equal("Telefon", new GorusmeTurleriDAL().Find(1, 0).Tables[0].Rows.Cast<DataRow>().Last()["GorusmeTipi"]);
+                Assert.True(new GorusmeTurleriDAL().deleteByID(9));
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_GorusmeTipleri WHERE GorusmeTipiID > 8");
+            }
+        }
+
+        [Fact]
+        public void RhbGroupMeetingIsSavedWithItsStudentsAndDeleted()
+        {
+            // RehberlikGorusmeleri_Grup: the chosen students go as an IDLIST of their levels.
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                new GrupGorusmeleriDAL().Save(id, "9-B Grubu", DersYili, CyteTra.RHB.Entities.GorusmeTipleri.Kendisi, "5a1e0000-0000-4000-8037-000000000013",
+                    RehberOgretmen, CyteTra.RHB.Entities.GorusmeSonuclari.Yapilacak, DateTime.Today.AddDays(3), "", Okul, "-1", DateTime.Today.AddDays(3).AddHours(1),
+                    "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000824\"/><ID VALUE=\"5a1e0000-0000-4000-8000-000000000825\"/></IDLIST>");
+                Assert.Equal(new[] { "Emre Şahin", "Zehra Koç" }, Column(new GrupGorusmeleriDAL().Find_GrupGorusmeOgrencileri_GrupGorusmeID(id).Tables[0], "AdiSoyadi"));
+                DataRow g = new GrupGorusmeleriDAL().Find_RehberlikOgretmenID(RehberOgretmen).Tables[0].Rows.Cast<DataRow>().First();
+                Assert.Equal("9-B Grubu / Arkadaş ilişkileri / 2", g["GrupGorusmeAdi"] + " / " + g["GorusmeNedeni"] + " / " + g["OgrenciSayisi"]);
+                new GrupGorusmeleriDAL().Delete_GrupGorusmeleri(id);
+                Assert.Empty(new GrupGorusmeleriDAL().Find_GrupGorusmeID(id).Tables[0].Rows);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_GrupGorusmeOgrencileri WHERE GrupGorusmeID = @p0; DELETE FROM RHB_GrupGorusmeleri WHERE GrupGorusmeID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void RhbScheduleShowsTheTeachersMeetingsButNotHiddenOnes()
+        {
+            // GorusmeZamanCizelgesi_mn: the guidance teacher's timed meetings; GizliMi false leaves out hidden ones.
+            DataTable hepsi = new GorusmeDAL().Find_ByRehberlikOgretmenID_DataTable(null, RehberOgretmen, DersYili, Okul).Tables[0];
+            DataTable gizlisiz = new GorusmeDAL().Find_ByRehberlikOgretmenID_DataTable(false, RehberOgretmen, DersYili, Okul).Tables[0];
+            Assert.Equal(4, hepsi.Rows.Count);
+            Assert.Equal(3, gizlisiz.Rows.Count);
+            Assert.StartsWith("Can Doğan - Devamsızlık", hepsi.Rows.Cast<DataRow>().Last()["Subject"].ToString());
+        }
+
+        [Fact]
+        public void RhbMeetingStatisticsByReason()
+        {
+            // GorusmeIstatistikleri_Ogrenci: the meetings of a reason; hidden ones only when asked for.
+            DataTable t = new GorusmeDAL().Find_GorusmeIstatistikleri(0, null, null, false, "-1", Okul, "-1", 0, "5a1e0000-0000-4000-8037-000000000013", "<IDLIST />", DersYili).Tables[0];
+            Assert.Equal(new[] { "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(2, new GorusmeDAL().Find_GorusmeIstatistikleri(0, null, null, true, "-1", Okul, "-1", 0, "5a1e0000-0000-4000-8037-000000000013", "<IDLIST />", DersYili).Tables[0].Rows.Count);
+            Assert.Equal("2", new GorusmeDAL().ToplamGorusmeSayisi(Ahmet).Tables[0].Rows[0]["Say"].ToString());
+        }
+
+        [Fact]
+        public void RhbTestIsDefinedWithItsQuestionsAndGivenToTheClass()
+        {
+            // SoruKagidiBasimi_mn: the test row, the kind's questions copied on as XML, SaveAll gives it to the class.
+            string id = null;
+            try
+            {
+                var test = new CyteTra.RHB.Entities.Testler { TestTurID = SinavKaygisi, TestNo = 2, TestTarihi = DateTime.Today, TestBasTarihi = DateTime.Today,
+                    TestBitisTarihi = DateTime.Today.AddDays(7), TestAciklama = "9-B tarama", SinifID = "5a1e0000-0000-4000-8000-000000000602", OkulID = Okul,
+                    DersYiliID = DersYili, RehberlikOgretmenID = RehberOgretmen, Yonerge = "Yanıtlayınız.", IsOgrenciGorsun = true, IsOnline = true, UygulanacakRolID = 8 };
+                id = new TestlerDAL().save(test);
+                string xml = "<Table>" + string.Concat(Column(new SorularDAL().Find(SinavKaygisi).Tables[0], "SoruID").Select(s =>
+                    "<RHBTestSorulari TestSoruID=\"" + Guid.NewGuid() + "\" TestID=\"" + id + "\" SoruID=\"" + s + "\" />")) + "</Table>";
+                new TestSorulariDAL().SaveXML(xml, id);
+                new TestlerDAL().SaveAll(id);
+
+                DataRow r = new TestlerDAL().Get(id).Tables[0].Rows[0];
+                Assert.Equal("Sınav Kaygısı Ölçeği / 9-B / 6 / 3", r["TestTuru"] + " / " + r["SinifKodu"] + " / " + r["SoruSayisi"] + " / " + r["Katilimci"]);
+                Assert.Equal(new[] { "1", "1", "1", "2", "2", "2" }, Column(new TestSorulariDAL().FindByTestID(Okul, id).Tables[0], "BolumNo"));
+            }
+            finally
+            {
+                if (id != null) Sql("DELETE FROM RHB_OgrenciTestleri WHERE TestID = @p0; DELETE FROM RHB_TestSorulari WHERE TestID = @p0; DELETE FROM RHB_Testler WHERE TestID = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void RhbStudentsAnswersAreScoredAndASecondAnswerReplacesTheFirst()
+        {
+            // _RHB_OgrenciCevaplari_mn: answers as XML; the students with their scores.
+            const string canTesti = "5a1e0000-0000-4000-8037-0000000000d3", soru = "5a1e0000-0000-4000-8037-0000000000c1";
+            try
+            {
+                new OgrenciCevaplariDAL().SaveXML("<Table><RHBOgrenciCevaplari OgrenciCevapID=\"" + Guid.NewGuid() + "\" TestSoruID=\"" + soru +
+                    "\" Cevap=\"Bazen\" OgrenciTestID=\"" + canTesti + "\" Puan=\"1\" /></Table>");
+                new OgrenciCevaplariDAL().SaveXML("<Table><RHBOgrenciCevaplari OgrenciCevapID=\"" + Guid.NewGuid() + "\" TestSoruID=\"" + soru +
+                    "\" Cevap=\"Her zaman\" OgrenciTestID=\"" + canTesti + "\" Puan=\"2\" /></Table>");
+                Dictionary<string, string> puan = new OgrenciTestleriDAL().FindOgrencilerWithPuan(Okul, KaygiTesti).Tables[0].Rows.Cast<DataRow>()
+                    .ToDictionary(r => r["Adi"].ToString(), r => r["Puani"] + "/" + r["CevapSayisi"]);
+                Assert.Equal("7/6", puan["Ahmet"]);
+                Assert.Equal("2/1", puan["Can"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_OgrenciCevaplari WHERE OgrenciTestID = @p0", canTesti);
+            }
+        }
+
+        [Fact]
+        public void RhbGuidanceTeachersStudentsAreAssignedOnce()
+        {
+            // OgretmenYetkileri_mn: the chosen levels as an IDLIST; one already assigned stays once.
+            const string ogretmen = MatematikOgretmeni;
+            try
+            {
+                string xml = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000827\"/><ID VALUE=\"5a1e0000-0000-4000-8000-000000000828\"/></IDLIST>";
+                new OgretmenYetkileriDAL().SaveXML(xml, ogretmen, DersYili);
+                new OgretmenYetkileriDAL().SaveXML(xml, ogretmen, DersYili);
+                Assert.Equal(new[] { "Burak Öztürk", "Derya Kurt" }, Column(new OgretmenYetkileriDAL()
+                    .Find_ByRehberlikOgretmenID(ogretmen, DersYili, CyteTra.GNL.Entities.OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_OgretmenYetkileri WHERE RehberlikOgretmenID = @p0", ogretmen);
+            }
+        }
+
+        [Fact]
+        public void RhbOrientationAnswersAndFieldScoresGiveTheFieldReport()
+        {
+            // YonelimOgrenciCevaplariOptik: the answers and the field scores; the field chart report.
+            const string ogrTest = "5a1e0000-0000-4000-8037-0000000000f5";
+            try
+            {
+                new YonelimOgrenciCevaplariDAL().SaveXML("<Table><RHBOgrenciCevaplari OgrenciCevapID=\"" + Guid.NewGuid() +
+                    "\" TestSoruID=\"5a1e0000-0000-4000-8037-0000000000f2\" Cevap=\"E\" OgrenciTestID=\"" + ogrTest + "\" Puan=\"1\" /></Table>");
+                new YonelimOgrenciCevaplariDAL().OgrenciAlanPuanlariSaveXML("<Table><RHBOgrenciAlanlari AlanPuanID=\"" + Guid.NewGuid() +
+                    "\" OgrenciTestID=\"" + ogrTest + "\" AlanID=\"3\" Puan=\"4\" /></Table>");
+                DataTable rapor = new YonelimOgrenciTestleriDAL().FindalanGrafikRapor("5a1e0000-0000-4000-8037-0000000000e6", "<IDLIST />").Tables[0];
+                Assert.Equal(new[] { "Sayısal:1", "Sözel:0", "Eşit Ağırlık:4" }, rapor.Rows.Cast<DataRow>().Select(r => r["Alan"] + ":" + r["Puan"]).ToArray());
+                Assert.Equal("E", new YonelimOgrenciCevaplariDAL().FindByTestID("5a1e0000-0000-4000-8037-0000000000e6", "5a1e0000-0000-4000-8000-000000000821").Tables[0].Rows[0]["Cevap"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM RHB_YNL_OgrenciCevaplari WHERE OgrenciTestID = @p0; DELETE FROM RHB_YNL_OgrenciAlanlari WHERE OgrenciTestID = @p0 AND AlanID = 3", ogrTest);
+            }
+        }
+
+        [Fact]
+        public void RhbMatrixTestResultsCountTheCorrectAnswers()
+        {
+            // MatrixTestleri_Uygulama_Sonuc: each student who answered, with the correct answers' score.
+            DataRow r = new MatrixTestleriDAL().GetMatrixTestOgrenciSonuclari(1, DersYili).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Ahmet / 2 / 1 / 5", r["Adi"] + " / " + r["CevapSayisi"] + " / " + r["DogruSayisi"] + " / " + r["Puan"]);
         }
     }
 }
