@@ -170,14 +170,17 @@ END //
 -- Find_ByRehberlikOgretmenID_DataTable
 CREATE PROCEDURE PRC_RHB_Gorusme_Schedule_Gorusme(IN RehberlikOgretmenID CHAR(36), IN DersYiliID CHAR(36), IN OkulID CHAR(36), IN GizliMi TINYINT(1))
 BEGIN
-  SELECT G.GorusmeID, G.GorusmeID AS ID, G.OgrenciID, G.GorusmeTarihi AS StartTime, COALESCE(G.GorusmeTarihiBitis, G.GorusmeTarihi + INTERVAL 30 MINUTE) AS EndTime,
-         CONCAT(OK.Adi, ' ', OK.Soyadi, COALESCE(CONCAT(' - ', N.GorusmeNedeni), '')) AS Subject,
-         G.GorusmeTarihi, G.GorusmeTarihiBitis, G.GorusmeSonucuID, G.GizliMi, N.GorusmeNedeni, T.GorusmeTipi,
-         CONCAT(OK.Adi, ' ', OK.Soyadi) AS OgrenciAdiSoyadi
+  -- the columns in the order of GorusmeZamanCizelgesi_mn's scheduler table (Ortak_DataTable), which
+  -- takes each row by position: id, No, Origin ('Gorusmeler'), DataKeyField (the meeting), Subject,
+  -- Description, StartTime, EndTime, GorusmeTipiID, GorusmeSonucuID, GorusmeSonucu.
+  SELECT 0 AS id, ROW_NUMBER() OVER (ORDER BY G.GorusmeTarihi) AS No, 'Gorusmeler' AS Origin, G.GorusmeID AS DataKeyField,
+         CONCAT(OK.Adi, ' ', OK.Soyadi, COALESCE(CONCAT(' - ', N.GorusmeNedeni), '')) AS Subject, G.GorusmeOzeti AS Description,
+         G.GorusmeTarihi AS StartTime, COALESCE(G.GorusmeTarihiBitis, G.GorusmeTarihi + INTERVAL 30 MINUTE) AS EndTime,
+         G.GorusmeTipiID, G.GorusmeSonucuID, GS.GorusmeSonucu
     FROM RHB_Gorusmeler G
     INNER JOIN GNL_Kisiler OK ON OK.KisiID = G.OgrenciID
     LEFT JOIN RHB_GorusmeNedenleri N ON N.GorusmeNedeniID = G.GorusmeNedeniID
-    LEFT JOIN RHB_GorusmeTipleri T ON T.GorusmeTipiID = G.GorusmeTipiID
+    LEFT JOIN RHB_GorusmeSonuclari GS ON GS.GorusmeSonucuID = G.GorusmeSonucuID
     WHERE G.RehberlikOgretmenID = RehberlikOgretmenID AND (DersYiliID IS NULL OR G.DersYiliID = DersYiliID)
       AND (OkulID IS NULL OR G.OkulID = OkulID) AND G.GorusmeTarihi IS NOT NULL
       AND (GizliMi IS NULL OR COALESCE(G.GizliMi, 0) = GizliMi)
