@@ -17,7 +17,7 @@ using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
 using CyteTra.GNL.UI.Web;
 using CyteTra.SGL.Data;
-using Telerik.Web.UI;
+using Telerik.WebControls; // was Telerik.Web.UI (grdLst is a bGrid, a Telerik.WebControls grid)
 using System.IO;
 using System.Xml;
 

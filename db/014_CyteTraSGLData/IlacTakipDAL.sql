@@ -92,6 +92,8 @@ BEGIN
       INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID WHERE OS2.OgrenciID = I.OgrenciID AND S2.DersYiliID = I.DersYiliID LIMIT 1)
     LEFT JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     WHERE I.IlacTakipID = IlacTakipID;
+  -- the second table: the plan's times (minutes after midnight) in order, which the edit form reads
+  SELECT H.Dakika FROM SGL_IlacSaatleri H WHERE H.IlacTakipID = IlacTakipID ORDER BY H.Dakika;
 END //
 
 -- gunlukPlan: the doses due on the day (in the period, on the weekday, active), one row per plan

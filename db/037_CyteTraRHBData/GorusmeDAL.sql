@@ -425,7 +425,11 @@ END //
 -- Find_GorusmeIstatistikleriGrafik
 CREATE PROCEDURE PRC_RHB_GorusmeIstatistikleriGrafik(IN GorusmeTipiID INT, IN TarihBaslangic DATETIME, IN TarihBitis DATETIME, IN Gizlimi TINYINT(1), IN EkGorusmeNedeniID CHAR(36), IN OkulID CHAR(36), IN RehberOgretmenID CHAR(36), IN GorusmeSonucuID INT, IN GorusmeNedeniID CHAR(36), IN SiniflarXML LONGTEXT, IN DersYILI CHAR(36))
 BEGIN
-  SELECT N.GorusmeNedeni AS Ad, N.GorusmeNedeni, COUNT(*) AS Sayi
+  -- three tables for the page's three charts (GorusmeAdedi per label): by school (OkulAdi), by
+  -- reason (GorusmeNedeni) and by additional reason (as GorusmeNedeni).
+  DROP TEMPORARY TABLE IF EXISTS tmp_RHB_GorusmeGrafik;
+  CREATE TEMPORARY TABLE tmp_RHB_GorusmeGrafik AS
+  SELECT G.GorusmeID, G.OkulID, N.GorusmeNedeni, EN.GorusmeNedeni AS EkGorusmeNedeni
     FROM RHB_Gorusmeler G
     INNER JOIN GNL_Kisiler OK ON OK.KisiID = G.OgrenciID
     LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = (SELECT OS2.OgrenciSeviyeID FROM GNL_OgrenciSeviyeleri OS2
@@ -449,8 +453,14 @@ BEGIN
       AND (GorusmeNedeniID IS NULL OR G.GorusmeNedeniID = GorusmeNedeniID)
       AND (DersYILI IS NULL OR G.DersYiliID = DersYILI)
       AND (COALESCE(ExtractValue(SiniflarXML, 'count(//ID)'), 0) = 0
-           OR FIND_IN_SET(SN.SinifID, REPLACE(ExtractValue(SiniflarXML, '//ID/@VALUE'), ' ', ',')) > 0)
-    GROUP BY N.GorusmeNedeni ORDER BY Sayi DESC, N.GorusmeNedeni;
+           OR FIND_IN_SET(SN.SinifID, REPLACE(ExtractValue(SiniflarXML, '//ID/@VALUE'), ' ', ',')) > 0);
+  SELECT O.OkulAdi, COUNT(*) AS GorusmeAdedi FROM tmp_RHB_GorusmeGrafik T LEFT JOIN GNL_Okullar O ON O.OkulID = T.OkulID
+    GROUP BY T.OkulID, O.OkulAdi ORDER BY GorusmeAdedi DESC, O.OkulAdi;
+  SELECT T.GorusmeNedeni, COUNT(*) AS GorusmeAdedi FROM tmp_RHB_GorusmeGrafik T
+    GROUP BY T.GorusmeNedeni ORDER BY GorusmeAdedi DESC, T.GorusmeNedeni;
+  SELECT T.EkGorusmeNedeni AS GorusmeNedeni, COUNT(*) AS GorusmeAdedi FROM tmp_RHB_GorusmeGrafik T WHERE T.EkGorusmeNedeni IS NOT NULL
+    GROUP BY T.EkGorusmeNedeni ORDER BY GorusmeAdedi DESC, T.EkGorusmeNedeni;
+  DROP TEMPORARY TABLE tmp_RHB_GorusmeGrafik;
 END //
 
 -- base delete(ID)

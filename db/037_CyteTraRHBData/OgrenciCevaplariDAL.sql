@@ -1,7 +1,8 @@
 -- OgrenciCevaplariDAL (RHB_OgrenciCevaplari): a student's answer (and its score) to a question of a test.
 -- SaveXML takes <Table><RHBOgrenciCevaplari OgrenciCevapID TestSoruID Cevap OgrenciTestID Puan/>...; an
 -- answer already given to the question in that test is written over. The Burdon attention test's
--- sections and percentages go to RHB_BurdonSonuclari (BurdonSave), one row per student's test.
+-- sections and percentages go to RHB_BurdonTest (BurdonSave), one row per student's test;
+-- OnlineRehberlikTesti_Burdon looks a student's test up there to refuse a second sitting.
 
 CREATE TABLE IF NOT EXISTS RHB_OgrenciCevaplari (
   OgrenciCevapID CHAR(36) NOT NULL,
@@ -12,7 +13,7 @@ CREATE TABLE IF NOT EXISTS RHB_OgrenciCevaplari (
   PRIMARY KEY (OgrenciCevapID)
 );
 
-CREATE TABLE IF NOT EXISTS RHB_BurdonSonuclari (
+CREATE TABLE IF NOT EXISTS RHB_BurdonTest (
   OgrenciTestID CHAR(36) NOT NULL,
   TestID CHAR(36) NULL,
   Bolum1 INT NULL,
@@ -65,7 +66,7 @@ END //
 -- Kayit
 CREATE PROCEDURE PRC_RHB_BurdonSave(IN TestID CHAR(36), IN OgrenciTestID VARCHAR(4000), IN Bolum1 INT, IN Bolum2 INT, IN Bolum3 INT, IN Yuzde1 DOUBLE, IN Yuzde2 DOUBLE, IN Yuzde3 DOUBLE, IN Aciklama1 VARCHAR(4000), IN Aciklama2 VARCHAR(4000), IN Aciklama3 VARCHAR(4000), IN Genel DOUBLE, IN GenelAciklama VARCHAR(4000))
 BEGIN
-  INSERT INTO RHB_BurdonSonuclari (OgrenciTestID, TestID, Bolum1, Bolum2, Bolum3, Yuzde1, Yuzde2, Yuzde3, Aciklama1, Aciklama2, Aciklama3, Genel, GenelAciklama)
+  INSERT INTO RHB_BurdonTest (OgrenciTestID, TestID, Bolum1, Bolum2, Bolum3, Yuzde1, Yuzde2, Yuzde3, Aciklama1, Aciklama2, Aciklama3, Genel, GenelAciklama)
   VALUES (LOWER(OgrenciTestID), TestID, Bolum1, Bolum2, Bolum3, Yuzde1, Yuzde2, Yuzde3, Aciklama1, Aciklama2, Aciklama3, Genel, GenelAciklama)
   ON DUPLICATE KEY UPDATE TestID = VALUES(TestID), Bolum1 = VALUES(Bolum1), Bolum2 = VALUES(Bolum2), Bolum3 = VALUES(Bolum3), Yuzde1 = VALUES(Yuzde1),
     Yuzde2 = VALUES(Yuzde2), Yuzde3 = VALUES(Yuzde3), Aciklama1 = VALUES(Aciklama1), Aciklama2 = VALUES(Aciklama2), Aciklama3 = VALUES(Aciklama3),

@@ -62,7 +62,7 @@ BEGIN
     LEFT JOIN RHB_Bolumler B ON B.BolumID = S.BolumID
     LEFT JOIN RHB_SoruYorumlari Y ON Y.SoruYorumID = S.SoruYorumID
     LEFT JOIN RHB_GrupTanimlari GT ON GT.GrupTanimID = S.GrupTanimID
-    WHERE (TestTurID IS NULL OR S.TestTurID = TestTurID)
+    WHERE S.TestTurID = TestTurID
     ORDER BY S.SoruNo;
 END //
 

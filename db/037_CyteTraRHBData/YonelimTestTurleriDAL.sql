@@ -24,9 +24,14 @@ CREATE PROCEDURE PRC_RHB_YNL_TestTurleri_Find(IN pageNo INT, IN pageRecCount INT
 BEGIN
   DECLARE lim INT DEFAULT CASE WHEN COALESCE(pageRecCount, 0) > 0 THEN pageRecCount ELSE 2147483647 END;
   DECLARE ofs INT DEFAULT CASE WHEN COALESCE(pageRecCount, 0) > 0 THEN (GREATEST(COALESCE(pageNo, 1), 1) - 1) * pageRecCount ELSE 0 END;
+  DECLARE toplam INT;
   SELECT T.* FROM RHB_YNL_TestTurleri T
     ORDER BY T.TestTuru
     LIMIT lim OFFSET ofs;
+  -- YonelimTestParametreleri's grid takes the whole count from the second table (VirtualItemCount)
+  -- (an INT variable, as the page casts the value to int)
+  SELECT COUNT(*) INTO toplam FROM RHB_YNL_TestTurleri T;
+  SELECT toplam AS Toplam;
 END //
 
 -- FindByTestTurID

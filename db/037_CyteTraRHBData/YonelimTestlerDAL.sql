@@ -41,11 +41,16 @@ CREATE PROCEDURE PRC_RHB_YNL_Testler_Find(IN OkulID CHAR(36), IN pageNo INT, IN 
 BEGIN
   DECLARE lim INT DEFAULT CASE WHEN COALESCE(pageRecCount, 0) > 0 THEN pageRecCount ELSE 2147483647 END;
   DECLARE ofs INT DEFAULT CASE WHEN COALESCE(pageRecCount, 0) > 0 THEN (GREATEST(COALESCE(pageNo, 1), 1) - 1) * pageRecCount ELSE 0 END;
+  DECLARE toplam INT;
   SELECT T.*, TT.TestTuru, TT.SoruTuruID, CONCAT(RO.Adi, ' ', RO.Soyadi) AS RehberAdiSoyadi,
          (SELECT COUNT(*) FROM RHB_YNL_TestSorulari TS WHERE TS.TestID = T.TestID) AS SoruSayisi,
          (SELECT COUNT(*) FROM RHB_YNL_OgrenciTestleri OT WHERE OT.TestID = T.TestID) AS Katilimci
     FROM RHB_YNL_Testler T LEFT JOIN RHB_YNL_TestTurleri TT ON TT.TestTuruID = T.TestTuruID LEFT JOIN GNL_Kisiler RO ON RO.KisiID = T.RehberlikOgretmenID
     WHERE T.OkulID = OkulID ORDER BY T.TestNo DESC LIMIT lim OFFSET ofs;
+  -- the pages' grids take the whole count from the second table (VirtualItemCount)
+  -- (an INT variable, as the pages cast the value to int)
+  SELECT COUNT(*) INTO toplam FROM RHB_YNL_Testler T WHERE T.OkulID = OkulID;
+  SELECT toplam AS Toplam;
 END //
 
 -- Get, base getByID(ID)

@@ -7,7 +7,26 @@
     <gnl:bDropDownList ID="cmbRehberlikOgretmenleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbRehberlikOgretmenleri_SelectedIndexChanged" />
     <gnl:bActionBar ID="BActBtn" runat="server" />
     <asp:Label ID="lblAppointment" runat="server" />
-    <telerik:RadScheduler ID="RadScheduler1" runat="server" OnAppointmentUpdate="RadScheduler1_AppointmentUpdate" OnAppointmentInsert="RadScheduler1_AppointmentInsert" OnAppointmentDelete="RadScheduler1_AppointmentDelete" OnAppointmentDataBound="RadScheduler1_AppointmentDataBound" OnTimeSlotContextMenuItemClicking="RadScheduler1_TimeSlotContextMenuItemClicking" OnAppointmentContextMenuItemClicking="RadScheduler1_AppointmentContextMenuItemClicking" />
-    <telerik:RadSchedulerContextMenu ID="SchedulerAppointmentContextMenu" runat="server" />
-    <telerik:RadSchedulerContextMenu ID="SchedulerTimeSlotContextMenu" runat="server" />
+    <telerik:RadScheduler ID="RadScheduler1" runat="server" OnAppointmentUpdate="RadScheduler1_AppointmentUpdate" OnAppointmentInsert="RadScheduler1_AppointmentInsert" OnAppointmentDelete="RadScheduler1_AppointmentDelete" OnAppointmentDataBound="RadScheduler1_AppointmentDataBound" OnTimeSlotContextMenuItemClicking="RadScheduler1_TimeSlotContextMenuItemClicking" OnAppointmentContextMenuItemClicking="RadScheduler1_AppointmentContextMenuItemClicking" DataKeyField="id" DataStartField="StartTime" DataEndField="EndTime" DataSubjectField="Subject" DataDescriptionField="Description">
+        <AppointmentContextMenus>
+            <telerik:RadSchedulerContextMenu ID="SchedulerAppointmentContextMenu" runat="server">
+                <Items>
+                    <telerik:RadMenuItem Value="window" />
+                    <telerik:RadMenuItem IsSeparator="true" />
+                    <telerik:RadMenuItem Value="CommandDelete" />
+                    <telerik:RadMenuItem IsSeparator="true" />
+                    <telerik:RadMenuItem Value="CommandGoToToday" />
+                </Items>
+            </telerik:RadSchedulerContextMenu>
+        </AppointmentContextMenus>
+        <TimeSlotContextMenus>
+            <telerik:RadSchedulerContextMenu ID="SchedulerTimeSlotContextMenu" runat="server">
+                <Items>
+                    <telerik:RadMenuItem Value="yeniGorusme" />
+                    <telerik:RadMenuItem IsSeparator="true" />
+                    <telerik:RadMenuItem Value="CommandGoToToday" />
+                </Items>
+            </telerik:RadSchedulerContextMenu>
+        </TimeSlotContextMenus>
+    </telerik:RadScheduler>
 </asp:Content>

@@ -2,5 +2,13 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelBasarisiz" runat="server" />
     <gnl:bPanel ID="pnlTestSecimi" runat="server" />
-    <gnl:bGrid ID="grdMatrixTestleri" runat="server" OnNeedDataSource="grdMatrixTestleri_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestleri_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdMatrixTestleri" runat="server" OnNeedDataSource="grdMatrixTestleri_NeedDataSource" OnSelectedIndexChanged="grdMatrixTestleri_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="MatrixTestID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Aciklama" CommandName="Select" DataTextField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="BaslamaTarihi" DataField="BaslamaTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" DataFormatString="{0:d}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>

@@ -24,7 +24,15 @@
     <gnl:bLabel ID="lbTestAciklama" runat="server" />
     <gnl:bTextBox ID="txtYorumlanmasi" runat="server" />
     <gnl:bPanel ID="pnlTanimlanmisTestler" runat="server" />
-    <gnl:bGrid ID="grdTestTurleri" runat="server" OnNeedDataSource="grdTestTurleri_NeedDataSource" OnItemCommand="grdTestTurleri_ItemCommand" OnItemDataBound="grdTestTurleri_ItemDataBound" />
+    <gnl:bGrid ID="grdTestTurleri" runat="server" OnNeedDataSource="grdTestTurleri_NeedDataSource" OnItemCommand="grdTestTurleri_ItemCommand" OnItemDataBound="grdTestTurleri_ItemDataBound">
+        <MasterTableView DataKeyNames="TestTuruID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TestTuruID" DataField="TestTuruID" Display="false" />
+                <rad:GridButtonColumn UniqueName="TestTuru" CommandName="Select" DataTextField="TestTuru" />
+                <rad:GridBoundColumn UniqueName="SoruTuruID" DataField="SoruTuruID" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="testTurIDHdn" runat="server" />
     <gnl:bCustomValidator ID="cvError" runat="server" />
     <telerik:RadTabStrip ID="RadTabTestTuru" runat="server">

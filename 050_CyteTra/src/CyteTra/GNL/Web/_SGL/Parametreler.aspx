@@ -4,7 +4,13 @@
     <asp:ListBox ID="AciklamaLst" runat="server" AutoPostBack="true" OnSelectedIndexChanged="AciklamaLst_SelectedIndexChanged" OnPreRender="AciklamaLst_PreRender" />
     <gnl:bTextBox ID="AciklamaTxt" runat="server" />
     <asp:HiddenField ID="GrupIDHF" runat="server" />
-    <gnl:bGrid ID="grdLst" runat="server" OnSelectedIndexChanged="grdLst_SelectedIndexChanged" />
+    <gnl:bGrid ID="grdLst" runat="server" AllowFilteringByColumn="true" OnSelectedIndexChanged="grdLst_SelectedIndexChanged" OnNeedDataSource="grdLst_NeedDataSource" OnItemCommand="grdLst_ItemCommand">
+        <MasterTableView DataKeyNames="GrupID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="GrupAdi" CommandName="Select" DataTextField="GrupAdi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:Button ID="DuzenleAciklamaBtn" runat="server" OnClick="DuzenleAciklamaBtn_Click" />
     <asp:Button ID="IlkDegerlerBtn" runat="server" OnClick="IlkDegerlerBtn_Click" />
     <asp:Button ID="SilAciklamaBtn" runat="server" OnClick="SilAciklamaBtn_Click" />
