@@ -10,7 +10,9 @@
         <ItemTemplate>
             <div id="divBinaCard" runat="server"></div>
             <asp:Literal ID="litBinaCins" runat="server" />
-            <asp:LinkButton ID="lnkBinaCardPick" runat="server" />
+            <asp:LinkButton ID="lnkBinaCardPick" runat="server" CommandName="PickBina" CommandArgument='<%# Eval("BinaID") %>' Text='<%# Eval("BinaAdi") %>' />
+            <asp:LinkButton ID="lnkBinaDuzenle" runat="server" CommandName="Edit" CommandArgument='<%# Eval("BinaID") %>' Text="Düzenle" />
+            <asp:LinkButton ID="lnkBinaSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("BinaID") %>' Text="Sil" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:HiddenField ID="hdnBinaEditId" runat="server" />
@@ -26,7 +28,9 @@
         <ItemTemplate>
             <div id="divKatCard" runat="server"></div>
             <asp:Literal ID="litKatCins" runat="server" />
-            <asp:LinkButton ID="lnkKatCardPick" runat="server" />
+            <asp:LinkButton ID="lnkKatCardPick" runat="server" CommandName="PickKat" CommandArgument='<%# Eval("KatID") %>' Text='<%# Eval("KatAdi") %>' />
+            <asp:LinkButton ID="lnkKatDuzenle" runat="server" CommandName="Edit" CommandArgument='<%# Eval("KatID") %>' Text="Düzenle" />
+            <asp:LinkButton ID="lnkKatSil" runat="server" CommandName="Delete" CommandArgument='<%# Eval("KatID") %>' Text="Sil" />
         </ItemTemplate>
     </asp:Repeater>
     <asp:HiddenField ID="hdnKatEditId" runat="server" />
@@ -40,19 +44,27 @@
     <asp:Literal ID="litKatBaslikBina" runat="server" />
     <asp:Literal ID="litOdaBaslikKat" runat="server" />
     <asp:Panel ID="pnlOdaUyari" runat="server" />
-    <asp:GridView ID="gvOdalar" runat="server" OnRowDataBound="gvOdalar_RowDataBound" OnRowEditing="gvOdalar_RowEditing" OnRowCancelingEdit="gvOdalar_RowCancelingEdit" OnRowUpdating="gvOdalar_RowUpdating" OnRowDeleting="gvOdalar_RowDeleting">
+    <asp:GridView ID="gvOdalar" runat="server" OnRowDataBound="gvOdalar_RowDataBound" OnRowEditing="gvOdalar_RowEditing" OnRowCancelingEdit="gvOdalar_RowCancelingEdit" OnRowUpdating="gvOdalar_RowUpdating" OnRowDeleting="gvOdalar_RowDeleting" DataKeyNames="OdaID" AutoGenerateColumns="false">
         <Columns>
+            <asp:BoundField DataField="OdaNo" ReadOnly="true" />
+            <asp:BoundField DataField="YatakSayisi" ReadOnly="true" />
             <asp:TemplateField>
                 <ItemTemplate>
-                    <asp:CheckBox ID="chkEditAktif" runat="server" />
+                    <asp:LinkButton ID="lnkOdaDuzenle" runat="server" CommandName="Edit" Text="Düzenle" />
+                    <asp:LinkButton ID="lnkOdaSil" runat="server" CommandName="Delete" Text="Sil" />
+                </ItemTemplate>
+                <EditItemTemplate>
+                    <asp:LinkButton ID="lnkOdaKaydet" runat="server" CommandName="Update" Text="Kaydet" />
+                    <asp:LinkButton ID="lnkOdaVazgec" runat="server" CommandName="Cancel" Text="Vazgeç" />
+                    <asp:CheckBox ID="chkEditAktif" runat="server" Checked='<%# Convert.ToBoolean(Eval("Aktif")) %>' />
                     <asp:DropDownList ID="ddlEditCins" runat="server" />
                     <asp:DropDownList ID="ddlEditTur" runat="server" />
-                    <asp:TextBox ID="txtEditAck" runat="server" />
-                    <asp:TextBox ID="txtEditDolap" runat="server" />
-                    <asp:TextBox ID="txtEditM2" runat="server" />
-                    <asp:TextBox ID="txtEditOdaNo" runat="server" />
-                    <asp:TextBox ID="txtEditYatak" runat="server" />
-                </ItemTemplate>
+                    <asp:TextBox ID="txtEditAck" runat="server" Text='<%# Eval("Aciklama") %>' />
+                    <asp:TextBox ID="txtEditDolap" runat="server" Text='<%# Eval("DolapSayisi") %>' />
+                    <asp:TextBox ID="txtEditM2" runat="server" Text='<%# Eval("OdaM2", "{0:0}") %>' />
+                    <asp:TextBox ID="txtEditOdaNo" runat="server" Text='<%# Eval("OdaNo") %>' />
+                    <asp:TextBox ID="txtEditYatak" runat="server" Text='<%# Eval("YatakSayisi") %>' />
+                </EditItemTemplate>
             </asp:TemplateField>
         </Columns>
     </asp:GridView>

@@ -9,18 +9,41 @@
     <asp:DropDownList ID="ddlKategoriYorum" runat="server" />
     <asp:DropDownList ID="ddlKategoriler" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" />
-    <gnl:bGrid ID="grdGrupKategori" runat="server" OnItemCommand="grdGrupKategori_ItemCommand" OnNeedDataSource="grdGrupKategori_NeedDataSource" OnSelectedIndexChanged="grdGrupKategori_SelectedIndexChanged">
-        <MasterTableView>
+    <gnl:bGrid ID="grdGrupKategori" runat="server" OnItemCommand="grdGrupKategori_ItemCommand" OnNeedDataSource="grdGrupKategori_NeedDataSource" OnSelectedIndexChanged="grdGrupKategori_SelectedIndexChanged" SelectedIDUniqueName="GrupKategoriDetayID">
+        <MasterTableView DataKeyNames="GrupKategoriDetayID">
             <Columns>
-                <rad:GridButtonColumn UniqueName="Delete" />
+                <rad:GridBoundColumn UniqueName="GrupKategoriDetayID" DataField="GrupKategoriDetayID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Kategori" CommandName="Select" DataTextField="Kategori" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bGrid ID="grdGrupTanimlari" runat="server" OnNeedDataSource="grdGrupTanimlari_NeedDataSource" OnItemCommand="grdGrupTanimlari_ItemCommand" />
-    <gnl:bGrid ID="grdGrupYorum" runat="server" OnNeedDataSource="grdGrupYorum_NeedDataSource" OnSelectedIndexChanged="grdGrupYorum_SelectedIndexChanged" />
-    <gnl:bGrid ID="grdGruplar" runat="server" OnNeedDataSource="grdGruplar_NeedDataSource" OnSelectedIndexChanged="grdGruplar_SelectedIndexChanged" OnItemDataBound="grdGruplar_ItemDataBound">
-        <MasterTableView>
+    <gnl:bGrid ID="grdGrupTanimlari" runat="server" OnNeedDataSource="grdGrupTanimlari_NeedDataSource" OnItemCommand="grdGrupTanimlari_ItemCommand">
+        <MasterTableView DataKeyNames="GrupTanimID">
             <Columns>
+                <rad:GridBoundColumn UniqueName="GrupTanimID" DataField="GrupTanimID" Display="false" />
+                <rad:GridButtonColumn UniqueName="GrupTanimi" CommandName="Select" DataTextField="GrupTanimi" />
+                <rad:GridBoundColumn UniqueName="ElemanSayisi" DataField="ElemanSayisi" />
+                <rad:GridBoundColumn UniqueName="TestTuru" DataField="TestTuru" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="grdGrupYorum" runat="server" SelectedIDUniqueName="YorumID" OnNeedDataSource="grdGrupYorum_NeedDataSource" OnSelectedIndexChanged="grdGrupYorum_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="YorumID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="YorumID" DataField="YorumID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Yorum" CommandName="Select" DataTextField="Yorum" />
+                <rad:GridBoundColumn UniqueName="BaslangicPuan" DataField="BaslangicPuan" />
+                <rad:GridBoundColumn UniqueName="BitisPuan" DataField="BitisPuan" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bGrid ID="grdGruplar" runat="server" OnNeedDataSource="grdGruplar_NeedDataSource" OnSelectedIndexChanged="grdGruplar_SelectedIndexChanged" OnItemDataBound="grdGruplar_ItemDataBound" SelectedIDUniqueName="GrupID">
+        <MasterTableView DataKeyNames="GrupID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="GrupID" DataField="GrupID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="Kategori" DataField="Kategori" />
                 <rad:GridTemplateColumn UniqueName="GrupBilgisi">
                     <ItemTemplate>
                         <gnl:bTextBox ID="txtGrdGrupBilgisi" runat="server" />

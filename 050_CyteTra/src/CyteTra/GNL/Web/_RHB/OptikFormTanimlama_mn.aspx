@@ -6,8 +6,11 @@
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" />
     <gnl:bGrid ID="grdOptikFormDetaylari" runat="server" OnNeedDataSource="grdOptikFormDetaylari_NeedDataSource" OnItemDataBound="grdOptikFormDetaylari_ItemDataBound">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="OptikFormDetayID">
             <Columns>
+                <rad:GridBoundColumn UniqueName="OptikFormDetayID" DataField="OptikFormDetayID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OptikFormID" DataField="OptikFormID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Sira" DataField="Sira" />
                 <rad:GridTemplateColumn UniqueName="Baslangic">
                     <ItemTemplate>
                         <gnl:bTextBox ID="txtBaslangic" runat="server" />
@@ -21,7 +24,17 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand" />
+    <gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand">
+        <MasterTableView DataKeyNames="OptikFormID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OptikFormID" DataField="OptikFormID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OptikFormKodu" DataField="OptikFormKodu" />
+                <rad:GridButtonColumn UniqueName="OptikFormAdi" CommandName="Select" DataTextField="OptikFormAdi" />
+                <rad:GridButtonColumn UniqueName="Detay" CommandName="Select1" Text="Detay" />
+                <rad:GridBoundColumn UniqueName="TestTuru" DataField="TestTuru" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="optikFormIDHdn" runat="server" />
     <gnl:bPanel ID="pnlOptikFormDetaylari" runat="server" />
     <gnl:bTextBox ID="txtOptikFormAdi" runat="server" />

@@ -14,7 +14,17 @@
     <gnl:bLabel ID="lbPuanYorum" runat="server" />
     <gnl:bTextBox ID="txtPuanYorum" runat="server" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
-    <gnl:bGrid ID="grdPuanYorum" runat="server" OnItemCommand="grdPuanYorum_ItemCommand" OnNeedDataSource="grdPuanYorum_NeedDataSource" />
+    <gnl:bGrid ID="grdPuanYorum" runat="server" OnItemCommand="grdPuanYorum_ItemCommand" OnNeedDataSource="grdPuanYorum_NeedDataSource">
+        <MasterTableView DataKeyNames="TestPuanID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TestPuanID" DataField="TestPuanID" Display="false" />
+                <rad:GridButtonColumn UniqueName="Yorum" CommandName="Select" DataTextField="Yorum" />
+                <rad:GridBoundColumn UniqueName="Alan" DataField="Alan" />
+                <rad:GridBoundColumn UniqueName="BaslangicPuan" DataField="BaslangicPuan" />
+                <rad:GridBoundColumn UniqueName="BitisPuan" DataField="BitisPuan" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="puanYorumIDHdn" runat="server" />
     <gnl:bCustomValidator ID="cvError" runat="server" />
     <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />

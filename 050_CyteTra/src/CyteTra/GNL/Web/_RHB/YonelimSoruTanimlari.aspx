@@ -18,7 +18,18 @@
     <gnl:bTextBox ID="txtAlan" runat="server" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
     <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
-    <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand" />
+    <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand">
+        <MasterTableView DataKeyNames="SoruID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="SoruID" DataField="SoruID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SoruNo" DataField="SoruNo" />
+                <rad:GridButtonColumn UniqueName="SoruMetni" CommandName="Select" DataTextField="SoruMetni" />
+                <rad:GridBoundColumn UniqueName="AlanAdi" DataField="AlanAdi" />
+                <rad:GridBoundColumn UniqueName="Cevap" DataField="Cevap" />
+                <rad:GridBoundColumn UniqueName="Puan" DataField="Puan" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="testTurIDHdn" runat="server" />
     <asp:HiddenField ID="soruIDHdn" runat="server" />
     <asp:HiddenField ID="ustuneKaydetHdn" runat="server" />

@@ -4,7 +4,18 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlTestTurleri_SelectedIndexChanged" />
     <gnl:bDateTimePicker ID="dtpTestTarihi" runat="server" />
-    <gnl:bGrid ID="grdTestler" runat="server" OnNeedDataSource="grdTestler_NeedDataSource" OnItemCommand="grdTestler_ItemCommand" OnItemDataBound="grdTestler_ItemDataBound" />
+    <gnl:bGrid ID="grdTestler" runat="server" OnNeedDataSource="grdTestler_NeedDataSource" OnItemCommand="grdTestler_ItemCommand" OnItemDataBound="grdTestler_ItemDataBound">
+        <MasterTableView DataKeyNames="TestID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="TestID" DataField="TestID" Display="false" />
+                <rad:GridButtonColumn UniqueName="TestAciklama" CommandName="Select" DataTextField="TestAciklama" />
+                <rad:GridBoundColumn UniqueName="TestNo" DataField="TestNo" />
+                <rad:GridBoundColumn UniqueName="TestTarihi" DataField="TestTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="TestTuru" DataField="TestTuru" />
+                <rad:GridBoundColumn UniqueName="RehberAdiSoyadi" DataField="RehberAdiSoyadi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="testIDHdn" runat="server" />
     <gnl:bTextBox ID="txtTestAciklama" runat="server" />
     <asp:TextBox ID="txtTestNo" runat="server" />
