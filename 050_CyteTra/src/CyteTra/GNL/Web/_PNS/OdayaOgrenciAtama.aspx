@@ -11,7 +11,7 @@
             <div id="divBinaCard" runat="server"></div>
             <div id="divBinaMain" runat="server"></div>
             <asp:Literal ID="litBinaCins" runat="server" />
-            <asp:LinkButton ID="lnkBinaSec" runat="server" />
+            <asp:LinkButton ID="lnkBinaSec" runat="server" CommandName="PickBina" CommandArgument='<%# Eval("BinaID") %>' Text='<%# Eval("BinaAdi") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Panel ID="pnlKatUyari" runat="server" />
@@ -20,7 +20,7 @@
             <div id="divKatCard" runat="server"></div>
             <div id="divKatMain" runat="server"></div>
             <asp:Literal ID="litKatCins" runat="server" />
-            <asp:LinkButton ID="lnkKatSec" runat="server" />
+            <asp:LinkButton ID="lnkKatSec" runat="server" CommandName="PickKat" CommandArgument='<%# Eval("KatID") %>' Text='<%# Eval("KatAdi") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Panel ID="pnlOdaListeUyari" runat="server" />
@@ -30,21 +30,31 @@
             <div id="divOdaMain" runat="server"></div>
             <asp:Literal ID="litOdaBaslik" runat="server" />
             <asp:Literal ID="litOdaCins" runat="server" />
-            <asp:LinkButton ID="lnkOdaSec" runat="server" />
+            <asp:LinkButton ID="lnkOdaSec" runat="server" CommandName="PickOda" CommandArgument='<%# Eval("OdaID") %>' Text='<%# Eval("OdaNo") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Panel ID="pnlOdaAtamaUyari" runat="server" />
     <asp:Literal ID="litOdaAtamaUyari" runat="server" />
     <asp:Panel ID="pnlOdaGridUyari" runat="server" />
     <asp:Panel ID="pnlSolOda" runat="server" />
-    <asp:GridView ID="gvOdaOgrenciler" runat="server" OnRowEditing="gvOdaOgrenciler_RowEditing" OnRowCancelingEdit="gvOdaOgrenciler_RowCancelingEdit" OnRowUpdating="gvOdaOgrenciler_RowUpdating" OnRowDeleting="gvOdaOgrenciler_RowDeleting">
+    <asp:GridView ID="gvOdaOgrenciler" runat="server" OnRowEditing="gvOdaOgrenciler_RowEditing" OnRowCancelingEdit="gvOdaOgrenciler_RowCancelingEdit" OnRowUpdating="gvOdaOgrenciler_RowUpdating" OnRowDeleting="gvOdaOgrenciler_RowDeleting" DataKeyNames="YerlesimID" AutoGenerateColumns="false">
         <Columns>
+            <asp:BoundField DataField="AdSoyad" ReadOnly="true" />
+            <asp:BoundField DataField="OkulNo" ReadOnly="true" />
+            <asp:BoundField DataField="SinifKodu" ReadOnly="true" />
             <asp:TemplateField>
                 <ItemTemplate>
-                    <asp:TextBox ID="txtEditAck" runat="server" />
-                    <asp:TextBox ID="txtEditDolap" runat="server" />
-                    <asp:TextBox ID="txtEditYatak" runat="server" />
+                    <%# Eval("YatakNo") %> / <%# Eval("DolapNo") %>
+                    <asp:LinkButton ID="lnkDuzenle" runat="server" CommandName="Edit" Text="Düzenle" />
+                    <asp:LinkButton ID="lnkCikar" runat="server" CommandName="Delete" Text="Çıkar" />
                 </ItemTemplate>
+                <EditItemTemplate>
+                    <asp:TextBox ID="txtEditAck" runat="server" Text='<%# Eval("Aciklama") %>' />
+                    <asp:TextBox ID="txtEditDolap" runat="server" Text='<%# Eval("DolapNo") %>' />
+                    <asp:TextBox ID="txtEditYatak" runat="server" Text='<%# Eval("YatakNo") %>' />
+                    <asp:LinkButton ID="lnkKaydet" runat="server" CommandName="Update" Text="Kaydet" />
+                    <asp:LinkButton ID="lnkVazgec" runat="server" CommandName="Cancel" Text="Vazgeç" />
+                </EditItemTemplate>
             </asp:TemplateField>
         </Columns>
     </asp:GridView>
@@ -59,16 +69,16 @@
     <asp:Button ID="btnFiltOdayaUygun" runat="server" OnClick="btnFiltOdayaUygun_Click" />
     <asp:Button ID="btnFiltTum" runat="server" OnClick="btnFiltTum_Click" />
     <asp:Button ID="btnFiltBaskaOda" runat="server" OnClick="btnFiltBaskaOda_Click" />
-    <asp:GridView ID="gvYatili" runat="server" OnRowDataBound="gvYatili_RowDataBound" OnRowCommand="gvYatili_RowCommand">
+    <asp:GridView ID="gvYatili" runat="server" OnRowDataBound="gvYatili_RowDataBound" OnRowCommand="gvYatili_RowCommand" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
         <Columns>
             <asp:TemplateField>
                 <ItemTemplate>
-                    <asp:Literal ID="litYatAd" runat="server" />
+                    <asp:Literal ID="litYatAd" runat="server" Text='<%# Eval("AdSoyad") %>' />
                     <asp:Literal ID="litYatKisiCins" runat="server" />
                     <asp:Literal ID="litYatMevcut" runat="server" />
-                    <asp:Literal ID="litYatNo" runat="server" />
-                    <asp:Literal ID="litYatSinif" runat="server" />
-                    <asp:LinkButton ID="lnkYatAta" runat="server" />
+                    <asp:Literal ID="litYatNo" runat="server" Text='<%# Eval("OkulNo") %>' />
+                    <asp:Literal ID="litYatSinif" runat="server" Text='<%# Eval("SinifKodu") %>' />
+                    <asp:LinkButton ID="lnkYatAta" runat="server" CommandName="Ata" CommandArgument='<%# Container.DataItemIndex %>' Text="Ata" />
                 </ItemTemplate>
             </asp:TemplateField>
         </Columns>
@@ -78,7 +88,7 @@
     <asp:Literal ID="litAtaKapasite" runat="server" />
     <asp:Repeater ID="rptAtaYatak" runat="server" OnItemDataBound="rptAtaYatak_ItemDataBound" OnItemCommand="rptAtaYatak_ItemCommand">
         <ItemTemplate>
-            <asp:LinkButton ID="lnkAtaYatak" runat="server" />
+            <asp:LinkButton ID="lnkAtaYatak" runat="server" CommandName="PickYatak" CommandArgument='<%# Eval("YatakNo") %>' Text='<%# Eval("YatakNo") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:TextBox ID="txtAtaYatak" runat="server" />

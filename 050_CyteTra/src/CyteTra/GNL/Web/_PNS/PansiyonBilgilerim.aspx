@@ -21,9 +21,13 @@
     <asp:Button ID="btnDevOnceki" runat="server" OnClick="btnDevOnceki_Click" />
     <asp:Literal ID="litDevAy" runat="server" />
     <asp:Button ID="btnDevSonraki" runat="server" OnClick="btnDevSonraki_Click" />
-    <asp:Repeater ID="rptDevamsizlikGun" runat="server" />
+    <asp:Repeater ID="rptDevamsizlikGun" runat="server">
+        <ItemTemplate><span class='<%# Eval("CssClass") %>' title='<%# Eval("Title") %>'><%# Eval("GunNo") %></span></ItemTemplate>
+    </asp:Repeater>
     <asp:Panel ID="pnlIzinBos" runat="server" />
     <asp:Panel ID="pnlIzinListe" runat="server" />
-    <asp:Repeater ID="rptIzin" runat="server" />
+    <asp:Repeater ID="rptIzin" runat="server">
+        <ItemTemplate><div><%# Eval("BaslangicText") %> – <%# Eval("BitisText") %> <%# Eval("DurumHtml") %> <%# Eval("AciklamaText") %></div></ItemTemplate>
+    </asp:Repeater>
     <asp:HyperLink ID="lnkIzinTalep" runat="server" />
 </asp:Content>

@@ -20,7 +20,13 @@
     <asp:Literal ID="litOgrPrintHeader" runat="server" />
     <asp:Literal ID="litOgrPrintTable" runat="server" />
     <asp:Panel ID="pnlOgrTable" runat="server" />
-    <asp:Repeater ID="rptPnsOgrenci" runat="server" />
+    <asp:Repeater ID="rptPnsOgrenci" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr><td><%# Eval("OkulNo") %></td><td><%# Eval("SinifSube") %></td><td><%# Eval("OgrenciTanim") %></td><td><%# Eval("Cinsiyet") %></td><td><%# Eval("Bina") %></td><td><%# Eval("Kat") %></td><td><%# Eval("OdaNo") %></td><td><%# Eval("YatakNo") %></td><td><%# Eval("DolapNo") %></td><td><%# Eval("YerlesimBaslangic") %></td></tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:PlaceHolder ID="phOgrNoRecords" runat="server" />
     <gnl:bDateTimePicker ID="dtpDevBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBas_SelectedDateChanged" />
     <gnl:bDateTimePicker ID="dtpDevBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpDevBit_SelectedDateChanged" />
@@ -29,7 +35,13 @@
     <asp:Button ID="btnDevTemizle" runat="server" OnClick="btnDevTemizle_Click" />
     <asp:Literal ID="litDevPrintTable" runat="server" />
     <asp:Panel ID="pnlDevTable" runat="server" />
-    <asp:Repeater ID="rptPnsDevamsizlik" runat="server" />
+    <asp:Repeater ID="rptPnsDevamsizlik" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr><td><%# Eval("Tarih") %></td><td><%# Eval("OkulNo") %></td><td><%# Eval("SinifSube") %></td><td><%# Eval("OgrenciTanim") %></td><td><%# Eval("Cinsiyet") %></td><td><%# Eval("Bina") %></td><td><%# Eval("Kat") %></td><td><%# Eval("OdaNo") %></td><td><%# Eval("DevamsizlikDurumu") %></td><td><%# Eval("KaydiAlanOgretmen") %></td></tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:PlaceHolder ID="phDevNoRecords" runat="server" />
     <gnl:bDateTimePicker ID="dtpIznBas" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBas_SelectedDateChanged" />
     <gnl:bDateTimePicker ID="dtpIznBit" runat="server" AutoPostBack="true" OnSelectedDateChanged="dtpIznBit_SelectedDateChanged" />
@@ -38,6 +50,12 @@
     <asp:Button ID="btnIznTemizle" runat="server" OnClick="btnIznTemizle_Click" />
     <asp:Literal ID="litIznPrintTable" runat="server" />
     <asp:Panel ID="pnlIznTable" runat="server" />
-    <asp:Repeater ID="rptPnsIzin" runat="server" />
+    <asp:Repeater ID="rptPnsIzin" runat="server">
+        <HeaderTemplate><table></HeaderTemplate>
+        <ItemTemplate>
+            <tr><td><%# Eval("OkulNo") %></td><td><%# Eval("SinifSube") %></td><td><%# Eval("OgrenciTanim") %></td><td><%# Eval("Cinsiyet") %></td><td><%# Eval("Bina") %></td><td><%# Eval("Kat") %></td><td><%# Eval("OdaNo") %></td><td><%# Eval("IzinBaslangic") %></td><td><%# Eval("IzinBitis") %></td><td><%# Eval("VeliOnayDurumu") %></td><td><%# Eval("YoneticiOnayDurumu") %></td></tr>
+        </ItemTemplate>
+        <FooterTemplate></table></FooterTemplate>
+    </asp:Repeater>
     <asp:PlaceHolder ID="phIznNoRecords" runat="server" />
 </asp:Content>

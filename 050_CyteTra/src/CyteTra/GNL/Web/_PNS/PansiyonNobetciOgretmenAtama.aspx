@@ -18,11 +18,18 @@
     <asp:Panel ID="pnlHaftaTakvim" runat="server" />
     <asp:Repeater ID="rptGunler" runat="server" OnItemDataBound="rptGunler_ItemDataBound" OnItemCommand="rptGunler_ItemCommand">
         <ItemTemplate>
+            <asp:LinkButton ID="lnkGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunAdi") + " " + Eval("TarihKisa") %>' />
             <asp:Literal ID="litBugunRozet" runat="server" />
+            <asp:Literal ID="litGunOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
         </ItemTemplate>
     </asp:Repeater>
     <asp:Panel ID="pnlAyTakvim" runat="server" />
-    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand" />
+    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand">
+        <ItemTemplate>
+            <asp:LinkButton ID="lnkAyGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunNoGoster") %>' />
+            <asp:Literal ID="litAyOzet" runat="server" Text='<%# Eval("OzetHtml") %>' />
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Panel ID="mpModal" runat="server" />
     <asp:Literal ID="litModalBaslik" runat="server" />
     <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
@@ -37,5 +44,18 @@
     <asp:Button ID="btnNobetGuncelle" runat="server" OnClick="btnNobetGuncelle_Click" />
     <asp:Button ID="btnAtaSil" runat="server" OnClick="btnAtaSil_Click" />
     <asp:Button ID="btnPanelTemizle" runat="server" OnClick="btnPanelTemizle_Click" />
-    <asp:GridView ID="gvSeciliGun" runat="server" OnRowCommand="gvSeciliGun_RowCommand" />
+    <asp:GridView ID="gvSeciliGun" runat="server" OnRowCommand="gvSeciliGun_RowCommand" DataKeyNames="NobetAtamaID" AutoGenerateColumns="false">
+        <Columns>
+            <asp:BoundField DataField="AdSoyad" />
+            <asp:BoundField DataField="GorevAlanAdi" />
+            <asp:BoundField DataField="BinaOzeti" />
+            <asp:TemplateField>
+                <ItemTemplate>
+                    <span class='<%# NobetAktifPillClass(Eval("Aktif")) %>'><%# NobetAktifPillText(Eval("Aktif")) %></span>
+                    <asp:LinkButton ID="lnkDuzenle" runat="server" CommandName="Duzenle" CommandArgument='<%# Eval("NobetAtamaID") %>' Text="Düzenle" />
+                    <asp:LinkButton ID="lnkSil" runat="server" CommandName="Sil" CommandArgument='<%# Eval("NobetAtamaID") %>' Text="Sil" />
+                </ItemTemplate>
+            </asp:TemplateField>
+        </Columns>
+    </asp:GridView>
 </asp:Content>

@@ -8,13 +8,16 @@
     <asp:Literal ID="litGorevBilgi" runat="server" />
     <asp:Panel ID="pnlOdaSecim" runat="server" />
     <asp:Panel ID="pnlOdaRcbWrap" runat="server" />
-    <telerik:RadComboBox ID="rcbOdalar" runat="server" />
+    <telerik:RadComboBox ID="rcbOdalar" runat="server" CheckBoxes="true" />
     <asp:Panel ID="pnlYoklamaSecim" runat="server" />
     <asp:DropDownList ID="ddlYoklama" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYoklama_SelectedIndexChanged" />
     <asp:Panel ID="pnlListele" runat="server" />
     <asp:Button ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <asp:GridView ID="gvOgrenciler" runat="server" OnRowDataBound="gvOgrenciler_RowDataBound">
+    <asp:GridView ID="gvOgrenciler" runat="server" OnRowDataBound="gvOgrenciler_RowDataBound" DataKeyNames="OgrenciSeviyeID,OgrenciID" AutoGenerateColumns="false">
         <Columns>
+            <asp:BoundField DataField="OkulNo" />
+            <asp:BoundField DataField="AdSoyad" />
+            <asp:BoundField DataField="OdaNo" />
             <asp:TemplateField>
                 <ItemTemplate>
                     <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />

@@ -7,11 +7,20 @@
     <asp:Button ID="btnOnceki" runat="server" OnClick="btnOnceki_Click" />
     <asp:Literal ID="litAyBaslik" runat="server" />
     <asp:Button ID="btnSonraki" runat="server" OnClick="btnSonraki_Click" />
-    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand" />
+    <asp:Repeater ID="rptAyHucre" runat="server" OnItemCommand="rptAyHucre_ItemCommand">
+        <ItemTemplate>
+            <asp:LinkButton ID="lnkGun" runat="server" CommandName="PickGun" CommandArgument='<%# Eval("TarihArg") %>' Text='<%# Eval("GunNoGoster") %>' />
+            <%# Eval("NobetSayiGoster") %>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:Panel ID="mpDetayModal" runat="server" />
     <asp:Literal ID="litModalBaslik" runat="server" />
     <asp:Button ID="btnModalKapat" runat="server" OnClick="btnModalKapat_Click" />
     <asp:Panel ID="pnlDetayBos" runat="server" />
-    <asp:Repeater ID="rptNobetDetay" runat="server" />
+    <asp:Repeater ID="rptNobetDetay" runat="server">
+        <ItemTemplate>
+            <div><%# Eval("GorevAlanAdi") %> — <%# Eval("KonumMetni") %> — <%# Eval("AciklamaMetni") %> <span class='<%# Eval("AktifPillClass") %>'><%# Eval("AktifMetni") %></span></div>
+        </ItemTemplate>
+    </asp:Repeater>
     <asp:HyperLink ID="lnkDevamsizlik" runat="server" />
 </asp:Content>

@@ -10,11 +10,30 @@
     <asp:TextBox ID="txtZamanAd" runat="server" />
     <asp:TextBox ID="txtBaslangicSaat" runat="server" />
     <asp:TextBox ID="txtBitisSaat" runat="server" />
-    <asp:CheckBoxList ID="cblGunler" runat="server" />
+    <asp:CheckBoxList ID="cblGunler" runat="server" RepeatDirection="Horizontal">
+        <asp:ListItem Value="1" Text="Pzt" />
+        <asp:ListItem Value="2" Text="Sal" />
+        <asp:ListItem Value="4" Text="Çar" />
+        <asp:ListItem Value="8" Text="Per" />
+        <asp:ListItem Value="16" Text="Cum" />
+        <asp:ListItem Value="32" Text="Cmt" />
+        <asp:ListItem Value="64" Text="Paz" />
+    </asp:CheckBoxList>
     <asp:LinkButton ID="lnkHepsi" runat="server" OnClick="lnkHepsi_Click" />
     <asp:LinkButton ID="lnkHaftaIci" runat="server" OnClick="lnkHaftaIci_Click" />
     <asp:LinkButton ID="lnkHaftaSonu" runat="server" OnClick="lnkHaftaSonu_Click" />
     <asp:Button ID="btnZamanEkle" runat="server" OnClick="btnZamanEkle_Click" />
     <asp:Label ID="lblZamanMesaj" runat="server" />
-    <asp:GridView ID="gvZaman" runat="server" OnRowCommand="gvZaman_RowCommand" />
+    <asp:GridView ID="gvZaman" runat="server" OnRowCommand="gvZaman_RowCommand" AutoGenerateColumns="false">
+        <Columns>
+            <asp:BoundField DataField="Ad" />
+            <asp:BoundField DataField="SaatMetni" />
+            <asp:BoundField DataField="GunlerMetni" />
+            <asp:TemplateField>
+                <ItemTemplate>
+                    <asp:LinkButton ID="lnkSil" runat="server" CommandName="ZamanSil" CommandArgument='<%# Eval("ZamanID") %>' Text="Sil" />
+                </ItemTemplate>
+            </asp:TemplateField>
+        </Columns>
+    </asp:GridView>
 </asp:Content>
