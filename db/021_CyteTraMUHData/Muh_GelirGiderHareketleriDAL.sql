@@ -68,7 +68,7 @@ BEGIN
   SET @sql = CONCAT('SELECT GGH.*, T.Tur, T.Aciklama AS GelirGiderTurAdi, KS.Aciklama AS KasaAdi, O.OkulAdi,',
     ' OS.Aciklama AS OdemeSekli, CONCAT(P.Adi, '' '', P.Soyadi) AS PersonelAdiSoyadi',
     ' FROM MUH_Gelir_Gider_Hareketleri GGH',
-    ' LEFT JOIN Muh_GelirGiderTurleri T ON T.GelirGiderTurID = GGH.GelirGiderTurID',
+    ' LEFT JOIN MUH_Gelir_Gider_Turleri T ON T.GelirGiderTurID = GGH.GelirGiderTurID',
     ' LEFT JOIN MUH_Kasalar KS ON KS.KasaID = GGH.KasaID',
     ' LEFT JOIN GNL_Okullar O ON O.OkulID = GGH.OkulID',
     ' LEFT JOIN MUH_OdemeSekilleri OS ON OS.OdemeSekliID = GGH.OdemeSekliID',
