@@ -87,7 +87,7 @@ namespace CyteTra.MUH.Data
         public const string FIELD_SEVIYEID = "SeviyeID";
         public const string FIELD_SOZLESMEID = "SozlesmeID";
         public const string FIELD_BORCTURID = "BorcTurID";
-        public const string FIELD_ODEMEPLANID = "OdemePlanID ";
+        public const string FIELD_ODEMEPLANID = "OdemePlanID"; // was "OdemePlanID " (the trailing space named no parameter of the procedure)
         public const string FIELD_REPORTTITLE = "ReportTitle";
         public const string FIELD_ORDERBYFIELD = "OrderByField";
         public const string FIELD_ORDERBY = "OrderBy";

@@ -137,14 +137,16 @@ BEGIN
     FROM MH_Hesaplar H WHERE H.KurumID = KurumID AND H.HesapTuruID = 2 AND H.Aktif = 1 ORDER BY H.Kod;
 END //
 
+-- ListHesapTurleri: the account types (the page reads Aciklama).
 CREATE PROCEDURE PRC_MH_HesapTurleri_List()
 BEGIN
-  SELECT T.HesapTuruID, T.HesapTuruAdi FROM MH_HesapTurleri T ORDER BY T.HesapTuruID;
+  SELECT T.HesapTuruID, T.HesapTuruAdi AS Aciklama, T.HesapTuruAdi FROM MH_HesapTurleri T ORDER BY T.HesapTuruID;
 END //
 
+-- ListParaBirimleri: the currencies (the page reads Kod).
 CREATE PROCEDURE PRC_MH_ParaBirimleri_List()
 BEGIN
-  SELECT P.ParaBirimID, P.ParaBirimKodu, P.ParaBirimAdi FROM MH_ParaBirimleri P ORDER BY P.ParaBirimID;
+  SELECT P.ParaBirimID, P.ParaBirimKodu AS Kod, P.ParaBirimKodu, P.ParaBirimAdi AS Aciklama FROM MH_ParaBirimleri P ORDER BY P.ParaBirimID;
 END //
 
 -- SaveMaliDonemler: the account's fiscal periods become those of the comma-separated list.

@@ -23,6 +23,11 @@
                         <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="DosyaAdi">
+                    <ItemTemplate>
+                        <asp:HyperLink ID="DosyaLink" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>

@@ -87,7 +87,7 @@ namespace CyteTra.GNL.Web._MUH
                 // Keeps only rows with isKayitFormu 0 and a year at or after the user's
                 // EgitimYili; for example, with EgitimYili 5, rows for years 5 and 6 pass and year
                 // 4 is dropped.
-                dt.DefaultView.RowFilter = "isKayitFormu=0 and EgitimYilID>=" + CurrentUser.EgitimYili;
+                dt.DefaultView.RowFilter = "isKayitFormu=0 and EgitimYilID>=" + (int)CurrentUser.EgitimYili; // was + CurrentUser.EgitimYili (the enum's name, not its year)
                 dt.DefaultView.Sort = "EgitimYilID, Aciklama";
                 // The empty-valued placeholder is added only when some row passes the filter, so
                 // an empty list shows no prompt.
@@ -110,7 +110,7 @@ namespace CyteTra.GNL.Web._MUH
             MUH_BorcTurleriDAL BorcTurleriDAL = new MUH_BorcTurleriDAL();
             DataSet ds = BorcTurleriDAL.findAllRows();
             // Same year filter as the contracts, sorted by year, then Kod, then Aciklama.
-            ds.Tables[0].DefaultView.RowFilter = "EgitimYilID>=" + CurrentUser.EgitimYili;
+            ds.Tables[0].DefaultView.RowFilter = "EgitimYilID>=" + (int)CurrentUser.EgitimYili; // was + CurrentUser.EgitimYili
             ds.Tables[0].DefaultView.Sort = "EgitimYilID,Kod, Aciklama";
             if (ds.Tables[0].DefaultView.ToTable().Rows.Count > 0)
                 cmbBorcTuru.Items.Add(new Telerik.Web.UI.RadComboBoxItem("Seçiniz..", ""));

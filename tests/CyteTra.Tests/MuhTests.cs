@@ -1,0 +1,271 @@
+/*
+ * Group MUH: the jobs of the accounting pages (definitions, debtor contracts, instalments,
+ * payments, invoices, firms, cash and money accounts, reports), each through the data classes the
+ * pages call, on the seeded school (db/021_CyteTraMUHData/seed.sql). A test that writes removes what
+ * it wrote.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.MUH.Data;
+using CyteTra.MUH.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class MuhTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string Kurum = "5a1e0000-0000-4000-8000-0000000000a1";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
+        private const string AhmetSozlesme = "5a1e0000-0000-4000-8021-000000000601";
+        private const string CanSozlesme = "5a1e0000-0000-4000-8021-000000000603";
+        private const string EgitimUcreti = "5a1e0000-0000-4000-8021-000000000101";
+        private const string Egitim10Taksit = "5a1e0000-0000-4000-8021-000000000111";
+        private const string EgitimSozlesmesi = "5a1e0000-0000-4000-8021-000000000121";
+        private const string KardesIndirimi = "5a1e0000-0000-4000-8021-000000000151";
+        private const string PersonelIndirimi = "5a1e0000-0000-4000-8021-000000000152";
+        private const string LezzetYemek = "5a1e0000-0000-4000-8021-000000000171";
+        private const string MerkezKasa = "5a1e0000-0000-4000-8021-000000000081";
+        private const string KantinKasasi = "5a1e0000-0000-4000-8021-000000000082";
+        private const string MerkezKasaHesabi = "5a1e0000-0000-4000-8021-000000000401";
+
+        public MuhTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataTable t, string column)
+        {
+            return t.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // SabitBilgiler/BankaGrupTanimlamalari: a new bank group is listed in code order, read back
+        // for the form, and a delete removes it.
+        [Fact]
+        public void BankGroupIsSavedListedAndDeleted()
+        {
+            var dal = new MUH_BankaGruplariDAL();
+            string id = dal.save(new Muh_BankaGruplari { Kod = "BG99", Aciklama = "Deneme Grubu" });
+            try
+            {
+                Assert.Equal(new[] { "BG01", "BG99" }, Column(dal.findAllRows().Tables[0], "Kod"));
+                var grup = (Muh_BankaGruplari)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal("Deneme Grubu", grup.Aciklama);
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.Equal(new[] { "BG01" }, Column(dal.findAllRows().Tables[0], "Kod"));
+        }
+
+        // SabitBilgiler/OdemePlaniTanimlama: a plan's instalments come back in number order, and the
+        // plans of a kind of debt are found by the page's condition.
+        [Fact]
+        public void PaymentPlanInstalmentsAndPlansOfADebtKind()
+        {
+            DataTable taksitler = new Muh_OdemePlaniDetayDAL().findByOdemePlanID(Egitim10Taksit).Tables[0];
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => i.ToString()).ToArray(), Column(taksitler, "TaksitNo"));
+            Assert.Equal("10", taksitler.Rows[0]["OdemeAy"].ToString());
+            DataTable planlar = new Muh_OdemePlanlariDAL().getOdemePlaniBySorgu(" MUH_OdemePlanlari.BorcTurID='" + EgitimUcreti + "'").Tables[0];
+            Assert.Equal(new[] { "Eğitim 10 Taksit", "Eğitim Peşin" }, Column(planlar, "Aciklama"));
+        }
+
+        // SozlesmeIslemleri, OdemeVeFaturaIslemleri, FaturaOlustur...: a student's contracts by the
+        // pages' condition on BS (and the plan's name, class and discount amounts they show), and
+        // the year's contracts in the order X.NetTutar DESC.
+        [Fact]
+        public void ContractsAreFoundByTheirConditionsWithDiscounts()
+        {
+            var dal = new Muh_BorcluSozlesmeleriDAL();
+            DataRow elif = dal.getBorcluSozlesmeBySorgu("BS.OgrenciID ='" + ElifArslan + "' AND BS.DersYiliID='" + DersYili + "'", "", "").Tables[0].Rows[0];
+            Assert.Equal("Eğitim 10 Taksit", elif["OdemePlani_Aciklama"]);
+            Assert.Equal("9-A", elif["SinifKodu"]);
+            Assert.Equal(90000m, Convert.ToDecimal(elif["IndirimliTutar"]));
+            Assert.Equal(10000m, Convert.ToDecimal(elif["ToplamIndirim"]));
+            var sozlesme = (Muh_BorcluSozlesmeleri)dal.convertToEntity(elif);
+            Assert.Equal(EgitimUcreti, sozlesme.BorcTurID.ToString());
+            Assert.Equal(80000, sozlesme.NetTutar);
+
+            DataTable yil = dal.getBorcluSozlesmeBySorgu("BS.DersYiliID='" + DersYili + "' AND OP.BorcTurID='" + EgitimUcreti + "'", "X.NetTutar DESC, X.Numarasi", "X.Numarasi > 101").Tables[0];
+            Assert.Equal(new[] { "103", "104", "102" }, Column(yil, "Numarasi"));
+        }
+
+        // SozlesmeIslemleri: a contract saved through the DAL is read back by getByID (the same
+        // procedure as the condition search, with the key instead) and deleted with its instalments.
+        [Fact]
+        public void ContractIsSavedReadBackAndDeleted()
+        {
+            var dal = new Muh_BorcluSozlesmeleriDAL();
+            string id = dal.save(new Muh_BorcluSozlesmeleri
+            {
+                TaahhutNameNo = Convert.ToInt32(dal.getMaxTahhutnameNo(DersYili, false)), IslemNumarasi = 99,
+                TaahhutNameTarihi = new DateTime(2025, 9, 15), Pesinat = 0, PesinatAlindi = false, DersYiliID = new Guid(DersYili),
+                SozlesmeID = new Guid(EgitimSozlesmesi), OgrenciID = new Guid("5a1e0000-0000-4000-8000-000000000805"), IndirimOrani = 0,
+                IndirimID = "", IndirimID2 = "", IndirimID3 = "", NetTutar = 100000, OdemePlanID = new Guid(Egitim10Taksit),
+                GelecekYil = false, SozlesmeIptalEdildi = false, OdemeSekliID = 1, TaksitSayisi = 10, ToplamTutar = 100000,
+                PesinatFaturaDetayID = "", KampusID = "", BorcluKisiID = ""
+            });
+            try
+            {
+                Assert.Equal("6", Scalar("SELECT TaahhutNameNo FROM MUH_BorcluSozlesmeleri WHERE BorcluSozlesmeID = '" + id + "'").ToString());
+                var okunan = (Muh_BorcluSozlesmeleri)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(EgitimUcreti, okunan.BorcTurID.ToString());
+                Assert.Equal(100000, okunan.IndirimliTutar);
+                Assert.True(okunan.Onaylandi);
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.Null(dal.getByID(id));
+        }
+
+        // BorcluOdemePlaniTanimlama, SozlesmeGoster: a contract's instalments with their invoice, and
+        // a new payment spread over the unpaid instalments (OdenenTutarlariGuncelle).
+        [Fact]
+        public void PaymentIsSpreadOverTheInstalments()
+        {
+            var plan = new Muh_BorcluOdemePlaniDAL();
+            DataTable taksitler = plan.getOdemePlaniByBorcluSozlesmeId(CanSozlesme).Tables[0];
+            Assert.Equal(10, taksitler.Rows.Count);
+            Assert.Equal(4500m, Convert.ToDecimal(taksitler.Rows[0]["OdenenTutar"]));
+
+            var odemeler = new Muh_YapilanOdemelerDAL();
+            string odeme = odemeler.save(new MUH_YapilanOdemeler
+            {
+                BorcluSozlesmeID = new Guid(CanSozlesme), OdemeTarihi = new DateTime(2025, 11, 7), OdemeTutari = 9000, OdemeSekliID = 1,
+                Aciklama = "test", FisNo = 99, KasaID = new Guid(MerkezKasa), OtomatikOdeme = false
+            });
+            try
+            {
+                Assert.True(plan.OdenenTutarlariGuncelle(CanSozlesme, new DateTime(2025, 11, 7)));
+                taksitler = plan.getOdemePlaniByBorcluSozlesmeId(CanSozlesme).Tables[0];
+                Assert.Equal(new[] { "True", "False", "False" }, Column(taksitler, "Odendi").Take(3).ToArray());
+                Assert.Equal(new[] { 9000m, 4500m, 0m }, taksitler.Rows.Cast<DataRow>().Take(3).Select(r => Convert.ToDecimal(r["OdenenTutar"])).ToArray());
+            }
+            finally
+            {
+                Assert.True(odemeler.delete(odeme));
+                plan.OdenenTutarlariGuncelle(CanSozlesme, DateTime.Now);
+            }
+            Assert.Equal(4500m, Convert.ToDecimal(plan.getOdemePlaniByBorcluSozlesmeId(CanSozlesme).Tables[0].Rows[0]["OdenenTutar"]));
+        }
+
+        // MakbuzGoster, SozlesmeBirlestirmeIslemleri: a payment found by the pages' condition on
+        // MUH_YapilanOdemeler comes with its kind and its amount in words for the receipt.
+        [Fact]
+        public void PaymentsAreFoundWithTheirKindAndAmountInWords()
+        {
+            var dal = new Muh_YapilanOdemelerDAL();
+            DataTable t = dal.getYapilanOdemelerBySorgu(" MUH_YapilanOdemeler.BorclusozlesmeID = '" + AhmetSozlesme + "'", null).Tables[0];
+            Assert.Equal(new[] { "Nakit", "Kredi Kartı", "Banka Havalesi" }, Column(t, "OdemeSekli"));
+            var odeme = (MUH_YapilanOdemeler)dal.convertToEntity(t.Rows[0]);
+            Assert.Equal("DokuzBinTL", odeme.Yaziyla);
+            Assert.Equal("6", dal.getMaxFisNo());
+        }
+
+        // FirmaCariHesap: the firm's invoices with VAT against what was paid to it.
+        [Fact]
+        public void FirmAccountSummaryAndMovements()
+        {
+            var dal = new MUH_FirmalarDAL();
+            DataRow ozet = dal.getFirmaCariOzet(LezzetYemek).Tables[0].Rows[0];
+            Assert.Equal(new[] { 55000m, 30000m, 25000m }, new[] { ozet["Borc"], ozet["Alacak"], ozet["BorcBakiye"] }.Select(Convert.ToDecimal).ToArray());
+            DataTable hesap = dal.getFirmaCariHesap(LezzetYemek).Tables[0];
+            Assert.Equal(new[] { 55000m, 25000m }, hesap.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Bakiye"])).ToArray());
+        }
+
+        // SabitBilgiler/KasaTanimlamalari, KasaIslemleri: one cash box is the active one.
+        [Fact]
+        public void OnlyOneCashBoxIsActive()
+        {
+            var dal = new MUH_KasalarDAL();
+            dal.UpdateIsAktif(KantinKasasi);
+            try
+            {
+                Assert.Equal(KantinKasasi, dal.GetIsAktif().Tables[0].Rows[0]["KasaID"].ToString());
+                Assert.Equal("1", Scalar("SELECT COUNT(*) FROM MUH_Kasalar WHERE IsAktif = 1").ToString());
+            }
+            finally
+            {
+                dal.UpdateIsAktif(MerkezKasa);
+            }
+            Assert.Equal(MerkezKasa, dal.GetIsAktif().Tables[0].Rows[0]["KasaID"].ToString());
+        }
+
+        // MaliHesaplar: the accounts' balances are what their movements brought in less what they
+        // took out, and an account's movements carry the running balance.
+        [Fact]
+        public void MoneyAccountBalancesAndMovements()
+        {
+            DataTable hesaplar = new MaliHesapDAL().ListByKurumId(Kurum, 2025);
+            Assert.Equal(new[] { "100.01", "102.01", "108.01" }, Column(hesaplar, "Kod"));
+            Assert.Equal(new[] { 7000m, 78000m, 0m }, hesaplar.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["MevcutBakiye"])).ToArray());
+            DataTable hareketler = new MaliHesapHareketDAL().ListByHesapId(MerkezKasaHesabi, Kurum, 2025);
+            Assert.Equal(new[] { 5000m, 15000m, 7000m }, hareketler.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["YuruyenBakiye"])).ToArray());
+            Assert.Equal("Fatma Çelik", hareketler.Rows[1]["KarsiTarafAdi"].ToString());
+        }
+
+        // Reports/BorcuOlanOlmayanOgrenciListesi: the debtors up to the list date with what they owe,
+        // and a school list (XML) that names no school keeps every contract.
+        [Fact]
+        public void DebtorsListUpToTheListDate()
+        {
+            var dal = new Muh_BorcluSozlesmeleriDAL();
+            DataTable t = dal.getBorcuOlanOlmayanOgrenciListesiData("<Root></Root>", null, null, null, "<IDLIST><ID VALUE=\"" + EgitimUcreti + "\"/></IDLIST>",
+                null, 1, 2025, 2, null, null, "01.12.2025", "31.12.2025", "31.12.2025").Tables[0];
+            Assert.Equal(new[] { "102", "103", "104" }, Column(t, "Numarasi"));
+            Assert.Equal(new[] { 16000m, 22500m, 27000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["KalanBorc"])).ToArray());
+            Assert.Equal(new[] { 8000m, 9000m, 9000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["YapilacakTahsilat"])).ToArray());
+        }
+
+        // TopluIndirimKaydi: the discount given to the selected students' contracts of the debt group,
+        // its amount taken on what the contract's earlier discounts left.
+        [Fact]
+        public void BulkDiscountIsGivenToTheGroupsContracts()
+        {
+            string xml = "<IDLIST><OGRENCILER OgrenciSeviyeID=\"5a1e0000-0000-4000-8000-000000000821\" /></IDLIST>";
+            try
+            {
+                Assert.Equal("", new Muh_IndirimlerDAL().saveXML(xml, KardesIndirimi, 1000, DersYili));
+                Assert.Equal("", new Muh_IndirimlerDAL().saveXML(xml, PersonelIndirimi, 1000, DersYili));
+                DataTable t = new Muh_BorcluSozlesmesiIndirimleriDAL().getBySorgu(" BSI.BorcluSozlesmeID ='" + AhmetSozlesme + "'", "").Tables[0];
+                Assert.Equal(new[] { "Kardeş İndirimi %10", "Personel İndirimi %25" }, Column(t, "Aciklama"));
+                Assert.Equal(new[] { 10000m, 22500m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Tutar"])).ToArray());
+            }
+            finally
+            {
+                Scalar("DELETE FROM Muh_BorcluSozlesmesi_Indirimleri WHERE BorcluSozlesmeID = '" + AhmetSozlesme + "'");
+                Scalar("UPDATE MUH_BorcluSozlesmeleri SET isIndirimKullansin = 0 WHERE BorcluSozlesmeID = '" + AhmetSozlesme + "'");
+            }
+        }
+
+        // Component/DockPanel/MuhasebeIstatistikleri: today's, this month's and this year's
+        // collections, and the year's collections per payment kind.
+        [Fact]
+        public void CollectionsPerPeriodAndPaymentKind()
+        {
+            DataSet ds = new Muh_BorcluSozlesmeleriDAL().getTahsilatGunAyYil("2025", Kurum);
+            Assert.Equal(new[] { "Bugün", "Bu Ay", "Bu Yıl" }, Column(ds.Tables[0], "Tahsilat"));
+            Assert.Equal(new[] { "Nakit", "Kredi Kartı", "Banka Havalesi" }, Column(ds.Tables[1], "OdemeSekli"));
+            Assert.Equal(new[] { 21500m, 9000m, 9000m }, ds.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Tutar"])).ToArray());
+        }
+    }
+}
