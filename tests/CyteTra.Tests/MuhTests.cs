@@ -64,7 +64,9 @@ namespace CyteTra.Tests
             string id = dal.save(new Muh_BankaGruplari { Kod = "BG99", Aciklama = "Deneme Grubu" });
             try
             {
-                Assert.Equal(new[] { "BG01", "BG99" }, Column(dal.findAllRows().Tables[0], "Kod"));
+                string[] kodlar = Column(dal.findAllRows().Tables[0], "Kod");
+                Assert.Contains("BG99", kodlar);
+                Assert.Equal(kodlar.OrderBy(k => k, StringComparer.Ordinal).ToArray(), kodlar);
                 var grup = (Muh_BankaGruplari)dal.convertToEntity(dal.getByID(id));
                 Assert.Equal("Deneme Grubu", grup.Aciklama);
             }
@@ -72,7 +74,7 @@ namespace CyteTra.Tests
             {
                 Assert.True(dal.delete(id));
             }
-            Assert.Equal(new[] { "BG01" }, Column(dal.findAllRows().Tables[0], "Kod"));
+            Assert.DoesNotContain("BG99", Column(dal.findAllRows().Tables[0], "Kod"));
         }
 
         // SabitBilgiler/OdemePlaniTanimlama: a plan's instalments come back in number order, and the

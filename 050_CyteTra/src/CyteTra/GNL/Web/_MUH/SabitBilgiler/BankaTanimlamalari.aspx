@@ -12,7 +12,9 @@
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <gnl:bCheckBox ID="chkIsVadeSonuTumuTahsil" runat="server" />
     <asp:Label ID="lblTaksitSayisi" runat="server" />
-    <telerik:RadComboBox ID="cmbTaksitSayisi" runat="server" />
+    <telerik:RadComboBox ID="cmbTaksitSayisi" runat="server">
+        <Items><telerik:RadComboBoxItem Text="1" Value="1" /><telerik:RadComboBoxItem Text="2" Value="2" /><telerik:RadComboBoxItem Text="3" Value="3" /><telerik:RadComboBoxItem Text="4" Value="4" /><telerik:RadComboBoxItem Text="5" Value="5" /><telerik:RadComboBoxItem Text="6" Value="6" /><telerik:RadComboBoxItem Text="7" Value="7" /><telerik:RadComboBoxItem Text="8" Value="8" /><telerik:RadComboBoxItem Text="9" Value="9" /><telerik:RadComboBoxItem Text="10" Value="10" /><telerik:RadComboBoxItem Text="11" Value="11" /><telerik:RadComboBoxItem Text="12" Value="12" /></Items>
+    </telerik:RadComboBox>
     <asp:Label ID="lblVadeGunSaysisi" runat="server" />
     <telerik:RadTextBox ID="txtVadeGunSayisi" runat="server" />
     <asp:Label ID="lblVergiDairesi" runat="server" />
