@@ -45,7 +45,7 @@ namespace CyteTra.MUH.Data
         private const string PROCEDURE_OKULBAZINDAODEMEBILGILERI = "PRC_MUH_OkulBazliOdemeBilgileri";
         private const string PROCEDURE_SINIFBAZINDAODEMEBILGILERI = "PRC_MUH_SinifBazliOdemeBilgileri";
         private const string PROCEDURE_SEVIYEBAZINDAODEMEBILGILERI = "PRC_MUH_OkulBazliOdemeBilgileriSEVIYE";
-        private const string PROCEDURE_YAPILANODEMELERKREDIKARTISAVE = "[PRC_MUH_YapilanOdemelerKrediKarti_Save]";
+        private const string PROCEDURE_YAPILANODEMELERKREDIKARTISAVE = "PRC_MUH_YapilanOdemelerKrediKarti_Save"; // was "[PRC_MUH_YapilanOdemelerKrediKarti_Save]" (T-SQL bracket quoting, which the provider looks up as part of the name)
         private const string PROCEDURE_YAPILANODEMELER_FIND_BYBORCLUSOZLESMEID = "PRC_MUH_YapilanOdemeler_Find_ByBorcluSozlesmeID";
         private const string PROCEDURE_TOPLUKALANBORCLISTESI_FIND = "PRC_MUH_TopluKalanBorcListesi_FindAllRows";
 

@@ -347,50 +347,37 @@ BEGIN
     SozlesmeXML, BorcTurXML, OdemePlanXML);
 END //
 
--- The condition of PRC_MUH_YoneticiRaporu's filters, on a contract BS and its joins.
-CREATE FUNCTION FNC_MUH_RaporFiltre(EgitimYilID INT, OkulID VARCHAR(36), SinifID VARCHAR(36), SozlesmeIDler VARCHAR(4000),
-  BorcTurIDler VARCHAR(4000), OdemePlanIDler VARCHAR(4000), Sart TEXT) RETURNS TEXT DETERMINISTIC
-BEGIN
-  RETURN CONCAT('1 = 1',
-    IF(EgitimYilID IS NULL, '', CONCAT(' AND DY.EgitimYilID = ', EgitimYilID)),
-    IF(NULLIF(OkulID, '') IS NULL, '', CONCAT(' AND DY.OkulID = ''', REPLACE(OkulID, '''', ''), '''')),
-    IF(NULLIF(SinifID, '') IS NULL, '', CONCAT(' AND SNF.SinifID = ''', REPLACE(SinifID, '''', ''), '''')),
-    IF(NULLIF(SozlesmeIDler, '') IS NULL, '', CONCAT(' AND FIND_IN_SET(BS.SozlesmeID, ''', REPLACE(REPLACE(SozlesmeIDler, '''', ''), ' ', ''), ''') > 0')),
-    IF(NULLIF(BorcTurIDler, '') IS NULL, '', CONCAT(' AND FIND_IN_SET(OP.BorcTurID, ''', REPLACE(REPLACE(BorcTurIDler, '''', ''), ' ', ''), ''') > 0')),
-    IF(NULLIF(OdemePlanIDler, '') IS NULL, '', CONCAT(' AND FIND_IN_SET(BS.OdemePlanID, ''', REPLACE(REPLACE(OdemePlanIDler, '''', ''), ' ', ''), ''') > 0')),
-    IF(TRIM(IFNULL(Sart, '')) = '', '', CONCAT(' AND (', Sart, ')')));
-END //
-
 -- findYoneticiRaporuAylaraGore, findYoneticiRaporu, findTahsilatByAidat/Ay/Siniflar: per month
--- between the dates, what was to be collected (instalments due) and what was collected (payments
--- made), with the month's balance and the running one (PeriodLabel "September 2025", SortOrder
--- yyyymm). The callers send different parameter sets without the provider's discovery: the
--- filters are school, class, contract template, kind of debt and plan, as single ids or
--- comma-separated lists (quoted or not), and Sart a condition on the contract BS and its joins.
-CREATE PROCEDURE PRC_MUH_YoneticiRaporu(IN EgitimYilID INT, IN Baslangic DATETIME, IN Bitis DATETIME, IN OkulID VARCHAR(36),
-  IN SinifID VARCHAR(36), IN SozlesmeID VARCHAR(4000), IN BorcTurID VARCHAR(4000), IN OdemePlanID VARCHAR(4000),
-  IN SozlesmeIDList VARCHAR(4000), IN BorcTurIDList VARCHAR(4000), IN OdemePlanIDList VARCHAR(4000), IN Sart TEXT)
+-- between the dates, what was to be collected at the school (instalments due) and what was
+-- collected (payments made), with the month's balance and the running one (PeriodLabel "September
+-- 2025", SortOrder yyyymm). The callers build the command without the provider's parameter
+-- discovery and send two different parameter sets; the provider passes the parameters the
+-- procedure declares and refuses a call that lacks one of them, so the procedure declares the three
+-- that every caller sends (Baslangic, Bitis, OkulID). Every caller sends its other filters (year,
+-- class, template, kind of debt and plan ids or lists, Sart) empty; findYoneticiRaporu, which could
+-- fill them, has no caller.
+CREATE PROCEDURE PRC_MUH_YoneticiRaporu(IN Baslangic DATETIME, IN Bitis DATETIME, IN OkulID VARCHAR(36))
 BEGIN
-  DECLARE filtre TEXT DEFAULT FNC_MUH_RaporFiltre(EgitimYilID, OkulID, SinifID, IFNULL(SozlesmeIDList, SozlesmeID),
-    IFNULL(BorcTurIDList, BorcTurID), IFNULL(OdemePlanIDList, OdemePlanID), Sart);
-  SET @bas = IFNULL(Baslangic, '1900-01-01');
-  SET @bit = IFNULL(Bitis, '2999-12-31');
-  SET @sql = CONCAT('SELECT DATE_FORMAT(A.Ay, ''%M %Y'') AS PeriodLabel, CAST(DATE_FORMAT(A.Ay, ''%Y%m'') AS SIGNED) AS SortOrder,',
-    ' SUM(A.Yapilacak) AS YapilmasGerekenTahsilatlar, SUM(A.Yapilan) AS YapilanTahsilatlar,',
-    ' SUM(A.Yapilacak) - SUM(A.Yapilan) AS AylikBakiye,',
-    ' SUM(SUM(A.Yapilacak) - SUM(A.Yapilan)) OVER (ORDER BY A.Ay) AS Bakiye FROM (',
-    'SELECT DATE_FORMAT(BOP.OdemeTarihi, ''%Y-%m-01'') AS Ay, BOP.TaksitTutari AS Yapilacak, 0 AS Yapilan',
-    ' FROM MUH_BorcluOdemePlani BOP INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = BOP.BorcluSozlesmeID',
-    FNC_MUH_SozlesmeBaglantilari(),
-    ' WHERE BOP.Iptal = 0 AND BS.SozlesmeIptalEdildi = 0 AND BOP.OdemeTarihi BETWEEN ? AND ? AND ', filtre,
-    ' UNION ALL SELECT DATE_FORMAT(YO.OdemeTarihi, ''%Y-%m-01''), 0, YO.OdemeTutari',
-    ' FROM MUH_YapilanOdemeler YO INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = YO.BorclusozlesmeID',
-    FNC_MUH_SozlesmeBaglantilari(),
-    ' WHERE YO.OdemeTarihi BETWEEN ? AND ? AND ', filtre,
-    ') A GROUP BY A.Ay ORDER BY A.Ay');
-  PREPARE stmt FROM @sql;
-  EXECUTE stmt USING @bas, @bit, @bas, @bit;
-  DEALLOCATE PREPARE stmt;
+  DECLARE bas DATETIME DEFAULT IFNULL(Baslangic, '1900-01-01');
+  DECLARE bit DATETIME DEFAULT IFNULL(Bitis, '2999-12-31');
+  SELECT DATE_FORMAT(A.Ay, '%M %Y') AS PeriodLabel, CAST(DATE_FORMAT(A.Ay, '%Y%m') AS SIGNED) AS SortOrder,
+         SUM(A.Yapilacak) AS YapilmasGerekenTahsilatlar, SUM(A.Yapilan) AS YapilanTahsilatlar,
+         SUM(A.Yapilacak) - SUM(A.Yapilan) AS AylikBakiye,
+         SUM(SUM(A.Yapilacak) - SUM(A.Yapilan)) OVER (ORDER BY A.Ay) AS Bakiye
+    FROM (SELECT DATE_FORMAT(BOP.OdemeTarihi, '%Y-%m-01') AS Ay, BOP.TaksitTutari AS Yapilacak, 0 AS Yapilan
+            FROM MUH_BorcluOdemePlani BOP
+            INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = BOP.BorcluSozlesmeID
+            INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = BS.DersYiliID
+            WHERE BOP.Iptal = 0 AND BS.SozlesmeIptalEdildi = 0 AND BOP.OdemeTarihi BETWEEN bas AND bit
+              AND (NULLIF(OkulID, '') IS NULL OR DY.OkulID = OkulID)
+          UNION ALL
+          SELECT DATE_FORMAT(YO.OdemeTarihi, '%Y-%m-01'), 0, YO.OdemeTutari
+            FROM MUH_YapilanOdemeler YO
+            INNER JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = YO.BorclusozlesmeID
+            INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = BS.DersYiliID
+            WHERE YO.OdemeTarihi BETWEEN bas AND bit AND (NULLIF(OkulID, '') IS NULL OR DY.OkulID = OkulID)) A
+    GROUP BY A.Ay
+    ORDER BY A.Ay;
 END //
 
 -- Marks whether the instalment went into a bank file (TextOlusturuldu); named by the DAL, called
