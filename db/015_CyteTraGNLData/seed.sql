@@ -348,3 +348,31 @@ INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, 
     KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
 VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
     '2020-09-01', 'Deneme', '', '', '');
+-- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
+-- which the student profile and the certificates print.
+INSERT INTO GNL_Nufuslar (KisiID, MedeniHalID, UyrukID, KanGrubuID, DinID, BabaAdi, AnaAdi, DogumYeri, DogumTarihi, Il, Ilce) VALUES
+ ('5a1e0000-0000-4000-8000-000000000801', 2, 1, 1, 1, 'Ali', 'Fatma', 'Ankara', '2010-03-14', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000802', 2, 1, 2, 1, 'Hasan', 'Gül', 'Ankara', '2010-06-02', 'Ankara', 'Keçiören'),
+ ('5a1e0000-0000-4000-8000-000000000803', 2, 1, 3, 1, 'Veli', 'Emine', 'Konya', '2010-01-20', 'Konya', 'Selçuklu'),
+ ('5a1e0000-0000-4000-8000-000000000804', 2, 1, 1, 1, 'Murat', 'Nur', 'Ankara', '2010-09-11', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000805', 2, 1, 4, 1, 'Cem', 'Ayten', 'İzmir', '2010-11-30', 'İzmir', 'Bornova'),
+ ('5a1e0000-0000-4000-8000-000000000806', 2, 1, 2, 1, 'Kemal', 'Sema', 'Ankara', '2010-04-25', 'Ankara', 'Yenimahalle'),
+ ('5a1e0000-0000-4000-8000-000000000807', 2, 1, 1, 1, 'Yusuf', 'Sevgi', 'Bursa', '2009-08-08', 'Bursa', 'Nilüfer'),
+ ('5a1e0000-0000-4000-8000-000000000808', 2, 1, 3, 1, 'Osman', 'Hülya', 'Ankara', '2009-12-17', 'Ankara', 'Çankaya');
+-- Two candidates of pre-registration for 9th grade (AdayOgrenciDAL; the pre-registration lists):
+-- Zeynep Çelik, applied for by her mother Fatma Çelik (a sibling at school), and Deniz Arslan,
+-- applied for by Hasan Arslan; an interview with Zeynep and Deniz's deposit receipt (not approved).
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', 2, 'Zeynep', 'Çelik', 10000003032),
+ ('5a1e0000-0000-4000-8015-000000004002', 1, 'Deniz', 'Arslan', 10000003100);
+INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, GeldigiOkul,
+    YakinID, YakinTurID, BasvuruTarihi, SinavTipID, KaporaTutari, OkuldaKardesiVarMi, SuregelenHastaligiVarMi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 1, '2011-05-19', 'Ankara', 'Deneme Ortaokulu', '5a1e0000-0000-4000-8000-000000000831', 1, '2026-01-12', 5, 0, 1, 0),
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 2, '2011-02-07', 'Ankara', 'Atatürk Ortaokulu', '5a1e0000-0000-4000-8000-000000000832', 2, '2026-01-14', 5, 0, 0, 0);
+INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKisiID, GorusmeTarihi, GorusmeNotu) VALUES
+ ('5a1e0000-0000-4000-8015-000000004011', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000101',
+  '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
+INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
