@@ -376,3 +376,16 @@ INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKi
   '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
 INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
  ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
+-- Deneme Öğretmen is given Ahmet Çelik's and Elif Arslan's class rows for the year (OgretmenYetkilendirme).
+INSERT INTO GNL_OgretmenYetkileri (OgretmenYetkilendirmeID, OgretmenID, OgrenciID, OgrenciSeviyeID, DersYiliID) VALUES
+ ('5a1e0000-0000-4000-8015-000000004021', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000801',
+  '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000d01'),
+ ('5a1e0000-0000-4000-8015-000000004022', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000802',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000d01');
+-- An elective lesson of 9th grade, Görsel Sanatlar (DersSabitleri Lise_Gorsel_Sanatlar 314, 2 hours),
+-- whose skills the elective development report defines (SecmeliDersGelisimRaporuTanimi_sel).
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004031', '5a1e0000-0000-4000-8000-000000000001', 314, 'Görsel Sanatlar');
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
+  'GÖR-9', 'GÖR', 11, 2, 1, 5);
