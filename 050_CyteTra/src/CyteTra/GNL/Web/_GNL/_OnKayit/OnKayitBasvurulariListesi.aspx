@@ -37,5 +37,9 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadContextMenu ID="RadContextMenu_SonucEkle" runat="server" OnItemClick="RadContextMenu_SonucEkle_ItemClick" />
+    <telerik:RadContextMenu ID="RadContextMenu_SonucEkle" runat="server" OnItemClick="RadContextMenu_SonucEkle_ItemClick">
+        <Items>
+            <telerik:RadMenuItem ID="RadMenuItem_SinavSonucuEkle" Text="Sınav Sonucu Ekle" />
+        </Items>
+    </telerik:RadContextMenu>
 </asp:Content>
