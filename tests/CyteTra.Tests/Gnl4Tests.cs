@@ -1,0 +1,193 @@
+/*
+ * Group GNL-4: the jobs whose data classes GNL-4 wrote (db/015_CyteTraGNLData: the teacher's
+ * student assignment, arrivals and departures, diplomas, scholarship applications, the score-to-grade
+ * table), each through the data classes the pages call, on the seeded school. A test that writes
+ * removes what it wrote or rolls its transaction back.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl4Tests
+    {
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string AhmetCelikOkulBilgi = "5a1e0000-0000-4000-8000-000000000811";
+        private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
+        private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
+        private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
+
+        public Gnl4Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        // the pages' ID lists, as XMLList.getIDListAsXML writes them
+        private static string IdList(params string[] ids)
+        {
+            return "<IDLIST>" + string.Concat(ids.Select(i => "<ID VALUE=\"" + i + "\" />")) + "</IDLIST>";
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // /_GNL/OgretmenYetkilendirme.aspx: the right arrow gives the teacher the chosen students
+        // (SaveXML), the grid lists them (Find_ByOgretmenID), the left arrow keeps only the rows
+        // left (SaveXML2; an empty list takes them all away).
+        [Fact]
+        public void TeacherIsGivenStudentsAndTheyAreTakenBack()
+        {
+            var dal = new OgretmenYetkilendirmeDAL();
+            dal.SaveXML(IdList(AhmetCelik9A, ElifArslan9A),
+                MehmetOgretmen, DersYili);
+            try
+            {
+                DataSet ds = dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal);
+                Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A }, Column(ds.Tables[0], "OgrenciSeviyeID").OrderBy(x => x).ToArray());
+                Assert.Equal("9-A", ds.Tables[0].Rows[0]["SinifKodu"].ToString());
+
+                dal.SaveXML2(IdList(ElifArslan9A),
+                    MehmetOgretmen, DersYili);
+                ds = dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal);
+                Assert.Equal(new[] { ElifArslan9A }, Column(ds.Tables[0], "OgrenciSeviyeID"));
+            }
+            finally
+            {
+                dal.SaveXML2(IdList(), MehmetOgretmen, DersYili);
+            }
+            Assert.Empty(dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal).Tables[0].Rows);
+        }
+
+        // The archive move of the registration page (OgrenciKayit_mn): leaving the active list writes
+        // a departure with the school, the number and the class of the class row; the move back
+        // removes it. Run in the page's transaction, rolled back.
+        [Fact]
+        public void ArchiveMoveWritesTheDepartureAndTheMoveBackRemovesIt()
+        {
+            var dal = new GelisGidisBilgisiDAL();
+            string xml = IdList(AhmetCelik9A);
+            DbTransaction t = ((DAL)dal).getTransaction();
+            try
+            {
+                Assert.True(dal.saveXML_forArsivlerArasiAktarim(xml, OgrenciArsivTurleri.AyrilmaArsivi, t));
+                DataTable rows = dal.find(AhmetCelik, t).Tables[0];
+                Assert.Single(rows.Rows);
+                var gidis = (GelisGidisBilgisi)dal.convertToEntity(rows.Rows[0]);
+                Assert.Equal(GelisGidisIslemTurleri.OkuldanAyrilma, gidis.GelisGidisIslemTuru);
+                Assert.Equal("Deneme Lisesi", gidis.Okul);
+                Assert.Equal(101L, gidis.OgrenciNumarasi);
+                Assert.Equal("9-A", gidis.Sinif);
+
+                Assert.True(dal.deleteXML_forArsivlerArasiAktarim(xml, t));
+                Assert.Empty(dal.find(AhmetCelik, t).Tables[0].Rows);
+            }
+            finally
+            {
+                t.Rollback();
+            }
+        }
+
+        // The graduates' page saves each diploma (saveDiplomaXML) as the enrolment's departure with
+        // a diploma; saving again replaces it, and the delete mode removes it.
+        [Fact]
+        public void DiplomaIsSavedReplacedAndRemoved()
+        {
+            var dal = new GelisGidisBilgisiDAL();
+            Func<int, string> xml = no => "<DiplomaBilgileri><Diploma><OgrenciID>" + AhmetCelik + "</OgrenciID><OgrenciOkulBilgiID>"
+                + AhmetCelikOkulBilgi + "</OgrenciOkulBilgiID><DiplomaDereceID>2</DiplomaDereceID><VerilisTarihi>2026-06-20T00:00:00</VerilisTarihi>"
+                + "<BelgeTarihi>2026-06-19T00:00:00</BelgeTarihi><BelgeSayi>" + no + "</BelgeSayi><DiplomaNotu>4</DiplomaNotu>"
+                + "<DiplomaPuani>78.5</DiplomaPuani></Diploma></DiplomaBilgileri>";
+            try
+            {
+                dal.saveDiplomaXML(xml(150), false);
+                dal.saveDiplomaXML(xml(151), false);
+                DataTable rows = dal.find(AhmetCelik, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Diploma, AhmetCelikOkulBilgi).Tables[0];
+                Assert.Equal(new[] { "151" }, Column(rows, "BelgeSayi"));
+                var diploma = (GelisGidisBilgisi)dal.convertToEntity(rows.Rows[0]);
+                Assert.Equal(78.5m, diploma.DiplomaPuani);
+                Assert.Equal(new DateTime(2026, 6, 19), diploma.BelgeTarihi);
+                Assert.Equal("Deneme Lisesi", diploma.Okul);
+            }
+            finally
+            {
+                dal.saveDiplomaXML(xml(0), true);
+            }
+            Assert.Empty(dal.find(AhmetCelik, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Diploma, AhmetCelikOkulBilgi).Tables[0].Rows);
+        }
+
+        // The scholarship approval (OgrenciBursOnaylama): an application is saved, listed among the
+        // re-enrolment applications of the education year with the student's name and class, and
+        // approved with its rates.
+        [Fact]
+        public void ScholarshipApplicationIsListedAndApproved()
+        {
+            var dal = new BursBasvurusuDAL();
+            string id = Guid.NewGuid().ToString();
+            dal.save(new BursBasvurusu { BursBasvuruID = id, OgrenciID = AhmetCelik, DersYiliID = DersYili, BursOrani = 50, AiledekiCocukSayisi = 2,
+                AnneOrtaklikMiktari = 0, BabaOrtaklikMiktari = 0, AileUyesiOrtaklikMiktari1 = 0, AileUyesiOrtaklikMiktari2 = 0, AileUyesiOrtaklikMiktari3 = 0,
+                BasvuruTarihi = new DateTime(2025, 9, 1), OnaylanmaTarihi = new DateTime(2025, 9, 1), BursBasvuruTipi = "Basari" });
+            try
+            {
+                DataTable list = dal.BursBasvurulari_Get_KayitYenileme(2025).Tables[0];
+                DataRow row = list.Rows.Cast<DataRow>().Single(r => r["BursBasvuruID"].ToString() == id);
+                Assert.Equal("Ahmet Çelik", row["OAdiSoyadi"].ToString());
+                Assert.StartsWith("9-A", row["SubeOkulNo"].ToString());
+                Assert.Equal("50", row["TalepEdilenBursOrani"].ToString());
+
+                dal.BursBasvurulari_Guncelle_ByBursBasvuruID(id, true, new DateTime(2025, 9, 15), 40, 10, 0, "Kabul", "Basari");
+                var basvuru = (BursBasvurusu)dal.convertToEntity(dal.getByID(id));
+                Assert.True(basvuru.OnayDurumu);
+                Assert.Equal(40, basvuru.EgitimBursu);
+                Assert.Equal(10, basvuru.YemekBursu);
+                Assert.Equal("Kabul", basvuru.SonucAciklamasi);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_BursBasvurusu WHERE BursBasvuruID = '" + id + "'");
+            }
+        }
+
+        // The year's score-to-grade table: it is saved anew (delete_byDersYili, then each band), listed
+        // in order, and a grade's band is found (the year-end calculation reads its BaslangicPuan).
+        [Fact]
+        public void ScoreToGradeTableIsSavedListedAndFoundByGrade()
+        {
+            var dal = new PuanNotTabloDAL();
+            string yil = Guid.NewGuid().ToString();
+            try
+            {
+                dal.delete_byDersYili(yil);
+                dal.save(new PuanNotTablo { DersYiliID = yil, Notu = "5", BaslangicPuan = 85, BitisPuan = 100, Sira = 1 });
+                dal.save(new PuanNotTablo { DersYiliID = yil, Notu = "4", BaslangicPuan = 70, BitisPuan = 84.99m, Sira = 2 });
+                Assert.Equal(new[] { "5", "4" }, Column(dal.find(yil).Tables[0], "Notu"));
+                DataTable dort = dal.findNotu(yil, "4").Tables[0];
+                Assert.Equal(70m, Convert.ToDecimal(dort.Rows[0]["BaslangicPuan"]));
+            }
+            finally
+            {
+                dal.delete_byDersYili(yil);
+            }
+            Assert.Empty(dal.find(yil).Tables[0].Rows);
+        }
+    }
+}
