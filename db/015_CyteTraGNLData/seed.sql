@@ -210,3 +210,19 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000912', '5a1e0000-0000-4000-8000-000000000902', '9-A Matematik yazılısı', '1. yazılı', CURDATE() + INTERVAL 11 HOUR, CURDATE() + INTERVAL 12 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
+
+-- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
+-- An announcement and a news item of the head, sent to the school's heads, teachers, students
+-- and parents (Roller 5,7,8,9); the news item read by the head.
+INSERT INTO GNL_Duyurular (DuyuruId, Baslik, Mesaj, Aktif, GonderenKisiId, GondermeTarihi, Roller) VALUES
+ ('5a1e0000-0000-4000-8015-000200000001', 'Veli toplantısı', '<p>Veli toplantısı 15 Ekim Çarşamba saat 17.00''de yapılacaktır.</p>', 1,
+  '5a1e0000-0000-4000-8000-000000000101', '2025-10-06 09:00:00', '5,7,8,9');
+INSERT INTO GNL_DuyuruOkullari (DuyuruOkulId, DuyuruId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000002', '5a1e0000-0000-4000-8015-000200000001', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_Haberler (HaberID, GonderenKisiId, Baslik, Mesaj, GondermeTarihi, Roller, IsPopUp, IsAuthentication) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', 'Bilim şenliği',
+  '<p>Okulumuzun bilim şenliği 20 Kasım''da bahçede yapılacaktır.</p>', '2025-11-03 10:00:00', '5,7,8,9', 0, 0);
+INSERT INTO GNL_HaberOkullari (HaberOkulId, HaberId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000012', '5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_HaberOnaylari (HaberID, KisiID, OnayTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', '2025-11-03 12:00:00');
