@@ -4,11 +4,11 @@ public partial class _GNL_SinavTarihleri_mn
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList DropDers;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropDersGrup;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropDersGrup;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropDonem;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropDonem;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropSeviye;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DropSeviye;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList DropSinif;
 
@@ -21,4 +21,5 @@ public partial class _GNL_SinavTarihleri_mn
     protected global::CyteTra.GNL.UI.Web.bLabel BLabel1;
 
     protected global::CyteTra.GNL.UI.Web.bGrid bGrid;
+    protected global::Telerik.WebControls.RadCalendar calendar;
 }

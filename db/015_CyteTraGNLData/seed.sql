@@ -153,15 +153,17 @@ INSERT INTO GNL_OgrenciOkulBilgileri (OgrenciOkulBilgiID, OgrenciID, OkulID, Num
  ('5a1e0000-0000-4000-8000-000000000817', '5a1e0000-0000-4000-8000-000000000807', '5a1e0000-0000-4000-8000-000000000001', '107', '2025-09-08', 4, 1),
  ('5a1e0000-0000-4000-8000-000000000818', '5a1e0000-0000-4000-8000-000000000808', '5a1e0000-0000-4000-8000-000000000001', '108', '2025-09-08', 4, 1);
 
+-- The students sit in their classes as current pupils (OgrenciArsivTurID 1, OgrenciArsivTurleri.Normal),
+-- the archive kind the signed-in user's pages ask for (SystemUser.ArsivTuru).
 INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES
- ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000601', 0),
- ('5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000601', 0),
- ('5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000601', 0),
- ('5a1e0000-0000-4000-8000-000000000824', '5a1e0000-0000-4000-8000-000000000804', '5a1e0000-0000-4000-8000-000000000602', 0),
- ('5a1e0000-0000-4000-8000-000000000825', '5a1e0000-0000-4000-8000-000000000805', '5a1e0000-0000-4000-8000-000000000602', 0),
- ('5a1e0000-0000-4000-8000-000000000826', '5a1e0000-0000-4000-8000-000000000806', '5a1e0000-0000-4000-8000-000000000602', 0),
- ('5a1e0000-0000-4000-8000-000000000827', '5a1e0000-0000-4000-8000-000000000807', '5a1e0000-0000-4000-8000-000000000603', 0),
- ('5a1e0000-0000-4000-8000-000000000828', '5a1e0000-0000-4000-8000-000000000808', '5a1e0000-0000-4000-8000-000000000603', 0);
+ ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000601', 1),
+ ('5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000601', 1),
+ ('5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000601', 1),
+ ('5a1e0000-0000-4000-8000-000000000824', '5a1e0000-0000-4000-8000-000000000804', '5a1e0000-0000-4000-8000-000000000602', 1),
+ ('5a1e0000-0000-4000-8000-000000000825', '5a1e0000-0000-4000-8000-000000000805', '5a1e0000-0000-4000-8000-000000000602', 1),
+ ('5a1e0000-0000-4000-8000-000000000826', '5a1e0000-0000-4000-8000-000000000806', '5a1e0000-0000-4000-8000-000000000602', 1),
+ ('5a1e0000-0000-4000-8000-000000000827', '5a1e0000-0000-4000-8000-000000000807', '5a1e0000-0000-4000-8000-000000000603', 1),
+ ('5a1e0000-0000-4000-8000-000000000828', '5a1e0000-0000-4000-8000-000000000808', '5a1e0000-0000-4000-8000-000000000603', 1);
 
 INSERT INTO GNL_Yakinlar (YakinID, MeslekAciklama) VALUES
  ('5a1e0000-0000-4000-8000-000000000831', NULL),
@@ -211,6 +213,133 @@ INSERT INTO GNL_KisiselTakvimZamanlari (KisiselTakvimZamanID, KisiselTakvimID, B
  ('5a1e0000-0000-4000-8000-000000000913', '5a1e0000-0000-4000-8000-000000000903', 'Veli toplantısı', '9-A sınıf öğretmeni ile görüşme', CURDATE() + INTERVAL 12 HOUR, CURDATE() + INTERVAL 13 HOUR, DAYOFMONTH(CURDATE()), 1),
  ('5a1e0000-0000-4000-8000-000000000914', '5a1e0000-0000-4000-8000-000000000904', 'Fizik ödevi teslimi', 'Hareket konusu', CURDATE() + INTERVAL 13 HOUR, CURDATE() + INTERVAL 14 HOUR, DAYOFMONTH(CURDATE()), 1);
 
+-- Surveys (ANK, AnketDAL ...): "Okul Memnuniyet Anketi" for the school's teachers and parents
+-- (roles 7, 9; results for the head, role 5), published, open for the school year, with a choice
+-- question (three answers) and a written one; Deneme Öğretmen has answered, Fatma Çelik not yet.
+-- Keys 5a1e0000-0000-4000-8015-0000000a0xxx.
+INSERT INTO ANK_Anket (AnketID, Baslik, Aciklama, BaslamaTarihi, BitisTarihi, HazirlayanKisiID, OkulID, RolID, IlID, IlceID,
+  IsChecked, IsSilinsinMi, IsYayinla, VerilecekRolID, OlusturmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0001', 'Okul Memnuniyet Anketi', 'Okulumuz hakkındaki görüşleriniz', '2025-09-08 00:00:00',
+   '2026-06-26 23:59:00', '5a1e0000-0000-4000-8000-000000000101', '5a1e0000-0000-4000-8000-000000000001', '7,9', '', '',
+   0, 0, 1, '5', '2025-09-01 10:00:00');
+INSERT INTO ANK_Sorular (SoruID, Soru, SoruTipID, AnketID, SoruSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0101', 'Okulumuzdan memnun musunuz?', 1, '5a1e0000-0000-4000-8015-0000000a0001', 1),
+  ('5a1e0000-0000-4000-8015-0000000a0102', 'Önerileriniz nelerdir?', 2, '5a1e0000-0000-4000-8015-0000000a0001', 2);
+INSERT INTO ANK_AnketSoruCevaplari (AnketSoruCevapID, Cevap, SoruID, IsChecked, CevapSirasi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0201', 'Evet', '5a1e0000-0000-4000-8015-0000000a0101', 0, 1),
+  ('5a1e0000-0000-4000-8015-0000000a0202', 'Kısmen', '5a1e0000-0000-4000-8015-0000000a0101', 0, 2),
+  ('5a1e0000-0000-4000-8015-0000000a0203', 'Hayır', '5a1e0000-0000-4000-8015-0000000a0101', 0, 3);
+INSERT INTO ANK_AnketYapilacakKisiler (AnketYapilacaklarID, AnketID, KisiID, IsCevaplandi, AnketCevaplanmaTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0301', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000102', 1, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0302', '5a1e0000-0000-4000-8015-0000000a0001', '5a1e0000-0000-4000-8000-000000000831', 0, NULL);
+INSERT INTO ANK_AnketCevaplari (AnketCevapID, AnketSoruCevapID, SoruID, YanitlayanKisiID, Cevap, CevapTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000a0401', '5a1e0000-0000-4000-8015-0000000a0201', '5a1e0000-0000-4000-8015-0000000a0101', '5a1e0000-0000-4000-8000-000000000102', NULL, '2025-10-01 12:00:00'),
+  ('5a1e0000-0000-4000-8015-0000000a0402', NULL, '5a1e0000-0000-4000-8015-0000000a0102', '5a1e0000-0000-4000-8000-000000000102', 'Kütüphane genişletilmeli.', '2025-10-01 12:00:00');
+
+-- Academic tracking forms (ATF and GNL_AkademikTakipForm...): a form of the year (first term, shown
+-- to parents and students), two criteria, a lesson entry of Ahmet Çelik (Matematik, Deneme
+-- Öğretmen) with its criterion values, a guidance group work, the class teacher's view of Ahmet and
+-- his development report; the school's tracking form with a criterion, a mini-test and the
+-- performance dates. Keys 5a1e0000-0000-4000-8015-0000000b0xxx.
+INSERT INTO ATF_AkademikTakipFormlari (AkademikTakipFormID, DersYiliID, Tarih, Aciklama, isVeliGorsun, isOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000d01', '2025-11-14 00:00:00', '1. Dönem Ara Değerlendirme', 1, 1);
+INSERT INTO ATF_KriterTanimlamalari (KriterTanimID, DersYiliID, Aciklama, Sira) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0101', '5a1e0000-0000-4000-8000-000000000d01', 'Derse katılım', 1),
+  ('5a1e0000-0000-4000-8015-0000000b0102', '5a1e0000-0000-4000-8000-000000000d01', 'Ödev düzeni', 2);
+INSERT INTO ATF_KriterSeviyeleri (KriterSeviyeID, KriterTanimID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0111', '5a1e0000-0000-4000-8015-0000000b0101', 11),
+  ('5a1e0000-0000-4000-8015-0000000b0112', '5a1e0000-0000-4000-8015-0000000b0102', 11);
+INSERT INTO ATF_DersNotlari (DersNotID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, DersHavuzuID, DersTamPuani, ToplamVeYapilmayanOdevSayisi, DersPuani) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000621', '100', '10/1', 85);
+INSERT INTO ATF_KriterBilgileri (KriterBilgiID, DersNotID, KriterTanimID, TanimDegeri) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0211', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0101', 4),
+  ('5a1e0000-0000-4000-8015-0000000b0212', '5a1e0000-0000-4000-8015-0000000b0201', '5a1e0000-0000-4000-8015-0000000b0102', 5);
+INSERT INTO ATF_PDRGrupCalismalari (GrupCalismaID, DersYiliID, Aciklama) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0301', '5a1e0000-0000-4000-8000-000000000d01', 'Verimli ders çalışma');
+INSERT INTO ATF_PDRSinifOgretmeniGorusleri (PDRSinifOgretmenGorusID, AkademikTakipFormID, OkulOgretmenID, OgrenciSeviyeID, BireyselCalisma,
+  GrupCalismaSinifID, SinifOgretmeniGorusu, BireyselCalismaSayisi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0401', '5a1e0000-0000-4000-8015-0000000b0001', '5a1e0000-0000-4000-8000-000000000551',
+   '5a1e0000-0000-4000-8000-000000000821', 'Zaman yönetimi görüşmesi', NULL, 'Çalışkan, sorumluluk sahibi.', 1);
+INSERT INTO ATF_GelisimRaporlari (GelisimRaporuID, OgrenciSeviyeID, OkulOgretmenID, DonemID, AkademikGucluYonler, AkademikZayifYonler,
+  KisiselGucluYonler, KisiselZayifYonler, PDROkulOgretmenID, RehberlikDegerlendirmesi, Tarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0501', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000551', 1,
+   'Matematik', 'Fizik', 'Liderlik', 'Dikkat', NULL, 'Sayısal alana uygun.', '2026-01-10 00:00:00');
+INSERT INTO GNL_AkademikTakipFormTanimlari (AkademikTakipFormID, OkulID, DersYiliID, DonemID, Tarih, Aciklama, IsVeliGorsun, IsOgrenciGorsun) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0601', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1,
+   '2025-11-21 00:00:00', 'Kasım Takip Formu', 1, 0);
+INSERT INTO GNL_AkademikTakipFormKriterTanimlari (AkademikTakipFormKriterTanimID, OkulID, DersYiliID, KriterAciklama, Sira, VeriGirisTipi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0611', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 'Kitap getirme', 1, 1);
+INSERT INTO GNL_AkademikTakipMiniTestTanim (AkademikTakipMiniTestID, DersYiliID, OkulID, TanimAdi) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0621', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001', 'Mini Test 1');
+INSERT INTO GNL_AkademikTakipFormPerformansTarihleri (PerformansTarihID, DonemID, DersYiliID, OkulID, PerformansKontrolTarih, PerformansTeslimTarih) VALUES
+  ('5a1e0000-0000-4000-8015-0000000b0631', 1, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+   '2025-12-01 00:00:00', '2025-12-15 00:00:00');
+-- GNL-3's rows (keys 5a1e0000-0000-4000-8015-00000000 3xxx): what the group's list pages show.
+-- Base clubs (KulupTanimlama_mn), student card kinds and a card (OgrenciKartTur, OgrenciKartTanimlama),
+-- a campus, a message template of the head (MesajHavuzu), a class teacher's thoughts on Ahmet Çelik
+-- (OgrenciAciklamaTurleri.Dusunceler), the year's absence limits (excused 10, unexcused 20), a
+-- home address for Ahmet and his mother and her mobile number, a visitors' place and a barred
+-- visitor, Ahmet's information form, an entry of the lesson-hour attendance (today's first hour,
+-- 9-A, Can Doğan late) and an SMS message.
+INSERT INTO GNL_BazKulupler (BazKulupID, BazKulupAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000003001', 'Satranç Kulübü'),
+ ('5a1e0000-0000-4000-8015-000000003002', 'Kütüphanecilik Kulübü');
+
+INSERT INTO GNL_OgrenciKartTurleri (ID, KartTuru) VALUES (1, 'Yemekhane'), (2, 'Turnike');
+INSERT INTO GNL_OgrenciKartlari (ID, OkulID, OgrenciID, OgrenciKartTurID, KartNo, IsAktif) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000801', 1, 'YK-0001', 1);
+
+INSERT INTO GNL_Kampusler (KampusID, KurumID, KampusAdi, KampusAciklamasi) VALUES
+ ('5a1e0000-0000-4000-8015-000000003011', '5a1e0000-0000-4000-8000-0000000000a1', 'Merkez Kampüs', 'Deneme Lisesi binası');
+
+INSERT INTO MSJ_MesajHavuzu (MesajHavuzID, KisiID, Konu, Mesaj) VALUES
+ ('5a1e0000-0000-4000-8015-000000003021', '5a1e0000-0000-4000-8000-000000000101', 'Veli toplantısı', 'Veli toplantımız cuma günü saat 14.00''tedir.');
+
+INSERT INTO GNL_OgrenciAciklamalari (OgrenciAciklamaID, OgrenciID, DersYiliID, OgrenciAciklamaTurID, OgrenciAciklama, Tarih) VALUES
+ ('5a1e0000-0000-4000-8015-000000003031', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000d01', 3,
+  'Derslere ilgili, ödevlerini zamanında getiriyor.', '2025-11-14');
+
+INSERT INTO GNL_DevamsizlikSinirlari (DevamsizlikSinirID, DersYiliID, DevamsizlikTurID, Siniri) VALUES
+ ('5a1e0000-0000-4000-8015-000000003041', '5a1e0000-0000-4000-8000-000000000d01', 1, 10),
+ ('5a1e0000-0000-4000-8015-000000003042', '5a1e0000-0000-4000-8000-000000000d01', 2, 20);
+
+INSERT INTO GNL_Adresler (AdresID, IlceID, Adres, PostaKodu, Semt, Irtibat) VALUES
+ ('5a1e0000-0000-4000-8015-000000003051', 1231, 'Atatürk Bulvarı No: 10 Daire: 3', '06420', 'Kızılay', 1),
+ ('5a1e0000-0000-4000-8015-000000003052', 1231, 'Atatürk Bulvarı No: 10 Daire: 3', '06420', 'Kızılay', 1);
+INSERT INTO GNL_KisiAdresleri (KisiAdresID, AdresID, KisiID, KisiAdresTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000003053', '5a1e0000-0000-4000-8015-000000003051', '5a1e0000-0000-4000-8000-000000000801', 1),
+ ('5a1e0000-0000-4000-8015-000000003054', '5a1e0000-0000-4000-8015-000000003052', '5a1e0000-0000-4000-8000-000000000831', 1);
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8015-000000003055', '90', '532', '5550101');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000003055', '5a1e0000-0000-4000-8000-000000000831', 5);
+
+INSERT INTO ZYR_Lokasyon (LokasyonID, LokasyonAdi, KayitTarihi, Aktiflik) VALUES
+ ('5a1e0000-0000-4000-8015-000000003061', 'Ana Giriş', '2025-09-01', 1);
+INSERT INTO ZYR_Engellenenler (EngellenenKisiID, EngellenenAdiSoyadi, Tarih, KisiID) VALUES
+ ('5a1e0000-0000-4000-8015-000000003062', 'Ali Veli', '2025-10-01', '5a1e0000-0000-4000-8000-000000000801');
+
+INSERT INTO GNL_OgrenciBilgiFormu (OgrenciSeviyeID, AdSoyad, AnneAdi, BabaAdi, AnneSag, BabaSag, AnneOz, BabaOz,
+  DogumYeri, DogumYili, ToplamKardesSayisi, SecmekIstediginizMeslek, HoslandiginizSporDallari, SinifNo) VALUES
+ ('5a1e0000-0000-4000-8000-000000000821', 'Ahmet Çelik', 'Fatma', 'Mustafa', 1, 1, 1, 1, 'Ankara', '2010', '2',
+  'Mühendis', 'Basketbol', '9-A 101');
+
+INSERT INTO GNL_OgrenciDevamsizlikSaatleri (OgrenciDevamsizlikSaatID, OgrenciID, DersYiliID, Tarih, DersSirasi, SinifDersID,
+  DevamsizlikKodID, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000000003071', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01',
+  CURDATE(), 1, '5a1e0000-0000-4000-8000-000000000631', 1, 'Geç geldi');
+
+INSERT INTO GNL_SMSMesajlari (SMSMesajID, OkulID, DersYiliID, MesajMetni, MesajTuru, Tarih) VALUES
+ ('5a1e0000-0000-4000-8015-000000003081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01',
+  'Yarın okul saat 10.00''da başlayacaktır.', 1, '2025-10-06 08:30:00');
+
+-- 9-A's year-end averages (YilsonuOrtalamaDAL's reports): Ahmet and Elif passed, Can failed.
+INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOrtalama, Donem1AritmetikOrtalama,
+  YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8000-000000000821', 1, 82.50, 81.00, 84.25, 83.00, NULL),
+ ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
+ ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
 -- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
 -- An announcement and a news item of the head, sent to the school's heads, teachers, students
 -- and parents (Roller 5,7,8,9); the news item read by the head.
