@@ -363,3 +363,8 @@ INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, I
  ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',
   '2025-10-06', 1, 'Kümeler: giriş', 'Kümeler konusuna giriş dersi', 'https://example.org/ders/kumeler', '08:30:00', 1,
   '5a1e0000-0000-4000-8000-000000000102', '2025-10-03 16:00:00');
+-- The diploma forms of the seeded school's institution type (52); the parameters page links them
+-- to the school the first time it opens.
+INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
+ ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
