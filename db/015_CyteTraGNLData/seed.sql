@@ -368,3 +368,29 @@ INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, I
 INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
  ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
  ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
+-- The student introduction forms' answer types (the codes the form pages switch on) and a form for
+-- parents (role 9) of 2025 with one section, a short-answer and a multiple-choice question.
+INSERT INTO GNL_OgrenciTanimaFormlari_YanitTurleri (ID, YanitTuruAdi, GrupAdi, IsDeleted, Sira, Kod) VALUES
+ ('5a1e0000-0000-4000-8015-000200000041', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
+ ('5a1e0000-0000-4000-8015-000200000042', 'Paragraf', 'Metin', 0, 2, 'paragraf'),
+ ('5a1e0000-0000-4000-8015-000200000043', 'Onay kutuları', 'Seçenek', 0, 3, 'onay_kutulari'),
+ ('5a1e0000-0000-4000-8015-000200000044', 'Çoktan seçmeli', 'Seçenek', 0, 4, 'coktan_secmeli'),
+ ('5a1e0000-0000-4000-8015-000200000045', 'Açılır menü', 'Seçenek', 0, 5, 'acilir_menu'),
+ ('5a1e0000-0000-4000-8015-000200000046', 'Liste metin alanı', 'Seçenek', 0, 6, 'liste_metin_alani'),
+ ('5a1e0000-0000-4000-8015-000200000047', 'Çoktan seçmeli tablosu', 'Tablo', 0, 7, 'coktan_secmeli_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000048', 'Onay kutuları tablosu', 'Tablo', 0, 8, 'onay_kutulari_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000049', 'Tarih', 'Tarih', 0, 9, 'tarih'),
+ ('5a1e0000-0000-4000-8015-00020000004a', 'Saat', 'Tarih', 0, 10, 'saat');
+INSERT INTO GNL_OgrenciTanimaFormlari (ID, FormAdi, FormBasligi, Aciklama, EgitimYiliID, GoruntuleyecekRolID, OlusturmaTarihi, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000051', 'Öğrenci Tanıma Formu', 'Öğrencimizi tanıyalım', 'Velilerimizin doldurması rica olunur.',
+  2025, 9, '2025-09-01 09:00:00', 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Bolumler (ID, FormID, BolumAdi, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000052', '5a1e0000-0000-4000-8015-000200000051', 'Aile bilgileri', 1, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000053', '5a1e0000-0000-4000-8015-000200000052', 'Öğrencinin hobileri nelerdir?', NULL,
+  '5a1e0000-0000-4000-8015-000200000041', 1, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000054', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci kiminle yaşıyor?', NULL,
+  '5a1e0000-0000-4000-8015-000200000044', 0, 2, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000055', '5a1e0000-0000-4000-8015-000200000054', 'Anne ve babasıyla', 0, NULL, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000056', '5a1e0000-0000-4000-8015-000200000054', 'Diğer', 1, NULL, 2, 0);
