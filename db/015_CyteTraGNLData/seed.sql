@@ -394,3 +394,10 @@ INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, Yani
 INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
  ('5a1e0000-0000-4000-8015-000200000055', '5a1e0000-0000-4000-8015-000200000054', 'Anne ve babasıyla', 0, NULL, 1, 0),
  ('5a1e0000-0000-4000-8015-000200000056', '5a1e0000-0000-4000-8015-000200000054', 'Diğer', 1, NULL, 2, 0);
+-- A candidate-registration group of 2025 with Deneme Öğretmen as its representative and Ayşe
+-- Yıldız as a member (the candidates themselves are GNL-4's GNL_AdayOgrenciler rows).
+INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, EgitimYilID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000061', '9. sınıf kayıt grubu', '5a1e0000-0000-4000-8000-000000000001', 2025);
+INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
+ ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
