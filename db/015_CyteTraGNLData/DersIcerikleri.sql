@@ -165,7 +165,7 @@ BEGIN
   DECLARE i INT DEFAULT 1;
   DECLARE dugum CHAR(36);
   WHILE i <= n DO
-    SET dugum = ExtractValue(TumDugumlerXML, CONCAT('(//@DugumID)[', i, ']'));
+    SET dugum = ExtractValue(TumDugumlerXML, CONCAT('//*[@DugumID][', i, ']/@DugumID'));
     IF LOCATE(CONCAT('"', dugum, '"'), IFNULL(DugumXML, '')) = 0 THEN
       DELETE FROM GNL_DersIcerikDugumleri WHERE GNL_DersIcerikDugumleri.DersIcerikID = DersIcerikID AND GNL_DersIcerikDugumleri.DugumID = dugum;
     END IF;
@@ -174,7 +174,7 @@ BEGIN
   SET n = ExtractValue(IFNULL(DugumXML, ''), 'count(//@DugumID)');
   SET i = 1;
   WHILE i <= n DO
-    SET dugum = ExtractValue(DugumXML, CONCAT('(//@DugumID)[', i, ']'));
+    SET dugum = ExtractValue(DugumXML, CONCAT('//*[@DugumID][', i, ']/@DugumID'));
     IF NOT EXISTS (SELECT 1 FROM GNL_DersIcerikDugumleri X WHERE X.DersIcerikID = DersIcerikID AND X.DugumID = dugum) THEN
       INSERT INTO GNL_DersIcerikDugumleri (DersIcerikDugumID, DersIcerikID, DugumID) VALUES (UUID(), DersIcerikID, dugum);
     END IF;

@@ -52,9 +52,9 @@ BEGIN
     DELETE FROM GNL_OkulDiplomaFormlari WHERE GNL_OkulDiplomaFormlari.OkulID = OkulID AND GNL_OkulDiplomaFormlari.Aktif = 0
       AND LOCATE(GNL_OkulDiplomaFormlari.FormID, FormXML) = 0;
     WHILE i <= n DO
-      SET form = NULLIF(ExtractValue(FormXML, CONCAT('(//FormID)[', i, ']')), '');
+      SET form = NULLIF(ExtractValue(FormXML, CONCAT('//FormID[', i, ']')), '');
       IF form IS NULL THEN
-        SET form = NULLIF(ExtractValue(FormXML, CONCAT('(//@FormID)[', i - ExtractValue(FormXML, 'count(//FormID)'), ']')), '');
+        SET form = NULLIF(ExtractValue(FormXML, CONCAT('//*[@FormID][', i - ExtractValue(FormXML, 'count(//FormID)'), ']/@FormID')), '');
       END IF;
       IF form IS NOT NULL AND NOT EXISTS (SELECT 1 FROM GNL_OkulDiplomaFormlari X WHERE X.OkulID = OkulID AND X.FormID = form) THEN
         INSERT INTO GNL_OkulDiplomaFormlari (OkulDiplomaFormID, OkulID, FormID, Aktif) VALUES (UUID(), OkulID, form, 0);

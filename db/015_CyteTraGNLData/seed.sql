@@ -401,3 +401,24 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
+ (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
+ (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
+ (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
+ (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
+ (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
+ (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
+-- name and class (EtiketParametreleri 4 and 6).
+INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000071', 'A4', 297, 210, '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_EtiketTanimlari (EtiketTanimID, EtiketAciklamasi, OkulID, SatirSayi, SutunSayi, BaslangicX, BaslangicY, EtiketEn, EtiketBoy,
+  DikeyBosluk, YatayBosluk, EtiketKagitBoyutuID, Solvesagbosluk, Ustvealtbosluk, KullanimAlani) VALUES
+ ('5a1e0000-0000-4000-8015-000200000072', 'Öğrenci etiketi', '5a1e0000-0000-4000-8000-000000000001', 7, 3, 5, 10, 64, 38, 2, 3,
+  '5a1e0000-0000-4000-8015-000200000071', 5, 10, 'G');
+INSERT INTO GNL_EtiketDizaynlari (EtiketDizaynID, EtiketTanimID, SatirBilgisi, EtiketParametreID, EtiketFontID, FontBoyutu, KalinMi, EgikMi,
+  AltCizgiliMi, SiraNo) VALUES
+ ('5a1e0000-0000-4000-8015-000200000073', '5a1e0000-0000-4000-8015-000200000072', 'Deneme Lisesi', 0, 1, 10, 1, 0, 0, 1),
+ ('5a1e0000-0000-4000-8015-000200000074', '5a1e0000-0000-4000-8015-000200000072', NULL, 4, 1, 9, 0, 0, 0, 2),
+ ('5a1e0000-0000-4000-8015-000200000075', '5a1e0000-0000-4000-8015-000200000072', NULL, 6, 1, 9, 0, 0, 0, 3);
