@@ -422,3 +422,8 @@ INSERT INTO GNL_EtiketDizaynlari (EtiketDizaynID, EtiketTanimID, SatirBilgisi, E
  ('5a1e0000-0000-4000-8015-000200000073', '5a1e0000-0000-4000-8015-000200000072', 'Deneme Lisesi', 0, 1, 10, 1, 0, 0, 1),
  ('5a1e0000-0000-4000-8015-000200000074', '5a1e0000-0000-4000-8015-000200000072', NULL, 4, 1, 9, 0, 0, 0, 2),
  ('5a1e0000-0000-4000-8015-000200000075', '5a1e0000-0000-4000-8015-000200000072', NULL, 6, 1, 9, 0, 0, 0, 3);
+-- Every seeded student takes the lessons of the student's class (OgrenciDersDAL.sql).
+INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
+  SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
+    FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
+    WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
