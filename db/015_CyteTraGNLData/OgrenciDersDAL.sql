@@ -191,7 +191,7 @@ BEGIN
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemID
-    WHERE OS.SinifID = SinifID AND OD.DersHavuzuID = DersHavuzuID AND OS.OgrenciArsivTurID = 0
+    WHERE OS.SinifID = SinifID AND OD.DersHavuzuID = DersHavuzuID AND OS.OgrenciArsivTurID = 1
     ORDER BY CAST(OOB.Numarasi AS UNSIGNED);
 END //
 

@@ -451,8 +451,8 @@ BEGIN
     ORDER BY D.DersAdi;
 END //
 
--- findOgrencilerBySinifDersID: the students (of the archive type asked, 0 the current ones) of the
--- classes of the listed class lessons who take those lessons, with the lesson.
+-- findOgrencilerBySinifDersID: the students (of the archive type asked) of the
+-- classes of the listed class lessons who take those lessons, with the lesson (1 Normal when none is given).
 CREATE PROCEDURE PRC_GNL_GetOgrencilerBySinifDersID(IN SinifDersXML LONGTEXT, IN DersYiliID CHAR(36), IN OgrenciArsivTurID INT)
 BEGIN
   DECLARE n INT DEFAULT ExtractValue(IFNULL(SinifDersXML, ''), 'count(//ID)');
@@ -474,7 +474,7 @@ BEGIN
     INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
     INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-    WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 0)
+    WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 1)
       AND (NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID)
            OR EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID))
     ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
@@ -506,7 +506,7 @@ BEGIN
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
     LEFT JOIN GNL_Kisiler VK ON VK.KisiID = (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OS.OgrenciID
                                               ORDER BY OY.Veli DESC LIMIT 1)
-    WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 0)
+    WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTurID, 1)
       AND (NOT EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID)
            OR EXISTS (SELECT 1 FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = OS.OgrenciSeviyeID AND OD.DersHavuzuID = SD.DersHavuzuID))
     ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
