@@ -442,3 +442,90 @@ INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
 INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
  ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
   'GÖR-9', 'GÖR', 11, 2, 1, 5);
+-- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
+-- An announcement and a news item of the head, sent to the school's heads, teachers, students
+-- and parents (Roller 5,7,8,9); the news item read by the head.
+INSERT INTO GNL_Duyurular (DuyuruId, Baslik, Mesaj, Aktif, GonderenKisiId, GondermeTarihi, Roller) VALUES
+ ('5a1e0000-0000-4000-8015-000200000001', 'Veli toplantısı', '<p>Veli toplantısı 15 Ekim Çarşamba saat 17.00''de yapılacaktır.</p>', 1,
+  '5a1e0000-0000-4000-8000-000000000101', '2025-10-06 09:00:00', '5,7,8,9');
+INSERT INTO GNL_DuyuruOkullari (DuyuruOkulId, DuyuruId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000002', '5a1e0000-0000-4000-8015-000200000001', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_Haberler (HaberID, GonderenKisiId, Baslik, Mesaj, GondermeTarihi, Roller, IsPopUp, IsAuthentication) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', 'Bilim şenliği',
+  '<p>Okulumuzun bilim şenliği 20 Kasım''da bahçede yapılacaktır.</p>', '2025-11-03 10:00:00', '5,7,8,9', 0, 0);
+INSERT INTO GNL_HaberOkullari (HaberOkulId, HaberId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000012', '5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_HaberOnaylari (HaberID, KisiID, OnayTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', '2025-11-03 12:00:00');
+-- The weekly lesson contents' types (IcerikTurID 1 a link, as the weekly programme shows it, 2 a
+-- file) and a link Deneme Öğretmen gave to 9-A's first Monday Matematik hour of 6 October 2025.
+INSERT INTO GNL_HaftalikDersIcerikTurleri (IcerikTurID, IcerikTuru) VALUES (1, 'Bağlantı'), (2, 'Dosya');
+INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, IcerikTurID, Baslik, Aciklama, IcerikAdresi,
+  BaslamaSaati, Aktif, KullaniciID, SonIslemTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',
+  '2025-10-06', 1, 'Kümeler: giriş', 'Kümeler konusuna giriş dersi', 'https://example.org/ders/kumeler', '08:30:00', 1,
+  '5a1e0000-0000-4000-8000-000000000102', '2025-10-03 16:00:00');
+-- The diploma forms of the seeded school's institution type (52); the parameters page links them
+-- to the school the first time it opens.
+INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
+ ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
+-- The student introduction forms' answer types (the codes the form pages switch on) and a form for
+-- parents (role 9) of 2025 with one section, a short-answer and a multiple-choice question.
+INSERT INTO GNL_OgrenciTanimaFormlari_YanitTurleri (ID, YanitTuruAdi, GrupAdi, IsDeleted, Sira, Kod) VALUES
+ ('5a1e0000-0000-4000-8015-000200000041', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
+ ('5a1e0000-0000-4000-8015-000200000042', 'Paragraf', 'Metin', 0, 2, 'paragraf'),
+ ('5a1e0000-0000-4000-8015-000200000043', 'Onay kutuları', 'Seçenek', 0, 3, 'onay_kutulari'),
+ ('5a1e0000-0000-4000-8015-000200000044', 'Çoktan seçmeli', 'Seçenek', 0, 4, 'coktan_secmeli'),
+ ('5a1e0000-0000-4000-8015-000200000045', 'Açılır menü', 'Seçenek', 0, 5, 'acilir_menu'),
+ ('5a1e0000-0000-4000-8015-000200000046', 'Liste metin alanı', 'Seçenek', 0, 6, 'liste_metin_alani'),
+ ('5a1e0000-0000-4000-8015-000200000047', 'Çoktan seçmeli tablosu', 'Tablo', 0, 7, 'coktan_secmeli_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000048', 'Onay kutuları tablosu', 'Tablo', 0, 8, 'onay_kutulari_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000049', 'Tarih', 'Tarih', 0, 9, 'tarih'),
+ ('5a1e0000-0000-4000-8015-00020000004a', 'Saat', 'Tarih', 0, 10, 'saat');
+INSERT INTO GNL_OgrenciTanimaFormlari (ID, FormAdi, FormBasligi, Aciklama, EgitimYiliID, GoruntuleyecekRolID, OlusturmaTarihi, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000051', 'Öğrenci Tanıma Formu', 'Öğrencimizi tanıyalım', 'Velilerimizin doldurması rica olunur.',
+  2025, 9, '2025-09-01 09:00:00', 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Bolumler (ID, FormID, BolumAdi, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000052', '5a1e0000-0000-4000-8015-000200000051', 'Aile bilgileri', 1, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000053', '5a1e0000-0000-4000-8015-000200000052', 'Öğrencinin hobileri nelerdir?', NULL,
+  '5a1e0000-0000-4000-8015-000200000041', 1, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000054', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci kiminle yaşıyor?', NULL,
+  '5a1e0000-0000-4000-8015-000200000044', 0, 2, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000055', '5a1e0000-0000-4000-8015-000200000054', 'Anne ve babasıyla', 0, NULL, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000056', '5a1e0000-0000-4000-8015-000200000054', 'Diğer', 1, NULL, 2, 0);
+-- A candidate-registration group of 2025 with Deneme Öğretmen as its representative and Ayşe
+-- Yıldız as a member (the candidates themselves are GNL-4's GNL_AdayOgrenciler rows).
+INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, EgitimYilID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000061', '9. sınıf kayıt grubu', '5a1e0000-0000-4000-8000-000000000001', 2025);
+INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
+ ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
+ (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
+ (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
+ (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
+ (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
+ (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
+ (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
+-- name and class (EtiketParametreleri 4 and 6).
+INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000071', 'A4', 297, 210, '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_EtiketTanimlari (EtiketTanimID, EtiketAciklamasi, OkulID, SatirSayi, SutunSayi, BaslangicX, BaslangicY, EtiketEn, EtiketBoy,
+  DikeyBosluk, YatayBosluk, EtiketKagitBoyutuID, Solvesagbosluk, Ustvealtbosluk, KullanimAlani) VALUES
+ ('5a1e0000-0000-4000-8015-000200000072', 'Öğrenci etiketi', '5a1e0000-0000-4000-8000-000000000001', 7, 3, 5, 10, 64, 38, 2, 3,
+  '5a1e0000-0000-4000-8015-000200000071', 5, 10, 'G');
+INSERT INTO GNL_EtiketDizaynlari (EtiketDizaynID, EtiketTanimID, SatirBilgisi, EtiketParametreID, EtiketFontID, FontBoyutu, KalinMi, EgikMi,
+  AltCizgiliMi, SiraNo) VALUES
+ ('5a1e0000-0000-4000-8015-000200000073', '5a1e0000-0000-4000-8015-000200000072', 'Deneme Lisesi', 0, 1, 10, 1, 0, 0, 1),
+ ('5a1e0000-0000-4000-8015-000200000074', '5a1e0000-0000-4000-8015-000200000072', NULL, 4, 1, 9, 0, 0, 0, 2),
+ ('5a1e0000-0000-4000-8015-000200000075', '5a1e0000-0000-4000-8015-000200000072', NULL, 6, 1, 9, 0, 0, 0, 3);
+-- Every seeded student takes the lessons of the student's class (OgrenciDersDAL.sql).
+INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
+  SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
+    FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
+    WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
