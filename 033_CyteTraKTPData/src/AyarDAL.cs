@@ -72,6 +72,8 @@ namespace CyteTra.KTP.Data
                 ayarlar.RezervasyonLimiti = Convert.ToInt32(dataRow[FIELD_REZERVASYONLIMITI]);
                 ayarlar.RezervasyonGecerlilikSuresi = Convert.ToInt32(dataRow[FIELD_REZERVASYONGECERLILIKSURESI]);
                 ayarlar.OduncLimitiPersonel = Convert.ToInt32(dataRow[FIELD_ODUNCLIMITIPERSONEL]);
+                ayarlar.CezaLimiti = Convert.ToInt32(dataRow[FIELD_CEZALIMITI]);
+                ayarlar.CezaYasakSuresiGun = Convert.ToInt32(dataRow[FIELD_CEZAYASAKSURESIGUN]);
             }
             return ayarlar;
         }
