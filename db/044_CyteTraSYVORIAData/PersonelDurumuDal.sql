@@ -66,16 +66,18 @@ BEGIN
     ORDER BY V.GorevID;
 END //
 
--- GetOgretmenDurum: the school's teachers per branch (OGT_Branslar): how many there are, how many
--- with each employment kind (OgretmenTurID 1 staff, else contracted / hourly).
+-- GetOgretmenDurum: the school's teachers per branch (OGT_Branslar): how many there are, and per
+-- employment kind (OGT_Ogretmenler.OgretmenTurID, GNL_OgretmenTur): staff (Kadrolu, AsilSayisi) and
+-- the others (VekilSayisi).
 CREATE PROCEDURE PRC_SYVORIA_PersonelDurumOgretmen_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla TINYINT(1))
 BEGIN
   SELECT B.BransID, B.Kodu, B.Brans, COUNT(DISTINCT OG.OgretmenID) AS Mevcut,
-         COUNT(DISTINCT CASE WHEN OG.OgretmenTurID = 1 THEN OG.OgretmenID END) AS AsilSayisi,
-         COUNT(DISTINCT CASE WHEN OG.OgretmenTurID <> 1 THEN OG.OgretmenID END) AS VekilSayisi
+         COUNT(DISTINCT CASE WHEN T.OgretmenTuru = 'Kadrolu' THEN OG.OgretmenID END) AS AsilSayisi,
+         COUNT(DISTINCT CASE WHEN IFNULL(T.OgretmenTuru, '') <> 'Kadrolu' THEN OG.OgretmenID END) AS VekilSayisi
     FROM OGT_OkulOgretmenleri OO
     INNER JOIN OGT_Ogretmenler OG ON OG.OgretmenID = OO.OgretmenID
     INNER JOIN OGT_Branslar B ON B.BransID = OG.BransID
+    LEFT JOIN GNL_OgretmenTur T ON T.OgretmenTurID = OG.OgretmenTurID
     WHERE OO.OkulID = OkulID
     GROUP BY B.BransID, B.Kodu, B.Brans
     ORDER BY B.Brans;
