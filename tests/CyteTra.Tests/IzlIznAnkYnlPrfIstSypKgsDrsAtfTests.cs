@@ -247,7 +247,7 @@ namespace CyteTra.Tests
         {
             DataSet ds = new RubrikTanimDAL().FindRubrikDetay(Okul, DersYili, "", 0, 0, "", DateTime.MinValue, DateTime.MinValue, "");
             DataRow row = ds.Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "Problem Çözme", "Lise 1", "Matematik" }, new[] { row["RubrikAdi"], row["SeviyeAdi"], row["DersAdi"] });
+            Assert.Equal(new object[] { "Problem Çözme", "9. Sınıf", "Matematik" }, new[] { row["RubrikAdi"], row["SeviyeAdi"], row["DersAdi"] });
             DataRow ro = new RubrikOgrenciDAL().FindRubrikSinifOgrenci(Rubrik, Sinif9A, AhmetCelik).Tables[0].Rows[0];
             var degerlendirme = new RubrikDegerlendirmeDAL();
             Assert.Equal(1, degerlendirme.KontrolOgrenciDegerlendirmesi(Rubrik, ro["RubrikOgrenciID"].ToString()));
