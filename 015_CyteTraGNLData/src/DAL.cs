@@ -309,12 +309,14 @@ namespace CyteTra.GNL.Data
         }
 
         /// <summary>
-        /// Adds a SqlParameter typed by SqlDbType rather than DbType, so the command must belong to
-        /// the SqlClient provider, as the commands built through DALDatabase do.
+        /// Adds a parameter of the command's own provider, typed by the DbType that the given
+        /// SqlDbType maps to.
         /// </summary>
         protected virtual void AddInParameter(DbCommand command, string name, SqlDbType dbType, object value)
         {
-            SqlParameter param = new SqlParameter(name, dbType);
+            DbParameter param = command.CreateParameter(); // was new SqlParameter(name, dbType)
+            param.ParameterName = name;
+            param.DbType = new SqlParameter { SqlDbType = dbType }.DbType;
             param.Value = value;
             command.Parameters.Add(param);
         }
@@ -324,7 +326,9 @@ namespace CyteTra.GNL.Data
         /// </summary>
         protected virtual void AddInParameter(DbCommand command, string name, SqlDbType dbType, bool isNullable, object value)
         {
-            SqlParameter param = new SqlParameter(name, dbType);
+            DbParameter param = command.CreateParameter(); // was new SqlParameter(name, dbType)
+            param.ParameterName = name;
+            param.DbType = new SqlParameter { SqlDbType = dbType }.DbType;
             param.Value = value;
             param.IsNullable = isNullable;
             command.Parameters.Add(param);
