@@ -114,7 +114,7 @@ BEGIN
          ED.EtutDurumu, Z.IlkTarih AS EtutTarihi, Z.SonTarih AS EtutBitisTarihi,
          TIME(Z.IlkAn) AS EtutBaslamaSaati, TIME(Z.SonAn) AS EtutBitisSaati
     FROM (SELECT ET.ID, ET.DersID, ET.Konu, ET.OgretmenID, ET.MekanID, ET.EtutTurID, ET.EtutDurumID,
-                 'Kayıtlı' AS Durum, CAST(NULL AS DATETIME) AS IptalTarihi, CAST(NULL AS CHAR(200)) AS IptalEdenAdi,
+                 'Kayıtlı' AS Durum, NULL AS IptalTarihi, NULL AS IptalEdenAdi,
                  EO.DevamsizlikDurumID
             FROM ETUT_EtutOgrenci EO INNER JOIN ETUT_EtutTanimlari ET ON ET.ID = EO.EtutID
             WHERE EO.OgrenciSeviyeID = OgrenciSeviyeID AND ET.DersYiliID = DersYiliID

@@ -2,13 +2,14 @@
 -- states 1 opened, 2 held, 3 not held, 4 cancelled; kinds 1 group, 2 private; slot states 1 open,
 -- 2 closed), the year's time settings (4 study hours a day, 10-minute breaks), Matematik's weekly
 -- limit of 2 sessions, and the institution's time table for the week the database is loaded in and
--- the next one (Monday to Friday, four slots from 15:00; this Friday's last slot closed), with
+-- the next one (every day, as the time-table grid shows whole weeks; four slots from 15:00; this
+-- Friday's last slot closed), with
 -- Deneme Öğretmen closed on this Monday's last slot and the conference hall on this Tuesday's.
 -- Sessions: next Wednesday's Matematik group session of Deneme Öğretmen (two slots, applications
 -- open online, Ahmet Çelik in, Can Doğan left it), this Monday's private Fizik session of Ayşe Yıldız
 -- with Elif Arslan (present), and next Thursday's Kimya session of Mehmet Kaya, cancelled.
 -- Keys 5a1e0000-0000-4000-8022-...; slot keys ...-8022-00000001DDSS (DD the day from this Monday,
--- 00-11, SS the order).
+-- 00-13, SS the order).
 
 INSERT INTO ETUT_EtutDevamDurumlari (ID, DevamDurumu) VALUES (1, 'Devamsız'), (2, 'Geç'), (3, 'Var');
 INSERT INTO ETUT_EtutDurumlari (ID, EtutDurumu) VALUES (1, 'Açıldı'), (2, 'Yapıldı'), (3, 'Yapılmadı'), (4, 'İptal Edildi');
@@ -23,7 +24,7 @@ INSERT INTO ETUT_DersEtutLimit (ID, DersYiliID, DersID, HaftalikLimit, SonIslemK
    2, '5a1e0000-0000-4000-8000-000000000101', NOW());
 
 INSERT INTO ETUT_KurumZamanTablosu (ID, DersYiliID, HaftaNo, Tarih, DersSirasi, BaslamaSaati, BitisSaati, ZamanDurumID)
-WITH RECURSIVE gun(n) AS (SELECT 0 UNION ALL SELECT n + 1 FROM gun WHERE n < 11),
+WITH RECURSIVE gun(n) AS (SELECT 0 UNION ALL SELECT n + 1 FROM gun WHERE n < 13),
      sira(s) AS (SELECT 1 UNION ALL SELECT s + 1 FROM sira WHERE s < 4)
 SELECT CONCAT('5a1e0000-0000-4000-8022-00000001', LPAD(gun.n, 2, '0'), LPAD(sira.s, 2, '0')),
        '5a1e0000-0000-4000-8000-000000000d01',
@@ -33,8 +34,7 @@ SELECT CONCAT('5a1e0000-0000-4000-8022-00000001', LPAD(gun.n, 2, '0'), LPAD(sira
        ADDTIME('15:00:00', SEC_TO_TIME((sira.s - 1) * 50 * 60)),
        ADDTIME('15:40:00', SEC_TO_TIME((sira.s - 1) * 50 * 60)),
        CASE WHEN gun.n = 4 AND sira.s = 4 THEN 2 ELSE 1 END
-  FROM gun CROSS JOIN sira
- WHERE gun.n NOT IN (5, 6);
+  FROM gun CROSS JOIN sira;
 
 INSERT INTO ETUT_OgretmenZamanTablosu (ID, OgretmenID, EtutTanimID, KurumZamanTabloID) VALUES
   ('5a1e0000-0000-4000-8022-000000000301', '5a1e0000-0000-4000-8000-000000000102', NULL, '5a1e0000-0000-4000-8022-000000010004');

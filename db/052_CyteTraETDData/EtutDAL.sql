@@ -1,6 +1,6 @@
 -- EtutDAL (ETD_Etutler): the study sessions of the ETD pages: a teacher, a lesson of the year
 -- (GNL_DersHavuzlari), a classroom (GNL_Derslikler), a topic and a start and end time; a repeated
--- session (Tekrar 1 daily, 2 weekly, 3 monthly, up to EtutBitisTarihi) is saved once per repeat, each
+-- session (Tekrar 1 weekly, 2 monthly, 3 daily, up to EtutBitisTarihi) is saved once per repeat, each
 -- repeat pointing at the first with IlkEtutID. Also the school's study-session settings (messages to
 -- parents, teachers, students and the message template: ETD_TanimlamaAyarlari) and its absence
 -- notice settings (ETUT_DevamsizlikAyarlari, which EtutDAL's own SQL reads). Every procedure EtutDAL

@@ -864,6 +864,18 @@ namespace Telerik.Web.UI
                     header.Cells.Add(cell);
                 }
                 AddItem(header, null, dataBinding);
+                if (AllowFilteringByColumn || (g != null && g.AllowFilteringByColumn))
+                {
+                    // the filter row: a text box per column holding the column's filter value
+                    GridFilteringItem filter = new GridFilteringItem(this) { ID = "flt" };
+                    foreach (GridColumn c in cols)
+                    {
+                        TableCell cell = new GridTableCell { Visible = c.Visible };
+                        cell.Controls.Add(new TextBox { ID = "f" + cols.IndexOf(c), Text = c.CurrentFilterValue });
+                        filter.Cells.Add(cell);
+                    }
+                    AddItem(filter, null, dataBinding);
+                }
             }
             if (IsItemInserted)
             {

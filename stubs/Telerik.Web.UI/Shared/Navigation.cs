@@ -148,11 +148,13 @@ namespace Telerik.Web.UI
         public string DataValueField { get; set; }
         public string DataNavigateUrlField { get; set; }
 
+        private int boundIndex = -1; // a SelectedIndex given before the tabs are bound applies once they are
         public int SelectedIndex
         {
             get { return tabs.FindIndex(t => t.Selected); }
             set
             {
+                if (tabs.Count == 0) boundIndex = value;
                 for (int i = 0; i < tabs.Count; i++) tabs[i].Selected = i == value;
                 RadMultiPage mp = MultiPage;
                 if (mp != null && value >= 0 && value < tabs.Count) mp.SelectedIndex = PageIndexOf(tabs[value], value);
@@ -194,6 +196,7 @@ namespace Telerik.Web.UI
             if (data == null) return;
             foreach (object row in data)
                 tabs.Add(new TabItem { Text = DataHelper.EvalString(row, DataTextField), Value = DataHelper.EvalString(row, DataValueField), NavigateUrl = DataHelper.EvalString(row, DataNavigateUrlField), DataItem = row });
+            if (boundIndex >= 0 && boundIndex < tabs.Count && SelectedIndex < 0) SelectedIndex = boundIndex;
         }
 
         public void RaisePostBackEvent(string eventArgument)

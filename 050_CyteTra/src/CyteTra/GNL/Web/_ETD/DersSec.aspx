@@ -5,6 +5,6 @@
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
-    <uc:Component_Selectors_SeviyeDersSelector ID="ucDersSelect" runat="server" />
+    <uc:Component_Selectors_SeviyeDersSelector ID="ucDersSelect" runat="server" EnablePostBackOnRowClick="false" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
 </asp:Content>

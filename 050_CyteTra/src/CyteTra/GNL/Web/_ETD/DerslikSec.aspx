@@ -4,9 +4,16 @@
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
     <asp:Label ID="lblDerslikBinasi" runat="server" />
-    <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" DataTextField="Aciklama" DataValueField="DerslikBinaID" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
     <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
-    <telerik:RadGrid ID="grdDerslikler" runat="server" OnNeedDataSource="grdDerslikler_NeedDataSource" />
+    <telerik:RadGrid ID="grdDerslikler" runat="server" OnNeedDataSource="grdDerslikler_NeedDataSource">
+        <MasterTableView DataKeyNames="DerslikID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="Kapasite" DataField="Kapasite" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="radCodeBlock1" runat="server" />

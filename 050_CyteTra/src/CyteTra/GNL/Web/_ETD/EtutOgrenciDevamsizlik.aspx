@@ -11,16 +11,30 @@
     <telerik:RadComboBox ID="cmbEtutler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEtutler_SelectedIndexChanged" />
     <gnl:bCheckBox ID="chkSMS" runat="server" />
     <gnl:bCheckBox ID="chkEposta" runat="server" />
-    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdOgrenciler" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
+        <MasterTableView DataKeyNames="OgrenciSeviyeId" AutoGenerateColumns="false">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
+                <telerik:GridBoundColumn UniqueName="DevamDurumu" DataField="DevamDurumu" />
+                <telerik:GridTemplateColumn UniqueName="DevamGiris">
                     <ItemTemplate>
-                        <telerik:RadComboBox ID="cmbDevamsizlik" runat="server" />
-                        <asp:Literal ID="ltrDevam" runat="server" />
-                        <telerik:RadTextBox ID="txtAciklama" runat="server" />
+                        <telerik:RadComboBox ID="cmbDevamsizlik" runat="server" DataTextField="Kod" DataValueField="KodID" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="DevamGoster">
+                    <ItemTemplate>
+                        <asp:Literal ID="ltrDevam" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="DevamAciklama" DataField="DevamDurumuAdi" Visible="false" />
+                <telerik:GridTemplateColumn UniqueName="AciklamaGiris">
+                    <ItemTemplate>
+                        <telerik:RadTextBox ID="txtAciklama" runat="server" Text='<%# Eval("Aciklama") %>' />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="AciklamaGoster" DataField="Aciklama" Visible="false" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>

@@ -16,7 +16,14 @@
     <telerik:RadDateTimePicker ID="dtpBitis" runat="server" />
     <gnl:bPanel ID="pnlTekrarlama" runat="server" />
     <gnl:bLabel ID="lblTekrar" runat="server" />
-    <telerik:RadComboBox ID="cmbTekrarTur" runat="server" />
+    <telerik:RadComboBox ID="cmbTekrarTur" runat="server">
+        <Items>
+            <telerik:RadComboBoxItem Value="0" />
+            <telerik:RadComboBoxItem Value="1" />
+            <telerik:RadComboBoxItem Value="2" />
+            <telerik:RadComboBoxItem Value="3" />
+        </Items>
+    </telerik:RadComboBox>
     <gnl:bLabel ID="lblTekrarBitisTarihi" runat="server" />
     <telerik:RadDatePicker ID="dtpEtutBitisTarihi" runat="server" />
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
@@ -31,7 +38,7 @@
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bGrid ID="planGrid" runat="server" />
     <gnl:bPanel ID="pnlEtutler" runat="server" />
-    <telerik:RadScheduler ID="schEtut" runat="server" OnNavigationComplete="schEtut_NavigationComplete" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
+    <telerik:RadScheduler ID="schEtut" runat="server" DataKeyField="EtutID" DataStartField="BaslangicZamani" DataEndField="BitisZamani" DataSubjectField="Baslik" OnNavigationComplete="schEtut_NavigationComplete" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
     <telerik:RadGrid ID="raporgrid" runat="server" OnNeedDataSource="raporgrid_NeedDataSource">
         <MasterTableView>
             <Columns>

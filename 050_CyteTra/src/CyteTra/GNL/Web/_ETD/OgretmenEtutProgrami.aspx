@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <gnl:bPanel ID="pnlEtutler" runat="server" />
-    <telerik:RadScheduler ID="schEtut" runat="server" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
+    <telerik:RadScheduler ID="schEtut" runat="server" DataKeyField="EtutID" DataStartField="BaslangicZamani" DataEndField="BitisZamani" DataSubjectField="Baslik" OnAppointmentContextMenuItemClicked="schEtut_AppointmentContextMenuItemClicked" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndOgretmenSec" runat="server" />
     <telerik:RadWindow ID="wndOgrenciKayit" runat="server" />

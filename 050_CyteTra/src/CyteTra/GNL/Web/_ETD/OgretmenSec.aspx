@@ -7,6 +7,13 @@
     <div id="lblselectedchar" runat="server"></div>
     <telerik:RadButton ID="btnIptal" runat="server" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
-    <telerik:RadGrid ID="grdOgretmenler" runat="server" OnNeedDataSource="grdOgretmenler_NeedDataSource" />
+    <telerik:RadGrid ID="grdOgretmenler" runat="server" OnNeedDataSource="grdOgretmenler_NeedDataSource">
+        <MasterTableView DataKeyNames="OgretmenID" AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <telerik:GridBoundColumn UniqueName="Brans" DataField="Brans" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadWindowManager ID="RAW" runat="server" />
 </asp:Content>

@@ -2,9 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="pnlMesaj" runat="server" />
     <asp:Literal ID="ltMesaj" runat="server" />
-    <asp:LinkButton ID="tabKurum" runat="server" />
-    <asp:LinkButton ID="tabOgretmen" runat="server" />
-    <asp:LinkButton ID="tabMekan" runat="server" />
+    <asp:LinkButton ID="tabKurum" runat="server" CommandArgument="kurum" OnCommand="Sekme_Command" />
+    <asp:LinkButton ID="tabOgretmen" runat="server" CommandArgument="ogretmen" OnCommand="Sekme_Command" />
+    <asp:LinkButton ID="tabMekan" runat="server" CommandArgument="mekan" OnCommand="Sekme_Command" />
     <asp:Panel ID="pnlPickerOgretmen" runat="server" />
     <asp:DropDownList ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
     <asp:Panel ID="pnlPickerMekan" runat="server" />

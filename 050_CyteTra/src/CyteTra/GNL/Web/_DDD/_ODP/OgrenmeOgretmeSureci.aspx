@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bLabel ID="lblInfo" runat="server" />
     <asp:HiddenField ID="hdnSelectedType" runat="server" />
-    <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" />
+    <telerik:RadTabStrip ID="ts" runat="server" AutoPostBack="true" OnTabClick="ts_TabClick" DataTextField="SurecTurAciklamasi" DataValueField="SurecTurID" SelectedIndex="0" />
     <telerik:RadEditor ID="edtNot" runat="server" />
     <telerik:RadButton ID="btnNotKaydet" runat="server" OnClick="btnNotKaydet_Click" />
     <telerik:RadButton ID="btnNotTemizle" runat="server" />
@@ -18,12 +18,29 @@
     <telerik:RadButton ID="btnExit" runat="server" />
     <div id="divIcerikTuru" runat="server"></div>
     <div id="icerikTuru" runat="server"></div>
-    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
+        <Items>
+            <telerik:RadComboBoxItem Value="1" Text="Not" />
+            <telerik:RadComboBoxItem Value="2" Text="Resim" />
+            <telerik:RadComboBoxItem Value="3" Text="Web Adresi" />
+            <telerik:RadComboBoxItem Value="4" Text="Etkinlik" />
+        </Items>
+    </telerik:RadComboBox>
     <div id="divIcerikTanimi" runat="server"></div>
     <div id="icerikAciklama" runat="server"></div>
     <telerik:RadTextBox ID="txtIcerikAciklamasi" runat="server" />
     <div id="divEtkinlikler" runat="server"></div>
-    <telerik:RadGrid ID="grdEtkinlikler" runat="server" OnItemCommand="grdEtkinlikler_ItemCommand" OnNeedDataSource="grdEtkinlikler_NeedDataSource" OnPreRender="grdEtkinlikler_PreRender" />
+    <telerik:RadGrid ID="grdEtkinlikler" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemCommand="grdEtkinlikler_ItemCommand" OnNeedDataSource="grdEtkinlikler_NeedDataSource" OnPreRender="grdEtkinlikler_PreRender">
+        <ClientSettings><Selecting AllowRowSelect="true" /></ClientSettings>
+        <MasterTableView DataKeyNames="EtkinlikID">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+                <telerik:GridBoundColumn UniqueName="Kodu" DataField="Kodu" />
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridBoundColumn UniqueName="EtkinlikTurAciklama" DataField="EtkinlikTurAciklama" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <div id="divUrl" runat="server"></div>
     <telerik:RadTextBox ID="txtUrl" runat="server" />
     <div id="divResim" runat="server"></div>
