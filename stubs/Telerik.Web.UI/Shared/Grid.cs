@@ -1312,6 +1312,7 @@ namespace Telerik.Web.UI
         internal void Export(GridTableView view, string contentType, string extension)
         {
             if (ExportSettings.IgnorePaging && view.AllowPagingResolved) { view.AllowPaging = false; view.Rebind(); }
+            else if (NeedDataSource != null) view.Rebind(); // an export binds the grid anew from its data source
             GridExportingEventArgs ge;
             using (System.IO.StringWriter sw = new System.IO.StringWriter())
             {

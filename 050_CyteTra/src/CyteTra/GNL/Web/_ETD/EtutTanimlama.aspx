@@ -32,8 +32,8 @@
     <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <asp:HiddenField ID="hdAction" runat="server" />
     <gnl:bPanel ID="pnlListeler" runat="server" />
-    <telerik:RadButton ID="btnRapor1" runat="server" />
-    <telerik:RadButton ID="btnRapor3" runat="server" />
+    <telerik:RadButton ID="btnRapor1" runat="server" CommandArgument="r1" OnClick="GetRapor" />
+    <telerik:RadButton ID="btnRapor3" runat="server" CommandArgument="r3" OnClick="GetRapor" />
     <div id="ContentDiv" runat="server"></div>
     <gnl:bPanel ID="BPanel1" runat="server" />
     <gnl:bGrid ID="planGrid" runat="server" />
