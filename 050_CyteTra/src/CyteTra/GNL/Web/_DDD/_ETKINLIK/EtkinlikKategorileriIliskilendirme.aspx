@@ -1,13 +1,25 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikKategorileriIliskilendirme" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" />
-    <asp:Panel ID="pnlTanim" runat="server" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_OnClick" />
+    <asp:Panel ID="pnlTanim" runat="server" Visible="false">
+        <telerik:RadTextBox ID="txtAciklama" runat="server" />
+        <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_OnClick" />
+        <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" />
+    </asp:Panel>
     <asp:HiddenField ID="hfEtkinlikKategoriTanimID" runat="server" />
-    <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadButton ID="btnTanimIptal" runat="server" />
-    <telerik:RadGrid ID="grdEtkinlikKategorileri" runat="server" OnItemDataBound="grdEtkinlikKategorileri_ItemDataBound" OnItemCommand="grdEtkinlikKategorileri_ItemCommand" OnNeedDataSource="grdEtkinlikKategorileri_NeedDataSource" OnPreRender="grdEtkinlikKategorileri_PreRender" />
+    <telerik:RadGrid ID="grdEtkinlikKategorileri" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdEtkinlikKategorileri_ItemDataBound" OnItemCommand="grdEtkinlikKategorileri_ItemCommand" OnNeedDataSource="grdEtkinlikKategorileri_NeedDataSource" OnPreRender="grdEtkinlikKategorileri_PreRender">
+        <MasterTableView DataKeyNames="EtkinlikKategoriID">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+                <telerik:GridTemplateColumn UniqueName="Sira" />
+                <telerik:GridBoundColumn UniqueName="EtkinlikKategoriTanimID" DataField="EtkinlikKategoriTanimID" Display="false" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" />
+                <telerik:GridBoundColumn UniqueName="EtkinlikKategoriTanimAciklamasi" DataField="EtkinlikKategoriTanimAciklamasi" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />

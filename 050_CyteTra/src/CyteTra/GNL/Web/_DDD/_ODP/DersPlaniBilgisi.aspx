@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lblSuccess" runat="server" />
     <gnl:bLabel ID="lblError" runat="server" />
     <div id="sd" runat="server"></div>
-    <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbDersHavuzu" runat="server" Width="100%" AutoPostBack="true" OnSelectedIndexChanged="cmbDersHavuzu_SelectedIndexChanged" />
     <img id="btnDersPlaniSearch" runat="server" />
     <div id="knAdi" runat="server"></div>
     <telerik:RadComboBox ID="cmbKonular" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbKonular_SelectedIndexChanged" />

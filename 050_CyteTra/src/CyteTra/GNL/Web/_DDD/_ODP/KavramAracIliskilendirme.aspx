@@ -1,13 +1,24 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ODP.KavramAracIliskilendirme" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="lblError" runat="server" />
-    <telerik:RadButton ID="btnYeni" runat="server" />
-    <asp:Panel ID="pnlTanim" runat="server" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_OnClick" />
+    <asp:Panel ID="pnlTanim" runat="server" Visible="false">
+        <telerik:RadTextBox ID="txtAciklama" runat="server" />
+        <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_OnClick" />
+        <telerik:RadButton ID="btnTanimIptal" runat="server" OnClick="btnTanimIptal_OnClick" />
+    </asp:Panel>
     <asp:HiddenField ID="hfKavramAracTanimID" runat="server" />
-    <telerik:RadTextBox ID="txtAciklama" runat="server" />
-    <telerik:RadButton ID="btnKaydet" runat="server" />
-    <telerik:RadButton ID="btnTanimIptal" runat="server" />
-    <telerik:RadGrid ID="grdKavramVeAracTanimlari" runat="server" OnItemDataBound="grdKavramVeAracTanimlari_ItemDataBound" OnItemCommand="grdKavramVeAracTanimlari_ItemCommand" OnNeedDataSource="grdKavramVeAracTanimlari_NeedDataSource" OnPreRender="grdKavramVeAracTanimlari_PreRender" />
+    <telerik:RadGrid ID="grdKavramVeAracTanimlari" runat="server" AllowFilteringByColumn="true" AutoGenerateColumns="false" OnItemDataBound="grdKavramVeAracTanimlari_ItemDataBound" OnItemCommand="grdKavramVeAracTanimlari_ItemCommand" OnNeedDataSource="grdKavramVeAracTanimlari_NeedDataSource" OnPreRender="grdKavramVeAracTanimlari_PreRender">
+        <MasterTableView DataKeyNames="KavramAracTanimID,KavramAracID">
+            <Columns>
+                <telerik:GridClientSelectColumn UniqueName="Sec" />
+                <telerik:GridTemplateColumn UniqueName="Sira" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Delete" />
+                <telerik:GridBoundColumn UniqueName="KavramAracTanimAciklamasi" DataField="KavramAracTanimAciklamasi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
     <telerik:RadCodeBlock ID="rcb" runat="server" />
