@@ -89,7 +89,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
     private bool IsKurssis
     {
-        get { return CurrentUser.OkulTuru == OkulTuruTipleri.KursIs; }
+        get { return CurrentUser.OkulTuru == KurumTurleri.KursIs; } // was OkulTuruTipleri.KursIs
     }
 
     protected void Page_Load(object sender, EventArgs e)
@@ -299,7 +299,7 @@ public partial class _GNL_DevamsizlikEsnek_mn : ReportMainPage
 
         if (dsOgrenci.Tables[0].Rows.Count == 0 ||
             (OgrenciFihrist1.isOnlyAnaSinifi && dsOgrenci.Tables[0].Rows.Count > 0 &&
-                    (int)dsOgrenci.Tables[0].Rows[0]["SeviyeID"] != (int)Seviye.Anasinifi))
+                    (int)dsOgrenci.Tables[0].Rows[0]["SeviyeID"] != (int)Seviyeler.AnaSinifi)) // was (int)Seviye.Anasinifi
         {
             OgrenciNumarasiBCustomValidator.IsValid = false;
             OgrenciNumarasiBCustomValidator.ErrorMessage = string.Format(
