@@ -158,7 +158,7 @@ public partial class _GNL_BinaKullanimi_mn : MainPage
         BinaKullanimiBGrid.ClientSettings.Scrolling.ScrollBarWidth = Unit.Pixel(50);
 
         BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaKullanimi_mn_KullanimSekli", "", "MekanTuru", "MekanTuru", true, Unit.Percentage(55)); // was bGridColumnType.Tile
-        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BinaKullanimi_mn_KullanimSekli_Sayisi", "", "MekanSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Free
+        BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.Template, "BinaKullanimi_mn_KullanimSekli_Sayisi", "", "MekanSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Free
         BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "BinaKullanimID", "BinaKullanimID", false, Unit.Percentage(0)); // was bGridColumnType.Tile
         BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MekanSayisi", "MekanSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Tile
         BinaKullanimiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "MekanTurID", "MekanTurID", false, Unit.Percentage(0)); // was bGridColumnType.Tile

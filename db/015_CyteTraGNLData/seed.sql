@@ -340,3 +340,39 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000821', 1, 82.50, 81.00, 84.25, 83.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
+
+-- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
+-- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
+-- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
+INSERT INTO GNL_Binalar (BinaID, KurumID, BinaDurumID, BinaMulkiyetID, KiraDurumuID, IsinmaTurID, YakitTurID,
+  BinaAciklamasi, HizmeteGirisTarihi, BinaM2, BahceM2, YapimTarihi, BinaYapimSekilID, BinaTipID, BinaProjeli,
+  BinaProjeNo, ElektrikProjeli, SuProjeli, KatSayisi, ArsaM2, ArsaTapulu, ArsaMevkisi, ArsaTapuAda, ArsaTapuPafta,
+  ArsaTapuParsel, ArsaAlimSekilID, ArsaTevhitIfrazi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001001', '5a1e0000-0000-4000-8000-0000000000a1', 1, 3, 2, 1, 0,
+  'Ana bina', '1998-09-01', 2400, 1500, '1997-06-30', 1, 1, 1, 'P-1997-041', 1, 1, 3, 5200, 1, 'Kızılay',
+  '1204', '32', '7', 3, 0);
+
+-- The interim report card (AraKarneTanimlari): Matematik of level 9 with two score categories,
+-- a marking period, two skills, three marks and a comment period; Ahmet Çelik's marks and his
+-- teacher's comment in it.
+INSERT INTO GNL_AraKarneDersleri (AraKarneDersID, DersAdi, DersAdiTR, SeviyeID, DersSabitID) VALUES
+ ('5a1e0000-0000-4000-8015-000000001101', 'Mathematics', 'Matematik', 11, 201);
+INSERT INTO GNL_AraKarneDersPuanKategorileri (AraKarnePuanKategoriID, AraKarneDersID, PuanKategoriAciklama, PuanKategoriAciklamaTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001111', '5a1e0000-0000-4000-8015-000000001101', 'Numbers', 'Sayılar', 1),
+ ('5a1e0000-0000-4000-8015-000000001112', '5a1e0000-0000-4000-8015-000000001101', 'Geometry', 'Geometri', 2);
+INSERT INTO GNL_AraKarneDersDonemleri (AraKarneDersDonemID, AraKarneDersID, SeviyeID, AraKarnePuanKategoriID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001101', 11, '5a1e0000-0000-4000-8015-000000001111', 'November', 'Kasım', 1);
+INSERT INTO GNL_AraKarneDersYetenekleri (AraKarneDersYetenekID, AraKarneDersID, SeviyeID, YetenekAciklama, YetenekAciklamaTR, AraKarnePuanKategoriID, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001101', 11, 'Solves equations', 'Denklem çözer', '5a1e0000-0000-4000-8015-000000001111', 1),
+ ('5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001101', 11, 'Uses fractions', 'Kesirleri kullanır', '5a1e0000-0000-4000-8015-000000001111', 2);
+INSERT INTO GNL_AraKarneDersPuanTurleri (AraKarneDersPuanTurID, AraKarneDersID, PuanTuruAciklama, PuanTuruAciklamaKisa, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001141', '5a1e0000-0000-4000-8015-000000001101', 'Excellent', 'E', 1),
+ ('5a1e0000-0000-4000-8015-000000001142', '5a1e0000-0000-4000-8015-000000001101', 'Good', 'G', 2),
+ ('5a1e0000-0000-4000-8015-000000001143', '5a1e0000-0000-4000-8015-000000001101', 'Needs practice', 'N', 3);
+INSERT INTO GNL_AraKarneGorusDonemleri (AraKarneGorusDonemID, AraKarneDersID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001151', '5a1e0000-0000-4000-8015-000000001101', 'First term', '1. Dönem', 1);
+INSERT INTO GNL_AraKarneOgrenci (AraKarneOgrenciID, OgrenciSeviyeID, EgitimYiliID, AraKarneDersID, AraKarneDersYetenekID, AraKarneDersDonemID, AraKarneDersPuanTurID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001161', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001141', '2025-11-20'),
+ ('5a1e0000-0000-4000-8015-000000001162', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001142', '2025-11-20');
+INSERT INTO GNL_AraKarneGorusleri (AraKarneGorusID, OgrenciSeviyeID, AraKarneDersID, EgitimYiliID, AraKarneGorusDonemID, Aciklama, OkulOgretmenID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001171', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-000000001101', 2025, '5a1e0000-0000-4000-8015-000000001151', 'Derse katılımı çok iyi.', '5a1e0000-0000-4000-8000-000000000102', '2025-11-20');
