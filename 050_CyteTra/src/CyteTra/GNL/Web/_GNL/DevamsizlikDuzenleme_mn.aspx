@@ -2,7 +2,12 @@
 <%@ Register Src="~/Component/OgrenciSiralamaAnahtar.ascx" TagPrefix="uc" TagName="Component_OgrenciSiralamaAnahtar" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="BActionBar1" runat="server" />
-    <gnl:bCheckBoxList ID="BCheckBoxList1" runat="server" />
+    <gnl:bCheckBoxList ID="BCheckBoxList1" runat="server">
+        <asp:ListItem Value="1" />
+        <asp:ListItem Value="2" />
+        <asp:ListItem Value="3" />
+        <asp:ListItem Value="4" />
+    </gnl:bCheckBoxList>
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />

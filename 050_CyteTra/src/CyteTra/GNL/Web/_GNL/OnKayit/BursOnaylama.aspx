@@ -2,7 +2,12 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelHata" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <telerik:RadContextMenu ID="RadContextMenu_OnaylamaMenuleri" runat="server" OnItemClick="RadContextMenu_OnaylamaMenuleri_ItemClick" />
+    <telerik:RadContextMenu ID="RadContextMenu_OnaylamaMenuleri" runat="server" OnItemClick="RadContextMenu_OnaylamaMenuleri_ItemClick">
+        <Items>
+            <telerik:RadMenuItem ID="BursSonucuEkle" Text="Burs Sonucu Ekle" />
+            <telerik:RadMenuItem ID="BursKazanamadi" Text="Burs Kazanamadı" />
+        </Items>
+    </telerik:RadContextMenu>
     <telerik:RadGrid ID="RadGrid_Burs_Basvurulari" runat="server" OnNeedDataSource="RadGrid_Burs_Basvurulari_NeedDataSource" OnPageIndexChanged="RadGrid_Burs_Basvurulari_PageIndexChanged" OnSelectedIndexChanged="RadGrid_Burs_Basvurulari_SelectedIndexChanged" OnItemDataBound="RadGrid_Burs_Basvurulari_ItemDataBound" />
     <telerik:RadTextBox ID="RadTextBox_SonucAciklamasi" runat="server" />
     <telerik:RadWindow ID="RadWindow_Popup" runat="server" />
