@@ -1,6 +1,6 @@
 -- KaraListeDAL (GNL_KaraListe): students put on the black list (by GonderenID, for SebepID, on
--- Tarih; Durumu: still listed). Every procedure the DAL names (delete and get are the base
--- class's, by KaraListeID).
+-- Tarih; Durumu: still listed). Every procedure the DAL names (its delete and get name none: the
+-- base class's generic ones).
 
 CREATE TABLE IF NOT EXISTS GNL_KaraListe (
   KaraListeID CHAR(36) NOT NULL PRIMARY KEY,
