@@ -11,6 +11,12 @@ namespace CyteTra.DDD.Enumeration
         [Description("OgrenciOgrenmeOgretmeSureciIcerikTurleri_Bilgi")]
         Bilgi = 1,
         [Description("OgrenciOgrenmeOgretmeSureciIcerikTurleri_Formasyon")]
-        Formasyon = 2
+        Formasyon = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("OgrenciOgrenmeOgretmeSureciIcerikTurleri_Notlar")]
+        Notlar = 3,
+        [Description("OgrenciOgrenmeOgretmeSureciIcerikTurleri_Yorumlar")]
+        Yorumlar = 4
     }
 }

@@ -30,6 +30,15 @@ namespace CyteTra.OD.Enumeration
         Sayısal = 100,
         EşitAğırlık = 101,
         Sözel = 102,
-        Dil = 103
+        Dil = 103,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        ARATEST = 104,
+        DENEME = 105,
+        PERFORMANS = 106,
+        SINAV = 107,
+        PROVA = 108,
+        YOKDIL = 109,
+        CITS = 110
     }
 }

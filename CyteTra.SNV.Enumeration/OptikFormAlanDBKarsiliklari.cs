@@ -29,6 +29,32 @@ namespace CyteTra.SNV.Enumeration
         Numara = 6,
         [Description("OptikFormAlanDBKarsiliklari_YetistirmeKursuAciklamasi")]
         [Category("YetistirmeKursuAciklamasi")]
-        YetistirmeKursuAciklamasi = 7
+        YetistirmeKursuAciklamasi = 7,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("OptikFormAlanDBKarsiliklari_Baslik")]
+        [Category("Baslik")]
+        Baslik = 8,
+        [Description("OptikFormAlanDBKarsiliklari_AlriniaKodu")]
+        [Category("AlriniaKodu")]
+        AlriniaKodu = 9,
+        [Description("OptikFormAlanDBKarsiliklari_Sinif")]
+        [Category("Sinif")]
+        Sinif = 10,
+        [Description("OptikFormAlanDBKarsiliklari_Sube")]
+        [Category("Sube")]
+        Sube = 11,
+        [Description("OptikFormAlanDBKarsiliklari_Sinav")]
+        [Category("Sinav")]
+        Sinav = 12,
+        [Description("OptikFormAlanDBKarsiliklari_SinifSube")]
+        [Category("SinifSube")]
+        SinifSube = 13,
+        [Description("OptikFormAlanDBKarsiliklari_Sinav_Sinif_Sube")]
+        [Category("Sinav_Sinif_Sube")]
+        Sinav_Sinif_Sube = 14,
+        [Description("OptikFormAlanDBKarsiliklari_Valid")]
+        [Category("Valid")]
+        Valid = 15
     }
 }

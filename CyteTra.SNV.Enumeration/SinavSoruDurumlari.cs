@@ -8,6 +8,13 @@ namespace CyteTra.SNV.Enumeration
     {
         IptalTamDogru = 1,
         IptalTamYanlis = 2,
-        HerkeseDogru = 3
+        HerkeseDogru = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Iptal = 4,
+        // 0 for a question with no state stored, as the other "unknown" members of the project.
+        Bilinmiyor = 0,
+        Kontrol = 5,
+        GzAr = 6
     }
 }

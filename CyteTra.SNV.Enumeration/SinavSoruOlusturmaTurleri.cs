@@ -7,6 +7,10 @@ namespace CyteTra.SNV.Enumeration
     public enum SinavSoruOlusturmaTurleri
     {
         Btl_Soru = 1,
-        DerslerAraliklariVeKonulariSec = 2
+        DerslerAraliklariVeKonulariSec = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Hepsi = 3,
+        OdevTest = 4
     }
 }

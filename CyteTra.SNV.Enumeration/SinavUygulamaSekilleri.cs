@@ -12,6 +12,15 @@ namespace CyteTra.SNV.Enumeration
         Online = 2,
         YaziliKlasik = 3,
         Elektronik = 4,
-        CEVAP_KITAPCIGI_UZERINDEN = 5
+        CEVAP_KITAPCIGI_UZERINDEN = 5,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        CevrimiciSifirdaCevaplari = 6,
+        SifirdaCevaplari = 7,
+        OgrenciVeVeliTarafindanCozulen = 8,
+        teogvsbk = 9,
+        ElleGiris = 10,
+        NotGirisiHsinav = 11,
+        Dershane = 12
     }
 }

@@ -32,7 +32,10 @@ namespace CyteTra.SB.Business
         {
             DugumunBagliOlduguOkulDersIdDegerineBagliTumOgretimProgramlari = 1,
             OkulDersIdDegerineBagliTumOgretimProgramlari,
-            SecilenSeviyedekiTumOgretimProgramlari
+            SecilenSeviyedekiTumOgretimProgramlari,
+            // Members that pages name and no member above means, numbered after the last one (the
+            // code shows no value for them).
+            ByDersGruplari = 4
         }
 
 

@@ -32,8 +32,9 @@ namespace CyteTra.GNL.UI.Web
     {
        
        /// <summary>
-       /// The values are not contiguous, and each name belongs to exactly one of the groups tested
-       /// by IsNot, IsPuan, IsDecimalPuan and IsDecimalPuan4; the integer value itself is sent to
+       /// The values are not contiguous, and each name but the text formats at the end belongs to
+       /// exactly one of the groups tested by IsNot, IsPuan, IsDecimalPuan and IsDecimalPuan4; the
+       /// integer value itself is sent to
        /// the client as tf, so renumbering a member changes what the script receives.
        /// </summary>
        public enum FormatType 
@@ -56,7 +57,14 @@ namespace CyteTra.GNL.UI.Web
             DecimalPuan4=20,
             DecimalPuanR4=21,
             DecimalPuanRM4=22,
-            DecimalPuanG4=23
+            DecimalPuanG4=23,
+
+            // Text formats that pages name; they belong to none of the four groups.
+            ShortString = 24,
+            WordNote = 25,
+            String_ABCD = 26,
+            String = 27,
+            Hidden = 28
        }
 
         #region properties
@@ -123,8 +131,8 @@ namespace CyteTra.GNL.UI.Web
                 }
                 else
                 {
-                    // Reached only by a format value outside the sixteen named members, since the
-                    // four groups cover all of them.
+                    // Reached by the text formats (ShortString, WordNote, String_ABCD, String,
+                    // Hidden), which belong to none of the four groups, so their text is kept.
                     base.Text = value;
                 }
             }

@@ -11,6 +11,9 @@ namespace CyteTra.GNL.Data
         OzelPelsaRiaBursu = 1,
         [Description("Ixrebex Vakfı Bursu")]
         IxrebexVakfiBursu = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Okul = 3
 
     }
 }

@@ -50,7 +50,10 @@ namespace CyteTra.KLS.Report
         //--------
         MuzikNotFisi = 12,
         MuzikNotCizelgesi = 13,
-        MuzikNotCizelgesiWF = 14
+        MuzikNotCizelgesiWF = 14,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        OgretmenNotCizelgesiFoto = 15
     }
 
     /// <summary>

@@ -644,7 +644,10 @@ namespace CyteTra.SNV.Business
             ASCII = 0,
             Unicode = 1,
             UTF7 = 2,
-            UTF8 = 3
+            UTF8 = 3,
+            // Members that pages name and no member above means, numbered after the last one (the
+            // code shows no value for them).
+            ISO8859_9_TURKCE = 4
         }
 
         /// <summary>
@@ -2634,7 +2637,7 @@ namespace CyteTra.SNV.Business
         }
 
         /// <summary>
-        /// Only the four EncodingType values are handled; encode stays null for any other value.
+        /// Only the EncodingType values are handled; encode stays null for any other value.
         /// </summary>
         public static string ByteArrayToString(byte[] arr, SinavOgrenciSoruCevaplariBLL.EncodingType encodingType)
         {
@@ -2655,6 +2658,9 @@ namespace CyteTra.SNV.Business
 
                 case EncodingType.UTF8:
                     encode = Encoding.UTF8;
+                    break;
+                case EncodingType.ISO8859_9_TURKCE:
+                    encode = Encoding.GetEncoding("iso-8859-9");
                     break;
             }
 
@@ -2686,6 +2692,9 @@ namespace CyteTra.SNV.Business
 
                 case EncodingType.UTF8:
                     encode = Encoding.UTF8;
+                    break;
+                case EncodingType.ISO8859_9_TURKCE:
+                    encode = Encoding.GetEncoding("iso-8859-9");
                     break;
             }
 

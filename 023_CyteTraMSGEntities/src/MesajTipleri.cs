@@ -27,6 +27,17 @@ namespace CyteTra.MSG.Entities
        [Description("MesajTipleri_OgrenciyeOzelMesaj")]
         OgrenciyeOzelMesaj=7,
        [Description("MesajTipleri_OlcmeDegerlendirmeGorevlilerineDuyuru")]
-        OlcmeDegerlendirmeGorevlilerineDuyuru=8
+        OlcmeDegerlendirmeGorevlilerineDuyuru=8,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("MesajTipleri_OlcmeDegerlendirmeSinavOncesi")]
+        OlcmeDegerlendirmeSinavOncesi = 9,
+        [Description("MesajTipleri_DegerlendirmeDuyurusu")]
+        DegerlendirmeDuyurusu = 10,
+        [Description("MesajTipleri_Serbest")]
+        Serbest = 11,
+        // 0 is the "none chosen" item that the announcement page lists first (value "0").
+        [Description("MesajTipleri_Secilmedi")]
+        Secilmedi = 0
     }
 }

@@ -13,5 +13,9 @@ namespace CyteTra.RHB.Entities
 		[Description("Rehberlik_GorusmeSonuclari_GorusmeYapildi")]Yapıldı = 2,
 		[Description("Rehberlik_GorusmeSonuclari_GorusmeIptalEdildi")]İptal = 3,
 		[Description("Rehberlik_GorusmeSonuclari_IdareyeSevk")]İdareyeSevk = 4,
+		// Members that pages name and no member above means, numbered after the last one (the
+		// code shows no value for them).
+		BasariRehberlikServisine = 5,
+		Notlu = 6
 	}
 }

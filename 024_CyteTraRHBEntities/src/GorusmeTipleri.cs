@@ -16,5 +16,17 @@ namespace CyteTra.RHB.Entities
 		[Description("Rehberlik_GorusmeTipleri_UzmanRehber")]UzmanRehber = 6,
 		[Description("Rehberlik_GorusmeTipleri_EvZiyareti")]EvZiyareti = 7,
 		[Description("Rehberlik_GorusmeTipleri_Diger")]Diger = 8,
+		// Members that pages name and no member above means, numbered after the last one (the
+		// code shows no value for them).
+		[Description("Rehberlik_GorusmeTipleri_Baba")]
+		Baba = 9,
+		[Description("Rehberlik_GorusmeTipleri_Anne")]
+		Anne = 10,
+		[Description("Rehberlik_GorusmeTipleri_KurumSosyalYasamHizmetleri")]
+		KurumSosyalYasamHizmetleri = 11,
+		[Description("Rehberlik_GorusmeTipleri_REHBERLIK_SERVISINE_SEVK")]
+		REHBERLIK_SERVISINE_SEVK = 12,
+		[Description("Rehberlik_GorusmeTipleri_Ogrenci")]
+		Ogrenci = 13
 	}
 }

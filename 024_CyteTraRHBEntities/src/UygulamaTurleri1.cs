@@ -26,6 +26,26 @@ namespace CyteTra.RHB.Entities
 		[Description("Rehberlik_UygulamaTurleri_BurdonDikkatTesti")]BurdonTest = 15,
 		[Description("Rehberlik_UygulamaTurleri_HayirKararsizimEvet")] HayirKararsizimEvet = 16,
 		[Description("Rehberlik_UygulamaTurleri_BesSecenekliHayirKarsizimEvet")]BesSecenekliHayirKararsizimEvet = 17
-		,[Description("2 Karakter Seçenekli")]KarakterSecenekli2 = 18
+		,[Description("2 Karakter Seçenekli")]KarakterSecenekli2 = 18,
+		// Members that pages name and no member above means, numbered after the last one (the
+		// code shows no value for them).
+		AcikUcu = 19,
+		BenlikCuretiOlcegi = 20,
+		BenlikDegeriOlcegi = 21,
+		BenOlcegiYetiskin = 22,
+		CevreselEtkenlikler = 23,
+		GelenekselRorsach = 24,
+		ICB = 25,
+		KontrolUcugu = 26,
+		OkBilim = 27,
+		OlumlemeApartmani = 28,
+		OlcmeSonucOgretimCalismalari = 29,
+		PsikolojikDestekUygulamalari = 30,
+		VeliOlcegi = 31,
+		Wartegg = 32,
+		Word16PP = 33,
+		Zulliger = 34,
+		AlfaDimensionsKisiliginizinBoyutlari = 35,
+		AclikDtkAtaSinavi = 36
 	}
 }

@@ -10,6 +10,9 @@ namespace CyteTra.GNL.Entities
             Tesekkur_Agirlikli = 3,
             Tesekkur_Aritmetik =4,
             Diploma=5,
-            ZorunluDevamsizlik=6
+            ZorunluDevamsizlik=6,
+            // Members that pages name and no member above means, numbered after the last one (the
+            // code shows no value for them).
+            Semester1AndSemester2 = 7
     }
 }

@@ -27,5 +27,8 @@ namespace CyteTra.GNL.Entities
         [Description("BasariBelgeleri_Ustun_Basari_Belgesi")]
         [Category("BasariBelgeleri_Category_Ustun_Basari_Belgesi")]
         Ustun_basari_Belgesi =4,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        YD_TakdirBelgesi = 5
     }
 }

@@ -21,6 +21,10 @@ namespace CyteTra.GNL.Entities
         OkulDisindaPaylasilsin = 2,
 
         [Description("DersIcerikleriPaylasimSecenekleri_TumuIlePaylasilsin")]
-        TumuIlePaylasilsin = 3
+        TumuIlePaylasilsin = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("DersIcerikleriPaylasimSecenekleri_PaylasimSadeceGrupSecilmezse")]
+        PaylasimSadeceGrupSecilmezse = 4
     }
 }

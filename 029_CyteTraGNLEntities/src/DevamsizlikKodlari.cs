@@ -164,6 +164,23 @@ namespace CyteTra.GNL.Entities
         [Description("DevamsizlikKodlari_Karantina")]
         [Category("Tam")]
         [Abbreviation("DevamsizlikKodlari_Karantina_Tam_Harf")]
-        Karantina = 25
+        Karantina = 25,
+        // Codes that pages name and no member above means, numbered after it; the last two close
+        // the ranges that the yearly table and the daily grid walk through.
+        [Description("DevamsizlikKodlari_Diger")]
+        [Abbreviation("DevamsizlikKodlari_Diger_Tam_Harf")]
+        Diger = 26,
+        [Description("DevamsizlikKodlari_SOLO")]
+        [Abbreviation("DevamsizlikKodlari_SOLO_Tam_Harf")]
+        SOLO = 27,
+        [Description("DevamsizlikKodlari_REHBERLIKOTURUMU")]
+        [Abbreviation("DevamsizlikKodlari_REHBERLIKOTURUMU_Tam_Harf")]
+        REHBERLIKOTURUMU = 28,
+        [Description("DevamsizlikKodlari_OdYurtDisiSınavHakkı")]
+        [Abbreviation("DevamsizlikKodlari_OdYurtDisiSınavHakkı_Tam_Harf")]
+        OdYurtDisiSınavHakkı = 29,
+        [Description("DevamsizlikKodlari_ELIMILEDEVAMSIZ")]
+        [Abbreviation("DevamsizlikKodlari_ELIMILEDEVAMSIZ_Tam_Harf")]
+        ELIMILEDEVAMSIZ = 30
     }
 }

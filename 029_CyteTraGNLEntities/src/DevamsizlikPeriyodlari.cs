@@ -16,7 +16,11 @@ namespace CyteTra.GNL.Entities
         Sabah = 2,
 
         [Description("DevamsizlikPeriyodlari_Ogle")]
-        Ogle = 3
+        Ogle = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("DevamsizlikPeriyodlari_Haftalik")]
+        Haftalik = 4
     }
 
     public enum DevamsizlikTurleri

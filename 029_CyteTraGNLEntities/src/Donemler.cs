@@ -15,6 +15,10 @@ namespace CyteTra.GNL.Entities
         Donem2 = 2,
 
         [Description("Donemler_YazOkulu")]
-        YazOkulu = 3
+        YazOkulu = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("Donemler_Genel")]
+        Genel = 4
     }
 }

@@ -15,6 +15,10 @@ namespace CyteTra.GNL.Entities
         Olumsuz = 2,
 
         [Description("DuzensizlikTurleri_Gec")]
-        Gec = 3
+        Gec = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("DuzensizlikTurleri_Dikkat")]
+        Dikkat = 4
     }
 }

@@ -11,6 +11,9 @@ namespace CyteTra.GNL.Entities
     {
         Ev = 1,
 
-        Is = 2
+        Is = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Diger = 3
     }
 }

@@ -47,6 +47,90 @@ namespace CyteTra.GNL.Entities
         Muhasebe = 102,
 
         [Description("KurumGruplari_Istatistik")]
-        Istatistik = 103
+        Istatistik = 103,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("KurumGruplari_Universite")]
+        Universite = 104,
+        [Description("KurumGruplari_OzelKurum")]
+        OzelKurum = 105,
+        [Description("KurumGruplari_Ozel")]
+        Ozel = 106,
+        [Description("KurumGruplari_ResmiOkullar")]
+        ResmiOkullar = 107,
+        [Description("KurumGruplari_Açık")]
+        Açık = 108,
+        [Description("KurumGruplari_MSK")]
+        MSK = 109,
+        [Description("KurumGruplari_OzelEgitim")]
+        OzelEgitim = 110,
+        [Description("KurumGruplari_SecmeliHazirlikli")]
+        SecmeliHazirlikli = 111,
+        [Description("KurumGruplari_Yuksekokul")]
+        Yuksekokul = 112,
+        [Description("KurumGruplari_SoruCozumMerkezi")]
+        SoruCozumMerkezi = 113,
+        [Description("KurumGruplari_Gunduz")]
+        Gunduz = 114,
+        [Description("KurumGruplari_OLG")]
+        OLG = 115,
+        [Description("KurumGruplari_IletimOkulu")]
+        IletimOkulu = 116,
+        [Description("KurumGruplari_AgireBilimli")]
+        AgireBilimli = 117,
+        [Description("KurumGruplari_GazeteTVCampus")]
+        GazeteTVCampus = 118,
+        [Description("KurumGruplari_Eksik_Kayit")]
+        Eksik_Kayit = 119,
+        [Description("KurumGruplari_KlasikUygulama")]
+        KlasikUygulama = 120,
+        [Description("KurumGruplari_LiseHazirlik")]
+        LiseHazirlik = 121,
+        [Description("KurumGruplari_OpenAnaokulu")]
+        OpenAnaokulu = 122,
+        [Description("KurumGruplari_YatiliAyrimli")]
+        YatiliAyrimli = 123,
+        [Description("KurumGruplari_MSEMEM")]
+        MSEMEM = 124,
+        [Description("KurumGruplari_KurucuOku")]
+        KurucuOku = 125,
+        [Description("KurumGruplari_YurtDisi")]
+        YurtDisi = 126,
+        [Description("KurumGruplari_ResmiTasraOkullari")]
+        ResmiTasraOkullari = 127,
+        [Description("KurumGruplari_PYO")]
+        PYO = 128,
+        [Description("KurumGruplari_Meslek_Yuksekokulu")]
+        Meslek_Yuksekokulu = 129,
+        [Description("KurumGruplari_Yatili_OgretimKurumu")]
+        Yatili_OgretimKurumu = 130,
+        [Description("KurumGruplari_KurumKoleji")]
+        KurumKoleji = 131,
+        [Description("KurumGruplari_OzgunlesmeKalitimsalOzgunlesme")]
+        OzgunlesmeKalitimsalOzgunlesme = 132,
+        [Description("KurumGruplari_TeknikSinifi")]
+        TeknikSinifi = 133,
+        [Description("KurumGruplari_AnadoluPolisMeslekYuksekOkulu")]
+        AnadoluPolisMeslekYuksekOkulu = 134,
+        [Description("KurumGruplari_TopkapiLisesi")]
+        TopkapiLisesi = 135,
+        [Description("KurumGruplari_IlMerkezi")]
+        IlMerkezi = 136,
+        [Description("KurumGruplari_IlceMerkezi")]
+        IlceMerkezi = 137,
+        [Description("KurumGruplari_Baskanlik")]
+        Baskanlik = 138,
+        [Description("KurumGruplari_IlceOkullari")]
+        IlceOkullari = 139,
+        [Description("KurumGruplari_IlgiliGenelVeKamuMuesseseleri")]
+        IlgiliGenelVeKamuMuesseseleri = 140,
+        [Description("KurumGruplari_KaliteliLiseProje")]
+        KaliteliLiseProje = 141,
+        [Description("KurumGruplari_Ortaokul")]
+        Ortaokul = 142,
+        [Description("KurumGruplari_Resmi_Ortaogretim_Okullari")]
+        Resmi_Ortaogretim_Okullari = 143,
+        [Description("KurumGruplari_Ilkokul")]
+        Ilkokul = 144
     }
 }

@@ -216,6 +216,60 @@ namespace CyteTra.GNL.Entities
         YabanciUyrukluOgrenciler = 9909,
         // Dormitories, which the header (Component_Header) tests for; no member above means them.
         [DescriptionAttribute("KurumTurleri_KiYurdu")]
-        KiYurdu = 9910
+        KiYurdu = 9910,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("KurumTurleri_KOLEJ")]
+        KOLEJ = 9911,
+        [DescriptionAttribute("KurumTurleri_OrtaokulKiz")]
+        OrtaokulKiz = 9912,
+        [DescriptionAttribute("KurumTurleri_IlkokulKiz")]
+        IlkokulKiz = 9913,
+        [DescriptionAttribute("KurumTurleri_HASTANE")]
+        HASTANE = 9914,
+        [DescriptionAttribute("KurumTurleri_GELISIM_TESTI_MERKEZI")]
+        GELISIM_TESTI_MERKEZI = 9915,
+        [DescriptionAttribute("KurumTurleri_ARAPCA_ACILIR_IO_ILKOKULU")]
+        ARAPCA_ACILIR_IO_ILKOKULU = 9916,
+        [DescriptionAttribute("KurumTurleri_ARAPCA_ACILIR_IO_ORTAOKULU")]
+        ARAPCA_ACILIR_IO_ORTAOKULU = 9917,
+        [DescriptionAttribute("KurumTurleri_Ozel_IO_Dergah_Dogu_Dershane")]
+        Ozel_IO_Dergah_Dogu_Dershane = 9918,
+        [DescriptionAttribute("KurumTurleri_Rennelin")]
+        Rennelin = 9919,
+        [DescriptionAttribute("KurumTurleri_KurtulusAB")]
+        KurtulusAB = 9920,
+        [DescriptionAttribute("KurumTurleri_OgretmenTarafindanAcilanDershaneler")]
+        OgretmenTarafindanAcilanDershaneler = 9921,
+        [DescriptionAttribute("KurumTurleri_BagliKurum")]
+        BagliKurum = 9922,
+        [DescriptionAttribute("KurumTurleri_Merkez")]
+        Merkez = 9923,
+        [DescriptionAttribute("KurumTurleri_Enstitüler")]
+        Enstitüler = 9924,
+        [DescriptionAttribute("KurumTurleri_Kurs")]
+        Kurs = 9925,
+        [DescriptionAttribute("KurumTurleri_BILGISAYARPROGRAMLARI")]
+        BILGISAYARPROGRAMLARI = 9926,
+        [DescriptionAttribute("KurumTurleri_SAGLIKHIZMETLERI")]
+        SAGLIKHIZMETLERI = 9927,
+        [DescriptionAttribute("KurumTurleri_KURSLAR")]
+        KURSLAR = 9928,
+        [DescriptionAttribute("KurumTurleri_KPSS")]
+        KPSS = 9929,
+        [DescriptionAttribute("KurumTurleri_Özel_Okul")]
+        Özel_Okul = 9930,
+        [DescriptionAttribute("KurumTurleri_OzelDurum")]
+        OzelDurum = 9931,
+        [DescriptionAttribute("KurumTurleri_BakanlikYY")]
+        BakanlikYY = 9932,
+        [DescriptionAttribute("KurumTurleri_AMINLIK_YONETICI")]
+        AMINLIK_YONETICI = 9933,
+        [DescriptionAttribute("KurumTurleri_ILKOKUL_ORTAOKUL_LISE")]
+        ILKOKUL_ORTAOKUL_LISE = 9934,
+        [DescriptionAttribute("KurumTurleri_Kursiyer")]
+        Kursiyer = 9935,
+        [DescriptionAttribute("KurumTurleri_KarmaOkul")]
+        KarmaOkul = 9936
     }
 }

@@ -15,6 +15,12 @@ namespace CyteTra.GNL.Entities
         Adi = 2,
 
         [DescriptionAttribute("NotFisiSiralamaTurleri_Soyadi")]
-        Soyadi = 3
+        Soyadi = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("NotFisiSiralamaTurleri_TC_Numarasina_Gore")]
+        TC_Numarasina_Gore = 4,
+        [DescriptionAttribute("NotFisiSiralamaTurleri_NotOrtalamasinaGoreAzalan")]
+        NotOrtalamasinaGoreAzalan = 5
     }
 }

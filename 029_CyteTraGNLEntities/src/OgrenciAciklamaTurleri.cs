@@ -11,6 +11,10 @@ namespace CyteTra.GNL.Entities
         Dusunceler = 3,
         Oduller = 4,
         Davranislar = 5,
-        KullandigiIlaclar = 6
+        KullandigiIlaclar = 6,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        GENEL = 7,
+        RuhSagligi = 8
     }
 }

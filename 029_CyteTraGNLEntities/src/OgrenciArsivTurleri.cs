@@ -20,6 +20,20 @@ namespace CyteTra.GNL.Entities
         AyrilmaArsivi = 3,
 
         [DescriptionAttribute("OgrenciArsivTurleri_SinavaGirecekAdayOgrenciArsivi")]
-        SinavaGirecekAdayOgrenciArsivi = 4
+        SinavaGirecekAdayOgrenciArsivi = 4,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("OgrenciArsivTurleri_AkademikBasariDurumu")]
+        AkademikBasariDurumu = 5,
+        [DescriptionAttribute("OgrenciArsivTurleri_Kurumsal")]
+        Kurumsal = 6,
+        [DescriptionAttribute("OgrenciArsivTurleri_ElenenKayitsiz")]
+        ElenenKayitsiz = 7,
+        [DescriptionAttribute("OgrenciArsivTurleri_GidecegiOkuldaOkunacakYil")]
+        GidecegiOkuldaOkunacakYil = 8,
+        [DescriptionAttribute("OgrenciArsivTurleri_GeldigiOkuldaOkunanYil")]
+        GeldigiOkuldaOkunanYil = 9,
+        [DescriptionAttribute("OgrenciArsivTurleri_Eski")]
+        Eski = 10
     }
 }

@@ -27,6 +27,12 @@ namespace CyteTra.GNL.Entities
         TanitimveYonlendirmeOgretmeni=5,
         // Assistant class teacher, which the grade-sheet reports print; no member above means it.
         [DescriptionAttribute("OgretmenTurleri_SinifOgretmeniYardimcisi")]
-        SinifOgretmeniYardimcisi = 6
+        SinifOgretmeniYardimcisi = 6,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("OgretmenTurleri_BranskodAltTumBransOgretmenleri")]
+        BranskodAltTumBransOgretmenleri = 7,
+        [DescriptionAttribute("OgretmenTurleri_Otumlen_Gorevli")]
+        Otumlen_Gorevli = 8
     }
 }

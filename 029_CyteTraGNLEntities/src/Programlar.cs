@@ -77,6 +77,86 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Modul_Fenrario_MerkezKurum")]
         MerkezKurum = 24,
         [DescriptionAttribute("Modul_Fenrario_AileBilgisiSistemi")]
-        AileBilgisiSistemi = 25
+        AileBilgisiSistemi = 25,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("Modul_Fenrario_ParentStudent")]
+        ParentStudent = 26,
+        [DescriptionAttribute("Modul_Fenrario_Yetiskin")]
+        Yetiskin = 27,
+        [DescriptionAttribute("Modul_Fenrario_PRF")]
+        PRF = 28,
+        [DescriptionAttribute("Modul_Fenrario_KAYIT")]
+        KAYIT = 29,
+        [DescriptionAttribute("Modul_Fenrario_Yetkilendirme")]
+        Yetkilendirme = 30,
+        [DescriptionAttribute("Modul_Fenrario_DMP")]
+        DMP = 31,
+        [DescriptionAttribute("Modul_Fenrario_YNS")]
+        YNS = 32,
+        [DescriptionAttribute("Modul_Fenrario_YIBO")]
+        YIBO = 33,
+        [DescriptionAttribute("Modul_Fenrario_OlimpiyatHazirlik")]
+        OlimpiyatHazirlik = 34,
+        [DescriptionAttribute("Modul_Fenrario_MeslekiEgitim")]
+        MeslekiEgitim = 35,
+        [DescriptionAttribute("Modul_Fenrario_ENS")]
+        ENS = 36,
+        [DescriptionAttribute("Modul_Fenrario_AIHL")]
+        AIHL = 37,
+        [DescriptionAttribute("Modul_Fenrario_OzelEgitim")]
+        OzelEgitim = 38,
+        [DescriptionAttribute("Modul_Fenrario_YNL")]
+        YNL = 39,
+        [DescriptionAttribute("Modul_Fenrario_GenelKullanici")]
+        GenelKullanici = 40,
+        [DescriptionAttribute("Modul_Fenrario_EBA")]
+        EBA = 41,
+        [DescriptionAttribute("Modul_Fenrario_Ozel_Sinif")]
+        Ozel_Sinif = 42,
+        [DescriptionAttribute("Modul_Fenrario_IZL")]
+        IZL = 43,
+        [DescriptionAttribute("Modul_Fenrario_OFGBS")]
+        OFGBS = 44,
+        [DescriptionAttribute("Modul_Fenrario_IL")]
+        IL = 45,
+        [DescriptionAttribute("Modul_Fenrario_OkulKurum")]
+        OkulKurum = 46,
+        [DescriptionAttribute("Modul_Fenrario_KAMU_OTURUM")]
+        KAMU_OTURUM = 47,
+        [DescriptionAttribute("Modul_Fenrario_Sistem_Yoneticisi")]
+        Sistem_Yoneticisi = 48,
+        [DescriptionAttribute("Modul_Fenrario_OKUL")]
+        OKUL = 49,
+        [DescriptionAttribute("Modul_Fenrario_ALRINIA")]
+        ALRINIA = 50,
+        [DescriptionAttribute("Modul_Fenrario_Okulöncesi_Engelli_Anasinifi")]
+        Okulöncesi_Engelli_Anasinifi = 51,
+        [DescriptionAttribute("Modul_Fenrario_Mevzuat")]
+        Mevzuat = 52,
+        [DescriptionAttribute("Modul_Fenrario_Universite")]
+        Universite = 53,
+        [DescriptionAttribute("Modul_Fenrario_OzelDurum")]
+        OzelDurum = 54,
+        [DescriptionAttribute("Modul_Fenrario_FranchiseYonetim")]
+        FranchiseYonetim = 55,
+        [DescriptionAttribute("Modul_Fenrario_KamuFinans")]
+        KamuFinans = 56,
+        [DescriptionAttribute("Modul_Fenrario_Bakanlik")]
+        Bakanlik = 57,
+        [DescriptionAttribute("Modul_Fenrario_GenelYonetim")]
+        GenelYonetim = 58,
+        [DescriptionAttribute("Modul_Fenrario_KurumOzetDefteri")]
+        KurumOzetDefteri = 59,
+        [DescriptionAttribute("Modul_Fenrario_Anadolu")]
+        Anadolu = 60,
+        [DescriptionAttribute("Modul_Fenrario_BursluluklarProgrami")]
+        BursluluklarProgrami = 61,
+        [DescriptionAttribute("Modul_Fenrario_KOK")]
+        KOK = 62,
+        [DescriptionAttribute("Modul_Fenrario_IO")]
+        IO = 63,
+        [DescriptionAttribute("Modul_Fenrario_Klasik")]
+        Klasik = 64
     }  
 }

@@ -26,6 +26,10 @@ namespace CyteTra.GNL.Entities
         /// </summary>
         TelreNiaTakdirBelgesiMetni = 5101,
         TelreNiaTesekkurBelgesiMetni = 5102,
-        TelreNiaOnurBelgesiMetni = 5103
+        TelreNiaOnurBelgesiMetni = 5103,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Rapor_PolisKoleji_TakdirBelgesi_Metin = 5104,
+        OgretmenlikUygulamasiDegerlendirmeRaporu = 5105
     }
 }

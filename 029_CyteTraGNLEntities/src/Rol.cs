@@ -180,6 +180,394 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_NormalUserRole")]
         NormalUserRole = 64,
         [DescriptionAttribute("Roller_SuperUserRole")]
-        SuperUserRole = 65
+        SuperUserRole = 65,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [DescriptionAttribute("Roller_Connector")]
+        Connector = 66,
+        [DescriptionAttribute("Roller_Admin_Bolum")]
+        Admin_Bolum = 67,
+        [DescriptionAttribute("Roller_Admin_Personel")]
+        Admin_Personel = 68,
+        [DescriptionAttribute("Roller_KLS_SmsRole")]
+        KLS_SmsRole = 69,
+        [DescriptionAttribute("Roller_KTP_SmsRole")]
+        KTP_SmsRole = 70,
+        [DescriptionAttribute("Roller_EkstraKategoriSinav")]
+        EkstraKategoriSinav = 71,
+        [DescriptionAttribute("Roller_EkstraSinavModulu")]
+        EkstraSinavModulu = 72,
+        [DescriptionAttribute("Roller_SeantAmiri")]
+        SeantAmiri = 73,
+        [DescriptionAttribute("Roller_Mudur_Veya_Ekibi")]
+        Mudur_Veya_Ekibi = 74,
+        [DescriptionAttribute("Roller_Ilceegitimuzmani")]
+        Ilceegitimuzmani = 75,
+        [DescriptionAttribute("Roller_Yardimci")]
+        Yardimci = 76,
+        [DescriptionAttribute("Roller_BursTalepleri")]
+        BursTalepleri = 77,
+        [DescriptionAttribute("Roller_DogaPuanlamaSorumlusu")]
+        DogaPuanlamaSorumlusu = 78,
+        [DescriptionAttribute("Roller_ObsIlKoordinatoru")]
+        ObsIlKoordinatoru = 79,
+        [DescriptionAttribute("Roller_ObsIlcesiKoordinatoru")]
+        ObsIlcesiKoordinatoru = 80,
+        [DescriptionAttribute("Roller_ObsSeantAmiri")]
+        ObsSeantAmiri = 81,
+        [DescriptionAttribute("Roller_ObsSeantGozetmeni")]
+        ObsSeantGozetmeni = 82,
+        [DescriptionAttribute("Roller_TakimLideri")]
+        TakimLideri = 83,
+        [DescriptionAttribute("Roller_Destek")]
+        Destek = 84,
+        [DescriptionAttribute("Roller_VeliBilgileriOgrenciEksiksiz")]
+        VeliBilgileriOgrenciEksiksiz = 85,
+        [DescriptionAttribute("Roller_Bayi")]
+        Bayi = 86,
+        [DescriptionAttribute("Roller_IlceRehberlikSorumlu")]
+        IlceRehberlikSorumlu = 87,
+        [DescriptionAttribute("Roller_IlceRehberlikUzmaniAtanmayan")]
+        IlceRehberlikUzmaniAtanmayan = 88,
+        [DescriptionAttribute("Roller_Guest")]
+        Guest = 89,
+        [DescriptionAttribute("Roller_Sekretaryaticisi")]
+        Sekretaryaticisi = 90,
+        [DescriptionAttribute("Roller_Planlamaci")]
+        Planlamaci = 91,
+        [DescriptionAttribute("Roller_Danisma")]
+        Danisma = 92,
+        [DescriptionAttribute("Roller_KayitIslem_Goruntüleme")]
+        KayitIslem_Goruntüleme = 93,
+        [DescriptionAttribute("Roller_SinifUygulama")]
+        SinifUygulama = 94,
+        [DescriptionAttribute("Roller_ÖğrenciDisiplin")]
+        ÖğrenciDisiplin = 95,
+        [DescriptionAttribute("Roller_ÖğrenciGüvenlikServisi")]
+        ÖğrenciGüvenlikServisi = 96,
+        [DescriptionAttribute("Roller_ÖğrenciKütüphane")]
+        ÖğrenciKütüphane = 97,
+        [DescriptionAttribute("Roller_MutfakPersoneli")]
+        MutfakPersoneli = 98,
+        [DescriptionAttribute("Roller_Secbe_Arsiv")]
+        Secbe_Arsiv = 99,
+        [DescriptionAttribute("Roller_Secbe_Ogr_Ogretmen")]
+        Secbe_Ogr_Ogretmen = 100,
+        [DescriptionAttribute("Roller_Secbe_BrDegerlendirme")]
+        Secbe_BrDegerlendirme = 101,
+        [DescriptionAttribute("Roller_Secbe_Bilgisislem")]
+        Secbe_Bilgisislem = 102,
+        [DescriptionAttribute("Roller_Secbe_Personel_Sekreter")]
+        Secbe_Personel_Sekreter = 103,
+        [DescriptionAttribute("Roller_IlceONR")]
+        IlceONR = 104,
+        [DescriptionAttribute("Roller_Rapor404ILCEMEM")]
+        Rapor404ILCEMEM = 105,
+        [DescriptionAttribute("Roller_OgrenciVeliEmekli")]
+        OgrenciVeliEmekli = 106,
+        [DescriptionAttribute("Roller_ESekreter")]
+        ESekreter = 107,
+        [DescriptionAttribute("Roller_BIT")]
+        BIT = 108,
+        [DescriptionAttribute("Roller_MKSinavYonetimi")]
+        MKSinavYonetimi = 109,
+        [DescriptionAttribute("Roller_BILSAADMIN")]
+        BILSAADMIN = 110,
+        [DescriptionAttribute("Roller_BILSAOGRETMEN")]
+        BILSAOGRETMEN = 111,
+        [DescriptionAttribute("Roller_AnaOBSSinavGrupSorumlusu")]
+        AnaOBSSinavGrupSorumlusu = 112,
+        [DescriptionAttribute("Roller_OBSMomOlcmeDegerlendirmeSorumlusu")]
+        OBSMomOlcmeDegerlendirmeSorumlusu = 113,
+        [DescriptionAttribute("Roller_OBSLMSOlcmeDegerlendirmeSorumlusu")]
+        OBSLMSOlcmeDegerlendirmeSorumlusu = 114,
+        [DescriptionAttribute("Roller_MerkezUsers")]
+        MerkezUsers = 115,
+        [DescriptionAttribute("Roller_ImzaKiyaci")]
+        ImzaKiyaci = 116,
+        [DescriptionAttribute("Roller_OdevlendirilmisOkulOlcmeOlcme")]
+        OdevlendirilmisOkulOlcmeOlcme = 117,
+        [DescriptionAttribute("Roller_OdevlendirilmisIlceOlcmeOlcme")]
+        OdevlendirilmisIlceOlcmeOlcme = 118,
+        [DescriptionAttribute("Roller_TEOGOkulOlcme")]
+        TEOGOkulOlcme = 119,
+        [DescriptionAttribute("Roller_CalismaTakipOgretmeni")]
+        CalismaTakipOgretmeni = 120,
+        [DescriptionAttribute("Roller_ADY_Admin")]
+        ADY_Admin = 121,
+        [DescriptionAttribute("Roller_Eb_Bilgi")]
+        Eb_Bilgi = 122,
+        [DescriptionAttribute("Roller_BolumBaskani")]
+        BolumBaskani = 123,
+        [DescriptionAttribute("Roller_GDb")]
+        GDb = 124,
+        [DescriptionAttribute("Roller_OBsy")]
+        OBsy = 125,
+        [DescriptionAttribute("Roller_OBOgrtmn")]
+        OBOgrtmn = 126,
+        [DescriptionAttribute("Roller_OBOlcmc")]
+        OBOlcmc = 127,
+        [DescriptionAttribute("Roller_BilgiYoneticisi")]
+        BilgiYoneticisi = 128,
+        [DescriptionAttribute("Roller_OkulYNLSorumlusu")]
+        OkulYNLSorumlusu = 129,
+        [DescriptionAttribute("Roller_ZiyaretciGuvenlik")]
+        ZiyaretciGuvenlik = 130,
+        [DescriptionAttribute("Roller_ZiyaretciKapici")]
+        ZiyaretciKapici = 131,
+        [DescriptionAttribute("Roller_ZYRBasTemsilcisi")]
+        ZYRBasTemsilcisi = 132,
+        [DescriptionAttribute("Roller_İŞLETMECİ")]
+        İŞLETMECİ = 133,
+        [DescriptionAttribute("Roller_SATIS_MUTEMET")]
+        SATIS_MUTEMET = 134,
+        [DescriptionAttribute("Roller_BOLGE_MUDURU")]
+        BOLGE_MUDURU = 135,
+        [DescriptionAttribute("Roller_MT_FINANS_MUHASEBE_KOORDINATORU")]
+        MT_FINANS_MUHASEBE_KOORDINATORU = 136,
+        [DescriptionAttribute("Roller_BOLGE_SATIS_MUDURU")]
+        BOLGE_SATIS_MUDURU = 137,
+        [DescriptionAttribute("Roller_SATIS_YONETICISI")]
+        SATIS_YONETICISI = 138,
+        [DescriptionAttribute("Roller_MT_FINANS_MUHASEBE_KOORDINATORU_RAPORLAMA_SORUMLUSU")]
+        MT_FINANS_MUHASEBE_KOORDINATORU_RAPORLAMA_SORUMLUSU = 139,
+        [DescriptionAttribute("Roller_KANTIN_DETAY_VERILERINI_GORUNTULEYEBILIR")]
+        KANTIN_DETAY_VERILERINI_GORUNTULEYEBILIR = 140,
+        [DescriptionAttribute("Roller_KANTIN_SATIS_YETKISI")]
+        KANTIN_SATIS_YETKISI = 141,
+        [DescriptionAttribute("Roller_SEZONLUK_KARTLI_OGRENCI_ODEME_YETKISI")]
+        SEZONLUK_KARTLI_OGRENCI_ODEME_YETKISI = 142,
+        [DescriptionAttribute("Roller_PERSONEL_SATIS")]
+        PERSONEL_SATIS = 143,
+        [DescriptionAttribute("Roller_MTM_FINANS_KOORDINATORU")]
+        MTM_FINANS_KOORDINATORU = 144,
+        [DescriptionAttribute("Roller_SATIS_KOORDINATORU")]
+        SATIS_KOORDINATORU = 145,
+        [DescriptionAttribute("Roller_ODEME")]
+        ODEME = 146,
+        [DescriptionAttribute("Roller_GALERI_UYESI")]
+        GALERI_UYESI = 147,
+        [DescriptionAttribute("Roller_FOTOGRAF")]
+        FOTOGRAF = 148,
+        [DescriptionAttribute("Roller_SINIF_YONETICISI")]
+        SINIF_YONETICISI = 149,
+        [DescriptionAttribute("Roller_IlceMsyEMT")]
+        IlceMsyEMT = 150,
+        [DescriptionAttribute("Roller_IlMsyEMT")]
+        IlMsyEMT = 151,
+        [DescriptionAttribute("Roller_ALRINIAMsyEMT")]
+        ALRINIAMsyEMT = 152,
+        [DescriptionAttribute("Roller_ENTEGRASYON")]
+        ENTEGRASYON = 153,
+        [DescriptionAttribute("Roller_OBSYonetici")]
+        OBSYonetici = 154,
+        [DescriptionAttribute("Roller_OgrenciTakipYonetici")]
+        OgrenciTakipYonetici = 155,
+        [DescriptionAttribute("Roller_StratejiGelistirmeExpert")]
+        StratejiGelistirmeExpert = 156,
+        [DescriptionAttribute("Roller__GenlMd")]
+        _GenlMd = 157,
+        [DescriptionAttribute("Roller__AdMd")]
+        _AdMd = 158,
+        [DescriptionAttribute("Roller__MYO")]
+        _MYO = 159,
+        [DescriptionAttribute("Roller__AU")]
+        _AU = 160,
+        [DescriptionAttribute("Roller_akademik")]
+        akademik = 161,
+        [DescriptionAttribute("Roller_saglik")]
+        saglik = 162,
+        [DescriptionAttribute("Roller_YKS")]
+        YKS = 163,
+        [DescriptionAttribute("Roller_ZINDE_SINIFLAR_YONETMENI")]
+        ZINDE_SINIFLAR_YONETMENI = 164,
+        [DescriptionAttribute("Roller_DINAMOSINIFI")]
+        DINAMOSINIFI = 165,
+        [DescriptionAttribute("Roller_OkulEkibi")]
+        OkulEkibi = 166,
+        [DescriptionAttribute("Roller_isGenelYonetici")]
+        isGenelYonetici = 167,
+        [DescriptionAttribute("Roller_isIlceOkulYoneticisi")]
+        isIlceOkulYoneticisi = 168,
+        [DescriptionAttribute("Roller_Ltemsilci")]
+        Ltemsilci = 169,
+        [DescriptionAttribute("Roller_BelgenetKullanicisi")]
+        BelgenetKullanicisi = 170,
+        [DescriptionAttribute("Roller_IlceOkuruMuduryardimcisi")]
+        IlceOkuruMuduryardimcisi = 171,
+        [DescriptionAttribute("Roller_IlceOkuruMudur")]
+        IlceOkuruMudur = 172,
+        [DescriptionAttribute("Roller_KAMU_OTURUM_SORUMLUSU")]
+        KAMU_OTURUM_SORUMLUSU = 173,
+        [DescriptionAttribute("Roller_Servis")]
+        Servis = 174,
+        [DescriptionAttribute("Roller_GuvenlikKulubu")]
+        GuvenlikKulubu = 175,
+        [DescriptionAttribute("Roller_AlanSefi")]
+        AlanSefi = 176,
+        [DescriptionAttribute("Roller_MuduryardimciFullYetki")]
+        MuduryardimciFullYetki = 177,
+        [DescriptionAttribute("Roller_KulupDanismani")]
+        KulupDanismani = 178,
+        [DescriptionAttribute("Roller_OgretmenMaster")]
+        OgretmenMaster = 179,
+        [DescriptionAttribute("Roller_sirketyetkilisi")]
+        sirketyetkilisi = 180,
+        [DescriptionAttribute("Roller_Kontrol")]
+        Kontrol = 181,
+        [DescriptionAttribute("Roller_Genel_Sekreterlik")]
+        Genel_Sekreterlik = 182,
+        [DescriptionAttribute("Roller_YetkiligorusmeRol")]
+        YetkiligorusmeRol = 183,
+        [DescriptionAttribute("Roller_IlederneGorevli")]
+        IlederneGorevli = 184,
+        [DescriptionAttribute("Roller_Genel")]
+        Genel = 185,
+        [DescriptionAttribute("Roller_Okul")]
+        Okul = 186,
+        [DescriptionAttribute("Roller_Ortak")]
+        Ortak = 187,
+        [DescriptionAttribute("Roller_YonetimKademesi")]
+        YonetimKademesi = 188,
+        [DescriptionAttribute("Roller_OgretimLideri")]
+        OgretimLideri = 189,
+        [DescriptionAttribute("Roller_PremiumKullanici")]
+        PremiumKullanici = 190,
+        [DescriptionAttribute("Roller_PrivateUser")]
+        PrivateUser = 191,
+        [DescriptionAttribute("Roller_Uye")]
+        Uye = 192,
+        [DescriptionAttribute("Roller_izle")]
+        izle = 193,
+        [DescriptionAttribute("Roller_essizcezalandir")]
+        essizcezalandir = 194,
+        [DescriptionAttribute("Roller_kpuanmodul")]
+        kpuanmodul = 195,
+        [DescriptionAttribute("Roller_onurcezalandir")]
+        onurcezalandir = 196,
+        [DescriptionAttribute("Roller_HizmetAlani")]
+        HizmetAlani = 197,
+        [DescriptionAttribute("Roller_KampusYonetici")]
+        KampusYonetici = 198,
+        [DescriptionAttribute("Roller_Uzman")]
+        Uzman = 199,
+        [DescriptionAttribute("Roller_KursSorumlususu")]
+        KursSorumlususu = 200,
+        [DescriptionAttribute("Roller_BirimYoneticisi")]
+        BirimYoneticisi = 201,
+        [DescriptionAttribute("Roller_Ogretmen_Asistani")]
+        Ogretmen_Asistani = 202,
+        [DescriptionAttribute("Roller_RSM")]
+        RSM = 203,
+        [DescriptionAttribute("Roller_RVL")]
+        RVL = 204,
+        [DescriptionAttribute("Roller_MEBEGEM")]
+        MEBEGEM = 205,
+        [DescriptionAttribute("Roller_CRM")]
+        CRM = 206,
+        [DescriptionAttribute("Roller_Decanat")]
+        Decanat = 207,
+        [DescriptionAttribute("Roller_SekreterBaskaniYardimcisi")]
+        SekreterBaskaniYardimcisi = 208,
+        [DescriptionAttribute("Roller_BolumSekreteri")]
+        BolumSekreteri = 209,
+        [DescriptionAttribute("Roller_MufredatDegerlendirmeSorumlusu")]
+        MufredatDegerlendirmeSorumlusu = 210,
+        [DescriptionAttribute("Roller_DersGecmisleriDigitalDefterSumGorebilsin")]
+        DersGecmisleriDigitalDefterSumGorebilsin = 211,
+        [DescriptionAttribute("Roller_Gecmis_Egitim_Yillari_Yetki_Belgesi")]
+        Gecmis_Egitim_Yillari_Yetki_Belgesi = 212,
+        [DescriptionAttribute("Roller_Gecmis_Egitim_Yillari_Gorsun")]
+        Gecmis_Egitim_Yillari_Gorsun = 213,
+        [DescriptionAttribute("Roller_BilgiIslem")]
+        BilgiIslem = 214,
+        [DescriptionAttribute("Roller_Ziyaretci")]
+        Ziyaretci = 215,
+        [DescriptionAttribute("Roller_AkademikPersoneli")]
+        AkademikPersoneli = 216,
+        [DescriptionAttribute("Roller_BilgiIslemDuyuruSorumlusu")]
+        BilgiIslemDuyuruSorumlusu = 217,
+        [DescriptionAttribute("Roller_OkulTabletAdmin")]
+        OkulTabletAdmin = 218,
+        [DescriptionAttribute("Roller_IstatistikUstGozden")]
+        IstatistikUstGozden = 219,
+        [DescriptionAttribute("Roller_IstatistikOkulSorumlusu")]
+        IstatistikOkulSorumlusu = 220,
+        [DescriptionAttribute("Roller_IstatistikSinifOgretmeniCOMP")]
+        IstatistikSinifOgretmeniCOMP = 221,
+        [DescriptionAttribute("Roller_IstatistikSinifEgitimSorumlusuCOMP")]
+        IstatistikSinifEgitimSorumlusuCOMP = 222,
+        [DescriptionAttribute("Roller_IstatistikBeceriAtolyeSorumlusuCOMP")]
+        IstatistikBeceriAtolyeSorumlusuCOMP = 223,
+        [DescriptionAttribute("Roller_IstatistikDikeyGecisSinavSorumlusuCOMP")]
+        IstatistikDikeyGecisSinavSorumlusuCOMP = 224,
+        [DescriptionAttribute("Roller_DanismanOgretmenAdmin")]
+        DanismanOgretmenAdmin = 225,
+        [DescriptionAttribute("Roller_ResmiKurum")]
+        ResmiKurum = 226,
+        [DescriptionAttribute("Roller_IlceOptimization")]
+        IlceOptimization = 227,
+        [DescriptionAttribute("Roller_IlOptimization")]
+        IlOptimization = 228,
+        [DescriptionAttribute("Roller_ResmiKurumOptimization")]
+        ResmiKurumOptimization = 229,
+        [DescriptionAttribute("Roller_IlceMEBkurumOnay")]
+        IlceMEBkurumOnay = 230,
+        [DescriptionAttribute("Roller_IlMEBkurumOnay")]
+        IlMEBkurumOnay = 231,
+        [DescriptionAttribute("Roller_IlALRINIAAdminAltOkullarTalepOnay")]
+        IlALRINIAAdminAltOkullarTalepOnay = 232,
+        [DescriptionAttribute("Roller_BransAtamaOnayYetkisi")]
+        BransAtamaOnayYetkisi = 233,
+        [DescriptionAttribute("Roller_IlceWebServiceDekontLogYazici")]
+        IlceWebServiceDekontLogYazici = 234,
+        [DescriptionAttribute("Roller_BransAtamaMazeretsiz")]
+        BransAtamaMazeretsiz = 235,
+        [DescriptionAttribute("Roller_IlALRINIAWebServiceDekontLogYazici")]
+        IlALRINIAWebServiceDekontLogYazici = 236,
+        [DescriptionAttribute("Roller_BransAtamaMazeretli")]
+        BransAtamaMazeretli = 237,
+        [DescriptionAttribute("Roller_TabletUygulamaAdmin")]
+        TabletUygulamaAdmin = 238,
+        [DescriptionAttribute("Roller_IlceOkulKurumOnay")]
+        IlceOkulKurumOnay = 239,
+        [DescriptionAttribute("Roller_IlMudurlukAdmin")]
+        IlMudurlukAdmin = 240,
+        [DescriptionAttribute("Roller_CLS")]
+        CLS = 241,
+        [DescriptionAttribute("Roller_OKS")]
+        OKS = 242,
+        [DescriptionAttribute("Roller_RPR")]
+        RPR = 243,
+        [DescriptionAttribute("Roller_RGR")]
+        RGR = 244,
+        [DescriptionAttribute("Roller_DemirbasYonetimi")]
+        DemirbasYonetimi = 245,
+        [DescriptionAttribute("Roller_YetkiliOperator")]
+        YetkiliOperator = 246,
+        [DescriptionAttribute("Roller_AlriniaOperator")]
+        AlriniaOperator = 247,
+        [DescriptionAttribute("Roller_Genel_Mudur")]
+        Genel_Mudur = 248,
+        [DescriptionAttribute("Roller_OgrenmeKocu")]
+        OgrenmeKocu = 249,
+        [DescriptionAttribute("Roller_Tanimsiz")]
+        Tanimsiz = 250,
+        [DescriptionAttribute("Roller_Authorized")]
+        Authorized = 251,
+        [DescriptionAttribute("Roller_KutuphaneBilgiIslem")]
+        KutuphaneBilgiIslem = 252,
+        [DescriptionAttribute("Roller_RehberUye")]
+        RehberUye = 253,
+        [DescriptionAttribute("Roller_OgretimYetkilisi")]
+        OgretimYetkilisi = 254,
+        [DescriptionAttribute("Roller_YetkiliBolumIdari")]
+        YetkiliBolumIdari = 255,
+        [DescriptionAttribute("Roller_Etkinlikler")]
+        Etkinlikler = 256,
+        [DescriptionAttribute("Roller_OkulMuduStrateji")]
+        OkulMuduStrateji = 257,
+        [DescriptionAttribute("Roller_TumManagerRoller")]
+        TumManagerRoller = 258
     }
 }

@@ -181,5 +181,123 @@ namespace CyteTra.GNL.Entities
         YUO_C = 26,
         [Description("Seviyeler_YUO_Vize")]
         YUO_Vize = 27,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("Seviyeler_OrtaOkul")]
+        OrtaOkul = 114,
+        [Description("Seviyeler_LISE")]
+        LISE = 115,
+        [Description("Seviyeler_LGS5Sinif")]
+        LGS5Sinif = 116,
+        [Description("Seviyeler_MEZUNLAR")]
+        MEZUNLAR = 117,
+        [Description("Seviyeler_OkuloncesiSinif1")]
+        OkuloncesiSinif1 = 118,
+        [Description("Seviyeler_OkuloncesiSinif3")]
+        OkuloncesiSinif3 = 119,
+        [Description("Seviyeler_PYOKurs1")]
+        PYOKurs1 = 120,
+        [Description("Seviyeler_PYOKurs12")]
+        PYOKurs12 = 121,
+        [Description("Seviyeler_MOkul_3")]
+        MOkul_3 = 122,
+        [Description("Seviyeler_MOkul_4")]
+        MOkul_4 = 123,
+        [Description("Seviyeler_TOkul_1")]
+        TOkul_1 = 124,
+        [Description("Seviyeler_TOkul_3")]
+        TOkul_3 = 125,
+        [Description("Seviyeler_Ilkokul")]
+        Ilkokul = 126,
+        [Description("Seviyeler_Seviye9999")]
+        Seviye9999 = 127,
+        [Description("Seviyeler_PreSchool")]
+        PreSchool = 128,
+        [Description("Seviyeler_YKS_Lise_Grubu")]
+        YKS_Lise_Grubu = 129,
+        [Description("Seviyeler_ANASINIFI1")]
+        ANASINIFI1 = 130,
+        [Description("Seviyeler_ANASINIFI2")]
+        ANASINIFI2 = 131,
+        [Description("Seviyeler_ANASINIFI3")]
+        ANASINIFI3 = 132,
+        [Description("Seviyeler_ANASINIFI4")]
+        ANASINIFI4 = 133,
+        [Description("Seviyeler_LISE1_SINIF")]
+        LISE1_SINIF = 134,
+        [Description("Seviyeler_YKS2")]
+        YKS2 = 135,
+        [Description("Seviyeler_YKS3")]
+        YKS3 = 136,
+        [Description("Seviyeler_YKS1")]
+        YKS1 = 137,
+        [Description("Seviyeler_OZEL_KATEGORI")]
+        OZEL_KATEGORI = 138,
+        [Description("Seviyeler_LGS6Sinif")]
+        LGS6Sinif = 139,
+        [Description("Seviyeler_LGS7Sinif")]
+        LGS7Sinif = 140,
+        [Description("Seviyeler_LGS8Sinif")]
+        LGS8Sinif = 141,
+        [Description("Seviyeler_OrtaOgretimMezunu")]
+        OrtaOgretimMezunu = 142,
+        [Description("Seviyeler_LGS2Sinif")]
+        LGS2Sinif = 143,
+        [Description("Seviyeler_LGS3Sinif")]
+        LGS3Sinif = 144,
+        [Description("Seviyeler_LGS4Sinif")]
+        LGS4Sinif = 145,
+        [Description("Seviyeler_LYS9Sinif")]
+        LYS9Sinif = 146,
+        [Description("Seviyeler_DershaneOgrencisi")]
+        DershaneOgrencisi = 147,
+        [Description("Seviyeler_DershaneMezun")]
+        DershaneMezun = 148,
+        [Description("Seviyeler_LYS12Sinif")]
+        LYS12Sinif = 149,
+        [Description("Seviyeler_LYSHazirlik")]
+        LYSHazirlik = 150,
+        [Description("Seviyeler_LYS10Sinif")]
+        LYS10Sinif = 151,
+        [Description("Seviyeler_LYS11Sinif")]
+        LYS11Sinif = 152,
+        [Description("Seviyeler_YKS1Dersi")]
+        YKS1Dersi = 153,
+        [Description("Seviyeler_YKS2Dersi")]
+        YKS2Dersi = 154,
+        [Description("Seviyeler_isAday")]
+        isAday = 155,
+        [Description("Seviyeler_Lisans_1_Sinif")]
+        Lisans_1_Sinif = 156,
+        [Description("Seviyeler_Kurs_8_Sinif")]
+        Kurs_8_Sinif = 157,
+        [Description("Seviyeler_Indirilmis")]
+        Indirilmis = 158,
+        [Description("Seviyeler_KPSS_15")]
+        KPSS_15 = 159,
+        [Description("Seviyeler_SeviyesizOkulAditNot_101")]
+        SeviyesizOkulAditNot_101 = 160,
+        [Description("Seviyeler_KPSS_Mezun_16")]
+        KPSS_Mezun_16 = 161,
+        [Description("Seviyeler_SeviyesizOkulAditNot_Mezun_113")]
+        SeviyesizOkulAditNot_Mezun_113 = 162,
+        [Description("Seviyeler_ONDOKUZUNCUSINIF")]
+        ONDOKUZUNCUSINIF = 163,
+        [Description("Seviyeler_KUCUKGRUP")]
+        KUCUKGRUP = 164,
+        [Description("Seviyeler_YATILIILKOGRETIMBIR")]
+        YATILIILKOGRETIMBIR = 165,
+        [Description("Seviyeler_ONYEDINCISINIF")]
+        ONYEDINCISINIF = 166,
+        [Description("Seviyeler_ALTIAYLIKSINIF")]
+        ALTIAYLIKSINIF = 167,
+        [Description("Seviyeler_YATILIILKOGRETIMUC")]
+        YATILIILKOGRETIMUC = 168,
+        [Description("Seviyeler_TeknikGecisSeviye")]
+        TeknikGecisSeviye = 169,
+        [Description("Seviyeler_YuksekOgretimDorduncuSinif")]
+        YuksekOgretimDorduncuSinif = 170,
+        [Description("Seviyeler_YuksekOgretimUcuncuSinif")]
+        YuksekOgretimUcuncuSinif = 171
     }
 }

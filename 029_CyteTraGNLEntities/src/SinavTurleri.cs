@@ -27,6 +27,18 @@ namespace CyteTra.GNL.Entities
         Perf_Odev = 7,
         // Practical exam, which the exam-average report labels; no member above means it.
         [Description("SinavTurleri_Uygulama")]
-        Uygulama = 8
+        Uygulama = 8,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("SinavTurleri_GenelTarama")]
+        GenelTarama = 9,
+        [Description("SinavTurleri_All")]
+        All = 10,
+        [Description("SinavTurleri_KuruSinavlari")]
+        KuruSinavlari = 11,
+        [Description("SinavTurleri_CiftDersSinavlari")]
+        CiftDersSinavlari = 12,
+        [Description("SinavTurleri_Ortak")]
+        Ortak = 13
     }
 }

@@ -35,6 +35,18 @@ namespace CyteTra.GNL.Entities
         Sube_Ogretmenler_Kuruluyla_Gecti = 6,
         [Description("Sonuclar_Sube_Ogretmenler_Kuruluyla_Kaldi")]
         [Category("Sonuclar_Category_SOKK")]
-        Sube_Ogretmenler_Kuruluyla_Kaldi = 7
+        Sube_Ogretmenler_Kuruluyla_Kaldi = 7,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("Sonuclar_KaldigiSinifiOkuyacak")]
+        KaldigiSinifiOkuyacak = 8,
+        [Description("Sonuclar_KaldiOryantasyonda")]
+        KaldiOryantasyonda = 9,
+        [Description("Sonuclar_OsmanliDuzeyinde")]
+        OsmanliDuzeyinde = 10,
+        [Description("Sonuclar_OryantasyondaGecti")]
+        OryantasyondaGecti = 11,
+        [Description("Sonuclar_PekiyiBasariyla")]
+        PekiyiBasariyla = 12
     }
 }

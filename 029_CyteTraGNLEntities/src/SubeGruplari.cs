@@ -18,6 +18,10 @@ namespace CyteTra.GNL.Entities
         [Description("SubeGruplari_Ogle")]
         Ogle = 3,
         [Description("SubeGruplari_Deneme")]
-        Deneme = 4
+        Deneme = 4,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("SubeGruplari_SubesizGrubunOgrenciler")]
+        SubesizGrubunOgrenciler = 5
     }
 }

@@ -14,6 +14,26 @@ namespace CyteTra.GNL.Entities
         Dayi = 7,
         Hala = 8,
         Teyze = 9,
-        Diger = 10
+        Diger = 10,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        Abla = 11,
+        Agabey = 12,
+        EsBaba = 13,
+        EsAnne = 14,
+        Yeğeni = 15,
+        Amcasi = 16,
+        Evlat = 17,
+        Eş = 18,
+        DigerErkek = 19,
+        SehirIci = 20,
+        SehirDisi = 21,
+        DigerTanidik = 22,
+        OgretmenKardeş = 23,
+        Kuzen = 24,
+        Kurumsal = 25,
+        Babaanne = 26,
+        Buyukbaba = 27,
+        Yenge = 28
     }
 }

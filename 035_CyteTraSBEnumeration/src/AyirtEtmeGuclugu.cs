@@ -17,6 +17,10 @@ namespace CyteTra.SB.Enumeration
         [Description("AyirtEtmeGuclugu_Kotu")]
         Kotu = 40,
         [Description("AyirtEtmeGuclugu_CokKotu")]
-        CokKotu = 20         
+        CokKotu = 20,         
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("AyirtEtmeGuclugu_FarkAzaltamaz")]
+        FarkAzaltamaz = 101
     }
 }

@@ -10,6 +10,10 @@ namespace CyteTra.SB.Enumeration
         [Description("CevapSikHizalama_Ust")]
         Ust = 0,
         [Description("CevapSikHizalama_Orta")]
-        Orta = 1 
+        Orta = 1, 
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("CevapSikHizalama_Yatay")]
+        Yatay = 2
     }
 }

@@ -26,6 +26,40 @@ namespace CyteTra.SB.Enumeration
         [Description("CevapYerlesimSekilleri_Sutunlu5")]
         Sutunlu5,
         [Description("CevapYerlesimSekilleri_Klasik")]
-        Klasik
+        Klasik,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("CevapYerlesimSekilleri_DogruYanlis")]
+        DogruYanlis = 9,
+        [Description("CevapYerlesimSekilleri_ResimliAltAlta")]
+        ResimliAltAlta = 10,
+        [Description("CevapYerlesimSekilleri_ResimliIkili")]
+        ResimliIkili = 11,
+        [Description("CevapYerlesimSekilleri_ResimliYanYana")]
+        ResimliYanYana = 12,
+        [Description("CevapYerlesimSekilleri_Grafik4")]
+        Grafik4 = 13,
+        [Description("CevapYerlesimSekilleri_Grafik5")]
+        Grafik5 = 14,
+        [Description("CevapYerlesimSekilleri_Grafik8")]
+        Grafik8 = 15,
+        [Description("CevapYerlesimSekilleri_Grafik10")]
+        Grafik10 = 16,
+        [Description("CevapYerlesimSekilleri_SütunbasiNumarali")]
+        SütunbasiNumarali = 17,
+        [Description("CevapYerlesimSekilleri_SütunbasiAlfabetik")]
+        SütunbasiAlfabetik = 18,
+        [Description("CevapYerlesimSekilleri_RakamlýAltAlta")]
+        RakamlýAltAlta = 19,
+        [Description("CevapYerlesimSekilleri_RakamlýYanyana")]
+        RakamlýYanyana = 20,
+        [Description("CevapYerlesimSekilleri_YatayAltSinir034cm")]
+        YatayAltSinir034cm = 21,
+        [Description("CevapYerlesimSekilleri_YatayAltSinir057cm")]
+        YatayAltSinir057cm = 22,
+        [Description("CevapYerlesimSekilleri_YatayAltSinir170cm")]
+        YatayAltSinir170cm = 23,
+        [Description("CevapYerlesimSekilleri_YatayAltSinir204cm")]
+        YatayAltSinir204cm = 24
     }
 }

@@ -55,6 +55,12 @@ namespace CyteTra.SB.Enumeration
         /// </summary>
         [Category("KS")]
         [Description("SoruDogruCevaplari_KlasikSoru")]
-        KlasikSoru = 0
+        KlasikSoru = 0,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("SoruDogruCevaplari_Boslanacak")]
+        Boslanacak = 8,
+        [Description("SoruDogruCevaplari_BilinmiyorTercihEdilmemis")]
+        BilinmiyorTercihEdilmemis = 9
     }
 }

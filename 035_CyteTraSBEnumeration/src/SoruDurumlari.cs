@@ -19,6 +19,12 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruDurumlari_AdaySoru")]
         AdaySoru = 5,
         [Description("SoruDurumlari_HazirSoru")]
-        HazirSoru = 6
+        HazirSoru = 6,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("SoruDurumlari_Degisiklik")]
+        Degisiklik = 7,
+        [Description("SoruDurumlari_Onaylanmis")]
+        Onaylanmis = 8
     }
 }

@@ -17,6 +17,14 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruTurleri_BagliSoru")]
         BagliSoru,
         [Description("SoruTurleri_AcikUclu")]
-        AcikUclu
+        AcikUclu,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("SoruTurleri_DersCalismasi")]
+        DersCalismasi = 6,
+        [Description("SoruTurleri_CokluSecmeli")]
+        CokluSecmeli = 7,
+        [Description("SoruTurleri_KisaCevapli")]
+        KisaCevapli = 8
     }    
 }

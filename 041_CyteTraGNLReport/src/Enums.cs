@@ -55,7 +55,10 @@ namespace CyteTra.GNL.Report
 
     public enum KunyeDefteriTurleri
     {
-        KunyeDefteri = 1
+        KunyeDefteri = 1,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        YeniKunyeDefteri = 2
     }
 
     public enum RaporIstekTurleri
@@ -139,7 +142,11 @@ namespace CyteTra.GNL.Report
         PolisKoleji = 6,
 
         [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_Ozel")]
-        Ozel = 7
+        Ozel = 7,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_OzelMatbu")]
+        OzelMatbu = 8
     }
 
     public enum RaporSinifListesiListeTuru

@@ -32,7 +32,13 @@ namespace CyteTra.ODV.Entities
         [Description("OgrenciOdevListesi_Degerlendirilmedi")]
         Degerlendirilmedi = 8,
         [Description("OgrenciOdevListesi_TeslimEdilmedi")]
-        TeslimEdilmedi = 9
+        TeslimEdilmedi = 9,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("OgrenciOdevListesi_E_Posta")]
+        E_Posta = 10,
+        [Description("OgrenciOdevListesi_E_Tast")]
+        E_Tast = 11
     }
 
 }

@@ -22,6 +22,22 @@ namespace CyteTra.ODV.Entities
         Dijital_Odevi = 5,
         // Assignments set by the lesson plan programme; the DDD assessment query lists only these.
         [Description("OdevTipleri_Program")]
-        Program = 6
+        Program = 6,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("OdevTipleri_SOZLU")]
+        SOZLU = 7,
+        [Description("OdevTipleri_DOSYA")]
+        DOSYA = 8,
+        [Description("OdevTipleri_WEB")]
+        WEB = 9,
+        [Description("OdevTipleri_KAGIT")]
+        KAGIT = 10,
+        [Description("OdevTipleri_Sinav")]
+        Sinav = 11,
+        [Description("OdevTipleri_Bireysel_Etüt")]
+        Bireysel_Etüt = 12,
+        [Description("OdevTipleri_Grup_Etütü")]
+        Grup_Etütü = 13
     }
 }

@@ -109,7 +109,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         Unit tableWidth = Unit.Percentage(90);
         Unit puanColumnWidth;
         // 5 /  6 + 7
-        if (sinif.Seviye < Seviyeler.lise2)
+        if (sinif.Seviye < Seviyeler.Lise_2) // was Seviyeler.lise2
             puanColumnWidth = Unit.Percentage(4);
         else
             puanColumnWidth = Unit.Percentage(3);
@@ -143,7 +143,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_No", "", "Numarasi", "Numarasi", true, Unit.Percentage(5));
         // -1                   > Öðrenci Adý
         ogrenciAdiColumn = j;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye < Seviyeler.lise2 ? Unit.Percentage(15) : Unit.Percentage(14)));
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye < Seviyeler.Lise_2 ? Unit.Percentage(15) : Unit.Percentage(14))); // was Seviyeler.lise2
         // D1 Puan         
         d1Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
@@ -159,48 +159,48 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // YS Aðýrlýðý   
         agColumn = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); 
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was FormatType.AgirlikOrani
         // Performans 1 Puaný
         performans1Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf1"), HorizontalAlign.Left);                                                                                              
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Performans 2 Puaný
         performans2Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf2"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Performans 3 Puaný
         performans3Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf3"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Performans Ortalamasý
-        if (sinif.Seviye >= Seviyeler.lise2)
+        if (sinif.Seviye >= Seviyeler.Lise_2) // was Seviyeler.lise2
         {
             performansOrtalamaColumn = ++j;
             // The average columns give the template an empty field name, while each score column
             // gives its own field name.
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, string.Empty, false), HorizontalAlign.Left); // was FormatType.AgirlikOrani
         }
 
         //// Yazýlý 1 (Ortaoðretimlerde)
-        if (sinif.Seviye >= Seviyeler.lise2)
+        if (sinif.Seviye >= Seviyeler.Lise_2) // was Seviyeler.lise2
         {
             // Y1 Puaný
             y1Column = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili1"), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1"), HorizontalAlign.Left); // was FormatType.PerformansPuani
             // Y2 Puaný
             y2Column = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili2"), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili2"), HorizontalAlign.Left); // was FormatType.PerformansPuani
             // Y3 Puaný
             y3Column = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili3"), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili3"), HorizontalAlign.Left); // was FormatType.PerformansPuani
             // Y4 Puaný
             y4Column = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Yazili4"), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili4"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         }
         //// *** Yazýlý Bitiþ ***
 
@@ -213,7 +213,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // Performans Ödevi 1 Puaný
         performansOdev1Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf1Odev"), HorizontalAlign.Left);       
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1Odev"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         
         // Performans Ödevi 2 Checkbox
         performansOdev2AldiColumn = ++j;
@@ -222,7 +222,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // Performans Ödevi 2 Puaný
         performansOdev2Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf2Odev"), HorizontalAlign.Left);        
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2Odev"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         
         // Performans Ödevi 3 Checkbox
         performansOdev3AldiColumn = ++j;
@@ -231,14 +231,14 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // Performans Ödevi 3 Puaný
         performansOdev3Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Perf3Odev"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3Odev"), HorizontalAlign.Left); // was FormatType.PerformansPuani
      
         // Performans Ödevi Ortalamasý
-        if (sinif.Seviye >= Seviyeler.lise2)
+        if (sinif.Seviye >= Seviyeler.Lise_2) // was Seviyeler.lise2
         {
             performansOdevOrtalamaColumn = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, string.Empty, false), HorizontalAlign.Left); // was FormatType.AgirlikOrani
         }
 
         // Proje Checkbox
@@ -248,33 +248,33 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // Proje1 Puaný
         proje1Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje1"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Proje2 Puaný
         proje2Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje2"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Proje3 Puaný
         proje3Column = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "Proje3"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje3"), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Proje Ortalamasý
-        if (sinif.Seviye >= Seviyeler.lise2)
+        if (sinif.Seviye >= Seviyeler.Lise_2) // was Seviyeler.lise2
         {
             projeOrtalamaColumn = ++j;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AgirlikOrani, string.Empty, false), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, string.Empty, false), HorizontalAlign.Left); // was FormatType.AgirlikOrani
         }
 
         // Ortalama
         ortalamaColumn = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Ortalama", "", "PuanOrtalamasi", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PerformansPuani, "PuanOrtalamasi", false), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "PuanOrtalamasi", false), HorizontalAlign.Left); // was FormatType.PerformansPuani
         // Kanaat
         kanaatColumn = ++j;
         // The ortalama, kanaat and donemNot columns make up the three-column summary group at the
         // end of the header row.
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Kanaat", "", "KanaatNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kanaat, "KanaatNotu"), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "KanaatNotu"), HorizontalAlign.Left); // was FormatType.Kanaat
         // Dönem Sonu
         donemNotColumn = ++j;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", "", "DonemNotu", true, puanColumnWidth, // was bGridColumnType.TemplateColumn
@@ -297,7 +297,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_06_07 : KlasikNotGirisi_06_
         // Spans from lise2 up: 2+2+2+4+4+7+5+3 = 29, that is 2 student columns plus indexes 0 to
         // 26. Performans counts 3 scores and an average. PerformansOdevi counts 3 checkboxes, 3
         // scores and an average. Proje counts a checkbox, 3 scores and an average.
-        if (Sinif().Seviye >= Seviyeler.lise2)
+        if (Sinif().Seviye >= Seviyeler.Lise_2) // was Seviyeler.lise2
         {
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Ogrenci", 2);
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Donem", 2);

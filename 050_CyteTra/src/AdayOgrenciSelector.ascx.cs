@@ -292,7 +292,7 @@ public partial class Component_Selectors_AdayOgrenciSelector : MainUserControl
             else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                 dsSinif = sinifDAL.find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
             else
-                dsSinif = sinifDAL.find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkokul
+                dsSinif = sinifDAL.find(KurumGruplari.Ilkokul);
 
             // Both dropdowns start with an empty item, so SelectedIndex 0 means no grade and index
             // n is the nth row of the grade table; getDataSource relies on this when it turns
@@ -553,7 +553,7 @@ public partial class Component_Selectors_AdayOgrenciSelector : MainUserControl
                 fromValue = (dropBasSinif.SelectedIndex + 14).ToString();
                 toValue = (dropBitisSinif.SelectedIndex + 14).ToString();
             }
-            else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+            else if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
             {
                 fromValue = (dropBasSinif.SelectedIndex + 9).ToString();
                 toValue = (dropBitisSinif.SelectedIndex + 9).ToString();

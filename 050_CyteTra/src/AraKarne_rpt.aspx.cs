@@ -103,7 +103,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                 rbDuzFormYatayOgretmenGoruslu.Visible = true;
                 DuzFormBRadioButtonKLS.Visible = false;
             }
-            else if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim // was KurumGruplari.Ilkokul
+            else if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul) // was KurumGruplari.Ilkogretim
             {
                 DuzFormOrtalamaliBRadioButton.Visible = false;
                 BasariOrtalamalariBCheckBox.Visible = false;
@@ -123,11 +123,11 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
 
             switch (base.CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+                case KurumGruplari.Ilkokul:
                     imzaFS.Visible = false;
                     break;
                 case KurumGruplari.OrtaOgretim: break; // was KurumGruplari.Lise
-                case KurumGruplari.IlkOgretim: break; // was KurumGruplari.Ortaokul
+                case KurumGruplari.Ortaokul: break;
                 case KurumGruplari.Yuksekokul: break;
                 case KurumGruplari.OzelKurum: break;
             }
@@ -226,49 +226,49 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
 
         switch (base.CurrentUser.OkulGrubu)
         {
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if ((int)base.CurrentUser.EgitimYili < 2014)
                 {
-                    if (seviye > Seviyeler.AnaOkulu)
+                    if (seviye > Seviyeler.AnaSinifi) // was Seviyeler.AnaOkulu
                     {
                         if (DuzFormBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormB;
+                            turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                         else if (DuzFormBasariOranliBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormBasariOranliB;
+                            turu = AraKarneTurleri.DuzFormBasariSiralamaliKLS; // was AraKarneTurleri.DuzFormBasariOranliB
                         else if (DuzFormBRadioButtonKLS.Checked) //Düz Form B (KLS): 1.Sınıf öğretmen görüşlü, 2,3.Sınıf Disiplin notlu
-                            turu = AraKarneTurleri.DuzFormBKLSRaporu;
+                            turu = AraKarneTurleri.DuzFormKLSByKLS; // was AraKarneTurleri.DuzFormBKLSRaporu
                     }
                     else
                     {
                         if (DuzFormBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormB;
+                            turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                         else if (rbDuzFormYatayIlkUcOgretmenGoruslu.Checked)
-                            turu = AraKarneTurleri.DuzFormB;
+                            turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                     }
                 }
                 else if ((int)base.CurrentUser.EgitimYili >= 2014)
                 {
-                    if (seviye > Seviyeler.AnaOkulu)
+                    if (seviye > Seviyeler.AnaSinifi) // was Seviyeler.AnaOkulu
                     {
                         if (DuzFormBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormB2013;
+                            turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB2013
                         else if (DuzFormBRadioButton2.Checked)
-                            turu = AraKarneTurleri.DuzFormB2014;
+                            turu = AraKarneTurleri.DuzForm2KLS; // was AraKarneTurleri.DuzFormB2014
                         else if (DuzFormBasariOranliBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormBasariOranliB;
+                            turu = AraKarneTurleri.DuzFormBasariSiralamaliKLS; // was AraKarneTurleri.DuzFormBasariOranliB
                         else if (DuzFormBRadioButtonKLS.Checked) //Düz Form B (KLS): 1.Sınıf öğretmen görüşlü, 2,3.Sınıf Disiplin notlu
-                            turu = AraKarneTurleri.DuzFormBSekizHeceKLSRaporu;
+                            turu = AraKarneTurleri.DuzFormKLSByKLS; // was AraKarneTurleri.DuzFormBSekizHeceKLSRaporu
                     }
                     else
                     {
                         if (DuzFormBRadioButton.Checked)
-                            turu = AraKarneTurleri.DuzFormBSekizHece;
+                            turu = AraKarneTurleri.DuzFormYatayIlkUc; // was AraKarneTurleri.DuzFormBSekizHece
                         else if (DuzFormBRadioButton2.Checked)
-                            turu = AraKarneTurleri.DuzFormB2014SekizHece;
+                            turu = AraKarneTurleri.DuzForm2YatayIlkUc; // was AraKarneTurleri.DuzFormB2014SekizHece
                         else if (rbDuzFormYatayIlkUcOgretmenGoruslu.Checked)
-                            turu = AraKarneTurleri.DuzFormBIlkUcOgretmenGoruslu;
+                            turu = AraKarneTurleri.DuzFormYatayIlkUcOgretmenGoruslu; // was AraKarneTurleri.DuzFormBIlkUcOgretmenGoruslu
                     }
                 }
                 report = new RaporAraKarneLandscape(base.CurrentUser.DersYiliID, egitimYil, turu, options);
@@ -277,31 +277,31 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if (DuzFormBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormB;
+                    turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                 else if (DuzFormBasariOranliBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBasariOranliB;
+                    turu = AraKarneTurleri.DuzFormBasariSiralamaliKLS; // was AraKarneTurleri.DuzFormBasariOranliB
                 report = new CyteTra.KLS.Report.RaporAraKarne(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
+            case KurumGruplari.Ortaokul:
                 options.isKlasik = true;
                 options.OncekiOzursuz = OncekiDevamsizlikBCheckBox.Checked;
                 if (DuzFormBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormB;
+                    turu = AraKarneTurleri.DuzFormKLS; // was AraKarneTurleri.DuzFormB
                 else if (DuzFormBasariOranliBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBasariOranliB;
+                    turu = AraKarneTurleri.DuzFormBasariSiralamaliKLS; // was AraKarneTurleri.DuzFormBasariOranliB
                 report = new CyteTra.KLS.Report.RaporAraKarne(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
             case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 if (DuzFormBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBOrtalamasiz;
+                    turu = AraKarneTurleri.DuzFormKRM; // was AraKarneTurleri.DuzFormBOrtalamasiz
                 else if (DuzFormOrtalamaliBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBOrtalamali;
+                    turu = AraKarneTurleri.DuzFormOrtalamaliKRM; // was AraKarneTurleri.DuzFormBOrtalamali
                 else if (DuzFormBasariOranliBRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBasariSiralamalıB;
+                    turu = AraKarneTurleri.DuzFormBasariOranliKRM; // was AraKarneTurleri.DuzFormBasariSiralamalıB
                 else if (DuzFormYatayRadioButton.Checked)
-                    turu = AraKarneTurleri.DuzFormBYatay;
+                    turu = AraKarneTurleri.DuzFormYatayKRM; // was AraKarneTurleri.DuzFormBYatay
                 else if (rbDuzFormYatayOgretmenGoruslu.Checked)
-                    turu = AraKarneTurleri.DuzFormBYatayOgretmenGoruslu;
+                    turu = AraKarneTurleri.DuzFormYatayKrmOgretmenGoruslu; // was AraKarneTurleri.DuzFormBYatayOgretmenGoruslu
                 report = new CyteTra.KRM.Report.RaporAraKarne(base.CurrentUser.DersYiliID, egitimYil, turu, options);
                 break;
             case KurumGruplari.Yuksekokul:
@@ -402,7 +402,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
     protected void OgrenciSelector_SelectedSeviye(object sender, Seviyeler Seviye)
     {
         seviye = Seviye;
-        if (Seviye < Seviyeler.BirinciSinif)
+        if (Seviye < Seviyeler.Ilkokul_1) // was Seviyeler.BirinciSinif
         {
             rbDuzFormYatayIlkUcOgretmenGoruslu.Visible = true;
             DuzFormBRadioButtonKLS.Visible = false;
@@ -460,7 +460,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
         {
             imzaFS.Visible = false;
         }
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && accurrentSender.Checked) // was KurumGruplari.Ilkokul
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul && accurrentSender.Checked)
         {
             DevamsizlikGosterBCheckBox.Visible = DusuncelerGoster.Visible = true;
         }
@@ -474,7 +474,7 @@ public partial class _GNL_Reports_AraKarne_rpt : ReportMainPage
     {
         bRadioButton accurrentSender = sender as bRadioButton;
         imzaFS.Visible = false;
-        if (base.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && accurrentSender.Checked) // was KurumGruplari.Ilkokul
+        if (base.CurrentUser.OkulGrubu == KurumGruplari.Ilkokul && accurrentSender.Checked)
         {
             DevamsizlikGosterBCheckBox.Visible = DusuncelerGoster.Visible = false;
         }

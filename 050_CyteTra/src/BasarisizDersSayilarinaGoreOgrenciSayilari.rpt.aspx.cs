@@ -54,7 +54,7 @@ public partial class _GNL_Reports_BasarisizDersSayilarinaGoreOgrenciSayilari : R
             // depends on later years having larger values.
             rwbasariKabul.Visible = false;
             rwbasariKabulLabel.Visible = false;
-            if (CurrentUser.OkulGrubu == KurumGruplari.Gunduz && CurrentUser.EgitimYili >= EgitimYillari.Egitim_2013_2014)
+            if (CurrentUser.OkulGrubu == KurumGruplari.Gunduz && CurrentUser.EgitimYili >= EgitimYillari.Yil_2013_2014) // was EgitimYillari.Egitim_2013_2014
             {
                 rwbasariKabul.Visible = true;
                 rwbasariKabulLabel.Visible = true;

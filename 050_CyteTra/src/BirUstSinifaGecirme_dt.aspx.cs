@@ -170,9 +170,9 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
             beklemelilerBCheckBox.Checked = true;
             // Primary school groups cannot choose held students: the box is unchecked and hidden,
             // so SaveSelectionToSession always records Beklemeliler as false for them.
-            if (CurrentUser.OkulGrubu == KurumGruplari.MesleKisiIlkogretimOkulu
-                || CurrentUser.OkulGrubu == KurumGruplari.OzelIlkOgretimOkulu
-                || CurrentUser.OkulGrubu == KurumGruplari.ResmiIlkOgretimOkulu
+            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim // was KurumGruplari.MesleKisiIlkogretimOkulu
+                || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim // was KurumGruplari.OzelIlkOgretimOkulu
+                || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim // was KurumGruplari.ResmiIlkOgretimOkulu
                 )
             {
                 beklemelilerBCheckBox.Checked = false;
@@ -359,7 +359,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
     /// </summary>
     private void showBeforeStartMessage()
     {
-        if (CurrentUser.OkulGrubu == KurumGruplari.ResmiOrtaOgretim)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.ResmiOrtaOgretim
         {
             messageWindow.Style[HtmlTextWriterStyle.Visibility] = "visible";
             devamBButton.Attributes["onclick"] = messageWindow.ClientID + ".style.visibility='hidden';return false;";
@@ -407,7 +407,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
             }
         }
 
-        if (gecenlerBCheckBox.Checked || kalanlarBCheckBox.Checked || (beklemelilerBCheckBox.Checked && CurrentUser.OkulGrubu == KurumGruplari.ResmiOrtaOgretim))
+        if (gecenlerBCheckBox.Checked || kalanlarBCheckBox.Checked || (beklemelilerBCheckBox.Checked && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim)) // was KurumGruplari.ResmiOrtaOgretim
         {
             okulBelirliler = true;
         }
@@ -478,7 +478,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
         // AppendDataBoundItems keeps the items added before DataBind instead of replacing them.
         dropDownControl.AppendDataBoundItems = true;
         dropDownControl.Items.Insert(0, new ListItem("", ""));
-        if ((Convert.ToInt32(seviye) == Convert.ToInt32(Seviyeler.Seviye12)) && CurrentUser.OkulGrubu == KurumGruplari.ResmiOrtaOgretim && BeklemeliSinif != null)
+        if ((Convert.ToInt32(seviye) == Convert.ToInt32(Seviyeler.Lise_4)) && CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim && BeklemeliSinif != null) // was Seviyeler.Seviye12, KurumGruplari.ResmiOrtaOgretim
         {
             dropDownControl.Items.Add(BeklemeliSinif);
         }
@@ -529,10 +529,10 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
             // to Seviye11, and any other level n maps to the numeric value n + 1.
             if (ddlGecenler != null && gecenlerBCheckBox.Checked)
             {
-                if (seviyeID == Seviyeler.Seviye11)
-                    fillGecenKalanSinif(Seviyeler.Seviye12, ddlGecenler);
-                else if (seviyeID == Seviyeler.Seviye10)
-                    fillGecenKalanSinif(Seviyeler.Seviye11, ddlGecenler);
+                if (seviyeID == Seviyeler.Lise_3) // was Seviyeler.Seviye11
+                    fillGecenKalanSinif(Seviyeler.Lise_4, ddlGecenler); // was Seviyeler.Seviye12
+                else if (seviyeID == Seviyeler.Lise_2) // was Seviyeler.Seviye10
+                    fillGecenKalanSinif(Seviyeler.Lise_3, ddlGecenler); // was Seviyeler.Seviye11
                 else
                     fillGecenKalanSinif((Seviyeler)((int)seviyeID + 1), ddlGecenler);
             }
@@ -561,7 +561,7 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
 
         switch (CurrentUser.SelectedProgram)
         {
-            case Programlar.Ilkogretim:
+            case Programlar.Program_Ilkokul: // was Programlar.Ilkogretim
                 // In Ilkogretim, the level set includes 17 only when kalanlar is checked and
                 // gecenler is not.
                 if (kalanlarBCheckBox.Checked && !gecenlerBCheckBox.Checked)
@@ -571,11 +571,11 @@ public partial class _GNL_BirUstSinifaGecirme_dt : MainPage
                 else
                     dsSiniflar.Tables[0].DefaultView.RowFilter = "SeviyeID IN (15,16,18,23) ";
                 break;
-            case Programlar.Ortaokul:
-                if (CurrentUser.OkulGrubu != KurumGruplari.OzelIlkOgretimOkulu)
+            case Programlar.Program_Ortaokul: // was Programlar.Ortaokul
+                if (CurrentUser.OkulGrubu != KurumGruplari.IlkOgretim) // was KurumGruplari.OzelIlkOgretimOkulu
                     dsSiniflar.Tables[0].DefaultView.RowFilter = "SeviyeID IN (2,3,4) ";
                 break;
-            case Programlar.Lise:
+            case Programlar.Program_Lise: // was Programlar.Lise
                 dsSiniflar.Tables[0].DefaultView.RowFilter = "SeviyeID IN (6,7,8) ";
                 break;
             case Programlar.Yetiskin:

@@ -209,11 +209,11 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
 
         switch (seviye)
         {
-            case Seviyeler.ZeroClass:
-                ret = Seviyeler.FirstClass;
+            case Seviyeler.AnaSinifi: // was Seviyeler.ZeroClass
+                ret = Seviyeler.Ilkokul_1; // was Seviyeler.FirstClass
                 break;
             case Seviyeler.PreSchool:
-                ret = Seviyeler.ZeroClass;
+                ret = Seviyeler.AnaSinifi; // was Seviyeler.ZeroClass
                 break;
             default:
                 ret = (Seviyeler)(((int)(seviye)) + 1);
@@ -630,7 +630,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
     /// </summary>
     public override string PageTitle()
     {
-        if (CurrentUser.SelectedProgram == Programlar.IlkOgretim)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.IlkOgretim
         {
             return "BirUstSinifaGecirme_dt_IlkOgretim_PageTitle";
         }
@@ -642,7 +642,7 @@ public class _GNL_BirUstSinifaGecirme_mn : MainPage
 
     public override string PageDescription()
     {
-        if (CurrentUser.SelectedProgram == Programlar.IlkOgretim)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.IlkOgretim
         {
             return "BirUstSinifaGecirme_IlkOgretimeAktarma";
         }

@@ -128,39 +128,39 @@ public class Component_Karma_OgrenciNotBilgileri : KarmaNotGirisi_06_07
         // Each template column gets its own BGridPuanEditColumnTemplate bound to the named field,
         // with a FormatType chosen for that column.
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HaftalikDersSaati", "", "HaftalikDersSaati", // was bGridColumnType.BGridTemplateColumn
-         true, haftalikDersSaatiWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AmountNoLimit, "HaftalikDersSaati", false), HorizontalAlign.Center);
+         true, haftalikDersSaatiWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), HorizontalAlign.Center); // was FormatType.AmountNoLimit
 
         d1PuanColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemPuan", "", "Donem1_Puani", true, ysPuanWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "Donem1_Puani"), HorizontalAlign.Center);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_Puani"), HorizontalAlign.Center); // was FormatType.Exam
 
         d1Column = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem1_DonemNotu", true, ysNotWidth, // was bGridColumnType.BGridTemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "Donem1_DonemNotu", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was FormatType.Accumulated
 
         d2PuanColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_2DonemPuan", "", "Donem2_Puani", true, ntWidth, // was bGridColumnType.BGridTemplateColumn
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "Donem2_Puani"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_Puani"), HorizontalAlign.Center); // was FormatType.Exam
 
         d2Column = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_1DonemNot", "", "Donem2_DonemNotu", true, donemNotuWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "Donem2_DonemNotu", false), HorizontalAlign.Center);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was FormatType.Accumulated
 
         bcColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriPuani", false, bcWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SecondAccumulated, "BeceriPuani"), HorizontalAlign.Center, true);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriPuani"), HorizontalAlign.Center, true); // was FormatType.SecondAccumulated
 
         ntColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiPuani", false, ntWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Exam, "DersKesimiPuani"), HorizontalAlign.Center);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "DersKesimiPuani"), HorizontalAlign.Center); // was FormatType.Exam
 
         ysPuanColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YilSonuPuan", "", "YilSonuPuani", true, ntWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Point, "YilSonuPuani", false), HorizontalAlign.Center);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was FormatType.Point
 
         ysColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YilSonuNot", "", "YilSonuNotu", true, donemNotuWidth, // was bGridColumnType.BGridTemplateColumn
-             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Accumulated, "YilSonuNotu", false), HorizontalAlign.Center);
+             new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Center); // was FormatType.Accumulated
 
         sonucColumn = ++textIndex;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_Sonuc", "", "YilsonuSorumlu", "YilsonuSorumlu", true, sonucWidth); // was bGridColumnType.BGridBoundColumn
@@ -243,7 +243,7 @@ public class Component_Karma_OgrenciNotBilgileri : KarmaNotGirisi_06_07
 
     protected override KarmaNotGirisTipi notGirisTipi
     {
-        get { return KarmaNotGirisTipi.HBNotGirisi; }
+        get { return KarmaNotGirisTipi.OgrenciNotGirisi; } // was KarmaNotGirisTipi.HBNotGirisi
     }
 
     /// <summary>

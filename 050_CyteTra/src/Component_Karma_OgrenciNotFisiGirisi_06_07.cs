@@ -259,15 +259,15 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         dersAdiColumn = i;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Karma_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unitDersAd); // was bGridColumnType.TextBox
         hdsColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unitForm, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HDS, "HaftalikDersSaati", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unitForm, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), HorizontalAlign.Center); // was FormatType.HDS
         //d1 var mı kontrolü için kolon indexi kaydediliyor
         d1Column = ++i;
         // The D1 and D2 term-note columns have zero width. ItemDataBound looks them up by unique
         // name to store the old_value attribute.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D1", "", "Donem1_DonemNotu", true, Unit.Pixel(0), new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid4, "Donem1_DonemNotu", false), HorizontalAlign.Left, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D1", "", "Donem1_DonemNotu", true, Unit.Pixel(0), new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Left, false); // was FormatType.ToGrid4
         //d2 var mı kontrolü için kolon indexi kaydediliyor
         d2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D2", "", "Donem2_DonemNotu", true, Unit.Pixel(0), new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid4, "Donem2_DonemNotu", false), HorizontalAlign.Left, false);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D2", "", "Donem2_DonemNotu", true, Unit.Pixel(0), new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Left, false); // was FormatType.ToGrid4
 
         d1Column = -1;
         d2Column = -1;
@@ -275,49 +275,49 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         y1Column = ++i;
         // Yazili1–5 use the YaziliNotlar format, while Yazili6 and the oral, project and homework
         // marks use ToGrid3.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y1", "", "Yazili1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YaziliNotlar, "Yazili1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y1", "", "Yazili1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1"), HorizontalAlign.Center); // was FormatType.YaziliNotlar
         y2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y2", "", "Yazili2", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YaziliNotlar, "Yazili2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y2", "", "Yazili2", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili2"), HorizontalAlign.Center); // was FormatType.YaziliNotlar
         y3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y3", "", "Yazili3", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YaziliNotlar, "Yazili3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y3", "", "Yazili3", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili3"), HorizontalAlign.Center); // was FormatType.YaziliNotlar
         y4Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y4", "", "Yazili4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YaziliNotlar, "Yazili4"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y4", "", "Yazili4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili4"), HorizontalAlign.Center); // was FormatType.YaziliNotlar
         y5Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y5", "", "Yazili5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YaziliNotlar, "Yazili5"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y5", "", "Yazili5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili5"), HorizontalAlign.Center); // was FormatType.YaziliNotlar
         y6Column = ++i;
 
         // Only the header resource key depends on EgitimYili. The bound field Yazili6 and its
         // format stay the same on both branches.
         if (EgitimYili >= 2014)
-            notGrid.ColumnList.Add(bGridColumnType.Template, "SinavYerleriTanimlama_OrtakSinavlar", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Yazili6"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "SinavYerleriTanimlama_OrtakSinavlar", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili6"), HorizontalAlign.Center); // was FormatType.ToGrid3
         else
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y6", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Yazili6"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Y6", "", "Yazili6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili6"), HorizontalAlign.Center); // was FormatType.ToGrid3
 
         s1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S1", "", "Sozlu1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S1", "", "Sozlu1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu1"), HorizontalAlign.Center); // was FormatType.ToGrid3
         s2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S2", "", "Sozlu2", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu2"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S2", "", "Sozlu2", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu2"), HorizontalAlign.Center); // was FormatType.ToGrid3
         s3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S3", "", "Sozlu3", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu3"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S3", "", "Sozlu3", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu3"), HorizontalAlign.Center); // was FormatType.ToGrid3
         // There are always six oral columns, so s1–s6 stay 9–14 on both branches; only the labels
         // of Sozlu4–6 change. The header groups below match this split as 6, or as 3 + 3.
         if (EgitimYili < 2013)
         {
             s4Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S4", "", "Sozlu4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu4"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S4", "", "Sozlu4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu4"), HorizontalAlign.Center); // was FormatType.ToGrid3
             s5Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S5", "", "Sozlu5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu5"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S5", "", "Sozlu5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu5"), HorizontalAlign.Center); // was FormatType.ToGrid3
             s6Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S6", "", "Sozlu6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu6"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_S6", "", "Sozlu6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu6"), HorizontalAlign.Center); // was FormatType.ToGrid3
         }
         else
         {
             s4Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu4_2013", "", "Sozlu4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu4"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu4_2013", "", "Sozlu4", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu4"), HorizontalAlign.Center); // was FormatType.ToGrid3
             s5Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu5_2013", "", "Sozlu5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu5"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu5_2013", "", "Sozlu5", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu5"), HorizontalAlign.Center); // was FormatType.ToGrid3
             s6Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu6_2013", "", "Sozlu6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Sozlu6"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu6_2013", "", "Sozlu6", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Sozlu6"), HorizontalAlign.Center); // was FormatType.ToGrid3
         }
 
         // Each checkbox column comes before its mark column. ItemDataBound opens the mark input
@@ -327,19 +327,19 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
         projeColumn = ++i;
 
         if (EgitimYili >= 2014)
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Proje1", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Proje1"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Proje1", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Center); // was FormatType.ToGrid3
         else
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_ProjeTPU", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Proje1"), HorizontalAlign.Center);
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_ProjeTPU", "", "Proje1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Center); // was FormatType.ToGrid3
         odevAldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OdevAldi", "", "OdevAldi", true, unitProje, new SelectColumnTemplate("OdevAldi", true, notGirisTipi));
         odevColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Odev", "", "Odev1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid3, "Odev1"), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Odev", "", "Odev1", true, unitTabloNot, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Odev1"), HorizontalAlign.Center); // was FormatType.ToGrid3
         donemNotColumn = ++i;
         // donemNotColumn ends up as 19 here, which makes it grid column 21. It is hidden later
         // when the one-column summary header is used.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_DonemNot", "", "AktifDonemNotu", true, unitAktifDonemNotu, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ToGrid2, "AktifDonemNotu", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_DonemNot", "", "AktifDonemNotu", true, unitAktifDonemNotu, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "AktifDonemNotu", false), HorizontalAlign.Center); // was FormatType.ToGrid2
         ortalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unitAktifDonemNotu, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PuanOrt, "PuanOrtalamasi", false), HorizontalAlign.Center);
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unitAktifDonemNotu, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "PuanOrtalamasi", false), HorizontalAlign.Center); // was FormatType.PuanOrt
 
         // Hidden columns carry row keys that are read back by name. DersHavuzuID feeds the
         // exemption, weight and DersIDs code, and UstDersID ties a sub-course row to its parent.
@@ -461,7 +461,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
 
             // Donem selects which term-note column is used. The column is looked up safely because
             // it may be absent.
-            string dNotColumnUnique = (this.Donem == Donemler._1) ? "Donem1_DonemNotu" : "Donem2_DonemNotu";
+            string dNotColumnUnique = (this.Donem == Donemler.Donem1) ? "Donem1_DonemNotu" : "Donem2_DonemNotu"; // was Donemler._1
 
             if (notGrid.MasterTableView.Columns.FindByUniqueNameSafe(dNotColumnUnique) != null)
             {
@@ -676,7 +676,7 @@ public class Component_Karma_OgrenciNotFisiGirisi_06_07 : KarmaNotFisiGirisi
     protected override KarmaNotGirisTipi notGirisTipi
     {
         // A fixed entry type, also handed to the checkbox column templates.
-        get { return KarmaNotGirisTipi.NotFisiKarma; }
+        get { return KarmaNotGirisTipi.OgrenciNotFisiGirisi; } // was KarmaNotGirisTipi.NotFisiKarma
     }
 
     public override string EntityID

@@ -197,63 +197,63 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
         // Each score column uses an edit template built from a format type and the data field it
         // binds. The order of these columns must follow the header groups in createGridHeader.
         d1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BeceriPuaniGirisi
         d2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BeceriPuaniGirisi
         bcColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_BC", "", "BeceriNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirBuçuk, "BeceriNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_BC", "", "BeceriNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "BeceriNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirBuçuk
         ntColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_NT", "", "DersKesimiNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_NT", "", "DersKesimiNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BeceriPuaniGirisi
         oy1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY1", "", "OYS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY1", "", "OYS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         oy2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY2", "", "OYS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY2", "", "OYS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         oy3Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY3", "", "OYS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY3", "", "OYS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         oy4Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY4", "", "OYS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_OY4", "", "OYS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss01Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS01", "", "SS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS01", "", "SS_1", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss02Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS02", "", "SS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS02", "", "SS_2", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss03Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS03", "", "SS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS03", "", "SS_3", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss04Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS04", "", "SS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS04", "", "SS_4", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss05Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS05", "", "SS_5", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS05", "", "SS_5", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss06Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS06", "", "SS_6", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS06", "", "SS_6", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss07Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS07", "", "SS_7", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS07", "", "SS_7", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss08Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS08", "", "SS_8", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS08", "", "SS_8", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss09Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS09", "", "SS_9", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS09", "", "SS_9", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss10Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS10", "", "SS_10", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS10", "", "SS_10", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss11Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS11", "", "SS_11", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS11", "", "SS_11", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss12Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS12", "", "SS_12", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS12", "", "SS_12", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss13Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS13", "", "SS_13", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS13", "", "SS_13", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss14Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS14", "", "SS_14", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_14"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS14", "", "SS_14", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_14"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ss15Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS15", "", "SS_15", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "SS_15"), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_SS15", "", "SS_15", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_15"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         ysColumn = ++index;
         // YS and AG pass an extra false argument to their template, unlike the other score
         // columns.
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YS", "", "YilSonuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisi, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YS", "", "YilSonuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BeceriPuaniGirisi
         agColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BeceriPuaniGirisiAgirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.Templated
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BeceriPuaniGirisiAgirlik
         // The YK column exists only when yetistirmeKursuVar is true; otherwise ykColumn is not
         // assigned here.
         if (yetistirmeKursuVar)
         {
             ykColumn = ++index;
-            this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YK", "", "YetistirmeKursuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BirVeKatisi, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated
+            this.notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_TopluNotGirisi_YK", "", "YetistirmeKursuNotu", true, numaraColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.Templated, FormatType.BirVeKatisi
         }
 
         // The ID and flag columns come after every score column and take no index, so they never
@@ -348,7 +348,7 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
         // Queries the sheet by class, the user's ArsivTuru and course, ordered by student number.
         // The returned DataSet supplies the data fields named in drawGrid, such as Numarasi, SS_1
         // and OgrenciSeviyeID.
-        DataSet notFisiDataSet = yilSonuSinavDAL.find_NotFisi(this.SelectedSinifID, base.CurrentUser.ArsivTuru, this.DersID, CyteTra.GNL.Entities.NotFisiSiralamaTurleri.Numaraya_Gore);
+        DataSet notFisiDataSet = yilSonuSinavDAL.find_NotFisi(this.SelectedSinifID, base.CurrentUser.ArsivTuru, this.DersID, CyteTra.GNL.Entities.NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numaraya_Gore
 
         this.notGrid.DataSource = notFisiDataSet;
         this.notGrid.DataBind();
@@ -380,7 +380,7 @@ public class Component_Karma_TopluNotGirisi : CyteTra.KRM.UI.Web.KarmaNotGirisi
     {
         get
         {
-            return KarmaNotGirisTipi.DersTopluNfg;
+            return KarmaNotGirisTipi.TopluNotFisiGirisi; // was KarmaNotGirisTipi.DersTopluNfg
         }
     }
 

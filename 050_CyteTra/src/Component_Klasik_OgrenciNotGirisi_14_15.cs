@@ -252,60 +252,60 @@ public class Component_Klasik_OgrenciNotGirisi_14_15 : KlasikNotGirisi_14_15  {
         // drawGrid is always called with Sinif(), and Sinif() fills EgitimYili before returning.
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, unit3); // was bGridColumnType.Label
         hdsColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Positive, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Positive
         d1PuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem1_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem1_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Longer2Puan
         d1Column = ++num;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "Donem1_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         d2PuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem2_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "Donem2_PuanOrtalamasi", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Longer2Puan
         d2Column = ++num;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "Donem2_DonemNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         ysPuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "YilSonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "YilSonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Longer2Puan
         ysNotColumn = ++num;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "YilSonuNotu", true, unit5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "YilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         aysPuanColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Longer2Puan, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_P, "", "AgirlikliYilsonuPuani", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "AgirlikliYilsonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Longer2Puan
         aysColumn = ++num;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_N, "", "AgirlikliYilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ShortString, "AgirlikliYilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.UserControlColumnTemplate
         if ((int)sinif.Seviye > 4) {
             y1Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.YuzdeRakamvePuan
             y2Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.YuzdeRakamvePuan
             y3Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.YuzdeRakamvePuan
             y4Column = ++num;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YuzdeRakamvePuan, "Yazili4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+            notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.YuzdeRakamvePuan
         }
         projeAldiColumn = ++num;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeAldi", "", "YillikProjeAldi", true, width, new SelectColumnTemplate("YillikProjeAldi", true, this.EgitimYili)); // was bGridColumnType.UserControlColumnTemplate
         proje1Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         proje2Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         projeOrtalamaColumn = ++num;
         // The same check2018Yonetmelik result is passed to the three average columns here and
         // below, and it also widens the Proje and Performans header spans. Changing one without
         // the others breaks the header alignment.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performans1Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performans2Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performans3Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performans4Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performans5Column = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         performansOrtalamaColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         projePerformansOrtalamaColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Numaric, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem))); // was bGridColumnType.UserControlColumnTemplate, FormatType.Numaric
         donemPuanOrtColumn = ++num;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.XX, "", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit4, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was bGridColumnType.UserControlColumnTemplate, FormatType.XX
         // Invisible label columns carry row IDs, the sub-course weighting fields and the
         // permission values K1…K39. ItemDataBound and save read them by unique name.
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.Label
@@ -342,7 +342,7 @@ public class Component_Klasik_OgrenciNotGirisi_14_15 : KlasikNotGirisi_14_15  {
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_AgirlikliYilsonu", 1);
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Yazili", 4);
             notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Proje", check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(Donem)) ? 4 : 3);
-            if (EgitimYili < EgitimYillari.e2014_2015) {
+            if (EgitimYili < EgitimYillari.Yil_2014_2015) { // was EgitimYillari.e2014_2015
                 notGrid.HeaderColumnList.Add("Klasik_OgrenciNotGirisi_Header_Performans", 5);
             }
             else {

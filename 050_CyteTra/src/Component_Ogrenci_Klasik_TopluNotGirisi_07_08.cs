@@ -261,7 +261,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         // Enabled state is fixed when OnInit runs.
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, // was bGridColumnType.CustomTemplate
             "", "Donem1_PuanOrtalamasi", true, puan, 
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Donem1_PuanOrtalamasi")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_PuanOrtalamasi") // was FormatType.PositiveInteger
             { Enabled = !DersGrupNotGirisiMi }
             , HorizontalAlign.Left
             );
@@ -277,7 +277,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         d2PuanColumn = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2P, // was bGridColumnType.CustomTemplate
             "", "Donem2_PuanOrtalamasi", true, puan, 
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Donem2_PuanOrtalamasi")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_PuanOrtalamasi") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi }, 
             HorizontalAlign.Left
             );
@@ -291,7 +291,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         ysPuanColumn = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSP, // was bGridColumnType.CustomTemplate
             "", "YilSonuPuani", true, puan, 
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "YilSonuPuani", false) {  Enabled = !DersGrupNotGirisiMi }, 
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false) {  Enabled = !DersGrupNotGirisiMi }, // was FormatType.PositiveInteger
             HorizontalAlign.Left
             );
 
@@ -306,25 +306,25 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         // The four written-exam columns use DecimalNoteWithMaximum100, the only format here that
         // takes decimals with a maximum of 100.
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili1")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Yazili1") // was FormatType.DecimalNoteWithMaximum100
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y2Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili2")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Yazili2") // was FormatType.DecimalNoteWithMaximum100
             {   Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y3Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili3", "", "Yazili3", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili3")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Yazili3") // was FormatType.DecimalNoteWithMaximum100
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         y4Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili4", "", "Yazili4", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalNoteWithMaximum100, "Yazili4")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Yazili4") // was FormatType.DecimalNoteWithMaximum100
             {   Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
@@ -336,19 +336,19 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         
         proje1Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje1") 
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1") // was FormatType.PositiveInteger
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         proje2Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje2")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         proje3Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje3", "", "Proje3", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Proje3")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje3") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
@@ -356,30 +356,30 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
         // Average columns such as this one are bound to no data field (an empty name) and are
         // never disabled by the course-group flag.
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), // was FormatType.PositiveInteger
             HorizontalAlign.Center);
 
         performans1Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf1")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performans2Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf2")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performans3Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf3")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
         performansOrtalamaColumn = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), // was FormatType.PositiveInteger
             HorizontalAlign.Center);
         
         performansOdev1AldiColumn = ++colIndex;
@@ -388,7 +388,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         performansOdev1Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf1Odev")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1Odev") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
@@ -398,7 +398,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         performansOdev2Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf2Odev")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2Odev") // was FormatType.PositiveInteger
             { Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
@@ -408,7 +408,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         performansOdev3Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf3Odev")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3Odev") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Left);
 
@@ -418,7 +418,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         performansOdev4Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev4", "", "Perf4Odev", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf4Odev")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf4Odev") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Center);
 
@@ -428,18 +428,18 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         performansOdev5Column = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev5", "", "Perf5Odev", true, proje, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "Perf5Odev")
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf5Odev") // was FormatType.PositiveInteger
             {  Enabled = !DersGrupNotGirisiMi },
             HorizontalAlign.Center);
 
         performansOdevOrtalamaColumn = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true, puan, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), // was FormatType.PositiveInteger
             HorizontalAlign.Center);
 
         pbycOrtalamaColumn = ++colIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PBYC_Ort", "", "PBYCOrtalama", true, ort, // was bGridColumnType.CustomTemplate
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PositiveInteger, "", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), // was FormatType.PositiveInteger
             HorizontalAlign.Center);
 
         // These three columns are bound but hidden; they carry the row keys, and OgrenciSeviyeID
@@ -499,7 +499,7 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_07_08 : KlasikNotGirisi_07_
 
         // The term comes straight from the drop-down, so the list must be filled first; rows are
         // sorted by student number.
-        System.Data.DataSet ds = notlariDAL.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Numara);
+        System.Data.DataSet ds = notlariDAL.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numara
         
         notGrid.DataSource = ds;
         notGrid.DataBind();

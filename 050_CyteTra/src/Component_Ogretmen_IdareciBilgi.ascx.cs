@@ -215,7 +215,7 @@ public class Component_Ogretmen_IdareciBilgi : System.Web.UI.UserControl
     /// <summary>
     /// With this default, the photo owner falls to OgretmenK unless the host sets Erkek.
     /// </summary>
-    Cinsiyetler _cinsiyeti = Cinsiyetler.Belirtilmemis;
+    Cinsiyetler _cinsiyeti = (Cinsiyetler)0; // was Cinsiyetler.Belirtilmemis
 
     public Cinsiyetler Cinsiyeti
     {

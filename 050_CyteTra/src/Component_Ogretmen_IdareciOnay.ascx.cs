@@ -133,7 +133,7 @@ public class Component_Ogretmen_IdareciOnay : System.Web.UI.UserControl
     /// <summary>
     /// With this default, the photo owner is OgretmenK unless the host sets Erkek.
     /// </summary>
-    Cinsiyetler _cinsiyeti = Cinsiyetler.Belirtilmemis;
+    Cinsiyetler _cinsiyeti = (Cinsiyetler)0; // was Cinsiyetler.Belirtilmemis
 
     public Cinsiyetler Cinsiyeti
     {

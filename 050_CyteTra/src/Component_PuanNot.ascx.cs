@@ -104,7 +104,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
         {
             getPuanNotBilgileri(_EgitimYili);
 
-            if (sysUser.OkulGrubu != KurumGruplari.orta)
+            if (sysUser.OkulGrubu != KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
             {
                 SorumlulukSinavSayisiRow.Visible = false;
             }
@@ -118,7 +118,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
 
         if (sysUser != null)
         {
-            if (sysUser.OkulGrubu == KurumGruplari.orta)
+            if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
             {
                 // From 2013 the orta group uses five rows, gives the level pass rows the dyb-iptal
                 // class and hides row 6 and the group row; earlier years use six rows and remove
@@ -227,7 +227,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
 
             // Always shown checked, and the save always stores YilSonuHesapla as true.
             YilSonuHesaplaBCheckBox.Checked = true;
-            if (sysUser.OkulGrubu == KurumGruplari.orta)
+            if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
             {
                 SorumlulukSinavSayisiBTextBox.Text = dersYili.SorumlulukSinavSayisi.ToString("0"); ;
             }
@@ -366,7 +366,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
             dersYili.YilSonuPuanSinavSonraYuvarlansin = puanOYSSSYuvarlaChk.Checked;
             dersYili.YilSonuNotYuvarlansin = brbNotYuvarla.Checked;
             dersYili.YilSonuNotSinavSonraYuvarlansin = notOYSSSYuvarlaChk.Checked;
-            if (sysUser.OkulGrubu == KurumGruplari.orta)
+            if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
             {
                 dersYili.SorumlulukSinavSayisi = Convert.ToByte(SorumlulukSinavSayisiBTextBox.Text);
             }
@@ -500,7 +500,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
         {
             // The last row must start at 0; the orta group reads row 6 for this and the other
             // groups read row 5.
-            if (sysUser.OkulGrubu == KurumGruplari.orta)
+            if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
                 firstStartValueBTextBox = (bTextBox)this.FindControl("PuanNotBaslangicPuan" + 6 + "BTextBox");
             else
                 firstStartValueBTextBox = (bTextBox)this.FindControl("PuanNotBaslangicPuan" + 5 + "BTextBox");
@@ -522,7 +522,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                     endValue = Convert.ToDecimal(((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text);
                     startValue = Convert.ToDecimal(((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i) + "BTextBox")).Text);
 
-                    if (sysUser.OkulGrubu == KurumGruplari.orta)
+                    if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
                     {
                         // Years before 2006 use a gap of 1 between rows; later years use 0.01.
                         string Tolerance = EgitimYili < 2006 ? "1" : "0.01";
@@ -567,7 +567,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
         // Rounding is on by default for years after 2007.
         btbYuvarla.Checked = EgitimYili > 2007;
 
-        if (sysUser.OkulGrubu == KurumGruplari.orta)
+        if (sysUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.orta
         {
             // The orta group defaults to 2 make-up exams.
             SorumlulukSinavSayisiBTextBox.Text = "2";

@@ -195,7 +195,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         hdsColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, w2,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalNotGirisi, "HaftalikDersSaati", false), 
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), // was FormatType.SayisalNotGirisi
             HorizontalAlign.Center);
 
         #endregion
@@ -204,14 +204,14 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         d1PuanColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D1Puan", "", "Donem1_Puani", true, w5,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalNot, "Donem1_Puani"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_Puani"), HorizontalAlign.Center); // was FormatType.SayisalNot
 
         #endregion
         #region D1Column
 
         d1Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, w3,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.LTSNot, "Donem1_DonemNotu", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was FormatType.LTSNot
 
         #endregion
 
@@ -219,14 +219,14 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         d2PuanColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_D2Puan", "", "Donem2_Puani", true, w5,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalNot, "Donem2_Puani"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_Puani"), HorizontalAlign.Center); // was FormatType.SayisalNot
 
         #endregion
         #region D2Column
 
         d2Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, w3,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.LTSNot, "Donem2_DonemNotu", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was FormatType.LTSNot
 
         #endregion
 
@@ -254,21 +254,21 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
         // further down. Change both together.
         bcColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriPuani", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalPuan, "BeceriPuani"), HorizontalAlign.Center, BeceriGizle);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriPuani"), HorizontalAlign.Center, BeceriGizle); // was FormatType.SayisalPuan
 
         #endregion
         #region StajColumn
 
         stajColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_staj", "", "StajSinavPuani", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalPuan, "StajSinavPuani"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "StajSinavPuani"), HorizontalAlign.Center); // was FormatType.SayisalPuan
 
         #endregion
         #region NTColumn
 
         ntColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiPuani", true, w4_sd,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SayisalNot, "DersKesimiPuani"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "DersKesimiPuani"), HorizontalAlign.Center); // was FormatType.SayisalNot
 
         #endregion
 
@@ -276,88 +276,88 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         oy1Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY1", "", "OYS_Puan_1", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "OYS_Puan_1"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_1"), HorizontalAlign.Center); // was FormatType.SozelPuan
 
         #endregion
         #region OY2PuanColumn
 
         oy2Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY2", "", "OYS_Puan_2", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "OYS_Puan_2"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_2"), HorizontalAlign.Center); // was FormatType.SozelPuan
 
         #endregion
 
         #region SS01Puan
         ss01Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS01", "", "SS_Puan_1", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_1"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_1"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS02Puan
         ss02Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS02", "", "SS_Puan_2", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_2"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_2"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS03Puan
         ss03Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS03", "", "SS_Puan_3", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_3"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_3"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS04Puan
 
         ss04Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS04", "", "SS_Puan_4", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_4"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_4"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS05Puan
         ss05Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS05", "", "SS_Puan_5", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_5"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_5"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS06Puan
         ss06Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS06", "", "SS_Puan_6", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_6"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_6"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS07Puan
         ss07Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS07", "", "SS_Puan_7", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_7"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_7"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS08Puan
         ss08Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS08", "", "SS_Puan_8", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_8"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_8"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS09Puan
         ss09Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS09", "", "SS_Puan_9", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_9"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_9"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
         #region SS10Puan
         ss10Column = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS10", "", "SS_Puan_10", true, w4_bc,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SozelPuan, "SS_Puan_10"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_10"), HorizontalAlign.Center); // was FormatType.SozelPuan
         #endregion
 
         #region YSPuanColumn
 
         ysPuanColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YSPuan", "", "YilSonuPuani", true, w4_sd,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YilSonu, "YilSonuPuani", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was FormatType.YilSonu
 
         #endregion
         #region YSColumn
 
         ysColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YS", "", "YilSonuNotu", true, w3,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.LTSNot, "YilSonuNotu", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Center); // was FormatType.LTSNot
 
         #endregion
         #region AGColumn
 
         agColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_AG", "", "YilsonuToplamAgirligi", true, w8,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YilSonu, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was FormatType.YilSonu
 
         #endregion
         #region SonucColumn
@@ -384,7 +384,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
 
         sinifGecmeNotuColumn = ++columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SinifGecmeNotu", "", "SinifGecmeNotu", true, w7,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SinifGecmeNotu, "SinifGecmeNotu", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "SinifGecmeNotu", false), HorizontalAlign.Center); // was FormatType.SinifGecmeNotu
 
         #endregion
 
@@ -550,7 +550,7 @@ public class Component_Karma_OgrenciNotGirisi_06_07 : KarmaNotGirisi_06_07
     /// </summary>
     protected override KarmaNotGirisTipi notGirisTipi
     {
-        get { return KarmaNotGirisTipi.SinifOgretmeni; }
+        get { return KarmaNotGirisTipi.OgrenciNotGirisi; } // was KarmaNotGirisTipi.SinifOgretmeni
     }
 
     /// <summary>

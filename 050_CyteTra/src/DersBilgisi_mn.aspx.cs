@@ -135,7 +135,7 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             // Under these two programs only the o band is kept, unless the school group is
             // Anaokulu, in which case every group stays. A program not named in any of the three
             // checks keeps the full list.
-            if (CurrentUser.SelectedProgram == Programlar.Ortaögretim_Kurumlari || CurrentUser.SelectedProgram == Programlar.Okulöncesi_Engelli_Anasinifi)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Lise || CurrentUser.SelectedProgram == Programlar.Okulöncesi_Engelli_Anasinifi) // was Programlar.Ortaögretim_Kurumlari
                 if (!o && CurrentUser.OkulGrubu != KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
                     DersGrubuBDropDownList.Items.Remove(DersGrubuBDropDownList.Items[i]);
 
@@ -285,8 +285,8 @@ public partial class _GNL_DersBilgisi_mn : MainPage
             // Either unique-key database error maps to the "course already exists" message; every
             // other error keeps the generic one.
             VeriTabaniHatalari hataKodu = ErrorManager .GetError(ex);
-            if (hataKodu == VeriTabaniHatalari .CevaplanmamisSoruTipiVeriGirisUnique ||
-                hataKodu == VeriTabaniHatalari .CevaplanmisSoruTipiVeriGirisUnique)
+            if (hataKodu == VeriTabaniHatalari .SQL_DublicateKey || // was VeriTabaniHatalari.CevaplanmamisSoruTipiVeriGirisUnique
+                hataKodu == VeriTabaniHatalari .SQL_UniqueIndex) // was VeriTabaniHatalari.CevaplanmisSoruTipiVeriGirisUnique
                 err = "DersBilgisi_mn_Hata_BuKoddanBirDersZatenVar";
 
             CV.ErrorMessage = ResourceManager.getResourceValue(err);

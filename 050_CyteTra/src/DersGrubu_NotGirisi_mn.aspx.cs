@@ -82,7 +82,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
 
             FillDropDownSeviye();
            
-            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
             {
                 n.Visible = false;
 
@@ -160,7 +160,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         _dersHavuzuID = dersGrupVal.Substring(37);
         // This is the same three-way choice as in Page_Load, so the control filled here is the one
         // that is visible.
-        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
         {
             if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
             {
@@ -189,7 +189,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Save:
-               if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+               if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                {
                    if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
                    {

@@ -57,8 +57,8 @@ public partial class _GNL_DersHavuzu_dt : MainPage
             // The field/branch course column is shown for public primary and middle schools, and
             // for any school with at least one field/branch selection that the framework file
             // accepts.
-            if (CurrentUser.OkulTuru == KurumTurleri.Resmi_Ilkokul
-                || CurrentUser.OkulTuru == KurumTurleri.Resmi_Ortaokul
+            if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul // was KurumTurleri.Resmi_Ilkokul
+                || CurrentUser.OkulTuru == KurumTurleri.Ortaokul // was KurumTurleri.Resmi_Ortaokul
                 || MTALSecimleri().Count > 0)
             {
                 DersHavuzuBGrid.Columns.FindByUniqueName("AlanDalDersi").Visible = true;
@@ -66,7 +66,7 @@ public partial class _GNL_DersHavuzu_dt : MainPage
 
             // For this school type the create-defaults button is hidden, which also makes
             // HddDersSayisi return 0.
-            if (CurrentUser.OkulTuru == KurumTurleri.TUG_MILEVIO)
+            if (CurrentUser.OkulTuru == KurumTurleri.MILEVIO) // was KurumTurleri.TUG_MILEVIO
             {
                 CreateDersHavuzuBLinkButton.Visible = false;
             }
@@ -322,67 +322,67 @@ public partial class _GNL_DersHavuzu_dt : MainPage
             string xmlOtomatikDerslerAktarimFile = string.Empty;
             switch (CurrentUser.OkulTuru)
             {
-                case KurumTurleri.Resmi_Ilkokul:
+                case KurumTurleri.Ilkokul: // was KurumTurleri.Resmi_Ilkokul
                     xmlOtomatikDerslerAktarimFile = "Ilkokul.xml";
                     break;
-                case KurumTurleri.Resmi_Ortaokul:
+                case KurumTurleri.Ortaokul: // was KurumTurleri.Resmi_Ortaokul
                     xmlOtomatikDerslerAktarimFile = "Ortaokul.xml";
                     break;
-                case KurumTurleri.Resmi_ImamHatipOrtaokulu:
+                case KurumTurleri.ImamHatipOrtaokul: // was KurumTurleri.Resmi_ImamHatipOrtaokulu
                     xmlOtomatikDerslerAktarimFile = "ImamHatipOrtaokulu.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_FenLisesi:
+                case KurumTurleri.Fen_Lisesi: // was KurumTurleri.Resmi_GenelLise_FenLisesi
                     xmlOtomatikDerslerAktarimFile = "FenLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_SporLisesi:
+                case KurumTurleri.Spor_Lisesi: // was KurumTurleri.Resmi_GenelLise_SporLisesi
                     xmlOtomatikDerslerAktarimFile = "SporLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_AnadoluLisesi:
+                case KurumTurleri.Anadolu_Lisesi: // was KurumTurleri.Resmi_GenelLise_AnadoluLisesi
                     xmlOtomatikDerslerAktarimFile = "AnadoluLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_SosyalBilimLisesi:
+                case KurumTurleri.Sosyal_Bilimler_Lisesi: // was KurumTurleri.Resmi_GenelLise_SosyalBilimLisesi
                     xmlOtomatikDerslerAktarimFile = "SosyalBilimlerLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_Diger:
+                case KurumTurleri.Diger_Lise: // was KurumTurleri.Resmi_GenelLise_Diger
                     xmlOtomatikDerslerAktarimFile = "GenelLise.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_Meslek:
+                case KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise: // was KurumTurleri.Resmi_GenelLise_Meslek
                     xmlOtomatikDerslerAktarimFile = "GenelLise.xml";
                     break;
-                case KurumTurleri.Resmi_ImamHatipLisesi:
+                case KurumTurleri.Imam_Hatip_Lisesi: // was KurumTurleri.Resmi_ImamHatipLisesi
                     xmlOtomatikDerslerAktarimFile = "ImamHatipLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_Anaokulu:
+                case KurumTurleri.AnaOkulu: // was KurumTurleri.Resmi_Anaokulu
                     xmlOtomatikDerslerAktarimFile = "Anaokulu.xml";
                     break;
-                case KurumTurleri.TUG_MILEVIO:
+                case KurumTurleri.MILEVIO: // was KurumTurleri.TUG_MILEVIO
                     xmlOtomatikDerslerAktarimFile = "MILEVIO.xml";
                     break;
-                case KurumTurleri.OzelÖzürlüOkul_Rum_GenelLise_AnadoluLisesi:
+                case KurumTurleri.Rum_Lise: // was KurumTurleri.OzelÖzürlüOkul_Rum_GenelLise_AnadoluLisesi
                     xmlOtomatikDerslerAktarimFile = "RumLisesi.xml";
                     break;
-                case KurumTurleri.OzelÖzürlüOkul_Musevi_GenelLise_AnadoluLisesi:
+                case KurumTurleri.Musevi_Lise: // was KurumTurleri.OzelÖzürlüOkul_Musevi_GenelLise_AnadoluLisesi
                     xmlOtomatikDerslerAktarimFile = "MuseviLisesi.xml";
                     break;
-                case KurumTurleri.OzelÖzürlüOkul_Ermeni_GenelLise_AnadoluLisesi:
+                case KurumTurleri.Ermeni_Lise: // was KurumTurleri.OzelÖzürlüOkul_Ermeni_GenelLise_AnadoluLisesi
                     xmlOtomatikDerslerAktarimFile = "ErmeniLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_GenelLise_AnadoluGüzelSanatlarLisesi:
+                case KurumTurleri.anadoluGuzelSanatlar_Lise: // was KurumTurleri.Resmi_GenelLise_AnadoluGüzelSanatlarLisesi
                     xmlOtomatikDerslerAktarimFile = "AnadoluGuzelSanatlarLisesi.xml";
                     break;
-                case KurumTurleri.Resmi_OlcmeDegerlendirmeMerkezi:
+                case KurumTurleri.OlcmeDegerlendirmeBirimi: // was KurumTurleri.Resmi_OlcmeDegerlendirmeMerkezi
                     xmlOtomatikDerslerAktarimFile = "OlcmeDegerlendirmeBirimi.xml";
                     break;
-                case KurumTurleri.Resmi_HazirlikSinifiStandart:
+                case KurumTurleri.HazirlikSinifiBulunanAnadoluLisesi: // was KurumTurleri.Resmi_HazirlikSinifiStandart
                     xmlOtomatikDerslerAktarimFile = "HazirlikSinifiBulunanAnadoluLisesi.xml";
                     break;
-                case KurumTurleri.Ozel_GenelLise_AnadoluLisesi_Hazirli:
+                case KurumTurleri.HazirlikSinifiBulunanOzelAnadoluLisesi: // was KurumTurleri.Ozel_GenelLise_AnadoluLisesi_Hazirli
                     xmlOtomatikDerslerAktarimFile = "HazirlikSinifiBulunanOzelAnadoluLisesi.xml";
                     break;
-                case KurumTurleri.Ozel_GenelLise_AnadoluLisesi:
+                case KurumTurleri.OzelAnadoluLisesi: // was KurumTurleri.Ozel_GenelLise_AnadoluLisesi
                     xmlOtomatikDerslerAktarimFile = "OzelAnadoluLisesi.xml";
                     break;
-                case KurumTurleri.Ozel_GenelLise_FenLisesi:
+                case KurumTurleri.OzelFenLisesi: // was KurumTurleri.Ozel_GenelLise_FenLisesi
                     xmlOtomatikDerslerAktarimFile = "OzelFenLisesi.xml";
                     break;
                 case KurumTurleri.Dershane:
@@ -493,7 +493,7 @@ public partial class _GNL_DersHavuzu_dt : MainPage
             {
                 // The detail dialog is 450 pixels high for public and open schools and 520 for the
                 // rest.
-                int heightB = CurrentUser.OkulGrubu == KurumGruplari.Resmî || CurrentUser.OkulGrubu == KurumGruplari.Açık ? 450 : 520;
+                int heightB = CurrentUser.OkulGrubu == KurumGruplari.ResmiOkullar || CurrentUser.OkulGrubu == KurumGruplari.Açık ? 450 : 520; // was KurumGruplari.Resmî
                 btnSub.OnClientClick = string.Format("gridRowClick(" + dataItem.ItemIndex.ToString() + "); return RadShowWindow('DersHavuzu_mn.aspx?Master=Window&UstDersID={0}',500," + heightB.ToString() + ");", dataItem["DersHavuzuID"].Text);
             }
 

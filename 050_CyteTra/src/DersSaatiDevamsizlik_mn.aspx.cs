@@ -941,9 +941,9 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             DevamsizlikKodlari kod = (DevamsizlikKodlari)Converter.stringToInt32(DataBinder.Eval(((GridItem)item).DataItem, "DevamsizlikKodID").ToString());
             if (kod == DevamsizlikKodlari.Gec)
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked = true;
-            else if (kod == DevamsizlikKodlari.Yok)
+            else if (kod == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.Yok
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked = true;
-            else if (kod == DevamsizlikKodlari.Izinli)
+            else if (kod == DevamsizlikKodlari.Izinli_Tam) // was DevamsizlikKodlari.Izinli
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked = true;
             else
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("varRbl")).Checked = true;
@@ -1943,8 +1943,8 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                     ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
                         ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked)
                             ? String.Empty
-                            : ((int)DevamsizlikKodlari.Izinli).ToString())
-                        : ((int)DevamsizlikKodlari.Yok).ToString())
+                            : ((int)DevamsizlikKodlari.Izinli_Tam).ToString()) // was DevamsizlikKodlari.Izinli
+                        : ((int)DevamsizlikKodlari.Devamsiz_Tam).ToString()) // was DevamsizlikKodlari.Yok
                     : ((int)DevamsizlikKodlari.Gec).ToString();
                 devamsizlikKodID = kod;
                 string aciklama = ((TextBox)((bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt"))).Text;
@@ -2146,7 +2146,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                         List<PhoneItem> phones2 = getSelectedPhoneItems(dVeli.Tables[0].Rows[0]["OgrenciYakinID"].ToString(), Bilgiler);
                                         SMSManager smsManager2 = new SMSManager();
                                         MesajGonderimTipleri mesajGonderimiTipi2 = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifresizGonderim);
-                                        smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, phones2, mesajGonderimiTipi2);
+                                        smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones2, mesajGonderimiTipi2); // was SMSMesajTipleri.Normal
                                     }
                                 }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
@@ -2168,7 +2168,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                     List<PhoneItem> ogrenciPhones = getStudentPhoneItems(((GridEditableItem)item)["OgrenciID"].Text, kisaMesaj);
                                     SMSManager ogrenciSmsManager = new SMSManager();
                                     MesajGonderimTipleri ogrenciMesajGonderimiTipi = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifreliGonderim);
-                                    ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, ogrenciPhones, ogrenciMesajGonderimiTipi);
+                                    ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, ogrenciPhones, ogrenciMesajGonderimiTipi); // was SMSMesajTipleri.Normal
                                 }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
                                 catch (Exception ex)
@@ -2212,7 +2212,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                             List<PhoneItem> ogrenciPhones = getStudentPhoneItems(((GridEditableItem)item)["OgrenciID"].Text, kisaMesaj);
                             SMSManager ogrenciSmsManager = new SMSManager();
                             MesajGonderimTipleri ogrenciMesajGonderimiTipi = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifreliGonderim);
-                            ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, ogrenciPhones, ogrenciMesajGonderimiTipi);
+                            ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, ogrenciPhones, ogrenciMesajGonderimiTipi); // was SMSMesajTipleri.Normal
                         }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
                         catch (Exception ex)
@@ -2282,7 +2282,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                     List<PhoneItem> phones2 = getSelectedPhoneItems(dVeli.Tables[0].Rows[0]["OgrenciYakinID"].ToString(), Bilgiler);
                                     SMSManager smsManager2 = new SMSManager();
                                     MesajGonderimTipleri mesajGonderimiTipi2 = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifresizGonderim);
-                                    smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, phones2, mesajGonderimiTipi2);
+                                    smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones2, mesajGonderimiTipi2); // was SMSMesajTipleri.Normal
                                 }
                             }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
@@ -2300,7 +2300,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 // Unchecked rows are still sent, with the present code and their note, so the
                 // stored lesson reflects that the student attended.
                 xmlParam.Add(node, "Aciklama", aciklama);
-                xmlParam.Add(node, "DevamsizlikKodID", ((int)DevamsizlikKodlari.Mevcut).ToString());
+                xmlParam.Add(node, "DevamsizlikKodID", ((int)DevamsizlikKodlari.Bos).ToString()); // was DevamsizlikKodlari.Mevcut
             }
           #endregion
             }

@@ -241,7 +241,7 @@ public partial class Component_Selectors_DersSelector : MainUserControl
         // Only a user in Sınav but in none of Genel, Okul or Ortak gets the query narrowed by
         // UserID; every other role combination lands on the unfiltered search for the current
         // DersYiliID.
-        if (CurrentUser.IsInRole(Rol.Sınav.ToString()))
+        if (CurrentUser.IsInRole(Rol.Sinav_Gorevlisi.ToString())) // was Rol.Sınav
             if (!CurrentUser.IsInRole(Rol.Genel.ToString()))
                 if (!CurrentUser.IsInRole(Rol.Okul.ToString()))
                     if (!CurrentUser.IsInRole(Rol.Ortak.ToString()))
@@ -365,13 +365,13 @@ public partial class Component_Selectors_DersSelector : MainUserControl
         SinifOgretmenDAL sinifOgretmenDAL = new SinifOgretmenDAL();
         // Loaded before the grid binds, so every row lookup in BGrid_ItemDataBound can scan this
         // same table.
-        dsDersOgretmenleri = sinifOgretmenDAL.find_bySinifOgretmenTur(selectedClassID, OgretmenTurleri.Dersogretmeni);
+        dsDersOgretmenleri = sinifOgretmenDAL.find_bySinifOgretmenTur(selectedClassID, OgretmenTurleri.DersOgretmeni); // was OgretmenTurleri.Dersogretmeni
 
         SinifDersDAL sinifDersDAL = new SinifDersDAL();
         DataSet ds;
         // Same role cascade as fillSinifBox: only Sınav without Genel, Okul or Ortak restricts
         // courses to those linked to UserID.
-        if(CurrentUser.IsInRole(Rol.Sınav.ToString()))
+        if(CurrentUser.IsInRole(Rol.Sinav_Gorevlisi.ToString())) // was Rol.Sınav
         {
             if(!CurrentUser.IsInRole(Rol.Genel.ToString()))
             {
@@ -474,12 +474,12 @@ public partial class Component_Selectors_DersSelector : MainUserControl
         if (!ShowGorselSanatDersleri)
         {
             and = filter == string.Empty ? "" : " AND "; 
-            filter += and + "DersSabitID<>" + Convert.ToInt32(DersSabitleri.GörselSanatlarDersi).ToString();
+            filter += and + "DersSabitID<>" + Convert.ToInt32(DersSabitleri.IlkOgretim_Gorsel_Sanatlar).ToString(); // was DersSabitleri.GörselSanatlarDersi
         }
         if (!ShowTeknolojiTasarimDersleri)
         {
             and = filter == string.Empty ? "" : " AND "; 
-            filter += and + "DersSabitID<>" + Convert.ToInt32(DersSabitleri.TeknolojiVeTasarimDersi).ToString();
+            filter += and + "DersSabitID<>" + Convert.ToInt32(DersSabitleri.IlkOgretim_TeknolojiVeTasarim).ToString(); // was DersSabitleri.TeknolojiVeTasarimDersi
         }
         return filter;
     }

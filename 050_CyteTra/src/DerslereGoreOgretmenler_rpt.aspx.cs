@@ -328,13 +328,13 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         DataSet tabloOkul = new DataSet();
         // Users without the district role see only their own school. District users see every
         // school of their institution, and one program uses the accounting lookup instead.
-        if (!this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.İlçeSorumlusu))
+        if (!this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.İlçeSorumlusu
         {
             tabloOkul = new OkulDAL().findbyokul(this.CurrentUser.OkulID);
         }
         else
         {
-            if (this.CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.Kurumİçi_Malzeme_Hareketleri)
+            if (this.CurrentUser.SelectedProgram == CyteTra.GNL.Entities.Programlar.Program_AmbarYemekhane) // was Programlar.Kurumİçi_Malzeme_Hareketleri
             {
                 tabloOkul = new OkulDAL().Find_ByKurumIDformuhasebe(this.CurrentUser.KurumID);
             }
@@ -345,7 +345,7 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt : CyteTra.GNL.UI.W
         }
 
         // Okul muhasebecileri için
-        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_MuhasebecisiKamu))
+        if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe_Gorevlisi)) // was Rol.Okul_MuhasebecisiKamu
         {
             // For the public school accountant role, the more-results box and the check-all option
             // are turned off.

@@ -27,7 +27,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         get
         {
             if (this.ViewState["DefaultDevamsizlik"] == null)
-                this.ViewState["DefaultDevamsizlik"] = ((!this.CurrentUser.DevamsizlikSabahOgleAyri) ? (object)CyteTra.GNL.Entities.DevamsizlikKodlari.GununTamami : (object)CyteTra.GNL.Entities.DevamsizlikKodlari.Sabah);
+                this.ViewState["DefaultDevamsizlik"] = ((!this.CurrentUser.DevamsizlikSabahOgleAyri) ? (object)CyteTra.GNL.Entities.DevamsizlikKodlari.Devamsiz_Tam : (object)CyteTra.GNL.Entities.DevamsizlikKodlari.Devamsiz_Yarim); // was DevamsizlikKodlari.GununTamami, DevamsizlikKodlari.Sabah
 
             return (CyteTra.GNL.Entities.DevamsizlikKodlari)this.ViewState["DefaultDevamsizlik"];
         }
@@ -136,7 +136,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 }
             }
 
-            string allowKeyGecikme = ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Gecikme).ToLower();
+            string allowKeyGecikme = ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Gec).ToLower(); // was DevamsizlikKodlari.Gecikme
 
 
             abbreviationsTam += "' '";
@@ -182,7 +182,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 "}" +
                 "textObj.value='';" +
                 "if (myKeyCode == '" + allowKeyGecikme + "'){" +//Gecikme kontrolu
-                "    myKeyCode = '" + ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Gecikme) + "'; }" +
+                "    myKeyCode = '" + ResourceManager.getEnumAbbreviation(typeof(DevamsizlikKodlari), DevamsizlikKodlari.Gec) + "'; }" + // was DevamsizlikKodlari.Gecikme
                 "if (allowStr.indexOf(myKeyCode)!=-1) textObj.value=myKeyCode;" +
                 "return false;" +
                 "}" +
@@ -459,7 +459,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         {
             DevamsizlikDropDownListTamGun.SelectedValue = ((int)value).ToString();
 
-            if (value == DevamsizlikKodlari.Devamli)
+            if (value == DevamsizlikKodlari.Bos) // was DevamsizlikKodlari.Devamli
             {
                 DevamsizlikBTextBoxTamGun.Text = "";
             }
@@ -505,7 +505,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 //Gunun tamami giriliyor
                 if (!CurrentUser.DevamsizlikSabahOgleAyri)
                 {
-                    DevamsizlikData.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.GununTamami;
+                    DevamsizlikData.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.TamGun; // was DevamsizlikPeriyodlari.GununTamami
                     DevamsizlikData.DevamsizlikKodu = MyDevamsizlikKodu;
                     DevamsizlikData.Aciklama = AciklamaBTextBoxTamGun.Text;
 
@@ -588,7 +588,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
 
         OgrenciDevamsizlikDAL OgrenciDevamsizlikDataAccess = new OgrenciDevamsizlikDAL();
         DataSet dSet = OgrenciDevamsizlikDataAccess.find(CurrentUser.DersYiliID,
-                            Calendar.SelectedDate.Value, (short)DevamsizlikPeriyodlari.GununTamami, (short)0);
+                            Calendar.SelectedDate.Value, (short)DevamsizlikPeriyodlari.TamGun, (short)0); // was DevamsizlikPeriyodlari.GununTamami
 
 
         DevamsizBGrid.DataSource = dSet;
@@ -646,7 +646,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 (
                     CurrentUser.DersYiliID,
                     "00000000-0000-0000-0000-000000000000",
-                    (short)DevamsizlikPeriyodlari.GununTamami,
+                    (short)DevamsizlikPeriyodlari.TamGun, // was DevamsizlikPeriyodlari.GununTamami
                     (short)0
                 );
         }
@@ -654,7 +654,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         {
             OgrenciDevamsizlikDAL OgrenciDevamsizlikDataAccess = new OgrenciDevamsizlikDAL();
             dSet = OgrenciDevamsizlikDataAccess.find(CurrentUser.DersYiliID,
-                OgrenciID.Value, (short)DevamsizlikPeriyodlari.GununTamami, (short)0);
+                OgrenciID.Value, (short)DevamsizlikPeriyodlari.TamGun, (short)0); // was DevamsizlikPeriyodlari.GununTamami
         }
         DevamsizlikDetayBGrid.DataSource = dSet;
     }

@@ -199,9 +199,9 @@ public partial class _GNL_DevamsizlikKurs_mn : ReportMainPage
         
         if (!CurrentUser.IsInRole(Rol.YonetimKademesi.ToString()))
         {
-            if (!CurrentUser.IsInRole(Rol.KayitIslemleri.ToString()))
+            if (!CurrentUser.IsInRole(Rol.OgrenciIsleri_Gorevlisi.ToString())) // was Rol.KayitIslemleri
             {
-                if (!CurrentUser.IsInRole(Rol.MuhasebeHizmetleri.ToString()))
+                if (!CurrentUser.IsInRole(Rol.Muhasebe_Gorevlisi.ToString())) // was Rol.MuhasebeHizmetleri
                 {
                     if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.OgretmenYardimcisi
                     {

@@ -654,7 +654,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     // A teacher holding none of the listed roles sees only their own classes for the level.
     // Everyone else gets every class of that level. getDataSource uses the same role test to
     // restrict students.
-    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.etut) &&
+    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi) && // was Rol.etut
         !CurrentUser.Kullanici.IsInRole(Rol.essizcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.izle) &&
         !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {
@@ -720,42 +720,42 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
     {
       if (!isForMezuniyetIslemleri)
       {
-        if (CurrentUser.OkulTuru == KurumTurleri.lise)
+        if (CurrentUser.OkulTuru == KurumTurleri.Genel_Lise) // was KurumTurleri.lise
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.TUM_9_SINIFLAR).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.TUM_9_SINIFLAR
         }
-        else if (CurrentUser.OkulTuru==KurumTurleri.ortaokul)
+        else if (CurrentUser.OkulTuru==KurumTurleri.Ortaokul) // was KurumTurleri.ortaokul
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ORTAOKUL_TUM_5SINIFLAR).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.ORTAOKUL_TUM_5SINIFLAR
         }
-        else if (CurrentUser.OkulTuru == KurumTurleri.dershane)
+        else if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumTurleri.dershane
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.OGRENCI_TUMU).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.None).ToString()).Value; // was Seviyeler.OGRENCI_TUMU
         }
         else if ((int)CurrentUser.OkulTuru == 200)
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ALTI_YASINDAKILER_TUMU).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_6_Yas).ToString()).Value; // was Seviyeler.ALTI_YASINDAKILER_TUMU
         }
         else
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.TÜM_OKUL).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.None).ToString()).Value; // was Seviyeler.TÜM_OKUL
         }
       }
       else
       {
-        if (CurrentUser.OkulTuru == KurumTurleri.lise)
+        if (CurrentUser.OkulTuru == KurumTurleri.Genel_Lise) // was KurumTurleri.lise
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.TUM_11_SINIFLAR).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_3).ToString()).Value; // was Seviyeler.TUM_11_SINIFLAR
 
         }
-        else if (CurrentUser.OkulTuru == KurumTurleri.ortaokul)
+        else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul) // was KurumTurleri.ortaokul
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ORTAOKUL_TUM_7SINIFLAR).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_3).ToString()).Value; // was Seviyeler.ORTAOKUL_TUM_7SINIFLAR
 
         }
-        else if (CurrentUser.OkulTuru == KurumTurleri.dershane)
+        else if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumTurleri.dershane
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.OGRENCI_MEZUN).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MEZUNLAR).ToString()).Value; // was Seviyeler.OGRENCI_MEZUN
         }
         else if ((int)CurrentUser.OkulTuru == 200)
         {
@@ -763,7 +763,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
         }
         else
         {
-          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.TÜM_OKUL_MEZUN).ToString()).Value;
+          seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.MEZUNLAR).ToString()).Value; // was Seviyeler.TÜM_OKUL_MEZUN
 
         }
       }
@@ -838,7 +838,7 @@ public partial class Component_Selectors_FormOgrenciSelector : MainUserControl
 #region Güncelle
     // Filling OgretmenID restricts results to a plain teacher's own students. An empty string
     // leaves them unrestricted.
-    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.etut) && 
+    if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi) && // was Rol.etut
       !CurrentUser.Kullanici.IsInRole(Rol.essizcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.izle) &&
         !CurrentUser.Kullanici.IsInRole(Rol.kpuanmodul) && !CurrentUser.Kullanici.IsInRole(Rol.onurcezalandir) && !CurrentUser.Kullanici.IsInRole(Rol.Etud_Yoneticisi)) // was Rol.EtutYonetici
     {

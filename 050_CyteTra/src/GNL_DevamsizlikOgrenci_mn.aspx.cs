@@ -554,7 +554,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             // Tries each enum value from FenrarioDevamsiz through OdYurtDisiSınavHakkı in order and
             // keeps the first whose abbreviation equals the cell text. If none matches,
             // DevamsizlikKodu is left unchanged.
-            for (DevamsizlikKodlari kod = DevamsizlikKodlari.FenrarioDevamsiz; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++)
+            for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
               if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
               {
                 DevamsizlikEntity.DevamsizlikKodu = kod;
@@ -569,7 +569,7 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             DevamsizlikEntity.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.Ogle;
             devamsizlikKisaltma = HttpUtility.HtmlDecode(DevamsizlikGrid.MasterTableView.Items[i].Cells[8].Text);
 
-            for (DevamsizlikKodlari kod = DevamsizlikKodlari.FenrarioDevamsiz; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++)
+            for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
               if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
               {
                 DevamsizlikEntity.DevamsizlikKodu = kod;
@@ -581,9 +581,9 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
         else
         {
           // Whole-day mode writes exactly one element per row, taken from cell 7.
-          DevamsizlikEntity.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.TumGun;
+          DevamsizlikEntity.DevamsizlikPeriyodu = DevamsizlikPeriyodlari.TamGun; // was DevamsizlikPeriyodlari.TumGun
           devamsizlikKisaltma = HttpUtility.HtmlDecode(DevamsizlikGrid.MasterTableView.Items[i].Cells[7].Text);
-          for (DevamsizlikKodlari kod = DevamsizlikKodlari.FenrarioDevamsiz; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++)
+          for (DevamsizlikKodlari kod = DevamsizlikKodlari.Devamsiz_Tam; kod <= DevamsizlikKodlari.OdYurtDisiSınavHakkı; kod++) // was DevamsizlikKodlari.FenrarioDevamsiz
             if (ResourceManager.getEnumAbbreviation(kod.GetType(), (Enum)kod) == devamsizlikKisaltma)
             {
               DevamsizlikEntity.DevamsizlikKodu = kod;
@@ -707,22 +707,22 @@ public partial class _GNL_DevamsizlikOgrenci_mn : MainPage
             // otherwise to DevamsizlikGirilmedi.
             if (!CurrentUser.DevamsizlikSabahOgleAyri)
             {
-                if (ogrenciDevamsizlikExists(ogrenciID_P, DevamsizlikPeriyodlari.TumGun, out kod) == true)
+                if (ogrenciDevamsizlikExists(ogrenciID_P, DevamsizlikPeriyodlari.TamGun, out kod) == true) // was DevamsizlikPeriyodlari.TumGun
                     selector.DevamsizlikKodu = kod;
                 else
-                    selector.DevamsizlikKodu = DevamsizlikKodlari.DevamsizlikGirilmedi;
+                    selector.DevamsizlikKodu = DevamsizlikKodlari.Bos; // was DevamsizlikKodlari.DevamsizlikGirilmedi
             }
             else
             {
                 if (ogrenciDevamsizlikExists(ogrenciID_P, DevamsizlikPeriyodlari.Sabah, out kod) == true)
                     selector.DevamsizlikKodu = kod;
                 else
-                    selector.DevamsizlikKodu = DevamsizlikKodlari.DevamsizlikGirilmedi;
+                    selector.DevamsizlikKodu = DevamsizlikKodlari.Bos; // was DevamsizlikKodlari.DevamsizlikGirilmedi
 
                 if (ogrenciDevamsizlikExists(ogrenciID_P, DevamsizlikPeriyodlari.Ogle, out kod) == true)
                     selector_ogle.DevamsizlikKodu = kod;
                 else
-                    selector_ogle.DevamsizlikKodu = DevamsizlikKodlari.DevamsizlikGirilmedi;
+                    selector_ogle.DevamsizlikKodu = DevamsizlikKodlari.Bos; // was DevamsizlikKodlari.DevamsizlikGirilmedi
 
                 // DevamsizlikColumnEditor creates selectors disabled, so the afternoon selector is
                 // enabled here.

@@ -487,7 +487,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             DalDdl.SelectedIndex = 0;
         }
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IslamIlkokulu) // was KurumGruplari.Anaokulu, KurumGruplari.Ilkokul
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.IslamIlkokulu) // was KurumGruplari.Anaokulu
         {
             BolumuLabelCol.Visible = false;
             BolumuDataCol.Visible = false;

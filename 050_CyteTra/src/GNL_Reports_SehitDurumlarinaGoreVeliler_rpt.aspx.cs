@@ -85,7 +85,7 @@ public partial class GNL_Reports_SehitDurumlarinaGoreVeliler_rpt : ReportMainPag
         }
         else
         {
-            if (CurrentUser.SelectedProgram == Programlar.FormUhasebe)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.FormUhasebe
             {
                 dsOkul = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
             }

@@ -321,7 +321,7 @@ public class GecenlerKalanlarListesi_rpt : ReportMainPage
             // declared.
             switch(CurrentUser.OkulGrubu)
             {
-                case  KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+                case  KurumGruplari.Ilkokul:
                     ortalamCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     sorumluCheckDiv.Style[HtmlTextWriterStyle.Display] = "none";
                     normalCheck.Checked = true;

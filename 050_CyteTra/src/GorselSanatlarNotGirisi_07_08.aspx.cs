@@ -124,19 +124,19 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 : Kl
         this.notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15));
 
         this.d1PuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D1_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D1_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D1_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, D1_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Not_2Digit
 
         this.d1Column = ++index;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.d2PuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D2_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, D2_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D2_PUAN, true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, D2_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Not_2Digit
 
         this.d2Column = ++index;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.ysPuanColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not_2Digit, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Not_2Digit
 
         this.ysNotColumn = ++index;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "YilSonuNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
@@ -144,14 +144,14 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 : Kl
         this.y1Column = ++index;
         // The product portfolio score is read from and written to the Yazili1 field, under its own
         // header resource key.
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
 
         this.proje1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
         this.proje2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Proje2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
         this.projeOrtalamaColumn = ++index;
         // The project average uses an empty field key and the plain String format, so the page
@@ -159,13 +159,13 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 : Kl
         this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, kanaatNotColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String, "", false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
 
         this.performans1Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
         this.performans2Column = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
         this.performansOrtalamaColumn = ++index;
-        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Decimal_5_1, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder
+        this.notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.PlaceHolder, FormatType.Decimal_5_1
 
         this.donemNotColumn = ++index;
         this.notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "DonemNotu", true, notColumnWidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, string.Empty, false), HorizontalAlign.Center, false); // was bGridColumnType.PlaceHolder
@@ -215,7 +215,7 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08 : Kl
         OgrenciNotlariDAL notDAL = new OgrenciNotlariDAL();
         // The term comes straight from the dropdown's numeric value, cast to Donemler. Rows are
         // ordered in student-list order for the user's archive type.
-        DataSet resultSet = notDAL.find(this.SinifID, (Donemler)Convert.ToInt32(this.BDropDownListDonem.SelectedValue), this.CurrentUser.ArsivTuru, this.DersHavuzuID,NotFisiSiralamaTurleri.OgrenciListesi);
+        DataSet resultSet = notDAL.find(this.SinifID, (Donemler)Convert.ToInt32(this.BDropDownListDonem.SelectedValue), this.CurrentUser.ArsivTuru, this.DersHavuzuID,NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.OgrenciListesi
 
         this.notGrid.DataSource = resultSet;
 

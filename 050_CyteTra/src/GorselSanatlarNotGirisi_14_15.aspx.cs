@@ -134,40 +134,40 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15 : Kl
         d1PuanColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D1_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D1_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         d1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn, FormatType.Harf
         d2PuanColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", D2_PUAN, true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, D2_PUAN, true), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         d2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn, FormatType.Harf
         ysPuanColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "YilSonuPuani", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
         ysNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "YilSonuNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, "YilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "YilSonuNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, "YilSonuNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn, FormatType.Harf
         y1Column = ++i;
         // Product file score; ItemDataBound enables it by the K1 flag.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_OgrenciUrunDosyasi", "", "Yazili1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.Deger
         projeAldiColumn = ++i;
         // Checkbox column whose Checked state decides in ItemDataBound whether the two project
         // boxes can be edited at all.
         notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, w2, new SelectColumnTemplate("YillikProjeAldi", true, EgitimYili)); // was bGridColumnType.TemplateColumn
         proje1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         proje2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         performans1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         performans2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         performans3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         performans4Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans4", "", "Perf4", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans4", "", "Perf4", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         performans5Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans5", "", "Perf5", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans5", "", "Perf5", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         donemPuanOrtColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, w3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Deger, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, w3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Deger
         donemNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Harf, string.Empty, false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "DonemNotu", true, w5, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.String_ABCD, string.Empty, false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn, FormatType.Harf
         
         // olmayan
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.DataBoundColumn
@@ -232,7 +232,7 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15 : Kl
 
         // The term is taken from the list rather than from Donem, and rows are sorted by student
         // name within the user's archive type.
-        DataSet ds = onDal.find(base.SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, base.DersHavuzuID, NotFisiSiralamaTurleri.OgrenciAdi);
+        DataSet ds = onDal.find(base.SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, base.DersHavuzuID, NotFisiSiralamaTurleri.Adi); // was NotFisiSiralamaTurleri.OgrenciAdi
 
         notGrid.DataSource = ds;
         notGrid.DataBind();

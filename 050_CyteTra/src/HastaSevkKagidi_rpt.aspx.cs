@@ -111,14 +111,14 @@ public partial class _OGT_Reports_HastaSevkKagidi_rpt : ReportMainPage
     {
         // Item texts are resource keys, and values are each enum member's integer written as a
         // string, which buildReport turns back into the enum with Convert.ToInt32 and a cast.
-        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevkA4", Convert.ToInt32(HastaSevkKagidiTurleri.SevkA4).ToString()));
-        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevkA5", Convert.ToInt32(HastaSevkKagidiTurleri.SevkA5).ToString()));
+        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevkA4", Convert.ToInt32(HastaSevkKagidiTurleri.HastaSevkA4).ToString())); // was HastaSevkKagidiTurleri.SevkA4
+        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevkA5", Convert.ToInt32(HastaSevkKagidiTurleri.HastaSevkA5).ToString())); // was HastaSevkKagidiTurleri.SevkA5
         SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_DisSevkA4", Convert.ToInt32(HastaSevkKagidiTurleri.DisSevkA4).ToString()));
         SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_DisSevkA5", Convert.ToInt32(HastaSevkKagidiTurleri.DisSevkA5).ToString()));
-        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevk2A5", Convert.ToInt32(HastaSevkKagidiTurleri.HastaSevki2A5).ToString()));
+        SayfaBoyutuBRadioButtonList.Items.Add(new ListItem("HastaSevkKagidi_rpt_HastaSevk2A5", Convert.ToInt32(HastaSevkKagidiTurleri.HastaSevk2A5).ToString())); // was HastaSevkKagidiTurleri.HastaSevki2A5
         // Preselecting SevkA4 keeps SelectedValue non-empty; an empty value would make
         // Convert.ToInt32 in buildReport throw a FormatException.
-        SayfaBoyutuBRadioButtonList.SelectedValue = Convert.ToInt32(HastaSevkKagidiTurleri.SevkA4).ToString();
+        SayfaBoyutuBRadioButtonList.SelectedValue = Convert.ToInt32(HastaSevkKagidiTurleri.HastaSevkA4).ToString(); // was HastaSevkKagidiTurleri.SevkA4
 
         KurulusunKayitTarihiBDateTimePicker.SelectedDate = DateTime.Now;
         KurumKayitCikisTarihiBDateTimePicker.SelectedDate = DateTime.Now;

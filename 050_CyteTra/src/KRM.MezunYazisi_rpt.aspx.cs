@@ -94,13 +94,13 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
     /// </summary>
     protected override void OnInit(EventArgs e)
     {
-        if (CurrentUser.SelectedProgram == Programlar.Ilkokul)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.Ilkokul
         {
             SeviyelerPanel.Visible = true;
 
             // Counts down, so the higher level is listed first; every added item starts ticked,
             // which means all levels are included by default.
-            for (Seviyeler index = Seviyeler.Ikinci; index >= Seviyeler.Birinci; index--)
+            for (Seviyeler index = Seviyeler.Ilkokul_2; index >= Seviyeler.Ilkokul_1; index--) // was Seviyeler.Ikinci, Seviyeler.Birinci
             {
 
                 ListItem item = new ListItem();
@@ -111,11 +111,11 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
                 CBL_Seviyeler.Items[CBL_Seviyeler.Items.Count - 1].Selected = true;
             }
         }
-        else if (CurrentUser.SelectedProgram == Programlar.Ortaokul)
+        else if (CurrentUser.SelectedProgram == Programlar.Program_Ortaokul) // was Programlar.Ortaokul
         {
             SeviyelerPanel.Visible = true;
 
-            for (Seviyeler index = Seviyeler.DokuzuncuSinif; index >= Seviyeler.Ortaokul_2; index--) // was Seviyeler.AltinciSinif
+            for (Seviyeler index = Seviyeler.Lise_1; index >= Seviyeler.Ortaokul_2; index--) // was Seviyeler.AltinciSinif, Seviyeler.DokuzuncuSinif
             {
                 ListItem item = new ListItem();
                 item.Value = ((int)index).ToString();
@@ -290,7 +290,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
             XMLParameter _sevParam = new XMLParameter("IDLIST");
 
             XmlElement _elem;
-            if (this.CurrentUser.SelectedProgram == Programlar.Ilkokul)
+            if (this.CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.Ilkokul
             {
                 foreach (ListItem li in CBL_Seviyeler.Items)
                 {
@@ -301,7 +301,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
                     }
                 }
             }
-            else if (this.CurrentUser.SelectedProgram == Programlar.Ortaokul)
+            else if (this.CurrentUser.SelectedProgram == Programlar.Program_Ortaokul) // was Programlar.Ortaokul
             {
                 foreach (ListItem li in CBL_Seviyeler.Items)
                 {
@@ -316,7 +316,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
             {
                 // The range is inclusive at both ends and follows the enum order; ticking
                 // CB_HazirlikCiksin moves the start down to Hazirlik.
-                for (Seviyeler index = CB_HazirlikCiksin.Checked ? Seviyeler.Hazirlik : Seviyeler.BirinciSinif; index <= Seviyeler.DorduncuSinif; index++)
+                for (Seviyeler index = CB_HazirlikCiksin.Checked ? Seviyeler.LiseHazirlik : Seviyeler.Lise_1; index <= Seviyeler.Lise_4; index++) // was Seviyeler.DorduncuSinif, Seviyeler.Hazirlik, Seviyeler.BirinciSinif
                 {
                     _elem = _sevParam.Add("ID", null);
                     _sevParam.AddAttribute(_elem, "VALUE", Convert.ToString((int)index));
@@ -328,16 +328,16 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
             CyteTra.KLS.Report.TranskriptDili _printLng2 = CyteTra.KLS.Report.TranskriptDili.Turkce;
             if (RB_English.Checked == true)
             {
-                _printLng = CyteTra.GNL.Report.TranskriptDili.English;
-                _printLng2 = CyteTra.KLS.Report.TranskriptDili.English;
+                _printLng = CyteTra.GNL.Report.TranskriptDili.Ingilizce; // was TranskriptDili.English
+                _printLng2 = CyteTra.KLS.Report.TranskriptDili.Ingilizce; // was TranskriptDili.English
             }
 
             // Checked after English, so French wins if both were ever checked; with neither
             // checked, both enums stay Turkce.
             if (RB_French.Checked == true)
             {
-                _printLng = CyteTra.GNL.Report.TranskriptDili.French;
-                _printLng2 = CyteTra.KLS.Report.TranskriptDili.French;
+                _printLng = CyteTra.GNL.Report.TranskriptDili.Fransizca; // was TranskriptDili.French
+                _printLng2 = CyteTra.KLS.Report.TranskriptDili.Fransizca; // was TranskriptDili.French
             }
 
 
@@ -384,12 +384,12 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
         // button that chose this method.
         if (RB_English.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.English;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Ingilizce; // was TranskriptDili.English
         }
 
         if (RB_French.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.French;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Fransizca; // was TranskriptDili.French
         }
 
         // When no principal is selected, Mudur still gets a GUID-formatted string instead of an
@@ -461,12 +461,12 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
         CyteTra.GNL.Report.TranskriptDili _printLng = CyteTra.GNL.Report.TranskriptDili.Turkce;
         if (RB_English.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.English;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Ingilizce; // was TranskriptDili.English
         }
 
         if (RB_French.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.French;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Fransizca; // was TranskriptDili.French
         }
 
         string mudurID = Guid.Empty.ToString();
@@ -529,12 +529,12 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
         CyteTra.GNL.Report.TranskriptDili _printLng = CyteTra.GNL.Report.TranskriptDili.Turkce;
         if (RB_English.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.English;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Ingilizce; // was TranskriptDili.English
         }
 
         if (RB_French.Checked == true)
         {
-            _printLng = CyteTra.GNL.Report.TranskriptDili.French;
+            _printLng = CyteTra.GNL.Report.TranskriptDili.Fransizca; // was TranskriptDili.French
         }
 
         string mudurID = Guid.Empty.ToString();
@@ -597,7 +597,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
     {
 
         IdareciDAL idareciDAL = new IdareciDAL();
-        DataSet _idareci = idareciDAL.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Okulmuduru);
+        DataSet _idareci = idareciDAL.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur); // was IdareciTurleri.Okulmuduru
         if (_idareci.Tables[0].Rows.Count > 0)
         {
             btextbox_MudurAdi.Text = _idareci.Tables[0].Rows[0]["AdiSoyadi"].ToString();
@@ -615,7 +615,7 @@ public partial class KRM_MezunYazisi_rpt : ReportMainPage
     private void loadMudurBasYardimciValues()
     {
         IdareciDAL idareciDAL = new IdareciDAL();
-        DataSet _idareci = idareciDAL.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.MudurYardimcisi);
+        DataSet _idareci = idareciDAL.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur_Yardimcisi); // was IdareciTurleri.MudurYardimcisi
 
         if (_idareci.Tables[0].Rows.Count > 0)
         {

@@ -331,8 +331,8 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             case 2: return SinavTanimlari.Yazili_2; // was SinavTanimlari.Yazili2
             case 3: return SinavTanimlari.Yazili_3; // was SinavTanimlari.Yazili3
             case 4: return SinavTanimlari.Yazili_4; // was SinavTanimlari.Yazili4
-            case 5: return SinavTanimlari.Yazili5;
-            default: return SinavTanimlari.Yazili6;
+            case 5: return SinavTanimlari.Yazili_5; // was SinavTanimlari.Yazili5
+            default: return SinavTanimlari.Yazili_6; // was SinavTanimlari.Yazili6
         }
     }
 
@@ -342,7 +342,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     /// </summary>
     private string YaziliBaslikAnahtari(int yaziliNo)
     {
-        if (yaziliNo == 6 && this.CurrentUser.EgitimYili >= EgitimYillari.y2014)
+        if (yaziliNo == 6 && this.CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari.y2014
             return "SinavYerleriTanimlama_OrtakSinavlar";
         return "KRMNotFisi_D1_2007_Yazili" + yaziliNo.ToString();
     }
@@ -495,10 +495,10 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
     {
         { "T_Yazili1", SinavTanimlari.Yazili_1 }, { "T_Yazili2", SinavTanimlari.Yazili_2 }, // was SinavTanimlari.Yazili1, SinavTanimlari.Yazili2
         { "T_Yazili3", SinavTanimlari.Yazili_3 }, { "T_Yazili4", SinavTanimlari.Yazili_4 }, // was SinavTanimlari.Yazili3, SinavTanimlari.Yazili4
-        { "T_Yazili5", SinavTanimlari.Yazili5 }, { "T_Yazili6", SinavTanimlari.Yazili6 },
-        { "T_Sozlu1", SinavTanimlari.Sozlu1 }, { "T_Sozlu2", SinavTanimlari.Sozlu2 },
-        { "T_Sozlu3", SinavTanimlari.Sozlu3 }, { "T_Sozlu4", SinavTanimlari.Sozlu4 },
-        { "T_Sozlu5", SinavTanimlari.Sozlu5 }, { "T_Sozlu6", SinavTanimlari.Sozlu6 },
+        { "T_Yazili5", SinavTanimlari.Yazili_5 }, { "T_Yazili6", SinavTanimlari.Yazili_6 }, // was SinavTanimlari.Yazili5, SinavTanimlari.Yazili6
+        { "T_Sozlu1", SinavTanimlari.Sozlu_1 }, { "T_Sozlu2", SinavTanimlari.Sozlu_2 }, // was SinavTanimlari.Sozlu1, SinavTanimlari.Sozlu2
+        { "T_Sozlu3", SinavTanimlari.Sozlu_3 }, { "T_Sozlu4", SinavTanimlari.Sozlu_4 }, // was SinavTanimlari.Sozlu3, SinavTanimlari.Sozlu4
+        { "T_Sozlu5", SinavTanimlari.Sozlu_5 }, { "T_Sozlu6", SinavTanimlari.Sozlu_6 }, // was SinavTanimlari.Sozlu5, SinavTanimlari.Sozlu6
         { "T_Odev1", SinavTanimlari.Perf_Odev_1 }, { "T_Proje1", SinavTanimlari.Proje_1 } // was SinavTanimlari.Odev1, SinavTanimlari.Proje1
     };
 
@@ -560,9 +560,9 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         // Zero-width, disabled columns holding both terms' marks; ItemDataBound copies the
         // selected term's value into T_SonDonemNotu.
         BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_D1", "", "T_Donem1_DonemNotu", true, Unit.Pixel(0),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Karma, "Donem1_DonemNotu", false), HorizontalAlign.Left, false);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Left, false); // was FormatType.Karma
         BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_D2", "", "T_Donem2_DonemNotu", true, Unit.Pixel(0),
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Karma, "Donem2_DonemNotu", false), HorizontalAlign.Left, false);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Left, false); // was FormatType.Karma
 
         // sütun indekslerini yerleştirirken hangisinin hangisi olduğunu tespit edelim
         // ve istemci tarafına iletilecek sütun indeks dizilerini oluştur
@@ -599,7 +599,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
 
         // Both branches add the same T_Sozlu4–6 fields; only the header resource keys differ by
         // school year.
-        if (this.CurrentUser.EgitimYili < EgitimYillari.y2013)
+        if (this.CurrentUser.EgitimYili < EgitimYillari.Yil_2013_2014) // was EgitimYillari.y2013
         {
             BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu4", "", "T_Sozlu4", true, W40p, new BGridPuanEditColumnTemplate(Puan, "Sozlu4"), HorizontalAlign.Left);
             BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Sozlu5", "", "T_Sozlu5", true, W40p, new BGridPuanEditColumnTemplate(Puan, "Sozlu5"), HorizontalAlign.Left);
@@ -621,19 +621,19 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         //Ortalama, Dönem notu
         if (DERSYILI2006)
             _puanOrtSutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Ortalama", "", "T_PuanOrtalamasi", true, W40,
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AGS, "PuanOrtalamasi", false), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "PuanOrtalamasi", false), HorizontalAlign.Left); // was FormatType.AGS
         else
             _puanOrtSutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Ortalama", "", "T_PuanOrtalamasi", true, W40,
-                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Karma, "PuanOrtalamasi", false), HorizontalAlign.Left);
+                new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "PuanOrtalamasi", false), HorizontalAlign.Left); // was FormatType.Karma
 
         // Editable only before 2006; from 2006 on, save() always writes an empty KanaatNotu.
         _kanaatSutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "KarmaNotFisiGirisi_Kanaat", "", "T_KanaatNotu", true, W20,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AtanmisNot, "KanaatNotu", !DERSYILI2006), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "KanaatNotu", !DERSYILI2006), HorizontalAlign.Left); // was FormatType.AtanmisNot
 
         // The empty field name leaves this box unbound; ItemDataBound copies the term mark into
         // it.
         _sonDonemSutunIndeksi = BGridTopluNotGirisi.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", "", "T_SonDonemNotu", true, W20,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Karma, string.Empty, false), HorizontalAlign.Left);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty, false), HorizontalAlign.Left); // was FormatType.Karma
 
         // Everything after the term-mark column is hidden, so the client arrays stop here.
         _gorunurSutunSayisi = _sonDonemSutunIndeksi + 1; // ekranda görünür sütunlar (istemci için)
@@ -674,7 +674,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         BGridTopluNotGirisi.Columns[1].ItemStyle.CssClass = "td";
 
         // Kanaat ve dönem notu sütunları yalnızca 2013 öncesi eğitim yıllarında görünür
-        bool kanaat2007 = this.CurrentUser.EgitimYili < EgitimYillari.y2013;
+        bool kanaat2007 = this.CurrentUser.EgitimYili < EgitimYillari.Yil_2013_2014; // was EgitimYillari.y2013
         BGridTopluNotGirisi.Columns[_kanaatSutunIndeksi].Display = kanaat2007;
         ((bGridColumn)BGridTopluNotGirisi.ColumnList.List[_kanaatSutunIndeksi]).Display = kanaat2007;
         BGridTopluNotGirisi.Columns[_sonDonemSutunIndeksi].Display = kanaat2007;
@@ -1325,7 +1325,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         // For each exam date record of this class, course, program, year and term, the column is
         // locked when entry control is on and the current time falls outside the start–end window,
         // both ends inclusive. Records with entry control off never lock.
-        foreach (DataRow dr in dal.find(SinifID, DersID, Programlar.OrtaOgretimKarmaNotfisi, this.CurrentUser.EgitimYili, (Donemler)DonemID).Tables[0].Rows)
+        foreach (DataRow dr in dal.find(SinifID, DersID, Programlar.Program_Lise, this.CurrentUser.EgitimYili, (Donemler)DonemID).Tables[0].Rows) // was Programlar.OrtaOgretimKarmaNotfisi
         {
             SinavTarih obj = (CyteTra.GNL.Entities.SinavTarih)dal.convertToEntity(dr);
 
@@ -1350,18 +1350,18 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
                 // template column's unique name.
                 switch (obj.SinavTanimi)
                 {
-                    case SinavTanimlari.Sozlu1: columnName = "Sozlu1"; break;
-                    case SinavTanimlari.Sozlu2: columnName = "Sozlu2"; break;
-                    case SinavTanimlari.Sozlu3: columnName = "Sozlu3"; break;
-                    case SinavTanimlari.Sozlu4: columnName = "Sozlu4"; break;
-                    case SinavTanimlari.Sozlu5: columnName = "Sozlu5"; break;
-                    case SinavTanimlari.Sozlu6: columnName = "Sozlu6"; break;
+                    case SinavTanimlari.Sozlu_1: columnName = "Sozlu1"; break; // was SinavTanimlari.Sozlu1
+                    case SinavTanimlari.Sozlu_2: columnName = "Sozlu2"; break; // was SinavTanimlari.Sozlu2
+                    case SinavTanimlari.Sozlu_3: columnName = "Sozlu3"; break; // was SinavTanimlari.Sozlu3
+                    case SinavTanimlari.Sozlu_4: columnName = "Sozlu4"; break; // was SinavTanimlari.Sozlu4
+                    case SinavTanimlari.Sozlu_5: columnName = "Sozlu5"; break; // was SinavTanimlari.Sozlu5
+                    case SinavTanimlari.Sozlu_6: columnName = "Sozlu6"; break; // was SinavTanimlari.Sozlu6
                     case SinavTanimlari.Yazili_1: columnName = "Yazili1"; break; // was SinavTanimlari.Yazili1
                     case SinavTanimlari.Yazili_2: columnName = "Yazili2"; break; // was SinavTanimlari.Yazili2
                     case SinavTanimlari.Yazili_3: columnName = "Yazili3"; break; // was SinavTanimlari.Yazili3
                     case SinavTanimlari.Yazili_4: columnName = "Yazili4"; break; // was SinavTanimlari.Yazili4
-                    case SinavTanimlari.Yazili5: columnName = "Yazili5"; break;
-                    case SinavTanimlari.Yazili6: columnName = "Yazili6"; break;
+                    case SinavTanimlari.Yazili_5: columnName = "Yazili5"; break; // was SinavTanimlari.Yazili5
+                    case SinavTanimlari.Yazili_6: columnName = "Yazili6"; break; // was SinavTanimlari.Yazili6
                     case SinavTanimlari.Perf_Odev_1: columnName = "Odev1"; break; // was SinavTanimlari.Odev1
                     case SinavTanimlari.Proje_1: columnName = "Proje1"; break; // was SinavTanimlari.Proje1
                 }
@@ -1456,15 +1456,15 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             ((bNotTextBox)this.dataItem["T_Yazili2"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_2); // was SinavTanimlari.Yazili2
             ((bNotTextBox)this.dataItem["T_Yazili3"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_3); // was SinavTanimlari.Yazili3
             ((bNotTextBox)this.dataItem["T_Yazili4"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_4); // was SinavTanimlari.Yazili4
-            ((bNotTextBox)this.dataItem["T_Yazili5"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili5);
-            ((bNotTextBox)this.dataItem["T_Yazili6"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili6);
+            ((bNotTextBox)this.dataItem["T_Yazili5"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_5); // was SinavTanimlari.Yazili5
+            ((bNotTextBox)this.dataItem["T_Yazili6"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Yazili_6); // was SinavTanimlari.Yazili6
             // Sozlu
-            ((bNotTextBox)this.dataItem["T_Sozlu1"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu1);
-            ((bNotTextBox)this.dataItem["T_Sozlu2"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu2);
-            ((bNotTextBox)this.dataItem["T_Sozlu3"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu3);
-            ((bNotTextBox)this.dataItem["T_Sozlu4"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu4);
-            ((bNotTextBox)this.dataItem["T_Sozlu5"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu5);
-            ((bNotTextBox)this.dataItem["T_Sozlu6"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu6);
+            ((bNotTextBox)this.dataItem["T_Sozlu1"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_1); // was SinavTanimlari.Sozlu1
+            ((bNotTextBox)this.dataItem["T_Sozlu2"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_2); // was SinavTanimlari.Sozlu2
+            ((bNotTextBox)this.dataItem["T_Sozlu3"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_3); // was SinavTanimlari.Sozlu3
+            ((bNotTextBox)this.dataItem["T_Sozlu4"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_4); // was SinavTanimlari.Sozlu4
+            ((bNotTextBox)this.dataItem["T_Sozlu5"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_5); // was SinavTanimlari.Sozlu5
+            ((bNotTextBox)this.dataItem["T_Sozlu6"].Controls[0]).Enabled = IsNotGirisiYapabilir(SinavTanimlari.Sozlu_6); // was SinavTanimlari.Sozlu6
             // Alt ders yazılı hücreleri
             for (int altY = 1; altY <= YAZILI_SAYISI; altY++)
                 AltDers.HucreleriAyarla(this.dataItem, altY, YaziliSutunu(altY), IsNotGirisiYapabilir(YaziliSinavTanimi(altY)));
@@ -1509,7 +1509,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         }
 
         // sözlü
-        if (this.CurrentUser.EgitimYili < EgitimYillari.y2013)
+        if (this.CurrentUser.EgitimYili < EgitimYillari.Yil_2013_2014) // was EgitimYillari.y2013
         {
             BGridTopluNotGirisi.HeaderColumnList.Add("KarmaNotFisiGirisi_HeaderGroup_Sozlu", 6);
         }
@@ -1520,7 +1520,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         }
 
         // proje
-        if (this.CurrentUser.EgitimYili >= EgitimYillari.y2014)
+        if (this.CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYillari.y2014
             BGridTopluNotGirisi.HeaderColumnList.Add("KLSGorselSanatlarCiz_D2Proje", 2);
         else
             BGridTopluNotGirisi.HeaderColumnList.Add("KarmaNotFisiGirisi_HeaderGroup_Proje", 2);
@@ -1529,7 +1529,7 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
         BGridTopluNotGirisi.HeaderColumnList.Add("KarmaNotFisiGirisi_HeaderGroup_Odev", 2);
 
         // özet
-        if (this.CurrentUser.EgitimYili < EgitimYillari.y2013)
+        if (this.CurrentUser.EgitimYili < EgitimYillari.Yil_2013_2014) // was EgitimYillari.y2013
         {
             BGridTopluNotGirisi.HeaderColumnList.Add("KarmaNotFisiGirisi_HeaderGroup_Ozet", 3);
         }
@@ -1746,18 +1746,18 @@ public class Component_Ogrenci_Karma_KRMNotFisiGirisi : CyteTra.GNL.UI.Web.MainU
             #region Ogrenci Donem Nnotlari Detay
             // One detail item is written per changed cell only, so an unchanged grid produces an
             // empty detail document.
-            NotDetayAdd(wrtDetay, "T_Sozlu1", ogrenciDonemNotID, SinavTanimlari.Sozlu1);
-            NotDetayAdd(wrtDetay, "T_Sozlu2", ogrenciDonemNotID, SinavTanimlari.Sozlu2);
-            NotDetayAdd(wrtDetay, "T_Sozlu3", ogrenciDonemNotID, SinavTanimlari.Sozlu3);
-            NotDetayAdd(wrtDetay, "T_Sozlu4", ogrenciDonemNotID, SinavTanimlari.Sozlu4);
-            NotDetayAdd(wrtDetay, "T_Sozlu5", ogrenciDonemNotID, SinavTanimlari.Sozlu5);
-            NotDetayAdd(wrtDetay, "T_Sozlu6", ogrenciDonemNotID, SinavTanimlari.Sozlu6);
+            NotDetayAdd(wrtDetay, "T_Sozlu1", ogrenciDonemNotID, SinavTanimlari.Sozlu_1); // was SinavTanimlari.Sozlu1
+            NotDetayAdd(wrtDetay, "T_Sozlu2", ogrenciDonemNotID, SinavTanimlari.Sozlu_2); // was SinavTanimlari.Sozlu2
+            NotDetayAdd(wrtDetay, "T_Sozlu3", ogrenciDonemNotID, SinavTanimlari.Sozlu_3); // was SinavTanimlari.Sozlu3
+            NotDetayAdd(wrtDetay, "T_Sozlu4", ogrenciDonemNotID, SinavTanimlari.Sozlu_4); // was SinavTanimlari.Sozlu4
+            NotDetayAdd(wrtDetay, "T_Sozlu5", ogrenciDonemNotID, SinavTanimlari.Sozlu_5); // was SinavTanimlari.Sozlu5
+            NotDetayAdd(wrtDetay, "T_Sozlu6", ogrenciDonemNotID, SinavTanimlari.Sozlu_6); // was SinavTanimlari.Sozlu6
             NotDetayAdd(wrtDetay, "T_Yazili1", ogrenciDonemNotID, SinavTanimlari.Yazili_1); // was SinavTanimlari.Yazili1
             NotDetayAdd(wrtDetay, "T_Yazili2", ogrenciDonemNotID, SinavTanimlari.Yazili_2); // was SinavTanimlari.Yazili2
             NotDetayAdd(wrtDetay, "T_Yazili3", ogrenciDonemNotID, SinavTanimlari.Yazili_3); // was SinavTanimlari.Yazili3
             NotDetayAdd(wrtDetay, "T_Yazili4", ogrenciDonemNotID, SinavTanimlari.Yazili_4); // was SinavTanimlari.Yazili4
-            NotDetayAdd(wrtDetay, "T_Yazili5", ogrenciDonemNotID, SinavTanimlari.Yazili5);
-            NotDetayAdd(wrtDetay, "T_Yazili6", ogrenciDonemNotID, SinavTanimlari.Yazili6);
+            NotDetayAdd(wrtDetay, "T_Yazili5", ogrenciDonemNotID, SinavTanimlari.Yazili_5); // was SinavTanimlari.Yazili5
+            NotDetayAdd(wrtDetay, "T_Yazili6", ogrenciDonemNotID, SinavTanimlari.Yazili_6); // was SinavTanimlari.Yazili6
             NotDetayAdd(wrtDetay, "T_Odev1", ogrenciDonemNotID, SinavTanimlari.Perf_Odev_1); // was SinavTanimlari.Odev1
             NotDetayAdd(wrtDetay, "T_Proje1", ogrenciDonemNotID, SinavTanimlari.Proje_1); // was SinavTanimlari.Proje1
             #endregion

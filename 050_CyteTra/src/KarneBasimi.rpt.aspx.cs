@@ -124,9 +124,9 @@ public partial class _KLS_Reports_KarneBasimi_rpt : ReportMainPage
             sokkIleKalanlarinKarnesiBasilsin = SokkIleKalanlarCheckbox.Checked,
             kalanlarinKarnesiBasilsin = KalanlarCheckbox.Checked,
             devamsizliktanKalanlarinKarnesiBasilsin = DevamsizliktanKalanlarCheckbox.Checked,
-            karneTuru = KarneTuru.ALRINIA,
-            dersNotTuru = DersNotlariRakamIleRadioButton.Checked? NotTuru.Notla : DersNotlariYaziIleRadioButton.Checked ? NotTuru.Yazi: NotTuru.Derece,
-            yilsonuNotTuru = YilsonuNotlariYaziIleRadioButton.Checked? NotTuru.Yazi:NotTuru.Derece,
+            karneTuru = KarneTuru.VakifKarneAlrinia2007Matrix, // was KarneTuru.ALRINIA
+            dersNotTuru = DersNotlariRakamIleRadioButton.Checked? NotTuru.RakamIle : DersNotlariYaziIleRadioButton.Checked ? NotTuru.YaziIle: NotTuru.DereceIle, // was NotTuru.Yazi, NotTuru.Derece, NotTuru.Notla
+            yilsonuNotTuru = YilsonuNotlariYaziIleRadioButton.Checked? NotTuru.YaziIle:NotTuru.DereceIle, // was NotTuru.Yazi, NotTuru.Derece
             gecmisYilNotlariKarnedeCiksin =GecmisYilOrtalamalariKarnedeCiksinRadioButton.Checked,
             egitimYilId = (int)CurrentUser.EgitimYili,
             seviyeId = (int)OgrenciSelector.Seviye

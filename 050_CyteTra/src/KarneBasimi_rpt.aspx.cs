@@ -226,14 +226,14 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
         // otherwise.
         if (this.PolisKarneRadioButton.Checked)
         {
-            ropt.karneTuru = KarneTuru.PolisKoleji;
+            ropt.karneTuru = KarneTuru.PolisKolejiOzel; // was KarneTuru.PolisKoleji
         }
         else if (this.PolisKarneRadioButton2.Checked)
         {
-            ropt.karneTuru = KarneTuru.PolisKoleji2;
+            ropt.karneTuru = KarneTuru.PolisKolejiOzel2; // was KarneTuru.PolisKoleji2
         }
         else
-            ropt.karneTuru = this.ALRINIA2007MatrixKarneRadioButton.Checked ? KarneTuru.ALRINIA2007Matrix : KarneTuru.ALRINIA2009Matrix;
+            ropt.karneTuru = this.ALRINIA2007MatrixKarneRadioButton.Checked ? KarneTuru.VakifKarneAlrinia2007Matrix : KarneTuru.VakifKarneAlrinia2009; // was KarneTuru.ALRINIA2009Matrix, KarneTuru.ALRINIA2007Matrix
 
         ropt.oncekiYillarCiksin = this.OncekiYillarCiksinCheckBox.Checked;
         // SelectedDate is copied as is, so an empty picker passes no date through.
@@ -242,15 +242,15 @@ public class _KRM_Reports_KarneBasimi_rpt : ReportMainPage
         // The report class follows karneTuru: PolisKoleji gives RaporKarnePolis, PolisKoleji2
         // gives RaporKarnePolis2, ALRINIA2007Matrix gives RaporKarneVakif, and anything else gives
         // RaporKarneVakif2009. All of them take the same options and the user's DersYiliID.
-        if (ropt.karneTuru == KarneTuru.PolisKoleji)
+        if (ropt.karneTuru == KarneTuru.PolisKolejiOzel) // was KarneTuru.PolisKoleji
         {
             rapor = new RaporKarnePolis(ropt, CurrentUser.DersYiliID);
         }
-        else if (ropt.karneTuru == KarneTuru.PolisKoleji2)
+        else if (ropt.karneTuru == KarneTuru.PolisKolejiOzel2) // was KarneTuru.PolisKoleji2
         {
             rapor = new RaporKarnePolis2(ropt, CurrentUser.DersYiliID);
         }
-        else if (ropt.karneTuru == KarneTuru.ALRINIA2007Matrix)
+        else if (ropt.karneTuru == KarneTuru.VakifKarneAlrinia2007Matrix) // was KarneTuru.ALRINIA2007Matrix
         {
             rapor = new RaporKarneVakif(ropt, CurrentUser.DersYiliID);
         }

@@ -126,38 +126,38 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
         dersAdiColumn = columnCount;
         notGrid.ColumnList.Add( bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersAd", "", "DersAdi", "DersAdi", true, gradeWidth ); // was bGridColumnType.Text
         hdsColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Eleven, "HaftalikDersSaati", false ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false ), HorizontalAlign.Center ); // was FormatType.Eleven
         d1Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Ten, "Donem1_DonemNotu" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Not, "Donem1_DonemNotu" ), HorizontalAlign.Center ); // was FormatType.Ten
         d2Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Ten, "Donem2_DonemNotu" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Not, "Donem2_DonemNotu" ), HorizontalAlign.Center ); // was FormatType.Ten
         ysNotColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSNot", "", "YilSonuNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Ten, "YilSonuNotu", false ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSNot", "", "YilSonuNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Not, "YilSonuNotu", false ), HorizontalAlign.Center ); // was FormatType.Ten
         agColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSAg", "", "YilsonuToplamAgirligi", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "YilsonuToplamAgirligi", false ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSAg", "", "YilsonuToplamAgirligi", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "YilsonuToplamAgirligi", false ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         performans1Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans1", "", "Perf1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf1" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans1", "", "Perf1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf1" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         performans2Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans2", "", "Perf2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf2" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans2", "", "Perf2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf2" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         performans3Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans3", "", "Perf3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf3" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformans3", "", "Perf3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf3" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         if( (int)sinif.Seviye > 4 )
         {
             performansOrtalamaColumn = ++columnCount;
             // Its data field is empty, so this average column is bound to no data column; the same
             // is true of the homework average, the project average and the term-grade column.
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformansOrt", "", "PerformansOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "", false ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersIciPerformansOrt", "", "PerformansOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "", false ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         }
         if( (int)sinif.Seviye > 4 )
         {
             y1Column = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Yazili1" ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Yazili1" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
             y2Column = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Yazili2" ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Yazili2" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
             y3Column = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Yazili3" ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Yazili3" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
             y4Column = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Yazili4" ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Yazili4" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         }
         performansOdev1AldiColumn = ++columnCount;
         // Each homework score column comes right after a select column that marks whether that
@@ -165,39 +165,39 @@ public class Component_Klasik_OgrenciNotGirisi_06_07 : KlasikNotGirisi_06_07
         // all three projects.
         notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf1OdevAldi", "", "Perf1OdevAldi", true, saatWidth, new SelectColumnTemplate( "Perf1OdevAldi", true ) );
         performansOdev1Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf1Odev", "", "Perf1Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf1Odev" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf1Odev", "", "Perf1Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf1Odev" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         performansOdev2AldiColumn = ++columnCount;
         notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf2OdevAldi", "", "Perf2OdevAldi", true, saatWidth, new SelectColumnTemplate( "Perf2OdevAldi", true ) );
         performansOdev2Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf2Odev", "", "Perf2Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf2Odev" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf2Odev", "", "Perf2Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf2Odev" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         performansOdev3AldiColumn = ++columnCount;
         notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf3OdevAldi", "", "Perf3OdevAldi", true, saatWidth, new SelectColumnTemplate( "Perf3OdevAldi", true ) );
         performansOdev3Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf3Odev", "", "Perf3Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Perf3Odev" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf3Odev", "", "Perf3Odev", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Perf3Odev" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         if( (int)sinif.Seviye > 4 )
         {
             performansOdevOrtalamaColumn = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "", false ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "", false ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         }
         projeAldiColumn = ++columnCount;
         notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeAldi", "", "YillikProjeAldi", true, saatWidth, new SelectColumnTemplate( "YillikProjeAldi", true ) );
         proje1Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Proje1" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Proje1" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         proje2Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Proje2" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Proje2" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         proje3Column = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje3", "", "Proje3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "Proje3" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje3", "", "Proje3", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "Proje3" ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         if( (int)sinif.Seviye > 4 )
         {
             projeOrtalamaColumn = ++columnCount;
-            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "", false ), HorizontalAlign.Center );
+            notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "", false ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         }
         ortalamaColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Ort", "", "PuanOrtalamasi", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.TwoDecimalNumber, "PuanOrtalamasi", false ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Ort", "", "PuanOrtalamasi", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.DecimalPuan, "PuanOrtalamasi", false ), HorizontalAlign.Center ); // was FormatType.TwoDecimalNumber
         kanaatColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Kanaat", "", "KanaatNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Six, "KanaatNotu" ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Kanaat", "", "KanaatNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Not, "KanaatNotu" ), HorizontalAlign.Center ); // was FormatType.Six
         donemNotColumn = ++columnCount;
-        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DonemNot", "", "DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Ten, "", false ), HorizontalAlign.Center );
+        notGrid.ColumnList.Add( bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DonemNot", "", "DonemNotu", true, saatWidth, new BGridPuanEditColumnTemplate( bNotTextBox.FormatType.Not, "", false ), HorizontalAlign.Center ); // was FormatType.Ten
 
         // Hidden columns carry the row keys; `DersIDs` reads `DersHavuzuID` from them, so they
         // must stay in the column list even though they are never shown.

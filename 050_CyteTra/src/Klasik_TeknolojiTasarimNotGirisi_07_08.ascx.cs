@@ -114,38 +114,38 @@ public partial class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08 : 
         ogrenciAdiColumn = columnIndex;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.TextField
         d1PuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric, FormatType.OrtalamaPuan
         d1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric, FormatType.Punctual
         d2PuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.Numeric, FormatType.OrtalamaPuan
         d2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center); // was bGridColumnType.Numeric, FormatType.Punctual
 
         ysPuanColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Nt Puan", "", "YilSonuPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtalamaPuan, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Nt Puan", "", "YilSonuPuani", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.OrtalamaPuan
         ysNotColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Punctual
         agColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Agirlik, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Agirlik
         proje1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
         proje2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
         performans1Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
         performans2Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
         performans3Column = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
 
         performansOrtalamaColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.Numeric, FormatType.Ortalama
 
         ortalamaColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Ortalama, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Ortalama
         donemNotColumn = ++columnIndex;
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Look_ItemDataBound", "", "DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Punctual, string.Empty), HorizontalAlign.Left); // was bGridColumnType.Numeric
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Look_ItemDataBound", "", "DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty), HorizontalAlign.Left); // was bGridColumnType.Numeric, FormatType.Punctual
         // These three columns are not shown but carry the row IDs with each row; OgrenciSeviyeID
         // also serves as the row key.
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciSeviyeID", "OgrenciSeviyeID", false); // was bGridColumnType.TextField
@@ -204,7 +204,7 @@ public partial class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08 : 
         // the given ordering option.
         OgrenciNotlariDAL dalUser = new OgrenciNotlariDAL();
         //data sets 
-        var dset = dalUser.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.OzelIsme);
+        var dset = dalUser.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Adi); // was NotFisiSiralamaTurleri.OzelIsme
         notGrid.DataSource = dset;
         notGrid.DataBind();
     }

@@ -854,7 +854,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 }
                 else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_6).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_2).ToString()).Value; // was Seviyeler.Ortaokul_6
                 }
                 else if (CurrentUser.OkulTuru == KurumTurleri.KPSS)
                 {
@@ -866,18 +866,18 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 }
                 else
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_11).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_3).ToString()).Value; // was Seviyeler.Lise_11
                 }
             }
             else
             {
                 if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_5).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_1).ToString()).Value; // was Seviyeler.Ortaokul_5
                 }
                 else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_9).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Lise_9
                 }
                 else if (CurrentUser.OkulTuru == KurumTurleri.KPSS)
                 {
@@ -889,7 +889,7 @@ public partial class Component_Selectors_MezunOgrenciSelector : MainUserControl
                 }
                 else
                 {
-                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_Mezun_14).ToString()).Value;
+                    seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_4).ToString()).Value; // was Seviyeler.Lise_Mezun_14
                 }
             }
         }

@@ -158,77 +158,77 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         ogrenciAdiColumn = i;
         // Upper levels get 14% for the name column instead of 15%, which makes room for the two
         // exam columns.
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye<(int)Seviyeler.Seviye5 ? Unit.Percentage(15): Unit.Percentage(14))); // was bGridColumnType.Text
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye<(int)Seviyeler.Ortaokul_1 ? Unit.Percentage(15): Unit.Percentage(14))); // was bGridColumnType.Text, Seviyeler.Seviye5
 
         // Example trace: d1Puan=0, d1=1, d2Puan=2, d2=3, ysPuan=4, ysNot=5. Then y1=6 and y2=7
         // above Seviye4, so performans1 is 8 there and 6 otherwise.
         d1PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem1_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P2
         d1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem1_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.HbNormal
 
         d2PuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "Donem2_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P2
         d2Column = ++i; ;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "Donem2_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.HbNormal
 
         ysPuanColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSP, "", "YilSonuPuani", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P2, "YilSonuPuani", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSP, "", "YilSonuPuani", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilSonuPuani", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P2
         ysNotColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSN, "", "YilSonuNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HbNormal, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_YSN, "", "YilSonuNotu", true, width3, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.HbNormal
 
         // Written exam columns exist only for levels above Seviye4, which shifts every later index
         // by 2. Client code that relies on these indices must read the values computed for this
         // class.
-        if (sinif.Seviye > (int)Seviyeler.Seviye4)
+        if (sinif.Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
         {
             y1Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili1") , HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1") , HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.BinInt
             y2Column = ++i;
-            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.BinInt, "Yazili2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+            notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili2", "", "Yazili2", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.BinInt
         }
 
         // The remaining indices for an upper level run from performans1=8 to projeOrtalama=23. For
         // a lower level they run from 6 to 21.
         performans1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performans2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performans3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performansOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P0
 
         // Tick-box columns use "*" as their header key and stand before the score each one
         // governs.
         performansOdev1AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf1OdevAldi", true, width3, new SelectColumnTemplate("Perf1OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf1Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf1Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performansOdev2AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf2OdevAldi", true, width3, new SelectColumnTemplate("Perf2OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf2Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf2Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performansOdev3AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "Perf3OdevAldi", true, width1, new SelectColumnTemplate("Perf3OdevAldi", true)); // was bGridColumnType.TemplateColumn
         performansOdev3Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Perf3Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf3Odev"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         performansOdevOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P0
 
         pbycOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PbycOrtalama", "", "PBYCOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0,string.Empty,false),HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PbycOrtalama", "", "PBYCOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan,string.Empty,false),HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P0
 
         // The project tick uses the music-specific template defined below, and its click handler
         // targets both project columns.
         projeAldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "*", "", "YillikProjeAldi", true, width1, new SelectColumnTemplate_Muzik("YillikProjeAldi", true)); // was bGridColumnType.TemplateColumn
         proje1Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
         proje2Column = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DbOndalik, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.DbOndalik
          projeOrtalamaColumn = ++i;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P0, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_ProjeOrtalama", "", "ProjeOrtalama", true, width1, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P0
 
         // Hidden ID columns carry the row keys. OgrenciSeviyeID is set as the grid's selected-ID
         // column on the next line.
@@ -248,7 +248,7 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         // Each group span counts visible columns in order, and the spans must add up to the
         // visible total. Upper levels: 2+2+2+2+2+4+7+1+4 = 26, which is 2 student columns plus
         // indices 0..23. Lower levels drop the exam group: 24 = 2 + 0..21.
-        if (Sinif().Seviye > (int)Seviyeler.Seviye4)
+        if (Sinif().Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
         {
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Ogrenci"      , 2);
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Donem1"       , 2);
@@ -296,7 +296,7 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
     {
         if (SinifID == "" || DersHavuzuID == "") return;
 
-        DataSet ds = new OgrenciNotlariDAL().find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Numarality);
+        DataSet ds = new OgrenciNotlariDAL().find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.Numarality
 
         notGrid.DataSource = ds;
         // DataBind raises DataBinding on each template control, which fills the cells and tick

@@ -80,7 +80,7 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
     {
         SeviyeBDropDownList.DataSource = CyteTra.GNL.Business.SeviyeHelper.GetSeviyeler(
             CyteTra.GNL.Entities.KurumGruplari.IlkOgretim, // was KurumGruplari.KURUM_GRUBU_ORTAOKUL
-            CyteTra.GNL.Entities.KurumTurleri.KURUM_TURU_LISE,
+            CyteTra.GNL.Entities.KurumTurleri.Genel_Lise, // was KurumTurleri.KURUM_TURU_LISE
             CurrentUser.EgitimYili,
             CurrentUser.OkulID,
             false);

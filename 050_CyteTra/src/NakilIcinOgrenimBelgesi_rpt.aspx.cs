@@ -185,7 +185,7 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
         // object's default. Only this type fills MaddeNo and Ekler.
         if(this.NormalLiselerBRadioButton.Checked)
         {
-            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.NormalLiseler;
+            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.NormalLiselerIcin; // was NakilIcinOgrenimBelgesiBelgeTurleri.NormalLiseler
             reportOptions.MaddeNo = this.MaddeNoBTextBox.Text;
             // Builds each box ID from i, e.g. i = 3 gives "Ekler3BTextBox". Boxes not found are
             // skipped, but empty ones are still added, so Ekler holds up to ten entries in box
@@ -201,7 +201,7 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
         }
         if(this.FenLiseleriBRadioButton.Checked)
         {
-            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.FenLiseleri;
+            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.FenLiseleriIcin; // was NakilIcinOgrenimBelgesiBelgeTurleri.FenLiseleri
         }
         if(this.AnadoluLiseleriBRadioButton.Checked)
         {
@@ -209,31 +209,31 @@ public class _KRM_Reports_NakilIcinOgrenimBelgesi_rpt : CyteTra.GNL.UI.Web.Repor
             // applies to Anadolu İmam Hatip below.
             if(this.Ek1BRadioButton.Checked)
             {
-                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleri1;
+                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleriIcinEk1; // was NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleri1
             }
             else
             {
-                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleri2;
+                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleriIcinEk2; // was NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluLiseleri2
             }
         }
         if(this.SosyalBilimlerLisesiBRadioButton.Checked)
         {
-            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.SosyalBilimlerLisesi;
+            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.SosyalBilimlerLiseleriIcin; // was NakilIcinOgrenimBelgesiBelgeTurleri.SosyalBilimlerLisesi
         }
         if(this.AnadoluImamHatipLiseleriBRadioButton.Checked)
         {
             if(this.Ek1BRadioButton.Checked)
             {
-                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluImamHatipLiseleri1;
+                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AndImamHatipLiseleriIcinEk1; // was NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluImamHatipLiseleri1
             }
             else
             {
-                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluImamHatipLiseleri2;
+                reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.AndImamHatipLiseleriIcinEk2; // was NakilIcinOgrenimBelgesiBelgeTurleri.AnadoluImamHatipLiseleri2
             }
         }
         if(this.OgrNakEsasBelBRadioButton.Checked)
         {
-            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.OgrenciNakilEsastanBelge;
+            reportOptions.BelgeTuru = NakilIcinOgrenimBelgesiBelgeTurleri.OgrenciNaklineEsasDurumBelgesi; // was NakilIcinOgrenimBelgesiBelgeTurleri.OgrenciNakilEsastanBelge
         }
         RaporNakilIcinOgrenimBelgesi report = new RaporNakilIcinOgrenimBelgesi(reportOptions);
         // The report covers the students selected in OgrenciSelector at postback time.

@@ -47,11 +47,11 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             ddlMesajGondermeSecenekleri.Items.Clear();
             // Each option's value is the integer of its MesajGonderimTipleri member. The send code
             // casts the selected value back to the enum, so values must stay integer strings.
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliCepTel), ((int)MesajGonderimTipleri.VeliCepTel).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneCepTel), ((int)MesajGonderimTipleri.AnneCepTel).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabaCepTel), ((int)MesajGonderimTipleri.BabaCepTel).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine), ((int)MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumVeliCepTelleri), ((int)MesajGonderimTipleri.TumVeliCepTelleri).ToString()));
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.VeliCepTel
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.AnneCepTel
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.BabaCepTel
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.HerhangiBirineGonder), ((int)MesajGonderimTipleri.HerhangiBirineGonder).ToString())); // was MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AileCepTelefonlari), ((int)MesajGonderimTipleri.AileCepTelefonlari).ToString())); // was MesajGonderimTipleri.TumVeliCepTelleri
             // The first option, VeliCepTel, is the default recipient choice.
             ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 
@@ -149,11 +149,11 @@ public partial class _GNL_NotBildirimiSMS : MainPage
                 // otherwise the institution ID is passed as well.
                 if (chkGonderen.Checked)
                 {
-                    smsMngr.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.NotBildirimi, phoneLst, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    smsMngr.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, phoneLst, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NotBildirimi
                 }
                 else
                 {
-                    smsMngr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.NotBildirimi, phoneLst, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    smsMngr.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, phoneLst, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.NotBildirimi
                 }
                 break;
 
@@ -223,7 +223,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         // For example, ticking only S1 and Y1 outside preschool gives "-7-1-".
         string sinavlar = getMsjSinavlar();
 
-        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.Anasinifi)
+        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anasinifi
         {
             // Preschool mapping by index: 0–2 give types 35–37 and columns DP1–DP3 shown as S; 3–6
             // give types 1–4 and Y1–Y4; 7–9 give types 19–21 and P1–P3; 10–12 give types 41–43 and
@@ -367,7 +367,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         string msjSinavlar = "-";
         int sinavtipi = 0;
 
-        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.Anasinifi)
+        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anasinifi
         {
             // The loop runs to 16, but only indexes below 13 are read, so it never goes past the
             // 15 preschool items.
@@ -465,7 +465,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
 
         string sinav = string.Empty;
 
-        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.Anasinifi)
+        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anasinifi
         {
             // A box's position in this list is the index that getMsjSinavlar and getMessage map to
             // a type code and grade column. Reordering it changes which grade a box controls.
@@ -476,7 +476,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             sinav = "S1,S2,S3,S4,S5,S6,Y1,Y2,Y3,Y4,Y5,Y6,PJ,ÖD,D1,D2";//16
         }
 
-        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.Anasinifi)
+        if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu || CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anasinifi
         {
             // Each item shows the code with HTML spacing and a line break, and uses the code
             // itself as its value.
@@ -591,7 +591,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
         string anneGSM = Server.HtmlDecode(item["AnneGSM"].Text).Trim();
         string babaGSM = Server.HtmlDecode(item["BabaGSM"].Text).Trim();
 
-        if (gonderimTipi == MesajGonderimTipleri.AnneCepTel)
+        if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.AnneCepTel
         {
             if (anneGSM != string.Empty)
             {
@@ -600,7 +600,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             }
             else return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.BabaCepTel)
+        else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.BabaCepTel
         {
             if (babaGSM != string.Empty)
             {
@@ -609,7 +609,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             }
             else return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.VeliCepTel)
+        else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.VeliCepTel
         {
             if (veliGSM != string.Empty)
             {
@@ -618,7 +618,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             }
             else return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine)
+        else if (gonderimTipi == MesajGonderimTipleri.HerhangiBirineGonder) // was MesajGonderimTipleri.BabasiVarsaBabasinaDegilseAnnesine
         {
             // Takes the first non-empty number in the order VeliGSM, AnneGSM, BabaGSM, and sets
             // only that one field.
@@ -639,7 +639,7 @@ public partial class _GNL_NotBildirimiSMS : MainPage
             }
             else return null;
         }
-        else if (gonderimTipi == MesajGonderimTipleri.TumVeliCepTelleri)
+        else if (gonderimTipi == MesajGonderimTipleri.AileCepTelefonlari) // was MesajGonderimTipleri.TumVeliCepTelleri
         {
             // Every non-empty number is set, and the item is returned when at least one exists.
             if (veliGSM != string.Empty)

@@ -166,11 +166,11 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
         // Any choice other than term grade, including no choice at all, gives year-end statistics.
         if (IstatistikDonemNotuBRadioButton.Checked)
         {
-            options.IstatistikTipi = NotFisiIstatistikTipi.DonemNotu;
+            options.IstatistikTipi = NotFisiIstatistikTipi.DonemNotunaGore; // was NotFisiIstatistikTipi.DonemNotu
         }
         else
         {
-            options.IstatistikTipi = NotFisiIstatistikTipi.YilSonuNotu;
+            options.IstatistikTipi = NotFisiIstatistikTipi.YilSonuNotunaGore; // was NotFisiIstatistikTipi.YilSonuNotu
         }
 
         // Each checked layout overwrites FormTipi, so the last checked one in this order wins. For
@@ -179,10 +179,10 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
         {
             switch (this.Turu)
             {
-                case "T": options.FormTipi = RaporTipi.Tablet; break;
-                case "G": options.FormTipi = RaporTipi.Genel; break;
-                case "M": options.FormTipi = RaporTipi.Matbu; break;
-                default: options.FormTipi = RaporTipi.Sabit; break;
+                case "T": options.FormTipi = RaporTipi.Duz; break; // was RaporTipi.Tablet
+                case "G": options.FormTipi = RaporTipi.Duz; break; // was RaporTipi.Genel
+                case "M": options.FormTipi = RaporTipi.LazerMatbu; break; // was RaporTipi.Matbu
+                default: options.FormTipi = RaporTipi.Duz; break; // was RaporTipi.Sabit
             }
         }
         if (LazerMatbuBRadioButton.Checked)
@@ -193,27 +193,27 @@ public partial class _KLS_Reports_NotFisi_rpt : ReportMainPage
         {
             switch (this.Turu)
             {
-                case "T": options.FormTipi = RaporTipi.OgretmenCizelgesiTablet; break;
-                case "G": options.FormTipi = RaporTipi.OgretmenCizelgesiGenel; break;
-                case "M": options.FormTipi = RaporTipi.OgretmenCizelgesiMatbu; break;
-                default: options.FormTipi = RaporTipi.OgretmenCizelgesi; break;
+                case "T": options.FormTipi = RaporTipi.OgretmenNotCizelgesi; break; // was RaporTipi.OgretmenCizelgesiTablet
+                case "G": options.FormTipi = RaporTipi.OgretmenNotCizelgesi; break; // was RaporTipi.OgretmenCizelgesiGenel
+                case "M": options.FormTipi = RaporTipi.OgretmenNotCizelgesi; break; // was RaporTipi.OgretmenCizelgesiMatbu
+                default: options.FormTipi = RaporTipi.OgretmenNotCizelgesi; break; // was RaporTipi.OgretmenCizelgesi
             }
         }
         if (OgretmenNotCizelgesiWFBRadioButton.Checked)
         {
             switch (this.Turu)
             {
-                case "T": options.FormTipi = RaporTipi.OgretmenCizelgesiWFTablet; break;
-                case "G": options.FormTipi = RaporTipi.OgretmenCizelgesiWFGenel; break;
-                case "M": options.FormTipi = RaporTipi.OgretmenCizelgesiWFMatbu; break;
-                default: options.FormTipi = RaporTipi.OgretmenCizelgesiWF; break;
+                case "T": options.FormTipi = RaporTipi.OgretmenNotCizelgesiWF; break; // was RaporTipi.OgretmenCizelgesiWFTablet
+                case "G": options.FormTipi = RaporTipi.OgretmenNotCizelgesiWF; break; // was RaporTipi.OgretmenCizelgesiWFGenel
+                case "M": options.FormTipi = RaporTipi.OgretmenNotCizelgesiWF; break; // was RaporTipi.OgretmenCizelgesiWFMatbu
+                default: options.FormTipi = RaporTipi.OgretmenNotCizelgesiWF; break; // was RaporTipi.OgretmenCizelgesiWF
             }
         }
         // The combined sheet replaces the course list with the parent course ID, so the report
         // covers the parent course instead of the one picked.
         if (BilesikDersNotFisiBRadioButton.Checked)
         {
-            options.FormTipi = RaporTipi.BilesikDersNotFisi;
+            options.FormTipi = RaporTipi.BilesikDers; // was RaporTipi.BilesikDersNotFisi
             DersHavuzuDAL dersHavuzuManager = new DersHavuzuDAL();
             DersHavuzu dersHavuzu = (DersHavuzu)dersHavuzuManager.convertToEntity(dersHavuzuManager.getByID(DersHavuzuID));
             if (!string.IsNullOrEmpty(dersHavuzu.UstDersID) && dersHavuzu.UstDersID.Trim().Length > 0)

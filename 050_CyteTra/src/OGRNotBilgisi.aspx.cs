@@ -303,7 +303,7 @@ public partial class _OGR_OGRNotBilgisi_new : MainPage
         // compare enum values, so they assume later school years have larger underlying values. A
         // private school in a year from _2006_2007 up to, but not including, _2014_2015 gets the
         // 0607 layout.
-        if (okul.KurumTuru == KurumTurleri.Özel_Okul || okul.KurumTuru == KurumTurleri.Özel_Kolej)
+        if (okul.KurumTuru == KurumTurleri.Özel_Okul || okul.KurumTuru == KurumTurleri.KOLEJ) // was KurumTurleri.Özel_Kolej
         {
             if (egitimYili >= EgitimYillari.Yil_2006_2007) // was EgitimYillari._2006_2007
             {

@@ -1295,7 +1295,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
             ogrenciYakini.ePosta = yakin.ePosta;
             ogrenciYakini.ePostaSifresi = "";
-            ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+            ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
             if (Kardesler.Tables[0].Rows.Count > 0)
             {
                 ogrenciYakini.ID = Kardesler.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1306,7 +1306,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             ogrenciYakini.MeslekID = 0;
             ogrenciYakini.OgrenciID = ogrenciID;
-            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
             ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
             ogrenciYakini.Uvey = false;
             ogrenciYakini.Veli = false;
@@ -1422,7 +1422,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
             ogrenciYakini.ePosta = yakin.ePosta;
             ogrenciYakini.ePostaSifresi = "";
-            ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+            ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
             if (Kardesler.Tables[0].Rows.Count > 0)
             {
                 ogrenciYakini.ID = Kardesler.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1433,7 +1433,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             ogrenciYakini.MeslekID = 0;
             ogrenciYakini.OgrenciID = ogrenciID;
-            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
             ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
             ogrenciYakini.Uvey = false;
             ogrenciYakini.Veli = false;
@@ -1546,7 +1546,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
             ogrenciYakini.ePosta = yakin.ePosta;
             ogrenciYakini.ePostaSifresi = "";
-            ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+            ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
             if (Kardesler.Tables[0].Rows.Count > 0)
             {
                 ogrenciYakini.ID = Kardesler.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1557,7 +1557,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             ogrenciYakini.MeslekID = 0;
             ogrenciYakini.OgrenciID = ogrenciID;
-            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
             ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
             ogrenciYakini.Uvey = false;
             ogrenciYakini.Veli = false;
@@ -1674,7 +1674,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
             ogrenciYakini.ePosta = yakin.ePosta;
             ogrenciYakini.ePostaSifresi = "";
-            ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+            ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
             if (Kardesler.Tables[0].Rows.Count > 0)
             {
                 ogrenciYakini.ID = Kardesler.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1685,7 +1685,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
             }
             ogrenciYakini.MeslekID = 0;
             ogrenciYakini.OgrenciID = ogrenciID;
-            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+            ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
             ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
             ogrenciYakini.Uvey = false;
             ogrenciYakini.Veli = false;
@@ -1791,7 +1791,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 				ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
 				ogrenciYakini.ePosta = yakin.ePosta;
 				ogrenciYakini.ePostaSifresi = "";
-				ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+				ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
 				if (Yakinlar.Tables[0].Rows.Count > 0)
 				{
 					ogrenciYakini.ID = Yakinlar.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1802,7 +1802,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 				}
 				ogrenciYakini.MeslekID = 0;
 				ogrenciYakini.OgrenciID = ogrenciID;
-				ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+				ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
 				ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
 				ogrenciYakini.Uvey = false;
 				ogrenciYakini.Veli = false;
@@ -1920,7 +1920,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 				ogrenciYakini.Cinsiyeti = yakin.Cinsiyeti;
 				ogrenciYakini.ePosta = yakin.ePosta;
 				ogrenciYakini.ePostaSifresi = "";
-				ogrenciYakini.GelirDurumu = GelirDurumlari.Cok_Iyi;
+				ogrenciYakini.GelirDurumu = GelirDurumlari.Yuksek; // was GelirDurumlari.Cok_Iyi
 				if (Yakinlar.Tables[0].Rows.Count > 0)
 				{
 					ogrenciYakini.ID = Yakinlar.Tables[0].Rows[0]["OgrenciYakinID"].ToString();
@@ -1931,7 +1931,7 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
 				}
 				ogrenciYakini.MeslekID = 0;
 				ogrenciYakini.OgrenciID = ogrenciID;
-				ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.Ilkogretim;
+				ogrenciYakini.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.Ilkogretim
 				ogrenciYakini.TCKimlikNo = yakin.TCKimlikNo;
 				ogrenciYakini.Uvey = false;
 				ogrenciYakini.Veli = false;
@@ -2022,10 +2022,10 @@ public partial class _OGR_OGROgrenciBilgisi : MainPage
         gonderenTelefon.Add(kisiTel);
 
         if(chkGonderen.Checked)
-            SMS.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.GenelMesaj,
+            SMS.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, // was SMSMesajTipleri.GenelMesaj
          gonderenTelefon);
         else
-            SMS.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.GenelMesaj,
+            SMS.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, // was SMSMesajTipleri.GenelMesaj
          gonderenTelefon);
 
         trSifre.Style.Add("display", "block");

@@ -82,17 +82,17 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
             { 
                 case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                     break;
-                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+                case KurumGruplari.Ilkokul:
                     break;
-                case KurumGruplari.OrtaOgretim: // was KurumGruplari.KaliteliLiseProje
+                case KurumGruplari.KaliteliLiseProje:
                 kurumBLabel.Visible = true;
                 kurumBTextBox.Visible = true;
 
                 break;
 
-                case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.Lise
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     break;
-                case KurumGruplari.YuksekOgrenim:
+                case KurumGruplari.Universite: // was KurumGruplari.YuksekOgrenim
 
                     break;
                  
@@ -198,7 +198,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
     private void fillMudurYardimci()
     {
         IdareciDAL obj = new IdareciDAL();
-        DataTable mudurYrdTable = obj.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.OKulMuduruYardimcisi).Tables[0];
+        DataTable mudurYrdTable = obj.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur_Yardimcisi).Tables[0]; // was IdareciTurleri.OKulMuduruYardimcisi
         DataTable tmpTable = obj.find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.OKulMuduruVeOkulMuduruYardimcisi).Tables[0];
         mudurYrdTable.Merge(tmpTable);
 
@@ -258,7 +258,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
 
 
         options.KurumAdi = kurumBTextBox.Text;
-        options.Dil = (RB_English.Checked) ? (OgrenciBelgesiDili.English) : (RB_French.Checked ? (OgrenciBelgesiDili.French) : OgrenciBelgesiDili.Turkce);
+        options.Dil = (RB_English.Checked) ? (OgrenciBelgesiDili.Ingilizce) : (RB_French.Checked ? (OgrenciBelgesiDili.Fransizca) : OgrenciBelgesiDili.Turkce); // was OgrenciBelgesiDili.French, OgrenciBelgesiDili.English
 
         int izinVermeTuru = 0;
         if (!rbOnay1.Visible) izinVermeTuru = 1;
@@ -281,7 +281,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
             
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -297,7 +297,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KRM.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.LiseHazirlik: // KurumGruplari has no member for this group
+            case KurumGruplari.LiseHazirlik:
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -305,7 +305,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.OpenAnaokulu: // KurumGruplari has no member for this group
+            case KurumGruplari.OpenAnaokulu:
             default:
 
                 if (RB_English.Checked == false)
@@ -314,7 +314,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     rpr = new CyteTra.KLS.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, true);
 
                 break;
-            case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.KaliteliLiseProje
+            case KurumGruplari.KaliteliLiseProje:
 
                 if (RB_Turkce.Checked == true)
                 {
@@ -326,7 +326,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                 }
 
                 break;
-            case KurumGruplari.YuksekOgrenim:
+            case KurumGruplari.Universite: // was KurumGruplari.YuksekOgrenim
 
                 if (RB_English.Checked == false)
                     rpr = new CyteTra.KRM.Report.RaporOgrenciBelgesi(CurrentUser.DersYiliID, options, false);
@@ -412,21 +412,21 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
 
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
 
                 break;
             case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                 break;
-            case KurumGruplari.LiseHazirlik: // KurumGruplari has no member for this group
+            case KurumGruplari.LiseHazirlik:
                 report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
                 break;
-            case KurumGruplari.OpenAnaokulu: // KurumGruplari has no member for this group
+            case KurumGruplari.OpenAnaokulu:
                 break;
-            case KurumGruplari.OrtaOgretim: // KurumGruplari has no member for this group // was KurumGruplari.KaliteliLiseProje
+            case KurumGruplari.KaliteliLiseProje:
                 report = new CyteTra.KRM.Report.RaporOgrenciBelgesi();
                 break;
-            case KurumGruplari.YuksekOgrenim:
+            case KurumGruplari.Universite: // was KurumGruplari.YuksekOgrenim
                 break;
             
         }

@@ -179,7 +179,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
     {
         get
         {
-            return okulListesiJs(GelisGidisIslemTurleri.OkulaGiris);
+            return okulListesiJs(GelisGidisIslemTurleri.OkulaGelme); // was GelisGidisIslemTurleri.OkulaGiris
         }
     }
 
@@ -187,7 +187,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
     {
         get
         {
-            return okulListesiJs(GelisGidisIslemTurleri.OkuldanGidis);
+            return okulListesiJs(GelisGidisIslemTurleri.OkuldanAyrilma); // was GelisGidisIslemTurleri.OkuldanGidis
         }
     }
 
@@ -304,7 +304,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
 
         // The diploma score and grade rows of the incoming form are shown only to users whose
         // school group is Merkez.
-        bool merkez = CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.Merkez;
+        bool merkez = CurrentUser != null && CurrentUser.OkulGrubu == KurumGruplari.GenelMudurluk; // was KurumGruplari.Merkez
 
         GelisDiplomaPuanRow.Visible = merkez;
         GelisDiplomaNotRow.Visible = merkez;
@@ -566,11 +566,11 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
                 // do not fill a form.
                 switch (bilgi.GelisGidisIslemTuru)
                 {
-                    case GelisGidisIslemTurleri.OkuldanGidis:
+                    case GelisGidisIslemTurleri.OkuldanAyrilma: // was GelisGidisIslemTurleri.OkuldanGidis
                         gidisiDoldur(bilgi);
                         break;
 
-                    case GelisGidisIslemTurleri.OkulaGiris:
+                    case GelisGidisIslemTurleri.OkulaGelme: // was GelisGidisIslemTurleri.OkulaGiris
                         gelisiDoldur(bilgi);
                         break;
                 }
@@ -723,7 +723,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
             ID = GelisBilgisiID,
             OgrenciID = OgrenciID,
             OgrenciOkulBilgiID = EntityID,
-            GelisGidisIslemTuru = GelisGidisIslemTurleri.OkulaGiris,
+            GelisGidisIslemTuru = GelisGidisIslemTurleri.OkulaGelme, // was GelisGidisIslemTurleri.OkulaGiris
             GelisGidisBelgeTuru = (GelisGidisBelgeTurleri)SeciliDeger(GelisBelgeTuruBDropDownList),
             BelgeSayi = Kes(GelisBelgeSayiBTextBox.Text, UZUNLUK_BELGESAYI),
             BelgeTarihi = TarihOku(GelisBelgeTarihiBDateTimePicker, mesaj, "OgrenciGelisGidis_BelgeTarihi"),
@@ -752,7 +752,7 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
             ID = GidisBilgisiID,
             OgrenciID = OgrenciID,
             OgrenciOkulBilgiID = EntityID,
-            GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanGidis,
+            GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanAyrilma, // was GelisGidisIslemTurleri.OkuldanGidis
             GelisGidisBelgeTuru = (GelisGidisBelgeTurleri)SeciliDeger(GidisBelgeTuruBDropDownList),
             TasdiknameNedenleri = (TasdiknameNedenleri)SeciliDeger(GidisTasdiknameNedeniBDropdownList),
             BelgeSayi = Kes(GidisBelgeSayiBTextBox.Text, UZUNLUK_BELGESAYI),

@@ -130,7 +130,7 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
     /// </summary>
     private bool TelefonDuzenlenebilir
     {
-        get { return Session["UserRol"] == null && (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi) || CurrentUser.Kullanici.IsInRole(Rol.Danýþman) || CurrentUser.Kullanici.IsInRole(Rol.Kayýt) || CurrentUser.Kullanici.IsInRole(Rol.CRM)); } // was Rol.Muhasebe
+        get { return Session["UserRol"] == null && (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Gorevlisi) || CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) || CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) || CurrentUser.Kullanici.IsInRole(Rol.CRM)); } // was Rol.Muhasebe, Rol.Danýþman, Rol.Kayýt
     }
 
     /// <summary>
@@ -434,7 +434,7 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
         {
             int tur = Convert.ToInt32(telefonTuru);
             if (tur == (int)KisiTelefonTurleri.CepTelefon // was KisiTelefonTurleri.Cep
-                || tur == (int)KisiTelefonTurleri.Cep_Ev)
+                || tur == (int)KisiTelefonTurleri.CepTelefon) // was KisiTelefonTurleri.Cep_Ev
             {
                 return "&#128241;"; // 📱
             }
@@ -491,8 +491,8 @@ public class Component_Ogrenci_OgrenciIletisimAdres : MainUserControl
             return;
         }
         // "Anne" and "Baba" pick that relative, and any other argument, null included, copies to
-        // Tumu.
-        YakinTurleri tur = YakinTurleri.Tumu;
+        // all relatives (0).
+        YakinTurleri tur = (YakinTurleri)0; // was YakinTurleri.Tumu
         if (hedef == "Anne")
             tur = YakinTurleri.Anne;
         else if (hedef == "Baba")

@@ -203,10 +203,10 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
             case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
-            case KurumGruplari.OzelEgitimOkulu:
+            case KurumGruplari.OzelEgitim: // was KurumGruplari.OzelEgitimOkulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri(kunyeTuru, CurrentUser.DersYiliID, Fotografli, true);
                 break;
             case KurumGruplari.OrtaOgretim: // was KurumGruplari.MtalOkul
@@ -245,10 +245,10 @@ public partial class OgrenciKunyeDefteri: ReportMainPage
             case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
-            case KurumGruplari.OzelEgitimOkulu:
+            case KurumGruplari.OzelEgitim: // was KurumGruplari.OzelEgitimOkulu
                 report = new CyteTra.KLS.Report.RaporOgrenciKunyeDefteri();
                 break;
             case KurumGruplari.OrtaOgretim: // was KurumGruplari.MtalOkul

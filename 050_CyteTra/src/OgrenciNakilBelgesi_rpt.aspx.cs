@@ -79,7 +79,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
             konuBTextBox.Text = okulGirText;
 
             GeldigiGittigiOkullar ggo =
-                new GeldigiGittigiOkullar(CurrentUser.OkulID, CurrentUser.DersYiliID, GelisGidisIslemTurleri.Gitti, CurrentUser.ArsivTuru);
+                new GeldigiGittigiOkullar(CurrentUser.OkulID, CurrentUser.DersYiliID, GelisGidisIslemTurleri.OkuldanAyrilma, CurrentUser.ArsivTuru); // was GelisGidisIslemTurleri.Gitti
 
             System.Data.DataTable table = ggo.getOkullar();
 
@@ -213,7 +213,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt : ReportMainPage
             ArrayList dataValues = this.ViewState["dataValues"] as ArrayList;
             int ilceID = int.Parse(dataValues[int.Parse(this.okullarBDropDownList.SelectedItem.Value) - 1].ToString());
             e.SelectorDALObject = new OgrenciSelectorByOkul(e.Parameters, this.okullarBDropDownList.SelectedItem.Text,
-                ilceID, GelisGidisIslemTurleri.Gitti);
+                ilceID, GelisGidisIslemTurleri.OkuldanAyrilma); // was GelisGidisIslemTurleri.Gitti
         }
     }
 

@@ -276,7 +276,7 @@ public partial class _KLS_OgrenciNotBilgisi_mn : MainPage
         // This runs after the blocks above. A user without OgrenciIsleri who also holds one of
         // these roles gets all four buttons back, and Kaydet skips validation.
         if (!CurrentUser.Kullanici.IsInRole(Rol.OgrenciIsleri_Gorevlisi) // was Rol.OgrenciIsleri
-            && (CurrentUser.Kullanici.IsInRole(Rol.OgretimElemani)
+            && (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.OgretimElemani
             || CurrentUser.Kullanici.IsInRole(Rol.Genel)
             || CurrentUser.Kullanici.IsInRole(Rol.BolumSekreteri)))
         {

@@ -168,15 +168,15 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 
         // HDS Kolonu
         hdsColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, hdswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_HDS", "", "HaftalikDersSaati", true, hdswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "HaftalikDersSaati", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.HaftalikDersSaati
 
         // 1. Dönem kolonu
         d1Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Donem
 
         // 2. Dönem kolonu
         d2Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Donem
 
         bool isBeceriNotuVisible = true;
 
@@ -201,87 +201,87 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
         // stays the same either way. The header span for this group further down must follow the
         // same flag.
         bcColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Beceri, "BeceriNotu"), HorizontalAlign.Center, isBeceriNotuVisible); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_BC", "", "BeceriNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "BeceriNotu"), HorizontalAlign.Center, isBeceriNotuVisible); // was bGridColumnType.TemplateColumn, FormatType.Beceri
 
         // 3. Ders Kesimi kolonu
         ntColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_NT", "", "DersKesimiNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "DersKesimiNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Donem
 
         // 4. Ortalamalar 1
         oy1Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY1", "", "OYS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY1", "", "OYS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "OYS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 5. Ortalamalar 2
         oy2Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY2", "", "OYS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY2", "", "OYS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "OYS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 6. Ortalamalar 3
         oy3Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY3", "", "OYS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY3", "", "OYS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "OYS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 7. Ortalamalar 4
         oy4Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY4", "", "OYS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_OY4", "", "OYS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "OYS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 8. Sınav sonuçları 1
         ss01Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS01", "", "SS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS01", "", "SS_1", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_1"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 9. Sınav sonuçları 2
         ss02Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS02", "", "SS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS02", "", "SS_2", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_2"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 10. Sınav sonuçları 3
         ss03Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS03", "", "SS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS03", "", "SS_3", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_3"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 11. Sınav sonuçları 4
         ss04Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS04", "", "SS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS04", "", "SS_4", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 12. Sınav sonuçları 5
         ss05Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS05", "", "SS_5", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS05", "", "SS_5", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 13. Sınav sonuçları 6
         ss06Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS06", "", "SS_6", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS06", "", "SS_6", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_6"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 14. Sınav sonuçları 7
         ss07Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS07", "", "SS_7", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS07", "", "SS_7", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_7"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 15. Sınav sonuçları 8
         ss08Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS08", "", "SS_8", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS08", "", "SS_8", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_8"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 16. Sınav sonuçları 9
         ss09Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS09", "", "SS_9", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS09", "", "SS_9", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_9"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 17. Sınav sonuçları 10
         ss10Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS10", "", "SS_10", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS10", "", "SS_10", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_10"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 18. Sınav sonuçları 11
         ss11Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS11", "", "SS_11", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS11", "", "SS_11", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_11"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 19. Sınav sonuçları 12
         ss12Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS12", "", "SS_12", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS12", "", "SS_12", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_12"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 20. Sınav sonuçları 13
         ss13Column = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS13", "", "SS_13", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DersEtkiliOrtalama, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SS13", "", "SS_13", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "SS_13"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.DersEtkiliOrtalama
 
         // 21. Yıl Sonu
         ysColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YS", "", "YilSonuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YS", "", "YilSonuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Donem
 
         // 22. Ağıklık
         agColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_AG", "", "YilsonuToplamAgirligi", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.HaftalikDersSaati, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_AG", "", "YilsonuToplamAgirligi", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.HaftalikDersSaati
 
         // 23. Sonuc
         sonucColumn = ++lastIndex;
@@ -299,7 +299,7 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 
         // 26. Sınıf geçme notu
         sinifGecmeNotuColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SinifGecmeNotu", "", "SinifGecmeNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.SinifGecmeNotu, "SinifGecmeNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_SinifGecmeNotu", "", "SinifGecmeNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "SinifGecmeNotu", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.SinifGecmeNotu
 
         // 27. Dersi Bıraktı
         dersiBiraktiColumn = ++lastIndex;
@@ -311,7 +311,7 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
 
         // 29. Yetiştirme kursu notu
         ykColumn = ++lastIndex;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YK", "", "YetistirmeKursuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Karma_OgrenciNotGirisi_YK", "", "YetistirmeKursuNotu", true, scoreswidth, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YetistirmeKursuNotu"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.Donem
 
         // Session data kolonu OGRENCISEVIYEID
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", OGRENCISEVIYEID_SESSION, OGRENCISEVIYEID_SESSION, false); // was bGridColumnType.Visible
@@ -450,7 +450,7 @@ public partial class Component_Karma_OgrenciNotGirisi : KarmaNotGirisi
     /// </summary>
     protected override KarmaNotGirisTipi notGirisTipi
     {
-        get { return KarmaNotGirisTipi.OgrenciNotu; }
+        get { return KarmaNotGirisTipi.OgrenciNotGirisi; } // was KarmaNotGirisTipi.OgrenciNotu
     }
 
     public override string EntityID

@@ -70,7 +70,7 @@ public class _GNL_OgrenciSecim_all : MainPage
         {
             // The role flag goes to the data layer, which decides the scope; this page filters no
             // rows itself.
-            bool isSeniorDirector = CurrentUser.IsInRole(Rol.MudurAmiri.ToString());
+            bool isSeniorDirector = CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()); // was Rol.MudurAmiri
             DataSet ds = new OgrenciSeviyeDAL().find_forOgrenciArama(
                 (int)CurrentUser.EgitimYili, CurrentUser.OkulID, isSeniorDirector);
             if (ds != null && ds.Tables.Count > 0) dt = ds.Tables[0];
@@ -403,7 +403,7 @@ public class _GNL_OgrenciSecim_all : MainPage
         {
             // The school scope comes only from the session user, never from the request; a null
             // school ID means no school limit for senior directors.
-            string okulID = kullanici.IsInRole(CyteTra.GNL.Entities.Rol.MudurAmiri.ToString())
+            string okulID = kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString()) // was Rol.MudurAmiri
                 ? (string)null
                 : kullanici.OkulID;
 

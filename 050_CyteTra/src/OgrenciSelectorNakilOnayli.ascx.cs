@@ -629,12 +629,12 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
             //  Okul türüne göre default olarak seviyeleri seçiyoruz
 
             if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.HAZIRLIK).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.OrtaOgretim)
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.LiseHazirlik).ToString()).Value; // was Seviyeler.HAZIRLIK
+            else if (CurrentUser.OkulTuru == KurumTurleri.Genel_Lise) // was KurumTurleri.OrtaOgretim
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ONDOKUZUNCUSINIF).ToString()).Value;
             else if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.KUCUKGRUP).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.YurtOkulu)
+            else if (CurrentUser.OkulTuru == KurumTurleri.KiYurdu) // was KurumTurleri.YurtOkulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.YATILIILKOGRETIMBIR).ToString()).Value;
             else
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ONYEDINCISINIF).ToString()).Value;
@@ -644,15 +644,15 @@ public partial class Component_Selectors_OgrenciSelectorNakilOnayli : MainUserCo
             //  Okul türüne göre default olarak seviyeleri seçiyoruz
 
             if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretim
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ILKOGRETIMUCUNCUSINIF).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.OrtaOgretim)
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.DOKUZUNCUSINIF).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_3).ToString()).Value; // was Seviyeler.ILKOGRETIMUCUNCUSINIF
+            else if (CurrentUser.OkulTuru == KurumTurleri.Genel_Lise) // was KurumTurleri.OrtaOgretim
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.DOKUZUNCUSINIF
             else if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ALTIAYLIKSINIF).ToString()).Value;
-            else if (CurrentUser.OkulTuru == KurumTurleri.YurtOkulu)
+            else if (CurrentUser.OkulTuru == KurumTurleri.KiYurdu) // was KurumTurleri.YurtOkulu
                 seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.YATILIILKOGRETIMUC).ToString()).Value;
             else
-                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.ONBIRINCISINIF).ToString()).Value;
+                seviyeDdl.SelectedValue = seviyeDdl.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_3).ToString()).Value; // was Seviyeler.ONBIRINCISINIF
 
         }
     } 

@@ -586,7 +586,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
             entity.ID = new OgrenciSeviyeDAL().save(entity, transaction);
 
             //KLSogrenci tablosu guncelleme
-            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Anaokulu, KurumGruplari.Ilkokul, KurumGruplari.Ortaokul
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul) // was KurumGruplari.Anaokulu
             {
                 KLSOgrenciDAL ogrenciDAL = new KLSOgrenciDAL();
                 KLSOgrenci ogrenci = (KLSOgrenci)ogrenciDAL.convertToEntity(ogrenciDAL.getByID(entity.OgrenciID));
@@ -595,7 +595,7 @@ public partial class Component_Ogrenci_OgrenciSeviye : CyteTra.GNL.UI.Web.MainUs
                     ogrenci = new KLSOgrenci();
                 }
                 ogrenci.ID = entity.OgrenciID;
-                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                 {
                     ogrenci.AtladigiSeviye = (Seviyeler)Convert.ToInt32(Seviyeler.LiseHazirlik); // was Seviyeler.HazirlikSinifi
                 }

@@ -67,10 +67,10 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
             switch ((YakinTurleri)int.Parse(YakinlikTuruBDropDownList.SelectedValue))
             {
 
-                case YakinTurleri.Kardeş:
+                case YakinTurleri.Kardes: // was YakinTurleri.Kardeş
                     // For a sibling the gender is set to undetermined only when the sub-control
                     // has no person yet, so an existing sibling keeps their stored gender.
-                    if (!IsPostBack && string.IsNullOrEmpty(YakinKisiBilgisi.Kisi.ID)) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                    if (!IsPostBack && string.IsNullOrEmpty(YakinKisiBilgisi.Kisi.ID)) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                     break;
                 case YakinTurleri.Amca:
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
@@ -93,22 +93,22 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 case YakinTurleri.Dede:
                     YakinKisiBilgisi.bCinsiyetBDropDownList =(int)Cinsiyetler.Erkek;
                     break;
-                case YakinTurleri.Dayı:
+                case YakinTurleri.Dayi: // was YakinTurleri.Dayı
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
                     break;
                 case YakinTurleri.Kuzen:
                 // Cousins and other acquaintances share one branch and get an undetermined gender.
                 case YakinTurleri.DigerTanidik:
-                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                     break;
                 case YakinTurleri.Teyze:
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
                     break;
                 case YakinTurleri.OgretmenKardeş:
-                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                     break;
                 case YakinTurleri.Diger:
-                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                    if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                     break;
                 case YakinTurleri.Hala:
                     YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Kiz; // was Cinsiyetler.Kadın
@@ -315,11 +315,11 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
         // afterwards refreshes the sub-control's photo.
         switch ((YakinTurleri)int.Parse(YakinlikTuruBDropDownList.SelectedValue))
         {
-            case YakinTurleri.Kardeş:
+            case YakinTurleri.Kardes: // was YakinTurleri.Kardeş
                 defaultAta();
                 // IsPostBack is always true inside this event handler, so the sibling, cousin,
                 // acquaintance and other cases leave the current gender untouched.
-                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Amca:
@@ -357,7 +357,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
                 YakinKisiBilgisi.showphoto();
                 break;
-            case YakinTurleri.Dayı:
+            case YakinTurleri.Dayi: // was YakinTurleri.Dayı
                 defaultAta();
                 YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Erkek;
                 YakinKisiBilgisi.showphoto();
@@ -365,7 +365,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
             case YakinTurleri.Kuzen:
             case YakinTurleri.DigerTanidik:
                 defaultAta();
-                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Teyze:
@@ -375,12 +375,12 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
                 break;
             case YakinTurleri.OgretmenKardeş:
                 defaultAta();
-                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Diger:
                 defaultAta();
-                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = (int)Cinsiyetler.Belirsiz;
+                if (!IsPostBack) YakinKisiBilgisi.bCinsiyetBDropDownList = 0; // was Cinsiyetler.Belirsiz
                 YakinKisiBilgisi.showphoto();
                 break;
             case YakinTurleri.Hala:
@@ -426,7 +426,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
             YakinKisiBilgisi.dddlOkullar = true;
             YakinKisiBilgisi.lbOkul = true;
         }
-        else if (BCheckBoxAyniOkulda.Checked && (YakinlikTuruBDropDownList.SelectedIndex != Convert.ToInt32(YakinTurleri.Kardeş)))
+        else if (BCheckBoxAyniOkulda.Checked && (YakinlikTuruBDropDownList.SelectedIndex != Convert.ToInt32(YakinTurleri.Kardes))) // was YakinTurleri.Kardeş
         {
             YakinKisiBilgisi.txtTcKimlikNoBTextBox = true;
             YakinKisiBilgisi.lbTcKimlikNoBLabel = true;
@@ -438,7 +438,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
             YakinKisiBilgisi.lbOkul = false;
 
         }
-        else if (!BCheckBoxAyniOkulda.Checked && (YakinlikTuruBDropDownList.SelectedIndex != Convert.ToInt32(YakinTurleri.Kardeş)))
+        else if (!BCheckBoxAyniOkulda.Checked && (YakinlikTuruBDropDownList.SelectedIndex != Convert.ToInt32(YakinTurleri.Kardes))) // was YakinTurleri.Kardeş
         {
             YakinKisiBilgisi.btnAraBtn = true;
             YakinKisiBilgisi.btnAraOgrenciBtn = false;
@@ -688,7 +688,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
             // A new link may not repeat a relation type this student already has, except for
             // cousins and siblings; edits of an existing link skip the rule.
-            if ((dsYakin.Tables[0].Rows.Count > 0) && (_OgrenciYakini.ID == "") && (Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) != Convert.ToInt32(YakinTurleri.Kuzen)) && (Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) != Convert.ToInt32(YakinTurleri.Kardeş)))
+            if ((dsYakin.Tables[0].Rows.Count > 0) && (_OgrenciYakini.ID == "") && (Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) != Convert.ToInt32(YakinTurleri.Kuzen)) && (Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) != Convert.ToInt32(YakinTurleri.Kardes))) // was YakinTurleri.Kardeş
             {
                 CustomValidator.IsValid = false;
                 CustomValidator.ErrorMessage = ResourceManager.getResourceValue("Veli_BirYakinTuruAtanabilir");
@@ -771,7 +771,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
              // Saving a sibling also records this student as the sibling's sibling, once; any
              // error there is swallowed, and the main save still counts.
-             if ((Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) == Convert.ToInt32(YakinTurleri.Kardeş)) && (dsar.Tables[0].Rows.Count == 0))
+             if ((Convert.ToInt32(YakinlikTuruBDropDownList.SelectedValue) == Convert.ToInt32(YakinTurleri.Kardes)) && (dsar.Tables[0].Rows.Count == 0)) // was YakinTurleri.Kardeş
              {
                  OgrenciYakini _ogrenciyaki = new OgrenciYakini();
                  DataSet dsOgrenciKisi = new KisiDAL().find_byID(_OgrenciYakini.OgrenciID);

@@ -125,7 +125,7 @@ public partial class _KRM_Reports_OgrenimBelgesi_rpt : ReportMainPage
         Tasdikname_OgrenimBelgesiTurleri orop = Tasdikname_OgrenimBelgesiTurleri.Genel;
         if (YilYilBRadioButton.Checked) orop = Tasdikname_OgrenimBelgesiTurleri.YilYil;
         else if (YilYilDetayliBRadioButton.Checked) orop = Tasdikname_OgrenimBelgesiTurleri.YilYilDetayli;
-        else if (YilYilYeniBRadioButton.Checked) orop = Tasdikname_OgrenimBelgesiTurleri.OnYedinciSiraSayisina170De1Eklenir;
+        else if (YilYilYeniBRadioButton.Checked) orop = Tasdikname_OgrenimBelgesiTurleri.YilYilYeni; // was Tasdikname_OgrenimBelgesiTurleri.OnYedinciSiraSayisina170De1Eklenir
 
         // The report is scoped to the current user's DersYiliID. The selected student IDs are
         // appended to its IDList afterwards.

@@ -234,9 +234,9 @@ public partial class Component_OgretimProgramlari_OgretimProgramiParametreSecme 
         {
             dsSeviye = new SeviyeDAL().find(KurumGruplari.MSK);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.MSKKURUMU)   
+        else if (CurrentUser.OkulGrubu == KurumGruplari.MSK) // was KurumGruplari.MSKKURUMU
         {
-            dsSeviye = new SeviyeDAL().find(KurumGruplari.MSKKURUMU);
+            dsSeviye = new SeviyeDAL().find(KurumGruplari.MSK); // was KurumGruplari.MSKKURUMU
         }
         
         foreach (DataRow dr in dsSeviye.Tables[0].Rows)

@@ -260,20 +260,20 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             if (CurrentUser.OkulTuru == KurumTurleri.IlMilliEgitimMudurlugu)
             {
                 HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.IlHizmetSinifi).ToString();
-                GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.IL_IKINCIALTGRUP);
+                GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisIL); // was OgretmenGorevleri.IL_IKINCIALTGRUP
                 GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
             }
             if (CurrentUser.OkulTuru == KurumTurleri.IlceMilliEgitimMudurlugu)
             {
                 HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.IlceHizmetSinifi).ToString();
-                GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.ILCE_IKINCIALTGRUP);
+                GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisILCE); // was OgretmenGorevleri.ILCE_IKINCIALTGRUP
                 GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
             }
         }
         else
         {
             HizmetSinifiBDropDownList.SelectedValue = ((int)ogretmen.HizmetSinifi).ToString();
-            GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.IKINCIALTGRUP);
+            GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisEgitim); // was OgretmenGorevleri.IKINCIALTGRUP
             GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
         }
 
@@ -286,7 +286,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
 
         // The former position list always uses the IKINCIALTGRUP category, whatever the program or
         // school type.
-        EskiGorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.IKINCIALTGRUP);
+        EskiGorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisEgitim); // was OgretmenGorevleri.IKINCIALTGRUP
         EskiGorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri); ;
 
         if (EskiGorevBDropDownList.Items.FindByValue(ogretmen.EskiGoreviID.ToString()) != null)
@@ -321,7 +321,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
 
         // The button label shows the move that is possible: "send to archive" while the teacher is
         // in the active archive, and "take from archive" otherwise.
-        string OgretmenArsivDurumu = ogretmen.ArsivTuru == OgretmenArsivTurleri.AktifArsiv ? "OgretmenBilgisi_mn_ArsiveGonder" : "OgretmenBilgisi_mn_ArsivdenAl";
+        string OgretmenArsivDurumu = ogretmen.ArsivTuru == OgretmenArsivTurleri.Normal ? "OgretmenBilgisi_mn_ArsiveGonder" : "OgretmenBilgisi_mn_ArsivdenAl"; // was OgretmenArsivTurleri.AktifArsiv
         BButtonArsiveGonder.Text = ResourceManager.getResourceValue(OgretmenArsivDurumu);
 
         // kullaniciBilgi must get the teacher key before its load call so it reads this teacher's
@@ -547,7 +547,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
                         break;
                     case 1016//Okul Müdürü Yrd.
                         :
-                        eskiGorevTuru = IdareciTurleri.MudurYardimcisi;
+                        eskiGorevTuru = IdareciTurleri.Mudur_Yardimcisi; // was IdareciTurleri.MudurYardimcisi
                         break;
 
                     case 1014//Okul Müdürü V.
@@ -565,7 +565,7 @@ System.Globalization.CultureInfo("en-US");//ingilizce
                         break;
                     case 1016//Okul Müdürü Yrd.
                         :
-                        eskiGorevTuru1 = IdareciTurleri.MudurYardimcisi;
+                        eskiGorevTuru1 = IdareciTurleri.Mudur_Yardimcisi; // was IdareciTurleri.MudurYardimcisi
                         break;
 
                     case 1014//Okul Müdürü V.
@@ -749,11 +749,11 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             switch (CurrentUser.OkulTuru)
             {
                 case KurumTurleri.IlMilliEgitimMudurlugu:
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.IL_IKINCIALTGRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisIL); // was OgretmenGorevleri.IL_IKINCIALTGRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
                 case KurumTurleri.IlceMilliEgitimMudurlugu:
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.ILCE_IKINCIALTGRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisILCE); // was OgretmenGorevleri.ILCE_IKINCIALTGRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
             }
@@ -766,23 +766,23 @@ System.Globalization.CultureInfo("en-US");//ingilizce
             switch (((bDropDownList)sender).SelectedValue)
             {
                 case "1":
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.IKINCIALTGRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisEgitim); // was OgretmenGorevleri.IKINCIALTGRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
                 case "2":
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.UCUNCU_GRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisGenelIdari); // was OgretmenGorevleri.UCUNCU_GRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
                 case "3":
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.DORDUNCU_GRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisSaglik); // was OgretmenGorevleri.DORDUNCU_GRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
                 case "4":
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BES_GRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisTeknik); // was OgretmenGorevleri.BES_GRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
                 case "5":
-                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.ALTINCI_GRUP);
+                    GorevBDropDownList.EnumCategory = ResourceManager.getEnumCategory(typeof(OgretmenGorevleri), OgretmenGorevleri.BelirtilmemisYardim); // was OgretmenGorevleri.ALTINCI_GRUP
                     GorevBDropDownList.DataSourceEnumCategory = typeof(OgretmenGorevleri);
                     break;
 
@@ -1006,17 +1006,17 @@ System.Globalization.CultureInfo("en-US");//ingilizce
 
             // Each click reverses the archive state: active becomes passive and anything else
             // becomes active.
-            Ogr.ArsivTuru = Ogr.ArsivTuru == OgretmenArsivTurleri.AktifArsiv ? OgretmenArsivTurleri.PasifArsiv : OgretmenArsivTurleri.AktifArsiv; // Aktif Arşive Gönder Pasif Arşive Gönder
+            Ogr.ArsivTuru = Ogr.ArsivTuru == OgretmenArsivTurleri.Normal ? OgretmenArsivTurleri.Arsiv : OgretmenArsivTurleri.Normal; // Aktif Arşive Gönder Pasif Arşive Gönder // was OgretmenArsivTurleri.PasifArsiv, OgretmenArsivTurleri.AktifArsiv
             Ogr.ID = dalOgr.save(Ogr);
             //Aktif arşivden pasif arşive gönderilirse bilgi mesajı
-            if (Ogr.ArsivTuru == OgretmenArsivTurleri.PasifArsiv)
+            if (Ogr.ArsivTuru == OgretmenArsivTurleri.Arsiv) // was OgretmenArsivTurleri.PasifArsiv
             {
                 blegendLabelArsivMsg.Text = "OgretmenDetay_Arsiv_Mesaj1";
             }
             else
                 blegendLabelArsivMsg.Text = "OgretmenDetay_Arsiv_Mesaj2";
 
-            string OgretmenArsivDurumu = Ogr.ArsivTuru == OgretmenArsivTurleri.AktifArsiv ? "OgretmenBilgisi_mn_ArsiveGonder" : "OgretmenBilgisi_mn_ArsivdenAl";
+            string OgretmenArsivDurumu = Ogr.ArsivTuru == OgretmenArsivTurleri.Normal ? "OgretmenBilgisi_mn_ArsiveGonder" : "OgretmenBilgisi_mn_ArsivdenAl"; // was OgretmenArsivTurleri.AktifArsiv
             BButtonArsiveGonder.Text = ResourceManager.getResourceValue(OgretmenArsivDurumu);
             // Returns to the teacher list page after the change has been saved.
             Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");

@@ -668,13 +668,13 @@ public class _GNL_OkulBilgisi_mn : MainPage
             fillDropDownList();
 
             ddlYabanciDiller.DataSourceEnum = typeof(YabanciDiller);
-            ddlYabanciDiller.SelectedValue = YabanciDiller.TURKCE.ToString();
+            ddlYabanciDiller.SelectedValue = YabanciDiller.Turkce.ToString(); // was YabanciDiller.TURKCE
 
             getOkulBilgisi();
             fillAlanDalListeleri();
             telefonlariYukle();
 
-            if (CurrentUser.SelectedProgram == Programlar.ParentStudent || CurrentUser.SelectedProgram == Programlar.PortalWithParents)
+            if (CurrentUser.SelectedProgram == Programlar.ParentStudent || CurrentUser.SelectedProgram == Programlar.ParentStudent) // was Programlar.PortalWithParents
             {
                 TercihliOkulTuruRow.Visible = false;
             }
@@ -777,10 +777,10 @@ public class _GNL_OkulBilgisi_mn : MainPage
     {
         switch (int.Parse(ddlYabanciDiller.SelectedValue))
         {
-            case (int)YabanciDiller.TURKCE:
+            case (int)YabanciDiller.Turkce: // was YabanciDiller.TURKCE
                 BaslikBTextBox.Text = "T.C.\n" + SeciliIlAdi.ToUpper() + " VALİLİĞİ\n" + OkulAdiBTextBox.Text.ToUpper();
                 break;
-            case (int)YabanciDiller.INGILIZCE:
+            case (int)YabanciDiller.Ingilizce: // was YabanciDiller.INGILIZCE
                 BaslikBTextBox.Text = "REPUBLIC OF TURKEY\nTHE GOVERNORSHIP OF " + SeciliIlAdi.ToUpper() + "\n" + txtIngilizceOkul.Text.ToUpper();
                 break;
             default:
@@ -924,7 +924,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
 
     protected bool FaksMi(object telefonTuru)
     {
-        return telefonTuru != null && telefonTuru != DBNull.Value && Convert.ToInt32(telefonTuru) == (int)OkulTelefonTurleri.FAKS;
+        return telefonTuru != null && telefonTuru != DBNull.Value && Convert.ToInt32(telefonTuru) == (int)OkulTelefonTurleri.Faks; // was OkulTelefonTurleri.FAKS
     }
 
     protected string TelefonTuruAdi(object telefonTuru)
@@ -1300,7 +1300,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
         }
 
         BaslikDAL bdal = new BaslikDAL();
-        DataSet bds = bdal.find(okulID, YabanciDiller.TURKCE);
+        DataSet bds = bdal.find(okulID, YabanciDiller.Turkce); // was YabanciDiller.TURKCE
         if (bds.Tables[0].Rows.Count > 0)
         {
             Baslik baslik = (Baslik)bdal.convertToEntity(bds.Tables[0].Rows[0]);
@@ -1373,7 +1373,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
 
         KurumGrup = (KurumGruplari)new DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "SELECT KurumGrupID FROM GNL_KurumTurleri WHERE KurumTurID=" + ((int)okul.KurumTuru).ToString()).Tables[0].Rows[0]["KurumGrupID"];
 
-        if (okul.KurumTuru == KurumTurleri.UNIVERSITE)
+        if (okul.KurumTuru == KurumTurleri.Diger) // was KurumTurleri.UNIVERSITE
         {
             OgretimSuresiBDropDownList.Items.Add("2");
         }
@@ -1402,7 +1402,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
             OkulTuruBDropDownList.Enabled = false;
         }
 
-        if (KurumGrup == KurumGruplari.OzelOgretim)
+        if (KurumGrup == KurumGruplari.Ozel) // was KurumGruplari.OzelOgretim
         {
             for (int i = OkulTuruBDropDownList.Items.Count - 1; i >= 0; i--)
             {

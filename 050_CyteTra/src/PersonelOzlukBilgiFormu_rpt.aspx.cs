@@ -107,7 +107,7 @@ public partial class _OGT_Reports_PersonelOzlukBilgiFormu_rpt : CyteTra.GNL.UI.W
         DataSet ds = new DataSet();
         // Users without the Idareci role see only their own school; Idareci users see every school
         // of their institution, through a separate query when the OMUHASEBE program is selected.
-        if (!CurrentUser.Kullanici.IsInRole(Rol.Idareci))
+        if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.Idareci
         {
             ds = new OkulDAL().findbyokul(CurrentUser.OkulID);
         }

@@ -643,8 +643,8 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
 
     private static string SonucRozeti(int sonuc)
     {
-        if (sonuc == (int)GorusmeSonuclari.Yapildi) return "b-onay";
-        if (sonuc == (int)GorusmeSonuclari.Iptal) return "b-iptal";
+        if (sonuc == (int)GorusmeSonuclari.Yapıldı) return "b-onay"; // was GorusmeSonuclari.Yapildi
+        if (sonuc == (int)GorusmeSonuclari.İptal) return "b-iptal"; // was GorusmeSonuclari.Iptal
         if (sonuc == (int)GorusmeSonuclari.Notlu) return "b-notlu";
         return "b-bekliyor";
     }
@@ -725,8 +725,8 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
 
     private static string OlayRengi(int sonuc)
     {
-        if (sonuc == (int)GorusmeSonuclari.Yapildi) return "green";
-        if (sonuc == (int)GorusmeSonuclari.Iptal) return "red";
+        if (sonuc == (int)GorusmeSonuclari.Yapıldı) return "green"; // was GorusmeSonuclari.Yapildi
+        if (sonuc == (int)GorusmeSonuclari.İptal) return "red"; // was GorusmeSonuclari.Iptal
         if (sonuc == (int)GorusmeSonuclari.Notlu) return "cyan";
         return "amber";
     }
@@ -783,7 +783,7 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
         saatBit.Value = "09:40";
         hfSaltOkunur.Value = string.Empty;
         DurumListesiKur(false, 0);
-        Sec(ddlDurum, ((int)GorusmeSonuclari.Yapildi).ToString());
+        Sec(ddlDurum, ((int)GorusmeSonuclari.Yapıldı).ToString()); // was GorusmeSonuclari.Yapildi
         Sec(ddlTur, string.Empty);
     }
 
@@ -818,7 +818,7 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
         Sec(ddlTur, Sayi(r["GorusmeTipiID"]).ToString());
         int durum = Sayi(r["GorusmeSonucuID"]);
         DurumListesiKur(gozden_gecir && !sevkten, durum);
-        Sec(ddlDurum, sevkten ? ((int)GorusmeSonuclari.Yapildi).ToString() : durum.ToString());
+        Sec(ddlDurum, sevkten ? ((int)GorusmeSonuclari.Yapıldı).ToString() : durum.ToString()); // was GorusmeSonuclari.Yapildi
 
         chkGizli.Checked = r["GizliMi"] != DBNull.Value && Convert.ToBoolean(r["GizliMi"]);
         hfKisiler.Value = r["GorusulenKisiAdi"] == DBNull.Value ? string.Empty : r["GorusulenKisiAdi"].ToString();
@@ -1075,7 +1075,7 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
         // Bekliyor hariç tüm durumlar.
         foreach (GorusmeSonuclari d in Enum.GetValues(typeof(GorusmeSonuclari)))
         {
-            if (d == GorusmeSonuclari.Bekliyor)
+            if (d == GorusmeSonuclari.Sevk) // was GorusmeSonuclari.Bekliyor
                 continue;
             ddlFiltreDurum.Items.Add(new ListItem(SonucAdi((int)d), ((int)d).ToString()));
         }
@@ -1087,9 +1087,9 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
         foreach (object o in Enum.GetValues(typeof(GorusmeSonuclari)))
         {
             int d = (int)(GorusmeSonuclari)o;
-            if (d == (int)GorusmeSonuclari.Bekliyor)
+            if (d == (int)GorusmeSonuclari.Sevk) // was GorusmeSonuclari.Bekliyor
                 continue;
-            if (d == (int)GorusmeSonuclari.YapilacakGorusme && !sevktenGelme && mevcutDurum != d)
+            if (d == (int)GorusmeSonuclari.Yapilacak && !sevktenGelme && mevcutDurum != d) // was GorusmeSonuclari.YapilacakGorusme
                 continue; // Yapılacak yalnız sevkten gelen ya da zaten Yapılacak olan görüşmede
             ddlDurum.Items.Add(new ListItem(SonucAdi(d), d.ToString()));
         }
@@ -1110,11 +1110,11 @@ public class _RHB_RehberlikGorusmeleri_mn : MainPage
 
     private static string SonucAdi(int sonuc)
     {
-        if (sonuc == (int)GorusmeSonuclari.YapilacakGorusme)
+        if (sonuc == (int)GorusmeSonuclari.Yapilacak) // was GorusmeSonuclari.YapilacakGorusme
             return "Yapılacak";
-        if (sonuc == (int)GorusmeSonuclari.Yapildi)
+        if (sonuc == (int)GorusmeSonuclari.Yapıldı) // was GorusmeSonuclari.Yapildi
             return "Yapıldı";
-        if (sonuc == (int)GorusmeSonuclari.Iptal)
+        if (sonuc == (int)GorusmeSonuclari.İptal) // was GorusmeSonuclari.Iptal
             return "İptal";
         if (sonuc == (int)GorusmeSonuclari.BasariRehberlikServisine)
             return "İdareye Sevk";

@@ -140,7 +140,7 @@ public partial class _RHB_RehberlikServisineSevk_mn : CyteTra.GNL.UI.Web.MainPag
                 g.GonderenAciklama = aciklama;
                 g.GonderilmeTarihi = DateTime.Now;
                 g.RehberlikOgretmenID = ddlRehber.SelectedValue;
-                g.GorusmeSonucuID = GorusmeSonuclari.BEKLIYOR;
+                g.GorusmeSonucuID = GorusmeSonuclari.Sevk; // was GorusmeSonuclari.BEKLIYOR
                 g.GizliMi = false;
                 g.GorusmeTipiID = GorusmeTipleri.REHBERLIK_SERVISINE_SEVK;
                 g.GorusmeNedeniID = "00000000-0000-0000-0000-0000000000B1";

@@ -104,7 +104,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
     private void fillDropDownList()
     {
         // Defaults, kept only when no branch below assigns new values.
-        Seviyeler baslangic=Seviyeler.Sinif1, bitis= Seviyeler.Sinif4;
+        Seviyeler baslangic=Seviyeler.Ilkokul_1, bitis= Seviyeler.Ilkokul_4; // was Seviyeler.Sinif1, Seviyeler.Sinif4
         
         //..Okul Grubuna göre başlangıç ve bitiş değerlerinin set edilmesi.
         if (CurrentUser.OkulGrubu == KurumGruplari.ResmiOkullar)
@@ -124,25 +124,25 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         }
         else if (CurrentUser.OkulGrubu == KurumGruplari.ResmiTasraOkullari)
         {
-            if (CurrentUser.OkulTuru == KurumTurleri.ilkokul)
+            if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.ilkokul
             {
                 if ((int)CurrentUser.EgitimYili > 2011)
                 {
-                    baslangic = Seviyeler.Sinif1;
-                    bitis = Seviyeler.Sinif4;
+                    baslangic = Seviyeler.Ilkokul_1; // was Seviyeler.Sinif1
+                    bitis = Seviyeler.Ilkokul_4; // was Seviyeler.Sinif4
                 }
                 else
                 {
                     // Starts one underlying value below Sinif1, so one extra tab comes before
                     // Sinif1, labelled with that value's enum description.
-                    baslangic = Seviyeler.Sinif1 - 1;
-                    bitis = Seviyeler.Sinif4;
+                    baslangic = Seviyeler.Ilkokul_1 - 1; // was Seviyeler.Sinif1
+                    bitis = Seviyeler.Ilkokul_4; // was Seviyeler.Sinif4
                 }
             }
             else
             {
-                baslangic = Seviyeler.Sinif5;
-                bitis = Seviyeler.Sinif8;
+                baslangic = Seviyeler.Ortaokul_1; // was Seviyeler.Sinif5
+                bitis = Seviyeler.Ortaokul_4; // was Seviyeler.Sinif8
             }
         }
         else if (CurrentUser.OkulGrubu == KurumGruplari.PYO)
@@ -152,7 +152,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
         }
         else
         {
-            baslangic = Seviyeler.Sinif9;
+            baslangic = Seviyeler.Lise_1; // was Seviyeler.Sinif9
             // The last level is the school's OgretimSuresi plus 10 cast to Seviyeler, e.g. 4 gives
             // underlying value 14; if the converted entity is not an Okul, the as cast gives null
             // and this line throws.
@@ -422,7 +422,7 @@ public partial class _SYVORIA_SYVORIAOkulAkademikNotOrtalamalari_mn : CyteTra.GN
             t.ID=t.ID.Replace("ctl", "");
             t.Visible = true;
             // Two decimals in the range 0 to 5, and MaxLength 4 still fits a value such as "4.75".
-            t.TextBoxFormat = CyteTra.GNL.UI.Web.bTextBox.bTextBoxFormatType.intWithDecimal;
+            t.TextBoxFormat = CyteTra.GNL.UI.Web.bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.intWithDecimal
             t.Precision = 2;
             t.IsZeroEmpty = true;
             t.MaxAmount = 5;

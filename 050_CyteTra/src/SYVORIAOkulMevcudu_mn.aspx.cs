@@ -62,16 +62,16 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_mn : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            OkulMevcuduBActionBar.add(ActionBarButtonType.Button_Hesapla);
+            OkulMevcuduBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Button_Hesapla
             OkulMevcuduBActionBar.ButtonList[0].Text = "SYVORIAOkulMevcudu_mn_Hesapla";
             // The Hesapla button asks for confirmation before it runs, because recalculating
             // replaces what is in the text boxes with freshly queried figures.
             OkulMevcuduBActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOkulMevcudu_mn_HesaplaMesaj");
-            OkulMevcuduBActionBar.add(ActionBarButtonType.Button_Kaydet);
-            OkulMevcuduBActionBar.add(ActionBarButtonType.Button_Geri);
+            OkulMevcuduBActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Button_Kaydet
+            OkulMevcuduBActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Button_Geri
             OkulMevcuduBActionBar.ApplytoForm();
 
-            yazdirActionbar.add(ActionBarButtonType.Button_Yazdir);
+            yazdirActionbar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Button_Yazdir
             yazdirActionbar.ApplytoForm();
 
             // The chart is built only on the first GET, so it shows the year the selector held at
@@ -198,7 +198,7 @@ data: [
 
     private void yazdirActionbar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Button_Yazdir)
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Button_Yazdir
         {
             Preview(this);
         }
@@ -332,17 +332,17 @@ data: [
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Button_Hesapla:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Button_Hesapla
 
                 OkulMevcuduBGrid.DataSource = new OkulMevcuduDAL().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, true);
                 OkulMevcuduBGrid.DataBind();
                 break;
 
-            case ActionBarButtonType.Button_Kaydet:
+            case ActionBarButtonType.Save: // was ActionBarButtonType.Button_Kaydet
                 save();
                 break;
 
-            case ActionBarButtonType.Button_Geri:
+            case ActionBarButtonType.Back: // was ActionBarButtonType.Button_Geri
                 OkulMevcuduRadAjaxManager.Redirect("~/_GNL/KullaniciEkrani_info.aspx");
                 break;
 
@@ -474,7 +474,7 @@ data: [
         //
         //OkulMevcuduBGrid kolonlarının ApplyColumns() methoduden önce tanımlanması gerekmektedir
         //
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAOkulMevcudu_mn_Seviye", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Percentage(20));
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_mn_Seviye", "", "SeviyeAdi", "SeviyeAdi", true, Unit.Percentage(20)); // was bGridColumnType.Text
         // Each template column puts one editable integer box in every row. Its UniqueName ends in
         // "_Entry" so that addObjectColumns and save can find it from the base column name.
         OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulMevcudu_mn_SubeSayisi", "", "SubeSayisi_Entry", true, Unit.Percentage(8), new integerTextBoxTemplateColumn());
@@ -490,15 +490,15 @@ data: [
 
         // These hidden columns stay in the item so that their cell text can be read server-side.
         // SeviyeID feeds the level name shown to the user and is also sent back on save.
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "ID", "", "OkulMevcutID", "OkulMevcutID", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "SubeSayisi", "SubeSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "YatiliErkekSayisi", "YatiliErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "YatiliKizSayisi", "YatiliKizSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "BursluErkekSayisi", "BursluErkekSayisi", false, Unit.Percentage(0));
-        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.Text, "", "", "BursluKizSayisi", "BursluKizSayisi", false, Unit.Percentage(0));
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulMevcutID", "OkulMevcutID", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SeviyeID", "SeviyeID", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "SubeSayisi", "SubeSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "ErkekSayisi", "ErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "KizSayisi", "KizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YatiliErkekSayisi", "YatiliErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "YatiliKizSayisi", "YatiliKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BursluErkekSayisi", "BursluErkekSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
+        OkulMevcuduBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "BursluKizSayisi", "BursluKizSayisi", false, Unit.Percentage(0)); // was bGridColumnType.Text
 
         OkulMevcuduBGrid.ApplyColumns();
 

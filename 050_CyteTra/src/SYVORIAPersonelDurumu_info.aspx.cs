@@ -48,10 +48,10 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
 
             // The Menu button is added first, so it sits at index 0 and the lines below can reach
             // it through ButtonList[0].
-            BActionBar.add(ActionBarButtonType.Menu);
+            BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Menu
             BActionBar.ButtonList[0].Text = "SYVORIAOkulMevcudu_mn_Hesapla";
             BActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAPersonelDurumu_info_Hesapla", "", 0);
-            BActionBar.add(ActionBarButtonType.Preview);
+            BActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
             BActionBar.add(ActionBarButtonType.Back);
             // This still targets the Menu button, because Preview and Back were appended after it.
             BActionBar.ButtonList[0].Tooltip = ResourceManager.getResourceValue("SYVORIAOkulMevcudu_info_Tarama_Tooltip");
@@ -142,7 +142,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Menu:
+            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Menu
                 if ((CurrentUser.SelectedProgram == Programlar.Bakanlik) && (CurrentUser.OkulTuru == OkulTurleri.IlMilliEgitimMudurlugu))
                 {
                     IlHesapla();
@@ -154,7 +154,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
                 }
 
                 break;
-            case ActionBarButtonType.Preview:
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                 Preview(this);
                 break;
             case ActionBarButtonType.Back:
@@ -291,7 +291,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
 
         // The result is discarded, so this call matters only for its effect inside
         // PersonelDurumuDal. The user's own school is handled before any subordinate school.
-        new PersonelDurumuDal().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, PersonelGorevTipleri.Personel, true);
+        new PersonelDurumuDal().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, PersonelGorevTipleri.Hepsi, true); // was PersonelGorevTipleri.Personel
         if (ds.Tables[0].Rows.Count > 0)
         {
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -312,7 +312,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
                         {
                             okulID = dsOkullarById.Tables[0].Rows[y]["OkulID"].ToString();
                             new PersonelDurumuDal().find(okulID, EgitimYiliSelector.EgitimYili, 
-                                PersonelGorevTipleri.Personel, true);
+                                PersonelGorevTipleri.Hepsi, true); // was PersonelGorevTipleri.Personel
                         }
                     }
                 }
@@ -328,7 +328,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
     {
         string okulID;
         DataSet ds = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
-        new PersonelDurumuDal().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, PersonelGorevTipleri.Personel, true);
+        new PersonelDurumuDal().find(CurrentUser.OkulID, EgitimYiliSelector.EgitimYili, PersonelGorevTipleri.Hepsi, true); // was PersonelGorevTipleri.Personel
         if (ds.Tables[0].Rows.Count > 0)
         {
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -344,7 +344,7 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
                         okulID = dsOkullarById.Tables[0].Rows[y]["OkulID"].ToString();
 
                         new PersonelDurumuDal().find(okulID, EgitimYiliSelector.EgitimYili
-                            , PersonelGorevTipleri.Personel, true);
+                            , PersonelGorevTipleri.Hepsi, true); // was PersonelGorevTipleri.Personel
                     }
                 }
             }
@@ -365,11 +365,11 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
         // cover up to 1000 rows.
         BGrid.PageSize = 1000;
 
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_Gorev", string.Empty, "Gorev", "Gorev", true, Unit.Percentage(20));
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_AsilSayisi", string.Empty, "AsilSayisi", "AsilSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_VekilSayisi", string.Empty, "VekilSayisi", "VekilSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_BosSayisi", string.Empty, "BosSayisi", "BosSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_Toplam", string.Empty, "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_Gorev", string.Empty, "Gorev", "Gorev", true, Unit.Percentage(20)); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_AsilSayisi", string.Empty, "AsilSayisi", "AsilSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_VekilSayisi", string.Empty, "VekilSayisi", "VekilSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_BosSayisi", string.Empty, "BosSayisi", "BosSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_Toplam", string.Empty, "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
         
         BGrid.ApplyColumns();
 
@@ -391,13 +391,13 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
 
         // The first column binds to Gorev, the same field BGrid uses, but it has its own header
         // key.
-        OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_EgitimSinifi", string.Empty, "Gorev", "Gorev", true, Unit.Percentage(15));
-        OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_OlmasiGereken", string.Empty, "OlmasiGerekliNorm", "OlmasiGerekliNorm", true, Unit.Percentage(8), HorizontalAlign.Center);
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_EgitimSinifi", string.Empty, "Gorev", "Gorev", true, Unit.Percentage(15)); // was bGridColumnType.Text
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_OlmasiGereken", string.Empty, "OlmasiGerekliNorm", "OlmasiGerekliNorm", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
         
-        OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_Mevcut", string.Empty, "Mevcut", "Mevcut", true, Unit.Percentage(8), HorizontalAlign.Center);
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_Mevcut", string.Empty, "Mevcut", "Mevcut", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
 
         // The need column reads OgretmenToplam from the data set.
-        OgretmenGrid.ColumnList.Add(bGridColumnType.Text, "SYVORIAPersonelDurumu_mn_Ihtiyac", string.Empty, "OgretmenToplam", "OgretmenToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        OgretmenGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAPersonelDurumu_mn_Ihtiyac", string.Empty, "OgretmenToplam", "OgretmenToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
 
         OgretmenGrid.ApplyColumns();
 

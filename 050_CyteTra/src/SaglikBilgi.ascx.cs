@@ -50,7 +50,7 @@ public partial class SaglikBilgi : MainUserControl
         {
             // Only these four roles get an enabled save button; for anyone else the button keeps
             // whatever state the markup gives it.
-            if (CurrentUser.IsInRole(Rol.Saglik_Yetkilisi.ToString()) 
+            if (CurrentUser.IsInRole(Rol.Hemsire.ToString()) // was Rol.Saglik_Yetkilisi
                 || CurrentUser.IsInRole(Rol.Doktor.ToString())  // was Rol.Saglik_Doktor
                 || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) // was Rol.Admin
                 || CurrentUser.IsInRole(Rol.Hemsire.ToString())) // was Rol.Saglik_YetkiliHemsire
@@ -136,31 +136,31 @@ public partial class SaglikBilgi : MainUserControl
         bCheckBoxList checkBoxList = null;
         switch (GuidToSaglikTanimGrup(grupID))
         {
-            case SaglikTanimGruplari.AileIrsiHastalik:
+            case SaglikTanimGruplari.AiledekiIrsiHastaliklar: // was SaglikTanimGruplari.AileIrsiHastalik
                 checkBoxList = AileIrsiHastalikCBL;
                 break;
-            case SaglikTanimGruplari.DogumSorunlu:
+            case SaglikTanimGruplari.DogumdaYasananProblemler: // was SaglikTanimGruplari.DogumSorunlu
                 checkBoxList = DogumProblemCBL;
                 break;
-            case SaglikTanimGruplari.Alerji:
+            case SaglikTanimGruplari.Alerjiler: // was SaglikTanimGruplari.Alerji
                 checkBoxList = AlerjiCBL;
                 break;
-            case SaglikTanimGruplari.KullandigiCihaz:
+            case SaglikTanimGruplari.KullanilanCihazveProtezler: // was SaglikTanimGruplari.KullandigiCihaz
                 checkBoxList = KullanilanCihazCBL;
                 break;
-            case SaglikTanimGruplari.BulasiciHastalik:
+            case SaglikTanimGruplari.GecirilenBulasiciHastaliklar: // was SaglikTanimGruplari.BulasiciHastalik
                 checkBoxList = BulasiciHastCBL;
                 break;
-            case SaglikTanimGruplari.SurekliTedaviGerektiren:
+            case SaglikTanimGruplari.SurekliHastalik: // was SaglikTanimGruplari.SurekliTedaviGerektiren
                 checkBoxList = SurekliHastCBL;
                 break;
-            case SaglikTanimGruplari.UzunTedavi:
+            case SaglikTanimGruplari.UzunTedaviGerektirenHastaliklar: // was SaglikTanimGruplari.UzunTedavi
                 checkBoxList = UzunTedaviHastCBL;
                 break;
-            case SaglikTanimGruplari.SaglikTaramalariSonuclari:
+            case SaglikTanimGruplari.OkuldaYapilacakSaglikTaramalari: // was SaglikTanimGruplari.SaglikTaramalariSonuclari
                 checkBoxList = SaglikTaramaCBL;
                 break;
-            case SaglikTanimGruplari.IlacAlerjisi:
+            case SaglikTanimGruplari.Ilac: // was SaglikTanimGruplari.IlacAlerjisi
                 checkBoxList = AlerjiIlacCBL;
                 break;
         }

@@ -152,7 +152,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
     {
         return CurrentUser.Kullanici.IsInRole(Rol.YetkiliOperator)
             || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.IdariSefi
-            || CurrentUser.Kullanici.IsInRole(Rol.OgretmenOkulYoneticisi)
+            || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.OgretmenOkulYoneticisi
             || CurrentUser.Kullanici.IsInRole(Rol.Personel) // was Rol.Memur
             || CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator);
     }
@@ -618,7 +618,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
             CurrentUser.Kullanici.IsInRole(Rol.Personel) || // was Rol.IdariSefi
             CurrentUser.Kullanici.IsInRole(Rol.Personel) || // was Rol.Memur
             CurrentUser.Kullanici.IsInRole(Rol.AlriniaOperator) ||
-            CurrentUser.Kullanici.IsInRole(Rol.OgretmenOkulYoneticisi))
+            CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.OgretmenOkulYoneticisi
         {
             SinifBilgisiBActionBar.add(ActionBarButtonType.New, ResourceManager.getResourceValue("SinifBilgisi_YeniSube"), true, "", true);
 
@@ -680,7 +680,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
         DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_dt_DersOgretmeni", null, colOgretmenColumn, true, Unit.Percentage(15), new OgretmenTemplate(), HorizontalAlign.Left);
         DersBGrid.ColumnList.Add(bGridColumnType.Template, "DersHavuzu_DersOgretmenAta", null, colOgretmenSelectColumn, true, Unit.Percentage(6), new OgretmenSelectTemplate(), HorizontalAlign.Center);
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim, KurumGruplari.Ortaokul
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul) // was KurumGruplari.Ilkogretim
         {
             DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_HaftalikDersSaati", "", "HaftalikDersSaati", "HaftalikDersSaati", true, Unit.Percentage(8), "{0:#}", HorizontalAlign.Center); // was bGridColumnType.Text
             DersBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "DersHavuzu_dt_SinifGecmeNotu", "", "SinifGecmeNotu", "SinifGecmeNotu", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.Text
@@ -765,13 +765,13 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
             fillMudurYardimcilari(CurrentUser.DersYiliID);
 
-            getSinifOgretmeni(MudurYardimcisiHf, MudurYardimcisiTxt, OgretmenTurleri.MudurYardimcisiOzel);
+            getSinifOgretmeni(MudurYardimcisiHf, MudurYardimcisiTxt, OgretmenTurleri.MudurYardimcisi); // was OgretmenTurleri.MudurYardimcisiOzel
 
             getSinifOgretmeni(SinifOgretmeniHf, SinifOgretmeniTxt, OgretmenTurleri.SinifOgretmeni); //Sýnýf Öðretmeni
 
-            getSinifOgretmeni(RehberOgretmeniHf, RehberOgretmeniTxt, OgretmenTurleri.RehberOgretmeni); //Rehber Öðretmeni
+            getSinifOgretmeni(RehberOgretmeniHf, RehberOgretmeniTxt, OgretmenTurleri.RehberOgretmen); //Rehber Öðretmeni // was OgretmenTurleri.RehberOgretmeni
 
-            getSinifOgretmeni(TanitimOgretmeniHf, TanitimOgretmeniTxt, OgretmenTurleri.TanitimYonlendirmeOgretmeni); //Tanýtým Öðretmeni
+            getSinifOgretmeni(TanitimOgretmeniHf, TanitimOgretmeniTxt, OgretmenTurleri.TanitimveYonlendirmeOgretmeni); //Tanýtým Öðretmeni // was OgretmenTurleri.TanitimYonlendirmeOgretmeni
 
 
             getSinifMekani();
@@ -885,12 +885,12 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
             if (MudurYardimcisiHf.Value != "00000000-0000-0000-0000-000000000000")
             {
-                saveSinifOgretmen(cls.ID, MudurYardimcisiHf, OgretmenTurleri.MudurYardimcisiOzel, trans);
+                saveSinifOgretmen(cls.ID, MudurYardimcisiHf, OgretmenTurleri.MudurYardimcisi, trans); // was OgretmenTurleri.MudurYardimcisiOzel
                 saveMudurYardimcisi(CurrentUser.DersYiliID, MudurYardimcisiHf.Value);
             }
             else
             {
-                deleteSinifOgretmen(cls.ID, OgretmenTurleri.MudurYardimcisiOzel);
+                deleteSinifOgretmen(cls.ID, OgretmenTurleri.MudurYardimcisi); // was OgretmenTurleri.MudurYardimcisiOzel
             }
 
             //- Sýnýf Mekanlarýný Kaydet
@@ -910,9 +910,9 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
             
             saveSinifOgretmen(cls.ID, SinifOgretmeniHf, OgretmenTurleri.SinifOgretmeni, trans);
 
-            saveSinifOgretmen(cls.ID, RehberOgretmeniHf, OgretmenTurleri.RehberOgretmeni, trans);
+            saveSinifOgretmen(cls.ID, RehberOgretmeniHf, OgretmenTurleri.RehberOgretmen, trans); // was OgretmenTurleri.RehberOgretmeni
 
-            saveSinifOgretmen(cls.ID, TanitimOgretmeniHf, OgretmenTurleri.TanitimYonlendirmeOgretmeni, trans);
+            saveSinifOgretmen(cls.ID, TanitimOgretmeniHf, OgretmenTurleri.TanitimveYonlendirmeOgretmeni, trans); // was OgretmenTurleri.TanitimYonlendirmeOgretmeni
 
             saveDersOgretmenleri(cls.ID, trans);
 
@@ -974,8 +974,8 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
             string errorResourceTag = "SinifBilgisi_mn_Hata_KayitYapilamadi";
             VeriTabaniHatalari veritabanihata = ErrorManager.GetError(ex);
-            if (veritabanihata == VeriTabaniHatalari.UK_DUPLICATED_KEY_01
-                || veritabanihata == VeriTabaniHatalari.UK_DUPLICATED_KEY_02)
+            if (veritabanihata == VeriTabaniHatalari.SQL_DublicateKey // was VeriTabaniHatalari.UK_DUPLICATED_KEY_01
+                || veritabanihata == VeriTabaniHatalari.SQL_UniqueIndex) // was VeriTabaniHatalari.UK_DUPLICATED_KEY_02
             {
                 errorResourceTag = "SinifBilgisi_mn_Hata_BuKoddanBirSinifZatenVar";
             }
@@ -1046,7 +1046,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
 
         IdareciDAL idareciDAL = new IdareciDAL();
         Idareci idareci = (Idareci)idareciDAL.getInstance();
-        DataSet idareciTemp = idareciDAL.find_IdareciID(dersYiliId, ogretmenId, IdareciTurleri.MudurYardimcisi);
+        DataSet idareciTemp = idareciDAL.find_IdareciID(dersYiliId, ogretmenId, IdareciTurleri.Mudur_Yardimcisi); // was IdareciTurleri.MudurYardimcisi
 
         if (idareciTemp.Tables[0].Rows.Count > 0)
         {
@@ -1064,7 +1064,7 @@ public partial class _GNL_SinifBilgisi_mn : ReportMainPage
             idareci.Unvani = "MÜDÜR YARDIMCISI";
             idareci.IngilizceUnvani = "VICE PRINCIPAL";
             idareci.FransizcaUnvani = "VICE PRINCIPALE";
-            idareci.IdareciTuru = IdareciTurleri.MudurYardimcisi;
+            idareci.IdareciTuru = IdareciTurleri.Mudur_Yardimcisi; // was IdareciTurleri.MudurYardimcisi
         }
 
         idareci.DersYiliID = dersYiliId;

@@ -31,7 +31,7 @@ public class Component_Selectors_SinifDersSelector  : MainUserControl
             // When nothing is stored, the filter falls back to DersSabitleri.Hepsi.
             if (ViewState["DersSabiti"] == null)
             {
-                return DersSabitleri.Hepsi;
+                return DersSabitleri.Diger; // was DersSabitleri.Hepsi
             }
             else
             {

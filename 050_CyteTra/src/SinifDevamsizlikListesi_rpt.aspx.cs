@@ -53,7 +53,7 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt : ReportMainPage {
 
             ActionBar.add(ActionBarButtonType.Cancel);
 
-            ActionBar.Alignment = ActionBarAlignment.Right;
+            ActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             ActionBar.ApplytoForm();
             String routeOnClickText = "";
             bMessageBox warning = new bMessageBox(this);

@@ -108,7 +108,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
             // changing the order of these add calls changes which buttons they hide or script.
             raporActionBar.add(ActionBarButtonType.Save, "Rpt_Onay"); // was ActionBarButtonType.Rpt_Onay
             raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
-            raporActionBar.Alignment = ActionBarAlignment.Center;
+            raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
             raporActionBar.ApplytoForm();
 
             onayButton.Text = ResourceManager.getResourceValue("Rpt_Onay");
@@ -159,7 +159,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                         "toggleControlAndParentVisibility(\"" + bursluYatiliBCheckBox.ClientID + "\" ,false)  ;\n" +
                         "document.getElementById(\"" + __ListeTuru.ClientID + "\" ).value = 'AlanDal' ;";
                     break;
-                case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
+                case KurumGruplari.Resmi_Ortaogretim_Okullari:
                     alanDalDetayliBRadioButton.Visible = false;
                     krmOptionsDiv.Visible = false;
                     raporActionBar[0].Visible = false;
@@ -341,7 +341,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
         else if (fotografliBRadioButton.Checked == true)
             listeTuru = RaporSinifListesiListeTuru.Fotografli;
         else
-            listeTuru = RaporSinifListesiListeTuru.AlanDal;
+            listeTuru = RaporSinifListesiListeTuru.AlanDalDetayli; // was RaporSinifListesiListeTuru.AlanDal
 
         RaporSinifListesiOptions options = new RaporSinifListesiOptions();
         options.DevamsizliktanKalanlarCiksin = devamsizlikCiksinBRadioButton.Checked;
@@ -398,7 +398,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
                     ((CyteTra.KRM.Report.RaporSinifListesi)report).Options.Aciklamali = bursluYatiliBCheckBox.Checked;
                 ((CyteTra.KRM.Report.RaporSinifListesi)report).Options.duzListe = duzlisteBRadioButton.Checked;
                 break;
-            case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
+            case KurumGruplari.Resmi_Ortaogretim_Okullari:
                 report = new CyteTra.KLS.Report.RaporSinifListesi(CurrentUser.DersYiliID, listeTuru, options, fieldOrder, (short)CurrentUser.ArsivTuru);
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.SadeceKayitYenileyenlerCiksin = sadeceKayitYenilemeBCheckBox.Checked;
                 ((CyteTra.KLS.Report.RaporSinifListesi)report).Options.Aciklamali = aciklamaKolonuBRadioButton.Checked;
@@ -432,7 +432,7 @@ public class _GNL_Reports_SinifListesi_rpt : ReportMainPage
             case KurumGruplari.IlkOgretim: // was KurumGruplari.Resmi_Ilkogretim_Kurumlari
                 report = new CyteTra.KRM.Report.RaporSinifListesi();
                 break;
-            case KurumGruplari.Resmi_Ortaogretim_Okullari: // KurumGruplari has no member for this group
+            case KurumGruplari.Resmi_Ortaogretim_Okullari:
                 report = new CyteTra.KLS.Report.RaporSinifListesi();
                 break;
 

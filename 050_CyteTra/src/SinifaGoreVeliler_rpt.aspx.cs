@@ -190,7 +190,7 @@ public partial class _GNL_Reports_SinifaGoreVeliler_rpt : ReportMainPage
         {
             // Aynı logindan Muhasebe ve Özel Eğitim Programları Kullanılıyor ise
             // Selected Program Muhasebe Olarak Seçili ise Muhasebeye Bağlı Okulu Getir Özel Eğitime Bağlı Değil
-            if (CurrentUser.SelectedProgram == Programlar.Muhasebe)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Muhasebe) // was Programlar.Muhasebe
             {
                 ds = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
             }

@@ -74,8 +74,8 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
     /// setComponentVariables may swap them to the Karma_ types, so loading and saving must run
     /// after it within the same request.
     /// </summary>
-    private AralikTurleri TESEKKUR_BASE = AralikTurleri.Tesekkur;
-    private AralikTurleri TAKDIR_BASE = AralikTurleri.Takdir;
+    private AralikTurleri TESEKKUR_BASE = AralikTurleri.Tesekkur_Agirlikli; // was AralikTurleri.Tesekkur
+    private AralikTurleri TAKDIR_BASE = AralikTurleri.Takdir_Agirlikli; // was AralikTurleri.Takdir
 
     /// <summary>
     /// Names of the DataSet tables read from the XML file; they stay empty until
@@ -224,7 +224,7 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
 
         dersYili = dersYil.ID;
 
-        if (sysUser.SelectedProgram == Programlar.Karma)
+        if (sysUser.SelectedProgram == Programlar.Program_Lise) // was Programlar.Karma
             XML_FILE_NAME = "~/Sabitler/KarmaTakdirTesekkur.xml";
 
         // For Klasik and OgretimProgramlari, years up to 2006 read the Aritmetik tables and switch
@@ -235,10 +235,10 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
         {
             if (EgitimYili <= 2006)
             {
-                if (dersYil.TakdirTesekkurHesap == OrtalamaHesapTurleri.Ortalama)
+                if (dersYil.TakdirTesekkurHesap == OrtalamaHesapTurleri.AritmetikOrtalama) // was OrtalamaHesapTurleri.Ortalama
                 {
-                    TESEKKUR_BASE = AralikTurleri.Karma_Klasik;
-                    TAKDIR_BASE = AralikTurleri.Karma_Karma;
+                    TESEKKUR_BASE = AralikTurleri.Tesekkur_Aritmetik; // was AralikTurleri.Karma_Klasik
+                    TAKDIR_BASE = AralikTurleri.Takdir_Aritmetik; // was AralikTurleri.Karma_Karma
                     XML_TESEKKUR_ROW_NAME = "TesekkurAritmetik";
                     XML_TAKDIR_ROW_NAME = "TakdirAritmetik";
                 }
@@ -254,14 +254,14 @@ public partial class Component_TakdirTesekkur : System.Web.UI.UserControl
                 XML_TAKDIR_ROW_NAME = "TakdirPuanAgirlik";
             }
         }
-        else if (sysUser.SelectedProgram == Programlar.OgretimProgramlari)
+        else if (sysUser.SelectedProgram == Programlar.Program_ProgramGelistirme) // was Programlar.OgretimProgramlari
         {
             if (EgitimYili <= 2006)
             {
-                if (dersYil.TakdirTesekkurHesap == OrtalamaHesapTurleri.Ortalama)
+                if (dersYil.TakdirTesekkurHesap == OrtalamaHesapTurleri.AritmetikOrtalama) // was OrtalamaHesapTurleri.Ortalama
                 {
-                    TESEKKUR_BASE = AralikTurleri.Karma_Klasik;
-                    TAKDIR_BASE = AralikTurleri.Karma_Karma;
+                    TESEKKUR_BASE = AralikTurleri.Tesekkur_Aritmetik; // was AralikTurleri.Karma_Klasik
+                    TAKDIR_BASE = AralikTurleri.Takdir_Aritmetik; // was AralikTurleri.Karma_Karma
                     XML_TESEKKUR_ROW_NAME = "TesekkurAritmetik";
                     XML_TAKDIR_ROW_NAME = "TakdirAritmetik";
                 }

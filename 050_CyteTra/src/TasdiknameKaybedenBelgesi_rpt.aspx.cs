@@ -141,7 +141,7 @@ public partial class _KRM_Reports_TasdiknameKaybedenBelgesi_rpt : ReportMainPage
                     ent.GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanAyrilma; // was GelisGidisIslemTurleri.Cikis
                     ent.OgrenciID = drRapor["OgrenciID"].ToString();
                     ent.BelgeSayi = belgeSayiBTextBox.Text;
-                    ent.DiplomaDerecesi = DiplomaDereceleri.Normal;
+                    ent.DiplomaDerecesi = DiplomaDereceleri.Gecer; // was DiplomaDereceleri.Normal
                     ent.Sinif = drRapor["SinifKodu"].ToString();
                     ent.OgrenciNumarasi = Int64.Parse(drRapor["Numarasi"].ToString());
 

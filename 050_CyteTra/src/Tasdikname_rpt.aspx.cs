@@ -234,19 +234,19 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
         string programName = "";
         switch (ekranBilgi.SeviyeID)
         {
-            case Seviyeler.HazirlikSinifi:
+            case Seviyeler.LiseHazirlik: // was Seviyeler.HazirlikSinifi
                 programName = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_HazirlikText");
                 break;
-            case Seviyeler.Seviye_9:
+            case Seviyeler.Lise_1: // was Seviyeler.Seviye_9
                 programName = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Lise_1Text");
                 break;
-            case Seviyeler.Seviye_10:
+            case Seviyeler.Lise_2: // was Seviyeler.Seviye_10
                 programName = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Lise_2Text");
                 break;
-            case Seviyeler.Seviye_11:
+            case Seviyeler.Lise_3: // was Seviyeler.Seviye_11
                 programName = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Lise_3Text");
                 break;
-            case Seviyeler.Seviye_12:
+            case Seviyeler.Lise_4: // was Seviyeler.Seviye_12
                 programName = CyteTra.GNL.Business.ResourceManager.getResourceValue("Rpt_Tasdikname_Lise_4Text");
                 break;
         }
@@ -263,7 +263,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
         // Education years earlier than Y_2007_2008 use the two behaviour grades. Later years
         // switch to a separate template with the behaviour score shown with at least two integer
         // digits and two decimals: 85.5 gives "85.50" and 7 gives "07.00".
-        if (CurrentUser.EgitimYili < EgitimYillari.Y_2007_2008)  //#819296
+        if (CurrentUser.EgitimYili < EgitimYillari.Yil_2007_2008)  //#819296 // was EgitimYillari.Y_2007_2008
         {
             aciklamalarBTextBox.Text += "4. " + String.Format(aciklamalar4, ekranBilgi.Davranis1, ekranBilgi.Davranis2);
         }
@@ -307,9 +307,9 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
             options.Donem = 2;
         options.Aciklamalar = aciklamalarBTextBox.Text;
 
-        TasdiknameTurleri tasdiknameTuru = TasdiknameTurleri.Standart;
+        TasdiknameTurleri tasdiknameTuru = TasdiknameTurleri.ListeTuru1; // was TasdiknameTurleri.Standart
         if (ListeTuru2BRadioButton.Checked == true)
-            tasdiknameTuru = TasdiknameTurleri.Detayli;
+            tasdiknameTuru = TasdiknameTurleri.ListeTuru2; // was TasdiknameTurleri.Detayli
 
         // Alt dersleri bas.
         short altDersleriGoster = Convert.ToInt16(AltDersBCheckBox.Checked ? 1 : 0);
@@ -385,7 +385,7 @@ public class _KRM_Reports_Tasdikname_rpt : ReportMainPage
                 ggbilgisi.GelisGidisIslemTuru = GelisGidisIslemTurleri.OkuldanAyrilma; // was GelisGidisIslemTurleri.Cikis
                 ggbilgisi.GelisGidisBelgeTuru = GelisGidisBelgeTurleri.Tasdikname;
                 ggbilgisi.BelgeSayi = tasdiknameNoBTextBox.Text;
-                ggbilgisi.DiplomaDerecesi = DiplomaDereceleri.Bos;
+                ggbilgisi.DiplomaDerecesi = DiplomaDereceleri.Belirtilmemis; // was DiplomaDereceleri.Bos
                 ggbilgisi.DiplomaNotu = 0;
                 ggbilgisi.DiplomaPuani = 0;
                 ggbilgisi.Sinif = string.Empty;

@@ -131,67 +131,67 @@ public class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi : KlasikTeknoloj
         // Both term columns share one 7% width. Their data fields match the dataset columns
         // Donem1_DonemNotu and Donem2_DonemNotu.
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, string.Empty, "Donem1_DonemNotu", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NOT, "Donem1_DonemNotu"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu"), // was FormatType.NOT
             HorizontalAlign.Left);
 
         // dönem 2
         d2Column = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, string.Empty, "Donem2_DonemNotu", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NOT, "Donem2_DonemNotu"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu"), // was FormatType.NOT
             HorizontalAlign.Left);
 
         //Yılsonu Notu
         ysNotColumn = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YS", string.Empty, "YilSonuNotu", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NOT, "YilSonuNotu", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), // was FormatType.NOT
             HorizontalAlign.Left);
 
         //Yılsonu Ağırlık
         agColumn = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YSA", string.Empty, "YilsonuToplamAgirligi", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.AGIRLIK, "YilsonuToplamAgirligi", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "YilsonuToplamAgirligi", false), // was FormatType.AGIRLIK
             HorizontalAlign.Left);
 
         // düzen kuşağı
         proje1Column = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", string.Empty, "Proje1", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PUAN, "Proje1"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), // was FormatType.PUAN
             HorizontalAlign.Left);
 
         // kurgu kuşağı
         proje2Column = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", string.Empty, "Proje2", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PUAN, "Proje2"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2"), // was FormatType.PUAN
             HorizontalAlign.Left);
 
         // Performans 1
         performans1Column = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans1", string.Empty, "Perf1", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PUAN, "Perf1"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), // was FormatType.PUAN
             HorizontalAlign.Left);
 
         // Performans 2
         performans2Column = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans2", string.Empty, "Perf2", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PUAN, "Perf2"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), // was FormatType.PUAN
             HorizontalAlign.Left);
 
         // Puan Ort
         ortalamaColumn = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Ortalama", string.Empty, "PuanOrtalamasi", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.PUAN, "PuanOrtalamasi", false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "PuanOrtalamasi", false), // was FormatType.PUAN
             HorizontalAlign.Left);
 
         // kanaat
         kanaatColumn = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Kanaat", string.Empty, "KanaatNotu", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.TESKANAAT, "KanaatNotu"),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "KanaatNotu"), // was FormatType.TESKANAAT
             HorizontalAlign.Left);
 
         // donem notu    
         donemNotColumn = ++iterator;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", string.Empty, "DonemNotu", true, d1Width,
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.NOT, string.Empty, false),
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty, false), // was FormatType.NOT
             HorizontalAlign.Left);
 
         // These three hidden columns carry the row keys for each student. OgrenciSeviyeID also

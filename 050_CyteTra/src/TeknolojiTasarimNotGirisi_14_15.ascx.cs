@@ -113,52 +113,52 @@ public partial class Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_14_15 : 
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.bText
 
         d1PuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem1_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.P4Point0
 
         d1Column = ++count;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem1_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
 
         d2PuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_PUAN, "", "Donem2_DonemPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_PuanOrtalamasi"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.P4Point0
 
         d2Column = ++count;
         notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_NOT, "", "Donem2_DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Center, false); // was bGridColumnType.TemplateColumn
 
         ysPuanColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "Nt Puan", "", "YilSonuPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point0, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "Nt Puan", "", "YilSonuPuani", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuNotu", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point0
 
         ysNotColumn = ++count;
         notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YS", "", "YilSonuNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left, false); // was bGridColumnType.TemplateColumn
 
         agColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P100, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuToplamAgirligi", false), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P100
 
         proje1Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_DuzenKusagi", "", "Proje1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         proje2Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_KurguKusagi", "", "Proje2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Proje2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         performans1Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans1", "", "Perf1", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf1"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         performans2Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans2", "", "Perf2", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf2"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         performans3Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans3", "", "Perf3", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf3"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         performans4Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans4", "", "Perf4", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf4"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         performans5Column = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Performans5", "", "Perf5", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "Perf5"), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         donemPuanOrtColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "", "", "DonemPuanOrt", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         ortalamaColumn = ++count;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.P4Point1, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTeknolojiTasarimNotGirisi_Ortalama", "", "PuanOrtalamasi", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DecimalPuan, "PuanOrtalamasi"), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.P4Point1
 
         donemNotColumn = ++count;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Look_ItemDataBound", "", "DonemNotu", true, unit, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, string.Empty), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn

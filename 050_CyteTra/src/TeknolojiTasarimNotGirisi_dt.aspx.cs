@@ -188,7 +188,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
         // Looks for any class-teacher assignment of the current user to a course whose DersSabitID
         // is the technology-design constant, with single quotes in the user ID doubled inside the
         // SQL literal. Only the row count is used.
-        DataSet dsSatirSayisi = new DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, "SELECT * FROM dbo.GNL_SinifOgretmenleri INNER JOIN dbo.GNL_DersHavuzlari ON dbo.GNL_SinifOgretmenleri.DersHavuzuID = dbo.GNL_DersHavuzlari.DersHavuzuID INNER JOIN dbo.GNL_Dersler ON dbo.GNL_DersHavuzlari.DersID = dbo.GNL_Dersler.DersID WHERE OgretmenID='" + (ogretmenID ?? "").Replace("'", "''") + "' AND DersSabitID=" + ((int)DersSabitleri.TeknolojiTasarim).ToString());
+        DataSet dsSatirSayisi = new DAL().DALDatabase.ExecuteDataSet(System.Data.CommandType.Text, "SELECT * FROM dbo.GNL_SinifOgretmenleri INNER JOIN dbo.GNL_DersHavuzlari ON dbo.GNL_SinifOgretmenleri.DersHavuzuID = dbo.GNL_DersHavuzlari.DersHavuzuID INNER JOIN dbo.GNL_Dersler ON dbo.GNL_DersHavuzlari.DersID = dbo.GNL_Dersler.DersID WHERE OgretmenID='" + (ogretmenID ?? "").Replace("'", "''") + "' AND DersSabitID=" + ((int)DersSabitleri.IlkOgretim_TeknolojiVeTasarim).ToString()); // was DersSabitleri.TeknolojiTasarim
 
         // A teacher without such an assignment gets both action bars hidden and no control in nPH,
         // so only the tab strip shows.
@@ -208,7 +208,7 @@ public partial class _KLS_TeknolojiTasarimNotGirisi_dt : MainPage
                         // A fixed ID lets the selector recreated on the next postback match the
                         // posted selection.
                         SinifSelector.ID = "sSel";
-                        SinifSelector.DersSabiti = DersSabitleri.TeknolojiTasarim;
+                        SinifSelector.DersSabiti = DersSabitleri.IlkOgretim_TeknolojiVeTasarim; // was DersSabitleri.TeknolojiTasarim
                         SinifSelector.MultiSelectEnabled = false;
                         nPH.Controls.Add(SinifSelector);
                     }

@@ -78,10 +78,10 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
             takdirBelgeTurleriBDropDownList.DataSourceEnum = typeof(TakdirBelgesiTurleri);
             // Binding the enum sets the item texts, so these two entries are relabelled after
             // binding.
-            takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.Evr_23_Lazer)).Text = "Fenrario Lazer (EVR-23L)";
-            takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.Evr_23)).Text = "Fenrario (EVR-23)";
+            takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.FenrarioLazer)).Text = "Fenrario Lazer (EVR-23L)"; // was TakdirBelgesiTurleri.Evr_23_Lazer
+            takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString((int)TakdirBelgesiTurleri.Fenrario)).Text = "Fenrario (EVR-23)"; // was TakdirBelgesiTurleri.Evr_23
 
-            ListItem polisItem = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToInt32(TakdirBelgesiTurleri.PolisSertifika).ToString());
+            ListItem polisItem = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToInt32(TakdirBelgesiTurleri.PolisKoleji).ToString()); // was TakdirBelgesiTurleri.PolisSertifika
             // Only PolisKoleji schools keep the police certificate type. For them it is
             // preselected, and its text panel is shown with the school's saved text. For all other
             // schools the item is removed, so it can't be chosen.
@@ -168,7 +168,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         // Saves the edited text for this school under the TesekkurBelgesi type. It then copies the
         // text into Value, which holds the last saved version: iptalBtn restores from it, and
         // buildReport sends it as the police certificate text.
-        rsd.Save_forMetin(belgeMetinTxt.Text, "", CurrentUser.OkulID, RaporSabitTurleri.TesekkurBelgesi);
+        rsd.Save_forMetin(belgeMetinTxt.Text, "", CurrentUser.OkulID, RaporSabitTurleri.TelreNiaTesekkurBelgesiMetni); // was RaporSabitTurleri.TesekkurBelgesi
         belgeMetinTxt.Value = belgeMetinTxt.Text;
         
     }
@@ -198,7 +198,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         belgeMetinTxt.Value = string.Empty;
                 
         RaporSabitDAL rsd = new RaporSabitDAL();
-        DataSet ds = rsd.find(CurrentUser.OkulID, RaporSabitTurleri.TesekkurBelgesi);
+        DataSet ds = rsd.find(CurrentUser.OkulID, RaporSabitTurleri.TelreNiaTesekkurBelgesiMetni); // was RaporSabitTurleri.TesekkurBelgesi
         // Default text used when the school has saved none. The braced tokens such as {sinif} and
         // {adsoyad} are placeholders for per-student and per-term values.
         string metin = @"            Okulumuz öğrencilerinden {sinif} Sınıfı {numara} numaralı {adsoyad} {dersyili} ders yılı {donem}. döneminde okul içinde ve okul dışında, arkadaşlarına ve çevresine örnek olacak erdemli davranışlarından ve derslerindeki gayret ve başarısından dolayı bu TEŞEKKÜR BELGESİ'ni almaya hak kazanmıştır. {tarih}";
@@ -268,7 +268,7 @@ public partial class _GNL_Reports_TesekkurBelgesi_rpt : ReportMainPage
         takdir.BelgeBasimTurleri = (TakdirBelgesiTurleri)Convert.ToInt32(takdirBelgeTurleriBDropDownList.SelectedValue);
         // The police text comes from Value, the last saved copy, so unsaved edits in the panel are
         // ignored.
-        if (takdir.BelgeBasimTurleri == TakdirBelgesiTurleri.PolisSertifika)
+        if (takdir.BelgeBasimTurleri == TakdirBelgesiTurleri.PolisKoleji) // was TakdirBelgesiTurleri.PolisSertifika
             takdir.PolisKolejiBelgeMetni = belgeMetinTxt.Value;
         hakkazananlar.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         hakkazananlar.Donem = (int)CurrentUser.Donem;

@@ -661,7 +661,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
         if (CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.Teacher
             if (!CurrentUser.IsInRole(Rol.OgrenmeKocu.ToString()))
                 if (!CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MdYardimcisi
-                    if (!CurrentUser.IsInRole(Rol.KoordinatorOgretmen.ToString()))
+                    if (!CurrentUser.IsInRole(Rol.Egitim_Kordinatoru.ToString())) // was Rol.KoordinatorOgretmen
                     {
                         foreach (DataRow dr in SODal.Find_byTopluGorusIsleme(CurrentUser.DersYiliID).Tables[0].Rows)
                         {
@@ -1094,7 +1094,7 @@ public partial class _GNL_TopluGorusIsleme_mn : MainPage
             container.Controls.Add(hdn);
 
             bTextBox txt = new bTextBox();
-            txt.TextBoxFormat = bTextBox.bTextBoxFormatType.Healt;
+            txt.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.Healt
             txt.ID = container.ClientID.Replace(container.Parent.ClientID + "_", "");
             txt.ID += "_txt";
             txt.ID = txt.ID.Replace("ctl", "");

@@ -208,7 +208,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_1SPuani", "", "Donem1_Puani",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "Donem1_Puani"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem1_Puani"), // was FormatType.OrtakSinav_PuanGirisi
         HorizontalAlign.Center);
 
         d1Column = ++columnPos;
@@ -216,7 +216,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         RESOURCEKEY_D1, "", "Donem1_DonemNotu",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "Donem1_DonemNotu", false),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), // was FormatType.OrtakSinav_NotGirisi
         HorizontalAlign.Center);
 
         d2PuanColumn = ++columnPos;
@@ -224,7 +224,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_2SPuani", "", "Donem2_Puani",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "Donem2_Puani"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Donem2_Puani"), // was FormatType.OrtakSinav_PuanGirisi
         HorizontalAlign.Center);
 
         d2Column = ++columnPos;
@@ -232,7 +232,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         RESOURCEKEY_D2, "", "Donem2_DonemNotu",
          true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "Donem2_DonemNotu", false),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), // was FormatType.OrtakSinav_NotGirisi
         HorizontalAlign.Center);
 
         // A missing or empty isBeceriNotuGirisiGizle setting keeps the skill column visible, and
@@ -255,105 +255,105 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_BC", "", "BeceriPuani",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kesme_BecDegPuanGirisi, "BeceriPuani"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriPuani"), // was FormatType.Kesme_BecDegPuanGirisi
         HorizontalAlign.Center, b_VisibleBecEnabled);
 
         ntColumn = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_NT", "", "DersKesimiPuani",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "DersKesimiPuani"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "DersKesimiPuani"), // was FormatType.OrtakSinav_PuanGirisi
         HorizontalAlign.Center);
 
         oy1Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY1", "", "OYS_Puan_1",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_1"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_1"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         oy2Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY2", "", "OYS_Puan_2",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_2"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_2"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         oy3Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY3", "", "OYS_Puan_3",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_3"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_3"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         oy4Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_OY4", "", "OYS_Puan_4",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "OYS_Puan_4"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "OYS_Puan_4"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss01Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS01", "", "SS_Puan_1",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_1"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_1"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss02Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS02", "", "SS_Puan_2",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_2"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_2"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss03Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS03", "", "SS_Puan_3",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_3"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_3"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss04Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS04", "", "SS_Puan_4",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_4"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_4"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss05Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS05", "", "SS_Puan_5",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_5"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_5"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss06Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS06", "", "SS_Puan_6",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_6"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_6"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss07Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS07", "", "SS_Puan_7",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_7"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_7"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss08Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS08", "", "SS_Puan_8",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_8"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_8"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss09Column = ++columnPos;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS09", "", "SS_Puan_9",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_9"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_9"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss10Column = ++columnPos;
@@ -361,7 +361,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS10", "", "SS_Puan_10",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_10"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_10"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss11Column = ++columnPos;
@@ -369,7 +369,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS11", "", "SS_Puan_11",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_11"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_11"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ss12Column = ++columnPos;
@@ -377,7 +377,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_SS12", "", "SS_Puan_12",
         true, fullDersPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OYS_BilgiDeger, "SS_Puan_12"),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "SS_Puan_12"), // was FormatType.OYS_BilgiDeger
         HorizontalAlign.Center);
 
         ysPuanColumn = ++columnPos;
@@ -385,7 +385,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_YSPuani", "", "YilSonuPuani",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "YilSonuPuani", false),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilSonuPuani", false), // was FormatType.OrtakSinav_PuanGirisi
         HorizontalAlign.Center);
 
         ysColumn = ++columnPos;
@@ -393,7 +393,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_YS", "", "YilSonuNotu",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_NotGirisi, "YilSonuNotu", false),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), // was FormatType.OrtakSinav_NotGirisi
         HorizontalAlign.Center);
 
         agColumn = ++columnPos;
@@ -401,7 +401,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
         bGridColumnType.BoundColumn, // was bGridColumnType.Number
         "Karma_TopluNotGirisi_AG", "", "YilsonuToplamAgirligi",
         true, donemPuani,
-        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OrtakSinav_PuanGirisi, "YilsonuToplamAgirligi", false),
+        new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuToplamAgirligi", false), // was FormatType.OrtakSinav_PuanGirisi
         HorizontalAlign.Center);
 
         // These carry row keys. OgrenciSeviyeID is read back per row by DinMuafiyetiniUygula and
@@ -505,7 +505,7 @@ public class Component_Karma_TopluNotGirisi_06_07 : KarmaNotGirisi_06_07
     /// </summary>
     protected override KarmaNotGirisTipi notGirisTipi
     {
-        get { return KarmaNotGirisTipi.BolumluDers_1D1S; }
+        get { return KarmaNotGirisTipi.TopluNotGiris; } // was KarmaNotGirisTipi.BolumluDers_1D1S
     }
 
     protected override string Donem1ResourceKey

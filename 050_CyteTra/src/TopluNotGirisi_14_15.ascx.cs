@@ -500,30 +500,30 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
         bool ddonemKilitli = DersGrupNotGirisiMi;
         d1PuanColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D1P, "", "Donem1_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem1_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir // was FormatType.Donem
 
         // Donem1 in notu
         d1Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D1N, "", "Donem1_DonemNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "Donem1_DonemNotu", false), HorizontalAlign.Left, false); // Notu çevirip kesin notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu", false), HorizontalAlign.Left, false); // Notu çevirip kesin notuna gönderilir // was FormatType.GnlDeger
 
         //Donem2 nin puan ortalamsi
         d2PuanColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D2P, "", "Donem2_PuanOrtalamasi", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "Donem2_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_PuanOrtalamasi", !ddonemKilitli), HorizontalAlign.Left); // Dönem notuna gönderilir // was FormatType.Donem
 
         //Donem2 in notu
         d2Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_D2N, "", "Donem2_DonemNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "Donem2_DonemNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir // was FormatType.GnlDeger
 
         ysPuanColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_YSP, "", "YilSonuPuani", true, uDonemPuanOrtColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Donem, "YilSonuPuani", false), HorizontalAlign.Left); // Dönem notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuPuani", false), HorizontalAlign.Left); // Dönem notuna gönderilir // was FormatType.Donem
 
         ysNotColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, RESOURCEKEY_YSN, "", "YilSonuNotu", true, uDonemNotColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.GnlDeger, "YilSonuNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Left, false); // Dönem notunu çevirip kesin notuna gönderilir // was FormatType.GnlDeger
 
         // Yazılı sütunları (1-4); alt derse bağlıysa her yazılı için önce alt ders
         // sütunları, ardından alt derslerin ortalama sütunu eklenir.
@@ -541,21 +541,21 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
                     // above; PuanAlani(s, r) names the field of sub-course s for exam r.
                     notGrid.ColumnList.Add(bGridColumnType.BoundColumn, AltDers.Baslik(s),"", // was bGridColumnType.Numeric
                         AltDersNotYardimcisi.PuanAlani(s, r), true, uComboWidth,
-                        (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, AltDersNotYardimcisi.PuanAlani(s, r)),
+                        (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, AltDersNotYardimcisi.PuanAlani(s, r)), // was FormatType.DogrudanPuan
                         HorizontalAlign.Left);
                 }
                 // The average column keeps the plain YaziliN name, so locking, saving and detail
                 // writing address it the same way in both modes.
                 yaziliSutun[r] = ++field;
                 notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMNotFisi_AltDers_Ort", "", YaziliSutunu(r), true, uPuanColumnWidth, // was bGridColumnType.Numeric
-                    (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, YaziliSutunu(r)),
+                    (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, YaziliSutunu(r)), // was FormatType.DogrudanPuan
                     HorizontalAlign.Left);
             }
             else
             {
                 yaziliSutun[r] = ++field;
                 notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Yazili" + r, "", YaziliSutunu(r), true, uPuanColumnWidth, // was bGridColumnType.Numeric
-                    (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.DogrudanPuan, YaziliSutunu(r)), HorizontalAlign.Left);
+                    (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, YaziliSutunu(r)), HorizontalAlign.Left); // was FormatType.DogrudanPuan
             }
         }
         y1Column = yaziliSutun[1];
@@ -570,36 +570,36 @@ public class Component_Ogrenci_Klasik_TopluNotGirisi_14_15 : CyteTra.KLS.UI.Web.
             (ITemplate)new SelectColumnTemplate("YillikProjeAldi", true, this.EgitimYili));
         proje1Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Proje1", "", "Proje1", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Proje1", false), HorizontalAlign.Left);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1", false), HorizontalAlign.Left); // was FormatType.ProjePerformans
         proje2Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Proje2", "", "Proje2", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Proje2", false), HorizontalAlign.Left);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje2", false), HorizontalAlign.Left); // was FormatType.ProjePerformans
         projeOrtalamaColumn = ++field;
         // The same check2018Yonetmelik result passed here also adds one to the Proje and activity
         // header spans and adds the combined-average header group below.
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn,"Klasik_OgrenciNotGirisi_ProjeOrt","","ProjeOrtalama",true,uPuanColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn))); // was FormatType.ProjePerformans
         performans1Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf1"), HorizontalAlign.Left);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), HorizontalAlign.Left); // was FormatType.ProjePerformans
         performans2Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf2"), HorizontalAlign.Left);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), HorizontalAlign.Left); // was FormatType.ProjePerformans
         performans3Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf3"), HorizontalAlign.Left);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3"), HorizontalAlign.Left); // was FormatType.ProjePerformans
         performans4Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim4", "", "Perf4", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf4"), HorizontalAlign.Center);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf4"), HorizontalAlign.Center); // was FormatType.ProjePerformans
         performans5Column = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim5", "", "Perf5", true, uProjePerfColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "Perf5"), HorizontalAlign.Center);
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf5"), HorizontalAlign.Center); // was FormatType.ProjePerformans
         performansOrtalamaColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true, uPuanColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn))); // was FormatType.ProjePerformans
         projePerformansOrtalamaColumn = ++field;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "ProjePerformansOrtalama", true, uPuanColumnWidth, // was bGridColumnType.Numeric
-            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.ProjePerformans, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn)));
+            (ITemplate)new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "", false), HorizontalAlign.Center, check2018Yonetmelik(EgitimYili, (Donemler)Convert.ToInt32(dn))); // was FormatType.ProjePerformans
 
         // Hidden holder for the term point average; GetDonemNotuForSave turns it into a grade when
         // the term grade cell is empty, and course-group mode saves it directly.

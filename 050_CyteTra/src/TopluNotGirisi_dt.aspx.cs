@@ -78,7 +78,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             if (Session["NotGirisi_DersSabitID"] != null)
                 return (DersSabitleri)Session["NotGirisi_DersSabitID"];
             else
-                return DersSabitleri.Tanimsiz;
+                return DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         }
         set { Session["NotGirisi_DersSabitID"] = value; }
     }
@@ -155,7 +155,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             this.NotGirisiLoaded = null;
             this.SinifID = null;
             this.DersID = null;
-            this.DersSabitID = DersSabitleri.Tanimsiz;
+            this.DersSabitID = DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         }
     }
 
@@ -200,7 +200,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
         // Ders'i güncelle
         this.DersID = null;
-        this.DersSabitID = DersSabitleri.Tanimsiz;
+        this.DersSabitID = DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         fillDropDers();
 
         DataSet kayitSeviyeDS = new DataSet();
@@ -645,15 +645,15 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
                 {
                     switch (dersSabitID)
                     {
-                        case DersSabitleri.GörselSanatlar:
+                        case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                             nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15)LoadControl("~/Component/Klasik/GorselSanatlarNotGirisi_14_15.ascx");
                             NotFisiTuru = "G";
                             break;
-                        case DersSabitleri.Müzik:
+                        case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)LoadControl("~/Component/Klasik/TopluNotGirisi_14_15.ascx");
                             NotFisiTuru = "M";
                             break;
-                        case DersSabitleri.OrtakTarih:
+                        case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)LoadControl("~/Component/Klasik/TopluNotGirisi_14_15.ascx");
                             NotFisiTuru = "M";
                             break;
@@ -683,20 +683,20 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             {
                 switch (dersSabitID)
                 {
-                    case DersSabitleri.GörselSanatlar:
+                    case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                         nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08)LoadControl("~/Component/Klasik/GorselSanatlarNotGirisi_07_08.ascx");
                         NotFisiTuru = "G";
                         break;
 
-                    case DersSabitleri.Teknoloji:
+                    case DersSabitleri.IlkOgretim_TeknolojiVeTasarim: // was DersSabitleri.Teknoloji
                         nComponent = (Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08)LoadControl("~/Component/Klasik/TeknolojiTasarimNotGirisi_07_08.ascx");
                         NotFisiTuru = "T";
                         break;
-                    case DersSabitleri.Müzik:
+                    case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)LoadControl("~/Component/Klasik/MuzikNotGirisi_07_08.ascx");
                         NotFisiTuru = "M";
                         break;
-                    case DersSabitleri.OrtakTarih:
+                    case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)LoadControl("~/Component/Klasik/MuzikNotGirisi_07_08.ascx");
                         NotFisiTuru = "M";
                         break;
@@ -748,12 +748,12 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
                 {
                     switch (dersSabitID)
                     {
-                        case DersSabitleri.GörselSanatlar:
+                        case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                             nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15)nPH.Controls[0]; break;
-                        case DersSabitleri.Müzik:
+                        case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)nPH.Controls[0];
                             break;
-                        case DersSabitleri.OrtakTarih:
+                        case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)nPH.Controls[0];
                             break;
                         default:
@@ -773,16 +773,16 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             {
                 switch (dersSabitID)
                 {
-                    case DersSabitleri.GörselSanatlar:
+                    case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                         nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.Teknoloji:
+                    case DersSabitleri.IlkOgretim_TeknolojiVeTasarim: // was DersSabitleri.Teknoloji
                         nComponent = (Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.Müzik:
+                    case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.OrtakTarih:
+                    case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)nPH.Controls[0];
                         break;
                     default:

@@ -45,7 +45,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
             {
                 // Ilkokul, Lise and Ozel hide the checkbox, and buildReport reads it only for
                 // Ortaokul; unlisted groups keep every control visible.
-                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+                case KurumGruplari.Ilkokul:
                     dersOgrtCiksinCheck.Style.Add(HtmlTextWriterStyle.Display, "none");
                     break;
                 case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
@@ -54,7 +54,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                 case KurumGruplari.Ozel:
                     dersOgrtCiksinCheck.Style.Add(HtmlTextWriterStyle.Display, "none");
                     break;
-                case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
+                case KurumGruplari.Ortaokul:
                     // Ortaokul hides the performance and assignment type sections because its
                     // branch in buildReport uses OdevOptions and never reads those radios.
                     perfOdevDiv.Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -143,7 +143,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
         {
             // The Ilkokul, Lise and Ozel branches are identical. Each picks PerfOdevOptions when
             // the performance radio is checked and ProjeOptions otherwise.
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ilkokul
+            case KurumGruplari.Ilkokul:
                 if (perfOdevRadio.Checked)
                 {
                     // The term is Birinci only when donem1BRadioButton is checked; any other
@@ -228,7 +228,7 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                     options.ArsivTuru = CurrentUser.ArsivTuru;
                 }
                 break;
-            case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
+            case KurumGruplari.Ortaokul:
                 // Ortaokul always uses OdevOptions, whatever the project or performance radios
                 // say, and adds the DersOgrtCiksin checkbox value and the term.
                 options = new OdevOptions();

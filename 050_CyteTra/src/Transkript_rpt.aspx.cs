@@ -50,7 +50,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
     }
     protected override void OnInit(EventArgs e)
     {
-        if (CurrentUser.SelectedProgram == Programlar.Ana_Okul)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Ana_Okul
         {
             SeviyelerPanel.Visible = true;
             for (Seviyeler seviye = Seviyeler.MOkul_4; seviye >= Seviyeler.MOkul_3; seviye--)
@@ -62,7 +62,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
                 CBL_Seviyeler.Items[CBL_Seviyeler.Items.Count - 1].Selected = true;
             }
         }
-        else if (CurrentUser.SelectedProgram == Programlar.Temel_Egitim)
+        else if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.Temel_Egitim
         {
             SeviyelerPanel.Visible = true;
             for (Seviyeler seviye = Seviyeler.TOkul_3; seviye >= Seviyeler.TOkul_1; seviye--)
@@ -181,7 +181,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
     protected override BaseReport getReport()
     {
         BaseReport rprMain = null;
-        if (base.CurrentUser.SelectedProgram == Programlar.Lise 
+        if (base.CurrentUser.SelectedProgram == Programlar.Program_Lise // was Programlar.Lise
             && (this.RB_Turkce.Checked || this.RB_English.Checked || this.RB_French.Checked || this.RB_German.Checked)
             )
         {
@@ -209,7 +209,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
             //Seviye seçimleri
             XMLParameter xmlParms = new XMLParameter("IDLIST");
             XmlElement xmlEl;
-            if (base.CurrentUser.SelectedProgram == Programlar.Ana_Okul)
+            if (base.CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Ana_Okul
             {
                 foreach (ListItem item in this.CBL_Seviyeler.Items)
                 {
@@ -220,7 +220,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
                     }
                 }
             }
-            else if (base.CurrentUser.SelectedProgram == Programlar.Temel_Egitim)
+            else if (base.CurrentUser.SelectedProgram == Programlar.Program_Ilkokul) // was Programlar.Temel_Egitim
             {
                 foreach (ListItem item in this.CBL_Seviyeler.Items)
                 {
@@ -233,8 +233,8 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
             }
             else
             {
-                Seviyeler SeviyeBaslangic = this.CB_HazirlikCiksin.Checked ? Seviyeler.Eh : Seviyeler.L1;
-                for (Seviyeler seviye = SeviyeBaslangic; seviye <= Seviyeler.L4; seviye++)
+                Seviyeler SeviyeBaslangic = this.CB_HazirlikCiksin.Checked ? Seviyeler.LiseHazirlik : Seviyeler.Lise_1; // was Seviyeler.L1, Seviyeler.Eh
+                for (Seviyeler seviye = SeviyeBaslangic; seviye <= Seviyeler.Lise_4; seviye++) // was Seviyeler.L4
                 {
                     xmlEl = xmlParms.Add("ID", null);
                     xmlParms.AddAttribute(xmlEl, "VALUE", Convert.ToString((int)seviye));
@@ -258,7 +258,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
                 Dil = TranskriptDili.Almanca;
                 Dil2 = CyteTra.KLS.Report.TranskriptDili.Almanca;
             }
-            if (base.CurrentUser.SelectedProgram == Programlar.Lise
+            if (base.CurrentUser.SelectedProgram == Programlar.Program_Lise // was Programlar.Lise
             && (this.RB_Turkce.Checked || this.RB_English.Checked || this.RB_French.Checked || this.RB_German.Checked)
             )
             {
@@ -605,7 +605,7 @@ public partial class _GNL_Reports_Transkript_rpt : ReportMainPage
 
 
         IdareciDAL cIdareci = new IdareciDAL();
-        DataSet ds = cIdareci.find_By_IdareciTuru(base.CurrentUser.DersYiliID, IdareciTurleri.MuduruYardimcisi);
+        DataSet ds = cIdareci.find_By_IdareciTuru(base.CurrentUser.DersYiliID, IdareciTurleri.Mudur_Yardimcisi); // was IdareciTurleri.MuduruYardimcisi
         if (ds.Tables[0].Rows.Count > 0)
         {
             btextbox_MudurAdi.Text = ds.Tables[0].Rows[0]["AdiSoyadi"].ToString();

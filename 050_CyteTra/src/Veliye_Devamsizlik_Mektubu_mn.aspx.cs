@@ -138,7 +138,7 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
         rs.ID = "";
         rs.Metin = sabit;
         rs.OkulID = CurrentUser.OkulID;
-        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu1;
+        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu_DuzForm; // was RaporSabitTurleri.VeliyeDevamsizlikMektubu1
         dal.saveForVeliDegerlendirme(rs);
         //devamsizlik mektubu sabit 2
         sabit = ResourceManager.getResourceValue("Veliye_Devamsizlik_Mektubu_mn_RaporSabit2");
@@ -146,7 +146,7 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
         rs.ID = "";
         rs.Metin = sabit;
         rs.OkulID = CurrentUser.OkulID;
-        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu2;
+        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu_OzelOkul1; // was RaporSabitTurleri.VeliyeDevamsizlikMektubu2
         dal.saveForVeliDegerlendirme(rs);
 
         //devamsizlik mektubu sabit 3
@@ -155,7 +155,7 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
         rs.ID = "";
         rs.Metin = sabit;
         rs.OkulID = CurrentUser.OkulID;
-        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu3;
+        rs.RaporSabitTurleri = RaporSabitTurleri.VeliyeDevamsizlikMektubu_OzelOkul2; // was RaporSabitTurleri.VeliyeDevamsizlikMektubu3
         dal.saveForVeliDegerlendirme(rs);
 
         // Reloads MetinBTB so it shows the stored text for the selected list type.
@@ -379,7 +379,7 @@ public partial class Veliye_Devamsizlik_Mektubu_mn : CyteTra.GNL.UI.Web.ReportMa
 
         this.sinirTable.Rows.Add(CreateHeaderRow());
 
-        DataSet ds = new HesaplamaAraligiDAL().find(CurrentUser.DersYiliID, AralikTurleri.Devamsizlik);
+        DataSet ds = new HesaplamaAraligiDAL().find(CurrentUser.DersYiliID, AralikTurleri.ZorunluDevamsizlik); // was AralikTurleri.Devamsizlik
         System.Web.UI.WebControls.TableCell cell;
         // Cell IDs count from 1 and label IDs from 0. For example, the third range gets cells
         // "Aciklama3" and "Bitis3" and the label "Label2".

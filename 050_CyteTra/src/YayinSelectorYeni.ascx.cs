@@ -463,7 +463,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
 
             YayineviDAL yyDAl = new YayineviDAL();
             String avanOkulID = CurrentUser.OkulID;
-            if (CurrentUser.SelectedProgram != Programlar.KOHA)
+            if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KOHA
             {
                 avanOkulID = new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID);
             }
@@ -779,7 +779,7 @@ public partial class Component_Selectors_YayinSelectorYeni : CyteTra.GNL.UI.Web.
         DataSet ds;
         DataTable dt = new DataTable();
         string okulID = CurrentUser.OkulID;
-        if (CurrentUser.SelectedProgram != Programlar.KOHA)
+        if (CurrentUser.SelectedProgram != Programlar.Program_Kutuphane) // was Programlar.KOHA
         {
             okulID = new KutuphaneOkullariDAL().GetGecerliKutuphaneID(CurrentUser.OkulID);
         }

@@ -239,7 +239,7 @@ public partial class _GNL_YillikBasariOrtalamalari_mn : MainPage
                         {
                             break;
                         }
-                    case KurumGruplari.TopkapiLisesi: // KurumGruplari has no member for this group
+                    case KurumGruplari.TopkapiLisesi:
                         {
                             break;
                         }

@@ -85,7 +85,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
         ddlKurumlar.DataTextField = "KurumAdi";
 
         DataSet ds = new DataSet();
-        if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin
+        if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin, Programlar.OgretmenIstatistigi
         {
             ds = (new KurumDAL()).findBagliKurum(CurrentUser.KurumID);
             if (ds.Tables[0].Rows.Count > 1)
@@ -125,7 +125,7 @@ public class _GNL_OgretmenSifreVerme : ReportMainPage
         DataSet ds = new DataSet();
         if (ddlKurumlar.SelectedValue != "0")
         {
-            if (CurrentUser.SelectedProgram == Programlar.OgretmenIstatistigi || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin
+            if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Admin, Rol.NETAdmin, Programlar.OgretmenIstatistigi
             {
                 ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
             }

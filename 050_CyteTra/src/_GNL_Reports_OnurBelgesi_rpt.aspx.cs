@@ -72,7 +72,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
             takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString(2)).Text = "Fenrario Lazer (EVR-32L)";
             takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToString(1)).Text = "Fenrario (EVR-32)";
 
-            ListItem li = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToInt32(TakdirBelgesiTurleri.Polis_Koleji_Onur_Belgesi).ToString());
+            ListItem li = takdirBelgeTurleriBDropDownList.Items.FindByValue(Convert.ToInt32(TakdirBelgesiTurleri.PolisKoleji).ToString()); // was TakdirBelgesiTurleri.Polis_Koleji_Onur_Belgesi
             // At a police college, the saved or default text is loaded and its layout is
             // preselected with the edit panel shown. Elsewhere that layout is removed from the
             // list, so it can never be chosen.
@@ -192,7 +192,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
         RaporSabitDAL raporSabitDAL = new RaporSabitDAL();
         // The text is saved per school under the police college certificate key. Value is then
         // updated so that buildReport and a later cancel both see the saved text.
-        raporSabitDAL.Save_forMetin(belgeMetinTxt.Text, "", CurrentUser.OkulID, RaporSabitTurleri.Polis_Koleji_Takdir_Belgesi);
+        raporSabitDAL.Save_forMetin(belgeMetinTxt.Text, "", CurrentUser.OkulID, RaporSabitTurleri.Rapor_PolisKoleji_TakdirBelgesi_Metin); // was RaporSabitTurleri.Polis_Koleji_Takdir_Belgesi
         belgeMetinTxt.Value = belgeMetinTxt.Text;
     }
 
@@ -208,7 +208,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
         belgeMetinTxt.Text = string.Empty;
         belgeMetinTxt.Value = string.Empty;
         RaporSabitDAL raporSabitDAL = new RaporSabitDAL();
-        DataSet ds = raporSabitDAL.find(CurrentUser.OkulID, RaporSabitTurleri.Polis_Koleji_Takdir_Belgesi);
+        DataSet ds = raporSabitDAL.find(CurrentUser.OkulID, RaporSabitTurleri.Rapor_PolisKoleji_TakdirBelgesi_Metin); // was RaporSabitTurleri.Polis_Koleji_Takdir_Belgesi
 
         // The braces in the default template are inside the argument, not the format string, so
         // placeholders such as {sinif} and {tarih} stay as literal text. This template is used
@@ -241,7 +241,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt : ReportMainPage
         tbo.Tarih = tho.Tarih = tarihDateTimePicker.SelectedDate;
         tbo.belgeTuru = BasariBelgeleri.Onur_Belgesi; // was BasariBelgeleri.OnurBelgesi
         tbo.BelgeBasimTurleri = (TakdirBelgesiTurleri)Convert.ToInt32(takdirBelgeTurleriBDropDownList.SelectedValue);
-        if (tbo.BelgeBasimTurleri == CyteTra.GNL.Report.TakdirBelgesiTurleri.Polis_Koleji_Onur_Belgesi)
+        if (tbo.BelgeBasimTurleri == CyteTra.GNL.Report.TakdirBelgesiTurleri.PolisKoleji) // was TakdirBelgesiTurleri.Polis_Koleji_Onur_Belgesi
         {
             // The report receives the saved Value, not the editor Text, so edits that were never
             // confirmed with tamamBtn are not printed.

@@ -210,7 +210,7 @@ public partial class _GNL__Etkinlik_GenelFotograflar_mn : MainPage
     /// </summary>
     private bool yetkikontrol()
     {
-        if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) || CurrentUser.IsInRole(Rol.GenelSecretary.ToString()) || CurrentUser.IsInRole(Rol.Etkinlikler.ToString())) // was Rol.Admin
+        if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString()) || CurrentUser.IsInRole(Rol.Genel_Sekreterlik.ToString()) || CurrentUser.IsInRole(Rol.Etkinlikler.ToString())) // was Rol.Admin, Rol.GenelSecretary
         {
             return true;
         }

@@ -188,8 +188,8 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         // and one with 3 uses the third-year level. In the IlgiliGenelVeKamuMuesseseleri group, an
         // IlkOgretimOkulu uses the eighth-grade level and any other type uses OrtaOgretimSonSinif,
         // which is also the default for all other groups.
-        Seviyeler sonSinifSeviyesi = Seviyeler.OrtaOgretimSonSinif;
-        if (CurrentUser.OkulGrubu == KurumGruplari.YuksekOgretimKurumlari)
+        Seviyeler sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
+        if (CurrentUser.OkulGrubu == KurumGruplari.Universite) // was KurumGruplari.YuksekOgretimKurumlari
         {
             OkulDAL okulDAL = new OkulDAL();
             Okul okul = (Okul)okulDAL.convertToEntity(okulDAL.getByID(CurrentUser.OkulID));
@@ -201,9 +201,9 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         else if (CurrentUser.OkulGrubu == KurumGruplari.IlgiliGenelVeKamuMuesseseleri)
         {
             if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul) // was KurumTurleri.IlkOgretimOkulu
-                sonSinifSeviyesi = Seviyeler.IlkOgretimSekizinciSinif;
+                sonSinifSeviyesi = Seviyeler.Ortaokul_4; // was Seviyeler.IlkOgretimSekizinciSinif
             else
-                sonSinifSeviyesi = Seviyeler.OrtaOgretimSonSinif;
+                sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
 
         }
 
@@ -215,7 +215,7 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         // DataSet's field names must match the DataField names set in createGridStructure.
         System.Data.DataSet ds = new OgrenciSeviyeDAL().find_MezunOlanOgrenciler(
                                                         CurrentUser.DersYiliID,
-                                                        OgrenciArsivTurleri.Okul,
+                                                        OgrenciArsivTurleri.Normal, // was OgrenciArsivTurleri.Okul
                                                         sonSinifSeviyesi,
                                                         sinifIDXML,
                                                         false
@@ -249,8 +249,8 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
     {
         // Starts from OrtaOgretimSonSinif. Only the higher-education group changes it here: to the
         // fourth-year level when OgretimSuresi is above 3, otherwise to the third-year level.
-        Seviyeler sonSinifSeviyesi = Seviyeler.OrtaOgretimSonSinif;
-        if (CurrentUser.OkulGrubu == KurumGruplari.YuksekOgretimKurumlari)
+        Seviyeler sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.OrtaOgretimSonSinif
+        if (CurrentUser.OkulGrubu == KurumGruplari.Universite) // was KurumGruplari.YuksekOgretimKurumlari
         {
             OkulDAL okulDAL = new OkulDAL();
             Okul okul = (Okul)okulDAL.convertToEntity(okulDAL.getByID(CurrentUser.OkulID));
@@ -263,7 +263,7 @@ public partial class _KLS_DiplomaKayitOrnegi_mn : ReportMainPage
         var optionParameters = new RaporDiplomaKayitOrnegiOptions
         {                        
             DersYiliID = CurrentUser.DersYiliID,
-            OgrenciArsivTuru = OgrenciArsivTurleri.Okul,
+            OgrenciArsivTuru = OgrenciArsivTurleri.Normal, // was OgrenciArsivTurleri.Okul
             SonSinifSeviyesi = sonSinifSeviyesi,
             Tarih = dtpTarih.SelectedDate.Value.ToShortDateString(),
             OgrenciSeviyeXML = XMLList.getIDListAsXML(grid.SelectedIDs),

@@ -64,7 +64,7 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
         //kontrol bakiliyor.
         System.Data.Common.DbCommand cmd = tmpDAL.DALDatabase.GetSqlStringCommand("SELECT * FROM dbo.GNL_SinifOgretmenleri INNER JOIN dbo.GNL_DersHavuzlari ON dbo.GNL_SinifOgretmenleri.DersHavuzuID = dbo.GNL_DersHavuzlari.DersHavuzuID INNER JOIN dbo.GNL_Dersler ON dbo.GNL_DersHavuzlari.DersID = dbo.GNL_Dersler.DersID WHERE OgretmenID=@OgretmenID AND DersSabitID=@DersSabitID");
         tmpDAL.DALDatabase.AddInParameter(cmd, "@OgretmenID", System.Data.DbType.String, ogretmenID);
-        tmpDAL.DALDatabase.AddInParameter(cmd, "@DersSabitID", System.Data.DbType.Int32, (int)DersSabitleri.Resim);
+        tmpDAL.DALDatabase.AddInParameter(cmd, "@DersSabitID", System.Data.DbType.Int32, (int)DersSabitleri.IlkOgretim_Resim); // was DersSabitleri.Resim
         // When no row is found, both action bars are hidden and no tab content is loaded, so nPH
         // stays empty even though the tab strip still switches.
         if (tmpDAL.DALDatabase.ExecuteDataSet(cmd).Tables[0].Rows.Count == 0)
@@ -88,7 +88,7 @@ public partial class _KLS_GorselSanatlarNotGirisi_dt : MainPage
                     Component_Selectors_SinifDersSelector tmp = (Component_Selectors_SinifDersSelector)LoadControl("~/Component/Selectors/SinifDersSelector.ascx");
                     // A fixed ID lets the selector match its posted selection on the next request.
                     tmp.ID = "sSel";
-                    tmp.DersSabiti = DersSabitleri.GorselSanatlar;
+                    tmp.DersSabiti = DersSabitleri.IlkOgretim_Gorsel_Sanatlar; // was DersSabitleri.GorselSanatlar
                     tmp.MultiSelectEnabled = false;
                     nPH.Controls.Add(tmp);
                     break;

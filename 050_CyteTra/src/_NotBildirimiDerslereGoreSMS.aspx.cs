@@ -81,11 +81,11 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			// Each item's value is the integer of a MesajGonderimTipleri member, so the send step
 			// and getSelectedPhoneItems can cast SelectedValue straight back to the enum.
 			ddlMesajGondermeSecenekleri.Items.Clear();
-			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeli), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeli).ToString()));
-			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.SMSAnne), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.SMSAnne).ToString()));
-			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.SMSBaba), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.SMSBaba).ToString()));
+			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.VeliyeGonder), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.SMSVeli
+			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.AnneyeGonder), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.SMSAnne
+			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.BabayaGonder), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.SMSBaba
 			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeliAnne), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeliAnne).ToString()));
-			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeliBabaAnneAndBaba), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.SMSVeliBabaAnneAndBaba).ToString()));
+			ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), CyteTra.GNL.Business.MesajGonderimTipleri.AileCepTelefonlari), ((int)CyteTra.GNL.Business.MesajGonderimTipleri.AileCepTelefonlari).ToString())); // was MesajGonderimTipleri.SMSVeliBabaAnneAndBaba
 			ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 			// The custom send button is added first, which is why ButtonList[0] below refers to
 			// it.
@@ -696,7 +696,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 		String anneGSM = Server.HtmlDecode(item["AnneGSM"].Text).Trim();
 		String babaGSM = Server.HtmlDecode(item["BabaGSM"].Text).Trim();
 
-		if (gonderimTipi == MesajGonderimTipleri.SMSAnne)
+		if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.SMSAnne
 		{
 			if (anneGSM != String.Empty)
 			{
@@ -705,7 +705,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			}
 			return null;
 		}
-		else if (gonderimTipi == MesajGonderimTipleri.SMSBaba)
+		else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.SMSBaba
 		{
 			if (babaGSM != String.Empty)
 			{
@@ -714,7 +714,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			}
 			return null;
 		}
-		else if (gonderimTipi == MesajGonderimTipleri.SMSVeli)
+		else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.SMSVeli
 		{
 			if (veliGSM != String.Empty)
 			{
@@ -743,7 +743,7 @@ public class _SMS_NotBildirimiDerslereGoreSMS : CyteTra.GNL.UI.Web.MainPage
 			return null;
 
 		}
-		else if (gonderimTipi == MesajGonderimTipleri.SMSVeliBabaAnneAndBaba)
+		else if (gonderimTipi == MesajGonderimTipleri.AileCepTelefonlari) // was MesajGonderimTipleri.SMSVeliBabaAnneAndBaba
 		{
 			if (veliGSM != String.Empty)
 			{

@@ -690,12 +690,12 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
         DataSet ds = new DataSet();
         if (CurrentUser.OkulGrubu== KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
             ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
-        else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
-            ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkokul
+        else if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
+            ds = new SeviyeDAL().find(KurumGruplari.Ilkokul);
         else if (CurrentUser.OkulGrubu == KurumGruplari.ZenrodorOkulu)
             ds = new SeviyeDAL().find(KurumGruplari.ZenrodorOkulu);
-        else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
-            ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+        else if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+            ds = new SeviyeDAL().find(KurumGruplari.Ortaokul);
 
         foreach (DataRow dr in ds.Tables[0].Rows)
         {

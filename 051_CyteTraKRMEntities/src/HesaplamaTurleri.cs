@@ -15,5 +15,8 @@ namespace CyteTra.KRM.Entities
 		FenLisesi = 3,
 		GSLisesi = 4,
 		Sokk = 5,
+		// Members that pages name and no member above means, numbered after the last one (the
+		// code shows no value for them).
+		OrtalamadanNot = 6
 	}
 }

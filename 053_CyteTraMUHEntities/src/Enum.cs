@@ -38,7 +38,11 @@ namespace CyteTra.MUH.Entities
         [Description("MuhSablonAlanTipleri_Dinamik")]
         Dinamik = 1,
         [Description("MuhSablonAlanTipleri_Sabit")]
-        Sabit =2
+        Sabit =2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("MuhSablonAlanTipleri_DISARIDAN")]
+        DISARIDAN = 3
     }  
     public enum MuhSablonTextYonleri
     {
@@ -54,7 +58,11 @@ namespace CyteTra.MUH.Entities
         [Description("MuhSablonSatirTipi_Detail")]
         Detail = 1,
         [Description("MuhSablonSatirTipi_Footer")]
-        Footer = 2
+        Footer = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("MuhSablonSatirTipi_HEADER")]
+        HEADER = 3
     }
     public enum MaliHesapTuru
     {

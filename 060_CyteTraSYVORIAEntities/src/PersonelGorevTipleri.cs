@@ -23,7 +23,11 @@ namespace CyteTra.SYVORIA.Entities
         [Description("PersonelDurumu_GorevTipi_Hizmetli")]
         Hizmetli = 6,
         [Description("PersonelDurumu_GorevTipi_Isci")]
-        Isci = 7
+        Isci = 7,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("PersonelDurumu_GorevTipi_Kadro")]
+        Kadro = 8
     }
 
     #endregion

@@ -19,7 +19,17 @@ namespace CyteTra.OGT.Entities
         [System.ComponentModel.Description("IdareciTurleri_Mudur_Yardimcisi")]
         Mudur_Yardimcisi = 3,
         [System.ComponentModel.Description("IdareciTurleri_Koordinator")]
-        Koordinator = 4
+        Koordinator = 4,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [System.ComponentModel.Description("IdareciTurleri_Idareci")]
+        Idareci = 5,
+        [System.ComponentModel.Description("IdareciTurleri_OKulMuduruVeOkulMuduruYardimcisi")]
+        OKulMuduruVeOkulMuduruYardimcisi = 6,
+        [System.ComponentModel.Description("IdareciTurleri_OgretmenGorevlendirme")]
+        OgretmenGorevlendirme = 7,
+        [System.ComponentModel.Description("IdareciTurleri_MudurVekili")]
+        MudurVekili = 8
     }
 
     public class Idareci : CyteTra.GNL.Entities.Entity

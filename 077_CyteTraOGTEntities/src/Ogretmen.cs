@@ -20,6 +20,10 @@ namespace CyteTra.OGT.Entities
         Normal = 1,
         [System.ComponentModel.Description("OgretmenArsivTurleri_Arsiv")]
         Arsiv = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [System.ComponentModel.Description("OgretmenAlriniaPersonelTurleri_AlriniaPersonel")]
+        AlriniaPersonel = 3
     }
 
     /// <summary>

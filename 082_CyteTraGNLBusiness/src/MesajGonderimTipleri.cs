@@ -30,5 +30,21 @@ namespace CyteTra.GNL.Business
         OgretmeneGonder,
         [Description("VeliyeOzelMesajGonderme_mn_PersoneleGonder")]
         PersoneleGonder,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("VeliyeOzelMesajGonderme_mn_AileCepTelefonlari")]
+        AileCepTelefonlari = 9,
+        [Description("VeliyeOzelMesajGonderme_mn_Rehber")]
+        Rehber = 10,
+        [Description("VeliyeOzelMesajGonderme_mn_Normal")]
+        Normal = 11,
+        [Description("VeliyeOzelMesajGonderme_mn_Otomatik")]
+        Otomatik = 12,
+        [Description("VeliyeOzelMesajGonderme_mn_SifresizGonderim")]
+        SifresizGonderim = 13,
+        [Description("VeliyeOzelMesajGonderme_mn_SifreliGonderim")]
+        SifreliGonderim = 14,
+        [Description("VeliyeOzelMesajGonderme_mn_SMSVeliAnne")]
+        SMSVeliAnne = 15
     }
 }

@@ -102,9 +102,9 @@ namespace MyPageTemplate
                 #region see details of school according to school group
                 switch (CurrentUser.OkulGrubu)
                 {
-                    case KurumGruplari.AnaOkulu: break;
-                    case KurumGruplari.IlkOkul: break;
-                    case KurumGruplari.Lise: break;
+                    case KurumGruplari.OkulOncesi: break; // was KurumGruplari.AnaOkulu
+                    case KurumGruplari.IlkOgretim: break; // was KurumGruplari.IlkOkul
+                    case KurumGruplari.OrtaOgretim: break; // was KurumGruplari.Lise
                     case KurumGruplari.Universite: break;
                 }
 
@@ -152,7 +152,7 @@ namespace MyPageTemplate
         private void fillMudurYardimci()
         {
             var dt = new IdareciDAL().find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur).Tables[0];
-            var dt2 = new IdareciDAL().find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.MudurYardimci).Tables[0];
+            var dt2 = new IdareciDAL().find_By_IdareciTuru(CurrentUser.DersYiliID, IdareciTurleri.Mudur_Yardimcisi).Tables[0]; // was IdareciTurleri.MudurYardimci
             dt.Merge(dt2);
         }
 
@@ -233,7 +233,7 @@ namespace MyPageTemplate
 
                     break;
 
-                case ActionBarButtonType.Prev:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Prev
 
                     if (Request.QueryString["prePage"] != null && IsLocalUrl(Request.QueryString["prePage"]))
                     {
@@ -287,20 +287,20 @@ namespace MyPageTemplate
 
             switch (CurrentUser.OkulGrubu)
             {
-                case KurumGruplari.AnaOkulu:
+                case KurumGruplari.OkulOncesi: // was KurumGruplari.AnaOkulu
                     report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
                     break;
-                case KurumGruplari.OzelOkul:
+                case KurumGruplari.Ozel: // was KurumGruplari.OzelOkul
                     report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
                     break;
-                case KurumGruplari.IlkOkul:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.IlkOkul
                     report = new CyteTra.KLS.Report.RaporOgrenciBelgesi();
                     break;
                 case KurumGruplari.Universite: report = new CyteTra.KRM.Report.RaporOgrenciBelgesi();
                     break;
-                case KurumGruplari.Lise:
+                case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     break;
-                case KurumGruplari.Distance:
+                case KurumGruplari.Açık: // was KurumGruplari.Distance
                     break;
                 case KurumGruplari.Diger:
                     break;

@@ -18,7 +18,7 @@ namespace CyteTra.GNL.Web
                 this.DonemDDL.SelectedValue = ((int)base.CurrentUser.Donem).ToString();
                 this.DavranisRBL.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Dikkat), "1"));
                 this.DavranisRBL.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumlu), "2"));
-                this.DavranisRBL.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Disiplin), "3"));
+                this.DavranisRBL.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DuzensizlikTurleri), DuzensizlikTurleri.Olumsuz), "3")); // was DuzensizlikTurleri.Disiplin
                 this.DavranisRBL.Items.Add(new ListItem("DurumPuan_OgrPuanListe_Tumu", "4"));
                 this.DavranisRBL.SelectedValue = "4";
 

@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web
                         MesajGonderimTipleri m =
                             (MesajGonderimTipleri)(Convert.ToInt32(5));
 
-                        sms1.sendSms(this, CurrentUser.KurumID, okulID, dersYiliID, SMSMesajTipleri.SBOOkuloGirisKodSmsi, numbers, m);
+                        sms1.sendSms(this, CurrentUser.KurumID, okulID, dersYiliID, SMSMesajTipleri.KullaniciBilgisi, numbers, m); // was SMSMesajTipleri.SBOOkuloGirisKodSmsi
                     }
                     catch
                     {

@@ -111,7 +111,7 @@ namespace CyteTra.GNL.Web
         return;
       switch (this.CurrentUser.OkulGrubu)
       {
-        case KurumGruplari.IlkOgretim: // was KurumGruplari.Ortaokul
+        case KurumGruplari.Ortaokul:
           baslangicSeviyesi += 9;
           bitisSeviyesi += 9;
           break;
@@ -509,7 +509,7 @@ namespace CyteTra.GNL.Web
       ddlKesinKayitEdildigiOkul.DataSource = (object) this.dsLiseler;
       ((Control) ddlKesinKayitEdildigiOkul).DataBind();
       ddlKesinKayitEdildigiOkul.Items.Insert(0, new ListItem("", "-1"));
-      if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+      if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
         ddlKesinKayitEdildigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul").ToString();
       else
         ddlKesinKayitEdildigiOkul.SelectedValue = this.CurrentUser.OkulID;
@@ -594,7 +594,7 @@ namespace CyteTra.GNL.Web
           ddlBursKazandigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "BursKazandigiOkul").ToString();
         if (DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul") != DBNull.Value)
         {
-          if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+          if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
             ddlKesinKayitEdildigiOkul.SelectedValue = DataBinder.Eval(gridDataItem.DataItem, "KesinKayitEdildigiOkul").ToString();
           else
             ddlKesinKayitEdildigiOkul.SelectedValue = this.CurrentUser.OkulID;
@@ -791,7 +791,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) ddlKazanmaTuru).Enabled = false;
         ((WebControl) chkIptalMi).Enabled = false;
@@ -820,12 +820,12 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) txtNot).Enabled = false;
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && this.ddlSinavTipi.SelectedIndex == 1) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && this.ddlSinavTipi.SelectedIndex == 1) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         if (((CheckBox) chkIptalMi).Checked || ddlKayitYaptirdiMi.SelectedIndex == 2)
         {
@@ -838,12 +838,12 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = true;
         }
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count == 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) chkOnayYapilacakMi).Enabled = false;
         ((WebControl) txtNot).Enabled = false;
       }
-      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if (this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && (!this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         ((WebControl) txtSBSPuani).Enabled = false;
         ((WebControl) txtOYPPuani).Enabled = false;
@@ -877,7 +877,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was KurumGruplari.Ortaokul, Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
+      else if ((this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && this.dsTemsilci.Tables.Count > 0 && this.dsTemsilci.Tables[0].Rows.Count > 0 && this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (this.ddlSinavTipi.SelectedIndex == 2 || this.ddlSinavTipi.SelectedIndex == 3)) // was Rol.AdayOgrenciOnaylama, Rol.OkulMuduru
       {
         if (((CheckBox) chkIptalMi).Checked)
         {
@@ -885,7 +885,7 @@ namespace CyteTra.GNL.Web
           ((WebControl) txtNot).Enabled = false;
         }
       }
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
       {
         ((WebControl) txtSBSPuani).Enabled = false;
         ((WebControl) txtOYPPuani).Enabled = false;
@@ -1002,9 +1002,9 @@ namespace CyteTra.GNL.Web
         ogrenciIsleriGorevliID = this.CurrentUser.UserID;
       else if ((this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) && dsGrupTemsilci.Tables[0].Rows.Count > 0) // was KurumGruplari.Lise, KurumGruplari.İlkokul, KurumGruplari.Anaokulu
         temsilciID = this.CurrentUser.UserID;
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1) // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && dsGrupTemsilci.Tables[0].Rows.Count == 0 && ogrenciIsleriRolIndex > -1)
         ogrenciIsleriGorevliID = this.CurrentUser.UserID;
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && dsGrupTemsilci.Tables[0].Rows.Count > 0) // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && dsGrupTemsilci.Tables[0].Rows.Count > 0)
         temsilciID = this.CurrentUser.UserID;
       foreach (GridDataItem gridDataItem in this.OgrenciListesiBGrid.Items)
       {
@@ -1086,7 +1086,7 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "FenBursTalebi", ((ListControl) ddlFenBursTalebi).SelectedIndex == 1 ? "True" : "False");
         if (ddlAnadoluBursTalebi.SelectedValue != null && ((ListControl) ddlAnadoluBursTalebi).SelectedIndex != 0)
           xmlParameter.AddAttribute(parentRef, "AnadoluBursTalebi", ((ListControl) ddlAnadoluBursTalebi).SelectedIndex == 1 ? "True" : "False");
-        if (this.CurrentUser.OkulGrubu != KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+        if (this.CurrentUser.OkulGrubu != KurumGruplari.Ortaokul)
           xmlParameter.AddAttribute(parentRef, "OkulTercihID", this.CurrentUser.OkulID);
         else if (ddlOkulTercihi.SelectedValue != null && ddlOkulTercihi.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "OkulTercihID", ddlOkulTercihi.SelectedValue);
@@ -1180,7 +1180,7 @@ namespace CyteTra.GNL.Web
           xmlParameter.AddAttribute(parentRef, "KayitTurID", ddlKayitTuru.SelectedValue);
         if (ddlBursKazandigiOkul.SelectedValue != "-1")
           xmlParameter.AddAttribute(parentRef, "BursKazandigiOkul", ddlBursKazandigiOkul.SelectedValue);
-        if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+        if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
         {
           if (ddlKesinKayitEdildigiOkul.SelectedValue != "-1")
             xmlParameter.AddAttribute(parentRef, "KesinKayitEdildigiOkul", ddlKesinKayitEdildigiOkul.SelectedValue);
@@ -1295,14 +1295,14 @@ namespace CyteTra.GNL.Web
       DataSet dsSeviyeBas;
       if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkokul
         dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.İlkokul
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Ortaokul);
       else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
         dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
       else if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
       else
-        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+        dsSeviyeBas = new SeviyeDAL().find(KurumGruplari.Ortaokul);
       foreach (DataRow row in (InternalDataCollectionBase) dsSeviyeBas.Tables[0].Rows)
         this.SeviyeBDropDownList.Items.Add(new ListItem(row["SeviyeAdi"].ToString(), row["SeviyeID"].ToString()));
       if (this.SeviyeBDropDownListBit.Items.Count > 0)
@@ -1311,14 +1311,14 @@ namespace CyteTra.GNL.Web
       DataSet dsSeviyeBit;
       if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.İlkokul
         dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.İlkokul
-      else if (this.CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+      else if (this.CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Ortaokul);
       else if (this.CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
         dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
       else if (this.CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
       else
-        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ortaokul
+        dsSeviyeBit = new SeviyeDAL().find(KurumGruplari.Ortaokul);
       foreach (DataRow row in (InternalDataCollectionBase) dsSeviyeBit.Tables[0].Rows)
         this.SeviyeBDropDownListBit.Items.Add(new ListItem(row["SeviyeAdi"].ToString(), row["SeviyeID"].ToString()));
       DataSet dsOnayGruplari = new AdayKayitGrupUyeDAL().findByOgretmenTemsilci(this.CurrentUser.UserID, -1, this.CurrentUser.OkulID, (string) null, this.CurrentUser.EgitimYili);

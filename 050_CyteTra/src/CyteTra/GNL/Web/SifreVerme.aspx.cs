@@ -373,7 +373,7 @@ namespace CyteTra.GNL.Web
             List<PhoneItem> list = this.getSelectedPhoneItems();
             SMSManager smsManager = new SMSManager();
             smsManager.sendSms(this, this.CurrentUser.KurumID, this.CurrentUser.OkulID, this.CurrentUser.DersYiliID,
-                SMSMesajTipleri.OgrenciVeli, list, MesajGonderimTipleri.Rehber);
+                SMSMesajTipleri.KullaniciBilgisi, list, MesajGonderimTipleri.Rehber); // was SMSMesajTipleri.OgrenciVeli
         }
         /// <summary>
         /// Non-data items are skipped, and so is any row for which GetPhoneItem returns null.

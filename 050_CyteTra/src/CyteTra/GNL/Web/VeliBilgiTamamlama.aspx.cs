@@ -58,13 +58,13 @@ namespace CyteTra.GNL.Web
             YakinTurleri.Baba,
             YakinTurleri.Nine, // was YakinTurleri.Anneanne
             YakinTurleri.Dede,
-            YakinTurleri.Nine, // was YakinTurleri.Babaanne
-            YakinTurleri.Dede, // was YakinTurleri.Buyukbaba
+            YakinTurleri.Babaanne,
+            YakinTurleri.Buyukbaba,
             YakinTurleri.Teyze,
             YakinTurleri.Hala,
             YakinTurleri.Amca,
             YakinTurleri.Dayi,
-            YakinTurleri.Diger, // was YakinTurleri.Yenge
+            YakinTurleri.Yenge,
             YakinTurleri.Diger
         };
 
@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web
                 case YakinTurleri.Babaanne:
                 case YakinTurleri.Teyze:
                 case YakinTurleri.Hala:
-                case YakinTurleri.Diger: // was YakinTurleri.Yenge
+                case YakinTurleri.Yenge:
                     return Cinsiyetler.Kiz; // was Cinsiyetler.Kadin
                 default:
                     return Cinsiyetler.Erkek;

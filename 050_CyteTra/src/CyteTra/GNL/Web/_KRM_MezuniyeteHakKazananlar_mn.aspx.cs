@@ -166,7 +166,7 @@ namespace CyteTra.GNL.Web
         /// </summary>
         private DataTable getMezunlarTable()
         {
-            Seviyeler altSinifSeviyesi = Seviyeler.Sinif12;
+            Seviyeler altSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.Sinif12
             Seviyeler sonSinifSeviyesi;
 
             // The upper level depends on course length: a 3-year school stops at AraSinif and a
@@ -174,14 +174,14 @@ namespace CyteTra.GNL.Web
             // the reports list the same range.
             if (getOgretimSuresi() < 4)
             {
-                sonSinifSeviyesi = Seviyeler.AraSinif;
+                sonSinifSeviyesi = Seviyeler.Lise_3; // was Seviyeler.AraSinif
             }
             else
             {
-                sonSinifSeviyesi = Seviyeler.Sinif13;
+                sonSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.Sinif13
             }
 
-            OgrenciArsivTurleri OgrenciArsivTuru = OgrenciArsivTurleri.Ogrenci;
+            OgrenciArsivTurleri OgrenciArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Ogrenci
             KRMOgrenciDAL ogrenciDAL = new KRMOgrenciDAL();
             DataTable tmp = ogrenciDAL.find_forMezuniyet(this.CurrentUser.DersYiliID, OgrenciArsivTuru, altSinifSeviyesi, sonSinifSeviyesi, string.Empty).Tables[0];
             return tmp;
@@ -219,9 +219,9 @@ namespace CyteTra.GNL.Web
                 // so Save must be first in actionBar, and Rpt_Onay and Preview must be first and
                 // second in actionBarReport.
                 actionBar.add(ActionBarButtonType.Save, "KRMMezuniyeteHakKazananlar_mn_Aktar");
-                actionBar.add(ActionBarButtonType.Close);
-                actionBarReport.add(ActionBarButtonType.UserDefined1, "Rpt_Onay");
-                actionBarReport.add(ActionBarButtonType.Preview);
+                actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
+                actionBarReport.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.UserDefined1
+                actionBarReport.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
                 // Binding null leaves the grid empty and disables the save, report and clear
                 // controls until the user presses Show.
                 setGridDataSource(null);
@@ -293,42 +293,42 @@ namespace CyteTra.GNL.Web
             if (getOgretimSuresi() > 3)
             {
                 // The row number column is bound to a field name but filled in ItemDataBound.
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(6), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi", "", COL_ADISOYADI, COL_ADISOYADI, true, Unit.Percentage(20), HorizontalAlign.Left);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgretimSuresi", "", COL_OGRETIMSURESI, COL_OGRETIMSURESI, true, Unit.Percentage(4), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(5), "{0:0.00}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "OgrenciGelisGidis_VerilisTarihi", "", "VerilisTarihi", "VerilisTarihi", true, Unit.Percentage(7), "{0:d}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(7), "{0:d}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise1", "", COL_LISE1, COL_LISE1, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise2", "", COL_LISE2, COL_LISE2, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise3", "", COL_LISE3, COL_LISE3, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise4", "", COL_LISE4, COL_LISE4, true, Unit.Percentage(5), HorizontalAlign.Center);
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi", "", COL_ADISOYADI, COL_ADISOYADI, true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(6), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgretimSuresi", "", COL_OGRETIMSURESI, COL_OGRETIMSURESI, true, Unit.Percentage(4), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(5), "{0:0.00}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciGelisGidis_VerilisTarihi", "", "VerilisTarihi", "VerilisTarihi", true, Unit.Percentage(7), "{0:d}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(7), "{0:d}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise1", "", COL_LISE1, COL_LISE1, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise2", "", COL_LISE2, COL_LISE2, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise3", "", COL_LISE3, COL_LISE3, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise4", "", COL_LISE4, COL_LISE4, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
             }
             else // 3 Yıllık Okullarda LİSE4 Bulunmamaktadir.
             {
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(12), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi", "", COL_ADISOYADI, COL_ADISOYADI, true, Unit.Percentage(20), HorizontalAlign.Left);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_OgretimSuresi", "", COL_OGRETIMSURESI, COL_OGRETIMSURESI, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(7), "{0:0.00}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "OgrenciGelisGidis_VerilisTarihi", "", "VerilisTarihi", "VerilisTarihi", true, Unit.Percentage(8), "{0:d}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(8), "{0:d}", HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise1", "", COL_LISE1, COL_LISE1, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise2", "", COL_LISE2, COL_LISE2, true, Unit.Percentage(5), HorizontalAlign.Center);
-                ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "KRMMezuniyeteHakKazananlar_mn_Lise3", "", COL_LISE3, COL_LISE3, true, Unit.Percentage(5), HorizontalAlign.Center);
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "", COL_SIRANO, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciNumarasi", "", "Numarasi", "Numarasi", true, Unit.Percentage(12), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgrenciAdiSoyadi", "", COL_ADISOYADI, COL_ADISOYADI, true, Unit.Percentage(20), HorizontalAlign.Left); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_SinifKodu", "", "SinifKodu", "SinifKodu", true, Unit.Percentage(10), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_OgretimSuresi", "", COL_OGRETIMSURESI, COL_OGRETIMSURESI, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNotu", "", "DiplomaNotu", "DiplomaNotu", true, Unit.Percentage(7), "{0:0.00}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgrenciGelisGidis_VerilisTarihi", "", "VerilisTarihi", "VerilisTarihi", true, Unit.Percentage(8), "{0:d}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaTarihi", "", "BelgeTarihi", "BelgeTarihi", true, Unit.Percentage(8), "{0:d}", HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_DiplomaNo", "", "BelgeSayi", "BelgeSayi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise1", "", COL_LISE1, COL_LISE1, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise2", "", COL_LISE2, COL_LISE2, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
+                ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KRMMezuniyeteHakKazananlar_mn_Lise3", "", COL_LISE3, COL_LISE3, true, Unit.Percentage(5), HorizontalAlign.Center); // was bGridColumnType.LabelColumn
             }
             // These headerless columns carry the values the score calculation and the save step
             // read back from the cells: the level count used as the divisor, and the two IDs
             // written into the XML.
-            ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "", "", COL_YURTICISEVIYESAYISI, COL_YURTICISEVIYESAYISI, true, false);
-            ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "", "", COL_YURTDISISEVIYESAYISI, COL_YURTDISISEVIYESAYISI, true, false);
-            ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "", "", "OgrenciID", "OgrenciID", true, false);
-            ogrenciGrid.ColumnList.Add(bGridColumnType.LabelColumn, "", "", "OgrenciOkulBilgiID", "OgrenciOkulBilgiID", true, false);
+            ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", COL_YURTICISEVIYESAYISI, COL_YURTICISEVIYESAYISI, true, false); // was bGridColumnType.LabelColumn
+            ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", COL_YURTDISISEVIYESAYISI, COL_YURTDISISEVIYESAYISI, true, false); // was bGridColumnType.LabelColumn
+            ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciID", "OgrenciID", true, false); // was bGridColumnType.LabelColumn
+            ogrenciGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OgrenciOkulBilgiID", "OgrenciOkulBilgiID", true, false); // was bGridColumnType.LabelColumn
 
             // Row selection is keyed on the student ID column.
             ogrenciGrid.SelectedIDUniqueName = "OgrenciID";
@@ -431,7 +431,7 @@ namespace CyteTra.GNL.Web
                 setGridDataSource(MezunlarTablosu);
             }
 
-            if (e.Button.Type == ActionBarButtonType.Close)
+            if (e.Button.Type == ActionBarButtonType.Back) // was ActionBarButtonType.Close
             {
                 this.RedirectHomePage();
             }
@@ -443,11 +443,11 @@ namespace CyteTra.GNL.Web
         /// </summary>
         protected void actionBarReport_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.UserDefined1)
+            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.UserDefined1
             {
                 OnayShow(this);
             }
-            if (e.Button.Type == ActionBarButtonType.Preview)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Preview
             {
                 this.RaporTipi = ListeTipi.MezuniyeteHakKazanalarListesi;
                 this.Preview(this);
@@ -723,12 +723,12 @@ namespace CyteTra.GNL.Web
                         RaporHarcListesiOptions options = new RaporHarcListesiOptions();
                         options.DersYiliID = this.CurrentUser.DersYiliID;
                         options.EgitimYili = this.CurrentUser.EgitimYili;
-                        options.OgrenciArsivTuru = OgrenciArsivTurleri.Ogrenci;
+                        options.OgrenciArsivTuru = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Ogrenci
 
-                        options.AltSinifSeviyesi = Seviyeler.Sinif12;
+                        options.AltSinifSeviyesi = Seviyeler.Lise_4; // was Seviyeler.Sinif12
                         // Same upper level rule as getMezunlarTable, so the fee lists cover the
                         // same classes as the grid.
-                        options.SonSinifSeviyesi = getOgretimSuresi() < 4 ? Seviyeler.AraSinif : Seviyeler.Sinif13;
+                        options.SonSinifSeviyesi = getOgretimSuresi() < 4 ? Seviyeler.Lise_3 : Seviyeler.Lise_4; // was Seviyeler.Sinif13, Seviyeler.AraSinif
 
                         options.Filter = getFilter();
                         options.LocalizedEgitimYiliText = ResourceManager.getEnumDescription(typeof(EgitimYillari), options.EgitimYili);
@@ -750,9 +750,9 @@ namespace CyteTra.GNL.Web
                         {
                             DersYiliID = this.CurrentUser.DersYiliID,
                             EgitimYili = this.CurrentUser.EgitimYili,
-                            OgrenciArsivTuru = OgrenciArsivTurleri.Ogrenci,
-                            AltSinifSeviyesi = Seviyeler.Sinif12,
-                            SonSinifSeviyesi = getOgretimSuresi() < 4 ? Seviyeler.AraSinif : Seviyeler.Sinif13,
+                            OgrenciArsivTuru = OgrenciArsivTurleri.Normal, // was OgrenciArsivTurleri.Ogrenci
+                            AltSinifSeviyesi = Seviyeler.Lise_4, // was Seviyeler.Sinif12
+                            SonSinifSeviyesi = getOgretimSuresi() < 4 ? Seviyeler.Lise_3 : Seviyeler.Lise_4, // was Seviyeler.Sinif13, Seviyeler.AraSinif
                             Filter = getFilter(),
                             KurumGrubu = this.CurrentUser.OkulGrubu
                         });

@@ -186,7 +186,7 @@ namespace CyteTra.GNL.Web.Component
                 }
 
                 var isOloguOkuluMu = (int)CurrentUser.OkulTuru == (int)Institution.OGT;
-                if (this.CurrentUser.SelectedProgram == Programlar.Kurum && !isOloguOkuluMu)
+                if (this.CurrentUser.SelectedProgram == Programlar.MerkezKurum && !isOloguOkuluMu) // was Programlar.Kurum
                     return;
 
                 if (Session["UserPgm"] == null)
@@ -353,7 +353,7 @@ namespace CyteTra.GNL.Web.Component
 
             //Yardýmcý Kullanýcýlar ve Öðrencilerde1
             var isOloguOkulu = (int)CurrentUser.OkulTuru == (int)Institution.OGT;
-            var burslularKullaniciAraci = CurrentUser.SelectedProgram == Programlar.Kurum;
+            var burslularKullaniciAraci = CurrentUser.SelectedProgram == Programlar.MerkezKurum; // was Programlar.Kurum
             if (isOloguOkulu || burslularKullaniciAraci)
             {
                 if (cmRoller.Items.FindItemByValue(((int)Rol.Yardimci).ToString()) == null)

@@ -67,14 +67,14 @@ namespace CyteTra.GNL.Web.Component
         }
 
         /// <summary>
-        /// Secilmedi (also the default when unset) means no filter by relative type; any other
+        /// 0 (also the default when unset) means no filter by relative type; any other
         /// value limits the list to that type.
         /// </summary>
         public YakinTurleri YakinTur
         {
             get
             {
-                return (ViewState["YakinTur"] != null) ? (YakinTurleri)ViewState["YakinTur"] : YakinTurleri.Secilmedi;
+                return (ViewState["YakinTur"] != null) ? (YakinTurleri)ViewState["YakinTur"] : (YakinTurleri)0; // was YakinTurleri.Secilmedi
             }
             set
             {
@@ -162,7 +162,7 @@ namespace CyteTra.GNL.Web.Component
             {
                 ds = new OgrenciYakiniDAL().find_OnlyVeli(EntityID);
             }
-            else if (YakinTur == YakinTurleri.Secilmedi)
+            else if (YakinTur == (YakinTurleri)0) // was YakinTurleri.Secilmedi
             {
                 ds = new OgrenciYakiniDAL().find(EntityID);
             }
@@ -474,7 +474,7 @@ namespace CyteTra.GNL.Web.Component
             {
                 AllowEdit = false;
             }
-            else if (CurrentUser.IsInRole(Rol.Muhafız.ToString())
+            else if (CurrentUser.IsInRole(Rol.Guvenlik_Gorevlisi.ToString()) // was Rol.Muhafız
                 || CurrentUser.IsInRole(Rol.MutfakPersoneli.ToString())
                 || CurrentUser.IsInRole(Rol.Secbe_Arsiv.ToString())
                 || CurrentUser.IsInRole(Rol.Secbe_Ogr_Ogretmen.ToString())

@@ -281,11 +281,11 @@ namespace CyteTra.GNL.Web.Services
             switch (r)
             {
                 case Rol.İŞLETMECİ:
-                case Rol.SİSTEM_ADMIN:
+                case Rol.Sistem_ADMIN: // was Rol.SİSTEM_ADMIN
                     return 0;
                 case Rol.SATIS_MUTEMET:
                     return 1;
-                case Rol.MUHASEBE_MEMURU:
+                case Rol.Muhasebe_Gorevlisi: // was Rol.MUHASEBE_MEMURU
                     return 2;
                 case Rol.BOLGE_MUDURU:
                 case Rol.MT_FINANS_MUHASEBE_KOORDINATORU:
@@ -310,7 +310,7 @@ namespace CyteTra.GNL.Web.Services
                     return 18;
                 case Rol.FOTOGRAF:
                     return 19;
-                case Rol.VELI:
+                case Rol.Yakin: // was Rol.VELI
                     return 50;
                 case Rol.SINIF_YONETICISI:
                     return 80;

@@ -23,7 +23,7 @@ namespace CyteTra.GNL.Web.Services
     {
         private bool sessionControl(string sessionID)
         {
-            FaultCode faultCode = FaultCode.NotFoundRecord;
+            FaultCode faultCode = FaultCode.Yok; // was FaultCode.NotFoundRecord
             DataRow row = eOkulBLL.SessionGet(sessionID);
             if (row != null)
             {
@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web.Services
             }
             switch (faultCode)
             {
-                case FaultCode.Success:
+                case FaultCode.Var: // was FaultCode.Success
                     return (true);
                 default:
                     throw new Exception("@99@");
@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web.Services
             return st.Substring(0, 30);
         }
 
-        EOkulBLL eOkulBLL = new EOkulBLL(BaglantiSekli.CyteTraDB);
+        EOkulBLL eOkulBLL = new EOkulBLL(BaglantiSekli.Direct); // was BaglantiSekli.CyteTraDB
 
         [WebMethod]
         public string Ping()

@@ -396,7 +396,7 @@ namespace CyteTra.GNL.Web._DRS {
                     item3.Enabled = true;
                     break;
                 case OgrenciArsivTurleri.ElenenKayitsiz:
-                case OgrenciArsivTurleri.Pasif:
+                case OgrenciArsivTurleri.AyrilmaArsivi: // was OgrenciArsivTurleri.Pasif
                     item1.Enabled = true;
                     item1.Selected = true;
                     item2.Enabled = false;
@@ -407,7 +407,7 @@ namespace CyteTra.GNL.Web._DRS {
             CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Yoneticisi); // was Rol.MuhasebeMuduruYardimcisi
 
             if (TasdiknameSilRow.Visible == true) {
-                if (CurrentUser.ArsivTuru == OgrenciArsivTurleri.Pasif) {
+                if (CurrentUser.ArsivTuru == OgrenciArsivTurleri.AyrilmaArsivi) { // was OgrenciArsivTurleri.Pasif
                     chkLabel.Enabled = true;
                     chkTasdiknameSil.Enabled = true;
                 }

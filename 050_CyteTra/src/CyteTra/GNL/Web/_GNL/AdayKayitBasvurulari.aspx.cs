@@ -292,13 +292,13 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch ((YakinTurleri)int.Parse(YakinligiBDropDownList.SelectedValue))
             {
-                case YakinTurleri.Abi:
+                case YakinTurleri.Agabey: // was YakinTurleri.Abi
                     VeliCinsiyetBDropDownList.SelectedIndex = 1;
                     break;
                 case YakinTurleri.Amca:
                     VeliCinsiyetBDropDownList.SelectedIndex = 0;
                     break;
-                case YakinTurleri.Ablası:
+                case YakinTurleri.Abla: // was YakinTurleri.Ablası
                     VeliCinsiyetBDropDownList.SelectedIndex = 1;
                     break;
                 case YakinTurleri.Anne:

@@ -248,9 +248,9 @@ namespace CyteTra.GNL.Web._GNL
             // member's resource description. save reads items 1 to 3 by position, so reordering
             // these lines changes the stored sharing level.
             paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.PaylasimSadeceGrupSecilmezse), ((int)DersIcerikleriPaylasimSecenekleri.PaylasimSadeceGrupSecilmezse).ToString()));
-            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.PaylasimSinifaGoreSecilirse), ((int)DersIcerikleriPaylasimSecenekleri.PaylasimSinifaGoreSecilirse).ToString()));
-            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.PaylasimOkuladaGoreSecilirse), ((int)DersIcerikleriPaylasimSecenekleri.PaylasimOkuladaGoreSecilirse).ToString()));
-            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.PaylasimTumKurumlar), ((int)DersIcerikleriPaylasimSecenekleri.PaylasimTumKurumlar).ToString()));
+            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.SinifIcindePaylasilsin), ((int)DersIcerikleriPaylasimSecenekleri.SinifIcindePaylasilsin).ToString())); // was DersIcerikleriPaylasimSecenekleri.PaylasimSinifaGoreSecilirse
+            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.OkulIcerisindePaylasilsin), ((int)DersIcerikleriPaylasimSecenekleri.OkulIcerisindePaylasilsin).ToString())); // was DersIcerikleriPaylasimSecenekleri.PaylasimOkuladaGoreSecilirse
+            paylasimSecekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(DersIcerikleriPaylasimSecenekleri), DersIcerikleriPaylasimSecenekleri.TumuIlePaylasilsin), ((int)DersIcerikleriPaylasimSecenekleri.TumuIlePaylasilsin).ToString())); // was DersIcerikleriPaylasimSecenekleri.PaylasimTumKurumlar
             // Item 0 starts selected. It is never read when the level is computed, so on its own
             // it stores level 0.
             paylasimSecekleri.Items[0].Selected = true;

@@ -260,7 +260,7 @@ namespace CyteTra.GNL.Web._GNL
 
                         continue;
                     }
-                    else if (cmbDevamsizlikDurumu.SelectedValue == ((int)DevamsizlikKodlari.Rapor).ToString())
+                    else if (cmbDevamsizlikDurumu.SelectedValue == ((int)DevamsizlikKodlari.Rapor_Tam).ToString()) // was DevamsizlikKodlari.Rapor
                     {
                         // For the Rapor status, the typed day count becomes the number of
                         // consecutive days to write, starting at the selected date.
@@ -430,15 +430,15 @@ namespace CyteTra.GNL.Web._GNL
                     // gives Gorevli.
                     if (new OgrenciDevamsizlikDAL().getOgrenciDevamsizlik(pair.Key.ToString(), CurrentUser.DersYiliID, Calendar.SelectedDate.Value).Tables[0].Rows.Count == ds.Tables[0].Rows.Count)
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Yok;
+                        devamsizlikkod = DevamsizlikKodlari.Devamsiz_Tam; // was DevamsizlikKodlari.Yok
                     }
-                    else if (pair.Value.Count == 1 && pair.Value[0] == DevamsizlikKodlari.Var)
+                    else if (pair.Value.Count == 1 && pair.Value[0] == DevamsizlikKodlari.Bos) // was DevamsizlikKodlari.Var
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Var;
+                        devamsizlikkod = DevamsizlikKodlari.Bos; // was DevamsizlikKodlari.Var
                     }
                     else
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Gorevli;
+                        devamsizlikkod = DevamsizlikKodlari.Faaliyet_Tam; // was DevamsizlikKodlari.Gorevli
                     }
 
                     // Add throws on a duplicate key, but each student appears once here because
@@ -639,15 +639,15 @@ namespace CyteTra.GNL.Web._GNL
                     // compared with the number of lessons of the class whose attendance was taken.
                     if (pair.Value.Count == ds.Tables[0].Rows.Count)
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Yok;
+                        devamsizlikkod = DevamsizlikKodlari.Devamsiz_Tam; // was DevamsizlikKodlari.Yok
                     }
-                    else if (pair.Value.Count == 1 && pair.Value[0] == DevamsizlikKodlari.Var)
+                    else if (pair.Value.Count == 1 && pair.Value[0] == DevamsizlikKodlari.Bos) // was DevamsizlikKodlari.Var
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Var;
+                        devamsizlikkod = DevamsizlikKodlari.Bos; // was DevamsizlikKodlari.Var
                     }
                     else
                     {
-                        devamsizlikkod = DevamsizlikKodlari.Gorevli;
+                        devamsizlikkod = DevamsizlikKodlari.Faaliyet_Tam; // was DevamsizlikKodlari.Gorevli
                     }
 
                     OgrenciDevamsizlik.Add(pair.Key, devamsizlikkod);

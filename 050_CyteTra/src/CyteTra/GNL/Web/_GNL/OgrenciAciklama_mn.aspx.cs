@@ -92,15 +92,15 @@ namespace CyteTra.GNL.Web._GNL
                     OgrenciID = ogrenciProfil.OgrenciID;
                 }
 
-                if (CurrentUser.IsInRole(Rol.KLSMuduru.ToString()) || CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) || CurrentUser.IsInRole(Rol.OBSYonetici.ToString()) || CurrentUser.IsInRole(Rol.PDRMuduru.ToString()) ||
-                    CurrentUser.IsInRole(Rol.OgrenciTakipYonetici.ToString()) || CurrentUser.IsInRole(Rol.Okuladmin.ToString()) || CurrentUser.IsInRole(Rol.Sistemadmin.ToString()))
+                if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || CurrentUser.IsInRole(Rol.OBSYonetici.ToString()) || CurrentUser.IsInRole(Rol.PDR_Kordinatoru.ToString()) || // was Rol.PDRMuduru, Rol.KLSMuduru, Rol.MudurYardimcisi
+                    CurrentUser.IsInRole(Rol.OgrenciTakipYonetici.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Okuladmin, Rol.Sistemadmin
                 {
-                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.cancel);
+                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
                 }
                 else
                 {
-                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.save);
-                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.cancel);
+                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.Save); // was ActionBarButtonType.save
+                    BActionBar1.ButtonList.Add(UI.Web.ActionBarButtonType.Cancel); // was ActionBarButtonType.cancel
                 }
 
                 loadAciklama();
@@ -113,11 +113,11 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case UI.Web.ActionBarButtonType.save:
+                case UI.Web.ActionBarButtonType.Save: // was ActionBarButtonType.save
                     saveAciklama();
                     break;
 
-                case UI.Web.ActionBarButtonType.cancel:
+                case UI.Web.ActionBarButtonType.Cancel: // was ActionBarButtonType.cancel
                     Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx");
                     break;
                 default:

@@ -315,7 +315,7 @@ namespace CyteTra.GNL.Web._GNL
             RaporOgrenciAlanTercihiDilekcesiListesiOptions options = new RaporOgrenciAlanTercihiDilekcesiListesiOptions();
             options.EgitimYili = CurrentUser.EgitimYili;
             options.DilekceTarihi = DateTime.Now;
-            options.RaporTuru = Dilekce ? RaporOgrenciAlanTercihiRaporTurleri.Dilekce : RaporOgrenciAlanTercihiRaporTurleri.OgrenciListesi;
+            options.RaporTuru = Dilekce ? RaporOgrenciAlanTercihiRaporTurleri.Dilekce : RaporOgrenciAlanTercihiRaporTurleri.Liste; // was RaporOgrenciAlanTercihiRaporTurleri.OgrenciListesi
             RaporOgrenciAlanTercihiDilekcesiListesi rapor = new RaporOgrenciAlanTercihiDilekcesiListesi(CurrentUser.DersYiliID, options);
 
             // Only students selected in ogrenciGrid are added, one OgrenciSeviyeID each. With none

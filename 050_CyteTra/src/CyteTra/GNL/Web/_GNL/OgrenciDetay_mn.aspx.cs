@@ -59,23 +59,23 @@ namespace CyteTra.GNL.Web._GNL
 
                 if (CurrentUser.IsInRole(Rol._GenlMd.ToString()) ||
                     CurrentUser.IsInRole(Rol._AdMd.ToString()) ||
-                    CurrentUser.IsInRole(Rol._RehberlikMd.ToString()) ||
-                    CurrentUser.IsInRole(Rol._Öğretmen.ToString()) ||
-                    CurrentUser.IsInRole(Rol._Müdür.ToString()) ||
+                    CurrentUser.IsInRole(Rol.PDR_Kordinatoru.ToString()) || // was Rol._RehberlikMd
+                    CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || // was Rol._Öğretmen
+                    CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol._Müdür
                     CurrentUser.IsInRole(Rol._MYO.ToString()) ||
                     CurrentUser.IsInRole(Rol._AU.ToString())
                     )
                 {
-                    BActionBar.add(ActionBarButtonType.CLOSE);
+                    BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CLOSE
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = this.getCheckFormMessageScript();
                 }
                 else
                 {
-                    BActionBar.add(ActionBarButtonType.INSERT);
+                    BActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.INSERT
                     BActionBar.ButtonList[0].CausesValidation = false;
-                    BActionBar.add(ActionBarButtonType.SAVE);
-                    BActionBar.add(ActionBarButtonType.CLOSE);
+                    BActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.SAVE
+                    BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CLOSE
                     BActionBar.ButtonList[2].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = this.getCheckFormMessageScript();
                     BActionBar.ButtonList[2].ClientOnClick = this.getCheckFormMessageScript();
@@ -100,27 +100,27 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.INSERT:
+                case ActionBarButtonType.New: // was ActionBarButtonType.INSERT
                     Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx");
                     break;
 
-                case ActionBarButtonType.SAVE:
+                case ActionBarButtonType.Save: // was ActionBarButtonType.SAVE
                     try
                     {
                         Entity entity = ogrenciDetay.save();
                         this.CheckForm = false;
                         if (entity == null)
-                            base.SystemError(SystemErrorMessage.SAVE, new Exception());
+                            base.SystemError(SystemErrorMessage.saveError, new Exception()); // was SystemErrorMessage.SAVE
                         else
                             BLabelKaydedildi.Visible = true;
                     }
                     catch (Exception exp)
                     {
                         BLabelKaydedildi.Visible = false;
-                        base.SystemError(SystemErrorMessage.SAVE, exp);
+                        base.SystemError(SystemErrorMessage.saveError, exp); // was SystemErrorMessage.SAVE
                     }
                     break;
-                case ActionBarButtonType.CLOSE:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.CLOSE
                     base.RedirectHomePage();
                     break;
                 default:

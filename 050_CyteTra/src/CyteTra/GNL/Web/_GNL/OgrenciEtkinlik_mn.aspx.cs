@@ -78,9 +78,9 @@ namespace CyteTra.GNL.Web._GNL
 
                 // Index 0 is return and index 1 is save, following the order of add; neither
                 // button validates the form.
-                BActionBar.add(ActionBarButtonType.@return);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.@return
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.save);
+                BActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -95,9 +95,9 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
+                case ActionBarButtonType.Back: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break; // was ActionBarButtonType.@return
                 // Save only calls RedirectHomePage; nothing is stored in this handler.
-                case ActionBarButtonType.save: RedirectHomePage(); break;
+                case ActionBarButtonType.Save: RedirectHomePage(); break; // was ActionBarButtonType.save
             }
         }
 

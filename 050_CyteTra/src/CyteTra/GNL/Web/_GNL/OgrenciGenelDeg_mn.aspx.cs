@@ -89,9 +89,9 @@ namespace CyteTra.GNL.Web._GNL
                 // Buttons are indexed in the order they are added, so index 0 is return and index
                 // 1 is close; turning off validation lets both act even when the form has invalid
                 // input.
-                BActionBar.add(ActionBarButtonType.@return);
+                BActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.@return
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.close);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -108,10 +108,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
+                case ActionBarButtonType.Cancel: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break; // was ActionBarButtonType.@return
                 // Without a prePage value, or with one that IsLocalUrl rejects, close has no
                 // effect.
-                case ActionBarButtonType.close: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break;
+                case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.close
             }
         }
 

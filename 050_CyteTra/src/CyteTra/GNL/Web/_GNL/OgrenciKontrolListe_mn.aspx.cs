@@ -87,9 +87,9 @@ namespace CyteTra.GNL.Web._GNL
 
                 // The button positions come from the order of add (0 return, 1 close);
                 // CausesValidation is false so leaving the page ignores the form's validators.
-                BActionBar.add(ActionBarButtonType.@return);
+                BActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.@return
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.close);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -106,10 +106,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
+                case ActionBarButtonType.Cancel: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break; // was ActionBarButtonType.@return
                 // Close redirects only when prePage is a local address by IsLocalUrl; otherwise
                 // nothing happens.
-                case ActionBarButtonType.close: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break;
+                case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.close
             }
         }
 

@@ -88,9 +88,9 @@ namespace CyteTra.GNL.Web._GNL
 
                 // Index 0 is return and index 1 is close, matching the order of add; validation is
                 // turned off so neither button is blocked by form validators.
-                BActionBar.add(ActionBarButtonType.@return);
+                BActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.@return
                 BActionBar.ButtonList[0].CausesValidation = false;
-                BActionBar.add(ActionBarButtonType.close);
+                BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
 
                 EnableCheckForm = true;
@@ -107,10 +107,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
+                case ActionBarButtonType.Cancel: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break; // was ActionBarButtonType.@return
                 // The prePage redirect happens only when IsLocalUrl returns true; a rejected or
                 // absent value leaves the user on this page.
-                case ActionBarButtonType.close: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break;
+                case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.close
             }
         }
 

@@ -71,7 +71,7 @@ namespace CyteTra.GNL.Web._GNL
                 
                 // The indexes match the order of add (0 return, 1 close); neither button triggers
                 // validation.
-                BActionBar.add(ActionBarButtonType.@return);
+                BActionBar.add(ActionBarButtonType.Cancel); // was ActionBarButtonType.@return
                 BActionBar.ButtonList[0].CausesValidation = false;
                 BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Back // was ActionBarButtonType.close
                 BActionBar.ButtonList[1].CausesValidation = false;
@@ -90,7 +90,7 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.@return: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break;
+                case ActionBarButtonType.Cancel: Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx"); break; // was ActionBarButtonType.@return
                 // An empty or non-local prePage makes close do nothing.
                 case ActionBarButtonType.Back: if (IsLocalUrl(Request.QueryString["prePage"])) Response.Redirect(Request.QueryString["prePage"]); break; // was ActionBarButtonType.Back // was ActionBarButtonType.close
             }

@@ -52,7 +52,7 @@ namespace CyteTra.GNL.Web._GNL
                 testGoster();
             }
 
-            CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.AjaxConfirm);
+            CyteTra.GNL.UI.Web.bStaticWindow.closeRadWindow(this.Page, CyteTra.GNL.UI.Web.WindowCloseType.CloseAndPostBack); // was WindowCloseType.AjaxConfirm
             raporTuruHdn.Value = string.Empty;
             gorusmeIDHdn.Value = string.Empty;
             testIDHdn.Value = string.Empty;

@@ -59,17 +59,17 @@ namespace CyteTra.GNL.Web._GNL
                 ogrenciYakini.OgrenciSeviyeID = OgrenciSeviyeID;
                 ogrenciYakini.load();
 
-                if (CurrentUser.IsInRole(Rol._Müdür.ToString()) ||
+                if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || // was Rol._Müdür
                     CurrentUser.IsInRole(Rol._GenlMd.ToString()) ||
                     CurrentUser.IsInRole(Rol._AdMd.ToString()) ||
-                    CurrentUser.IsInRole(Rol._RehberlikMd.ToString()) ||
-                    CurrentUser.IsInRole(Rol._Öğretmen.ToString()) ||
+                    CurrentUser.IsInRole(Rol.PDR_Kordinatoru.ToString()) || // was Rol._RehberlikMd
+                    CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || // was Rol._Öğretmen
                     CurrentUser.IsInRole(Rol._MYO.ToString()) ||
                     CurrentUser.IsInRole(Rol._AU.ToString()) ||
                     Session["UserRol"] != null
                     )
                 {
-                    BActionBar.add(ActionBarButtonType.CLOSE);
+                    BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CLOSE
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = this.getCheckFormMessageScript();
                     ogrenciYakini.AllowEdit = false;
@@ -78,9 +78,9 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     ogrenciYakini.AllowEdit = true;
 
-                    BActionBar.add(ActionBarButtonType.INSERT);
+                    BActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.INSERT
                     BActionBar.ButtonList[0].CausesValidation = false;
-                    BActionBar.add(ActionBarButtonType.CLOSE);
+                    BActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.CLOSE
                     BActionBar.ButtonList[1].CausesValidation = false;
                     BActionBar.ButtonList[0].ClientOnClick = this.getCheckFormMessageScript();
                     BActionBar.ButtonList[1].ClientOnClick = this.getCheckFormMessageScript();
@@ -104,10 +104,10 @@ namespace CyteTra.GNL.Web._GNL
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.INSERT:
+                case ActionBarButtonType.New: // was ActionBarButtonType.INSERT
                     Response.Redirect("~/_GNL/OgrenciKayit_mn.aspx");
                     break;
-                case ActionBarButtonType.CLOSE:
+                case ActionBarButtonType.Back: // was ActionBarButtonType.CLOSE
                     base.RedirectHomePage();
                     break;
                 default:

@@ -142,7 +142,7 @@ namespace CyteTra.GNL.Web._GNL
             if (ddlKurumlar.SelectedValue != "0")
             {
                 if (this.CurrentUser.SelectedProgram == Programlar.Ozel_Sinif ||
-                    this.CurrentUser.Kullanici.IsInRole(Rol.YKS) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetim))
+                    this.CurrentUser.Kullanici.IsInRole(Rol.YKS) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Okul_Yonetim
                 {
 
                     okullar = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);

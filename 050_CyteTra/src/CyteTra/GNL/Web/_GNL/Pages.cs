@@ -7,6 +7,9 @@ namespace CyteTra.GNL.Web._GNL
 {
     public enum Pages
     {
-        NONE = 0
+        NONE = 0,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        BILGI = 1
     }
 }

@@ -67,7 +67,7 @@ namespace CyteTra.GNL.Web._GNL
             ddlKurumlar.DataTextField = "KurumAdi";
 
             DataSet ds = new DataSet();
-            if (CurrentUser.SelectedProgram == Programlar.OkulKurum || CurrentUser.Kullanici.IsInRole(Rol.Ilce) || CurrentUser.Kullanici.IsInRole(Rol.Bakanlik))
+            if (CurrentUser.SelectedProgram == Programlar.OkulKurum || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.Ilce, Rol.Bakanlik
             {
                 ds = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
                 // With more than one linked institution, an "all" entry valued "0" goes first and
@@ -102,7 +102,7 @@ namespace CyteTra.GNL.Web._GNL
             // The "0" choice loads the schools of every institution linked to the user's own.
             if (ddlKurumlar.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.OkulKurum || CurrentUser.Kullanici.IsInRole(Rol.Bakanlik) || CurrentUser.Kullanici.IsInRole(Rol.Ilce))
+                if (CurrentUser.SelectedProgram == Programlar.OkulKurum || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.Bakanlik, Rol.Ilce
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 else
                     ds = new KullaniciDAL().FindOkulByKullaniciMesajKime(CurrentUser.UserID, ddlKurumlar.SelectedValue);

@@ -103,8 +103,8 @@ namespace CyteTra.GNL.Web._GNL
             // Only system administrators and the listed role see every institution bound to
             // theirs; all other users get just their own institution.
             if ((CurrentUser.SelectedProgram == Programlar.Sistem_Yoneticisi)
-            || CurrentUser.Kullanici.IsInRole(Rol.ilce)
-            || CurrentUser.Kullanici.IsInRole(Rol.ilce)
+            || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) // was Rol.ilce
+            || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) // was Rol.ilce
             )
             {
                 dsKurum = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
@@ -151,7 +151,7 @@ namespace CyteTra.GNL.Web._GNL
             if (ddlKurumListe.SelectedValue != "0" || ddlKurumListe.SelectedValue != "0")
             {
                 if ((CurrentUser.SelectedProgram == Programlar.Sistem_Yoneticisi)
-                || CurrentUser.Kullanici.IsInRole(Rol.ilce)
+                || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi) // was Rol.ilce
                 || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) // was Rol.ogretmen
                 )
                 {
@@ -176,7 +176,7 @@ namespace CyteTra.GNL.Web._GNL
             }
             // Parent roles never get an "all" school entry, and other users get it only when there
             // is more than one school; its empty value is what fillSinif tests for.
-            if (!CurrentUser.Kullanici.IsInRole(Rol.sp_veli)
+            if (!CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.sp_veli
                 && !CurrentUser.Kullanici.IsInRole(Rol.Yakin) // was Rol.veli
                 && dsOkul.Tables[0].Rows.Count > 1
                 )

@@ -17,11 +17,11 @@ namespace CyteTra.GNL.Web._GNL
             {
                 switch (CurrentUser.SelectedProgram)
                 {
-                    case Programlar.Karma: karmaYonetmelikleri();
+                    case Programlar.Program_Lise: karmaYonetmelikleri(); // was Programlar.Karma
                         break;
                     case Programlar.Klasik: klasikYonetmelikleri();
                         break;
-                    case Programlar.Ilkogretim: klasikYonetmelikleri();
+                    case Programlar.Program_Ilkokul: klasikYonetmelikleri(); // was Programlar.Ilkogretim
                         break;
                     default:
                         break;

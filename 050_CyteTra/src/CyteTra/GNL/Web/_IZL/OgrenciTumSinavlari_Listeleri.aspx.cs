@@ -130,7 +130,7 @@ namespace CyteTra.GNL.Web._IZL
         protected void OgrenciTumSinavlarSonucBelgesi(string OgrenciSeviyeID)
         {
             string Program = "";
-            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
             {
                 Program = "1";
             }

@@ -149,10 +149,10 @@ namespace CyteTra.GNL.Web._MUH
         {
             cbAlanTuru.Items.Add(new RadComboBoxItem("", ""));
             cbAlanTuru.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonSatirTipi), MuhSablonSatirTipi.HEADER), "1"));
-            cbAlanTuru.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonSatirTipi), MuhSablonSatirTipi.FOOTER), "2"));
+            cbAlanTuru.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonSatirTipi), MuhSablonSatirTipi.Footer), "2")); // was MuhSablonSatirTipi.FOOTER
             cbAlanTuru.SelectedValue = "";
             cbAlanTipi.Items.Add(new RadComboBoxItem("", ""));
-            cbAlanTipi.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonAlanTipleri), MuhSablonAlanTipleri.SABIT), "1"));
+            cbAlanTipi.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonAlanTipleri), MuhSablonAlanTipleri.Sabit), "1")); // was MuhSablonAlanTipleri.SABIT
             cbAlanTipi.Items.Add(new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(MuhSablonAlanTipleri), MuhSablonAlanTipleri.DISARIDAN), "2"));
             cbAlanTipi.SelectedValue = "";
             cbTextYonu.Items.Add(new RadComboBoxItem("", ""));

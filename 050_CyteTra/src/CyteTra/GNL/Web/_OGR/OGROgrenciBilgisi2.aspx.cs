@@ -2138,9 +2138,9 @@ namespace CyteTra.GNL.Web._OGR
             // chkGonderen chooses the sending call: by school alone, or by institution and school;
             // both use the Bilgi message type.
             if (chkGonderen.Checked)
-                manager.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Bilgi, phones);
+                manager.sendSmsKisiyeByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones); // was SMSMesajTipleri.Bilgi
             else
-                manager.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Bilgi, phones);
+                manager.sendSmsKisiye(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones); // was SMSMesajTipleri.Bilgi
             
 
           

@@ -81,9 +81,9 @@ namespace CyteTra.GNL.Web._POS
         {
             if (!Page.IsPostBack)
             {
-                action.add(ActionBarButtonType.Search, "Rhb_Goster");
+                action.add(ActionBarButtonType.Custom1, "Rhb_Goster"); // was ActionBarButtonType.Search
                 action.add(ActionBarButtonType.Print);
-                action.add(ActionBarButtonType.Custom, "Excele Aktar");
+                action.add(ActionBarButtonType.Custom2, "Excele Aktar"); // was ActionBarButtonType.Custom
                 action.add(ActionBarButtonType.Back);
 
                 TarihBaslangicDTP.SelectedDate = System.DateTime.Now;
@@ -93,7 +93,7 @@ namespace CyteTra.GNL.Web._POS
 
                 fillKurum();
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.FinansAdmin))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Muhasebe_Yoneticisi)) // was Rol.FinansAdmin
                 {
                     SatislarGRD.MasterTableView.Columns[11].Visible = true;
                     SatislarGRD.MasterTableView.Columns[12].Visible = true;
@@ -226,13 +226,13 @@ namespace CyteTra.GNL.Web._POS
                 case ActionBarButtonType.Back:
                     RedirectHomePage();
                     break;
-                case ActionBarButtonType.Search:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Search
                     Find();
                     break;
                 case ActionBarButtonType.Print:
                     printReport();
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Custom
                     printExcel();
                     break;
                 default:
@@ -402,8 +402,8 @@ namespace CyteTra.GNL.Web._POS
             DataSet dsKurum = new DataSet();
 
             if (CurrentUser.SelectedProgram == Programlar.ALRINIA
-                || CurrentUser.Kullanici.IsInRole(Rol.KurumAdmin)
-                || CurrentUser.Kullanici.IsInRole(Rol.KurumAdmin))
+                || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) // was Rol.KurumAdmin
+                || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.KurumAdmin
             {
                 dsKurum = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
 
@@ -439,7 +439,7 @@ namespace CyteTra.GNL.Web._POS
 
             if (ddlKurumlar.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.ALRINIA || CurrentUser.Kullanici.IsInRole(Rol.KurumAdmin) || CurrentUser.Kullanici.IsInRole(Rol.OkulAdmin))
+                if (CurrentUser.SelectedProgram == Programlar.ALRINIA || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.KurumAdmin, Rol.OkulAdmin
                 {
                     ds = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 }

@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web._RHB
                 {
                     return Session["sesSelectedGorusmeZamanCizelgesiForm"] as Gorusme;
                 }
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     Session["sesSelectedGorusmeZamanCizelgesiForm"] = GorusmeDal.Get_ByDateDersYiliOgretmen(SelectedTarih, CurrentUser.DersYiliID, ddlRehberlikOgretmenleri.SelectedValue, null, CurrentUser.OkulID);
                 }
@@ -268,7 +268,7 @@ namespace CyteTra.GNL.Web._RHB
             if (!IsPostBack)
             {
                 fillDropDownLists();
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     SelectedGorusme = GorusmeDal.Get_ByDateDersYiliOgretmen(SelectedTarih, CurrentUser.DersYiliID, ddlRehberlikOgretmenleri.SelectedValue, null, CurrentUser.OkulID);
                 }
@@ -278,14 +278,14 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 fillForm();
                 //Rehberlik Rolünde olan kullanıcı üzerinde site butonları
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     actionBar.add(ActionBarButtonType.New);
                     actionBar.add(ActionBarButtonType.Save);
                     actionBar.add(ActionBarButtonType.Delete);
-                    actionBar.add(ActionBarButtonType.Custom, ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_RaporAl"));
-                    actionBar.add(ActionBarButtonType.Preview);
-                    actionBar.add(ActionBarButtonType.Close);
+                    actionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_RaporAl")); // was ActionBarButtonType.Custom
+                    actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+                    actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
                     actionBar.ButtonList[2].ConfirmationMessage = ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_MesajSilinsinMi");
                     actionBar.ButtonList[5].ClientOnClick = "window.location.replace('GorusmeZamanCizelgesi_mn.aspx'); return false;";
@@ -294,9 +294,9 @@ namespace CyteTra.GNL.Web._RHB
                 //Rehberlik Rolünde olmayan kullanıcı üzerinden site butonları
                 else
                 {
-                    actionBar.add(ActionBarButtonType.Custom, ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_RaporAl"));
-                    actionBar.add(ActionBarButtonType.Preview);
-                    actionBar.add(ActionBarButtonType.Close);
+                    actionBar.add(ActionBarButtonType.Custom1, ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_RaporAl")); // was ActionBarButtonType.Custom
+                    actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Preview
+                    actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 
                     actionBar.ButtonList[2].ClientOnClick = "window.location.replace('GorusmeZamanCizelgesi_mn.aspx'); return false;";
                     actionBar.ApplytoForm();
@@ -450,7 +450,7 @@ namespace CyteTra.GNL.Web._RHB
                     }
                     Page.ClientScript.RegisterStartupScript(GetType(), "a", "closeAndRefreshParent('" + CurrentUser.UserID + "');", true);
                     break;
-                case ActionBarButtonType.Custom:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Custom
                     raporTuru = 1;
                     Preview(this);
 
@@ -459,7 +459,7 @@ namespace CyteTra.GNL.Web._RHB
                         araOgrenci();
                     }
                     break;
-                case ActionBarButtonType.Preview:
+                case ActionBarButtonType.Print: // was ActionBarButtonType.Preview
                     raporTuru = 2;
                     Preview(this);
 
@@ -503,7 +503,7 @@ namespace CyteTra.GNL.Web._RHB
                         txtGorusulenKisi.Text = string.Empty;
 
                         break;
-                    case GorusmeTipleri.Veli:
+                    case GorusmeTipleri.Velisi: // was GorusmeTipleri.Veli
                         txtGorusulenKisi.Text = ds.Tables[0].Rows[0]["VeliAdiSoyadi"].ToString();
                         break;
                     default:
@@ -528,7 +528,7 @@ namespace CyteTra.GNL.Web._RHB
                 OgrenciNoTextBox.Focus();
                 OgretmenYetkileriDAL dal = new OgretmenYetkileriDAL();
                 DataSet ds = dal.Find_AtananOgretmen(OgrenciID, CurrentUser.DersYiliID);
-                if (ds.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+                if (ds.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     OgrenciNumarasiBCustomValidator.IsValid = false;
                     OgrenciNumarasiBCustomValidator.Text = string.Format(ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_OgrenciYetkiError"), OgrenciNoTextBox.Text.ToString());
@@ -570,7 +570,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             else
             {
-                if (dsYetki.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+                if (dsYetki.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     OgrenciNumarasiBCustomValidator.IsValid = false;
                     OgrenciNumarasiBCustomValidator.Text = string.Format(ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_OgrenciYetkiError"), OgrenciNo.ToString());
@@ -624,7 +624,7 @@ namespace CyteTra.GNL.Web._RHB
         protected void RehberlikGorusmeleriGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
         {
             GorusmeDAL dal = new GorusmeDAL();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 RehberlikGorusmeleriGrid.DataSource = dal.Find_ByOgrenciID(hdOgrenciID.Value, null, null, null);
             else
                 RehberlikGorusmeleriGrid.DataSource = dal.Find_ByOgrenciID(hdOgrenciID.Value, null, false, null);
@@ -655,7 +655,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             catch (Exception err)
             {
-                SystemError(SystemErrorMessage.Transaction, err);
+                SystemError(SystemErrorMessage.generalError, err); // was SystemErrorMessage.Transaction
             }
         }
 
@@ -761,7 +761,7 @@ namespace CyteTra.GNL.Web._RHB
                     case GorusmeTipleri.KurumSosyalYasamHizmetleri:
                         txtGorusulenKisi.Text = string.Empty;
                         break;
-                    case GorusmeTipleri.Veli:
+                    case GorusmeTipleri.Velisi: // was GorusmeTipleri.Veli
                         txtGorusulenKisi.Text = gorusme.Tables[0].Rows[0]["VeliAdiSoyadi"].ToString();
                         break;
                     default:
@@ -825,7 +825,7 @@ namespace CyteTra.GNL.Web._RHB
             foreach (DataRow dr in dt.Rows)
                 ddlRehberlikOgretmenleri.Items.Add(new ListItem(dr["AdiSoyadi"].ToString(), dr["OgretmenID"].ToString()));
 
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 ddlRehberlikOgretmenleri.SelectedValue = CurrentUser.UserID ?? "";
             else
                 ddlRehberlikOgretmenleri.SelectedIndex = -1;
@@ -852,7 +852,7 @@ namespace CyteTra.GNL.Web._RHB
             dtpGorusmeTarihiBitis.Enabled = false;
             tflGorusmeSaatiBitis.Enabled = false;
             OgrenciNoTextBox.Focus();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.EgitimDenetmenı) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol))
+            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
             {
                 ddlRehberlikOgretmenleri.Enabled = true;
                 actionBar.ButtonList[1].Visible = false;
@@ -880,7 +880,7 @@ namespace CyteTra.GNL.Web._RHB
             dtpGorusmeTarihiBitis.Enabled = true;
             tflGorusmeSaatiBitis.Enabled = true;
             OgrenciNoTextBox.Focus();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.EgitimDenetmenı) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol))
+            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
             {
                 ddlRehberlikOgretmenleri.Enabled = true;
                 actionBar.ButtonList[1].Visible = false;
@@ -960,7 +960,7 @@ namespace CyteTra.GNL.Web._RHB
             options.DersYiliID = CurrentUser.DersYiliID;
             options.OgrenciID = hdOgrenciID.Value;
 
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.Rehberlik))
+            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 options.Bval = bval;
             else
             {

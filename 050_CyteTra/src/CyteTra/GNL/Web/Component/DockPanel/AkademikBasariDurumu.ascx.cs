@@ -57,19 +57,19 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // again.
             RadTabStripAkademikBasari.Visible = false;
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.GNL_OgrenciRole))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogrenci)) // was Rol.GNL_OgrenciRole
             {
                 userID = CurrentUser.UserID;
                 ogrenci = true;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.GNL_VelyRole))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Yakin)) // was Rol.GNL_VelyRole
             {
                 // A parent takes the student path but uses CurrentUser.AktifOgrenciID instead of
                 // the parent's own user ID, so the chart is for that student.
                 userID = CurrentUser.AktifOgrenciID;
                 ogrenci = true;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.KLS_OgretmenRole))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.KLS_OgretmenRole
             {
                 userID = CurrentUser.UserID;
                 ogretmen = true;
@@ -80,7 +80,7 @@ namespace CyteTra.GNL.Web.Component.DockPanel
                 userID = CurrentUser.UserID;
                 ikincil = true;
             }
-            else if (CurrentUser.Kullanici.IsInRole(Rol.GNL_IkincilYoneticiRole))
+            else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi)) // was Rol.GNL_IkincilYoneticiRole
             {
                 userID = CurrentUser.UserID;
                 rapor = true;

@@ -504,8 +504,8 @@ namespace CyteTra.GNL.Web.Component.DockPanel
             // or online buttons.
             if (this.CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) // was Rol.Admin
                 || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) // was Rol.Mudur
-                || this.CurrentUser.Kullanici.IsInRole(Rol.MudurYard)
-                || this.CurrentUser.Kullanici.IsInRole(Rol.Sinav)
+                || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) // was Rol.MudurYard
+                || this.CurrentUser.Kullanici.IsInRole(Rol.Sinav_Gorevlisi) // was Rol.Sinav
                 || this.CurrentUser.Kullanici.IsInRole(Rol.EkstraKategoriSinav)
                 || this.CurrentUser.Kullanici.IsInRole(Rol.EkstraSinavModulu))
             {

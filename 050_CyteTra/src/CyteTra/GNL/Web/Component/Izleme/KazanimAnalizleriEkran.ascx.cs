@@ -91,7 +91,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         /// Replaced by the detail binds, which convert the parent row's EgitimYiliID text to this
         /// enum.
         /// </summary>
-        EgitimYillari egitimYili = EgitimYillari.Yıl2009;
+        EgitimYillari egitimYili = EgitimYillari.Yil_2009_2010; // was EgitimYillari.Yıl2009
 
         /// <summary>
         /// Walks C2 one nesting level at a time; each DetailTables[0] step must match the grid

@@ -96,14 +96,14 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             this.ucOgrenciSelector.rowSelected += new Component_Selectors_OgrenciSelector.RowSelectedEventHandler(ucOgrenciSelector_rowSelected); 
             if (!this.Page.IsPostBack)
             {
-                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Admin) ||
+                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Sistem_ADMIN) || // was Rol.Admin
                     this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.VeliBilgileriOgrenciEksiksiz) ||
-                    this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe) ||
+                    this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe_Gorevlisi) || // was Rol.Muhasebe
                     this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Bayi))
                 {
 
                     this.bActionBar.ButtonList.Add(CyteTra.GNL.UI.Web.ActionBarButtonType.Save);
-                    if (this.Request.QueryString.HasKeys()) { this.bActionBar.add(GNL.UI.Web.ActionBarButtonType.Close); }
+                    if (this.Request.QueryString.HasKeys()) { this.bActionBar.add(GNL.UI.Web.ActionBarButtonType.Back); } // was ActionBarButtonType.Close
                     this.bActionBar.ApplytoForm();
                 }
             }
@@ -116,9 +116,9 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
         {
             if (!String.IsNullOrEmpty(ID))
             {
-                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Admin) ||
+                if (this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Sistem_ADMIN) || // was Rol.Admin
                     this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.VeliBilgileriOgrenciEksiksiz) ||
-                    this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe) ||
+                    this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Muhasebe_Gorevlisi) || // was Rol.Muhasebe
                     this.CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Bayi))
                 {
                     if (this.Request.QueryString.HasKeys())
@@ -363,7 +363,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                         Kaydet();
                         break;
                     }
-                case GNL.UI.Web.ActionBarButtonType.Close:
+                case GNL.UI.Web.ActionBarButtonType.Back: // was ActionBarButtonType.Close
                     {
                         if (this.Request.QueryString["prePage"] != null && IsLocalUrl(this.Request.QueryString["prePage"].ToString())) this.RedirectPage(this.Request.QueryString["prePage"].ToString());
                         else this.RedirectPage("~/_GNL/OgrenciKayit_mn.aspx?ID=" + OgrenciSeviyeID);

@@ -309,7 +309,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                             SinavViewer.printReportSTS(false);
                         }
                         break;
-                    case CyteTra.SNV.Enumeration.SinavTurleri.YAZILI_SINAV:
+                    case CyteTra.SNV.Enumeration.SinavTurleri.Yazili: // was SinavTurleri.YAZILI_SINAV
                     case CyteTra.SNV.Enumeration.SinavTurleri.YAZILI_SINAV_DIGER:
                         SinavViewer.SinavID = sinavId;
                         SinavViewer.SinavOgrenciID = sinavOgrenciId;

@@ -75,7 +75,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 				// This isKRS covers four programs. Render's own isKRS also counts AIHL, so an AIHL
 				// user gets the non-KRS tabs but the KRS menu.
-				if (CurrentUser.SelectedProgram == Entities.Programlar.IlkOgretim ||
+				if (CurrentUser.SelectedProgram == Entities.Programlar.Program_Ilkokul || // was Programlar.IlkOgretim
 						  CurrentUser.SelectedProgram == Entities.Programlar.Program_Ortaokul || // was Programlar.Ortaokul
 						  CurrentUser.SelectedProgram == Entities.Programlar.Program_Lise || // was Programlar.Lise
 						  CurrentUser.SelectedProgram == Entities.Programlar.ENS)
@@ -140,12 +140,12 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 						// relatives and guidance, plus Nufus when that is enabled.
 						addTab("Ogrenci/OgrenciYakiniListe", "OgrenciYakin_mn");
 
-						if (CurrentUser.SelectedProgram == Entities.Programlar.Sağlik)
+						if (CurrentUser.SelectedProgram == Entities.Programlar.Program_Saglik) // was Programlar.Sağlik
 							addTab("Ogrenci/OgrenciSaglikBilgisi", "OgrenciSaglik_mn");
 						if (CurrentUser.SelectedProgram == Entities.Programlar.MeslekiEgitim)
 							addTab("Ogrenci/OgrenciRehberlikBilgisi", "OgrenciRehberlik_mn");
 						
-						if (CurrentUser.SelectedProgram == Entities.Programlar.Kütüphane)
+						if (CurrentUser.SelectedProgram == Entities.Programlar.Program_Kutuphane) // was Programlar.Kütüphane
 							addTab("Ogrenci/OgrenciKutuphaneBilgisi", "OgrenciKutuphane_mn");
 					}
 				}
@@ -242,7 +242,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 			bool isKRS = false;
 
 			// Unlike in Page_Load, AIHL counts as KRS here.
-			if (currentUser.SelectedProgram == Entities.Programlar.IlkOgretim ||
+			if (currentUser.SelectedProgram == Entities.Programlar.Program_Ilkokul || // was Programlar.IlkOgretim
 					  currentUser.SelectedProgram == Entities.Programlar.Program_Ortaokul || // was Programlar.Ortaokul
 					  currentUser.SelectedProgram == Entities.Programlar.Program_Lise || // was Programlar.Lise
 				    currentUser.SelectedProgram == Entities.Programlar.ENS ||
@@ -256,7 +256,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 			// IlkOgretim is tested before isKRS. Although it is in the KRS set, it gets only the
 			// observation form and attendance entries.
-			if (currentUser.SelectedProgram == Entities.Programlar.IlkOgretim)
+			if (currentUser.SelectedProgram == Entities.Programlar.Program_Ilkokul) // was Programlar.IlkOgretim
 			{
 				RadMenuItem rMenuItem = new RadMenuItem();
 				rMenuItem.Text = ResourceManager.getResourceValue("rptOgrenciKayit_GozlemFormu");
@@ -275,7 +275,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				rMenuItem.Text = ResourceManager.getResourceValue("rptOgrenciKayit_Notlar");
 				// Kurs institutions get their grade and discipline pages from _KRM, all others
 				// from _KLS.
-				if (currentUser.OkulGrubu == Entities.KurumGruplari.Kurs)
+				if (currentUser.OkulGrubu == Entities.KurumGruplari.Dershane) // was KurumGruplari.Kurs
 				{
 					rMenuItem.NavigateUrl = "~/_KRM/OgrenciNotBilgisi_mn.aspx?" + arguments;
 				}
@@ -298,7 +298,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				rMenuItem.Text = ResourceManager.getResourceValue("rptOgrenciKayit_Devamsizlik");
 				rMenuItem.NavigateUrl = "~/_GNL/DevamsizlikEsnek_mn.aspx?" + arguments;
 				OgrenciMenuleri.Items.Add(rMenuItem);
-				if (currentUser.OkulGrubu == Entities.KurumGruplari.Kurs)
+				if (currentUser.OkulGrubu == Entities.KurumGruplari.Dershane) // was KurumGruplari.Kurs
 				{
 					rMenuItem = new RadMenuItem();
 					rMenuItem.Text = ResourceManager.getResourceValue("rptOgrenciKayit_Disiplin");
@@ -385,7 +385,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 				// The YGS entry is appended after the targets are set, so it opens in the same
 				// window.
-				if (currentUser.SelectedProgram == Entities.Programlar.ENS && currentUser.Donem == Entities.Donemler.IkinciDonem)
+				if (currentUser.SelectedProgram == Entities.Programlar.ENS && currentUser.Donem == Entities.Donemler.Donem2) // was Donemler.IkinciDonem
 				{
 					rMenuItem.Items.Add(new RadMenuItem(ResourceManager.getResourceValue("OgrenciGercekYGSBilgileri_PageTitle"), "~/_GNL/OgrenciGercekYGSBilgileri.aspx?" + arguments));
 				}
@@ -408,7 +408,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 				// Outside the KRS set, only Sağlik and OzelEgitim get menu entries. Other programs
 				// get no entries beyond the Dershane ones.
-				if (currentUser.SelectedProgram == Entities.Programlar.Sağlik )
+				if (currentUser.SelectedProgram == Entities.Programlar.Program_Saglik ) // was Programlar.Sağlik
 				{
 					RadMenuItem rMenuItem = new RadMenuItem();
 					rMenuItem.Text = ResourceManager.getResourceValue("rptOgrenciKayit_Belgeler");

@@ -899,7 +899,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
                         rblGrupSinif.Visible = false;
 
-                        if (sinavDb.SinavTurID == SinavTurleri.OptikForm || sinavDb.SinavTurID == SinavTurleri.KarneNotu)
+                        if (sinavDb.SinavTurID == SinavTurleri.Optik || sinavDb.SinavTurID == SinavTurleri.KarneNotu) // was SinavTurleri.OptikForm
                         {
                             rblGrupSinif.Visible = true;
                         }
@@ -1114,7 +1114,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 case SinavTurleri.LGS:
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.SBS8);
                     break;
-                case SinavTurleri.SBS8:
+                case SinavTurleri.SBS_8: // was SinavTurleri.SBS8
                 case SinavTurleri.SBS4:
                 case SinavTurleri.SBS2:
                 case SinavTurleri.KursBelirlemeSinavi:
@@ -1124,7 +1124,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.SBS8_LGS_BURSLULUK_FLASH);
                     BDropDownList_KarneTuru.SelectedValueInt32 = 33;
                     break;
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.LYS1);
                     break;
                 case SinavTurleri.YGS:
@@ -1138,7 +1138,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.TYT_AYT_YKS);
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.AYT_YKS);
                     break;
-                case SinavTurleri.OptikForm:
+                case SinavTurleri.Optik: // was SinavTurleri.OptikForm
                 case SinavTurleri.KarneNotu:
                     BDropDownList_KarneTuru.EnumCategory = ResourceManager.getEnumCategory(typeof(OgrenciKarneTurleri), OgrenciKarneTurleri.YAZILI_SBS4_BEYANNUMERIK);
                     break;
@@ -1558,7 +1558,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             string isIO = "0";
             
             // isIO is "1" only for MiddleSchool or HighSchool exams and "0" for every other level.
-            if (sinavlarBLL.SeviyeID == Seviyeler.MiddleSchool || sinavlarBLL.SeviyeID == Seviyeler.HighSchool)
+            if (sinavlarBLL.SeviyeID == Seviyeler.OrtaOkul || sinavlarBLL.SeviyeID == Seviyeler.LISE) // was Seviyeler.HighSchool, Seviyeler.MiddleSchool
             {
                 isIO = "1";
             }
@@ -1641,12 +1641,12 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                         break;
 
                     case SinavListeMenuTurleri.TYT_YKS:
-                        if (sinavTuru == SinavTurleri.TYT_YKS)
+                        if (sinavTuru == SinavTurleri.TYT) // was SinavTurleri.TYT_YKS
                             return true;
                         break;
 
                     case SinavListeMenuTurleri.LYS:
-                        if (sinavTuru == SinavTurleri.LYS)
+                        if (sinavTuru == SinavTurleri.AYT_YKS) // was SinavTurleri.LYS
                             return true;
                         break;
 
@@ -1668,7 +1668,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
                     case SinavListeMenuTurleri.STS_ILKOGR:
                         // This menu entry accepts both the STS_ILKOGR and the STS_LISE exam types.
-                        if (sinavTuru == SinavTurleri.STS_ILKOGR || sinavTuru == SinavTurleri.STS_LISE)
+                        if (sinavTuru == SinavTurleri.STS_ILKOGR || sinavTuru == SinavTurleri.StsLise) // was SinavTurleri.STS_LISE
                             return true;
                         break;
 
@@ -1784,7 +1784,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
             // Users with a district-level role are pinned to their own district and cannot change
             // it. Everyone else keeps the first item selected and can choose freely.
-            if (CurrentUser.Kullanici.IsInRole(Rol.IlceONR) || CurrentUser.Kullanici.IsInRole(Rol.Rapor404ILCEMEM) || CurrentUser.Kullanici.IsInRole(Rol.IlceSYVORIA))
+            if (CurrentUser.Kullanici.IsInRole(Rol.IlceONR) || CurrentUser.Kullanici.IsInRole(Rol.Rapor404ILCEMEM) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.IlceSYVORIA
             {
                 bdropDownListIlce.SelectedValueInt32 = CurrentUser.Kullanici.IlceSYVORIARoleIlceID;
                 bdropDownListIlce.ReadOnly = true;
@@ -1935,17 +1935,17 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // header.
             switch (tur)
             {
-                case SinavTurleri.TYT_YKS: return "TYT / Temel Yeterlilik Testi";
+                case SinavTurleri.TYT: return "TYT / Temel Yeterlilik Testi"; // was SinavTurleri.TYT_YKS
                 case SinavTurleri.YKS: return "YKS";
                 case SinavTurleri.YGS: return "YGS";
-                case SinavTurleri.LYS: return "LYS";
+                case SinavTurleri.AYT_YKS: return "LYS"; // was SinavTurleri.LYS
                 case SinavTurleri.LGS: return "LGS";
                 case SinavTurleri.TEOG: return "TEOG";
                 case SinavTurleri.SBS_6: return "SBS 6";
                 case SinavTurleri.SBS_7: return "SBS 7";
                 case SinavTurleri.SBS_8: return "SBS 8";
                 case SinavTurleri.STS_ILKOGR: return "STS İlköğretim";
-                case SinavTurleri.STS_LISE: return "STS Lise";
+                case SinavTurleri.StsLise: return "STS Lise"; // was SinavTurleri.STS_LISE
                 default: return "";
             }
         }
@@ -2457,7 +2457,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2528,7 +2528,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2590,7 +2590,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2652,7 +2652,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2710,14 +2710,14 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // Starts as "0" and becomes "1" only when the user's OkulGrubu is KurumGruplari.Olcme.
             // The report receives it as a string flag.
             string isOlcmeDegerlendirmeDurum = "0";
-            if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.Olcme)
+            if (CurrentUser.OkulGrubu == CyteTra.GNL.Entities.KurumGruplari.OlcmeDegerlendirme) // was KurumGruplari.Olcme
                 isOlcmeDegerlendirmeDurum = "1";
 
             switch (sinavlarBLL.SinavTurID)
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2776,7 +2776,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2887,7 +2887,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -2957,7 +2957,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             {
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.OOM:
-                case CyteTra.SNV.Enumeration.SinavTurleri.DENEME:
+                case CyteTra.SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                 case CyteTra.SNV.Enumeration.SinavTurleri.SBS:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TEOG:
                 case CyteTra.SNV.Enumeration.SinavTurleri.TYT:
@@ -3431,7 +3431,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 // a second role has a role count of 2, skips this block and falls through to the
                 // class-level branch below.
                 if (CurrentUser.Kullanici.Rolleri.Count == 1 &&
-                    (CurrentUser.IsInRole(Rol.SubeYoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString())))
+                    (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString()))) // was Rol.SubeYoneticisi
                 {
                     var message = new bMessageBox(this);
                     message.showMessage("Seçili öğrenci bu sınava girmemiş.");
@@ -3703,7 +3703,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // class-selection check. Users with more than one role never enter either block.
             if (!string.IsNullOrEmpty(OgrenciSeviyeID) && CurrentUser.Kullanici.Rolleri.Count == 1 && string.IsNullOrEmpty(SinavOgrenciID))
             {
-                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Aile.ToString()))
+                if (CurrentUser.IsInRole(Rol.Ogrenci.ToString()) || CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.Aile
                 {
                     // The message is shown as is, and the handler returns before any report
                     // parameter or usage record is created.

@@ -99,8 +99,8 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     // whose only role is student. A student account that also holds any other role
                     // fails the Count == 1 test. It is then handled like staff here and in the
                     // checks below.
-                    if (CurrentUser.Kullanici.Rolleri.Contains(Rol.EVeli) ||
-                        (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.EOgrenci)))
+                    if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) || // was Rol.EVeli
+                        (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci))) // was Rol.EOgrenci
                     {
                         // Only an explicit false turns visibility off, and "true" leaves the
                         // default in place. Example: with the setting "false", a parent user ends
@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
             // Repeats the restricted-user test, so the warning panel is shown to these users on
             // whichever path they take below. That includes the path that leaves their tree empty.
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.EVeli) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.EOgrenci)))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci))) // was Rol.EOgrenci, Rol.EVeli
             {
                 divUyari.Visible = true;
             }
@@ -152,7 +152,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // Restricted users who did not qualify for the student view leave here with an empty
             // tree, because the nodes were cleared at the start. They see only the warning panel
             // made visible above.
-            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.EVeli) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.EOgrenci)))
+            if (CurrentUser.Kullanici.Rolleri.Contains(Rol.Yakin) || (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci))) // was Rol.EOgrenci, Rol.EVeli
             {
                 return;
             }
@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 // This block holds the score, ranking and participation leaves. The item, topic,
                 // outcome and difficulty leaves after it depend only on the school match and their
                 // own gates.
-                if (!CurrentUser.Kullanici.IsInRole(Rol.EOGZuemre) || !CurrentUser.Kullanici.IsInRole(Rol.ESekreter))
+                if (!CurrentUser.Kullanici.IsInRole(Rol.Zumre_Baskani) || !CurrentUser.Kullanici.IsInRole(Rol.ESekreter)) // was Rol.EOGZuemre
                 {
                     // Each isSinavVisible call receives the exam type and a list of menu
                     // categories, and the leaf is added only when the call returns true. Every
@@ -901,12 +901,12 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // This check runs only after the restricted-user exit and uses CurrentUser.IsInRole
             // with the role's name rather than the Rolleri list. An account whose only role is
             // student hides both redirect links.
-            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.EOgrenci.ToString()))
+            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Ogrenci.ToString())) // was Rol.EOgrenci
             {
                 bLinkButton_IzlemeYonlendirme.Visible = bLinkButton_IzlemeYonlendirme2.Visible = false;
             }
             // The same rule applies to an account whose only role is parent.
-            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.EVeli.ToString()))
+            if (CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.IsInRole(Rol.Yakin.ToString())) // was Rol.EVeli
             {
                 bLinkButton_IzlemeYonlendirme.Visible = bLinkButton_IzlemeYonlendirme2.Visible = false;
             }
@@ -1717,7 +1717,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             { }
 
             //OGRENCILERE AÇIK FAKAT SADECE UYGULAMA İÇERISINDEKİ İLGİLİ RAPOR KULLANILACAK
-            if ((CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) || (CurrentUser.Kullanici.Rolleri.Contains(Rol.AMB)))
+            if ((CurrentUser.Kullanici.Rolleri.Count == 1 && CurrentUser.Kullanici.Rolleri.Contains(Rol.Ogrenci)) || (CurrentUser.Kullanici.Rolleri.Contains(Rol.Ambar_Gorevlisi))) // was Rol.AMB
             {
                 // This check runs after the catch, so it applies even when filling failed. The
                 // condition holds for a user whose only role is Ogrenci, or for any user who holds
@@ -2148,12 +2148,12 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     printReportSBS();
                     return;
                 case SinavTurleri.YGS:
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
                     printReportOSS();
                     return;
-                case SinavTurleri.YAZILI: 
+                case SinavTurleri.Yazili: // was SinavTurleri.YAZILI
                 case SinavTurleri.OKULICIYAZILI:
                     printReportYAZILI();
                     return;
@@ -2196,10 +2196,10 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 case SinavTurleri.YKS:
                     printReportGecmisSinavYKS();
                     return;
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                     printReportGecmisSinavLYS();
                     return;
-                case SinavTurleri.YAZILI:
+                case SinavTurleri.Yazili: // was SinavTurleri.YAZILI
                 case SinavTurleri.OKULICIYAZILI:
                     printReportGecmisSinavYAZILI();
                     return;
@@ -2240,10 +2240,10 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 case SinavTurleri.ULUSALSBS:
                 case SinavTurleri.IHSBS:
                 case SinavTurleri.YGS:
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
-                case SinavTurleri.YAZILI:
+                case SinavTurleri.Yazili: // was SinavTurleri.YAZILI
                 case SinavTurleri.OKULICIYAZILI:
                 case SinavTurleri.STS:
                 case SinavTurleri.ISKUR:
@@ -2295,10 +2295,10 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 case SinavTurleri.ULUSALSBS:
                 case SinavTurleri.IHSBS:
                 case SinavTurleri.YGS:
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
-                case SinavTurleri.YAZILI:
+                case SinavTurleri.Yazili: // was SinavTurleri.YAZILI
                 case SinavTurleri.OKULICIYAZILI:
                 case SinavTurleri.STS:
                 case SinavTurleri.ISKUR:

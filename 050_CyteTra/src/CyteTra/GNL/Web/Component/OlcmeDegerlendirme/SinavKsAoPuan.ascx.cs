@@ -386,7 +386,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                 case SNV.Enumeration.SinavTurleri.ARATEST:
                     ddlPuanTipleri.EnumCategory =ResourceManager.getEnumCategory(typeof(PuanTipleri), PuanTipleri.ARATEST);
                     break;
-                case SNV.Enumeration.SinavTurleri.DENEME:
+                case SNV.Enumeration.SinavTurleri.Deneme: // was SinavTurleri.DENEME
                     ddlPuanTipleri.EnumCategory = ResourceManager.getEnumCategory(typeof(PuanTipleri), PuanTipleri.DENEME);
                     break;
                 case SNV.Enumeration.SinavTurleri.PERFORMANS:

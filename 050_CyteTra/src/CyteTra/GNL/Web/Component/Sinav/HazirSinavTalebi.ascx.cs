@@ -198,7 +198,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             switch (sinavTuru)
             {
                 case SinavTurleri.LGS:
-                    varsayilanSeviye = Entities.Seviyeler.Sekizinci_Sinif;
+                    varsayilanSeviye = Entities.Seviyeler.Ortaokul_4; // was Seviyeler.Sekizinci_Sinif
                     break;
                 case SinavTurleri.TYT:
                 case SinavTurleri.AYT:

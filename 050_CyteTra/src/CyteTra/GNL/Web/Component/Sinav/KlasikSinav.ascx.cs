@@ -220,10 +220,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.ANASINIFI4));
                     break;
                 case "LISE":
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE9_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE10_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE11_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE12_SINIF));
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_1)); // was Seviyeler.LISE9_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_2)); // was Seviyeler.LISE10_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_3)); // was Seviyeler.LISE11_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_4)); // was Seviyeler.LISE12_SINIF
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE1_SINIF));
                     break;
                 case "ODB":
@@ -233,10 +233,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.ANASINIFI2));
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.ANASINIFI3));
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.ANASINIFI4));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE9_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE10_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE11_SINIF));
-                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE12_SINIF));
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_1)); // was Seviyeler.LISE9_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_2)); // was Seviyeler.LISE10_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_3)); // was Seviyeler.LISE11_SINIF
+                    ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.Lise_4)); // was Seviyeler.LISE12_SINIF
                     ddlSinavSinifSeviyesi.Items.Add(createItem(Seviyeler.LISE1_SINIF));
                     break;
                 case "Dershane":
@@ -336,7 +336,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             if (AktifSinav.NotDonemID.HasValue)
             {
-                ddlDonem.SelectedValueInt32 = AktifSinav.NotDonemID == Donemler.Birinci ? 1 : 2;
+                ddlDonem.SelectedValueInt32 = AktifSinav.NotDonemID == Donemler.Donem1 ? 1 : 2; // was Donemler.Birinci
             }
             else
                 ddlDonem.SelectedIndex = 0;
@@ -800,7 +800,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 AktifSinav.SinavTurID = getSinavTuru();
                 AktifSinav.SeviyeID = (Seviyeler)ddlSinavSinifSeviyesi.SelectedValueInt32;
-                AktifSinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.KLASIK;
+                AktifSinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.YaziliKlasik; // was SinavUygulamaSekilleri.KLASIK
                 AktifSinav.SinavKitapcikTurID = (SinavKitapcikTurleri)ddlKitapcikSayisi.SelectedValueInt32;
                 AktifSinav.KitapcikSayisi = Convert.ToInt16(ddlKitapcikSayisi.SelectedValueInt32);
                 AktifSinav.SinavKodu = txtSinavKodu.Text.Trim();
@@ -1104,16 +1104,16 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case Seviyeler.ANASINIFI2:
                 case Seviyeler.ANASINIFI3:
                 case Seviyeler.ANASINIFI4:
-                case Seviyeler.I_SINIF:
-                case Seviyeler.II_SINIF:
-                case Seviyeler.III_SINIF:
-                case Seviyeler.IV_SINIF:
+                case Seviyeler.Ilkokul_1: // was Seviyeler.I_SINIF
+                case Seviyeler.Ilkokul_2: // was Seviyeler.II_SINIF
+                case Seviyeler.Ilkokul_3: // was Seviyeler.III_SINIF
+                case Seviyeler.Ilkokul_4: // was Seviyeler.IV_SINIF
                     sinavTurleri = SinavTurleri.ALAN;
                     break;
-                case Seviyeler.LISE9_SINIF:
-                case Seviyeler.LISE10_SINIF:
-                case Seviyeler.LISE11_SINIF:
-                case Seviyeler.LISE12_SINIF:
+                case Seviyeler.Lise_1: // was Seviyeler.LISE9_SINIF
+                case Seviyeler.Lise_2: // was Seviyeler.LISE10_SINIF
+                case Seviyeler.Lise_3: // was Seviyeler.LISE11_SINIF
+                case Seviyeler.Lise_4: // was Seviyeler.LISE12_SINIF
                 case Seviyeler.LISE1_SINIF:
                     sinavTurleri = SinavTurleri.YDS;
                     break;

@@ -178,7 +178,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 if (this.ID == "MekanTanimlari")
                 {
                     actionBar.ButtonList.Add(ActionBarButtonType.New, "MekanTanimlamalari_New", true, "",true, "", "LargeButton"); // was ActionBarButtonType.NEW
-                    actionBar.ButtonList.Add(ActionBarButtonType.EDIT, "MekanTanimlamalari_Edit", true, "", true, "", "LargeButton");
+                    actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlamalari_Edit", true, "", true, "", "LargeButton"); // was ActionBarButtonType.EDIT
                     actionBar.ButtonList.Add(ActionBarButtonType.Delete, null, true, null, true, "MekanTanimlari_Delete"); // was ActionBarButtonType.DELETE
                    
                     // OkulTuru oda users get these hidden until they pick a school, when
@@ -194,13 +194,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // only in the confirmation message. Users other than oda then get unlink at 1
                     // and teacher cancel at 2, while oda users get teacher cancel at 1.
                     if (base.CurrentUser.OkulTuru != TCMBOkulTurleri.oda)
-                         actionBar.ButtonList.Add(ActionBarButtonType.EDIT, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskilendirMsg", "LargerButton");
+                         actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskilendirMsg", "LargerButton"); // was ActionBarButtonType.EDIT
                     else
-                         actionBar.ButtonList.Add(ActionBarButtonType.EDIT, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "", "LargerButton");
+                         actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "", "LargerButton"); // was ActionBarButtonType.EDIT
                     
                     if (base.CurrentUser.OkulTuru != TCMBOkulTurleri.oda)
-                        actionBar.ButtonList.Add(ActionBarButtonType.USER_DEFINED7, "MekanTanimlari_MekanSinavOkulIliskiKaldir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskiKaldirMsg", "LargerButton");                    
-                    actionBar.ButtonList.Add(ActionBarButtonType.USER_DEFINED8, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji");
+                        actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "MekanTanimlari_MekanSinavOkulIliskiKaldir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskiKaldirMsg", "LargerButton"); // was ActionBarButtonType.USER_DEFINED7
+                    actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji"); // was ActionBarButtonType.USER_DEFINED8
                 }
                 actionBar.ButtonList.Add(ActionBarButtonType.Cancel, null, true, ""); // was ActionBarButtonType.CANCEL
 
@@ -366,25 +366,25 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             ddlKurumTurleri.Items.Add(createItem(KurumTurleri.HASTANE));
             ddlKurumTurleri.Items.Add(createItem(KurumTurleri.GELISIM_TESTI_MERKEZI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.HALK_EGITIMI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.OKUL_ONCESI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ILKOGRETIM));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.LISE));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.MESLEK_LISESI));
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.HalkEgitimMerkezi)); // was KurumTurleri.HALK_EGITIMI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.AnaOkulu)); // was KurumTurleri.OKUL_ONCESI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Ilkokul)); // was KurumTurleri.ILKOGRETIM
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Genel_Lise)); // was KurumTurleri.LISE
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)); // was KurumTurleri.MESLEK_LISESI
             ddlKurumTurleri.Items.Add(createItem(KurumTurleri.KOLEJ));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ANADOLU));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.FEN_LISESI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.MESLEKI_TEKNIK_ANADOLU_LISE));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ILKOKUL));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ORTAOKUL));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.IMAM_HATIP_LISESI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.IMAM_HATIP_ORTAOKULU));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.GUZEL_SANATLAR_LISESI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.SPOR_LISESI));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.PANSIYON));
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Anadolu_Lisesi)); // was KurumTurleri.ANADOLU
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Fen_Lisesi)); // was KurumTurleri.FEN_LISESI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise)); // was KurumTurleri.MESLEKI_TEKNIK_ANADOLU_LISE
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Ilkokul)); // was KurumTurleri.ILKOKUL
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Ortaokul)); // was KurumTurleri.ORTAOKUL
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Imam_Hatip_Lisesi)); // was KurumTurleri.IMAM_HATIP_LISESI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ImamHatipOrtaokul)); // was KurumTurleri.IMAM_HATIP_ORTAOKULU
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.anadoluGuzelSanatlar_Lise)); // was KurumTurleri.GUZEL_SANATLAR_LISESI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Spor_Lisesi)); // was KurumTurleri.SPOR_LISESI
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.KiYurdu)); // was KurumTurleri.PANSIYON
             ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ARAPCA_ACILIR_IO_ILKOKULU));
             ddlKurumTurleri.Items.Add(createItem(KurumTurleri.ARAPCA_ACILIR_IO_ORTAOKULU));
-            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.DIGER));
+            ddlKurumTurleri.Items.Add(createItem(KurumTurleri.Diger)); // was KurumTurleri.DIGER
         }
         private ListItem createItem(KurumTurleri kurumTuru)
         {
@@ -406,7 +406,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // In building mode, and for oda users in exam mode, EDIT opens the edit panel. For
                 // other users in exam mode it links the selected node to the exam for their own
                 // school.
-                case ActionBarButtonType.EDIT:
+                case ActionBarButtonType.Edit: // was ActionBarButtonType.EDIT
                     if (this.ID == "MekanTanimlari")
                         EditBinaKatMekan();
                     else if(this.ID == "SinavMekanTanimlari")
@@ -431,7 +431,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         }
                     }
                     break;
-                case ActionBarButtonType.USER_DEFINED7:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.USER_DEFINED7
                     // Unlink removes the selected node from the exam for the user's own school,
                     // whatever kind of node it is.
                     if (tvBinalar.SelectedNode == null)
@@ -439,7 +439,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     MekanlarBLL.DeleteSinavOkulMekan(SelectedSinavID, tvBinalar.SelectedNode.Value, base.CurrentUser.OkulID);
                     loadKurumBinalar();
                     break;
-                case ActionBarButtonType.USER_DEFINED8:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.USER_DEFINED8
                     OgretmenAtamaIptal();
                     loadKurumBinalar();
                     break;
@@ -493,7 +493,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdOkullar.ClientSettings.Selecting.AllowRowSelect = true;
 
 
-            grdOkullar.ColumnList.Add(bGridColumnType.SelectorColumn, "", "", "SecX", "SecX", true, Unit.Percentage(5));
+            grdOkullar.ColumnList.Add(bGridColumnType.SelectionColumn, "", "", "SecX", "SecX", true, Unit.Percentage(5)); // was bGridColumnType.SelectorColumn
             grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, "MekanTanimlari_OkulAdi", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(50)); // was bGridColumnType.Label
             // The OkulID and MekanID columns carry the values that getSinavOkullari and
             // grdOkullar_ItemDataBound read; SelectedIDUniqueName makes OkulID the row id.

@@ -266,7 +266,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 sinavlarBLL.SinavTurID == SinavTurleri.OptikDisiSinavOgrenciCevaplariPuanli)
             {
                 actionBarOgrenciCevaplari.ButtonList.Add(
-                    ActionBarButtonType.SinavOgrencisiCSVYukle,
+                    ActionBarButtonType.Custom1, // was ActionBarButtonType.SinavOgrencisiCSVYukle
                     "SinavOgrencisiCSVYukle", "SinavOgrencisiCSVYukleTooltip"
                     );
                 actionBarOgrenciCevaplari.ButtonList[0].Enabled = false;
@@ -776,7 +776,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                                                   CurrentUser.OkulID,
                                                                   CurrentUser.Kullanici.ID,
                                                                   CurrentUser.Kullanici.OkulOgretmenID,
-                                                                  KurumNitelikleri.None);
+                                                                  KurumNitelikleri.Belirtilmemis); // was KurumNitelikleri.None
 
             if (ds == null) return;
             if (ds.Tables.Count == 0) return;
@@ -1305,7 +1305,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         protected void actionBarOgrenciCevaplari_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Save || e.Button.Type == ActionBarButtonType.SinavOgrencisiCSVYukle)
+            if (e.Button.Type == ActionBarButtonType.Save || e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.SinavOgrencisiCSVYukle
             {
                 if (KilitliIseUyar())
                 {
@@ -1314,7 +1314,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.SinavOgrencisiCSVYukle:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.SinavOgrencisiCSVYukle
                     LoadOgrenciCevaplariFromCSV();
                     break;
                 case ActionBarButtonType.Save:
@@ -1530,7 +1530,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         ComboBox.Items.Add(new RadComboBoxItem(OgrenciYanitiC, OgrenciYanitiC));
                         ComboBox.Items.Add(new RadComboBoxItem(OgrenciYanitiD, OgrenciYanitiD));
                         break;
-                    case SinavTurleri.OptikSinav:
+                    case SinavTurleri.Optik: // was SinavTurleri.OptikSinav
                     case SinavTurleri.GovdeDegerlendirme:
                     case SinavTurleri.OptikSinavOgrenciCevaplari:
                     case SinavTurleri.SanalKlasikSinav:
@@ -1584,7 +1584,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.DecimalNumeric;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.DecimalNumeric
                 TextBox.Width = Unit.Pixel(25);
                 TextBox.MaxLength = 4;
                 TextBox.EnableViewState = false;

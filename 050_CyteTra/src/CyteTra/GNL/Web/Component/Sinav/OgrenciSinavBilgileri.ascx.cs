@@ -117,7 +117,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.KURUMICIDENEMESINAVI:
                     printReportSTS();
                     break;
-                case SinavTurleri.YAZILI:
+                case SinavTurleri.Yazili: // was SinavTurleri.YAZILI
                 case SinavTurleri.YAZILIDENEME:
                     printReportYAZILI();
                     break;
@@ -157,7 +157,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // isIO becomes "1" only for the LISE or ORTAOKUL level and stays "0" for every other
             // level.
             string isIO = "0";
-            if (sBLL.SeviyeID == Seviyeler.LISE || sBLL.SeviyeID == Seviyeler.ORTAOKUL)
+            if (sBLL.SeviyeID == Seviyeler.LISE || sBLL.SeviyeID == Seviyeler.OrtaOkul) // was Seviyeler.ORTAOKUL
             {
                 isIO = "1";
             }
@@ -365,7 +365,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // before the grid binds.
                 if (column.UniqueName == OgrenciSonuclariBLL.DAL.SP_FIELD_PUANTIPKODU)
                 {
-                    if (SBLL.SinavTurID == SinavTurleri.YAZILI || SBLL.SinavTurID == SinavTurleri.YAZILIDENEME)
+                    if (SBLL.SinavTurID == SinavTurleri.Yazili || SBLL.SinavTurID == SinavTurleri.YAZILIDENEME) // was SinavTurleri.YAZILI
                     {
                         column.HeaderText = ResourceManager.getResourceValue("OgrenciSinavBilgileri_DersAdi");
                     }

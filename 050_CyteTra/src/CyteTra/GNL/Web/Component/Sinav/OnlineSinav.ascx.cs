@@ -390,7 +390,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             ddlTekDersIcinDersHavuzu.Items.Insert(0, new ListItem("", ""));
 
             this.setActionBarButtons();
-            getDersGrup(this.SinavDersHavuzuIDList, CurrentUser.UserID, DersSabitleri.HiçbiriSeçilmedi);
+            getDersGrup(this.SinavDersHavuzuIDList, CurrentUser.UserID, DersSabitleri.Diger); // was DersSabitleri.HiçbiriSeçilmedi
 
         }
 
@@ -415,7 +415,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.YeniSinav:
+                case ActionBarButtonType.New: // was ActionBarButtonType.YeniSinav
                     {
                         this.sinavID = "";
                         this.loadFirstValues(false);
@@ -794,8 +794,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             this.chkOgrenciVeliSinavVisible.Checked = sinav.isOgrenciVeliSinavVisible;
             this.chkGercekYGSKullan.Checked = sinav.IsGercekYGSKullanilsin;
 
-            trGercekYGS.Visible = sinav.SinavTurID == SinavTurleri.LYS;
-            trYGS.Visible = sinav.SinavTurID == SinavTurleri.LYS && !chkGercekYGSKullan.Checked;
+            trGercekYGS.Visible = sinav.SinavTurID == SinavTurleri.AYT_YKS; // was SinavTurleri.LYS
+            trYGS.Visible = sinav.SinavTurID == SinavTurleri.AYT_YKS && !chkGercekYGSKullan.Checked; // was SinavTurleri.LYS
             trTYT.Visible = sinav.SinavTurID == SinavTurleri.YKS;
 
             this.trDigerOgretmenlerGorsun.Visible = true;
@@ -814,7 +814,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             this.BCheckBox_IsOgrenciVeliOrtalamaHidden.Checked = sinav.IsOgrenciVeliOrtalamaHidden;
 
             if (sinav.NotDonemID.HasValue)
-                this.ddlDonem.SelectedValueInt32 = sinav.NotDonemID.Value == Donemler.Birinci ? 1 : 2;
+                this.ddlDonem.SelectedValueInt32 = sinav.NotDonemID.Value == Donemler.Donem1 ? 1 : 2; // was Donemler.Birinci
             else
                 this.ddlDonem.SelectedIndex = 0;
 
@@ -925,7 +925,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         else
                         {
                             ddlTekDersIcinDersHavuzu.SelectedIndex = 0;
-                            getDersGrup(this.SinavDersHavuzuIDList, this.CurrentUser.UserID, DersSabitleri.HiçbiriSeçilmedi);
+                            getDersGrup(this.SinavDersHavuzuIDList, this.CurrentUser.UserID, DersSabitleri.Diger); // was DersSabitleri.HiçbiriSeçilmedi
                         }
                         break;
                     }
@@ -970,7 +970,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 sinav.SinavTurID = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32;
                 sinav.SeviyeID = (Seviyeler)this.bDropDownList_SinavSeviyesi.SelectedValueInt32;
-                sinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.OnlineSinav;
+                sinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.Online; // was SinavUygulamaSekilleri.OnlineSinav
 
 
                 sinav.SinavKitapcikTurID = (SinavKitapcikTurleri)this.bDropDownListKitapcikSayisi.SelectedValueInt32;
@@ -1007,7 +1007,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     sinav.YGSSinavID = this.chkGercekYGSKullan.Checked == false ? (this.bTextBoxYGS.Value != "" ? this.bTextBoxYGS.Value : null) : null;
                     sinav.IsGercekYGSKullanilsin = this.chkGercekYGSKullan.Checked;
-                    if (sinav.YGSSinavID == null && !sinav.IsGercekYGSKullanilsin && this.bDropDownList_SinavTuru.SelectedValueInt32 == (int)SinavTurleri.LYS)
+                    if (sinav.YGSSinavID == null && !sinav.IsGercekYGSKullanilsin && this.bDropDownList_SinavTuru.SelectedValueInt32 == (int)SinavTurleri.AYT_YKS) // was SinavTurleri.LYS
                     {
                         sinav.IsGercekYGSKullanilsin = true;
                     }
@@ -1097,7 +1097,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
 
 
-                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretimOkulu || CurrentUser.OkulGrubu == KurumGruplari.Dersane || CurrentUser.OkulTuru == KurumTurleri.Ozel_IO_Dergah_Dogu_Dershane)
+                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Dershane || CurrentUser.OkulTuru == KurumTurleri.Ozel_IO_Dergah_Dogu_Dershane) // was KurumGruplari.Dersane, KurumGruplari.IlkOgretimOkulu
                 {
                     SinavOkullariBLL sinavOkul = new SinavOkullariBLL();
 
@@ -1158,7 +1158,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 {
                     Response.Redirect("KlasikSinav_mn.aspx?page=KlasikSinav?sid=" + sinavID);
                 }
-                else if (sinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.OnlineSinav)
+                else if (sinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.OnlineSinav
                 {
                     Response.Redirect("OnlineSinav_mn.aspx?sid=" + sinavID);
                 }
@@ -1172,8 +1172,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             this.bTextBox_DogruSilenYanlisSayisi.Enabled = true;
             this.lblTeogsAciklamasi.Visible = false;
-            this.trGercekYGS.Visible = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32 == SinavTurleri.LYS;
-            this.trYGS.Visible = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32 == SinavTurleri.LYS ? !chkGercekYGSKullan.Checked : false;
+            this.trGercekYGS.Visible = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32 == SinavTurleri.AYT_YKS; // was SinavTurleri.LYS
+            this.trYGS.Visible = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32 == SinavTurleri.AYT_YKS ? !chkGercekYGSKullan.Checked : false; // was SinavTurleri.LYS
             this.trTYT.Visible = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32 == SinavTurleri.YKS;
 
             this.bDropDownList_SinavSeviyesi.Items.Clear();
@@ -1204,7 +1204,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.SBS:
                     switch (CurrentUser.OkulGrubu)
                     {
-                        case KurumGruplari.IlkOgretimOkulu:
+                        case KurumGruplari.IlkOgretim: // was KurumGruplari.IlkOgretimOkulu
                             this.bDropDownList_SinavSeviyesi.Items.Add(createItem(Seviyeler.LGS6Sinif));
                             this.bDropDownList_SinavSeviyesi.Items.Add(createItem(Seviyeler.LGS7Sinif));
                             break;
@@ -1226,7 +1226,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.LGS:
                     if (CurrentUser.OkulTuru == KurumTurleri.Ozel_IO_Dergah_Dogu_Dershane)
                     {
-                        this.bDropDownList_SinavSeviyesi.Items.Add(createItem(Seviyeler.LgsBes));
+                        this.bDropDownList_SinavSeviyesi.Items.Add(createItem(Seviyeler.LGS5Sinif)); // was Seviyeler.LgsBes
                     }
                     else
                     {
@@ -1261,7 +1261,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
 
                 case SinavTurleri.YGS:
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
                     if (CurrentUser.OkulTuru == KurumTurleri.Ozel_IO_Dergah_Dogu_Dershane)
@@ -1361,7 +1361,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
 
                 case SinavTurleri.STSBaglamLise:
-                case SinavTurleri.LYS:
+                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
                 case SinavTurleri.StsLise:

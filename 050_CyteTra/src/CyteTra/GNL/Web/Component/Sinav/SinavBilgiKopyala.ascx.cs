@@ -78,7 +78,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     chkOptikFormParametreleri.Visible = false;
                     break;
                 default:
-                    if (CurrentUser.AktifSinavUygulamaSekli == SinavUygulamaSekilleri.Offline)
+                    if (CurrentUser.AktifSinavUygulamaSekli == SinavUygulamaSekilleri.Optik) // was SinavUygulamaSekilleri.Offline
                     {
                         ds = SinavOptikFormlariBLL.FindBySinavID(CurrentUser.AktifSinavID);
                         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

@@ -1234,7 +1234,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                         case SinavTurleri.Standart105814:
                                         case SinavTurleri.SinavHazirlama738:
                                         case SinavTurleri.MTAL:
-                                        case SinavTurleri.DenemeSinavi:
+                                        case SinavTurleri.Deneme: // was SinavTurleri.DenemeSinavi
                                         case SinavTurleri.CyteTrahePlusA:
                                         case SinavTurleri.CyteTrahePlusB:
                                         case SinavTurleri.CyteTrahePlusC:
@@ -1480,7 +1480,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 catch { }
 
                 Literal ltrCevapSikki = e.Item.FindControl("ltrCevapSikki") as Literal;
-                if (soruTuru == SoruTurleri.AcikUcluSoru)
+                if (soruTuru == SoruTurleri.AcikUclu) // was SoruTurleri.AcikUcluSoru
                 {
                     ltrCevapSikki.Visible = false;
                     txt.Visible = true;
@@ -1828,7 +1828,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             valid = !AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir || !AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == base.CurrentUser.Kullanici.OkulOgretmenID;
 
-            if (base.CurrentUser.IsInRole(Rol.PersonelOkul.ToString()))
+            if (base.CurrentUser.IsInRole(Rol.Personel.ToString())) // was Rol.PersonelOkul
             {
                 if (!AktifSinav.IsDegerlendirildi)
                     valid = true;

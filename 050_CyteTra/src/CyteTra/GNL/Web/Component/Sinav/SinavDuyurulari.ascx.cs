@@ -269,7 +269,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Button order matters: index 0 is Save and index 1 is KeepStatus, and the lines below
             // address the buttons by these indexes.
             actionBar.ButtonList.Add(ActionBarButtonType.Save, "SinavDuyurulari_Duyur");
-            actionBar.ButtonList.Add(ActionBarButtonType.KeepStatus);
+            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.KeepStatus
             // JavaScriptSerializer turns each resource text into a quoted JavaScript string
             // literal, so quotes or line breaks in the texts cannot break the generated script.
             JavaScriptSerializer jss = new JavaScriptSerializer();
@@ -423,10 +423,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     txtMesaj.ReadOnly = false;
 
                     break;
-                case MesajTipleri.SinavTarihDegisikligi:
+                case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                     mView.SetActiveView(viewOgrenci);
                     grdOgrenciler.AllowMultiRowSelection = true;
-                    DataSet dsDuyuruOgrenciSinavTarihDegisikligi = SinavOgrencileriBLL.FindForSinavDuyurulariByOkulIDSinavIDDersYiliID(CurrentUser.AktifSinavID, Convert.ToInt16(MesajTipleri.SinavTarihDegisikligi));
+                    DataSet dsDuyuruOgrenciSinavTarihDegisikligi = SinavOgrencileriBLL.FindForSinavDuyurulariByOkulIDSinavIDDersYiliID(CurrentUser.AktifSinavID, Convert.ToInt16(MesajTipleri.SinavTarihDegisikligiDuyurusu)); // was MesajTipleri.SinavTarihDegisikligi
                     
                     getGrid(grdOgrenciler, dsDuyuruOgrenciSinavTarihDegisikligi);
                     pnlOgrenciler.Visible = true;
@@ -551,7 +551,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             aktifSinav.Get(this.CurrentUser.AktifSinavID);
             switch ((MesajTipleri)ddlDuyuruTuru.SelectedValueInt32)
             {
-                case MesajTipleri.SinavKurumlari:
+                case MesajTipleri.SinavKurumlarinaDuyuru: // was MesajTipleri.SinavKurumlari
                     txtMesajBaslik.Text = ResourceManager.getResourceValue("SinavDuyurulari_OgrenciMesajBaslik");
                     object[] objParam2 = new object[3];
                     GridDataItem gridItem = null;
@@ -589,7 +589,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     objParam[2] = aktifSinav.SinavKodu + "(" + aktifSinav.SinavAciklamasi + ")";
                     txtMesaj.Text = String.Format(ResourceManager.getResourceValue("SinavDuyurulari_OlcmeDegerlendirmeMesaj"), objParam);
                     break;
-                case MesajTipleri.SinavTarihDegisikligi:
+                case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                     txtMesajBaslik.Text = ResourceManager.getResourceValue("SinavDuyuruTurleri_SinavTarihDegisikligiDuyurusuMesajBaslik");
                     object[] objParam4 = new object[3];
                     GridDataItem gridItem4 = null;
@@ -612,7 +612,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     objParam5[2] = aktifSinav.SinavKodu + "(" + aktifSinav.SinavAciklamasi + ")";
                     txtMesaj.Text = String.Format(ResourceManager.getResourceValue("SinavDuyuruTurleri_SinavIptalDuyurusuMesaj"), objParam5);
                     break;
-                case MesajTipleri.GorevliDuyurusu:
+                case MesajTipleri.SinavGorevlisineDuyuru: // was MesajTipleri.GorevliDuyurusu
                     txtMesajBaslik.Text = ResourceManager.getResourceValue("SinavDuyurulari_OgrenciMesajBaslik");
                     // Staff messages take five arguments: the name, the date, the exam text, the
                     // duty type text from TIPSTR and the duty place from SinavYeriAciklama.
@@ -648,11 +648,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // resources.
                 liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.OlcmeDegerlendirmeSinavOncesi), Convert.ToInt16(MesajTipleri.OlcmeDegerlendirmeSinavOncesi).ToString());
                 ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
-                liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligi), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligi).ToString());
+                liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligiDuyurusu), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligiDuyurusu).ToString()); // was MesajTipleri.SinavTarihDegisikligi
                 ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                 liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavIptalDuyurusu), Convert.ToInt16(MesajTipleri.SinavIptalDuyurusu).ToString());
                 ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
-                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi
+                if (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi, Rol.Koordinator, Rol.Yonetici
                 {
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.DegerlendirmeDuyurusu), Convert.ToInt16(MesajTipleri.DegerlendirmeDuyurusu).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
@@ -664,22 +664,22 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // OlcmeDegerlendirmeOgretmeni gets the three student types, and any other user
                 // sees only the placeholder. For example, an OlcmeDegerlendirmeOgretmeni user with
                 // a single school row sees four items: the placeholder and three types.
-                if (this.CurrentUser.Kullanici.IsInRole(Rol.Yonetici) || this.CurrentUser.Kullanici.IsInRole(Rol.Koordinator) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi
+                if (this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Egitim_Kordinatoru) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || this.CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || this.CurrentUser.Kullanici.IsInRole(Rol.CalismaTakipOgretmeni)) // was Rol.Mudur, Rol.MudurYardimcisi, Rol.Koordinator, Rol.Yonetici
                 {
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.OlcmeDegerlendirmeSinavOncesi), Convert.ToInt16(MesajTipleri.OlcmeDegerlendirmeSinavOncesi).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
-                    liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligi), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligi).ToString());
+                    liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligiDuyurusu), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligiDuyurusu).ToString()); // was MesajTipleri.SinavTarihDegisikligi
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavIptalDuyurusu), Convert.ToInt16(MesajTipleri.SinavIptalDuyurusu).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.DegerlendirmeDuyurusu), Convert.ToInt16(MesajTipleri.DegerlendirmeDuyurusu).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                 }
-                else if (this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirmeOgretmeni))
+                else if (this.CurrentUser.Kullanici.IsInRole(Rol.OlcmeDegerlendirme_Uzmani)) // was Rol.OlcmeDegerlendirmeOgretmeni
                 {
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.OlcmeDegerlendirmeSinavOncesi), Convert.ToInt16(MesajTipleri.OlcmeDegerlendirmeSinavOncesi).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
-                    liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligi), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligi).ToString());
+                    liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavTarihDegisikligiDuyurusu), Convert.ToInt16(MesajTipleri.SinavTarihDegisikligiDuyurusu).ToString()); // was MesajTipleri.SinavTarihDegisikligi
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
                     liDuyuruTurleri = new ListItem(ResourceManager.getEnumDescription(typeof(MesajTipleri), MesajTipleri.SinavIptalDuyurusu), Convert.ToInt16(MesajTipleri.SinavIptalDuyurusu).ToString());
                     ddlDuyuruTuru.Items.Add(liDuyuruTurleri);
@@ -704,12 +704,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdOkullar.EnableAJAX = true;
             grdOkullar.ClientSettings.Selecting.AllowRowSelect = true;
             grdOkullar.AllowMultiRowSelection = true;
-            grdOkullar.ColumnList.Add(bGridColumnType.BoundData, HEADER_SIRA, SIRA_VALUE, string.Empty, SIRA_VALUE, true, Unit.Percentage(8));
-            grdOkullar.ColumnList.Add(bGridColumnType.gridSelectCheckBox, string.Empty, string.Empty, "sec", "sec", true, Unit.Percentage(8));
-            grdOkullar.ColumnList.Add(bGridColumnType.BoundData, HEADER_MEBKODU, string.Empty, "ALRINIAKodu", "ALRINIAKodu", true, Unit.Percentage(20));
-            grdOkullar.ColumnList.Add(bGridColumnType.BoundData, HEADER_KURUMTURU, string.Empty, "AlriniaKurumTuru", "AlriniaKurumTuru", true, Unit.Percentage(24));
-            grdOkullar.ColumnList.Add(bGridColumnType.BoundData, HEADER_KURUMADI, string.Empty, "OkulAdi", "OkulAdi", true, Unit.Percentage(40));
-            grdOkullar.ColumnList.Add(bGridColumnType.BoundData, string.Empty, string.Empty, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, true, false);
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, SIRA_VALUE, string.Empty, SIRA_VALUE, true, Unit.Percentage(8)); // was bGridColumnType.BoundData
+            grdOkullar.ColumnList.Add(bGridColumnType.CheckBox, string.Empty, string.Empty, "sec", "sec", true, Unit.Percentage(8)); // was bGridColumnType.gridSelectCheckBox
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_MEBKODU, string.Empty, "ALRINIAKodu", "ALRINIAKodu", true, Unit.Percentage(20)); // was bGridColumnType.BoundData
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_KURUMTURU, string.Empty, "AlriniaKurumTuru", "AlriniaKurumTuru", true, Unit.Percentage(24)); // was bGridColumnType.BoundData
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_KURUMADI, string.Empty, "OkulAdi", "OkulAdi", true, Unit.Percentage(40)); // was bGridColumnType.BoundData
+            grdOkullar.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, true, false); // was bGridColumnType.BoundData
             grdOkullar.SelectedIDUniqueName = SinavOkullariBLL.DAL.FIELD_SINAVOKULID;
             grdOkullar.ApplyColumns();
 
@@ -740,17 +740,17 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdSinavSorumlulari.EnableAJAX = true;
             grdSinavSorumlulari.ClientSettings.Selecting.AllowRowSelect = true;
             grdSinavSorumlulari.AllowMultiRowSelection = true;
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, HEADER_SIRA, SIRA_VALUE, string.Empty, SIRA_VALUE, true, Unit.Percentage(6));
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.gridSelectCheckBox, string.Empty, string.Empty, "sec", "sec", true, Unit.Percentage(6));
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, HEADER_ADI, string.Empty, "Adi", "Adi", true, Unit.Percentage(28));
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, HEADER_SOYADI, string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(20));
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, HEADER_SORUMLUTURU, string.Empty, TIP_VALUE_STR, TIP_VALUE_STR, true, Unit.Percentage(12));
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, SIRA_VALUE, string.Empty, SIRA_VALUE, true, Unit.Percentage(6)); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.CheckBox, string.Empty, string.Empty, "sec", "sec", true, Unit.Percentage(6)); // was bGridColumnType.gridSelectCheckBox
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_ADI, string.Empty, "Adi", "Adi", true, Unit.Percentage(28)); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SOYADI, string.Empty, "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SORUMLUTURU, string.Empty, TIP_VALUE_STR, TIP_VALUE_STR, true, Unit.Percentage(12)); // was bGridColumnType.BoundData
             // TIP carries the numeric duty type, which grdSinavSorumlulari_ItemDataBound converts
             // into the TIPSTR text.
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, string.Empty, string.Empty, TIP_VALUE, TIP_VALUE, true, false);
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, string.Empty, string.Empty, "KisiID", "KisiID", true, false);
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, HEADER_GOREVYERI, string.Empty, SINAVYERI_VALUE, SINAVYERI_VALUE, true, Unit.Percentage(28));
-            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundData, string.Empty, string.Empty, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, false, false);
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, TIP_VALUE, TIP_VALUE, true, false); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, "KisiID", "KisiID", true, false); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_GOREVYERI, string.Empty, SINAVYERI_VALUE, SINAVYERI_VALUE, true, Unit.Percentage(28)); // was bGridColumnType.BoundData
+            grdSinavSorumlulari.ColumnList.Add(bGridColumnType.BoundColumn, string.Empty, string.Empty, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, SinavOkullariBLL.DAL.FIELD_SINAVOKULID, false, false); // was bGridColumnType.BoundData
             grdSinavSorumlulari.SelectedIDUniqueName = "KisiID";
             grdSinavSorumlulari.ApplyColumns();
 
@@ -792,7 +792,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             object[] objParam;
             // Staff announcements need five format arguments and all others three. The array is
             // reused for every row, so a slot not set for a row keeps the previous row's value.
-            if (ddlDuyuruTuru.SelectedValueInt32 != Convert.ToInt16(MesajTipleri.GorevliDuyurusu))
+            if (ddlDuyuruTuru.SelectedValueInt32 != Convert.ToInt16(MesajTipleri.SinavGorevlisineDuyuru)) // was MesajTipleri.GorevliDuyurusu
             {
                 objParam = new object[3];
             }
@@ -829,11 +829,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             break;
                         // Institution rows carry no person ID, so KisiID is written as an empty
                         // string.
-                        case MesajTipleri.SinavKurumlari:
+                        case MesajTipleri.SinavKurumlarinaDuyuru: // was MesajTipleri.SinavKurumlari
                             objParam[0] = gridItem["OkulAdi"].Text;
                             kisiID = String.Empty;
                             break;
-                        case MesajTipleri.GorevliDuyurusu:
+                        case MesajTipleri.SinavGorevlisineDuyuru: // was MesajTipleri.GorevliDuyurusu
                             kisiID = gridItem[theGrid.MasterTableView.DataKeyNames[0]].Text;
                             objParam[0] = gridItem["Adi"].Text + " " + gridItem["Soyadi"].Text;
                             objParam[1] = aktifSinav.SinavTarihi.ToShortDateString(); ;
@@ -841,7 +841,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             break;
                         // Same argument order as in RAM_AjaxRequest for this type: exam text in
                         // {1}, date in {2}.
-                        case MesajTipleri.SinavTarihDegisikligi:
+                        case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                             kisiID = gridItem[theGrid.MasterTableView.DataKeyNames[0]].Text;
                             objParam[0] = gridItem["Adi"].Text + " " + gridItem["Soyadi"].Text;
                             objParam[1] = aktifSinav.SinavKodu + "(" + aktifSinav.SinavAciklamasi + ")";
@@ -866,7 +866,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             kisiID = string.Empty;
                             break;
                     }
-                    if (ddlDuyuruTuru.SelectedValueInt32 == Convert.ToInt16(MesajTipleri.GorevliDuyurusu))
+                    if (ddlDuyuruTuru.SelectedValueInt32 == Convert.ToInt16(MesajTipleri.SinavGorevlisineDuyuru)) // was MesajTipleri.GorevliDuyurusu
                     {
                         objParam[3] = gridItem[TIP_VALUE_STR].Text;
                         objParam[4] = gridItem[SINAVYERI_VALUE].Text;
@@ -903,11 +903,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
             bGrid grid = null;
             switch ((MesajTipleri)ddlDuyuruTuru.SelectedValueInt32)
             {
-                case MesajTipleri.SinavKurumlari:
+                case MesajTipleri.SinavKurumlarinaDuyuru: // was MesajTipleri.SinavKurumlari
                     grid = grdOkullar;
                     break;
                 case MesajTipleri.OlcmeDegerlendirmeSinavOncesi:
-                case MesajTipleri.SinavTarihDegisikligi:
+                case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                 case MesajTipleri.SinavIptalDuyurusu:
                 case MesajTipleri.Serbest:
                     grid = grdOgrenciler;
@@ -915,7 +915,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case MesajTipleri.DegerlendirmeDuyurusu:
                     grid = grdOlcmeDegerlendirme;
                     break;
-                case MesajTipleri.GorevliDuyurusu:
+                case MesajTipleri.SinavGorevlisineDuyuru: // was MesajTipleri.GorevliDuyurusu
                     grid = grdSinavSorumlulari;
                     break;
             }
@@ -930,16 +930,16 @@ namespace CyteTra.GNL.Web.Component.Sinav
             string famsg = string.Empty;
             switch ((MesajTipleri)ddlDuyuruTuru.SelectedValueInt32)
             {
-                case MesajTipleri.SinavKurumlari:
+                case MesajTipleri.SinavKurumlarinaDuyuru: // was MesajTipleri.SinavKurumlari
                     famsg = ResourceManager.getResourceValue("SinavDuyurulari_OkulMesaj"); ;
                     break;
                 case MesajTipleri.OlcmeDegerlendirmeSinavOncesi:
                     famsg = ResourceManager.getResourceValue("SinavDuyurulari_OgrenciMesaj");
                     break;
-                case MesajTipleri.GorevliDuyurusu:
+                case MesajTipleri.SinavGorevlisineDuyuru: // was MesajTipleri.GorevliDuyurusu
                     famsg = ResourceManager.getResourceValue("SinavDuyurulari_GorevliMesaj"); ;
                     break;
-                case MesajTipleri.SinavTarihDegisikligi:
+                case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                     famsg = ResourceManager.getResourceValue("SinavDuyuruTurleri_SinavTarihDegisikligiDuyurusuMesaj");
                     break;
                 case MesajTipleri.SinavIptalDuyurusu:
@@ -1043,7 +1043,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             ogrenciMessage = String.Format(ResourceManager.getResourceValue("SinavDuyurulari_OgrenciMesaj"), objParam);
                             veliMessage = String.Format(ResourceManager.getResourceValue("SinavDuyurulari_VeliMesaj"), objParam);
                             break;
-                        case MesajTipleri.SinavTarihDegisikligi:
+                        case MesajTipleri.SinavTarihDegisikligiDuyurusu: // was MesajTipleri.SinavTarihDegisikligi
                             mailSubject = ResourceManager.getResourceValue("SinavDuyuruTurleri_SinavTarihDegisikligiDuyurusuMesajBaslik");
                             objParam[0] = string.Empty;
                             // Date-change mails use the same swapped order: exam text in {1}, date
@@ -1128,7 +1128,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
  
             // This check passes the role name as a string to CurrentUser.IsInRole, while
             // loadDuyuruTurleri passes the Rol value to Kullanici.IsInRole.
-            if (this.CurrentUser.IsInRole(Rol.Yonetici.ToString()))
+            if (this.CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.Yonetici
             {
                 isYetkili = true;
             }

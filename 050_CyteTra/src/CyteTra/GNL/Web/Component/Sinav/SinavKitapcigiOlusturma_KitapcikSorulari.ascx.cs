@@ -830,18 +830,18 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 switch (soru.CevapYerlesimSekili)
                 {
-                    case CevapYerlesimSekilleri.AltAlta:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.AltAlta);
+                    case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.AyriSatirlarda); // was CevapYerlesimSekilleri.AltAlta
                         this.PanelCevapSiklariAltAlta.Visible = true;
                         tablePrefix = "tdCevapAltAlta";
                         break;
-                    case CevapYerlesimSekilleri.Ikili:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.Ikili);
+                    case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.IkiliGruplama); // was CevapYerlesimSekilleri.Ikili
                         this.PanelCevapSiklariIkili.Visible = true;
                         tablePrefix = "tdCevapIkili";
                         break;
-                    case CevapYerlesimSekilleri.YanYana:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.YanYana);
+                    case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.TekSatirda); // was CevapYerlesimSekilleri.YanYana
                         this.PanelCevapSiklariYanYana.Visible = true;
                         tdWidth = "64px";
                         tablePrefix = "tdCevapYanYana";
@@ -952,21 +952,21 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (cys)
             {
-                case CevapYerlesimSekilleri.AltAlta:
+                case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
                     secenekNoTdAltAlta1.InnerHtml = "A)";
                     secenekNoTdAltAlta2.InnerHtml = "B)";
                     secenekNoTdAltAlta3.InnerHtml = "C)";
                     secenekNoTdAltAlta4.InnerHtml = "D)";
                     secenekNoTdAltAlta5.InnerHtml = "E)";
                     break;
-                case CevapYerlesimSekilleri.Ikili:
+                case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
                     secenekNoTdIkili1.InnerHtml = "A)";
                     secenekNoTdIkili2.InnerHtml = "B)";
                     secenekNoTdIkili3.InnerHtml = "C)";
                     secenekNoTdIkili4.InnerHtml = "D)";
                     secenekNoTdIkili5.InnerHtml = "E)";
                     break;
-                case CevapYerlesimSekilleri.YanYana:
+                case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
                     secenekNoTdYanYana1.InnerHtml = "A)";
                     secenekNoTdYanYana2.InnerHtml = "B)";
                     secenekNoTdYanYana3.InnerHtml = "C)";

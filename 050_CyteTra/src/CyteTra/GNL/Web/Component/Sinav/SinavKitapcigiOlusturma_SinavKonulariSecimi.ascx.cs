@@ -333,7 +333,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             }
 
             // Sadece Yönetici görebilsin..
-            tdSinavSayisi.Visible = CurrentUser.Kullanici.IsInRole(Rol.YoneticiAdmin);
+            tdSinavSayisi.Visible = CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi); // was Rol.YoneticiAdmin
 
             if (Page.IsPostBack)
                 return;
@@ -498,20 +498,20 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     break;
                 case SinavTurleri.ContentManagement:
                 case SinavTurleri.Quiz:
-                    seviyeler.Add(Seviyeler.Sinif2);
-                    seviyeler.Add(Seviyeler.Sinif3);
-                    seviyeler.Add(Seviyeler.Sinif4);
-                    seviyeler.Add(Seviyeler.Sinif5);
-                    seviyeler.Add(Seviyeler.Sinif6);
-                    seviyeler.Add(Seviyeler.Sinif7);
-                    seviyeler.Add(Seviyeler.Sinif8);
-                    seviyeler.Add(Seviyeler.Sinif9);
+                    seviyeler.Add(Seviyeler.Ilkokul_1); // was Seviyeler.Sinif2
+                    seviyeler.Add(Seviyeler.Ilkokul_2); // was Seviyeler.Sinif3
+                    seviyeler.Add(Seviyeler.Ilkokul_3); // was Seviyeler.Sinif4
+                    seviyeler.Add(Seviyeler.Ilkokul_4); // was Seviyeler.Sinif5
+                    seviyeler.Add(Seviyeler.Ortaokul_1); // was Seviyeler.Sinif6
+                    seviyeler.Add(Seviyeler.Ortaokul_2); // was Seviyeler.Sinif7
+                    seviyeler.Add(Seviyeler.Ortaokul_3); // was Seviyeler.Sinif8
+                    seviyeler.Add(Seviyeler.Ortaokul_4); // was Seviyeler.Sinif9
                     break;
                 case SinavTurleri.AliskanlikKazandirma:
-                    seviyeler.Add(Seviyeler.Sinif9);
+                    seviyeler.Add(Seviyeler.Ortaokul_4); // was Seviyeler.Sinif9
                     break;
                 case SinavTurleri.SanatlaGelisenBeyin:
-                    seviyeler.Add(Seviyeler.Sinif8);
+                    seviyeler.Add(Seviyeler.Ortaokul_3); // was Seviyeler.Sinif8
                     break;
                 case SinavTurleri.Yazili:
                 case SinavTurleri.HazirBulunusluluk:
@@ -519,47 +519,47 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.AramizdaUnluler:
                 case SinavTurleri.HazirBulunusluluk_Liseye_Giris:
                 case SinavTurleri.HazirBulunusluluk_Liseye_Giris_Branslar:
-                    seviyeler.Add(Seviyeler.Sinif10);
-                    seviyeler.Add(Seviyeler.Sinif11);
-                    seviyeler.Add(Seviyeler.Sinif12);
-                    seviyeler.Add(Seviyeler.Sinif13);
-                    seviyeler.Add(Seviyeler.Sinif14);
+                    seviyeler.Add(Seviyeler.LiseHazirlik); // was Seviyeler.Sinif10
+                    seviyeler.Add(Seviyeler.Lise_1); // was Seviyeler.Sinif11
+                    seviyeler.Add(Seviyeler.Lise_2); // was Seviyeler.Sinif12
+                    seviyeler.Add(Seviyeler.Lise_3); // was Seviyeler.Sinif13
+                    seviyeler.Add(Seviyeler.Lise_4); // was Seviyeler.Sinif14
                     break;
                 case SinavTurleri.ODS:
                 case SinavTurleri.SanatlaGelisenBeyin_9_Sinif:
                 case SinavTurleri.OBS:
-                    if (CurrentUser.OkulGrubu == KurumGruplari.Ozel && CurrentUser.OkulTuru == KurumTurleri.ImamHatipOrtaOkulu)
+                    if (CurrentUser.OkulGrubu == KurumGruplari.Ozel && CurrentUser.OkulTuru == KurumTurleri.ImamHatipOrtaokul) // was KurumTurleri.ImamHatipOrtaOkulu
                     {
-                        seviyeler.Add(Seviyeler.Sinif2);
-                        seviyeler.Add(Seviyeler.Sinif3);
-                        seviyeler.Add(Seviyeler.Sinif4);
-                        seviyeler.Add(Seviyeler.Sinif5);
+                        seviyeler.Add(Seviyeler.Ilkokul_1); // was Seviyeler.Sinif2
+                        seviyeler.Add(Seviyeler.Ilkokul_2); // was Seviyeler.Sinif3
+                        seviyeler.Add(Seviyeler.Ilkokul_3); // was Seviyeler.Sinif4
+                        seviyeler.Add(Seviyeler.Ilkokul_4); // was Seviyeler.Sinif5
                     }
-                    else if (CurrentUser.OkulGrubu == KurumGruplari.Ozel && (CurrentUser.OkulTuru == KurumTurleri.OrtaOkulu || CurrentUser.OkulTuru == KurumTurleri.KurtulusAB))
+                    else if (CurrentUser.OkulGrubu == KurumGruplari.Ozel && (CurrentUser.OkulTuru == KurumTurleri.Ortaokul || CurrentUser.OkulTuru == KurumTurleri.KurtulusAB)) // was KurumTurleri.OrtaOkulu
                     {
-                        seviyeler.Add(Seviyeler.Sinif6);
-                        seviyeler.Add(Seviyeler.Sinif7);
-                        seviyeler.Add(Seviyeler.Sinif8);
-                        seviyeler.Add(Seviyeler.Sinif9);
+                        seviyeler.Add(Seviyeler.Ortaokul_1); // was Seviyeler.Sinif6
+                        seviyeler.Add(Seviyeler.Ortaokul_2); // was Seviyeler.Sinif7
+                        seviyeler.Add(Seviyeler.Ortaokul_3); // was Seviyeler.Sinif8
+                        seviyeler.Add(Seviyeler.Ortaokul_4); // was Seviyeler.Sinif9
                     }
-                    else if (CurrentUser.OkulGrubu == KurumGruplari.OzelDershane)
+                    else if (CurrentUser.OkulGrubu == KurumGruplari.Dershane) // was KurumGruplari.OzelDershane
                     {
-                        seviyeler.Add(Seviyeler.Sinif2);
-                        seviyeler.Add(Seviyeler.Sinif3);
-                        seviyeler.Add(Seviyeler.Sinif4);
-                        seviyeler.Add(Seviyeler.Sinif5);
-                        seviyeler.Add(Seviyeler.Sinif6);
-                        seviyeler.Add(Seviyeler.Sinif7);
-                        seviyeler.Add(Seviyeler.Sinif8);
-                        seviyeler.Add(Seviyeler.Sinif9);
+                        seviyeler.Add(Seviyeler.Ilkokul_1); // was Seviyeler.Sinif2
+                        seviyeler.Add(Seviyeler.Ilkokul_2); // was Seviyeler.Sinif3
+                        seviyeler.Add(Seviyeler.Ilkokul_3); // was Seviyeler.Sinif4
+                        seviyeler.Add(Seviyeler.Ilkokul_4); // was Seviyeler.Sinif5
+                        seviyeler.Add(Seviyeler.Ortaokul_1); // was Seviyeler.Sinif6
+                        seviyeler.Add(Seviyeler.Ortaokul_2); // was Seviyeler.Sinif7
+                        seviyeler.Add(Seviyeler.Ortaokul_3); // was Seviyeler.Sinif8
+                        seviyeler.Add(Seviyeler.Ortaokul_4); // was Seviyeler.Sinif9
                     }
                     break;
                 case SinavTurleri.OYS:
-                    seviyeler.Add(Seviyeler.Sinif10);
-                    seviyeler.Add(Seviyeler.Sinif11);
-                    seviyeler.Add(Seviyeler.Sinif12);
-                    seviyeler.Add(Seviyeler.Sinif13);
-                    seviyeler.Add(Seviyeler.Sinif14);
+                    seviyeler.Add(Seviyeler.LiseHazirlik); // was Seviyeler.Sinif10
+                    seviyeler.Add(Seviyeler.Lise_1); // was Seviyeler.Sinif11
+                    seviyeler.Add(Seviyeler.Lise_2); // was Seviyeler.Sinif12
+                    seviyeler.Add(Seviyeler.Lise_3); // was Seviyeler.Sinif13
+                    seviyeler.Add(Seviyeler.Lise_4); // was Seviyeler.Sinif14
                     break;
             }
 

@@ -176,10 +176,10 @@ namespace CyteTra.GNL.Web.Component.Sinav
             int kurumKategoriID = 0;
             switch (CurrentUser.OkulGrubu)
             {
-                case CyteTra.GNL.Entities.KurumGruplari.ORTAOKUL:
+                case CyteTra.GNL.Entities.KurumGruplari.IlkOgretim: // was KurumGruplari.ORTAOKUL
                     kurumKategoriID = 4;
                     break;
-                case CyteTra.GNL.Entities.KurumGruplari.LISE:
+                case CyteTra.GNL.Entities.KurumGruplari.OrtaOgretim: // was KurumGruplari.LISE
                     kurumKategoriID = 5;
                     break;
             }

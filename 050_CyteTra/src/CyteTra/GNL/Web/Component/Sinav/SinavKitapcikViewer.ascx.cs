@@ -113,7 +113,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 SinavOgretmen = new SinaviGorebilecekOgretmenlerBLL().Get(CurrentUser.AktifSinavID, CurrentUser.Kullanici.OkulOgretmenID);
 
-                actionBar.ButtonList.Add(ActionBarButtonType.Export);
+                actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Export
 
                 loadSinav();
                 JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
@@ -321,18 +321,18 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 switch (Sbll.CevapYerlesimSekili)
                 {
-                    case CevapYerlesimSekilleri.AltAlta:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.AltAlta);
+                    case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.AyriSatirlarda); // was CevapYerlesimSekilleri.AltAlta
                         PanelCevapSiklariAltAlta.Visible = true;
                         cevapIDBase = "tdCevapAltAlta";
                         break;
-                    case CevapYerlesimSekilleri.Ikili:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.Ikili);
+                    case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.IkiliGruplama); // was CevapYerlesimSekilleri.Ikili
                         PanelCevapSiklariIkili.Visible = true;
                         cevapIDBase = "tdCevapIkili";
                         break;
-                    case CevapYerlesimSekilleri.YanYana:
-                        loadSecenekNoTexts(CevapYerlesimSekilleri.YanYana);
+                    case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
+                        loadSecenekNoTexts(CevapYerlesimSekilleri.TekSatirda); // was CevapYerlesimSekilleri.YanYana
                         PanelCevapSiklariYanYana.Visible = true;
 
                         tdWidth = CevapSikSayisi == 5 ? "64px" : "85px";
@@ -543,21 +543,21 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (cys)
             {
-                case CevapYerlesimSekilleri.AltAlta:
+                case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
                     secenekNoTdAltAlta1.InnerHtml = "A)";
                     secenekNoTdAltAlta2.InnerHtml = "B)";
                     secenekNoTdAltAlta3.InnerHtml = "C)";
                     secenekNoTdAltAlta4.InnerHtml = "D)";
                     secenekNoTdAltAlta5.InnerHtml = "E)";
                     break;
-                case CevapYerlesimSekilleri.Ikili:
+                case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
                     secenekNoTdIkili1.InnerHtml = "A)";
                     secenekNoTdIkili2.InnerHtml = "B)";
                     secenekNoTdIkili3.InnerHtml = "C)";
                     secenekNoTdIkili4.InnerHtml = "D)";
                     secenekNoTdIkili5.InnerHtml = "E)";
                     break;
-                case CevapYerlesimSekilleri.YanYana:
+                case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
                     secenekNoTdYanYana1.InnerHtml = "A)";
                     secenekNoTdYanYana2.InnerHtml = "B)";
                     secenekNoTdYanYana3.InnerHtml = "C)";
@@ -679,7 +679,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             isDegistirebilir = !AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir
                     || !AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID;
 
-            if (CurrentUser.IsInRole(Rol.Sistem_Yoneticisi.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Sistem_Yoneticisi
                 isDegistirebilir = true;
 
             return isDegistirebilir;

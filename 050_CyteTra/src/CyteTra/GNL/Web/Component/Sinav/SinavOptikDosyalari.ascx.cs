@@ -441,7 +441,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Hidden id column; its cell text is the value stored as SinavOptikFormId.
             GrdSinavOptikFormlar.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 "",
                 "",
                 SinavOptikFormlariBLL.DAL.FIELD_SINAVOPTIKFORMID,
@@ -450,7 +450,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 false);
 
             GrdSinavOptikFormlar.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("OptikFormTanimlari_OptikFormKodu"),
                "",
                SinavOptikFormlariBLL.DAL.SP_FIELD_OPTIKFORMKODU,
@@ -501,7 +501,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdSinavOptikFormDetaylari.ClientSettings.EnablePostBackOnRowClick = false;
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 "",
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_SINAVOPTIKFORMDETAYID,
@@ -510,7 +510,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 false);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 "",
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_OPTIKFORMDETAYID,
@@ -519,7 +519,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 false);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 "",
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_SIRA,
@@ -528,7 +528,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 false);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("OptikFormTanimlari_BolumAdi"),
                "",
                SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMADI,
@@ -538,7 +538,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                HorizontalAlign.Left);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("OptikFormTanimlari_BolumKategoriAdi"),
                "",
                SinavOptikFormDetaylariBLL.DAL.SP_FIELD_BOLUMKATEGORIADI,
@@ -550,7 +550,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Field names in this column are replaced with localised text by the item-bound
             // handler when they match the enum.
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("OptikFormTanimlari_AlanAdi"),
                "",
                SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI,
@@ -562,7 +562,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Start and end are shown through TextBoxItemTemplate, whose binding shows 0 instead
             // of the stored value for fields of unused lessons.
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.check,
+                bGridColumnType.CheckBox, // was bGridColumnType.check
                 ResourceManager.getResourceValue("OptikFormTanimlari_Baslangic"),
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_BASLANGIC,
@@ -572,7 +572,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 HorizontalAlign.Center);
 
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-                bGridColumnType.check,
+                bGridColumnType.CheckBox, // was bGridColumnType.check
                 ResourceManager.getResourceValue("OptikFormTanimlari_Bitis"),
                 "",
                 SinavOptikFormDetaylariBLL.DAL.FIELD_BITIS,
@@ -585,7 +585,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Length comes from the data, except that the item-bound handler shows 0 when start
             // and end both show 0.
             GrdSinavOptikFormDetaylari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("OptikFormTanimlari_Uzunluk"),
                "",
                SinavOptikFormDetaylariBLL.DAL.SP_FIELD_UZUNLUK,
@@ -677,9 +677,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             gdi[SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI].Text =
                                 ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AlriniaKodu));
                             break;
-                        case OptikFormAlanDBKarsiliklari.OgrenciAdi:
+                        case OptikFormAlanDBKarsiliklari.AdSoyad: // was OptikFormAlanDBKarsiliklari.OgrenciAdi
                             gdi[SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI].Text =
-                                ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.OgrenciAdi));
+                                ResourceManager.getResourceValue(ResourceManager.getEnumDescription(typeof(OptikFormAlanDBKarsiliklari), OptikFormAlanDBKarsiliklari.AdSoyad)); // was OptikFormAlanDBKarsiliklari.OgrenciAdi
                             break;
                         case OptikFormAlanDBKarsiliklari.Sinif:
                             gdi[SinavOptikFormDetaylariBLL.DAL.SP_FIELD_ALANADI].Text =
@@ -766,7 +766,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Items, the rows of the current page.
             GrdSinavOptikDosyalari.PageSize = 1000;
             GrdSinavOptikDosyalari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                "",
                "",
                SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKDOSYAID,
@@ -777,7 +777,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Hidden school id and form id columns are read by both save paths to tie a stored
             // file to this row.
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 "",
                 "",
                 SinavOptikDosyalariBLL.DAL.FIELD_SINAVOKULID,
@@ -786,7 +786,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 false);
 
             GrdSinavOptikDosyalari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                "",
                "",
                SinavOptikDosyalariBLL.DAL.FIELD_SINAVOPTIKFORMID,
@@ -795,7 +795,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                false);
 
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 ResourceManager.getResourceValue("SinavOptikDosyalari_IlAdi"),
                 "",
                 SinavOptikDosyalariBLL.DAL.SP_FIELD_ILADI,
@@ -807,7 +807,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
 
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 ResourceManager.getResourceValue("SinavOptikDosyalari_IlceAdi"),
                 "",
                 SinavOptikDosyalariBLL.DAL.SP_FIELD_ILCEADI,
@@ -818,7 +818,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
 
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 ResourceManager.getResourceValue("SinavOptikDosyalari_KurumAdi"),
                 "",
                 SinavOptikDosyalariBLL.DAL.SP_FIELD_KURUMADI,
@@ -830,7 +830,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // The ALRINIA code cell is the value the zip upload matches against its keys.
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.no,
+                bGridColumnType.BoundColumn, // was bGridColumnType.no
                 ResourceManager.getResourceValue("SinavOptikDosyalari_ALRINIAKodu"),
                 "",
                 SinavOptikDosyalariBLL.DAL.SP_FIELD_MEBKODU,
@@ -840,7 +840,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 HorizontalAlign.Center);
 
             GrdSinavOptikDosyalari.ColumnList.Add(
-               bGridColumnType.no,
+               bGridColumnType.BoundColumn, // was bGridColumnType.no
                ResourceManager.getResourceValue("SinavOptikDosyalari_OkulAdi"),
                "",
                SinavOptikDosyalariBLL.DAL.SP_FIELD_OKULADI,
@@ -852,7 +852,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // The file name cell uses the private LinkButton template below, not the web control
             // of the same name.
             GrdSinavOptikDosyalari.ColumnList.Add(
-              bGridColumnType.check,
+              bGridColumnType.CheckBox, // was bGridColumnType.check
               ResourceManager.getResourceValue("SinavOptikDosyalari_DosyaAdi"),
               "",
               SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYAADI,
@@ -863,7 +863,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Upload cell read by SinavOptikDosyalariSave.
             GrdSinavOptikDosyalari.ColumnList.Add(
-                bGridColumnType.check,
+                bGridColumnType.CheckBox, // was bGridColumnType.check
                 ResourceManager.getResourceValue("SinavOptikDosyalari_Dosya"),
                 "",
                 SinavOptikDosyalariBLL.DAL.FIELD_OPTIKDOSYA,
@@ -1240,7 +1240,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Numaric;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.Numaric
                 TextBox.Width = Unit.Pixel(25);
                 // Three characters allow positions up to 999.
                 TextBox.MaxLength = 3;

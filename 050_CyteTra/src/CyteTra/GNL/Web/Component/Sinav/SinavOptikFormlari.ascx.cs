@@ -859,7 +859,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             public void InstantiateIn(Control container)
             {
                 TextBox = new bTextBox();
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.INTEGER;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.INTEGER
                 TextBox.Width = Unit.Pixel(25);
                 // Three characters allow column numbers up to 999.
                 TextBox.MaxLength = 3;
@@ -1353,7 +1353,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             bool bYetki = false;
             bYetki = ((!AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir) || (!AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID));
 
-            if (CurrentUser.IsInRole(Rol.Administrator.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.Administrator
             {
                 bYetki = true;
             }

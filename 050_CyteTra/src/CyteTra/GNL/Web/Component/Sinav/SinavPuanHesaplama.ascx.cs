@@ -292,7 +292,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // LYS and YKS each reveal their own ranking selector along with the shared label;
             // other types keep both selectors hidden.
-            if ((AktifSinav.SinavTurID == SinavTurleri.LYS))
+            if ((AktifSinav.SinavTurID == SinavTurleri.AYT_YKS)) // was SinavTurleri.LYS
             {
                 lblSiralamaGonder.Visible = dllLYSSiralamaGoster.Visible = true;
             }
@@ -372,7 +372,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // Web-applied high school evaluation exams offer the copy-from-another-session
                 // panel. For every web exam the cancel warning, the parent-report button and the
                 // optic-form checkbox are hidden; for other application methods they are shown.
-                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web && AktifSinav.SinavTurID == SinavTurleri.Lise_Degerlendirme_Sinavi)
+                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online && AktifSinav.SinavTurID == SinavTurleri.Lise_Degerlendirme_Sinavi) // was SinavUygulamaSekilleri.Web
                 {
                     div_WebUzerindenFarkliOturum.Visible = true;
 
@@ -408,7 +408,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                     lblSinavPuanHesaplamaIptal.Visible = LblSinavIptalUyari.Visible = bLinkButton_SinavVeliRaporlariniHazirlama.Visible = bcheckboxOptikFormDegerlendirme.Visible = false;
                 }
-                else if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                else if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                 {
                     lblSinavPuanHesaplamaIptal.Visible = LblSinavIptalUyari.Visible = bLinkButton_SinavVeliRaporlariniHazirlama.Visible = bcheckboxOptikFormDegerlendirme.Visible = false;
                 }
@@ -450,7 +450,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 SinavHesaplamaBLL.SinavSonuclariIptal(AktifSinav.SinavID, bcheckboxOptikFormDegerlendirme.Checked, SinaviAcan(), AktifSinav.SinavUygulamaSekliID, ((Kisi)CurrentUser.Kullanici).ID);
 
-                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                 {
                     new SinavlarDAL().UpdateOnlineSinavDegerlendirmeDurumu(OnlineSinavDegerlendirmeDurumlari.NONE, AktifSinav.SinavID);
                 }
@@ -707,7 +707,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                     // LYS and YKS add ranks only for the success row whose PuanTipKodu equals the
                     // selected code, so "0" (none) adds nothing.
-                    if (AktifSinav.SinavTurID == SinavTurleri.LYS && dllLYSSiralamaGoster.SelectedValue != "0" && times["PuanTipKodu"].ToString() == dllLYSSiralamaGoster.SelectedValue)
+                    if (AktifSinav.SinavTurID == SinavTurleri.AYT_YKS && dllLYSSiralamaGoster.SelectedValue != "0" && times["PuanTipKodu"].ToString() == dllLYSSiralamaGoster.SelectedValue) // was SinavTurleri.LYS
                     {
                         purs = purs + "OKUL:" + times["Okul_Sira"].ToString() + " ;SINIF:" + times["Sinif_Sira"].ToString() + "'dir.";
                     }
@@ -783,7 +783,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                             nets = nets + drtimes["DersAdi"].ToString() + "-D:" + drtimes["DogruSayisi"].ToString() + " N:" + drtimes["Net"].ToString() + " P:" + dogruYuzdesi + ";";
                         }
-                        else if (AktifSinav.SinavTurID == SinavTurleri.LYS)
+                        else if (AktifSinav.SinavTurID == SinavTurleri.AYT_YKS) // was SinavTurleri.LYS
                         {
                             // LYS skips lessons with an empty Net. LYS and the remaining types
                             // shorten the lesson name to its first three characters, so those
@@ -870,7 +870,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     veliSmsMesaj = veliSmsMesaj + "; Net Bilgileri: " + nets;
                                 }
                                 break;
-                            case SinavTurleri.LYS:
+                            case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                                 // When a ranking type is chosen, its code and the ranking text
                                 // come first, before the individual scores.
                                 if (dllLYSSiralamaGoster.SelectedValue != "0")
@@ -1010,7 +1010,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
 
                     // Online sınav puan hesaplamadan önce bir kez çalışması gereken storedprocedure
-                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                     {
                         ExecuteSinavSql("EXEC PRC_YDK_SNV_SaveSinavID @SinavID");
                     }
@@ -1018,7 +1018,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // Copies only when a source exam is selected and the Session flag says no copy
                     // has run yet. CommandTimeout 0 removes the command's time limit, so a long
                     // copy is not cut off.
-                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web && bDropDownList_FarkliOturum.SelectedValue != "" && farkliOturum == 0)
+                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online && bDropDownList_FarkliOturum.SelectedValue != "" && farkliOturum == 0) // was SinavUygulamaSekilleri.Web
                     {
                         var db = new DAL().DALDatabase;
                         DbCommand cmd = db.GetSqlStringCommand("EXEC PRC_SNV_FarkliOturum_Save @SinavID , @FarkliOturumSinavID");
@@ -1042,11 +1042,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         SinavOkulOgrenciDersHavuzlariBLL.SaveAll(AktifSinav.SinavID);
                     }
 
-                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                    if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                     {
                         // Marks web exams as evaluated, which IsSinavDegerlendirildi reads to hide
                         // the calculation area.
-                        new SinavlarDAL().UpdateOnlineSinavDegerlendirmeDurumu(OnlineSinavDegerlendirmeDurumlari.Degerlendirildi, AktifSinav.SinavID);
+                        new SinavlarDAL().UpdateOnlineSinavDegerlendirmeDurumu(OnlineSinavDegerlendirmeDurumlari.Tamamlandi, AktifSinav.SinavID); // was OnlineSinavDegerlendirmeDurumlari.Degerlendirildi
                     }
 
                     // The reload must come before the visibility refresh, so the new evaluated
@@ -1112,11 +1112,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 SMSManager sms = new SMSManager();
                 if (chkGonderen.Checked)
                 {
-                    sms.sendSmsByOkulID(Page, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Pusula, items, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    sms.sendSmsByOkulID(Page, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, items, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.Pusula
                 }
                 else
                 {
-                    sms.sendSms(Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Pusula, items, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue));
+                    sms.sendSms(Page, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Not, items, (MesajGonderimTipleri)Convert.ToInt32(ddlMesajGondermeSecenekleri.SelectedValue)); // was SMSMesajTipleri.Pusula
                 }
             }
             catch (Exception x)
@@ -1308,19 +1308,19 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             // Offers six phone targets, each valued by its MesajGonderimTipleri number, with the
             // first preselected. The e-mail list reuses the first two entries of the same enum.
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliCepTelefonu), ((int)MesajGonderimTipleri.VeliCepTelefonu).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciCepTelefonu), ((int)MesajGonderimTipleri.OgrenciCepTelefonu).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneCepTelefonu), ((int)MesajGonderimTipleri.AnneCepTelefonu).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabaCepTelefonu), ((int)MesajGonderimTipleri.BabaCepTelefonu).ToString()));
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.VeliCepTelefonu
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.OgrenciCepTelefonu
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.AnneCepTelefonu
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.BabaCepTelefonu
             ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.AileCepTelefonlari), ((int)MesajGonderimTipleri.AileCepTelefonlari).ToString()));
-            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciVeVelileriCepTelefonu), ((int)MesajGonderimTipleri.OgrenciVeVelileriCepTelefonu).ToString()));
+            ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.TumuneGonder), ((int)MesajGonderimTipleri.TumuneGonder).ToString())); // was MesajGonderimTipleri.OgrenciVeVelileriCepTelefonu
 
             ddlMesajGondermeSecenekleri.Items[0].Selected = true;
 
 
             ddlEmailGondermeSecenekleri.Items.Clear();
-            ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliCepTelefonu), ((int)MesajGonderimTipleri.VeliCepTelefonu).ToString()));
-            ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciCepTelefonu), ((int)MesajGonderimTipleri.OgrenciCepTelefonu).ToString()));
+            ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.VeliCepTelefonu
+            ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.OgrenciCepTelefonu
 
             dllLYSSiralamaGoster.Items.Clear();
             // "0" means no ranking; the other values are score type codes matched against
@@ -1446,7 +1446,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             string anneCepTelefonu = Server.HtmlDecode(item["AnneCepTelefonu"].Text).Trim();
             string babaCepTelefonu = Server.HtmlDecode(item["BabaCepTelefonu"].Text).Trim();
 
-            if (gonderimTipi == MesajGonderimTipleri.OgrenciCepTelefonu)
+            if (gonderimTipi == MesajGonderimTipleri.OgrenciyeGonder) // was MesajGonderimTipleri.OgrenciCepTelefonu
             {
                 if (ogrenciCepTelefonu != string.Empty)
                 {
@@ -1454,7 +1454,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     return rowItem;
                 }
             }
-            else if (gonderimTipi == MesajGonderimTipleri.AnneCepTelefonu)
+            else if (gonderimTipi == MesajGonderimTipleri.AnneyeGonder) // was MesajGonderimTipleri.AnneCepTelefonu
             {
                 if (anneCepTelefonu != string.Empty)
                 {
@@ -1462,7 +1462,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     return rowItem;
                 }
             }
-            else if (gonderimTipi == MesajGonderimTipleri.BabaCepTelefonu)
+            else if (gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.BabaCepTelefonu
             {
                 if (babaCepTelefonu != string.Empty)
                 {
@@ -1470,7 +1470,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     return rowItem;
                 }
             }
-            else if (gonderimTipi == MesajGonderimTipleri.VeliCepTelefonu)
+            else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.VeliCepTelefonu
             {
                 if (veliCepTelefonu != string.Empty)
                 {
@@ -1615,23 +1615,23 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // write 2; any other level writes nothing.
                     switch (AktifSinav.SeviyeID)
                     {
-                        case Seviyeler.Seviye1:
-                        case Seviyeler.Seviye2:
-                        case Seviyeler.Seviye3:
-                        case Seviyeler.Seviye4:
+                        case Seviyeler.Ilkokul_1: // was Seviyeler.Seviye1
+                        case Seviyeler.Ilkokul_2: // was Seviyeler.Seviye2
+                        case Seviyeler.Ilkokul_3: // was Seviyeler.Seviye3
+                        case Seviyeler.Ilkokul_4: // was Seviyeler.Seviye4
                             sb.Append("1\t");
                             break;
-                        case Seviyeler.Seviye5:
-                        case Seviyeler.Seviye6:
-                        case Seviyeler.Seviye7:
-                        case Seviyeler.Seviye8:
+                        case Seviyeler.Ortaokul_1: // was Seviyeler.Seviye5
+                        case Seviyeler.Ortaokul_2: // was Seviyeler.Seviye6
+                        case Seviyeler.Ortaokul_3: // was Seviyeler.Seviye7
+                        case Seviyeler.Ortaokul_4: // was Seviyeler.Seviye8
                             sb.Append("4\t");
                             break;
-                        case Seviyeler.Seviye9:
-                        case Seviyeler.Seviye10:
-                        case Seviyeler.Seviye11:
-                        case Seviyeler.Seviye12:
-                        case Seviyeler.Seviye13:
+                        case Seviyeler.Lise_1: // was Seviyeler.Seviye9
+                        case Seviyeler.Lise_2: // was Seviyeler.Seviye10
+                        case Seviyeler.Lise_3: // was Seviyeler.Seviye11
+                        case Seviyeler.Lise_4: // was Seviyeler.Seviye12
+                        case Seviyeler.LiseHazirlik: // was Seviyeler.Seviye13
                             sb.Append("2\t");
                             break;
                         default:
@@ -1718,7 +1718,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             degistirebilirmi = (!sinav && SinavOgretmen.IsDegistirebilir) || (!sinav && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID);
 
-            if (CurrentUser.IsInRole(Rol.SuperAdmin.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SuperAdmin
             {
                 degistirebilirmi = true;
             }
@@ -1769,9 +1769,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             if (!chkOgrenciVeliSinavVisible.Checked)
             {
-                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                 {
-                    if (AktifSinav.SinavKitapcikTurID == SinavKitapcikTurleri.Tek_Kitapcik)
+                    if (AktifSinav.SinavKitapcikTurID == SinavKitapcikTurleri.TekKitapcik) // was SinavKitapcikTurleri.Tek_Kitapcik
                     {
                         StringBuilder sbHataSoruSayisi = new StringBuilder();
 
@@ -1847,9 +1847,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             if (chkOgrenciVeliSinavVisible.Checked)
             {
-                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web)
+                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // was SinavUygulamaSekilleri.Web
                 {
-                    if (AktifSinav.SinavKitapcikTurID == SinavKitapcikTurleri.Tek_Kitapcik)
+                    if (AktifSinav.SinavKitapcikTurID == SinavKitapcikTurleri.TekKitapcik) // was SinavKitapcikTurleri.Tek_Kitapcik
                     {
                         StringBuilder sbHataSoruSayisi = new StringBuilder();
 
@@ -1986,7 +1986,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             else
             {
                 // online sınav kontrolü
-                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Web && AktifSinav.OnlineSinavDegerlendirmeDurumu == OnlineSinavDegerlendirmeDurumlari.Degerlendirildi)
+                if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online && AktifSinav.OnlineSinavDegerlendirmeDurumu == OnlineSinavDegerlendirmeDurumlari.Tamamlandi) // was SinavUygulamaSekilleri.Web, OnlineSinavDegerlendirmeDurumlari.Degerlendirildi
                 {
                     return true;
                 }

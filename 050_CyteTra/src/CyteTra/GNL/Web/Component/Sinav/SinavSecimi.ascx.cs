@@ -365,12 +365,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // Any of these staff roles takes precedence. A user who is also a parent or
                 // student still gets the staff link.
                 if (CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogretmen) >= 0 ||
-                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.OgretmenYardimcisi) >= 0 ||
+                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Ogretmen) >= 0 || // was Rol.OgretmenYardimcisi
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.PDR_Uzmani) >= 0 || // was Rol.RehberOgretmen
-                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.OkulYonetimi) >= 0 ||
+                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Okul_Yoneticisi) >= 0 || // was Rol.OkulYonetimi
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Okul_Yonetici_Yardimcisi) >= 0 || // was Rol.MudurYardimcisi
                     CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Eb_Bilgi) >= 0 ||
-                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.Eb_Editor) >= 0)
+                    CurrentUser.Kullanici.Rolleri.IndexOf(Rol.EbilsaEditor) >= 0) // was Rol.Eb_Editor
                 {
                     // The link script has the form "if(!f(...)) return false;", so a falsy result
                     // from the client function cancels the postback.

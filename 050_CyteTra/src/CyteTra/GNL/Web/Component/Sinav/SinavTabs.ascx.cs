@@ -139,7 +139,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
 
 
-            if (CurrentUser.IsInRole(Rol.SISTEMYONETICISI.ToString()))
+            if (CurrentUser.IsInRole(Rol.Sistem_ADMIN.ToString())) // was Rol.SISTEMYONETICISI
                 retVal = true;
 
             return retVal;
@@ -531,7 +531,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // Exams read from optical forms get icons for forms and file evaluation and
                     // never show bulk entry; other modes hide the optical tabs, and only the
                     // grade-entry mode shows bulk entry.
-                    if (bll.SinavUygulamaSekliID == SinavUygulamaSekilleri.OptikFormtanOkutma)
+                    if (bll.SinavUygulamaSekliID == SinavUygulamaSekilleri.Optik) // was SinavUygulamaSekilleri.OptikFormtanOkutma
                     {
                         List<SinavOptikFormlariBLL> optiks = SinavOptikFormlariBLL.FindBySinavIDUseList(SinavID);
                         imgs[5] = optiks.Count > 0;

@@ -348,7 +348,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     sistemdekiOgrenci.Cinsiyeti = (Cinsiyetler)Convert.ToInt32(ds.Tables[0].Rows[0]["CinsiyetID"].ToString());
                                     // New records are filed as pre-registered, dated today, and
                                     // placed in the virtual class saved above.
-                                    sistemdekiOgrenci.OgrenciArsivTurID = OgrenciArsivTurleri.OnKayitli;
+                                    sistemdekiOgrenci.OgrenciArsivTurID = OgrenciArsivTurleri.SinavaGirecekAdayOgrenciArsivi; // was OgrenciArsivTurleri.OnKayitli
                                     sistemdekiOgrenci.Adi = ds.Tables[0].Rows[0]["Adi"].ToString();
                                     sistemdekiOgrenci.Soyadi = ds.Tables[0].Rows[0]["Soyadi"].ToString();
                                     sistemdekiOgrenci.KayitTarihi = DateTime.Today;
@@ -594,7 +594,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             grdOgrenciler.AllowPaging = false;
 
             grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, SIRA_VALUE, String.Empty, SIRA_VALUE, true, Unit.Percentage(6)); // was bGridColumnType.Label
-            grdOgrenciler.ColumnList.Add(bGridColumnType.ImageButton, String.Empty, SEL_VALUE, String.Empty, SEL_VALUE, true, Unit.Percentage(6));
+            grdOgrenciler.ColumnList.Add(bGridColumnType.Image, String.Empty, SEL_VALUE, String.Empty, SEL_VALUE, true, Unit.Percentage(6)); // was bGridColumnType.ImageButton
             grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, SEC_VALUE, SEC_VALUE, true, false); // was bGridColumnType.Label
             grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, String.Empty, String.Empty, "OgrenciID", "OgrenciID", true, false); // was bGridColumnType.Label
 

@@ -439,7 +439,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // Column order sets the display order; the number column comes first and the selection
             // checkbox second.
             grdOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, HEADER_SIRA, SIRA_VALUE, "", SIRA_VALUE, true, Unit.Percentage(6));
-            grdOgrenciler.ColumnList.Add(bGridColumnType.CheckBoxSelectColumn, "", SEL_VALUE, "", SEL_VALUE, true, Unit.Percentage(6));
+            grdOgrenciler.ColumnList.Add(bGridColumnType.SelectionColumn, "", SEL_VALUE, "", SEL_VALUE, true, Unit.Percentage(6)); // was bGridColumnType.CheckBoxSelectColumn
             // The Sec, OgrenciID, OgrenciSeviyeID and OkulID columns carry data rather than
             // display text; Sec feeds the initial ticks, and OgrenciSeviyeID and OkulID are
             // written into the save XML.
@@ -652,7 +652,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 Yetkisi = true;
             }
-            if (CurrentUser.IsInRole(Rol.SuperUser.ToString()))
+            if (CurrentUser.IsInRole(Rol.SuperUserRole.ToString())) // was Rol.SuperUser
             {
                 Yetkisi = true;
             }

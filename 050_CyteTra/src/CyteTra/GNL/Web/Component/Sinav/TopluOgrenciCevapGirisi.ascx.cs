@@ -532,13 +532,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             if (AktifSinav.SinavTurID == CyteTra.SNV.Enumeration.SinavTurleri.YoneticiSinavi || AktifSinav.SinavTurID == CyteTra.SNV.Enumeration.SinavTurleri.OgretmenSinavi)
             {
-                actionBarUpload.ButtonList.Add(ActionBarButtonType.Approve, "SinavOgrencisiCSVYukle", "SinavOgrencisiCSVYukleTooltip");
+                actionBarUpload.ButtonList.Add(ActionBarButtonType.Custom2, "SinavOgrencisiCSVYukle", "SinavOgrencisiCSVYukleTooltip"); // was ActionBarButtonType.Approve
                 actionBarUpload.ButtonList[0].Enabled = SinaviDegistirmeYetkisi();
             }
 
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Save);
             actionBarOgrenciCevaplari.ButtonList[0].Enabled = SadeceTopluOgrenciCevapKaydeder();
-            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Approve, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifOnayla"), true, "if(!CheckPuanSifir(this)) return false;", SadeceTopluOgrenciCevapKaydeder());
+            actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Custom2, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_SinifOnayla"), true, "if(!CheckPuanSifir(this)) return false;", SadeceTopluOgrenciCevapKaydeder()); // was ActionBarButtonType.Approve
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Print, CyteTra.GNL.Business.ResourceManager.getResourceValue("__Btn_Yazdir"), true, "", true);
             actionBarOgrenciCevaplari.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Send
             btnYazdir.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrPuanlariniTextDosyayaGonder");
@@ -680,7 +680,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             if (SinaviAcan() || CurrentUser.Kullanici.isYonetici() ||
                 (SinaviDegistirmeYetkisi() &&
-                 (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.ZumreBaskani) ||
+                 (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Zumre_Baskani) || // was Rol.ZumreBaskani
                   CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yonetici_Yardimcisi) || // was Rol.MudurYardimcisi
                   CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.BolumBaskani))))
             {
@@ -971,13 +971,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
             for (int i = 1; i <= sayi; i++)
             {
                 string tmpTxt = (dsSinavSorulari.Tables[0].Rows.Count >= i) ? dsSinavSorulari.Tables[0].Rows[i - 1][CyteTra.SNV.Business.SinavSorulariBLL.DAL.FIELD_SORUADI].ToString() : i.ToString();
-                GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, tmpTxt, "", "SIRA_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("SIRA_" + i.ToString(), CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-                GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, "", "", "SORUID_" + i.ToString(), true, Unit.Percentage(0), new BilgiTextBoxItemTemplate("SORUID_" + i.ToString(), CurrentUser.AktifSinavTuru, false), HorizontalAlign.Left, false);
+                GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, tmpTxt, "", "SIRA_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("SIRA_" + i.ToString(), CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+                GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, "", "", "SORUID_" + i.ToString(), true, Unit.Percentage(0), new BilgiTextBoxItemTemplate("SORUID_" + i.ToString(), CurrentUser.AktifSinavTuru, false), HorizontalAlign.Left, false); // was bGridColumnType.DataTemplate
             }
-            GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(2), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false);
-            GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdSoruSiralari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
+            GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(2), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false); // was bGridColumnType.DataTemplate
+            GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdSoruSiralari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
 
             GrdSoruSiralari.ApplyColumns();
             gizleFazlaSoruSutunlari(GrdSoruSiralari, "SIRA_");
@@ -1125,13 +1125,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
             int sayi = getMaxSoruSayisi();
             for (int i = 1; i <= sayi; i++)
             {
-                GrdSoruPuanlari.ColumnList.Add(bGridColumnType.DataTemplate, i.ToString(), "", "SIRA_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("SIRA_" + i.ToString(), CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
+                GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Template, i.ToString(), "", "SIRA_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("SIRA_" + i.ToString(), CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
             }
 
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(0), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false);
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(0), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false); // was bGridColumnType.DataTemplate
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdSoruPuanlari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
 
             GrdSoruPuanlari.ApplyColumns();
             gizleFazlaSoruSutunlari(GrdSoruPuanlari, "SIRA_");
@@ -1172,8 +1172,8 @@ namespace CyteTra.GNL.Web.Component.Sinav
             GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, "#", "", "SiraNo", "SiraNo", true, Unit.Percentage(2), HorizontalAlign.Left); // was bGridColumnType.Data
             GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_OgrNo"), "", CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, CyteTra.SNV.Business.SinavOgrencileriBLL.DAL.FIELD_OGRENCINUMARASI, true, Unit.Percentage(2), HorizontalAlign.Left); // was bGridColumnType.Data
             GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.BoundColumn, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_AdiSoyadi"), "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(7), HorizontalAlign.Left); // was bGridColumnType.Data
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Telafi"), "", "TelafiSinavinaGirecekMi", true, Unit.Percentage(2), new CheckBoxItemTemplate("TelafiSinavinaGirecekMi"), HorizontalAlign.Left);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, true, Unit.Percentage(5), new KitapcikTuruComboBoxItemTemplate(CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, AktifSinav.SinavTurID, (int)AktifSinav.SinavKitapcikTurID, AktifSinav.SinavID), HorizontalAlign.Left);
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Telafi"), "", "TelafiSinavinaGirecekMi", true, Unit.Percentage(2), new CheckBoxItemTemplate("TelafiSinavinaGirecekMi"), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Kitapcik"), "", CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, true, Unit.Percentage(5), new KitapcikTuruComboBoxItemTemplate(CyteTra.SNV.Business.SinavKitapciklariBLL.DAL.FIELD_KITAPCIKTURID, AktifSinav.SinavTurID, (int)AktifSinav.SinavKitapcikTurID, AktifSinav.SinavID), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
 
             if (SinavDersId != "")
             {
@@ -1199,13 +1199,13 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     tmpTxt = dr[CyteTra.SNV.Business.SinavSorulariBLL.DAL.FIELD_SORUADI].ToString();
                     maxScore = Convert.ToDecimal(string.IsNullOrEmpty(dr[CyteTra.SNV.Business.SinavSorulariBLL.DAL.FIELD_SORUPUANI].ToString()) ? "0" : dr[CyteTra.SNV.Business.SinavSorulariBLL.DAL.FIELD_SORUPUANI].ToString());
                 }
-                GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, tmpTxt, "", "PUAN_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("PUAN_" + i.ToString(), CurrentUser.AktifSinavTuru, false, maxScore, HorizontalAlign.Left), HorizontalAlign.Left);
-                GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, "", "", "BILGI_" + i.ToString(), true, Unit.Percentage(0), new BilgiTextBoxItemTemplate("BILGI_" + i.ToString(), CurrentUser.AktifSinavTuru, false), HorizontalAlign.Left, false);
+                GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, tmpTxt, "", "PUAN_" + i.ToString(), true, Unit.Percentage(2), new TextBoxItemTemplate("PUAN_" + i.ToString(), CurrentUser.AktifSinavTuru, false, maxScore, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+                GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, "", "", "BILGI_" + i.ToString(), true, Unit.Percentage(0), new BilgiTextBoxItemTemplate("BILGI_" + i.ToString(), CurrentUser.AktifSinavTuru, false), HorizontalAlign.Left, false); // was bGridColumnType.DataTemplate
             }
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(2), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
-            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.DataTemplate, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left);
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_TPS"), "", "TPS", true, Unit.Percentage(2), new TextBoxItemTemplate("TPS", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left, false); // was bGridColumnType.DataTemplate
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan"), "", "TOPLAM_PUAN_1", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_1", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_ToplamPuan") + " (100)", "", "TOPLAM_PUAN_2", true, Unit.Percentage(2), new TextBoxItemTemplate("TOPLAM_PUAN_2", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
+            GrdTopluOgrenciCevaplari.ColumnList.Add(bGridColumnType.Template, CyteTra.GNL.Business.ResourceManager.getResourceValue("TopluOgrenciCevapGirisi_Not"), "", "NOTU", true, Unit.Percentage(2), new TextBoxItemTemplate("NOTU", CurrentUser.AktifSinavTuru, true, 10000, HorizontalAlign.Left), HorizontalAlign.Left); // was bGridColumnType.DataTemplate
 
             GrdTopluOgrenciCevaplari.ApplyColumns();
             gizleFazlaSoruSutunlari(GrdTopluOgrenciCevaplari, "PUAN_");
@@ -2526,7 +2526,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 TextBox.ReadOnly = IsReadOnly;
                 if (IsReadOnly)
                     TextBox.TabIndex = -1;
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Amount;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Currency; // was bTextBoxFormatType.Amount
 
                 TextBox.Width = Unit.Percentage(88);
 
@@ -2577,7 +2577,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 TextBox.ReadOnly = IsReadOnly;
                 if (IsReadOnly)
                     TextBox.TabIndex = 0;
-                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.None;
+                TextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.None
                 TextBox.Width = Unit.Pixel(15);
                 TextBox.EnableViewState = false;
                 TextBox.AutoPostBack = false;
@@ -2900,7 +2900,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Approve:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Approve
                     try
                     {
                         if (SelectedSinifIDList == null || SelectedSinifIDList.Count == 0)
@@ -2957,7 +2957,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Approve:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Approve
                     LoadOgrenciCevaplariFromCSV();
                     break;
                 default:
@@ -2976,7 +2976,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             myReturn = (!AktifSinav.IsDegerlendirildi && SinavOgretmen.IsDegistirebilir) ||
                         (!AktifSinav.IsDegerlendirildi && AktifSinav.OkulOgretmenID == CurrentUser.Kullanici.OkulOgretmenID);
 
-            if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.OkulMuduru.ToString())) myReturn = true;
+            if (CurrentUser.IsInRole(CyteTra.GNL.Entities.Rol.Okul_Yoneticisi.ToString())) myReturn = true; // was Rol.OkulMuduru
 
             return myReturn;
         }
@@ -3059,23 +3059,23 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                     switch (AktifSinav.SeviyeID)
                     {
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim2:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim3:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim4:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim5:
+                        case CyteTra.GNL.Entities.Seviyeler.Ilkokul_1: // was Seviyeler.IlkOgretim2
+                        case CyteTra.GNL.Entities.Seviyeler.Ilkokul_2: // was Seviyeler.IlkOgretim3
+                        case CyteTra.GNL.Entities.Seviyeler.Ilkokul_3: // was Seviyeler.IlkOgretim4
+                        case CyteTra.GNL.Entities.Seviyeler.Ilkokul_4: // was Seviyeler.IlkOgretim5
                             strelement.Append("1\t");
                             break;
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim6:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim7:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim8:
-                        case CyteTra.GNL.Entities.Seviyeler.IlkOgretim9:
+                        case CyteTra.GNL.Entities.Seviyeler.Ortaokul_1: // was Seviyeler.IlkOgretim6
+                        case CyteTra.GNL.Entities.Seviyeler.Ortaokul_2: // was Seviyeler.IlkOgretim7
+                        case CyteTra.GNL.Entities.Seviyeler.Ortaokul_3: // was Seviyeler.IlkOgretim8
+                        case CyteTra.GNL.Entities.Seviyeler.Ortaokul_4: // was Seviyeler.IlkOgretim9
                             strelement.Append("4\t");
                             break;
-                        case CyteTra.GNL.Entities.Seviyeler.Universite10:
-                        case CyteTra.GNL.Entities.Seviyeler.Universite11:
-                        case CyteTra.GNL.Entities.Seviyeler.Universite12:
-                        case CyteTra.GNL.Entities.Seviyeler.Universite13:
-                        case CyteTra.GNL.Entities.Seviyeler.Universite14:
+                        case CyteTra.GNL.Entities.Seviyeler.LiseHazirlik: // was Seviyeler.Universite10
+                        case CyteTra.GNL.Entities.Seviyeler.Lise_1: // was Seviyeler.Universite11
+                        case CyteTra.GNL.Entities.Seviyeler.Lise_2: // was Seviyeler.Universite12
+                        case CyteTra.GNL.Entities.Seviyeler.Lise_3: // was Seviyeler.Universite13
+                        case CyteTra.GNL.Entities.Seviyeler.Lise_4: // was Seviyeler.Universite14
                             strelement.Append("2\t");
                             break;
                         default:

@@ -719,7 +719,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                 if (sinav.NotDonemID.HasValue)
                 {
-                    ddlDonem.SelectedValueInt32 = (int)sinav.NotDonemID == (int)Donemler.Birinci ? (int)Donemler.Birinci : (int)Donemler.Ikinci;
+                    ddlDonem.SelectedValueInt32 = (int)sinav.NotDonemID == (int)Donemler.Donem1 ? (int)Donemler.Donem1 : (int)Donemler.Donem2; // was Donemler.Ikinci, Donemler.Birinci
                 }
                 else
                 {
@@ -872,7 +872,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 }
                 sinav.SinavTurID = (SinavTurleri)this.bDropDownList_SinavTuru.SelectedValueInt32;
                 sinav.SeviyeID = (Seviyeler)this.bDropDownList_SinavSeviyesi.SelectedValueInt32;
-                sinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.Offline;
+                sinav.SinavUygulamaSekliID = SinavUygulamaSekilleri.Optik; // was SinavUygulamaSekilleri.Offline
                 sinav.SinavKitapcikTurID = (SinavKitapcikTurleri)this.bDropDownListKitapcikSayisi.SelectedValueInt32;
                 sinav.KitapcikSayisi = Convert.ToInt16(this.bDropDownListKitapcikSayisi.SelectedValueInt32);
                 sinav.SinavKodu = this.bTextBox_SinavKodu.Text.Trim();
@@ -1021,7 +1021,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                 }
                 else if (CurrentUser.OkulGrubu == KurumGruplari.ResmiOkullar ||
-                    CurrentUser.OkulGrubu == KurumGruplari.OzelOkullar || CurrentUser.OkulTuru == KurumTurleri.Dershaneler)
+                    CurrentUser.OkulGrubu == KurumGruplari.Ozel || CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumTurleri.Dershaneler, KurumGruplari.OzelOkullar
                 {
                         SinavOkullariBLL sinavokullari = new SinavOkullariBLL();
                         if (!sinavokullari.GetBySinavIDOkulID(this.sinavID, CurrentUser.OkulID, tr))
@@ -1147,57 +1147,57 @@ namespace CyteTra.GNL.Web.Component.Sinav
             sinavTurleri = (SinavTurleri)bDropDownList_SinavTuru.SelectedValueInt32;
             switch (sinavTurleri)
             {
-                case SinavTurleri.SBS6:
+                case SinavTurleri.SBS_6: // was SinavTurleri.SBS6
                     switch (this.CurrentUser.OkulGrubu)
                     {
                         case KurumGruplari.ResmiOkullar:
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
                             break;
-                        case KurumGruplari.OzelKurumlar:
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
+                        case KurumGruplari.OzelKurum: // was KurumGruplari.OzelKurumlar
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
                             break;
                     }
                     break;
-                case SinavTurleri.SBS7:
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
+                case SinavTurleri.SBS_7: // was SinavTurleri.SBS7
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
                     break;
-                case SinavTurleri.SBS8:
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
+                case SinavTurleri.SBS_8: // was SinavTurleri.SBS8
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
                     break;
                 case SinavTurleri.LGS:
-                    if (CurrentUser.OkulTuru == KurumTurleri.Dershaneler)
+                    if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumTurleri.Dershaneler
                     {
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.AltiYasGurubu));
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Anaokulu_6_Yas)); // was Seviyeler.AltiYasGurubu
                     }
                     else
                     {
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Birinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ikinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ucuncu));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Dorduncu));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
-                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Dokuzuncu));
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_1)); // was Seviyeler.Birinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_2)); // was Seviyeler.Ikinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_3)); // was Seviyeler.Ucuncu
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_4)); // was Seviyeler.Dorduncu
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
+                        this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_1)); // was Seviyeler.Dokuzuncu
                     }
                     this.bTextBox_DogruSilenYanlisSayisi.Text = "3";
                     lblTeogsAciklamasi.Visible = false;
-                    if (this.CurrentUser.OkulTuru != KurumTurleri.Dershaneler)
+                    if (this.CurrentUser.OkulTuru != KurumTurleri.Dershane) // was KurumTurleri.Dershaneler
                         if(this.sinavID == string.Empty)
-                            bDropDownList_SinavSeviyesi.SelectedValueInt32 = (int)Seviyeler.Sekizinci;
+                            bDropDownList_SinavSeviyesi.SelectedValueInt32 = (int)Seviyeler.Ortaokul_4; // was Seviyeler.Sekizinci
                     break;
                 case SinavTurleri.TEOGS:
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Birinci));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ikinci));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ucuncu));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Dorduncu));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
-                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_1)); // was Seviyeler.Birinci
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_2)); // was Seviyeler.Ikinci
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_3)); // was Seviyeler.Ucuncu
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ilkokul_4)); // was Seviyeler.Dorduncu
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
+                    this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
                     this.bTextBox_DogruSilenYanlisSayisi.Text = "0";
                     this.bTextBox_DogruSilenYanlisSayisi.Enabled = false;
                     lblTeogsAciklamasi.Visible = true;
@@ -1207,18 +1207,18 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case SinavTurleri.TYT:
                 case SinavTurleri.YKS:
 
-                    if (CurrentUser.OkulTuru == KurumTurleri.Dershaneler)
+                    if (CurrentUser.OkulTuru == KurumTurleri.Dershane) // was KurumTurleri.Dershaneler
                     {
                         this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.YKS1Dersi));
                         this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.YKS2Dersi));
                     }
                     else
                     {
-                        this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Dokuzuncu);
+                        this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Lise_1); // was Seviyeler.Dokuzuncu
                         this.bDropDownList_SinavSeviyesi.DataSourceEnumCategory = typeof(Seviyeler);
 
                         if (sinavID == string.Empty)
-                            bDropDownList_SinavSeviyesi.SelectedValueInt32 = (int)Seviyeler.Onikinci;
+                            bDropDownList_SinavSeviyesi.SelectedValueInt32 = (int)Seviyeler.Lise_4; // was Seviyeler.Onikinci
                     }
                     break;
                 case SinavTurleri.YKSOncesi:
@@ -1227,24 +1227,24 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     switch(ResourceManager.GetEnumAmbient(typeof(KurumTurleri),CurrentUser.OkulTuru))
                     {
                         case "OO":
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
                             break;
                         case "LISE":
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Hazirlik));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Dokuzuncu));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onuncu));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onbirinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onikinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.LiseHazirlik)); // was Seviyeler.Hazirlik
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_1)); // was Seviyeler.Dokuzuncu
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_2)); // was Seviyeler.Onuncu
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_3)); // was Seviyeler.Onbirinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_4)); // was Seviyeler.Onikinci
                             break;
                         case "ODB":
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Hazirlik));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Dokuzuncu));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onuncu));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onbirinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Onikinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.LiseHazirlik)); // was Seviyeler.Hazirlik
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_1)); // was Seviyeler.Dokuzuncu
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_2)); // was Seviyeler.Onuncu
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_3)); // was Seviyeler.Onbirinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Lise_4)); // was Seviyeler.Onikinci
                             break;
                     }
                     trYaziliStsSinavDersiDersHavuzuID.Visible = true;
@@ -1258,22 +1258,22 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     switch (ResourceManager.GetEnumAmbient(typeof(KurumTurleri), CurrentUser.OkulTuru))
                     {
                         case "IO":
-                            this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler),Seviyeler.Birinci);
+                            this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler),Seviyeler.Ilkokul_1); // was Seviyeler.Birinci
                             this.bDropDownList_SinavSeviyesi.DataSourceEnumCategory = typeof(Seviyeler);
                             break;
                         case "OO":
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
                             break;
                         case "ODB":
-                            this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Birinci);
+                            this.bDropDownList_SinavSeviyesi.EnumCategory = ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Ilkokul_1); // was Seviyeler.Birinci
                             this.bDropDownList_SinavSeviyesi.DataSourceEnumCategory = typeof(Seviyeler);
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Besinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Altinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Yedinci));
-                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Sekizinci));
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_1)); // was Seviyeler.Besinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_2)); // was Seviyeler.Altinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_3)); // was Seviyeler.Yedinci
+                            this.bDropDownList_SinavSeviyesi.Items.Add(this.createItem(Seviyeler.Ortaokul_4)); // was Seviyeler.Sekizinci
                             break;
                     }
                     trYaziliStsSinavDersiDersHavuzuID.Visible = true;
@@ -1286,9 +1286,9 @@ namespace CyteTra.GNL.Web.Component.Sinav
             sinavTurleri = (SinavTurleri)bDropDownList_SinavTuru.SelectedValueInt32;
             switch (sinavTurleri)
             {
-                case SinavTurleri.SBS6:
-                case SinavTurleri.SBS7:
-                case SinavTurleri.SBS8:
+                case SinavTurleri.SBS_6: // was SinavTurleri.SBS6
+                case SinavTurleri.SBS_7: // was SinavTurleri.SBS7
+                case SinavTurleri.SBS_8: // was SinavTurleri.SBS8
                 case SinavTurleri.LGS:
                 case SinavTurleri.Deneme:
                 case SinavTurleri.StandartIlkokul:

@@ -262,18 +262,18 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 string cellControlId = "tdCevapAltAlta";
                 switch (sBLL.CevapYerlesimSekili)
                 {
-                    case Enumeration.CevapYerlesimSekilleri.AltAlta:
-                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.AltAlta);
+                    case Enumeration.CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
+                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.AyriSatirlarda); // was CevapYerlesimSekilleri.AltAlta
                         PanelCevapSiklariAltAlta.Visible = true;
                         cellControlId = "tdCevapAltAlta";
                         break;
-                    case Enumeration.CevapYerlesimSekilleri.Ikili:
-                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.Ikili);
+                    case Enumeration.CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
+                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.IkiliGruplama); // was CevapYerlesimSekilleri.Ikili
                         PanelCevapSiklariIkili.Visible = true;
                         cellControlId = "tdCevapIkili";
                         break;
-                    case Enumeration.CevapYerlesimSekilleri.YanYana:
-                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.YanYana);
+                    case Enumeration.CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
+                        loadSecenekNoTexts(Enumeration.CevapYerlesimSekilleri.TekSatirda); // was CevapYerlesimSekilleri.YanYana
                         PanelCevapSiklariYanYana.Visible = true;
                         tdWidth = (CevapSikSayisi == 5) ? "64px" : "85px";                        
                         cellControlId = "tdCevapYanYana";
@@ -384,21 +384,21 @@ for (int i = 0; i < dsCevaplar.Tables[0].Rows.Count; i++)
         {            
             switch (cys)
             {
-                case Enumeration.CevapYerlesimSekilleri.AltAlta:
+                case Enumeration.CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
                     secenekNoTdAltAlta1.InnerHtml = "A)";
                     secenekNoTdAltAlta2.InnerHtml = "B)";
                     secenekNoTdAltAlta3.InnerHtml = "C)";
                     secenekNoTdAltAlta4.InnerHtml = "D)";
                     secenekNoTdAltAlta5.InnerHtml = "E)";
                     break;
-                case Enumeration.CevapYerlesimSekilleri.Ikili:
+                case Enumeration.CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
                     secenekNoTdIkili1.InnerHtml = "A)";
                     secenekNoTdIkili2.InnerHtml = "B)";
                     secenekNoTdIkili3.InnerHtml = "C)";
                     secenekNoTdIkili4.InnerHtml = "D)";
                     secenekNoTdIkili5.InnerHtml = "E)";
                     break;
-                case Enumeration.CevapYerlesimSekilleri.YanYana:
+                case Enumeration.CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
                     secenekNoTdYanYana1.InnerHtml = "A)";
                     secenekNoTdYanYana2.InnerHtml = "B)";
                     secenekNoTdYanYana3.InnerHtml = "C)";

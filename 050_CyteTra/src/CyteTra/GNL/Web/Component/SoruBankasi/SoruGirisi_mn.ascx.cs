@@ -270,7 +270,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 bDropDownList_SoruyuHazirlayan.DataTextField = "AdiSoyadi";
                 bDropDownList_SoruyuHazirlayan.DataValueField = "OgretmenID";
                 
-                bDropDownList_SoruyuHazirlayan.DataSource = new OgretmenDAL().find_forSearch(CurrentUser.KurumID, CurrentUser.OkulID, OgretmenArsivTurleri.OgretmenAlriniaBilgileri, 0, "", "", "", 1, 0);
+                bDropDownList_SoruyuHazirlayan.DataSource = new OgretmenDAL().find_forSearch(CurrentUser.KurumID, CurrentUser.OkulID, OgretmenArsivTurleri.AlriniaPersonel, 0, "", "", "", 1, 0); // was OgretmenArsivTurleri.OgretmenAlriniaBilgileri
                 bDropDownList_SoruyuHazirlayan.AllowEmptyItem = true;
                 bDropDownList_SoruyuHazirlayan.DataBind();
 
@@ -323,15 +323,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             abSoruGirisi.ButtonList.Add(ActionBarButtonType.Delete, null, true, null, false, "Soru_Giris_SoruDelete");
             abSoruGirisi.ButtonList.Add(ActionBarButtonType.Print, "SoruGiris_OnIzleme");
             abSoruGirisi.ButtonList[(int)SoruActionBarValues.Print].ClientOnClick = "setTimeout(function(){ if(typeof hideBusyIndicator==='function') hideBusyIndicator(); }, 1500);";
-            abSoruGirisi.ButtonList.Add(ActionBarButtonType.ArsivPlanla, "SoruGiris_Aktarim", true, null, false);
+            abSoruGirisi.ButtonList.Add(ActionBarButtonType.Custom1, "SoruGiris_Aktarim", true, null, false); // was ActionBarButtonType.ArsivPlanla
             abSoruGirisi.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
 
 
-            abCustom.ButtonList.Add(ActionBarButtonType.Onaya, "SoruGiris_OnayaGonder", true, null, false, "Soru_Giris_SoruOnay");
-            abCustom.ButtonList.Add(ActionBarButtonType.ArsivPlanla, "SoruGiris_CokluOrtam");
-            abCustom.ButtonList.Add(ActionBarButtonType.IptalEt, "SoruGiris_SoruYasamDongusu");
+            abCustom.ButtonList.Add(ActionBarButtonType.Custom2, "SoruGiris_OnayaGonder", true, null, false, "Soru_Giris_SoruOnay"); // was ActionBarButtonType.Onaya
+            abCustom.ButtonList.Add(ActionBarButtonType.Custom1, "SoruGiris_CokluOrtam"); // was ActionBarButtonType.ArsivPlanla
+            abCustom.ButtonList.Add(ActionBarButtonType.Custom3, "SoruGiris_SoruYasamDongusu"); // was ActionBarButtonType.IptalEt
             if (CurrentUser.OkulTuru != KurumTurleri.OlcmeDegerlendirmeBirimi) // was OkulTurleri.OlcmeDegerlendirmeMerkezi
-                abCustom.ButtonList.Add(ActionBarButtonType.TebligatGonder, "SoruGiris_OlcmeDegerlendirmeOnayaGonder", true, null, false, "SoruGiris_OlcmeDegerlendirmeOnayaGonderMsg", "LargestButton");
+                abCustom.ButtonList.Add(ActionBarButtonType.Custom4, "SoruGiris_OlcmeDegerlendirmeOnayaGonder", true, null, false, "SoruGiris_OlcmeDegerlendirmeOnayaGonderMsg", "LargestButton"); // was ActionBarButtonType.TebligatGonder
 
             soruSelectorPnl.Title = ResourceManager.getResourceValue("SoruGiris_Sorular");
             soruSelectorPnl.ToolTip = ResourceManager.getResourceValue("SoruGiris_SorularTooltip");
@@ -498,15 +498,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                         bcheckBox_Diger.Checked = true;
                         break;
                     
-                    case SoruSinavTuru.Lys:
+                    case SoruSinavTuru.LYSSorusu: // was SoruSinavTuru.Lys
                         bcheckBox_LYS.Checked = true;
                         break;
                     
-                    case SoruSinavTuru.Ygs:
+                    case SoruSinavTuru.YGSSorusu: // was SoruSinavTuru.Ygs
                         bcheckBox_YGS.Checked = true;
                         break;
 
-                    case SoruSinavTuru.Sbs:
+                    case SoruSinavTuru.SBSSorusu: // was SoruSinavTuru.Sbs
                         bcheckBox_SBS.Checked = true;
                         break;
                 }
@@ -578,11 +578,11 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     {
                         case 4:
                             BDropDownList_SoruDogruCevaplari.EnumCategory =
-                                ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.OkulOncesi);
+                                ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.AnaSinifi); // was Seviyeler.OkulOncesi
                             break;
                         case 5:
                             BDropDownList_SoruDogruCevaplari.EnumCategory =
-                                ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Ortaogretim);
+                                ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Lise_1); // was Seviyeler.Ortaogretim
                             break;
                     }
                     BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
@@ -671,7 +671,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                    printSoru();
                     break;
 
-                case ActionBarButtonType.ArsivPlanla:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.ArsivPlanla
                     
                     if (Page.IsValid == false)
                         return;
@@ -695,20 +695,20 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Onaya:
+                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Onaya
                     onaySoru();
                     break;
 
-                case ActionBarButtonType.ArsivPlanla:
+                case ActionBarButtonType.Custom1: // was ActionBarButtonType.ArsivPlanla
                     url += "CokluOrtamIcerikUploader_mn.aspx?" + SorularBLL.DAL.FIELD_SORUID + "=" + currentSoruID;
                     Page.ClientScript.RegisterStartupScript(GetType(), "cokluOrtam", "window.onload = function(){ RadShowWindow('" + url + "', 775, 550);return false;}", true);
                     break;
 
-                case ActionBarButtonType.IptalEt:
+                case ActionBarButtonType.Custom3: // was ActionBarButtonType.IptalEt
                     url += "SoruYasamDongusu_mn.aspx?" + SorularBLL.DAL.FIELD_SORUID + "=" + currentSoruID;
                     Page.ClientScript.RegisterStartupScript(GetType(), "soruYasamDongusu", "window.onload = function(){ RadShowWindow('" + url + "', 800, 600);return false;}", true);
                     break;
-                case ActionBarButtonType.TebligatGonder:
+                case ActionBarButtonType.Custom4: // was ActionBarButtonType.TebligatGonder
                     SoruyuOlcmeDegerlendirmeBirimiOnayinaGonder();
                     break;
             }
@@ -765,7 +765,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 }
                 sb.OkulSoruBankaID = CurrentUser.AktifSoruBankaID;
                 sb.SoruTuru = (SoruTurleri) BDropDownList_SoruTurleri.SelectedValueInt32;
-                sb.SoruDurumu = SoruDurumlari.Hazirlaniyor;
+                sb.SoruDurumu = SoruDurumlari.HamSoru; // was SoruDurumlari.Hazirlaniyor
                 sb.CevapYerlesimSekili = (CevapYerlesimSekilleri) BDropDownList_CevapYerlesimSekli.SelectedValueInt32;
                 sb.CevapSikHizalama = (CevapSikHizalama) Convert.ToInt16(rblSikHizalama.SelectedValue);
                 sb.SoruSinifi = (SoruSiniflari) BDropDownList_SoruSiniflari.SelectedValueInt32;
@@ -795,13 +795,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.Diger, t);
                 
                 if (bcheckBox_LYS.Checked)
-                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.Lys, t);
+                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.LYSSorusu, t); // was SoruSinavTuru.Lys
 
                 if (bcheckBox_YGS.Checked)
-                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.Ygs, t);
+                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.YGSSorusu, t); // was SoruSinavTuru.Ygs
                 
                 if (bcheckBox_SBS.Checked)
-                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.Sbs, t);
+                    sst.SaveWithParams(Guid.NewGuid().ToString(), currentSoruID, SoruSinavTuru.SBSSorusu, t); // was SoruSinavTuru.Sbs
 
                 SoruIcerikleriBLL si = new SoruIcerikleriBLL();
                 si.SoruID = currentSoruID;
@@ -863,7 +863,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
                 if (isNew)
                 {
-                    sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.Yeni;
+                    sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.YeniSoruKayit; // was SoruYasamDongusuDurumlari.Yeni
                     sy.Aciklama = ResourceManager.getResourceValue("SoruGiris_YeniSoruKayit");
                 }
                 else
@@ -875,7 +875,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     }
                     else
                     {
-                        sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.Degisiklik;
+                        sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.SoruUzerindeDegisiklik; // was SoruYasamDongusuDurumlari.Degisiklik
                         sy.Aciklama = ResourceManager.getResourceValue("SoruGiris_SoruDegisikligi");
                     }
                 }
@@ -962,7 +962,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 SoruYasamDongusuBLL sy = new SoruYasamDongusuBLL();
                 sy.SoruYasamDongusuID = System.Guid.NewGuid().ToString();
                 sy.SoruID = currentSoruID;
-                sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.OlcmeDegerlendirmeBirimiNetKontroluIcinOnayaGonderildi;
+                sy.SoruYasamDongusuDurumID = SoruYasamDongusuDurumlari.OnayaGonderildi; // was SoruYasamDongusuDurumlari.OlcmeDegerlendirmeBirimiNetKontroluIcinOnayaGonderildi
                 sy.Tarih = System.DateTime.Now;
                 sy.Aciklama = ResourceManager.getResourceValue("SoruOlcmeDegerlendirmeOnayaGonderildi_Aciklama");
                 sy.KisiID = ((Kisi)CurrentUser.Kullanici).ID;

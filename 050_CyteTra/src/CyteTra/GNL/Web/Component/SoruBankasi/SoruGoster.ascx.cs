@@ -81,7 +81,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       get
       {
         if (ViewState["SoruGoster_SoruTuru"] == null)
-          return CyteTra.SB.Enumeration.SoruTurleri.coktansecmeli;
+          return CyteTra.SB.Enumeration.SoruTurleri.CoktanSecmeli; // was SoruTurleri.coktansecmeli
         return (CyteTra.SB.Enumeration.SoruTurleri)ViewState["SoruGoster_SoruTuru"];
       }
       set
@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       get
       {
         if (ViewState["SoruGoster_CevapYerlesimSekli"] == null)
-          return CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AltAlta;
+          return CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AyriSatirlarda; // was CevapYerlesimSekilleri.AltAlta
         return (CyteTra.SB.Enumeration.CevapYerlesimSekilleri)ViewState["SoruGoster_CevapYerlesimSekli"];
       }
       set { ViewState["SoruGoster_CevapYerlesimSekli"] = value; }
@@ -250,7 +250,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         if (ViewState["SoruGoster_DogruCevap"] != null)
           return (CyteTra.SB.Enumeration.SoruDogruCevaplari)ViewState["SoruGoster_DogruCevap"];
         else
-          return CyteTra.SB.Enumeration.SoruDogruCevaplari.Cevap1;
+          return CyteTra.SB.Enumeration.SoruDogruCevaplari.IO_ASikki; // was SoruDogruCevaplari.Cevap1
       }
       set { ViewState["SoruGoster_DogruCevap"] = value; }
     }
@@ -300,17 +300,17 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       string obje = "BViever_CevapAltAlta";
       switch (cevapYerlesimSekli)
       {
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AltAlta:
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta2:
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta3:
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta4:
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta5:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu2: // was CevapYerlesimSekilleri.SutunluAltAlta2
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu3: // was CevapYerlesimSekilleri.SutunluAltAlta3
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu4: // was CevapYerlesimSekilleri.SutunluAltAlta4
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu5: // was CevapYerlesimSekilleri.SutunluAltAlta5
           obje = "BViever_CevapAltAlta";
           break;
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Ikili:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
           obje = "BViever_CevapIkili";
           break;
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.YanYana:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
           obje = "BViever_CevapYanYana";
           break;
         // Any other value keeps the stacked prefix set above, so lookups still find existing
@@ -407,7 +407,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       BViever_SoruCozumu.Text = "";
 
       // After the reset, the panels and radio buttons are redrawn for the stacked layout.
-      this.CevapYerlesimSekli = CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AltAlta;
+      this.CevapYerlesimSekli = CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AyriSatirlarda; // was CevapYerlesimSekilleri.AltAlta
       SoruGoruntusunuAyarla();
     }
 
@@ -428,7 +428,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       string obje = getCevaplarObjectName();
       switch (this.CevapYerlesimSekli)
       {
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AltAlta:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
           PanelCevapSiklariAltAlta.Visible = true;
           // In the plain stacked layout, five choices only make the question viewer taller. No
           // HTML is changed.
@@ -437,7 +437,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           break;
         // Column layouts reuse the stacked panel. Each one first removes earlier template tables
         // and then appends new ones with the chosen column count.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta2:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu2: // was CevapYerlesimSekilleri.SutunluAltAlta2
           PanelCevapSiklariAltAlta.Visible = true;
           // Removes any table whose id is CevapYerlesimSekilleriSutunlu2 to 5, in single or double
           // quotes, up to the nearest closing table tag. Without this, calling the method again or
@@ -491,7 +491,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           break;
         // Same as the two-column case with three columns. The third header and cell are given a
         // width of 34%.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta3:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu3: // was CevapYerlesimSekilleri.SutunluAltAlta3
           PanelCevapSiklariAltAlta.Visible = true;
           BViever_SoruMetni.Text = Regex.Replace(BViever_SoruMetni.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
           BViever_CevapAltAlta1.Text = Regex.Replace(BViever_CevapAltAlta1.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
@@ -541,7 +541,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           }
           break;
         // Same pattern with four equal columns.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta4:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu4: // was CevapYerlesimSekilleri.SutunluAltAlta4
           PanelCevapSiklariAltAlta.Visible = true;
           BViever_SoruMetni.Text = Regex.Replace(BViever_SoruMetni.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
           BViever_CevapAltAlta1.Text = Regex.Replace(BViever_CevapAltAlta1.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
@@ -598,7 +598,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           break;
         // Same pattern with five columns. Here too the fifth answer's template depends on having
         // five choices.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.SutunluAltAlta5:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Sutunlu5: // was CevapYerlesimSekilleri.SutunluAltAlta5
           PanelCevapSiklariAltAlta.Visible = true;
           BViever_SoruMetni.Text = Regex.Replace(BViever_SoruMetni.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
           BViever_CevapAltAlta1.Text = Regex.Replace(BViever_CevapAltAlta1.Text, "<table(\\w|\\W)+?id=('CevapYerlesimSekilleriSutunlu[2345]'|\"CevapYerlesimSekilleriSutunlu[2345]\")(\\w|\\W)+?</table>", "", RegexOptions.IgnoreCase);
@@ -661,7 +661,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           break;
         // Paired layout. With five choices the question viewer is set to 180px and each answer
         // viewer to 70px in height; otherwise the sizes are left as they are.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.Ikili:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
           PanelCevapSiklariIkili.Visible = true;
           if (this.CevapSikSayisi == 5)
           {
@@ -675,7 +675,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
           break;
         // Side-by-side layout. With five choices the question viewer is set to 220px high and each
         // answer viewer to 60px wide.
-        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.YanYana:
+        case CyteTra.SB.Enumeration.CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanYana
           PanelCevapSiklariYanYana.Visible = true;
           if (this.CevapSikSayisi == 5)
           {
@@ -694,7 +694,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       // start on the answers view, with both buttons usable.
       SoruRbt.Checked = false;
       CevapRpt.Checked = false;
-      if (soruTuru == CyteTra.SB.Enumeration.SoruTurleri.coktansecmeli)
+      if (soruTuru == CyteTra.SB.Enumeration.SoruTurleri.CoktanSecmeli) // was SoruTurleri.coktansecmeli
       {
         SoruRbt.Checked = true;
         SoruRbt.Enabled = true;
@@ -791,7 +791,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             // The row whose ID matches the stored correct-answer ID sets the answer. For example,
             // a match at index 2 gives Cevap1 + 2, the value two past Cevap1.
             if (SoruCevaplariDs.Tables[0].Rows[i][SoruCevaplariBLL.DAL.FIELD_SORUCEVAPLARIID].ToString() == SoruIcerikleriBLL.SoruCevaplariID)
-              this.DogruCevap = SoruDogruCevaplari.Cevap1 + i;
+              this.DogruCevap = SoruDogruCevaplari.IO_ASikki + i; // was SoruDogruCevaplari.Cevap1
           }
           // When no correct-answer ID is stored, BilinmiyorTercihEdilmemis is set. This overrides
           // the Cevap1 default and any value from the loop.

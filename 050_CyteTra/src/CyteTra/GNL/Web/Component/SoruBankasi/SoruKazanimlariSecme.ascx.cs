@@ -192,7 +192,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     soruYasamDongusuBLL.KisiID = ((CyteTra.GNL.Entities.Kisi)CurrentUser.Kullanici).ID;
                     soruYasamDongusuBLL.Save(trans);
                     new SoruKelimeleriBLL().Save(CurrentSoruID, CurrentUser.EgitimYili, trans);
-                    if (AktifSinav.SinavSoruSecimTuru == SinavSoruOlusturmaTurleri.Konular)
+                    if (AktifSinav.SinavSoruSecimTuru == SinavSoruOlusturmaTurleri.DerslerAraliklariVeKonulariSec) // was SinavSoruOlusturmaTurleri.Konular
                     {
                         //soru birden fazla konu altýnda iþlenmiþ ise o soru icin dugumid eklenmiyor
                         if (KonuSayisi == 1 && aktifDugumId != "")

@@ -161,18 +161,18 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             string renderPanelId = "tdCevapAltAlta";
             switch (soruBll.CevapYerlesimSekili)
             {
-               case CevapYerlesimSekilleri.AltAlta:
-                  loadSecenekNoTexts(CevapYerlesimSekilleri.AltAlta);
+               case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
+                  loadSecenekNoTexts(CevapYerlesimSekilleri.AyriSatirlarda); // was CevapYerlesimSekilleri.AltAlta
                   PanelCevapSiklariAltAlta.Visible = true;
                   renderPanelId = "tdCevapAltAlta";
                   break;
-               case CevapYerlesimSekilleri.Ikili:
-                  loadSecenekNoTexts(CevapYerlesimSekilleri.Ikili);
+               case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
+                  loadSecenekNoTexts(CevapYerlesimSekilleri.IkiliGruplama); // was CevapYerlesimSekilleri.Ikili
                   PanelCevapSiklariIkili.Visible = true;
                   renderPanelId = "tdCevapIkili";
                   break;
-               case CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz:
-                  loadSecenekNoTexts(CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz);
+               case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz
+                  loadSecenekNoTexts(CevapYerlesimSekilleri.TekSatirda); // was CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz
                   PanelCevapSiklariYanYana.Visible = true;
                   tdWidth = CevapSikSayisi == 5 ? "64px" : "85px";
                   renderPanelId = "tdCevapYanYana";
@@ -288,21 +288,21 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
       {
          switch (cys)
          {
-            case CevapYerlesimSekilleri.AltAlta:
+            case CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.AltAlta
                this.secenekNoTdAltAlta1.InnerHtml = "A)";
                this.secenekNoTdAltAlta2.InnerHtml = "B)";
                this.secenekNoTdAltAlta3.InnerHtml = "C)";
                this.secenekNoTdAltAlta4.InnerHtml = "D)";
                this.secenekNoTdAltAlta5.InnerHtml = "E)";
                break;
-            case CevapYerlesimSekilleri.Ikili:
+            case CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.Ikili
                this.secenekNoTdIkili1.InnerHtml = "A)";
                this.secenekNoTdIkili2.InnerHtml = "B)";
                this.secenekNoTdIkili3.InnerHtml = "C)";
                this.secenekNoTdIkili4.InnerHtml = "D)";
                this.secenekNoTdIkili5.InnerHtml = "E)";
                break;
-            case CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz:
+            case CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YanyanaAltsýzcizgisiz
                this.secenekNoTdYanYana1.InnerHtml = "A)";
                this.secenekNoTdYanYana2.InnerHtml = "B)";
                this.secenekNoTdYanYana3.InnerHtml = "C)";

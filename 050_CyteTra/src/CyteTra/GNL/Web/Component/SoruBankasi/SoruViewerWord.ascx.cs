@@ -33,7 +33,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         /// "0" means top and "1" means middle in CevapNoHizalamaValign.
         /// </summary>
         private string _CevapSikHizalama = "0";
-        private SB.Enumeration.SoruTurleri _soruTuru = SB.Enumeration.SoruTurleri.dogry_yanlis;
+        private SB.Enumeration.SoruTurleri _soruTuru = SB.Enumeration.SoruTurleri.DogruYanlis; // was SoruTurleri.dogry_yanlis
         /// <summary>
         /// _SoruCevapID and _SoruIDYeni name the PNG file for an inline base64 image. Each must be
         /// set just before getModifiedTextForZipFile runs, and that method clears the one it uses.
@@ -349,7 +349,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
         {
             // Letters A) to E) and valign are written into the cells only for multiple-choice
             // questions.
-            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.coktan_secmeli)
+            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.CoktanSecmeli) // was SoruTurleri.coktan_secmeli
             {
                 loadSecenekNoTexts();
             }
@@ -366,15 +366,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             string tdCevapText = "tdCevapAltAlta";
             switch (soruYapisi.CevapYerlesimSekli)
             {
-                case SB.Enumeration.CevapYerlesimSekilleri.DikeyAsagiya:
+                case SB.Enumeration.CevapYerlesimSekilleri.AyriSatirlarda: // was CevapYerlesimSekilleri.DikeyAsagiya
                     this.PanelCevapSiklariAltAlta.Visible = true;
                     tdCevapText = "tdCevapAltAlta";
                     break;
-                case SB.Enumeration.CevapYerlesimSekilleri.DikeyIkiliDizilim:
+                case SB.Enumeration.CevapYerlesimSekilleri.IkiliGruplama: // was CevapYerlesimSekilleri.DikeyIkiliDizilim
                     this.PanelCevapSiklariIkili.Visible = true;
                     tdCevapText = "tdCevapIkili";
                     break;
-                case SB.Enumeration.CevapYerlesimSekilleri.YatayYanYana:
+                case SB.Enumeration.CevapYerlesimSekilleri.TekSatirda: // was CevapYerlesimSekilleri.YatayYanYana
                     this.PanelCevapSiklariYanYana.Visible = true;
                     // Five choices get 64px each (320px in total) and fewer get 85px each (four
                     // take 340px). All five cells are sized, used or not.
@@ -395,7 +395,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             }
             // The true/false panel is shown in addition to whatever layout panel the switch chose,
             // not instead of it.
-            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.dogry_yanlis)
+            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.DogruYanlis) // was SoruTurleri.dogry_yanlis
             {
                 this.PanelCevapSiklariDogruYanlis.Visible = true;
             }
@@ -533,10 +533,10 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 // listed add no vertical-align.
                 switch (Convert.ToInt16(CevapSikHizalama))
                 {
-                    case (int)SB.Enumeration.CevapSikHizalama.Ustu:
+                    case (int)SB.Enumeration.CevapSikHizalama.Ust: // was CevapSikHizalama.Ustu
                         str += "vertical-align:top;";
                         break;
-                    case (int)SB.Enumeration.CevapSikHizalama.Ortasi:
+                    case (int)SB.Enumeration.CevapSikHizalama.Orta: // was CevapSikHizalama.Ortasi
                         str += "vertical-align:middle;";
                         break;
                 }
@@ -712,7 +712,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             soruYapisi.SoruTuru = sorularBLL.SoruTuru;
 
             SoruTuru = sorularBLL.SoruTuru;
-            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.dogry_yanlis)
+            if (soruYapisi.SoruTuru == SB.Enumeration.SoruTurleri.DogruYanlis) // was SoruTurleri.dogry_yanlis
             {
                 // IsSoruDogru is set only for true/false questions; other types keep the earlier
                 // value.

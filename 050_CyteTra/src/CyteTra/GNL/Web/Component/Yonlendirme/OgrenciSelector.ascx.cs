@@ -124,7 +124,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                 dtwcoll = CS.MasterTableView.DetailTables[0].DetailTables[0].DetailTables[0].DetailTables; DetailTableSinif(dtwcoll);
                 dtwcoll = CS.MasterTableView.DetailTables[0].DetailTables[0].DetailTables[0].DetailTables[0].DetailTables; DetailTableOgrenci(dtwcoll);
             }
-            else if (CurrentUser.IsInRole(Rol.OkulYoneticisi.ToString()) || CurrentUser.IsInRole(Rol.OkulOgretmeni.ToString()))
+            else if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.OkulOgretmeni, Rol.OkulYoneticisi
             {
                 // School managers and teachers start at their own school, so the chain is Okul,
                 // Seviye, Sınıf, Öğrenci.
@@ -439,7 +439,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                         // row for the user's education year. The name becomes KurumAdi followed by
                         // " İli".
                         case "İl":
-                            OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.KurumIl;
+                            OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Il; // was HedefTipleri.KurumIl
                             OgrenciSecim.HedefID = row["KurumID"].Text;
                             dts = new OkulDAL().Find_ByKurumID(OgrenciSecim.HedefID);
                             OgrenciSecim.OkulID = dts.Tables[0].Rows[0]["OkulID"].ToString();
@@ -452,7 +452,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                             break;
 
                          case "İlçe":
-                            OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.KurumIlce;
+                            OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Ilce; // was HedefTipleri.KurumIlce
                             OgrenciSecim.HedefID = row["KurumID"].Text;
                             dts = new OkulDAL().Find_ByKurumID(OgrenciSecim.HedefID);
                             // If the school lookup returns no tables, OkulID and DersYiliID are
@@ -469,7 +469,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
 
                         // Filled the same way as the province case, with the suffix " Kurumu".
                         case "Kurum":
-                     OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.KurumDetay;
+                     OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Kurum; // was HedefTipleri.KurumDetay
                      OgrenciSecim.HedefID = row["KurumID"].Text;
                      dts = new OkulDAL().Find_ByKurumID(OgrenciSecim.HedefID);
                      OgrenciSecim.OkulID = dts.Tables[0].Rows[0]["OkulID"].ToString();
@@ -494,7 +494,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
 
                     // HedefID holds the parent institution's id, and the group id goes into
                     // KurumGrupID. The school lookup uses both.
-                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.KurumGruplari;
+                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.KurumGrubu; // was HedefTipleri.KurumGruplari
                     OgrenciSecim.HedefID = row["KurumID"].Text;
                     OgrenciSecim.KurumGrupID = Convert.ToInt32(row["KurumGrupID"].Text);
                     dts = new OkulDAL().Find_ByKurumGrupIDKurumID((KurumGruplari)OgrenciSecim.KurumGrupID,OgrenciSecim.HedefID);
@@ -520,7 +520,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
 
                     // The school's ids all come from the row's hidden columns; only the readable
                     // name needs a database lookup.
-                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.OkulDetay;
+                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Okul; // was HedefTipleri.OkulDetay
                     OgrenciSecim.DersYiliID = row["DersYiliID"].Text;
                     OgrenciSecim.KurumID = row["KurumID"].Text;
                     OgrenciSecim.HedefID = row["OkulID"].Text;
@@ -534,7 +534,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                     // A grade-level row carries its academic year row id. That id leads to OkulID
                     // through DersYiliDAL.getbyid, and OkulID then leads to the school name.
                     // SeviyeID is written, but HedefID is left as it was.
-                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.SeviyeDetay;
+                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Seviye; // was HedefTipleri.SeviyeDetay
                     OgrenciSecim.DersYiliID = row["DersYiliID"].Text;
                     OgrenciSecim.SeviyeID = Convert.ToInt32(row["SeviyeID"].Text);
                     dts = new DersYiliDAL().getbyid(OgrenciSecim.DersYiliID);
@@ -546,7 +546,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                 // joins the school name, the Seviyeler member name, the class code from the row
                 // and " Sınıfı".
                 case "SeviyeID": //Sinif
-                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.SinifDetay;
+                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Sinif; // was HedefTipleri.SinifDetay
                     OgrenciSecim.DersYiliID = row["DersYiliID"].Text;
                     OgrenciSecim.SeviyeID = Convert.ToInt32(row["SeviyeID"].Text);
                     OgrenciSecim.HedefID = row["SinifID"].Text;
@@ -560,7 +560,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
                 // OgrenciSeviyeID is stored separately.
                 case "OgrenciSeviyeID": //Ogrenci
                     OgrenciSecim.DersYiliID = row["DersYiliID"].Text;
-                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.OgrenciDetay;
+                    OgrenciSecim.HedefTipi = YNL.Entities.HedefTipleri.Ogrenci; // was HedefTipleri.OgrenciDetay
                     OgrenciSecim.OgrenciSeviyeID = row["OgrenciSeviyeID"].Text;
                     OgrenciSecim.HedefID = row["OgrenciID"].Text;
 
@@ -593,7 +593,7 @@ namespace CyteTra.GNL.Web.Component.Yonlendirme
             {
                 dts = new KurumDAL().findByID(CurrentUser.KurumID);
             }
-            else if (CurrentUser.IsInRole(Rol.OkulYoneticisi.ToString()) || CurrentUser.IsInRole(Rol.OkulOgretmeni.ToString()))
+            else if (CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Ogretmen.ToString())) // was Rol.OkulOgretmeni, Rol.OkulYoneticisi
             {
                 dts = new OkulDAL().findbyokul(CurrentUser.OkulID);
             }

@@ -47,7 +47,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 // When the year value is at least 2014 and the school group is Ilkokul, rbYazili
                 // keeps all its items with the sixth relabelled, and the second list gets the
                 // performance header.
-                if ((int)CurrentUser.EgitimYili >= 2014 && CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+                if ((int)CurrentUser.EgitimYili >= 2014 && CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                 {
                     rbYazili.Items[5].Text = "OS";
                     BLabel2.Text = ResourceManager.getResourceValue("KarmaNotFisiGirisi_HeaderGroup_Performans");

@@ -49,7 +49,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 tarihDtp.SelectedDate = DateTime.Today;
                 rwbasariKabul.Visible = false;
                 rwbasariKabulLabel.Visible = false;
-                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim && (int)CurrentUser.EgitimYili >= 2013) // was KurumGruplari.Ortaokul
+                if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul && (int)CurrentUser.EgitimYili >= 2013)
                 {
                     rwbasariKabul.Visible = true;
                     rwbasariKabulLabel.Visible = true;

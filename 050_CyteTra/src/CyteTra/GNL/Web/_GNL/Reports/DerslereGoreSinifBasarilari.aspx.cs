@@ -32,7 +32,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             string sinifListesi = XMLList.getIDListAsXML(SinifSelector1.SelectedIDList);
             string program = "";
             // Ilkokul users send program "2"; every other school group sends "1".
-            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
             {
                 program = "2";
             }

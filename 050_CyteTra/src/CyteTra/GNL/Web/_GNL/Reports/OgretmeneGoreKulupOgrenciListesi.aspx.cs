@@ -56,7 +56,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 DonemSecDDL.DataSourceEnum = typeof(Donemler);
                 DonemSecDDL.SelectedValue = Convert.ToInt32(CurrentUser.Donem).ToString();
                 rowOgretmen.Visible = false;
-                if (CurrentUser.Kullanici.IsInRole(Rol.MuduroluMuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur, Rol.Muduryardimcisi
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur, Rol.Muduryardimcisi, Rol.MuduroluMuduryardimcisi
                 {
                     rowOgretmen.Visible = true;
                 }
@@ -97,7 +97,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
         {
             OgretmenSecDDL.Clear();
             OkulOgretmenDAL okulOgretmenDAL = new OkulOgretmenDAL();
-            OgretmenSecDDL.DataSource = okulOgretmenDAL.find(CurrentUser.OkulID, OgretmenArsivTurleri.Gorev);
+            OgretmenSecDDL.DataSource = okulOgretmenDAL.find(CurrentUser.OkulID, OgretmenArsivTurleri.Normal); // was OgretmenArsivTurleri.Gorev
             OgretmenSecDDL.DataTextField = "AdiSoyadi";
             OgretmenSecDDL.DataValueField = "OkulOgretmenID";
             OgretmenSecDDL.DataBind();

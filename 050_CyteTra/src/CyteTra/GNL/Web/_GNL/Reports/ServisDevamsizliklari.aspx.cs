@@ -540,7 +540,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 try
                 {
                     bool result = smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
-     CyteTra.GNL.Business.SMSMesajTipleri.YOKLAMA, new List<PhoneItem> { item },
+     CyteTra.GNL.Business.SMSMesajTipleri.Devamsizlik, new List<PhoneItem> { item }, // was SMSMesajTipleri.YOKLAMA
      CyteTra.GNL.Business.MesajGonderimTipleri.Normal);
                 }
                 catch (Exception)
@@ -614,7 +614,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
                 try
                 {
                     bool result = smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
-     CyteTra.GNL.Business.SMSMesajTipleri.YOKLAMA, new List<PhoneItem> { item },
+     CyteTra.GNL.Business.SMSMesajTipleri.Devamsizlik, new List<PhoneItem> { item }, // was SMSMesajTipleri.YOKLAMA
      CyteTra.GNL.Business.MesajGonderimTipleri.Normal);
 
                 }

@@ -704,7 +704,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             if (veliTelefonlari.Count > 0)
             {
                 new SMSManager().sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
-                    SMSMesajTipleri.ServisKNL, veliTelefonlari, MesajGonderimTipleri.Otomatik);
+                    SMSMesajTipleri.Devamsizlik, veliTelefonlari, MesajGonderimTipleri.Otomatik); // was SMSMesajTipleri.ServisKNL
             }
 
             // Güncellenmiş listeyi al

@@ -660,7 +660,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
         /// </summary>
         protected void fillGrup()
         {
-            if ((CurrentUser.Kullanici.IsInRole(Rol.SubeYoneticileri)) && (cmbOkullar.SelectedValue != "0") )
+            if ((CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) && (cmbOkullar.SelectedValue != "0") ) // was Rol.SubeYoneticileri
             {
                 cmbGruplar.Items.Clear();
                 cmbGruplar.Items.Add(new RadComboBoxItem(ResourceManager.getResourceValue("SinavDuyurulari_Seciniz"), "0"));
@@ -818,7 +818,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                         OgrenciSeviyeID = ds.Tables[0].Rows[0][0].ToString();
                     }
                 }
-                else if (CurrentUser.Kullanici.IsInRole(Rol.SubeYoneticileri))
+                else if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.SubeYoneticileri
                 {
                     ds = GetSinifBySeviye(DersYiliID);
                 }

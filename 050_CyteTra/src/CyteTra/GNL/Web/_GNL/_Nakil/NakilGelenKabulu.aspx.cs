@@ -391,7 +391,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 NakilGeldigiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriIlkOrta);
             }
 
-            if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Anadolu, KurumGruplari.Ilkokul, KurumGruplari.Lise
+            if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Anadolu, KurumGruplari.Lise
             {
                 BolumuLabelCol.Visible = false;
                 BolumuDataCol.Visible = false;
@@ -1021,11 +1021,11 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 ngobs.OkulID = CurrentUser.OkulID;
                 ngobs.Numarasi = Convert.ToInt32(OgrenciNoBTextBox.Text);
                 ngobs.OgretimSuresi = 0;
-                if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkokul
+                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                 {
                     ngobs.OgretimSuresi = 4;
                 }
-                else if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ortaokul
+                else if (CurrentUser.OkulGrubu == KurumGruplari.Ortaokul)
                 {
                     ngobs.OgretimSuresi = 4;
                 }

@@ -99,7 +99,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
             {
                 NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(NakilTurleriIlkOrta);
             }
-            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.AnaOkulu, KurumGruplari.Ortaokul
+            if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul) // was KurumGruplari.AnaOkulu
             {
                 this.BolumuLabelCol.Visible = false;
                 this.BolumuDataCol.Visible = false;

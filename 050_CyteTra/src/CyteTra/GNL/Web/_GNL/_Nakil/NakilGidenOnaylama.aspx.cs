@@ -84,7 +84,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 {
                     NakilGidecegiOkulTurBDropDownList.DataSourceEnum = typeof(CyteTra.GNL.Entities._Nakil.NakilTurleriIlkOrta);
                 }
-                if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.AnaokuluBakimEvleri, KurumGruplari.Mesleki_Teknik, KurumGruplari.Ortaokul
+                if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi || CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim || CurrentUser.OkulGrubu == KurumGruplari.Ortaokul) // was KurumGruplari.AnaokuluBakimEvleri, KurumGruplari.Mesleki_Teknik
                 {
                     BolumuLabelCol.Visible = false;
                     BolumuDataCol.Visible = false;

@@ -78,9 +78,9 @@ namespace CyteTra.GNL.Web._KLS.Reports
                 // A teacher chart with photos gives Grafiklimi and one without gives Grafiksiz;
                 // otherwise the form is the plain NotFisi.
                 if (h.OgretmenCizelgesi)
-                    report.FormTipi = h.Fotografli ? RaporTipi.Grafiklimi : RaporTipi.Grafiksiz;
+                    report.FormTipi = h.Fotografli ? RaporTipi.OgretmenNotCizelgesiFoto : RaporTipi.OgretmenNotCizelgesi; // was RaporTipi.Grafiklimi, RaporTipi.Grafiksiz
                 else
-                    report.FormTipi = RaporTipi.NotFisi;
+                    report.FormTipi = RaporTipi.Duz; // was RaporTipi.NotFisi
 
                 RaporNotFisi backend = new RaporNotFisi(report);
                 System.Data.DataSet ds = backend.find();

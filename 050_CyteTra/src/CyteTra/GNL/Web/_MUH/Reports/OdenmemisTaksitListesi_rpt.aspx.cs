@@ -242,14 +242,14 @@ namespace CyteTra.GNL.Web._MUH.Reports
                             okl = (Okul)okulDAL.convertToEntity(okulDAL.getByID(secilenOkulID));
 
 
-                            if (okl.KurumTuru == KurumTurleri.ANAOKULU)
+                            if (okl.KurumTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.ANAOKULU
                             {
                                 KurumIDListe.Add(1);//Geçici
                             }
                             // These range checks depend on the declaration order of the
                             // KurumTurleri members. Reordering that enum changes which group a
                             // school falls into.
-                            if (okl.KurumTuru >= KurumTurleri.ILKOGRETIM  && okl.KurumTuru <= KurumTurleri.ORTAOGRETIM)
+                            if (okl.KurumTuru >= KurumTurleri.Ilkokul  && okl.KurumTuru <= KurumTurleri.Diger_Lise) // was KurumTurleri.ORTAOGRETIM, KurumTurleri.ILKOGRETIM
                             {
                                 
                                 KurumIDListe.Add(2);//Geçici

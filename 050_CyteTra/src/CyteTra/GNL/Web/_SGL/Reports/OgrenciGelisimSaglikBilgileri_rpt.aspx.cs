@@ -53,7 +53,7 @@ namespace CyteTra.GNL.Web._SGL.Reports
                
                 raporActionBar.add(ActionBarButtonType.Save); // was ActionBarButtonType.Ok
                 raporActionBar.add(ActionBarButtonType.Back);
-                raporActionBar.Alignment = ActionBarAlignment.LeftCenter;
+                raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.LeftCenter
                 raporActionBar.ApplytoForm();
                 SetOnaySessionSettings();
             }

@@ -464,7 +464,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         private void FillTumOgretmenler()
         {
             ddlOgretmenler.Items.Clear();
-            DataSet dsOgretmenler = new OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.Normal, OGT.Entities.HizmetSiniflari.EGITIM_OGRETMENI); // was OgretmenArsivTurleri.NORMAL
+            DataSet dsOgretmenler = new OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, OGT.Entities.OgretmenArsivTurleri.Normal, OGT.Entities.HizmetSiniflari.EgitimHizmetleri); // was OgretmenArsivTurleri.NORMAL, HizmetSiniflari.EGITIM_OGRETMENI
             ddlOgretmenler.DataValueField = "OgretmenID";
             ddlOgretmenler.DataTextField = "AdiSoyadi";
             ddlOgretmenler.DataSource = dsOgretmenler;
@@ -674,7 +674,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         private void FillDerslerByOgretmenID()
         {
             ddlDersler.DataSource = null;
-            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, CurrentUser.DersYiliID, -1, string.Empty, DersDAL.OgretmenAraTurleri.TUMU);
+            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, CurrentUser.DersYiliID, -1, string.Empty, DersDAL.OgretmenAraTurleri.DersYili); // was OgretmenAraTurleri.TUMU
             ddlDersler.DataValueField = "DersID";
             ddlDersler.DataTextField = "DersAdi";
             ddlDersler.DataSource = dsDersler;
@@ -695,7 +695,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         private void FillDerslerByOgretmenIDSinifID()
         {
             ddlDersler.DataSource = null;
-            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, string.Empty, -1, ddlSiniflar.SelectedValue, DersDAL.OgretmenAraTurleri.SINIF);
+            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, string.Empty, -1, ddlSiniflar.SelectedValue, DersDAL.OgretmenAraTurleri.Sinif); // was OgretmenAraTurleri.SINIF
             ddlDersler.DataValueField = "DersID";
             ddlDersler.DataTextField = "DersAdi";
             ddlDersler.DataSource = dsDersler;
@@ -719,7 +719,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 return;
 
             ddlDersler.DataSource = null;
-            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, string.Empty, Convert.ToInt32(ddlSeviyeler.SelectedValue), string.Empty, DersDAL.OgretmenAraTurleri.SEVIYE);
+            DataSet dsDersler = ((DersDAL)new DersHavuzuDAL()).FindByOgretmenID(ddlOgretmenler.SelectedValue, string.Empty, Convert.ToInt32(ddlSeviyeler.SelectedValue), string.Empty, DersDAL.OgretmenAraTurleri.Seviye); // was OgretmenAraTurleri.SEVIYE
             ddlDersler.DataValueField = "DersID";
             ddlDersler.DataTextField = "DersAdi";
             ddlDersler.DataSource = dsDersler;

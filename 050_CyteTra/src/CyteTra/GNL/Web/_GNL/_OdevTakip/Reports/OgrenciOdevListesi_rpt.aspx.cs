@@ -182,7 +182,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // straight back to MesajGonderimTipleri. The first option, parent phone, is
                 // preselected.
                 ddlMesajGondermeSecenekleri.Items.Clear();
-                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliCep), ((int)MesajGonderimTipleri.VeliCep).ToString()));
+                ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.VeliCep
                 ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.Ogrenci
                 ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.AnneyeGonder), ((int)MesajGonderimTipleri.AnneyeGonder).ToString())); // was MesajGonderimTipleri.Anne
                 ddlMesajGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.BabayaGonder), ((int)MesajGonderimTipleri.BabayaGonder).ToString())); // was MesajGonderimTipleri.Baba
@@ -193,7 +193,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 // the parent address column when this list's value is the string "1" and the
                 // student column otherwise.
                 ddlEmailGondermeSecenekleri.Items.Clear();
-                ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliCep), ((int)MesajGonderimTipleri.VeliCep).ToString()));
+                ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.VeliyeGonder), ((int)MesajGonderimTipleri.VeliyeGonder).ToString())); // was MesajGonderimTipleri.VeliCep
                 ddlEmailGondermeSecenekleri.Items.Add(new ListItem(ResourceManager.getEnumDescription(typeof(CyteTra.GNL.Business.MesajGonderimTipleri), MesajGonderimTipleri.OgrenciyeGonder), ((int)MesajGonderimTipleri.OgrenciyeGonder).ToString())); // was MesajGonderimTipleri.Ogrenci
 
 
@@ -565,7 +565,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                 else
                     return null;
             }
-            else if (gonderimTipi == MesajGonderimTipleri.VeliCep)
+            else if (gonderimTipi == MesajGonderimTipleri.VeliyeGonder) // was MesajGonderimTipleri.VeliCep
             {
                 if (veliCepTelefonu != String.Empty)
                 {
@@ -634,7 +634,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // Parent phone, mother and father use the parent template and every other type uses
             // the student template. The placeholders are {0} the name plus suffix, {1} the due
             // date, {2} the course name and {3} the homework title.
-            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba
+            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliyeGonder || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba, MesajGonderimTipleri.VeliCep
                                             ? GetResValue("SMSOdev_mn_VeliMesaj")
                                             : GetResValue("SMSOdev_mn_OgrenciMesaj")
                         , ((GridDataItem)item)["OgrenciAdiSoyadi"].Text + gonderilmesiIcinIyelikEki
@@ -757,7 +757,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             string dersAdi = "MATEMATİK";
             string tanim = "Sayılar";
 
-            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliCep || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba
+            string message = String.Format((gonderimTipi == MesajGonderimTipleri.VeliyeGonder || gonderimTipi == MesajGonderimTipleri.AnneyeGonder || gonderimTipi == MesajGonderimTipleri.BabayaGonder) // was MesajGonderimTipleri.Anne, MesajGonderimTipleri.Baba, MesajGonderimTipleri.VeliCep
                                     ? GetResValue("SMSOdev_mn_VeliMesaj")
                                     : GetResValue("SMSOdev_mn_OgrenciMesaj")
                                 , selectedOgrenci
@@ -907,7 +907,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
         {
             ddlOgretmenler.Items.Clear();
             // Loads every teacher of the institution, regardless of level or class.
-            DataSet dsOgretmen = new CyteTra.OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, CyteTra.OGT.Entities.OgretmenArsivTurleri.Normal, CyteTra.OGT.Entities.HizmetSiniflari.Tumu);
+            DataSet dsOgretmen = new CyteTra.OGT.Data.OgretmenDAL().find(CurrentUser.KurumID, CyteTra.OGT.Entities.OgretmenArsivTurleri.Normal, (CyteTra.OGT.Entities.HizmetSiniflari)0); // was HizmetSiniflari.Tumu
 
             ddlOgretmenler.DataValueField = "OgretmenID";
             ddlOgretmenler.DataTextField = "AdiSoyadi";
@@ -1102,7 +1102,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
             // Searches by teacher and course year, with no level (-1) and no class, in Ogretmen
             // mode. The teacher comes from ddlOgretmenler, so that list must already hold the
             // wanted selection.
-            DataSet ds = new DersHavuzuDAL().FindByOgretmenID(ddlOgretmenler.SelectedValue, CurrentUser.DersYiliID, -1, string.Empty, DersDAL.OgretmenAraTurleri.Ogretmen);
+            DataSet ds = new DersHavuzuDAL().FindByOgretmenID(ddlOgretmenler.SelectedValue, CurrentUser.DersYiliID, -1, string.Empty, DersDAL.OgretmenAraTurleri.DersYili); // was OgretmenAraTurleri.Ogretmen
             ddlDersler.DataValueField = "DersID";
             ddlDersler.DataTextField = "DersAdi";
             ddlDersler.DataSource = ds;
@@ -1367,7 +1367,7 @@ namespace CyteTra.GNL.Web._GNL._OdevTakip.Reports
                     {
                         // The parent option wraps the text in a greeting and closing, while the
                         // student gets the bare text from getMessage.
-                        string msgbody = gonderimTipi == MesajGonderimTipleri.VeliCep
+                        string msgbody = gonderimTipi == MesajGonderimTipleri.VeliyeGonder // was MesajGonderimTipleri.VeliCep
                              ? "Sayın Velimiz, <br> <br><br> " + getMessage(item, gonderimTipi) + "<br><br><br> Bilginize sunarız. <br> Saygılarımızla"
                                 : getMessage(item, gonderimTipi);
 

@@ -160,7 +160,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
                     pnlYoneticiVeOgretmen.Visible = true;
                 }
 
-                if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+                if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_Syvoria_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.sistemyoneticisi, Rol.okuladmini, Rol.ilmuduryardimcisi, Rol.okulbaskani
                     CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
                 {
                     pnlOgretmen.Visible = false;
@@ -1509,7 +1509,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
 
         private void dersSelected()
         {
-            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_Syvoria_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.sistemyoneticisi, Rol.okuladmini, Rol.ilmuduryardimcisi, Rol.okulbaskani
                            CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
             {
                 if (dersDdl.SelectedValue != "-1")
@@ -1834,7 +1834,7 @@ namespace CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu
             {
                 Table();
             }
-            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.okuladmini) || CurrentUser.Kullanici.IsInRole(Rol.ilmuduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.okulbaskani) || // was Rol.sistemyoneticisi
+            if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Il_Syvoria_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || // was Rol.sistemyoneticisi, Rol.okuladmini, Rol.ilmuduryardimcisi, Rol.okulbaskani
                  CurrentUser.Kullanici.IsInRole(Rol.sirketyetkilisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.okulmuduru
             {
                 TableYonetici();
