@@ -45,6 +45,15 @@ namespace CyteTra.KLS.UI.Web
 			_enabled = enabled;
 		}
 
+		/// <summary>
+		/// The enabled state of the boxes this template creates, also settable after construction.
+		/// </summary>
+		public bool Enabled
+		{
+			get { return _enabled; }
+			set { _enabled = value; }
+		}
+
 		public void InstantiateIn(Control container)
 		{
 			bNotTextBox btext = new bNotTextBox();

@@ -30,6 +30,15 @@ namespace CyteTra.KLS.UI.Web
         /// The two-argument form leaves the default checked state false and the school year at its
         /// default value of 0.
         /// </summary>
+        /// <summary>
+        /// The enabled state of the check boxes this template creates, also settable after construction.
+        /// </summary>
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set { _enabled = value; }
+        }
+
         public SelectColumnTemplate(string dataFieldName, bool enabled, bool selected)
         {
             _dataFieldName = dataFieldName;

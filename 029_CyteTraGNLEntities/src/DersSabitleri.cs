@@ -491,6 +491,12 @@ namespace CyteTra.GNL.Entities
         /// comma here first.
         /// </summary>
         [Description("DersGruplari_Anaokulu_Almanca")]
-        Anaokulu_Almanca = 1010
+        Anaokulu_Almanca = 1010,
+        // Courses that the note-entry pages name and no member above means, numbered after the last
+        // one (the code shows no value for them).
+        [Description("DersGruplari_MULTIMEDYA")]
+        MULTIMEDYA = 1011,
+        [Description("DersGruplari_SES_EDITORLUGU")]
+        SES_EDITORLUGU = 1012
     }
 }

@@ -52,4 +52,25 @@ public partial class Component_DersYili
 
     protected global::System.Web.UI.WebControls.CheckBox chkYetkilendirmeAktifMi;
 
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow TakdirTesekkurRow;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow OnKayitTurRow;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow YetkilendirmeAktifMi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow tr_OgrenciVeliAktiflik;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow tr_VeliOgrenciDersNotlariAktiflik;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow tr_VeliOgrenciSinavlarAktiflik;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow tr_VeliOgrenciDevamsizlikAktiflik;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow ParametreRow;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow DevamsizlikRow;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow TedrisatRow;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow AktifDonemRow;
 }

@@ -86,7 +86,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
             {
                 n.Visible = false;
 
-                if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
+                if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was FenrarioEgitimYillari.egitimyili2014
                 {
                     nk14.Visible = true;
                 }
@@ -162,7 +162,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         // that is visible.
         if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
         {
-            if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was FenrarioEgitimYillari.egitimyili2014
             {
                 nk14.SetupForDersGrup(_ogrenciDersGrupTanimID, _seviye, _dersHavuzuID);
                 nk14.load();
@@ -191,7 +191,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
             case ActionBarButtonType.Save:
                if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
                {
-                   if (CurrentUser.EgitimYili >= FenrarioEgitimYillari.egitimyili2014)
+                   if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was FenrarioEgitimYillari.egitimyili2014
                    {
                        nk14.save();
                    }
@@ -294,7 +294,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn : MainPage
         rprms[0] = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciDersGrupTanimID", _ogrenciDersGrupTanimID.ToString());
         rprms[1] = new Microsoft.Reporting.WebForms.ReportParameter("DonemID", ((int)CurrentUser.Donem).ToString());
         // The archive type is always Karma.
-        rprms[2] = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciArsivTurID", ((int)OgrenciArsivTurler.Karma).ToString());
+        rprms[2] = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciArsivTurID", ((int)OgrenciArsivTurleri.Normal).ToString()); // was OgrenciArsivTurler.Karma
         rprms[3] = new Microsoft.Reporting.WebForms.ReportParameter("Baslik",CurrentUser.OkulAdi.ToString());
         rprms[4] = new Microsoft.Reporting.WebForms.ReportParameter("AltBaslik", altbaslik);
         rprms[5] = new Microsoft.Reporting.WebForms.ReportParameter("EgitimYili", eaH);

@@ -1939,9 +1939,9 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 string devamsizlikKodID = "";
                 // Takes the first checked status in the order late, absent, permitted. If none is
                 // checked, the code is empty, meaning present.
-                string kod = !((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
-                    ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
-                        ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked)
+                string kod = !(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
+                    ? (!(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
+                        ? (!(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked)
                             ? String.Empty
                             : ((int)DevamsizlikKodlari.Izinli_Tam).ToString()) // was DevamsizlikKodlari.Izinli
                         : ((int)DevamsizlikKodlari.Devamsiz_Tam).ToString()) // was DevamsizlikKodlari.Yok
@@ -1950,9 +1950,9 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 string aciklama = ((TextBox)((bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt"))).Text;
 
             #region SMS Textbox
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
-                    || ((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
-                    || ((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
+                    || (((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
+                    || (((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
                 {
                     xmlParam.Add(node, "DevamsizlikKodID", devamsizlikKodID);
                     string eposta = "";
@@ -1983,25 +1983,25 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 // sentence.
                 string Bilgiler = CyteTra.GNL.Business.ResourceManager.getResourceValue("Ogrenciniz") + " " + ((GridEditableItem)item)["Adi"].Text.ToUpper() + " " + ((GridEditableItem)item)["Soyadi"].Text.ToUpper() + " ( " + eposta + " ) ";
                 DataSet dVeli = new GNL.Data.YakinDAL().getVeliByOgrenciID(((GridEditableItem)item)["OgrenciID"].Text);
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
                 {
                     Bilgiler += CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrencinizDersineKatimamistir");
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
                 {
                     Bilgiler += CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrencinizDersineGecKatilmistir");
                 }
 
                 string kisaMesaj = "Merhaba " + ((GridEditableItem)item)["Adi"].Text + ", ";
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
                 {
                     kisaMesaj += "dersinize katılmadınız.";
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
                 {
                     kisaMesaj += "dersinize geç katıldınız.";
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
                 {
                     kisaMesaj += "dersinize izinli olarak katıldınız.";
                 }

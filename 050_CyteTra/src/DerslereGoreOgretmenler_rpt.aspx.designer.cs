@@ -8,12 +8,12 @@ public partial class _GNL_Reports_DerslereGoreOgretmenler_rpt
 
     protected global::Telerik.Web.UI.RadComboBox ddlOgretmenler;
 
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlOkullar;
+    protected global::Telerik.Web.UI.RadComboBox ddlOkullar;
 
     protected global::Telerik.Web.UI.RadComboBox ddlSeviyeler;
 
     protected global::System.Web.UI.WebControls.DropDownList divOgretmenDDL;
 
-    protected global::CyteTra.GNL.UI.Web.bGrid grdOgretmenListesi;
+    protected global::Telerik.Web.UI.RadGrid grdOgretmenListesi;
 
 }

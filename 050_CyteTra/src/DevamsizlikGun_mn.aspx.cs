@@ -286,7 +286,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
         Takvim TakvimData = (Takvim)TakvimDataAccess.getInstance();
 
         DataSet TakvimDataSet = TakvimDataAccess.find(CurrentUser.DersYiliID);
-        TakvimDataSet.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + ((int)TatilTuru.Calisiyor).ToString();
+        TakvimDataSet.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + ((int)TatilTurleri.Normal).ToString(); // was TatilTuru.Calisiyor
 
         for (int i = 0; i < TakvimDataSet.Tables[0].DefaultView.Count; i++)
         {

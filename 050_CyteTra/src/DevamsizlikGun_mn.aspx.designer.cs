@@ -39,4 +39,8 @@ public partial class _GNL_DevamsizlikGun_mn
     protected global::CyteTra.GNL.UI.Web.bLabel BLabelKaydedildi;
 
     protected global::System.Web.UI.WebControls.CheckBox DetailCB;
+
+    protected global::CyteTra.GNL.UI.Web.bCalendar Calendar;
+
+    protected global::CyteTra.GNL.UI.Web.bDropDownList DevamsizlikDropDownListTamGun;
 }

@@ -45,4 +45,6 @@ public partial class KRM_MezunYazisi_rpt
     protected global::CyteTra.GNL.UI.Web.bTextBox btextbox_MudurAdi;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox btextbox_MudurBasYardimciAdi;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox bcheckbox_NotPuan;
 }

@@ -158,7 +158,7 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         ogrenciAdiColumn = i;
         // Upper levels get 14% for the name column instead of 15%, which makes room for the two
         // exam columns.
-        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, (sinif.Seviye<(int)Seviyeler.Ortaokul_1 ? Unit.Percentage(15): Unit.Percentage(14))); // was bGridColumnType.Text, Seviyeler.Seviye5
+        notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, ((int)sinif.Seviye<(int)Seviyeler.Ortaokul_1 ? Unit.Percentage(15): Unit.Percentage(14))); // was bGridColumnType.Text, Seviyeler.Seviye5
 
         // Example trace: d1Puan=0, d1=1, d2Puan=2, d2=3, ysPuan=4, ysNot=5. Then y1=6 and y2=7
         // above Seviye4, so performans1 is 8 there and 6 otherwise.
@@ -180,7 +180,7 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         // Written exam columns exist only for levels above Seviye4, which shifts every later index
         // by 2. Client code that relies on these indices must read the values computed for this
         // class.
-        if (sinif.Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
+        if ((int)sinif.Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
         {
             y1Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Yazili1", "", "Yazili1", true, width2, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Yazili1") , HorizontalAlign.Left); // was bGridColumnType.TemplateColumn, FormatType.BinInt
@@ -248,7 +248,7 @@ public partial class Component_Ogrenci_Klasik_MuzikNotGirisi_07_08 : KlasikMuzik
         // Each group span counts visible columns in order, and the spans must add up to the
         // visible total. Upper levels: 2+2+2+2+2+4+7+1+4 = 26, which is 2 student columns plus
         // indices 0..23. Lower levels drop the exam group: 24 = 2 + 0..21.
-        if (Sinif().Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
+        if ((int)Sinif().Seviye > (int)Seviyeler.Ilkokul_4) // was Seviyeler.Seviye4
         {
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Ogrenci"      , 2);
             notGrid.HeaderColumnList.Add("KlasikTopluNotGirisi_HeaderGroup_Donem1"       , 2);

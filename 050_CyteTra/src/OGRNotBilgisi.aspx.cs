@@ -15,6 +15,7 @@ using System.Web;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using CyteTra.GNL.Web._GNL;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CyteTra.GNL.UI.Web;

@@ -143,12 +143,12 @@ public partial class SYVORIAPersonelDurumu_info : ReportMainPage
         switch (e.Button.Type)
         {
             case ActionBarButtonType.Custom1: // was ActionBarButtonType.Menu
-                if ((CurrentUser.SelectedProgram == Programlar.Bakanlik) && (CurrentUser.OkulTuru == OkulTurleri.IlMilliEgitimMudurlugu))
+                if ((CurrentUser.SelectedProgram == Programlar.Bakanlik) && (CurrentUser.OkulTuru == KurumTurleri.IlMilliEgitimMudurlugu)) // was OkulTurleri.IlMilliEgitimMudurlugu
                 {
                     IlHesapla();
                 }
 
-                if ((CurrentUser.SelectedProgram == Programlar.Bakanlik) && (CurrentUser.OkulTuru == OkulTurleri.IlceMilliEgitimMudurlugu))
+                if ((CurrentUser.SelectedProgram == Programlar.Bakanlik) && (CurrentUser.OkulTuru == KurumTurleri.IlceMilliEgitimMudurlugu)) // was OkulTurleri.IlceMilliEgitimMudurlugu
                 {
                     IlceHesapla();
                 }

@@ -12,7 +12,7 @@ public partial class _GNL_Reports_SinifDevamsizlikListesi_rpt
 
     protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Soyad;
 
-    protected global::Telerik.Web.UI.RadComboBox ddlSeviyeler;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSeviyeler;
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihDtp;
 

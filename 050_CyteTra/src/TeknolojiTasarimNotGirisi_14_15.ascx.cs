@@ -260,8 +260,8 @@ GridItemEventArgs e)
             }
 
             // Rows for either music course skip the Yazili3 and Yazili4 handling entirely.
-            if (edt["DersSabitID"].Text != ((int)DersSabitList.MUZIK_BILGISI).ToString())
-                if (edt["DersSabitID"].Text != ((int)DersSabitList.MUZIK_EGITIMI).ToString())
+            if (edt["DersSabitID"].Text != ((int)DersSabitleri.Lise_Muzik).ToString()) // was DersSabitList.MUZIK_BILGISI
+                if (edt["DersSabitID"].Text != ((int)DersSabitleri.IlkOgretim_Muzik).ToString()) // was DersSabitList.MUZIK_EGITIMI
                 {
                     // Both columns must exist before their controls are read from the row; if
                     // either is absent, the row is left as it is.
@@ -274,7 +274,7 @@ GridItemEventArgs e)
                     // Multimedia and sound-editing rows get both boxes disabled. Every other
                     // non-music row has them enabled explicitly, so each row's state depends only
                     // on its own DersSabitID.
-                    if (edt["DersSabitID"].Text == ((int)DersSabitList.MULTIMEDYA).ToString() || edt["DersSabitID"].Text == ((int)DersSabitList.SES_EDITORLUGU).ToString())
+                    if (edt["DersSabitID"].Text == ((int)DersSabitleri.MULTIMEDYA).ToString() || edt["DersSabitID"].Text == ((int)DersSabitleri.SES_EDITORLUGU).ToString()) // was DersSabitList.MULTIMEDYA, DersSabitList.SES_EDITORLUGU
                     {
                         yazili3.Enabled = false;
                         yazili4.Enabled = false;

@@ -34,7 +34,7 @@ public partial class _GNL_TopluGorusIsleme_mn
 
     protected global::Telerik.Web.UI.RadButton btnDegerlendir;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlDegerTuru;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDegerTuru;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList ddlDersGrubu;
 

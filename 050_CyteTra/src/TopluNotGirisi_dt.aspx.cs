@@ -574,7 +574,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
         nPH.Controls.Clear();
 
-        if (CurrentUser.EgitimYili <= EgitimYili._2005)
+        if (CurrentUser.EgitimYili <= EgitimYillari.Yil_2005_2006) // was EgitimYili._2005
         {
             // NotGirisi Component'ý eklendi.
             Component_Ogrenci_Klasik_TopluNotGirisi nComponent =
@@ -603,7 +603,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             return;
         }
 
-        if (CurrentUser.EgitimYili == EgitimYili._2006)
+        if (CurrentUser.EgitimYili == EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
         {
 
             // NotGirisi Component'ý eklendi.
@@ -632,14 +632,14 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
             return;
         }
-        if (CurrentUser.EgitimYili > EgitimYili._2006)
+        if (CurrentUser.EgitimYili > EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
         {
             DersSabitleri dersSabitID = this.DersSabitID;
 
             KlasikBaseNotGirisi nComponent = null;
 
            
-            if (CurrentUser.EgitimYili >= EgitimYili._2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYili._2014
             {
                 if (seviyeId > 4)
                 {
@@ -733,16 +733,16 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
     {
         KlasikBaseNotGirisi nComponent = null;
 
-        if (CurrentUser.EgitimYili <= EgitimYili._2005)
+        if (CurrentUser.EgitimYili <= EgitimYillari.Yil_2005_2006) // was EgitimYili._2005
             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi)nPH.Controls[0];
-        else if (CurrentUser.EgitimYili == EgitimYili._2006)
+        else if (CurrentUser.EgitimYili == EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_06_07)nPH.Controls[0];
-        else if (CurrentUser.EgitimYili >= EgitimYili._2007)
+        else if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008) // was EgitimYili._2007
         {
             DersSabitleri dersSabitID = this.DersSabitID;
             
 
-            if (CurrentUser.EgitimYili >= EgitimYili._2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYili._2014
             {
                 if (seviyeId > 4)
                 {

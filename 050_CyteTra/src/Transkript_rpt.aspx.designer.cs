@@ -51,4 +51,6 @@ public partial class _GNL_Reports_Transkript_rpt
     protected global::CyteTra.GNL.UI.Web.bRadioButton RB_Turkce;
 
     protected global::System.Web.UI.WebControls.CheckBox chkTr2DonemGosterGizle;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox bcheckbox_NotPuan;
 }

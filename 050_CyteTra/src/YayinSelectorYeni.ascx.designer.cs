@@ -83,4 +83,6 @@ public partial class Component_Selectors_YayinSelectorYeni
     protected global::CyteTra.GNL.UI.Web.bGrid grid;
 
     protected global::System.Web.UI.WebControls.HiddenField hdnSelectedYayinID;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl sayfaGit;
 }

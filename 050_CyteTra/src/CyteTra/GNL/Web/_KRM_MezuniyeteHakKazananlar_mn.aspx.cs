@@ -568,7 +568,7 @@ namespace CyteTra.GNL.Web
         /// </summary>
         private void getOgrenciDipNotuVePuani(GridDataItem item, out CyteTra.GNL.Entities.Notlar dipNotu, out decimal dipPuani)
         {
-            CyteTra.GNL.Entities.Notlar tmpNot = CyteTra.GNL.Entities.Notlar.BOS;
+            CyteTra.GNL.Entities.Notlar tmpNot = CyteTra.GNL.Entities.Notlar._Bos; // was Notlar.BOS
             decimal tmpPuan = 0.0M;
 
             decimal lise1 = getAsDecimal(item[COL_LISE1].Text);

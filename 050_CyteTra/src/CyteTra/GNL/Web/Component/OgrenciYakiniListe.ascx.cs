@@ -261,7 +261,7 @@ namespace CyteTra.GNL.Web.Component
             int resimtipi = VesikaimajiType.YakinResmiKucuk.GetHashCode();
             // Only a non-null gender equal to Kadin switches the image type; null, DBNull or any
             // other gender keeps the default small relative photo.
-            if (cinsiyet != null && cinsiyet != DBNull.Value && Convert.ToInt32(cinsiyet) == (int)Cinsiyet.Kadin)
+            if (cinsiyet != null && cinsiyet != DBNull.Value && Convert.ToInt32(cinsiyet) == (int)Cinsiyetler.Kiz) // was Cinsiyet.Kadin
             {
                 resimtipi = VesikaimajiType.YakinDiğerVesikalikKucuk.GetHashCode();
             }

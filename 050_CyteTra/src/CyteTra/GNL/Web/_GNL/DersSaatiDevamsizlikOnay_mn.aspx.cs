@@ -709,9 +709,9 @@ namespace CyteTra.GNL.Web._GNL
             Takvim tatil = (Takvim)takvimdal.getInstance();
             DataSet dsTakvim = takvimdal.find(CurrentUser.DersYiliID);
 
-            // Holidays whose type is Tatil.Okul are filtered out and stay selectable. All other
+            // Holidays whose type is TatilTurleri.Normal are filtered out and stay selectable. All other
             // calendar entries become disabled days.
-            dsTakvim.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + ((int)Tatil.Okul).ToString();
+            dsTakvim.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + ((int)TatilTurleri.Normal).ToString(); // was Tatil.Okul
 
             for (int i = 0; i < dsTakvim.Tables[0].DefaultView.Count; i++)
             {

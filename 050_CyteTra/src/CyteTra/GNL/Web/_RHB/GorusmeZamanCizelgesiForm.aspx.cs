@@ -172,7 +172,7 @@ namespace CyteTra.GNL.Web._RHB
                 {
                     return Session["sesSelectedGorusmeZamanCizelgesiForm"] as Gorusme;
                 }
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     Session["sesSelectedGorusmeZamanCizelgesiForm"] = GorusmeDal.Get_ByDateDersYiliOgretmen(SelectedTarih, CurrentUser.DersYiliID, ddlRehberlikOgretmenleri.SelectedValue, null, CurrentUser.OkulID);
                 }
@@ -217,12 +217,12 @@ namespace CyteTra.GNL.Web._RHB
                 txtAciklama2.Content = SelectedGorusme.GonderenAciklama.ToString();
                 txtGorusmeOzeti2.Content = SelectedGorusme.GorusmeOzeti.ToString();
 
-                dtpGorusmeTarihi.SelectedDate = SelectedGorusme.GorusmeTarihi.Value;
+                dtpGorusmeTarihi.SelectedDate = SelectedGorusme.GorusmeTarihi;
                 
-                dtpGorusmeTarihiBitis.SelectedDate = SelectedGorusme.GorusmeTarihiBitis.Value;
+                dtpGorusmeTarihiBitis.SelectedDate = SelectedGorusme.GorusmeTarihiBitis;
 
-                DateTime baslangic = SelectedGorusme.GorusmeTarihi.Value;
-                DateTime bitis = SelectedGorusme.GorusmeTarihiBitis.Value;
+                DateTime baslangic = SelectedGorusme.GorusmeTarihi;
+                DateTime bitis = SelectedGorusme.GorusmeTarihiBitis;
 
                 tflGorusmeSaati.Text = baslangic.ToShortTimeString();
                 tflGorusmeSaatiBitis.Text = bitis.ToShortTimeString();
@@ -268,7 +268,7 @@ namespace CyteTra.GNL.Web._RHB
             if (!IsPostBack)
             {
                 fillDropDownLists();
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     SelectedGorusme = GorusmeDal.Get_ByDateDersYiliOgretmen(SelectedTarih, CurrentUser.DersYiliID, ddlRehberlikOgretmenleri.SelectedValue, null, CurrentUser.OkulID);
                 }
@@ -278,7 +278,7 @@ namespace CyteTra.GNL.Web._RHB
                 }
                 fillForm();
                 //Rehberlik Rolünde olan kullanıcı üzerinde site butonları
-                if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+                if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     actionBar.add(ActionBarButtonType.New);
                     actionBar.add(ActionBarButtonType.Save);
@@ -523,12 +523,12 @@ namespace CyteTra.GNL.Web._RHB
 
                 OgrenciSeviyeDAL oDal = new OgrenciSeviyeDAL();
                 DataRow dr = oDal.getByID(OgrenciSeviyeID);
-                OgrenciNoTextBox.Text = oDal.convertToEntity(dr).Numarasi.ToString();
-                OgrenciID = oDal.convertToEntity(dr).OgrenciID;
+                OgrenciNoTextBox.Text = ((OgrenciSeviye)oDal.convertToEntity(dr)).Numarasi.ToString();
+                OgrenciID = ((OgrenciSeviye)oDal.convertToEntity(dr)).OgrenciID;
                 OgrenciNoTextBox.Focus();
                 OgretmenYetkileriDAL dal = new OgretmenYetkileriDAL();
                 DataSet ds = dal.Find_AtananOgretmen(OgrenciID, CurrentUser.DersYiliID);
-                if (ds.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+                if (ds.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     OgrenciNumarasiBCustomValidator.IsValid = false;
                     OgrenciNumarasiBCustomValidator.Text = string.Format(ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_OgrenciYetkiError"), OgrenciNoTextBox.Text.ToString());
@@ -570,7 +570,7 @@ namespace CyteTra.GNL.Web._RHB
             }
             else
             {
-                if (dsYetki.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+                if (dsYetki.Tables[0].Rows.Count == 0 && CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 {
                     OgrenciNumarasiBCustomValidator.IsValid = false;
                     OgrenciNumarasiBCustomValidator.Text = string.Format(ResourceManager.getResourceValue("Rehberlik_RehberlikGorusmeleri_mn_OgrenciYetkiError"), OgrenciNo.ToString());
@@ -624,7 +624,7 @@ namespace CyteTra.GNL.Web._RHB
         protected void RehberlikGorusmeleriGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
         {
             GorusmeDAL dal = new GorusmeDAL();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 RehberlikGorusmeleriGrid.DataSource = dal.Find_ByOgrenciID(hdOgrenciID.Value, null, null, null);
             else
                 RehberlikGorusmeleriGrid.DataSource = dal.Find_ByOgrenciID(hdOgrenciID.Value, null, false, null);
@@ -825,7 +825,7 @@ namespace CyteTra.GNL.Web._RHB
             foreach (DataRow dr in dt.Rows)
                 ddlRehberlikOgretmenleri.Items.Add(new ListItem(dr["AdiSoyadi"].ToString(), dr["OgretmenID"].ToString()));
 
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 ddlRehberlikOgretmenleri.SelectedValue = CurrentUser.UserID ?? "";
             else
                 ddlRehberlikOgretmenleri.SelectedIndex = -1;
@@ -852,7 +852,7 @@ namespace CyteTra.GNL.Web._RHB
             dtpGorusmeTarihiBitis.Enabled = false;
             tflGorusmeSaatiBitis.Enabled = false;
             OgrenciNoTextBox.Focus();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
+            if (CurrentUser.Kullanici.IsInRole(Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole(Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole(Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
             {
                 ddlRehberlikOgretmenleri.Enabled = true;
                 actionBar.ButtonList[1].Visible = false;
@@ -880,7 +880,7 @@ namespace CyteTra.GNL.Web._RHB
             dtpGorusmeTarihiBitis.Enabled = true;
             tflGorusmeSaatiBitis.Enabled = true;
             OgrenciNoTextBox.Focus();
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole((int)Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole((int)Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
+            if (CurrentUser.Kullanici.IsInRole(Rol.IlederneGorevli) || CurrentUser.Kullanici.IsInRole(Rol.Egitim_Denetmeni) || CurrentUser.Kullanici.IsInRole(Rol.YetkiligorusmeRol)) // was Rol.EgitimDenetmenı
             {
                 ddlRehberlikOgretmenleri.Enabled = true;
                 actionBar.ButtonList[1].Visible = false;
@@ -960,7 +960,7 @@ namespace CyteTra.GNL.Web._RHB
             options.DersYiliID = CurrentUser.DersYiliID;
             options.OgrenciID = hdOgrenciID.Value;
 
-            if (CurrentUser.Kullanici.IsInRole((int)Rol.PDR_Uzmani)) // was Rol.Rehberlik
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani)) // was Rol.Rehberlik
                 options.Bval = bval;
             else
             {

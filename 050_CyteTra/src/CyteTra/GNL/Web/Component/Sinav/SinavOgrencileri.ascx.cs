@@ -474,14 +474,14 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             // SinifKodu. For the two written exam types, the class approval record
                             // keyed by SinifID (index 2) is deleted as well.
                             SNV.Business.SinavOgrencileriBLL.DeleteBySinavOkulIDSinifKodu(array[0], array[1]);
-                            if (AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.Yazili || AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.MarkaYaziliSinav) // was SinavTurleri.YaziliSinav
+                            if ((int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.Yazili || (int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.MarkaYaziliSinav) // was SinavTurleri.YaziliSinav
                             {
                                 SNV.Business.YaziliSinavSinifOnaylariBLL.Delete(CurrentUser.AktifSinavID, array[2]);
                             }
                             break;
                         case 2:
                             SNV.Business.SinavOgrencileriBLL.Delete(bTreeView_SinavOgrencileri.SelectedNode.Value);
-                            if (AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.Yazili || AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.MarkaYaziliSinav) // was SinavTurleri.YaziliSinav
+                            if ((int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.Yazili || (int)AktifSinav.SinavTurID == (int)SNV.Enumeration.SinavTurleri.MarkaYaziliSinav) // was SinavTurleri.YaziliSinav
                             {
                                 string[] sinifKodu = bTreeView_SinavOgrencileri.SelectedNode.Parent.Value.Split('@');
                                 // Removing one student resets the class approval to false, using

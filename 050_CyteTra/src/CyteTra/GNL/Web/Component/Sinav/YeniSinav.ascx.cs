@@ -1478,7 +1478,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
             if (CurrentUser.OkulTuru == KurumTurleri.OgretmenTarafindanAcilanDershaneler)
             {
-                ds = dgdal.FindOgrenciDersGrupTanimIDBySeviyeIDDersSabitIDEgitimYilID(AktifSinav.SinavID, bDropDownList_SinavSeviyesi.SelectedValueInt32, (int)derssabiti, CurrentUser.EgitimYili);
+                ds = dgdal.FindOgrenciDersGrupTanimIDBySeviyeIDDersSabitIDEgitimYilID(AktifSinav.SinavID, bDropDownList_SinavSeviyesi.SelectedValueInt32, (int)derssabiti, CurrentUser.EgitimYili, null);
             }
             else if (dersHavuzuID.Count > 0)
             {
@@ -1487,7 +1487,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     ds = dgdal.find_By_DersHavuzuID_OgretmenID(dersHavuzuID[0], kisiID);
                     if (ds.Tables[0].Rows.Count == 0)
                     {
-                        ds = new SinavOgrencileriDAL().Find_DersGrubuBySinavIDDershavuzuID(AktifSinav.SinavID, dersHavuzuID[0]);
+                        ds = new SinavOgrencileriDAL().Find_DersGrubuBySinavIDDershavuzuID(AktifSinav.SinavID, dersHavuzuID[0], null);
                     }
                 }
                 else
@@ -1495,7 +1495,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     ds = dgdal.find_By_DersHavuzListOgretmenID(this.dersHavuzlariXml, kisiID);
                     if (ds.Tables[0].Rows.Count == 0)
                     {
-                        ds = new SinavOgrencileriDAL().Find_DersGrubuBySinavIDDershavuzuXML(AktifSinav.SinavID, this.dersHavuzlariXml);
+                        ds = new SinavOgrencileriDAL().Find_DersGrubuBySinavIDDershavuzuXML(AktifSinav.SinavID, this.dersHavuzlariXml, null);
                     }
                 }
             }

@@ -539,7 +539,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 try
                 {
-                    bool result = smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
+                    smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
      CyteTra.GNL.Business.SMSMesajTipleri.Devamsizlik, new List<PhoneItem> { item }, // was SMSMesajTipleri.YOKLAMA
      CyteTra.GNL.Business.MesajGonderimTipleri.Normal);
                 }
@@ -613,7 +613,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 try
                 {
-                    bool result = smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
+                    smsManager.sendSmsByOkulID(this, CurrentUser.OkulID, CurrentUser.DersYiliID,
      CyteTra.GNL.Business.SMSMesajTipleri.Devamsizlik, new List<PhoneItem> { item }, // was SMSMesajTipleri.YOKLAMA
      CyteTra.GNL.Business.MesajGonderimTipleri.Normal);
 

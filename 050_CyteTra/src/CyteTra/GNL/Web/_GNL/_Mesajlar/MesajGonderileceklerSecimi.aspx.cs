@@ -333,7 +333,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
             }
             else
             {
-                dscmbokulds = new DersYiliDAL().find_byOkulEgitimYil(cmbOkullar.SelectedValue, CurrentUser.EgitimYili, null);
+                dscmbokulds = new DersYiliDAL().find_byOkulEgitimYil(cmbOkullar.SelectedValue, (int)CurrentUser.EgitimYili, null);
                 // Uses only the first lesson-year row for the chosen school, and adds its quoted
                 // ID only when that year has at least one class.
                 if (dscmbokulds != null && dscmbokulds.Tables.Count > 0 && new SinifDAL().Find_ByDersYiliID(dscmbokulds.Tables[0].Rows[0]["DersYiliID"].ToString()).Tables[0].Rows.Count > 0)
@@ -615,11 +615,11 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     {
                         var yakinTurId = Convert.ToInt32(yakinDataSet.Tables[0].Rows[0]["YakinTurID"]);
 
-                        if (yakinTurId == (int)YakinlikTurEntity.Baba)
+                        if (yakinTurId == (int)YakinTurleri.Baba) // was YakinlikTurEntity.Baba
                         {
                             rolId = 6;
                         }
-                        else if (yakinTurId == (int)YakinlikTurEntity.Anne)
+                        else if (yakinTurId == (int)YakinTurleri.Anne) // was YakinlikTurEntity.Anne
                         {
                             rolId = 7;
                         }
@@ -853,7 +853,7 @@ namespace CyteTra.GNL.Web._GNL._Mesajlar
                     {
                         // Schools without a lesson-year row for the user's education year are
                         // skipped.
-                        DataSet dscmbokulds = new DersYiliDAL().find_byOkulEgitimYil(rItem.Value, CurrentUser.EgitimYili, null);
+                        DataSet dscmbokulds = new DersYiliDAL().find_byOkulEgitimYil(rItem.Value, (int)CurrentUser.EgitimYili, null);
                         if (dscmbokulds.Tables.Count != 0 && dscmbokulds.Tables[0].Rows.Count != 0)
                         {
                             SinifDAL sinifBAG = new SinifDAL();
