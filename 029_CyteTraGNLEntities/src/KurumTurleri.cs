@@ -270,6 +270,8 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_Kursiyer")]
         Kursiyer = 9935,
         [DescriptionAttribute("KurumTurleri_KarmaOkul")]
-        KarmaOkul = 9936
+        KarmaOkul = 9936,
+        [DescriptionAttribute("KurumTurleri_PromosyonMerkezi")]
+        PromosyonMerkezi = 9937
     }
 }

@@ -123,7 +123,7 @@ public partial class _GNL_AdayKayitAyarlari : MainPage
            || base.CurrentUser.OkulGrubu == KurumGruplari.IlceMerkezi
            || base.CurrentUser.OkulGrubu == KurumGruplari.Baskanlik
            || base.CurrentUser.OkulGrubu == KurumGruplari.IlceOkullari
-           || base.CurrentUser.OkulTuru == OkulTurleri.PromosyonMerkezi)
+           || base.CurrentUser.OkulTuru == KurumTurleri.PromosyonMerkezi) // was OkulTurleri.PromosyonMerkezi
             return SeviyeHelper.GetSeviyeler(base.CurrentUser.OkulGrubu, base.CurrentUser.OkulTuru, base.CurrentUser.EgitimYili, base.CurrentUser.OkulID, false);
         else
             return new DataTable()
