@@ -105,7 +105,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         }
         // This runs on every request, not only the first, so the header text is set again after
         // each postback.
-        if (CurrentUser.OkulTuru == M_OkulTurleri.FenLisesi)
+        if (CurrentUser.OkulTuru == KurumTurleri.Fen_Lisesi) // was M_OkulTurleri.FenLisesi
         {
             GridColumn gc = BGrid.MasterTableView.GetColumn("Numarasi");
             if (gc != null)
@@ -359,7 +359,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         {
             // With the flag off every class row is listed; with it on, only rows whose SeviyeID
             // equals AnaSinifi. The cast requires SeviyeID to come back as an Int32.
-            if (!isOnlyAnaSinifi || (Int32)row["SeviyeID"] == (Int32)SeviyeDuzeyi.AnaSinifi)
+            if (!isOnlyAnaSinifi || (Int32)row["SeviyeID"] == (Int32)Seviyeler.AnaSinifi) // was SeviyeDuzeyi.AnaSinifi
             {
                 ddlSinif.Items.Add(new ListItem(row["SinifKodu"].ToString() + " / " + row["SinifOgretmeni"].ToString(), row[SINIFID].ToString()));
             }
@@ -622,7 +622,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
         DataSet ds = tkDAL.find(CurrentUser.DersYiliID);
         // Keeps only calendar rows whose holiday type is not TatilYok; each remaining date is made
         // unselectable.
-        ds.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + Convert.ToInt32(CyteTra.GNL.Entities.TatilTuru.TatilYok).ToString();
+        ds.Tables[0].DefaultView.RowFilter = "TatilTurID<>" + Convert.ToInt32(CyteTra.GNL.Entities.TatilTurleri.Normal).ToString(); // was CyteTra.GNL.Entities.TatilTuru.TatilYok
         for (int i = 0; i < ds.Tables[0].DefaultView.Count; i++)
         {
             RadCalendarDay day = new RadCalendarDay();
