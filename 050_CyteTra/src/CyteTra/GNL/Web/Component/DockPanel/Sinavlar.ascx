@@ -1,0 +1,28 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.DockPanel.Sinavlar" %>
+<telerik:RadTabStrip ID="RadTabStrip" runat="server" AutoPostBack="true" OnTabClick="RadTabStrip_TabClick">
+    <Tabs>
+        <telerik:RadTab />
+    </Tabs>
+</telerik:RadTabStrip>
+<gnl:bLinkButton ID="blinkButtonClose" runat="server" />
+<div id="imgWaitSinav" runat="server"></div>
+<div id="divSinavTuru" runat="server"></div>
+<gnl:bLabel ID="blabel_sinavlar_SinavTuru" runat="server" />
+<gnl:bDropDownList ID="bdropdownlist_sinavTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="bdropdownlist_sinavTuru_SelectedIndexChanged" />
+<gnl:bLabel ID="blabel_sinavlar_Seviye" runat="server" />
+<gnl:bDropDownList ID="bdropdownlist_SeviyeID" runat="server" />
+<gnl:bLabel ID="blabel_sinavlar_Donem" runat="server" />
+<gnl:bDropDownList ID="bdropdownlist_Donem" runat="server" />
+<div id="divSinavlar" runat="server"></div>
+<gnl:bLabel ID="bLabelSinavYok" runat="server" />
+<div id="divSinavKartGrid" runat="server"></div>
+<asp:Repeater ID="rptSinavlar" runat="server" OnItemDataBound="rptSinavlar_ItemDataBound">
+    <ItemTemplate>
+        <div id="divSinavKart" runat="server"></div>
+        <asp:Literal ID="litSinavDurum" runat="server" />
+        <asp:Literal ID="litSinavIco" runat="server" />
+        <asp:PlaceHolder ID="phSinavAksiyon" runat="server" />
+    </ItemTemplate>
+</asp:Repeater>
+<div id="divanalizler" runat="server"></div>
+<div id="iframeAnaliz" runat="server"></div>

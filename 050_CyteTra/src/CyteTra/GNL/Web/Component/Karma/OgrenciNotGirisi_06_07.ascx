@@ -1,0 +1,3 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Karma_OgrenciNotGirisi_06_07" %>
+<asp:PlaceHolder ID="NotGridPlaceHolder" runat="server" />
+<asp:Literal ID="VariablesLiteral" runat="server" />

@@ -1,0 +1,49 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_KullaniciBilgi" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
+<telerik:RadTabStrip ID="tabStript" runat="server" MultiPageID="RadMultiPage1" AutoPostBack="true" OnTabClick="tabStript_TabClick">
+    <Tabs>
+        <telerik:RadTab PageViewID="kullaniciPageView" />
+        <telerik:RadTab PageViewID="sifrePageView" />
+    </Tabs>
+</telerik:RadTabStrip>
+<telerik:RadMultiPage ID="RadMultiPage1" runat="server">
+    <telerik:RadPageView ID="kullaniciPageView" runat="server" />
+    <telerik:RadPageView ID="sifrePageView" runat="server" />
+</telerik:RadMultiPage>
+<gnl:bLabel ID="lbHosgeldiniz" runat="server" />
+<gnl:bLabel ID="lbAdiSoyadi" runat="server" />
+<gnl:bLabel ID="lbKullaniciAdiText" runat="server" />
+<gnl:bLabel ID="lbKullaniciAdi" runat="server" />
+<gnl:bLabel ID="lbYetkiText" runat="server" />
+<gnl:bLabel ID="lbYetki" runat="server" />
+<gnl:bHyperlink ID="hypMessage" runat="server" />
+<gnl:bLabel ID="bLabel_OgrenciSubeNo_Text" runat="server" />
+<gnl:bLabel ID="bLabel_OgrenciSubeNo" runat="server" />
+<gnl:bHyperlink ID="BHyperlink_OnlineOdeme" runat="server" />
+<gnl:bHyperlink ID="hypToplanti" runat="server" />
+<gnl:bLabel ID="lblVersiyonText" runat="server" />
+<gnl:bHyperlink ID="lblVersiyon" runat="server" />
+<gnl:bHyperlink ID="hypOdev" runat="server" />
+<gnl:bHyperlink ID="hypIletisim" runat="server" />
+<gnl:bHyperlink ID="YemekListesi" runat="server" />
+<gnl:bLabel ID="TopKisiSayiLbl" runat="server" />
+<asp:MultiView ID="mvPDRgunlukGorusmeleri" runat="server">
+    <asp:View ID="view1" runat="server" />
+    <asp:View ID="view2" runat="server" />
+</asp:MultiView>
+<gnl:bHyperlink ID="BlnkPDRgunlukGorusme" runat="server" />
+<gnl:bLabel ID="oldPasswordLbl" runat="server" />
+<gnl:bTextBox ID="oldPasswordTxt" runat="server" />
+<gnl:bRequiredFieldValidator ID="oldPasswordRfv" runat="server" ControlToValidate="oldPasswordTxt" />
+<gnl:bCustomValidator ID="oldPasswordCvd" runat="server" />
+<gnl:bLabel ID="passwordLbl" runat="server" />
+<gnl:bTextBox ID="passwordTxt" runat="server" />
+<gnl:bRequiredFieldValidator ID="passwordRfv" runat="server" ControlToValidate="passwordTxt" />
+<gnl:bLabel ID="confirmPasswordLbl" runat="server" />
+<gnl:bTextBox ID="confirmPasswordTxt" runat="server" />
+<gnl:bRequiredFieldValidator ID="confirmPasswordRfv" runat="server" ControlToValidate="confirmPasswordTxt" />
+<gnl:bButton ID="RastgeleSifreBButton" runat="server" OnClick="RastgeleSifreBButton_Click" />
+<telerik:RadButton ID="changePasswordBtn" runat="server" OnClick="changePasswordBtn_Click" />
+<telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+<telerik:RadAjaxManagerProxy ID="AjaxManagerProxy1" runat="server" />

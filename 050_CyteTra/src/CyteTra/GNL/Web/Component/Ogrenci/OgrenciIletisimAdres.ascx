@@ -1,0 +1,59 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Ogrenci_OgrenciIletisimAdres" %>
+<asp:HiddenField ID="AdresIDHF" runat="server" />
+<asp:HiddenField ID="IlceIDHF" runat="server" />
+<asp:PlaceHolder ID="phMesaj" runat="server" />
+<gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+<div id="kartTelefon" runat="server"></div>
+<gnl:bLabel ID="IletisimBLabel" runat="server" />
+<asp:Literal ID="ltTelefonSayisi" runat="server" />
+<gnl:bLabel ID="TelefonUyariBLabel" runat="server" />
+<asp:PlaceHolder ID="phTelefonTablo" runat="server" />
+<asp:Repeater ID="rptTelefonlar" runat="server" OnItemDataBound="rptTelefonlar_ItemDataBound">
+    <ItemTemplate>
+        <gnl:bButton ID="btnTelefonSil" runat="server" OnClick="btnTelefonSil_Click" />
+        <asp:PlaceHolder ID="phIslem" runat="server" />
+    </ItemTemplate>
+</asp:Repeater>
+<asp:PlaceHolder ID="phTelefonBos" runat="server" />
+<div id="TelefonForm" runat="server"></div>
+<asp:HiddenField ID="TelefonIDHF" runat="server" />
+<asp:HiddenField ID="TelefonUlkeKoduHF" runat="server" />
+<asp:Literal ID="ltTelefonFormBaslik" runat="server" />
+<gnl:bLabel ID="TelefonTuruBLabel" runat="server" />
+<gnl:bDropDownList ID="TelefonTuruBDropDownList" runat="server" />
+<gnl:bTextBox ID="TelefonAlanKoduBTextBox" runat="server" />
+<gnl:bLabel ID="TelefonNoBLabel" runat="server" />
+<gnl:bTextBox ID="TelefonNoBTextBox" runat="server" />
+<gnl:bRequiredFieldValidator ID="TelefonNoRequiredFieldValidator" runat="server" ControlToValidate="TelefonNoBTextBox" />
+<gnl:bLabel ID="TelefonDahiliBLabel" runat="server" />
+<gnl:bTextBox ID="TelefonDahiliBTextBox" runat="server" />
+<gnl:bCheckBox ID="TelefonIrtibatBCheckBox" runat="server" />
+<gnl:bButton ID="btnTelefonVazgec" runat="server" OnClick="btnTelefonVazgec_Click" />
+<gnl:bButton ID="btnTelefonKaydet" runat="server" OnClick="btnTelefonKaydet_Click" />
+<div id="TelefonEkleAlani" runat="server"></div>
+<gnl:bButton ID="btnTelefonEkle" runat="server" OnClick="btnTelefonEkle_Click" />
+<div id="TelefonKopyalaAlani" runat="server"></div>
+<gnl:bButton ID="btnTelKopyalaTumu" runat="server" />
+<gnl:bButton ID="btnTelKopyalaAnne" runat="server" />
+<gnl:bButton ID="btnTelKopyalaBaba" runat="server" />
+<div id="kartAdres" runat="server"></div>
+<gnl:bLabel ID="AdresBLabel" runat="server" />
+<gnl:bLabel ID="AdresMetniBLabel" runat="server" />
+<gnl:bTextBox ID="AdresBTextBox" runat="server" />
+<gnl:bLabel ID="IlBLabel" runat="server" />
+<gnl:bDropDownList ID="IlBDropDownList" runat="server" />
+<gnl:bLabel ID="SemtBLabel" runat="server" />
+<gnl:bTextBox ID="SemtBTextBox" runat="server" />
+<gnl:bLabel ID="PostaKoduBLabel" runat="server" />
+<gnl:bTextBox ID="PostaKoduBTextBox" runat="server" />
+<div id="AdresKopyalaAlani" runat="server"></div>
+<gnl:bButton ID="btnAdresKopyalaTumu" runat="server" />
+<gnl:bButton ID="btnAdresKopyalaAnne" runat="server" />
+<gnl:bButton ID="btnAdresKopyalaBaba" runat="server" />
+<div id="kartVeli" runat="server"></div>
+<asp:Literal ID="ltVeliSayisi" runat="server" />
+<asp:PlaceHolder ID="phAnneBabaAyri" runat="server" />
+<gnl:bLabel ID="lblAnneBabaAyri" runat="server" />
+<asp:PlaceHolder ID="phVeliListe" runat="server" />
+<asp:Repeater ID="rptVeliler" runat="server" />
+<asp:PlaceHolder ID="phVeliBos" runat="server" />

@@ -1,0 +1,25 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_AdayOgrenciSelector" %>
+<telerik:RadAjaxManager ID="RAM" runat="server" />
+<asp:HiddenField ID="SelectedRowsCount" runat="server" />
+<gnl:bButton ID="btn" runat="server" />
+<gnl:bDropDownList ID="dropBasSinif" runat="server" />
+<gnl:bDropDownList ID="dropBitisSinif" runat="server" />
+<asp:HiddenField ID="hdnQueryKey" runat="server" />
+<gnl:bGrid ID="ogrenciGrid" runat="server">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bRadioButton ID="radioAdi" runat="server" />
+<gnl:bRadioButton ID="radioNumarasi" runat="server" />
+<gnl:bRadioButton ID="radioSoyadi" runat="server" />
+<gnl:bRadioButton ID="radioSeviyesi" runat="server" />
+<gnl:bTextBox ID="txtBasAdi" runat="server" />
+<gnl:bTextBox ID="txtBasNumarasi" runat="server" />
+<gnl:bTextBox ID="txtBasSoyadi" runat="server" />
+<gnl:bTextBox ID="txtBitisAdi" runat="server" />
+<gnl:bTextBox ID="txtBitisNumarasi" runat="server" />
+<gnl:bTextBox ID="txtBitisSoyadi" runat="server" />

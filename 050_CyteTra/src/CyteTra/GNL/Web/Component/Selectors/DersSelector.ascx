@@ -1,0 +1,12 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_DersSelector" %>
+<gnl:bPanel ID="Pnl" runat="server" />
+<gnl:bDropDownList ID="SinifBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="SinifBDropDownList_SelectedIndexChanged" />
+<asp:Panel ID="ddPanel" runat="server" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnItemDataBound="BGrid_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>

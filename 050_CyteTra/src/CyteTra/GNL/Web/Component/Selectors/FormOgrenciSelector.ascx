@@ -1,0 +1,19 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_FormOgrenciSelector" %>
+<gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
+<gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+<asp:Panel ID="SinifPanel" runat="server" />
+<gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
+<gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnSelectedIndexChanged="BGrid_SelectedIndexChanged">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>

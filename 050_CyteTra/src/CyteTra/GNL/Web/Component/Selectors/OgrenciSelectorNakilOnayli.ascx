@@ -1,0 +1,18 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_OgrenciSelectorNakilOnayli" %>
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
+<telerik:RadAjaxManager ID="RAM" runat="server" />
+<gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+<gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
+<gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>

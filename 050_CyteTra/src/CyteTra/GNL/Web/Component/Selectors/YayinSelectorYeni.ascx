@@ -1,0 +1,65 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_YayinSelectorYeni" %>
+<telerik:RadBarcode ID="RadBarcode1" runat="server" />
+<telerik:RadWindow ID="RadWindow1" runat="server" />
+<gnl:bLinkButton ID="bLinkYorumlar" runat="server" OnClick="bLinkYorumlar_Click" />
+<gnl:bButton ID="btnGeri" runat="server" OnClick="btnGeri_Click" />
+<gnl:bDropDownList ID="ddlYayinevi" runat="server" />
+<gnl:bDropDownList ID="dropArsiv" runat="server" />
+<gnl:bDropDownList ID="dropDiller" runat="server" />
+<gnl:bDropDownList ID="dropIceride" runat="server" />
+<gnl:bDropDownList ID="dropOdunDurumlari" runat="server" />
+<gnl:bDropDownList ID="dropRezervasyon" runat="server" />
+<asp:DropDownList ID="dropSonucSayisi" runat="server" />
+<gnl:bDropDownList ID="dropTedarikYollari" runat="server" />
+<gnl:bDropDownList ID="dropTuru" runat="server" />
+<gnl:bDropDownList ID="dropYayinDurumlari" runat="server" />
+<gnl:bDateTimePicker ID="dtpKayitTarihi" runat="server" />
+<asp:Panel ID="grdPanel" runat="server" />
+<gnl:bLabel ID="lbYorumGiriniz" runat="server" />
+<asp:Label ID="lblOduncAlan" runat="server" />
+<gnl:bLabel ID="lblYayinlar" runat="server" />
+<rad:RadMultiPage ID="multiPage" runat="server" />
+<gnl:bTextBox ID="txtBarkodNo" runat="server" />
+<asp:TextBox ID="txtBolumNo" runat="server" />
+<gnl:bTextBox ID="txtDeweyNo" runat="server" />
+<gnl:bTextBox ID="txtDolapNo" runat="server" />
+<gnl:bTextBox ID="txtISBN" runat="server" />
+<gnl:bTextBox ID="txtKonusu" runat="server" />
+<gnl:bTextBox ID="txtMuhasebeKodu" runat="server" />
+<gnl:bTextBox ID="txtNiteligi" runat="server" />
+<gnl:bTextBox ID="txtRafNo" runat="server" />
+<asp:TextBox ID="txtSayfa" runat="server" />
+<gnl:bTextBox ID="txtSicilNo" runat="server" />
+<gnl:bTextBox ID="txtSiraNo" runat="server" />
+<gnl:bTextBox ID="txtTasnifNo" runat="server" />
+<asp:TextBox ID="txtYayin" runat="server" />
+<gnl:bTextBox ID="txtYayinAdi" runat="server" />
+<gnl:bTextBox ID="txtYazari" runat="server" />
+<gnl:bTextBox ID="txtYorum" runat="server" />
+<gnl:bTextBox ID="txtZimmetNo" runat="server" />
+<gnl:bGrid ID="GridYayinlar1" runat="server" OnSelectedIndexChanged="GridYayinlar1_SelectedIndexChanged">
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+            <rad:GridBoundColumn UniqueName="Yazarlar" DataField="Yazarlar" />
+            <rad:GridBoundColumn UniqueName="Yayinevi" DataField="Yayinevi" />
+            <rad:GridBoundColumn UniqueName="YayinTuru" DataField="YayinTuru" />
+            <rad:GridBoundColumn UniqueName="TasnifNo" DataField="TasnifNo" />
+            <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+            <rad:GridBoundColumn UniqueName="YayinArsivTuru" DataField="YayinArsivTuru" />
+            <rad:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
+            <rad:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
+            <rad:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
+            <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                <ItemTemplate>
+                    <telerik:RadButton ID="btnYayinOdunc" runat="server" />
+                    <telerik:RadButton ID="btnYayinRezerve" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+<asp:HiddenField ID="hdnSelectedYayinID" runat="server" />
+<div id="sayfaGit" runat="server"></div>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="CyteTra.GNL.Web.Component.Sinav.OrnekCevapAnahtari" %>

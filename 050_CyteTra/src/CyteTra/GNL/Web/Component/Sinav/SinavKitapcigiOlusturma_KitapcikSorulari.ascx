@@ -1,0 +1,72 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavKitapcigiOlusturma_KitapcikSorulari" %>
+<gnl:bLegendLabel ID="lLblSinavKitapciklari" runat="server" />
+<gnl:bLabel ID="lblKitapcikAdi" runat="server" />
+<gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinavKitapciklari_SelectedIndexChanged" />
+<div id="divKitapcikSorulari" runat="server"></div>
+<gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource" OnItemDataBound="grdKitapcikSorulari_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="DugumKoken">
+                <ItemTemplate>
+                    <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="SoruGoster">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="imgKitapcikSoruGoster" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="SoruKokeni">
+                <ItemTemplate>
+                    <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bButton ID="btnYukari" runat="server" OnClick="btnYukari_Click" />
+<gnl:bButton ID="btnAsagi" runat="server" OnClick="btnAsagi_Click" />
+<gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
+<gnl:bLabel ID="lblSecenklerKaristirilsinMi" runat="server" />
+<gnl:bCheckBox ID="chkSeceneklerKaristirilsinMi" runat="server" />
+<gnl:bLabel ID="lblDipNot" runat="server" />
+<div id="divSoru" runat="server"></div>
+<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
+<table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariIkili" runat="server" />
+<table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariYanYana" runat="server" />
+<table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
+<asp:PlaceHolder ID="sutunluPH" runat="server" />
+<gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

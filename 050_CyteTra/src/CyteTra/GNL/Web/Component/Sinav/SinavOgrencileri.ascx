@@ -1,0 +1,8 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavOgrencileri" %>
+<gnl:bLegendLabel ID="blenegdLabel" runat="server" />
+<gnl:bLabel ID="sinavOgrencileri_Ogrenci" runat="server" />
+<gnl:bTextBox ID="bTextBox_OgrendiAdi" runat="server" />
+<gnl:bButton ID="bButton_Search" runat="server" OnClick="bButton_Search_Click" />
+<gnl:bTreeView ID="bTreeView_SinavOgrencileri" runat="server" OnNodeExpand="bTreeView_SinavOgrencileri_NodeExpand" OnNodeClick="bTreeView_SinavOgrencileri_NodeClick" />
+<gnl:bActionBar ID="bActionBar" runat="server" />
+<asp:PlaceHolder ID="UpdateControl" runat="server" />

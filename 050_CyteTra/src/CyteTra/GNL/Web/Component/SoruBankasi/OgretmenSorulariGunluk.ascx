@@ -1,0 +1,79 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.OgretmenSorulariGunluk" %>
+<gnl:bLabel ID="lblFirstDate" runat="server" />
+<gnl:bDateTimePicker ID="dtpFirstDate" runat="server" />
+<gnl:bLabel ID="lblLastDate" runat="server" />
+<gnl:bDateTimePicker ID="dtpLastDate" runat="server" />
+<gnl:bCheckBox ID="chkTumunuGoster" runat="server" />
+<gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
+<gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound" OnNeedDataSource="grdSorular_NeedDataSource">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="SoruGoster">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="imgSoruGoster" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="tcSoruLink">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="lnkBtnSoru" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bLabel ID="lblKitapcikAdi" runat="server" />
+<gnl:bTextBox ID="txtKitapcikAdi" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvKitapcikAdi" runat="server" ControlToValidate="txtKitapcikAdi" />
+<gnl:bLabel ID="lblKitapcikAciklamasi" runat="server" />
+<gnl:bTextBox ID="txtKitapcikAciklamasi" runat="server" />
+<gnl:bCheckBox ID="chkZipFile" runat="server" />
+<gnl:bLabel ID="lblSoruBaslangicNo" runat="server" />
+<gnl:bTextBox ID="txtSoruBaslangicNo" runat="server" />
+<gnl:bLabel ID="lblSablon" runat="server" />
+<gnl:bDropDownList ID="ddlWordSablon" runat="server" />
+<gnl:bCheckBox ID="chkTasnifNo" runat="server" />
+<gnl:bLabel ID="lblTasnifNo" runat="server" />
+<gnl:bDropDownList ID="ddlTasnifNo" runat="server" />
+<gnl:bCheckBox ID="chkKazanim" runat="server" />
+<gnl:bCheckBox ID="chkCozum" runat="server" />
+<gnl:bActionBar ID="abOgretmenSorulariGunluk" runat="server" />
+<div id="divSoru" runat="server"></div>
+<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
+<table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariIkili" runat="server" />
+<table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariYanYana" runat="server" />
+<table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
+<asp:PlaceHolder ID="sutunluPH" runat="server" />
+<gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,74 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.SoruTasnifNoArama" %>
+<gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
+<gnl:bTextBox ID="txtBilgisayarNo" runat="server" />
+<gnl:bButton ID="btnBilgisayarNoAra" runat="server" OnClick="btnBilgisayarNoAra_Click" />
+<gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
+<gnl:bDropDownList ID="ddlKullanimYeri" runat="server" />
+<gnl:bDropDownList ID="ddlUnite" runat="server" />
+<gnl:bDropDownList ID="ddlTest" runat="server" />
+<gnl:bDropDownList ID="ddlSoruNo" runat="server" />
+<gnl:bButton ID="btnTasnifNoAra" runat="server" OnClick="btnTasnifNoAra_Click" />
+<gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
+<gnl:bTextBox ID="txtSoruIcerik" runat="server" />
+<gnl:bButton ID="btnSoruIcerikAra" runat="server" OnClick="btnSoruIcerikAra_Click" />
+<gnl:bGrid ID="grdSorular" runat="server" OnItemDataBound="grdSorular_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                <ItemTemplate>
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="SoruGoster">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="imgSoruGoster" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="tcSoruLink">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="lnkBtnSoru" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bActionBar ID="abTasnifNoBilgisayarNoArama" runat="server" />
+<div id="divSoru" runat="server"></div>
+<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
+<table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariIkili" runat="server" />
+<table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariYanYana" runat="server" />
+<table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
+<asp:PlaceHolder ID="sutunluPH" runat="server" />
+<gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,13 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_VeliDegerlendirmeMadde" %>
+<asp:PlaceHolder ID="phTablo" runat="server" />
+<asp:Panel ID="islemPanel" runat="server" />
+<asp:HiddenField ID="txtID" runat="server" />
+<gnl:bLabel ID="lblKonuAdi" runat="server" />
+<gnl:bLabel ID="lblSira" runat="server" />
+<gnl:bTextBox ID="txtKonuAdi" runat="server" />
+<gnl:bTextBox ID="txtSira" runat="server" />
+<asp:Repeater ID="rptMaddeler" runat="server" OnItemCommand="rptMaddeler_ItemCommand" />
+<gnl:bLinkButton ID="lnkBtnIlkDegerler" runat="server" OnClick="lnkBtnIlkDegerler_Click" />
+<gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
+<asp:PlaceHolder ID="phBos" runat="server" />
+<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />

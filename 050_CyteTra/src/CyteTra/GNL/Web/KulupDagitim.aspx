@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="KulupDagitim" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bDropDownList ID="DonemDDL" runat="server" />
+    <asp:DropDownList ID="DonemKulupDDL" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <asp:CheckBox ID="TemizlensinCB" runat="server" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <asp:Panel ID="sonucPnl" runat="server" />
+</asp:Content>

@@ -1,0 +1,34 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Veliye_Devamsizlik_Mektubu_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/OgrenciSiralamaAnahtar.ascx" TagPrefix="uc" TagName="Component_OgrenciSiralamaAnahtar" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bTabStript ID="BTabStript" runat="server" AutoPostBack="true" OnTabClick="BTabStript_TabClick" />
+    <asp:Panel ID="Panel0" runat="server" />
+    <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    <asp:Panel ID="Panel1" runat="server" />
+    <gnl:bLabel ID="EskiMektupTarihBLabel" runat="server" />
+    <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
+    <gnl:bButton ID="TaraBtn" runat="server" OnClick="TaraBtn_Click" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" />
+    <gnl:bPanel ID="listePnl" runat="server" />
+    <gnl:bLabel ID="ListeSecimBLabel" runat="server" />
+    <gnl:bDropDownList ID="ListeSecimBDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ListeSecimBDDL_SelectedIndexChanged" />
+    <gnl:bButton ID="btnRaporSabitleri" runat="server" OnClick="btnRaporSabitleri_Click" />
+    <gnl:bLabel ID="MektupMetinBLabel" runat="server" />
+    <gnl:bTextBox ID="MetinBTB" runat="server" AutoPostBack="true" OnTextChanged="MetinBTB_TextChanged" />
+    <gnl:bLabel ID="MetinAciklamaBLabel" runat="server" />
+    <gnl:bLabel ID="SayiBLabel" runat="server" />
+    <gnl:bTextBox ID="SayiBTB" runat="server" />
+    <gnl:bLabel ID="HangiUyariBLabel" runat="server" />
+    <gnl:bCheckBox ID="Uyari1BCB" runat="server" />
+    <gnl:bCheckBox ID="Uyari2BCB" runat="server" />
+    <gnl:bCheckBox ID="Uyari3BCB" runat="server" />
+    <gnl:bCheckBox ID="Uyari4BCB" runat="server" />
+    <gnl:bLabel ID="AdresHizaBLLabel" runat="server" />
+    <gnl:bRadioButton ID="SolBRadioBtn" runat="server" />
+    <gnl:bRadioButton ID="SagBRadioBtn" runat="server" />
+    <gnl:bLabel ID="SinirlarBLabel" runat="server" />
+    <asp:Panel ID="SinirlarPnl" runat="server" />
+    <gnl:bActionBar ID="VDMBActionBar" runat="server" />
+    <gnl:bCustomValidator ID="BCV" runat="server" />
+</asp:Content>

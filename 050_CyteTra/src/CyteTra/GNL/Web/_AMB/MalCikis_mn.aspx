@@ -1,0 +1,64 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_MalCikis_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="belgePnl" runat="server" />
+    <gnl:bLabel ID="lbIsletmeKoduAdi" runat="server" />
+    <gnl:bTextBox ID="txtIsletmeKodu" runat="server" />
+    <gnl:bLinkButton ID="lnkIsletmeSec" runat="server" OnClick="lnkIsletmeSec_Click" />
+    <gnl:bLabel ID="lbSiraNo" runat="server" />
+    <gnl:bTextBox ID="txtSiraNo" runat="server" />
+    <gnl:bLabel ID="lbSeriNo" runat="server" />
+    <gnl:bTextBox ID="txtSeriNo" runat="server" />
+    <gnl:bLabel ID="lbBelgeTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
+    <gnl:bLabel ID="lbCiltNo" runat="server" />
+    <gnl:bTextBox ID="txtCiltNo" runat="server" />
+    <gnl:bLabel ID="lbBelgeNo" runat="server" />
+    <gnl:bTextBox ID="txtBelgeNo" runat="server" />
+    <gnl:bButton ID="btnNewBelge" runat="server" OnClick="btnNewBelge_Click" />
+    <gnl:bButton ID="btnSecBelge" runat="server" OnClick="btnSecBelge_Click" />
+    <gnl:bButton ID="btnFindBelge" runat="server" OnClick="btnFindBelge_Click" />
+    <gnl:bPanel ID="tutarPnl" runat="server" />
+    <gnl:bLabel ID="TutarLb" runat="server" />
+    <gnl:bLabel ID="TutarInfo" runat="server" />
+    <gnl:bLabel ID="ToplamTutLb" runat="server" />
+    <gnl:bLabel ID="ToplamTutInfo" runat="server" />
+    <gnl:bPanel ID="malzemePnl" runat="server" />
+    <gnl:bLabel ID="lbMalzemeKoduAdi" runat="server" />
+    <gnl:bTextBox ID="txtMalzemeKodu" runat="server" />
+    <gnl:bLinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
+    <gnl:bLabel ID="lbBirimFiyat" runat="server" />
+    <gnl:bTextBox ID="txtBirimFiyat" runat="server" />
+    <gnl:bLabel ID="lbMiktar" runat="server" />
+    <gnl:bTextBox ID="txtMiktar" runat="server" />
+    <gnl:bLabel ID="lbKdv" runat="server" />
+    <gnl:bTextBox ID="txtKDV" runat="server" />
+    <gnl:bLabel ID="lbKar" runat="server" />
+    <gnl:bTextBox ID="txtKar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnYaz1" runat="server" OnClick="btnYaz1_Click" />
+    <gnl:bButton ID="btnYaz2" runat="server" OnClick="btnYaz2_Click" />
+    <gnl:bLabel ID="lbNetMiktarHata" runat="server" />
+    <gnl:bPanel ID="ListePnl" runat="server" />
+    <gnl:bLabel ID="lbOnay1" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay1" runat="server" />
+    <gnl:bLabel ID="lbOnay2" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay2" runat="server" />
+    <gnl:bLabel ID="lbOnay3" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay3" runat="server" />
+    <gnl:bLabel ID="lbOnay4" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay4" runat="server" />
+    <gnl:bLabel ID="lbOnay5" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay5" runat="server" />
+    <gnl:bLabel ID="lbOnay6" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay6" runat="server" />
+    <gnl:bPanel ID="evrakPnl" runat="server" />
+    <asp:Panel ID="grdPanel" runat="server" />
+    <gnl:bGrid ID="grdMalCikis" runat="server" OnNeedDataSource="grdMalCikis_NeedDataSource" OnItemDataBound="grdMalCikis_ItemDataBound" />
+    <gnl:bRequiredFieldValidator ID="SıraNoValidator3" runat="server" ControlToValidate="txtIsletmeKodu" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtIsletmeKodu" />
+    <gnl:bRequiredFieldValidator ID="IsletmeValidator" runat="server" ControlToValidate="txtIsletmeKodu" />
+    <gnl:bRequiredFieldValidator ID="MalzemeValidator" runat="server" ControlToValidate="txtMalzemeKodu" />
+    <gnl:bRequiredFieldValidator ID="MiktarValidator" runat="server" ControlToValidate="txtMiktar" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+</asp:Content>

@@ -1,0 +1,45 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETD.EtutDerslikTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <gnl:bPanel ID="pnlDerslik" runat="server" />
+    <asp:HiddenField ID="DerslikIDHF" runat="server" />
+    <gnl:bLabel ID="lblDerslikBinasi" runat="server" />
+    <telerik:RadComboBox ID="cmbDerslikBinalari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDerslikBinalari_SelectedIndexChanged" />
+    <asp:Button ID="btnYeniDerslikBinasiEkleOpenWindow" runat="server" OnClick="btnYeniDerslikBinasiEkleOpenWindow_Click" />
+    <gnl:bCustomValidator ID="BRequiredFieldValidator4" runat="server" />
+    <gnl:bLabel ID="lblDerslik" runat="server" />
+    <telerik:RadTextBox ID="txtDerslikAciklama" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="txtDerslikAciklama" />
+    <gnl:bLabel ID="lblDerslikKapasite" runat="server" />
+    <telerik:RadNumericTextBox ID="txtDerslikKapasite" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtDerslikAciklama" />
+    <telerik:RadButton ID="btnDerslikYeni" runat="server" OnClick="btnDerslikYeni_Click" />
+    <telerik:RadButton ID="btnDerslikKaydet" runat="server" OnClick="btnDerslikKaydet_Click" />
+    <telerik:RadButton ID="btnDerslikSil" runat="server" OnClick="btnDerslikSil_Click" />
+    <telerik:RadButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <telerik:RadGrid ID="grdDerslikler" runat="server" OnItemCommand="grdDerslikler_ItemCommand" OnNeedDataSource="grdDerslikler_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <telerik:GridBoundColumn UniqueName="Kapasite" DataField="Kapasite" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
+    <telerik:RadWindow ID="wndDerslikBinasiDuzenle" runat="server" />
+    <asp:Panel ID="updatePnlWindow" runat="server" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <telerik:RadComboBox ID="ddlKurumListe" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadComboBox ID="ddlOkulListe" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkulListe_SelectedIndexChanged" />
+    <asp:CheckBox ID="chkHepsi" runat="server" AutoPostBack="true" OnCheckedChanged="chkHepsi_CheckedChanged" />
+    <gnl:bLabel ID="lblDerslikBinasiAciklama" runat="server" />
+    <asp:TextBox ID="txtDerslikBinasiAciklama" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator2" runat="server" ControlToValidate="txtDerslikAciklama" />
+    <telerik:RadButton ID="btnDerslikBinasiKaydet" runat="server" OnClick="btnDerslikBinasiKaydet_Click" />
+    <telerik:RadButton ID="btnDerslikBinasiSil" runat="server" OnClick="btnDerslikBinasiSil_Click" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+</asp:Content>

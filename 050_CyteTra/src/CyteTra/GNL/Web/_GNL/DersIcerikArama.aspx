@@ -1,0 +1,35 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.DersIcerikArama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bLabel ID="lblWarning" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <gnl:bPanel ID="PanelSinifDers" runat="server" />
+    <gnl:bLabel ID="LabelSinif" runat="server" />
+    <gnl:bDropDownList ID="DropSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropSinif_SelectedIndexChanged" />
+    <gnl:bLabel ID="LabelDers" runat="server" />
+    <gnl:bDropDownList ID="DropDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDers_SelectedIndexChanged" />
+    <gnl:bLabel ID="LabelKonu" runat="server" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
+    <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
+    <asp:Panel ID="downloadPnl" runat="server" />
+    <gnl:bHyperlink ID="dosyaLnk" runat="server" />
+    <asp:HiddenField ID="DosyaUrlHF" runat="server" />
+    <telerik:RadComboBox ID="ddlEklentiler" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bPanel ID="BPanel2" runat="server" />
+    <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
+    <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" />
+    <gnl:bPanel ID="gridler" runat="server" />
+    <asp:HiddenField ID="hdsinifID" runat="server" />
+    <asp:HiddenField ID="hddersID" runat="server" />
+    <asp:HiddenField ID="hdseviyeID" runat="server" />
+    <asp:HiddenField ID="hdDersYiliID" runat="server" />
+    <asp:HiddenField ID="hdFilter" runat="server" />
+    <asp:HiddenField ID="hddugumID" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="UrlWindow" runat="server" />
+    <gnl:bCustomValidator ID="customValidator" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+</asp:Content>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DevamsizlikKurs_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/KursDevamsizlik.ascx" TagPrefix="uc" TagName="Component_KursDevamsizlik" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />
+    <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
+    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <uc:Component_KursDevamsizlik ID="KursDevamsizlik1" runat="server" />
+</asp:Content>

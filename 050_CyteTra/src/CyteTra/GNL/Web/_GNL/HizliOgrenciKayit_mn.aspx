@@ -1,0 +1,66 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_HizliOgrenciKayit_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLoadingPanel ID="BLP" runat="server" />
+    <asp:CustomValidator ID="CV" runat="server" />
+    <gnl:bLabel ID="lblWarning" runat="server" />
+    <gnl:bLabel ID="lblSinif" runat="server" />
+    <gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <gnl:bButton ID="btnYeniKayit" runat="server" OnClick="btnYeniKayit_Click" />
+    <gnl:bButton ID="btnKaydet1" runat="server" />
+    <gnl:bButton ID="BButton20" runat="server" />
+    <gnl:bButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bPanel ID="pnlYeniOgrenci" runat="server" />
+    <gnl:bGrid ID="grdYeniOgrenci" runat="server" OnItemDataBound="grdYeniOgrenci_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlCinsiyet" runat="server" />
+                        <gnl:bDropDownList ID="ddlYabanciDil" runat="server" />
+                        <gnl:bRadioButton ID="rblAnneYeni" runat="server" />
+                        <gnl:bRadioButton ID="rblBabaYeni" runat="server" />
+                        <gnl:bTextBox ID="txtAnneAdiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtAnneSoyadiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtAnneTCYeni" runat="server" />
+                        <gnl:bTextBox ID="txtAnneTelefonYeni" runat="server" />
+                        <gnl:bTextBox ID="txtBabaAdiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtBabaSoyadiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtBabaTCYeni" runat="server" />
+                        <gnl:bTextBox ID="txtBabaTelefonYeni" runat="server" />
+                        <gnl:bTextBox ID="txtNumarasiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtOgrenciAdiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtOgrenciSoyadiYeni" runat="server" />
+                        <gnl:bTextBox ID="txtTCKimlikNoYeni" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <asp:HiddenField ID="OgrenciIDHiddenField" runat="server" />
+    <asp:HiddenField ID="OgrenciSeviyeIDHiddenField" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <gnl:bGrid ID="grdOgrenciVeliBilgileri" runat="server" OnNeedDataSource="grdOgrenciVeliBilgileri_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="anneRbl" runat="server" />
+                        <asp:CheckBox ID="babaRbl" runat="server" />
+                        <asp:TextBox ID="txtAnneAdiSoyadi" runat="server" />
+                        <asp:TextBox ID="txtAnneTC" runat="server" />
+                        <asp:TextBox ID="txtAnneTel" runat="server" />
+                        <asp:TextBox ID="txtBabaAdiSoyadi" runat="server" />
+                        <asp:TextBox ID="txtBabaTC" runat="server" />
+                        <asp:TextBox ID="txtBabaTel" runat="server" />
+                        <asp:TextBox ID="txtOgrenciAdiSoyadi" runat="server" />
+                        <asp:TextBox ID="txtOgrenciTel" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <telerik:RadWindowManager ID="RadWindowManager1" runat="server" />
+    <telerik:RadWindow ID="rwBosOgrenciNumaralari" runat="server" />
+</asp:Content>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciAlanTercihleri_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bPanel ID="ogrenciPanel" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDropDownList ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <asp:Panel ID="SinifPanel" runat="server" />
+    <gnl:bCheckBoxList ID="sinifCbl" runat="server" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemCommand="ogrenciGrid_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Select" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="alanPnl" runat="server" />
+    <gnl:bGrid ID="alanGrid" runat="server" OnItemCommand="alanGrid_ItemCommand" OnNeedDataSource="alanGrid_NeedDataSource" OnItemDataBound="alanGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="View" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="dersPnl" runat="server" />
+    <gnl:bGrid ID="alanDersGrid" runat="server" OnNeedDataSource="alanDersGrid_NeedDataSource" OnItemDataBound="alanDersGrid_ItemDataBound" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+</asp:Content>

@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.Reports.DersOrtalamaYilaGore" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="lbKurum" runat="server" />
+    <gnl:bDropDownList ID="ddlKurumlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKurumlar_SelectedIndexChanged" />
+    <gnl:bLabel ID="lbOkul" runat="server" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bCheckBoxList ID="chkSeviyler" runat="server" />
+    <gnl:bRadioButton ID="RB_Turkce" runat="server" />
+    <gnl:bRadioButton ID="RB_English" runat="server" />
+    <gnl:bRadioButton ID="RB_French" runat="server" />
+    <telerik:RadButton ID="rbYazdir0" runat="server" OnClick="rbYazdir0_Click" />
+</asp:Content>

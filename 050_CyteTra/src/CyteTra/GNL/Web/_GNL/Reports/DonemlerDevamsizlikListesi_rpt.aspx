@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_Reports_DonemlerDevamsizlikListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bRadioButton ID="RB_Ad" runat="server" />
+    <gnl:bRadioButton ID="RB_Numara" runat="server" />
+    <gnl:bRadioButton ID="RB_Soyad" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bDateTimePicker ID="dtpListeTarihi" runat="server" />
+</asp:Content>

@@ -1,0 +1,43 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_TopluGorusIsleme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bTextBox ID="Al1_Sablon1BTextBox" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon2BTextBox" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon3BTextBox" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon4BTextBox" runat="server" />
+    <gnl:bTextBox ID="Al1_Sablon5BTextBox" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
+    <gnl:bTextBox ID="Donem2BTextBox" runat="server" />
+    <asp:HiddenField ID="OgrenciGorus1IDHiddenField" runat="server" />
+    <asp:HiddenField ID="OgrenciGorus2IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon1IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon2IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon3IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon4IDHiddenField" runat="server" />
+    <asp:HiddenField ID="Sablon5IDHiddenField" runat="server" />
+    <asp:HiddenField ID="SablonDonemHiddenField" runat="server" />
+    <telerik:RadButton ID="btnDegerlendir" runat="server" />
+    <gnl:bDropDownList ID="ddlDegerTuru" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+    <gnl:bGrid ID="degerlerlendirmeGrid" runat="server" OnNeedDataSource="degerlerlendirmeGrid_NeedDataSource" OnSelectedIndexChanged="degerlerlendirmeGrid_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bPanel ID="listDiv" runat="server" />
+    <gnl:bDropDownList ID="ogretmenDdl" runat="server" />
+    <asp:Panel ID="pnlDegrelendirmeTanimlama" runat="server" />
+    <asp:TextBox ID="txtDeger1" runat="server" />
+    <asp:TextBox ID="txtDeger2" runat="server" />
+    <asp:TextBox ID="txtDeger3" runat="server" />
+    <asp:TextBox ID="txtDeger4" runat="server" />
+    <asp:TextBox ID="txtDegerKodu" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon1BTextBox" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon2BTextBox" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon3BTextBox" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon4BTextBox" runat="server" />
+    <gnl:bTextBox ID="ver1_Sablon5BTextBox" runat="server" />
+    <gnl:bDropDownList ID="DonemBDropDownlist" runat="server" />
+    <table><tr><td id="GorusIsleTD" runat="server">        <gnl:bGrid ID="GorusIsleBGrid" runat="server" />
+</td></tr></table>
+</asp:Content>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_TopluOdevIsleme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bActionBar ID="OgrenciBActionBar" runat="server" />
+    <gnl:bLabel ID="ProjeAciklamaBLabel" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" />
+    <gnl:bDropDownList ID="donemSecDropDownList" runat="server" />
+    <gnl:bGrid ID="gridDiv" runat="server" />
+    <gnl:bDropDownList ID="sinifDdl" runat="server" />
+</asp:Content>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OdevTakip.Reports.OdevIstatistikleri" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <div id="fldSinif" runat="server"></div>
+    <asp:DropDownList ID="ddlSinif" runat="server" />
+    <div id="fldOgretmen" runat="server"></div>
+    <asp:DropDownList ID="ddlOgretmen" runat="server" />
+    <input type="text" id="rdBas" runat="server" />
+    <input type="text" id="rdBit" runat="server" />
+    <asp:LinkButton ID="btnListeleOgrenci" runat="server" OnClick="btnListeleOgrenci_Click" />
+    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <gnl:bLabel ID="errorLabel" runat="server" />
+    <asp:Repeater ID="rptOgrenci" runat="server" />
+    <asp:Literal ID="ltFoot" runat="server" />
+    <asp:Literal ID="ltInfo" runat="server" />
+    <asp:Literal ID="ltKpis" runat="server" />
+    <asp:Literal ID="ltKpisOgrenci" runat="server" />
+    <asp:Literal ID="ltBars" runat="server" />
+    <asp:Literal ID="ltDonut" runat="server" />
+    <asp:Repeater ID="rptOgretmen" runat="server" />
+    <asp:Literal ID="ltOgtFoot" runat="server" />
+    <asp:Literal ID="ltOgtInfo" runat="server" />
+    <asp:HiddenField ID="hfActiveTab" runat="server" />
+</asp:Content>

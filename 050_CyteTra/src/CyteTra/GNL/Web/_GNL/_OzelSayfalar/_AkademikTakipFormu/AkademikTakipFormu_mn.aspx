@@ -1,0 +1,48 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OzelSayfalar._AkademikTakipFormu.AkademikTakipFormu_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bPanel ID="pnlkurumYoneticisi" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bDropDownList ID="dersDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersDdl_SelectedIndexChanged" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+    <gnl:bPanel ID="raporAlma" runat="server" />
+    <gnl:bLabel ID="rptSeviye" runat="server" />
+    <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
+    <gnl:bLabel ID="rptSinif" runat="server" />
+    <telerik:RadComboBox ID="ddlSinif" runat="server" />
+    <gnl:bLabel ID="rptForm" runat="server" />
+    <telerik:RadComboBox ID="ddlFormlar" runat="server" />
+    <telerik:RadButton ID="btnRaporFormveSubeBazinda" runat="server" OnClick="btnRaporFormveSubeBazinda_Click" />
+    <telerik:RadButton ID="btnRaporFormveSubeBazindaBirikimli" runat="server" OnClick="btnRaporFormveSubeBazindaBirikimli_Click" />
+    <gnl:bPanel ID="pnlOgretmen" runat="server" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <gnl:bDropDownList ID="dersDdlOgretmen" runat="server" />
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubuOgretmen" runat="server" />
+    <gnl:bPanel ID="pnlNotGirisi" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <asp:Panel ID="PerformansTarih" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bLabel ID="performansKontrol" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bLabel ID="performansTeslim" runat="server" />
+    <gnl:bPanel ID="pnlKriter" runat="server" />
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadComboBox ID="rptSeviyeDDL" runat="server" />
+    <gnl:bLabel ID="BLabel7" runat="server" />
+    <telerik:RadComboBox ID="rptSinifDDL" runat="server" />
+    <telerik:RadButton ID="kriterBazliRapor" runat="server" OnClick="kriterBazliRapor_Click" />
+    <telerik:RadButton ID="MiniCheckBox" runat="server" OnClick="MiniCheckBox_Click" />
+    <asp:Panel ID="pnlYoneticiVeOgretmen" runat="server" />
+    <asp:PlaceHolder ID="ph" runat="server" />
+    <asp:Panel ID="pnlYakinVeOgrenci" runat="server" />
+    <asp:PlaceHolder ID="phOgrenci" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <telerik:RadCodeBlock ID="cdb" runat="server" />
+    <telerik:RadAjaxManager ID="ajmAkademikTakip" runat="server" OnAjaxRequest="ajmAkademikTakip_AjaxRequest" />
+</asp:Content>

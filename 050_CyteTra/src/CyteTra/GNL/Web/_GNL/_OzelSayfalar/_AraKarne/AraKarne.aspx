@@ -1,0 +1,36 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._OzelSayfalar._AraKarne.AraKarne" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <asp:Panel ID="pnlVeli" runat="server" />
+    <asp:Repeater ID="rptOgrenci" runat="server" OnItemDataBound="rptOgrenci_ItemDataBound">
+        <ItemTemplate>
+            <asp:Repeater ID="rptOgrenciDersler" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Panel ID="pnlOgrenciler" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <asp:Label ID="lblSinif" runat="server" />
+    <telerik:RadComboBox ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+    <asp:Label ID="lblDers" runat="server" />
+    <telerik:RadComboBox ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCommand="grdOgrenciler_ItemCommand" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
+    <gnl:bPanel ID="BPanel2" runat="server" />
+    <telerik:RadButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <telerik:RadCodeBlock ID="cdb" runat="server" />
+    <asp:Panel ID="pnlOgrenciBilgileri" runat="server" />
+    <asp:Label ID="lblOgrenciNumarasi" runat="server" />
+    <asp:Label ID="lblOgrenciSinifi" runat="server" />
+    <asp:Label ID="lblOgrenciAdiSoyadi" runat="server" />
+    <asp:Label ID="lblDersAdi" runat="server" />
+    <asp:Panel ID="pnlNotGirisi" runat="server" />
+    <telerik:RadButton ID="btnKaydet" runat="server" />
+    <telerik:RadButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
+    <asp:Literal ID="ltPuanTuruDataList" runat="server" />
+    <asp:PlaceHolder ID="ph" runat="server" />
+    <asp:PlaceHolder ID="phGorus" runat="server" />
+    <telerik:RadButton ID="btnKaydet2" runat="server" />
+    <telerik:RadButton ID="btnIptal2" runat="server" />
+    <telerik:RadAjaxManager ID="ajmArakarne" runat="server" OnAjaxRequest="ajmArakarne_AjaxRequest" />
+</asp:Content>

@@ -1,0 +1,24 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._YemekListeleri.YemekListesiTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Mesaj_FileUploader.ascx" TagPrefix="uc" TagName="Component_Mesaj_FileUploader" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCustomValidator ID="CV" runat="server" />
+    <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <gnl:bPanel ID="pnlBilgiler" runat="server" />
+    <gnl:bLabel ID="lblTarih" runat="server" />
+    <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBitisTarihi" runat="server" />
+    <gnl:bLabel ID="lblOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" />
+    <gnl:bLabel ID="lblBaslik" runat="server" />
+    <gnl:bTextBox ID="txtBaslik" runat="server" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <uc:Component_Mesaj_FileUploader ID="flUploader" runat="server" />
+    <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bPanel ID="YemekListeleri" runat="server" />
+    <telerik:RadGrid ID="grdYemekListesi" runat="server" OnNeedDataSource="grdYemekListesi_NeedDataSource" OnItemCommand="grdYemekListesi_ItemCommand" />
+</asp:Content>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._KLS.OgrencileriLiseyeAktarma" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCustomValidator ID="cvError" runat="server" />
+    <gnl:bLegendLabel ID="BLabel2" runat="server" />
+    <asp:Panel ID="pnlOkullar" runat="server" />
+    <gnl:bGrid ID="grdOkullar" runat="server" />
+    <gnl:bActionBar ID="abYeniYilOgrenciAktarim" runat="server" />
+    <gnl:bLinkButton ID="siniflariOtomatikAtaBLinkButton" runat="server" OnClick="siniflariOtomatikAtaBLinkButton_Click" />
+    <gnl:bLinkButton ID="EskiNumaralariBLinkButton" runat="server" OnClick="EskiNumaralariBLinkButton_Click" />
+    <div id="lblTekrarUyari" runat="server"></div>
+    <gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
+    <asp:Panel ID="pnlOgrenciler" runat="server" />
+    <gnl:bGrid ID="grdOgrenciler" runat="server">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="OgrNumarasi">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="txtOgrNo" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+                <rad:GridTemplateColumn UniqueName="ddlSinif">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="ddlSiniflar" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+</asp:Content>

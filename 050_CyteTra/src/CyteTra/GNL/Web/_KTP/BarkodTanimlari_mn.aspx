@@ -1,0 +1,58 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_BarkodTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bActionBar ID="ActionBarBarkodDizayn" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <asp:Button ID="btnKagitKaydet" runat="server" />
+    <asp:DropDownList ID="ddlBarCodeTipi" runat="server" />
+    <asp:DropDownList ID="ddlBilgi" runat="server" />
+    <asp:DropDownList ID="ddlBilgiTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBilgiTuru_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlFontAdi" runat="server" />
+    <asp:DropDownList ID="ddlFontBoyutu" runat="server" />
+    <asp:DropDownList ID="ddlKagitBoyutu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKagitBoyutu_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="dropTuru" runat="server" />
+    <asp:HiddenField ID="etiketDizaynIDHdn" runat="server" />
+    <asp:HiddenField ID="etiketTanimIDHdn" runat="server" />
+    <gnl:bGrid ID="grdBarkodDizayn" runat="server" OnNeedDataSource="grdBarkodDizayn_NeedDataSource" OnItemCommand="grdBarkodDizayn_ItemCommand" OnItemDataBound="grdBarkodDizayn_ItemDataBound" />
+    <gnl:bGrid ID="grdBarkodTanimlari" runat="server" OnNeedDataSource="grdBarkodTanimlari_NeedDataSource" OnItemCommand="grdBarkodTanimlari_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridTemplateColumn UniqueName="Column1" />
+                <rad:GridTemplateColumn UniqueName="Column2" />
+                <rad:GridTemplateColumn UniqueName="Column3" />
+                <rad:GridTemplateColumn UniqueName="Column4" />
+                <rad:GridTemplateColumn UniqueName="Column5" />
+                <rad:GridTemplateColumn UniqueName="Column6" />
+                <rad:GridButtonColumn UniqueName="Column7" CommandName="Select" />
+                <rad:GridTemplateColumn UniqueName="Column8" />
+                <rad:GridButtonColumn UniqueName="Column9" CommandName="Select" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <rad:RadGrid ID="grdYayinlar" runat="server" OnNeedDataSource="grdYayinlar_NeedDataSource" OnPageIndexChanged="grdYayinlar_PageIndexChanged" OnItemDataBound="grdYayinlar_ItemDataBound" />
+    <asp:Panel ID="pnlBarkodDizayn" runat="server" />
+    <asp:TextBox ID="txtBilgi" runat="server" />
+    <gnl:bTextBox ID="txtDeweyNo" runat="server" />
+    <asp:TextBox ID="txtGenislik" runat="server" />
+    <gnl:bTextBox ID="txtYayinAdi" runat="server" />
+    <gnl:bTextBox ID="txtYazari" runat="server" />
+    <asp:TextBox ID="txtYukseklik" runat="server" />
+    <gnl:bTextBox ID="txtBarkodNo" runat="server" />
+    <gnl:bTextBox ID="txtSiraNo" runat="server" />
+    <gnl:bTextBox ID="txtBarkodAciklama" runat="server" />
+    <gnl:bTextBox ID="txtSatirdakiBarkod" runat="server" />
+    <gnl:bTextBox ID="txtSutundakiBarkodSayisi" runat="server" />
+    <gnl:bTextBox ID="txtBarkodBaslangicX" runat="server" />
+    <gnl:bTextBox ID="txtBarkodBaslangicY" runat="server" />
+    <gnl:bTextBox ID="txtBarkodBoyu" runat="server" />
+    <gnl:bTextBox ID="txtBarkodEni" runat="server" />
+    <gnl:bTextBox ID="txtDikeyBosluk" runat="server" />
+    <gnl:bTextBox ID="txtYatayBosluk" runat="server" />
+    <gnl:bTextBox ID="txtSolveSagBosluk" runat="server" />
+    <gnl:bTextBox ID="txtUstveAltBosluk" runat="server" />
+    <gnl:bCheckBox ID="chkKalinMi" runat="server" />
+    <gnl:bCheckBox ID="chkEgikMi" runat="server" />
+    <gnl:bCheckBox ID="chkAltiCizgiliMi" runat="server" />
+    <asp:CustomValidator ID="error" runat="server" />
+</asp:Content>

@@ -1,0 +1,36 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_OgrenciBilgisiKutuphane" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlOgrenci" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bCustomValidator ID="CV" runat="server" />
+    <div id="DivForm" runat="server"></div>
+    <asp:CustomValidator ID="vldOgrenci" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
+    <gnl:bLabel ID="lbAdiSoyadi1" runat="server" />
+    <gnl:bLabel ID="AdiValueLabel" runat="server" />
+    <gnl:bLabel ID="TCKimlikNoLabel" runat="server" />
+    <gnl:bLabel ID="TCKimlikNoValueLabel" runat="server" />
+    <gnl:bLabel ID="NumarasiLabel" runat="server" />
+    <gnl:bLabel ID="NumarasiValueLabel" runat="server" />
+    <gnl:bLabel ID="SinifiLabel" runat="server" />
+    <gnl:bLabel ID="SinifiValueLabel" runat="server" />
+    <gnl:bLabel ID="YabanciDilLabel" runat="server" />
+    <gnl:bLabel ID="YabanciDilValueLabel" runat="server" />
+    <gnl:bLabel ID="lbCepTel" runat="server" />
+    <telerik:RadMaskedTextBox ID="CepTelValueLabel" runat="server" />
+    <gnl:bLabel ID="SinifOgretmeniLabel" runat="server" />
+    <gnl:bLabel ID="SinifOgretmeniValueLabel" runat="server" />
+    <gnl:bLabel ID="lbCinsiyet" runat="server" />
+    <gnl:bLabel ID="lblCinsiyetValue" runat="server" />
+    <gnl:bLabel ID="lbDogumTarihiYeri" runat="server" />
+    <gnl:bLabel ID="lbDogumtarihiYeriValue" runat="server" />
+    <gnl:bLabel ID="lbltd" runat="server" />
+    <gnl:bGrid ID="OgrenciKitapGridBilgileri" runat="server" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>

@@ -1,0 +1,6 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.Reports.OgrenciCariDurumRaporu_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sozlesme/SozlesmeFiltreleme.ascx" TagPrefix="uc" TagName="SozlesmeFiltreleme" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:SozlesmeFiltreleme ID="sozlesmeFiltreleme1" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+</asp:Content>

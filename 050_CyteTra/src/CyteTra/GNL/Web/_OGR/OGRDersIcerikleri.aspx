@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._OGR.OGRDersIcerikleri" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="ogrProfil" runat="server" />
+    <gnl:bLabel ID="lbDersler" runat="server" />
+    <gnl:bDropDownList ID="ddlDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersler_SelectedIndexChanged" />
+    <gnl:bLabel ID="konuLbl" runat="server" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <asp:HiddenField ID="dersIcerikIDHdn" runat="server" />
+    <asp:HiddenField ID="dersIcerikDosyaIDHdn" runat="server" />
+    <gnl:bLabel ID="lbPaylasimSecenekleri" runat="server" />
+    <gnl:bDropDownList ID="ddlPaylasimSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPaylasimSecenekleri_SelectedIndexChanged" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <telerik:RadGrid ID="IcerikGRD" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" />
+</asp:Content>

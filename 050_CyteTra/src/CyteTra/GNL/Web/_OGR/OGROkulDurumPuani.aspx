@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._OGR.OGROkulDurumPuani" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Ogrenci_OgrenciProfil ID="ogrProfil" runat="server" />
+    <gnl:bLabel ID="donemLbl" runat="server" />
+    <gnl:bDropDownList ID="donemDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="donemDdl_SelectedIndexChanged" />
+    <gnl:bPanel ID="pnlOgrDurumBilgisi" runat="server" />
+    <gnl:bLabel ID="okulPuaniLb" runat="server" />
+    <gnl:bLabel ID="okulPuaniInfo" runat="server" />
+    <gnl:bLabel ID="toplamOdulLb" runat="server" />
+    <gnl:bLabel ID="toplamOdulInfo" runat="server" />
+    <gnl:bLabel ID="toplamCezaLb" runat="server" />
+    <gnl:bLabel ID="toplamCezaInfo" runat="server" />
+    <gnl:bLabel ID="toplamGecLb" runat="server" />
+    <gnl:bLabel ID="toplamGecInfo" runat="server" />
+    <gnl:bLabel ID="sonOgrDurumLb" runat="server" />
+    <gnl:bLabel ID="sonOgrDurumInfo" runat="server" />
+    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" />
+</asp:Content>

@@ -1,0 +1,68 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_RehberlikGorusmeleri_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upListe" runat="server" />
+    <asp:Panel ID="pnlListe" runat="server" />
+    <asp:LinkButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <asp:TextBox ID="txtAra" runat="server" />
+    <asp:DropDownList ID="ddlFiltreRehber" runat="server" />
+    <asp:DropDownList ID="ddlFiltreTur" runat="server" />
+    <asp:DropDownList ID="ddlFiltreNeden" runat="server" />
+    <asp:DropDownList ID="ddlFiltreDurum" runat="server" />
+    <input type="text" id="dtBas" runat="server" />
+    <input type="text" id="dtBit" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" />
+    <asp:Literal ID="ltKpi" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Literal ID="ltSekmeler" runat="server" />
+    <asp:LinkButton ID="btnSekme" runat="server" OnClick="btnSekme_Click" />
+    <asp:Panel ID="pnlTabListe" runat="server" />
+    <asp:Literal ID="ltListe" runat="server" />
+    <asp:Literal ID="ltOzet" runat="server" />
+    <asp:Literal ID="ltSayfalar" runat="server" />
+    <asp:Panel ID="pnlTabTakvim" runat="server" />
+    <asp:Literal ID="ltAyBaslik" runat="server" />
+    <asp:LinkButton ID="btnAyGeri" runat="server" OnClick="btnAyGeri_Click" />
+    <asp:LinkButton ID="btnBugun" runat="server" OnClick="btnBugun_Click" />
+    <asp:LinkButton ID="btnAyIleri" runat="server" OnClick="btnAyIleri_Click" />
+    <asp:Literal ID="ltTakvim" runat="server" />
+    <asp:Panel ID="pnlForm" runat="server" />
+    <asp:Literal ID="ltFormBaslik" runat="server" />
+    <asp:Literal ID="ltFormMeta" runat="server" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:Panel ID="pnlSevk" runat="server" />
+    <asp:Literal ID="ltSevkBilgi" runat="server" />
+    <asp:Panel ID="fvOgr" runat="server" />
+    <asp:Literal ID="ltOgrenciler" runat="server" />
+    <asp:DropDownList ID="ddlTur" runat="server" />
+    <asp:Literal ID="ltKisiler" runat="server" />
+    <asp:Literal ID="ltNedenler" runat="server" />
+    <input type="text" id="dtGorusmeBas" runat="server" />
+    <input type="text" id="saatBas" runat="server" />
+    <input type="text" id="dtGorusmeBit" runat="server" />
+    <input type="text" id="saatBit" runat="server" />
+    <asp:DropDownList ID="ddlDurum" runat="server" />
+    <input type="checkbox" id="chkGizli" runat="server" />
+    <asp:LinkButton ID="btnVazgec" runat="server" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:HiddenField ID="hfGorunum" runat="server" />
+    <asp:HiddenField ID="hfSekme" runat="server" />
+    <asp:HiddenField ID="hfSayfa" runat="server" />
+    <asp:HiddenField ID="hfAy" runat="server" />
+    <asp:HiddenField ID="hfGorusmeID" runat="server" />
+    <asp:HiddenField ID="hfSevkten" runat="server" />
+    <asp:HiddenField ID="hfSaltOkunur" runat="server" />
+    <asp:HiddenField ID="hfAtananRehber" runat="server" />
+    <asp:Panel ID="pnlSaltOkunur" runat="server" />
+    <asp:Literal ID="ltSaltOkunur" runat="server" />
+    <asp:HiddenField ID="hfOgrenciler" runat="server" />
+    <asp:HiddenField ID="hfKisiler" runat="server" />
+    <asp:HiddenField ID="hfNedenler" runat="server" />
+    <asp:HiddenField ID="hfOzet" runat="server" />
+    <asp:HiddenField ID="hfKayitAcik" runat="server" />
+    <asp:LinkButton ID="btnSayfaGit" runat="server" OnClick="btnSayfaGit_Click" />
+    <asp:LinkButton ID="btnSatirAc" runat="server" OnClick="btnSatirAc_Click" />
+    <asp:LinkButton ID="btnKisiYenile" runat="server" OnClick="btnKisiYenile_Click" />
+    <asp:Literal ID="ltKayitOzet" runat="server" />
+    <asp:LinkButton ID="btnYeni2" runat="server" />
+</asp:Content>

@@ -1,0 +1,37 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_RehberlikServisineSevk_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:UpdatePanel ID="upListe" runat="server" />
+    <asp:Panel ID="pnlListe" runat="server" />
+    <asp:LinkButton ID="btnYeniSevk" runat="server" OnClick="btnYeniSevk_Click" />
+    <asp:TextBox ID="txtAra" runat="server" />
+    <asp:DropDownList ID="ddlFiltreRehber" runat="server" />
+    <asp:DropDownList ID="ddlDurum" runat="server" />
+    <input type="text" id="dtBas" runat="server" />
+    <input type="text" id="dtBit" runat="server" />
+    <asp:LinkButton ID="btnUygula" runat="server" />
+    <asp:Literal ID="ltKpi" runat="server" />
+    <asp:Panel ID="pnlMesaj" runat="server" />
+    <asp:Literal ID="ltMesaj" runat="server" />
+    <asp:Literal ID="ltListe" runat="server" />
+    <asp:Literal ID="ltOzet" runat="server" />
+    <asp:Literal ID="ltSayfalar" runat="server" />
+    <asp:Panel ID="pnlForm" runat="server" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:Literal ID="ltOgrenciler" runat="server" />
+    <asp:Literal ID="ltGecmisDonem" runat="server" />
+    <asp:Literal ID="ltOgrenciIpucu" runat="server" />
+    <asp:DropDownList ID="ddlRehber" runat="server" />
+    <asp:TextBox ID="txtTarih" runat="server" />
+    <asp:LinkButton ID="btnVazgec" runat="server" />
+    <asp:LinkButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:HiddenField ID="hfGorunum" runat="server" />
+    <asp:HiddenField ID="hfSayfa" runat="server" />
+    <asp:HiddenField ID="hfOgrenciler" runat="server" />
+    <asp:HiddenField ID="hfAciklama" runat="server" />
+    <asp:HiddenField ID="hfSilID" runat="server" />
+    <asp:LinkButton ID="btnSayfaGit" runat="server" OnClick="btnSayfaGit_Click" />
+    <asp:HiddenField ID="hfKayitAcik" runat="server" />
+    <asp:Literal ID="ltKayitOzet" runat="server" />
+    <asp:LinkButton ID="btnYeniSevk2" runat="server" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+</asp:Content>

@@ -1,0 +1,5 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavBilgiToplama_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <input type="hidden" id="sid" runat="server" />
+    <input type="hidden" id="ooid" runat="server" />
+</asp:Content>
