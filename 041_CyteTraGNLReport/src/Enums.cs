@@ -70,7 +70,10 @@ namespace CyteTra.GNL.Report
     {
         KunyeDefteri = 1,
         // RaporOgrenciKunyeDefteri's registry-envelope print; the next free value.
-        NufusZarfi = 2
+        NufusZarfi = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        YeniKunyeDefteri = 3
     }
 
     public enum RaporIstekTurleri
@@ -154,7 +157,11 @@ namespace CyteTra.GNL.Report
         PolisKoleji = 6,
 
         [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_Ozel")]
-        Ozel = 7
+        Ozel = 7,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("RaporTakdirBelgesi_TakdirBelgesiTurleri_OzelMatbu")]
+        OzelMatbu = 8
     }
 
     public enum RaporSinifListesiListeTuru
