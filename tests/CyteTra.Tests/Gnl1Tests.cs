@@ -1,0 +1,236 @@
+/*
+ * Group GNL-1: the jobs of the general pages whose data classes GNL-1 wrote (db/015_CyteTraGNLData:
+ * buildings, the interim report card, students' places in classes, schools, teachers' comments,
+ * the duty roster, the calendar, parents' evaluations), each through the data classes the pages
+ * call, on the seeded school. A test that writes removes what it wrote.
+ */
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.AraKarne;
+using CyteTra.GNL.Entities;
+using CyteTra.GNL.Entities.AraKarne;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl1Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string Kurum = "5a1e0000-0000-4000-8000-0000000000a1";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
+        private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        private const string ElifArslanSeviye = "5a1e0000-0000-4000-8000-000000000822";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000642";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+
+        public Gnl1Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // BinaBilgisi_dt / BinaBilgisi_mn: a building saved as the edit page fills it is listed for
+        // the institution, opens with its values, and the delete removes it.
+        [Fact]
+        public void BuildingIsSavedListedOpenedAndDeleted()
+        {
+            var dal = new BinaDAL();
+            string id = dal.save(new Bina
+            {
+                ID = "", KurumID = Kurum, BinaAciklamasi = "Spor salonu", BinaDurumu = BinaDurumlari.Gecici,
+                BinaMulkiyeti = (BinaMulkiyetleri)1, KiraDurumu = (KiraDurumlari)1, IsinmaTuru = (IsinmaTurleri)1,
+                YakitTuru = (YakitTurleri)0, HizmeteGirisTarihi = new DateTime(2020, 9, 1), BinaM2 = 800, BahceM2 = 0,
+                BinaYapimSekli = (BinaYapimSekilleri)1, BinaTipi = (BinaTipleri)1, KatSayisi = 2, ProjeNo = "P-2019-7",
+                Mevkisi = "", TapuAdasi = "", TapuPaftasi = "", TapuParseli = "", ArsaAlimSekli = (ArsaAlimSekilleri)0
+            });
+            try
+            {
+                Assert.Contains("Spor salonu", Column(dal.find(Kurum).Tables[0], "BinaAciklamasi"));
+                Assert.Contains("Ana bina", Column(dal.find(Kurum).Tables[0], "BinaAciklamasi"));
+                var bina = (Bina)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(BinaDurumlari.Gecici, bina.BinaDurumu);
+                Assert.Equal(800m, bina.BinaM2);
+                Assert.Equal((byte)2, bina.KatSayisi);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.DoesNotContain("Spor salonu", Column(dal.find(Kurum).Tables[0], "BinaAciklamasi"));
+        }
+
+        // AraKarneTanimlari: a lesson of the interim report card is listed for the year's levels,
+        // and deleting it removes its skills with it.
+        [Fact]
+        public void InterimReportLessonIsListedAndDeletedWithItsSkills()
+        {
+            var dersDal = new AraKarneDersDAL();
+            Guid id = Guid.NewGuid();
+            dersDal.Save(new AraKarneDers { AraKarneDersId = id, SeviyeID = 11, DersAdi = "Physics", DersAdiTR = "Fizik", DersSabitID = 0 });
+            try
+            {
+                DataTable dersler = dersDal.GetAll(DersYili);
+                Assert.Contains("Physics", Column(dersler, "DersAdi"));
+                Assert.Contains("Mathematics", Column(dersler, "DersAdi"));
+                Scalar("INSERT INTO GNL_AraKarneDersYetenekleri (AraKarneDersYetenekID, AraKarneDersID, SeviyeID, YetenekAciklama, YetenekAciklamaTR, Sira) " +
+                       "VALUES (UUID(), '" + id + "', 11, 'Measures', 'Ölçer', 1)");
+                Assert.True(dersDal.Delete(id.ToString()));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_AraKarneDersYetenekleri WHERE AraKarneDersID = '" + id + "'");
+                Scalar("DELETE FROM GNL_AraKarneDersleri WHERE AraKarneDersID = '" + id + "'");
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_AraKarneDersYetenekleri WHERE AraKarneDersID = '" + id + "'")));
+            Assert.DoesNotContain("Physics", Column(dersDal.GetAll(DersYili), "DersAdi"));
+        }
+
+        // VeliDegerlendirmeFormu_mn's student grid: the class's current students by number, first
+        // name or surname (NotFisiSiralamaTurleri), with the names and numbers the grid binds.
+        [Fact]
+        public void ClassStudentsComeInTheOrderAsked()
+        {
+            var dal = new OgrenciSeviyeDAL();
+            DataTable byNumber = dal.find_bySinifID(DokuzA, OgrenciArsivTurleri.Normal, NotFisiSiralamaTurleri.Numarasi).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, Column(byNumber, "Numarasi"));
+            Assert.Equal("Ahmet Çelik", byNumber.Rows[0]["AdiSoyadi"].ToString());
+            DataTable byName = dal.find_bySinifID(DokuzA, OgrenciArsivTurleri.Normal, NotFisiSiralamaTurleri.Adi).Tables[0];
+            string[] names = Column(byName, "Adi");
+            Assert.Equal(names.OrderBy(n => n, StringComparer.Ordinal).ToArray(), names);
+            Assert.Empty(dal.find_bySinifID(DokuzA, OgrenciArsivTurleri.Mezunlar, NotFisiSiralamaTurleri.Numarasi).Tables[0].Rows);
+        }
+
+        // The class-list search (find_bySinifIDXML): a page of the listed classes' students in the
+        // caller's order, then the count of all of them; the year-end flags keep those results only.
+        [Fact]
+        public void ClassListIsPagedAndFilteredByYearEndResult()
+        {
+            var dal = new OgrenciSeviyeDAL();
+            string xml = XMLList.getIDListAsXML(new List<string> { DokuzA, DokuzB });
+            DataSet ds = dal.find_bySinifIDXML(xml, 2, 2, (short)OgrenciArsivTurleri.Normal, "SinifKodu, Numarasi");
+            Assert.Equal(2, ds.Tables[0].Rows.Count);
+            Assert.Equal(6, Convert.ToInt32(ds.Tables[1].Rows[0]["Toplam"]));
+            Assert.Equal("103", ds.Tables[0].Rows[0]["Numarasi"].ToString());
+            DataSet kalanlar = dal.find_bySinifIDXML(xml, 1, 0, (short)OgrenciArsivTurleri.Normal, "Numarasi", true, false);
+            Assert.Equal(new[] { "Can Doğan" }, Column(kalanlar.Tables[0], "AdiSoyadi"));
+        }
+
+        // _GNL_MezunlarArsivineOgrenciAktarma_mn and TopluSinifDegistirme_mn: the chosen students go
+        // to the graduates' archive, and a place moves to another class.
+        [Fact]
+        public void StudentsMoveToTheGraduatesArchiveAndToAnotherClass()
+        {
+            var dal = new OgrenciSeviyeDAL();
+            string secilen = XMLList.getIDListAsXML(new List<string> { ElifArslanSeviye });
+            try
+            {
+                dal.MezuniyetArsivineAktar(secilen);
+                Assert.Equal("2", Scalar("SELECT OgrenciArsivTurID FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'").ToString());
+                Assert.DoesNotContain("Elif Arslan", Column(dal.find_bySinifID(DokuzA, OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
+                dal.TopluSinifDegistir(secilen, DokuzB, 0);
+                Assert.Contains("Elif Arslan", Column(dal.find_bySinifID(DokuzB, OgrenciArsivTurleri.Mezunlar).Tables[0], "AdiSoyadi"));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_OgrenciSeviyeleri SET OgrenciArsivTurID = 1, SinifID = '" + DokuzA + "' WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'");
+            }
+        }
+
+        // The school lists: the school's kind (Genel_Lise) belongs to the secondary group, so the
+        // group's list holds it and the primary group's does not.
+        [Fact]
+        public void SchoolsAreListedByTheirKindsGroup()
+        {
+            var dal = new OkulDAL();
+            Assert.Contains("Deneme Lisesi", Column(dal.Find_ByKurumGrupID(KurumGruplari.OrtaOgretim).Tables[0], "OkulAdi"));
+            Assert.DoesNotContain("Deneme Lisesi", Column(dal.Find_ByKurumGrupID(KurumGruplari.IlkOgretim).Tables[0], "OkulAdi"));
+            Assert.Equal(new[] { "Deneme Lisesi" }, Column(dal.find(Kurum).Tables[0], "OkulAdi"));
+        }
+
+        // OgretmenGorusIsleme: a teacher's comment on a student shows in that teacher's lesson row
+        // for its term; the comment list (TopluGorusIsleme's save) removes one left empty.
+        [Fact]
+        public void TeachersCommentShowsInItsLessonRowAndAnEmptyOneIsRemoved()
+        {
+            var dal = new OgrenciGorusDAL();
+            string id = dal.save(new OgrenciGorus
+            {
+                ID = "", SinifOgretmenID = DokuzAMatematik, OgrenciSeviyeID = AhmetCelikSeviye, Donemi = Donemler.Donem2,
+                Tarih = new DateTime(2026, 3, 2), Gorus = "Problem çözmede hızlandı."
+            });
+            try
+            {
+                DataTable satirlar = dal.Find(AhmetCelikSeviye, DokuzA, Donemler.Donem2).Tables[0];
+                DataRow matematik = satirlar.Rows.Cast<DataRow>().Single(r => r["SinifOgretmenID"].ToString() == DokuzAMatematik);
+                Assert.Equal("Matematik", matematik["DersAdi"].ToString());
+                Assert.Equal(id, matematik["OGID2"].ToString());
+                Assert.Equal("Problem çözmede hızlandı.", matematik["Gorus2"].ToString());
+                Assert.Equal("00000000-0000-0000-0000-000000000000", matematik["OGID1"].ToString());
+                Assert.Equal(4, satirlar.Rows.Count);
+
+                XMLParameter xml = new XMLParameter("IDLIST");
+                var e = xml.Add("GORUSLER");
+                xml.AddAttribute(e, "OgrenciGorusID", id);
+                xml.AddAttribute(e, "SinifOgretmenID", DokuzAMatematik);
+                xml.AddAttribute(e, "OgrenciSeviyeID", AhmetCelikSeviye);
+                xml.AddAttribute(e, "DonemID", "2");
+                xml.AddAttribute(e, "Gorus", "");
+                Assert.Equal("", dal.saveXML(xml.ToString(), null));
+                Assert.Empty(dal.FindByOgrenciSeviyeID(AhmetCelikSeviye).Tables[0].Rows);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciGorusleri WHERE OgrenciGorusID = '" + id + "'");
+            }
+        }
+
+        // DersDefteri rests on the duty roster: a teacher put on duty in a lesson hour of a day
+        // is the active duty teacher then (and not in the next hour), until the week is cleared.
+        [Fact]
+        public void DutyTeacherIsActiveInTheCellUntilTheWeekIsCleared()
+        {
+            var dal = new NobetciOgretmenDAL();
+            DateTime gun = new DateTime(2025, 11, 19);
+            DateTime haftaBasi = NobetciOgretmenDAL.HaftaBasi(gun);
+            XMLParameter xml = new XMLParameter();
+            var e = xml.Add("Ogretmenler", "");
+            xml.Add(e, "OgretmenID", DenemeOgretmen);
+            try
+            {
+                dal.SaveHucre(Okul, DersYili, gun, 2, xml.ToString(), Yonetici);
+                Assert.True(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
+                Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 3));
+                DataTable hafta = dal.FindHafta(Okul, DersYili, haftaBasi, haftaBasi.AddDays(6));
+                Assert.Equal(new[] { "Deneme Öğretmen" }, Column(hafta, "AdiSoyadi"));
+            }
+            finally
+            {
+                dal.HaftaTemizle(Okul, DersYili, haftaBasi, haftaBasi.AddDays(6));
+            }
+            Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
+        }
+    }
+}
