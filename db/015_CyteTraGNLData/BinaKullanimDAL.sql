@@ -49,7 +49,7 @@ END //
 -- getByID: the count.
 CREATE PROCEDURE PRC_GNL_BinaKullanim_Get(IN BinaKullanimID CHAR(36))
 BEGIN
-  SELECT BK.*, MT.MekanTuru
+  SELECT BK.*, MT.MekanTurAdi AS MekanTuru
     FROM GNL_BinaKullanimlari BK
     LEFT JOIN SNV_MekanTurleri MT ON MT.MekanTurID = BK.MekanTurID
     WHERE BK.BinaKullanimID = BinaKullanimID;
@@ -60,7 +60,7 @@ END //
 CREATE PROCEDURE PRC_GNL_BinaKullanim_Find(IN KurumID CHAR(36), IN pageNo SMALLINT, IN pageRecCount SMALLINT)
 BEGIN
   SELECT T.* FROM (
-    SELECT BK.BinaKullanimID, KurumID AS KurumID, MT.MekanTurID, MT.MekanTuru,
+    SELECT BK.BinaKullanimID, KurumID AS KurumID, MT.MekanTurID, MT.MekanTurAdi AS MekanTuru,
            IFNULL(BK.MekanSayisi, 0) AS MekanSayisi, IFNULL(BK.OrtakKullanimdami, 0) AS OrtakKullanimdami,
            ROW_NUMBER() OVER (ORDER BY MT.MekanTurID) AS RowNum
       FROM SNV_MekanTurleri MT
@@ -75,12 +75,12 @@ END //
 -- (GNL_Kurumlar); KurumGrupID names no column, so it filters nothing.
 CREATE PROCEDURE PRC_GNL_BinaKullanimIstatistik_Find(IN KurumID CHAR(36), IN KurumGrupID INT, IN KurumTurID INT)
 BEGIN
-  SELECT MT.MekanTurID, MT.MekanTuru, SUM(BK.MekanSayisi) AS MekanSayisi
+  SELECT MT.MekanTurID, MT.MekanTurAdi AS MekanTuru, SUM(BK.MekanSayisi) AS MekanSayisi
     FROM GNL_BinaKullanimlari BK
     INNER JOIN SNV_MekanTurleri MT ON MT.MekanTurID = BK.MekanTurID
     WHERE BK.KurumID = KurumID AND BK.MekanSayisi > 0
       AND (KurumTurID IS NULL OR EXISTS (SELECT 1 FROM GNL_Kurumlar KU WHERE KU.KurumID = BK.KurumID AND KU.KurumTurID = KurumTurID))
-    GROUP BY MT.MekanTurID, MT.MekanTuru
+    GROUP BY MT.MekanTurID, MT.MekanTurAdi
     ORDER BY MT.MekanTurID;
 END //
 

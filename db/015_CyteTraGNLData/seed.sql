@@ -625,3 +625,10 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9908, 'KurumTurleri_IstatistikBirimi', 103),
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
+
+-- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
+-- INSERT IGNORE, as the kinds' own group may seed the same ones.
+INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
+INSERT INTO GNL_BinaKullanimlari (BinaKullanimID, KurumID, MekanTurID, MekanSayisi, OrtakKullanimdami) VALUES
+ ('5a1e0000-0000-4000-8015-000000001201', '5a1e0000-0000-4000-8000-0000000000a1', 1, 12, 0),
+ ('5a1e0000-0000-4000-8015-000000001202', '5a1e0000-0000-4000-8000-0000000000a1', 2, 2, 0);
