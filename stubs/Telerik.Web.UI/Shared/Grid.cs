@@ -1184,6 +1184,9 @@ namespace Telerik.Web.UI
         {
             base.OnLoad(e);
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
+            // A master table that keeps no view state has no items to rebuild: the grid binds anew,
+            // before the postback events, so its controls take the posted values.
+            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound && NeedDataSource != null) Rebind();
         }
 
         /// <summary>Reads the select check boxes of a GridClientSelectColumn back into Selected.</summary>
