@@ -401,14 +401,36 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
--- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
-INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
- (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
- (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
- (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
- (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
- (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
- (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members, the days each
+-- counts and how: unexcused the absences, the penalties and the suspension; not counted the empty code,
+-- being late, school duty and activities; excused all others.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori, Deger, DevamsizlikTurID) VALUES
+ (0, 'Bos', 'Bos', 0, 3),
+ (1, 'Gec', 'Yarim', 0, 3),
+ (2, 'Devamsiz_Tam', 'Tam', 1, 2),
+ (3, 'Devamsiz_Yarim', 'Yarim', 0.5, 2),
+ (4, 'Rapor_Tam', 'Tam', 1, 1),
+ (5, 'Rapor_Yarim', 'Yarim', 0.5, 1),
+ (6, 'Ceza_Tam', 'Tam', 1, 2),
+ (7, 'Ceza_Yarim', 'Yarim', 0.5, 2),
+ (8, 'Izinli_Tam', 'Tam', 1, 1),
+ (9, 'Izinli_Yarim', 'Yarim', 0.5, 1),
+ (10, 'Nobet_Tam', 'Tam', 1, 3),
+ (11, 'Nobet_Yarim', 'Yarim', 0.5, 3),
+ (12, 'Sevk_Tam', 'Tam', 1, 1),
+ (13, 'Sevk_Yarim', 'Yarim', 0.5, 1),
+ (14, 'Faaliyet_Tam', 'Tam', 1, 3),
+ (15, 'Faaliyet_Yarim', 'Yarim', 0.5, 3),
+ (16, 'Mazeret_Tam', 'Tam', 1, 1),
+ (17, 'Mazeret_Yarim', 'Yarim', 0.5, 1),
+ (18, 'Heyet_Tam', 'Tam', 1, 1),
+ (19, 'Heyet_Yarim', 'Yarim', 0.5, 1),
+ (20, 'Yangin_Tam', 'Tam', 1, 1),
+ (21, 'Dogal_Afet_Tam', 'Tam', 1, 1),
+ (22, 'Saglik_Kurulu_Tam', 'Tam', 1, 1),
+ (23, 'Tutuklanma_Tam', 'Tam', 1, 1),
+ (24, 'Okuldan_Uzaklastirma_Tam', 'Tam', 1, 2),
+ (25, 'Karantina', 'Tam', 1, 1);
 -- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
 -- name and class (EtiketParametreleri 4 and 6).
 INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
@@ -427,3 +449,11 @@ INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
   SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
     FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
     WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
+-- Absences of 2025-2026 (OgrenciDevamsizlikDAL.sql): Ahmet Çelik (9-A) absent a day and on sick leave a
+-- day, Elif Arslan (9-A) late once; the class's roll call of 2025-10-06 taken by Deneme Öğretmen.
+INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, OgrenciID, Tarih, DevamsizlikKodID, DevamsizlikPeriyodID, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000200000081', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-10-06', 2, 1, NULL),
+ ('5a1e0000-0000-4000-8015-000200000082', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-11-03', 4, 1, 'Rapor'),
+ ('5a1e0000-0000-4000-8015-000200000083', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000802', '2025-10-07', 1, 1, NULL);
+INSERT INTO GNL_SinifDevamsizlikKayitlari (SinifDevamsizlikKayitID, OkulOgretmenID, SinifID, YoklamaTarihi, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000084', NULL, '5a1e0000-0000-4000-8000-000000000601', '2025-10-06 09:00:00', '2025-10-06 09:05:00');
