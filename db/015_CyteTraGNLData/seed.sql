@@ -340,6 +340,113 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000821', 1, 82.50, 81.00, 84.25, 83.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
+
+-- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
+-- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
+CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');
+
+-- Boarding house (PNS, the Pansiyon DALs): keys 5a1e0000-0000-4000-8015-00000b00xxxx. Six of the
+-- students board (Yatili); two buildings (boys' building 1 with two floors, girls' building 2),
+-- dormitory rooms and a study room; three students placed; duties for yesterday, today and
+-- tomorrow; the QR settings, an entry window and two roll-call times; yesterday's roll call and
+-- today's QR entries.
+UPDATE GNL_OgrenciSeviyeleri SET Yatili = 1 WHERE OgrenciSeviyeID IN ('5a1e0000-0000-4000-8000-000000000821',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8000-000000000824',
+  '5a1e0000-0000-4000-8000-000000000825', '5a1e0000-0000-4000-8000-000000000827');
+
+INSERT INTO PNS_Binalar (BinaID, OkulID, BinaNo, BinaAdi, CinsiyetID, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8000-000000000001', '1', 'Erkek Pansiyonu', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8000-000000000001', '2', 'Kız Pansiyonu', 3, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_Katlar (BinaID, KatID, KatNo, KatAdi, CinsiyetID, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', 1, 'Zemin Kat', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000012', 2, '1. Kat', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8015-00000b000013', 1, 'Zemin Kat', 3, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_Odalar (OdaID, BinaID, KatID, OdaNo, YatakSayisi, DoluYatakSayisi, DolapSayisi, DoluDolapSayisi, OdaM2, OdaTuruID, CinsiyetID, Aciklama, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000021', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '101', 4, 2, 4, 2, 24.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000022', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '102', 4, 0, 4, 0, 24.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000023', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '103', 0, 0, 0, 0, 30.00, 2, 2, 'Etüt salonu', 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000024', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000012', '201', 6, 0, 6, 0, 32.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000025', '5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8015-00000b000013', '101', 4, 1, 4, 1, 24.00, 1, 3, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_OgrenciOdaYerlesimleri (YerlesimID, OkulID, OgrenciID, OgrenciSeviyeID, OdaID, YatakNo, DolapNo, Aciklama, Aktif, BaslangicTarihi, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000031', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-00000b000021', 1, 1, NULL, 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000032', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8015-00000b000021', 2, 2, NULL, 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000033', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8015-00000b000025', 1, 1, 'Alt yatak', 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_NobetciOgretmenAtamalari (NobetAtamaID, OkulID, PersonelID, NobetTarihi, GorevAlanTipID, BinaID, KatID, Aciklama, Aktif, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000041', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102', CURDATE(), 1, NULL, NULL, 'Gece nöbeti', 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000042', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000541', CURDATE(), 2, '5a1e0000-0000-4000-8015-00000b000002', NULL, NULL, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000043', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000542', CURDATE() + INTERVAL 1 DAY, 3, '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', NULL, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000044', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102', CURDATE() - INTERVAL 1 DAY, 1, NULL, NULL, NULL, 1, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_QRAyarlari (QRAyarID, OkulID, DersYiliID, QRPansiyonAktif, QREvciAktif, TokenGecerlilikSaniye, VeliBildirimAktif, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000051', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1, 1, 30, 0, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_ZamanTanimlari (ZamanID, OkulID, DersYiliID, ZamanTuru, Ad, BaslangicSaat, BitisSaat, GunMaskesi, Aktif, SiraNo, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000061', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1, 'Akşam girişi', '17:00:00', '22:00:00', 127, 1, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000062', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 3, 'Sabah yoklaması', '07:00:00', NULL, 127, 1, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 3, 'Akşam yoklaması', '21:30:00', NULL, 127, 1, 2, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_OgrenciDevamsizliklari (DevamsizlikID, OkulID, Tarih, ZamanID, OgrenciID, OgrenciSeviyeID, DevamsizlikDurumID, IzinliMi, Aciklama, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000071', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000821', 1, 0, NULL, CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 35 MINUTE, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-00000b000072', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000823', 2, 0, 'Yoklamada yoktu', CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 35 MINUTE, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-00000b000073', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000822', 1, 0, NULL, CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 36 MINUTE, '5a1e0000-0000-4000-8000-000000000102');
+
+INSERT INTO PNS_QRHareketleri (HareketID, OkulID, DersYiliID, OgrenciID, TokenID, TokenTuru, HareketTuru, HareketZamani) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', NULL, 1, 1, CURDATE() + INTERVAL 7 HOUR + INTERVAL 5 MINUTE),
+ ('5a1e0000-0000-4000-8015-00000b000082', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 2, 2, CURDATE() - INTERVAL 1 DAY + INTERVAL 18 HOUR),
+ ('5a1e0000-0000-4000-8015-00000b000083', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 1, 1, CURDATE() + INTERVAL 6 HOUR + INTERVAL 50 MINUTE);
+
+-- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
+-- connection details left empty (the SMS pages then say to fill them in).
+INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
+    KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+    '2020-09-01', 'Deneme', '', '', '');
+-- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
+-- which the student profile and the certificates print.
+INSERT INTO GNL_Nufuslar (KisiID, MedeniHalID, UyrukID, KanGrubuID, DinID, BabaAdi, AnaAdi, DogumYeri, DogumTarihi, Il, Ilce) VALUES
+ ('5a1e0000-0000-4000-8000-000000000801', 2, 1, 1, 1, 'Ali', 'Fatma', 'Ankara', '2010-03-14', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000802', 2, 1, 2, 1, 'Hasan', 'Gül', 'Ankara', '2010-06-02', 'Ankara', 'Keçiören'),
+ ('5a1e0000-0000-4000-8000-000000000803', 2, 1, 3, 1, 'Veli', 'Emine', 'Konya', '2010-01-20', 'Konya', 'Selçuklu'),
+ ('5a1e0000-0000-4000-8000-000000000804', 2, 1, 1, 1, 'Murat', 'Nur', 'Ankara', '2010-09-11', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000805', 2, 1, 4, 1, 'Cem', 'Ayten', 'İzmir', '2010-11-30', 'İzmir', 'Bornova'),
+ ('5a1e0000-0000-4000-8000-000000000806', 2, 1, 2, 1, 'Kemal', 'Sema', 'Ankara', '2010-04-25', 'Ankara', 'Yenimahalle'),
+ ('5a1e0000-0000-4000-8000-000000000807', 2, 1, 1, 1, 'Yusuf', 'Sevgi', 'Bursa', '2009-08-08', 'Bursa', 'Nilüfer'),
+ ('5a1e0000-0000-4000-8000-000000000808', 2, 1, 3, 1, 'Osman', 'Hülya', 'Ankara', '2009-12-17', 'Ankara', 'Çankaya');
+-- Two candidates of pre-registration for 9th grade (AdayOgrenciDAL; the pre-registration lists):
+-- Zeynep Çelik, applied for by her mother Fatma Çelik (a sibling at school), and Deniz Arslan,
+-- applied for by Hasan Arslan; an interview with Zeynep and Deniz's deposit receipt (not approved).
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', 2, 'Zeynep', 'Çelik', 10000003032),
+ ('5a1e0000-0000-4000-8015-000000004002', 1, 'Deniz', 'Arslan', 10000003100);
+INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, GeldigiOkul,
+    YakinID, YakinTurID, BasvuruTarihi, SinavTipID, KaporaTutari, OkuldaKardesiVarMi, SuregelenHastaligiVarMi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 1, '2011-05-19', 'Ankara', 'Deneme Ortaokulu', '5a1e0000-0000-4000-8000-000000000831', 1, '2026-01-12', 5, 0, 1, 0),
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 2, '2011-02-07', 'Ankara', 'Atatürk Ortaokulu', '5a1e0000-0000-4000-8000-000000000832', 2, '2026-01-14', 5, 0, 0, 0);
+INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKisiID, GorusmeTarihi, GorusmeNotu) VALUES
+ ('5a1e0000-0000-4000-8015-000000004011', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000101',
+  '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
+INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
+-- Deneme Öğretmen is given Ahmet Çelik's and Elif Arslan's class rows for the year (OgretmenYetkilendirme).
+INSERT INTO GNL_OgretmenYetkileri (OgretmenYetkilendirmeID, OgretmenID, OgrenciID, OgrenciSeviyeID, DersYiliID) VALUES
+ ('5a1e0000-0000-4000-8015-000000004021', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000801',
+  '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000d01'),
+ ('5a1e0000-0000-4000-8015-000000004022', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000802',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000d01');
+-- An elective lesson of 9th grade, Görsel Sanatlar (DersSabitleri Lise_Gorsel_Sanatlar 314, 2 hours),
+-- whose skills the elective development report defines (SecmeliDersGelisimRaporuTanimi_sel).
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004031', '5a1e0000-0000-4000-8000-000000000001', 314, 'Görsel Sanatlar');
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
+  'GÖR-9', 'GÖR', 11, 2, 1, 5);
 -- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
 -- An announcement and a news item of the head, sent to the school's heads, teachers, students
 -- and parents (Roller 5,7,8,9); the news item read by the head.
@@ -457,3 +564,94 @@ INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, Ogrenc
  ('5a1e0000-0000-4000-8015-000200000083', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000802', '2025-10-07', 1, 1, NULL);
 INSERT INTO GNL_SinifDevamsizlikKayitlari (SinifDevamsizlikKayitID, OkulOgretmenID, SinifID, YoklamaTarihi, KayitTarihi) VALUES
  ('5a1e0000-0000-4000-8015-000200000084', NULL, '5a1e0000-0000-4000-8000-000000000601', '2025-10-06 09:00:00', '2025-10-06 09:05:00');
+-- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
+-- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
+-- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
+INSERT INTO GNL_Binalar (BinaID, KurumID, BinaDurumID, BinaMulkiyetID, KiraDurumuID, IsinmaTurID, YakitTurID,
+  BinaAciklamasi, HizmeteGirisTarihi, BinaM2, BahceM2, YapimTarihi, BinaYapimSekilID, BinaTipID, BinaProjeli,
+  BinaProjeNo, ElektrikProjeli, SuProjeli, KatSayisi, ArsaM2, ArsaTapulu, ArsaMevkisi, ArsaTapuAda, ArsaTapuPafta,
+  ArsaTapuParsel, ArsaAlimSekilID, ArsaTevhitIfrazi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001001', '5a1e0000-0000-4000-8000-0000000000a1', 1, 3, 2, 1, 0,
+  'Ana bina', '1998-09-01', 2400, 1500, '1997-06-30', 1, 1, 1, 'P-1997-041', 1, 1, 3, 5200, 1, 'Kızılay',
+  '1204', '32', '7', 3, 0);
+
+-- The interim report card (AraKarneTanimlari): Matematik of level 9 with two score categories,
+-- a marking period, two skills, three marks and a comment period; Ahmet Çelik's marks and his
+-- teacher's comment in it.
+INSERT INTO GNL_AraKarneDersleri (AraKarneDersID, DersAdi, DersAdiTR, SeviyeID, DersSabitID) VALUES
+ ('5a1e0000-0000-4000-8015-000000001101', 'Mathematics', 'Matematik', 11, 201);
+INSERT INTO GNL_AraKarneDersPuanKategorileri (AraKarnePuanKategoriID, AraKarneDersID, PuanKategoriAciklama, PuanKategoriAciklamaTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001111', '5a1e0000-0000-4000-8015-000000001101', 'Numbers', 'Sayılar', 1),
+ ('5a1e0000-0000-4000-8015-000000001112', '5a1e0000-0000-4000-8015-000000001101', 'Geometry', 'Geometri', 2);
+INSERT INTO GNL_AraKarneDersDonemleri (AraKarneDersDonemID, AraKarneDersID, SeviyeID, AraKarnePuanKategoriID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001101', 11, '5a1e0000-0000-4000-8015-000000001111', 'November', 'Kasım', 1);
+INSERT INTO GNL_AraKarneDersYetenekleri (AraKarneDersYetenekID, AraKarneDersID, SeviyeID, YetenekAciklama, YetenekAciklamaTR, AraKarnePuanKategoriID, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001101', 11, 'Solves equations', 'Denklem çözer', '5a1e0000-0000-4000-8015-000000001111', 1),
+ ('5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001101', 11, 'Uses fractions', 'Kesirleri kullanır', '5a1e0000-0000-4000-8015-000000001111', 2);
+INSERT INTO GNL_AraKarneDersPuanTurleri (AraKarneDersPuanTurID, AraKarneDersID, PuanTuruAciklama, PuanTuruAciklamaKisa, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001141', '5a1e0000-0000-4000-8015-000000001101', 'Excellent', 'E', 1),
+ ('5a1e0000-0000-4000-8015-000000001142', '5a1e0000-0000-4000-8015-000000001101', 'Good', 'G', 2),
+ ('5a1e0000-0000-4000-8015-000000001143', '5a1e0000-0000-4000-8015-000000001101', 'Needs practice', 'N', 3);
+INSERT INTO GNL_AraKarneGorusDonemleri (AraKarneGorusDonemID, AraKarneDersID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001151', '5a1e0000-0000-4000-8015-000000001101', 'First term', '1. Dönem', 1);
+INSERT INTO GNL_AraKarneOgrenci (AraKarneOgrenciID, OgrenciSeviyeID, EgitimYiliID, AraKarneDersID, AraKarneDersYetenekID, AraKarneDersDonemID, AraKarneDersPuanTurID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001161', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001141', '2025-11-20'),
+ ('5a1e0000-0000-4000-8015-000000001162', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001142', '2025-11-20');
+INSERT INTO GNL_AraKarneGorusleri (AraKarneGorusID, OgrenciSeviyeID, AraKarneDersID, EgitimYiliID, AraKarneGorusDonemID, Aciklama, OkulOgretmenID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001171', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-000000001101', 2025, '5a1e0000-0000-4000-8015-000000001151', 'Derse katılımı çok iyi.', '5a1e0000-0000-4000-8000-000000000102', '2025-11-20');
+
+-- Institution groups and kinds (GNL_KurumGruplari, GNL_KurumTurleri: OkulDAL.sql) from the enums
+-- KurumGruplari and KurumTurleri: a kind's group is its member's Category.
+INSERT INTO GNL_KurumGruplari (KurumGrupID, KurumGrupAdi) VALUES
+ (0, 'Bilinmiyor'),
+ (1, 'IlkOgretim'),
+ (2, 'OrtaOgretim'),
+ (3, 'OkulOncesi'),
+ (4, 'MilliEgitimMudurlugu'),
+ (5, 'GenelMudurluk'),
+ (6, 'MILEVIO'),
+ (7, 'IlkVeOrtaOgretim'),
+ (99, 'Diger'),
+ (100, 'Dershane'),
+ (101, 'OlcmeDegerlendirme'),
+ (102, 'Muhasebe'),
+ (103, 'Istatistik');
+INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
+ (1, 'KurumTurleri_Ilkokul', 1),
+ (2, 'KurumTurleri_Ortaokul', 1),
+ (3, 'KurumTurleri_ImamHatipOrtaokulu', 1),
+ (50, 'KurumTurleri_Anadolu_Lisesi', 2),
+ (51, 'KurumTurleri_Fen_Lisesi', 2),
+ (52, 'KurumTurleri_Genel_Lise', 2),
+ (53, 'KurumTurleri_Imam_Hatip_Lisesi', 2),
+ (54, 'KurumTurleri_Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise', 2),
+ (55, 'KurumTurleri_Saglik_Meslek_Lisesi', 2),
+ (56, 'KurumTurleri_Sosyal_Bilimler_Lisesi', 2),
+ (57, 'KurumTurleri_Spor_Lisesi', 2),
+ (58, 'KurumTurleri_Yabanci_Dil_Agirlikli_Lise', 2),
+ (59, 'KurumTurleri_Rum_Lisesi', 2),
+ (60, 'KurumTurleri_Musevi_Lisesi', 2),
+ (61, 'KurumTurleri_Ermeni_Lisesi', 2),
+ (62, 'KurumTurleriAnadolu_GuzelSanatlar_Lisesi', 2),
+ (63, 'KurumTurleri_HazirlikSinifiBulunanAnadoluLisesi', 2),
+ (64, 'KurumTurleri_HazirlikSinifiBulunanOzelAnadoluLisesi', 2),
+ (65, 'KurumTurleri_OzelAnadoluLisesi', 2),
+ (66, 'KurumTurleri_OzelFenLisesi', 2),
+ (99, 'KurumTurleri_Diger_Lise', 2),
+ (100, 'KurumTurleri_AnaOkulu_OkulOncesi', 3),
+ (150, 'KurumTurleri_IlMilliEgitimMudurlugu_MilliEgitimMudurlugu', 4),
+ (151, 'KurumTurleri_IlceMilliEgitimMudurlugu_MilliEgitimMudurlugu', 4),
+ (500, 'KurumTurleri_KurumlarGenelMudurlugu', 5),
+ (9000, 'KurumTurleri_Fenrario_Genel_Merkez', 99),
+ (9900, 'KurumTurleri_HalkEgitimMerkezi_Diger', 99),
+ (9901, 'KurumTurleri_Dershane_Diger', 99),
+ (9902, 'KurumTurleri_MeslekiEgitimMerkezi_Diger', 99),
+ (9903, 'KurumTurleri_RehberlikArastirmaMerkezi_Diger', 99),
+ (9904, 'KurumTurleri_Diger_Diger', 99),
+ (9905, 'KurumTurleri_UstKurumaBagliSanalOkul_Diger', 99),
+ (200, 'MILEVIO', 6),
+ (9906, 'KurumTurleri_OlcmeDegerlendirmeBirimi', 101),
+ (9907, 'KurumTurleri_MuhasebeBirimi', 102),
+ (9908, 'KurumTurleri_IstatistikBirimi', 103),
+ (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
+ (9910, 'KurumTurleri_KiYurdu', 0);
