@@ -2,7 +2,8 @@
 -- (SatirBilgisi, EtiketParametreID 0) or a field (EtiketParametreID, EtiketParametreleri 1-42), its
 -- font (EtiketFontID, EtiketFontlari 1 Arial ... 5 Courier), size and style, in the order SiraNo.
 -- The label page's grid reads BilgiTuru (0 fixed text, 1 field) and Parametre (the field's name);
--- the label report reads FontAdi.
+-- the label report reads FontAdi. The barcode kinds (EtiketBarkodTipID) are GNL_EtiketBarkodTipleri,
+-- which the DAL's FindBarkodTipleri reads with its own SQL.
 
 CREATE TABLE IF NOT EXISTS GNL_EtiketDizaynlari (
   EtiketDizaynID CHAR(36) NOT NULL PRIMARY KEY,
@@ -17,6 +18,11 @@ CREATE TABLE IF NOT EXISTS GNL_EtiketDizaynlari (
   SiraNo INT NOT NULL DEFAULT 0,
   EtiketBarkodTipID INT NULL,
   KEY IX_GNL_EtiketDizaynlari_Tanim (EtiketTanimID)
+);
+
+CREATE TABLE IF NOT EXISTS GNL_EtiketBarkodTipleri (
+  EtiketBarkodTipID INT NOT NULL PRIMARY KEY,
+  BarkodTipi VARCHAR(100) NOT NULL
 );
 
 DELIMITER //

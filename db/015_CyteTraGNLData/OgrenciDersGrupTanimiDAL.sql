@@ -102,8 +102,8 @@ BEGIN
     FROM (
       SELECT DH.DersHavuzuID, DH.UstDersID, DH.DersKodu, D.DersAdi AS EkranDersAdi,
              (SELECT COUNT(*) FROM GNL_OgrenciDersGrupTanimlari G0 WHERE G0.DersHavuzuID = DH.DersHavuzuID) AS Sayi,
-             CAST(NULL AS CHAR(50)) AS GrupKodu, CAST(NULL AS CHAR(200)) AS GrupAdi, CAST(NULL AS CHAR(36)) AS OgrenciDersGrupTanimID,
-             CAST(NULL AS CHAR(36)) AS OgretmenID, 0 AS TumOkul, DH.Sira, D.DersAdi, 0 AS SatirTuru
+             NULL AS GrupKodu, NULL AS GrupAdi, NULL AS OgrenciDersGrupTanimID,
+             NULL AS OgretmenID, 0 AS TumOkul, DH.Sira, D.DersAdi, 0 AS SatirTuru
         FROM GNL_DersHavuzlari DH
         INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
         WHERE DH.DersYiliID = DersYiliID AND DH.SeviyeID = SeviyeID

@@ -386,8 +386,8 @@ BEGIN
 END //
 
 -- Find_DevamsizlikSiniriniAsanlar: the listed classes' students whose excused and unexcused totals lie
--- within the bounds (a bound left NULL is none), with the parent and the parent's phones; SortKey 1
--- by class and number, 2 by name, 3 by the total (most first).
+-- within the bounds (a bound left NULL is none), with the parent and the parent's phones; by class,
+-- then SortKey (NotFisiSiralamaTurleri: 1 number, 2 first name, 3 surname).
 CREATE PROCEDURE PRC_GNL_DevamsizlikSiniriniAsanlar_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN OzurluMin DECIMAL(8,2),
   IN OzurluMax DECIMAL(8,2), IN OzursuzMin DECIMAL(8,2), IN OzursuzMax DECIMAL(8,2), IN SortKey INT)
 BEGIN
@@ -419,8 +419,7 @@ BEGIN
       GROUP BY OS.OgrenciSeviyeID) R
     WHERE (OzurluMin IS NULL OR R.OzurluToplam >= OzurluMin) AND (OzurluMax IS NULL OR R.OzurluToplam <= OzurluMax)
       AND (OzursuzMin IS NULL OR R.OzursuzToplam >= OzursuzMin) AND (OzursuzMax IS NULL OR R.OzursuzToplam <= OzursuzMax)
-    ORDER BY CASE WHEN SortKey = 3 THEN -R.GenelToplam END, CASE WHEN SortKey = 2 THEN R.Adi END, CASE WHEN SortKey = 2 THEN R.Soyadi END,
-             R.SinifKodu, CAST(R.Numarasi AS UNSIGNED);
+    ORDER BY R.SinifKodu, CASE SortKey WHEN 2 THEN R.Adi WHEN 3 THEN R.Soyadi END, CAST(R.Numarasi AS UNSIGNED);
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 
@@ -537,7 +536,8 @@ END //
 
 -- findForDonemlikDevamsizlik: the listed classes' students with their days per code kind and term
 -- (Toplam<Kind>D1/D2, ToplamOzurlu/Ozursuz/Devamsizlik, GenelDevamsizlik), as the per-term list reads
--- them (OgrenciNo, sinifKodu); SortKey 1 by number, 2 by name; IsSinifBazinda groups by class first.
+-- them (OgrenciNo, sinifKodu); SortKey 1 by number, 2 by first name, 3 by surname; IsSinifBazinda
+-- groups by class first.
 CREATE PROCEDURE PRC_GNL_DonemlikDevamsizlik_Find(IN SiniflarXML LONGTEXT, IN DersYiliID CHAR(36), IN OgrenciArsivTuru SMALLINT, IN SortKey SMALLINT,
   IN IsSinifBazinda TINYINT(1))
 BEGIN
@@ -597,8 +597,8 @@ BEGIN
     LEFT JOIN GNL_DevamsizlikKodlari DK ON DK.DevamsizlikKodID = OD.DevamsizlikKodID
     WHERE (DersYiliID IS NULL OR S.DersYiliID = DersYiliID) AND OS.OgrenciArsivTurID = IFNULL(OgrenciArsivTuru, 1)
     GROUP BY OS.OgrenciSeviyeID
-    ORDER BY CASE WHEN IFNULL(IsSinifBazinda, 1) = 1 THEN S.SinifKodu END, CASE WHEN SortKey = 2 THEN K.Adi END,
-             CASE WHEN SortKey = 2 THEN K.Soyadi END, CAST(OOB.Numarasi AS UNSIGNED);
+    ORDER BY CASE WHEN IFNULL(IsSinifBazinda, 1) = 1 THEN S.SinifKodu END, CASE SortKey WHEN 2 THEN K.Adi WHEN 3 THEN K.Soyadi END,
+             CAST(OOB.Numarasi AS UNSIGNED);
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
 END //
 
@@ -903,7 +903,7 @@ END //
 CREATE PROCEDURE PRC_GNL_OgrenciDevamsizlik_SaveFromEOkul(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN Numara INT, IN Tarih DATE, IN Turu VARCHAR(50),
   IN GunSayisi DOUBLE)
 BEGIN
-  DECLARE o CHAR(36) DEFAULT (SELECT OOB.OgrenciID FROM GNL_OgrenciOkulBilgileri OOB WHERE OOB.OkulID = OkulID AND OOB.Numarasi = CAST(Numara AS CHAR)
+  DECLARE o CHAR(36) DEFAULT (SELECT OOB.OgrenciID FROM GNL_OgrenciOkulBilgileri OOB WHERE OOB.OkulID = OkulID AND OOB.Numarasi = Numara
                                 LIMIT 1);
   DECLARE k INT DEFAULT CASE WHEN Turu LIKE 'Özürlü%' OR Turu LIKE 'Ozurlu%' OR Turu LIKE 'Rapor%' THEN 4 ELSE 2 END + IF(GunSayisi < 1, 1, 0);
   IF o IS NULL THEN
