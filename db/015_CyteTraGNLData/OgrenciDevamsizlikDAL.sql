@@ -7,7 +7,7 @@
 -- that a class's attendance was taken on a date (GNL_SinifDevamsizlikKayitlari, by a teacher), that a
 -- lesson hour's roll call was taken (GNL_DevamsizlikDersYoklamalari) or marked complete
 -- (GNL_DevamsizlikTam), the parent notices sent (GNL_OgrenciDevamsizlikBildirimleri) and the warning
--- scans (GNL_DevamsizlikUyariTarihleri). Lesson-hour absences are GNL_OgrenciDevamsizlikSaatleri's
+-- dates (GNL_DevamsizlikUyariTarihleri, DevamsizlikUyariTarihiDAL's, GNL-5's). Lesson-hour absences are GNL_OgrenciDevamsizlikSaatleri's
 -- (OgrenciDevamsizlikSaatleri.sql). ID lists come in XMLList's form (<IDLIST><ID VALUE=".."/>..</IDLIST>).
 -- Student rows carry OgrenciID, OgrenciSeviyeID, Numarasi, Adi, Soyadi, AdiSoyadi, SinifID, SinifKodu.
 
@@ -56,14 +56,6 @@ CREATE TABLE IF NOT EXISTS GNL_OgrenciDevamsizlikBildirimleri (
   Tarih DATE NOT NULL,
   BildirimTarihi DATETIME NOT NULL,
   PRIMARY KEY (DersYiliID, OgrenciID, Tarih)
-);
-
-CREATE TABLE IF NOT EXISTS GNL_DevamsizlikUyariTarihleri (
-  DevamsizlikUyariTarihID CHAR(36) NOT NULL PRIMARY KEY,
-  DersYiliID CHAR(36) NOT NULL,
-  OgrenciID CHAR(36) NOT NULL,
-  UyariGunu DECIMAL(6,2) NOT NULL,
-  UyariTarihi DATETIME NOT NULL
 );
 
 DELIMITER //
@@ -643,7 +635,7 @@ END //
 
 -- Find_SMS_DevamsizlikUyariBildirimi: the listed classes' students whose days (excused and unexcused)
 -- up to BitisTarih reached a warning level of UyarilarXML (the day counts, as IDs); TaramayaGore 1
--- takes only those not yet warned at that level; the scan is recorded in GNL_DevamsizlikUyariTarihleri.
+-- takes only those with no warning dated from BasTarih on (GNL_DevamsizlikUyariTarihleri).
 CREATE PROCEDURE PRC_GNL_SMS_DevamsizlikUyariBildirimi(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN BasTarih DATETIME, IN BitisTarih DATETIME,
   IN TaramayaGore INT, IN ArsivTurID INT, IN UyarilarXML LONGTEXT)
 BEGIN
@@ -682,17 +674,21 @@ BEGIN
         GROUP BY OS.OgrenciSeviyeID) R
     WHERE EXISTS (SELECT 1 FROM tmp_Uyarilar U WHERE U.Gun <= R.Toplam)
       AND (IFNULL(TaramayaGore, 0) = 0
-           OR NOT EXISTS (SELECT 1 FROM GNL_DevamsizlikUyariTarihleri UT WHERE UT.DersYiliID = DersYiliID AND UT.OgrenciID = R.OgrenciID
-                            AND UT.UyariGunu >= R.Toplam))
+           OR NOT EXISTS (SELECT 1 FROM GNL_DevamsizlikUyariTarihleri UT WHERE UT.OgrenciID = R.OgrenciID
+                            AND UT.Tarih >= IFNULL(BasTarih, '1900-01-01')))
     ORDER BY R.SinifKodu, CAST(R.Numarasi AS UNSIGNED);
   DROP TEMPORARY TABLE IF EXISTS tmp_IDler;
   DROP TEMPORARY TABLE IF EXISTS tmp_Uyarilar;
 END //
 
--- Find_ByOgrenciIDDersYiliID: the student's warning scans.
+-- Find_ByOgrenciIDDersYiliID: the student's warning dates within the year's terms.
 CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_Find_ByOgrenciIDDersYiliID(IN OgrenciID CHAR(36), IN DersYiliID CHAR(36))
 BEGIN
-  SELECT UT.* FROM GNL_DevamsizlikUyariTarihleri UT WHERE UT.OgrenciID = OgrenciID AND UT.DersYiliID = DersYiliID ORDER BY UT.UyariTarihi;
+  SELECT UT.* FROM GNL_DevamsizlikUyariTarihleri UT
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = DersYiliID
+    WHERE UT.OgrenciID = OgrenciID
+      AND DATE(UT.Tarih) BETWEEN IFNULL(DY.Donem1BaslangicTarihi, '1900-01-01') AND IFNULL(DY.Donem2BitisTarihi, '2999-12-31')
+    ORDER BY UT.Tarih;
 END //
 
 -- Find_BySinifIDTarihPeriyodID: the class's students (of the archive type) with their entry of the

@@ -1,0 +1,217 @@
+/*
+ * Group GNL-2: the jobs of the general pages whose data classes GNL-2 wrote (db/015_CyteTraGNLData:
+ * announcements and news, lesson groups, labels, class and student lessons, absences, outgoing
+ * transfers, lesson contents), each through the data classes the pages call, on the seeded school.
+ * A test that writes removes what it wrote.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.Nakil;
+using CyteTra.GNL.Entities;
+using CyteTra.GNL.Entities._Nakil;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl2Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
+        private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+        private const string OgrenciEtiketi = "5a1e0000-0000-4000-8015-000200000072";
+
+        public Gnl2Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        private static string Ids(params string[] ids)
+        {
+            return "<IDLIST>" + string.Concat(ids.Select(i => "<ID VALUE=\"" + i + "\"/>")) + "</IDLIST>";
+        }
+
+        // _GNL/_Duyurular/DuyurularSayfasi and _GNL/_Haberler/Haber: the head's school announcements
+        // and news list the seeded ones.
+        [Fact]
+        public void AnnouncementsAndNewsOfTheSchoolAreListed()
+        {
+            DataSet duyurular = new DuyuruDAL().FindDuyuruByOkulKurum(Okul, Yonetici);
+            Assert.Contains("Veli toplantısı", Column(duyurular.Tables[0], "Baslik"));
+            DataSet haberler = new HaberDAL().FindHaberByOkulKurum(Okul, Yonetici);
+            Assert.Contains("Bilim şenliği", Column(haberler.Tables[0], "Baslik"));
+        }
+
+        // _GNL/EtiketTanimlari_mn: a label's lines are saved, listed in their order with the kind
+        // (fixed text or field) the grid shows, and the label report fills each student's lines.
+        [Fact]
+        public void LabelLinesAreSavedListedAndPrintedPerStudent()
+        {
+            var dal = new EtiketDizaynlariDAL();
+            string id = dal.save(new EtiketDizaylari
+            {
+                EtiketTanimID = OgrenciEtiketi, SatirBilgisi = "", EtiketParametreID = EtiketParametreleri.OgrenciNumarasi,
+                EtiketFontID = EtiketFontlari.Arial, FontBoyutu = 8, SiraNo = 4
+            });
+            try
+            {
+                DataTable lines = dal.Find(OgrenciEtiketi).Tables[0];
+                Assert.Equal(new[] { "1", "2", "3", "4" }, Column(lines, "SiraNo"));
+                Assert.Equal(new[] { "0", "1", "1", "1" }, Column(lines, "BilgiTuru"));
+                Assert.Equal(1, dal.FindEtiketSira(4, OgrenciEtiketi).Tables[0].Rows.Count);
+
+                DataTable labels = new EtiketTanimlariDAL().FindForReport(OgrenciEtiketi, Ids(AhmetCelik, ElifArslan)).Tables[0];
+                Assert.Equal(new[] { "Deneme Lisesi", "Deneme Lisesi" }, Column(labels, "Satir1"));
+                Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, Column(labels, "Satir2"));
+                Assert.Equal(new[] { "9-A", "9-A" }, Column(labels, "Satir3"));
+                Assert.Equal(new[] { "101", "102" }, Column(labels, "Satir4"));
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.Equal(3, dal.Find(OgrenciEtiketi).Tables[0].Rows.Count);
+        }
+
+        // The label definition carries its paper's size for the report; a school without sizes
+        // has none in Find, which is when the page adds its own.
+        [Fact]
+        public void LabelDefinitionCarriesItsPaperSize()
+        {
+            DataRow tanim = new EtiketTanimlariDAL().Find(OgrenciEtiketi).Tables[0].Rows[0];
+            Assert.Equal("210", tanim["Genislik"].ToString());
+            Assert.Equal("297", tanim["Yukseklik"].ToString());
+            Assert.Equal(new[] { "A4" }, Column(new EtiketKagitBoyutlariDAL().Find2(Okul).Tables[0], "KagitTipi"));
+            Assert.Empty(new EtiketKagitBoyutlariDAL().Find(Guid.NewGuid().ToString()).Tables[0].Rows.Cast<DataRow>());
+        }
+
+        // SinifDersleri_sort: the class's lessons are put in a new list order; find lists them in it.
+        [Fact]
+        public void ClassLessonsAreSortedAndListedInTheirOrder()
+        {
+            var dal = new SinifDersDAL();
+            DataTable before = dal.find(DokuzA, false).Tables[0];
+            string[] ids = Column(before, "SinifDersID");
+            string[] reversed = Enumerable.Reverse(ids).ToArray();
+            string xml = "<SinifDersleri>" + string.Concat(reversed.Select((x, i) => "<SinifDers ID=\"" + x + "\" SiraNo=\"" + (i + 1) + "\"/>")) + "</SinifDersleri>";
+            try
+            {
+                Assert.True(dal.sort(1, xml));
+                DataTable after = dal.find(DokuzA, false).Tables[0];
+                Assert.Equal(reversed, Column(after, "SinifDersID"));
+                Assert.Equal("Deneme Öğretmen", after.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Matematik")["DersOgretmeni"].ToString());
+            }
+            finally
+            {
+                string back = "<SinifDersleri>" + string.Concat(ids.Select((x, i) => "<SinifDers ID=\"" + x + "\" SiraNo=\"" + (i + 1) + "\"/>")) + "</SinifDersleri>";
+                dal.sort(1, back);
+            }
+        }
+
+        // TopluDersIsleme_mn / OgrenciDersIsleme_sel: a lesson taken away from a student (ATA 0) is
+        // gone from the student's lessons and back after it is assigned again (ATA 1).
+        [Fact]
+        public void StudentLessonIsTakenAwayAndAssignedAgain()
+        {
+            var dal = new OgrenciDersDAL();
+            DataTable lessons = dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0];
+            Assert.Equal(4, lessons.Rows.Count);
+            string fizik = lessons.Rows.Cast<DataRow>().Single(r => r["DersAdi"].ToString() == "Fizik")["DersHavuzuID"].ToString();
+            string item = "<Table><ITEM OID=\"" + AhmetSeviye + "\" DID=\"" + fizik + "\" ATA=\"{0}\"/></Table>";
+            try
+            {
+                dal.SaveXML(string.Format(item, "0"));
+                Assert.DoesNotContain("Fizik", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
+            }
+            finally
+            {
+                dal.SaveXML(string.Format(item, "1"));
+            }
+            Assert.Contains("Fizik", Column(dal.find_DerslerByOgrenciSeviyeID(AhmetSeviye, DersYili).Tables[0], "DersAdi"));
+        }
+
+        // DevamsizlikSinif_mn: a class's roll call of a day is saved; the class list shows each
+        // student's code, the totals count it, and saving "none" (0) removes it.
+        [Fact]
+        public void ClassRollCallIsSavedCountedAndCleared()
+        {
+            var dal = new OgrenciDevamsizlikDAL();
+            var day = new DateTime(2025, 12, 1);
+            string xml = "<Table><Ogrenciler><OgrenciID>" + ElifArslan + "</OgrenciID><DevamsizlikKodID>{0}</DevamsizlikKodID><Aciklama></Aciklama></Ogrenciler></Table>";
+            try
+            {
+                dal.SaveXMLForSinif(DersYili, string.Format(xml, "2"), day, DevamsizlikPeriyodlari.TamGun);
+                DataTable sinif = dal.Find_BySinifIDTarihPeriyodID(DokuzA, day, DevamsizlikPeriyodlari.TamGun, OgrenciArsivTurleri.Normal).Tables[0];
+                Assert.Equal(new[] { "0", "2", "0" }, Column(sinif, "DevamsizlikKodID"));
+                DataRow toplam = dal.findOgrenciDevamsizlik_Toplam(DersYili, ElifArslan).Tables[0].Rows[0];
+                Assert.Equal(1m, Convert.ToDecimal(toplam["OzursuzDevamsizlik"]));
+                Assert.Equal(1m, Convert.ToDecimal(toplam["Gec"]));
+            }
+            finally
+            {
+                dal.SaveXMLForSinif(DersYili, string.Format(xml, "0"), day, DevamsizlikPeriyodlari.TamGun);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari WHERE OgrenciID = '" + ElifArslan + "' AND Tarih = '2025-12-01'")));
+        }
+
+        // _GNL/Reports/DevamsizlikSiniriniAsanlar_rpt: only the students whose excused and unexcused
+        // days lie within the bounds are listed (Ahmet Çelik: 1 excused, 1 unexcused).
+        [Fact]
+        public void AbsenceLimitReportKeepsTheStudentsWithinTheBounds()
+        {
+            var dal = new OgrenciDevamsizlikDAL();
+            DataTable all = dal.Find_DevamsizlikSiniriniAsanlar(DersYili, Ids(DokuzA), 0, 100, 0, 100, NotFisiSiralamaTurleri.Numarasi).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan", "Can Doğan" }, Column(all, "OgrenciAdiSoyadi"));
+            DataTable over = dal.Find_DevamsizlikSiniriniAsanlar(DersYili, Ids(DokuzA), 1, 100, 1, 100, NotFisiSiralamaTurleri.Numarasi).Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(over, "OgrenciAdiSoyadi"));
+            Assert.Equal("2.0", over.Rows[0]["GenelToplam"].ToString());
+        }
+
+        // _GNL/_Nakil/NakilGidenOnaylama and Reports/OgrenciNakilBelgesi: an application to leave is
+        // saved, and the transfer-document list shows it only once it is approved.
+        [Fact]
+        public void TransferApplicationIsListedForTheDocumentOnceApproved()
+        {
+            var dal = new NakilGidenOgrencilerDAL();
+            string id = dal.save(new NakilGidenOgrenciler
+            {
+                OgrenciSeviyeID = AhmetSeviye, OkulAdi = "Örnek Anadolu Lisesi", SinifSube = "9-C", BasvuruTarihi = new DateTime(2025, 12, 2),
+                BelgeTarihi = new DateTime(2025, 12, 2), BelgeVerilisTarihi = new DateTime(2025, 12, 2), TCKimlikNo = 10000001068
+            });
+            try
+            {
+                Assert.Empty(dal.GetOkulSinif(Okul, DokuzA).Tables[0].Rows.Cast<DataRow>());
+                dal.OnayRedd(id, true);
+                DataTable onaylanan = dal.GetOkulSinif(Okul, DokuzA).Tables[0];
+                Assert.Equal(new[] { "Örnek Anadolu Lisesi" }, Column(onaylanan, "OkulAdi"));
+                Assert.Equal("Ahmet", onaylanan.Rows[0]["Adi"].ToString());
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+        }
+    }
+}
