@@ -19,6 +19,9 @@
                         <asp:CheckBox ID="chkSelect" runat="server" />
                     </ItemTemplate>
                 </rad:GridTemplateColumn>
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="OgretmenID" DataField="OgretmenID" />
+                <rad:GridBoundColumn UniqueName="isSelected" DataField="isSelected" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
