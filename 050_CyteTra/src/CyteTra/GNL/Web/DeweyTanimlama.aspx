@@ -25,12 +25,12 @@
     <table id="tblLvl6" runat="server"></table>
     <gnl:bLabel ID="lbLvl6" runat="server" />
     <gnl:bListBox ID="listBox_Lvl6" runat="server" />
-    <gnl:bActionBar ID="actionSet1" runat="server" />
-    <gnl:bActionBar ID="actionSet2" runat="server" />
-    <gnl:bActionBar ID="actionSet3" runat="server" />
-    <gnl:bActionBar ID="actionSet4" runat="server" />
-    <gnl:bActionBar ID="actionSet5" runat="server" />
-    <gnl:bActionBar ID="actionSet6" runat="server" />
+    <gnl:bActionBar ID="actionSet1" runat="server" OnActionBarClick="actionSet1_ActionBarClick" />
+    <gnl:bActionBar ID="actionSet2" runat="server" OnActionBarClick="actionSet2_ActionBarClick" />
+    <gnl:bActionBar ID="actionSet3" runat="server" OnActionBarClick="actionSet3_ActionBarClick" />
+    <gnl:bActionBar ID="actionSet4" runat="server" OnActionBarClick="actionSet4_ActionBarClick" />
+    <gnl:bActionBar ID="actionSet5" runat="server" OnActionBarClick="actionSet5_ActionBarClick" />
+    <gnl:bActionBar ID="actionSet6" runat="server" OnActionBarClick="actionSet6_ActionBarClick" />
     <gnl:bLabel ID="lblLegendUyari" runat="server" />
     <asp:Panel ID="PanelYeniDewey" runat="server" />
     <gnl:bLabel ID="lblYeniDeweyParent" runat="server" />
@@ -40,5 +40,5 @@
     <gnl:bLabel ID="lblYeniDeweyTanim" runat="server" />
     <gnl:bTextBox ID="txtYeniDeweyTanim" runat="server" />
     <gnl:bLabel ID="lbDeweyKitapInfo" runat="server" />
-    <gnl:bActionBar ID="actionSingleDewey" runat="server" />
+    <gnl:bActionBar ID="actionSingleDewey" runat="server" OnActionBarClick="actionSingleDewey_ActionBarClick" />
 </asp:Content>

@@ -5,6 +5,6 @@
     <gnl:bTextBox ID="BitisPuanTxt" runat="server" />
     <gnl:bDropDownList ID="DonemDDL" runat="server" />
     <uc:Component_Selectors_OgrenciKucukSelector ID="OgrSelect" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:RadioButtonList ID="DavranisTurRBL" runat="server" />
 </asp:Content>

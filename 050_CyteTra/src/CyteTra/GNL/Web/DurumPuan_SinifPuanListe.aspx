@@ -3,5 +3,5 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bDropDownList ID="DonemDDL" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelect" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>

@@ -20,7 +20,7 @@
     <gnl:bTextBox ID="SoyadiBTextBox" runat="server" />
     <gnl:bLabel ID="TcKimlikNobLabel" runat="server" />
     <gnl:bTextBox ID="TcKimlikBTextBox" runat="server" />
-    <gnl:bActionBar ID="OgrenciAraActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciAraActionBar" runat="server" OnActionBarClick="OgrenciAraActionBar_ActionBarClick" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <telerik:RadGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnPreRender="OgrenciListesiBGrid_PreRender" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnItemCreated="OgrenciListesiBGrid_ItemCreated">
         <MasterTableView>
@@ -269,5 +269,5 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bActionBar ID="OgrenciKaydetActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciKaydetActionBar" runat="server" OnActionBarClick="OgrenciKaydetActionBar_ActionBarClick" />
 </asp:Content>

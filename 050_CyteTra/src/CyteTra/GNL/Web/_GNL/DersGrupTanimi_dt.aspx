@@ -5,7 +5,7 @@
     <asp:HiddenField ID="HiddenTabID" runat="server" />
     <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
     <asp:Panel ID="grdPanel" runat="server" />
-    <gnl:bActionBar ID="dhAB" runat="server" />
+    <gnl:bActionBar ID="dhAB" runat="server" OnActionBarClick="dhAB_ActionBarClick" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

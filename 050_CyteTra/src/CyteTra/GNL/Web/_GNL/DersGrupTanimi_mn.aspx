@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DersGrupTanimi_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
-    <gnl:bActionBar ID="DersHavuzuBActionBar" runat="server" />
+    <gnl:bActionBar ID="DersHavuzuBActionBar" runat="server" OnActionBarClick="DersHavuzuBActionBar_ActionBarClick" />
     <gnl:bTextBox ID="GrupAdiBTextBox" runat="server" />
     <gnl:bTextBox ID="GrupKoduBTextBox" runat="server" />
     <asp:HiddenField ID="HiddenDersHavuzuID" runat="server" />

@@ -16,7 +16,7 @@
     <gnl:bHyperlink ID="dosyaLnk" runat="server" />
     <asp:HiddenField ID="DosyaUrlHF" runat="server" />
     <telerik:RadComboBox ID="ddlEklentiler" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="BPanel2" runat="server" />
     <asp:RadioButtonList ID="rdbtnlistchoises" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rdbtnlistchoises_SelectedIndexChanged" />
     <gnl:bButton ID="Bbtnsearch" runat="server" OnClick="Bbtnsearch_Click" />

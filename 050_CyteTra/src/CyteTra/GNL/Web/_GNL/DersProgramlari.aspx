@@ -24,7 +24,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="actionbarBottom" runat="server" />
+    <gnl:bActionBar ID="actionbarBottom" runat="server" OnActionBarClick="actionbarBottom_ActionBarClick" />
     <gnl:bCustomValidator ID="customErrorCvl" runat="server" />
     <asp:HiddenField ID="CellOpenArg" runat="server" />
     <asp:LinkButton ID="lnkOpenCellPanel" runat="server" OnClick="lnkOpenCellPanel_Click" />
@@ -32,7 +32,7 @@
     <asp:Panel ID="subjectPnl" runat="server" />
     <gnl:bLabel ID="dersLbl" runat="server" />
     <gnl:bDropDownList ID="dersDdl" runat="server" />
-    <gnl:bActionBar ID="actionPanel" runat="server" />
+    <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
     <asp:HiddenField ID="Weekday" runat="server" />
     <asp:HiddenField ID="RowIndex" runat="server" />
     <asp:HiddenField ID="PnlLeft" runat="server" />
@@ -40,7 +40,7 @@
     <gnl:bPanel ID="copyPnl" runat="server" />
     <gnl:bLabel ID="copyFromLbl" runat="server" />
     <gnl:bDropDownList ID="copyFromDdl" runat="server" />
-    <gnl:bActionBar ID="actionCopy" runat="server" />
+    <gnl:bActionBar ID="actionCopy" runat="server" OnActionBarClick="actionCopy_ActionBarClick" />
     <gnl:bWindow ID="BWindow1" runat="server" />
     <asp:LinkButton ID="sekmeDersProgrami" runat="server" />
     <asp:LinkButton ID="sekmeNobetciOgretmen" runat="server" />

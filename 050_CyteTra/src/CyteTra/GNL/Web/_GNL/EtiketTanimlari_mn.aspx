@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_EtiketTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <%@ Register Src="~/Component/Selectors/OgrenciKriterSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciKriterSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarEtiketDizayn" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarEtiketDizayn" runat="server" OnActionBarClick="ActionBarEtiketDizayn_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:CheckBox ID="chkAltiCizgiliMi" runat="server" />
     <asp:CheckBox ID="chkEgikMi" runat="server" />

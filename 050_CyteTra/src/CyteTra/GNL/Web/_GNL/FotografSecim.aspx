@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" OnServerValidate="DosyaBCustomValidator_ServerValidate" />
     <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" OnServerValidate="KaydetBCustomValidator_ServerValidate" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <upload:bUpload ID="bUploadResim" runat="server" />
     <asp:Image ID="image" runat="server" />
 </asp:Content>

@@ -10,6 +10,6 @@
     <gnl:bTextBox ID="BTxtSayi" runat="server" />
     <gnl:bLabel ID="BLbKonu" runat="server" />
     <gnl:bTextBox ID="BTxtKonu" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -15,6 +15,6 @@
     <gnl:bTextBox ID="txtOzursuzEnFazla" runat="server" />
     <gnl:bLabel ID="lbSiralama" runat="server" />
     <gnl:bDropDownList ID="ddlSiralama" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

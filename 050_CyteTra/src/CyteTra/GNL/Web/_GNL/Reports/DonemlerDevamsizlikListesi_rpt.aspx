@@ -5,6 +5,6 @@
     <gnl:bRadioButton ID="RB_Numara" runat="server" />
     <gnl:bRadioButton ID="RB_Soyad" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bDateTimePicker ID="dtpListeTarihi" runat="server" />
 </asp:Content>

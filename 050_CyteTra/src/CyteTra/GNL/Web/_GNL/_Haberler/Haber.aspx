@@ -6,7 +6,7 @@
     <asp:Label ID="lblBaslik" runat="server" />
     <asp:Label ID="lblTarih" runat="server" />
     <gnl:bLinkButton ID="blinkButtonClose" runat="server" />
-    <gnl:bActionBar ID="bactionbar" runat="server" />
+    <gnl:bActionBar ID="bactionbar" runat="server" OnActionBarClick="bactionbar_ActionBarClick" />
     <asp:Label ID="lblMesaj" runat="server" />
     <asp:Panel ID="Panel_Dosya" runat="server" />
     <telerik:RadButton ID="RadButton_Dosya" runat="server" />

@@ -7,7 +7,7 @@
     <gnl:bLabel ID="BLabel5" runat="server" />
     <gnl:bLabel ID="BLabel7" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" OnActionBarClick="SinifBilgisiBActionBar_ActionBarClick" />
     <gnl:bDropDownList ID="ddlSubeler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSubeler_SelectedIndexChanged" />
     <gnl:bGrid ID="grid" runat="server" OnItemCommand="grid_ItemCommand" />
     <gnl:bPanel ID="hatPnl" runat="server" />
