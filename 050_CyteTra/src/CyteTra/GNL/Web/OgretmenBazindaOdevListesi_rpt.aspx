@@ -3,7 +3,15 @@
     <gnl:bActionBar ID="ActionBar" runat="server" />
     <gnl:bDropDownList ID="OgretmenSecDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="OgretmenSecDDL_SelectedIndexChanged" />
     <gnl:bDropDownList ID="DonemSecDDL" runat="server" />
-    <gnl:bRadioButtonList ID="OptionsRBL" runat="server" />
-    <asp:ObjectDataSource ID="ODS" runat="server" />
-    <gnl:bGrid ID="DersGrid" runat="server" OnItemDataBound="DersGrid_ItemDataBound" />
+    <gnl:bRadioButtonList ID="OptionsRBL" runat="server">
+        <asp:ListItem Value="0" Text="SinifBazindaKirilim" Selected="True" />
+        <asp:ListItem Value="1" Text="DersBazindaKirilim" />
+    </gnl:bRadioButtonList>
+    <asp:ObjectDataSource ID="ODS" runat="server" TypeName="CyteTra.OGT.Data.OgretmenDAL" SelectMethod="find_YetkiliOlduguDersler">
+        <SelectParameters>
+            <asp:Parameter Name="ogretmenID" Type="String" />
+            <asp:Parameter Name="DersYiliID" Type="String" />
+        </SelectParameters>
+    </asp:ObjectDataSource>
+    <gnl:bGrid ID="DersGrid" runat="server" DataSourceID="ODS" AllowMultiRowSelection="true" OnItemDataBound="DersGrid_ItemDataBound" />
 </asp:Content>
