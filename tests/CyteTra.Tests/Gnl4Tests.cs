@@ -23,6 +23,7 @@ namespace CyteTra.Tests
         private const string AhmetCelikOkulBilgi = "5a1e0000-0000-4000-8000-000000000811";
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
 
         public Gnl4Tests()
@@ -188,6 +189,31 @@ namespace CyteTra.Tests
                 dal.delete_byDersYili(yil);
             }
             Assert.Empty(dal.find(yil).Tables[0].Rows);
+        }
+            // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
+        // key (in the order chosen, an unknown key empty), the class first when it is by class,
+        // ordered by number; the students listed narrow it.
+        [Fact]
+        public void FreeReportGivesTheChosenColumnsOfTheChosenClasses()
+        {
+            var columns = new CyteTra.GNL.Report.GNL.SerbestRapor_ColumnArray();
+            foreach (string key in new[] { "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" })
+                columns.Add(new CyteTra.GNL.Report.GNL.SerbestRapor_Column { ColValue = key, ColWidth = 20 });
+            var options = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlamaOptions
+            {
+                DersYiliID = DersYili, SiniflarXML = IdList(DokuzA), OgrenciSeviyeIDXML = IdList(), ArsivTuru = OgrenciArsivTurleri.Normal,
+                ColumnArray = columns, Siralama = NotFisiSiralamaTurleri.Numarasi, IsSinifBazinda = true
+            };
+            DataTable dt = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0];
+            Assert.Equal(new[] { "Sinif", "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi").Take(3).ToArray());
+            Assert.Equal("Ahmet Çelik", dt.Rows[0]["Adi_Soyadi"].ToString());
+            Assert.Equal("Fatma", dt.Rows[0]["Anne_Adi"].ToString());
+            Assert.Equal(DBNull.Value, dt.Rows[0]["Yok"]);
+
+            options.OgrenciSeviyeIDXML = IdList(ElifArslan9A);
+            options.Siralama = NotFisiSiralamaTurleri.Adi;
+            Assert.Equal(new[] { "Elif Arslan" }, Column(new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0], "Adi_Soyadi"));
         }
     }
 }
