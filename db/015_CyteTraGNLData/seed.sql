@@ -389,6 +389,18 @@ INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
 INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
  ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
   'GÖR-9', 'GÖR', 11, 2, 1, 5);
+-- A homework of 9-A's Matematik (teacher 102, OdevTakip's tables), handed to Ahmet and Elif: Ahmet
+-- answered and the teacher accepted it; Elif has not seen it yet.
+INSERT INTO ODV_OdevTanimlari (OdevTanimID, SinifDersID, OgretmenID, Tarih, Tanim, Aciklama, TeslimTarihi, OdevTipID,
+  NotIleDegerlendirilsin, DonemNotunaEtkiEtsin) VALUES
+ ('5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102',
+  '2025-10-06 09:00:00', 'Denklemler', 'Kitaptaki 1-20 arası sorular', '2025-10-13 09:00:00', 0, 0, 0);
+INSERT INTO ODV_OgrenciOdevleri (OgrenciOdevID, OdevTanimID, OgrenciID, OdevOnayID, OgrenciGordu, OgrenciOnay, OgrenciCevap,
+  OgrenciTeslimTarihi, OgretmenDegerlendirme) VALUES
+ ('5a1e0000-0000-4000-8015-000000004042', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000801', 1, 1, 1,
+  'Sorular çözüldü.', '2025-10-12 18:00:00', 'Güzel çalışma.'),
+ ('5a1e0000-0000-4000-8015-000000004043', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000802', 0, 0, 0,
+  NULL, NULL, NULL);
 
 -- Boarding house (PNS, the Pansiyon DALs): keys 5a1e0000-0000-4000-8015-00000b00xxxx. Six of the
 -- students board (Yatili); two buildings (boys' building 1 with two floors, girls' building 2),

@@ -24,6 +24,9 @@ namespace CyteTra.Tests
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000631";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
 
         public Gnl4Tests()
@@ -190,7 +193,53 @@ namespace CyteTra.Tests
             }
             Assert.Empty(dal.find(yil).Tables[0].Rows);
         }
-            // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
+
+        // The homework of a class lesson (OdevAtama / OGROdevlerim / OdevDegerlendirme): the teacher
+        // saves it and hands it to two students, one answers and the teacher accepts it (his list and
+        // the class's counts show it), handing it again to one student takes it from the other, and
+        // the delete removes it with its students' rows.
+        [Fact]
+        public void HomeworkIsHandedOutAnsweredEvaluatedAndDeleted()
+        {
+            var tanimlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevTanimlariTableAdapter();
+            var alanlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevAlanOgrencilerTableAdapter();
+            Guid? id = null;
+            tanimlar.Save(ref id, new Guid(DokuzAMatematik), new Guid(DenemeOgretmen), new DateTime(2025, 11, 3), "Üslü sayılar", "Alıştırmalar",
+                new DateTime(2025, 11, 10), 0, null, false, false, false, false);
+            Assert.NotNull(id);
+            try
+            {
+                tanimlar.Dagit(id, IdList(AhmetCelik, ElifArslan));
+                Assert.Equal(2, alanlar.FillAll(id).Rows.Count);
+
+                DataRow satir = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevOzetleriTableAdapter().Find(new Guid(AhmetCelik))
+                    .Rows.Cast<DataRow>().Single(r => r["OdevTanimID"].ToString() == id.ToString());
+                Assert.Equal("9-A - Matematik", satir["DersBilgisi"].ToString());
+                Guid ogrenciOdev = new Guid(satir["OgrenciOdevID"].ToString());
+                var odevler = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevleriTableAdapter();
+                odevler.OgrenciCevapSave(ogrenciOdev, "Yaptım", true, true, new DateTime(2025, 11, 9), null);
+                odevler.DegerlendirmeSave(ogrenciOdev, "Tamam", 1);
+                var odev = odevler.Find(ogrenciOdev)[0];
+                Assert.Equal("Yaptım", odev.OgrenciCevap);
+                Assert.Equal(1, odev.OdevOnayID);
+
+                DataRow sayilar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevInfoTableAdapter().Find(new Guid(DersYili), null, new Guid(DokuzA))
+                    .Rows.Cast<DataRow>().Single(r => r["OgretmenID"].ToString() == DenemeOgretmen);
+                Assert.Equal(2, Convert.ToInt32(sayilar["OdevSayisi"]));
+                Assert.Equal(2, Convert.ToInt32(sayilar["KabulEdilenOdevSayisi"]));
+
+                tanimlar.Dagit(id, IdList(AhmetCelik));
+                Assert.Equal(new[] { AhmetCelik }, Column(alanlar.FillAll(id), "OgrenciID"));
+            }
+            finally
+            {
+                tanimlar.DeleteOdev(id);
+            }
+            Assert.Empty(tanimlar.Find(id).Rows);
+            Assert.Empty(alanlar.FillAll(id).Rows);
+        }
+
+        // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
         // key (in the order chosen, an unknown key empty), the class first when it is by class,
         // ordered by number; the students listed narrow it.
         [Fact]
