@@ -12,7 +12,17 @@
     <gnl:bButton ID="btnOnayla" runat="server" OnClick="btnOnayla_Click" />
     <gnl:bButton ID="btnGeriAl" runat="server" OnClick="btnGeriAl_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemCommand="OgrenciListesiBGrid_ItemCommand" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource">
+        <MasterTableView DataKeyNames="AdayOgrenciID">
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="AdayOgrenciID" DataField="AdayOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="AdayNo" DataField="AdayNo" HeaderText="AdayNo" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="Velisi" DataField="Velisi" HeaderText="Velisi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
