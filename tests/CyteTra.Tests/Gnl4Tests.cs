@@ -239,6 +239,22 @@ namespace CyteTra.Tests
             Assert.Empty(alanlar.FillAll(id).Rows);
         }
 
+        // The weekly calendar (/_GNL/HaftalikProgram.aspx, EtkinlikTakvimDAL.GetProgramByOgretmen): the
+        // kinds ticked give their items, each with its kind in Renk (1 homework, 5 exam); unticked
+        // kinds give none.
+        [Fact]
+        public void TeachersCalendarGivesTheTickedKinds()
+        {
+            var dal = new EtkinlikTakvimDAL();
+            DataTable dt = dal.GetProgramByOgretmen(DenemeOgretmen, true, false, false, false, true, false, false, false, false, false, false).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "1" && r["Tanim"].ToString() == "9-A Matematik: Denklemler");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "5" && r["Tanim"].ToString() == "9. Sınıf Matematik 1. Yazılı");
+            Assert.DoesNotContain(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "6");
+
+            dt = dal.GetProgramByOgretmen(DenemeOgretmen, false, false, false, false, false, false, false, false, false, false, false).Tables[0];
+            Assert.Empty(dt.Rows);
+        }
+
         // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
         // key (in the order chosen, an unknown key empty), the class first when it is by class,
         // ordered by number; the students listed narrow it.
