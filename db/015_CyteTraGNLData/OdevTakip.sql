@@ -247,18 +247,9 @@ BEGIN
   SELECT OO.OgrenciID, OO.OgrenciOdevID FROM ODV_OgrenciOdevleri OO WHERE OO.OdevTanimID = OdevTanimID;
 END //
 
--- the class lessons the teacher gives in the school year: key SinifDersID, text "class - lesson".
-CREATE PROCEDURE PRC_GNL_SinifDers_Find(IN DersYiliID CHAR(36), IN OgretmenID CHAR(36))
-BEGIN
-  SELECT DISTINCT SD.SinifDersID AS SinifDersKey, CONCAT(SN.SinifKodu, ' - ', DRS.DersAdi) AS SinifDersInfo, SN.SinifKodu, DRS.DersAdi
-    FROM GNL_SinifOgretmenleri SO
-    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = SO.SinifID AND SD.DersHavuzuID = SO.DersHavuzuID
-    INNER JOIN GNL_Siniflar SN ON SN.SinifID = SD.SinifID
-    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
-    INNER JOIN GNL_Dersler DRS ON DRS.DersID = DH.DersID
-   WHERE SO.OgretmenID = OgretmenID AND SN.DersYiliID = DersYiliID
-   ORDER BY SN.SinifKodu, DRS.DersAdi;
-END //
+-- PRC_GNL_SinifDers_Find, which SinifDersTableAdapter.Find calls with (DersYiliID, OgretmenID) for
+-- the teacher's class lessons (SinifDersKey, SinifDersInfo), is SinifDersDAL's (SinifDersDAL.sql),
+-- which takes (SinifID, WithAltDers): one procedure, two callers that don't agree.
 
 CREATE PROCEDURE PRC_GNL_OdevNotlari_Find(IN OdevTanimID CHAR(36))
 BEGIN
