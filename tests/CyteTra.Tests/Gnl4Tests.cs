@@ -23,6 +23,10 @@ namespace CyteTra.Tests
         private const string AhmetCelikOkulBilgi = "5a1e0000-0000-4000-8000-000000000811";
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000631";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
         private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
 
         public Gnl4Tests()
@@ -188,6 +192,93 @@ namespace CyteTra.Tests
                 dal.delete_byDersYili(yil);
             }
             Assert.Empty(dal.find(yil).Tables[0].Rows);
+        }
+
+        // The homework of a class lesson (OdevAtama / OGROdevlerim / OdevDegerlendirme): the teacher
+        // saves it and hands it to two students, one answers and the teacher accepts it (his list and
+        // the class's counts show it), handing it again to one student takes it from the other, and
+        // the delete removes it with its students' rows.
+        [Fact]
+        public void HomeworkIsHandedOutAnsweredEvaluatedAndDeleted()
+        {
+            var tanimlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevTanimlariTableAdapter();
+            var alanlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevAlanOgrencilerTableAdapter();
+            Guid? id = null;
+            tanimlar.Save(ref id, new Guid(DokuzAMatematik), new Guid(DenemeOgretmen), new DateTime(2025, 11, 3), "Üslü sayılar", "Alıştırmalar",
+                new DateTime(2025, 11, 10), 0, null, false, false, false, false);
+            Assert.NotNull(id);
+            try
+            {
+                tanimlar.Dagit(id, IdList(AhmetCelik, ElifArslan));
+                Assert.Equal(2, alanlar.FillAll(id).Rows.Count);
+
+                DataRow satir = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevOzetleriTableAdapter().Find(new Guid(AhmetCelik))
+                    .Rows.Cast<DataRow>().Single(r => r["OdevTanimID"].ToString() == id.ToString());
+                Assert.Equal("9-A - Matematik", satir["DersBilgisi"].ToString());
+                Guid ogrenciOdev = new Guid(satir["OgrenciOdevID"].ToString());
+                var odevler = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevleriTableAdapter();
+                odevler.OgrenciCevapSave(ogrenciOdev, "Yaptım", true, true, new DateTime(2025, 11, 9), null);
+                odevler.DegerlendirmeSave(ogrenciOdev, "Tamam", 1);
+                var odev = odevler.Find(ogrenciOdev)[0];
+                Assert.Equal("Yaptım", odev.OgrenciCevap);
+                Assert.Equal(1, odev.OdevOnayID);
+
+                DataRow sayilar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevInfoTableAdapter().Find(new Guid(DersYili), null, new Guid(DokuzA))
+                    .Rows.Cast<DataRow>().Single(r => r["OgretmenID"].ToString() == DenemeOgretmen);
+                Assert.Equal(2, Convert.ToInt32(sayilar["OdevSayisi"]));
+                Assert.Equal(2, Convert.ToInt32(sayilar["KabulEdilenOdevSayisi"]));
+
+                tanimlar.Dagit(id, IdList(AhmetCelik));
+                Assert.Equal(new[] { AhmetCelik }, Column(alanlar.FillAll(id), "OgrenciID"));
+            }
+            finally
+            {
+                tanimlar.DeleteOdev(id);
+            }
+            Assert.Empty(tanimlar.Find(id).Rows);
+            Assert.Empty(alanlar.FillAll(id).Rows);
+        }
+
+        // The weekly calendar (/_GNL/HaftalikProgram.aspx, EtkinlikTakvimDAL.GetProgramByOgretmen): the
+        // kinds ticked give their items, each with its kind in Renk (1 homework, 5 exam); unticked
+        // kinds give none.
+        [Fact]
+        public void TeachersCalendarGivesTheTickedKinds()
+        {
+            var dal = new EtkinlikTakvimDAL();
+            DataTable dt = dal.GetProgramByOgretmen(DenemeOgretmen, true, false, false, false, true, false, false, false, false, false, false).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "1" && r["Tanim"].ToString() == "9-A Matematik: Denklemler");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "5" && r["Tanim"].ToString() == "9. Sınıf Matematik 1. Yazılı");
+            Assert.DoesNotContain(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "6");
+
+            dt = dal.GetProgramByOgretmen(DenemeOgretmen, false, false, false, false, false, false, false, false, false, false, false).Tables[0];
+            Assert.Empty(dt.Rows);
+        }
+
+        // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
+        // key (in the order chosen, an unknown key empty), the class first when it is by class,
+        // ordered by number; the students listed narrow it.
+        [Fact]
+        public void FreeReportGivesTheChosenColumnsOfTheChosenClasses()
+        {
+            var columns = new CyteTra.GNL.Report.GNL.SerbestRapor_ColumnArray();
+            foreach (string key in new[] { "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" })
+                columns.Add(new CyteTra.GNL.Report.GNL.SerbestRapor_Column { ColValue = key, ColWidth = 20 });
+            var options = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlamaOptions
+            {
+                DersYiliID = DersYili, SiniflarXML = IdList(DokuzA), OgrenciSeviyeIDXML = IdList(), ArsivTuru = OgrenciArsivTurleri.Normal,
+                ColumnArray = columns, Siralama = NotFisiSiralamaTurleri.Numarasi, IsSinifBazinda = true
+            };
+            DataTable dt = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0];
+            Assert.Equal(new[] { "Sinif", "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi").Take(3).ToArray());
+            Assert.Equal("Ahmet Çelik", dt.Rows[0]["Adi_Soyadi"].ToString());
+            Assert.Equal("Fatma", dt.Rows[0]["Anne_Adi"].ToString());
+            Assert.Equal(DBNull.Value, dt.Rows[0]["Yok"]);
+
+            options.OgrenciSeviyeIDXML = IdList(ElifArslan9A);
+            options.Siralama = NotFisiSiralamaTurleri.Adi;
+            Assert.Equal(new[] { "Elif Arslan" }, Column(new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0], "Adi_Soyadi"));
         }
     }
 }
