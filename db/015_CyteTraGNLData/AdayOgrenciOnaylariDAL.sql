@@ -1,0 +1,222 @@
+-- AdayOgrenciOnaylariDAL (GNL_AdayOgrenciOnaylari): the approval of a candidate student
+-- (GNL_AdayOgrenciler, AdayOgrenciDAL): exam scores, scholarship conditions and requests, the school
+-- preference, the counsellor's and representative's notes, the final enrolment, the cancellation
+-- and the exam result (SinavSonucID, KazanmaTurID). Every procedure the DAL names.
+
+CREATE TABLE IF NOT EXISTS GNL_AdayOgrenciOnaylari (
+  AdayOgrenciOnayID CHAR(36) NOT NULL PRIMARY KEY,
+  AdayOgrenciID CHAR(36) NOT NULL,
+  CoktanSecmeliPuani DECIMAL(10,4) NULL,
+  YaziliAnlatimPuani DECIMAL(10,4) NULL,
+  SBS8Puani DECIMAL(10,4) NULL,
+  OYPPuani DECIMAL(10,4) NULL,
+  TMNetPuani DECIMAL(10,4) NULL,
+  FMNetPuani DECIMAL(10,4) NULL,
+  YuzdelikDilimi DECIMAL(10,4) NULL,
+  GenelBursSartUygunMu TINYINT(1) NULL,
+  FenBursSartUygunMu TINYINT(1) NULL,
+  AnadoluBursSartUygunMu TINYINT(1) NULL,
+  SosyalBursSartUygunMu TINYINT(1) NULL,
+  GenelBursTalebi TINYINT(1) NULL,
+  FenBursTalebi TINYINT(1) NULL,
+  AnadoluBursTalebi TINYINT(1) NULL,
+  SosyalBursTalebi TINYINT(1) NULL,
+  OkulTercihID INT NULL,
+  RehberOgretmenGorusu VARCHAR(2000) NULL,
+  RehberOgretmenGorusTipi INT NULL,
+  RehberOgretmenID CHAR(36) NULL,
+  OgrenciIsleriGorevliID CHAR(36) NULL,
+  TemsilciID CHAR(36) NULL,
+  TemsilciNotu VARCHAR(2000) NULL,
+  OnayYapilacakMi TINYINT(1) NULL,
+  OnayTarihi DATETIME NULL,
+  KesinKayitYapildiMi TINYINT(1) NOT NULL DEFAULT 0,
+  KesinKayitTarihi DATETIME NULL,
+  EkOkulTercihID INT NULL,
+  IptalMi TINYINT(1) NOT NULL DEFAULT 0,
+  IptalAciklamasi VARCHAR(2000) NULL,
+  IptalGittigiOkul VARCHAR(250) NULL,
+  HazirlikOkuduMu TINYINT(1) NULL,
+  HazirlikSinavAtladiMi TINYINT(1) NULL,
+  HazirlikAtlamaSinavKazandiMi TINYINT(1) NULL,
+  RehberRandevuTarihiSaati DATETIME NULL,
+  SinavSonucID VARCHAR(50) NULL,
+  KazanmaTurID VARCHAR(50) NULL,
+  SinavID CHAR(36) NULL,
+  IngilizceYazKursunaGirmeliMi TINYINT(1) NULL,
+  EkAciklama VARCHAR(2000) NULL
+);
+
+DELIMITER //
+
+-- save (named, no caller): the approval row's keys.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_Save(INOUT AdayOgrenciOnayID CHAR(36), IN AdayOgrenciID CHAR(36))
+BEGIN
+  IF AdayOgrenciOnayID IS NULL THEN SET AdayOgrenciOnayID = UUID(); END IF;
+  INSERT IGNORE INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID) VALUES (AdayOgrenciOnayID, AdayOgrenciID);
+END //
+
+-- SaveXML: <...><GNLOnaylananOgrenciler AdayOgrenciOnayID=".." AdayOgrenciID=".." .../>...; a row
+-- with no AdayOgrenciOnayID gets one (one approval per candidate); an empty attribute is NULL.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_SaveXML(IN OnaylananOgrencilerXML LONGTEXT)
+BEGIN
+  DECLARE i INT DEFAULT 1;
+  DECLARE X LONGTEXT DEFAULT OnaylananOgrencilerXML;
+  DECLARE n INT DEFAULT ExtractValue(OnaylananOgrencilerXML, 'count(//GNLOnaylananOgrenciler)');
+  DECLARE p VARCHAR(100);
+  DECLARE id, aday CHAR(36);
+  WHILE i <= n DO
+    SET p = CONCAT('//GNLOnaylananOgrenciler[', i, ']');
+    SET aday = ExtractValue(X, CONCAT(p, '/@AdayOgrenciID'));
+    SET id = NULLIF(ExtractValue(X, CONCAT(p, '/@AdayOgrenciOnayID')), '');
+    IF id IS NULL THEN
+      SELECT A.AdayOgrenciOnayID INTO id FROM GNL_AdayOgrenciOnaylari A WHERE A.AdayOgrenciID = aday LIMIT 1;
+    END IF;
+    IF id IS NULL THEN SET id = UUID(); END IF;
+    INSERT INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID, OYPPuani, TMNetPuani, FMNetPuani, YuzdelikDilimi, GenelBursSartUygunMu, FenBursSartUygunMu, AnadoluBursSartUygunMu, SosyalBursSartUygunMu, GenelBursTalebi, FenBursTalebi, AnadoluBursTalebi, SosyalBursTalebi, OkulTercihID, RehberOgretmenGorusu, RehberOgretmenGorusTipi, RehberOgretmenID, OgrenciIsleriGorevliID, TemsilciID, TemsilciNotu, OnayYapilacakMi, OnayTarihi, KesinKayitYapildiMi, EkOkulTercihID, IptalMi, IptalAciklamasi, IptalGittigiOkul, HazirlikOkuduMu, RehberRandevuTarihiSaati, KazanmaTurID)
+      VALUES (id, aday, NULLIF(ExtractValue(X, CONCAT(p, '/@OYPPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@FMNetPuani')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@YuzdelikDilimi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursSartUygunMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursSartUygunMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursSartUygunMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursSartUygunMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@GenelBursTalebi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@FenBursTalebi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@AnadoluBursTalebi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@SosyalBursTalebi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenGorusTipi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberOgretmenID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OgrenciIsleriGorevliID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@TemsilciNotu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayYapilacakMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@OnayTarihi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KesinKayitYapildiMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@EkOkulTercihID')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalMi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalAciklamasi')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@IptalGittigiOkul')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@HazirlikOkuduMu')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@RehberRandevuTarihiSaati')), ''), NULLIF(ExtractValue(X, CONCAT(p, '/@KazanmaTurID')), ''))
+      ON DUPLICATE KEY UPDATE OYPPuani = VALUES(OYPPuani), TMNetPuani = VALUES(TMNetPuani), FMNetPuani = VALUES(FMNetPuani), YuzdelikDilimi = VALUES(YuzdelikDilimi), GenelBursSartUygunMu = VALUES(GenelBursSartUygunMu), FenBursSartUygunMu = VALUES(FenBursSartUygunMu), AnadoluBursSartUygunMu = VALUES(AnadoluBursSartUygunMu), SosyalBursSartUygunMu = VALUES(SosyalBursSartUygunMu), GenelBursTalebi = VALUES(GenelBursTalebi), FenBursTalebi = VALUES(FenBursTalebi), AnadoluBursTalebi = VALUES(AnadoluBursTalebi), SosyalBursTalebi = VALUES(SosyalBursTalebi), OkulTercihID = VALUES(OkulTercihID), RehberOgretmenGorusu = VALUES(RehberOgretmenGorusu), RehberOgretmenGorusTipi = VALUES(RehberOgretmenGorusTipi), RehberOgretmenID = VALUES(RehberOgretmenID), OgrenciIsleriGorevliID = VALUES(OgrenciIsleriGorevliID), TemsilciID = VALUES(TemsilciID), TemsilciNotu = VALUES(TemsilciNotu), OnayYapilacakMi = VALUES(OnayYapilacakMi), OnayTarihi = VALUES(OnayTarihi), KesinKayitYapildiMi = VALUES(KesinKayitYapildiMi), EkOkulTercihID = VALUES(EkOkulTercihID), IptalMi = VALUES(IptalMi), IptalAciklamasi = VALUES(IptalAciklamasi), IptalGittigiOkul = VALUES(IptalGittigiOkul), HazirlikOkuduMu = VALUES(HazirlikOkuduMu), RehberRandevuTarihiSaati = VALUES(RehberRandevuTarihiSaati), KazanmaTurID = VALUES(KazanmaTurID);
+    SET i = i + 1;
+  END WHILE;
+END //
+
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_Get(IN AdayOgrenciOnayID CHAR(36))
+BEGIN
+  SELECT A.* FROM GNL_AdayOgrenciOnaylari A WHERE A.AdayOgrenciOnayID = AdayOgrenciOnayID;
+END //
+
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_Delete(IN AdayOgrenciOnayID CHAR(36))
+BEGIN
+  DELETE FROM GNL_AdayOgrenciOnaylari WHERE GNL_AdayOgrenciOnaylari.AdayOgrenciOnayID = AdayOgrenciOnayID;
+END //
+
+-- the approval with the candidate's person and application.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_Find(IN AdayOgrenciOnayID CHAR(36))
+BEGIN
+  SELECT A.*, K.Adi, K.Soyadi, K.TCKimlikNo, AO.SiraNo, AO.SeviyeID, AO.OkulID, AO.DersYiliID
+    FROM GNL_AdayOgrenciOnaylari A
+    INNER JOIN GNL_Kisiler K ON K.KisiID = A.AdayOgrenciID
+    LEFT JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
+    WHERE AdayOgrenciOnayID IS NULL OR A.AdayOgrenciOnayID = AdayOgrenciOnayID;
+END //
+
+-- the approvals whose counsellor is the teacher.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindByOgretmenID(IN OgretmenID CHAR(36))
+BEGIN
+  SELECT A.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+    FROM GNL_AdayOgrenciOnaylari A INNER JOIN GNL_Kisiler K ON K.KisiID = A.AdayOgrenciID
+    WHERE A.RehberOgretmenID = OgretmenID AND A.IptalMi = 0
+    ORDER BY A.RehberRandevuTarihiSaati;
+END //
+
+-- the school's candidates of the year with (or without) a final enrolment.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindByKesinKayit(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN KesinKayitYapildiMi TINYINT(1))
+BEGIN
+  SELECT A.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, AO.SiraNo, AO.SeviyeID
+    FROM GNL_AdayOgrenciOnaylari A
+    INNER JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = A.AdayOgrenciID
+    WHERE AO.OkulID = OkulID AND AO.DersYiliID = DersYiliID AND A.IptalMi = 0
+      AND (KesinKayitYapildiMi IS NULL OR A.KesinKayitYapildiMi = KesinKayitYapildiMi)
+    ORDER BY AO.SiraNo;
+END //
+
+-- the school's candidates of the year by identity number / name / surname / order number, a page
+-- of them, then their count.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForSearch(IN OkulID CHAR(36), IN DersYiliID CHAR(36), IN TCKimlikNo BIGINT,
+  IN Adi VARCHAR(100), IN Soyadi VARCHAR(100), IN SiraNo INT, IN pageNo SMALLINT, IN pageRecCount SMALLINT)
+BEGIN
+  DECLARE n INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 2147483647, pageRecCount);
+  DECLARE s INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 0, (GREATEST(IFNULL(pageNo, 1), 1) - 1) * pageRecCount);
+  SELECT AO.AdayOgrenciID, AO.SiraNo, AO.SeviyeID, AO.BasvuruTarihi, AO.SinavTipID, K.Adi, K.Soyadi, K.TCKimlikNo,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, A.AdayOgrenciOnayID, A.KesinKayitYapildiMi, A.IptalMi, A.SinavSonucID, A.KazanmaTurID
+    FROM GNL_AdayOgrenciler AO
+    INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID
+    LEFT JOIN GNL_AdayOgrenciOnaylari A ON A.AdayOgrenciID = AO.AdayOgrenciID
+    WHERE AO.OkulID = OkulID AND AO.DersYiliID = DersYiliID AND (IFNULL(TCKimlikNo, 0) = 0 OR K.TCKimlikNo = TCKimlikNo)
+      AND (IFNULL(Adi, '') = '' OR K.Adi LIKE CONCAT(Adi, '%')) AND (IFNULL(Soyadi, '') = '' OR K.Soyadi LIKE CONCAT(Soyadi, '%'))
+      AND (IFNULL(SiraNo, 0) = 0 OR AO.SiraNo = SiraNo)
+    ORDER BY AO.SiraNo
+    LIMIT s, n;
+  SELECT COUNT(*) AS KayitSayisi
+    FROM GNL_AdayOgrenciler AO INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID
+    WHERE AO.OkulID = OkulID AND AO.DersYiliID = DersYiliID AND (IFNULL(TCKimlikNo, 0) = 0 OR K.TCKimlikNo = TCKimlikNo)
+      AND (IFNULL(Adi, '') = '' OR K.Adi LIKE CONCAT(Adi, '%')) AND (IFNULL(Soyadi, '') = '' OR K.Soyadi LIKE CONCAT(Soyadi, '%'))
+      AND (IFNULL(SiraNo, 0) = 0 OR AO.SiraNo = SiraNo);
+END //
+
+-- the approvals of candidates of an education year.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindByEgitimYilID(IN EgitimYilID INT)
+BEGIN
+  SELECT A.*, K.Adi, K.Soyadi, K.TCKimlikNo, AO.SiraNo, AO.OkulID
+    FROM GNL_AdayOgrenciOnaylari A
+    INNER JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = AO.DersYiliID AND DY.EgitimYilID = EgitimYilID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = A.AdayOgrenciID
+    ORDER BY AO.SiraNo;
+END //
+
+-- the candidates' report: the report page passes its condition (" AND AO.SinavTipID = 4 ...", on
+-- GNL_AdayOgrenciler AO) and its order ("AO.SiraNo ASC") as SQL text.
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForReportsByOkulIdEgitimYilID(IN Sart VARCHAR(8000), IN `Order` VARCHAR(1000),
+  IN OkulID CHAR(36), IN EgitimYilID INT)
+BEGIN
+  SET @gnl5_sql = CONCAT('SELECT AO.*, A.*, K.Adi, K.Soyadi, K.TCKimlikNo, CONCAT(K.Adi, '' '', K.Soyadi) AS AdiSoyadi, O.OkulAdi',
+    ' FROM GNL_AdayOgrenciler AO INNER JOIN GNL_Kisiler K ON K.KisiID = AO.AdayOgrenciID',
+    ' INNER JOIN GNL_Okullar O ON O.OkulID = AO.OkulID INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = AO.DersYiliID',
+    ' LEFT JOIN GNL_AdayOgrenciOnaylari A ON A.AdayOgrenciID = AO.AdayOgrenciID',
+    ' WHERE (? IS NULL OR AO.OkulID = ?) AND (? IS NULL OR DY.EgitimYilID = ?) ', IFNULL(Sart, ''),
+    IF(IFNULL(`Order`, '') = '', '', CONCAT(' ORDER BY ', `Order`)));
+  SET @gnl5_okul = OkulID, @gnl5_yil = EgitimYilID;
+  PREPARE st FROM @gnl5_sql;
+  EXECUTE st USING @gnl5_okul, @gnl5_okul, @gnl5_yil, @gnl5_yil;
+  DEALLOCATE PREPARE st;
+END //
+
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_FindForReports(IN Sart VARCHAR(8000), IN `Order` VARCHAR(1000))
+BEGIN
+  CALL PRC_GNL_AdayOgrenciOnaylari_FindForReportsByOkulIdEgitimYilID(Sart, `Order`, NULL, NULL);
+END //
+
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_UpdateKesinKayit(IN AdayOgrenciOnayID CHAR(36), IN KesinKayitYapildiMi TINYINT(1),
+  IN KesinKayitTarihi DATETIME)
+BEGIN
+  UPDATE GNL_AdayOgrenciOnaylari A SET A.KesinKayitYapildiMi = IFNULL(KesinKayitYapildiMi, 0), A.KesinKayitTarihi = KesinKayitTarihi
+    WHERE A.AdayOgrenciOnayID = AdayOgrenciOnayID;
+END //
+
+-- the exam result of a candidate (inserts the approval row when the candidate has none).
+CREATE PROCEDURE PRC_GNL_AdayOgrenciOnaylari_SaveKazanmaDurumu(IN AdayOgrenciOnayID CHAR(36), IN AdayOgrenciID CHAR(36),
+  IN SinavSonucID VARCHAR(50), IN KazanmaTurID VARCHAR(50), IN SinavID CHAR(36), IN IngilizceYazKursunaGirmeliMi TINYINT(1),
+  IN EkAciklama VARCHAR(2000), IN OnayYapilacakMi TINYINT(1))
+BEGIN
+  DECLARE id CHAR(36) DEFAULT AdayOgrenciOnayID;
+  IF id IS NULL THEN
+    SELECT A.AdayOgrenciOnayID INTO id FROM GNL_AdayOgrenciOnaylari A WHERE A.AdayOgrenciID = AdayOgrenciID LIMIT 1;
+  END IF;
+  IF id IS NULL THEN SET id = UUID(); END IF;
+  INSERT INTO GNL_AdayOgrenciOnaylari (AdayOgrenciOnayID, AdayOgrenciID, SinavSonucID, KazanmaTurID, SinavID, IngilizceYazKursunaGirmeliMi,
+      EkAciklama, OnayYapilacakMi)
+    VALUES (id, AdayOgrenciID, SinavSonucID, KazanmaTurID, SinavID, IngilizceYazKursunaGirmeliMi, EkAciklama, OnayYapilacakMi)
+    ON DUPLICATE KEY UPDATE SinavSonucID = VALUES(SinavSonucID), KazanmaTurID = VALUES(KazanmaTurID), SinavID = VALUES(SinavID),
+      IngilizceYazKursunaGirmeliMi = VALUES(IngilizceYazKursunaGirmeliMi), EkAciklama = VALUES(EkAciklama),
+      OnayYapilacakMi = IFNULL(VALUES(OnayYapilacakMi), GNL_AdayOgrenciOnaylari.OnayYapilacakMi);
+END //
+
+-- the candidate's exam and scholarship result (the application pages read SinavSonucID,
+-- KazanmaTurID, SeviyeID, GirisTuru, isOlumlu), for the application / for the renewal of enrolment.
+CREATE PROCEDURE PRC_AdayOgrenci_Get_SinavVeBursSonucu(IN KisiID CHAR(36))
+BEGIN
+  SELECT A.AdayOgrenciID, A.SinavSonucID, A.KazanmaTurID, AO.SeviyeID, AO.SinavTipID AS GirisTuru,
+         IF(A.SinavSonucID IS NULL, NULL, A.IptalMi = 0 AND IFNULL(A.OnayYapilacakMi, 1) = 1) AS isOlumlu
+    FROM GNL_AdayOgrenciOnaylari A
+    LEFT JOIN GNL_AdayOgrenciler AO ON AO.AdayOgrenciID = A.AdayOgrenciID
+    WHERE A.AdayOgrenciID = KisiID;
+END //
+
+CREATE PROCEDURE PRC_AdayOgrenci_Get_SinavVeBursSonucu_KayitYenileme(IN KisiID CHAR(36))
+BEGIN
+  CALL PRC_AdayOgrenci_Get_SinavVeBursSonucu(KisiID);
+END //
+
+DELIMITER ;

@@ -1,0 +1,86 @@
+-- DevamsizlikUyariTarihiDAL (GNL_DevamsizlikUyariTarihleri): the dates on which a student's parents
+-- were warned (a letter) that the absences reached a step (HesapAralikID, GNL_HesaplamaAraliklari).
+-- Its delete name is empty: PRC_Genel_Delete.
+
+CREATE TABLE IF NOT EXISTS GNL_DevamsizlikUyariTarihleri (
+  DevamsizlikUyariTarihID CHAR(36) NOT NULL PRIMARY KEY,
+  OgrenciID CHAR(36) NOT NULL,
+  HesapAralikID CHAR(36) NOT NULL,
+  Tarih DATETIME NOT NULL
+);
+
+DELIMITER //
+
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_Save(INOUT DevamsizlikUyariTarihID CHAR(36), IN OgrenciID CHAR(36), IN HesapAralikID CHAR(36),
+  IN Tarih DATETIME)
+BEGIN
+  IF DevamsizlikUyariTarihID IS NULL THEN SET DevamsizlikUyariTarihID = UUID(); END IF;
+  INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, Tarih)
+    VALUES (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, IFNULL(Tarih, NOW()))
+    ON DUPLICATE KEY UPDATE OgrenciID = VALUES(OgrenciID), HesapAralikID = VALUES(HesapAralikID), Tarih = VALUES(Tarih);
+END //
+
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_Get(IN DevamsizlikUyariTarihID CHAR(36))
+BEGIN
+  SELECT U.* FROM GNL_DevamsizlikUyariTarihleri U WHERE U.DevamsizlikUyariTarihID = DevamsizlikUyariTarihID;
+END //
+
+-- the student's warnings of the year for a kind of range, with the step.
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_Find(IN DersYiliID CHAR(36), IN OgrenciID CHAR(36), IN AralikTurID INT)
+BEGIN
+  SELECT U.*, H.AralikTurID, H.Baslangic, H.Bitis, H.Aciklama, H.Sira
+    FROM GNL_DevamsizlikUyariTarihleri U INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
+    WHERE (DersYiliID IS NULL OR H.DersYiliID = DersYiliID) AND (OgrenciID IS NULL OR U.OgrenciID = OgrenciID)
+      AND (IFNULL(AralikTurID, 0) = 0 OR H.AralikTurID = AralikTurID)
+    ORDER BY H.Sira, U.Tarih;
+END //
+
+-- the dates on which letters were sent in the year.
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_Find_forEskiMektupTarihleri(IN DersYiliID CHAR(36))
+BEGIN
+  SELECT DISTINCT DATE(U.Tarih) AS Tarih
+    FROM GNL_DevamsizlikUyariTarihleri U INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
+    WHERE H.DersYiliID = DersYiliID ORDER BY Tarih DESC;
+END //
+
+-- findHesapTarih names PRC_GNL_DevamsizlikUyariTarihi_Find_ByOgrenciIDDersYiliIDHesapTarih (67
+-- characters): MariaDB allows 64, so it can't be created (joined to SQL Server only).
+
+-- the warnings of the students in the IDLIST (or of one student's ID given as text) in the year,
+-- by student name (Order 1) or by date.
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihleri_Find_ByOgrenciIDListDersYiliID(IN OgrenciIDList LONGTEXT, IN DersYiliID CHAR(36),
+  IN `Order` SMALLINT)
+BEGIN
+  SELECT U.*, H.Aciklama, H.Sira, H.Baslangic, H.Bitis, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+    FROM GNL_DevamsizlikUyariTarihleri U
+    INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = U.OgrenciID
+    WHERE H.DersYiliID = DersYiliID
+      AND (FIND_IN_SET(U.OgrenciID, REPLACE(ExtractValue(OgrenciIDList, '//ID/@VALUE'), ' ', ',')) > 0 OR U.OgrenciID = OgrenciIDList)
+    ORDER BY IF(`Order` = 1, CONCAT(K.Adi, ' ', K.Soyadi), NULL), U.Tarih;
+END //
+
+-- the letters sent on Tarih: <IDLIST><DUD HesapAralikID=".." OgrenciID=".."/>...; Result 1 when saved.
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_SaveXML(INOUT Result TINYINT(1), IN XMLData VARCHAR(65000), IN Tarih DATETIME)
+BEGIN
+  DECLARE i INT DEFAULT 1;
+  DECLARE n INT DEFAULT ExtractValue(XMLData, 'count(//DUD)');
+  WHILE i <= n DO
+    INSERT INTO GNL_DevamsizlikUyariTarihleri (DevamsizlikUyariTarihID, OgrenciID, HesapAralikID, Tarih)
+      VALUES (UUID(), ExtractValue(XMLData, CONCAT('//DUD[', i, ']/@OgrenciID')), ExtractValue(XMLData, CONCAT('//DUD[', i, ']/@HesapAralikID')),
+              IFNULL(Tarih, NOW()));
+    SET i = i + 1;
+  END WHILE;
+  SET Result = 1;
+END //
+
+-- editing: the warnings of the listed students (IDLIST) of the year are removed, but for the steps
+-- whose keys Sira keeps ("id,id").
+CREATE PROCEDURE PRC_GNL_DevamsizlikUyariTarihi_SaveXML_forDuzenleme(IN XMLData LONGTEXT, IN DersYiliID CHAR(36), IN Sira VARCHAR(8000))
+BEGIN
+  DELETE U FROM GNL_DevamsizlikUyariTarihleri U INNER JOIN GNL_HesaplamaAraliklari H ON H.HesapAralikID = U.HesapAralikID
+    WHERE H.DersYiliID = DersYiliID AND FIND_IN_SET(U.OgrenciID, REPLACE(ExtractValue(XMLData, '//ID/@VALUE'), ' ', ',')) > 0
+      AND FIND_IN_SET(U.DevamsizlikUyariTarihID, REPLACE(IFNULL(Sira, ''), ' ', '')) = 0;
+END //
+
+DELIMITER ;
