@@ -625,3 +625,43 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9908, 'KurumTurleri_IstatistikBirimi', 103),
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
+
+-- ===== GNL-5 rows (keys 5a1e0000-0000-4000-8015-000000005xxx): what the group's pages show =====
+-- Two meal lists of the seeded school for this week (YemekListesi_Yeni's calendar: all levels, and
+-- the 9th grade's, level 11), a meal-list file for this month (yemekOzet?YemekEklentiID=...5011 downloads it).
+INSERT INTO GNL_YemekListeleri (YemekListesiID, ListeBasligi, Icerik, Tarih, BitisTarihi, OkulID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005001', 'Haftalık Yemek Listesi', 'Mercimek çorbası, tavuk sote, pilav, ayran',
+   CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 12 HOUR, CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 4 DAY + INTERVAL 13 HOUR,
+   '5a1e0000-0000-4000-8000-000000000001', ''),
+  ('5a1e0000-0000-4000-8015-000000005002', '9. Sınıflar Ara Öğün', 'Meyve, süt',
+   CURDATE() + INTERVAL 10 HOUR, CURDATE() + INTERVAL 10 HOUR + INTERVAL 30 MINUTE, '5a1e0000-0000-4000-8000-000000000001', '11');
+INSERT INTO GNL_YemekEklentileri (YemekEklentiID, DosyaAdi, Baslik, OkulID, Tarih, BitisTarihi, DosyaBoyutu, Dosya) VALUES
+  ('5a1e0000-0000-4000-8015-000000005011', 'yemek_listesi.txt', 'Aylik_Yemek_Listesi', '5a1e0000-0000-4000-8000-000000000001',
+   CURDATE() - INTERVAL (DAYOFMONTH(CURDATE()) - 1) DAY, LAST_DAY(CURDATE()), 36, 'Pazartesi: Mercimek corbasi, pilav\n');
+-- Ahmet Çelik's certificate of the first term (OgrenciBelgesiDAL; BelgeTuru 2, Donem 1) and the
+-- result of a bulk photo upload of 9-A (TopluOgrenciFotoAktarim: his photo saved, 1).
+INSERT INTO GNL_OgrenciBelgeleri (BelgeID, OgrenciID, OkulID, DersYiliID, Donem, BelgeTuru, DosyaAdi, DosyaUzantisi, MimeType, Boyut,
+    Icerik, OlusturanID, OlusturmaTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8015-000000005021', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000001',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 2, '101.pdf', '.pdf', 'application/pdf', 8, '%PDF-1.4', '5a1e0000-0000-4000-8000-000000000101',
+   '2026-01-20 10:00:00', 1);
+INSERT INTO GNL_Fotograflar (KisiID, Fotograf) VALUES ('5a1e0000-0000-4000-8000-000000000801', UNHEX('FFD8FFE000104A464946'));
+INSERT INTO GNL_TopluOgrenciFotograflari (OgrenciSeviyeID, SinifID, IslemSonucu, Tarih) VALUES
+  ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000601', 1, '2025-09-15 09:00:00');
+-- Where two students came from and one went to (GNL_GelisGidisBilgileri, GNL-3's table): the
+-- school names TopluBilgiDegistirme_mn lists and changes, and NakilGelenGiden_OkulSec offers.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, IlceID, Okul, ALRINIAKodu, BelgeTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005031', 1, '5a1e0000-0000-4000-8000-000000000801', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005032', 1, '5a1e0000-0000-4000-8000-000000000802', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005033', 2, '5a1e0000-0000-4000-8000-000000000803', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
+INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
+    BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005041', 'Mert', 'Aydın', 10000009012, 'Cumhuriyet Anadolu Lisesi', 'Ankara', '312 5550000', '9-C', 77,
+   '2025-10-06 09:00:00', '5a1e0000-0000-4000-8000-000000000602', 1, 1, '700202', '2025-10-03', '2025-10-03', '2025/115');
+-- The head's free letter to 9-A's parents (VeliMektupDAL).
+INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYiliID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005051', 'Sayın veli, veli toplantısı cuma günü saat 15.00 dedir.', '2025-10-10 09:00:00',
+   'Veli toplantısı', '2025/12', '5a1e0000-0000-4000-8000-000000000d01');
+INSERT INTO GNL_VeliMektupDetaylari (VeliMektupDetayID, VeliMektupID, OgrenciID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005052', '5a1e0000-0000-4000-8015-000000005051', '5a1e0000-0000-4000-8000-000000000801');
