@@ -1,0 +1,178 @@
+-- KRMOgrenciSeviyeDAL (KRM_OgrenciSeviyeleri): the secondary-school part of a student's year
+-- (GNL_OgrenciSeviyeleri): the reason for a certificate (TasdiknameNedenID), the internship, the
+-- field and branch he is in. Every procedure KRMOgrenciSeviyeDAL names; its delete goes through
+-- PRC_Genel_Delete. FN_KRM_Bit turns a computed 0/1 into TINYINT(1), which the callers unbox as
+-- bool (MariaDB gives a computed 0/1 as BIGINT).
+-- The XML lists (SiniflarXML, SeviyelerXML, ...) are matched by the keys they hold: a class or
+-- level is in the list when its key (or value) appears in the XML text (FN_KRM_XmlIcinde), so any
+-- of the shapes the code's XML builders write is read.
+
+CREATE TABLE IF NOT EXISTS KRM_OgrenciSeviyeleri (
+  OgrenciSeviyeID CHAR(36) NOT NULL PRIMARY KEY,
+  TasdiknameNedenID INT NULL,
+  StajSuresi DECIMAL(9,2) NULL,
+  YapilanStajSuresi DECIMAL(9,2) NULL,
+  KalanStajSuresi DECIMAL(9,2) NULL,
+  AlanDalDegisikligi TINYINT(1) NOT NULL DEFAULT 0,
+  AlanBolumID CHAR(36) NULL,
+  DalID CHAR(36) NULL
+);
+
+DELIMITER //
+
+CREATE FUNCTION IF NOT EXISTS FN_KRM_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC
+BEGIN
+  RETURN IF(IFNULL(Deger, 0) <> 0, 1, 0);
+END //
+
+-- Is the key (a GUID, or a number such as a level) one of those the XML list holds? A number is
+-- matched as a whole element or attribute value (>5< or "5").
+CREATE FUNCTION IF NOT EXISTS FN_KRM_XmlIcinde(XmlListe LONGTEXT, Deger VARCHAR(40)) RETURNS TINYINT(1) DETERMINISTIC
+BEGIN
+  IF XmlListe IS NULL OR Deger IS NULL THEN RETURN 0; END IF;
+  IF CHAR_LENGTH(Deger) = 36 THEN RETURN INSTR(XmlListe, Deger) > 0; END IF;
+  RETURN INSTR(XmlListe, CONCAT('>', Deger, '<')) > 0 OR INSTR(XmlListe, CONCAT('"', Deger, '"')) > 0
+      OR INSTR(XmlListe, CONCAT('''', Deger, '''')) > 0 OR TRIM(XmlListe) = Deger;
+END //
+
+CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Save(INOUT OgrenciSeviyeID CHAR(36), IN TasdiknameNedenID INT, IN StajSuresi DECIMAL(9,2),
+  IN YapilanStajSuresi DECIMAL(9,2), IN KalanStajSuresi DECIMAL(9,2), IN AlanDalDegisikligi TINYINT(1),
+  IN AlanBolumID CHAR(36), IN DalID CHAR(36))
+BEGIN
+  INSERT INTO KRM_OgrenciSeviyeleri (OgrenciSeviyeID, TasdiknameNedenID, StajSuresi, YapilanStajSuresi, KalanStajSuresi,
+      AlanDalDegisikligi, AlanBolumID, DalID)
+    VALUES (OgrenciSeviyeID, TasdiknameNedenID, StajSuresi, YapilanStajSuresi, KalanStajSuresi,
+      IFNULL(AlanDalDegisikligi, 0), AlanBolumID, DalID)
+    ON DUPLICATE KEY UPDATE TasdiknameNedenID = VALUES(TasdiknameNedenID), StajSuresi = VALUES(StajSuresi),
+      YapilanStajSuresi = VALUES(YapilanStajSuresi), KalanStajSuresi = VALUES(KalanStajSuresi),
+      AlanDalDegisikligi = VALUES(AlanDalDegisikligi), AlanBolumID = VALUES(AlanBolumID), DalID = VALUES(DalID);
+END //
+
+CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Get(IN OgrenciSeviyeID CHAR(36))
+BEGIN
+  SELECT OS.OgrenciSeviyeID, KOS.TasdiknameNedenID, KOS.StajSuresi, KOS.YapilanStajSuresi, KOS.KalanStajSuresi,
+         IFNULL(KOS.AlanDalDegisikligi, 0) AS AlanDalDegisikligi, KOS.AlanBolumID, KOS.DalID
+    FROM KRM_OgrenciSeviyeleri KOS
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = KOS.OgrenciSeviyeID
+    WHERE KOS.OgrenciSeviyeID = OgrenciSeviyeID;
+END //
+
+-- find_Durum: one row, Info: does the student's year have the status asked for (on hold: his
+-- year-end result is Beklemeli (4); right to study used up (5); repeating (2, Kaldi); failed for
+-- absence (3))? The results are GNL_YilsonuOrtalamalari.SonucID.
+CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Find_forDurum(IN OgrenciSeviyeID CHAR(36), IN BeklemeRequested TINYINT(1),
+  IN OgrHakkiRequested TINYINT(1), IN TekrarRequested TINYINT(1), IN DevBasarisizRequested TINYINT(1))
+BEGIN
+  DECLARE sonuc INT DEFAULT (SELECT Y.SonucID FROM GNL_YilsonuOrtalamalari Y WHERE Y.OgrenciSeviyeID = OgrenciSeviyeID);
+  SELECT OgrenciSeviyeID AS RequestID,
+         FN_KRM_Bit((IFNULL(BeklemeRequested, 0) AND sonuc = 4) OR (IFNULL(OgrHakkiRequested, 0) AND sonuc = 5)
+                 OR (IFNULL(TekrarRequested, 0) AND sonuc = 2) OR (IFNULL(DevBasarisizRequested, 0) AND sonuc = 3)) AS Info;
+END //
+
+-- find_GecmisYilOrtalamalari: the listed classes' students with their year-end averages of each
+-- secondary year (lise1..lise4, weighted; lise1Puan.. the points), the mean of them (Ortalama,
+-- OrtalamaPuan) and the conduct points (DisiplinPuani), by class (IsSinifBazinda) then by the
+-- order asked for (SortKey 1 name, 2 average, else number).
+CREATE PROCEDURE PRC_KRM_GecmisYilOrtalamalarinaGoreOgrenciListesi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT,
+  IN SortKey INT, IN IsSinifBazinda TINYINT(1), IN ArsivTuru INT, IN PolisKoleji TINYINT(1), IN IsBirinciDonemDahil TINYINT(1),
+  IN IsOrtalamaHesapla TINYINT(1))
+BEGIN
+  SELECT T.*, (IFNULL(T.lise1, 0) + IFNULL(T.lise2, 0) + IFNULL(T.lise3, 0) + IFNULL(T.lise4, 0))
+              / NULLIF((T.lise1 IS NOT NULL) + (T.lise2 IS NOT NULL) + (T.lise3 IS NOT NULL) + (T.lise4 IS NOT NULL), 0) AS Ortalama,
+         (IFNULL(T.lise1Puan, 0) + IFNULL(T.lise2Puan, 0) + IFNULL(T.lise3Puan, 0) + IFNULL(T.lise4Puan, 0))
+              / NULLIF((T.lise1Puan IS NOT NULL) + (T.lise2Puan IS NOT NULL) + (T.lise3Puan IS NOT NULL) + (T.lise4Puan IS NOT NULL), 0) AS OrtalamaPuan
+    FROM (
+    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, OOB.Numarasi, S.SinifID, S.SinifKodu, S.SeviyeID,
+           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 9) AS lise1,
+           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 10) AS lise2,
+           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 11) AS lise3,
+           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 12) AS lise4,
+           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 9) AS lise1Puan,
+           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 10) AS lise2Puan,
+           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 11) AS lise3Puan,
+           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 12) AS lise4Puan,
+           100 - IFNULL((SELECT SUM(C.DusulenDavranisPuani) FROM KRM_OgrenciCezalari C
+                          WHERE C.OgrenciID = OS.OgrenciID AND IFNULL(C.Iptal, 0) = 0 AND IFNULL(C.DavranisPuaniIadeEdildiMi, 0) = 0), 0) AS DisiplinPuani
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+      WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
+        AND (ArsivTuru IS NULL OR OS.OgrenciArsivTurID = ArsivTuru)) T
+    ORDER BY IF(IFNULL(IsSinifBazinda, 0), T.SinifKodu, ''),
+             CASE WHEN SortKey = 1 THEN CONCAT(T.Adi, ' ', T.Soyadi) ELSE '' END,
+             CAST(T.Numarasi AS UNSIGNED), T.Adi, T.Soyadi;
+END //
+
+-- Find_TasdiknameAlanlar: the year's students who leave with a certificate (a reason is set),
+-- with the reason, for the certificate register.
+CREATE PROCEDURE PRC_KRM_GelisGidisBilgileri_Find_TasdiknameAlanlar(IN DersYiliID CHAR(36))
+BEGIN
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, K.TCKimlikNo,
+         OOB.Numarasi, S.SinifID, S.SinifKodu, S.SeviyeID, KOS.TasdiknameNedenID
+    FROM KRM_OgrenciSeviyeleri KOS
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = KOS.OgrenciSeviyeID
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    WHERE S.DersYiliID = DersYiliID AND IFNULL(KOS.TasdiknameNedenID, 0) <> 0
+    ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
+END //
+
+-- Find_Rapor_OkulBirincileri: the listed levels' students ranked by their diploma average (the
+-- year-end weighted average, DiplomaNotu; the arithmetic one, DiplomaPuani), with the averages of
+-- their earlier levels (ilk4..ilk8: levels 4..8 for the school, lise years 9..12 shifted onto
+-- them), the first ones of each level (CalculateAll 1: every student).
+CREATE PROCEDURE PRC_KRM_Rapor_OkulBirincileri_Report(IN DersYiliID CHAR(36), IN SeviyelerXML LONGTEXT, IN CalculateAll INT,
+  IN ArsivTurID INT)
+BEGIN
+  SELECT T.* FROM (
+    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, OOB.Numarasi, S.SinifKodu, S.SeviyeID,
+           NULL AS Dogum, Y.YilsonuAgirlikliOrtalama AS DiplomaNotu, Y.YilsonuAritmetikOrtalama AS DiplomaPuani,
+           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (4, 9)) AS ilk4,
+           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (5, 10)) AS ilk5,
+           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (6, 11)) AS ilk6,
+           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (7, 12)) AS ilk7,
+           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
+              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
+              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 8) AS ilk8,
+           RANK() OVER (PARTITION BY S.SeviyeID ORDER BY Y.YilsonuAgirlikliOrtalama DESC) AS Kacinci
+      FROM GNL_OgrenciSeviyeleri OS
+      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+      INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+      WHERE S.DersYiliID = DersYiliID AND (SeviyelerXML IS NULL OR FN_KRM_XmlIcinde(SeviyelerXML, S.SeviyeID))
+        AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)) T
+    WHERE IFNULL(CalculateAll, 0) = 1 OR T.Kacinci <= 3
+    ORDER BY T.SeviyeID, T.Kacinci, T.Adi, T.Soyadi;
+END //
+
+DELIMITER ;
