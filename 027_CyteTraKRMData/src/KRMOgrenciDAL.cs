@@ -30,7 +30,7 @@ namespace CyteTra.KRM.Data
 
         private const string PROCEDURE_FIND_FORMEZUNIYET = "PRC_KRM_Ogrenci_Find_forMezuniyet";
 
-        private const string PROCEDURE_FIND_MEZUNOLAMAYANLAR = "PRC_KRM_Ogrenci_Find_MezunOlamayanlar ";
+        private const string PROCEDURE_FIND_MEZUNOLAMAYANLAR = "PRC_KRM_Ogrenci_Find_MezunOlamayanlar"; // was "PRC_KRM_Ogrenci_Find_MezunOlamayanlar " (the space is no part of the name)
 
         private const string PROCEDURE_FIND_FORORTALAMAYUKSELTMESINAVI = "PRC_KRM_Ogrenci_Find_forOrtalamaYukseltmeSinavi";
 

@@ -30,7 +30,7 @@ namespace CyteTra.KLS.Data
 		private const string PROCEDURE_GET       = "PRC_KLS_Ogrenci_Get";
         private const string PROCEDURE_FIND      = "PRC_KLS_Ogrenci_Find";
         private const string PROCEDURE_FIND_FORMEZUNIYET     = "PRC_KLS_Ogrenci_Find_forMezuniyet";
-        private const string PROCEDURE_FIND_MEZUNOLAMAYANLAR = "PRC_KLS_Ogrenci_Find_MezunOlamayanlar ";
+        private const string PROCEDURE_FIND_MEZUNOLAMAYANLAR = "PRC_KLS_Ogrenci_Find_MezunOlamayanlar"; // was "PRC_KLS_Ogrenci_Find_MezunOlamayanlar " (the space is no part of the name)
         private const string PROCEDURE_FIND_TASIMALIOKULADLARI = "PRC_KLS_Ogrenciler_Find_TasimaliOkulAdlariByDersYili";
         private const string PRC_FIND_IOBFORMU = "PRC_KLS_IlkogretimBilgiFormuEgitimOgretim";
 

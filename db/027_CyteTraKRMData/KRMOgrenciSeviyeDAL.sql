@@ -18,11 +18,29 @@ CREATE TABLE IF NOT EXISTS KRM_OgrenciSeviyeleri (
   DalID CHAR(36) NULL
 );
 
+-- V_KRM_OgrenciSeviyeleri: a student's year as the KRM and KLS lists show it (name, number at the
+-- school, class, level, year, school), which the procedures of both parts read.
+CREATE OR REPLACE VIEW V_KRM_OgrenciSeviyeleri AS
+  SELECT OS.OgrenciSeviyeID, OS.OgrenciID, OS.OgrenciArsivTurID, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         K.TCKimlikNo, K.CinsiyetID, OOB.Numarasi, S.SinifID, S.SinifKodu, S.SinifAdi, S.SeviyeID, S.DersYiliID, DY.OkulID,
+         DY.EgitimYilID
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID;
+
 DELIMITER //
 
 CREATE FUNCTION IF NOT EXISTS FN_KRM_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC
 BEGIN
   RETURN IF(IFNULL(Deger, 0) <> 0, 1, 0);
+END //
+
+-- A count or computed number as INT, for callers that unbox it as int (MariaDB gives BIGINT).
+CREATE FUNCTION IF NOT EXISTS FN_KRM_Int(Deger BIGINT) RETURNS INT DETERMINISTIC
+BEGIN
+  RETURN Deger;
 END //
 
 -- Is the key (a GUID, or a number such as a level) one of those the XML list holds? A number is
@@ -33,6 +51,16 @@ BEGIN
   IF CHAR_LENGTH(Deger) = 36 THEN RETURN INSTR(XmlListe, Deger) > 0; END IF;
   RETURN INSTR(XmlListe, CONCAT('>', Deger, '<')) > 0 OR INSTR(XmlListe, CONCAT('"', Deger, '"')) > 0
       OR INSTR(XmlListe, CONCAT('''', Deger, '''')) > 0 OR TRIM(XmlListe) = Deger;
+END //
+
+-- The student's year-end average at a level (any year): weighted (Agirlikli 1) or arithmetic.
+CREATE FUNCTION IF NOT EXISTS FN_KRM_SeviyeOrtalamasi(OgrenciID CHAR(36), SeviyeID INT, Agirlikli TINYINT(1)) RETURNS DECIMAL(18,4)
+  READS SQL DATA
+BEGIN
+  RETURN (SELECT MAX(IF(Agirlikli, Y.YilsonuAgirlikliOrtalama, Y.YilsonuAritmetikOrtalama))
+            FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+            INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
+            WHERE OS.OgrenciID = OgrenciID AND S.SeviyeID = SeviyeID);
 END //
 
 CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Save(INOUT OgrenciSeviyeID CHAR(36), IN TasdiknameNedenID INT, IN StajSuresi DECIMAL(9,2),
@@ -57,22 +85,23 @@ BEGIN
     WHERE KOS.OgrenciSeviyeID = OgrenciSeviyeID;
 END //
 
--- find_Durum: one row, Info: does the student's year have the status asked for (on hold: his
--- year-end result is Beklemeli (4); right to study used up (5); repeating (2, Kaldi); failed for
--- absence (3))? The results are GNL_YilsonuOrtalamalari.SonucID.
+-- find_Durum: one row, Info: does the student's year have the status asked for? Repeating
+-- (TekrarRequested): the year-end result (GNL_YilsonuOrtalamalari.SonucID, Sonuclar) is Kaldi (2)
+-- or Sube_Ogretmenler_Kuruluyla_Kaldi (7); failed for absence: Devamsizliktan_Basarisiz (5). On
+-- hold (Bekleme) and right to study used up are held by no table the code writes: false.
 CREATE PROCEDURE PRC_KRM_OgrenciSeviye_Find_forDurum(IN OgrenciSeviyeID CHAR(36), IN BeklemeRequested TINYINT(1),
   IN OgrHakkiRequested TINYINT(1), IN TekrarRequested TINYINT(1), IN DevBasarisizRequested TINYINT(1))
 BEGIN
-  DECLARE sonuc INT DEFAULT (SELECT Y.SonucID FROM GNL_YilsonuOrtalamalari Y WHERE Y.OgrenciSeviyeID = OgrenciSeviyeID);
+  DECLARE sonuc INT DEFAULT IFNULL((SELECT Y.SonucID FROM GNL_YilsonuOrtalamalari Y WHERE Y.OgrenciSeviyeID = OgrenciSeviyeID), 0);
   SELECT OgrenciSeviyeID AS RequestID,
-         FN_KRM_Bit((IFNULL(BeklemeRequested, 0) AND sonuc = 4) OR (IFNULL(OgrHakkiRequested, 0) AND sonuc = 5)
-                 OR (IFNULL(TekrarRequested, 0) AND sonuc = 2) OR (IFNULL(DevBasarisizRequested, 0) AND sonuc = 3)) AS Info;
+         FN_KRM_Bit((IFNULL(TekrarRequested, 0) AND sonuc IN (2, 7)) OR (IFNULL(DevBasarisizRequested, 0) AND sonuc = 5)) AS Info;
 END //
 
 -- find_GecmisYilOrtalamalari: the listed classes' students with their year-end averages of each
--- secondary year (lise1..lise4, weighted; lise1Puan.. the points), the mean of them (Ortalama,
--- OrtalamaPuan) and the conduct points (DisiplinPuani), by class (IsSinifBazinda) then by the
--- order asked for (SortKey 1 name, 2 average, else number).
+-- secondary year (lise1..lise4: levels Lise_1..Lise_4, 11..14, the weighted average; lise1Puan..
+-- the arithmetic one), the mean of those they have (Ortalama, OrtalamaPuan) and their conduct
+-- points (DisiplinPuani: 100 less the points their standing KRM penalties took), by class
+-- (IsSinifBazinda), then by the order asked for (SortKey 1 name, 2 average, else number).
 CREATE PROCEDURE PRC_KRM_GecmisYilOrtalamalarinaGoreOgrenciListesi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT,
   IN SortKey INT, IN IsSinifBazinda TINYINT(1), IN ArsivTuru INT, IN PolisKoleji TINYINT(1), IN IsBirinciDonemDahil TINYINT(1),
   IN IsOrtalamaHesapla TINYINT(1))
@@ -82,43 +111,19 @@ BEGIN
          (IFNULL(T.lise1Puan, 0) + IFNULL(T.lise2Puan, 0) + IFNULL(T.lise3Puan, 0) + IFNULL(T.lise4Puan, 0))
               / NULLIF((T.lise1Puan IS NOT NULL) + (T.lise2Puan IS NOT NULL) + (T.lise3Puan IS NOT NULL) + (T.lise4Puan IS NOT NULL), 0) AS OrtalamaPuan
     FROM (
-    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, OOB.Numarasi, S.SinifID, S.SinifKodu, S.SeviyeID,
-           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 9) AS lise1,
-           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 10) AS lise2,
-           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 11) AS lise3,
-           (SELECT MAX(Y.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 12) AS lise4,
-           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 9) AS lise1Puan,
-           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 10) AS lise2Puan,
-           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 11) AS lise3Puan,
-           (SELECT MAX(Y.YilsonuAritmetikOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 12) AS lise4Puan,
+    SELECT V.OgrenciSeviyeID, V.OgrenciID, V.Adi, V.Soyadi, V.Numarasi, V.SinifID, V.SinifKodu, V.SeviyeID,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 11, 1) AS lise1, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 12, 1) AS lise2,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 13, 1) AS lise3, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 14, 1) AS lise4,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 11, 0) AS lise1Puan, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 12, 0) AS lise2Puan,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 13, 0) AS lise3Puan, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 14, 0) AS lise4Puan,
            100 - IFNULL((SELECT SUM(C.DusulenDavranisPuani) FROM KRM_OgrenciCezalari C
-                          WHERE C.OgrenciID = OS.OgrenciID AND IFNULL(C.Iptal, 0) = 0 AND IFNULL(C.DavranisPuaniIadeEdildiMi, 0) = 0), 0) AS DisiplinPuani
-      FROM GNL_OgrenciSeviyeleri OS
-      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
-      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
-      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-      WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
-        AND (ArsivTuru IS NULL OR OS.OgrenciArsivTurID = ArsivTuru)) T
+                          WHERE C.OgrenciID = V.OgrenciID AND C.Iptal = 0 AND C.DavranisPuaniIadeEdildiMi = 0), 0) AS DisiplinPuani
+      FROM V_KRM_OgrenciSeviyeleri V
+      WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, V.SinifID)
+        AND (ArsivTuru IS NULL OR V.OgrenciArsivTurID = ArsivTuru)) T
     ORDER BY IF(IFNULL(IsSinifBazinda, 0), T.SinifKodu, ''),
              CASE WHEN SortKey = 1 THEN CONCAT(T.Adi, ' ', T.Soyadi) ELSE '' END,
-             CAST(T.Numarasi AS UNSIGNED), T.Adi, T.Soyadi;
+             CASE WHEN SortKey = 2 THEN -IFNULL(Ortalama, 0) ELSE 0 END, CAST(T.Numarasi AS UNSIGNED), T.Adi, T.Soyadi;
 END //
 
 -- Find_TasdiknameAlanlar: the year's students who leave with a certificate (a reason is set),
@@ -138,39 +143,23 @@ BEGIN
 END //
 
 -- Find_Rapor_OkulBirincileri: the listed levels' students ranked by their diploma average (the
--- year-end weighted average, DiplomaNotu; the arithmetic one, DiplomaPuani), with the averages of
--- their earlier levels (ilk4..ilk8: levels 4..8 for the school, lise years 9..12 shifted onto
--- them), the first ones of each level (CalculateAll 1: every student).
+-- year-end weighted average, DiplomaNotu; the arithmetic one, DiplomaPuani) with their averages of
+-- grades 4..8 (ilk4..ilk8, levels Ilkokul_4..Ortaokul_4, 5..9); the first three of each level, or
+-- every student (CalculateAll 1). Dogum (birth date) is held by no table here: NULL.
 CREATE PROCEDURE PRC_KRM_Rapor_OkulBirincileri_Report(IN DersYiliID CHAR(36), IN SeviyelerXML LONGTEXT, IN CalculateAll INT,
   IN ArsivTurID INT)
 BEGIN
   SELECT T.* FROM (
-    SELECT OS.OgrenciSeviyeID, OS.OgrenciID, K.Adi, K.Soyadi, OOB.Numarasi, S.SinifKodu, S.SeviyeID,
-           NULL AS Dogum, Y.YilsonuAgirlikliOrtalama AS DiplomaNotu, Y.YilsonuAritmetikOrtalama AS DiplomaPuani,
-           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (4, 9)) AS ilk4,
-           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (5, 10)) AS ilk5,
-           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (6, 11)) AS ilk6,
-           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID IN (7, 12)) AS ilk7,
-           (SELECT MAX(Y2.YilsonuAgirlikliOrtalama) FROM GNL_OgrenciSeviyeleri OS2 INNER JOIN GNL_Siniflar S2 ON S2.SinifID = OS2.SinifID
-              INNER JOIN GNL_YilsonuOrtalamalari Y2 ON Y2.OgrenciSeviyeID = OS2.OgrenciSeviyeID
-              WHERE OS2.OgrenciID = OS.OgrenciID AND S2.SeviyeID = 8) AS ilk8,
-           RANK() OVER (PARTITION BY S.SeviyeID ORDER BY Y.YilsonuAgirlikliOrtalama DESC) AS Kacinci
-      FROM GNL_OgrenciSeviyeleri OS
-      INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
-      INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
-      INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
-      INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = OS.OgrenciSeviyeID
-      LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
-      WHERE S.DersYiliID = DersYiliID AND (SeviyelerXML IS NULL OR FN_KRM_XmlIcinde(SeviyelerXML, S.SeviyeID))
-        AND (ArsivTurID IS NULL OR OS.OgrenciArsivTurID = ArsivTurID)) T
+    SELECT V.OgrenciSeviyeID, V.OgrenciID, V.Adi, V.Soyadi, V.Numarasi, V.SinifKodu, V.SeviyeID, NULL AS Dogum,
+           Y.YilsonuAgirlikliOrtalama AS DiplomaNotu, Y.YilsonuAritmetikOrtalama AS DiplomaPuani,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 5, 1) AS ilk4, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 6, 1) AS ilk5,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 7, 1) AS ilk6, FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 8, 1) AS ilk7,
+           FN_KRM_SeviyeOrtalamasi(V.OgrenciID, 9, 1) AS ilk8,
+           RANK() OVER (PARTITION BY V.SeviyeID ORDER BY Y.YilsonuAgirlikliOrtalama DESC) AS Kacinci
+      FROM V_KRM_OgrenciSeviyeleri V
+      INNER JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
+      WHERE V.DersYiliID = DersYiliID AND (SeviyelerXML IS NULL OR FN_KRM_XmlIcinde(SeviyelerXML, V.SeviyeID))
+        AND (ArsivTurID IS NULL OR V.OgrenciArsivTurID = ArsivTurID)) T
     WHERE IFNULL(CalculateAll, 0) = 1 OR T.Kacinci <= 3
     ORDER BY T.SeviyeID, T.Kacinci, T.Adi, T.Soyadi;
 END //

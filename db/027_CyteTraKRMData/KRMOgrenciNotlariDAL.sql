@@ -1,0 +1,186 @@
+-- KRMOgrenciNotlariDAL (no table of its own): a student's grade slip (not fişi) for a term, saved
+-- in one call, and the class success reports. The marks are GNL_OgrenciDonemNotDetaylari (one per
+-- kind of exam, SinavTanimID of GNL_SinavTanimlari) on the term grade GNL_OgrenciDonemNotlari of
+-- each lesson (GNL_OgrenciDersleri). The slip has one row per lesson, its marks pivoted: Yazili1..6
+-- (exams 1..6), Sozlu1..6 (7..12), Odev1 (13), Proje1 (19) and K<n> for each kind n.
+-- Every procedure KRMOgrenciNotlariDAL names.
+
+DELIMITER //
+
+-- Find: the student's lessons with the term's marks, grade and points.
+CREATE PROCEDURE PRC_KRM_OgrenciNotFisleri_Find(IN OgrenciSeviyeID CHAR(36), IN DonemID INT)
+BEGIN
+  SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersID, D.DersAdi, DH.HaftalikDersSaati, DH.DersAgirligi,
+         DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, DN.KanaatNotu, IFNULL(DN.OdevAldi, 0) AS OdevAldi,
+         IFNULL(DN.ProjeAldi, 0) AS ProjeAldi,
+         MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS Yazili1,
+         MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS Yazili2,
+         MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS Yazili3,
+         MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS Yazili4,
+         MAX(CASE WHEN ND.SinavTanimID = 5 THEN ND.Puan END) AS Yazili5,
+         MAX(CASE WHEN ND.SinavTanimID = 6 THEN ND.Puan END) AS Yazili6,
+         MAX(CASE WHEN ND.SinavTanimID = 7 THEN ND.Puan END) AS Sozlu1,
+         MAX(CASE WHEN ND.SinavTanimID = 8 THEN ND.Puan END) AS Sozlu2,
+         MAX(CASE WHEN ND.SinavTanimID = 9 THEN ND.Puan END) AS Sozlu3,
+         MAX(CASE WHEN ND.SinavTanimID = 10 THEN ND.Puan END) AS Sozlu4,
+         MAX(CASE WHEN ND.SinavTanimID = 11 THEN ND.Puan END) AS Sozlu5,
+         MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS Sozlu6,
+         MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS Odev1,
+         MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS Proje1,
+         MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS K1,
+         MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS K2,
+         MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS K3,
+         MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS K4,
+         MAX(CASE WHEN ND.SinavTanimID = 5 THEN ND.Puan END) AS K5,
+         MAX(CASE WHEN ND.SinavTanimID = 6 THEN ND.Puan END) AS K6,
+         MAX(CASE WHEN ND.SinavTanimID = 7 THEN ND.Puan END) AS K7,
+         MAX(CASE WHEN ND.SinavTanimID = 8 THEN ND.Puan END) AS K8,
+         MAX(CASE WHEN ND.SinavTanimID = 9 THEN ND.Puan END) AS K9,
+         MAX(CASE WHEN ND.SinavTanimID = 10 THEN ND.Puan END) AS K10,
+         MAX(CASE WHEN ND.SinavTanimID = 11 THEN ND.Puan END) AS K11,
+         MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS K12,
+         MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS K13,
+         MAX(CASE WHEN ND.SinavTanimID = 14 THEN ND.Puan END) AS K14,
+         MAX(CASE WHEN ND.SinavTanimID = 15 THEN ND.Puan END) AS K15,
+         MAX(CASE WHEN ND.SinavTanimID = 16 THEN ND.Puan END) AS K16,
+         MAX(CASE WHEN ND.SinavTanimID = 17 THEN ND.Puan END) AS K17,
+         MAX(CASE WHEN ND.SinavTanimID = 18 THEN ND.Puan END) AS K18,
+         MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS K19,
+         MAX(CASE WHEN ND.SinavTanimID = 20 THEN ND.Puan END) AS K20,
+         MAX(CASE WHEN ND.SinavTanimID = 21 THEN ND.Puan END) AS K21,
+         MAX(CASE WHEN ND.SinavTanimID = 22 THEN ND.Puan END) AS K22,
+         MAX(CASE WHEN ND.SinavTanimID = 23 THEN ND.Puan END) AS K23,
+         MAX(CASE WHEN ND.SinavTanimID = 24 THEN ND.Puan END) AS K24,
+         MAX(CASE WHEN ND.SinavTanimID = 25 THEN ND.Puan END) AS K25,
+         MAX(CASE WHEN ND.SinavTanimID = 26 THEN ND.Puan END) AS K26,
+         MAX(CASE WHEN ND.SinavTanimID = 27 THEN ND.Puan END) AS K27,
+         MAX(CASE WHEN ND.SinavTanimID = 28 THEN ND.Puan END) AS K28,
+         MAX(CASE WHEN ND.SinavTanimID = 29 THEN ND.Puan END) AS K29,
+         MAX(CASE WHEN ND.SinavTanimID = 30 THEN ND.Puan END) AS K30,
+         MAX(CASE WHEN ND.SinavTanimID = 31 THEN ND.Puan END) AS K31,
+         MAX(CASE WHEN ND.SinavTanimID = 32 THEN ND.Puan END) AS K32,
+         MAX(CASE WHEN ND.SinavTanimID = 33 THEN ND.Puan END) AS K33,
+         MAX(CASE WHEN ND.SinavTanimID = 34 THEN ND.Puan END) AS K34,
+         MAX(CASE WHEN ND.SinavTanimID = 35 THEN ND.Puan END) AS K35,
+         MAX(CASE WHEN ND.SinavTanimID = 36 THEN ND.Puan END) AS K36,
+         MAX(CASE WHEN ND.SinavTanimID = 37 THEN ND.Puan END) AS K37,
+         MAX(CASE WHEN ND.SinavTanimID = 38 THEN ND.Puan END) AS K38,
+         MAX(CASE WHEN ND.SinavTanimID = 39 THEN ND.Puan END) AS K39,
+         MAX(CASE WHEN ND.SinavTanimID = 40 THEN ND.Puan END) AS K40
+    FROM GNL_OgrenciDersleri OD
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemID
+    LEFT JOIN GNL_OgrenciDonemNotDetaylari ND ON ND.OgrenciDonemNotID = DN.OgrenciDonemNotID
+    WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID
+    GROUP BY OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersID, D.DersAdi, DH.HaftalikDersSaati, DH.DersAgirligi,
+             DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, DN.KanaatNotu, DN.OdevAldi, DN.ProjeAldi, DH.Sira
+    ORDER BY DH.Sira, D.DersAdi;
+END //
+
+-- Find_OgrenciNotlari_ByOgrenciSeviyeIDSinavSirasiForOYS: the student's lessons with both terms'
+-- grades, the year-end grade and the average-raising exam of that order.
+CREATE PROCEDURE PRC_KRM_OgrenciDonemNotlari_Find_ByOgrenciSeviyeIDForOYS(IN OgrenciSeviyeID CHAR(36), IN SinavSirasi INT)
+BEGIN
+  SELECT OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersAdi, DH.HaftalikDersSaati,
+         DN1.DonemNotu AS Donem1Notu, DN1.PuanOrtalamasi AS Donem1Puani, DN2.DonemNotu AS Donem2Notu, DN2.PuanOrtalamasi AS Donem2Puani,
+         YN.YilsonuNotu, YN.YilsonuPuani, YN.YilsonuToplamAgirligi, YN.YilsonuBasarili,
+         FN_KRM_Int(G.OgrenciDersID IS NOT NULL) AS OrtalamaYukseltmeSinavinaGirecekMi,
+         Y.YaziliPuani, Y.SozluPuani, Y.PuanOrtalamasi AS SinavPuanOrtalamasi, Y.Notu AS SinavNotu
+    FROM GNL_OgrenciDersleri OD
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_OgrenciDonemNotlari DN1 ON DN1.OgrenciDersID = OD.OgrenciDersID AND DN1.DonemID = 1
+    LEFT JOIN GNL_OgrenciDonemNotlari DN2 ON DN2.OgrenciDersID = OD.OgrenciDersID AND DN2.DonemID = 2
+    LEFT JOIN GNL_OgrenciYilsonuNotlari YN ON YN.OgrenciDersID = OD.OgrenciDersID
+    LEFT JOIN KRM_YilsonuSinavlarinaGirecekler G ON G.OgrenciDersID = OD.OgrenciDersID AND G.YilSonuSinavTurID = 1
+                                                AND G.SinavSirasi = IFNULL(SinavSirasi, 1)
+    LEFT JOIN KRM_YilSonuSinavlari Y ON Y.OgrenciDersID = OD.OgrenciDersID AND Y.YilSonuSinavTurID = 1 AND Y.SinavSirasi = IFNULL(SinavSirasi, 1)
+    WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID
+    ORDER BY DH.Sira, D.DersAdi;
+END //
+
+-- SaveXML: the slip's marks in one call: one element per mark (any name) with OgrenciDersID,
+-- DonemID, SinavTanimID and Puan children; the term grade row is made when the lesson has none
+-- for the term, an empty Puan removes the mark.
+CREATE PROCEDURE PRC_KRM_OgrenciNotlari_SaveXML(IN NotlarXML LONGTEXT)
+BEGIN
+  DECLARE n INT DEFAULT IFNULL(ExtractValue(NotlarXML, 'count(/*/*)'), 0);
+  DECLARE i INT DEFAULT 1;
+  DECLARE p VARCHAR(40);
+  DECLARE ders CHAR(36);
+  DECLARE donem INT;
+  DECLARE sinav INT;
+  DECLARE puan VARCHAR(20);
+  DECLARE dn CHAR(36);
+  WHILE i <= n DO
+    SET p = CONCAT('/*/*[', i, ']/');
+    SET ders = ExtractValue(NotlarXML, CONCAT(p, 'OgrenciDersID'));
+    SET donem = NULLIF(ExtractValue(NotlarXML, CONCAT(p, 'DonemID')), '');
+    SET sinav = NULLIF(ExtractValue(NotlarXML, CONCAT(p, 'SinavTanimID')), '');
+    SET puan = TRIM(ExtractValue(NotlarXML, CONCAT(p, 'Puan')));
+    SET dn = (SELECT DN.OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari DN WHERE DN.OgrenciDersID = ders AND DN.DonemID = donem LIMIT 1);
+    IF dn IS NULL AND puan <> '' THEN
+      SET dn = UUID();
+      INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES (dn, ders, donem);
+    END IF;
+    IF dn IS NOT NULL THEN
+      IF puan = '' THEN
+        DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE GNL_OgrenciDonemNotDetaylari.OgrenciDonemNotID = dn
+          AND GNL_OgrenciDonemNotDetaylari.SinavTanimID = sinav;
+      ELSE
+        INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan)
+          VALUES (UUID(), dn, sinav, REPLACE(puan, ',', '.'))
+          ON DUPLICATE KEY UPDATE Puan = VALUES(Puan);
+      END IF;
+    END IF;
+    SET i = i + 1;
+  END WHILE;
+END //
+
+-- Find_Rapor_SinifBasariListesi: the listed classes' students with their average of the grades
+-- asked for (NotTuru 1: first term, 2: second term, else year end), those at or above NotPuan
+-- (the failed ones too when BasarisizDahil), by class and number.
+CREATE PROCEDURE PRC_KRM_Rapor_SinifBasariListesi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN NotTuru INT,
+  IN ArsivTurID INT, IN NotPuan SMALLINT, IN BasarisizDahil TINYINT(1), IN YilSonunaGoreKabul TINYINT(1))
+BEGIN
+  SELECT T.* FROM (
+    SELECT V.OgrenciSeviyeID, V.OgrenciID, V.AdiSoyadi, V.Adi, V.Soyadi, V.Numarasi, V.SinifID, V.SinifKodu,
+           CASE WHEN NotTuru = 1 THEN Y.Donem1AgirlikliOrtalama WHEN NotTuru = 2 THEN Y.Donem2AgirlikliOrtalama
+                ELSE Y.YilsonuAgirlikliOrtalama END AS Ortalama, Y.SonucID
+      FROM V_KRM_OgrenciSeviyeleri V
+      LEFT JOIN GNL_YilsonuOrtalamalari Y ON Y.OgrenciSeviyeID = V.OgrenciSeviyeID
+      WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, V.SinifID)
+        AND (ArsivTurID IS NULL OR V.OgrenciArsivTurID = ArsivTurID)) T
+    WHERE IFNULL(NotPuan, 0) = 0 OR T.Ortalama >= NotPuan OR (IFNULL(BasarisizDahil, 0) = 1 AND T.SonucID IN (2, 5, 7))
+    ORDER BY T.SinifKodu, CAST(T.Numarasi AS UNSIGNED);
+END //
+
+-- Find_Rapor_SinifDersBasariAnalizi: the listed classes' lessons (DERSLER) and, per class, lesson
+-- and sex, how many students have each term grade 0..5 (cnt0..cnt5) and how many passed or failed.
+CREATE PROCEDURE PRC_KRM_Rapor_SinifDersBasariAnalizi_Report(IN DersYiliID CHAR(36), IN SiniflarXML LONGTEXT, IN Donem INT, IN ArsivTurID INT)
+BEGIN
+  SELECT DISTINCT S.SinifID, S.SinifKodu, DH.DersID, D.DersAdi
+    FROM GNL_Siniflar S
+    INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = S.SinifID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    WHERE S.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, S.SinifID)
+    ORDER BY S.SinifKodu, D.DersAdi;
+  SELECT V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID,
+         SUM(DN.DonemNotu = '0') AS cnt0, SUM(DN.DonemNotu = '1') AS cnt1, SUM(DN.DonemNotu = '2') AS cnt2,
+         SUM(DN.DonemNotu = '3') AS cnt3, SUM(DN.DonemNotu = '4') AS cnt4, SUM(DN.DonemNotu = '5') AS cnt5,
+         SUM(DN.PuanOrtalamasi >= IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarili,
+         SUM(DN.PuanOrtalamasi < IFNULL(DH.SinifGecmePuani, 50)) AS ToplamBasarisiz
+    FROM V_KRM_OgrenciSeviyeleri V
+    INNER JOIN GNL_OgrenciDersleri OD ON OD.OgrenciSeviyeID = V.OgrenciSeviyeID
+    INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
+    INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = Donem
+    WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(SiniflarXML, V.SinifID)
+      AND (ArsivTurID IS NULL OR V.OgrenciArsivTurID = ArsivTurID)
+    GROUP BY V.SinifID, V.SinifKodu, DH.DersID, D.DersAdi, V.CinsiyetID
+    ORDER BY V.SinifKodu, D.DersAdi, V.CinsiyetID;
+END //
+
+DELIMITER ;
