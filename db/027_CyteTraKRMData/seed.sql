@@ -1,0 +1,37 @@
+-- Seed rows of the KRM part (keys 5a1e0000-0000-4000-8027-...), on the shared seed: the school's
+-- fields of study with a branch and their lessons, Elif Arslan's (9-A) choice of field, Derya
+-- Kurt (10-A) leaving with a certificate (reason 1), a penalty of Can Doğan (9-A, 5 points),
+-- the year's level computation, a technical department with its transfer lesson, a field name.
+
+INSERT INTO KRM_AlanBolumler (AlanBolumID, OkulID, AlanBolumAdi, AlanBolumOrtalamasi) VALUES
+  ('5a1e0000-0000-4000-8027-000000000001', '5a1e0000-0000-4000-8000-000000000001', 'Sayısal', 70.00),
+  ('5a1e0000-0000-4000-8027-000000000002', '5a1e0000-0000-4000-8000-000000000001', 'Eşit Ağırlık', 60.00);
+
+INSERT INTO KRM_Dallar (DalID, AlanBolumID, DalAdi) VALUES
+  ('5a1e0000-0000-4000-8027-000000000011', '5a1e0000-0000-4000-8027-000000000001', 'Fen Bilimleri');
+
+INSERT INTO KRM_AlanDersleri (AlanDersID, DersID, SeviyeID, DersYiliID, AlanBolumID, Sira) VALUES
+  ('5a1e0000-0000-4000-8027-000000000021', '5a1e0000-0000-4000-8000-000000000611', 11, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8027-000000000001', 1),
+  ('5a1e0000-0000-4000-8027-000000000022', '5a1e0000-0000-4000-8000-000000000613', 11, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8027-000000000001', 2),
+  ('5a1e0000-0000-4000-8027-000000000023', '5a1e0000-0000-4000-8000-000000000612', 11, '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8027-000000000002', 1);
+
+INSERT INTO KRM_OgrenciSeviyeleri (OgrenciSeviyeID, TasdiknameNedenID, AlanDalDegisikligi, AlanBolumID, DalID) VALUES
+  ('5a1e0000-0000-4000-8000-000000000822', NULL, 0, '5a1e0000-0000-4000-8027-000000000001', '5a1e0000-0000-4000-8027-000000000011'),
+  ('5a1e0000-0000-4000-8000-000000000828', 1, 0, NULL, NULL);
+
+INSERT INTO KRM_OgrenciCezalari (OgrenciCezaID, OgrenciID, DisiplinCezaDetayID, Tarihi, Aciklama, DusulenDavranisPuani, DersYiliID) VALUES
+  ('5a1e0000-0000-4000-8027-000000000031', '5a1e0000-0000-4000-8000-000000000803', 101, '2025-10-14', 'Derse geç kaldı', 5.00,
+   '5a1e0000-0000-4000-8000-000000000d01');
+
+INSERT INTO KRM_SeviyeHesaplamaSekilleri (DersYiliID, SeviyeID, HesaplamaTurID, SinifGecmeOrtalamasi, AlanDalOrtalamasi, AlanDalEtkisi) VALUES
+  ('5a1e0000-0000-4000-8000-000000000d01', 11, 1, 50.00, 50.00, 0),
+  ('5a1e0000-0000-4000-8000-000000000d01', 12, 1, 50.00, 50.00, 1);
+
+INSERT INTO KRM_TeknikLiseBolumleri (TeknikLiseBolumID, DersYiliID, BolumAdi, BolumOrtalamasi, AsilKontenjan, YedekKontenjan) VALUES
+  ('5a1e0000-0000-4000-8027-000000000041', '5a1e0000-0000-4000-8000-000000000d01', 'Bilişim Teknolojileri', 65.00, 30, 5);
+
+INSERT INTO KRM_TeknikLiseGecisDersleri (TeknikLiseDersID, TeknikLiseBolumID, DersHavuzuID, Sira) VALUES
+  ('5a1e0000-0000-4000-8027-000000000042', '5a1e0000-0000-4000-8027-000000000041', '5a1e0000-0000-4000-8000-000000000621', 1);
+
+INSERT INTO KRM_TercihliAlanIsimleri (AlanIsimID, DersYiliID, AlanKodu, AlanAdi, AsilKontenjan, YedekKontenjan) VALUES
+  ('5a1e0000-0000-4000-8027-000000000051', '5a1e0000-0000-4000-8000-000000000d01', 'SAY', 'Sayısal', 34, 4);
