@@ -340,3 +340,197 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000821', 1, 82.50, 81.00, 84.25, 83.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
+
+-- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
+-- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
+CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');
+
+-- Boarding house (PNS, the Pansiyon DALs): keys 5a1e0000-0000-4000-8015-00000b00xxxx. Six of the
+-- students board (Yatili); two buildings (boys' building 1 with two floors, girls' building 2),
+-- dormitory rooms and a study room; three students placed; duties for yesterday, today and
+-- tomorrow; the QR settings, an entry window and two roll-call times; yesterday's roll call and
+-- today's QR entries.
+UPDATE GNL_OgrenciSeviyeleri SET Yatili = 1 WHERE OgrenciSeviyeID IN ('5a1e0000-0000-4000-8000-000000000821',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8000-000000000824',
+  '5a1e0000-0000-4000-8000-000000000825', '5a1e0000-0000-4000-8000-000000000827');
+
+INSERT INTO PNS_Binalar (BinaID, OkulID, BinaNo, BinaAdi, CinsiyetID, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8000-000000000001', '1', 'Erkek Pansiyonu', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8000-000000000001', '2', 'Kız Pansiyonu', 3, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_Katlar (BinaID, KatID, KatNo, KatAdi, CinsiyetID, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', 1, 'Zemin Kat', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000012', 2, '1. Kat', 2, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8015-00000b000013', 1, 'Zemin Kat', 3, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_Odalar (OdaID, BinaID, KatID, OdaNo, YatakSayisi, DoluYatakSayisi, DolapSayisi, DoluDolapSayisi, OdaM2, OdaTuruID, CinsiyetID, Aciklama, Aktif, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000021', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '101', 4, 2, 4, 2, 24.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000022', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '102', 4, 0, 4, 0, 24.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000023', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', '103', 0, 0, 0, 0, 30.00, 2, 2, 'Etüt salonu', 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000024', '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000012', '201', 6, 0, 6, 0, 32.00, 1, 2, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000025', '5a1e0000-0000-4000-8015-00000b000002', '5a1e0000-0000-4000-8015-00000b000013', '101', 4, 1, 4, 1, 24.00, 1, 3, NULL, 1, '2025-09-01', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_OgrenciOdaYerlesimleri (YerlesimID, OkulID, OgrenciID, OgrenciSeviyeID, OdaID, YatakNo, DolapNo, Aciklama, Aktif, BaslangicTarihi, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000031', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-00000b000021', 1, 1, NULL, 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000032', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000823', '5a1e0000-0000-4000-8015-00000b000021', 2, 2, NULL, 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000033', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8015-00000b000025', 1, 1, 'Alt yatak', 1, '2025-09-08 17:00', '2025-09-08 17:00', '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_NobetciOgretmenAtamalari (NobetAtamaID, OkulID, PersonelID, NobetTarihi, GorevAlanTipID, BinaID, KatID, Aciklama, Aktif, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000041', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102', CURDATE(), 1, NULL, NULL, 'Gece nöbeti', 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000042', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000541', CURDATE(), 2, '5a1e0000-0000-4000-8015-00000b000002', NULL, NULL, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000043', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000542', CURDATE() + INTERVAL 1 DAY, 3, '5a1e0000-0000-4000-8015-00000b000001', '5a1e0000-0000-4000-8015-00000b000011', NULL, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000044', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102', CURDATE() - INTERVAL 1 DAY, 1, NULL, NULL, NULL, 1, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_QRAyarlari (QRAyarID, OkulID, DersYiliID, QRPansiyonAktif, QREvciAktif, TokenGecerlilikSaniye, VeliBildirimAktif, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000051', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1, 1, 30, 0, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_ZamanTanimlari (ZamanID, OkulID, DersYiliID, ZamanTuru, Ad, BaslangicSaat, BitisSaat, GunMaskesi, Aktif, SiraNo, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000061', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 1, 'Akşam girişi', '17:00:00', '22:00:00', 127, 1, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000062', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 3, 'Sabah yoklaması', '07:00:00', NULL, 127, 1, 1, '5a1e0000-0000-4000-8000-000000000101'),
+ ('5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', 3, 'Akşam yoklaması', '21:30:00', NULL, 127, 1, 2, '5a1e0000-0000-4000-8000-000000000101');
+
+INSERT INTO PNS_OgrenciDevamsizliklari (DevamsizlikID, OkulID, Tarih, ZamanID, OgrenciID, OgrenciSeviyeID, DevamsizlikDurumID, IzinliMi, Aciklama, KayitTarihi, KaydedenKullaniciID) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000071', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000821', 1, 0, NULL, CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 35 MINUTE, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-00000b000072', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000823', 2, 0, 'Yoklamada yoktu', CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 35 MINUTE, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-00000b000073', '5a1e0000-0000-4000-8000-000000000001', CURDATE() - INTERVAL 1 DAY, '5a1e0000-0000-4000-8015-00000b000063', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000822', 1, 0, NULL, CURDATE() - INTERVAL 1 DAY + INTERVAL 21 HOUR + INTERVAL 36 MINUTE, '5a1e0000-0000-4000-8000-000000000102');
+
+INSERT INTO PNS_QRHareketleri (HareketID, OkulID, DersYiliID, OgrenciID, TokenID, TokenTuru, HareketTuru, HareketZamani) VALUES
+ ('5a1e0000-0000-4000-8015-00000b000081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', NULL, 1, 1, CURDATE() + INTERVAL 7 HOUR + INTERVAL 5 MINUTE),
+ ('5a1e0000-0000-4000-8015-00000b000082', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 2, 2, CURDATE() - INTERVAL 1 DAY + INTERVAL 18 HOUR),
+ ('5a1e0000-0000-4000-8015-00000b000083', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 1, 1, CURDATE() + INTERVAL 6 HOUR + INTERVAL 50 MINUTE);
+
+-- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
+-- connection details left empty (the SMS pages then say to fill them in).
+INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
+    KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+    '2020-09-01', 'Deneme', '', '', '');
+-- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
+-- which the student profile and the certificates print.
+INSERT INTO GNL_Nufuslar (KisiID, MedeniHalID, UyrukID, KanGrubuID, DinID, BabaAdi, AnaAdi, DogumYeri, DogumTarihi, Il, Ilce) VALUES
+ ('5a1e0000-0000-4000-8000-000000000801', 2, 1, 1, 1, 'Ali', 'Fatma', 'Ankara', '2010-03-14', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000802', 2, 1, 2, 1, 'Hasan', 'Gül', 'Ankara', '2010-06-02', 'Ankara', 'Keçiören'),
+ ('5a1e0000-0000-4000-8000-000000000803', 2, 1, 3, 1, 'Veli', 'Emine', 'Konya', '2010-01-20', 'Konya', 'Selçuklu'),
+ ('5a1e0000-0000-4000-8000-000000000804', 2, 1, 1, 1, 'Murat', 'Nur', 'Ankara', '2010-09-11', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000805', 2, 1, 4, 1, 'Cem', 'Ayten', 'İzmir', '2010-11-30', 'İzmir', 'Bornova'),
+ ('5a1e0000-0000-4000-8000-000000000806', 2, 1, 2, 1, 'Kemal', 'Sema', 'Ankara', '2010-04-25', 'Ankara', 'Yenimahalle'),
+ ('5a1e0000-0000-4000-8000-000000000807', 2, 1, 1, 1, 'Yusuf', 'Sevgi', 'Bursa', '2009-08-08', 'Bursa', 'Nilüfer'),
+ ('5a1e0000-0000-4000-8000-000000000808', 2, 1, 3, 1, 'Osman', 'Hülya', 'Ankara', '2009-12-17', 'Ankara', 'Çankaya');
+-- Two candidates of pre-registration for 9th grade (AdayOgrenciDAL; the pre-registration lists):
+-- Zeynep Çelik, applied for by her mother Fatma Çelik (a sibling at school), and Deniz Arslan,
+-- applied for by Hasan Arslan; an interview with Zeynep and Deniz's deposit receipt (not approved).
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', 2, 'Zeynep', 'Çelik', 10000003032),
+ ('5a1e0000-0000-4000-8015-000000004002', 1, 'Deniz', 'Arslan', 10000003100);
+INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, GeldigiOkul,
+    YakinID, YakinTurID, BasvuruTarihi, SinavTipID, KaporaTutari, OkuldaKardesiVarMi, SuregelenHastaligiVarMi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 1, '2011-05-19', 'Ankara', 'Deneme Ortaokulu', '5a1e0000-0000-4000-8000-000000000831', 1, '2026-01-12', 5, 0, 1, 0),
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 2, '2011-02-07', 'Ankara', 'Atatürk Ortaokulu', '5a1e0000-0000-4000-8000-000000000832', 2, '2026-01-14', 5, 0, 0, 0);
+INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKisiID, GorusmeTarihi, GorusmeNotu) VALUES
+ ('5a1e0000-0000-4000-8015-000000004011', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000101',
+  '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
+INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
+-- Deneme Öğretmen is given Ahmet Çelik's and Elif Arslan's class rows for the year (OgretmenYetkilendirme).
+INSERT INTO GNL_OgretmenYetkileri (OgretmenYetkilendirmeID, OgretmenID, OgrenciID, OgrenciSeviyeID, DersYiliID) VALUES
+ ('5a1e0000-0000-4000-8015-000000004021', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000801',
+  '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000d01'),
+ ('5a1e0000-0000-4000-8015-000000004022', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000802',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000d01');
+-- An elective lesson of 9th grade, Görsel Sanatlar (DersSabitleri Lise_Gorsel_Sanatlar 314, 2 hours),
+-- whose skills the elective development report defines (SecmeliDersGelisimRaporuTanimi_sel).
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004031', '5a1e0000-0000-4000-8000-000000000001', 314, 'Görsel Sanatlar');
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
+  'GÖR-9', 'GÖR', 11, 2, 1, 5);
+-- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
+-- An announcement and a news item of the head, sent to the school's heads, teachers, students
+-- and parents (Roller 5,7,8,9); the news item read by the head.
+INSERT INTO GNL_Duyurular (DuyuruId, Baslik, Mesaj, Aktif, GonderenKisiId, GondermeTarihi, Roller) VALUES
+ ('5a1e0000-0000-4000-8015-000200000001', 'Veli toplantısı', '<p>Veli toplantısı 15 Ekim Çarşamba saat 17.00''de yapılacaktır.</p>', 1,
+  '5a1e0000-0000-4000-8000-000000000101', '2025-10-06 09:00:00', '5,7,8,9');
+INSERT INTO GNL_DuyuruOkullari (DuyuruOkulId, DuyuruId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000002', '5a1e0000-0000-4000-8015-000200000001', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_Haberler (HaberID, GonderenKisiId, Baslik, Mesaj, GondermeTarihi, Roller, IsPopUp, IsAuthentication) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', 'Bilim şenliği',
+  '<p>Okulumuzun bilim şenliği 20 Kasım''da bahçede yapılacaktır.</p>', '2025-11-03 10:00:00', '5,7,8,9', 0, 0);
+INSERT INTO GNL_HaberOkullari (HaberOkulId, HaberId, OkulId) VALUES
+ ('5a1e0000-0000-4000-8015-000200000012', '5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_HaberOnaylari (HaberID, KisiID, OnayTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000011', '5a1e0000-0000-4000-8000-000000000101', '2025-11-03 12:00:00');
+-- The weekly lesson contents' types (IcerikTurID 1 a link, as the weekly programme shows it, 2 a
+-- file) and a link Deneme Öğretmen gave to 9-A's first Monday Matematik hour of 6 October 2025.
+INSERT INTO GNL_HaftalikDersIcerikTurleri (IcerikTurID, IcerikTuru) VALUES (1, 'Bağlantı'), (2, 'Dosya');
+INSERT INTO GNL_HaftalikDersIcerikleri (ID, DersProgramiID, OgretmenID, Tarih, IcerikTurID, Baslik, Aciklama, IcerikAdresi,
+  BaslamaSaati, Aktif, KullaniciID, SonIslemTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000021', '5a1e0000-0000-4000-8000-000000000701', '5a1e0000-0000-4000-8000-000000000102',
+  '2025-10-06', 1, 'Kümeler: giriş', 'Kümeler konusuna giriş dersi', 'https://example.org/ders/kumeler', '08:30:00', 1,
+  '5a1e0000-0000-4000-8000-000000000102', '2025-10-03 16:00:00');
+-- The diploma forms of the seeded school's institution type (52); the parameters page links them
+-- to the school the first time it opens.
+INSERT INTO GNL_DiplomaFormlari (FormID, KurumTurID, FormAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000031', 52, 'Lise Diploması'),
+ ('5a1e0000-0000-4000-8015-000200000032', 52, 'Lise Diploması (Yabancı Dil Ağırlıklı)');
+-- The student introduction forms' answer types (the codes the form pages switch on) and a form for
+-- parents (role 9) of 2025 with one section, a short-answer and a multiple-choice question.
+INSERT INTO GNL_OgrenciTanimaFormlari_YanitTurleri (ID, YanitTuruAdi, GrupAdi, IsDeleted, Sira, Kod) VALUES
+ ('5a1e0000-0000-4000-8015-000200000041', 'Kısa yanıt', 'Metin', 0, 1, 'kisa_yanit'),
+ ('5a1e0000-0000-4000-8015-000200000042', 'Paragraf', 'Metin', 0, 2, 'paragraf'),
+ ('5a1e0000-0000-4000-8015-000200000043', 'Onay kutuları', 'Seçenek', 0, 3, 'onay_kutulari'),
+ ('5a1e0000-0000-4000-8015-000200000044', 'Çoktan seçmeli', 'Seçenek', 0, 4, 'coktan_secmeli'),
+ ('5a1e0000-0000-4000-8015-000200000045', 'Açılır menü', 'Seçenek', 0, 5, 'acilir_menu'),
+ ('5a1e0000-0000-4000-8015-000200000046', 'Liste metin alanı', 'Seçenek', 0, 6, 'liste_metin_alani'),
+ ('5a1e0000-0000-4000-8015-000200000047', 'Çoktan seçmeli tablosu', 'Tablo', 0, 7, 'coktan_secmeli_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000048', 'Onay kutuları tablosu', 'Tablo', 0, 8, 'onay_kutulari_tablosu'),
+ ('5a1e0000-0000-4000-8015-000200000049', 'Tarih', 'Tarih', 0, 9, 'tarih'),
+ ('5a1e0000-0000-4000-8015-00020000004a', 'Saat', 'Tarih', 0, 10, 'saat');
+INSERT INTO GNL_OgrenciTanimaFormlari (ID, FormAdi, FormBasligi, Aciklama, EgitimYiliID, GoruntuleyecekRolID, OlusturmaTarihi, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000051', 'Öğrenci Tanıma Formu', 'Öğrencimizi tanıyalım', 'Velilerimizin doldurması rica olunur.',
+  2025, 9, '2025-09-01 09:00:00', 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Bolumler (ID, FormID, BolumAdi, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000052', '5a1e0000-0000-4000-8015-000200000051', 'Aile bilgileri', 1, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_Sorular (ID, BolumID, Soru, Aciklama, YanitTuruID, Zorunlu, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000053', '5a1e0000-0000-4000-8015-000200000052', 'Öğrencinin hobileri nelerdir?', NULL,
+  '5a1e0000-0000-4000-8015-000200000041', 1, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000054', '5a1e0000-0000-4000-8015-000200000052', 'Öğrenci kiminle yaşıyor?', NULL,
+  '5a1e0000-0000-4000-8015-000200000044', 0, 2, 0);
+INSERT INTO GNL_OgrenciTanimaFormlari_SoruSecenekleri (ID, SoruID, SecenekAciklama, MetinAlaniOlarakGoster, SecildigindeGoster, Sira, IsDeleted) VALUES
+ ('5a1e0000-0000-4000-8015-000200000055', '5a1e0000-0000-4000-8015-000200000054', 'Anne ve babasıyla', 0, NULL, 1, 0),
+ ('5a1e0000-0000-4000-8015-000200000056', '5a1e0000-0000-4000-8015-000200000054', 'Diğer', 1, NULL, 2, 0);
+-- A candidate-registration group of 2025 with Deneme Öğretmen as its representative and Ayşe
+-- Yıldız as a member (the candidates themselves are GNL-4's GNL_AdayOgrenciler rows).
+INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, EgitimYilID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000061', '9. sınıf kayıt grubu', '5a1e0000-0000-4000-8000-000000000001', 2025);
+INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
+ ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
+ (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
+ (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
+ (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
+ (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
+ (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
+ (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
+-- name and class (EtiketParametreleri 4 and 6).
+INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000071', 'A4', 297, 210, '5a1e0000-0000-4000-8000-000000000001');
+INSERT INTO GNL_EtiketTanimlari (EtiketTanimID, EtiketAciklamasi, OkulID, SatirSayi, SutunSayi, BaslangicX, BaslangicY, EtiketEn, EtiketBoy,
+  DikeyBosluk, YatayBosluk, EtiketKagitBoyutuID, Solvesagbosluk, Ustvealtbosluk, KullanimAlani) VALUES
+ ('5a1e0000-0000-4000-8015-000200000072', 'Öğrenci etiketi', '5a1e0000-0000-4000-8000-000000000001', 7, 3, 5, 10, 64, 38, 2, 3,
+  '5a1e0000-0000-4000-8015-000200000071', 5, 10, 'G');
+INSERT INTO GNL_EtiketDizaynlari (EtiketDizaynID, EtiketTanimID, SatirBilgisi, EtiketParametreID, EtiketFontID, FontBoyutu, KalinMi, EgikMi,
+  AltCizgiliMi, SiraNo) VALUES
+ ('5a1e0000-0000-4000-8015-000200000073', '5a1e0000-0000-4000-8015-000200000072', 'Deneme Lisesi', 0, 1, 10, 1, 0, 0, 1),
+ ('5a1e0000-0000-4000-8015-000200000074', '5a1e0000-0000-4000-8015-000200000072', NULL, 4, 1, 9, 0, 0, 0, 2),
+ ('5a1e0000-0000-4000-8015-000200000075', '5a1e0000-0000-4000-8015-000200000072', NULL, 6, 1, 9, 0, 0, 0, 3);
+-- Every seeded student takes the lessons of the student's class (OgrenciDersDAL.sql).
+INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
+  SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
+    FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
+    WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
