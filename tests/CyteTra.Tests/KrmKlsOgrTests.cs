@@ -1,0 +1,175 @@
+/*
+ * Group KRM-KLS-OGR: the jobs whose data classes the group wrote (db/027_CyteTraKRMData,
+ * db/059_CyteTraKLSData, the group's report procedures in db/081_CyteTraKRMReport), each through the
+ * data, business and report classes the pages call, on the seeded school. A test that writes removes
+ * what it wrote.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.KLS.Data;
+using CyteTra.KRM.Business;
+using CyteTra.KRM.Data;
+using CyteTra.KRM.Entities;
+using CyteTra.KRM.Report;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class KrmKlsOgrTests
+    {
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
+        private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
+        private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
+        private const string CanDogan9A = "5a1e0000-0000-4000-8000-000000000823";
+        private const string EmreSahin = "5a1e0000-0000-4000-8000-000000000805";
+        private const string DeryaKurt10A = "5a1e0000-0000-4000-8000-000000000828";
+        private const string Davranis3 = "5a1e0000-0000-4000-8059-000000000003";
+        private const string ProblemCozme = "5a1e0000-0000-4000-8059-000000000031";
+        private const string IslemBecerisi = "5a1e0000-0000-4000-8059-000000000032";
+
+        public KrmKlsOgrTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        // the pages' ID lists, as XMLList.getIDListAsXML writes them
+        private static string IdList(params string[] ids)
+        {
+            return "<IDLIST>" + string.Concat(ids.Select(i => "<ID VALUE=\"" + i + "\" />")) + "</IDLIST>";
+        }
+
+        private static DataRow Row(DataTable dt, string column, string value)
+        {
+            return dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
+        }
+
+        // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
+        // year, the penalty and the deed's article, and the delete removes it.
+        [Fact]
+        public void KrmPenaltyIsSavedListedAndDeleted()
+        {
+            var dal = new KRMOgrenciCezaDAL();
+            string id = dal.save(new KRMOgrenciCeza
+            {
+                OgrenciID = CanDogan, DisiplinCezaDetayID = 201, Tarihi = new DateTime(2025, 12, 2),
+                Aciklama = "Derse girmedi", DusulenDavranisPuani = 15m, DersYiliID = DersYili
+            });
+            try
+            {
+                DataRow r = Row(dal.find(CanDogan, DersYili).Tables[0], "OgrenciCezaID", id);
+                Assert.Equal("Okuldan kısa süreli uzaklaştırma", r["DisiplinCezasi"].ToString());
+                Assert.Equal("1", r["Sira"].ToString());
+                Assert.Equal("2025 - 2026", r["EgitimYili"].ToString());
+                Assert.Equal(2, new KRMDisiplinCezaDetayDAL().Find_ByDisiplinCezaDetayID(201));
+            }
+            finally
+            {
+                Assert.True(dal.delete(id));
+            }
+            Assert.DoesNotContain(dal.find(CanDogan).Tables[0].Rows.Cast<DataRow>(), r => r["OgrenciCezaID"].ToString() == id);
+        }
+
+        // /_KLS/OgrenciCeza_mn.aspx: the primary school's penalties of a student between two dates.
+        [Fact]
+        public void KlsPenaltiesAreFoundBetweenDates()
+        {
+            var dal = new KLSOgrenciCezaDAL();
+            Assert.Single(dal.find(EmreSahin, new DateTime(2025, 11, 1), new DateTime(2025, 11, 30)).Tables[0].Rows);
+            Assert.Empty(dal.find(EmreSahin, new DateTime(2025, 12, 1), new DateTime(2025, 12, 31)).Tables[0].Rows);
+        }
+
+        // /_KLS/OgrenicDavranisNotBilgisi_mn.aspx: the page's save (saveXML2, <IDLIST><DAVRANISLAR .../>)
+        // grades a behaviour, the grid shows it; a grade left empty (0) takes it away.
+        [Fact]
+        public void BehaviourGradeIsSavedAndTakenAway()
+        {
+            var dal = new KLSOgrenciDavranisNotDAL();
+            string xml = "<IDLIST><DAVRANISLAR OgrenciDavranisNotID=\"\" OgrenciSeviyeID=\"" + AhmetCelik9A +
+                "\" OgrenciDavranisID=\"" + Davranis3 + "\" DonemID=\"2\" DavranisNotID=\"{0}\" /></IDLIST>";
+            Assert.Equal("", dal.saveXML2(string.Format(xml, 3)));
+            try
+            {
+                DataRow r = Row(dal.find_byOgrenciSeviye(AhmetCelik9A, DersYili).Tables[0], "OgrenciDavranisID", Davranis3);
+                Assert.Equal("3", r["Donem2"].ToString());
+                Assert.Equal("-", r["Donem1"].ToString());
+            }
+            finally
+            {
+                Assert.Equal("", dal.saveXML2(string.Format(xml, 0)));
+            }
+            Assert.Equal("-", Row(dal.find_byOgrenciSeviye(AhmetCelik9A, DersYili).Tables[0], "OgrenciDavranisID", Davranis3)["Donem2"].ToString());
+        }
+
+        // /_KLS/OgrenciGelisimRaporuNotGirisi.aspx: the development report's marks of a student
+        // (<Gelisimler .../> elements), read back per skill; GelisimNotID 0 removes the mark.
+        [Fact]
+        public void DevelopmentReportMarkIsSavedAndRemoved()
+        {
+            var dal = new KLSOgrenciGelisimRaporuDegerleriDAL();
+            string xml = "<IDLIST><Gelisimler OgrenciSeviyeID=\"" + AhmetCelik9A + "\" DersGelisimRaporuTanimID=\"" + IslemBecerisi +
+                "\" DonemID=\"1\" GelisimNotID=\"{0}\" /></IDLIST>";
+            Assert.Equal("", dal.saveXML(string.Format(xml, 2)));
+            try
+            {
+                DataTable dt = dal.Find_ByOgrenciSeviyeID(AhmetCelik9A).Tables[0];
+                Assert.Equal("2", Row(dt, "DersGelisimRaporuTanimID", IslemBecerisi)["Donem1"].ToString());
+                Assert.Equal("3", Row(dt, "DersGelisimRaporuTanimID", ProblemCozme)["Donem1"].ToString());
+            }
+            finally
+            {
+                dal.saveXML(string.Format(xml, 0));
+            }
+            Assert.Equal("", Row(dal.Find_ByOgrenciSeviyeID(AhmetCelik9A).Tables[0], "DersGelisimRaporuTanimID", IslemBecerisi)["Donem1"].ToString());
+        }
+
+        // /_KRM/Reports/TasdiknameDefteri_rpt.aspx: the grid lists the year's certificate leavers.
+        [Fact]
+        public void CertificateRegisterListsTheLeavers()
+        {
+            DataTable dt = new KRMOgrenciSeviyeDAL().Find_TasdiknameAlanlar(DersYili).Tables[0];
+            Assert.Equal(new[] { DeryaKurt10A }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
+            Assert.Equal("10-A", dt.Rows[0]["SinifKodu"].ToString());
+        }
+
+        // /_KLS/Reports/OkulBirincileri_rpt.aspx (the secondary school's data): the level's first
+        // three by their year-end average.
+        [Fact]
+        public void SchoolFirstsAreRankedByTheirAverage()
+        {
+            DataTable dt = new KRMOgrenciSeviyeDAL().Find_Rapor_OkulBirincileri(DersYili, "<Seviyeler><Seviye>11</Seviye></Seviyeler>", 0,
+                OgrenciArsivTurleri.Normal).Tables[0];
+            Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A, CanDogan9A }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
+            Assert.Equal("1", dt.Rows[0]["Kacinci"].ToString());
+        }
+
+        // /_KRM/Reports/AlanBolumeGoreOgrenciListesi_rpt.aspx: the page's field choice and the
+        // report's rows: Elif Arslan in Sayısal / Fen Bilimleri.
+        [Fact]
+        public void FieldListReportListsTheFieldsStudents()
+        {
+            DataTable alanlar = new Alanlar().getAlanlar("5a1e0000-0000-4000-8000-000000000001");
+            Assert.Equal(new[] { "Eşit Ağırlık", "Sayısal" }, alanlar.Rows.Cast<DataRow>().Select(r => r["AlanBolumAdi"].ToString()).ToArray());
+            DataTable dt = new RaporAlanBolumeGoreOgrenciListesi().find(IdList(Sinif9A), IdList("5a1e0000-0000-4000-8027-000000000001"),
+                DersYili, "Adi").Tables[0];
+            DataRow r = Row(dt, "OgrenciSeviyeID", ElifArslan9A);
+            Assert.Equal("Sayısal / Fen Bilimleri", r["AlanDal"].ToString());
+            Assert.Single(dt.Rows);
+        }
+
+        // The rule the year-end pages rest on (OgrenciDurum in KRMOgrenciSeviyeBL.cs): a student whose year-end result
+        // is Kaldi repeats the year; one who passed does not.
+        [Fact]
+        public void RepeatingIsReadFromTheYearEndResult()
+        {
+            var bl = new OgrenciDurum();
+            Assert.True(bl.KalmisMi(CanDogan9A));
+            Assert.False(bl.KalmisMi(AhmetCelik9A));
+        }
+    }
+}
