@@ -534,3 +534,94 @@ INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
   SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
     FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
     WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
+-- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
+-- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
+-- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
+INSERT INTO GNL_Binalar (BinaID, KurumID, BinaDurumID, BinaMulkiyetID, KiraDurumuID, IsinmaTurID, YakitTurID,
+  BinaAciklamasi, HizmeteGirisTarihi, BinaM2, BahceM2, YapimTarihi, BinaYapimSekilID, BinaTipID, BinaProjeli,
+  BinaProjeNo, ElektrikProjeli, SuProjeli, KatSayisi, ArsaM2, ArsaTapulu, ArsaMevkisi, ArsaTapuAda, ArsaTapuPafta,
+  ArsaTapuParsel, ArsaAlimSekilID, ArsaTevhitIfrazi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001001', '5a1e0000-0000-4000-8000-0000000000a1', 1, 3, 2, 1, 0,
+  'Ana bina', '1998-09-01', 2400, 1500, '1997-06-30', 1, 1, 1, 'P-1997-041', 1, 1, 3, 5200, 1, 'Kızılay',
+  '1204', '32', '7', 3, 0);
+
+-- The interim report card (AraKarneTanimlari): Matematik of level 9 with two score categories,
+-- a marking period, two skills, three marks and a comment period; Ahmet Çelik's marks and his
+-- teacher's comment in it.
+INSERT INTO GNL_AraKarneDersleri (AraKarneDersID, DersAdi, DersAdiTR, SeviyeID, DersSabitID) VALUES
+ ('5a1e0000-0000-4000-8015-000000001101', 'Mathematics', 'Matematik', 11, 201);
+INSERT INTO GNL_AraKarneDersPuanKategorileri (AraKarnePuanKategoriID, AraKarneDersID, PuanKategoriAciklama, PuanKategoriAciklamaTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001111', '5a1e0000-0000-4000-8015-000000001101', 'Numbers', 'Sayılar', 1),
+ ('5a1e0000-0000-4000-8015-000000001112', '5a1e0000-0000-4000-8015-000000001101', 'Geometry', 'Geometri', 2);
+INSERT INTO GNL_AraKarneDersDonemleri (AraKarneDersDonemID, AraKarneDersID, SeviyeID, AraKarnePuanKategoriID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001101', 11, '5a1e0000-0000-4000-8015-000000001111', 'November', 'Kasım', 1);
+INSERT INTO GNL_AraKarneDersYetenekleri (AraKarneDersYetenekID, AraKarneDersID, SeviyeID, YetenekAciklama, YetenekAciklamaTR, AraKarnePuanKategoriID, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001101', 11, 'Solves equations', 'Denklem çözer', '5a1e0000-0000-4000-8015-000000001111', 1),
+ ('5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001101', 11, 'Uses fractions', 'Kesirleri kullanır', '5a1e0000-0000-4000-8015-000000001111', 2);
+INSERT INTO GNL_AraKarneDersPuanTurleri (AraKarneDersPuanTurID, AraKarneDersID, PuanTuruAciklama, PuanTuruAciklamaKisa, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001141', '5a1e0000-0000-4000-8015-000000001101', 'Excellent', 'E', 1),
+ ('5a1e0000-0000-4000-8015-000000001142', '5a1e0000-0000-4000-8015-000000001101', 'Good', 'G', 2),
+ ('5a1e0000-0000-4000-8015-000000001143', '5a1e0000-0000-4000-8015-000000001101', 'Needs practice', 'N', 3);
+INSERT INTO GNL_AraKarneGorusDonemleri (AraKarneGorusDonemID, AraKarneDersID, DonemAdi, DonemAdiTR, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000001151', '5a1e0000-0000-4000-8015-000000001101', 'First term', '1. Dönem', 1);
+INSERT INTO GNL_AraKarneOgrenci (AraKarneOgrenciID, OgrenciSeviyeID, EgitimYiliID, AraKarneDersID, AraKarneDersYetenekID, AraKarneDersDonemID, AraKarneDersPuanTurID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001161', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001131', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001141', '2025-11-20'),
+ ('5a1e0000-0000-4000-8015-000000001162', '5a1e0000-0000-4000-8000-000000000821', 2025, '5a1e0000-0000-4000-8015-000000001101', '5a1e0000-0000-4000-8015-000000001132', '5a1e0000-0000-4000-8015-000000001121', '5a1e0000-0000-4000-8015-000000001142', '2025-11-20');
+INSERT INTO GNL_AraKarneGorusleri (AraKarneGorusID, OgrenciSeviyeID, AraKarneDersID, EgitimYiliID, AraKarneGorusDonemID, Aciklama, OkulOgretmenID, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000001171', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-000000001101', 2025, '5a1e0000-0000-4000-8015-000000001151', 'Derse katılımı çok iyi.', '5a1e0000-0000-4000-8000-000000000102', '2025-11-20');
+
+-- Institution groups and kinds (GNL_KurumGruplari, GNL_KurumTurleri: OkulDAL.sql) from the enums
+-- KurumGruplari and KurumTurleri: a kind's group is its member's Category.
+INSERT INTO GNL_KurumGruplari (KurumGrupID, KurumGrupAdi) VALUES
+ (0, 'Bilinmiyor'),
+ (1, 'IlkOgretim'),
+ (2, 'OrtaOgretim'),
+ (3, 'OkulOncesi'),
+ (4, 'MilliEgitimMudurlugu'),
+ (5, 'GenelMudurluk'),
+ (6, 'MILEVIO'),
+ (7, 'IlkVeOrtaOgretim'),
+ (99, 'Diger'),
+ (100, 'Dershane'),
+ (101, 'OlcmeDegerlendirme'),
+ (102, 'Muhasebe'),
+ (103, 'Istatistik');
+INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
+ (1, 'KurumTurleri_Ilkokul', 1),
+ (2, 'KurumTurleri_Ortaokul', 1),
+ (3, 'KurumTurleri_ImamHatipOrtaokulu', 1),
+ (50, 'KurumTurleri_Anadolu_Lisesi', 2),
+ (51, 'KurumTurleri_Fen_Lisesi', 2),
+ (52, 'KurumTurleri_Genel_Lise', 2),
+ (53, 'KurumTurleri_Imam_Hatip_Lisesi', 2),
+ (54, 'KurumTurleri_Mesleki_Ve_Teknik_Egitim_Uygulayan_Lise', 2),
+ (55, 'KurumTurleri_Saglik_Meslek_Lisesi', 2),
+ (56, 'KurumTurleri_Sosyal_Bilimler_Lisesi', 2),
+ (57, 'KurumTurleri_Spor_Lisesi', 2),
+ (58, 'KurumTurleri_Yabanci_Dil_Agirlikli_Lise', 2),
+ (59, 'KurumTurleri_Rum_Lisesi', 2),
+ (60, 'KurumTurleri_Musevi_Lisesi', 2),
+ (61, 'KurumTurleri_Ermeni_Lisesi', 2),
+ (62, 'KurumTurleriAnadolu_GuzelSanatlar_Lisesi', 2),
+ (63, 'KurumTurleri_HazirlikSinifiBulunanAnadoluLisesi', 2),
+ (64, 'KurumTurleri_HazirlikSinifiBulunanOzelAnadoluLisesi', 2),
+ (65, 'KurumTurleri_OzelAnadoluLisesi', 2),
+ (66, 'KurumTurleri_OzelFenLisesi', 2),
+ (99, 'KurumTurleri_Diger_Lise', 2),
+ (100, 'KurumTurleri_AnaOkulu_OkulOncesi', 3),
+ (150, 'KurumTurleri_IlMilliEgitimMudurlugu_MilliEgitimMudurlugu', 4),
+ (151, 'KurumTurleri_IlceMilliEgitimMudurlugu_MilliEgitimMudurlugu', 4),
+ (500, 'KurumTurleri_KurumlarGenelMudurlugu', 5),
+ (9000, 'KurumTurleri_Fenrario_Genel_Merkez', 99),
+ (9900, 'KurumTurleri_HalkEgitimMerkezi_Diger', 99),
+ (9901, 'KurumTurleri_Dershane_Diger', 99),
+ (9902, 'KurumTurleri_MeslekiEgitimMerkezi_Diger', 99),
+ (9903, 'KurumTurleri_RehberlikArastirmaMerkezi_Diger', 99),
+ (9904, 'KurumTurleri_Diger_Diger', 99),
+ (9905, 'KurumTurleri_UstKurumaBagliSanalOkul_Diger', 99),
+ (200, 'MILEVIO', 6),
+ (9906, 'KurumTurleri_OlcmeDegerlendirmeBirimi', 101),
+ (9907, 'KurumTurleri_MuhasebeBirimi', 102),
+ (9908, 'KurumTurleri_IstatistikBirimi', 103),
+ (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
+ (9910, 'KurumTurleri_KiYurdu', 0);
