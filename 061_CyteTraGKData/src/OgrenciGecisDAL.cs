@@ -88,7 +88,7 @@ namespace CyteTra.GK.Data
         /// <returns>Öğrenci geçişi listesi</returns>
         public List<OgrenciGecis> GetOgrenciGecisleriByKimlikNo(string okulId, string ogrenciId)
         {
-            DbCommand dbCmd = GetStoredProcCommand("[PRC_GK_OgrenciGecis_GetByOgrenciID]");
+            DbCommand dbCmd = GetStoredProcCommand("PRC_GK_OgrenciGecis_GetByOgrenciID"); // was "[PRC_GK_OgrenciGecis_GetByOgrenciID]" (SQL Server's quoting; MySqlConnector looks the name up as written)
             // Filters by both school and student ID, each passed through GuidIDConverter, and no
             // KimlikNo value is sent.
             AddInParameter(dbCmd, "@OkulId", DbType.Guid, GuidIDConverter(okulId));

@@ -393,3 +393,35 @@ INSERT INTO PNS_QRHareketleri (HareketID, OkulID, DersYiliID, OgrenciID, TokenID
  ('5a1e0000-0000-4000-8015-00000b000081', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', NULL, 1, 1, CURDATE() + INTERVAL 7 HOUR + INTERVAL 5 MINUTE),
  ('5a1e0000-0000-4000-8015-00000b000082', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 2, 2, CURDATE() - INTERVAL 1 DAY + INTERVAL 18 HOUR),
  ('5a1e0000-0000-4000-8015-00000b000083', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 1, 1, CURDATE() + INTERVAL 6 HOUR + INTERVAL 50 MINUTE);
+
+-- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
+-- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
+-- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and
+-- his credit, and mobile numbers of Ahmet, Elif Arslan's parent and Can Doğan's parent (the SMS
+-- groups' lists).
+INSERT INTO GNL_Moduller (ModulID, ModulAdi, Aciklama, ModulGrupKodu, ModulKodu) VALUES
+ (4, 'Lise', 'Lise modülü', 'GNL', 'LISE'),
+ (9, 'Rehberlik', 'Rehberlik (PDR) modülü', 'RHB', 'PDR');
+INSERT INTO GNL_Versiyonlar (VersiyonNo, Tarih) VALUES ('1.0.0', '2025-09-01');
+INSERT INTO AT_AkademikEtkinlikler (AkademikEtkinlikID, ParentAkademikEtkinlikID, OkulID, OkulOgretmenID, Baslik, IsAktif, Sira, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000002901', NULL, '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 'Bilim Şenliği', 1, 1, '2025-09-15'),
+ ('5a1e0000-0000-4000-8015-000000002902', '5a1e0000-0000-4000-8015-000000002901', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 'Proje Sergisi', 1, 1, '2025-09-15');
+INSERT INTO SOK_Tutanaklar (SokTutanakID, DersYiliID, Tarih, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000000002911', '5a1e0000-0000-4000-8000-000000000d01', '2025-11-14', 'Birinci dönem şube öğretmenler kurulu');
+INSERT INTO SOK_OgrenciGorusKararBilgileri (OgrenciGorusKararBilgiID, OkulOgretmenID, OgrenciSeviyeID, SokTutanakID, Aciklama, Tip) VALUES
+ ('5a1e0000-0000-4000-8015-000000002912', '5a1e0000-0000-4000-8000-000000000551', '5a1e0000-0000-4000-8000-000000000821',
+  '5a1e0000-0000-4000-8015-000000002911', 'Derslere ilgili, matematikte desteklenmeli.', 1);
+INSERT INTO YTS_Ogunler (ID, OgunAdi, YTSOgunID, IsDeleted) VALUES (1, 'Kahvaltı', 101, 0), (2, 'Öğle Yemeği', 102, 0), (3, 'Akşam Yemeği', 103, 0);
+INSERT INTO YTS_OgrenciHareket (ID, OgrenciID, Tarih, Saat, OgunID) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000801', CURDATE(), '07:40:00', 101),
+ (2, '5a1e0000-0000-4000-8000-000000000801', CURDATE(), '12:35:00', 102);
+INSERT INTO YTS_KalanKrediMiktarlari (id, OgrenciID, OdemePlani, KalanMiktar) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000801', 'Aylık', '42');
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8015-000000002921', '90', '532', '5550201'),
+ ('5a1e0000-0000-4000-8015-000000002922', '90', '532', '5550102'),
+ ('5a1e0000-0000-4000-8015-000000002923', '90', '532', '5550103');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000002921', '5a1e0000-0000-4000-8000-000000000801', 5),
+ ('5a1e0000-0000-4000-8015-000000002922', '5a1e0000-0000-4000-8000-000000000832', 5),
+ ('5a1e0000-0000-4000-8015-000000002923', '5a1e0000-0000-4000-8000-000000000833', 5);
