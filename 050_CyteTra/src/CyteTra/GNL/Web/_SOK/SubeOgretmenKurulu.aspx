@@ -28,7 +28,16 @@
     <gnl:bLabel ID="lblTutanakAdi" runat="server" />
     <gnl:bTextBox ID="AciklamaTxt" runat="server" />
     <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
-    <gnl:bGrid ID="gridTutanaklar" runat="server" OnSelectedIndexChanged="gridTutanaklar_SelectedIndexChanged" />
+    <gnl:bGrid ID="gridTutanaklar" runat="server" AutoGenerateColumns="false" OnSelectedIndexChanged="gridTutanaklar_SelectedIndexChanged">
+        <MasterTableView DataKeyNames="SokTutanakID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="SokTutanakID" DataField="SokTutanakID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Tarih" DataField="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bLabel ID="lblOgretmen" runat="server" />
     <telerik:RadComboBox ID="ddlOgretmen" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmen_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel12" runat="server" />
@@ -90,7 +99,13 @@
     <gnl:bCheckBox ID="chkKarar1" runat="server" />
     <gnl:bLabel ID="BLabel23" runat="server" />
     <gnl:bCheckBox ID="chkBosBas" runat="server" />
-    <gnl:bActionBar ID="sokActionBar" runat="server" />
+    <gnl:bActionBar ID="sokActionBar" runat="server" OnActionBarClick="sokActionBar_ActionBarClick">
+        <gnl:bActionButton ID="btnNew" Type="New" />
+        <gnl:bActionButton ID="btnDelete" Type="Delete" />
+        <gnl:bActionButton ID="btnSave" Type="Save" />
+        <gnl:bActionButton ID="btnListe" Type="Custom1" />
+        <gnl:bActionButton ID="btnCancel" Type="Cancel" />
+    </gnl:bActionBar>
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
