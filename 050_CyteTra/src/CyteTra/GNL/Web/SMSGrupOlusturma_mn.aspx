@@ -23,7 +23,7 @@
     <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
     <gnl:bLabel ID="lbGrupOgrHeader" runat="server" />
     <asp:Panel ID="pnlGruptakiOgrenciler" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:HiddenField ID="hdnSelectedGrupID" runat="server" />
     <asp:HiddenField ID="hdnSelectedGrupAdi" runat="server" />
     <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />

@@ -7,5 +7,5 @@
     <gnl:bTextBox ID="txtMsjBody" runat="server" />
     <gnl:bTextBox ID="txtCharsCount" runat="server" />
     <gnl:bLabel ID="bLabelUyari" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

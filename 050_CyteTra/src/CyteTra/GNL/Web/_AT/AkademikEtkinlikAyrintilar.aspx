@@ -68,7 +68,7 @@
     <gnl:bTextBox ID="BelgeUrlTxt" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <gnl:bCheckBox ID="IsOdulluChk" runat="server" />
-    <gnl:bActionBar ID="aeaActionBar" runat="server" />
+    <gnl:bActionBar ID="aeaActionBar" runat="server" OnActionBarClick="aeaActionBar_ActionBarClick" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

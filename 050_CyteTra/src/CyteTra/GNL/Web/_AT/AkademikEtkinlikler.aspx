@@ -16,6 +16,6 @@
     <gnl:bLabel ID="lblBaslik0" runat="server" />
     <gnl:bTextBox ID="BaslikTxt0" runat="server" />
     <gnl:bRequiredFieldValidator ID="alanlar0rfv" runat="server" ControlToValidate="rblKategoriAdi" />
-    <gnl:bActionBar ID="bActionBar" runat="server" />
+    <gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
     <gnl:bButton ID="aktifBtn" runat="server" OnClick="aktifBtn_Click" />
 </asp:Content>

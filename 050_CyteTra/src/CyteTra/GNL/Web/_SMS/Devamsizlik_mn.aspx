@@ -36,5 +36,5 @@
     <gnl:bCheckBox ID="chkSMS" runat="server" />
     <gnl:bCheckBox ID="chkMail" runat="server" />
     <gnl:bCheckBox ID="chkBildirim" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

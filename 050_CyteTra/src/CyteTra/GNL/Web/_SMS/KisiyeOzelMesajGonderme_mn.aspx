@@ -3,7 +3,7 @@
     <asp:HiddenField ID="OgrenciID" runat="server" />
     <asp:HiddenField ID="OgrenciSeviyeID" runat="server" />
     <asp:HiddenField ID="OgrenciYakiniID" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCheckBox ID="chkGonderen" runat="server" />
     <gnl:bDropDownList ID="ddlMesajGondermeSecenekleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlMesajGondermeSecenekleri_SelectedIndexChanged" />
     <gnl:bLabel ID="kalanSMSLbl" runat="server" />

@@ -15,7 +15,18 @@
     <gnl:bGrid ID="gruptakiOgrencilerGrid" runat="server">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridBoundColumn UniqueName="SiraCol" />
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciGSM" DataField="OgrenciGSM" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -28,7 +39,7 @@
     <gnl:bTextBox ID="txtMsjBody" runat="server" />
     <gnl:bTextBox ID="txtCharsCount" runat="server" />
     <gnl:bLabel ID="bLabelUyari" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:HiddenField ID="hdnSelectedGrupID" runat="server" />
     <asp:HiddenField ID="hdnSelectedGrupAdi" runat="server" />
     <rad:RadAjaxManager ID="RadAjaxManager1" runat="server" />
