@@ -1,0 +1,162 @@
+/*
+ * The activity (DDD), study session (ETD) and study hour (ETUT) jobs through their data classes on
+ * the seeded database: db/052_CyteTraETDData/seed.sql holds Deneme Öğretmen's sessions in "Etüt
+ * Salonu 1", db/022_CyteTraETUTData/seed.sql the institution's time table of the load week and
+ * the next (slot keys ...-8022-00000001DDSS) and next Wednesday's Matematik group session (401)
+ * with Ahmet Çelik in it, db/001_CyteTraDDDData/seed.sql the activity committee.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.DDD.Data;
+using CyteTra.DDD.Entities;
+using EtutDAL = CyteTra.ETD.Data.EtutDAL;
+using KurumZamanTablosuDAL = CyteTra.ETUT.Data.KurumZamanTablosuDAL;
+using CyteTra.ETUT.Entities;
+using EtutOgrenciDAL = CyteTra.ETUT.Data.EtutOgrenciDAL;
+using CyteTra.GNL.Data;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class DddEtdEtutTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        private const string ElifSeviye = "5a1e0000-0000-4000-8000-000000000822";
+        private const string MatematikGrupEtudu = "5a1e0000-0000-4000-8022-000000000401";
+        private const string BuCumaIkinciSaat = "5a1e0000-0000-4000-8022-000000010402";
+
+        public DddEtdEtutTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static void Sql(string sql, string id)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("@id", id);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // _ETD/EtutTanimlama.aspx, report r1 (GetRapor -> raporgrid_NeedDataSource): the teacher's
+        // sessions in date order with the room and the lesson, grouped by name and room.
+        [Fact]
+        public void TeachersSessionReportListsTheirSessionsWithRoomAndLesson()
+        {
+            DataTable dt = new EtutDAL().findbyOgretmenID_Genel(DenemeOgretmen).Tables[0];
+            Assert.Equal(new[] { "Doğal sayılarda bölünebilme", "Tam sayılar", "Doğal sayılarda bölünebilme" }, Column(dt, "Konu"));
+            Assert.All(dt.Rows.Cast<DataRow>(), r => Assert.Equal("Etüt Salonu 1", r["Derslik_Aciklama"]));
+            Assert.All(dt.Rows.Cast<DataRow>(), r => Assert.Equal("Matematik", r["DersAdi"]));
+            Assert.Equal("Öğretmen", dt.Rows[0]["Soyadi"]);
+        }
+
+        // _ETUT/EtutOnlineBasvuru.aspx (Basvur / BasvuruIptal): a student applies to the group
+        // session, sees it among their sessions, then cancels it.
+        [Fact]
+        public void StudentAppliesToAGroupSessionAndCancels()
+        {
+            var dal = new EtutOgrenciDAL();
+            Assert.DoesNotContain(MatematikGrupEtudu, Column(dal.GetByOgrenciSeviyeID(ElifSeviye), "ID"));
+            dal.save(new EtutOgrenci { ID = Guid.NewGuid().ToString(), EtutID = MatematikGrupEtudu, OgrenciSeviyeID = ElifSeviye });
+            try
+            {
+                DataTable etutlerim = dal.GetByOgrenciSeviyeID(ElifSeviye);
+                DataRow row = etutlerim.Rows.Cast<DataRow>().Single(r => r["ID"].ToString() == MatematikGrupEtudu);
+                Assert.Equal("Matematik", row["Ders"]);
+                Assert.Equal(2, Column(dal.GetByEtutID(MatematikGrupEtudu), "OgrenciSeviyeID").Length);
+            }
+            finally
+            {
+                dal.DeleteByOgrenciSeviyeID(MatematikGrupEtudu, ElifSeviye);
+            }
+            Assert.DoesNotContain(MatematikGrupEtudu, Column(dal.GetByOgrenciSeviyeID(ElifSeviye), "ID"));
+            Assert.Contains(AhmetSeviye, Column(dal.GetByEtutID(MatematikGrupEtudu), "OgrenciSeviyeID"));
+        }
+
+        // The clash check the application rests on: applying again to a session one is already in
+        // is no clash with that same session.
+        [Fact]
+        public void ApplyingAgainToTheSameSessionIsNoClash()
+        {
+            Assert.False(new EtutOgrenciDAL().CakismaVarMi(AhmetSeviye, MatematikGrupEtudu));
+        }
+
+        // _ETUT/EtutZamanTablolari.aspx (Kurum tab, btnKapat / btnAc): a slot of the institution's
+        // time table is closed, listed among the closed hours of its week, and opened again.
+        [Fact]
+        public void InstitutionSlotIsClosedAndOpenedAgain()
+        {
+            var dal = new KurumZamanTablosuDAL();
+            KurumZamanTablosu slot = dal.Get(BuCumaIkinciSaat);
+            Assert.Equal(1, slot.ZamanDurumID);
+            slot.ZamanDurumID = 2;
+            dal.save(slot);
+            try
+            {
+                Assert.Equal(2, dal.Get(BuCumaIkinciSaat).ZamanDurumID);
+                Assert.Contains(BuCumaIkinciSaat, dal.GetKurumKapatilanSaatler(DersYili, slot.Tarih.AddDays(-4), slot.Tarih.AddDays(2)).Select(k => k.ID));
+            }
+            finally
+            {
+                slot.ZamanDurumID = 1;
+                dal.save(slot);
+            }
+            Assert.DoesNotContain(BuCumaIkinciSaat, dal.GetKurumKapatilanSaatler(DersYili, slot.Tarih.AddDays(-4), slot.Tarih.AddDays(2)).Select(k => k.ID));
+        }
+
+        // _DDD/_ETKINLIK/Komisyon.aspx (save) and the committee list: a new committee of the school
+        // is listed by name; deleting it makes it inactive, so the list leaves it out.
+        [Fact]
+        public void CommitteeIsSavedListedAndDeleted()
+        {
+            var dal = new KomisyonlarDAL();
+            string id = dal.Save(new Komisyon { OkulID = new Guid(Okul), KomisyonAdi = "Fen Etkinlik Komisyonu" });
+            try
+            {
+                Assert.Equal("Fen Etkinlik Komisyonu", dal.Get(id).KomisyonAdi);
+                Assert.Equal(new[] { "Fen Etkinlik Komisyonu", "Matematik Etkinlik Komisyonu" }, Column(dal.Find(Okul), "KomisyonAdi"));
+                dal.Delete(id);
+                Assert.Equal(new[] { "Matematik Etkinlik Komisyonu" }, Column(dal.Find(Okul), "KomisyonAdi"));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_Komisyonlar WHERE KomisyonID = @id", id);
+            }
+        }
+
+        // _DDD/_ETKINLIK/EtkinlikKategorileriIliskilendirme.aspx (btnKaydet_OnClick): a definition
+        // whose text stands already, in any case, is refused ("KayitVar").
+        [Fact]
+        public void CategoryDefinitionTextIsCheckedWithoutCase()
+        {
+            var dal = new EtkinlikKategoriTanimlariDAL();
+            Assert.False(dal.IsExists("Deney tasarlama"));
+            string id = dal.Save(new EtkinlikKategoriTanimi { EtkinlikKategoriTanimAciklamasi = "Deney Tasarlama", EtkinlikKategoriTurID = 1 });
+            try
+            {
+                Assert.True(dal.IsExists("Deney tasarlama"));
+            }
+            finally
+            {
+                dal.Delete(id);
+            }
+            Assert.False(dal.IsExists("Deney tasarlama"));
+        }
+    }
+}
