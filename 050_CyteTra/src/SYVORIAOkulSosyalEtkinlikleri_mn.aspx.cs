@@ -337,9 +337,9 @@ public partial class _SYVORIA_SYVORIAOkulSosyalEtkinlikleri_mn : MainPage
         OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_EtkinlikTuru", "", "SosyalEtkinlikTurAciklama", "SosyalEtkinlikTurAciklama", true, Unit.Percentage(55)); // was bGridColumnType.Data
         // The three template columns hold integer boxes; their unique names with "_Entry" are
         // looked up by addObjectColumns and addObjectFooters.
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", "", "OgrenciSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
-        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciSayisi", "", "OgrenciSayisi_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulSosyalEtkinlikleri_mn_OgrenciBasinaEtkinlikSaati", "", "OgrenciBasinaEtkinlikSaati_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
+        OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulSosyalEtkinlikleri_mn_ToplamSaat", "", "Toplam_Entry", true, Unit.Percentage(15), new integerTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.bButton_Integer
 
         // Save reads this hidden column for the record key; empty means the row is new.
         OkulSosyalEtkinligiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulSosyalEtkinlikID", "OkulSosyalEtkinlikID", false, Unit.Percentage(0)); // was bGridColumnType.Data

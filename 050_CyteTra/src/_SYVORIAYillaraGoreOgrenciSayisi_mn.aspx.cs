@@ -377,33 +377,33 @@ public partial class _SYVORIA_SYVORIAYillaraGoreOgrenciSayisi_mn : MainPage
         // Each entry column gets an editable integer textbox from integerTextBoxTemplateColumn and
         // has the unique name "<field>_Entry", which addObjectColumns and addObjectFooters look
         // up.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", "", "YeniKayitErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitErkekSayisi", "", "YeniKayitErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", "", "YeniKayitKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitKizSayisi", "", "YeniKayitKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
         // Total columns use the same editable template; addObjectColumns then makes them
         // read-only.
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", "", "YeniKayitToplam_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_YeniKayitToplam", "", "YeniKayitToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", "", "MezunErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunErkekSayisi", "", "MezunErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", "", "MezunKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunKizSayisi", "", "MezunKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", "", "MezunToplam_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_MezunToplam", "", "MezunToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", "", "AyrilanErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanErkekSayisi", "", "AyrilanErkekSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", "", "AyrilanKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanKizSayisi", "", "AyrilanKizSayisi_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
-        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", "", "AyrilanToplam_Entry", true, // was bGridColumnType.NumericEntry
+        YillaraGoreOgrenciSayisiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAYillaraGoreOgrenciSayisi_mn_AyrilanToplam", "", "AyrilanToplam_Entry", true, // was bGridColumnType.NumericEntry
             Unit.Percentage(8), new integerTextBoxTemplateColumn());
 
 

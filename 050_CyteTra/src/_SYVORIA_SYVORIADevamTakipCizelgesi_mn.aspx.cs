@@ -303,19 +303,19 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         
         // The first column shows the grade level; ItemDataBound fills its description text.
         DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"SYVORIADevamTakipCizelgesi_mn_Seviyeler","","SeviyeID","SeviyeID_Description",true,Unit.Percentage(23)); // was bGridColumnType.Seviye
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay9","","Ay_9_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay10","","Ay_10_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay11","","Ay_11_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay12","","Ay_12_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay1","","Ay_1_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay2","","Ay_2_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay3","","Ay_3_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay4","","Ay_4_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay5","","Ay_5_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"__GENEL_Ay6","","Ay_6_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay9","","Ay_9_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay10","","Ay_10_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay11","","Ay_11_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay12","","Ay_12_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay1","","Ay_1_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay2","","Ay_2_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay3","","Ay_3_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay4","","Ay_4_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay5","","Ay_5_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"__GENEL_Ay6","","Ay_6_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
         // The total column uses the same template as the months but is locked read-only in
         // addObjectColumns.
-        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.BoundColumn,"SYVORIADevamTakipCizelgesi_mn_Toplam","","Toplam_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
+        DevamTakipCizelgesiBGrid.ColumnList.Add(bGridColumnType.Template,"SYVORIADevamTakipCizelgesi_mn_Toplam","","Toplam_Entry",true,Unit.Percentage(7),new decimalTextBoxTemplateColumn(),HorizontalAlign.Center); // was bGridColumnType.Dynamic
         
         columnArray = new ArrayList();
         columnArray.Add("Ay_9");

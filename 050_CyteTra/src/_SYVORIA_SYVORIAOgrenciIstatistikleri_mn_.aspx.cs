@@ -162,9 +162,9 @@ public partial class _SYVORIA_SYVORIAOgrenciIstatistikleri_mn: MainPage
         OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_IstatistikTuru", "", "OgrenciIstatistikTurID", "OgrenciIstatistikTurID_Description", true, Unit.Percentage(55)); // was bGridColumnType.ReadOnly
         // The three entry columns hold text boxes from decimalTextBoxTemplateColumn;
         // addObjectColumns finds them by appending "_Entry" to a base name.
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
-        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOgrenciIstatistikleri_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOgrenciIstatistikleri_mn_ErkekSayisi", "", "ErkekSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOgrenciIstatistikleri_mn_KizSayisi", "", "KizSayisi_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
+        OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOgrenciIstatistikleri_mn_Toplam", "", "Toplam_Entry", true, Unit.Percentage(15), new decimalTextBoxTemplateColumn(), HorizontalAlign.Center); // was bGridColumnType.Property
 
         OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OgrenciIstatistikID", "OgrenciIstatistikID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly
         OgrenciIstatistigiBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "", "", "OkulID", "OkulID", false, Unit.Percentage(0)); // was bGridColumnType.ReadOnly

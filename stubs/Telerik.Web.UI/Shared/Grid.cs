@@ -1093,7 +1093,9 @@ namespace Telerik.Web.UI
         public bool AllowAutomaticInserts { get; set; }
         public bool AllowAutomaticUpdates { get; set; }
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
+        private bool showFooter = true;
+        /// <summary>Set, it shows or hides the master table's footer, as RadGrid.ShowFooter does.</summary>
+        public bool ShowFooter { get { return showFooter; } set { showFooter = value; master.ShowFooter = value; } }
         public bool GroupingEnabled { get; set; } = true;
         public bool EnableAJAX { get; set; }
         public bool EnableOutsideScripts { get; set; }
@@ -1184,6 +1186,9 @@ namespace Telerik.Web.UI
         {
             base.OnLoad(e);
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
+            // First load: the grid asks for its data once the page has loaded, before the page's
+            // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
+            if (Page != null && !Page.IsPostBack && !bound) Page.LoadComplete += (s, a) => { if (!bound && Visible) Rebind(); };
         }
 
         /// <summary>Reads the select check boxes of a GridClientSelectColumn back into Selected.</summary>
