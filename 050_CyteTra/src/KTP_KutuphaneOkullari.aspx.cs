@@ -93,7 +93,7 @@ public partial class _KTP_KutuphaneOkullari : MainPage
         OkulBGrid.AllowSorting = false;
         OkulBGrid.AllowPaging = false;
 
-        OkulBGrid.ColumnList.Add(bGridColumnType.BoundCheckBox, "", "", "SelectColumn", true, Unit.Percentage(10), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Boolean
+        OkulBGrid.ColumnList.Add(bGridColumnType.Template, "", "", "SelectColumn", true, Unit.Percentage(10), new SelectColumnTemplate(), HorizontalAlign.Center); // was bGridColumnType.Boolean
         OkulBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "Okul Adı", "", "OkulAdi", "OkulAdi", true, Unit.Percentage(40)); // was bGridColumnType.String
         OkulBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OkulID", "", "OkulID", "OkulID", false, false); // was bGridColumnType.String
 

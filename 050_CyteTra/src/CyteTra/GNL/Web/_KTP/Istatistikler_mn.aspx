@@ -26,7 +26,12 @@
     <gnl:bDropDownList ID="ddlAylar" runat="server" />
     <table><tr id="trTop" runat="server"></tr></table>
     <gnl:bLabel ID="BLabel6" runat="server" />
-    <gnl:bDropDownList ID="ddlTopKayitlar" runat="server" />
+    <gnl:bDropDownList ID="ddlTopKayitlar" runat="server">
+        <asp:ListItem Value="10" />
+        <asp:ListItem Value="20" />
+        <asp:ListItem Value="50" />
+        <asp:ListItem Value="100" />
+    </gnl:bDropDownList>
     <telerik:RadButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
     <uc:CinsiyetDagilim ID="CinsiyetDagilim1" runat="server" />
     <uc:SinifTumDagilim ID="SinifTumDagilim1" runat="server" />

@@ -8,14 +8,37 @@
     </telerik:RadMultiPage>
     <telerik:RadTabStrip ID="rtsSeviyeler" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler_TabClick" />
     <telerik:RadButton ID="btnOkulKarsilastirma" runat="server" OnClick="btnOkulKarsilastirma_Click" />
-    <telerik:RadGrid ID="grdTablo" runat="server" OnItemDataBound="grdTablo_ItemDataBound" OnItemCommand="grdTablo_ItemCommand">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdTablo" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdTablo_ItemDataBound" OnItemCommand="grdTablo_ItemCommand">
+        <MasterTableView DataKeyNames="DisiplinTakipCizelgeID,SeviyeID,SinifID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txt" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtSatirToplam" runat="server" />
-                    </ItemTemplate>
+                <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
+                <telerik:GridTemplateColumn UniqueName="Tur_Uyari">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_Uyari" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_Uyari" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_Kinama">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_Kinama" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_Kinama" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_OkulDegistirme">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_OkulDegistirme" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_OkulDegistirme" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_KisaSureliUzaklastirma">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_KisaSureliUzaklastirma" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_KisaSureliUzaklastirma" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_TastiknameIleUzaklastirma">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_TastiknameIleUzaklastirma" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_TastiknameIleUzaklastirma" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_OrgunEgitimDisinaCikarma">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_OrgunEgitimDisinaCikarma" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_OrgunEgitimDisinaCikarma" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Toplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSatirToplam" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtSutunToplam" runat="server" /></FooterTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
@@ -24,14 +47,29 @@
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <telerik:RadTabStrip ID="rtsSeviyeler2" runat="server" MultiPageID="rmpDevamsizlikTakip" AutoPostBack="true" OnTabClick="rtsSeviyeler2_TabClick" />
     <telerik:RadButton ID="btnBasariKarsilastirma" runat="server" OnClick="btnBasariKarsilastirma_Click" />
-    <telerik:RadGrid ID="grdTablo2" runat="server" OnItemDataBound="grdTablo2_ItemDataBound" OnItemCommand="grdTablo2_ItemCommand">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdTablo2" runat="server" AutoGenerateColumns="false" ShowFooter="true" OnItemDataBound="grdTablo2_ItemDataBound" OnItemCommand="grdTablo2_ItemCommand">
+        <MasterTableView DataKeyNames="BasariBelgeleriTakipCizelgeID,SeviyeID,SinifID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
-                    <ItemTemplate>
-                        <telerik:RadNumericTextBox ID="txt" runat="server" />
-                        <telerik:RadNumericTextBox ID="txtSatirToplam" runat="server" />
-                    </ItemTemplate>
+                <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
+                <telerik:GridTemplateColumn UniqueName="Tur_TesekkurBelgesi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_TesekkurBelgesi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_TesekkurBelgesi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_TakdirBelgesi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_TakdirBelgesi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_TakdirBelgesi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_OnurBelgesi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_OnurBelgesi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_OnurBelgesi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Tur_UstunBasariBelgesi">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtTur_UstunBasariBelgesi" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtTur_UstunBasariBelgesi" runat="server" /></FooterTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn UniqueName="Toplam">
+                    <ItemTemplate><telerik:RadNumericTextBox ID="txtSatirToplam" runat="server" /></ItemTemplate>
+                    <FooterTemplate><telerik:RadNumericTextBox ID="txtSutunToplam" runat="server" /></FooterTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
         </MasterTableView>
