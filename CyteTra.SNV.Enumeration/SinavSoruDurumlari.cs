@@ -15,6 +15,7 @@ namespace CyteTra.SNV.Enumeration
         // 0 for a question with no state stored, as the other "unknown" members of the project.
         Bilinmiyor = 0,
         Kontrol = 5,
-        GzAr = 6
+        GzAr = 6,
+        BaskaAdayla = 7
     }
 }

@@ -209,6 +209,17 @@ namespace CyteTra.SNV.Enumeration
         StandartIlkokul = 484,
         StandartLise = 485,
         YetenekSinaviDahil = 486,
-        YKSOncesi = 487
+        YKSOncesi = 487,
+        AYDINLATMA_DEGERLENDIRME_AYT = 488,
+        AYDINLATMA_DEGERLENDIRME_AYT_YDT = 489,
+        BILSECEM_TERFI_KOMISYONU = 490,
+        KYSS = 491,
+        MerkeziTeog_OrtagretimKurum = 492,
+        MerkeziTeog_OrtaogretimGecis = 493,
+        MerkeziTeog_TemelEgitim = 494,
+        TekDersSinavi = 495,
+        ULUSAL_TERFI_KOMISYONU = 496,
+        UYLAMA_SINAVI = 497,
+        YARIYIL_SONU_YAZILI_SINAVI = 498
     }
 }

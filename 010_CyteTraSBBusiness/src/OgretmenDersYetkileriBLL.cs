@@ -35,7 +35,9 @@ namespace CyteTra.SB.Business
             SecilenSeviyedekiTumOgretimProgramlari,
             // Members that pages name and no member above means, numbered after the last one (the
             // code shows no value for them).
-            ByDersGruplari = 4
+            ByDersGruplari = 4,
+            OkulDersIdDersyiliId = 5,
+            Seviyesensiz = 6
         }
 
 

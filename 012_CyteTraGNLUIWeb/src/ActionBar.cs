@@ -33,6 +33,10 @@ namespace CyteTra.GNL.UI.Web
         Custom4,
         Custom5,
         Custom6,
-        Archive
+        Archive,
+        ArsivlerArasiAktarim = 14,
+        Clear = 15,
+        Help = 16,
+        List = 17
     }
 }

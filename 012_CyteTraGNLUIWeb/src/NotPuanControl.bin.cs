@@ -64,7 +64,14 @@ namespace CyteTra.GNL.UI.Web
             WordNote = 25,
             String_ABCD = 26,
             String = 27,
-            Hidden = 28
+            Hidden = 28,
+            BirRakam = 29,
+            ControlFormatYok = 30,
+            Donem1NotRakam = 31,
+            Donem2NotRakam = 32,
+            NotceHarf = 33,
+            YaziliNotu = 34,
+            YazilininSayisalNotu = 35
        }
 
         #region properties

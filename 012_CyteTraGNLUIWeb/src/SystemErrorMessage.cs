@@ -7,5 +7,9 @@ public enum SystemErrorMessage
     saveError,
     deleteError,
     recordNotFoundError,
-    generalError
+    generalError,
+    Create = 4,
+    Delete = 5,
+    Immediately = 6,
+    YardimError = 7
 }

@@ -49,6 +49,7 @@ namespace CyteTra.GNL.UI.Web
             Integer,
             Float,
             Currency,
+            K7YilSagMix = 4
             
         };
 

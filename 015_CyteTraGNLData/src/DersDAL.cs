@@ -353,7 +353,8 @@ namespace CyteTra.GNL.Data
         {
             Sinif = 1,
             Seviye = 2,
-            DersYili = 3
+            DersYili = 3,
+            DersKonuYillikPlanYuvasi = 4
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace CyteTra.GNL.Entities
             ZorunluDevamsizlik=6,
             // Members that pages name and no member above means, numbered after the last one (the
             // code shows no value for them).
-            Semester1AndSemester2 = 7
+            Semester1AndSemester2 = 7,
+            Ogrenci = 8
     }
 }

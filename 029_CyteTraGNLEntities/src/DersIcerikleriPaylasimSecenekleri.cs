@@ -25,6 +25,14 @@ namespace CyteTra.GNL.Entities
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         [Description("DersIcerikleriPaylasimSecenekleri_PaylasimSadeceGrupSecilmezse")]
-        PaylasimSadeceGrupSecilmezse = 4
+        PaylasimSadeceGrupSecilmezse = 4,
+        [Description("DersIcerikleriPaylasimSecenekleri_DanismanlarimaAcik")]
+        DanismanlarimaAcik = 5,
+        [Description("DersIcerikleriPaylasimSecenekleri_DanismanlarimdanGizli")]
+        DanismanlarimdanGizli = 6,
+        [Description("DersIcerikleriPaylasimSecenekleri_OgrencilerimdenGizli")]
+        OgrencilerimdenGizli = 7,
+        [Description("DersIcerikleriPaylasimSecenekleri_OgrencilerimeAcik")]
+        OgrencilerimeAcik = 8
     }
 }

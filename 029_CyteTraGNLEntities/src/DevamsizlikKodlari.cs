@@ -181,6 +181,72 @@ namespace CyteTra.GNL.Entities
         OdYurtDisiSınavHakkı = 29,
         [Description("DevamsizlikKodlari_ELIMILEDEVAMSIZ")]
         [Abbreviation("DevamsizlikKodlari_ELIMILEDEVAMSIZ_Tam_Harf")]
-        ELIMILEDEVAMSIZ = 30
+        ELIMILEDEVAMSIZ = 30,
+        [Description("DevamsizlikKodlari_A1")]
+        [Abbreviation("DevamsizlikKodlari_A1_Tam_Harf")]
+        A1 = 31,
+        [Description("DevamsizlikKodlari_Baska_Kuruma_Devam")]
+        [Abbreviation("DevamsizlikKodlari_Baska_Kuruma_Devam_Tam_Harf")]
+        Baska_Kuruma_Devam = 32,
+        [Description("DevamsizlikKodlari_Gec_Birakilma")]
+        [Abbreviation("DevamsizlikKodlari_Gec_Birakilma_Tam_Harf")]
+        Gec_Birakilma = 33,
+        [Description("DevamsizlikKodlari_Gec_Cikis")]
+        [Abbreviation("DevamsizlikKodlari_Gec_Cikis_Tam_Harf")]
+        Gec_Cikis = 34,
+        [Description("DevamsizlikKodlari_HukumluHastalık")]
+        [Abbreviation("DevamsizlikKodlari_HukumluHastalık_Tam_Harf")]
+        HukumluHastalık = 35,
+        [Description("DevamsizlikKodlari_HukumluHastalıkBitimi")]
+        [Abbreviation("DevamsizlikKodlari_HukumluHastalıkBitimi_Tam_Harf")]
+        HukumluHastalıkBitimi = 36,
+        [Description("DevamsizlikKodlari_HukumluHastalıkBitimiTekrar")]
+        [Abbreviation("DevamsizlikKodlari_HukumluHastalıkBitimiTekrar_Tam_Harf")]
+        HukumluHastalıkBitimiTekrar = 37,
+        [Description("DevamsizlikKodlari_HukumluHastalıkTekrar")]
+        [Abbreviation("DevamsizlikKodlari_HukumluHastalıkTekrar_Tam_Harf")]
+        HukumluHastalıkTekrar = 38,
+        [Description("DevamsizlikKodlari_HukumluluguKabul")]
+        [Abbreviation("DevamsizlikKodlari_HukumluluguKabul_Tam_Harf")]
+        HukumluluguKabul = 39,
+        [Description("DevamsizlikKodlari_Ogleden_Sonra_Geldi")]
+        [Abbreviation("DevamsizlikKodlari_Ogleden_Sonra_Geldi_Tam_Harf")]
+        Ogleden_Sonra_Geldi = 40,
+        [Description("DevamsizlikKodlari_Ogleden_Sonra_Geri_Gitti")]
+        [Abbreviation("DevamsizlikKodlari_Ogleden_Sonra_Geri_Gitti_Tam_Harf")]
+        Ogleden_Sonra_Geri_Gitti = 41,
+        [Description("DevamsizlikKodlari_Okulda")]
+        [Abbreviation("DevamsizlikKodlari_Okulda_Tam_Harf")]
+        Okulda = 42,
+        [Description("DevamsizlikKodlari_Okulda_Gorevli")]
+        [Abbreviation("DevamsizlikKodlari_Okulda_Gorevli_Tam_Harf")]
+        Okulda_Gorevli = 43,
+        [Description("DevamsizlikKodlari_OzurRaporu")]
+        [Abbreviation("DevamsizlikKodlari_OzurRaporu_Tam_Harf")]
+        OzurRaporu = 44,
+        [Description("DevamsizlikKodlari_SafahiIzinuBitimi")]
+        [Abbreviation("DevamsizlikKodlari_SafahiIzinuBitimi_Tam_Harf")]
+        SafahiIzinuBitimi = 45,
+        [Description("DevamsizlikKodlari_T3")]
+        [Abbreviation("DevamsizlikKodlari_T3_Tam_Harf")]
+        T3 = 46,
+        [Description("DevamsizlikKodlari_Tatil_Izni_Bitimi")]
+        [Abbreviation("DevamsizlikKodlari_Tatil_Izni_Bitimi_Tam_Harf")]
+        Tatil_Izni_Bitimi = 47,
+        [Description("DevamsizlikKodlari_TutukluKabul")]
+        [Abbreviation("DevamsizlikKodlari_TutukluKabul_Tam_Harf")]
+        TutukluKabul = 48,
+        [Description("DevamsizlikKodlari_TutukluKabulEdilme")]
+        [Abbreviation("DevamsizlikKodlari_TutukluKabulEdilme_Tam_Harf")]
+        TutukluKabulEdilme = 49,
+        [Description("DevamsizlikKodlari_TutukluKabulTekrar")]
+        [Abbreviation("DevamsizlikKodlari_TutukluKabulTekrar_Tam_Harf")]
+        TutukluKabulTekrar = 50,
+        [Description("DevamsizlikKodlari_UzaklastirmaBitisi")]
+        [Abbreviation("DevamsizlikKodlari_UzaklastirmaBitisi_Tam_Harf")]
+        UzaklastirmaBitisi = 51,
+        [Description("DevamsizlikKodlari_Y1")]
+        [Abbreviation("DevamsizlikKodlari_Y1_Tam_Harf")]
+        Y1 = 52
     }
 }

@@ -19,6 +19,8 @@ namespace CyteTra.GNL.Entities
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         [Description("Donemler_Genel")]
-        Genel = 4
+        Genel = 4,
+        [Description("Donemler_Yilsonu")]
+        Yilsonu = 5
     }
 }

@@ -131,6 +131,46 @@ namespace CyteTra.GNL.Entities
         [Description("KurumGruplari_Resmi_Ortaogretim_Okullari")]
         Resmi_Ortaogretim_Okullari = 143,
         [Description("KurumGruplari_Ilkokul")]
-        Ilkokul = 144
+        Ilkokul = 144,
+        [Description("KurumGruplari_ALRINIA")]
+        ALRINIA = 145,
+        [Description("KurumGruplari_AskeriLiseler")]
+        AskeriLiseler = 146,
+        [Description("KurumGruplari_BursluOgrenci")]
+        BursluOgrenci = 147,
+        [Description("KurumGruplari_Butunlestirilmis")]
+        Butunlestirilmis = 148,
+        [Description("KurumGruplari_Denetim")]
+        Denetim = 149,
+        [Description("KurumGruplari_DogaTasiyolu")]
+        DogaTasiyolu = 150,
+        [Description("KurumGruplari_Genel")]
+        Genel = 151,
+        [Description("KurumGruplari_IMKBMeslek")]
+        IMKBMeslek = 152,
+        [Description("KurumGruplari_IlceSYVORIA")]
+        IlceSYVORIA = 153,
+        [Description("KurumGruplari_IslamIlkokulu")]
+        IslamIlkokulu = 154,
+        [Description("KurumGruplari_JalleTroOrtaokulLisesi")]
+        JalleTroOrtaokulLisesi = 155,
+        [Description("KurumGruplari_Kursu")]
+        Kursu = 156,
+        [Description("KurumGruplari_Meslek")]
+        Meslek = 157,
+        [Description("KurumGruplari_Meslek_Teknik_Lisesi")]
+        Meslek_Teknik_Lisesi = 158,
+        [Description("KurumGruplari_MesleketigYO")]
+        MesleketigYO = 159,
+        [Description("KurumGruplari_NormalOgrenci")]
+        NormalOgrenci = 160,
+        [Description("KurumGruplari_OmoKurum")]
+        OmoKurum = 161,
+        [Description("KurumGruplari_PansiyonluBursluYatiliAyrimli")]
+        PansiyonluBursluYatiliAyrimli = 162,
+        [Description("KurumGruplari_PolisKoleji")]
+        PolisKoleji = 163,
+        [Description("KurumGruplari_regulerortaOgretim")]
+        regulerortaOgretim = 164
     }
 }

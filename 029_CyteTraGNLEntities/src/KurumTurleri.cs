@@ -272,6 +272,40 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_KarmaOkul")]
         KarmaOkul = 9936,
         [DescriptionAttribute("KurumTurleri_PromosyonMerkezi")]
-        PromosyonMerkezi = 9937
+        PromosyonMerkezi = 9937,
+        [DescriptionAttribute("KurumTurleri_AIG")]
+        AIG = 9938,
+        [DescriptionAttribute("KurumTurleri_IS")]
+        IS = 9939,
+        [DescriptionAttribute("KurumTurleri_IlSinavMerkezi")]
+        IlSinavMerkezi = 9940,
+        [DescriptionAttribute("KurumTurleri_KAMU_KURUM")]
+        KAMU_KURUM = 9941,
+        [DescriptionAttribute("KurumTurleri_KURUM")]
+        KURUM = 9942,
+        [DescriptionAttribute("KurumTurleri_KursIs")]
+        KursIs = 9943,
+        [DescriptionAttribute("KurumTurleri_MesleketiOkullari")]
+        MesleketiOkullari = 9944,
+        [DescriptionAttribute("KurumTurleri_Motorluyapimenstitusu")]
+        Motorluyapimenstitusu = 9945,
+        [DescriptionAttribute("KurumTurleri_OZEL_ORGUN")]
+        OZEL_ORGUN = 9946,
+        [DescriptionAttribute("KurumTurleri_OrtaOgretimEgitimKurumu")]
+        OrtaOgretimEgitimKurumu = 9947,
+        [DescriptionAttribute("KurumTurleri_OrtakSinavDagitim")]
+        OrtakSinavDagitim = 9948,
+        [DescriptionAttribute("KurumTurleri_OrtakSinavYeri")]
+        OrtakSinavYeri = 9949,
+        [DescriptionAttribute("KurumTurleri_OrtakSinavlarKurumu")]
+        OrtakSinavlarKurumu = 9950,
+        [DescriptionAttribute("KurumTurleri_Resmi")]
+        Resmi = 9951,
+        [DescriptionAttribute("KurumTurleri_TarsimMerkezi")]
+        TarsimMerkezi = 9952,
+        [DescriptionAttribute("KurumTurleri_YBO")]
+        YBO = 9953,
+        [DescriptionAttribute("KurumTurleri_YetistirmeYurdu")]
+        YetistirmeYurdu = 9954
     }
 }

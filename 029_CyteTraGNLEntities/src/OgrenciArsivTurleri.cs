@@ -34,6 +34,14 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("OgrenciArsivTurleri_GeldigiOkuldaOkunanYil")]
         GeldigiOkuldaOkunanYil = 9,
         [DescriptionAttribute("OgrenciArsivTurleri_Eski")]
-        Eski = 10
+        Eski = 10,
+        [DescriptionAttribute("OgrenciArsivTurleri_Okul")]
+        Okul = 11,
+        [DescriptionAttribute("OgrenciArsivTurleri_Aktif_ve_Karne")]
+        Aktif_ve_Karne = 12,
+        [DescriptionAttribute("OgrenciArsivTurleri_DiplomaMezun")]
+        DiplomaMezun = 13,
+        [DescriptionAttribute("OgrenciArsivTurleri_Karne")]
+        Karne = 14
     }
 }

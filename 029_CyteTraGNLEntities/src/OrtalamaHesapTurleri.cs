@@ -12,6 +12,10 @@ namespace CyteTra.GNL.Entities
         AgirlikliOrtalama = 1,
 
         [DescriptionAttribute("OrtalamaHesapTurleri_AritmetikOrtalama")]
-        AritmetikOrtalama = 2
+        AritmetikOrtalama = 2,
+        [DescriptionAttribute("OrtalamaHesapTurleri_PuanDikkateAlinanDersler")]
+        PuanDikkateAlinanDersler = 3,
+        [DescriptionAttribute("OrtalamaHesapTurleri_PuanDikkateAlinmayanDersler")]
+        PuanDikkateAlinmayanDersler = 4
     }
 }

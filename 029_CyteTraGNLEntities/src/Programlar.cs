@@ -157,6 +157,26 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Modul_Fenrario_IO")]
         IO = 63,
         [DescriptionAttribute("Modul_Fenrario_Klasik")]
-        Klasik = 64
+        Klasik = 64,
+        [DescriptionAttribute("Modul_Fenrario_DefterPortfolyoProgramı")]
+        DefterPortfolyoProgramı = 65,
+        [DescriptionAttribute("Modul_Fenrario_E_Kurum")]
+        E_Kurum = 66,
+        [DescriptionAttribute("Modul_Fenrario_FormGerceklestirmeModulu")]
+        FormGerceklestirmeModulu = 67,
+        [DescriptionAttribute("Modul_Fenrario_FormuhasebeYonetici")]
+        FormuhasebeYonetici = 68,
+        [DescriptionAttribute("Modul_Fenrario_FormulOnLisans")]
+        FormulOnLisans = 69,
+        [DescriptionAttribute("Modul_Fenrario_KurumSayisalProgramı")]
+        KurumSayisalProgramı = 70,
+        [DescriptionAttribute("Modul_Fenrario_KurumSozelProgramı")]
+        KurumSozelProgramı = 71,
+        [DescriptionAttribute("Modul_Fenrario_OgretmenSinavSistemi")]
+        OgretmenSinavSistemi = 72,
+        [DescriptionAttribute("Modul_Fenrario_Orgun")]
+        Orgun = 73,
+        [DescriptionAttribute("Modul_Fenrario_StratejikPlanFormuHazirla")]
+        StratejikPlanFormuHazirla = 74
     }  
 }

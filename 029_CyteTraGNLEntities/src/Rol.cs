@@ -568,6 +568,130 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_OkulMuduStrateji")]
         OkulMuduStrateji = 257,
         [DescriptionAttribute("Roller_TumManagerRoller")]
-        TumManagerRoller = 258
+        TumManagerRoller = 258,
+        [DescriptionAttribute("Roller_AGNO")]
+        AGNO = 259,
+        [DescriptionAttribute("Roller_AkademikDanisman")]
+        AkademikDanisman = 260,
+        [DescriptionAttribute("Roller_Akademisyen")]
+        Akademisyen = 261,
+        [DescriptionAttribute("Roller_AktifOgretimElemani")]
+        AktifOgretimElemani = 262,
+        [DescriptionAttribute("Roller_AlanOgretimAlanSefligiOgretmeni")]
+        AlanOgretimAlanSefligiOgretmeni = 263,
+        [DescriptionAttribute("Roller_AlanOgretimBransOgretmeni")]
+        AlanOgretimBransOgretmeni = 264,
+        [DescriptionAttribute("Roller_AlanOgretimOkulOncesiOgretmeni")]
+        AlanOgretimOkulOncesiOgretmeni = 265,
+        [DescriptionAttribute("Roller_AlanOgretimSinifOgretmeni")]
+        AlanOgretimSinifOgretmeni = 266,
+        [DescriptionAttribute("Roller_Baskan")]
+        Baskan = 267,
+        [DescriptionAttribute("Roller_Danismanlik")]
+        Danismanlik = 268,
+        [DescriptionAttribute("Roller_Defterdar")]
+        Defterdar = 269,
+        [DescriptionAttribute("Roller_EgitimAlani")]
+        EgitimAlani = 270,
+        [DescriptionAttribute("Roller_EkstraDersHizmetlisi")]
+        EkstraDersHizmetlisi = 271,
+        [DescriptionAttribute("Roller_FakulteOgrenciIstatistikGirisDuzenleme")]
+        FakulteOgrenciIstatistikGirisDuzenleme = 272,
+        [DescriptionAttribute("Roller_FakulteOgrenciIstatistikGoruntuleme")]
+        FakulteOgrenciIstatistikGoruntuleme = 273,
+        [DescriptionAttribute("Roller_FakulteOgrenciIstatistikSorumlusu")]
+        FakulteOgrenciIstatistikSorumlusu = 274,
+        [DescriptionAttribute("Roller_FonksiyonAdmin")]
+        FonksiyonAdmin = 275,
+        [DescriptionAttribute("Roller_HizmetIciDersAkademisyeni")]
+        HizmetIciDersAkademisyeni = 276,
+        [DescriptionAttribute("Roller_HizmetIciDersSekreteri")]
+        HizmetIciDersSekreteri = 277,
+        [DescriptionAttribute("Roller_Hizmetli")]
+        Hizmetli = 278,
+        [DescriptionAttribute("Roller_IlIlceEgitimSorumlusu")]
+        IlIlceEgitimSorumlusu = 279,
+        [DescriptionAttribute("Roller_Kiler")]
+        Kiler = 280,
+        [DescriptionAttribute("Roller_Kullanici")]
+        Kullanici = 281,
+        [DescriptionAttribute("Roller_Kulup_Yonetici")]
+        Kulup_Yonetici = 282,
+        [DescriptionAttribute("Roller_MODUL_YONETICISI")]
+        MODUL_YONETICISI = 283,
+        [DescriptionAttribute("Roller_Mudurler")]
+        Mudurler = 284,
+        [DescriptionAttribute("Roller_Muduryardimcilari")]
+        Muduryardimcilari = 285,
+        [DescriptionAttribute("Roller_MuhasebeUzmani")]
+        MuhasebeUzmani = 286,
+        [DescriptionAttribute("Roller_Muhendis")]
+        Muhendis = 287,
+        [DescriptionAttribute("Roller_OgretmenDegerlendirmeSorumlusu")]
+        OgretmenDegerlendirmeSorumlusu = 288,
+        [DescriptionAttribute("Roller_OgretmenVeli")]
+        OgretmenVeli = 289,
+        [DescriptionAttribute("Roller_Ogretmenler")]
+        Ogretmenler = 290,
+        [DescriptionAttribute("Roller_OkulAdminSinav")]
+        OkulAdminSinav = 291,
+        [DescriptionAttribute("Roller_OkulAileBirligi")]
+        OkulAileBirligi = 292,
+        [DescriptionAttribute("Roller_OkulOyunculuguEgitimiOgretmeni")]
+        OkulOyunculuguEgitimiOgretmeni = 293,
+        [DescriptionAttribute("Roller_OkulOyunculuguEgitimiOncesinde")]
+        OkulOyunculuguEgitimiOncesinde = 294,
+        [DescriptionAttribute("Roller_OkulOyunculuguEgitimiSonrasi")]
+        OkulOyunculuguEgitimiSonrasi = 295,
+        [DescriptionAttribute("Roller_Onimuhasebe")]
+        Onimuhasebe = 296,
+        [DescriptionAttribute("Roller_OzelEgitimOnlineCalismaOgretmeni")]
+        OzelEgitimOnlineCalismaOgretmeni = 297,
+        [DescriptionAttribute("Roller_OzelEgitimOnlineDegerlendirmeOgretmeni")]
+        OzelEgitimOnlineDegerlendirmeOgretmeni = 298,
+        [DescriptionAttribute("Roller_PDRUye")]
+        PDRUye = 299,
+        [DescriptionAttribute("Roller_PROGRAM_YONETICISI")]
+        PROGRAM_YONETICISI = 300,
+        [DescriptionAttribute("Roller_PansiyonMudURyardimcisi")]
+        PansiyonMudURyardimcisi = 301,
+        [DescriptionAttribute("Roller_PansiyonMuduru")]
+        PansiyonMuduru = 302,
+        [DescriptionAttribute("Roller_RDOTO")]
+        RDOTO = 303,
+        [DescriptionAttribute("Roller_RaporAdmin")]
+        RaporAdmin = 304,
+        [DescriptionAttribute("Roller_RehberlikBirimiOlcmeDegerlendirmeOgretmeni")]
+        RehberlikBirimiOlcmeDegerlendirmeOgretmeni = 305,
+        [DescriptionAttribute("Roller_RehberlikBirimiRehberOgretmeni")]
+        RehberlikBirimiRehberOgretmeni = 306,
+        [DescriptionAttribute("Roller_RehberlikBirimiSinifOgretmeni")]
+        RehberlikBirimiSinifOgretmeni = 307,
+        [DescriptionAttribute("Roller_SBOgretmen")]
+        SBOgretmen = 308,
+        [DescriptionAttribute("Roller_SBOkulYoneticisi")]
+        SBOkulYoneticisi = 309,
+        [DescriptionAttribute("Roller_SaglikRaporlariOkuma")]
+        SaglikRaporlariOkuma = 310,
+        [DescriptionAttribute("Roller_SalonSorumlusu")]
+        SalonSorumlusu = 311,
+        [DescriptionAttribute("Roller_Sekreter")]
+        Sekreter = 312,
+        [DescriptionAttribute("Roller_Stajyer")]
+        Stajyer = 313,
+        [DescriptionAttribute("Roller_Stajyer2")]
+        Stajyer2 = 314,
+        [DescriptionAttribute("Roller_TamirBakim")]
+        TamirBakim = 315,
+        [DescriptionAttribute("Roller_Yetkili")]
+        Yetkili = 316,
+        [DescriptionAttribute("Roller_Yoneticiler")]
+        Yoneticiler = 317,
+        [DescriptionAttribute("Roller_ZumreOgretmenler")]
+        ZumreOgretmenler = 318,
+        [DescriptionAttribute("Roller_danismanlikBaskani")]
+        danismanlikBaskani = 319,
+        [DescriptionAttribute("Roller_kLTemsilcileri")]
+        kLTemsilcileri = 320
     }
 }

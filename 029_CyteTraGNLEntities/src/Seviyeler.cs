@@ -298,6 +298,16 @@ namespace CyteTra.GNL.Entities
         [Description("Seviyeler_YuksekOgretimDorduncuSinif")]
         YuksekOgretimDorduncuSinif = 170,
         [Description("Seviyeler_YuksekOgretimUcuncuSinif")]
-        YuksekOgretimUcuncuSinif = 171
+        YuksekOgretimUcuncuSinif = 171,
+        [Description("Seviyeler_Eğitimsel_Psikoloji")]
+        Eğitimsel_Psikoloji = 172,
+        [Description("Seviyeler_IlkOgretim")]
+        IlkOgretim = 173,
+        [Description("Seviyeler_MTLBrans")]
+        MTLBrans = 174,
+        [Description("Seviyeler_Okuloncesi")]
+        Okuloncesi = 175,
+        [Description("Seviyeler_İkinciKademe")]
+        İkinciKademe = 176
     }
 }

@@ -13,6 +13,8 @@ namespace CyteTra.GNL.Entities
         [Description("SinavSekilleri_Yazili")]
         Yazili = 1,
         [Description("SinavSekilleri_YaziliSozlu")]
-        YaziliSozlu = 2
+        YaziliSozlu = 2,
+        [Description("SinavSekilleri_Rakam")]
+        Rakam = 3
     }
 }

@@ -25,6 +25,8 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruDurumlari_Degisiklik")]
         Degisiklik = 7,
         [Description("SoruDurumlari_Onaylanmis")]
-        Onaylanmis = 8
+        Onaylanmis = 8,
+        [Description("SoruDurumlari_Iade")]
+        Iade = 9
     }
 }

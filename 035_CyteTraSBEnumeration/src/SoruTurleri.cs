@@ -25,6 +25,10 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruTurleri_CokluSecmeli")]
         CokluSecmeli = 7,
         [Description("SoruTurleri_KisaCevapli")]
-        KisaCevapli = 8
+        KisaCevapli = 8,
+        [Description("SoruTurleri_Tablo_ADogruluk")]
+        Tablo_ADogruluk = 9,
+        [Description("SoruTurleri_Tablo_Klasik")]
+        Tablo_Klasik = 10
     }    
 }

@@ -177,7 +177,8 @@ namespace CyteTra.GNL.Report
         OkulDurumPuanListesi = 1,
         GenelListeler = 2,
         AyrintiliCezaOdulListesi = 3,
-        AyrıntılıGecListesi = 4
+        AyrıntılıGecListesi = 4,
+        OkulSeviyedeDurumPuani = 5
     }
 
     public enum RaporOgrenciSecimi

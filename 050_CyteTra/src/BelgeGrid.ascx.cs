@@ -152,7 +152,7 @@ public partial class Component_BelgeGrid : MainUserControl
 
                 int donem = IftiharBelgesi ? 0 : (int)CurrentUser.Donem;
 
-                DataSet dSet = ogrenciSeviyeDAL.find_bySinifIDXML(xml, (short)DegerlendirmeSinifi.Sinifta, (short)OgrenciDurumlari.Aktif, (short)CurrentUser.ArsivTuru, OrderStr, (int)BelgeID, donem, CurrentUser.EgitimYili); // was OgrenciDurumu.Aktif
+                DataSet dSet = ogrenciSeviyeDAL.find_bySinifIDXML(xml, (short)DegerlendirmeSinifi.Sinifta, (short)OgrenciDurumlari.KayitliOgrenci, (short)CurrentUser.ArsivTuru, OrderStr, (int)BelgeID, donem, CurrentUser.EgitimYili); // was OgrenciDurumu.Aktif, OgrenciDurumlari.Aktif
                
                 DataSet tempDataSet = dSet;
 
@@ -354,7 +354,7 @@ public partial class Component_BelgeGrid : MainUserControl
 
         DataSet dSet = new DataSet();
 
-        dSet = ogrenciSeviyeDAL.find_bySinifIDXML(xml, (short)DegerlendirmeSinifi.Sinifta, (short)OgrenciDurumlari.Aktif, (short)CurrentUser.ArsivTuru, OrderStr, (int)BelgeID, donem, CurrentUser.EgitimYili); // was OgrenciDurumu.Aktif
+        dSet = ogrenciSeviyeDAL.find_bySinifIDXML(xml, (short)DegerlendirmeSinifi.Sinifta, (short)OgrenciDurumlari.KayitliOgrenci, (short)CurrentUser.ArsivTuru, OrderStr, (int)BelgeID, donem, CurrentUser.EgitimYili); // was OgrenciDurumu.Aktif, OgrenciDurumlari.Aktif
 
         BGrid.VirtualItemCount = (int)dSet.Tables[1].Rows[0][0];
         BGrid.DataSource = dSet;

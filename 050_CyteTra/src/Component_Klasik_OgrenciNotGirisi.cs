@@ -139,7 +139,7 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
 
         agColumn = ++index;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_YSAg", string.Empty, "YilsonuToplamAgirligi", true, columnWidth, // was bGridColumnType.TemplateField
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.YilSonu, "YilsonuToplamAgirligi", false), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was FormatType.YilSonu
 
         s1Column = ++index;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Sozlu1", string.Empty, "Sozlu1", true, columnWidth, // was bGridColumnType.TemplateField
@@ -193,7 +193,7 @@ public class Component_Klasik_OgrenciNotGirisi : KlasikNotGirisi
 
         kanaatColumn = ++index;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Kanaat", string.Empty, "KanaatNotu", true, columnWidth, // was bGridColumnType.TemplateField
-            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Kanaat, "KanaatNotu"), HorizontalAlign.Center);
+            new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "KanaatNotu"), HorizontalAlign.Center); // was FormatType.Kanaat
 
         donemNotColumn = ++index;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DonemNot", string.Empty, "DonemNotu", true, columnWidth, // was bGridColumnType.TemplateField

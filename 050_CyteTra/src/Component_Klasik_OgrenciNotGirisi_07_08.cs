@@ -202,19 +202,19 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
         {
             y1Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili1", "", "Yazili1", true,
-                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk, "Yazili1"),
+                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Puan, "Yazili1"), // was FormatType.Yuzluk
                 HorizontalAlign.Center);
             y2Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili2", "", "Yazili2", true,
-                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk, "Yazili2"),
+                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Puan, "Yazili2"), // was FormatType.Yuzluk
                 HorizontalAlign.Center);
             y3Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili3", "", "Yazili3", true,
-                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk, "Yazili3"),
+                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Puan, "Yazili3"), // was FormatType.Yuzluk
                 HorizontalAlign.Center);
             y4Column = ++i;
             notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Yazili4", "", "Yazili4", true,
-                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk, "Yazili4"),
+                columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Puan, "Yazili4"), // was FormatType.Yuzluk
                 HorizontalAlign.Center);
         }
 
@@ -225,68 +225,68 @@ public class Component_Klasik_OgrenciNotGirisi_07_08 : KlasikNotGirisi_07_08
             columnWidth3, new SelectColumnTemplate("YillikProjeAldi", true));
         proje1Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje1", "", "Proje1", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Proje1"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Proje1"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         proje2Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje2", "", "Proje2", true,
-           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Proje2"), HorizontalAlign.Center);
+           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Proje2"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         proje3Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Proje3", "", "Proje3", true,
-           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Proje3"), HorizontalAlign.Center);
+           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Proje3"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         projeOrtalamaColumn = ++i;
         // Average columns are given no data field, so their cells are not bound from the data set.
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_ProjeOrt", "", "ProjeOrtalama", true,
-           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "", false), HorizontalAlign.Center);
+           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was FormatType.Yuzluk2
 
         performans1Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim1", "", "Perf1", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf1"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf1"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performans2Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim2", "", "Perf2", true,
-           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf2"), HorizontalAlign.Center);
+           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf2"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performans3Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilim3", "", "Perf3", true,
-           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf3"), HorizontalAlign.Center);
+           columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf3"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOrtalamaColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_DersEtkinlikKatilimOrt", "", "PerformansOrtalama", true,
-           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "", false), HorizontalAlign.Center);
+           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was FormatType.Yuzluk2
 
         performansOdev1AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf1OdevAldi", "", "Perf1OdevAldi", true,
             columnWidth3, new SelectColumnTemplate("Perf1OdevAldi", true));
         performansOdev1Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf1Odev", "", "Perf1Odev", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf1Odev"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf1Odev"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOdev2AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf2OdevAldi", "", "Perf2OdevAldi", true,
             columnWidth3, new SelectColumnTemplate("Perf2OdevAldi", true));
         performansOdev2Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf2Odev", "", "Perf2Odev", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf2Odev"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf2Odev"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOdev3AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf3OdevAldi", "", "Perf3OdevAldi", true,
             columnWidth3, new SelectColumnTemplate("Perf3OdevAldi", true));
         performansOdev3Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf3Odev", "", "Perf3Odev", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf3Odev"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf3Odev"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOdev4AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf4OdevAldi", "", "Perf4OdevAldi", true,
             columnWidth3, new SelectColumnTemplate("Perf4OdevAldi", true));
         performansOdev4Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf4Odev", "", "Perf4Odev", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf4Odev"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf4Odev"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOdev5AldiColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf5OdevAldi", "", "Perf5OdevAldi", true,
             columnWidth3, new SelectColumnTemplate("Perf5OdevAldi", true));
         performansOdev5Column = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_Perf5Odev", "", "Perf5Odev", true,
-            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "Perf5Odev"), HorizontalAlign.Center);
+            columnWidth2, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "Perf5Odev"), HorizontalAlign.Center); // was FormatType.Yuzluk2
         performansOdevOrtalamaColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_PerformansOdevOrt", "", "PerformansOdevOrtalama", true,
-           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "", false), HorizontalAlign.Center);
+           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was FormatType.Yuzluk2
 
         pbycOrtalamaColumn = ++i;
         notGrid.ColumnList.Add(bGridColumnType.Template, "Klasik_OgrenciNotGirisi_PBYC_Ort", "", "PBYCOrtalama", true,
-           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.Yuzluk2, "", false), HorizontalAlign.Center);
+           columnWidth5, new BGridPuanEditColumnTemplate(CyteTra.GNL.UI.Web.bNotTextBox.FormatType.DecimalPuan, "", false), HorizontalAlign.Center); // was FormatType.Yuzluk2
 
         // Hidden ID columns carry row keys. DersIDs reads DersHavuzuID from them, so they must
         // stay in the grid even though they are never shown.

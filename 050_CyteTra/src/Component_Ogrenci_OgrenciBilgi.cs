@@ -571,7 +571,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
             // Page_Load shows the enum name.
             DataRow dataRow = new OgrenciSeviyeDAL().find_ById(EntityID);
             int OgrenciArsivTurId = Convert.ToInt32(dataRow["OgrenciArsivTurID"].ToString());
-            if (OgrenciArsivTurId == (int)OgrenciArsivTurleri.Mezun)
+            if (OgrenciArsivTurId == (int)OgrenciArsivTurleri.Mezunlar) // was OgrenciArsivTurleri.Mezun
             {
                 OgrenciArsivTurleri gelenOgrenciArsivTur = (OgrenciArsivTurleri)OgrenciArsivTurId;
                 trArsivBilgi.Visible = true;
@@ -1015,7 +1015,7 @@ public class Component_Ogrenci_OgrenciBilgi : MainUserControl
         {
             _OgrenciDetay = new OgrenciDetay();
             _OgrenciDetay.ID = OgrenciID;
-            _OgrenciDetay.OgrenciDurumu = OgrenciDurumlari.Aktif;
+            _OgrenciDetay.OgrenciDurumu = OgrenciDurumlari.KayitliOgrenci; // was OgrenciDurumlari.Aktif
             _OgrenciDetay.ID = _ogrenciDetayDAL.save(_OgrenciDetay, detayTrans);
             detayTrans.Commit();
         }

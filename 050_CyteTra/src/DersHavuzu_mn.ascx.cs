@@ -369,13 +369,13 @@ public partial class _GNL_DersHavuzu_mn : MainPage
             
             #endregion
 
-            bStaticWindow.closeRadWindow(this.Page, WindowCloseType.RefreshGrid, "RefreshGrid");
+            bStaticWindow.closeRadWindow(this.Page, WindowCloseType.CloseAndReload, "RefreshGrid"); // was WindowCloseType.RefreshGrid
         }
         catch (Exception ex)
         {
             string message = "DersHavuzu_mn_Hata_KayitYapilamadi";
             VeriTabaniHatalari dataBaseError = ErrorManager.GetError(ex);
-            if (dataBaseError == VeriTabaniHatalari.Primary_Key_Hatasi || dataBaseError == VeriTabaniHatalari.Unique_Key_Hatasi)
+            if (dataBaseError == VeriTabaniHatalari.SQL_UniqueIndex || dataBaseError == VeriTabaniHatalari.SQL_DublicateKey) // was VeriTabaniHatalari.Unique_Key_Hatasi, VeriTabaniHatalari.Primary_Key_Hatasi
             {
                 if (UstDersID == string.Empty)
                 {

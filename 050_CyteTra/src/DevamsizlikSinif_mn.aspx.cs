@@ -156,7 +156,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
             // Izinli or Mazeretli checks izinliRbl, the long list checks digerRbl, and any other
             // code, including zero, checks varRbl.
             DevamsizlikKodlari kod = (DevamsizlikKodlari)Converter.stringToInt32(DataBinder.Eval(item.DataItem, "DevamsizlikKodID").ToString());
-            if (kod == DevamsizlikKodlari.Gelmedi)
+            if (kod == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.Gelmedi
             {
                 gecRadioButton.Checked = true;
             }
@@ -164,7 +164,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
             {
                 yokRadioButton.Checked = true;
             }
-            else if (kod == DevamsizlikKodlari.Izinli || kod == DevamsizlikKodlari.Mazeretli)
+            else if (kod == DevamsizlikKodlari.Izinli_Tam || kod == DevamsizlikKodlari.Mazeret_Tam) // was DevamsizlikKodlari.Izinli, DevamsizlikKodlari.Mazeretli
             {
 
                 izinliRadioButton.Checked = true;
@@ -178,7 +178,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
                 || kod == DevamsizlikKodlari.Ogleden_Sonra_Geri_Gitti
                 || kod == DevamsizlikKodlari.Tatil_Izni_Bitimi
                 || kod == DevamsizlikKodlari.OzurRaporu
-                || kod == DevamsizlikKodlari.SaglikRaporu
+                || kod == DevamsizlikKodlari.Rapor_Tam // was DevamsizlikKodlari.SaglikRaporu
                 || kod == DevamsizlikKodlari.Gec_Birakilma
                 || kod == DevamsizlikKodlari.Gec_Cikis
                 || kod == DevamsizlikKodlari.HukumluluguKabul
@@ -213,7 +213,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
                 || kod == DevamsizlikKodlari.Ogleden_Sonra_Geri_Gitti
                 || kod == DevamsizlikKodlari.Tatil_Izni_Bitimi
                 || kod == DevamsizlikKodlari.OzurRaporu
-                || kod == DevamsizlikKodlari.SaglikRaporu
+                || kod == DevamsizlikKodlari.Rapor_Tam // was DevamsizlikKodlari.SaglikRaporu
                 || kod == DevamsizlikKodlari.SafahiIzinuBitimi
                 || kod == DevamsizlikKodlari.Gec_Birakilma
                 || kod == DevamsizlikKodlari.Gec_Cikis
@@ -229,8 +229,8 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
                 || kod == DevamsizlikKodlari.Baska_Kuruma_Devam
                 || kod == DevamsizlikKodlari.Okulda
                 || kod == DevamsizlikKodlari.Okulda_Gorevli
-                || kod == DevamsizlikKodlari.Izinli
-                || kod == DevamsizlikKodlari.Mazeretli
+                || kod == DevamsizlikKodlari.Izinli_Tam // was DevamsizlikKodlari.Izinli
+                || kod == DevamsizlikKodlari.Mazeret_Tam // was DevamsizlikKodlari.Mazeretli
             )//Gercek Devamsizlik Almayanlar
             {
                 e.Item.BackColor = System.Drawing.ColorTranslator.FromHtml("#EF4949");
@@ -393,7 +393,7 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
 
                 switch (ivalue)
                 {
-                    case (int)DevamsizlikKodlari.Gelmedi:
+                    case (int)DevamsizlikKodlari.Devamsiz_Tam: // was DevamsizlikKodlari.Gelmedi
                     case (int)DevamsizlikKodlari.TutukluKabulEdilme:
                     case (int)DevamsizlikKodlari.Ogleden_Sonra_Geri_Gitti:
                         break;
@@ -401,9 +401,9 @@ public partial class _GNL_DevamsizlikSinif_mn : CyteTra.GNL.UI.Web.MainPage
                         // A code must lie numerically between Geldi and SafahiIzinuBitimi
                         // inclusive and not be Izinli or Mazeretli. Gelmedi, TutukluKabulEdilme
                         // and Ogleden_Sonra_Geri_Gitti are already dropped by the switch.
-                        if (ivalue != (int)DevamsizlikKodlari.Izinli
-                             && ivalue != (int)DevamsizlikKodlari.Mazeretli
-                             && ivalue >= Convert.ToInt32(DevamsizlikKodlari.Geldi)
+                        if (ivalue != (int)DevamsizlikKodlari.Izinli_Tam // was DevamsizlikKodlari.Izinli
+                             && ivalue != (int)DevamsizlikKodlari.Mazeret_Tam // was DevamsizlikKodlari.Mazeretli
+                             && ivalue >= Convert.ToInt32(DevamsizlikKodlari.Bos) // was DevamsizlikKodlari.Geldi
                              && ivalue <= Convert.ToInt32(DevamsizlikKodlari.SafahiIzinuBitimi))
                         {
                             object[] fAttributes = f.GetCustomAttributes(typeof(System.ComponentModel.CategoryAttribute), true);

@@ -203,7 +203,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
             KurumGruplari ktg = CurrentUser.OkulGrubu;
             // Kindergartens have no diploma degree or closing note, so those controls are hidden;
             // buildReport's kindergarten branch never reads them.
-            if (ktg == KurumGruplari.Anasinifi)
+            if (ktg == KurumGruplari.OkulOncesi) // was KurumGruplari.Anasinifi
             {
                 diplomaDerecesiCheck.Visible = false;
                 listeSonuAciklamaCheck.Visible = false;
@@ -420,7 +420,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
 
                 rpr = new CyteTra.KLS.Report.RaporDiplomaDefteri(CurrentUser.DersYiliID,true, yil, herSiniftaSayfaBasiCheck.Checked, dipDefOptKurs, kl);
                 break;
-            case KurumGruplari.Anasinifi:
+            case KurumGruplari.OkulOncesi: // was KurumGruplari.Anasinifi
                 // The kindergarten report takes the first page number directly, with no options
                 // object, and its boolean argument is false where the other branches pass true.
                 rpr = new CyteTra.KRM.Report.RaporDiplomaDefteri(CurrentUser.DersYiliID,false, yil, herSiniftaSayfaBasiCheck.Checked, Convert.ToInt32(ilkSayfaNoTextBox.Text), kl);

@@ -90,7 +90,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
             GeldigiGittigiOkullar goOkullar =
                 new GeldigiGittigiOkullar(CurrentUser.OkulID,
                                 CurrentUser.DersYiliID,
-                                GelisGidisIslemTurleri.Gidis,
+                                GelisGidisIslemTurleri.OkuldanAyrilma, // was GelisGidisIslemTurleri.Gidis
                                 CurrentUser.ArsivTuru);
             // Only the IlceID and Okul columns are read from the rows. An empty table leaves just
             // the "other" entry in the dropdown.
@@ -136,11 +136,11 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
                     actionBarTR.Height = "150px";
                     break;
 
-                case KurumGruplari.İlkOgretim:
+                case KurumGruplari.IlkOgretim: // was KurumGruplari.İlkOgretim
                     break;
                 case KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     break;
-                case KurumGruplari.MYO:
+                case KurumGruplari.Meslek_Yuksekokulu: // was KurumGruplari.MYO
                     break;
                 case KurumGruplari.Universite:
                     break;
@@ -224,7 +224,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
                 new OgrenciSelectorByOkul(e.Parameters,
                                           okullarBDropDownList.SelectedItem.Text,
                                           okulId,
-                                          GelisGidisIslemTurleri.Gidis);
+                                          GelisGidisIslemTurleri.OkuldanAyrilma); // was GelisGidisIslemTurleri.Gidis
         }
     }
 
@@ -386,7 +386,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
         {
             // The three classic groups copy the four document checkboxes identically. Anaokulu,
             // MYO, Universite and any other group leave isKlasik and klasikOptions unset.
-            case KurumGruplari.İlkOgretim:
+            case KurumGruplari.IlkOgretim: // was KurumGruplari.İlkOgretim
                 belgeOptions.isKlasik = true;
                 belgeOptions.klasikOptions = new DosyaOgrenimBelgesiKlasikOptions();
                 
@@ -415,7 +415,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiIsteme_rpt : ReportMainPage
                 break;
             case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                 break;
-            case KurumGruplari.MYO:
+            case KurumGruplari.Meslek_Yuksekokulu: // was KurumGruplari.MYO
                 break;
             case KurumGruplari.Universite:
                 break;

@@ -130,7 +130,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         {
             Telerik.WebControls.GridDataItem item = (Telerik.WebControls.GridDataItem)e.Item;
             item["CinsiyetX"].Text = ResourceManager.getEnumDescription(typeof(Cinsiyetler), (Cinsiyetler)Convert.ToInt32(item["CinsiyetID"].Text));
-            if (CurrentUser.SelectedProgram == Programlar.Anaokulu)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Anaokulu
             {
                 item["DalAdiX"].Text = string.Empty;
                 if (item["AlanBolumAdi"].Text != "&nbsp;" && item["AlanBolumAdi"].Text != "System.Data.DataRowView")
@@ -262,7 +262,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         if (row["DogumTarihi"].ToString() != "") dtpDogumTarihi.SelectedDate = Convert.ToDateTime(row["DogumTarihi"].ToString());
         else dtpDogumTarihi.SelectedDate = null;        
 
-        if (CurrentUser.SelectedProgram == Programlar.Anaokulu)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Anaokulu
         {
             BolumuBDropDownList.SelectedValue = row["AlanBolumID"].ToString();
             DalDdl.Items.Clear();
@@ -383,7 +383,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         AnneOgrenciYakinIDHiddenField.Value = "";
         ViewState["AnneOgrenciYakinID"] = null;
 
-        if (CurrentUser.SelectedProgram == Programlar.Anaokulu)
+        if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Anaokulu
         {
             BolumuBDropDownList.SelectedValue = null;
             DalDdl.Items.Clear();
@@ -459,7 +459,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
         }
         dsCinsiyetleri.Dispose();
 
-        if (CurrentUser.SelectedProgram == Programlar.Orgun || CurrentUser.OkulTuru == KurumTurleri.OZEL_ORGUN || CurrentUser.OkulTuru == KurumTurleri.HALK_EGITIM_MERKEZI || (byte)CurrentUser.OkulTuru == 200)
+        if (CurrentUser.SelectedProgram == Programlar.Orgun || CurrentUser.OkulTuru == KurumTurleri.OZEL_ORGUN || CurrentUser.OkulTuru == KurumTurleri.HalkEgitimMerkezi || (byte)CurrentUser.OkulTuru == 200) // was KurumTurleri.HALK_EGITIM_MERKEZI
         {
             BolumuBDropDownList.Enabled = false;
             BolumuBDropDownList.Visible = false;
@@ -730,7 +730,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             OgrenciSeviye entForSave = new OgrenciSeviye();
             if (OgrenciIDHiddenField.Value == string.Empty)
             {
-                entForSave.YabanciDil = (YabanciDiller)Convert.ToInt32(YabanciDiller.Yok);
+                entForSave.YabanciDil = (YabanciDiller)Convert.ToInt32(YabanciDiller.Belirtilmemis); // was YabanciDiller.Yok
             }
             else
             {
@@ -782,7 +782,7 @@ public partial class _GNL_HizliOgrenciKayit_mn_MILEVIO : CyteTra.GNL.UI.Web.Main
             entTemp.ID = NufusDAL1.save(entTemp);
 
             #region Anaokul
-            if (CurrentUser.SelectedProgram == Programlar.Anaokulu)
+            if (CurrentUser.SelectedProgram == Programlar.Program_Anaokulu) // was Programlar.Anaokulu
             {
                 if (OgrenciSeviyeIDHiddenField.Value != string.Empty || BolumuBDropDownList.SelectedValue != "0")
                 {

@@ -175,7 +175,7 @@ public partial class _GNL_SinavTarihleri_mn : CyteTra.GNL.UI.Web.MainPage
                 }
                 // For Ilkogretim, this applies only when the selected seviye value is below 5. For
                 // example, seviye 4 with YAZILI 1 shows the single label set here.
-                if (CurrentUser.SelectedProgram == Programlar.Ilkogretim && Convert.ToInt32(DropSeviye.SelectedValue) < 5 && dataItem["SinavTanim"].Text == "YAZILI 1")
+                if (CurrentUser.SelectedProgram == Programlar.Program_Ilkokul && Convert.ToInt32(DropSeviye.SelectedValue) < 5 && dataItem["SinavTanim"].Text == "YAZILI 1") // was Programlar.Ilkogretim
                 {
                     dataItem["SinavTanim"].Text = "DEĞERLENDİRME GİRİŞİ";
                 }

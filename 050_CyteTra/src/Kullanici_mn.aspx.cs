@@ -139,7 +139,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
             }
-        } else if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
+        } else if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) { // was Programlar.OkulIstatistikleri
 
             if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) { // was OkulTurleri.Anaokulu
 
@@ -183,7 +183,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
         DataSet ds = new DataSet();
 
         if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) == false) { // was Rol.SistemYoneticisi
-            if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
+            if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) { // was Programlar.OkulIstatistikleri
                 if (!CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi))//Okul Müdürü ve Müd. Yrd. ise okul seçimi yapabilir // was Rol.OkulMuduruYardimcisi // was Rol.OkulMuduru
                     ddlOkullar.Enabled = false;
             } else {
@@ -193,7 +193,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
 
         if (CurrentUser.SelectedProgram == Programlar.FormGerceklestirmeModulu) {
             ds = new OkulDAL().Find_ByKurumIDformuhasebe(CurrentUser.KurumID);
-        } else if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
+        } else if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) { // was Programlar.OkulIstatistikleri
             ds = new OkulDAL().Find_ByKurumIDforIstatistik(CurrentUser.KurumID);
         } else {
             ds = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
@@ -231,7 +231,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
         KisiAdiBTextBox.Text = kullanici.Adi;
         KisiSoyadiBTextBox.Text = kullanici.Soyadi;
         TCKimlikTextBox.Text = kullanici.TCKimlikNo.ToString();
-        if (kullanici.Cinsiyeti == Cinsiyetler.Bayan) {
+        if (kullanici.Cinsiyeti == Cinsiyetler.Kiz) { // was Cinsiyetler.Bayan
             CinsiyetBDropDownList.SelectedIndex = 1;
         } else {
             CinsiyetBDropDownList.SelectedIndex = 0;
@@ -287,7 +287,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
                     }
                 }
             }
-        } else if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
+        } else if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) { // was Programlar.OkulIstatistikleri
 
             if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) { // was OkulTurleri.Anaokulu
                 for (int i = 1; i < 3; i++) {//Okul Müdürü, Müd. Yrd. ekliyoruz
@@ -579,7 +579,7 @@ public partial class _GNL_Kullanici_mn : MainPage {
         if (ds.Tables[0].Rows.Count > 0) {
             int i, j;
             int k = -1;
-            if (CurrentUser.SelectedProgram == Programlar.OkulIstatistikleri) {
+            if (CurrentUser.SelectedProgram == Programlar.Program_Istatistik) { // was Programlar.OkulIstatistikleri
                 i = ds.Tables[0].Rows[0]["Roller"].ToString().IndexOf("1");
                 j = ds.Tables[0].Rows[0]["Roller"].ToString().IndexOf("2");
                 k = ds.Tables[0].Rows[0]["Roller"].ToString().IndexOf("3");

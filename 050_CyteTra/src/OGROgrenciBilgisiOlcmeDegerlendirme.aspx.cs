@@ -349,7 +349,7 @@ public partial class _OGR_OGROgrenciBilgisiOlcmeDegerlendirme : MainPage
         string SinifOgretmeni = "";
         SinifOgretmenDAL SinifOgretmenDAL = new SinifOgretmenDAL();
         SinifOgretmen so = null;
-        ogrenciSeviyeTmp = SinifOgretmenDAL.find_bySinifOgretmenTur(s.ID, OgretmenTurleri.Sinifogretmeni);
+        ogrenciSeviyeTmp = SinifOgretmenDAL.find_bySinifOgretmenTur(s.ID, OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.Sinifogretmeni
         if (ogrenciSeviyeTmp.Tables[0].Rows.Count > 0)
         {
             so = (SinifOgretmen)SinifOgretmenDAL.convertToEntity(ogrenciSeviyeTmp.Tables[0].Rows[0]);

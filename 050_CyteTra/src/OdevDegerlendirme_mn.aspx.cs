@@ -770,23 +770,23 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
         if (rblEks != null) { rblEks.GroupName = groupName; rblEks.Checked = false; }
         int onay;
         OdevOnayTipleri pending = TryGetPendingEval(ogrenciOdevID, out onay) ? (OdevOnayTipleri)onay : (OdevOnayTipleri)savedOnay;
-        if (pending == OdevOnayTipleri.Bekliyor)
+        if (pending == OdevOnayTipleri.Degerlendirilmemis) // was OdevOnayTipleri.Bekliyor
         {
             if (rblND != null) { rblND.Checked = true; }
         }
-        else if (pending == OdevOnayTipleri.Onayla)
+        else if (pending == OdevOnayTipleri.KabulEdildi) // was OdevOnayTipleri.Onayla
         {
             if (rblY != null) { rblY.Checked = true; }
         }
-        else if (pending == OdevOnayTipleri.Reddet)
+        else if (pending == OdevOnayTipleri.KabulEdilmedi) // was OdevOnayTipleri.Reddet
         {
             if (rblR != null) { rblR.Checked = true; }
         }
-        else if (pending == OdevOnayTipleri.YapmadiRed)
+        else if (pending == OdevOnayTipleri.Yapmadi) // was OdevOnayTipleri.YapmadiRed
         {
             if (rblYpm != null) { rblYpm.Checked = true; }
         }
-        else if (pending == OdevOnayTipleri.EksikRed)
+        else if (pending == OdevOnayTipleri.EksikYapti) // was OdevOnayTipleri.EksikRed
         {
             if (rblEks != null) { rblEks.Checked = true; }
         }
@@ -1083,7 +1083,7 @@ public class OdevTakip_OdevDegerlendirme_mn : MainPage
             if (this.OdevNotuTxt.Text != string.Empty)
             {
                 // Yalniz onaylandiginda not yazilir; aksi halde 0
-                if (odevOnayDDL.SelectedValue == ((int)OdevOnayTipleri.Onayla).ToString())
+                if (odevOnayDDL.SelectedValue == ((int)OdevOnayTipleri.KabulEdildi).ToString()) // was OdevOnayTipleri.Onayla
                 {
                     puan = Convert.ToDecimal(this.OdevNotuTxt.Text);
                 }

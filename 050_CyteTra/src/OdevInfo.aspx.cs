@@ -1001,17 +1001,17 @@ public partial class OdevTakip_OdevInfo : MainPage
         ddlSeviyeler.Items.Insert(0, new ListItem("", "0"));
 
         if (CurrentUser.OkulTuru == KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokulu
-            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Anaokulu_Ana_Sınıfı).ToString()).Value;
+            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.AnaSinifi).ToString()).Value; // was Seviyeler.Anaokulu_Ana_Sınıfı
         else if (CurrentUser.OkulTuru == KurumTurleri.Ilkokul)
-            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_1_Sınıf).ToString()).Value;
+            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_1).ToString()).Value; // was Seviyeler.Ilkokul_1_Sınıf
         else if (CurrentUser.OkulTuru == KurumTurleri.Ortaokul)
-            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_2_Sınıf).ToString()).Value;
+            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ortaokul_2).ToString()).Value; // was Seviyeler.Ortaokul_2_Sınıf
         else if ((int)CurrentUser.OkulTuru == 200)
-            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.İlkokul_4_Sınıf).ToString()).Value;
+            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Ilkokul_4).ToString()).Value; // was Seviyeler.İlkokul_4_Sınıf
         else if ((int)CurrentUser.OkulTuru == 9901)
             ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Eğitimsel_Psikoloji).ToString()).Value;
         else
-            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_9_Sınıf).ToString()).Value;
+            ddlSeviyeler.SelectedValue = ddlSeviyeler.Items.FindByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Lise_9_Sınıf
 
 
         ddlSeviyeler.Enabled = true;

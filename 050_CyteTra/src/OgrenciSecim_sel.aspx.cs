@@ -939,19 +939,19 @@ public partial class _GNL_OgrenciSecim_sel : CyteTra.GNL.UI.Web.MainPage
                 lblBitisDegeri.Visible = true;
                 txtBitis.Visible = true;
                 lblBaslangicDegeri.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_Baslangic");
-                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.bTextboxTypeNumeric;
+                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.Float; // was bTextBoxFormatType.bTextboxTypeNumeric
                 break;
             case 1:
                 lblBitisDegeri.Visible = false;
                 txtBitis.Visible = false;
                 lblBaslangicDegeri.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_Adi");
-                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.bTextboxTypeString;
+                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.bTextboxTypeString
                 break;
             case 2:
                 lblBitisDegeri.Visible = false;
                 txtBitis.Visible = false;
                 lblBaslangicDegeri.Text = CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrenciSecim_Soyadi");
-                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.bTextboxTypeString;
+                txtBaslangic.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.bTextboxTypeString
                 break;
         }
     }

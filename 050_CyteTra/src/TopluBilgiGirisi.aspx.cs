@@ -328,7 +328,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                         bTextBox oBTextBox = new bTextBox();
                         oBTextBox.Page = this;
                         oBTextBox.ID = "Dyn" + alanID + "_BTextBox";
-                        oBTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.PlainText;
+                        oBTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Text; // was bTextBoxFormatType.PlainText
                         oBTextBox.Visible = true;
                         cell.Controls.Add(oBTextBox);
                         break;
@@ -513,7 +513,7 @@ public partial class _GNL_TopluBilgiGirisi_mn : MainPage
                         oBTextBox = new bTextBox();
                         oBTextBox.Page = this;
                         oBTextBox.ID = "Dyn" + alanID + "_BNotTextBox";
-                        oBTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Number;
+                        oBTextBox.TextBoxFormat = bTextBox.bTextBoxFormatType.Integer; // was bTextBoxFormatType.Number
                         oBTextBox.Visible = true;
                         cell.Controls.Add(oBTextBox);
                         break;

@@ -83,7 +83,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             // Students, parents and academics are treated as members: they cannot edit. Students
             // and academics get their own user ID as KisiID, while for a parent KisiID is whatever
             // findByOgrenciID returns for the parent's user ID.
-            if (CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Anneveyababa) || CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen))
+            if (CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Yakin) || CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen)) // was Rol.Anneveyababa
             {
                 EditsAllowed = false;
                 if (CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) || CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen))
@@ -129,7 +129,7 @@ public partial class _KTP_Yayinlar_mn : CyteTra.GNL.UI.Web.ReportMainPage
             }
             else
             {
-                if (!CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Anneveyababa) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen))
+                if (!CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Ogrenci) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Yakin) && !CurrentUser.Kullanici.IsInRole((CyteTra.GNL.Entities.Rol)(int)CyteTra.GNL.Entities.Rol.Akademisyen)) // was Rol.Anneveyababa
                 {
                     actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Custom2, "Kutuphane_Yayinlar_mn_actionCustom1"); // was ActionBarButtonType.Certificate
                     actionBar.add(CyteTra.GNL.UI.Web.ActionBarButtonType.Print);

@@ -108,9 +108,9 @@ public partial class _GNL_MezunlarArsivineOgrenciAktarma_mn : MainPage
             OkulDAL currentSchoolDAL = new OkulDAL();
             Okul currentSchool = (Okul)currentSchoolDAL.convertToEntity(currentSchoolDAL.getByID(CurrentUser.OkulID));
             if (currentSchool.OgretimSuresi > 3)
-            { selectedSeviye = Seviyeler.Lise; }
+            { selectedSeviye = Seviyeler.LISE; } // was Seviyeler.Lise
             else
-            { selectedSeviye = Seviyeler.Ortaokul; }
+            { selectedSeviye = Seviyeler.OrtaOkul; } // was Seviyeler.Ortaokul
         }
         else if (base.CurrentUser.OkulGrubu == KurumGruplari.IlceSYVORIA)
         {

@@ -29,6 +29,14 @@ namespace CyteTra.KLS.Entities
     Not_7 = 4,
     [Description("KLSDavranisNotlari_Not3")]
     Not_8 = 5,
+    BekiyiI = 6,
+    BekiyiII = 7,
+    BekiyiIII = 8,
+    G = 9,
+    H = 10,
+    PekiyiI = 11,
+    PekiyiII = 12,
+    PekiyiIII = 13
   }
 
 	public class KLSOgrenciDavranisNot : Entity

@@ -20,7 +20,15 @@ namespace CyteTra.KLS.Entities
     [System.ComponentModel.Description("KLSGelisimRaporuNotlari_Gelistirilmeli")]
     Gelistirilmeli = 3,
     [System.ComponentModel.Description("KLSGelisimRaporuNotlari_DegerlendirmeDisi")]
-    DegerlendirmeDisi = 4
+    DegerlendirmeDisi = 4,
+    [System.ComponentModel.Description("KLSGelisimRaporuNotlari_CabaGostermeli5b")]
+    CabaGostermeli5b = 5,
+    [System.ComponentModel.Description("KLSGelisimRaporuNotlari_GelisimeAcik5gy")]
+    GelisimeAcik5gy = 6,
+    [System.ComponentModel.Description("KLSGelisimRaporuNotlari_YetersizDaOlabilir5t")]
+    YetersizDaOlabilir5t = 7,
+    [System.ComponentModel.Description("KLSGelisimRaporuNotlari_YetersizHarika5d")]
+    YetersizHarika5d = 8
   }
 
 	public class KLSOgrenciGelisimRaporuDegerleri : Entity

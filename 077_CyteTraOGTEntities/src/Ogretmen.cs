@@ -57,7 +57,8 @@ namespace CyteTra.OGT.Entities
         [System.ComponentModel.Description("HizmetSiniflari_Teknik_Hizmetler")]
         TeknikHizmetler = 4,
         [System.ComponentModel.Description("HizmetSiniflari_Yardimci_Hizmetler")]
-        YardimciHizmetler = 5
+        YardimciHizmetler = 5,
+        BelirlenemediHizmetSinifi = 6
     }
 
     /// <summary>

@@ -81,5 +81,7 @@ namespace CyteTra.OGT.Entities
 		OkumaYazmaBiliyor = 28,
         [Description("OgrenimDurumlari_OkumaYazmaBilmiyor")]
 		OkumaYazmaBilmiyor = 29,
+		[Description("OgrenimDurumlari_BelirlenemediYuksekOgretim")]
+		BelirlenemediYuksekOgretim = 30
     }
 }

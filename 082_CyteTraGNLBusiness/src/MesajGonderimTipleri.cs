@@ -45,6 +45,10 @@ namespace CyteTra.GNL.Business
         [Description("VeliyeOzelMesajGonderme_mn_SifreliGonderim")]
         SifreliGonderim = 14,
         [Description("VeliyeOzelMesajGonderme_mn_SMSVeliAnne")]
-        SMSVeliAnne = 15
+        SMSVeliAnne = 15,
+        [Description("VeliyeOzelMesajGonderme_mn_DevamSizlik")]
+        DevamSizlik = 16,
+        [Description("VeliyeOzelMesajGonderme_mn_Sms")]
+        Sms = 17
     }
 }

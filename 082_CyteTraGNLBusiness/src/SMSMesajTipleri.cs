@@ -17,6 +17,9 @@ namespace CyteTra.GNL.Business
         [Description("K")]
         KullaniciBilgisi = 4,
         [Description("H")]
-        Odev = 5
+        Odev = 5,
+        ETUTGonderim = 6,
+        Ogrenci = 7,
+        SillyMessages = 8
     }
 }

@@ -27,7 +27,7 @@ namespace CyteTra.GNL.Web
             // the list items are not added twice.
             if (!this.IsPostBack)
             {
-                this.BActionBar1.ButtonList.Add(ActionBarButtonType.ReportView);
+                this.BActionBar1.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.ReportView
                 this.BActionBar1.ButtonList.Add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
                 bMessageBox bMessageBox = new bMessageBox(this);
 
@@ -82,7 +82,7 @@ namespace CyteTra.GNL.Web
         /// </summary>
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.ReportView)
+            if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.ReportView
             {
                 printReport();
                 return;

@@ -89,9 +89,9 @@ namespace CyteTra.GNL.Web._GNL
                 actionBar.ButtonList[2].ConfirmationMessage = "DersIcerikleri_DersIceriginiSilmekIstiyorMusunuz";
                 actionBar.add(ActionBarButtonType.Help);
 
-                this.flUploader1.DosyaTuru = DosyaTurleri.EIcerik;
-                this.flUploader2.DosyaTuru = DosyaTurleri.EKitap;
-                this.flUploader3.DosyaTuru = DosyaTurleri.AkilliTahta;
+                this.flUploader1.DosyaTuru = DosyaTurleri.E_icerik; // was DosyaTurleri.EIcerik
+                this.flUploader2.DosyaTuru = DosyaTurleri.E_kitap; // was DosyaTurleri.EKitap
+                this.flUploader3.DosyaTuru = DosyaTurleri.AkilliTahtaKaydi; // was DosyaTurleri.AkilliTahta
                 this.flUploader4.DosyaTuru = DosyaTurleri.Video;
                 this.flUploader5.DosyaTuru = DosyaTurleri.Dokuman;
                 this.flUploader6.DosyaTuru = DosyaTurleri.Ses;
@@ -532,15 +532,15 @@ namespace CyteTra.GNL.Web._GNL
             {
                 if (cbEicerik.Checked == true)
                 {
-                    this.save(dosyaRbt1, urlTxt1, flUploader1, DosyaTurleri.EIcerik);
+                    this.save(dosyaRbt1, urlTxt1, flUploader1, DosyaTurleri.E_icerik); // was DosyaTurleri.EIcerik
                 }
                 if (cbEkitap.Checked == true)
                 {
-                    this.save(dosyaRbt2, urlTxt2, flUploader2, DosyaTurleri.EKitap);
+                    this.save(dosyaRbt2, urlTxt2, flUploader2, DosyaTurleri.E_kitap); // was DosyaTurleri.EKitap
                 }
                 if (cbAkilliTahta.Checked == true)
                 {
-                    this.save(dosyaRbt3, urlTxt3, flUploader3, DosyaTurleri.AkilliTahta);
+                    this.save(dosyaRbt3, urlTxt3, flUploader3, DosyaTurleri.AkilliTahtaKaydi); // was DosyaTurleri.AkilliTahta
                 }
                 if (cbVideo.Checked == true)
                 {
@@ -811,9 +811,9 @@ namespace CyteTra.GNL.Web._GNL
 
             DataSet ds;
             if (base.CurrentUser.IsInRole(Rol.Ogretmen.ToString())
-                && !base.CurrentUser.IsInRole(Rol.Idareci.ToString())
-                && !base.CurrentUser.IsInRole(Rol.Mudur.ToString())
-                && !base.CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()))
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) // was Rol.Idareci
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) // was Rol.Mudur
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MudurYardimcisi
             {
                 ds = new SinifDAL().find_forSearch(base.CurrentUser.DersYiliID, ((Kisi)base.CurrentUser.Kullanici).ID);
             }
@@ -844,9 +844,9 @@ namespace CyteTra.GNL.Web._GNL
             SinifDersDAL sinifDersDal = new SinifDersDAL();
             DataSet ds;
             if (base.CurrentUser.IsInRole(Rol.Ogretmen.ToString())
-                && !base.CurrentUser.IsInRole(Rol.Idareci.ToString())
-                && !base.CurrentUser.IsInRole(Rol.Mudur.ToString())
-                && !base.CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()))
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) // was Rol.Idareci
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) // was Rol.Mudur
+                && !base.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.MudurYardimcisi
             {
                 ds = sinifDersDal.find_forSearch_byKisiID(sinifID, base.CurrentUser.UserID);
             }
@@ -914,7 +914,7 @@ namespace CyteTra.GNL.Web._GNL
                     fileUploader.SavedFiles.Clear();
                 }
             }
-            catch (Exception ex) { base.SystemError(SystemErrorMessage.SaveError, ex); }
+            catch (Exception ex) { base.SystemError(SystemErrorMessage.saveError, ex); } // was SystemErrorMessage.SaveError
         }
 
         private void delete()
@@ -952,7 +952,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 IcerikGRD.Rebind();
             }
-            catch (Exception ex) { base.SystemError(SystemErrorMessage.DeleteError, ex); }
+            catch (Exception ex) { base.SystemError(SystemErrorMessage.deleteError, ex); } // was SystemErrorMessage.DeleteError
         }
         private void clear()
         {

@@ -139,7 +139,7 @@ namespace CyteTra.GNL.Web._GNL
                     return;
                 }
                 //Ogrenci rolu disindaki kullanicilar icin bu degisken gondereceksiniz
-                if (CurrentUser.Kullanici.IsInRole(Rol.MudurYardimcisi) && (CurrentUser.Kullanici.IsInRole(Rol.Hizmetli) == false) && (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) == false) && (CurrentUser.Kullanici.IsInRole(Rol.Sekreter) == false))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && (CurrentUser.Kullanici.IsInRole(Rol.Hizmetli) == false) && (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) == false) && (CurrentUser.Kullanici.IsInRole(Rol.Sekreter) == false)) // was Rol.MudurYardimcisi
                 {
                     Session["UserRol"] = "0"; //0: read only kullanici icin
                     Session["UserPgm"] = "Ogrenci";
@@ -167,16 +167,16 @@ namespace CyteTra.GNL.Web._GNL
 
                 AktarActionBar.ApplytoForm();
                 //ToList item settings
-                ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Aktif).ToString()).Enabled = false;
+                ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Normal).ToString()).Enabled = false; // was OgrenciArsivTurleri.Aktif
 
                 //ActionBar settings
-                if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || CurrentUser.IsInRole(Rol.Hizmetli.ToString()) || CurrentUser.IsInRole(Rol.Sekreter.ToString()) || CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) || CurrentUser.IsInRole(Rol.Mudur.ToString()))
+                if (CurrentUser.IsInRole(Rol.Ogretmen.ToString()) || CurrentUser.IsInRole(Rol.Hizmetli.ToString()) || CurrentUser.IsInRole(Rol.Sekreter.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.MudurYardimcisi, Rol.Mudur
                 {
                     BActionBar.add(ActionBarButtonType.New);
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.add(ActionBarButtonType.Save);
                     BActionBar.add(ActionBarButtonType.Delete);
-                    BActionBar.add(ActionBarButtonType.ArsiveGonderme, "ArsiveGonderme_Gonder");
+                    BActionBar.add(ActionBarButtonType.Archive, "ArsiveGonderme_Gonder"); // was ActionBarButtonType.ArsiveGonderme
                     BActionBar.ButtonList[2].CausesValidation = false;
 
 
@@ -221,7 +221,7 @@ namespace CyteTra.GNL.Web._GNL
                     BActionBar.ButtonList[0].CausesValidation = false;
                     BActionBar.add(ActionBarButtonType.Save);
                     BActionBar.add(ActionBarButtonType.Delete);
-                    BActionBar.add(ActionBarButtonType.ArsiveGonderme, "ArsiveGonderme_Gonder");
+                    BActionBar.add(ActionBarButtonType.Archive, "ArsiveGonderme_Gonder"); // was ActionBarButtonType.ArsiveGonderme
                     BActionBar.ButtonList[2].CausesValidation = false;
                     string deleteMessage = ResourceManager.getResourceValue("OgrenciKayit_mn_SilMesaj");
                     string sadeceKitaplikDeleteMessage = ResourceManager.getResourceValue("OgrenciKayit_mn_SilKitapMesaj");
@@ -326,7 +326,7 @@ namespace CyteTra.GNL.Web._GNL
                 {
                     case ActionBarButtonType.Save:             uygun = secili || yeni; break;
                     case ActionBarButtonType.Delete:
-                    case ActionBarButtonType.ArsiveGonderme:   uygun = secili; break;
+                    case ActionBarButtonType.Archive:   uygun = secili; break; // was ActionBarButtonType.ArsiveGonderme
                     default:                                   uygun = true; break;
                 }
                 b.Visible = izinli.Contains((int)b.Type) && uygun;
@@ -341,7 +341,7 @@ namespace CyteTra.GNL.Web._GNL
                 BActionBar.add(ActionBarButtonType.New);
                  BActionBar.add(ActionBarButtonType.Save);
                  BActionBar.add(ActionBarButtonType.Delete);
-                 BActionBar.add(ActionBarButtonType.ArsiveGonderme, "ArsiveGonderme_Gonder");
+                 BActionBar.add(ActionBarButtonType.Archive, "ArsiveGonderme_Gonder"); // was ActionBarButtonType.ArsiveGonderme
                 if (BActionBar.ButtonList.Count > 3)
                 {
                     BActionBar.ButtonList[0].Visible = false;
@@ -549,7 +549,7 @@ namespace CyteTra.GNL.Web._GNL
                         }
                     } break;
 
-                case ActionBarButtonType.ArsiveGonderme:
+                case ActionBarButtonType.Archive: // was ActionBarButtonType.ArsiveGonderme
                     {
                         if (bOgrenciRol == false && OgrenciSeviyeID != String.Empty)
                         {
@@ -627,13 +627,13 @@ namespace CyteTra.GNL.Web._GNL
 
         private void PrepareItemSettings()
         {
-            ListItem tolistItemAktif = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Aktif).ToString());
-            ListItem tolistItemTasdikname = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Mezun).ToString());
-            ListItem tolistItemAyrilanlar = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Pasif).ToString());
+            ListItem tolistItemAktif = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Normal).ToString()); // was OgrenciArsivTurleri.Aktif
+            ListItem tolistItemTasdikname = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.Mezunlar).ToString()); // was OgrenciArsivTurleri.Mezun
+            ListItem tolistItemAyrilanlar = ToList.Items.FindByValue(((int)OgrenciArsivTurleri.AyrilmaArsivi).ToString()); // was OgrenciArsivTurleri.Pasif
 
             switch (CurrentUser.ArsivTuru)
             {
-                case OgrenciArsivTurleri.Aktif:
+                case OgrenciArsivTurleri.Normal: // was OgrenciArsivTurleri.Aktif
                     {
                         tolistItemAktif.Enabled = false;
                         tolistItemAktif.Selected = false;
@@ -641,8 +641,8 @@ namespace CyteTra.GNL.Web._GNL
                         tolistItemTasdikname.Enabled = true;
                         tolistItemAyrilanlar.Enabled = true;
                     } break;
-                case OgrenciArsivTurleri.Mezun:
-                case OgrenciArsivTurleri.Pasif:
+                case OgrenciArsivTurleri.Mezunlar: // was OgrenciArsivTurleri.Mezun
+                case OgrenciArsivTurleri.AyrilmaArsivi: // was OgrenciArsivTurleri.Pasif
                     {
                         tolistItemAktif.Enabled = true;
                         tolistItemAktif.Selected = true;
@@ -655,7 +655,7 @@ namespace CyteTra.GNL.Web._GNL
 
             if (TasdiknameSilRow.Visible == true)
             {
-                if (CurrentUser.ArsivTuru == OgrenciArsivTurleri.Pasif)
+                if (CurrentUser.ArsivTuru == OgrenciArsivTurleri.AyrilmaArsivi) // was OgrenciArsivTurleri.Pasif
                 {
                     chkLabel.Enabled = true;
                     chkTasdiknameSil.Enabled = true;
@@ -692,7 +692,7 @@ namespace CyteTra.GNL.Web._GNL
                     throw new Exception();
                 }
 
-                if (oldList == OgrenciArsivTurleri.Aktif)
+                if (oldList == OgrenciArsivTurleri.Normal) // was OgrenciArsivTurleri.Aktif
                 {
                     if (!gelisGidisBilgisiDAL.saveXML_forArsivlerArasiAktarim(xmlOgrenciler, newList, t))
                     {
@@ -701,7 +701,7 @@ namespace CyteTra.GNL.Web._GNL
                     }
                         
                 }
-                else if(oldList == OgrenciArsivTurleri.Mezun && newList == OgrenciArsivTurleri.Aktif && chkTasdiknameSil.Checked == true)
+                else if(oldList == OgrenciArsivTurleri.Mezunlar && newList == OgrenciArsivTurleri.Normal && chkTasdiknameSil.Checked == true) // was OgrenciArsivTurleri.Mezun, OgrenciArsivTurleri.Aktif
                 {
                     if (!gelisGidisBilgisiDAL.deleteXML_forArsivlerArasiAktarim(xmlOgrenciler, t))
                     {

@@ -215,7 +215,7 @@ namespace CyteTra.GNL.Web.Component.Izleme
         {
             // Compares the user's school type and the OLCMEDEGERLENDIRME value as integers. A
             // missing CurrentUser counts as a regular user.
-            get { return CurrentUser != null && (int) CurrentUser.OkulTuru == (int) KurumTurleri.OLCMEDEGERLENDIRME; } // was CyteTra.GNL.Entities.OkulTurleri.OLCMEDEGERLENDIRME
+            get { return CurrentUser != null && (int) CurrentUser.OkulTuru == (int) KurumTurleri.OlcmeDegerlendirmeBirimi; } // was CyteTra.GNL.Entities.OkulTurleri.OLCMEDEGERLENDIRME, KurumTurleri.OLCMEDEGERLENDIRME
         }
 
         // Ölçme ve Değerlendirme biriminde seçilen okul. Diğer kullanıcılarda CurrentUser.OkulID.

@@ -102,7 +102,7 @@ namespace CyteTra.GNL.Web.Component.Klasik
             OdevInfoTableAdapter odevInfoTa = new OdevInfoTableAdapter();
             // Only users in the teacher role get data. For anyone else DataSource stays unset and
             // this handler gives the grid nothing to show.
-            if (CurrentUser.Kullanici.IsInRole(Rol.KLS_OgretmenRole))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen)) // was Rol.KLS_OgretmenRole
             {
                 // The query is scoped by CurrentUser.DersYiliID and the user's own ID, both passed
                 // through Converter.GuidIDConverter.

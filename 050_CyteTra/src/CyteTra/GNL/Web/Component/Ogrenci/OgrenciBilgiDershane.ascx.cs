@@ -153,7 +153,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
                 int arsivTuru = Convert.ToInt32(drOgrSeviye["OgrenciArsivTurID"].ToString());
 
-                if (arsivTuru != (int)OgrenciArsivTurleri.Aktif)
+                if (arsivTuru != (int)OgrenciArsivTurleri.Normal) // was OgrenciArsivTurleri.Aktif
                 {
                     OgrenciArsivTurleri temp = (OgrenciArsivTurleri)arsivTuru;
                     trArsivBilgi.Visible = true;
@@ -213,7 +213,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             DataSet dsOgrenciSeviyeCheckAll = null;
             bool dedikodu = false;
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.Rehber) && CurrentUser.Kullanici.Rolleri.Count == 1)
+            if (CurrentUser.Kullanici.IsInRole(Rol.PDR_Uzmani) && CurrentUser.Kullanici.Rolleri.Count == 1) // was Rol.Rehber
             {
                 dsOgrenciSeviyeCheckAll = dalOgrenciSeviyeCheck.find_forSearchRehber(CurrentUser.DersYiliID, CurrentUser.ArsivTuru, "", tcKimlikNo, okulNo, adi, soyadi, "", CurrentUser.UserID);
             }
@@ -492,7 +492,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
             {
                 OgretimSuresiBTextBox.Text = "4";
             }
-            else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+            else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
             {
                 OgretimSuresiBTextBox.Text = "2";
             }
@@ -762,7 +762,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                 newRegistration = true;
 
                 yeniOgr = new OgrenciSeviye();
-                yeniOgr.OgrenciArsivTurID = OgrenciArsivTurleri.Aktif;
+                yeniOgr.OgrenciArsivTurID = OgrenciArsivTurleri.Normal; // was OgrenciArsivTurleri.Aktif
                 yeniOgr.OgrenciID = OgrenciID;
                 if (updateActiveDate)
                 {
@@ -928,7 +928,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
                 {
                     ODForCheck = new OgrenciDetay();
                     ODForCheck.ID = OgrenciID;
-                    ODForCheck.OgrenciDurumu = OgrenciDurumlari.Aktif;
+                    ODForCheck.OgrenciDurumu = OgrenciDurumlari.KayitliOgrenci; // was OgrenciDurumlari.Aktif
                     ODForCheck.ID = ODC.save(ODForCheck, DT);
                     DT.Commit();
                 }

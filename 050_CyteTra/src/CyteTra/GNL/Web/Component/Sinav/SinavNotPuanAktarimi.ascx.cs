@@ -213,7 +213,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         public override Entity load()
         {
             ddlDonem.DataSourceEnum = typeof(Donemler);
-            ddlDonem.SelectedIndex = (base.CurrentUser.Donem == Donemler.Guz) ? 0 : 1;
+            ddlDonem.SelectedIndex = (base.CurrentUser.Donem == Donemler.Donem1) ? 0 : 1; // was Donemler.Guz
             ddlSinavTuru.DataSourceEnum = typeof(SinavTanimlari);
             ddlSinavTuru.SelectedIndex = 0;
 
@@ -225,7 +225,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     AktifSinav = new SinavlarBLL().Get(base.CurrentUser.AktifSinavID);
 
                 if (AktifSinav.NotDonemID.HasValue)
-                    ddlDonem.SelectedIndex = (AktifSinav.NotDonemID.Value == Donemler.Guz) ? 0 : 1;
+                    ddlDonem.SelectedIndex = (AktifSinav.NotDonemID.Value == Donemler.Donem1) ? 0 : 1; // was Donemler.Guz
 
                 if (AktifSinav.SinavTanimID.HasValue)
                     ddlSinavTuru.SelectedValueInt32 = (int)AktifSinav.SinavTanimID;
@@ -266,7 +266,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                 }
 
-                if (AktifSinav.SeviyeID == Seviyeler.IlkOgretim || AktifSinav.SeviyeID == Seviyeler.Okuloncesi || AktifSinav.SeviyeID == Seviyeler.Anasinifli)
+                if (AktifSinav.SeviyeID == Seviyeler.IlkOgretim || AktifSinav.SeviyeID == Seviyeler.Okuloncesi || AktifSinav.SeviyeID == Seviyeler.AnaSinifi) // was Seviyeler.Anasinifli
                 {
                     divAciklama.Visible = true;
                     actionBar.ButtonList[0].Enabled = false;

@@ -91,15 +91,15 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     case SoruTurleri.Tablo_ADogruluk:
                         ddlSoruDogruCevaplari.EnumCategory = CurrentUser.OkulGrubu == KurumGruplari.Meslek_Teknik_Lisesi
                                                            ? ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.MTLBrans)
-                                                           : ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Lise);
+                                                           : ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.LISE); // was Seviyeler.Lise
                         ddlSoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                         break;
                     case SoruTurleri.Tablo_Klasik:
-                        ddlSoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.A_Dogru);
+                        ddlSoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.Dogru); // was SoruDogruCevaplari.A_Dogru
                         ddlSoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                         break;
-                    case SoruTurleri.Sinav_Klasik:
-                        ddlSoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.A);
+                    case SoruTurleri.Klasik: // was SoruTurleri.Sinav_Klasik
+                        ddlSoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.LISE_ASikki); // was SoruDogruCevaplari.A
                         ddlSoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                         break;
                 }
@@ -193,7 +193,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 {
                     #region soru onayla veya iade et.
 
-                    SoruDurumlari durum = onayla ? SoruDurumlari.Onaylandi : SoruDurumlari.Iade;
+                    SoruDurumlari durum = onayla ? SoruDurumlari.Onaylanmis : SoruDurumlari.Iade; // was SoruDurumlari.Onaylandi
 
                     SoruOnaylariBLL SOOnayBLL = new SoruOnaylariBLL(string.Empty, SoruID, KomisyonUyeID, DateTime.Now, onayla);
                     if (txtIslemAciklamasi.Text.Length > 100)

@@ -107,13 +107,13 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                         case SoruSinavTuru.Diger:
                             bcheckBox_Diger.Checked = true;
                             break;
-                        case SoruSinavTuru.LYS:
+                        case SoruSinavTuru.LYSSorusu: // was SoruSinavTuru.LYS
                             bcheckBox_LYS.Checked = true;
                             break;
-                        case SoruSinavTuru.SBS:
+                        case SoruSinavTuru.SBSSorusu: // was SoruSinavTuru.SBS
                             bcheckBox_SBS.Checked = true;
                             break;
-                        case SoruSinavTuru.YGS:
+                        case SoruSinavTuru.YGSSorusu: // was SoruSinavTuru.YGS
                             bcheckBox_YGS.Checked = true;
                             break;
                     }
@@ -134,19 +134,19 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                 int ddlZD=0;
                 switch (z)
                 {
-                    case ZorlukDereceleri.veryEasy:
+                    case ZorlukDereceleri.CokKolay: // was ZorlukDereceleri.veryEasy
                         ddlZD = 4;
                         break;
-                    case ZorlukDereceleri.easy:
+                    case ZorlukDereceleri.Kolay: // was ZorlukDereceleri.easy
                         ddlZD = 3;
                         break;
-                    case ZorlukDereceleri.normal:
+                    case ZorlukDereceleri.Orta: // was ZorlukDereceleri.normal
                         ddlZD = 2;
                         break;
-                    case ZorlukDereceleri.hard:
+                    case ZorlukDereceleri.Zor: // was ZorlukDereceleri.hard
                         ddlZD = 1;
                         break;
-                    case ZorlukDereceleri.veryHard:
+                    case ZorlukDereceleri.CokZor: // was ZorlukDereceleri.veryHard
                         ddlZD = 0;
                         break;
                 }
@@ -173,7 +173,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
             switch (soruturu)
             {
                 case CyteTra.SB.Enumeration.SoruTurleri.CoktanSecmeli:
-                    this.BDropDownList_SoruDogruCevaplari.EnumCategory = CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim ? ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Ilkogretim) : ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.Lise);
+                    this.BDropDownList_SoruDogruCevaplari.EnumCategory = CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim ? ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.IlkOgretim) : ResourceManager.getEnumCategory(typeof(Seviyeler), Seviyeler.LISE); // was KurumGruplari.Ilkogretim, Seviyeler.Ilkogretim, Seviyeler.Lise
                     this.BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
 
                     break;
@@ -182,8 +182,8 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     this.BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                     break;
 
-                case CyteTra.SB.Enumeration.SoruTurleri.EvetHayir:
-                    this.BDropDownList_SoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.Evet);
+                case CyteTra.SB.Enumeration.SoruTurleri.DogruYanlis: // was SoruTurleri.EvetHayir
+                    this.BDropDownList_SoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.Dogru); // was SoruDogruCevaplari.Evet
                     this.BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                     break;
 

@@ -176,7 +176,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 try
                 {
-                    if (uDal.SifreyiTcyeSifirla(kisiler[k]) == KullaniciDAL.SifreSifirlamaSonucu.BasariliSifirlandi)
+                    if (uDal.SifreyiTcyeSifirla(kisiler[k]) == KullaniciDAL.SifreSifirlamaSonucu.Basarili) // was SifreSifirlamaSonucu.BasariliSifirlandi
                     {
                         basarili++;
                     }

@@ -83,7 +83,7 @@ namespace CyteTra.GNL.Web._GNL._Duyurular
                 FillGrid();
                 GetRoles();
                 GetNewsData();
-                if (CurrentUser.OkulTuru == KurumTurleri.kurum) // was OkulTuru.kurum
+                if (CurrentUser.OkulTuru == KurumTurleri.KURUM) // was OkulTuru.kurum, KurumTurleri.kurum
                 {
                     bLiteral1.Text = "Kurumlar";
                 }

@@ -93,7 +93,7 @@ namespace CyteTra.GNL.Web._GNL._Haberler
                     ds = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
                 }
             }
-            if (CurrentUser.Kullanici.IsInRole(Rol.KurumOkulYoneticisi))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.KurumOkulYoneticisi
             {
                 ddlOkullar.ShowMoreResultsBox = false;
                 ddlOkullar.EnableCheckAllItemsCheckBox = false;
@@ -101,7 +101,7 @@ namespace CyteTra.GNL.Web._GNL._Haberler
             ddlOkullar.DataSource = ds;
             ddlOkullar.DataBind();
 
-            if (CurrentUser.Kullanici.IsInRole(Rol.KurumOkulYoneticisi))
+            if (CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi)) // was Rol.KurumOkulYoneticisi
             {
                 int index = ddlOkullar.FindItemIndexByValue(CurrentUser.OkulID);
                 ddlOkullar.Items[index].Selected = true;

@@ -378,7 +378,7 @@ namespace CyteTra.GNL.Web._GNL._SinifBaskaniSecimi
             }
             // Runs after the teacher check, so a user holding both kinds of role ends up with the
             // full class list.
-            if (CurrentUser.IsInRole(Rol.RehberOgretmen.ToString()) || CurrentUser.IsInRole(Rol.Mudur.ToString()) || CurrentUser.IsInRole(Rol.MudurYardimcisi.ToString()) || CurrentUser.IsInRole(Rol.OkulAdmin.ToString()) )
+            if (CurrentUser.IsInRole(Rol.PDR_Uzmani.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString()) ) // was Rol.MudurYardimcisi, Rol.OkulAdmin, Rol.RehberOgretmen, Rol.Mudur
             {
                 dsSiniflar = new SinifDAL().Find_ByDersYiliID(CurrentUser.DersYiliID);
                 isAdmin = true;

@@ -1,0 +1,12 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_PhoneList" %>
+<%@ Register Src="~/Component/Phone.ascx" TagPrefix="uc" TagName="Component_Phone" %>
+<asp:Panel ID="PhoneListPnl" runat="server" />
+<gnl:bLabel ID="phonewarningLbl" runat="server" />
+<gnl:bGrid ID="TelefonBGrid" runat="server" />
+<gnl:bActionBar ID="PhoneListBActionBar" runat="server" />
+<asp:Panel ID="TelefonPnl" runat="server" />
+<uc:Component_Phone ID="phone" runat="server" />
+<gnl:bButton ID="KaydetBButton" runat="server" OnClick="KaydetBButton_Click" />
+<gnl:bButton ID="IptalBButton" runat="server" OnClick="IptalBButton_Click" />
+<gnl:bLoadingPanel ID="loading" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" />

@@ -1,0 +1,81 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="OdevTakip_OdevDegerlendirme_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/OdevInfo.ascx" TagPrefix="uc" TagName="Component_OdevInfo" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_OdevInfo ID="OdevBilgi" runat="server" />
+    <gnl:bPanel ID="pnlCevaplar" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bPanel ID="pnlOgrenciler" runat="server" />
+    <gnl:bLabel ID="lblD" runat="server" />
+    <gnl:bLabel ID="lblK" runat="server" />
+    <gnl:bLabel ID="lblR" runat="server" />
+    <gnl:bLabel ID="lblY" runat="server" />
+    <gnl:bLabel ID="lblE" runat="server" />
+    <gnl:bCheckBox ID="chkAll" runat="server" AutoPostBack="true" OnCheckedChanged="chkAll_CheckedChanged" />
+    <asp:Repeater ID="rptEval" runat="server" OnItemDataBound="rptEval_ItemDataBound">
+        <ItemTemplate>
+            <asp:RadioButton ID="degerlendirilmemisRbl" runat="server" />
+            <asp:RadioButton ID="eksikYaptiRbl" runat="server" />
+            <asp:HiddenField ID="hfAdi" runat="server" />
+            <asp:HiddenField ID="hfDurum" runat="server" />
+            <asp:HiddenField ID="hfNo" runat="server" />
+            <asp:HiddenField ID="hfOId" runat="server" />
+            <asp:RadioButton ID="kabulRbl" runat="server" />
+            <asp:Literal ID="ltNotHucre" runat="server" />
+            <asp:Literal ID="ltTeslim" runat="server" />
+            <asp:RadioButton ID="redRbl" runat="server" />
+            <asp:RadioButton ID="yapmadiRbl" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Literal ID="ltEvalBos" runat="server" />
+    <asp:HiddenField ID="hfSelRow" runat="server" />
+    <asp:LinkButton ID="lnkRowSelect" runat="server" OnClick="lnkRowSelect_Click" />
+    <gnl:bRadioButton ID="degerlendirilmemisRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="degerlendirilmemisRblAll_CheckedChanged" />
+    <gnl:bRadioButton ID="kabulRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="kabulRblAll_CheckedChanged" />
+    <gnl:bRadioButton ID="redRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="redRblAll_CheckedChanged" />
+    <gnl:bRadioButton ID="yapmadiRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="yapmadiRblAll_CheckedChanged" />
+    <gnl:bRadioButton ID="eksikYaptiRbAll" runat="server" AutoPostBack="true" OnCheckedChanged="eksikYaptiRbAll_CheckedChanged" />
+    <gnl:bActionBar ID="bActionGridSave" runat="server" />
+    <asp:Panel ID="updatedPnl" runat="server" />
+    <gnl:bPanel ID="pnlCevap" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
+    <gnl:bPanel ID="pnlAciklama" runat="server" />
+    <asp:Literal ID="odevAciklamaL" runat="server" />
+    <gnl:bLabel ID="TeslimTrhLb" runat="server" />
+    <gnl:bLabel ID="TeslimTarihiInfo" runat="server" />
+    <gnl:bLabel ID="EkliDosyaLb" runat="server" />
+    <asp:BulletedList ID="downloadLst" runat="server" />
+    <asp:Panel ID="pnlDegerlendirme" runat="server" />
+    <telerik:RadEditor ID="odevText2" runat="server" />
+    <telerik:RadAjaxLoadingPanel ID="RadAjaxLoadingPanel1" runat="server" />
+    <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
+    <gnl:bLabel ID="OdevOnayLb" runat="server" />
+    <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
+    <gnl:bLabel ID="OdevNotuLb" runat="server" />
+    <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" />
+    <gnl:bLabel ID="warningLB" runat="server" />
+    <gnl:bLabel ID="InfoLb" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <asp:Panel ID="pnlDegerlendirme_Admin" runat="server" />
+    <asp:Panel ID="pnlOgtDegerlendirmesi" runat="server" />
+    <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
+    <gnl:bLabel ID="OgtOnayLb" runat="server" />
+    <gnl:bLabel ID="OgtOnayInfo" runat="server" />
+    <gnl:bActionBar ID="adminAction" runat="server" />
+    <gnl:bLoadingPanel ID="loading" runat="server" />
+    <asp:Literal ID="ltEvTitle" runat="server" />
+    <asp:Literal ID="ltEvMeta" runat="server" />
+    <asp:LinkButton ID="btnListeyeDon" runat="server" OnClick="btnListeyeDon_Click" />
+    <asp:Panel ID="pnlEmptyRight" runat="server" />
+    <asp:Literal ID="ltStuName" runat="server" />
+    <asp:Literal ID="ltStuMeta" runat="server" />
+    <asp:Literal ID="ltNoFile" runat="server" />
+    <asp:Literal ID="ltTeslimWrap" runat="server" />
+    <asp:Literal ID="ltStuBadge" runat="server" />
+    <asp:LinkButton ID="btnSaveStu" runat="server" OnClick="btnSaveStu_Click" />
+    <asp:LinkButton ID="btnNextStu" runat="server" OnClick="btnNextStu_Click" />
+    <asp:Panel ID="pnlAnsFooter" runat="server" />
+    <asp:Literal ID="ltSecili" runat="server" />
+    <asp:LinkButton ID="btnSaveAll" runat="server" OnClick="btnSaveAll_Click" />
+</asp:Content>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.TopluDonemOrtalamasiHesaplama" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
+    <gnl:bGrid ID="grdDersler" runat="server" OnNeedDataSource="grdDersler_NeedDataSource" />
+    <gnl:bActionBar ID="dersGetir" runat="server" />
+    <gnl:bActionBar ID="hesaplaAction" runat="server" />
+    <gnl:bRadioButton ID="Donem1RB" runat="server" />
+    <gnl:bRadioButton ID="Donem2RB" runat="server" />
+</asp:Content>

@@ -1,0 +1,156 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._ETUT.EtutTanimlama" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/_ETUT/UserControls/ETUTZamanTabloDS.ascx" TagPrefix="uc" TagName="ETUTZamanTabloDS" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltSayfalar" runat="server" />
+    <asp:HiddenField ID="hfSayfa" runat="server" />
+    <asp:Button ID="btnSayfa" runat="server" OnClick="btnSayfa_Click" />
+    <asp:Literal ID="ltListeYazdirVeri" runat="server" />
+    <asp:Button ID="btnCizelgeYukle" runat="server" OnClick="btnCizelgeYukle_Click" />
+    <asp:HiddenField ID="hfSekme" runat="server" />
+    <asp:HiddenField ID="hfCizelgeHafta" runat="server" />
+    <asp:HiddenField ID="hfCizelgeKip" runat="server" />
+    <asp:HiddenField ID="hfCizelgeAy" runat="server" />
+    <asp:HiddenField ID="hfCizelgeMod" runat="server" />
+    <asp:HiddenField ID="hfCizelgeSecim" runat="server" />
+    <asp:HiddenField ID="hfCizelgeEtutID" runat="server" />
+    <asp:Button ID="btnCizelgeMusaitlik" runat="server" OnClick="btnCizelgeMusaitlik_Click" />
+    <asp:Button ID="btnCizelgeEtutAc" runat="server" OnClick="btnCizelgeEtutAc_Click" />
+    <asp:Literal ID="ltCizelgeMusaitlik" runat="server" />
+    <asp:Literal ID="ltCizelgeVeri" runat="server" />
+    <asp:HiddenField ID="hfCzHucre" runat="server" />
+    <asp:HiddenField ID="hfCzDers" runat="server" />
+    <asp:HiddenField ID="hfCzOgretmen" runat="server" />
+    <asp:HiddenField ID="hfCzMekan" runat="server" />
+    <asp:HiddenField ID="hfCzOgrenci" runat="server" />
+    <asp:HiddenField ID="hfCzVurgu" runat="server" />
+    <asp:Button ID="btnCizelgeDuzenle" runat="server" OnClick="btnCizelgeDuzenle_Click" />
+    <asp:Button ID="btnCizelgeDevamsizlik" runat="server" OnClick="btnCizelgeDevamsizlik_Click" />
+    <asp:Panel ID="pnlListe" runat="server" />
+    <asp:Panel ID="pnlForm" runat="server" />
+    <asp:Literal ID="ltInfo" runat="server" />
+    <asp:Literal ID="Literal1" runat="server" />
+    <asp:LinkButton ID="btnYeniEtut" runat="server" OnClick="btnYeniEtut_Click" />
+    <asp:Panel ID="cmbOgretmenFiltre" runat="server" />
+    <asp:Repeater ID="rptFOgretmen" runat="server" />
+    <asp:HiddenField ID="hfOgretmenFiltre" runat="server" />
+    <asp:Panel ID="cmbMekanFiltre" runat="server" />
+    <asp:Repeater ID="rptFMekan" runat="server" />
+    <asp:HiddenField ID="hfMekanFiltre" runat="server" />
+    <asp:Panel ID="cmbDersFiltre" runat="server" />
+    <asp:Repeater ID="rptFDers" runat="server" />
+    <asp:HiddenField ID="hfDersFiltre" runat="server" />
+    <asp:Button ID="btnDersFiltreDegisti" runat="server" OnClick="btnDersFiltreDegisti_Click" />
+    <asp:Panel ID="cmbKonuFiltre" runat="server" />
+    <asp:Repeater ID="rptFKonu" runat="server" />
+    <asp:HiddenField ID="hfKonuFiltre" runat="server" />
+    <input type="text" id="rdpTarihBaslama" runat="server" />
+    <input type="text" id="rdpTarihBitis" runat="server" />
+    <input type="text" id="rtpSaatBaslama" runat="server" />
+    <input type="text" id="rtpSaatBitis" runat="server" />
+    <asp:Panel ID="cmbEtutDurumuFiltre" runat="server" />
+    <asp:Repeater ID="rptFDurum" runat="server" />
+    <asp:HiddenField ID="hfDurumFiltre" runat="server" />
+    <asp:Panel ID="cmbEtutTuruFiltre" runat="server" />
+    <asp:Repeater ID="rptFTur" runat="server" />
+    <asp:HiddenField ID="hfTurFiltre" runat="server" />
+    <asp:Button ID="btnFiltreDegisti" runat="server" OnClick="btnFiltreDegisti_Click" />
+    <asp:Literal ID="ltKayitSayisi" runat="server" />
+    <asp:LinkButton ID="thBaslamaTarihi" runat="server" />
+    <asp:LinkButton ID="thBitisTarihi" runat="server" />
+    <asp:LinkButton ID="thBaslamaSaati" runat="server" />
+    <asp:LinkButton ID="thBitisSaati" runat="server" />
+    <asp:LinkButton ID="thOgretmen" runat="server" />
+    <asp:LinkButton ID="thMekan" runat="server" />
+    <asp:LinkButton ID="thDers" runat="server" />
+    <asp:LinkButton ID="thKonu" runat="server" />
+    <asp:LinkButton ID="thSure" runat="server" />
+    <asp:LinkButton ID="thDurum" runat="server" />
+    <asp:LinkButton ID="thTur" runat="server" />
+    <asp:LinkButton ID="thOgrenciSayisi" runat="server" />
+    <asp:Repeater ID="rptEtutler" runat="server" OnItemCommand="rptEtutler_ItemCommand" OnItemDataBound="rptEtutler_ItemDataBound">
+        <ItemTemplate>
+            <asp:LinkButton ID="lnkDevamsizlik" runat="server" />
+            <asp:LinkButton ID="lnkDuzenle" runat="server" />
+            <asp:LinkButton ID="lnkSil" runat="server" />
+            <asp:Literal ID="ltBaslamaSaati" runat="server" />
+            <asp:Literal ID="ltBaslamaTarihi" runat="server" />
+            <asp:Literal ID="ltBitisSaati" runat="server" />
+            <asp:Literal ID="ltBitisTarihi" runat="server" />
+            <asp:Literal ID="ltBosRozet" runat="server" />
+            <asp:Literal ID="ltDurum" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Literal ID="ltEtutBos" runat="server" />
+    <asp:Literal ID="ltOzet" runat="server" />
+    <asp:Literal ID="ltFormBaslik" runat="server" />
+    <asp:LinkButton ID="btnEtutListesineGeriDon" runat="server" OnClick="btnEtutListesineGeriDon_Click" />
+    <asp:Literal ID="ltError" runat="server" />
+    <asp:Panel ID="pnlOgretmen" runat="server" />
+    <asp:TextBox ID="txtOgretmen" runat="server" />
+    <button id="btnOgretmenSec" runat="server"></button>
+    <asp:HiddenField ID="hfOgretmenID" runat="server" />
+    <asp:Panel ID="pnlMekan" runat="server" />
+    <asp:TextBox ID="txtMekan" runat="server" />
+    <asp:HiddenField ID="hfMekanID" runat="server" />
+    <asp:DropDownList ID="cmbDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDers_SelectedIndexChanged" />
+    <asp:DropDownList ID="cmbKonu" runat="server" />
+    <asp:RadioButtonList ID="rblEtutTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rblEtutTuru_SelectedIndexChanged" />
+    <asp:Panel ID="pnlOnlineBasvuruAlabilir" runat="server" />
+    <asp:CheckBox ID="cbOnlineBasvuruAlabilir" runat="server" AutoPostBack="true" OnCheckedChanged="cbOnlineBasvuruAlabilir_CheckedChanged" />
+    <asp:Panel ID="pnlOnlineBasvuruBilgileri" runat="server" />
+    <input type="text" id="rdpOnlineBasvuruBaslamaTarihi" runat="server" />
+    <input type="text" id="rdpOnlineBasvuruBitisTarihi" runat="server" />
+    <asp:Panel ID="pnlHerHaftaTekrarla" runat="server" />
+    <asp:CheckBox ID="cbHerHaftaTekrarla" runat="server" />
+    <asp:TextBox ID="txtAciklama" runat="server" />
+    <asp:DropDownList ID="cmbEtutDurumu" runat="server" />
+    <asp:Panel ID="pnlTekOgrenciSecimi" runat="server" />
+    <asp:Panel ID="pnlOgrenci" runat="server" />
+    <asp:TextBox ID="txtTekOgrenci" runat="server" />
+    <asp:Panel ID="pnlCokluOgrenciSecimi" runat="server" />
+    <asp:Literal ID="ltOgrenciZorunlu" runat="server" />
+    <asp:LinkButton ID="btnTopluOgrenciSeçimi" runat="server" />
+    <asp:Literal ID="ltOgrenciSayisi" runat="server" />
+    <asp:Button ID="btnOgretmenGetir" runat="server" OnClick="btnOgretmenGetir_Click" />
+    <asp:Button ID="btnMekanGetir" runat="server" OnClick="btnMekanGetir_Click" />
+    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" />
+    <asp:Button ID="btnTopluOgrenciGetir" runat="server" OnClick="btnTopluOgrenciGetir_Click" />
+    <asp:Panel ID="pnlZamanTablosu" runat="server" />
+    <asp:LinkButton ID="btnOncekiHafta" runat="server" OnClick="btnOncekiHafta_Click" />
+    <asp:Literal ID="txtHaftaAraligi" runat="server" />
+    <asp:LinkButton ID="btnSonrakiHafta" runat="server" OnClick="btnSonrakiHafta_Click" />
+    <asp:LinkButton ID="btnOncekiHaftadanDoldur" runat="server" OnClick="btnOncekiHaftadanDoldur_Click" />
+    <asp:LinkButton ID="btnTemizle" runat="server" OnClick="btnTemizle_Click" />
+    <asp:Button ID="btnSec" runat="server" OnClick="btnSec_Click" />
+    <uc:ETUTZamanTabloDS ID="ucETUTZamanTabloControl" runat="server" />
+    <asp:Literal ID="ltZtIpucu" runat="server" />
+    <asp:Literal ID="ltSecSayi" runat="server" />
+    <asp:LinkButton ID="btnEtutKaydet" runat="server" OnClick="btnEtutKaydet_Click" />
+    <asp:LinkButton ID="btnEtutGuncelle" runat="server" OnClick="btnEtutGuncelle_Click" />
+    <asp:Panel ID="pnlDevamsizlik" runat="server" />
+    <asp:Literal ID="ltDevamsizlikBaslik" runat="server" />
+    <asp:LinkButton ID="btnOgrenciEkle" runat="server" />
+    <asp:LinkButton ID="btnOgrenciSil" runat="server" OnClick="btnOgrenciSil_Click" />
+    <asp:LinkButton ID="btnDevamsiz" runat="server" OnClick="btnDevamsiz_Click" />
+    <asp:LinkButton ID="btnGec" runat="server" OnClick="btnGec_Click" />
+    <asp:LinkButton ID="btnIptal" runat="server" OnClick="btnIptal_Click" />
+    <asp:Repeater ID="rptOgrenci" runat="server" OnItemDataBound="rptOgrenci_ItemDataBound" OnItemCommand="rptOgrenci_ItemCommand">
+        <ItemTemplate>
+            <asp:CheckBox ID="chkSec" runat="server" />
+            <asp:HiddenField ID="hfOgrenciSeviyeID" runat="server" />
+            <asp:LinkButton ID="lnkDevamsiz" runat="server" />
+            <asp:LinkButton ID="lnkGec" runat="server" />
+            <asp:LinkButton ID="lnkVar" runat="server" />
+            <asp:Literal ID="ltDevamDurumu" runat="server" />
+        </ItemTemplate>
+    </asp:Repeater>
+    <asp:Literal ID="ltOgrenciBos" runat="server" />
+    <asp:LinkButton ID="RadButton1" runat="server" />
+    <asp:Label ID="lblMekanKapasitesi" runat="server" />
+    <asp:Panel ID="pnlSil" runat="server" />
+    <asp:Literal ID="ltSilAd" runat="server" />
+    <asp:LinkButton ID="btnSilOnay" runat="server" OnClick="btnSilOnay_Click" />
+    <asp:Panel ID="pnlTekrarOnay" runat="server" />
+    <asp:Literal ID="ltTekrarOnay" runat="server" />
+    <asp:LinkButton ID="btnTekrarOnay" runat="server" OnClick="btnTekrarOnay_Click" />
+</asp:Content>

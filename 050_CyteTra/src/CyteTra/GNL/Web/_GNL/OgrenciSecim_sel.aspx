@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgrenciSecim_sel" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="OgrenciBGrid" runat="server" OnSortCommand="OgrenciBGrid_SortCommand" OnItemCommand="OgrenciBGrid_ItemCommand" OnNeedDataSource="OgrenciBGrid_NeedDataSource" />
+    <gnl:bActionBar ID="OgrenciSecimBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciSecimBActionBarCancel" runat="server" />
+    <asp:Panel ID="OgrenciSecimPanel" runat="server" />
+    <asp:PlaceHolder ID="SinifSecimPlaceHolder" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnDataBound="ddlDersGrubu_DataBound" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <gnl:bPanel ID="dersGrubuPanel" runat="server" />
+    <gnl:bLabel ID="lbOkul" runat="server" />
+    <asp:Label ID="lblBaslangicDegeri" runat="server" />
+    <asp:Label ID="lblBitisDegeri" runat="server" />
+    <asp:Label ID="lblCustomSearchInfo" runat="server" />
+    <gnl:bLabel ID="lblDersGrubu" runat="server" />
+    <asp:Panel ID="pnlAramaKriterleri" runat="server" />
+    <gnl:bRadioButtonList ID="rbKriter" runat="server" AutoPostBack="true" OnSelectedIndexChanged="rbKriter_SelectedIndexChanged" />
+    <gnl:bTextBox ID="txtBaslangic" runat="server" />
+    <gnl:bTextBox ID="txtBitis" runat="server" />
+</asp:Content>

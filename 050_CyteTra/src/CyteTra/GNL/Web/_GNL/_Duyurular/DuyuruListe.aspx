@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._Duyurular.DuyuruListe" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Literal ID="ltrScript" runat="server" />
+    <gnl:bPanel ID="pnlYetki" runat="server" />
+    <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
+    <telerik:RadGrid ID="RadGrid1" runat="server" OnSortCommand="RadGrid1_SortCommand" OnPageIndexChanged="RadGrid1_PageIndexChanged" OnItemCommand="RadGrid1_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="chkDelete" runat="server" />
+                        <asp:Label ID="lblDuyuruID" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
+    <gnl:bLabel ID="kaydedildiLbl" runat="server" />
+    <gnl:bLiteral ID="bLiteral1" runat="server" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <gnl:bLabel ID="YetkiLegendLabel1" runat="server" />
+    <telerik:RadComboBox ID="RcbRoller" runat="server" />
+    <gnl:bLiteral ID="bLiteral2" runat="server" />
+    <asp:TextBox ID="txtBaslik" runat="server" />
+    <gnl:bLiteral ID="bLiteral3" runat="server" />
+    <telerik:RadDatePicker ID="RadDatePicker1" runat="server" />
+    <gnl:bLiteral ID="bLiteral4" runat="server" />
+    <asp:FileUpload ID="m_File" runat="server" />
+    <asp:Image ID="imgDuyuruResim" runat="server" />
+    <gnl:bLiteral ID="bLiteral_Dosya_" runat="server" />
+    <asp:Panel ID="Panel_UploadedFile" runat="server" />
+    <telerik:RadUpload ID="RadUpload_Dosya" runat="server" OnValidatingFile="RadUpload_Dosya_ValidatingFile" />
+    <asp:Panel ID="Panel_FilenameFromDatabase" runat="server" />
+    <telerik:RadTextBox ID="RadTextBox_FromFileName" runat="server" />
+    <telerik:RadButton ID="RadButton_Remove" runat="server" OnClick="RadButton_Remove_Click" />
+    <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
+    <telerik:RadEditor ID="radText" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
+</asp:Content>

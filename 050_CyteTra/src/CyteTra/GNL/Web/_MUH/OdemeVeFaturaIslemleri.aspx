@@ -1,0 +1,153 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.OdemeVeFaturaIslemleri" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bPanel ID="pnlOgrenci" runat="server" />
+    <asp:CustomValidator ID="vldResultOgr" runat="server" />
+    <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />
+    <asp:Label ID="lblTckimlikNo" runat="server" />
+    <telerik:RadNumericTextBox ID="txtTcKimlikNo" runat="server" />
+    <asp:Label ID="lblOkulu" runat="server" />
+    <telerik:RadTextBox ID="txtOgrenciOkulu" runat="server" />
+    <asp:Label ID="Label22" runat="server" />
+    <telerik:RadTextBox ID="txtBorcluAdi" runat="server" />
+    <asp:Label ID="lblOgrenciAdiSoyadi" runat="server" />
+    <telerik:RadTextBox ID="txtOgrenciAdiSoyadi" runat="server" />
+    <asp:Label ID="lblOkulNumarasi" runat="server" />
+    <telerik:RadTextBox ID="txtOkulno" runat="server" />
+    <asp:Label ID="lblSinifi" runat="server" />
+    <telerik:RadTextBox ID="txtSinifi" runat="server" />
+    <asp:Label ID="Label20" runat="server" />
+    <telerik:RadComboBox ID="dersyiliDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="dersyiliDdl_SelectedIndexChanged" />
+    <asp:Label ID="Label21" runat="server" />
+    <telerik:RadTextBox ID="txtBorcluCep" runat="server" />
+    <gnl:bPanel ID="pnlSozlesme" runat="server" />
+    <asp:CustomValidator ID="vldResult" runat="server" />
+    <telerik:RadGrid ID="grdSozlesmeler" runat="server" OnSelectedIndexChanged="grdSozlesmeler_SelectedIndexChanged" OnNeedDataSource="grdSozlesmeler_NeedDataSource" />
+    <gnl:bPanel ID="pnlOdemePlaniDetay" runat="server" />
+    <telerik:RadGrid ID="grdOdemePlaniDetay" runat="server" OnNeedDataSource="grdOdemePlaniDetay_NeedDataSource" OnSelectedIndexChanged="grdOdemePlaniDetay_SelectedIndexChanged" OnItemDataBound="grdOdemePlaniDetay_ItemDataBound" />
+    <telerik:RadTabStrip ID="RTS" runat="server" AutoPostBack="true" OnTabClick="RTS_TabClick" />
+    <gnl:bPanel ID="pnlYapilanOdemeler" runat="server" />
+    <asp:CustomValidator ID="vldYapilanOdemeler" runat="server" />
+    <asp:Label ID="label17" runat="server" />
+    <telerik:RadNumericTextBox ID="txtpesinat" runat="server" />
+    <asp:Label ID="label18" runat="server" />
+    <telerik:RadDatePicker ID="dtpPesinatTarihi" runat="server" />
+    <asp:Label ID="lblPesinatOdemeTipi" runat="server" />
+    <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <gnl:bRadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <telerik:RadButton ID="btnKalanTaksitleriOde" runat="server" />
+    <telerik:RadButton ID="btnBRALATIXSozlesme" runat="server" />
+    <telerik:RadButton ID="btnSil" runat="server" />
+    <asp:Label ID="label1" runat="server" />
+    <asp:Label ID="Label2" runat="server" />
+    <asp:Label ID="Label3" runat="server" />
+    <asp:Label ID="lblKasa" runat="server" />
+    <asp:Label ID="Label4" runat="server" />
+    <asp:Label ID="Label5" runat="server" />
+    <asp:Label ID="Label6" runat="server" />
+    <asp:Label ID="Label7" runat="server" />
+    <telerik:RadDatePicker ID="dtpOdemeTarihi" runat="server" />
+    <telerik:RadNumericTextBox ID="txtOdemeTutari" runat="server" />
+    <telerik:RadComboBox ID="cmbOdemeSekli" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOdemeSekli_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbKasa" runat="server" />
+    <telerik:RadTextBox ID="txtAciklama" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFisNo" runat="server" />
+    <telerik:RadComboBox ID="cmbBanka" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbBanka_SelectedIndexChanged" />
+    <telerik:RadDatePicker ID="dtpVadeTarihi" runat="server" />
+    <gnl:bCheckBox ID="chkVeliyeBildirimGonder" runat="server" />
+    <asp:Label ID="lblTaksitSayisi" runat="server" />
+    <gnl:bRadGrid ID="grdYapilanOdemeler" runat="server" OnSelectedIndexChanged="grdYapilanOdemeler_SelectedIndexChanged" OnNeedDataSource="grdYapilanOdemeler_NeedDataSource" OnItemDataBound="grdYapilanOdemeler_ItemDataBound" />
+    <asp:RadioButton ID="rdbDirectPrint" runat="server" />
+    <asp:RadioButton ID="rdbPreview" runat="server" />
+    <asp:RadioButton ID="rdbWordDocument" runat="server" />
+    <asp:Label ID="Label8" runat="server" />
+    <telerik:RadComboBox ID="cmbMakbuz" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbMakbuz_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnMakbuzYazdir" runat="server" OnClick="btnMakbuzYazdir_Click" />
+    <telerik:RadButton ID="btnOgrenciCariHesapHareketListesi" runat="server" OnClick="btnOgrenciCariHesapHareketListesi_Click" />
+    <div id="div_KaraListeyeGonder" runat="server"></div>
+    <gnl:bLabel ID="BLabel_KaraListeBilgileri" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_KaraListeSebepleri" runat="server" />
+    <gnl:bButton ID="bButton_KaraListeyeEkle" runat="server" OnClick="bButton_KaraListeyeEkle_Click" />
+    <gnl:bPanel ID="BPanel_Fatura" runat="server" />
+    <asp:CustomValidator ID="vldFatura" runat="server" />
+    <gnl:bRadButton ID="btnFaturaYeni" runat="server" OnClick="btnFaturaYeni_Click" />
+    <gnl:bRadButton ID="btnFaturaKaydet" runat="server" OnClick="btnFaturaKaydet_Click" />
+    <telerik:RadButton ID="btnFaturaSil" runat="server" />
+    <telerik:RadButton ID="btnFaturaCikis" runat="server" OnClick="btnFaturaCikis_Click" />
+    <asp:Panel ID="pnlElleFaturaGiris" runat="server" />
+    <gnl:bCheckBox ID="chkElleFaturaGiris" runat="server" AutoPostBack="true" OnCheckedChanged="chkElleFaturaGiris_CheckedChanged" />
+    <gnl:bLegendLabel ID="lblElleGirisAciklama" runat="server" />
+    <asp:Label ID="label10" runat="server" />
+    <asp:Label ID="label12" runat="server" />
+    <asp:Label ID="label14" runat="server" />
+    <asp:Label ID="label11" runat="server" />
+    <asp:Label ID="label15" runat="server" />
+    <asp:Label ID="label16" runat="server" />
+    <asp:Label ID="label13" runat="server" />
+    <telerik:RadDatePicker ID="dtpFaturaTarihi" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaSeri" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFaturaNo" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFaturaTutar" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFaturaKDV" runat="server" />
+    <telerik:RadNumericTextBox ID="txtFaturaToplamTutar" runat="server" />
+    <telerik:RadTextBox ID="txtFaturaAciklama" runat="server" />
+    <gnl:bRadGrid ID="grdFaturaBaslik" runat="server" OnSelectedIndexChanged="grdFaturaBaslik_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnFaturaOlusturTaksit" runat="server" />
+    <telerik:RadButton ID="btnFaturaOlusturSozlesme" runat="server" />
+    <telerik:RadButton ID="btnFaturaDetaySil" runat="server" />
+    <telerik:RadGrid ID="grdFaturaDetay" runat="server" OnSelectedIndexChanged="grdFaturaDetay_SelectedIndexChanged">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <gnl:bCheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <asp:RadioButton ID="RdbFaturaYazici" runat="server" />
+    <asp:RadioButton ID="RdbFaturaOnizle" runat="server" />
+    <asp:RadioButton ID="RdbFaturaWord" runat="server" />
+    <asp:Label ID="Label9" runat="server" />
+    <telerik:RadComboBox ID="cmbFatura" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbFatura_SelectedIndexChanged" />
+    <telerik:RadButton ID="btnFaturaYazdir" runat="server" />
+    <gnl:bPanel ID="pnlSenetIslemleri" runat="server" />
+    <asp:CustomValidator ID="vldSenetIslemleri" runat="server" />
+    <gnl:bRadButton ID="btnSenetSaveAll" runat="server" OnClick="btnSenetSaveAll_Click" />
+    <asp:Label ID="Label19" runat="server" />
+    <telerik:RadComboBox ID="cmbSenetDizaynlari" runat="server" />
+    <telerik:RadButton ID="btnPrintSenet" runat="server" OnClick="btnPrintSenet_Click" />
+    <gnl:bRadButton ID="btnSenetSil" runat="server" OnClick="btnSenetSil_Click" />
+    <telerik:RadGrid ID="grdOdemePlaniSenetBasimi" runat="server" OnNeedDataSource="grdOdemePlaniSenetBasimi_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="SeciliMi">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="chkSeciliMi" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <gnl:bPanel ID="pnlGorusmeKayitlari" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <asp:Label ID="label24" runat="server" />
+    <telerik:RadDatePicker ID="dtpGorusmeTarihi" runat="server" />
+    <asp:Label ID="label23" runat="server" />
+    <telerik:RadTextBox ID="txtGorusme" runat="server" />
+    <telerik:RadButton ID="btnYeniGorusme" runat="server" OnClick="btnYeniGorusme_Click" />
+    <telerik:RadButton ID="btnGorusmeKaydet" runat="server" OnClick="btnGorusmeKaydet_Click" />
+    <telerik:RadButton ID="btnGorusmeSil" runat="server" OnClick="btnGorusmeSil_Click" />
+    <telerik:RadGrid ID="grd_GorusmeKayitlari" runat="server" OnNeedDataSource="grd_GorusmeKayitlari_NeedDataSource" OnSelectedIndexChanged="grd_GorusmeKayitlari_SelectedIndexChanged" />
+    <telerik:RadWindowManager ID="RAW" runat="server" />
+    <telerik:RadWindow ID="wndOgrenciSec" runat="server" />
+    <telerik:RadWindow ID="wndFaturaOlustur" runat="server" />
+    <telerik:RadWindow ID="wndFaturaOlusturTaksit" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <telerik:RadCodeBlock ID="RCB" runat="server" />
+</asp:Content>
