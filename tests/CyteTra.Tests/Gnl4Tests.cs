@@ -93,17 +93,19 @@ namespace CyteTra.Tests
             DbTransaction t = ((DAL)dal).getTransaction();
             try
             {
+                int before = dal.find(AhmetCelik, t).Tables[0].Rows.Count;
                 Assert.True(dal.saveXML_forArsivlerArasiAktarim(xml, OgrenciArsivTurleri.AyrilmaArsivi, t));
                 DataTable rows = dal.find(AhmetCelik, t).Tables[0];
-                Assert.Single(rows.Rows);
-                var gidis = (GelisGidisBilgisi)dal.convertToEntity(rows.Rows[0]);
+                Assert.Equal(before + 1, rows.Rows.Count);
+                var gidis = rows.Rows.Cast<DataRow>().Select(r => (GelisGidisBilgisi)dal.convertToEntity(r))
+                    .Single(g => g.GelisGidisIslemTuru == GelisGidisIslemTurleri.OkuldanAyrilma);
                 Assert.Equal(GelisGidisIslemTurleri.OkuldanAyrilma, gidis.GelisGidisIslemTuru);
                 Assert.Equal("Deneme Lisesi", gidis.Okul);
                 Assert.Equal(101L, gidis.OgrenciNumarasi);
                 Assert.Equal("9-A", gidis.Sinif);
 
                 Assert.True(dal.deleteXML_forArsivlerArasiAktarim(xml, t));
-                Assert.Empty(dal.find(AhmetCelik, t).Tables[0].Rows);
+                Assert.Equal(before, dal.find(AhmetCelik, t).Tables[0].Rows.Count);
             }
             finally
             {
