@@ -40,8 +40,11 @@ END //
 -- DeleteCascade: the minutes with everything that hangs on them.
 CREATE OR REPLACE PROCEDURE PRC_SOK_Tutanaklar_DeleteCascade(IN SokTutanakID CHAR(36))
 BEGIN
-  DELETE FROM SOK_OgretmenGorusleri WHERE SOK_OgretmenGorusleri.OgretmenDersSokID IN
-    (SELECT S.OgretmenDersSokID FROM SOK_OgretmenDersSoklar S WHERE S.SokTutanakID = SokTutanakID);
+  -- SOK_OgretmenGorusleri is OgretmenGorusleriDAL's table (GNL-5's file): its rows go when it stands.
+  IF EXISTS (SELECT 1 FROM information_schema.TABLES T WHERE T.TABLE_SCHEMA = DATABASE() AND T.TABLE_NAME = 'sok_ogretmengorusleri') THEN
+    DELETE FROM SOK_OgretmenGorusleri WHERE SOK_OgretmenGorusleri.OgretmenDersSokID IN
+      (SELECT S.OgretmenDersSokID FROM SOK_OgretmenDersSoklar S WHERE S.SokTutanakID = SokTutanakID);
+  END IF;
   DELETE FROM SOK_OgretmenDersSoklar WHERE SOK_OgretmenDersSoklar.SokTutanakID = SokTutanakID;
   DELETE FROM SOK_OgrenciGorusKararBilgileri WHERE SOK_OgrenciGorusKararBilgileri.SokTutanakID = SokTutanakID;
   DELETE T FROM SOK_Tutanaklar T WHERE T.SokTutanakID = SokTutanakID;
