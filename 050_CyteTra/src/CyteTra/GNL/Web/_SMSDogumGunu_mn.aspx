@@ -20,6 +20,22 @@
     <gnl:bDropDownList ID="ayDdl" runat="server" />
     <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
-    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" AutoGenerateColumns="false" AllowMultiRowSelection="true" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="SelectionColumn" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Mesaj" />
+                <rad:GridBoundColumn UniqueName="OgrenciGSM" DataField="OgrenciGSM" />
+                <rad:GridBoundColumn UniqueName="VeliGSM" DataField="VeliGSM" />
+                <rad:GridBoundColumn UniqueName="AnneGSM" DataField="AnneGSM" />
+                <rad:GridBoundColumn UniqueName="BabaGSM" DataField="BabaGSM" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>
