@@ -47,6 +47,130 @@ namespace CyteTra.GNL.Entities
         Muhasebe = 102,
 
         [Description("KurumGruplari_Istatistik")]
-        Istatistik = 103
+        Istatistik = 103,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("KurumGruplari_Universite")]
+        Universite = 104,
+        [Description("KurumGruplari_OzelKurum")]
+        OzelKurum = 105,
+        [Description("KurumGruplari_Ozel")]
+        Ozel = 106,
+        [Description("KurumGruplari_ResmiOkullar")]
+        ResmiOkullar = 107,
+        [Description("KurumGruplari_Açık")]
+        Açık = 108,
+        [Description("KurumGruplari_MSK")]
+        MSK = 109,
+        [Description("KurumGruplari_OzelEgitim")]
+        OzelEgitim = 110,
+        [Description("KurumGruplari_SecmeliHazirlikli")]
+        SecmeliHazirlikli = 111,
+        [Description("KurumGruplari_Yuksekokul")]
+        Yuksekokul = 112,
+        [Description("KurumGruplari_SoruCozumMerkezi")]
+        SoruCozumMerkezi = 113,
+        [Description("KurumGruplari_Gunduz")]
+        Gunduz = 114,
+        [Description("KurumGruplari_OLG")]
+        OLG = 115,
+        [Description("KurumGruplari_IletimOkulu")]
+        IletimOkulu = 116,
+        [Description("KurumGruplari_AgireBilimli")]
+        AgireBilimli = 117,
+        [Description("KurumGruplari_GazeteTVCampus")]
+        GazeteTVCampus = 118,
+        [Description("KurumGruplari_Eksik_Kayit")]
+        Eksik_Kayit = 119,
+        [Description("KurumGruplari_KlasikUygulama")]
+        KlasikUygulama = 120,
+        [Description("KurumGruplari_LiseHazirlik")]
+        LiseHazirlik = 121,
+        [Description("KurumGruplari_OpenAnaokulu")]
+        OpenAnaokulu = 122,
+        [Description("KurumGruplari_YatiliAyrimli")]
+        YatiliAyrimli = 123,
+        [Description("KurumGruplari_MSEMEM")]
+        MSEMEM = 124,
+        [Description("KurumGruplari_KurucuOku")]
+        KurucuOku = 125,
+        [Description("KurumGruplari_YurtDisi")]
+        YurtDisi = 126,
+        [Description("KurumGruplari_ResmiTasraOkullari")]
+        ResmiTasraOkullari = 127,
+        [Description("KurumGruplari_PYO")]
+        PYO = 128,
+        [Description("KurumGruplari_Meslek_Yuksekokulu")]
+        Meslek_Yuksekokulu = 129,
+        [Description("KurumGruplari_Yatili_OgretimKurumu")]
+        Yatili_OgretimKurumu = 130,
+        [Description("KurumGruplari_KurumKoleji")]
+        KurumKoleji = 131,
+        [Description("KurumGruplari_OzgunlesmeKalitimsalOzgunlesme")]
+        OzgunlesmeKalitimsalOzgunlesme = 132,
+        [Description("KurumGruplari_TeknikSinifi")]
+        TeknikSinifi = 133,
+        [Description("KurumGruplari_AnadoluPolisMeslekYuksekOkulu")]
+        AnadoluPolisMeslekYuksekOkulu = 134,
+        [Description("KurumGruplari_TopkapiLisesi")]
+        TopkapiLisesi = 135,
+        [Description("KurumGruplari_IlMerkezi")]
+        IlMerkezi = 136,
+        [Description("KurumGruplari_IlceMerkezi")]
+        IlceMerkezi = 137,
+        [Description("KurumGruplari_Baskanlik")]
+        Baskanlik = 138,
+        [Description("KurumGruplari_IlceOkullari")]
+        IlceOkullari = 139,
+        [Description("KurumGruplari_IlgiliGenelVeKamuMuesseseleri")]
+        IlgiliGenelVeKamuMuesseseleri = 140,
+        [Description("KurumGruplari_KaliteliLiseProje")]
+        KaliteliLiseProje = 141,
+        [Description("KurumGruplari_Ortaokul")]
+        Ortaokul = 142,
+        [Description("KurumGruplari_Resmi_Ortaogretim_Okullari")]
+        Resmi_Ortaogretim_Okullari = 143,
+        [Description("KurumGruplari_Ilkokul")]
+        Ilkokul = 144,
+        [Description("KurumGruplari_ALRINIA")]
+        ALRINIA = 145,
+        [Description("KurumGruplari_AskeriLiseler")]
+        AskeriLiseler = 146,
+        [Description("KurumGruplari_BursluOgrenci")]
+        BursluOgrenci = 147,
+        [Description("KurumGruplari_Butunlestirilmis")]
+        Butunlestirilmis = 148,
+        [Description("KurumGruplari_Denetim")]
+        Denetim = 149,
+        [Description("KurumGruplari_DogaTasiyolu")]
+        DogaTasiyolu = 150,
+        [Description("KurumGruplari_Genel")]
+        Genel = 151,
+        [Description("KurumGruplari_IMKBMeslek")]
+        IMKBMeslek = 152,
+        [Description("KurumGruplari_IlceSYVORIA")]
+        IlceSYVORIA = 153,
+        [Description("KurumGruplari_IslamIlkokulu")]
+        IslamIlkokulu = 154,
+        [Description("KurumGruplari_JalleTroOrtaokulLisesi")]
+        JalleTroOrtaokulLisesi = 155,
+        [Description("KurumGruplari_Kursu")]
+        Kursu = 156,
+        [Description("KurumGruplari_Meslek")]
+        Meslek = 157,
+        [Description("KurumGruplari_Meslek_Teknik_Lisesi")]
+        Meslek_Teknik_Lisesi = 158,
+        [Description("KurumGruplari_MesleketigYO")]
+        MesleketigYO = 159,
+        [Description("KurumGruplari_NormalOgrenci")]
+        NormalOgrenci = 160,
+        [Description("KurumGruplari_OmoKurum")]
+        OmoKurum = 161,
+        [Description("KurumGruplari_PansiyonluBursluYatiliAyrimli")]
+        PansiyonluBursluYatiliAyrimli = 162,
+        [Description("KurumGruplari_PolisKoleji")]
+        PolisKoleji = 163,
+        [Description("KurumGruplari_regulerortaOgretim")]
+        regulerortaOgretim = 164
     }
 }

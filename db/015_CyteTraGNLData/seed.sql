@@ -341,6 +341,67 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000822', 1, 71.00, 70.50, 73.40, 72.00, NULL),
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
 
+-- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
+-- connection details left empty (the SMS pages then say to fill them in).
+INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
+    KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+    '2020-09-01', 'Deneme', '', '', '');
+-- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
+-- which the student profile and the certificates print.
+INSERT INTO GNL_Nufuslar (KisiID, MedeniHalID, UyrukID, KanGrubuID, DinID, BabaAdi, AnaAdi, DogumYeri, DogumTarihi, Il, Ilce) VALUES
+ ('5a1e0000-0000-4000-8000-000000000801', 2, 1, 1, 1, 'Ali', 'Fatma', 'Ankara', '2010-03-14', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000802', 2, 1, 2, 1, 'Hasan', 'Gül', 'Ankara', '2010-06-02', 'Ankara', 'Keçiören'),
+ ('5a1e0000-0000-4000-8000-000000000803', 2, 1, 3, 1, 'Veli', 'Emine', 'Konya', '2010-01-20', 'Konya', 'Selçuklu'),
+ ('5a1e0000-0000-4000-8000-000000000804', 2, 1, 1, 1, 'Murat', 'Nur', 'Ankara', '2010-09-11', 'Ankara', 'Çankaya'),
+ ('5a1e0000-0000-4000-8000-000000000805', 2, 1, 4, 1, 'Cem', 'Ayten', 'İzmir', '2010-11-30', 'İzmir', 'Bornova'),
+ ('5a1e0000-0000-4000-8000-000000000806', 2, 1, 2, 1, 'Kemal', 'Sema', 'Ankara', '2010-04-25', 'Ankara', 'Yenimahalle'),
+ ('5a1e0000-0000-4000-8000-000000000807', 2, 1, 1, 1, 'Yusuf', 'Sevgi', 'Bursa', '2009-08-08', 'Bursa', 'Nilüfer'),
+ ('5a1e0000-0000-4000-8000-000000000808', 2, 1, 3, 1, 'Osman', 'Hülya', 'Ankara', '2009-12-17', 'Ankara', 'Çankaya');
+-- Two candidates of pre-registration for 9th grade (AdayOgrenciDAL; the pre-registration lists):
+-- Zeynep Çelik, applied for by her mother Fatma Çelik (a sibling at school), and Deniz Arslan,
+-- applied for by Hasan Arslan; an interview with Zeynep and Deniz's deposit receipt (not approved).
+INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', 2, 'Zeynep', 'Çelik', 10000003032),
+ ('5a1e0000-0000-4000-8015-000000004002', 1, 'Deniz', 'Arslan', 10000003100);
+INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, GeldigiOkul,
+    YakinID, YakinTurID, BasvuruTarihi, SinavTipID, KaporaTutari, OkuldaKardesiVarMi, SuregelenHastaligiVarMi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 1, '2011-05-19', 'Ankara', 'Deneme Ortaokulu', '5a1e0000-0000-4000-8000-000000000831', 1, '2026-01-12', 5, 0, 1, 0),
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
+  11, 2, '2011-02-07', 'Ankara', 'Atatürk Ortaokulu', '5a1e0000-0000-4000-8000-000000000832', 2, '2026-01-14', 5, 0, 0, 0);
+INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKisiID, GorusmeTarihi, GorusmeNotu) VALUES
+ ('5a1e0000-0000-4000-8015-000000004011', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000101',
+  '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
+INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
+ ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
+-- Deneme Öğretmen is given Ahmet Çelik's and Elif Arslan's class rows for the year (OgretmenYetkilendirme).
+INSERT INTO GNL_OgretmenYetkileri (OgretmenYetkilendirmeID, OgretmenID, OgrenciID, OgrenciSeviyeID, DersYiliID) VALUES
+ ('5a1e0000-0000-4000-8015-000000004021', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000801',
+  '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000d01'),
+ ('5a1e0000-0000-4000-8015-000000004022', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000802',
+  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000d01');
+-- An elective lesson of 9th grade, Görsel Sanatlar (DersSabitleri Lise_Gorsel_Sanatlar 314, 2 hours),
+-- whose skills the elective development report defines (SecmeliDersGelisimRaporuTanimi_sel).
+INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
+ ('5a1e0000-0000-4000-8015-000000004031', '5a1e0000-0000-4000-8000-000000000001', 314, 'Görsel Sanatlar');
+INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
+ ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
+  'GÖR-9', 'GÖR', 11, 2, 1, 5);
+-- A homework of 9-A's Matematik (teacher 102, OdevTakip's tables), handed to Ahmet and Elif: Ahmet
+-- answered and the teacher accepted it; Elif has not seen it yet.
+INSERT INTO ODV_OdevTanimlari (OdevTanimID, SinifDersID, OgretmenID, Tarih, Tanim, Aciklama, TeslimTarihi, OdevTipID,
+  NotIleDegerlendirilsin, DonemNotunaEtkiEtsin) VALUES
+ ('5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102',
+  '2025-10-06 09:00:00', 'Denklemler', 'Kitaptaki 1-20 arası sorular', '2025-10-13 09:00:00', 0, 0, 0);
+INSERT INTO ODV_OgrenciOdevleri (OgrenciOdevID, OdevTanimID, OgrenciID, OdevOnayID, OgrenciGordu, OgrenciOnay, OgrenciCevap,
+  OgrenciTeslimTarihi, OgretmenDegerlendirme) VALUES
+ ('5a1e0000-0000-4000-8015-000000004042', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000801', 1, 1, 1,
+  'Sorular çözüldü.', '2025-10-12 18:00:00', 'Güzel çalışma.'),
+ ('5a1e0000-0000-4000-8015-000000004043', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000802', 0, 0, 0,
+  NULL, NULL, NULL);
+
 -- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
 -- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
 CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');
@@ -399,54 +460,6 @@ INSERT INTO PNS_QRHareketleri (HareketID, OkulID, DersYiliID, OgrenciID, TokenID
  ('5a1e0000-0000-4000-8015-00000b000082', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 2, 2, CURDATE() - INTERVAL 1 DAY + INTERVAL 18 HOUR),
  ('5a1e0000-0000-4000-8015-00000b000083', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000803', NULL, 1, 1, CURDATE() + INTERVAL 6 HOUR + INTERVAL 50 MINUTE);
 
--- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
--- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
--- connection details left empty (the SMS pages then say to fill them in).
-INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
-    KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
-VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
-    '2020-09-01', 'Deneme', '', '', '');
--- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
--- which the student profile and the certificates print.
-INSERT INTO GNL_Nufuslar (KisiID, MedeniHalID, UyrukID, KanGrubuID, DinID, BabaAdi, AnaAdi, DogumYeri, DogumTarihi, Il, Ilce) VALUES
- ('5a1e0000-0000-4000-8000-000000000801', 2, 1, 1, 1, 'Ali', 'Fatma', 'Ankara', '2010-03-14', 'Ankara', 'Çankaya'),
- ('5a1e0000-0000-4000-8000-000000000802', 2, 1, 2, 1, 'Hasan', 'Gül', 'Ankara', '2010-06-02', 'Ankara', 'Keçiören'),
- ('5a1e0000-0000-4000-8000-000000000803', 2, 1, 3, 1, 'Veli', 'Emine', 'Konya', '2010-01-20', 'Konya', 'Selçuklu'),
- ('5a1e0000-0000-4000-8000-000000000804', 2, 1, 1, 1, 'Murat', 'Nur', 'Ankara', '2010-09-11', 'Ankara', 'Çankaya'),
- ('5a1e0000-0000-4000-8000-000000000805', 2, 1, 4, 1, 'Cem', 'Ayten', 'İzmir', '2010-11-30', 'İzmir', 'Bornova'),
- ('5a1e0000-0000-4000-8000-000000000806', 2, 1, 2, 1, 'Kemal', 'Sema', 'Ankara', '2010-04-25', 'Ankara', 'Yenimahalle'),
- ('5a1e0000-0000-4000-8000-000000000807', 2, 1, 1, 1, 'Yusuf', 'Sevgi', 'Bursa', '2009-08-08', 'Bursa', 'Nilüfer'),
- ('5a1e0000-0000-4000-8000-000000000808', 2, 1, 3, 1, 'Osman', 'Hülya', 'Ankara', '2009-12-17', 'Ankara', 'Çankaya');
--- Two candidates of pre-registration for 9th grade (AdayOgrenciDAL; the pre-registration lists):
--- Zeynep Çelik, applied for by her mother Fatma Çelik (a sibling at school), and Deniz Arslan,
--- applied for by Hasan Arslan; an interview with Zeynep and Deniz's deposit receipt (not approved).
-INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES
- ('5a1e0000-0000-4000-8015-000000004001', 2, 'Zeynep', 'Çelik', 10000003032),
- ('5a1e0000-0000-4000-8015-000000004002', 1, 'Deniz', 'Arslan', 10000003100);
-INSERT INTO GNL_AdayOgrenciler (AdayOgrenciID, DersYiliID, OkulID, SeviyeID, SiraNo, DogumTarihi, DogumYeri, GeldigiOkul,
-    YakinID, YakinTurID, BasvuruTarihi, SinavTipID, KaporaTutari, OkuldaKardesiVarMi, SuregelenHastaligiVarMi) VALUES
- ('5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
-  11, 1, '2011-05-19', 'Ankara', 'Deneme Ortaokulu', '5a1e0000-0000-4000-8000-000000000831', 1, '2026-01-12', 5, 0, 1, 0),
- ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000001',
-  11, 2, '2011-02-07', 'Ankara', 'Atatürk Ortaokulu', '5a1e0000-0000-4000-8000-000000000832', 2, '2026-01-14', 5, 0, 0, 0);
-INSERT INTO GNL_AdayOgrenciGorusmeleri (GorusmeID, AdayOgrenciID, GorusmeYapanKisiID, GorusmeTarihi, GorusmeNotu) VALUES
- ('5a1e0000-0000-4000-8015-000000004011', '5a1e0000-0000-4000-8015-000000004001', '5a1e0000-0000-4000-8000-000000000101',
-  '2026-01-15 10:00:00', 'Veli ile tanışma görüşmesi yapıldı.');
-INSERT INTO ONK_AdayOgrenciDekontlari (AdayOgrenciID, DersYiliID, DekontDosyaID, Onay) VALUES
- ('5a1e0000-0000-4000-8015-000000004002', '5a1e0000-0000-4000-8000-000000000d01', NULL, 0);
--- Deneme Öğretmen is given Ahmet Çelik's and Elif Arslan's class rows for the year (OgretmenYetkilendirme).
-INSERT INTO GNL_OgretmenYetkileri (OgretmenYetkilendirmeID, OgretmenID, OgrenciID, OgrenciSeviyeID, DersYiliID) VALUES
- ('5a1e0000-0000-4000-8015-000000004021', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000801',
-  '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000d01'),
- ('5a1e0000-0000-4000-8015-000000004022', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8000-000000000802',
-  '5a1e0000-0000-4000-8000-000000000822', '5a1e0000-0000-4000-8000-000000000d01');
--- An elective lesson of 9th grade, Görsel Sanatlar (DersSabitleri Lise_Gorsel_Sanatlar 314, 2 hours),
--- whose skills the elective development report defines (SecmeliDersGelisimRaporuTanimi_sel).
-INSERT INTO GNL_Dersler (DersID, OkulID, DersSabitID, DersAdi) VALUES
- ('5a1e0000-0000-4000-8015-000000004031', '5a1e0000-0000-4000-8000-000000000001', 314, 'Görsel Sanatlar');
-INSERT INTO GNL_DersHavuzlari (DersHavuzuID, DersYiliID, DersID, DersKodu, KisaDersKodu, SeviyeID, HaftalikDersSaati, SecmeliDers, Sira) VALUES
- ('5a1e0000-0000-4000-8015-000000004032', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8015-000000004031',
-  'GÖR-9', 'GÖR', 11, 2, 1, 5);
 -- ===== GNL-2 rows (keys 5a1e0000-0000-4000-8015-0002xxxxxxxx) =====
 -- An announcement and a news item of the head, sent to the school's heads, teachers, students
 -- and parents (Roller 5,7,8,9); the news item read by the head.
@@ -508,14 +521,36 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
--- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
-INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
- (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
- (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
- (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
- (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
- (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
- (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members, the days each
+-- counts and how: unexcused the absences, the penalties and the suspension; not counted the empty code,
+-- being late, school duty and activities; excused all others.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori, Deger, DevamsizlikTurID) VALUES
+ (0, 'Bos', 'Bos', 0, 3),
+ (1, 'Gec', 'Yarim', 0, 3),
+ (2, 'Devamsiz_Tam', 'Tam', 1, 2),
+ (3, 'Devamsiz_Yarim', 'Yarim', 0.5, 2),
+ (4, 'Rapor_Tam', 'Tam', 1, 1),
+ (5, 'Rapor_Yarim', 'Yarim', 0.5, 1),
+ (6, 'Ceza_Tam', 'Tam', 1, 2),
+ (7, 'Ceza_Yarim', 'Yarim', 0.5, 2),
+ (8, 'Izinli_Tam', 'Tam', 1, 1),
+ (9, 'Izinli_Yarim', 'Yarim', 0.5, 1),
+ (10, 'Nobet_Tam', 'Tam', 1, 3),
+ (11, 'Nobet_Yarim', 'Yarim', 0.5, 3),
+ (12, 'Sevk_Tam', 'Tam', 1, 1),
+ (13, 'Sevk_Yarim', 'Yarim', 0.5, 1),
+ (14, 'Faaliyet_Tam', 'Tam', 1, 3),
+ (15, 'Faaliyet_Yarim', 'Yarim', 0.5, 3),
+ (16, 'Mazeret_Tam', 'Tam', 1, 1),
+ (17, 'Mazeret_Yarim', 'Yarim', 0.5, 1),
+ (18, 'Heyet_Tam', 'Tam', 1, 1),
+ (19, 'Heyet_Yarim', 'Yarim', 0.5, 1),
+ (20, 'Yangin_Tam', 'Tam', 1, 1),
+ (21, 'Dogal_Afet_Tam', 'Tam', 1, 1),
+ (22, 'Saglik_Kurulu_Tam', 'Tam', 1, 1),
+ (23, 'Tutuklanma_Tam', 'Tam', 1, 1),
+ (24, 'Okuldan_Uzaklastirma_Tam', 'Tam', 1, 2),
+ (25, 'Karantina', 'Tam', 1, 1);
 -- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
 -- name and class (EtiketParametreleri 4 and 6).
 INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
@@ -534,6 +569,14 @@ INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
   SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
     FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
     WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
+-- Absences of 2025-2026 (OgrenciDevamsizlikDAL.sql): Ahmet Çelik (9-A) absent a day and on sick leave a
+-- day, Elif Arslan (9-A) late once; the class's roll call of 2025-10-06 taken by Deneme Öğretmen.
+INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, OgrenciID, Tarih, DevamsizlikKodID, DevamsizlikPeriyodID, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000200000081', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-10-06', 2, 1, NULL),
+ ('5a1e0000-0000-4000-8015-000200000082', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-11-03', 4, 1, 'Rapor'),
+ ('5a1e0000-0000-4000-8015-000200000083', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000802', '2025-10-07', 1, 1, NULL);
+INSERT INTO GNL_SinifDevamsizlikKayitlari (SinifDevamsizlikKayitID, OkulOgretmenID, SinifID, YoklamaTarihi, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000084', NULL, '5a1e0000-0000-4000-8000-000000000601', '2025-10-06 09:00:00', '2025-10-06 09:05:00');
 -- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
 -- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
 -- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
@@ -626,6 +669,51 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
 
+-- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
+-- INSERT IGNORE, as the kinds' own group may seed the same ones.
+INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
+INSERT INTO GNL_BinaKullanimlari (BinaKullanimID, KurumID, MekanTurID, MekanSayisi, OrtakKullanimdami) VALUES
+ ('5a1e0000-0000-4000-8015-000000001201', '5a1e0000-0000-4000-8000-0000000000a1', 1, 12, 0),
+ ('5a1e0000-0000-4000-8015-000000001202', '5a1e0000-0000-4000-8000-0000000000a1', 2, 2, 0);
+-- ===== GNL-5 rows (keys 5a1e0000-0000-4000-8015-000000005xxx): what the group's pages show =====
+-- Two meal lists of the seeded school for this week (YemekListesi_Yeni's calendar: all levels, and
+-- the 9th grade's, level 11), a meal-list file for this month (yemekOzet?YemekEklentiID=...5011 downloads it).
+INSERT INTO GNL_YemekListeleri (YemekListesiID, ListeBasligi, Icerik, Tarih, BitisTarihi, OkulID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005001', 'Haftalık Yemek Listesi', 'Mercimek çorbası, tavuk sote, pilav, ayran',
+   CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 12 HOUR, CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 4 DAY + INTERVAL 13 HOUR,
+   '5a1e0000-0000-4000-8000-000000000001', ''),
+  ('5a1e0000-0000-4000-8015-000000005002', '9. Sınıflar Ara Öğün', 'Meyve, süt',
+   CURDATE() + INTERVAL 10 HOUR, CURDATE() + INTERVAL 10 HOUR + INTERVAL 30 MINUTE, '5a1e0000-0000-4000-8000-000000000001', '11');
+INSERT INTO GNL_YemekEklentileri (YemekEklentiID, DosyaAdi, Baslik, OkulID, Tarih, BitisTarihi, DosyaBoyutu, Dosya) VALUES
+  ('5a1e0000-0000-4000-8015-000000005011', 'yemek_listesi.txt', 'Aylik_Yemek_Listesi', '5a1e0000-0000-4000-8000-000000000001',
+   CURDATE() - INTERVAL (DAYOFMONTH(CURDATE()) - 1) DAY, LAST_DAY(CURDATE()), 36, 'Pazartesi: Mercimek corbasi, pilav\n');
+-- Ahmet Çelik's certificate of the first term (OgrenciBelgesiDAL; BelgeTuru 2, Donem 1) and the
+-- result of a bulk photo upload of 9-A (TopluOgrenciFotoAktarim: his photo saved, 1).
+INSERT INTO GNL_OgrenciBelgeleri (BelgeID, OgrenciID, OkulID, DersYiliID, Donem, BelgeTuru, DosyaAdi, DosyaUzantisi, MimeType, Boyut,
+    Icerik, OlusturanID, OlusturmaTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8015-000000005021', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000001',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 2, '101.pdf', '.pdf', 'application/pdf', 8, '%PDF-1.4', '5a1e0000-0000-4000-8000-000000000101',
+   '2026-01-20 10:00:00', 1);
+INSERT INTO GNL_Fotograflar (KisiID, Fotograf) VALUES ('5a1e0000-0000-4000-8000-000000000801', UNHEX('FFD8FFE000104A464946'));
+INSERT INTO GNL_TopluOgrenciFotograflari (OgrenciSeviyeID, SinifID, IslemSonucu, Tarih) VALUES
+  ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000601', 1, '2025-09-15 09:00:00');
+-- Where two students came from and one went to (GNL_GelisGidisBilgileri, GNL-3's table): the
+-- school names TopluBilgiDegistirme_mn lists and changes, and NakilGelenGiden_OkulSec offers.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, IlceID, Okul, ALRINIAKodu, BelgeTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005031', 1, '5a1e0000-0000-4000-8000-000000000801', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005032', 1, '5a1e0000-0000-4000-8000-000000000802', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005033', 2, '5a1e0000-0000-4000-8000-000000000803', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
+INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
+    BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005041', 'Mert', 'Aydın', 10000009012, 'Cumhuriyet Anadolu Lisesi', 'Ankara', '312 5550000', '9-C', 77,
+   '2025-10-06 09:00:00', '5a1e0000-0000-4000-8000-000000000602', 1, 1, '700202', '2025-10-03', '2025-10-03', '2025/115');
+-- The head's free letter to 9-A's parents (VeliMektupDAL).
+INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYiliID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005051', 'Sayın veli, veli toplantısı cuma günü saat 15.00 dedir.', '2025-10-10 09:00:00',
+   'Veli toplantısı', '2025/12', '5a1e0000-0000-4000-8000-000000000d01');
+INSERT INTO GNL_VeliMektupDetaylari (VeliMektupDetayID, VeliMektupID, OgrenciID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005052', '5a1e0000-0000-4000-8015-000000005051', '5a1e0000-0000-4000-8000-000000000801');
 -- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
 -- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
 -- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and
