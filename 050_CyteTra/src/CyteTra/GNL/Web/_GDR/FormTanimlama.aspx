@@ -13,7 +13,16 @@
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfDurumGrupId" runat="server" />
     <telerik:RadButton ID="btnDurumGruplariEkle" runat="server" OnClick="btnDurumGruplariEkle_Click" />
-    <telerik:RadGrid ID="gridDurumGruplari" runat="server" OnNeedDataSource="gridDurumGruplari_NeedDataSource" OnItemCommand="gridDurumGruplari_ItemCommand" />
+    <telerik:RadGrid ID="gridDurumGruplari" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridDurumGruplari_NeedDataSource" OnItemCommand="gridDurumGruplari_ItemCommand">
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="DurumGrubu" DataField="DurumGrubu" />
+                <telerik:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Düzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadTextBox ID="txtDurumGrubu" runat="server" />
     <asp:RequiredFieldValidator ID="rfvDurumGrubu" runat="server" ControlToValidate="txtDurumGrubu" />
     <telerik:RadNumericTextBox ID="txtDurumGrubuSira" runat="server" />
@@ -25,7 +34,17 @@
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfDurumId" runat="server" />
     <telerik:RadButton ID="btnDurumEkle" runat="server" OnClick="btnDurumEkle_Click" />
-    <telerik:RadGrid ID="gridDurumlar" runat="server" OnNeedDataSource="gridDurumlar_NeedDataSource" OnItemCommand="gridDurumlar_ItemCommand" />
+    <telerik:RadGrid ID="gridDurumlar" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridDurumlar_NeedDataSource" OnItemCommand="gridDurumlar_ItemCommand">
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="DurumGrubu" DataField="DurumGrubu" />
+                <telerik:GridBoundColumn UniqueName="Durum" DataField="Durum" />
+                <telerik:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Düzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadComboBox ID="cmbDurumGrubu" runat="server" />
     <telerik:RadTextBox ID="txtDurum" runat="server" />
     <telerik:RadNumericTextBox ID="txtDurumSira" runat="server" />
@@ -38,7 +57,17 @@
     </telerik:RadMultiPage>
     <asp:HiddenField ID="hfGrupCevapID" runat="server" />
     <telerik:RadButton ID="btnGrupCevapEkle" runat="server" OnClick="btnGrupCevapEkle_Click" />
-    <telerik:RadGrid ID="gridGrupCevap" runat="server" OnNeedDataSource="gridGrupCevap_NeedDataSource" OnItemCommand="gridGrupCevap_ItemCommand" />
+    <telerik:RadGrid ID="gridGrupCevap" runat="server" AutoGenerateColumns="false" OnNeedDataSource="gridGrupCevap_NeedDataSource" OnItemCommand="gridGrupCevap_ItemCommand">
+        <MasterTableView DataKeyNames="ID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="DurumGrubu" DataField="DurumGrubu" />
+                <telerik:GridBoundColumn UniqueName="GrupCevap" DataField="GrupCevap" />
+                <telerik:GridBoundColumn UniqueName="Sira" DataField="Sira" />
+                <telerik:GridButtonColumn UniqueName="Duzenle" CommandName="Duzenle" Text="Düzenle" />
+                <telerik:GridButtonColumn UniqueName="Sil" CommandName="Sil" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadComboBox ID="cmbDurumGrubu2" runat="server" />
     <telerik:RadTextBox ID="txtGrupCevap" runat="server" />
     <telerik:RadNumericTextBox ID="txtGrupCevapSira" runat="server" />
