@@ -35,3 +35,21 @@ INSERT INTO KRM_TeknikLiseGecisDersleri (TeknikLiseDersID, TeknikLiseBolumID, De
 
 INSERT INTO KRM_TercihliAlanIsimleri (AlanIsimID, DersYiliID, AlanKodu, AlanAdi, AsilKontenjan, YedekKontenjan) VALUES
   ('5a1e0000-0000-4000-8027-000000000051', '5a1e0000-0000-4000-8000-000000000d01', 'SAY', 'Sayısal', 34, 4);
+
+-- The year-end exams' rows: Zehra Koç (9-B) passed the year carrying Fizik (result Sorumlu_Gecti, 3;
+-- her Fizik year-end grade 1, failed), so she sits the responsibility exam; Can Doğan (9-A, result
+-- Kaldi) failed Matematik and signed up for its average-raising exam (kind 1). The students' lessons
+-- are the shared seed's (GNL_OgrenciDersleri, read by class year and lesson).
+INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, YilsonuAgirlikliOrtalama, YilsonuAritmetikOrtalama) VALUES
+  ('5a1e0000-0000-4000-8000-000000000824', 3, 58.50, 58.00);
+
+INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani, YilsonuBasarili)
+  SELECT OD.OgrenciDersID, '1', 38.00, 0 FROM GNL_OgrenciDersleri OD
+    WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000824' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000623';
+INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani, YilsonuBasarili)
+  SELECT OD.OgrenciDersID, '1', 40.00, 0 FROM GNL_OgrenciDersleri OD
+    WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000823' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000621';
+
+INSERT INTO KRM_YilsonuSinavlarinaGirecekler (OgrenciDersID, YilSonuSinavTurID, SinavSirasi)
+  SELECT OD.OgrenciDersID, 1, 1 FROM GNL_OgrenciDersleri OD
+    WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000823' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000621';

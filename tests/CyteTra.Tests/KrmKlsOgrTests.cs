@@ -23,6 +23,9 @@ namespace CyteTra.Tests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string Sinif9B = "5a1e0000-0000-4000-8000-000000000602";
+        private const string ZehraKoc = "5a1e0000-0000-4000-8000-000000000804";
+        private const string Matematik9 = "5a1e0000-0000-4000-8000-000000000621";
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
         private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
@@ -138,13 +141,13 @@ namespace CyteTra.Tests
         }
 
         // /_KLS/Reports/OkulBirincileri_rpt.aspx (the secondary school's data): the level's first
-        // three by their year-end average.
+        // three by their year-end average (Ahmet Çelik, Elif Arslan, Zehra Koç; Can Doğan is fourth).
         [Fact]
         public void SchoolFirstsAreRankedByTheirAverage()
         {
             DataTable dt = new KRMOgrenciSeviyeDAL().Find_Rapor_OkulBirincileri(DersYili, "<Seviyeler><Seviye>11</Seviye></Seviyeler>", 0,
                 OgrenciArsivTurleri.Normal).Tables[0];
-            Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A, CanDogan9A }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
+            Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A, "5a1e0000-0000-4000-8000-000000000824" }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
             Assert.Equal("1", dt.Rows[0]["Kacinci"].ToString());
         }
 
@@ -159,6 +162,50 @@ namespace CyteTra.Tests
                 DersYili, "Adi").Tables[0];
             DataRow r = Row(dt, "OgrenciSeviyeID", ElifArslan9A);
             Assert.Equal("Sayısal / Fen Bilimleri", r["AlanDal"].ToString());
+            Assert.Single(dt.Rows);
+        }
+
+        // /_KRM/__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda and _SNV_SorumlulukSinaviNotGirisi: Zehra
+        // Koç passed the year carrying Fizik, so she is listed for the responsibility exam; once her first
+        // exam in it is saved as passed, the second exam no longer lists her, and the first exam's
+        // results show her points.
+        [Fact]
+        public void CarriedLessonLeavesTheListWhenItsExamIsPassed()
+        {
+            var dal = new KRMSorumlulukSinaviDAL();
+            DataRow r = Row(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 1).Tables[0], "OgrenciID", ZehraKoc);
+            Assert.Equal("Fizik", r["Dersler"].ToString());
+            string ogrenciDersID = dal.findSorumluGecenler_ByOgrenciIDDersYiliID(ZehraKoc, DersYili).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+
+            var sinavDAL = new KRMYilSonuSinavDAL();
+            string id = sinavDAL.save(new KRMYilSonuSinav
+            {
+                OgrenciDersID = ogrenciDersID, YilSonuSinavTuru = KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, SinavSirasi = 1,
+                YaziliPuani = 60m, SozluPuani = 70m, PuanOrtalamasi = 65m, Notu = "3", SinavBasarisi = true
+            });
+            try
+            {
+                Assert.Empty(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 2).Tables[0].Rows);
+                DataRow sonuc = Row(dal.findSinavSonuclari(IdList(Sinif9B), DersYili, true, 1).Tables[0], "OgrenciDersID", ogrenciDersID);
+                Assert.Equal(65m, Convert.ToDecimal(sonuc["Puan"]));
+            }
+            finally
+            {
+                Assert.True(sinavDAL.delete(id));
+            }
+            Assert.Single(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 2).Tables[0].Rows);
+        }
+
+        // /_KRM/_SNV_OYS_Sinavina_Girecekler_Ders.aspx: the students of the chosen lessons signed up for
+        // the average-raising exam: Can Doğan in Matematik; the responsibility exam's come only when asked.
+        [Fact]
+        public void AverageRaisingExamListsTheSignedUpStudents()
+        {
+            var dal = new KRMYilSonuSinavlarinaGireceklerDAL();
+            DataTable dt = dal.find_OYS_Girecekler_DerslerBazinda(IdList(Matematik9), false, false).Tables[0];
+            DataRow r = Row(dt, "OgrenciSeviyeID", CanDogan9A);
+            Assert.Equal("Matematik", r["DersAdi"].ToString());
+            Assert.Equal("1", r["YilSonuSinavTurID"].ToString());
             Assert.Single(dt.Rows);
         }
 

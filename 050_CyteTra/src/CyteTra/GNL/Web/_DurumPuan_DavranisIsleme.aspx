@@ -39,7 +39,7 @@
         <MasterTableView>
             <Columns>
                 <rad:GridTemplateColumn UniqueName="Column0" />
-                <rad:GridTemplateColumn UniqueName="Column1" />
+                <rad:GridButtonColumn UniqueName="Column1" CommandName="Select" />
                 <rad:GridTemplateColumn UniqueName="Column2" />
                 <rad:GridTemplateColumn UniqueName="Column3" />
                 <rad:GridTemplateColumn UniqueName="Column4" />
