@@ -5,10 +5,12 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+    <asp:Button ID="btnDersGetir" runat="server" OnClick="btnDersGetir_Click" />
+    <asp:Button ID="btnOgrenciGetir" runat="server" OnClick="btnOgrenciGetir_Click" />
     <gnl:bDropDownList ID="comboSinavNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="comboSinavNo_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDers_SelectedIndexChanged" />
     <gnl:bDropDownList ID="ddlSeviyeDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviyeDers_SelectedIndexChanged" />
-    <gnl:bDropDownList ID="ddlSeviyeSinif" runat="server" />
+    <gnl:bDropDownList ID="ddlSeviyeSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
     <gnl:bDateTimePicker ID="dtpSinavTarihi" runat="server" />
     <gnl:bRadioButton ID="rbDolu" runat="server" />
     <asp:RadioButton ID="rbSozluPuaninaGore" runat="server" />
