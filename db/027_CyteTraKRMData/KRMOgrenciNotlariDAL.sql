@@ -2,7 +2,8 @@
 -- in one call, and the class success reports. The marks are GNL_OgrenciDonemNotDetaylari (one per
 -- kind of exam, SinavTanimID of GNL_SinavTanimlari) on the term grade GNL_OgrenciDonemNotlari of
 -- each lesson (GNL_OgrenciDersleri). The slip has one row per lesson, its marks pivoted: Yazili1..6
--- (exams 1..6), Sozlu1..6 (7..12), Odev1 (13), Proje1 (19) and K<n> for each kind n.
+-- (exams 1..6), Sozlu1..6 (7..12), Odev1 (13), Proje1 (19) and K<n> for each kind n. The slip's save
+-- writes the grades of each lesson (the entry page's XML).
 -- Every procedure KRMOgrenciNotlariDAL names.
 
 DELIMITER //
@@ -100,40 +101,62 @@ BEGIN
     ORDER BY DH.Sira, D.DersAdi;
 END //
 
--- SaveXML: the slip's marks in one call: one element per mark (any name) with OgrenciDersID,
--- DonemID, SinavTanimID and Puan children; the term grade row is made when the lesson has none
--- for the term, an empty Puan removes the mark.
+-- SaveXML: the grade entry's rows (KarmaNotGirisi: <KarmaOgrenciNotlari><DonemNotlari OgrenciDersID=".."
+-- Donem1Notu Donem1Puani Donem2Notu Donem2Puani DersKesimiNotu DersKesimiPuani BeceriNotu BeceriPuani
+-- YilsonuNotu YilsonuPuani DonemID ElleSorumlu DersiBirakti OdevAldi YetistirmeKursuNotu/>..., a Puani
+-- of -999999999 meaning none): each lesson's term grades (GNL_OgrenciDonemNotlari, made when missing;
+-- an empty grade leaves the term as it is), its year-end grade (GNL_OgrenciYilsonuNotlari) and the
+-- KRM part (KRM_OgrenciYilsonuNotlari), the lesson's flags (GNL_OgrenciDersleri) and the term's
+-- homework flag. Other elements (YilsonuNotlari IsRoot) carry no grades.
 CREATE PROCEDURE PRC_KRM_OgrenciNotlari_SaveXML(IN NotlarXML LONGTEXT)
 BEGIN
-  DECLARE n INT DEFAULT IFNULL(ExtractValue(NotlarXML, 'count(/*/*)'), 0);
+  DECLARE n INT DEFAULT IFNULL(ExtractValue(NotlarXML, 'count(/*/DonemNotlari)'), 0);
   DECLARE i INT DEFAULT 1;
-  DECLARE p VARCHAR(40);
+  DECLARE d INT;
+  DECLARE p VARCHAR(60);
   DECLARE ders CHAR(36);
-  DECLARE donem INT;
-  DECLARE sinav INT;
-  DECLARE puan VARCHAR(20);
-  DECLARE dn CHAR(36);
+  DECLARE notu VARCHAR(10);
+  DECLARE puan VARCHAR(30);
   WHILE i <= n DO
-    SET p = CONCAT('/*/*[', i, ']/');
+    SET p = CONCAT('/*/DonemNotlari[', i, ']/@');
     SET ders = ExtractValue(NotlarXML, CONCAT(p, 'OgrenciDersID'));
-    SET donem = NULLIF(ExtractValue(NotlarXML, CONCAT(p, 'DonemID')), '');
-    SET sinav = NULLIF(ExtractValue(NotlarXML, CONCAT(p, 'SinavTanimID')), '');
-    SET puan = TRIM(ExtractValue(NotlarXML, CONCAT(p, 'Puan')));
-    SET dn = (SELECT DN.OgrenciDonemNotID FROM GNL_OgrenciDonemNotlari DN WHERE DN.OgrenciDersID = ders AND DN.DonemID = donem LIMIT 1);
-    IF dn IS NULL AND puan <> '' THEN
-      SET dn = UUID();
-      INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES (dn, ders, donem);
-    END IF;
-    IF dn IS NOT NULL THEN
-      IF puan = '' THEN
-        DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE GNL_OgrenciDonemNotDetaylari.OgrenciDonemNotID = dn
-          AND GNL_OgrenciDonemNotDetaylari.SinavTanimID = sinav;
-      ELSE
-        INSERT INTO GNL_OgrenciDonemNotDetaylari (OgrenciDonemNotDetayID, OgrenciDonemNotID, SinavTanimID, Puan)
-          VALUES (UUID(), dn, sinav, REPLACE(puan, ',', '.'))
-          ON DUPLICATE KEY UPDATE Puan = VALUES(Puan);
+    SET d = 1;
+    WHILE d <= 2 DO
+      SET notu = TRIM(ExtractValue(NotlarXML, CONCAT(p, 'Donem', d, 'Notu')));
+      SET puan = NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'Donem', d, 'Puani'))), ''), '-999999999');
+      IF notu <> '' OR puan IS NOT NULL THEN
+        INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID, DonemNotu, PuanOrtalamasi)
+          VALUES (UUID(), ders, d, NULLIF(notu, ''), REPLACE(puan, ',', '.'))
+          ON DUPLICATE KEY UPDATE DonemNotu = IFNULL(VALUES(DonemNotu), DonemNotu), PuanOrtalamasi = IFNULL(VALUES(PuanOrtalamasi), PuanOrtalamasi);
       END IF;
+      SET d = d + 1;
+    END WHILE;
+    IF ExtractValue(NotlarXML, CONCAT(p, 'OdevAldi')) <> '' THEN
+      UPDATE GNL_OgrenciDonemNotlari DN SET DN.OdevAldi = ExtractValue(NotlarXML, CONCAT(p, 'OdevAldi')) = '1'
+        WHERE DN.OgrenciDersID = ders AND DN.DonemID = NULLIF(ExtractValue(NotlarXML, CONCAT(p, 'DonemID')), '');
     END IF;
+    SET notu = TRIM(ExtractValue(NotlarXML, CONCAT(p, 'YilsonuNotu')));
+    SET puan = NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'YilsonuPuani'))), ''), '-999999999');
+    IF notu <> '' OR puan IS NOT NULL THEN
+      INSERT INTO GNL_OgrenciYilsonuNotlari (OgrenciDersID, YilsonuNotu, YilsonuPuani, YetistirmeKursuNotu)
+        VALUES (ders, IF(notu = '', ' ', notu), REPLACE(puan, ',', '.'),
+                IFNULL(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'YetistirmeKursuNotu'))), ''), ' '))
+        ON DUPLICATE KEY UPDATE YilsonuNotu = VALUES(YilsonuNotu), YilsonuPuani = IFNULL(VALUES(YilsonuPuani), YilsonuPuani),
+          YetistirmeKursuNotu = VALUES(YetistirmeKursuNotu);
+    END IF;
+    IF TRIM(ExtractValue(NotlarXML, CONCAT(p, 'DersKesimiNotu'))) <> '' OR TRIM(ExtractValue(NotlarXML, CONCAT(p, 'BeceriNotu'))) <> '' THEN
+      INSERT INTO KRM_OgrenciYilsonuNotlari (OgrenciDersID, DersKesimiNotu, DersKesimiPuani, BeceriNotu, BeceriPuani)
+        VALUES (ders, NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'DersKesimiNotu'))), ''),
+                REPLACE(NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'DersKesimiPuani'))), ''), '-999999999'), ',', '.'),
+                NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'BeceriNotu'))), ''),
+                REPLACE(NULLIF(NULLIF(TRIM(ExtractValue(NotlarXML, CONCAT(p, 'BeceriPuani'))), ''), '-999999999'), ',', '.'))
+        ON DUPLICATE KEY UPDATE DersKesimiNotu = VALUES(DersKesimiNotu), DersKesimiPuani = VALUES(DersKesimiPuani),
+          BeceriNotu = VALUES(BeceriNotu), BeceriPuani = VALUES(BeceriPuani);
+    END IF;
+    UPDATE GNL_OgrenciDersleri OD
+      SET OD.ElleSorumlu = IF(ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '', OD.ElleSorumlu, ExtractValue(NotlarXML, CONCAT(p, 'ElleSorumlu')) = '1'),
+          OD.DersiBirakti = IF(ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '', OD.DersiBirakti, ExtractValue(NotlarXML, CONCAT(p, 'DersiBirakti')) = '1')
+      WHERE OD.OgrenciDersID = ders;
     SET i = i + 1;
   END WHILE;
 END //

@@ -6,6 +6,7 @@
  */
 using System;
 using System.Configuration;
+using System.Data.Common;
 using System.Data;
 using System.Linq;
 using CyteTra.GNL.Data;
@@ -15,6 +16,7 @@ using CyteTra.KRM.Business;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Report;
+using MySqlConnector;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -41,6 +43,16 @@ namespace CyteTra.Tests
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
+        private static int Execute(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteNonQuery();
+            }
+        }
+
         // the pages' ID lists, as XMLList.getIDListAsXML writes them
         private static string IdList(params string[] ids)
         {
@@ -50,6 +62,35 @@ namespace CyteTra.Tests
         private static DataRow Row(DataTable dt, string column, string value)
         {
             return dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
+        }
+
+        // The secondary school's grade entry (KarmaNotGirisi, the grade slip's page): the page's
+        // <KarmaOgrenciNotlari><DonemNotlari .../> rows are saved in its transaction and the slip
+        // (Find) shows the first term's grade and homework flag of the lesson.
+        [Fact]
+        public void GradeEntryIsSavedAndShownOnTheSlip()
+        {
+            var dal = new KRMOgrenciNotlariDAL();
+            DataRow ders = Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9);
+            string ogrenciDersID = ders["OgrenciDersID"].ToString();
+            Assert.Equal(DBNull.Value, ders["DonemNotu"]);
+            string xml = "<KarmaOgrenciNotlari><DonemNotlari OgrenciDersID=\"" + ogrenciDersID + "\" Donem1Puani=\"-999999999\" Donem1Notu=\"4\"" +
+                " Donem2Puani=\"-999999999\" Donem2Notu=\"\" YilsonuPuani=\"-999999999\" YilsonuNotu=\"\" DonemID=\"1\" ElleSorumlu=\"0\"" +
+                " DersiBirakti=\"0\" OdevAldi=\"1\" /><YilsonuNotlari IsRoot=\"1\" /></KarmaOgrenciNotlari>";
+            DbTransaction t = dal.getTransaction();
+            dal.SaveXML(xml, t);
+            t.Commit();
+            try
+            {
+                DataRow r = Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9);
+                Assert.Equal("4", r["DonemNotu"].ToString());
+                Assert.True(Convert.ToBoolean(r["OdevAldi"]));
+                Assert.Equal(DBNull.Value, Row(dal.Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["DonemNotu"]);
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
         }
 
         // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
