@@ -6,6 +6,7 @@
  */
 using System;
 using System.Configuration;
+using System.Data.Common;
 using System.Data;
 using System.Linq;
 using CyteTra.GNL.Data;
@@ -15,6 +16,7 @@ using CyteTra.KRM.Business;
 using CyteTra.KRM.Data;
 using CyteTra.KRM.Entities;
 using CyteTra.KRM.Report;
+using MySqlConnector;
 using Xunit;
 
 namespace CyteTra.Tests
@@ -23,6 +25,9 @@ namespace CyteTra.Tests
     {
         private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
         private const string Sinif9A = "5a1e0000-0000-4000-8000-000000000601";
+        private const string Sinif9B = "5a1e0000-0000-4000-8000-000000000602";
+        private const string ZehraKoc = "5a1e0000-0000-4000-8000-000000000804";
+        private const string Matematik9 = "5a1e0000-0000-4000-8000-000000000621";
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
         private const string CanDogan = "5a1e0000-0000-4000-8000-000000000803";
@@ -38,6 +43,16 @@ namespace CyteTra.Tests
             DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
         }
 
+        private static int Execute(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteNonQuery();
+            }
+        }
+
         // the pages' ID lists, as XMLList.getIDListAsXML writes them
         private static string IdList(params string[] ids)
         {
@@ -47,6 +62,35 @@ namespace CyteTra.Tests
         private static DataRow Row(DataTable dt, string column, string value)
         {
             return dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
+        }
+
+        // The secondary school's grade entry (KarmaNotGirisi, the grade slip's page): the page's
+        // <KarmaOgrenciNotlari><DonemNotlari .../> rows are saved in its transaction and the slip
+        // (Find) shows the first term's grade and homework flag of the lesson.
+        [Fact]
+        public void GradeEntryIsSavedAndShownOnTheSlip()
+        {
+            var dal = new KRMOgrenciNotlariDAL();
+            DataRow ders = Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9);
+            string ogrenciDersID = ders["OgrenciDersID"].ToString();
+            Assert.Equal(DBNull.Value, ders["DonemNotu"]);
+            string xml = "<KarmaOgrenciNotlari><DonemNotlari OgrenciDersID=\"" + ogrenciDersID + "\" Donem1Puani=\"-999999999\" Donem1Notu=\"4\"" +
+                " Donem2Puani=\"-999999999\" Donem2Notu=\"\" YilsonuPuani=\"-999999999\" YilsonuNotu=\"\" DonemID=\"1\" ElleSorumlu=\"0\"" +
+                " DersiBirakti=\"0\" OdevAldi=\"1\" /><YilsonuNotlari IsRoot=\"1\" /></KarmaOgrenciNotlari>";
+            DbTransaction t = dal.getTransaction();
+            dal.SaveXML(xml, t);
+            t.Commit();
+            try
+            {
+                DataRow r = Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9);
+                Assert.Equal("4", r["DonemNotu"].ToString());
+                Assert.True(Convert.ToBoolean(r["OdevAldi"]));
+                Assert.Equal(DBNull.Value, Row(dal.Find(AhmetCelik9A, 2).Tables[0], "DersHavuzuID", Matematik9)["DonemNotu"]);
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDersID = '" + ogrenciDersID + "'");
+            }
         }
 
         // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
@@ -138,13 +182,13 @@ namespace CyteTra.Tests
         }
 
         // /_KLS/Reports/OkulBirincileri_rpt.aspx (the secondary school's data): the level's first
-        // three by their year-end average.
+        // three by their year-end average (Ahmet Çelik, Elif Arslan, Zehra Koç; Can Doğan is fourth).
         [Fact]
         public void SchoolFirstsAreRankedByTheirAverage()
         {
             DataTable dt = new KRMOgrenciSeviyeDAL().Find_Rapor_OkulBirincileri(DersYili, "<Seviyeler><Seviye>11</Seviye></Seviyeler>", 0,
                 OgrenciArsivTurleri.Normal).Tables[0];
-            Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A, CanDogan9A }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
+            Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A, "5a1e0000-0000-4000-8000-000000000824" }, dt.Rows.Cast<DataRow>().Select(r => r["OgrenciSeviyeID"].ToString()).ToArray());
             Assert.Equal("1", dt.Rows[0]["Kacinci"].ToString());
         }
 
@@ -159,6 +203,50 @@ namespace CyteTra.Tests
                 DersYili, "Adi").Tables[0];
             DataRow r = Row(dt, "OgrenciSeviyeID", ElifArslan9A);
             Assert.Equal("Sayısal / Fen Bilimleri", r["AlanDal"].ToString());
+            Assert.Single(dt.Rows);
+        }
+
+        // /_KRM/__SNV_SorumlulukSinavinaGireceklerOgrenciBazinda and _SNV_SorumlulukSinaviNotGirisi: Zehra
+        // Koç passed the year carrying Fizik, so she is listed for the responsibility exam; once her first
+        // exam in it is saved as passed, the second exam no longer lists her, and the first exam's
+        // results show her points.
+        [Fact]
+        public void CarriedLessonLeavesTheListWhenItsExamIsPassed()
+        {
+            var dal = new KRMSorumlulukSinaviDAL();
+            DataRow r = Row(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 1).Tables[0], "OgrenciID", ZehraKoc);
+            Assert.Equal("Fizik", r["Dersler"].ToString());
+            string ogrenciDersID = dal.findSorumluGecenler_ByOgrenciIDDersYiliID(ZehraKoc, DersYili).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+
+            var sinavDAL = new KRMYilSonuSinavDAL();
+            string id = sinavDAL.save(new KRMYilSonuSinav
+            {
+                OgrenciDersID = ogrenciDersID, YilSonuSinavTuru = KRMYilsonuSinavTurleri.Sorumluluk_Sinavi, SinavSirasi = 1,
+                YaziliPuani = 60m, SozluPuani = 70m, PuanOrtalamasi = 65m, Notu = "3", SinavBasarisi = true
+            });
+            try
+            {
+                Assert.Empty(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 2).Tables[0].Rows);
+                DataRow sonuc = Row(dal.findSinavSonuclari(IdList(Sinif9B), DersYili, true, 1).Tables[0], "OgrenciDersID", ogrenciDersID);
+                Assert.Equal(65m, Convert.ToDecimal(sonuc["Puan"]));
+            }
+            finally
+            {
+                Assert.True(sinavDAL.delete(id));
+            }
+            Assert.Single(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 2).Tables[0].Rows);
+        }
+
+        // /_KRM/_SNV_OYS_Sinavina_Girecekler_Ders.aspx: the students of the chosen lessons signed up for
+        // the average-raising exam: Can Doğan in Matematik; the responsibility exam's come only when asked.
+        [Fact]
+        public void AverageRaisingExamListsTheSignedUpStudents()
+        {
+            var dal = new KRMYilSonuSinavlarinaGireceklerDAL();
+            DataTable dt = dal.find_OYS_Girecekler_DerslerBazinda(IdList(Matematik9), false, false).Tables[0];
+            DataRow r = Row(dt, "OgrenciSeviyeID", CanDogan9A);
+            Assert.Equal("Matematik", r["DersAdi"].ToString());
+            Assert.Equal("1", r["YilSonuSinavTurID"].ToString());
             Assert.Single(dt.Rows);
         }
 
