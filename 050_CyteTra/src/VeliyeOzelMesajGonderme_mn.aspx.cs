@@ -78,7 +78,7 @@ public partial class _SMS_VeliyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
             // The header box starts out as the trimmed short name from the first row returned for
             // the user's institution, and it is put in front of every message unless the user
             // clears it.
-            txtMsgHeader.Text = dal.find(CurrentUser.KurumID).Tables[0].Rows[0]["KurumKisa"].ToString().Trim();             
+            txtMsgHeader.Text = dal.find(CurrentUser.KurumID).Tables[0].Rows[0]["KurumKisaAdi"].ToString().Trim(); // was KurumKisa
 
             // kelimeKontrol is a client function that runs on every keystroke in either text box.
             txtMsjBody.Attributes.Add("onkeyup", "kelimeKontrol();");

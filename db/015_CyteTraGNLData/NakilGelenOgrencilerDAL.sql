@@ -121,7 +121,7 @@ BEGIN
 END //
 
 -- the students who came to the given classes ("id,id") of the school by transfer (arrivals,
--- GelisGidisIslemTurID 1), in the order asked for (Adi, Soyadi, TCKimlikNo, SinifID, IslemTarih).
+-- GelisGidisIslemTurID 2, OkulaGelme), in the order asked for (Adi, Soyadi, TCKimlikNo, SinifID, IslemTarih).
 CREATE PROCEDURE PRC_GNL_NakilGelenOgrenciler_GET_OKUL_SINIFLAR(IN OkulID VARCHAR(36), IN Siniflar VARCHAR(8000), IN Siralama VARCHAR(50))
 BEGIN
   SELECT K.Adi, K.Soyadi, K.TCKimlikNo, OOB.Numarasi, S.SinifID, S.SinifAdi AS SinifSube, G.Okul AS OkulAdi, G.BelgeTarihi AS IslemTarih
@@ -130,7 +130,7 @@ BEGIN
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = G.OgrenciID
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = G.OgrenciID AND OOB.OkulID = OkulID
-    WHERE G.GelisGidisIslemTurID = 1 AND FIND_IN_SET(S.SinifID, LOWER(REPLACE(Siniflar, ' ', ''))) > 0
+    WHERE G.GelisGidisIslemTurID = 2 AND FIND_IN_SET(S.SinifID, LOWER(REPLACE(Siniflar, ' ', ''))) > 0
     ORDER BY CASE Siralama WHEN 'Adi' THEN K.Adi WHEN 'Soyadi' THEN K.Soyadi WHEN 'TCKimlikNo' THEN CAST(K.TCKimlikNo AS CHAR)
                WHEN 'SinifID' THEN S.SinifAdi ELSE NULL END, G.BelgeTarihi, K.Adi;
 END //

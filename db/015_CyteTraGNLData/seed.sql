@@ -648,12 +648,13 @@ INSERT INTO GNL_OgrenciBelgeleri (BelgeID, OgrenciID, OkulID, DersYiliID, Donem,
 INSERT INTO GNL_Fotograflar (KisiID, Fotograf) VALUES ('5a1e0000-0000-4000-8000-000000000801', UNHEX('FFD8FFE000104A464946'));
 INSERT INTO GNL_TopluOgrenciFotograflari (OgrenciSeviyeID, SinifID, IslemSonucu, Tarih) VALUES
   ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000601', 1, '2025-09-15 09:00:00');
--- Where two students came from and one went to (GNL_GelisGidisBilgileri, GNL-3's table): the
--- school names TopluBilgiDegistirme_mn lists and changes, and NakilGelenGiden_OkulSec offers.
+-- Where two students came from (GelisGidisIslemTurID 2, OkulaGelme; the school spelt two ways) and
+-- where one went to (1, OkuldanAyrilma), GNL_GelisGidisBilgileri (GNL-3's table): the school names
+-- TopluBilgiDegistirme_mn lists and unifies, and NakilGelenGiden_OkulSec offers.
 INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, IlceID, Okul, ALRINIAKodu, BelgeTarihi) VALUES
-  ('5a1e0000-0000-4000-8015-000000005031', 1, '5a1e0000-0000-4000-8000-000000000801', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
-  ('5a1e0000-0000-4000-8015-000000005032', 1, '5a1e0000-0000-4000-8000-000000000802', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
-  ('5a1e0000-0000-4000-8015-000000005033', 2, '5a1e0000-0000-4000-8000-000000000803', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+  ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000806', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000807', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000808', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
 -- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
 INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES

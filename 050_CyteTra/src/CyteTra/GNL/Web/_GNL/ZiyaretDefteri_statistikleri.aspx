@@ -1,7 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.ZiyaretDefteriİstatistikleri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadCodeBlock ID="RadCodeBlock1" runat="server" />
-    <gnl:bTabStript ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick" />
+    <gnl:bTabStript ID="tabStript" runat="server" AutoPostBack="true" OnTabClick="tabStript_TabClick">
+        <Tabs>
+            <rad:Tab />
+            <rad:Tab />
+        </Tabs>
+    </gnl:bTabStript>
     <gnl:bPanel ID="tanimPnl" runat="server" />
     <gnl:bLabel ID="trhBas" runat="server" />
     <gnl:bLabel ID="trhBit" runat="server" />

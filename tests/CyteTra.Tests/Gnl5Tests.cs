@@ -1,0 +1,200 @@
+/*
+ * Group GNL-5: the jobs of the general pages whose data classes GNL-5 wrote (db/015_CyteTraGNLData:
+ * the relatives, users, meal lists, documents, photos, bulk changes ...), each through the data
+ * classes the pages call, on the seeded school. A test that writes removes what it wrote.
+ */
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.YemekListesi;
+using CyteTra.GNL.Entities;
+using MySqlConnector;
+using YemekListesiEntity = CyteTra.GNL.Entities.YemekListesi.YemekListesi;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl5Tests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
+
+        public Gnl5Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // _SMS/VeliyeOzelMesajGonderme_mn: the ticked classes (an IDLIST) give their current
+        // students with the numbers the message goes to; Ahmet Çelik's parent is his mother, whose
+        // mobile is seeded.
+        [Fact]
+        public void ParentsMessagePageListsTheTickedClassesStudentsWithTheirParentsMobiles()
+        {
+            string siniflar = XMLList.getIDListAsXML(new ArrayList { DokuzA });
+            DataTable dt = new OgrenciYakiniDAL().find_VeliyeOzelMesajGonderme(DersYili, siniflar, OgrenciArsivTurleri.Normal).Tables[0];
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi"));
+            DataRow ahmet = dt.Rows[0];
+            Assert.Equal("Ahmet", ahmet["Adi"].ToString());
+            Assert.Equal("9-A", ahmet["SinifKodu"].ToString());
+            Assert.Equal("5325550101", ahmet["VeliGSM"].ToString());
+            Assert.Equal("5325550101", ahmet["AnneGSM"].ToString());
+            Assert.Equal("", ahmet["BabaGSM"].ToString());
+        }
+
+        // _GNL/_YemekListeleri/YemekListesi_Yeni: the calendar lists every meal list; a list is
+        // saved, opened for editing by its key and deleted from the calendar's menu.
+        [Fact]
+        public void MealListIsListedSavedOpenedAndDeleted()
+        {
+            var dal = new YemekListeleriDAL();
+            Assert.Contains("Haftalık Yemek Listesi", Column(dal.FindAll().Tables[0], "ListeBasligi"));
+            string id = dal.save(new YemekListesiEntity
+            {
+                ListeBasligi = "Test Menüsü", Icerik = "Çorba", Tarih = new DateTime(2026, 3, 2, 12, 0, 0),
+                BitisTarihi = new DateTime(2026, 3, 2, 13, 0, 0), OkulID = Okul, SeviyeID = ""
+            });
+            try
+            {
+                DataRow row = dal.Find_YemekListesiByID(id).Tables[0].Rows[0];
+                Assert.Equal("Çorba", row["Icerik"].ToString());
+                Assert.Equal(Okul, row["OkulID"].ToString());
+                Assert.Contains(id, Column(dal.Find_YemekListesi(Okul, new DateTime(2026, 3, 1), new DateTime(2026, 3, 8)).Tables[0], "YemekListesiID"));
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.Empty(dal.Find_YemekListesiByID(id).Tables[0].Rows);
+        }
+
+        // A student sees the lists of the student's school for all levels and for the student's own
+        // level (11); the 10th grade's student does not see the 9th grade's snack.
+        [Fact]
+        public void StudentSeesTheMealListsOfTheStudentsLevel()
+        {
+            var dal = new YemekListeleriDAL();
+            Assert.Equal(new[] { "Haftalık Yemek Listesi", "9. Sınıflar Ara Öğün" }.OrderBy(x => x),
+                Column(dal.Find_YemekListesiByOgrenciSeviyeID(AhmetCelikSeviye).Tables[0], "ListeBasligi").OrderBy(x => x));
+            string onunSeviyesi = Scalar("SELECT OS.OgrenciSeviyeID FROM GNL_OgrenciSeviyeleri OS WHERE OS.SinifID = '5a1e0000-0000-4000-8000-000000000603' LIMIT 1").ToString();
+            Assert.Equal(new[] { "Haftalık Yemek Listesi" }, Column(dal.Find_YemekListesiByOgrenciSeviyeID(onunSeviyesi).Tables[0], "ListeBasligi"));
+        }
+
+        // _GNL/_TakvimSayfalari/yemekOzet?YemekEklentiID=...: the meal-list file is read with its
+        // name, title and content, as the page sends it.
+        [Fact]
+        public void MealListFileIsReadForDownload()
+        {
+            DataRow row = new YemekEklentileriDAL().findYemekEklentiByID("5a1e0000-0000-4000-8015-000000005011").Tables[0].Rows[0];
+            Assert.Equal("yemek_listesi.txt", row["DosyaAdi"].ToString());
+            Assert.Equal("Aylik_Yemek_Listesi", row["Baslik"].ToString());
+            Assert.StartsWith("Pazartesi", System.Text.Encoding.UTF8.GetString((byte[])row["Dosya"]));
+        }
+
+        // _GNL/_Aktarim/TopluOgrenciFotoAktarim: a student's photo is saved and the upload's result
+        // per student is written; the class's list shows it (1 saved, -1 not tried).
+        [Fact]
+        public void BulkPhotoUploadSavesThePhotoAndShowsTheResultPerStudent()
+        {
+            string mehmet = Scalar("SELECT OS.OgrenciSeviyeID FROM GNL_OgrenciSeviyeleri OS WHERE OS.OgrenciID = '5a1e0000-0000-4000-8000-000000000802'").ToString();
+            string ogrenci = "5a1e0000-0000-4000-8000-000000000802";
+            var sonuclar = new TopluOgrenciFotograflariDAL();
+            Assert.Equal("-1", new DataView(sonuclar.Find(DokuzA).Tables[0], "OgrenciSeviyeID = '" + mehmet + "'", "", DataViewRowState.CurrentRows)[0]["IslemSonucu"].ToString());
+            try
+            {
+                new FotografDAL().save(new Fotograf { KisiID = ogrenci, Fotografi = new byte[] { 0xFF, 0xD8, 0xFF } });
+                sonuclar.SaveXml("<Siniflar><Sinif SinifID=\"" + DokuzA + "\" OgrenciSeviyeID=\"" + mehmet + "\" IslemSonucu=\"1\" /></Siniflar>");
+                DataTable dt = sonuclar.Find(DokuzA).Tables[0];
+                Assert.Equal(new[] { "1", "1", "-1" }, Column(dt, "IslemSonucu"));
+                Assert.Equal(3, ((byte[])new FotografDAL().getByID(ogrenci)["Fotograf"]).Length);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_TopluOgrenciFotograflari WHERE OgrenciSeviyeID = '" + mehmet + "'");
+                Scalar("DELETE FROM GNL_Fotograflar WHERE KisiID = '" + ogrenci + "'");
+            }
+        }
+
+        // _GNL/_Aktarim/TopluOgrenciBelgeAktarim: a document is saved for the student, year, term
+        // and kind; a second one is refused unless it may overwrite, and then replaces the first.
+        [Fact]
+        public void BulkDocumentUploadRefusesADuplicateUnlessItMayOverwrite()
+        {
+            var dal = new OgrenciBelgesiDAL();
+            Func<bool, byte[], OgrenciBelgesi> belge = (uzerineYaz, icerik) => new OgrenciBelgesi
+            {
+                OgrenciID = AhmetCelik, OkulID = Okul, DersYiliID = DersYili, Donem = 2, BelgeTuru = 2, DosyaAdi = "101.pdf",
+                DosyaUzantisi = ".pdf", MimeType = "application/pdf", Boyut = icerik.Length, Icerik = icerik, OlusturanID = Yonetici,
+                UzerineYaz = uzerineYaz
+            };
+            try
+            {
+                Assert.Equal(AhmetCelik, dal.save(belge(false, new byte[] { 1, 2 })));
+                var hata = Assert.ThrowsAny<Exception>(() => dal.save(belge(false, new byte[] { 3 })));
+                Assert.Contains("BELGE_EXISTS_NO_OVERWRITE", hata.Message);
+                dal.save(belge(true, new byte[] { 4, 5, 6 }));
+                DataRow[] ikinciDonem = dal.FindByOgrenci(AhmetCelik).Tables[0].Select("Donem = 2");
+                Assert.Single(ikinciDonem);
+                Assert.Equal(3, Convert.ToInt32(ikinciDonem[0]["Boyut"]));
+                Assert.Equal(string.Empty, dal.save(belge(true, new byte[0])));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciBelgeleri WHERE OgrenciID = '" + AhmetCelik + "' AND Donem = 2");
+            }
+        }
+
+        // _GNL/TopluBilgiDegistirme_mn: the schools the students came from (OkulaGelme, 2) are listed
+        // once per spelling; the ticked spelling is changed to the new one in every matching arrival,
+        // and the departures keep theirs.
+        [Fact]
+        public void BulkChangeUnifiesTheSpellingOfASchoolInEveryArrival()
+        {
+            var dal = new TopluBilgiIslemeDAL();
+            const string tablo = "GNL_GelisGidisBilgileri GG WHERE GG.Okul != '' AND GG.GelisGidisIslemTurID = 2";
+            Assert.Equal(new[] { "Ataturk Ortaokulu", "Atatürk Ortaokulu" }, Column(dal.find(" GG.Okul", tablo).Tables[0], "Okul"));
+            try
+            {
+                Assert.Equal("", dal.save("Okul", "GNL_GelisGidisBilgileri", "Atatürk Ortaokulu", "(Okul='Ataturk Ortaokulu' ) AND GelisGidisIslemTurID = 2"));
+                Assert.Equal(new[] { "Atatürk Ortaokulu" }, Column(dal.find(" GG.Okul", tablo).Tables[0], "Okul"));
+                Assert.Equal("Cumhuriyet Anadolu Lisesi", Scalar("SELECT Okul FROM GNL_GelisGidisBilgileri WHERE GelisGidisBilgiID = '5a1e0000-0000-4000-8015-000000005033'"));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_GelisGidisBilgileri SET Okul = 'Ataturk Ortaokulu' WHERE GelisGidisBilgiID = '5a1e0000-0000-4000-8015-000000005032'");
+            }
+        }
+
+        // The school choice of the message and password pages: the head's schools of the institution.
+        [Fact]
+        public void UsersSchoolsAreOfferedForMessages()
+        {
+            string kurum = Scalar("SELECT KurumID FROM GNL_Okullar WHERE OkulID = '" + Okul + "'").ToString();
+            DataTable dt = new KullaniciDAL().FindOkulByKullaniciMesajKime(Yonetici, kurum).Tables[0];
+            Assert.Equal(new[] { "Deneme Lisesi" }, Column(dt, "OkulAdi"));
+            Assert.Empty(new KullaniciDAL().FindOkulByKullaniciMesajKime(Guid.NewGuid().ToString(), kurum).Tables[0].Rows);
+        }
+    }
+}
