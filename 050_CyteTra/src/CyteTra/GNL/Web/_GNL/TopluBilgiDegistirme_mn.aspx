@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Table ID="BilgiTable" runat="server" />
     <gnl:bLabel ID="BilgilerBLabel" runat="server" />
-    <gnl:bActionBar ID="TopluBilgiDegistirBActionBar" runat="server" />
+    <gnl:bActionBar ID="TopluBilgiDegistirBActionBar" runat="server" OnActionBarClick="TopluBilgiDegistirBActionBar_OnActionBarClick" />
     <gnl:bTextBox ID="YeniBilgiBTextBox" runat="server" />
     <gnl:bDropDownList ID="bilgiBDropDownList" runat="server" />
     <asp:HiddenField ID="bilgiHiddenField" runat="server" />
