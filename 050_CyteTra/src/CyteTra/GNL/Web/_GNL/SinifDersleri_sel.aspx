@@ -3,5 +3,5 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:CustomValidator ID="errVal" runat="server" OnServerValidate="errVal_ServerValidate" />
     <gnl:bGrid ID="grdPH" runat="server" />
-    <gnl:bActionBar ID="sdAB" runat="server" />
+    <gnl:bActionBar ID="sdAB" runat="server" OnActionBarClick="sdAB_ActionBarClick" />
 </asp:Content>

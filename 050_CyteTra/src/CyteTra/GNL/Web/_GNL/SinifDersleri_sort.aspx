@@ -4,5 +4,5 @@
     <asp:ListBox ID="derslerBList" runat="server" />
     <asp:CustomValidator ID="errVal" runat="server" OnServerValidate="errVal_ServerValidate" />
     <asp:HiddenField ID="hiddenList" runat="server" />
-    <gnl:bActionBar ID="sortAB" runat="server" />
+    <gnl:bActionBar ID="sortAB" runat="server" OnActionBarClick="sortAB_ActionBarClick" />
 </asp:Content>

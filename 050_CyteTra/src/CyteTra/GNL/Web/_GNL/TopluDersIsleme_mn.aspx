@@ -4,6 +4,6 @@
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
     <gnl:bPanel ID="Pnl" runat="server" />
-    <gnl:bActionBar ID="TopluDersIsleBActionBar" runat="server" />
+    <gnl:bActionBar ID="TopluDersIsleBActionBar" runat="server" OnActionBarClick="TopluDersIsleBActionBar_ActionBarClick" />
     <gnl:bGrid ID="grdPH" runat="server" />
 </asp:Content>

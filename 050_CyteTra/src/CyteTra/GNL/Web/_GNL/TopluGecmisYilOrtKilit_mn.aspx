@@ -4,7 +4,7 @@
     <gnl:bLabel ID="AciklamaBLabel" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:DropDownList ID="DersYili_bDDL" runat="server" />
-    <gnl:bActionBar ID="KilitIslemBActionBar" runat="server" />
+    <gnl:bActionBar ID="KilitIslemBActionBar" runat="server" OnActionBarClick="KilitIslemBActionBar_ActionBarClick" />
     <gnl:bGrid ID="OgrenciBGrid" runat="server" OnNeedDataSource="OgrenciBGrid_NeedDataSource" OnItemDataBound="OgrenciBGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -16,6 +16,6 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="SinifSecimBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifSecimBActionBar" runat="server" OnActionBarClick="SinifSecimBActionBar_ActionBarClick" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelect" runat="server" />
 </asp:Content>

@@ -47,5 +47,5 @@
     <gnl:bPanel ID="pnlPersonel" runat="server" />
     <gnl:bLabel ID="PersonelKalanSms" runat="server" />
     <gnl:bGrid ID="grdPersonel" runat="server" OnNeedDataSource="grdPersonel_NeedDataSource" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -19,6 +19,6 @@
     <gnl:bCheckBox ID="rbYilSonunaGoreKabul" runat="server" />
     <gnl:bLabel ID="lbListeTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpListeTarihi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

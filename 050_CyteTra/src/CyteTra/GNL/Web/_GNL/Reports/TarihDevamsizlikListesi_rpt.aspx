@@ -36,6 +36,6 @@
     <gnl:bDateTimePicker ID="dtpBitisTarih" runat="server" />
     <gnl:bLabel ID="LbListeTarih" runat="server" />
     <gnl:bDateTimePicker ID="dtpListeTarih" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

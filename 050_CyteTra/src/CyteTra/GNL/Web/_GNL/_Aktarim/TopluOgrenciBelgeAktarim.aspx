@@ -4,7 +4,7 @@
     <asp:Literal ID="litPageTitle" runat="server" />
     <gnl:bPanel ID="pnlMain" runat="server" />
     <asp:Literal ID="litAciklama" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="lblDersYili" runat="server" />
     <asp:DropDownList ID="ddlDersYili" runat="server" />
     <gnl:bLabel ID="lblBelgeTuru" runat="server" />
