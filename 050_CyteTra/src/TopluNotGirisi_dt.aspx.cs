@@ -78,7 +78,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             if (Session["NotGirisi_DersSabitID"] != null)
                 return (DersSabitleri)Session["NotGirisi_DersSabitID"];
             else
-                return DersSabitleri.Tanimsiz;
+                return DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         }
         set { Session["NotGirisi_DersSabitID"] = value; }
     }
@@ -155,7 +155,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             this.NotGirisiLoaded = null;
             this.SinifID = null;
             this.DersID = null;
-            this.DersSabitID = DersSabitleri.Tanimsiz;
+            this.DersSabitID = DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         }
     }
 
@@ -200,7 +200,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
         // Ders'i güncelle
         this.DersID = null;
-        this.DersSabitID = DersSabitleri.Tanimsiz;
+        this.DersSabitID = DersSabitleri.Diger; // was DersSabitleri.Tanimsiz
         fillDropDers();
 
         DataSet kayitSeviyeDS = new DataSet();
@@ -574,7 +574,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
         nPH.Controls.Clear();
 
-        if (CurrentUser.EgitimYili <= EgitimYili._2005)
+        if (CurrentUser.EgitimYili <= EgitimYillari.Yil_2005_2006) // was EgitimYili._2005
         {
             // NotGirisi Component'ý eklendi.
             Component_Ogrenci_Klasik_TopluNotGirisi nComponent =
@@ -603,7 +603,7 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             return;
         }
 
-        if (CurrentUser.EgitimYili == EgitimYili._2006)
+        if (CurrentUser.EgitimYili == EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
         {
 
             // NotGirisi Component'ý eklendi.
@@ -632,28 +632,28 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
 
             return;
         }
-        if (CurrentUser.EgitimYili > EgitimYili._2006)
+        if (CurrentUser.EgitimYili > EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
         {
             DersSabitleri dersSabitID = this.DersSabitID;
 
             KlasikBaseNotGirisi nComponent = null;
 
            
-            if (CurrentUser.EgitimYili >= EgitimYili._2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYili._2014
             {
                 if (seviyeId > 4)
                 {
                     switch (dersSabitID)
                     {
-                        case DersSabitleri.GörselSanatlar:
+                        case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                             nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15)LoadControl("~/Component/Klasik/GorselSanatlarNotGirisi_14_15.ascx");
                             NotFisiTuru = "G";
                             break;
-                        case DersSabitleri.Müzik:
+                        case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)LoadControl("~/Component/Klasik/TopluNotGirisi_14_15.ascx");
                             NotFisiTuru = "M";
                             break;
-                        case DersSabitleri.OrtakTarih:
+                        case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)LoadControl("~/Component/Klasik/TopluNotGirisi_14_15.ascx");
                             NotFisiTuru = "M";
                             break;
@@ -683,20 +683,20 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             {
                 switch (dersSabitID)
                 {
-                    case DersSabitleri.GörselSanatlar:
+                    case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                         nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08)LoadControl("~/Component/Klasik/GorselSanatlarNotGirisi_07_08.ascx");
                         NotFisiTuru = "G";
                         break;
 
-                    case DersSabitleri.Teknoloji:
+                    case DersSabitleri.IlkOgretim_TeknolojiVeTasarim: // was DersSabitleri.Teknoloji
                         nComponent = (Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08)LoadControl("~/Component/Klasik/TeknolojiTasarimNotGirisi_07_08.ascx");
                         NotFisiTuru = "T";
                         break;
-                    case DersSabitleri.Müzik:
+                    case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)LoadControl("~/Component/Klasik/MuzikNotGirisi_07_08.ascx");
                         NotFisiTuru = "M";
                         break;
-                    case DersSabitleri.OrtakTarih:
+                    case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)LoadControl("~/Component/Klasik/MuzikNotGirisi_07_08.ascx");
                         NotFisiTuru = "M";
                         break;
@@ -733,27 +733,27 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
     {
         KlasikBaseNotGirisi nComponent = null;
 
-        if (CurrentUser.EgitimYili <= EgitimYili._2005)
+        if (CurrentUser.EgitimYili <= EgitimYillari.Yil_2005_2006) // was EgitimYili._2005
             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi)nPH.Controls[0];
-        else if (CurrentUser.EgitimYili == EgitimYili._2006)
+        else if (CurrentUser.EgitimYili == EgitimYillari.Yil_2006_2007) // was EgitimYili._2006
             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_06_07)nPH.Controls[0];
-        else if (CurrentUser.EgitimYili >= EgitimYili._2007)
+        else if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2007_2008) // was EgitimYili._2007
         {
             DersSabitleri dersSabitID = this.DersSabitID;
             
 
-            if (CurrentUser.EgitimYili >= EgitimYili._2014)
+            if (CurrentUser.EgitimYili >= EgitimYillari.Yil_2014_2015) // was EgitimYili._2014
             {
                 if (seviyeId > 4)
                 {
                     switch (dersSabitID)
                     {
-                        case DersSabitleri.GörselSanatlar:
+                        case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                             nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_14_15)nPH.Controls[0]; break;
-                        case DersSabitleri.Müzik:
+                        case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)nPH.Controls[0];
                             break;
-                        case DersSabitleri.OrtakTarih:
+                        case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                             nComponent = (Component_Ogrenci_Klasik_TopluNotGirisi_14_15)nPH.Controls[0];
                             break;
                         default:
@@ -773,16 +773,16 @@ public partial class _KLS_TopluNotGirisi_dt : MainPage
             {
                 switch (dersSabitID)
                 {
-                    case DersSabitleri.GörselSanatlar:
+                    case DersSabitleri.IlkOgretim_Gorsel_Sanatlar: // was DersSabitleri.GörselSanatlar
                         nComponent = (Component_Ogrenci_Klasik_GorselSanatlarNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.Teknoloji:
+                    case DersSabitleri.IlkOgretim_TeknolojiVeTasarim: // was DersSabitleri.Teknoloji
                         nComponent = (Component_Ogrenci_Klasik_TeknolojiTasarimNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.Müzik:
+                    case DersSabitleri.IlkOgretim_Muzik: // was DersSabitleri.Müzik
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)nPH.Controls[0];
                         break;
-                    case DersSabitleri.OrtakTarih:
+                    case DersSabitleri.Lise_Tarih: // was DersSabitleri.OrtakTarih
                         nComponent = (Component_Ogrenci_Klasik_MuzikNotGirisi_07_08)nPH.Controls[0];
                         break;
                     default:
