@@ -521,14 +521,36 @@ INSERT INTO GNL_AdayKayitGruplari (AdayKayitGrupID, AdayKayitGrupAdi, OkulID, Eg
 INSERT INTO GNL_AdayKayitGrupUyeleri (AdayKayitGrupUyeID, OgretmenID, AdayKayitGrupID, TemsilciMi) VALUES
  ('5a1e0000-0000-4000-8015-000200000062', '5a1e0000-0000-4000-8000-000000000102', '5a1e0000-0000-4000-8015-000200000061', 1),
  ('5a1e0000-0000-4000-8015-000200000063', '5a1e0000-0000-4000-8000-000000000541', '5a1e0000-0000-4000-8015-000200000061', 0);
--- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members.
-INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori) VALUES
- (0, 'Bos', 'Bos'), (1, 'Gec', 'Yarim'), (2, 'Devamsiz_Tam', 'Tam'), (3, 'Devamsiz_Yarim', 'Yarim'), (4, 'Rapor_Tam', 'Tam'),
- (5, 'Rapor_Yarim', 'Yarim'), (6, 'Ceza_Tam', 'Tam'), (7, 'Ceza_Yarim', 'Yarim'), (8, 'Izinli_Tam', 'Tam'), (9, 'Izinli_Yarim', 'Yarim'),
- (10, 'Nobet_Tam', 'Tam'), (11, 'Nobet_Yarim', 'Yarim'), (12, 'Sevk_Tam', 'Tam'), (13, 'Sevk_Yarim', 'Yarim'), (14, 'Faaliyet_Tam', 'Tam'),
- (15, 'Faaliyet_Yarim', 'Yarim'), (16, 'Mazeret_Tam', 'Tam'), (17, 'Mazeret_Yarim', 'Yarim'), (18, 'Heyet_Tam', 'Tam'),
- (19, 'Heyet_Yarim', 'Yarim'), (20, 'Yangin_Tam', 'Tam'), (21, 'Dogal_Afet_Tam', 'Tam'), (22, 'Saglik_Kurulu_Tam', 'Tam'),
- (23, 'Tutuklanma_Tam', 'Tam'), (24, 'Okuldan_Uzaklastirma_Tam', 'Tam'), (25, 'Karantina', 'Tam');
+-- The absence codes (DevamsizlikKodlariDAL.sql): the DevamsizlikKodlari enum's members, the days each
+-- counts and how: unexcused the absences, the penalties and the suspension; not counted the empty code,
+-- being late, school duty and activities; excused all others.
+INSERT INTO GNL_DevamsizlikKodlari (DevamsizlikKodID, DevamsizlikAdi, Kategori, Deger, DevamsizlikTurID) VALUES
+ (0, 'Bos', 'Bos', 0, 3),
+ (1, 'Gec', 'Yarim', 0, 3),
+ (2, 'Devamsiz_Tam', 'Tam', 1, 2),
+ (3, 'Devamsiz_Yarim', 'Yarim', 0.5, 2),
+ (4, 'Rapor_Tam', 'Tam', 1, 1),
+ (5, 'Rapor_Yarim', 'Yarim', 0.5, 1),
+ (6, 'Ceza_Tam', 'Tam', 1, 2),
+ (7, 'Ceza_Yarim', 'Yarim', 0.5, 2),
+ (8, 'Izinli_Tam', 'Tam', 1, 1),
+ (9, 'Izinli_Yarim', 'Yarim', 0.5, 1),
+ (10, 'Nobet_Tam', 'Tam', 1, 3),
+ (11, 'Nobet_Yarim', 'Yarim', 0.5, 3),
+ (12, 'Sevk_Tam', 'Tam', 1, 1),
+ (13, 'Sevk_Yarim', 'Yarim', 0.5, 1),
+ (14, 'Faaliyet_Tam', 'Tam', 1, 3),
+ (15, 'Faaliyet_Yarim', 'Yarim', 0.5, 3),
+ (16, 'Mazeret_Tam', 'Tam', 1, 1),
+ (17, 'Mazeret_Yarim', 'Yarim', 0.5, 1),
+ (18, 'Heyet_Tam', 'Tam', 1, 1),
+ (19, 'Heyet_Yarim', 'Yarim', 0.5, 1),
+ (20, 'Yangin_Tam', 'Tam', 1, 1),
+ (21, 'Dogal_Afet_Tam', 'Tam', 1, 1),
+ (22, 'Saglik_Kurulu_Tam', 'Tam', 1, 1),
+ (23, 'Tutuklanma_Tam', 'Tam', 1, 1),
+ (24, 'Okuldan_Uzaklastirma_Tam', 'Tam', 1, 2),
+ (25, 'Karantina', 'Tam', 1, 1);
 -- A label paper size and a student label (3 x 7 on A4) with three lines: a fixed text, the student's
 -- name and class (EtiketParametreleri 4 and 6).
 INSERT INTO GNL_EtiketKagitBoyutlari (EtiketKagitBoyutuID, KagitTipi, Yukseklik, Genislik, OkulID) VALUES
@@ -547,6 +569,14 @@ INSERT INTO GNL_OgrenciDersleri (OgrenciDersID, OgrenciSeviyeID, DersHavuzuID)
   SELECT CONCAT('5a1e0000-0000-4000-8015-3', SUBSTR(MD5(CONCAT(OS.OgrenciSeviyeID, SD.SinifDersID)), 1, 11)), OS.OgrenciSeviyeID, SD.DersHavuzuID
     FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID
     WHERE OS.OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-%';
+-- Absences of 2025-2026 (OgrenciDevamsizlikDAL.sql): Ahmet Çelik (9-A) absent a day and on sick leave a
+-- day, Elif Arslan (9-A) late once; the class's roll call of 2025-10-06 taken by Deneme Öğretmen.
+INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, OgrenciID, Tarih, DevamsizlikKodID, DevamsizlikPeriyodID, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000200000081', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-10-06', 2, 1, NULL),
+ ('5a1e0000-0000-4000-8015-000200000082', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000801', '2025-11-03', 4, 1, 'Rapor'),
+ ('5a1e0000-0000-4000-8015-000200000083', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000802', '2025-10-07', 1, 1, NULL);
+INSERT INTO GNL_SinifDevamsizlikKayitlari (SinifDevamsizlikKayitID, OkulOgretmenID, SinifID, YoklamaTarihi, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000084', NULL, '5a1e0000-0000-4000-8000-000000000601', '2025-10-06 09:00:00', '2025-10-06 09:05:00');
 -- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
 -- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
 -- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.
@@ -638,3 +668,80 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9908, 'KurumTurleri_IstatistikBirimi', 103),
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
+
+-- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
+-- INSERT IGNORE, as the kinds' own group may seed the same ones.
+INSERT IGNORE INTO SNV_MekanTurleri (MekanTurID, MekanTurAdi) VALUES (1, 'Derslik'), (2, 'Laboratuvar'), (3, 'Spor Salonu');
+INSERT INTO GNL_BinaKullanimlari (BinaKullanimID, KurumID, MekanTurID, MekanSayisi, OrtakKullanimdami) VALUES
+ ('5a1e0000-0000-4000-8015-000000001201', '5a1e0000-0000-4000-8000-0000000000a1', 1, 12, 0),
+ ('5a1e0000-0000-4000-8015-000000001202', '5a1e0000-0000-4000-8000-0000000000a1', 2, 2, 0);
+-- ===== GNL-5 rows (keys 5a1e0000-0000-4000-8015-000000005xxx): what the group's pages show =====
+-- Two meal lists of the seeded school for this week (YemekListesi_Yeni's calendar: all levels, and
+-- the 9th grade's, level 11), a meal-list file for this month (yemekOzet?YemekEklentiID=...5011 downloads it).
+INSERT INTO GNL_YemekListeleri (YemekListesiID, ListeBasligi, Icerik, Tarih, BitisTarihi, OkulID, SeviyeID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005001', 'Haftalık Yemek Listesi', 'Mercimek çorbası, tavuk sote, pilav, ayran',
+   CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 12 HOUR, CURDATE() - INTERVAL WEEKDAY(CURDATE()) DAY + INTERVAL 4 DAY + INTERVAL 13 HOUR,
+   '5a1e0000-0000-4000-8000-000000000001', ''),
+  ('5a1e0000-0000-4000-8015-000000005002', '9. Sınıflar Ara Öğün', 'Meyve, süt',
+   CURDATE() + INTERVAL 10 HOUR, CURDATE() + INTERVAL 10 HOUR + INTERVAL 30 MINUTE, '5a1e0000-0000-4000-8000-000000000001', '11');
+INSERT INTO GNL_YemekEklentileri (YemekEklentiID, DosyaAdi, Baslik, OkulID, Tarih, BitisTarihi, DosyaBoyutu, Dosya) VALUES
+  ('5a1e0000-0000-4000-8015-000000005011', 'yemek_listesi.txt', 'Aylik_Yemek_Listesi', '5a1e0000-0000-4000-8000-000000000001',
+   CURDATE() - INTERVAL (DAYOFMONTH(CURDATE()) - 1) DAY, LAST_DAY(CURDATE()), 36, 'Pazartesi: Mercimek corbasi, pilav\n');
+-- Ahmet Çelik's certificate of the first term (OgrenciBelgesiDAL; BelgeTuru 2, Donem 1) and the
+-- result of a bulk photo upload of 9-A (TopluOgrenciFotoAktarim: his photo saved, 1).
+INSERT INTO GNL_OgrenciBelgeleri (BelgeID, OgrenciID, OkulID, DersYiliID, Donem, BelgeTuru, DosyaAdi, DosyaUzantisi, MimeType, Boyut,
+    Icerik, OlusturanID, OlusturmaTarihi, Aktif) VALUES
+  ('5a1e0000-0000-4000-8015-000000005021', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000001',
+   '5a1e0000-0000-4000-8000-000000000d01', 1, 2, '101.pdf', '.pdf', 'application/pdf', 8, '%PDF-1.4', '5a1e0000-0000-4000-8000-000000000101',
+   '2026-01-20 10:00:00', 1);
+INSERT INTO GNL_Fotograflar (KisiID, Fotograf) VALUES ('5a1e0000-0000-4000-8000-000000000801', UNHEX('FFD8FFE000104A464946'));
+INSERT INTO GNL_TopluOgrenciFotograflari (OgrenciSeviyeID, SinifID, IslemSonucu, Tarih) VALUES
+  ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000601', 1, '2025-09-15 09:00:00');
+-- Where two students came from and one went to (GNL_GelisGidisBilgileri, GNL-3's table): the
+-- school names TopluBilgiDegistirme_mn lists and changes, and NakilGelenGiden_OkulSec offers.
+INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, IlceID, Okul, ALRINIAKodu, BelgeTarihi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005031', 1, '5a1e0000-0000-4000-8000-000000000801', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005032', 1, '5a1e0000-0000-4000-8000-000000000802', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005033', 2, '5a1e0000-0000-4000-8000-000000000803', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+-- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
+INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
+    BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES
+  ('5a1e0000-0000-4000-8015-000000005041', 'Mert', 'Aydın', 10000009012, 'Cumhuriyet Anadolu Lisesi', 'Ankara', '312 5550000', '9-C', 77,
+   '2025-10-06 09:00:00', '5a1e0000-0000-4000-8000-000000000602', 1, 1, '700202', '2025-10-03', '2025-10-03', '2025/115');
+-- The head's free letter to 9-A's parents (VeliMektupDAL).
+INSERT INTO GNL_VeliMektuplari (VeliMektupID, Metin, Tarih, Konu, Sayi, DersYiliID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005051', 'Sayın veli, veli toplantısı cuma günü saat 15.00 dedir.', '2025-10-10 09:00:00',
+   'Veli toplantısı', '2025/12', '5a1e0000-0000-4000-8000-000000000d01');
+INSERT INTO GNL_VeliMektupDetaylari (VeliMektupDetayID, VeliMektupID, OgrenciID) VALUES
+  ('5a1e0000-0000-4000-8015-000000005052', '5a1e0000-0000-4000-8015-000000005051', '5a1e0000-0000-4000-8000-000000000801');
+-- SMS-MOBIL-ADMIN-OTHER (issue 29; keys 5a1e0000-0000-4000-8015-0000000029xx): the modules the
+-- menus seed uses (4, 9), an installed version, academic-event headings, a council's minutes
+-- with the class teacher's view on Ahmet Çelik, the canteen's meals with Ahmet's passes today and
+-- his credit, and mobile numbers of Ahmet, Elif Arslan's parent and Can Doğan's parent (the SMS
+-- groups' lists).
+INSERT INTO GNL_Moduller (ModulID, ModulAdi, Aciklama, ModulGrupKodu, ModulKodu) VALUES
+ (4, 'Lise', 'Lise modülü', 'GNL', 'LISE'),
+ (9, 'Rehberlik', 'Rehberlik (PDR) modülü', 'RHB', 'PDR');
+INSERT INTO GNL_Versiyonlar (VersiyonNo, Tarih) VALUES ('1.0.0', '2025-09-01');
+INSERT INTO AT_AkademikEtkinlikler (AkademikEtkinlikID, ParentAkademikEtkinlikID, OkulID, OkulOgretmenID, Baslik, IsAktif, Sira, KayitTarihi) VALUES
+ ('5a1e0000-0000-4000-8015-000000002901', NULL, '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 'Bilim Şenliği', 1, 1, '2025-09-15'),
+ ('5a1e0000-0000-4000-8015-000000002902', '5a1e0000-0000-4000-8015-000000002901', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 'Proje Sergisi', 1, 1, '2025-09-15');
+INSERT INTO SOK_Tutanaklar (SokTutanakID, DersYiliID, Tarih, Aciklama) VALUES
+ ('5a1e0000-0000-4000-8015-000000002911', '5a1e0000-0000-4000-8000-000000000d01', '2025-11-14', 'Birinci dönem şube öğretmenler kurulu');
+INSERT INTO SOK_OgrenciGorusKararBilgileri (OgrenciGorusKararBilgiID, OkulOgretmenID, OgrenciSeviyeID, SokTutanakID, Aciklama, Tip) VALUES
+ ('5a1e0000-0000-4000-8015-000000002912', '5a1e0000-0000-4000-8000-000000000551', '5a1e0000-0000-4000-8000-000000000821',
+  '5a1e0000-0000-4000-8015-000000002911', 'Derslere ilgili, matematikte desteklenmeli.', 1);
+INSERT INTO YTS_Ogunler (ID, OgunAdi, YTSOgunID, IsDeleted) VALUES (1, 'Kahvaltı', 101, 0), (2, 'Öğle Yemeği', 102, 0), (3, 'Akşam Yemeği', 103, 0);
+INSERT INTO YTS_OgrenciHareket (ID, OgrenciID, Tarih, Saat, OgunID) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000801', CURDATE(), '07:40:00', 101),
+ (2, '5a1e0000-0000-4000-8000-000000000801', CURDATE(), '12:35:00', 102);
+INSERT INTO YTS_KalanKrediMiktarlari (id, OgrenciID, OdemePlani, KalanMiktar) VALUES
+ (1, '5a1e0000-0000-4000-8000-000000000801', 'Aylık', '42');
+INSERT INTO GNL_Telefonlar (TelefonID, UlkeKodu, AlanKodu, Telefon) VALUES
+ ('5a1e0000-0000-4000-8015-000000002921', '90', '532', '5550201'),
+ ('5a1e0000-0000-4000-8015-000000002922', '90', '532', '5550102'),
+ ('5a1e0000-0000-4000-8015-000000002923', '90', '532', '5550103');
+INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
+ ('5a1e0000-0000-4000-8015-000000002921', '5a1e0000-0000-4000-8000-000000000801', 5),
+ ('5a1e0000-0000-4000-8015-000000002922', '5a1e0000-0000-4000-8000-000000000832', 5),
+ ('5a1e0000-0000-4000-8015-000000002923', '5a1e0000-0000-4000-8000-000000000833', 5);
