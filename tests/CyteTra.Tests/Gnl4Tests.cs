@@ -24,6 +24,7 @@ namespace CyteTra.Tests
         private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
         private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzAMatematikDersHavuzu = "5a1e0000-0000-4000-8000-000000000621";
         private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000631";
         private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
         private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
@@ -94,16 +95,16 @@ namespace CyteTra.Tests
             try
             {
                 Assert.True(dal.saveXML_forArsivlerArasiAktarim(xml, OgrenciArsivTurleri.AyrilmaArsivi, t));
-                DataTable rows = dal.find(AhmetCelik, t).Tables[0];
-                Assert.Single(rows.Rows);
-                var gidis = (GelisGidisBilgisi)dal.convertToEntity(rows.Rows[0]);
+                DataRow[] rows = dal.find(AhmetCelik, t).Tables[0].Select("OgrenciSeviyeID = '" + AhmetCelik9A + "'");
+                Assert.Single(rows);
+                var gidis = (GelisGidisBilgisi)dal.convertToEntity(rows[0]);
                 Assert.Equal(GelisGidisIslemTurleri.OkuldanAyrilma, gidis.GelisGidisIslemTuru);
                 Assert.Equal("Deneme Lisesi", gidis.Okul);
                 Assert.Equal(101L, gidis.OgrenciNumarasi);
                 Assert.Equal("9-A", gidis.Sinif);
 
                 Assert.True(dal.deleteXML_forArsivlerArasiAktarim(xml, t));
-                Assert.Empty(dal.find(AhmetCelik, t).Tables[0].Rows);
+                Assert.Empty(dal.find(AhmetCelik, t).Tables[0].Select("OgrenciSeviyeID = '" + AhmetCelik9A + "'"));
             }
             finally
             {
@@ -253,6 +254,49 @@ namespace CyteTra.Tests
 
             dt = dal.GetProgramByOgretmen(DenemeOgretmen, false, false, false, false, false, false, false, false, false, false, false).Tables[0];
             Assert.Empty(dt.Rows);
+        }
+
+        // The grade entry (BaseNotGirisi: OgrenciDonemNotDetayDAL.save with the marks' XML) and the
+        // grade sheet (OgrenciNotlariDAL.find, the KLS grade reports): the marks come back in the
+        // columns of their exam kind (SinavTanimID 1 Yazili1, 8 Sozlu2), a mark sent again replaces
+        // the old one, and one sent with isDelete goes.
+        [Fact]
+        public void MarksOfTheGradeEntryShowOnTheGradeSheet()
+        {
+            string ogrenciDers = Scalar("SELECT OgrenciDersID FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = '" + AhmetCelik9A
+                + "' AND DersHavuzuID = '" + DokuzAMatematikDersHavuzu + "'").ToString();
+            string donemNot = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES ('" + donemNot + "', '" + ogrenciDers + "', 2)");
+            var detay = new OgrenciDonemNotDetayDAL();
+            Action<string> kaydet = items =>
+            {
+                DbTransaction t = ((DAL)detay).getTransaction();
+                DbConnection c = t.Connection;
+                detay.save("<root>" + items + "</root>", Programlar.Program_Lise, t);
+                t.Commit();
+                c.Close();
+            };
+            Func<DataRow> satir = () => new OgrenciNotlariDAL().find(DokuzA, Donemler.Donem2, OgrenciArsivTurleri.Normal, DokuzAMatematikDersHavuzu)
+                .Tables[0].Rows.Cast<DataRow>().Single(r => r["OgrenciDersID"].ToString() == ogrenciDers);
+            try
+            {
+                kaydet("<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"1\" Puan=\"70\" />"
+                    + "<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"8\" Puan=\"90\" />");
+                kaydet("<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"1\" Puan=\"85,5\" />");
+                DataRow r1 = satir();
+                Assert.Equal(85.5m, Convert.ToDecimal(r1["Yazili1"]));
+                Assert.Equal(90m, Convert.ToDecimal(r1["Sozlu2"]));
+                Assert.Equal(DBNull.Value, r1["Sozlu1"]);
+                Assert.Equal("Matematik", r1["DersAdi"].ToString());
+
+                kaydet("<ITEM isDelete=\"1\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"8\" Puan=\"90\" />");
+                Assert.Equal(DBNull.Value, satir()["Sozlu2"]);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+            }
         }
 
         // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
