@@ -655,3 +655,10 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9908, 'KurumTurleri_IstatistikBirimi', 103),
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
+-- A lesson content of 9-A's Matematik (DersIcerikleri.sql) by Deneme Öğretmen, shared with the class
+-- and open to students, with a video link.
+INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Baslik, Aciklama, PaylasimSeviyesi, SinifID, SeviyeID, OgrenciGormeIzni) VALUES
+ ('5a1e0000-0000-4000-8015-000200000091', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102', '2025-10-01 10:00:00',
+  'Kümeler', 'Kümeler konusunun anlatımı', 1, '5a1e0000-0000-4000-8000-000000000601', 11, 1);
+INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);

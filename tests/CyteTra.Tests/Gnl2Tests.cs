@@ -189,6 +189,23 @@ namespace CyteTra.Tests
             Assert.Equal("2.0", over.Rows[0]["GenelToplam"].ToString());
         }
 
+        // _GNL/DersIcerikArama: 9-A Matematik's content is found from its own class lesson (filter 0)
+        // and from 9-B's Matematik when the search covers every class of the year (filter 2), not
+        // from 9-B's own lessons only; its kind of file comes as the text the page shows.
+        [Fact]
+        public void LessonContentSearchFollowsTheChosenScope()
+        {
+            const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000631";
+            const string DokuzBMatematik = "5a1e0000-0000-4000-8000-000000000635";
+            const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
+            var dal = new DersIcerikleriDAL();
+            DataTable own = dal.Find(DokuzA, DokuzAMatematik, 11, DersYili, 0, "", null).Tables[0];
+            Assert.Equal(new[] { "Kümeler videosu" }, Column(own, "DosyaAdi"));
+            Assert.Equal("Video", own.Rows[0]["DosyaTuru"].ToString());
+            Assert.Empty(dal.Find(DokuzB, DokuzBMatematik, 11, DersYili, 0, "", null).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(new[] { "Kümeler videosu" }, Column(dal.Find(DokuzB, DokuzBMatematik, 11, DersYili, 2, "", null).Tables[0], "DosyaAdi"));
+        }
+
         // _GNL/_Nakil/NakilGidenOnaylama and Reports/OgrenciNakilBelgesi: an application to leave is
         // saved, and the transfer-document list shows it only once it is approved.
         [Fact]

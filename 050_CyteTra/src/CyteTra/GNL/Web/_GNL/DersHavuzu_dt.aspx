@@ -16,7 +16,7 @@
     </gnl:bGrid>
     <asp:HiddenField ID="HiddenGridSelID" runat="server" />
     <asp:HiddenField ID="HiddenTabID" runat="server" />
-    <gnl:bActionBar ID="dhAB" runat="server" />
+    <gnl:bActionBar ID="dhAB" runat="server" OnActionBarClick="dhAB_ActionBarClick" />
     <gnl:bTabStript ID="dhTabs" runat="server" AutoPostBack="true" OnTabClick="dhTabs_TabClick" />
     <gnl:bLabel ID="warningLbl" runat="server" />
 </asp:Content>

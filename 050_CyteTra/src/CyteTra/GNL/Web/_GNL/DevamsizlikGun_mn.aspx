@@ -6,7 +6,7 @@
     <gnl:bGrid ID="DevamsizBGrid" runat="server" OnNeedDataSource="DevamsizBGrid_NeedDataSource" OnSelectedIndexChanged="DevamsizBGrid_SelectedIndexChanged" OnItemCommand="DevamsizBGrid_ItemCommand" />
     <gnl:bTextBox ID="DevamsizlikBTextBoxTamGun" runat="server" />
     <gnl:bGrid ID="DevamsizlikDetayBGrid" runat="server" OnNeedDataSource="DevamsizlikDetayBGrid_NeedDataSource" OnItemDataBound="DevamsizlikDetayBGrid_ItemDataBound" />
-    <gnl:bActionBar ID="DevamsizlikGun_BActionBar" runat="server" />
+    <gnl:bActionBar ID="DevamsizlikGun_BActionBar" runat="server" OnActionBarClick="DevamsizlikGun_BActionBar_ActionBarClick" />
     <gnl:bGrid ID="DevamsizlikToplamBGrid" runat="server" OnNeedDataSource="DevamsizlikToplamBGrid_NeedDataSource" OnItemDataBound="DevamsizlikToplamBGrid_ItemDataBound" />
     <asp:Panel ID="OgleDevamsizlikPnl" runat="server" />
     <gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />

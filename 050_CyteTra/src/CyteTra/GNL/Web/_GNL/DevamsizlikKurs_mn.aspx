@@ -8,6 +8,6 @@
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <uc:Component_KursDevamsizlik ID="KursDevamsizlik1" runat="server" />
 </asp:Content>

@@ -15,7 +15,7 @@
     <div id="CalendarLegend" runat="server"></div>
     <gnl:bCalendar ID="DevamsizlikBCalendar" runat="server" />
     <uc:Component_OncekiDevamsizlik ID="OncekiDevamsizlik" runat="server" />
-    <gnl:bActionBar ID="DevamsizlikActionBar" runat="server" />
+    <gnl:bActionBar ID="DevamsizlikActionBar" runat="server" OnActionBarClick="DevamsizlikActionBar_ActionBarClick" />
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

@@ -6,5 +6,5 @@
     <gnl:bDropDownList ID="dropGruplar" runat="server" />
     <gnl:bLabel ID="DonemLbl" runat="server" />
     <gnl:bDropDownList ID="DonemDdl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>
