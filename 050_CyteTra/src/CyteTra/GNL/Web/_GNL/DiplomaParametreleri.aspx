@@ -2,10 +2,10 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="diplomaLabel" runat="server" />
-    <gnl:bDropDownList ID="diplomaFormlariDropDown" runat="server" />
+    <gnl:bDropDownList ID="diplomaFormlariDropDown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="diplomaFormlari_IndexChanged" />
     <gnl:bLoadingPanel ID="parametrelerGridLoadingPanel" runat="server" />
     <asp:Panel ID="parametrelerPanel" runat="server" />
-    <gnl:bButton ID="standarParamsButton" runat="server" />
+    <gnl:bButton ID="standarParamsButton" runat="server" OnClick="StandartButton_Click" />
     <gnl:bActionBar ID="actionBar" runat="server" />
     <asp:HiddenField ID="fontBoyuHidden" runat="server" />
     <asp:HiddenField ID="italikYaziHidden" runat="server" />
