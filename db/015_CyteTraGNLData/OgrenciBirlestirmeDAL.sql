@@ -98,7 +98,7 @@ BEGIN
 
   SET @birlestir_sayilar = 'SELECT 0 AS Devamsizlik, 0 AS NotluDers, 0 AS Sinav, 0 AS Sozlesme, 0 AS Odev, 0 AS Gorusme';
   SELECT CONCAT('SELECT ',
-      IF(SUM(T.TABLE_NAME = 'gnl_ogrencidevamsizliklari'), '(SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari X INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = X.OgrenciSeviyeID WHERE OS.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Devamsizlik, ',
+      IF(SUM(T.TABLE_NAME = 'gnl_ogrencidevamsizliklari'), '(SELECT COUNT(*) FROM GNL_OgrenciDevamsizliklari X WHERE X.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS Devamsizlik, ',
       IF(SUM(T.TABLE_NAME = 'gnl_ogrencidersleri'), '(SELECT COUNT(*) FROM GNL_OgrenciDersleri X INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = X.OgrenciSeviyeID WHERE OS.OgrenciID = ?)', '(SELECT ? AND 0)'), ' AS NotluDers, ',
       '0 AS Sinav, 0 AS Sozlesme, 0 AS Odev, 0 AS Gorusme')
     INTO @birlestir_sayilar
