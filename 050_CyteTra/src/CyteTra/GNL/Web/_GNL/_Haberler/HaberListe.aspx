@@ -9,7 +9,15 @@
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <asp:CheckBox ID="chkDelete" runat="server" />
-                        <asp:Label ID="lblHaberID" runat="server" />
+                        <asp:Label ID="lblHaberID" runat="server" Text='<%# Eval("HaberId") %>' Visible="false" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn UniqueName="Baslik" DataField="Baslik" />
+                <telerik:GridBoundColumn UniqueName="GondermeTarihi" DataField="GondermeTarihi" />
+                <telerik:GridTemplateColumn UniqueName="Komutlar">
+                    <ItemTemplate>
+                        <asp:LinkButton ID="lnkSelect" runat="server" CommandName="Select" CommandArgument='<%# Eval("HaberId") %>' Text="Select" />
+                        <asp:LinkButton ID="lnkDelete" runat="server" CommandName="Delete" CommandArgument='<%# Eval("HaberId") %>' Text="Delete" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
             </Columns>
@@ -18,7 +26,7 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" />
     <gnl:bLiteral ID="bLiteral6" runat="server" />
     <telerik:RadComboBox ID="RcbRoller" runat="server" />
     <gnl:bLiteral ID="bLiteral4" runat="server" />
