@@ -21,6 +21,18 @@ namespace CyteTra.GNL.Entities
         OkulDisindaPaylasilsin = 2,
 
         [Description("DersIcerikleriPaylasimSecenekleri_TumuIlePaylasilsin")]
-        TumuIlePaylasilsin = 3
+        TumuIlePaylasilsin = 3,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [Description("DersIcerikleriPaylasimSecenekleri_PaylasimSadeceGrupSecilmezse")]
+        PaylasimSadeceGrupSecilmezse = 4,
+        [Description("DersIcerikleriPaylasimSecenekleri_DanismanlarimaAcik")]
+        DanismanlarimaAcik = 5,
+        [Description("DersIcerikleriPaylasimSecenekleri_DanismanlarimdanGizli")]
+        DanismanlarimdanGizli = 6,
+        [Description("DersIcerikleriPaylasimSecenekleri_OgrencilerimdenGizli")]
+        OgrencilerimdenGizli = 7,
+        [Description("DersIcerikleriPaylasimSecenekleri_OgrencilerimeAcik")]
+        OgrencilerimeAcik = 8
     }
 }

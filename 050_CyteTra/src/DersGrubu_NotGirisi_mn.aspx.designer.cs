@@ -8,4 +8,7 @@ public partial class _GNL_DersGrubu_NotGirisi_mn
 
     protected global::System.Web.UI.WebControls.Label lbGrupYok;
 
+    protected global::System.Web.UI.WebControls.Panel pN;
+
+    protected global::System.Web.UI.WebControls.Panel pG;
 }
