@@ -5,10 +5,18 @@
     <gnl:bActionBar ID="AktarActionBar" runat="server" />
     <gnl:bCustomValidator ID="ArsivCV" runat="server" OnServerValidate="ArsivCV_ServerValidate" />
     <div id="TasdiknameSilRow" runat="server"></div>
-    <gnl:bRadioButtonList ID="ToList" runat="server" />
+    <gnl:bRadioButtonList ID="ToList" runat="server">
+        <asp:ListItem Value="1" Text="OgrenciArsivTurleri_Normal" />
+        <asp:ListItem Value="14" Text="OgrenciArsivTurleri_Karne" />
+        <asp:ListItem Value="12" Text="OgrenciArsivTurleri_Aktif_ve_Karne" />
+    </gnl:bRadioButtonList>
     <gnl:bLabel ID="chkLabel" runat="server" />
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
     <gnl:bLabel ID="sonucLbl" runat="server" />
     <uc:Component_Selectors_OgrenciSelector ID="OS" runat="server" />
-    <gnl:bRadioButtonList ID="FromList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FromList_SelectedIndexChanged" />
+    <gnl:bRadioButtonList ID="FromList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="FromList_SelectedIndexChanged">
+        <asp:ListItem Value="1" Text="OgrenciArsivTurleri_Normal" Selected="True" />
+        <asp:ListItem Value="2" Text="OgrenciArsivTurleri_Mezunlar" />
+        <asp:ListItem Value="3" Text="OgrenciArsivTurleri_AyrilmaArsivi" />
+    </gnl:bRadioButtonList>
 </asp:Content>
