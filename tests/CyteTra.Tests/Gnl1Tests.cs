@@ -232,5 +232,20 @@ namespace CyteTra.Tests
             }
             Assert.False(dal.AktifNobetciMi(Okul, DersYili, DenemeOgretmen, gun, 2));
         }
+
+        // Aktarim.aspx (the e-Okul export): the one call gives the ten tables the page writes, the
+        // school and year first, then the year's classes and its current students.
+        [Fact]
+        public void EOkulExportHasTheSchoolItsClassesAndStudents()
+        {
+            DataSet ds = new AktarimDAL().Aktar(DersYili);
+            Assert.Equal(10, ds.Tables.Count);
+            Assert.Equal("Deneme Lisesi", ds.Tables[0].Rows[0]["OkulAdi"].ToString());
+            Assert.Equal("2025", ds.Tables[0].Rows[0]["EgitimYili"].ToString());
+            Assert.Equal(new[] { "10-A", "9-A", "9-B" }, Column(ds.Tables[1], "SinifKodu"));
+            Assert.Equal(8, ds.Tables[2].Rows.Count);
+            Assert.Contains("10000001068", Column(ds.Tables[2], "TCKimlikNo"));
+            Assert.Equal(12, ds.Tables[3].Rows.Count);
+        }
     }
 }
