@@ -27,7 +27,6 @@ namespace CyteTra.Tests
         private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
         private const string DokuzB = "5a1e0000-0000-4000-8000-000000000602";
         private const string AhmetCelikSeviye = "5a1e0000-0000-4000-8000-000000000821";
-        private const string ElifArslanSeviye = "5a1e0000-0000-4000-8000-000000000822";
         private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
         private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000642";
         private const string Yonetici = "5a1e0000-0000-4000-8000-000000000101";
@@ -139,23 +138,36 @@ namespace CyteTra.Tests
         }
 
         // _GNL_MezunlarArsivineOgrenciAktarma_mn and TopluSinifDegistirme_mn: the chosen students go
-        // to the graduates' archive, and a place moves to another class.
+        // to the graduates' archive, and a place moves to another class. The student sits in a
+        // school and year of its own, so that tests running beside it see no seeded row change.
         [Fact]
         public void StudentsMoveToTheGraduatesArchiveAndToAnotherClass()
         {
+            string okul = Guid.NewGuid().ToString(), yil = Guid.NewGuid().ToString(), sinif1 = Guid.NewGuid().ToString(),
+                sinif2 = Guid.NewGuid().ToString(), ogrenci = Guid.NewGuid().ToString(), yer = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_Okullar (OkulID, KurumTurID, OkulAdi, ALRINIAKodu) VALUES ('" + okul + "', 0, 'Arşiv Test Okulu', 999555)");
+            Scalar("INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif) VALUES ('" + yil + "', '" + okul + "', 2024, 2, 1, 0)");
+            Scalar("INSERT INTO GNL_Siniflar (SinifID, DersYiliID, SeviyeID, SinifKodu, SinifAdi) VALUES ('" + sinif1 + "', '" + yil + "', 14, '12-X', '12-X'), ('" + sinif2 + "', '" + yil + "', 14, '12-Y', '12-Y')");
+            Scalar("INSERT INTO GNL_Kisiler (KisiID, CinsiyetID, Adi, Soyadi, TCKimlikNo) VALUES ('" + ogrenci + "', 2, 'Arşiv', 'Deneme', 10000009555)");
+            Scalar("INSERT INTO GNL_OgrenciSeviyeleri (OgrenciSeviyeID, OgrenciID, SinifID, OgrenciArsivTurID) VALUES ('" + yer + "', '" + ogrenci + "', '" + sinif1 + "', 1)");
             var dal = new OgrenciSeviyeDAL();
-            string secilen = XMLList.getIDListAsXML(new List<string> { ElifArslanSeviye });
+            string secilen = XMLList.getIDListAsXML(new List<string> { yer });
             try
             {
+                Assert.Equal(new[] { "Arşiv Deneme" }, Column(dal.find_bySinifID(sinif1, OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
                 dal.MezuniyetArsivineAktar(secilen);
-                Assert.Equal("2", Scalar("SELECT OgrenciArsivTurID FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'").ToString());
-                Assert.DoesNotContain("Elif Arslan", Column(dal.find_bySinifID(DokuzA, OgrenciArsivTurleri.Normal).Tables[0], "AdiSoyadi"));
-                dal.TopluSinifDegistir(secilen, DokuzB, 0);
-                Assert.Contains("Elif Arslan", Column(dal.find_bySinifID(DokuzB, OgrenciArsivTurleri.Mezunlar).Tables[0], "AdiSoyadi"));
+                Assert.Empty(dal.find_bySinifID(sinif1, OgrenciArsivTurleri.Normal).Tables[0].Rows);
+                Assert.Equal(new[] { "Arşiv Deneme" }, Column(dal.find_bySinifID(sinif1, OgrenciArsivTurleri.Mezunlar).Tables[0], "AdiSoyadi"));
+                dal.TopluSinifDegistir(secilen, sinif2, 0);
+                Assert.Equal(new[] { "Arşiv Deneme" }, Column(dal.find_bySinifID(sinif2, OgrenciArsivTurleri.Mezunlar).Tables[0], "AdiSoyadi"));
             }
             finally
             {
-                Scalar("UPDATE GNL_OgrenciSeviyeleri SET OgrenciArsivTurID = 1, SinifID = '" + DokuzA + "' WHERE OgrenciSeviyeID = '" + ElifArslanSeviye + "'");
+                Scalar("DELETE FROM GNL_OgrenciSeviyeleri WHERE OgrenciSeviyeID = '" + yer + "'");
+                Scalar("DELETE FROM GNL_Kisiler WHERE KisiID = '" + ogrenci + "'");
+                Scalar("DELETE FROM GNL_Siniflar WHERE DersYiliID = '" + yil + "'");
+                Scalar("DELETE FROM GNL_DersYillari WHERE DersYiliID = '" + yil + "'");
+                Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + okul + "'");
             }
         }
 
