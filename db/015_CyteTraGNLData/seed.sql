@@ -342,11 +342,11 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
 
 -- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
--- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
--- connection details left empty (the SMS pages then say to fill them in).
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), at the school's
+-- address (its province is what the SYVORIA district selectors read), with SMS connection details left empty (the SMS pages then say to fill them in).
 INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
     KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
-VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, '5a1e0000-0000-4000-8000-000000000511', 999001, 'Deneme Eğitim Kurumları', 1,
     '2020-09-01', 'Deneme', '', '', '');
 -- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
 -- which the student profile and the certificates print.
