@@ -643,7 +643,7 @@ namespace Telerik.Web.UI
         private readonly GridColumnCollection columns;
         private readonly GridTableViewCollection detailTables;
         private readonly GridItemCollection allItems = new GridItemCollection();
-        private readonly GridDataItemCollection items = new GridDataItemCollection();
+        private GridDataItemCollection items = new GridDataItemCollection();
         private GridDataKeyArray dataKeyValues = new GridDataKeyArray();
         private readonly List<GridColumn> autoColumns = new List<GridColumn>();
         private bool itemsCreated;
@@ -840,7 +840,7 @@ namespace Telerik.Web.UI
         {
             Controls.Clear();
             allItems.Clear();
-            items.Clear();
+            items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
             ChildControlsCreated = true;
             List<GridColumn> cols = RenderColumns;

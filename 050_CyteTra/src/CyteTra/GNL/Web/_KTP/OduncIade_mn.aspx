@@ -5,8 +5,13 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <uc:Component_Kisi_Foto ID="KisiFotograf" runat="server" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnItemDataBound="OdunclerGrid_ItemDataBound" OnNeedDataSource="OdunclerGrid_NeedDataSource">
-        <MasterTableView>
+        <MasterTableView DataKeyNames="OduncID">
             <Columns>
+                <rad:GridBoundColumn UniqueName="OduncID" DataField="OduncID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="VerildigiTarih" DataField="VerildigiTarih" />
+                <rad:GridBoundColumn UniqueName="IadeAlinacagiTarih" DataField="IadeAlinacagiTarih" />
                 <rad:GridTemplateColumn UniqueName="AlindigiYayinDurumID">
                     <ItemTemplate>
                         <gnl:bDropDownList ID="ddlAlindigiYayinDurumu" runat="server" />
@@ -48,4 +53,10 @@
     <telerik:RadTextBox ID="txtSinifi" runat="server" />
     <gnl:bTextBox ID="txtSoyadi" runat="server" />
     <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+    <asp:Button ID="btnKisiAra" runat="server" OnClick="btnKisiAra_Click" />
+    <asp:Button ID="btnKisiSec" runat="server" OnClick="btnKisiSec_Click" />
+    <asp:Button ID="btnTemizleKisi" runat="server" OnClick="btnTemizleKisi_Click" />
+    <asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <asp:Button ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

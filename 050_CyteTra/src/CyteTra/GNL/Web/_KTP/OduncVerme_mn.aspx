@@ -34,4 +34,5 @@
     <gnl:bTextBox ID="txtYayinTuru" runat="server" />
     <gnl:bTextBox ID="txtYazari" runat="server" />
     <gnl:bTextBox ID="txtZimmetNo" runat="server" />
+    <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
