@@ -504,16 +504,16 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_mn : MainPage
          // columns built from floatTextBoxTemplateColumn, and four hidden columns (marked false,
          // width 0). The hidden columns carry the row ID, the item ID and the bound actual and
          // estimated amounts.
-         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gelir", true, Unit.Pixel(150)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_mn_ButceGelirKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gelir", true, Unit.Pixel(150)); // was bGridColumnType.TemplateColumn
          OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_GercekTutar", "", "GercekTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumnFloat
          OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GelirEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumnFloat
          // save and the binding code find hidden cells by their unique names, such as
          // OkulButceID_Gelir and GercekTutar_Gelir. Renaming a column means changing those lookups
          // too.
-         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "ID", "", "OkulButceID", "OkulButceID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "GT", "", "GercekTutar", "GercekTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.Template, "TT", "", "TahminiTutar", "TahminiTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulButceID", "OkulButceID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "GT", "", "GercekTutar", "GercekTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGelirBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TT", "", "TahminiTutar", "TahminiTutar_Gelir", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
          OkulButcesiGelirBGrid.ApplyColumns();
 
 
@@ -560,13 +560,13 @@ public partial class _SYVORIA_SYVORIAOkulButcesi_mn : MainPage
 
          // Same column layout as the income grid, with _Gider unique names, which save and
          // addObjectColumnsGider rely on.
-         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gider", true, Unit.Pixel(150)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulButcesi_mn_ButceGiderKalemi", "", "OkulButceKalemi", "OkulButceKalemi_Gider", true, Unit.Pixel(150)); // was bGridColumnType.TemplateColumn
          OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_GercekTutar", "", "GercekTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumnFloat
          OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "SYVORIAOkulButcesi_mn_TahminiTutar", "", "TahminiTutar_GiderEntry", true, Unit.Pixel(100), new floatTextBoxTemplateColumn()); // was bGridColumnType.TemplateColumnFloat
-         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "ID", "", "OkulButceID", "OkulButceID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "GT", "", "GercekTutar", "GercekTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
-         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.Template, "TT", "", "TahminiTutar", "TahminiTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "ID", "", "OkulButceID", "OkulButceID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "BKI", "", "OkulButceKalemID", "OkulButceKalemID_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "GT", "", "GercekTutar", "GercekTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
+         OkulButcesiGiderBGrid.ColumnList.Add(bGridColumnType.BoundColumn, "TT", "", "TahminiTutar", "TahminiTutar_Gider", false, Unit.Pixel(0)); // was bGridColumnType.TemplateColumn
          OkulButcesiGiderBGrid.ApplyColumns();
 
 

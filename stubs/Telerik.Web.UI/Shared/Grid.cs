@@ -1185,6 +1185,9 @@ namespace Telerik.Web.UI
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // A table that keeps no view state asks for its data again on every postback, so its rows
+            // (and the values posted into their boxes) stand before the postback events.
+            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound) Rebind();
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
             // First load: the grid asks for its data once the page has loaded, before the page's
             // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
