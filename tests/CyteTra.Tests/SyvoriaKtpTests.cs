@@ -1,0 +1,140 @@
+/*
+ * The SYVORIA (school figures) and library (KTP) jobs through their data classes on the seeded
+ * database: db/044_CyteTraSYVORIAData/seed.sql holds Deneme Lisesi's 2025-2026 budget figures,
+ * db/033_CyteTraKTPData/seed.sql the library: four publications, Ahmet Çelik's open overdue loan of
+ * "Kuyucaklı Yusuf" (lent 20 days before the load day for 15 days) and Elif Arslan's holding
+ * reservation of "Kaşağı".
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.KTP.Data;
+using CyteTra.SYVORIA.Data;
+using CyteTra.SYVORIA.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class SyvoriaKtpTests
+    {
+        private const string Okul = "5a1e0000-0000-4000-8000-000000000001";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string AhmetinOduncu = "5a1e0000-0000-4000-8033-000000000301";
+
+        public SyvoriaKtpTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static void Sql(string sql, string id)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("@id", id);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        private static DataRow[] Rows(DataSet ds)
+        {
+            return ds.Tables[0].Rows.Cast<DataRow>().ToArray();
+        }
+
+        // _KTP/OduncIade_mn.aspx (save): the open loan is taken back today with its late days as
+        // the penalty; the person's open loans no longer list it and the book is in again.
+        [Fact]
+        public void ReturnClosesTheOverdueLoanWithItsLateDays()
+        {
+            var dal = new OduncDAL();
+            DataRow acik = Rows(dal.Find_forDetay_ByOduncAlanKisiID(AhmetCelik)).Single();
+            Assert.Equal("Kuyucaklı Yusuf", acik["YayinAdi"]);
+            int gecikme = (DateTime.Today - Convert.ToDateTime(acik["IadeAlinacagiTarih"]).Date).Days;
+            Assert.Equal(5, gecikme);
+            Assert.Equal(5, Convert.ToInt32(acik["GecikmeGunu"]));
+
+            XMLParameter xml = new XMLParameter();
+            var row = xml.Add("KTPOduncler", "");
+            xml.AddAttribute(row, "OduncID", AhmetinOduncu);
+            xml.AddAttribute(row, "IadeTarihi", DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"));
+            xml.AddAttribute(row, "AlindigiYayinDurumID", "1");
+            xml.AddAttribute(row, "CezaliGunSayisi", gecikme.ToString());
+            xml.AddAttribute(row, "CezaAciklama", "");
+            xml.AddAttribute(row, "CezaliMi", "1");
+            dal.SaveXML(xml.ToString());
+            try
+            {
+                Assert.Empty(Rows(dal.Find_forDetay_ByOduncAlanKisiID(AhmetCelik)));
+                DataRow yayin = Rows(new YayinDAL().get("5a1e0000-0000-4000-8033-000000000101")).Single();
+                Assert.True(Convert.ToBoolean(yayin["Iceride"]));
+            }
+            finally
+            {
+                Sql("UPDATE KTP_Oduncler SET IadeTarihi = NULL, CezaliMi = 0, CezaliGunSayisi = 0, AlindigiYayinDurumID = NULL WHERE OduncID = @id", AhmetinOduncu);
+                Sql("UPDATE KTP_Yayinlar SET Iceride = 0 WHERE YayinID = @id", "5a1e0000-0000-4000-8033-000000000101");
+            }
+        }
+
+        // _SYVORIA/SYVORIAOkulButcesi_mn.aspx (save): the income grid's amounts of an item are saved
+        // through the XML the page builds and shown again by the grid's list.
+        [Fact]
+        public void SchoolBudgetItemIsSavedAndListed()
+        {
+            var dal = new OkulButcesiDAL();
+            DataRow kalem = Rows(dal.find(Okul, EgitimYillari.Yil_2025_2026, Butceler.OkulGelir)).First();
+            decimal gercek = Convert.ToDecimal(kalem["GercekTutar"]), tahmini = Convert.ToDecimal(kalem["TahminiTutar"]);
+            Assert.Equal(12500m, gercek);
+
+            Action<string, string> kaydet = (g, t) =>
+            {
+                XMLParameter xml = new XMLParameter();
+                var elm = xml.Add("OkulButcesi", "");
+                xml.Add(elm, "OkulButceID", kalem["OkulButceID"].ToString());
+                xml.Add(elm, "OkulID", Okul);
+                xml.Add(elm, "EgitimYilID", ((int)EgitimYillari.Yil_2025_2026).ToString());
+                xml.Add(elm, "OkulButceKalemID", kalem["OkulButceKalemID"].ToString());
+                xml.Add(elm, "GercekTutar", g);
+                xml.Add(elm, "TahminiTutar", t);
+                Assert.True(dal.save(xml.ToString()));
+            };
+            kaydet("13500.50", "16000");
+            try
+            {
+                DataRow sonra = Rows(dal.find(Okul, EgitimYillari.Yil_2025_2026, Butceler.OkulGelir)).First();
+                Assert.Equal(13500.50m, Convert.ToDecimal(sonra["GercekTutar"]));
+                Assert.Equal(29500.50m, Convert.ToDecimal(sonra["Toplam"]));
+            }
+            finally
+            {
+                kaydet(gercek.ToString(System.Globalization.CultureInfo.InvariantCulture), tahmini.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
+
+        // _SYVORIA/Performans/SeviyelereGoreOkulOgrenciSayilari.aspx: the school's students by level
+        // (column "2": new this year), from the seeded classes.
+        [Fact]
+        public void StudentCountsByLevel()
+        {
+            DataTable dt = new YillaraGoreOgrenciSayisiDAL().findOkulSeviyeOgrenciSayilari(Okul, EgitimYillari.Yil_2025_2026);
+            Assert.Equal(new[] { "9. Sınıf", "10. Sınıf" }, dt.Rows.Cast<DataRow>().Select(r => r["SeviyeAdi"].ToString()).ToArray());
+            Assert.Equal(new[] { 6, 2 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["2"])).ToArray());
+        }
+
+        // _KTP/Rezervasyonlar_mn.aspx: the library's reservations with the reader and the book.
+        [Fact]
+        public void ReservationsListTheReaderAndTheBook()
+        {
+            DataRow r = Rows(new RezervasyonDAL().Find_ByOkulID(Okul)).Single();
+            Assert.Equal("Kaşağı", r["YayinAdi"]);
+            Assert.Equal("Elif", r["Adi"]);
+        }
+    }
+}
