@@ -941,9 +941,9 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
             DevamsizlikKodlari kod = (DevamsizlikKodlari)Converter.stringToInt32(DataBinder.Eval(((GridItem)item).DataItem, "DevamsizlikKodID").ToString());
             if (kod == DevamsizlikKodlari.Gec)
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked = true;
-            else if (kod == DevamsizlikKodlari.Yok)
+            else if (kod == DevamsizlikKodlari.Devamsiz_Tam) // was DevamsizlikKodlari.Yok
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked = true;
-            else if (kod == DevamsizlikKodlari.Izinli)
+            else if (kod == DevamsizlikKodlari.Izinli_Tam) // was DevamsizlikKodlari.Izinli
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked = true;
             else
                 ((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("varRbl")).Checked = true;
@@ -1939,20 +1939,20 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 string devamsizlikKodID = "";
                 // Takes the first checked status in the order late, absent, permitted. If none is
                 // checked, the code is empty, meaning present.
-                string kod = !((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
-                    ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
-                        ? (!((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked)
+                string kod = !(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
+                    ? (!(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
+                        ? (!(((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked)
                             ? String.Empty
-                            : ((int)DevamsizlikKodlari.Izinli).ToString())
-                        : ((int)DevamsizlikKodlari.Yok).ToString())
+                            : ((int)DevamsizlikKodlari.Izinli_Tam).ToString()) // was DevamsizlikKodlari.Izinli
+                        : ((int)DevamsizlikKodlari.Devamsiz_Tam).ToString()) // was DevamsizlikKodlari.Yok
                     : ((int)DevamsizlikKodlari.Gec).ToString();
                 devamsizlikKodID = kod;
                 string aciklama = ((TextBox)((bTextBox)((GridEditableItem)item)["TempAciklama"].FindControl("aciklamaTxt"))).Text;
 
             #region SMS Textbox
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
-                    || ((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
-                    || ((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked)
+                    || (((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked)
+                    || (((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
                 {
                     xmlParam.Add(node, "DevamsizlikKodID", devamsizlikKodID);
                     string eposta = "";
@@ -1983,25 +1983,25 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 // sentence.
                 string Bilgiler = CyteTra.GNL.Business.ResourceManager.getResourceValue("Ogrenciniz") + " " + ((GridEditableItem)item)["Adi"].Text.ToUpper() + " " + ((GridEditableItem)item)["Soyadi"].Text.ToUpper() + " ( " + eposta + " ) ";
                 DataSet dVeli = new GNL.Data.YakinDAL().getVeliByOgrenciID(((GridEditableItem)item)["OgrenciID"].Text);
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
                 {
                     Bilgiler += CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrencinizDersineKatimamistir");
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
                 {
                     Bilgiler += CyteTra.GNL.Business.ResourceManager.getResourceValue("OgrencinizDersineGecKatilmistir");
                 }
 
                 string kisaMesaj = "Merhaba " + ((GridEditableItem)item)["Adi"].Text + ", ";
-                if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
+                if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("yokRbl")).Checked))
                 {
                     kisaMesaj += "dersinize katılmadınız.";
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("gecRbl")).Checked))
                 {
                     kisaMesaj += "dersinize geç katıldınız.";
                 }
-                else if (((CheckBox)((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
+                else if ((((RadioButton)((GridEditableItem)item)["DevamsizlikDurumu"].FindControl("izinliRbl")).Checked))
                 {
                     kisaMesaj += "dersinize izinli olarak katıldınız.";
                 }
@@ -2146,7 +2146,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                         List<PhoneItem> phones2 = getSelectedPhoneItems(dVeli.Tables[0].Rows[0]["OgrenciYakinID"].ToString(), Bilgiler);
                                         SMSManager smsManager2 = new SMSManager();
                                         MesajGonderimTipleri mesajGonderimiTipi2 = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifresizGonderim);
-                                        smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, phones2, mesajGonderimiTipi2);
+                                        smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones2, mesajGonderimiTipi2); // was SMSMesajTipleri.Normal
                                     }
                                 }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
@@ -2168,7 +2168,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                     List<PhoneItem> ogrenciPhones = getStudentPhoneItems(((GridEditableItem)item)["OgrenciID"].Text, kisaMesaj);
                                     SMSManager ogrenciSmsManager = new SMSManager();
                                     MesajGonderimTipleri ogrenciMesajGonderimiTipi = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifreliGonderim);
-                                    ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, ogrenciPhones, ogrenciMesajGonderimiTipi);
+                                    ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, ogrenciPhones, ogrenciMesajGonderimiTipi); // was SMSMesajTipleri.Normal
                                 }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
                                 catch (Exception ex)
@@ -2212,7 +2212,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                             List<PhoneItem> ogrenciPhones = getStudentPhoneItems(((GridEditableItem)item)["OgrenciID"].Text, kisaMesaj);
                             SMSManager ogrenciSmsManager = new SMSManager();
                             MesajGonderimTipleri ogrenciMesajGonderimiTipi = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifreliGonderim);
-                            ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, ogrenciPhones, ogrenciMesajGonderimiTipi);
+                            ogrenciSmsManager.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, ogrenciPhones, ogrenciMesajGonderimiTipi); // was SMSMesajTipleri.Normal
                         }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
                         catch (Exception ex)
@@ -2282,7 +2282,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                                     List<PhoneItem> phones2 = getSelectedPhoneItems(dVeli.Tables[0].Rows[0]["OgrenciYakinID"].ToString(), Bilgiler);
                                     SMSManager smsManager2 = new SMSManager();
                                     MesajGonderimTipleri mesajGonderimiTipi2 = (MesajGonderimTipleri)Convert.ToInt32(MesajGonderimTipleri.SifresizGonderim);
-                                    smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Normal, phones2, mesajGonderimiTipi2);
+                                    smsManager2.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Ozel, phones2, mesajGonderimiTipi2); // was SMSMesajTipleri.Normal
                                 }
                             }
 #pragma warning disable CS0168 // The variable 'ex' is declared but never used
@@ -2300,7 +2300,7 @@ public partial class _OGT_DersSaatiDevamsizlik_mn : CyteTra.GNL.UI.Web.MainPage
                 // Unchecked rows are still sent, with the present code and their note, so the
                 // stored lesson reflects that the student attended.
                 xmlParam.Add(node, "Aciklama", aciklama);
-                xmlParam.Add(node, "DevamsizlikKodID", ((int)DevamsizlikKodlari.Mevcut).ToString());
+                xmlParam.Add(node, "DevamsizlikKodID", ((int)DevamsizlikKodlari.Bos).ToString()); // was DevamsizlikKodlari.Mevcut
             }
           #endregion
             }

@@ -20,6 +20,10 @@ namespace CyteTra.OGT.Entities
         Normal = 1,
         [System.ComponentModel.Description("OgretmenArsivTurleri_Arsiv")]
         Arsiv = 2,
+        // Members that pages name and no member above means, numbered after the last one (the
+        // code shows no value for them).
+        [System.ComponentModel.Description("OgretmenAlriniaPersonelTurleri_AlriniaPersonel")]
+        AlriniaPersonel = 3
     }
 
     /// <summary>
@@ -53,7 +57,8 @@ namespace CyteTra.OGT.Entities
         [System.ComponentModel.Description("HizmetSiniflari_Teknik_Hizmetler")]
         TeknikHizmetler = 4,
         [System.ComponentModel.Description("HizmetSiniflari_Yardimci_Hizmetler")]
-        YardimciHizmetler = 5
+        YardimciHizmetler = 5,
+        BelirlenemediHizmetSinifi = 6
     }
 
     /// <summary>
