@@ -30,7 +30,18 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <rad:RadGrid ID="grdYayinlar" runat="server" OnNeedDataSource="grdYayinlar_NeedDataSource" OnPageIndexChanged="grdYayinlar_PageIndexChanged" OnItemDataBound="grdYayinlar_ItemDataBound" />
+    <rad:RadGrid ID="grdYayinlar" runat="server" AutoGenerateColumns="false" AllowPaging="true" AllowCustomPaging="true" PageSize="100" OnNeedDataSource="grdYayinlar_NeedDataSource" OnPageIndexChanged="grdYayinlar_PageIndexChanged" OnItemDataBound="grdYayinlar_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridClientSelectColumn UniqueName="Sec" />
+                <rad:GridTemplateColumn UniqueName="Sira" />
+                <rad:GridBoundColumn UniqueName="YayinID" DataField="YayinID" Display="false" />
+                <rad:GridBoundColumn UniqueName="BarkodNo" DataField="BarkodNo" />
+                <rad:GridBoundColumn UniqueName="YayinAdi" DataField="YayinAdi" />
+                <rad:GridBoundColumn UniqueName="DeweyNo" DataField="DeweyNo" />
+            </Columns>
+        </MasterTableView>
+    </rad:RadGrid>
     <asp:Panel ID="pnlBarkodDizayn" runat="server" />
     <asp:TextBox ID="txtBilgi" runat="server" />
     <gnl:bTextBox ID="txtDeweyNo" runat="server" />
