@@ -247,6 +247,9 @@ namespace CyteTra.GNL.Entities
         UzaklastirmaBitisi = 51,
         [Description("DevamsizlikKodlari_Y1")]
         [Abbreviation("DevamsizlikKodlari_Y1_Tam_Harf")]
-        Y1 = 52
+        Y1 = 52,
+        [Description("DevamsizlikKodlari_Katilim")]
+        [Abbreviation("DevamsizlikKodlari_Katilim_Tam_Harf")]
+        Katilim = 53
     }
 }

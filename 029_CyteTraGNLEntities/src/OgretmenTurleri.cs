@@ -33,6 +33,8 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("OgretmenTurleri_BranskodAltTumBransOgretmenleri")]
         BranskodAltTumBransOgretmenleri = 7,
         [DescriptionAttribute("OgretmenTurleri_Otumlen_Gorevli")]
-        Otumlen_Gorevli = 8
+        Otumlen_Gorevli = 8,
+        [DescriptionAttribute("OgretmenTurleri_SinifRehberOgretmenKimligi")]
+        SinifRehberOgretmenKimligi = 9
     }
 }

@@ -47,6 +47,16 @@ namespace CyteTra.GNL.Entities
         [Description("Sonuclar_OryantasyondaGecti")]
         OryantasyondaGecti = 11,
         [Description("Sonuclar_PekiyiBasariyla")]
-        PekiyiBasariyla = 12
+        PekiyiBasariyla = 12,
+        [Description("Sonuclar_Basarili")]
+        Basarili = 13,
+        [Description("Sonuclar_Basarisiz")]
+        Basarisiz = 14,
+        [Description("Sonuclar_YariYila")]
+        YariYila = 15,
+        [Description("Sonuclar_Sinifta")]
+        Sinifta = 16,
+        [Description("Sonuclar_Mazuniyetsiz")]
+        Mazuniyetsiz = 17
     }
 }

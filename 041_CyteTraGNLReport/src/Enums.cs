@@ -42,7 +42,11 @@ public enum AraKarneTurleri
     DuzFormIlkUc_14_15 = 26,
     DuzForm48_14_15 = 27,
     DuzFormOrtaOkulBasariOranli = 28,
-    Matbu = 29
+    Matbu = 29,
+    MatbuIngilizce = 30,
+    MatbuMfl = 31,
+    MatbuAnaSinifi = 32,
+    MatbuOkulOncesi = 33
 }
 
 namespace CyteTra.GNL.Report

@@ -56,7 +56,7 @@ namespace CyteTra.KRM.Report
                 case AraKarneTurleri.DuzFormYatayKRM:
                     _reportName += "DuzFormYatayKRM";
                     break;
-                case AraKarneTurleri.DuzFormYatayOgretmenGoruslu:
+                case AraKarneTurleri.DuzFormYatayKrmOgretmenGoruslu: // was AraKarneTurleri.DuzFormYatayOgretmenGoruslu
                     _reportName += "DuzFormYatayKRMOgretmenGoruslu";
                     break;
                 case AraKarneTurleri.DuzFormOrtalamaliKRM:
@@ -67,15 +67,15 @@ namespace CyteTra.KRM.Report
                     _reportName += "DuzFormBasariOranliKRM";
                     break;
 
-                case AraKarneTurleri.MatbuForm:
+                case AraKarneTurleri.MatbuForm_EVR02: // was AraKarneTurleri.MatbuForm
                     _reportName += "MatbuForm";
                     break;
 
-                case AraKarneTurleri.LazerMatbuForm:
+                case AraKarneTurleri.LazerMatbuForm_EVR02L: // was AraKarneTurleri.LazerMatbuForm
                     _reportName += "LazerMatbuForm02L"; 
                     break;
 
-                case AraKarneTurleri.MatbuFormGoruslu:
+                case AraKarneTurleri.MatbuFormGoruslu_EVR53: // was AraKarneTurleri.MatbuFormGoruslu
                     _reportName += "MatbuFormGoruslu";
                     break;
 
@@ -83,11 +83,11 @@ namespace CyteTra.KRM.Report
                     _reportName += "DuzFormKLS";
                     break;
 
-                case AraKarneTurleri.DuzFormBasariSiralamali:
+                case AraKarneTurleri.DuzFormBasariSiralamaliKLS: // was AraKarneTurleri.DuzFormBasariSiralamali
                     _reportName += "DuzFormBasariSiralamali";
                     break;
 
-                case AraKarneTurleri.LazerMatbuForm05L:
+                case AraKarneTurleri.LazerMatbuForm_EVR05L: // was AraKarneTurleri.LazerMatbuForm05L
                     _reportName += "LazerMatbuForm05L";
                     break;
             }
@@ -114,7 +114,7 @@ namespace CyteTra.KRM.Report
             // Only the two horizontal types get rptAraKarneYatay. Every other type, including
             // unlisted ones, falls through to rptAraKarne, and both layouts receive the type
             // itself.
-            if (_karneTuru == AraKarneTurleri.DuzFormYatayKRM || _karneTuru == AraKarneTurleri.DuzFormYatayOgretmenGoruslu)
+            if (_karneTuru == AraKarneTurleri.DuzFormYatayKRM || _karneTuru == AraKarneTurleri.DuzFormYatayKrmOgretmenGoruslu) // was AraKarneTurleri.DuzFormYatayOgretmenGoruslu
                 return new Raporlar.rptAraKarneYatay(options, _dersYiliID, _karneTuru, _egitimYili);
             else
                 return new Raporlar.rptAraKarne(options, _dersYiliID, _karneTuru, _egitimYili);

@@ -74,9 +74,9 @@ namespace CyteTra.KRM.Report
             {
                 _item.BelgeSayi = "";
                 _item.BelgeTarihi = dtBelgeTarihi;
-                _item.DiplomaDerecesi = DiplomaDereceleri.Hicbiri;
-                _item.GelisGidisBelgeTuru = GelisGidisBelgeTurleri.GeciciMezuniyetBelgesi;
-                _item.GelisGidisIslemTuru = GelisGidisIslemTurleri.CikisDiplomaBelgesi;
+                _item.DiplomaDerecesi = DiplomaDereceleri.Belirtilmemis; // was DiplomaDereceleri.Hicbiri
+                _item.GelisGidisBelgeTuru = GelisGidisBelgeTurleri.GeciciMezuniyet; // was GelisGidisBelgeTurleri.GeciciMezuniyetBelgesi
+                _item.GelisGidisIslemTuru = GelisGidisIslemTurleri.GeciciMezuniyet; // was GelisGidisIslemTurleri.CikisDiplomaBelgesi
                 _item.ID = "";
                 // Int64.Parse throws when Numarasi is empty, DBNull or not a whole number, and
                 // that stops the loop at that row.

@@ -91,14 +91,14 @@ namespace CyteTra.KRM.Report
             Okul okul = (Okul)okulDAL.convertToEntity(okulDAL.getByID(reportOptions.OkulID));
             // More than 3 selects OnuncuSinif, otherwise DokuzuncuSinif: an OgretimSuresi of 4
             // gives OnuncuSinif, while 3 gives DokuzuncuSinif.
-            Seviyeler mezunSinif = okul.OgretimSuresi > 3 ? Seviyeler.OnuncuSinif : Seviyeler.DokuzuncuSinif;
+            Seviyeler mezunSinif = okul.OgretimSuresi > 3 ? Seviyeler.Lise_2 : Seviyeler.Lise_1; // was Seviyeler.OnuncuSinif, Seviyeler.DokuzuncuSinif
 
             KRMOgrenciDAL ogrenciDal = new KRMOgrenciDAL();
             // Only DersYiliID comes from the options here; the archive type is always Dogal,
             // whatever else the caller sets.
             return ogrenciDal.find_MezunOlamayanlar(
                 reportOptions.DersYiliID,
-                OgrenciArsivTurleri.Dogal,
+                OgrenciArsivTurleri.Normal, // was OgrenciArsivTurleri.Dogal
                 mezunSinif
                 );
         }

@@ -69,7 +69,7 @@ namespace CyteTra.KRM.Report
                 ds.Tables[7].TableName = "YILSONUPUANLARI";
                 ds.Tables[8].TableName = "SORUMLULUK";
             }
-            else if (isBasariOranli() || _karneTuru==AraKarneTurleri.UlusalDuzen_BasariOranli)
+            else if (isBasariOranli() || _karneTuru==AraKarneTurleri.DuzFormBasariOranliKRM) // was AraKarneTurleri.UlusalDuzen_BasariOranli
             {
                 ds.Tables[0].TableName = "KARNE";
                 ds.Tables[1].TableName = "OGRORT";
@@ -105,28 +105,28 @@ namespace CyteTra.KRM.Report
             switch (_karneTuru)
             {
 
-                case AraKarneTurleri.Klasik_Matbu:
+                case AraKarneTurleri.MatbuForm_EVR02: // was AraKarneTurleri.Klasik_Matbu
                     rpt = new rptAraKarne_MatbuForm(options, _dersYiliID, _egitimYili);
                     break;
-                case AraKarneTurleri.Klasik_LazerMatbu:
+                case AraKarneTurleri.LazerMatbuForm_EVR02L: // was AraKarneTurleri.Klasik_LazerMatbu
                     rpt = new rptAraKarne_LazerMatbuForm(options, _dersYiliID, _egitimYili);
                     break;
-                case AraKarneTurleri.Klasik_MatbuFormGoruslu:
+                case AraKarneTurleri.MatbuFormGoruslu_EVR53: // was AraKarneTurleri.Klasik_MatbuFormGoruslu
                     rpt = new rptAraKarne_MatbuFormGoruslu(options, _dersYiliID, _egitimYili);
                     break;
-                case AraKarneTurleri.UlusalDuzen:
+                case AraKarneTurleri.DuzFormKRM: // was AraKarneTurleri.UlusalDuzen
                     rpt = new rptAraKarne_DuzForm(options, _dersYiliID);
                     break;
-                case AraKarneTurleri.UlusalDuzen_Yatay:
+                case AraKarneTurleri.DuzFormYatayKRM: // was AraKarneTurleri.UlusalDuzen_Yatay
                     rpt = new rptAraKarne_DuzFormYatay(options, _dersYiliID);
                     break;
-                case AraKarneTurleri.UlusalDuzen_Yatay_Goruslu:
+                case AraKarneTurleri.DuzFormYatayKrmOgretmenGoruslu: // was AraKarneTurleri.UlusalDuzen_Yatay_Goruslu
                     rpt = new rptAraKarne_DuzFormYatay_OgretmenGoruslu(options, _dersYiliID);
                     break;
-                case AraKarneTurleri.UlusalDuzen_Ortalamali:
+                case AraKarneTurleri.DuzFormOrtalamaliKRM: // was AraKarneTurleri.UlusalDuzen_Ortalamali
                     rpt = new rptAraKarne_DuzFormOrtalamali(options, _dersYiliID);
                     break;
-                case AraKarneTurleri.UlusalDuzen_BasariOranli:
+                case AraKarneTurleri.DuzFormBasariOranliKRM: // was AraKarneTurleri.UlusalDuzen_BasariOranli
                     rpt = new rptAraKarne_DuzFormBasariOranli(options, _dersYiliID);
                     break;
             }
@@ -158,7 +158,7 @@ namespace CyteTra.KRM.Report
             cmd.Parameters["DersYiliID"].Value = GuidIDConverter(dersYiliID);
             cmd.Parameters["DonemID"].Value = donemID;
             cmd.Parameters["AltDersler"].Value = altDersler;
-            cmd.Parameters["isBasariOranli"].Value = (isBasariOranli() || _karneTuru ==AraKarneTurleri.UlusalDuzen_BasariOranli);
+            cmd.Parameters["isBasariOranli"].Value = (isBasariOranli() || _karneTuru ==AraKarneTurleri.DuzFormBasariOranliKRM); // was AraKarneTurleri.UlusalDuzen_BasariOranli
             cmd.Parameters["isKlasik"].Value = options.isKlasik;
             cmd.Parameters["Matbu"].Value = isMatbu();
 
@@ -192,7 +192,7 @@ namespace CyteTra.KRM.Report
         /// </summary>
         private Boolean isMatbu()
         {
-            return (_karneTuru == AraKarneTurleri.Klasik_Matbu || _karneTuru == AraKarneTurleri.Klasik_LazerMatbu || _karneTuru == AraKarneTurleri.Klasik_MatbuFormGoruslu);
+            return (_karneTuru == AraKarneTurleri.MatbuForm_EVR02 || _karneTuru == AraKarneTurleri.LazerMatbuForm_EVR02L || _karneTuru == AraKarneTurleri.MatbuFormGoruslu_EVR53); // was AraKarneTurleri.Klasik_MatbuFormGoruslu, AraKarneTurleri.Klasik_Matbu, AraKarneTurleri.Klasik_LazerMatbu
         }
         /// <summary>
         /// True for both UlusalDuzen_BasariOranli and UlusalDuzen_Ortalamali, so averaged cards
@@ -200,7 +200,7 @@ namespace CyteTra.KRM.Report
         /// </summary>
         private bool isBasariOranli()
         {
-            return (_karneTuru == AraKarneTurleri.UlusalDuzen_BasariOranli || _karneTuru==AraKarneTurleri.UlusalDuzen_Ortalamali);
+            return (_karneTuru == AraKarneTurleri.DuzFormBasariOranliKRM || _karneTuru==AraKarneTurleri.DuzFormOrtalamaliKRM); // was AraKarneTurleri.UlusalDuzen_Ortalamali, AraKarneTurleri.UlusalDuzen_BasariOranli
         }
      }
 }

@@ -56,15 +56,15 @@ namespace CyteTra.KRM.Report
 
             // The name is replaced here, not suffixed. A KayipBelgeTuru outside these three keeps
             // whatever name the base constructor set.
-            if (opts.KayipBelgeTuru == KayipBelgeTurleri.OrchadanKaybedenlerBelgesi)
+            if (opts.KayipBelgeTuru == KayipBelgeTurleri.OgrenimBelgesi) // was KayipBelgeTurleri.OrchadanKaybedenlerBelgesi
             {
                 _reportName = "OgrBelKaybedenBelgesi";
             }
-            if (opts.KayipBelgeTuru == KayipBelgeTurleri.DiplomadanKaybedenlerBelgesi)
+            if (opts.KayipBelgeTuru == KayipBelgeTurleri.Diploma) // was KayipBelgeTurleri.DiplomadanKaybedenlerBelgesi
             {
                 _reportName = "DiplomaKaybedenBelgesi";
             }
-            if (opts.KayipBelgeTuru == KayipBelgeTurleri.TasdiknadenKaybedenlerBelgesi)
+            if (opts.KayipBelgeTuru == KayipBelgeTurleri.Tasdikname) // was KayipBelgeTurleri.TasdiknadenKaybedenlerBelgesi
             {
                 _reportName = "TasdiknameKaybedenBelgesi";
             }

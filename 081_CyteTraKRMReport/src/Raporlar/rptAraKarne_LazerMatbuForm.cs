@@ -212,9 +212,9 @@ namespace CyteTra.KRM.Report.Raporlar
 
             if (sinifID != System.DBNull.Value)
             {
-                lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.Sinifogr)[0].AdSoyad;
+                lblMudurYard.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Sinifogr
             }
-            lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.Sinifogrt)[0].AdSoyad;
+            lblSinifOgrt.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.Sinifogrt
 		}
 
         private void detail_Format(object sender, EventArgs e)

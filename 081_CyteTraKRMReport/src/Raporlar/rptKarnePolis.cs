@@ -159,7 +159,7 @@ namespace CyteTra.KRM.Report.Raporlar
                 // zero or null result leaves every mark box empty.
                 if (Fields["SonucID"].Value != DBNull.Value
                     && Convert.ToDecimal(Fields["SonucID"].Value) != 0
-                    && karneVakifOptions.donem == Donemler.DonemSonu)
+                    && karneVakifOptions.donem == Donemler.Yilsonu) // was Donemler.DonemSonu
                 {
                     // The numeric result is cast to the Sonuclar enum; values matching no case
                     // below leave all boxes empty.
@@ -167,14 +167,14 @@ namespace CyteTra.KRM.Report.Raporlar
                     {
                         case Sonuclar.Basarili:
                             txtDogrudanGecti.Text = "x"; break;
-                        case Sonuclar.OrtaliGecti:
+                        case Sonuclar.Not_Ortalamasiyla_Gecti: // was Sonuclar.OrtaliGecti
                             txtOrtileGecti.Text = "x"; break;
                         // Conditional pass and fail both fall through to the same box, so the card
                         // cannot tell them apart.
-                        case Sonuclar.SartliBasarili:
+                        case Sonuclar.Sorumlu_Gecti: // was Sonuclar.SartliBasarili
                         case Sonuclar.Basarisiz:
                             txtSorumluGecti.Text = "x"; break;
-                        case Sonuclar.SinifTekrari:
+                        case Sonuclar.Kaldi: // was Sonuclar.SinifTekrari
                             txtSinifTekrari.Text = "x"; break;
                     }
                 }

@@ -148,7 +148,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // The DBNull test comes first so that Convert never receives DBNull. A result label is
             // chosen only for a nonzero SonucID on a second-term card; otherwise no label
             // visibility changes here.
-            if ((this.Fields["SonucID"].Value != DBNull.Value) && Convert.ToDecimal(this.Fields["SonucID"].Value) != 0 && this.karneVakifOptions.donem == Donemler.Donem_2)
+            if ((this.Fields["SonucID"].Value != DBNull.Value) && Convert.ToDecimal(this.Fields["SonucID"].Value) != 0 && this.karneVakifOptions.donem == Donemler.Donem2) // was Donemler.Donem_2
             {
                 // Each case shows one label and hides the other four: Basarisiz shows label88,
                 // YariYila label93, Sinifta label91, SinifiTekrar label92 and Mazuniyetsiz
@@ -176,7 +176,7 @@ namespace CyteTra.KRM.Report.Raporlar
                         label92.Visible = false;
                         label60.Visible = false;
                         break;
-                    case Sonuclar.SinifiTekrar:
+                    case Sonuclar.Kaldi: // was Sonuclar.SinifiTekrar
                         label92.Visible = true;
                         label93.Visible = false;
                         label91.Visible = false;
@@ -242,7 +242,7 @@ namespace CyteTra.KRM.Report.Raporlar
             // For a first-term card, the second-term absences and the textBox16/textBox17 copies
             // of the names are cleared, so the names remain only in txtSinifRehber and
             // txtMudurYard. For any other term the reverse happens.
-            if (this.karneVakifOptions.donem == Donemler.Donem_1)
+            if (this.karneVakifOptions.donem == Donemler.Donem1) // was Donemler.Donem_1
             {
                 this.OzursuzDevamsizlikDonem2Textbox.Text = "";
                 this.OzurluDevamsizlikDonem2Textbox.Text = "";
@@ -257,7 +257,7 @@ namespace CyteTra.KRM.Report.Raporlar
             }
 			// label82 is made visible only for the second term; nothing in this method hides it
 			// again.
-			if(this.karneVakifOptions.donem == Donemler.Donem_2)
+			if(this.karneVakifOptions.donem == Donemler.Donem2) // was Donemler.Donem_2
 			{
 				this.label82.Visible = true;
 			}

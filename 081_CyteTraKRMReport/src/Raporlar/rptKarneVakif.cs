@@ -164,7 +164,7 @@ namespace CyteTra.KRM.Report.Raporlar
 
 				// In the first period, the total weighted score, the second-period absences and
 				// the second-period signature boxes are all hidden.
-				if (this.karneVakifOptions.donem == Donemler.ilk)
+				if (this.karneVakifOptions.donem == Donemler.Donem1) // was Donemler.ilk
 				{
 					ToplamAgirlikliNotuTextbox.Visible = false;
 					OzursuzDevamsizlikDonem2Textbox.Visible = false;
@@ -268,7 +268,7 @@ namespace CyteTra.KRM.Report.Raporlar
 				// SonucID. Values 1 to 4 each show one box; any other value, such as 5, leaves
 				// them all hidden. txtOrtalamaYukseltme is never made visible anywhere in this
 				// report.
-				if (this.Fields["SonucID"].Value != System.DBNull.Value && Convert.ToDecimal(Fields["SonucID"].Value) != 0 && this.karneVakifOptions.donem == Donemler.ikinci)
+				if (this.Fields["SonucID"].Value != System.DBNull.Value && Convert.ToDecimal(Fields["SonucID"].Value) != 0 && this.karneVakifOptions.donem == Donemler.Donem2) // was Donemler.ikinci
 				{
 					switch (Convert.ToInt32(Fields["SonucID"].Value))
 					{
@@ -359,14 +359,14 @@ namespace CyteTra.KRM.Report.Raporlar
 				if (sinifID != System.DBNull.Value)
 				{
 					//sınıf öğretmenleri
-                    this.txtSinifOgrt_Donem1.Text = this.txtSinifOgrt_Donem2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.sinifOgretmeni)[0].AdSoyad;
+                    this.txtSinifOgrt_Donem1.Text = this.txtSinifOgrt_Donem2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.sinifOgretmeni
                     
                     #region sinifrehberi-mudur yardimcisi
 
-                    txtSinifRehber.Text = txtSinifRehberD2.Text = txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.sinifOgretmeni)[0].AdSoyad;
+                    txtSinifRehber.Text = txtSinifRehberD2.Text = txtSinifOgrt_Donem1.Text = txtSinifOgrt_Donem2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.SinifOgretmeni)[0].AdSoyad; // was OgretmenTurleri.sinifOgretmeni
                     // The deputy principal name is written to both period boxes, replacing the
                     // bound MudurYardimcisi value.
-                    txtMudurYard.Text = txtMudurYardD2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.mudurYardimcisi)[0].AdSoyad;
+                    txtMudurYard.Text = txtMudurYardD2.Text = sinifBilg.getOgretmenList(sinifID.ToString(), OgretmenTurleri.MudurYardimcisi)[0].AdSoyad; // was OgretmenTurleri.mudurYardimcisi
 
                     #endregion
 

@@ -313,17 +313,17 @@ namespace CyteTra.KRM.Report.Raporlar
 				// empty.
 				if (Fields["SonucID"].Value != DBNull.Value
 					&& Convert.ToDecimal(Fields["SonucID"].Value)!= 0
-					&& karneVakifOptions.donem == Donemler.ikinciDonem)
+					&& karneVakifOptions.donem == Donemler.Donem2) // was Donemler.ikinciDonem
 				{
 					// SonucID is converted to the Sonuclar enum, and values with no case below
 					// leave all boxes empty; both Basarisiz and Basarili put their mark in
 					// txtSorumluGecti.
 					switch((Sonuclar)Convert.ToInt32(Fields["SonucID"].Value))
 					{
-						case Sonuclar.DogrudanGectiID : 
+						case Sonuclar.Gecti : // was Sonuclar.DogrudanGectiID
 							txtDogrudanGecti.Text="x";
 							break;
-						case Sonuclar.OrtaleGeciniz : 							
+						case Sonuclar.Not_Ortalamasiyla_Gecti : // was Sonuclar.OrtaleGeciniz
 							txtOrtileGecti.Text="x";
 							break;
 						case Sonuclar.Basarisiz : 
@@ -434,7 +434,7 @@ namespace CyteTra.KRM.Report.Raporlar
 				if (txtOkuduguKitapSayisi.Text=="-999999999"	|| txtOkuduguKitapSayisi.Text=="-999999999,0000")	txtOkuduguKitapSayisi.Text="";
                 //--------------------
                 // Eğer sadece 1. dönem alınıyor ise ortalamaları vb boş olarak setle 
-                if (karneVakifOptions.donem == Donemler.birinciDonem)
+                if (karneVakifOptions.donem == Donemler.Donem1) // was Donemler.birinciDonem
                 {
                     // Runs last in the method, so on first-term cards it overrides every earlier
                     // assignment to these second-term totals, absences and signatures.

@@ -122,14 +122,14 @@ namespace CyteTra.KRM.Report.Raporlar
         {
             // Only the IsOYSDersi true queries set YilsonuSinavTuru to OrtalamaArttirma; the other
             // three leave it at the options' default.
-            RaporOrtalamaYukseltmeSinaviDersleri ortalArttirmaSinaviDersleri = new RaporOrtalamaYukseltmeSinaviDersleri(new RaporOrtalamaYukseltmeSinaviDersleriOptions() { OgrenciSeviyeID = Fields["OgrenciSeviyeID"].Value.ToString(), YilsonuSinavTuru = KRMYilsonuSinavTurleri.OrtalamaArttirma, DersTuru = 1, IsOYSDersi = true });
+            RaporOrtalamaYukseltmeSinaviDersleri ortalArttirmaSinaviDersleri = new RaporOrtalamaYukseltmeSinaviDersleri(new RaporOrtalamaYukseltmeSinaviDersleriOptions() { OgrenciSeviyeID = Fields["OgrenciSeviyeID"].Value.ToString(), YilsonuSinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, DersTuru = 1, IsOYSDersi = true }); // was KRMYilsonuSinavTurleri.OrtalamaArttirma
             // subReportOYS_1 has CanGrow false, so its output is limited to the fixed 2.875-inch
             // height starting at 3.875.
             this.subReportOYS_1.Report = ortalArttirmaSinaviDersleri.Report();
         }
         private void setReport2()
         {
-            RaporOrtalamaYukseltmeSinaviDersleri ortalArttirmaSinaviDersleri = new RaporOrtalamaYukseltmeSinaviDersleri(new RaporOrtalamaYukseltmeSinaviDersleriOptions() { OgrenciSeviyeID = Fields["OgrenciSeviyeID"].Value.ToString(), YilsonuSinavTuru = KRMYilsonuSinavTurleri.OrtalamaArttirma, DersTuru = 2, IsOYSDersi = true });
+            RaporOrtalamaYukseltmeSinaviDersleri ortalArttirmaSinaviDersleri = new RaporOrtalamaYukseltmeSinaviDersleri(new RaporOrtalamaYukseltmeSinaviDersleriOptions() { OgrenciSeviyeID = Fields["OgrenciSeviyeID"].Value.ToString(), YilsonuSinavTuru = KRMYilsonuSinavTurleri.Ortalama_Yukseltme_Sinavi, DersTuru = 2, IsOYSDersi = true }); // was KRMYilsonuSinavTurleri.OrtalamaArttirma
             // This list is drawn in the right column at 6.875 inches, beside the row numbered
             // "3.".
             this.subReportOYSDigerDersler.Report = ortalArttirmaSinaviDersleri.Report();

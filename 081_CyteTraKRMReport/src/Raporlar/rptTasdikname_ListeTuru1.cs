@@ -1120,7 +1120,7 @@ namespace CyteTra.KRM.Report.Raporlar
                     // The lblMudurYard label is filled from the class's section teacher, looked up
                     // by the SinifID of the certificate row. A null result falls back to the first
                     // deputy-head entry, and an empty result leaves the label blank.
-                    DataSet syDs = new SinifOgretmenDAL().find_bySinifOgretmenTur(ds.Tables["TASDIKNAME"].Rows[0]["SinifID"].ToString(), OgretmenTurleri.SubeOgretmeni);
+                    DataSet syDs = new SinifOgretmenDAL().find_bySinifOgretmenTur(ds.Tables["TASDIKNAME"].Rows[0]["SinifID"].ToString(), OgretmenTurleri.SinifOgretmeni); // was OgretmenTurleri.SubeOgretmeni
                     if (syDs == null)
                     {
                         lblMudurYard.Text = this.okulBilg.MudurBasYardimcisiBilgisi[0].AdSoyad;

@@ -1,0 +1,49 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KRM_Reports_Tasdikname_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:HiddenField ID="__OgrenimBelgesi" runat="server" />
+    <asp:HiddenField ID="__OgrenimBelgesiOption" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="donemBLabel" runat="server" />
+    <gnl:bDropDownList ID="donemBDropDownList" runat="server" />
+    <gnl:bLabel ID="sorumlulukBLabel" runat="server" />
+    <gnl:bTextBox ID="sorumlulukBTextBox" runat="server" />
+    <gnl:bLabel ID="tasdiknameTarihiBLabel" runat="server" />
+    <gnl:bDateTimePicker ID="tasdiknameTarihiBDateTimePicker" runat="server" />
+    <gnl:bLabel ID="devamsizlikOzurluBLabel" runat="server" />
+    <gnl:bTextBox ID="devamsizlikOzurluBTextBox" runat="server" />
+    <gnl:bLabel ID="tasdiknameNoBLabel" runat="server" />
+    <gnl:bTextBox ID="tasdiknameNoBTextBox" runat="server" />
+    <gnl:bLabel ID="devamsizlikOzursuzBLabel" runat="server" />
+    <gnl:bTextBox ID="devamsizlikOzursuzBTextBox" runat="server" />
+    <gnl:bLabel ID="verilisNedeniBLabel" runat="server" />
+    <gnl:bDropDownList ID="verilisNedeniBDropDownList" runat="server" />
+    <gnl:bLabel ID="sinifTekrariBLabel" runat="server" />
+    <gnl:bTextBox ID="sinifTekrariBTextBox" runat="server" />
+    <gnl:bLabel ID="oysBLabel" runat="server" />
+    <gnl:bTextBox ID="oysBTextBox" runat="server" />
+    <gnl:bLabel ID="paraliParasizBLabel" runat="server" />
+    <gnl:bTextBox ID="paraliParasizBTextBox" runat="server" />
+    <gnl:bLabel ID="aciklamalarBLabel" runat="server" />
+    <gnl:bTextBox ID="aciklamalarBTextBox" runat="server" />
+    <gnl:bLabel ID="ListeTuruLabel" runat="server" />
+    <gnl:bRadioButton ID="ListeTuru1BRadioButton" runat="server" />
+    <gnl:bRadioButton ID="ListeTuru2BRadioButton" runat="server" />
+    <gnl:bCheckBox ID="AltDersBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="OgrenimBelgesiBCheckBox" runat="server" />
+    <gnl:bRadioButton ID="YilYilBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="YilYilDetayliBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="YilYilYeniBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="GenelBRadioButton" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bLabel ID="aciklamaBLabel" runat="server" />
+    <gnl:bTextBox ID="aciklama1BTextBox" runat="server" />
+    <gnl:bTextBox ID="aciklama2BTextBox" runat="server" />
+    <gnl:bLabel ID="okulTuruBLabel" runat="server" />
+    <gnl:bTextBox ID="okulTuruBTextBox" runat="server" />
+    <gnl:bCheckBox ID="TasdiknameArsiviBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="belgeNedenKaydet" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+</asp:Content>
