@@ -37,6 +37,10 @@ namespace CyteTra.GNL.UI.Web
         ArsivlerArasiAktarim = 14,
         Clear = 15,
         Help = 16,
-        List = 17
+        List = 17,
+        HOME = 18,
+        PREVIEW = 19,
+        RaporAnaSayfa = 20,
+        Rpt_Uret = 21
     }
 }

@@ -11,5 +11,6 @@ public enum SystemErrorMessage
     Create = 4,
     Delete = 5,
     Immediately = 6,
-    YardimError = 7
+    YardimError = 7,
+    Save = 8
 }

@@ -171,6 +171,20 @@ namespace CyteTra.GNL.Entities
         [Description("KurumGruplari_PolisKoleji")]
         PolisKoleji = 163,
         [Description("KurumGruplari_regulerortaOgretim")]
-        regulerortaOgretim = 164
+        regulerortaOgretim = 164,
+        [Description("KurumGruplari_Anadolu_Lisesi")]
+        Anadolu_Lisesi = 165,
+        [Description("KurumGruplari_KLS")]
+        KLS = 166,
+        [Description("KurumGruplari_KRM")]
+        KRM = 167,
+        [Description("KurumGruplari_MTAL")]
+        MTAL = 168,
+        [Description("KurumGruplari_Ogretim")]
+        Ogretim = 169,
+        [Description("KurumGruplari_Temel_Egitim")]
+        Temel_Egitim = 170,
+        [Description("KurumGruplari_ZenrodorOkulu")]
+        ZenrodorOkulu = 171
     }
 }

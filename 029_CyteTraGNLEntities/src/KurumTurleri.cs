@@ -306,6 +306,10 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_YBO")]
         YBO = 9953,
         [DescriptionAttribute("KurumTurleri_YetistirmeYurdu")]
-        YetistirmeYurdu = 9954
+        YetistirmeYurdu = 9954,
+        [DescriptionAttribute("KurumTurleri_IlMopakSinav")]
+        IlMopakSinav = 9955,
+        [DescriptionAttribute("KurumTurleri_IlceMopakSinav")]
+        IlceMopakSinav = 9956
     }
 }

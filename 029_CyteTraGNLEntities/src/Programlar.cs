@@ -177,6 +177,18 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Modul_Fenrario_Orgun")]
         Orgun = 73,
         [DescriptionAttribute("Modul_Fenrario_StratejikPlanFormuHazirla")]
-        StratejikPlanFormuHazirla = 74
+        StratejikPlanFormuHazirla = 74,
+        [DescriptionAttribute("Modul_Fenrario_HalkEgitimi")]
+        HalkEgitimi = 75,
+        [DescriptionAttribute("Modul_Fenrario_HizliOlcme")]
+        HizliOlcme = 76,
+        [DescriptionAttribute("Modul_Fenrario_KasaYonetimi")]
+        KasaYonetimi = 77,
+        [DescriptionAttribute("Modul_Fenrario_MedyaSinif")]
+        MedyaSinif = 78,
+        [DescriptionAttribute("Modul_Fenrario_NobetEvleri")]
+        NobetEvleri = 79,
+        [DescriptionAttribute("Modul_Fenrario_OGN")]
+        OGN = 80
     }  
 }

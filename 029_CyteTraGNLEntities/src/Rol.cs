@@ -692,6 +692,8 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_danismanlikBaskani")]
         danismanlikBaskani = 319,
         [DescriptionAttribute("Roller_kLTemsilcileri")]
-        kLTemsilcileri = 320
+        kLTemsilcileri = 320,
+        [DescriptionAttribute("Roller_KatilimciYoneticisi")]
+        KatilimciYoneticisi = 321
     }
 }

@@ -29,6 +29,8 @@ namespace CyteTra.SB.Enumeration
         [Description("SoruTurleri_Tablo_ADogruluk")]
         Tablo_ADogruluk = 9,
         [Description("SoruTurleri_Tablo_Klasik")]
-        Tablo_Klasik = 10
+        Tablo_Klasik = 10,
+        [Description("SoruTurleri_EvetHayir")]
+        EvetHayir = 11
     }    
 }

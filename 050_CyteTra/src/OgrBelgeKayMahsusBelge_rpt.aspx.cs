@@ -143,7 +143,7 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         }
 
         //2. Ortak Seçenklern
-        options.KayipBelgeTuru = KayipBelgeTurleri.DiplomaKaybeden;
+        options.KayipBelgeTuru = KayipBelgeTurleri.Diploma; // was KayipBelgeTurleri.DiplomaKaybeden
 
         // KLS and MTAL put the field into EgitimYili and use RaporOgrBelKaybedenBelgesi; KRM puts
         // it into BelgeSeriNo and uses RaporTasdiknameKaybedenBelgesi.
@@ -204,7 +204,7 @@ public partial class OgrBelgeKayMahsusBelge_rpt : ReportMainPage
         // parameter.
         var IDListAsXML = CyteTra.GNL.Business.XMLList.getIDListAsXML(OgrenciSelector.SelectedIDList);
         // The report receives the enum's integer value as text, not its name.
-        string kayipBelgeTuru = ((int)KayipBelgeTurleri.DiplomaKaybeden).ToString();
+        string kayipBelgeTuru = ((int)KayipBelgeTurleri.Diploma).ToString(); // was KayipBelgeTurleri.DiplomaKaybeden
         // BelgeTarih reads SelectedDate.Value directly with no empty-date branch, so a date must
         // be selected; BelgeSeri takes the shared field whether it holds a term or a serial
         // number.

@@ -124,7 +124,7 @@ public partial class _PRF_Rubrikler_RubrikBasimi_mn : ReportMainPage
 
         // Admins, vice principals and principals search with an empty user filter. All other users
         // pass their own UserID. Only the first returned table is bound.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Admin) || CurrentUser.Kullanici.IsInRole(Rol.Muduryardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) || CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Mudur, Rol.Admin, Rol.Muduryardimcisi
         {
             ds = new RubrikTanimDAL().FindRubrikDetay(CurrentUser.OkulID, CurrentUser.DersYiliID, txtRubrikTanimi.Text, Converter.stringToInt32(txtRubrikKodu.Text), Converter.stringToInt32(ddlSeviye.SelectedValue), ddlDers.SelectedValue, dtpBaslangic.SelectedDate, dtpBitis.SelectedDate, string.Empty);
         }
@@ -183,25 +183,25 @@ public partial class _PRF_Rubrikler_RubrikBasimi_mn : ReportMainPage
         ddlSeviye.Items.Insert(0, new RadComboBoxItem("", "-1"));
 
         DataSet ds = new DataSet();
-        if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
+        if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
         {
-            ds = new SeviyeDAL().find(KurumGruplari.Anaokulu);
+            ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Anasinifi)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anasinifi
         {
-            ds = new SeviyeDAL().find(KurumGruplari.Anasinifi);
+            ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anasinifi
         }
         else if (CurrentUser.OkulGrubu == KurumGruplari.Ilkokul)
         {
             ds = new SeviyeDAL().find(KurumGruplari.Ilkokul);
         }
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
         {
-            ds = new SeviyeDAL().find(KurumGruplari.Lise);
+            ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
         }
 
         // Eğer Login olan kurumsal rolde ise kendi girmiş olduğu sınıf seviyelerini sadece getiriyoruz.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Admin) && !CurrentUser.Kullanici.IsInRole(Rol.Muduryardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Muduryardimcisi, Rol.Mudur, Rol.Admin
         {
             ds = new SeviyeDAL().Find_ByOgretmenID(CurrentUser.DersYiliID, ((Kisi)CurrentUser.Kullanici).ID);
         }
@@ -224,7 +224,7 @@ public partial class _PRF_Rubrikler_RubrikBasimi_mn : ReportMainPage
         ds = new DersHavuzuDAL().FindByDersYiliIDSeviyeID(this.CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(ddlSeviye.SelectedValue));
 
         // Eğer Login olan kurumsal rolde ise kendi girmiş olduğu sınıflara ait dersleri getiriyoruz.
-        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Admin) && !CurrentUser.Kullanici.IsInRole(Rol.Muduryardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Mudur))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.Muduryardimcisi, Rol.Mudur, Rol.Admin
         {
             ds = new DersHavuzuDAL().Find_BySeviyeIDOgretmenID(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(ddlSeviye.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
         }

@@ -191,7 +191,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 	{
 		DataSet ds = new DataSet();
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticileri))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.KurumYoneticileri, Rol.SistemYoneticileri, Rol.OkulYoneticileri
 			ds = new RubrikTanimDAL().FindRubrikDetay(CurrentUser.OkulID, CurrentUser.DersYiliID, "", 0, 0, "", DateTime.MinValue, DateTime.MinValue, "");
 		else
 			ds = new RubrikTanimDAL().FindRubrikDetay(CurrentUser.OkulID, CurrentUser.DersYiliID, "", 0, 0, "", DateTime.MinValue, DateTime.MinValue, CurrentUser.UserID);
@@ -667,14 +667,14 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 
         DataSet ds = new DataSet();
 
-        if (CurrentUser.OkulGrubu == KurumGruplari.Ilkogretim)
-            ds = new SeviyeDAL().find(KurumGruplari.Ilkogretim);
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Lise)
-            ds = new SeviyeDAL().find(KurumGruplari.Lise);
+        if (CurrentUser.OkulGrubu == KurumGruplari.IlkOgretim) // was KurumGruplari.Ilkogretim
+            ds = new SeviyeDAL().find(KurumGruplari.IlkOgretim); // was KurumGruplari.Ilkogretim
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OrtaOgretim) // was KurumGruplari.Lise
+            ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
         else if (CurrentUser.OkulGrubu == KurumGruplari.Temel_Egitim)
             ds = new SeviyeDAL().find(KurumGruplari.Temel_Egitim);
-        else if (CurrentUser.OkulGrubu == KurumGruplari.Anaokulu)
-            ds = new SeviyeDAL().find(KurumGruplari.Anaokulu);
+        else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
+            ds = new SeviyeDAL().find(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
         else if (CurrentUser.OkulGrubu == KurumGruplari.Anadolu_Lisesi)
             ds = new SeviyeDAL().find(KurumGruplari.Anadolu_Lisesi);
 
@@ -691,7 +691,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 
         DataSet ds = new DataSet();
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticileri))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.KurumYoneticileri, Rol.SistemYoneticileri, Rol.OkulYoneticileri
             ds = new DersHavuzuDAL().FindByDersYiliIDSeviyeID(CurrentUser.DersYiliID, (Seviyeler)Convert.ToInt32(ddlSeviye.SelectedValue), false, null);
         else
             ds = new RubrikSinifDAL().FindDerslerBySeviyeIDOgretmenID(Convert.ToInt32(ddlSeviye.SelectedValue), CurrentUser.DersYiliID, CurrentUser.UserID);
@@ -707,7 +707,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 
         DataSet ds = new DataSet();
 
-        if (CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticileri))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.KurumYoneticileri, Rol.SistemYoneticileri, Rol.OkulYoneticileri
             ds = new SinifDAL().Find_BySeviyeID(Convert.ToInt32(ddlSeviye.SelectedValue), CurrentUser.DersYiliID);
         else
             ds = new RubrikSinifDAL().FindSiniflarBySeviyeIDOgretmenID(Convert.ToInt32(ddlSeviye.SelectedValue), CurrentUser.DersYiliID, CurrentUser.UserID);
@@ -950,7 +950,7 @@ public partial class _PRF_Rubrikler_RubrikTanimlari_mn : ReportMainPage
 			fillSiniflar();
 			ddlSinif.Text = string.Empty;
 			DataSet ds = new DataSet();
-			if (CurrentUser.Kullanici.IsInRole(Rol.OkulYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.KurumYoneticileri) || CurrentUser.Kullanici.IsInRole(Rol.SistemYoneticileri))
+			if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Kurum_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Sistem_ADMIN)) // was Rol.SistemYoneticileri, Rol.OkulYoneticileri, Rol.KurumYoneticileri
 				ds = new RubrikSinifDAL().FindByRubrikID(rubrikIDHdn.Value, "");
 			else
 				ds = new RubrikSinifDAL().FindByRubrikID(rubrikIDHdn.Value, CurrentUser.UserID);

@@ -50,14 +50,14 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
                 BActionBar.ButtonList[0].Text = "SYVORIAOkulMevcudu_mn_Hesapla";
                 BActionBar.ButtonList[0].ClientOnClick = new bMessageBox(this).getConfirmMessage("SYVORIAOkulMevcudu_mn_Hesapla_IlIlce", "", 0);
 
-            BActionBar.add(ActionBarButtonType.HELP);
+            BActionBar.add(ActionBarButtonType.Help); // was ActionBarButtonType.HELP
             BActionBar.add(ActionBarButtonType.HOME);
             // Index 0 still points at the same PREVIEW button, since HELP and HOME were appended
             // after it.
             BActionBar.ButtonList[0].Tooltip = ResourceManager.getResourceValue("SYVORIAOkulMevcudu_info_Tarama_Tooltip");
             BActionBar.ApplytoForm();
 
-            h_actionBar.add(ActionBarButtonType.HELP);
+            h_actionBar.add(ActionBarButtonType.Help); // was ActionBarButtonType.HELP
             h_actionBar.add(ActionBarButtonType.HOME);
             h_actionBar.ApplytoForm();
 
@@ -140,7 +140,7 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
                     }
                 }
                 break;
-            case ActionBarButtonType.HELP:
+            case ActionBarButtonType.Help: // was ActionBarButtonType.HELP
                 pnlRaporSecenekleri.Visible = true;
                 break;
             case ActionBarButtonType.HOME:
@@ -354,20 +354,20 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
         BGrid.AllowSorting = false;
         BGrid.PageSize = 1000;
 
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(20));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(20)); // was bGridColumnType.BOUND_COLUMN
 
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_SubeSayisi", "", "SubeSayisi", "SubeSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_ErkekSayisi", "", "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_KizSayisi", "", "KizSayisi", "KizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_SubeSayisi", "", "SubeSayisi", "SubeSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_ErkekSayisi", "", "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_KizSayisi", "", "KizSayisi", "KizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliErkekSayisi", "", "YatiliErkekSayisi", "YatiliErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliKizSayisi", "", "YatiliKizSayisi", "YatiliKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliToplam", "", "YatiliToplam", "YatiliToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliErkekSayisi", "", "YatiliErkekSayisi", "YatiliErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliKizSayisi", "", "YatiliKizSayisi", "YatiliKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliToplam", "", "YatiliToplam", "YatiliToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluErkekSayisi", "", "BursluErkekSayisi", "BursluErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluKizSayisi", "", "BursluKizSayisi", "BursluKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluToplam", "", "BursluToplam", "BursluToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluErkekSayisi", "", "BursluErkekSayisi", "BursluErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluKizSayisi", "", "BursluKizSayisi", "BursluKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluToplam", "", "BursluToplam", "BursluToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
         // Materializes the column list added above. The column unique names (SubeSayisi,
         // ErkekSayisi, ...) are the keys the footer handlers use to index cells.
@@ -460,20 +460,20 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
         h_BGrid.AllowSorting = false;
         h_BGrid.PageSize = 1000;
 
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(20));
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_Seviye", "", "SeviyeID", "SeviyeID", true, Unit.Percentage(20)); // was bGridColumnType.BOUND_COLUMN
 
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_SubeSayisi", "", "SubeSayisi", "SubeSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_ErkekSayisi", "", "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_KizSayisi", "", "KizSayisi", "KizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_SubeSayisi", "", "SubeSayisi", "SubeSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_ErkekSayisi", "", "ErkekSayisi", "ErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_KizSayisi", "", "KizSayisi", "KizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_Toplam", "", "Toplam", "Toplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliErkekSayisi", "", "YatiliErkekSayisi", "YatiliErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliKizSayisi", "", "YatiliKizSayisi", "YatiliKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_YatiliToplam", "", "YatiliToplam", "YatiliToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliErkekSayisi", "", "YatiliErkekSayisi", "YatiliErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliKizSayisi", "", "YatiliKizSayisi", "YatiliKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_YatiliToplam", "", "YatiliToplam", "YatiliToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluErkekSayisi", "", "BursluErkekSayisi", "BursluErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluKizSayisi", "", "BursluKizSayisi", "BursluKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center);
-        h_BGrid.ColumnList.Add(bGridColumnType.BOUND_COLUMN, "SYVORIAOkulMevcudu_info_BursluToplam", "", "BursluToplam", "BursluToplam", true, Unit.Percentage(8), HorizontalAlign.Center);
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluErkekSayisi", "", "BursluErkekSayisi", "BursluErkekSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluKizSayisi", "", "BursluKizSayisi", "BursluKizSayisi", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
+        h_BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "SYVORIAOkulMevcudu_info_BursluToplam", "", "BursluToplam", "BursluToplam", true, Unit.Percentage(8), HorizontalAlign.Center); // was bGridColumnType.BOUND_COLUMN
 
         h_BGrid.ApplyColumns();
 
@@ -524,7 +524,7 @@ public partial class _SYVORIA_SYVORIAOkulMevcudu_info : ReportMainPage
                 h_panel.Visible = false;
                 BTabStript.Visible = true;
                 break;
-            case ActionBarButtonType.HELP:
+            case ActionBarButtonType.Help: // was ActionBarButtonType.HELP
                 pnlRaporSecenekleri.Visible = true;
                 break;
             default:

@@ -417,7 +417,7 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
     {
         DataSet ds = new DataSet();
         
-        if (CurrentUser.Kullanici.IsInRole(Rol.BransOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.KatilimciYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.KatilimciYoneticisi)) // was Rol.SinifOgretmeni, Rol.BransOgretmeni
         {
             ds = new RubrikTanimDAL().FindRubrikDetay(CurrentUser.OkulID,
                                                       CurrentUser.DersYiliID,
@@ -718,7 +718,7 @@ public partial class _PRF_Rubrikler_RubrikDegerlendirme_mn : ReportMainPage
     {
         ddlSinif.Items.Clear();
         DataSet dsd = new DataSet();
-        if (CurrentUser.Kullanici.IsInRole(Rol.BransOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.SinifOgretmeni) || CurrentUser.Kullanici.IsInRole(Rol.KatilimciYoneticisi))
+        if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) || CurrentUser.Kullanici.IsInRole(Rol.KatilimciYoneticisi)) // was Rol.SinifOgretmeni, Rol.BransOgretmeni
             dsd = new RubrikSinifDAL().FindByRubrikID(rubrikIDHdn.Value, "");
         else
             dsd = new RubrikSinifDAL().FindByRubrikID(rubrikIDHdn.Value, CurrentUser.UserID);

@@ -170,7 +170,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 				
 
 				//DERSHANE
-				if (CurrentUser.OkulTuru == Entities.OzelOgretimKurumTipleri.Dershane)
+				if (CurrentUser.OkulTuru == Entities.KurumTurleri.Dershane) // was Entities.OzelOgretimKurumTipleri.Dershane
 				{ //Ders programları kısmında etken sadece ders programı checkbox'ı oldugu icin
 					// These tabs are appended after the default name is set, and none of their
 					// values equals it, so addTab marks none of them selected.
@@ -211,7 +211,7 @@ namespace CyteTra.GNL.Web.Component.Ogrenci
 
 			// Dershane entries are added ahead of the program-based entries below, not instead of
 			// them.
-			if (currentUser.OkulTuru == Entities.OzelOgretimKurumTipleri.Dershane)
+			if (currentUser.OkulTuru == Entities.KurumTurleri.Dershane) // was Entities.OzelOgretimKurumTipleri.Dershane
 			{
 				if (currentUser.IsInRole(Entities.Rol.Danisma.ToString()) || currentUser.IsInRole(Entities.Rol.Sekretaryaticisi.ToString()) || currentUser.IsInRole(Entities.Rol.Planlamaci.ToString()))
 				{

@@ -182,7 +182,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
                     this.BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                     break;
 
-                case CyteTra.SB.Enumeration.SoruTurleri.DogruYanlis: // was SoruTurleri.EvetHayir
+                case CyteTra.SB.Enumeration.SoruTurleri.EvetHayir:
                     this.BDropDownList_SoruDogruCevaplari.EnumCategory = ResourceManager.getEnumCategory(typeof(SoruDogruCevaplari), SoruDogruCevaplari.Dogru); // was SoruDogruCevaplari.Evet
                     this.BDropDownList_SoruDogruCevaplari.DataSourceEnumCategory = typeof(SoruDogruCevaplari);
                     break;

@@ -1,0 +1,75 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DiplomaBasimi" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="sinifLbl" runat="server" />
+    <asp:Panel ID="SinifPanel" runat="server" />
+    <gnl:bCheckBoxList ID="sinifCbl" runat="server" />
+    <gnl:bCheckBox ID="sadeceDiplomaAlanlarCheck" runat="server" />
+    <gnl:bButton ID="gosterBtn" runat="server" OnClick="gosterBtn_Click" />
+    <gnl:bButton ID="dipKaydetBtn" runat="server" OnClick="dipKaydetBtn_Click" />
+    <gnl:bGrid ID="BGrid" runat="server" OnItemDataBound="BGrid_ItemDataBound" OnNeedDataSource="BGrid_NeedDataSource" OnItemCommand="BGrid_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Detay" />
+                <rad:GridTemplateColumn UniqueName="DiplomaGuvenlikNo">
+                    <ItemTemplate>
+                        <gnl:bTextBox ID="diplomaGuvenlikNoTxt" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bPanel ID="secenekPnl" runat="server" />
+    <gnl:bCheckBox ID="isimlerKucukHarfCheck" runat="server" />
+    <gnl:bCheckBox ID="chkSablonluDiploma" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bPanel ID="ogrBilgileriPanel" runat="server" />
+    <gnl:bLabel ID="yabanciDilLabel" runat="server" />
+    <gnl:bTextBox ID="yabanciDilTextBox" runat="server" />
+    <gnl:bLabel ID="babaAdiLabel" runat="server" />
+    <gnl:bTextBox ID="babaAdiTextBox" runat="server" />
+    <gnl:bLabel ID="anaAdiLabel" runat="server" />
+    <gnl:bTextBox ID="anaAdiTextBox" runat="server" />
+    <gnl:bLabel ID="dogumYeriLabel" runat="server" />
+    <gnl:bTextBox ID="dogumYeriTextBox" runat="server" />
+    <gnl:bLabel ID="dogumTarihiLabel" runat="server" />
+    <gnl:bTextBox ID="dogumTarihiTextBox" runat="server" />
+    <gnl:bLabel ID="cinsiyetiLabel" runat="server" />
+    <gnl:bRadioButton ID="kizRadioButton" runat="server" />
+    <gnl:bRadioButton ID="erkekRadioButton" runat="server" />
+    <gnl:bLabel ID="tcKimlikLabel" runat="server" />
+    <gnl:bTextBox ID="tcKimlikNoTextBox" runat="server" />
+    <gnl:bLabel ID="dahOnceMznOkulLabel" runat="server" />
+    <gnl:bTextBox ID="dahaOnceMznOldOkulTextBox" runat="server" />
+    <gnl:bLabel ID="mudurYardLabel" runat="server" />
+    <gnl:bTextBox ID="mudurYardTextBox" runat="server" />
+    <gnl:bLabel ID="okulMuduruLabel" runat="server" />
+    <gnl:bTextBox ID="okulMuduruTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel14" runat="server" />
+    <gnl:bTextBox ID="alaniBolumuTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel16" runat="server" />
+    <gnl:bTextBox ID="diplomaNumarasiTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel18" runat="server" />
+    <gnl:bTextBox ID="diplomaTarihiTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel20" runat="server" />
+    <gnl:bTextBox ID="diplomaNotuTextBox" runat="server" />
+    <gnl:bLabel ID="diplomaPuaniBLabel" runat="server" />
+    <gnl:bTextBox ID="diplomaPuaniTextBox" runat="server" />
+    <gnl:bLabel ID="lbDiplomaGuvenlikNo" runat="server" />
+    <gnl:bTextBox ID="txtDiplomaGuvenlikNo" runat="server" />
+    <gnl:bLabel ID="BLabel22" runat="server" />
+    <gnl:bTextBox ID="diplomaDerecesiTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel24" runat="server" />
+    <gnl:bTextBox ID="verilisTarihiTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel26" runat="server" />
+    <gnl:bTextBox ID="diplomayiVerenOkulTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel28" runat="server" />
+    <gnl:bTextBox ID="ogrenimSuresiTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTextBox ID="ilTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel30" runat="server" />
+    <gnl:bTextBox ID="ilceTextBox" runat="server" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <rad:RadAjaxTimer ID="ajaxTimer" runat="server" />
+</asp:Content>

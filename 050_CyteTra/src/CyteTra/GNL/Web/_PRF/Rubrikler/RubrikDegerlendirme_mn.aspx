@@ -1,0 +1,59 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_PRF_Rubrikler_RubrikDegerlendirme_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bDropDownList ID="ToList" runat="server" />
+    <asp:HiddenField ID="rubrikKazanimID" runat="server" />
+    <telerik:RadGrid ID="grdRubrikler" runat="server" OnItemDataBound="grdRubrikler_ItemDataBound" OnNeedDataSource="grdRubrikler_NeedDataSource" OnItemCreated="grdRubrikler_ItemCreated" OnItemCommand="grdRubrikler_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="Column0" />
+                <telerik:GridTemplateColumn UniqueName="Column1" />
+                <telerik:GridTemplateColumn UniqueName="Column2" />
+                <telerik:GridTemplateColumn UniqueName="Column3" />
+                <telerik:GridTemplateColumn UniqueName="Column4" />
+                <telerik:GridTemplateColumn UniqueName="Column5" />
+                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Select" />
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:Label ID="numberLabel" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grdOgrenciListesi" runat="server" OnSelectedIndexChanged="grdOgrenciListesi_SelectedIndexChanged" OnItemDataBound="grdOgrenciListesi_ItemDataBound" />
+    <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
+    <gnl:bButton ID="btnAra" runat="server" />
+    <gnl:bButton ID="btnListele" runat="server" />
+    <telerik:RadComboBox ID="ddlDers" runat="server" />
+    <asp:Panel ID="pnl_rubric_wrapper" runat="server" />
+    <asp:HiddenField ID="seciliOgrenciIDHdn" runat="server" />
+    <asp:HiddenField ID="rubrikIDHdn" runat="server" />
+    <asp:HiddenField ID="yarimsecilicheckboxhdn" runat="server" />
+    <telerik:RadComboBox ID="ddlSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinif_SelectedIndexChanged" />
+    <asp:HiddenField ID="rubrikOgrenciIDHdn" runat="server" />
+    <gnl:bTextBox ID="txtAciklama" runat="server" />
+    <telerik:RadEditor ID="RadEditor1" runat="server" />
+    <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
+    <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
+    <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
+    <asp:HiddenField ID="altGrupIliskiIDHdn" runat="server" />
+    <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
+    <asp:Panel ID="pnlRubrikOgrencileri" runat="server" />
+    <asp:Panel ID="pnlrubrikkazanim_wrapper" runat="server" />
+    <gnl:bLabel ID="lblseciliogrencibilgilendirme" runat="server" />
+    <asp:Panel ID="apanel" runat="server" />
+    <gnl:bLabel ID="lbRubrikAdi" runat="server" />
+    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <asp:DataList ID="grdRubrikKazanimGrup" runat="server" />
+                        <asp:Label ID="lblDegTipIliskiID" runat="server" />
+                    </ItemTemplate>
+                </telerik:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+</asp:Content>

@@ -1,0 +1,58 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_PRF_Rubrikler_RubrikTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadTreeView ID="RadTreeView1" runat="server" OnNodeClick="RadTreeView1_NodeClick" />
+    <telerik:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand">
+        <NodeTemplate>
+            <asp:HiddenField ID="H7" runat="server" />
+            <asp:Label ID="L1" runat="server" />
+            <asp:TextBox ID="txtDugumSira" runat="server" />
+        </NodeTemplate>
+    </telerik:RadTreeView>
+    <telerik:RadGrid ID="grdRubrikler" runat="server" OnNeedDataSource="grdRubrikler_NeedDataSource" OnItemCreated="grdRubrikler_ItemCreated" OnItemCommand="grdRubrikler_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="Column0" />
+                <telerik:GridTemplateColumn UniqueName="Column1" />
+                <telerik:GridTemplateColumn UniqueName="Column2" />
+                <telerik:GridTemplateColumn UniqueName="Column3" />
+                <telerik:GridTemplateColumn UniqueName="Column4" />
+                <telerik:GridTemplateColumn UniqueName="Column5" />
+                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Select" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
+    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server" OnNeedDataSource="grdRubrikKazanimlari_NeedDataSource" OnItemCreated="grdRubrikKazanimlari_ItemCreated" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
+    <telerik:RadComboBox ID="ddlDers" runat="server" />
+    <asp:Panel ID="pnlinformationmessage" runat="server" />
+    <asp:HiddenField ID="altGrupIliskiIDHdn" runat="server" />
+    <asp:HiddenField ID="degTipIliskiIDHdn" runat="server" />
+    <asp:HiddenField ID="rubrikIDHdn" runat="server" />
+    <gnl:bTextBox ID="txtRubrikKodu" runat="server" />
+    <gnl:bDropDownList ID="ddlDegTip" runat="server" />
+    <asp:HiddenField ID="silinenkazanimlerHdn" runat="server" />
+    <gnl:bLabel ID="lblinformationmessage" runat="server" />
+    <gnl:bTextBox ID="txtRubrikTanimi" runat="server" />
+    <telerik:RadComboBox ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
+    <gnl:bTextBox ID="txtOgrenmeAlani" runat="server" />
+    <telerik:RadComboBox ID="ddlSinif" runat="server">
+        <ItemTemplate>
+            <asp:CheckBox ID="chk1" runat="server" />
+            <asp:CheckBox ID="chk2" runat="server" />
+            <asp:CheckBox ID="chk3" runat="server" />
+        </ItemTemplate>
+    </telerik:RadComboBox>
+    <gnl:bDropDownList ID="ddlAltGrup" runat="server" />
+    <gnl:bListBox ID="grupLb" runat="server" />
+    <asp:HiddenField ID="altGrupIDHdn" runat="server" />
+    <asp:Panel ID="pnlRubrikKazanimlari" runat="server" />
+    <gnl:bPanel ID="BPanel2" runat="server" />
+    <gnl:bTextBox ID="grupAdiTxt" runat="server" />
+    <gnl:bPanel ID="altGrupPnl" runat="server" />
+</asp:Content>
