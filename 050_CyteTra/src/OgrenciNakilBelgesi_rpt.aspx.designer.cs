@@ -2,7 +2,7 @@ public partial class _KLS_Reports_OgrenciNakilBelgesi_rpt
 {
     protected global::CyteTra.GNL.UI.Web.bCheckBox AltDersBCheckBox;
 
-    protected global::System.Web.UI.WebControls.DropDownList DropDownSelectedIndex;
+    protected global::System.Web.UI.WebControls.HiddenField DropDownSelectedIndex;
 
     protected global::Component_IlceSelector IlceSelector1;
 

@@ -27,4 +27,6 @@ public partial class _KLS_OgrenciNotBilgisi_mn
     protected global::System.Web.UI.WebControls.HyperLink Madde42Hyperlink;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl maddeNoSpan;
+
+    protected global::Telerik.WebControls.RadMenuItem DersEkleItem;
 }

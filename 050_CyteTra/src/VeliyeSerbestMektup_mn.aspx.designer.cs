@@ -30,7 +30,7 @@ public partial class VeliyeSerbestMektup_mn
 
     protected global::System.Web.UI.WebControls.Label lblOkullar;
 
-    protected global::Telerik.Web.UI.RadTextBox txtAciklama;
+    protected global::Telerik.Web.UI.RadEditor txtAciklama;
 
     protected global::CyteTra.GNL.UI.Web.bTextBox txtKonu;
 

@@ -566,7 +566,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         bTextBox_OgrenciCevapPuanToplam.Text = (bTextBox_OgrenciCevapPuanToplam.DecimalValue + textBoxPuan.DecimalValue).Value.ToString();
                         break;
                     default:
-                        if (int.Parse(sinavSorutur) == (int)SoruTurleri.DogruYanlis)
+                        if (int.Parse(sinavSorutur) == (int)CyteTra.SB.Enumeration.SoruTurleri.DogruYanlis)
                         {
                             gridDataItem[OgrenciSonuclariBLL.DAL.SP_FIELD_DOGRUCEVAP].Text = string.Format("Soru Puanı : {0}", sinavSoruPuani);
                             bComboBox comboBoxSoruDogruYanlis = (bComboBox)gridDataItem[OgrenciSonuclariBLL.DAL.SP_FIELD_OGRENCICEVAP].FindControl(ChangeControlId(gridDataItem[OgrenciSonuclariBLL.DAL.SP_FIELD_OGRENCICEVAP].ClientID, gridDataItem[OgrenciSonuclariBLL.DAL.SP_FIELD_OGRENCICEVAP].Parent.ClientID));
@@ -1034,7 +1034,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             SinavKitapcikSoruCevapSiralariBLL sinavKitapcikSoruCevap =
                                 new SinavKitapcikSoruCevapSiralariBLL();
 
-                                if (int.Parse(soruTur) == (int)SoruTurleri.DogruYanlis)
+                                if (int.Parse(soruTur) == (int)CyteTra.SB.Enumeration.SoruTurleri.DogruYanlis)
                                 {
                                     decimal dogruYanlisCevapPuani;
                                     dogruYanlisCevapPuani = 0;

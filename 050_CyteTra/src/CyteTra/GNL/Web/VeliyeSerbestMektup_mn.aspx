@@ -1,0 +1,26 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="VeliyeSerbestMektup_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/OgrenciSiralamaAnahtar.ascx" TagPrefix="uc" TagName="Component_OgrenciSiralamaAnahtar" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCustomValidator ID="BCV" runat="server" />
+    <gnl:bTabStript ID="BTabStript" runat="server">
+        <Tabs>
+            <rad:Tab />
+            <rad:Tab />
+        </Tabs>
+    </gnl:bTabStript>
+    <gnl:bDropDownList ID="EskiMektupTarihBDDL" runat="server" />
+    <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
+    <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" />
+    <asp:Panel ID="Panel0" runat="server" />
+    <asp:Panel ID="Panel1" runat="server" />
+    <gnl:bTextBox ID="SayiBTB" runat="server" />
+    <gnl:bRadioButton ID="SolBRadioBtn" runat="server" />
+    <gnl:bActionBar ID="VDMBActionBar" runat="server" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" />
+    <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
+    <asp:HiddenField ID="hdnVeliMektupDetayID" runat="server" />
+    <asp:HiddenField ID="hdnVeliMektupID" runat="server" />
+    <asp:Label ID="lblOkullar" runat="server" />
+    <telerik:RadEditor ID="txtAciklama" runat="server" />
+    <gnl:bTextBox ID="txtKonu" runat="server" />
+</asp:Content>

@@ -1,0 +1,46 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_KLS_Reports_OgrenciNakilBelgesi_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/IlceSelector.ascx" TagPrefix="uc" TagName="Component_IlceSelector" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCheckBox ID="AltDersBCheckBox" runat="server" />
+    <asp:HiddenField ID="DropDownSelectedIndex" runat="server" />
+    <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" OnLoad="OgrenciSelector_Load" />
+    <asp:Panel ID="RaporPanel" runat="server" />
+    <gnl:bTextBox ID="belgeNumarasiBTextBox" runat="server" />
+    <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
+    <gnl:bRadioButton ID="cokluBasimBRadioButton" runat="server" />
+    <gnl:bTextBox ID="digerBilgiler1BTextBox" runat="server" />
+    <gnl:bTextBox ID="digerBilgiler2BTextBox" runat="server" />
+    <gnl:bTextBox ID="digerBilgiler3BTextBox" runat="server" />
+    <gnl:bTextBox ID="digerBilgiler4BTextBox" runat="server" />
+    <gnl:bTextBox ID="digerBilgiler5BTextBox" runat="server" />
+    <gnl:bDropDownList ID="donemBDropDownList" runat="server" />
+    <gnl:bCheckBox ID="donemKanaatNotuBCheckBox" runat="server" />
+    <gnl:bTextBox ID="ekBTextBox" runat="server" />
+    <gnl:bDropDownList ID="istekBDropdownList" runat="server" />
+    <gnl:bTextBox ID="istekNumarasiBTextBox" runat="server" />
+    <gnl:bDateTimePicker ID="istekTarihiBDateTimePicker" runat="server" />
+    <div id="istekTextBoxDiv" runat="server"></div>
+    <gnl:bDropDownList ID="kayitTuruBDropDownList" runat="server" />
+    <gnl:bLabel ID="kayitTuruBLabel" runat="server" />
+    <div id="kayitTuruTextDiv" runat="server"></div>
+    <gnl:bLabel ID="kayitliSinifiBLabel" runat="server" />
+    <gnl:bTextBox ID="kayitliSinifiBTextBox" runat="server" />
+    <gnl:bTextBox ID="konuBTextBox" runat="server" />
+    <gnl:bCheckBox ID="konudaOgrIsmiBCheckBox" runat="server" />
+    <gnl:bTextBox ID="ogretimYiliBTextBox" runat="server" />
+    <gnl:bDropDownList ID="okullarBDropDownList" runat="server" />
+    <gnl:bTextBox ID="okullarTextBox" runat="server" />
+    <div id="okullarTextDiv" runat="server"></div>
+    <gnl:bCheckBox ID="oncekiYillarNotCizelgesiBCheckBox" runat="server" />
+    <gnl:bTextBox ID="sayiBTextBox" runat="server" />
+    <gnl:bRadioButton ID="tekliBasimBRadioButton" runat="server" />
+    <img id="backToDropDownImg" runat="server" />
+    <img id="istekImg" runat="server" />
+    <img id="kayitTuruImg" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <gnl:bTextBox ID="istekBTextBox" runat="server" />
+    <gnl:bTextBox ID="kayitTuruBTextBox" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" />
+</asp:Content>
