@@ -864,6 +864,18 @@ namespace Telerik.Web.UI
                     header.Cells.Add(cell);
                 }
                 AddItem(header, null, dataBinding);
+                if (AllowFilteringByColumn || (g != null && g.AllowFilteringByColumn))
+                {
+                    // the filter row: a text box per column holding the column's filter value
+                    GridFilteringItem filter = new GridFilteringItem(this) { ID = "flt" };
+                    foreach (GridColumn c in cols)
+                    {
+                        TableCell cell = new GridTableCell { Visible = c.Visible };
+                        cell.Controls.Add(new TextBox { ID = "f" + cols.IndexOf(c), Text = c.CurrentFilterValue });
+                        filter.Cells.Add(cell);
+                    }
+                    AddItem(filter, null, dataBinding);
+                }
             }
             if (IsItemInserted)
             {
@@ -1081,7 +1093,9 @@ namespace Telerik.Web.UI
         public bool AllowAutomaticInserts { get; set; }
         public bool AllowAutomaticUpdates { get; set; }
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
+        private bool showFooter = true;
+        /// <summary>Set, it shows or hides the master table's footer, as RadGrid.ShowFooter does.</summary>
+        public bool ShowFooter { get { return showFooter; } set { showFooter = value; master.ShowFooter = value; } }
         public bool GroupingEnabled { get; set; } = true;
         public bool EnableAJAX { get; set; }
         public bool EnableOutsideScripts { get; set; }
@@ -1172,6 +1186,12 @@ namespace Telerik.Web.UI
         {
             base.OnLoad(e);
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
+            // A master table that keeps no view state has no items to rebuild: the grid binds anew,
+            // before the postback events, so its controls take the posted values.
+            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound && NeedDataSource != null) Rebind();
+            // First load: the grid asks for its data once the page has loaded, before the page's
+            // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
+            if (Page != null && !Page.IsPostBack && !bound) Page.LoadComplete += (s, a) => { if (!bound && Visible) Rebind(); };
         }
 
         /// <summary>Reads the select check boxes of a GridClientSelectColumn back into Selected.</summary>
@@ -1300,6 +1320,7 @@ namespace Telerik.Web.UI
         internal void Export(GridTableView view, string contentType, string extension)
         {
             if (ExportSettings.IgnorePaging && view.AllowPagingResolved) { view.AllowPaging = false; view.Rebind(); }
+            else if (NeedDataSource != null) view.Rebind(); // an export binds the grid anew from its data source
             GridExportingEventArgs ge;
             using (System.IO.StringWriter sw = new System.IO.StringWriter())
             {

@@ -1,0 +1,328 @@
+/*
+ * Group GNL-4: the jobs whose data classes GNL-4 wrote (db/015_CyteTraGNLData: the teacher's
+ * student assignment, arrivals and departures, diplomas, scholarship applications, the score-to-grade
+ * table), each through the data classes the pages call, on the seeded school. A test that writes
+ * removes what it wrote or rolls its transaction back.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class Gnl4Tests
+    {
+        private const string DersYili = "5a1e0000-0000-4000-8000-000000000d01";
+        private const string AhmetCelik = "5a1e0000-0000-4000-8000-000000000801";
+        private const string AhmetCelikOkulBilgi = "5a1e0000-0000-4000-8000-000000000811";
+        private const string AhmetCelik9A = "5a1e0000-0000-4000-8000-000000000821";
+        private const string ElifArslan9A = "5a1e0000-0000-4000-8000-000000000822";
+        private const string DokuzA = "5a1e0000-0000-4000-8000-000000000601";
+        private const string DokuzAMatematikDersHavuzu = "5a1e0000-0000-4000-8000-000000000621";
+        private const string DokuzAMatematik = "5a1e0000-0000-4000-8000-000000000631";
+        private const string DenemeOgretmen = "5a1e0000-0000-4000-8000-000000000102";
+        private const string ElifArslan = "5a1e0000-0000-4000-8000-000000000802";
+        private const string MehmetOgretmen = "5a1e0000-0000-4000-8000-000000000542";
+
+        public Gnl4Tests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                    return cmd.ExecuteScalar();
+            }
+        }
+
+        // the pages' ID lists, as XMLList.getIDListAsXML writes them
+        private static string IdList(params string[] ids)
+        {
+            return "<IDLIST>" + string.Concat(ids.Select(i => "<ID VALUE=\"" + i + "\" />")) + "</IDLIST>";
+        }
+
+        private static string[] Column(DataTable dt, string column)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
+        }
+
+        // /_GNL/OgretmenYetkilendirme.aspx: the right arrow gives the teacher the chosen students
+        // (SaveXML), the grid lists them (Find_ByOgretmenID), the left arrow keeps only the rows
+        // left (SaveXML2; an empty list takes them all away).
+        [Fact]
+        public void TeacherIsGivenStudentsAndTheyAreTakenBack()
+        {
+            var dal = new OgretmenYetkilendirmeDAL();
+            dal.SaveXML(IdList(AhmetCelik9A, ElifArslan9A),
+                MehmetOgretmen, DersYili);
+            try
+            {
+                DataSet ds = dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal);
+                Assert.Equal(new[] { AhmetCelik9A, ElifArslan9A }, Column(ds.Tables[0], "OgrenciSeviyeID").OrderBy(x => x).ToArray());
+                Assert.Equal("9-A", ds.Tables[0].Rows[0]["SinifKodu"].ToString());
+
+                dal.SaveXML2(IdList(ElifArslan9A),
+                    MehmetOgretmen, DersYili);
+                ds = dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal);
+                Assert.Equal(new[] { ElifArslan9A }, Column(ds.Tables[0], "OgrenciSeviyeID"));
+            }
+            finally
+            {
+                dal.SaveXML2(IdList(), MehmetOgretmen, DersYili);
+            }
+            Assert.Empty(dal.Find_ByOgretmenID(MehmetOgretmen, DersYili, OgrenciArsivTurleri.Normal).Tables[0].Rows);
+        }
+
+        // The archive move of the registration page (OgrenciKayit_mn): leaving the active list writes
+        // a departure with the school, the number and the class of the class row; the move back
+        // removes it. Run in the page's transaction, rolled back.
+        [Fact]
+        public void ArchiveMoveWritesTheDepartureAndTheMoveBackRemovesIt()
+        {
+            var dal = new GelisGidisBilgisiDAL();
+            string xml = IdList(AhmetCelik9A);
+            DbTransaction t = ((DAL)dal).getTransaction();
+            try
+            {
+                Assert.True(dal.saveXML_forArsivlerArasiAktarim(xml, OgrenciArsivTurleri.AyrilmaArsivi, t));
+                DataRow[] rows = dal.find(AhmetCelik, t).Tables[0].Select("OgrenciSeviyeID = '" + AhmetCelik9A + "'");
+                Assert.Single(rows);
+                var gidis = (GelisGidisBilgisi)dal.convertToEntity(rows[0]);
+                Assert.Equal(GelisGidisIslemTurleri.OkuldanAyrilma, gidis.GelisGidisIslemTuru);
+                Assert.Equal("Deneme Lisesi", gidis.Okul);
+                Assert.Equal(101L, gidis.OgrenciNumarasi);
+                Assert.Equal("9-A", gidis.Sinif);
+
+                Assert.True(dal.deleteXML_forArsivlerArasiAktarim(xml, t));
+                Assert.Empty(dal.find(AhmetCelik, t).Tables[0].Select("OgrenciSeviyeID = '" + AhmetCelik9A + "'"));
+            }
+            finally
+            {
+                t.Rollback();
+            }
+        }
+
+        // The graduates' page saves each diploma (saveDiplomaXML) as the enrolment's departure with
+        // a diploma; saving again replaces it, and the delete mode removes it.
+        [Fact]
+        public void DiplomaIsSavedReplacedAndRemoved()
+        {
+            var dal = new GelisGidisBilgisiDAL();
+            Func<int, string> xml = no => "<DiplomaBilgileri><Diploma><OgrenciID>" + AhmetCelik + "</OgrenciID><OgrenciOkulBilgiID>"
+                + AhmetCelikOkulBilgi + "</OgrenciOkulBilgiID><DiplomaDereceID>2</DiplomaDereceID><VerilisTarihi>2026-06-20T00:00:00</VerilisTarihi>"
+                + "<BelgeTarihi>2026-06-19T00:00:00</BelgeTarihi><BelgeSayi>" + no + "</BelgeSayi><DiplomaNotu>4</DiplomaNotu>"
+                + "<DiplomaPuani>78.5</DiplomaPuani></Diploma></DiplomaBilgileri>";
+            try
+            {
+                dal.saveDiplomaXML(xml(150), false);
+                dal.saveDiplomaXML(xml(151), false);
+                DataTable rows = dal.find(AhmetCelik, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Diploma, AhmetCelikOkulBilgi).Tables[0];
+                Assert.Equal(new[] { "151" }, Column(rows, "BelgeSayi"));
+                var diploma = (GelisGidisBilgisi)dal.convertToEntity(rows.Rows[0]);
+                Assert.Equal(78.5m, diploma.DiplomaPuani);
+                Assert.Equal(new DateTime(2026, 6, 19), diploma.BelgeTarihi);
+                Assert.Equal("Deneme Lisesi", diploma.Okul);
+            }
+            finally
+            {
+                dal.saveDiplomaXML(xml(0), true);
+            }
+            Assert.Empty(dal.find(AhmetCelik, GelisGidisIslemTurleri.OkuldanAyrilma, GelisGidisBelgeTurleri.Diploma, AhmetCelikOkulBilgi).Tables[0].Rows);
+        }
+
+        // The scholarship approval (OgrenciBursOnaylama): an application is saved, listed among the
+        // re-enrolment applications of the education year with the student's name and class, and
+        // approved with its rates.
+        [Fact]
+        public void ScholarshipApplicationIsListedAndApproved()
+        {
+            var dal = new BursBasvurusuDAL();
+            string id = Guid.NewGuid().ToString();
+            dal.save(new BursBasvurusu { BursBasvuruID = id, OgrenciID = AhmetCelik, DersYiliID = DersYili, BursOrani = 50, AiledekiCocukSayisi = 2,
+                AnneOrtaklikMiktari = 0, BabaOrtaklikMiktari = 0, AileUyesiOrtaklikMiktari1 = 0, AileUyesiOrtaklikMiktari2 = 0, AileUyesiOrtaklikMiktari3 = 0,
+                BasvuruTarihi = new DateTime(2025, 9, 1), OnaylanmaTarihi = new DateTime(2025, 9, 1), BursBasvuruTipi = "Basari" });
+            try
+            {
+                DataTable list = dal.BursBasvurulari_Get_KayitYenileme(2025).Tables[0];
+                DataRow row = list.Rows.Cast<DataRow>().Single(r => r["BursBasvuruID"].ToString() == id);
+                Assert.Equal("Ahmet Çelik", row["OAdiSoyadi"].ToString());
+                Assert.StartsWith("9-A", row["SubeOkulNo"].ToString());
+                Assert.Equal("50", row["TalepEdilenBursOrani"].ToString());
+
+                dal.BursBasvurulari_Guncelle_ByBursBasvuruID(id, true, new DateTime(2025, 9, 15), 40, 10, 0, "Kabul", "Basari");
+                var basvuru = (BursBasvurusu)dal.convertToEntity(dal.getByID(id));
+                Assert.True(basvuru.OnayDurumu);
+                Assert.Equal(40, basvuru.EgitimBursu);
+                Assert.Equal(10, basvuru.YemekBursu);
+                Assert.Equal("Kabul", basvuru.SonucAciklamasi);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_BursBasvurusu WHERE BursBasvuruID = '" + id + "'");
+            }
+        }
+
+        // The year's score-to-grade table: it is saved anew (delete_byDersYili, then each band), listed
+        // in order, and a grade's band is found (the year-end calculation reads its BaslangicPuan).
+        [Fact]
+        public void ScoreToGradeTableIsSavedListedAndFoundByGrade()
+        {
+            var dal = new PuanNotTabloDAL();
+            string yil = Guid.NewGuid().ToString();
+            try
+            {
+                dal.delete_byDersYili(yil);
+                dal.save(new PuanNotTablo { DersYiliID = yil, Notu = "5", BaslangicPuan = 85, BitisPuan = 100, Sira = 1 });
+                dal.save(new PuanNotTablo { DersYiliID = yil, Notu = "4", BaslangicPuan = 70, BitisPuan = 84.99m, Sira = 2 });
+                Assert.Equal(new[] { "5", "4" }, Column(dal.find(yil).Tables[0], "Notu"));
+                DataTable dort = dal.findNotu(yil, "4").Tables[0];
+                Assert.Equal(70m, Convert.ToDecimal(dort.Rows[0]["BaslangicPuan"]));
+            }
+            finally
+            {
+                dal.delete_byDersYili(yil);
+            }
+            Assert.Empty(dal.find(yil).Tables[0].Rows);
+        }
+
+        // The homework of a class lesson (OdevAtama / OGROdevlerim / OdevDegerlendirme): the teacher
+        // saves it and hands it to two students, one answers and the teacher accepts it (his list and
+        // the class's counts show it), handing it again to one student takes it from the other, and
+        // the delete removes it with its students' rows.
+        [Fact]
+        public void HomeworkIsHandedOutAnsweredEvaluatedAndDeleted()
+        {
+            var tanimlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevTanimlariTableAdapter();
+            var alanlar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevAlanOgrencilerTableAdapter();
+            Guid? id = null;
+            tanimlar.Save(ref id, new Guid(DokuzAMatematik), new Guid(DenemeOgretmen), new DateTime(2025, 11, 3), "Üslü sayılar", "Alıştırmalar",
+                new DateTime(2025, 11, 10), 0, null, false, false, false, false);
+            Assert.NotNull(id);
+            try
+            {
+                tanimlar.Dagit(id, IdList(AhmetCelik, ElifArslan));
+                Assert.Equal(2, alanlar.FillAll(id).Rows.Count);
+
+                DataRow satir = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevOzetleriTableAdapter().Find(new Guid(AhmetCelik))
+                    .Rows.Cast<DataRow>().Single(r => r["OdevTanimID"].ToString() == id.ToString());
+                Assert.Equal("9-A - Matematik", satir["DersBilgisi"].ToString());
+                Guid ogrenciOdev = new Guid(satir["OgrenciOdevID"].ToString());
+                var odevler = new CyteTra.GNL.Data.OdevTakipTableAdapters.OgrenciOdevleriTableAdapter();
+                odevler.OgrenciCevapSave(ogrenciOdev, "Yaptım", true, true, new DateTime(2025, 11, 9), null);
+                odevler.DegerlendirmeSave(ogrenciOdev, "Tamam", 1);
+                var odev = odevler.Find(ogrenciOdev)[0];
+                Assert.Equal("Yaptım", odev.OgrenciCevap);
+                Assert.Equal(1, odev.OdevOnayID);
+
+                DataRow sayilar = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevInfoTableAdapter().Find(new Guid(DersYili), null, new Guid(DokuzA))
+                    .Rows.Cast<DataRow>().Single(r => r["OgretmenID"].ToString() == DenemeOgretmen);
+                Assert.Equal(2, Convert.ToInt32(sayilar["OdevSayisi"]));
+                Assert.Equal(2, Convert.ToInt32(sayilar["KabulEdilenOdevSayisi"]));
+
+                tanimlar.Dagit(id, IdList(AhmetCelik));
+                Assert.Equal(new[] { AhmetCelik }, Column(alanlar.FillAll(id), "OgrenciID"));
+            }
+            finally
+            {
+                tanimlar.DeleteOdev(id);
+            }
+            Assert.Empty(tanimlar.Find(id).Rows);
+            Assert.Empty(alanlar.FillAll(id).Rows);
+        }
+
+        // The weekly calendar (/_GNL/HaftalikProgram.aspx, EtkinlikTakvimDAL.GetProgramByOgretmen): the
+        // kinds ticked give their items, each with its kind in Renk (1 homework, 5 exam); unticked
+        // kinds give none.
+        [Fact]
+        public void TeachersCalendarGivesTheTickedKinds()
+        {
+            var dal = new EtkinlikTakvimDAL();
+            DataTable dt = dal.GetProgramByOgretmen(DenemeOgretmen, true, false, false, false, true, false, false, false, false, false, false).Tables[0];
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "1" && r["Tanim"].ToString() == "9-A Matematik: Denklemler");
+            Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "5" && r["Tanim"].ToString() == "9. Sınıf Matematik 1. Yazılı");
+            Assert.DoesNotContain(dt.Rows.Cast<DataRow>(), r => r["Renk"].ToString() == "6");
+
+            dt = dal.GetProgramByOgretmen(DenemeOgretmen, false, false, false, false, false, false, false, false, false, false, false).Tables[0];
+            Assert.Empty(dt.Rows);
+        }
+
+        // The grade entry (BaseNotGirisi: OgrenciDonemNotDetayDAL.save with the marks' XML) and the
+        // grade sheet (OgrenciNotlariDAL.find, the KLS grade reports): the marks come back in the
+        // columns of their exam kind (SinavTanimID 1 Yazili1, 8 Sozlu2), a mark sent again replaces
+        // the old one, and one sent with isDelete goes.
+        [Fact]
+        public void MarksOfTheGradeEntryShowOnTheGradeSheet()
+        {
+            string ogrenciDers = Scalar("SELECT OgrenciDersID FROM GNL_OgrenciDersleri WHERE OgrenciSeviyeID = '" + AhmetCelik9A
+                + "' AND DersHavuzuID = '" + DokuzAMatematikDersHavuzu + "'").ToString();
+            string donemNot = Guid.NewGuid().ToString();
+            Scalar("INSERT INTO GNL_OgrenciDonemNotlari (OgrenciDonemNotID, OgrenciDersID, DonemID) VALUES ('" + donemNot + "', '" + ogrenciDers + "', 2)");
+            var detay = new OgrenciDonemNotDetayDAL();
+            Action<string> kaydet = items =>
+            {
+                DbTransaction t = ((DAL)detay).getTransaction();
+                DbConnection c = t.Connection;
+                detay.save("<root>" + items + "</root>", Programlar.Program_Lise, t);
+                t.Commit();
+                c.Close();
+            };
+            Func<DataRow> satir = () => new OgrenciNotlariDAL().find(DokuzA, Donemler.Donem2, OgrenciArsivTurleri.Normal, DokuzAMatematikDersHavuzu)
+                .Tables[0].Rows.Cast<DataRow>().Single(r => r["OgrenciDersID"].ToString() == ogrenciDers);
+            try
+            {
+                kaydet("<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"1\" Puan=\"70\" />"
+                    + "<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"8\" Puan=\"90\" />");
+                kaydet("<ITEM isDelete=\"0\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"1\" Puan=\"85,5\" />");
+                DataRow r1 = satir();
+                Assert.Equal(85.5m, Convert.ToDecimal(r1["Yazili1"]));
+                Assert.Equal(90m, Convert.ToDecimal(r1["Sozlu2"]));
+                Assert.Equal(DBNull.Value, r1["Sozlu1"]);
+                Assert.Equal("Matematik", r1["DersAdi"].ToString());
+
+                kaydet("<ITEM isDelete=\"1\" OgrenciDonemNotID=\"" + donemNot + "\" SinavTanimID=\"8\" Puan=\"90\" />");
+                Assert.Equal(DBNull.Value, satir()["Sozlu2"]);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_OgrenciDonemNotDetaylari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+                Scalar("DELETE FROM GNL_OgrenciDonemNotlari WHERE OgrenciDonemNotID = '" + donemNot + "'");
+            }
+        }
+
+        // /_GNL/Reports/SerbestRaporHazirlama_rpt.aspx: the free report gives one column per chosen
+        // key (in the order chosen, an unknown key empty), the class first when it is by class,
+        // ordered by number; the students listed narrow it.
+        [Fact]
+        public void FreeReportGivesTheChosenColumnsOfTheChosenClasses()
+        {
+            var columns = new CyteTra.GNL.Report.GNL.SerbestRapor_ColumnArray();
+            foreach (string key in new[] { "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" })
+                columns.Add(new CyteTra.GNL.Report.GNL.SerbestRapor_Column { ColValue = key, ColWidth = 20 });
+            var options = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlamaOptions
+            {
+                DersYiliID = DersYili, SiniflarXML = IdList(DokuzA), OgrenciSeviyeIDXML = IdList(), ArsivTuru = OgrenciArsivTurleri.Normal,
+                ColumnArray = columns, Siralama = NotFisiSiralamaTurleri.Numarasi, IsSinifBazinda = true
+            };
+            DataTable dt = new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0];
+            Assert.Equal(new[] { "Sinif", "Numarasi", "Adi_Soyadi", "Anne_Adi", "Yok" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi").Take(3).ToArray());
+            Assert.Equal("Ahmet Çelik", dt.Rows[0]["Adi_Soyadi"].ToString());
+            Assert.Equal("Fatma", dt.Rows[0]["Anne_Adi"].ToString());
+            Assert.Equal(DBNull.Value, dt.Rows[0]["Yok"]);
+
+            options.OgrenciSeviyeIDXML = IdList(ElifArslan9A);
+            options.Siralama = NotFisiSiralamaTurleri.Adi;
+            Assert.Equal(new[] { "Elif Arslan" }, Column(new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0], "Adi_Soyadi"));
+        }
+    }
+}
