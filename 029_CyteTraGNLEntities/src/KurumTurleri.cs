@@ -310,6 +310,12 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_IlMopakSinav")]
         IlMopakSinav = 9955,
         [DescriptionAttribute("KurumTurleri_IlceMopakSinav")]
-        IlceMopakSinav = 9956
+        IlceMopakSinav = 9956,
+        [DescriptionAttribute("KurumTurleri_oda")]
+        oda = 9957,
+        [DescriptionAttribute("KurumTurleri_AIHL")]
+        AIHL = 9958,
+        [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
+        ALRINIA_OKULU = 9959
     }
 }

@@ -45,7 +45,7 @@ public class ProgramYetki : MainPage
                     {
                         if (rol != Rol.Muhasebe_Gorevlisi && rol !=  Rol.Muhasebe_Yoneticisi) // was Rol.MuhasebeGorevlisi, Rol.MuhasebeYoneticisi
                         {
-                            if (base.CurrentUser.OkulTuru== EMeduKurumTurleri.AIHL)
+                            if (base.CurrentUser.OkulTuru== KurumTurleri.AIHL) // was EMeduKurumTurleri.AIHL
                             {
                                 if (rol>Rol.Il_ALRINIA_Yoneticisi) // was Rol.ILMEBYonetici
                                 {
@@ -60,7 +60,7 @@ public class ProgramYetki : MainPage
 
                             }
 
-                            if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.ALRINIA_OKULU)
+                            if (base.CurrentUser.OkulTuru == KurumTurleri.ALRINIA_OKULU) // was EMeduKurumTurleri.ALRINIA_OKULU
                             {
                                 if (rol!=Rol.Sistem_ADMIN &&rol != Rol.Ilce_ALRINIA_Yoneticisi  && rol != Rol.Halkla_Iliskiler) // was Rol.SistemAdmin, Rol.HalklaIliskiler, Rol.ILCEMEBYonetici
                                     h["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;
@@ -95,7 +95,7 @@ public class ProgramYetki : MainPage
             {
                 if (base.CurrentUser.SelectedProgram == Programlar.KamuFinans)
                 {
-                    if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.AIHL)
+                    if (base.CurrentUser.OkulTuru == KurumTurleri.AIHL) // was EMeduKurumTurleri.AIHL
                     {
                         if (rol > Rol.Il_ALRINIA_Yoneticisi) // was Rol.ILMEBYonetici
                         {
@@ -123,7 +123,7 @@ public class ProgramYetki : MainPage
                             }
                         }
                     }
-                    if (base.CurrentUser.OkulTuru == EMeduKurumTurleri.ALRINIA_OKULU)
+                    if (base.CurrentUser.OkulTuru == KurumTurleri.ALRINIA_OKULU) // was EMeduKurumTurleri.ALRINIA_OKULU
                     {
                         if (rol!=Rol.Sistem_ADMIN &&rol != Rol.Ilce_ALRINIA_Yoneticisi  && rol != Rol.Halkla_Iliskiler) // was Rol.SistemAdmin, Rol.HalklaIliskiler, Rol.ILCEMEBYonetici
                             item["Rol" + Convert.ToInt32(rol).ToString()].Visible = false;

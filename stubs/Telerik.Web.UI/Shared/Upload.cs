@@ -76,6 +76,9 @@ namespace Telerik.Web.UI
         public string Cancel { get { return this["Cancel"]; } set { this["Cancel"] = value; } }
     }
 
+    /// <summary>Which of the upload's own buttons and boxes show; the pages set only None.</summary>
+    public enum ControlObjectsVisibility { None = 0 }
+
     /// <summary>
     /// File inputs (InitialFileInputsCount of them); on postback the files posted under this
     /// control's name that pass the extension, MIME and size checks are in UploadedFiles.
@@ -92,7 +95,7 @@ namespace Telerik.Web.UI
         public string TargetFolder { get; set; }
         public string TargetPhysicalFolder { get; set; }
         public bool OverwriteExistingFiles { get; set; }
-        public string ControlObjectsVisibility { get; set; }
+        public ControlObjectsVisibility ControlObjectsVisibility { get; set; }
         public string OnClientFileSelected { get; set; }
         public UploadLocalization Localization { get; } = new UploadLocalization();
         public event ValidateFileEventHandler ValidatingFile;

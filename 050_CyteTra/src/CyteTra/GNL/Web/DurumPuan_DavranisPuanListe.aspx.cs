@@ -5,6 +5,7 @@ using CyteTra.GNL.Report;
 using CyteTra.GNL.Entities;
 using CyteTra.KRM.Report;
 using System.Web.UI.WebControls;
+using ReportMessageBoxSabitleri = CyteTra.GNL.Report.ReportSayfaSabitleri.ReportMessageBoxSabitleri;
 
 namespace CyteTra.GNL.Web
 {

@@ -183,7 +183,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                    
                     // OkulTuru oda users get these hidden until they pick a school, when
                     // grdKurumOkullariSinavOkullari_SelectedIndexChanged shows them again.
-                    if (base.CurrentUser.OkulTuru == TCMBOkulTurleri.oda)
+                    if (base.CurrentUser.OkulTuru == KurumTurleri.oda) // was TCMBOkulTurleri.oda
                     {
                         actionBar.ButtonList[0].Visible = actionBar.ButtonList[1].Visible = actionBar.ButtonList[2].Visible = false;
                     }
@@ -193,12 +193,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // In exam mode index 0 is the link (EDIT) button, and the two variants differ
                     // only in the confirmation message. Users other than oda then get unlink at 1
                     // and teacher cancel at 2, while oda users get teacher cancel at 1.
-                    if (base.CurrentUser.OkulTuru != TCMBOkulTurleri.oda)
+                    if (base.CurrentUser.OkulTuru != KurumTurleri.oda) // was TCMBOkulTurleri.oda
                          actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskilendirMsg", "LargerButton"); // was ActionBarButtonType.EDIT
                     else
                          actionBar.ButtonList.Add(ActionBarButtonType.Edit, "MekanTanimlari_MekanSinavOkulIliskilendir", false, "", true, "", "LargerButton"); // was ActionBarButtonType.EDIT
                     
-                    if (base.CurrentUser.OkulTuru != TCMBOkulTurleri.oda)
+                    if (base.CurrentUser.OkulTuru != KurumTurleri.oda) // was TCMBOkulTurleri.oda
                         actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "MekanTanimlari_MekanSinavOkulIliskiKaldir", false, "", true, "MekanTanimlari_MekanSinavOkulIliskiKaldirMsg", "LargerButton"); // was ActionBarButtonType.USER_DEFINED7
                     actionBar.ButtonList.Add(ActionBarButtonType.Custom2, "SinavYerleriTanimlama_OgretmenIptal", true, null, true, "SinavYerleriTanimlama_OgretmenMesaji"); // was ActionBarButtonType.USER_DEFINED8
                 }
@@ -229,7 +229,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // OkulTuru oda users choose among the exam's schools in the grid. Other
                         // users are fixed to their own school, get link and unlink (indexes 0 and
                         // 1) shown, and see the tree at once.
-                        if (base.CurrentUser.OkulTuru == TCMBOkulTurleri.oda)
+                        if (base.CurrentUser.OkulTuru == KurumTurleri.oda) // was TCMBOkulTurleri.oda
                         {
                             grdKurumOkullariSinavOkullari.DataSource = SinavOkullariBLL.FindBySinavIDForOrtakSinavDagitim(Request.QueryString["sid"]);
                             grdKurumOkullariSinavOkullari.DataBind();
@@ -279,7 +279,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 actionBar.ButtonList[0].Text = ResourceManager.getResourceValue("MekanTanimlari_MekanSinavOkulIliskilendir");
                 pnlOkulSecim.Visible = pnlActionBarBinaKatMekanSinavOkulSave.Visible = false;
             }
-            else if (this.ID == "MekanTanimlari" && base.CurrentUser.OkulTuru == TCMBOkulTurleri.oda)
+            else if (this.ID == "MekanTanimlari" && base.CurrentUser.OkulTuru == KurumTurleri.oda) // was TCMBOkulTurleri.oda
             {
                 // In building mode oda users get NEW, EDIT and DELETE back once a school is
                 // chosen.
@@ -411,7 +411,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         EditBinaKatMekan();
                     else if(this.ID == "SinavMekanTanimlari")
                     {
-                        if (base.CurrentUser.OkulTuru == TCMBOkulTurleri.oda)
+                        if (base.CurrentUser.OkulTuru == KurumTurleri.oda) // was TCMBOkulTurleri.oda
                         {
                             EditBinaKatMekan();
 
@@ -563,7 +563,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             foreach (Telerik.WebControls.RadTreeNode NodeBina in tvBinalar.Nodes)
                 foreach (Telerik.WebControls.RadTreeNode NodeKat in NodeBina.Nodes)
                     foreach (Telerik.WebControls.RadTreeNode NodeMekan in NodeKat.Nodes)
-                        if (base.CurrentUser.OkulTuru == TCMBOkulTurleri.oda)
+                        if (base.CurrentUser.OkulTuru == KurumTurleri.oda) // was TCMBOkulTurleri.oda
                         {
                             if (
                                     ((HiddenField)NodeMekan.FindControl("hdnTIP")).Value == "3"

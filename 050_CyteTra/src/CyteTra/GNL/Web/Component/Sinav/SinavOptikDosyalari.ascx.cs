@@ -970,7 +970,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 //bu listede optikdosyaadi mebkodu şeklinde tutulacak.
                 List<SinavOptikDosyalariBLL> sinavOptikDosyalarList = new List<SinavOptikDosyalariBLL>();
                 // The zip is read from the in-memory bytes; nothing is written to disk.
-                using (ZipFile zip = ZipFile.Read(zipFileBytes))
+                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(new MemoryStream(zipFileBytes))) // was ZipFile.Read(zipFileBytes): DotNetZip reads a stream
                     foreach (Ionic.Zip.ZipEntry entry in zip)
                     {
                         try

@@ -1,0 +1,47 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.MekanTanimlari" %>
+<gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+<gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
+<asp:Panel ID="pnlOkulTuruOkulSecimi" runat="server" />
+<gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
+<gnl:bLabel ID="lblKurumTuru" runat="server" />
+<gnl:bDropDownList ID="ddlKurumTurleri" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKurumTurleri_SelectedIndexChanged" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<asp:Panel ID="pnlInfo" runat="server" />
+<table id="tblMekanTuruAciklama" runat="server"></table>
+<gnl:bLabel ID="BLabel3" runat="server" />
+<gnl:bDropDownList ID="bDropDownList_MekanTuru" runat="server" />
+<gnl:bLabel ID="BLabel1" runat="server" />
+<gnl:bTextBox ID="txtAciklama" runat="server" />
+<gnl:bRequiredFieldValidator ID="bRequiredFieldValidator3" runat="server" ControlToValidate="ddlKurumTurleri" />
+<table id="tblMekanKoduMekanTuruKapasite" runat="server"></table>
+<table><tr id="trMekanTuru" runat="server"></tr></table>
+<gnl:bLabel ID="BLabel5" runat="server" />
+<gnl:bDropDownList ID="bDropDownListMekanTurleri" runat="server" />
+<gnl:bLabel ID="BLabel7" runat="server" />
+<gnl:bTextBox ID="bTextBox_ArkaSiraSayisi" runat="server" />
+<gnl:bLabel ID="BLabel8" runat="server" />
+<gnl:bTextBox ID="bTextBox_YanSiraSayisi" runat="server" />
+<gnl:bLabel ID="BLabel2" runat="server" />
+<gnl:bTextBox ID="bTextBox_SiraOgrenciSayisi" runat="server" />
+<table><tr id="trMekanKapasitesi" runat="server"></tr></table>
+<gnl:bLabel ID="BLabel6" runat="server" />
+<gnl:bTextBox ID="bTextBox_MekanKapasitesi" runat="server" />
+<gnl:bLabel ID="BLabel10" runat="server" />
+<gnl:bCheckBox ID="chkONK" runat="server" />
+<gnl:bLabel ID="BLabel4" runat="server" />
+<telerik:RadComboBox ID="CmbSeviye" runat="server" />
+<asp:Panel ID="pnlOkulSecim" runat="server" />
+<gnl:bLegendLabel ID="lblOkulSecimi" runat="server" />
+<asp:Panel ID="pnlOkulSec" runat="server" />
+<asp:Panel ID="pnlActionBarBinaKatMekanSinavOkulSave" runat="server" />
+<gnl:bActionBar ID="actionBarPanel" runat="server" />
+<gnl:bTreeView ID="tvBinalar" runat="server" OnPreRender="tvBinalar_PreRender">
+    <NodeTemplate>
+        <asp:HiddenField ID="hdnMekanUsed" runat="server" />
+        <asp:HiddenField ID="hdnOkulID" runat="server" />
+        <asp:HiddenField ID="hdnTIP" runat="server" />
+        <gnl:bLabel ID="lblAd" runat="server" />
+    </NodeTemplate>
+</gnl:bTreeView>
+<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bWindow ID="BWindow" runat="server" />

@@ -1,0 +1,9 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._MUH.SenetGoster_BirlestirilmisOdemePlanlari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:CustomValidator ID="vldResultOgr" runat="server" />
+    <telerik:RadButton ID="btnPrint" runat="server" />
+    <telerik:RadButton ID="btnEmailGonder" runat="server" OnClick="btnEmailGonder_Click" />
+    <asp:CheckBox ID="chkSingle" runat="server" AutoPostBack="true" OnCheckedChanged="chkSingle_CheckedChanged" />
+    <asp:DropDownList ID="drpAdet" runat="server" AutoPostBack="true" OnSelectedIndexChanged="drpAdet_SelectedIndexChanged" />
+    <asp:Literal ID="HtmlDokum" runat="server" />
+</asp:Content>
