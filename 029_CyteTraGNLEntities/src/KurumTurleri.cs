@@ -306,6 +306,16 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_YBO")]
         YBO = 9953,
         [DescriptionAttribute("KurumTurleri_YetistirmeYurdu")]
-        YetistirmeYurdu = 9954
+        YetistirmeYurdu = 9954,
+        [DescriptionAttribute("KurumTurleri_IlMopakSinav")]
+        IlMopakSinav = 9955,
+        [DescriptionAttribute("KurumTurleri_IlceMopakSinav")]
+        IlceMopakSinav = 9956,
+        [DescriptionAttribute("KurumTurleri_oda")]
+        oda = 9957,
+        [DescriptionAttribute("KurumTurleri_AIHL")]
+        AIHL = 9958,
+        [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
+        ALRINIA_OKULU = 9959
     }
 }
