@@ -1,0 +1,107 @@
+/*
+ * Group GNL-4, AktarimDAL: the written-exam score imports, through the data class as the web
+ * service SinavPuaniAktar (NotGirisi) and TopluNotGirisi_dt's Excel import (saveXls) call it, on
+ * the seeded school (10-A, Kimya, second term, exam 6, which no other test writes). Each test
+ * removes the scores it wrote.
+ */
+using System;
+using System.Configuration;
+using CyteTra.GNL.Business;
+using CyteTra.GNL.Data;
+using MySqlConnector;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class AktarimTests
+    {
+        private const string OnASeviye108 = "5a1e0000-0000-4000-8000-000000000828";
+        private const string OnAKimya = "5a1e0000-0000-4000-8000-000000000628";
+
+        public AktarimTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (var c = new MySqlConnection(ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString))
+            {
+                c.Open();
+                using (var cmd = new MySqlCommand(sql, c))
+                {
+                    cmd.Parameters.AddWithValue("@s", OnASeviye108);
+                    cmd.Parameters.AddWithValue("@h", OnAKimya);
+                    return cmd.ExecuteScalar();
+                }
+            }
+        }
+
+        private const string Ders = "(SELECT OD.OgrenciDersID FROM GNL_OgrenciDersleri OD WHERE OD.OgrenciSeviyeID = @s AND OD.DersHavuzuID = @h)";
+
+        private static object Puan()
+        {
+            return Scalar("SELECT D.Puan FROM GNL_OgrenciDonemNotDetaylari D INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID"
+                + " WHERE DN.OgrenciDersID = " + Ders + " AND DN.DonemID = 2 AND D.SinavTanimID = 6");
+        }
+
+        private static void Temizle()
+        {
+            Scalar("DELETE D FROM GNL_OgrenciDonemNotDetaylari D INNER JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDonemNotID = D.OgrenciDonemNotID"
+                + " WHERE DN.OgrenciDersID = " + Ders + " AND DN.DonemID = 2 AND D.SinavTanimID = 6");
+            Scalar("DELETE DN FROM GNL_OgrenciDonemNotlari DN WHERE DN.OgrenciDersID = " + Ders + " AND DN.DonemID = 2"
+                + " AND NOT EXISTS (SELECT 1 FROM GNL_OgrenciDonemNotDetaylari D WHERE D.OgrenciDonemNotID = DN.OgrenciDonemNotID)");
+        }
+
+        // SinavPuaniAktar.NotGirisi: a score sent by school number, class code and lesson code is
+        // stored as the student's written exam of that term; the answer is 1.
+        [Fact]
+        public void ServiceScoreIsStoredAsTheStudentsWrittenExam()
+        {
+            try
+            {
+                int sonuc = new AktarimDAL().SaveOgrenciDersYaziliPuan(2025, 108, "10-A", "KİM-10", 2, 6, 77.5m, 4, true);
+                Assert.Equal(1, sonuc);
+                Assert.Equal(77.5m, Convert.ToDecimal(Puan()));
+            }
+            finally { Temizle(); }
+        }
+
+        // The service's answer for a student who is not in the class sent (2) and for a lesson the
+        // student does not take (3): nothing is stored, and neither is the "no row" 99.
+        [Fact]
+        public void ServiceScoreForAnotherClassOrLessonIsRefused()
+        {
+            try
+            {
+                var dal = new AktarimDAL();
+                Assert.Equal(2, dal.SaveOgrenciDersYaziliPuan(2025, 108, "9-A", "KİM-10", 2, 6, 77.5m, 4, false));
+                Assert.Equal(3, dal.SaveOgrenciDersYaziliPuan(2025, 108, "10-A", "KİM-9", 2, 6, 77.5m, 4, false));
+                Assert.Null(Puan());
+            }
+            finally { Temizle(); }
+        }
+
+        // TopluNotGirisi_dt.saveXls: the checked Excel rows, as the page builds them, are stored
+        // for the student's lesson (OgrenciSeviyeID, DersHavuzuID).
+        [Fact]
+        public void ExcelRowsAreStoredForTheStudentsLesson()
+        {
+            try
+            {
+                XMLParameter xml = new XMLParameter();
+                var sub = xml.Add("line", "");
+                xml.AddAttribute(sub, "Numara", "108");
+                xml.AddAttribute(sub, "DersKod", "KİM-10");
+                xml.AddAttribute(sub, "Donem", "2");
+                xml.AddAttribute(sub, "SinavNo", "6");
+                xml.AddAttribute(sub, "Puan", "64,5");
+                xml.AddAttribute(sub, "OgrenciSeviyeID", OnASeviye108);
+                xml.AddAttribute(sub, "DersHavuzuID", OnAKimya);
+                new AktarimDAL().SaveOgrenciDersYaziliPuanXML(xml.ToString(), 4);
+                Assert.Equal(64.5m, Convert.ToDecimal(Puan()));
+            }
+            finally { Temizle(); }
+        }
+    }
+}
