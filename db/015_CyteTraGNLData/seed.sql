@@ -753,3 +753,17 @@ INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
  ('5a1e0000-0000-4000-8015-000000002921', '5a1e0000-0000-4000-8000-000000000801', 5),
  ('5a1e0000-0000-4000-8015-000000002922', '5a1e0000-0000-4000-8000-000000000832', 5),
  ('5a1e0000-0000-4000-8015-000000002923', '5a1e0000-0000-4000-8000-000000000833', 5);
+
+-- Conduct points (DurumPuan, DuzensizlikDAL): the year's starting score 100, the school's kinds (a
+-- reward, a penalty, the lateness row at 1 point a lesson) and two records of Ahmet Çelik in the
+-- first term given by Deneme Öğretmen, so the definition page, the entry page and the student's
+-- own page list rows.
+UPDATE GNL_DersYillari SET OkulDurumPuani = 100
+  WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01' AND OkulDurumPuani = 0;
+INSERT INTO GNL_Duzensizlikler (DuzensizlikID, OkulID, DuzensizlikTurID, Aciklama, VarsayilanPuan) VALUES
+ ('5a1e0000-0000-4000-8015-0000000d0001', '5a1e0000-0000-4000-8000-000000000001', 1, 'Sınıf temizliğine katkı', 5.00),
+ ('5a1e0000-0000-4000-8015-0000000d0002', '5a1e0000-0000-4000-8000-000000000001', 2, 'Ders araç gereçlerini getirmeme', 3.00),
+ ('5a1e0000-0000-4000-8015-0000000d0003', '5a1e0000-0000-4000-8000-000000000001', 3, 'Geç kalma', 1.00);
+INSERT INTO GNL_OgrenciDuzensizlikleri (OgrenciDuzensizlikID, OgrenciSeviyeID, DuzensizlikID, DonemID, Puan, Tarih, Aciklama, Ders, Sure, OgretmenID) VALUES
+ ('5a1e0000-0000-4000-8015-0000000d0101', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0001', 1, 5.00, '2025-10-15', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-0000000d0102', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0002', 1, 3.00, '2025-11-05', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102');
