@@ -33,19 +33,19 @@
     <gnl:bTextBox ID="dersTxt" runat="server" />
     <gnl:bLabel ID="sureLb" runat="server" />
     <gnl:bTextBox ID="sureTxt" runat="server" />
-    <gnl:bActionBar ID="davranisAction" runat="server" />
+    <gnl:bActionBar ID="davranisAction" runat="server" OnActionBarClick="davranisAction_ActionBarClick" />
     <gnl:bCustomValidator ID="davranisCV" runat="server" OnServerValidate="davranisCV_ServerValidate" />
-    <gnl:bGrid ID="ogrGrid" runat="server" OnItemCommand="ogrGrid_ItemCommand" OnNeedDataSource="ogrGrid_NeedDataSource">
+    <gnl:bGrid ID="ogrGrid" runat="server" SelectedIDUniqueName="Column0" OnItemCommand="ogrGrid_ItemCommand" OnNeedDataSource="ogrGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridBoundColumn UniqueName="Column0" DataField="OgrenciDuzensizlikID" Display="false" />
                 <rad:GridButtonColumn UniqueName="Column1" CommandName="Select" />
-                <rad:GridTemplateColumn UniqueName="Column2" />
-                <rad:GridTemplateColumn UniqueName="Column3" />
-                <rad:GridTemplateColumn UniqueName="Column4" />
-                <rad:GridTemplateColumn UniqueName="Column5" />
-                <rad:GridTemplateColumn UniqueName="Column6" />
-                <rad:GridTemplateColumn UniqueName="Column7" />
+                <rad:GridBoundColumn UniqueName="Column2" DataField="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <rad:GridBoundColumn UniqueName="Column3" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="Column4" DataField="OgretmenAdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="Column5" DataField="Puan" />
+                <rad:GridBoundColumn UniqueName="Column6" DataField="Ders" />
+                <rad:GridBoundColumn UniqueName="Column7" DataField="Sure" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>

@@ -2,11 +2,13 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <div id="davranisRow" runat="server"></div>
     <asp:TextBox ID="davranisTxt" runat="server" />
-    <gnl:bGrid ID="durumGrid" runat="server" OnItemCommand="durumGrid_ItemCommand" OnNeedDataSource="durumGrid_NeedDataSource">
+    <gnl:bGrid ID="durumGrid" runat="server" SelectedIDUniqueName="Column0" OnItemCommand="durumGrid_ItemCommand" OnNeedDataSource="durumGrid_NeedDataSource">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridBoundColumn UniqueName="Column0" DataField="DuzensizlikID" Display="false" />
                 <rad:GridButtonColumn UniqueName="Column1" CommandName="Select" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="VarsayilanPuan" DataField="VarsayilanPuan" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
@@ -15,7 +17,7 @@
     <gnl:bRadioButtonList ID="puanTipRBL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="puanTipRBL_SelectedIndexChanged" />
     <gnl:bTextBox ID="puanTxt" runat="server" />
     <asp:Button ID="durumPuanBtn" runat="server" OnClick="durumPuanBtn_Click" />
-    <gnl:bActionBar ID="editAction" runat="server" />
+    <gnl:bActionBar ID="editAction" runat="server" OnActionBarClick="editAction_ActionBarClick" />
     <gnl:bCustomValidator ID="durumPuanCV" runat="server" OnServerValidate="durumPuanCV_ServerValidate" />
     <gnl:bCustomValidator ID="puanCV" runat="server" OnServerValidate="puanCV_ServerValidate" />
 </asp:Content>

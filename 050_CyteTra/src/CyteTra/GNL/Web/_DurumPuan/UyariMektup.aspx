@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_OgrenciSiralamaAnahtar ID="OSA" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bDropDownList ID="donemDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="donemDDL_SelectedIndexChanged" />
     <asp:CheckBox ID="konuSayiGorunsunChk" runat="server" />
     <asp:TextBox ID="konuTxt" runat="server" />
