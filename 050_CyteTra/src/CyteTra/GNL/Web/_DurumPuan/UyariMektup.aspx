@@ -8,9 +8,40 @@
     <asp:CheckBox ID="konuSayiGorunsunChk" runat="server" />
     <asp:TextBox ID="konuTxt" runat="server" />
     <asp:TextBox ID="metinTxt" runat="server" AutoPostBack="true" OnTextChanged="metinTxt_TextChanged" />
-    <gnl:bGrid ID="ogrGrid" runat="server" OnNeedDataSource="ogrGrid_NeedDataSource" OnItemDataBound="ogrGrid_ItemDataBound" />
+    <gnl:bGrid ID="ogrGrid" runat="server" SelectedIDUniqueName="OgrenciID" OnNeedDataSource="ogrGrid_NeedDataSource" OnItemDataBound="ogrGrid_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+                <rad:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" />
+                <rad:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" />
+                <rad:GridBoundColumn UniqueName="DuzensizlikTurID" DataField="DuzensizlikTurID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridBoundColumn UniqueName="Sayi" DataField="Sayi" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <asp:HiddenField ID="raporSabitIDHF" runat="server" />
     <asp:TextBox ID="sayiTxt" runat="server" />
     <gnl:bDateTimePicker ID="tarihDTP" runat="server" />
-    <gnl:bGrid ID="uyariSinirGrid" runat="server" OnItemDataBound="uyariSinirGrid_ItemDataBound" OnNeedDataSource="uyariSinirGrid_NeedDataSource" />
+    <gnl:bGrid ID="uyariSinirGrid" runat="server" SelectedIDUniqueName="DuzensizlikID" OnItemDataBound="uyariSinirGrid_ItemDataBound" OnNeedDataSource="uyariSinirGrid_NeedDataSource">
+        <MasterTableView>
+            <Columns>
+                <rad:GridBoundColumn UniqueName="DuzensizlikID" DataField="DuzensizlikID" Display="false" />
+                <rad:GridBoundColumn UniqueName="DuzensizlikTurID" DataField="DuzensizlikTurID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Aciklama" DataField="Aciklama" />
+                <rad:GridTemplateColumn UniqueName="Sinir">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="sinirDDL" runat="server">
+                            <asp:ListItem Value="1">1</asp:ListItem>
+                            <asp:ListItem Value="2">2</asp:ListItem>
+                            <asp:ListItem Value="3">3</asp:ListItem>
+                            <asp:ListItem Value="4">4</asp:ListItem>
+                            <asp:ListItem Value="5">5</asp:ListItem>
+                        </gnl:bDropDownList>
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
 </asp:Content>
