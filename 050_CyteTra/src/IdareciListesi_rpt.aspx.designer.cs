@@ -1,8 +1,8 @@
 public partial class _OGT_Reports_IdareciListesi_rpt
 {
-    protected global::CyteTra.GNL.UI.Web.bActionBar ActionBar;
+    protected global::CyteTra.GNL.UI.Web.bButton ActionBar;
 
-    protected global::System.Web.UI.WebControls.DropDownList ddlIdareciTuru;
+    protected global::Telerik.Web.UI.RadComboBox ddlIdareciTuru;
 
     protected global::CyteTra.GNL.UI.Web.bGrid grdIdareciListesi;
 

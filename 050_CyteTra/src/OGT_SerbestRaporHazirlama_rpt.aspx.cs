@@ -398,7 +398,7 @@ public class _OGT_SerbestRaporHazirlama_rpt : ReportMainPage
         options.OgretmenlerXML = XMLList.getIDListAsXML(ogretmenSelector.SelectedIDList);
         // SelectedIndex doubles as the count, because the items are 0 to 3 in order.
         options.BosSutunSayisi = DropDownSutun.SelectedIndex;
-        return new RaporSerbestRaporHazirlama(options);
+        return new CyteTra.OGT.Report.RaporSerbestRaporHazirlama(options); // was RaporSerbestRaporHazirlama (GNL.Report.GNL holds one of the same name)
     }
 
     protected override BaseReport getReport()

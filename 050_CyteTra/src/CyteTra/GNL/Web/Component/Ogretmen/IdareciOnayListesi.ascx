@@ -1,0 +1,4 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Ogretmen_IdareciOnayListesi" %>
+<asp:PlaceHolder ID="IdareciOnayPH" runat="server" />
+<asp:HiddenField ID="OnaySayisi" runat="server" />
+<gnl:bGrid ID="BGrid" runat="server" />

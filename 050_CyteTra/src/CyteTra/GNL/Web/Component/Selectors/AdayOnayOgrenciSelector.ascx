@@ -1,0 +1,22 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_AdayOnayOgrenciSelector" %>
+<gnl:bLabel ID="lblTCKimlikNo" runat="server" />
+<gnl:bTextBox ID="txtTCKimlikNo" runat="server" />
+<gnl:bLabel ID="lblSiraNo" runat="server" />
+<gnl:bTextBox ID="txtSiraNo" runat="server" />
+<gnl:bLabel ID="lblAdi" runat="server" />
+<gnl:bTextBox ID="txtAdi" runat="server" />
+<gnl:bLabel ID="lblSoyadi" runat="server" />
+<gnl:bTextBox ID="txtSoyadi" runat="server" />
+<gnl:bButton ID="btnAra" runat="server" />
+<gnl:bLabel ID="KisilerLabel" runat="server" />
+<gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
+<gnl:bGrid ID="BGrid" runat="server" OnNeedDataSource="BGrid_NeedDataSource" OnSortCommand="BGrid_SortCommand" OnPageIndexChanged="BGrid_PageIndexChanged" OnItemDataBound="BGrid_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="Column0" />
+            <rad:GridTemplateColumn UniqueName="Column1" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<asp:HiddenField ID="SelectedRowsCount" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Saglik_OgrHastaKayit" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/SaglikOgrenciProfil.ascx" TagPrefix="uc" TagName="Component_SaglikOgrenciProfil" %>
+<%@ Register Src="~/SaglikBilgi.ascx" TagPrefix="uc" TagName="SaglikBilgi" %>
+<%@ Register Src="~/Component/Saglik/SaglikOgrenciTabs.ascx" TagPrefix="uc" TagName="SaglikOgrenciTabs" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bGrid ID="BGridAramaSonucu" runat="server" OnItemCommand="BGridAramaSonucu_ItemCommand" />
+    <gnl:bLabel ID="BLabel8" runat="server" />
+    <gnl:bLabel ID="BLabelError" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:SaglikOgrenciTabs ID="SaglikOgrTab" runat="server" />
+    <gnl:bDropDownList ID="ddlOkullar" runat="server" />
+    <telerik:RadTabStrip ID="table" runat="server" />
+    <gnl:bTextBox ID="txtAdi" runat="server" />
+    <gnl:bTextBox ID="txtNumara" runat="server" />
+    <gnl:bTextBox ID="txtSoyadi" runat="server" />
+    <gnl:bTextBox ID="txtTcKimlikNo" runat="server" />
+    <gnl:bTextBox ID="OkulNoBTextBox" runat="server" />
+    <uc:SaglikBilgi ID="KisiSaglikBilgi" runat="server" />
+    <uc:Component_SaglikOgrenciProfil ID="SglOgrProfil" runat="server" />
+</asp:Content>

@@ -1,0 +1,31 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_MalGiris_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="TutarInfo" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
+    <gnl:bCheckBox ID="ckFiyat" runat="server" />
+    <gnl:bDropDownList ID="ddlAlinmaSuretleri" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay1" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay2" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay3" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay4" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay5" runat="server" />
+    <gnl:bDropDownList ID="ddlOnay6" runat="server" />
+    <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
+    <gnl:bDateTimePicker ID="dtpFaturaTarihi" runat="server" />
+    <gnl:bGrid ID="grdMalGiris" runat="server" OnNeedDataSource="grdMalGiris_NeedDataSource" OnItemDataBound="grdMalGiris_ItemDataBound" />
+    <gnl:bLabel ID="lbBirimFiyat" runat="server" />
+    <asp:LinkButton ID="lnkMalzemeSec" runat="server" OnClick="lnkMalzemeSec_Click" />
+    <asp:LinkButton ID="lnkTedarikSec" runat="server" OnClick="lnkTedarikSec_Click" />
+    <gnl:bTextBox ID="txtBelgeNo" runat="server" />
+    <gnl:bTextBox ID="txtBirimFiyat" runat="server" />
+    <gnl:bTextBox ID="txtCiltNo" runat="server" />
+    <gnl:bTextBox ID="txtFaturaNo" runat="server" />
+    <gnl:bTextBox ID="txtIskonto" runat="server" />
+    <gnl:bTextBox ID="txtKDV" runat="server" />
+    <gnl:bTextBox ID="txtMalzemeKodu" runat="server" />
+    <gnl:bTextBox ID="txtMiktar" runat="server" />
+    <gnl:bTextBox ID="txtSeriNo" runat="server" />
+    <gnl:bTextBox ID="txtSiraNo" runat="server" />
+    <gnl:bTextBox ID="txtTedarikciKodu" runat="server" />
+</asp:Content>

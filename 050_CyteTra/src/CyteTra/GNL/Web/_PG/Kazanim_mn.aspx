@@ -1,0 +1,22 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._PG.Kazanim_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/OgretimProgramlari/OgretimProgramiParametreSecme.ascx" TagPrefix="uc" TagName="Component_OgretimProgramlari_OgretimProgramiParametreSecme" %>
+<%@ Register Src="~/Component/OgretimProgramlari/SablonsuzProgramGirmeYeni.ascx" TagPrefix="uc" TagName="Component_OgretimProgramlari_SablonsuzProgramGirmeYeni" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <div id="divParametreSecme" runat="server"></div>
+    <uc:Component_OgretimProgramlari_OgretimProgramiParametreSecme ID="ParametreSecme" runat="server" />
+    <gnl:bButton ID="btnSeviyeDersModelSec" runat="server" OnClick="btnSeviyeDersModelSec_Click" />
+    <gnl:bButton ID="btnRapor" runat="server" OnClick="btnRapor_Click" />
+    <gnl:bButton ID="btnRaporSoruSayilari" runat="server" />
+    <gnl:bButton ID="btnVazgec2" runat="server" />
+    <gnl:bLabel ID="lblKazanimKodGuncelleOp" runat="server" />
+    <gnl:bButton ID="btnKazanimKodEkleOp" runat="server" OnClick="btnKazanimKodEkleOp_Click" />
+    <gnl:bLabel ID="lblKazanimKodGuncelle" runat="server" />
+    <gnl:bButton ID="btnKazanimKodEkle" runat="server" OnClick="btnKazanimKodEkle_Click" />
+    <gnl:bLabel ID="lblKazanimKopyala" runat="server" />
+    <gnl:bButton ID="btnKazanimKopyala" runat="server" OnClick="btnKazanimKopyala_Click" />
+    <gnl:bButton ID="btnKazanimYapistir" runat="server" OnClick="btnKazanimYapistir_Click" />
+    <asp:HiddenField ID="hdnDersHavuzuID" runat="server" />
+    <div id="divProgramGirme" runat="server"></div>
+    <uc:Component_OgretimProgramlari_SablonsuzProgramGirmeYeni ID="ProgramGirme" runat="server" />
+    <gnl:bButton ID="btnParametreSecme" runat="server" OnClick="btnParametreSecme_Click" />
+</asp:Content>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavYeriDagitim" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sinav/DagitimSinavOgrencileri.ascx" TagPrefix="uc" TagName="DagitimSinavOgrencileri" %>
+<%@ Register Src="~/Component/Sinav/SinavGorevlisiTanimlari.ascx" TagPrefix="uc" TagName="SinavGorevlisiTanimlari" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bWindow ID="bWindow" runat="server" />
+    <gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
+    <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <telerik:RadTabStrip ID="tsSinavYeriDagitim" runat="server" AutoPostBack="true" OnTabClick="tsSinavYeriDagitim_TabClick">
+        <Tabs>
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+        </Tabs>
+    </telerik:RadTabStrip>
+    <asp:MultiView ID="mvSinavYeriDagitim" runat="server">
+        <asp:View ID="viewDagitimGruplama" runat="server" />
+    </asp:MultiView>
+    <gnl:bLabel ID="lblKayitliPlanlar" runat="server" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" />
+    <gnl:bActionBar ID="actionBarPlanSinav" runat="server" />
+    <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
+    <asp:RadioButtonList ID="rblSecenek" runat="server" />
+    <asp:RadioButtonList ID="rblMevcut" runat="server" />
+    <gnl:bActionBar ID="actionBarDagitim" runat="server" />
+    <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
+</asp:Content>

@@ -1,0 +1,35 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavYeriPlanlari_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/BinaMekan.ascx" TagPrefix="uc" TagName="BinaMekan" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="lblSuccess" runat="server" />
+    <gnl:bLabel ID="lblError" runat="server" />
+    <table><tr id="Tr3" runat="server"></tr></table>
+    <gnl:bLabel ID="BLabel5" runat="server" />
+    <telerik:RadComboBox ID="ddlKurumlar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKurumlar_SelectedIndexChanged" />
+    <table><tr id="Tr4" runat="server"></tr></table>
+    <gnl:bLabel ID="BLabel6" runat="server" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <telerik:RadTabStrip ID="tsSinavYeriPlanlari" runat="server" AutoPostBack="true" OnTabClick="tsSinavYeriPlanlari_TabClick">
+        <Tabs>
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+        </Tabs>
+    </telerik:RadTabStrip>
+    <asp:MultiView ID="mvSinavYeriPlanlari" runat="server" />
+    <uc:BinaMekan ID="BinaMekan1" runat="server" />
+    <gnl:bLabel ID="lblPlanAciklama" runat="server" />
+    <gnl:bTextBox ID="txtPlanAciklama" runat="server" />
+    <gnl:bRequiredFieldValidator ID="rfvPlanAciklama" runat="server" ControlToValidate="txtPlanAciklama" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari" runat="server" OnNeedDataSource="grdSinavYeriPlanlari_NeedDataSource" OnSelectedIndexChanged="grdSinavYeriPlanlari_SelectedIndexChanged" />
+    <gnl:bActionBar ID="actionBarPlan" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bTreeView ID="tvBinalar" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" />
+    <gnl:bActionBar ID="actionBarPlanMekan" runat="server" />
+    <gnl:bTreeView ID="tvMekanlar" runat="server" OnNodeClick="tvMekanlar_NodeClick" />
+    <gnl:bButton ID="BButton1" runat="server" />
+    <asp:PlaceHolder ID="PlaceHHolder1" runat="server" />
+</asp:Content>
