@@ -39,6 +39,12 @@ namespace CyteTra.GNL.Data
             public AlternatifKarneRaporDataTable() : base("AlternatifKarneRapor") { }
         }
 
+        /// <summary>The students of the given classes with no entries, and the back-page rows (bound as loaded).</summary>
+        public class AlternatifKarneGirisYapmayanlarDataTable : DataTable
+        {
+            public AlternatifKarneGirisYapmayanlarDataTable() : base("AlternatifKarneGirisYapmayanlar") { }
+        }
+
         private static Guid ToGuid(object value)
         {
             return value is Guid id ? id : new Guid(value.ToString());
@@ -135,6 +141,31 @@ namespace CyteTra.GNL.Data.AlternatifKarneTableAdapters
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_GETALTERNATIFKARNERAPOR2);
             AddInParameter(cmd, "SinifIDListesi", DbType.String, sinifIDListesi);
             return Fill(new AlternatifKarne.AlternatifKarneRaporDataTable(), cmd);
+        }
+    }
+}
+
+namespace CyteTra.GNL.Data.AlternatifKarneTableAdapters
+{
+    public class AlternatifKarneListelerTableAdapter : TableAdapterDAL
+    {
+        private const string PROCEDURE_GETALTERNATIFKARNEGIRISYAPMAYANLAR = "PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneGirisYapmayanlar";
+        private const string PROCEDURE_GETALTERNATIFKARNEARKASAYFA = "PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneArkaSayfa";
+
+        /// <summary>The students of the classes in the ID list (an IDLIST of ID VALUE elements) who have no entries.</summary>
+        public AlternatifKarne.AlternatifKarneGirisYapmayanlarDataTable GetAlternatifKarneGirisYapmayanlar(string sinifIDListesi)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_GETALTERNATIFKARNEGIRISYAPMAYANLAR);
+            AddInParameter(cmd, "SinifIDListesi", DbType.String, sinifIDListesi);
+            return Fill(new AlternatifKarne.AlternatifKarneGirisYapmayanlarDataTable(), cmd);
+        }
+
+        /// <summary>The back-page rows of the students of the classes in the ID list.</summary>
+        public AlternatifKarne.AlternatifKarneGirisYapmayanlarDataTable GetAlternatifKarneArkaSayfa(string sinifIDListesi)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_GETALTERNATIFKARNEARKASAYFA);
+            AddInParameter(cmd, "SinifIDListesi", DbType.String, sinifIDListesi);
+            return Fill(new AlternatifKarne.AlternatifKarneGirisYapmayanlarDataTable(), cmd);
         }
     }
 }

@@ -4,6 +4,6 @@ public partial class _OGT_Reports_IdareciListesi_rpt
 
     protected global::Telerik.Web.UI.RadComboBox ddlIdareciTuru;
 
-    protected global::CyteTra.GNL.UI.Web.bGrid grdIdareciListesi;
+    protected global::Telerik.Web.UI.RadGrid grdIdareciListesi;
 
 }

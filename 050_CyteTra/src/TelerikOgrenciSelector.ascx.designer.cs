@@ -1,5 +1,7 @@
 public partial class Component_Selectors_TelerikOgrenciSelector
 {
+    protected new global::Telerik.Web.UI.RadGrid BGrid;
+
     protected global::CyteTra.GNL.UI.Web.bCheckBoxList SinifBCheckBoxList;
 
     protected global::Telerik.Web.UI.RadComboBox cmbEgitimYili;

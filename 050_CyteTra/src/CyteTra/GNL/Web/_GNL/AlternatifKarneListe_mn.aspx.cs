@@ -16,6 +16,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.Data;
+using CyteTra.GNL.Data.AlternatifKarneTableAdapters;
+using CyteTra.GNL.Data.RaporParametreleriTableAdapters;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Report;
 using CyteTra.GNL.Report.GNL;
