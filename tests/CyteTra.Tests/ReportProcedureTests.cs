@@ -1,0 +1,125 @@
+/*
+ * The report parts' procedures (db/017_CyteTraKLSReport, db/041_CyteTraGNLReport), each through the
+ * report class that reads it as its page runs it (find, or buildDataset where the class keeps its
+ * own list), on the MariaDB that scripts/db.sh starts, asserting the rows the layout prints.
+ */
+using System.Configuration;
+using System.Linq;
+using System.Data;
+using System.Reflection;
+using CyteTra.GNL.Data;
+using CyteTra.GNL.Entities;
+using CyteTra.GNL.Report;
+using Xunit;
+
+namespace CyteTra.Tests
+{
+    public class ReportProcedureTests
+    {
+        const string DersYiliID = "5a1e0000-0000-4000-8000-000000000d01";
+        const string AhmetSeviye = "5a1e0000-0000-4000-8000-000000000821";
+        const string AhmetOgrenci = "5a1e0000-0000-4000-8000-000000000801";
+        const string EmreSeviye = "5a1e0000-0000-4000-8000-000000000825";
+        const string IdList = "<IDLIST><ID VALUE=\"{0}\"/><ID VALUE=\"{1}\"/></IDLIST>";
+
+        public ReportProcedureTests()
+        {
+            DALGlobalVariables.connectionstring = ConfigurationManager.ConnectionStrings["CyteTra"].ConnectionString;
+        }
+
+        [Fact]
+        public void OgrenciBelgesiGivesTheStudentWithIdentityAndTheSchoolTables()
+        {
+            DataSet ds = new CyteTra.KRM.Report.RaporOgrenciBelgesi().find(string.Format(IdList, AhmetSeviye, "x"), DersYiliID, false);
+
+            Assert.Equal(4, ds.Tables.Count); // OGRENCI, OKUL, phones, IDARECI
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("Ahmet Çelik", r["AdiSoyadi"]);
+            Assert.Equal("Ali", r["BabaAdi"]);
+            Assert.Equal("9. Sınıf A Şubesi", r["SinifAdi"]);
+            Assert.Equal("Mehmet Kaya", r["MYAdiSoyadi"]);
+            Assert.Equal("Deneme Lisesi", ds.Tables[1].Rows[0]["OkulAdi"]);
+        }
+
+        [Fact]
+        public void NufusKayitZarfiGivesTheHealthSheetRowOfTheListedStudent()
+        {
+            DataSet ds = new CyteTra.SGL.Report.OgrenciSaglikBilgileri().find(string.Format(IdList, AhmetOgrenci, "x"), false, DersYiliID);
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("101", r["Numarasi"].ToString());
+            Assert.Equal("9-A", r["SinifKodu"]);
+            Assert.Equal("0 Rh+", r["KanGrubu"]);
+        }
+
+        [Fact]
+        public void NufusSuretiGivesTheRegisterRow()
+        {
+            RaporOgrenciNufusSureti report = new RaporOgrenciNufusSureti(DersYiliID, new RaporOgrenciNufusSuretiOptions());
+            DataSet ds = report.find(string.Format(IdList, AhmetOgrenci, "x"), false, DersYiliID);
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("Fatma", r["AnaAdi"]);
+            Assert.Equal("Ankara", r["DogumYeri"]);
+        }
+
+        [Fact]
+        public void TakdirHakKazananlarNumbersOnlyTheStudentsWithThatTermsCertificate()
+        {
+            TakdirHakKazananlarOptions options = new TakdirHakKazananlarOptions();
+            options.Donem = 1;
+            options.belgeTuru = BasariBelgeleri.Takdir_Belgesi;
+            options.BelgeSayi = 7;
+            options.SayiGenislik = 4;
+            CyteTra.KRM.Report.RaporTakdirHakKazananlarListesi report = new CyteTra.KRM.Report.RaporTakdirHakKazananlarListesi(DersYiliID, options);
+
+            // Ahmet (821) has no certificate in the seed, Emre (825) a first-term Takdir.
+            DataSet ds = report.find(string.Format(IdList, AhmetSeviye, EmreSeviye), DersYiliID);
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("Emre Şahin", r["AdiSoyadi"]);
+            Assert.Equal("0007", r["BelgeNo"]);
+            options.belgeTuru = BasariBelgeleri.Tesekkur_Belgesi;
+            Assert.Empty(report.find(string.Format(IdList, AhmetSeviye, EmreSeviye), DersYiliID).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void IftiharListesiListsTheCertificateHolders()
+        {
+            DataSet ds = new RaporIftiharListesi(DersYiliID, new IftiharListesiOptions()).find(string.Format(IdList, AhmetSeviye, EmreSeviye), DersYiliID);
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("9-B", r["SinifKodu"]);
+            Assert.Equal(88.4m, System.Convert.ToDecimal(r["Donem1PuanAgirliklariOrtalamasi"]));
+        }
+
+        [Fact]
+        public void DevamsizlikGivesTheStudentsTotals()
+        {
+            DataSet ds = new RaporDevamsizlik(DersYiliID, true, 1).find(AhmetSeviye, DersYiliID);
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(1m, System.Convert.ToDecimal(r["OzurluDevamsizlik"]));
+            Assert.Equal(1m, System.Convert.ToDecimal(r["OzursuzDevamsizlik"]));
+        }
+
+        [Fact]
+        public void VeliyeSerbestMektupGivesTheLetterForEachListedStudent()
+        {
+            RaporVeliyeSerbestMektup report = new RaporVeliyeSerbestMektup(DersYiliID, string.Format(IdList, AhmetOgrenci, "x"), "5a1e0000-0000-4000-8015-000000005051");
+            DataSet ds = (DataSet)typeof(RaporVeliyeSerbestMektup).GetMethod("buildDataset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
+
+            DataRow r = Assert.Single(ds.Tables["VeliMektuplari"].Rows.Cast<DataRow>());
+            Assert.Equal("Fatma Çelik", r["VeliAdiSoyadi"]);
+            Assert.StartsWith("Sayın veli", (string)r["Metin"]);
+        }
+
+        [Fact]
+        public void OkulBilgileriByOkulIDGivesTheSchoolHeading()
+        {
+            ReportOkulBilgileri okul = new ReportOkulBilgileri("5a1e0000-0000-4000-8000-000000000001", "okulID");
+
+            Assert.Equal("Deneme Lisesi", okul.OkulAdi);
+        }
+    }
+}
