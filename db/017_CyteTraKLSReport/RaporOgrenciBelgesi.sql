@@ -2,7 +2,8 @@
 -- read the same way by GNL RaporOgrenciHastaSevkKagidi, SGL SevkKagidi / IstirahatRaporu and KRM
 -- RaporOgrenciBelgesi: the listed students (OgrenciSeviyeXML, the page's ID list) with their
 -- identity (GNL_Nufuslar), class, boarding/fee flags, the class's assistant head (MYAdiSoyadi,
--- Unvani: the first assistant head of the year, IdareciTurID 3) and the photo when asked; then the
+-- Unvani: the class's MudurYardimcisi teacher, OgretmenTurID 2, else the year's first assistant head,
+-- IdareciTurID 3) and the photo when asked; then the
 -- school's three tables as PRC_GNL_Rapor_OkulBilgisi_Find gives them (OKUL, phones, heads), which
 -- ReportOkulBilgileri reads by position.
 
@@ -15,7 +16,7 @@ BEGIN
          N.BabaAdi, N.AnaAdi, N.DogumYeri, N.DogumTarihi, N.DogumTarihi AS DatedDogumTarihi,
          OS.Parali, OS.Burslu, OS.Yemekli, OS.Gunduzlu, OS.Yatili, NULL AS BursluYatili,
          NULL AS BolumIsimAdi, NULL AS AlanDal,
-         CONCAT(MK.Adi, ' ', MK.Soyadi) AS MYAdiSoyadi, MY.Unvani, MY.IngilizceUnvani, MY.FransizcaUnvani,
+         IFNULL(CONCAT(SK.Adi, ' ', SK.Soyadi), CONCAT(MK.Adi, ' ', MK.Soyadi)) AS MYAdiSoyadi, IFNULL(SMY.Unvani, MY.Unvani) AS Unvani, MY.IngilizceUnvani, MY.FransizcaUnvani,
          NULL AS Dosya,
          IF(IFNULL(Fotografli, 0), F.Fotograf, NULL) AS Fotograf
     FROM GNL_OgrenciSeviyeleri OS
@@ -29,6 +30,9 @@ BEGIN
                                                      WHERE I.DersYiliID = S.DersYiliID AND I.IdareciTurID = 3
                                                      ORDER BY I.YetkiSirasi LIMIT 1)
     LEFT JOIN GNL_Kisiler MK ON MK.KisiID = MY.OgretmenID
+    LEFT JOIN GNL_SinifOgretmenleri SMY ON SMY.SinifOgretmenID = (SELECT SO.SinifOgretmenID FROM GNL_SinifOgretmenleri SO
+                                                                  WHERE SO.SinifID = S.SinifID AND SO.OgretmenTurID = 2 LIMIT 1)
+    LEFT JOIN GNL_Kisiler SK ON SK.KisiID = SMY.OgretmenID
     WHERE S.DersYiliID = DersYiliID AND INSTR(OgrenciSeviyeXML, OS.OgrenciSeviyeID) > 0
     ORDER BY S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 

@@ -121,5 +121,46 @@ namespace CyteTra.Tests
 
             Assert.Equal("Deneme Lisesi", okul.OkulAdi);
         }
+
+        [Fact]
+        public void BoyKiloListesiGivesTheMonthsMeasurementsWithTheAgeInMonths()
+        {
+            DataSet ds = new CyteTra.GNL.Report.GNL.RaporOgrenciBoyKiloListesi(1, DersYiliID, 9).find(string.Format(IdList, AhmetSeviye, "x"));
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>()); // September's, not February's
+            Assert.Equal(165m, System.Convert.ToDecimal(r["Boy"]));
+            Assert.Equal(186L, System.Convert.ToInt64(r["AyYas"]));
+        }
+
+        [Fact]
+        public void SinifBilgileriGivesTheClassTeacher()
+        {
+            ReportSinifBilgileri siniflar = new ReportSinifBilgileri(DersYiliID);
+
+            Assert.True(siniflar.Siniflar.Exists("5a1e0000-0000-4000-8000-000000000603"));
+            Assert.Equal("Deneme Öğretmen", siniflar.getOgretmenAdi("5a1e0000-0000-4000-8000-000000000601", OgretmenTurleri.SinifOgretmeni, ", "));
+        }
+
+        [Fact]
+        public void SubeListesiGivesTheListedClassesLessonsWithTheirTeachers()
+        {
+            CyteTra.GNL.Report.GNL.RaporSubeListesiOptions options = new CyteTra.GNL.Report.GNL.RaporSubeListesiOptions();
+            options.SiniflarXML = string.Format(IdList, "5a1e0000-0000-4000-8000-000000000601", "x");
+            DataSet ds = new CyteTra.GNL.Report.GNL.RaporSubeListesi(options).find();
+
+            Assert.Equal(4, ds.Tables["LISTE"].Rows.Count);
+            Assert.Equal("Deneme Öğretmen", ds.Tables["LISTE"].Select("DersAdi = 'Matematik'")[0]["OgretmenAdiSoyadi"]);
+        }
+
+        [Fact]
+        public void SinifDevamsizlikListesiCountsEachKindOfAbsence()
+        {
+            DataSet ds = new RaporSinifDevamsizlikListesi(DersYiliID, 0, 1, false).find(string.Format(IdList, AhmetSeviye, "x"));
+
+            DataRow r = Assert.Single(ds.Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(1m, System.Convert.ToDecimal(r["Devamsiz"]));
+            Assert.Equal(1m, System.Convert.ToDecimal(r["Raporlu"]));
+            Assert.Equal(2m, System.Convert.ToDecimal(r["Toplam"]));
+        }
     }
 }
