@@ -107,7 +107,7 @@ namespace CyteTra.Tests
         public void VeliyeSerbestMektupGivesTheLetterForEachListedStudent()
         {
             RaporVeliyeSerbestMektup report = new RaporVeliyeSerbestMektup(DersYiliID, string.Format(IdList, AhmetOgrenci, "x"), "5a1e0000-0000-4000-8015-000000005051");
-            DataSet ds = (DataSet)typeof(RaporVeliyeSerbestMektup).GetMethod("buildDataset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
+            DataSet ds = Build(report);
 
             DataRow r = Assert.Single(ds.Tables["VeliMektuplari"].Rows.Cast<DataRow>());
             Assert.Equal("Fatma Çelik", r["VeliAdiSoyadi"]);
@@ -161,6 +161,47 @@ namespace CyteTra.Tests
             Assert.Equal(1m, System.Convert.ToDecimal(r["Devamsiz"]));
             Assert.Equal(1m, System.Convert.ToDecimal(r["Raporlu"]));
             Assert.Equal(2m, System.Convert.ToDecimal(r["Toplam"]));
+        }
+
+        [Fact]
+        public void GeldigiGittigiOkullarListsTheSchoolsOfThatKindOfMove()
+        {
+            DataTable okullar = new GeldigiGittigiOkullar("5a1e0000-0000-4000-8000-000000000001", DersYiliID, GelisGidisIslemTurleri.OkuldanAyrilma, OgrenciArsivTurleri.Normal).getOkullar();
+
+            // The class sends 2 for OkuldanAyrilma: the seeded kind-2 moves' school, not the kind-1 one.
+            Assert.Single(okullar.Select("Okul = 'Atatürk Ortaokulu'"));
+            Assert.Empty(okullar.Select("Okul = 'Cumhuriyet Anadolu Lisesi'"));
+        }
+
+        [Fact]
+        public void DosyaOgrenimBelgesiIstemeGivesEachStudentWithTheOtherSchoolRowForRow()
+        {
+            RaporDosyaOgrenimBelgesiIsteme report = new RaporDosyaOgrenimBelgesiIsteme(DersYiliID, true, new RaporDosyaOgrenimBelgesiOptions());
+            report.IDList.Add(AhmetSeviye);
+            report.IDList.Add("5a1e0000-0000-4000-8000-000000000823");
+            DataSet ds = Build(report);
+
+            Assert.Equal(new[] { "Ahmet Çelik", "Can Doğan" }, ds.Tables["CURRENTOKUL"].Rows.Cast<DataRow>().Select(r => (string)r["AdiSoyadi"]));
+            Assert.Equal(System.DBNull.Value, ds.Tables["OLDOKUL"].Rows[0]["Okul"]); // Ahmet has no kind-1 move
+            Assert.Equal("Cumhuriyet Anadolu Lisesi", ds.Tables["OLDOKUL"].Rows[1]["Okul"]);
+            Assert.Equal("Deneme Lisesi", ds.Tables["OKUL"].Rows[0]["OkulAdi"]);
+        }
+
+        [Fact]
+        public void DevamsizlikMektubuDuzFormGivesTheStudentsDaysAndParent()
+        {
+            RaporDevamsizlikMektubu report = new RaporDevamsizlikMektubu(DersYiliID, string.Format(IdList, AhmetOgrenci, "x"), RaporDevamsizlikMektupTipleri.DuzForm);
+            DataSet ds = Build(report);
+
+            Assert.Equal(2m, System.Convert.ToDecimal(ds.Tables["DEVAMSIZLIK"].Rows[0]["ToplamDevamsizlik"]));
+            Assert.Equal("Fatma", ds.Tables["VELI"].Select("OgrenciID = '" + AhmetOgrenci + "'")[0]["Adi"]);
+            Assert.Equal("DENEME LİSESİ MÜDÜRLÜĞÜ", ds.Tables["BASLIK"].Rows[0]["Baslik"]);
+            Assert.Equal(2, ds.Tables["IDARECI"].Rows.Count);
+        }
+
+        static DataSet Build(object report)
+        {
+            return (DataSet)report.GetType().GetMethod("buildDataset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
         }
     }
 }
