@@ -342,11 +342,11 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
 
 -- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
--- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
--- connection details left empty (the SMS pages then say to fill them in).
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), at the school's
+-- address (its province is what the SYVORIA district selectors read), with SMS connection details left empty (the SMS pages then say to fill them in).
 INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
     KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
-VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, '5a1e0000-0000-4000-8000-000000000511', 999001, 'Deneme Eğitim Kurumları', 1,
     '2020-09-01', 'Deneme', '', '', '');
 -- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
 -- which the student profile and the certificates print.
@@ -668,6 +668,13 @@ INSERT INTO GNL_KurumTurleri (KurumTurID, KurumTuru, KurumGrupID) VALUES
  (9908, 'KurumTurleri_IstatistikBirimi', 103),
  (9909, 'KurumTurleri_YabanciUyrukluOgrenciler', 0),
  (9910, 'KurumTurleri_KiYurdu', 0);
+-- A lesson content of 9-A's Matematik (DersIcerikleri.sql) by Deneme Öğretmen, shared with the class
+-- and open to students, with a video link.
+INSERT INTO GNL_DersIcerikleri (DersIcerikID, SinifDersID, OgretmenID, Tarih, Baslik, Aciklama, PaylasimSeviyesi, SinifID, SeviyeID, OgrenciGormeIzni) VALUES
+ ('5a1e0000-0000-4000-8015-000200000091', '5a1e0000-0000-4000-8000-000000000631', '5a1e0000-0000-4000-8000-000000000102', '2025-10-01 10:00:00',
+  'Kümeler', 'Kümeler konusunun anlatımı', 1, '5a1e0000-0000-4000-8000-000000000601', 11, 1);
+INSERT INTO GNL_DersIcerikDosyalari (DersIcerikDosyaID, DersIcerikID, DosyaAdi, DosyaBoyutu, DosyaUrl, DosyaTipi, DosyaTuru, DosyaUzantisi) VALUES
+ ('5a1e0000-0000-4000-8015-000200000092', '5a1e0000-0000-4000-8015-000200000091', 'Kümeler videosu', 0, 'https://example.org/kumeler', NULL, 3, NULL);
 
 -- Room kinds (SNV_MekanTurleri, MekanTurDAL.sql's) that BinaKullanimi_mn lists, one count each;
 -- INSERT IGNORE, as the kinds' own group may seed the same ones.
@@ -697,12 +704,13 @@ INSERT INTO GNL_OgrenciBelgeleri (BelgeID, OgrenciID, OkulID, DersYiliID, Donem,
 INSERT INTO GNL_Fotograflar (KisiID, Fotograf) VALUES ('5a1e0000-0000-4000-8000-000000000801', UNHEX('FFD8FFE000104A464946'));
 INSERT INTO GNL_TopluOgrenciFotograflari (OgrenciSeviyeID, SinifID, IslemSonucu, Tarih) VALUES
   ('5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8000-000000000601', 1, '2025-09-15 09:00:00');
--- Where two students came from and one went to (GNL_GelisGidisBilgileri, GNL-3's table): the
--- school names TopluBilgiDegistirme_mn lists and changes, and NakilGelenGiden_OkulSec offers.
+-- Where two students came from (GelisGidisIslemTurID 2, OkulaGelme; the school spelt two ways) and
+-- where one went to (1, OkuldanAyrilma), GNL_GelisGidisBilgileri (GNL-3's table): the school names
+-- TopluBilgiDegistirme_mn lists and unifies, and NakilGelenGiden_OkulSec offers.
 INSERT INTO GNL_GelisGidisBilgileri (GelisGidisBilgiID, GelisGidisIslemTurID, OgrenciID, IlceID, Okul, ALRINIAKodu, BelgeTarihi) VALUES
-  ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000801', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
-  ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000802', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
-  ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000803', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
+  ('5a1e0000-0000-4000-8015-000000005031', 2, '5a1e0000-0000-4000-8000-000000000806', 0, 'Atatürk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005032', 2, '5a1e0000-0000-4000-8000-000000000807', 0, 'Ataturk Ortaokulu', '700101', '2025-09-01'),
+  ('5a1e0000-0000-4000-8015-000000005033', 1, '5a1e0000-0000-4000-8000-000000000808', 0, 'Cumhuriyet Anadolu Lisesi', '700202', '2025-11-03');
 -- An application to move here from another school (NakilGelenOgrencilerDAL), sitting in 9-B for now.
 INSERT INTO GNL_NakilGelenOgrenciler (NakilGelenOgrenciID, Adi, Soyadi, TCKimlikNo, OkulAdi, OkulAdresi, OkulTel, SinifSube, OkulNo,
     BasvuruTarihi, GeciciSinifID, NakilGelebilirMi, CinsiyetID, ALRINIAKodu, BelgeTarihi, BelgeVerilisTarihi, BelgeSayi) VALUES

@@ -643,7 +643,7 @@ namespace Telerik.Web.UI
         private readonly GridColumnCollection columns;
         private readonly GridTableViewCollection detailTables;
         private readonly GridItemCollection allItems = new GridItemCollection();
-        private readonly GridDataItemCollection items = new GridDataItemCollection();
+        private GridDataItemCollection items = new GridDataItemCollection();
         private GridDataKeyArray dataKeyValues = new GridDataKeyArray();
         private readonly List<GridColumn> autoColumns = new List<GridColumn>();
         private bool itemsCreated;
@@ -840,7 +840,7 @@ namespace Telerik.Web.UI
         {
             Controls.Clear();
             allItems.Clear();
-            items.Clear();
+            items = new GridDataItemCollection(); // a rebind gives a new collection: a loop over the old items (a save that rebinds per row) goes on
             itemsCreated = true;
             ChildControlsCreated = true;
             List<GridColumn> cols = RenderColumns;
@@ -1185,6 +1185,9 @@ namespace Telerik.Web.UI
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // A table that keeps no view state asks for its data again on every postback, so its rows
+            // (and the values posted into their boxes) stand before the postback events.
+            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound) Rebind();
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
             // A master table that keeps no view state has no items to rebuild: the grid binds anew,
             // before the postback events, so its controls take the posted values.
