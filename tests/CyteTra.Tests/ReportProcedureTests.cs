@@ -178,12 +178,13 @@ namespace CyteTra.Tests
         {
             RaporDosyaOgrenimBelgesiIsteme report = new RaporDosyaOgrenimBelgesiIsteme(DersYiliID, true, new RaporDosyaOgrenimBelgesiOptions());
             report.IDList.Add(AhmetSeviye);
-            report.IDList.Add("5a1e0000-0000-4000-8000-000000000823");
+            report.IDList.Add("5a1e0000-0000-4000-8000-000000000828");
             DataSet ds = Build(report);
 
-            Assert.Equal(new[] { "Ahmet Çelik", "Can Doğan" }, ds.Tables["CURRENTOKUL"].Rows.Cast<DataRow>().Select(r => (string)r["AdiSoyadi"]));
-            Assert.Equal(System.DBNull.Value, ds.Tables["OLDOKUL"].Rows[0]["Okul"]); // Ahmet has no kind-1 move
-            Assert.Equal("Cumhuriyet Anadolu Lisesi", ds.Tables["OLDOKUL"].Rows[1]["Okul"]);
+            // In class order (10-A, 9-A); the OLDOKUL rows follow the students' rows one for one.
+            Assert.Equal(new[] { "Derya Kurt", "Ahmet Çelik" }, ds.Tables["CURRENTOKUL"].Rows.Cast<DataRow>().Select(r => (string)r["AdiSoyadi"]));
+            Assert.Equal("Cumhuriyet Anadolu Lisesi", ds.Tables["OLDOKUL"].Rows[0]["Okul"]);
+            Assert.Equal(System.DBNull.Value, ds.Tables["OLDOKUL"].Rows[1]["Okul"]); // Ahmet has no kind-1 move
             Assert.Equal("Deneme Lisesi", ds.Tables["OKUL"].Rows[0]["OkulAdi"]);
         }
 
