@@ -200,6 +200,21 @@ namespace CyteTra.Tests
             Assert.Equal(2, ds.Tables["IDARECI"].Rows.Count);
         }
 
+        [Fact]
+        public void TranskriptGivesTheListedStudentsOfTheChosenLevels()
+        {
+            // As the kindergarten page builds the levels: <IDLIST><ID VALUE="SeviyeID"/>...</IDLIST>.
+            CyteTra.GNL.Business.XMLParameter seviyeler = new CyteTra.GNL.Business.XMLParameter("IDLIST");
+            seviyeler.AddAttribute(seviyeler.Add("ID", null), "VALUE", "11");
+            RaporTranskript report = new RaporTranskript(seviyeler, System.DateTime.Today, 1, true, false, TranskriptDili.Ingilizce, DersYiliID);
+            report.IDList.Add(AhmetSeviye);
+            report.IDList.Add("5a1e0000-0000-4000-8000-000000000827"); // 10-A, level 12: left out
+
+            DataRow r = Assert.Single(Build(report).Tables["Belge"].Rows.Cast<DataRow>());
+            Assert.Equal(AhmetOgrenci, r["OgrenciID"].ToString());
+            Assert.Equal(84.25m, System.Convert.ToDecimal(r["YilsonuAgirlikliOrtalama"]));
+        }
+
         static DataSet Build(object report)
         {
             return (DataSet)report.GetType().GetMethod("buildDataset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
