@@ -599,10 +599,18 @@ BEGIN
     ORDER BY S.SeviyeID, S.SinifKodu, CAST(OOB.Numarasi AS UNSIGNED);
 END //
 
--- Save_SinifBaskan: the candidate's place (SiraNo) in the class-presidency election's list.
+-- Save_SinifBaskan: the candidate's place (SiraNo) in the class-presidency election's list; the
+-- pages give the student's ID as AdayID, and a student not yet in the list becomes a candidate
+-- (at the election's school).
 CREATE PROCEDURE PRC_GNL_SinifBaskanligiSecimi_Save(IN AdayID CHAR(36), IN SecimID CHAR(36), IN SiraNo INT)
 BEGIN
-  UPDATE GNL_SinifBaskanligiAday A SET A.SiraNo = SiraNo WHERE A.AdayID = AdayID AND A.SecimID = SecimID;
+  UPDATE GNL_SinifBaskanligiAday A SET A.SiraNo = SiraNo WHERE A.OgrenciID = AdayID AND A.SecimID = SecimID;
+  IF ROW_COUNT() = 0 AND NOT EXISTS (SELECT 1 FROM GNL_SinifBaskanligiAday A WHERE A.OgrenciID = AdayID AND A.SecimID = SecimID) THEN
+    INSERT INTO GNL_SinifBaskanligiAday (AdayID, SecimID, OgrenciID, OkulID, SiraNo)
+    SELECT UUID(), SecimID, AdayID, DY.OkulID, SiraNo
+      FROM GNL_SinifBaskanligiSecimleri S INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+     WHERE S.SecimID = SecimID;
+  END IF;
 END //
 
 -- The monitoring pages' pupil counts of a school's education year in one archive kind: per school,

@@ -25,6 +25,7 @@ CREATE TABLE IF NOT EXISTS GNL_VeliKulupTercihleri (
   DonemID INT NOT NULL,
   KulupID CHAR(36) NOT NULL,
   Sira INT NOT NULL DEFAULT 1,
+  Onay TINYINT(1) NOT NULL DEFAULT 0, -- confirmed by the parent (VeliKulupTercihleri.sql)
   KEY IX_GNL_VeliKulupTercihleri_Ogrenci (OgrenciID, DersYiliID, DonemID)
 );
 
