@@ -771,3 +771,17 @@ INSERT INTO GNL_Kulupler (KulupID, KulupAdi, Sabit, Kontenjan, ElleAtanacak, Baz
 INSERT INTO GNL_VeliKulupTercihleri (VeliKulupTercihID, OgrenciID, DersYiliID, DonemID, KulupID, Sira, Onay) VALUES
  ('5a1e0000-0000-4000-8015-0000000e0041', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', 1, '5a1e0000-0000-4000-8015-0000000e0031', 1, 1),
  ('5a1e0000-0000-4000-8015-0000000e0042', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', 2, '5a1e0000-0000-4000-8015-0000000e0031', 1, 1);
+-- The student pages read each student's first foreign language unconditionally
+-- (OgrenciOkulBilgileriDAL.convertToEntity): the shared students get 0, YabanciDiller.Belirtilmemis.
+UPDATE GNL_OgrenciOkulBilgileri SET YabanciDilID = 0
+ WHERE YabanciDilID IS NULL AND OgrenciID LIKE '5a1e0000-0000-4000-8000-0000000008%';
+-- OgrenciSeviyeDAL.convertToEntity (the student's place in the year, read by the voting and club
+-- choice pages) unboxes these columns without a NULL check: the shared students get the values a
+-- new pupil has (no scores, no scholarship, enrolled at the level).
+UPDATE GNL_OgrenciSeviyeleri SET DavranisPuani = IFNULL(DavranisPuani, 0), YapilanSosyalEtkinlikSaati = IFNULL(YapilanSosyalEtkinlikSaati, 0),
+  SosyalEtkinlikTamamlandi = IFNULL(SosyalEtkinlikTamamlandi, 0), KayitYenileme = IFNULL(KayitYenileme, 0), YetistirmeKursu = IFNULL(YetistirmeKursu, 0),
+  Yatili = IFNULL(Yatili, 0), Gunduzlu = IFNULL(Gunduzlu, 0), Parali = IFNULL(Parali, 0), Yemekli = IFNULL(Yemekli, 0), Burslu = IFNULL(Burslu, 0),
+  BursAldigiKurumAdi = IFNULL(BursAldigiKurumAdi, ''), BursOrani = IFNULL(BursOrani, 0), KimlikParasi = IFNULL(KimlikParasi, 0),
+  SeviyedeOkulaKayitli = IFNULL(SeviyedeOkulaKayitli, 1), OkuduguKitapSayisi = IFNULL(OkuduguKitapSayisi, 0), BursDurumId = IFNULL(BursDurumId, 0),
+  Tesvikli = IFNULL(Tesvikli, 0), TesvikMiktari = IFNULL(TesvikMiktari, 0)
+ WHERE OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-0000000008%';
