@@ -70,7 +70,10 @@ END //
 -- OkulDAL.getByID: the school row.
 CREATE PROCEDURE PRC_GNL_Okul_Get(IN OkulID CHAR(36))
 BEGIN
-  SELECT O.* FROM GNL_Okullar O WHERE O.OkulID = OkulID;
+  -- with its kind's group (KurumGrupID; GNL_KurumTurleri, db/015_CyteTraGNLData/OkulDAL.sql), which
+  -- the student selector's level list reads
+  SELECT O.*, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID
+   WHERE O.OkulID = OkulID;
 END //
 
 -- DersYiliDAL.findAktifDersYili: the school's active school year.
