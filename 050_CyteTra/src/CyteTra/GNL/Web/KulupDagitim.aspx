@@ -3,9 +3,9 @@
     <gnl:bDropDownList ID="DonemDDL" runat="server" />
     <asp:DropDownList ID="DonemKulupDDL" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:CheckBox ID="TemizlensinCB" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bGrid ID="grid" runat="server" AutoGenerateColumns="true" OnNeedDataSource="grid_NeedDataSource" />
     <asp:Panel ID="sonucPnl" runat="server" />
 </asp:Content>

@@ -17,5 +17,5 @@
     <gnl:bButton ID="downBtn" runat="server" OnClick="downBtn_Click" />
     <table><tr id="tercihRow2" runat="server"></tr></table>
     <gnl:bLabel ID="onayBilgiLb" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>
