@@ -342,11 +342,11 @@ INSERT INTO GNL_YilsonuOrtalamalari (OgrenciSeviyeID, SonucID, Donem1AgirlikliOr
  ('5a1e0000-0000-4000-8000-000000000823', 2, 41.00, 42.50, 44.10, 43.00, 'Matematik ve Fizikten başarısız');
 
 -- GNL-4's rows (keys 5a1e0000-0000-4000-8015-00000000 4xxx): what the group's pages show.
--- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), with SMS
--- connection details left empty (the SMS pages then say to fill them in).
+-- The institution that owns the seeded school (GNL_Okullar.KurumID 0a1, KurumDAL), at the school's
+-- address (its province is what the SYVORIA district selectors read), with SMS connection details left empty (the SMS pages then say to fill them in).
 INSERT INTO GNL_Kurumlar (KurumID, KurumTurID, AlriniaKurumTurID, KurumSinifID, YerlesimYerID, AdresID, ALRINIAKodu,
     KurumAdi, Acik, HizmeteGirisTarihi, KurumKisaAdi, SMSUserName, SMSPassword, SMSUrl)
-VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, NULL, 999001, 'Deneme Eğitim Kurumları', 1,
+VALUES ('5a1e0000-0000-4000-8000-0000000000a1', 52, 0, 1, 0, '5a1e0000-0000-4000-8000-000000000511', 999001, 'Deneme Eğitim Kurumları', 1,
     '2020-09-01', 'Deneme', '', '', '');
 -- Civil registry records of the eight students (NufusDAL: birth date and place, parents' names),
 -- which the student profile and the certificates print.
@@ -785,3 +785,17 @@ UPDATE GNL_OgrenciSeviyeleri SET DavranisPuani = IFNULL(DavranisPuani, 0), Yapil
   SeviyedeOkulaKayitli = IFNULL(SeviyedeOkulaKayitli, 1), OkuduguKitapSayisi = IFNULL(OkuduguKitapSayisi, 0), BursDurumId = IFNULL(BursDurumId, 0),
   Tesvikli = IFNULL(Tesvikli, 0), TesvikMiktari = IFNULL(TesvikMiktari, 0)
  WHERE OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-0000000008%';
+
+-- Conduct points (DurumPuan, DuzensizlikDAL): the year's starting score 100, the school's kinds (a
+-- reward, a penalty, the lateness row at 1 point a lesson) and two records of Ahmet Çelik in the
+-- first term given by Deneme Öğretmen, so the definition page, the entry page and the student's
+-- own page list rows.
+UPDATE GNL_DersYillari SET OkulDurumPuani = 100
+  WHERE DersYiliID = '5a1e0000-0000-4000-8000-000000000d01' AND OkulDurumPuani = 0;
+INSERT INTO GNL_Duzensizlikler (DuzensizlikID, OkulID, DuzensizlikTurID, Aciklama, VarsayilanPuan) VALUES
+ ('5a1e0000-0000-4000-8015-0000000d0001', '5a1e0000-0000-4000-8000-000000000001', 1, 'Sınıf temizliğine katkı', 5.00),
+ ('5a1e0000-0000-4000-8015-0000000d0002', '5a1e0000-0000-4000-8000-000000000001', 2, 'Ders araç gereçlerini getirmeme', 3.00),
+ ('5a1e0000-0000-4000-8015-0000000d0003', '5a1e0000-0000-4000-8000-000000000001', 3, 'Geç kalma', 1.00);
+INSERT INTO GNL_OgrenciDuzensizlikleri (OgrenciDuzensizlikID, OgrenciSeviyeID, DuzensizlikID, DonemID, Puan, Tarih, Aciklama, Ders, Sure, OgretmenID) VALUES
+ ('5a1e0000-0000-4000-8015-0000000d0101', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0001', 1, 5.00, '2025-10-15', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102'),
+ ('5a1e0000-0000-4000-8015-0000000d0102', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0002', 1, 3.00, '2025-11-05', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102');
