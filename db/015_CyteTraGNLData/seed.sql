@@ -754,6 +754,38 @@ INSERT INTO GNL_KisiTelefonlari (TelefonID, KisiID, KisiTelefonTuru) VALUES
  ('5a1e0000-0000-4000-8015-000000002922', '5a1e0000-0000-4000-8000-000000000832', 5),
  ('5a1e0000-0000-4000-8015-000000002923', '5a1e0000-0000-4000-8000-000000000833', 5);
 
+-- Class-president election and club choices (SinifBaskanligiSecimi.sql, VeliKulupTercihleri.sql;
+-- keys 5a1e0000-0000-4000-8015-0000000e0xxx): a school-wide election open from yesterday for 30
+-- days with Ahmet Çelik (101) and student 102 as candidates and one vote (103 for Ahmet); a music
+-- club beside the chess club, which student 103 chose in both terms.
+INSERT INTO GNL_SinifBaskanligiSecimleri (SecimID, BaslamaTarihi, BitisTarihi, Aciklama, SinifID, DersYiliID) VALUES
+ ('5a1e0000-0000-4000-8015-0000000e0001', CURDATE() - INTERVAL 1 DAY, CURDATE() + INTERVAL 30 DAY, 'Sınıf Başkanlığı Seçimi',
+  NULL, '5a1e0000-0000-4000-8000-000000000d01');
+INSERT INTO GNL_SinifBaskanligiAday (AdayID, SecimID, OgrenciID, OkulID, SiraNo) VALUES
+ ('5a1e0000-0000-4000-8015-0000000e0011', '5a1e0000-0000-4000-8015-0000000e0001', '5a1e0000-0000-4000-8000-000000000801', '5a1e0000-0000-4000-8000-000000000001', 1),
+ ('5a1e0000-0000-4000-8015-0000000e0012', '5a1e0000-0000-4000-8015-0000000e0001', '5a1e0000-0000-4000-8000-000000000802', '5a1e0000-0000-4000-8000-000000000001', 2);
+INSERT INTO GNL_SinifBaskanligiOylar (OyID, OgrenciID, AdayOgrenciID, Tarih, SecimID) VALUES
+ ('5a1e0000-0000-4000-8015-0000000e0021', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000801', NOW(), '5a1e0000-0000-4000-8015-0000000e0001');
+INSERT INTO GNL_Kulupler (KulupID, KulupAdi, Sabit, Kontenjan, ElleAtanacak, BazKulupID, OkulID, EgitimYilID) VALUES
+ ('5a1e0000-0000-4000-8015-0000000e0031', 'Müzik Kulübü', 0, 10, 0, NULL, '5a1e0000-0000-4000-8000-000000000001', 2025);
+INSERT INTO GNL_VeliKulupTercihleri (VeliKulupTercihID, OgrenciID, DersYiliID, DonemID, KulupID, Sira, Onay) VALUES
+ ('5a1e0000-0000-4000-8015-0000000e0041', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', 1, '5a1e0000-0000-4000-8015-0000000e0031', 1, 1),
+ ('5a1e0000-0000-4000-8015-0000000e0042', '5a1e0000-0000-4000-8000-000000000803', '5a1e0000-0000-4000-8000-000000000d01', 2, '5a1e0000-0000-4000-8015-0000000e0031', 1, 1);
+-- The student pages read each student's first foreign language unconditionally
+-- (OgrenciOkulBilgileriDAL.convertToEntity): the shared students get 0, YabanciDiller.Belirtilmemis.
+UPDATE GNL_OgrenciOkulBilgileri SET YabanciDilID = 0
+ WHERE YabanciDilID IS NULL AND OgrenciID LIKE '5a1e0000-0000-4000-8000-0000000008%';
+-- OgrenciSeviyeDAL.convertToEntity (the student's place in the year, read by the voting and club
+-- choice pages) unboxes these columns without a NULL check: the shared students get the values a
+-- new pupil has (no scores, no scholarship, enrolled at the level).
+UPDATE GNL_OgrenciSeviyeleri SET DavranisPuani = IFNULL(DavranisPuani, 0), YapilanSosyalEtkinlikSaati = IFNULL(YapilanSosyalEtkinlikSaati, 0),
+  SosyalEtkinlikTamamlandi = IFNULL(SosyalEtkinlikTamamlandi, 0), KayitYenileme = IFNULL(KayitYenileme, 0), YetistirmeKursu = IFNULL(YetistirmeKursu, 0),
+  Yatili = IFNULL(Yatili, 0), Gunduzlu = IFNULL(Gunduzlu, 0), Parali = IFNULL(Parali, 0), Yemekli = IFNULL(Yemekli, 0), Burslu = IFNULL(Burslu, 0),
+  BursAldigiKurumAdi = IFNULL(BursAldigiKurumAdi, ''), BursOrani = IFNULL(BursOrani, 0), KimlikParasi = IFNULL(KimlikParasi, 0),
+  SeviyedeOkulaKayitli = IFNULL(SeviyedeOkulaKayitli, 1), OkuduguKitapSayisi = IFNULL(OkuduguKitapSayisi, 0), BursDurumId = IFNULL(BursDurumId, 0),
+  Tesvikli = IFNULL(Tesvikli, 0), TesvikMiktari = IFNULL(TesvikMiktari, 0)
+ WHERE OgrenciSeviyeID LIKE '5a1e0000-0000-4000-8000-0000000008%';
+
 -- Conduct points (DurumPuan, DuzensizlikDAL): the year's starting score 100, the school's kinds (a
 -- reward, a penalty, the lateness row at 1 point a lesson) and two records of Ahmet Çelik in the
 -- first term given by Deneme Öğretmen, so the definition page, the entry page and the student's
