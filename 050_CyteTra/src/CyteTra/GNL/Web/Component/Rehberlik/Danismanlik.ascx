@@ -1,0 +1,25 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Rehberlik.Danismanlik" %>
+<%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
+<%@ Register Src="~/Component/OgrenciYakiniListe.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciYakiniListe" %>
+<div id="MinimizedProfile" runat="server"></div>
+<gnl:bLabel ID="SinifMinimizedBLabel" runat="server" />
+<gnl:bLabel ID="OkulNoMinimizedBLabel" runat="server" />
+<gnl:bLabel ID="AdiMinimizedBLabel" runat="server" />
+<gnl:bLabel ID="SoyadiMinimizedBLabel" runat="server" />
+<div id="NormalProfile" runat="server"></div>
+<gnl:bButton ID="btnOzet" runat="server" />
+<gnl:bButton ID="btnAile" runat="server" />
+<uc:Component_Kisi_Foto ID="OgrenciFotograf" runat="server" />
+<gnl:bLabel ID="tcKimlikNoLbl" runat="server" />
+<gnl:bLabel ID="adLbl" runat="server" />
+<gnl:bLabel ID="soyadLbl" runat="server" />
+<gnl:bLabel ID="okulNoSinifOgretimSuresiLbl" runat="server" />
+<gnl:bLabel ID="dogumYeriTarihiLbl" runat="server" />
+<gnl:bPanel ID="pnlOzet" runat="server" />
+<telerik:RadHtmlChart ID="RadHtmlChart1" runat="server" />
+<telerik:RadHtmlChart ID="RadHtmlChart2" runat="server" />
+<telerik:RadHtmlChart ID="RadHtmlChart3" runat="server" />
+<gnl:bPanel ID="pnlAile" runat="server" />
+<uc:Component_Ogrenci_OgrenciYakiniListe ID="ogrenciYakini" runat="server" />
+<gnl:bLabel ID="LblToplamGorusmeSayisi" runat="server" />
+<asp:HiddenField ID="HiddenOgrenciID" runat="server" />

@@ -1,0 +1,34 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_OgreciSifreVerme" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="BLabelHata" runat="server" />
+    <gnl:bPanel ID="PanelSecim" runat="server" />
+    <uc:Component_Selectors_SinifSelector ID="sinifSelector" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <gnl:bLabel ID="SiralamaLabel" runat="server" />
+    <gnl:bRadioButton ID="tckimlikNoyaGoreBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="numarayaGoreBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="soyadaGoreBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="adaGoreBRadioButton" runat="server" />
+    <gnl:bRadioButton ID="SinifaGoreBRadioButton" runat="server" />
+    <gnl:bButton ID="bGoster" runat="server" OnClick="bGoster_Click" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bPanel ID="kullaniciPnl" runat="server" />
+    <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
+    <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
+    <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" />
+    <gnl:bButton ID="formEposta" runat="server" OnClick="formEposta_Click" />
+    <gnl:bLabel ID="formUyari" runat="server" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+    <gnl:bButton ID="geriBtn" runat="server" />
+    <asp:Panel ID="formSecenekPanel" runat="server" />
+    <gnl:bLabel ID="formSecenekBaslik" runat="server" />
+    <gnl:bLabel ID="formSecenekAciklama" runat="server" />
+    <gnl:bCheckBox ID="chkAnneDahil" runat="server" />
+    <gnl:bCheckBox ID="chkBabaDahil" runat="server" />
+    <gnl:bButton ID="formSecenekDevam" runat="server" OnClick="formSecenekDevam_Click" />
+    <gnl:bButton ID="formSecenekVazgec" runat="server" OnClick="formSecenekVazgec_Click" />
+</asp:Content>

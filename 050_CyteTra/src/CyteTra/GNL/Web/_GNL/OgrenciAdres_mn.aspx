@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciAdres_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciIletisimAdres.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciIletisimAdres" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" />
+    <gnl:bPanel ID="mainPnl" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
+    <uc:Component_Ogrenci_OgrenciIletisimAdres ID="ogrenciAdres" runat="server" />
+    <gnl:bActionBar ID="copyActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+</asp:Content>

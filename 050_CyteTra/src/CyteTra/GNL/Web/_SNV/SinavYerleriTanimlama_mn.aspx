@@ -1,0 +1,19 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavYerleriTanimlama_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sinav/DagitimGruplama.ascx" TagPrefix="uc" TagName="DagitimGruplama" %>
+<%@ Register Src="~/Component/Sinav/DagitimSinavOgrencileri.ascx" TagPrefix="uc" TagName="DagitimSinavOgrencileri" %>
+<%@ Register Src="~/Component/Sinav/MekanTanimlari.ascx" TagPrefix="uc" TagName="MekanTanimlari" %>
+<%@ Register Src="~/Component/Sinav/SinavGorevlisiTanimlari.ascx" TagPrefix="uc" TagName="SinavGorevlisiTanimlari" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadTabStrip ID="tsSinavYerleri" runat="server" AutoPostBack="true" OnTabClick="tsSinavYerleri_TabClick">
+        <Tabs>
+            <telerik:RadTab />
+            <telerik:RadTab />
+            <telerik:RadTab />
+        </Tabs>
+    </telerik:RadTabStrip>
+    <asp:MultiView ID="mvSinavYerleri" runat="server" />
+    <uc:MekanTanimlari ID="MekanTanimlari" runat="server" />
+    <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
+    <uc:DagitimGruplama ID="DagitimGruplama" runat="server" />
+    <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
+</asp:Content>
