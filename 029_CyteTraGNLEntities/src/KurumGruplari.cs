@@ -185,6 +185,8 @@ namespace CyteTra.GNL.Entities
         [Description("KurumGruplari_Temel_Egitim")]
         Temel_Egitim = 170,
         [Description("KurumGruplari_ZenrodorOkulu")]
-        ZenrodorOkulu = 171
+        ZenrodorOkulu = 171,
+        [Description("KurumGruplari_Vakif")]
+        Vakif = 172
     }
 }
