@@ -1189,9 +1189,6 @@ namespace Telerik.Web.UI
             // (and the values posted into their boxes) stand before the postback events.
             if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound) Rebind();
             if (Page != null && Page.IsPostBack) { EnsureChildControls(); ReadSelection(); }
-            // A master table that keeps no view state has no items to rebuild: the grid binds anew,
-            // before the postback events, so its controls take the posted values.
-            if (Page != null && Page.IsPostBack && !master.EnableViewState && !bound && NeedDataSource != null) Rebind();
             // First load: the grid asks for its data once the page has loaded, before the page's
             // PreRender (Page.Load, NeedDataSource, ItemCreated, ItemDataBound, Page.PreRender).
             if (Page != null && !Page.IsPostBack && !bound) Page.LoadComplete += (s, a) => { if (!bound && Visible) Rebind(); };
