@@ -32,10 +32,11 @@ BEGIN
   SELECT M.* FROM SB_SoruCokluOrtamIcerikleri M WHERE M.SoruCokluOrtamIcerikID = SoruCokluOrtamIcerikID;
 END //
 
--- FindBySoruID: the question's media (without content), newest first.
+-- FindBySoruID: the question's media, newest first, with the content (ConvertToEntity reads every
+-- column: CokluOrtamViewer builds the entity from the first row).
 CREATE PROCEDURE PRC_SB_SoruCokluOrtamIcerikleri_FindBySoruID(IN SoruID CHAR(36))
 BEGIN
-  SELECT M.SoruCokluOrtamIcerikID, M.SoruID, M.DosyaAdi, M.DosyaUzantisi, M.YuklemeTarihi, M.isAktif, M.CokluOrtamTurID
+  SELECT M.*
     FROM SB_SoruCokluOrtamIcerikleri M WHERE M.SoruID = SoruID ORDER BY M.YuklemeTarihi DESC;
 END //
 

@@ -54,15 +54,19 @@ BEGIN
   ORDER BY X.SiraNo;
 END //
 
--- FindBySoruID: the viewings of the question's media, newest first.
+-- FindBySoruID: the question's media statistics in one row (CokluOrtamViewer reads the first
+-- row's counts, also before the first viewing is saved: the row is there with zeros): how often
+-- it was viewed, voted (and the votes' sum) and commented on.
 CREATE PROCEDURE PRC_SB_SoruCokluOrtamIstatistikleri_FindBySoruID(IN SoruID CHAR(36))
 BEGIN
-  SELECT I.*, CONCAT(K.Adi, ' ', K.Soyadi) AS GonderenAdiSoyadi
+  SELECT SoruID AS SoruID,
+         FN_SNV_Int(COUNT(I.SoruCokluOrtamIstatistikID)) AS IzlenmeSayisi,
+         FN_SNV_Int(COUNT(I.Oy)) AS OySayisi,
+         IFNULL(SUM(I.Oy), 0) AS ToplamOyPuani,
+         FN_SNV_Int(COUNT(NULLIF(I.Yorumu, ''))) AS YorumSayisi
     FROM SB_SoruCokluOrtamIstatistikleri I
     INNER JOIN SB_SoruCokluOrtamIcerikleri M ON M.SoruCokluOrtamIcerikID = I.SoruCokluOrtamIcerikID
-    LEFT JOIN GNL_Kisiler K ON K.KisiID = I.UserID
-    WHERE M.SoruID = SoruID
-    ORDER BY I.IzlenmeTarihi DESC;
+    WHERE M.SoruID = SoruID;
 END //
 
 -- PRC_SB_SoruCokluOrtamIstatistikleri_FindYorumlarBySoruCokluOrtamIcerikID is not here: its name

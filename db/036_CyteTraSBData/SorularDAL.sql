@@ -58,14 +58,15 @@ BEGIN
     isFenrario = VALUES(isFenrario), CevapSikHizalama = VALUES(CevapSikHizalama), OgretmenID = VALUES(OgretmenID);
 END //
 
--- base getByID: the question with its author, topic and lesson.
+-- base getByID: the question with its author, topic and lesson (ConvertToEntity reads DersID and
+-- SeviyeID by name).
 CREATE PROCEDURE PRC_SB_Sorular_Get(IN SoruID CHAR(36))
 BEGIN
   SELECT S.SoruID, S.OkulSoruBankaID, S.SoruTurID, S.SoruDurumID, S.CevapYerlesimSekilID, S.SoruSinifID, S.SoruGrupID, S.OgretmenDersYetkiID,
  S.DugumID, S.isAktif, S.ZorlukDerecesi, S.AyirtEtmeGuclugu, S.SoruTarihi, S.SoruKodu, S.AnahtarKelimeler, S.TasnifNo, S.BagliSoruID,
  S.isFenrario, S.BilgisayarNo, S.CevapSikHizalama, S.OncekiYilSoruID, S.OgretmenID, S.OgretmenID AS KisiID,
  K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, KD.DugumAciklama,
- CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.SeviyeID
+ CONCAT_WS(' > ', KP.DugumAciklama, KD.DugumAciklama) AS FullDugumName, D.DersAdi, DH.DersID, DH.SeviyeID
   FROM SB_Sorular S
   LEFT JOIN GNL_Kisiler K ON K.KisiID = S.OgretmenID
   LEFT JOIN KA_Dugumler KD ON KD.DugumID = S.DugumID

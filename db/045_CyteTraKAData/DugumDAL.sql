@@ -94,14 +94,17 @@ BEGIN
 END //
 
 -- GetByDugumId / Get(rootDugumID): the node.
+-- (SeviyeID: the level of the curriculum's lesson, which SoruViewer reads.)
 CREATE PROCEDURE PRC_KA_Dugum_FindByDugumID(IN DugumID CHAR(36))
 BEGIN
   SELECT KD.DugumID, KD.ParentDugumID, KD.OgretimProgramiID, KD.KazanimID, KD.DugumAciklama, KD.DugumSira, KD.isKazanim, KD.DugumSure,
  KD.EgitimBaslangicTarihi, KD.DuzeyID, KD.OncekiDugumID, KD.isFenrario, KD.isAktif, KD.FenrarioDugumID, KD.DegerlendirmeTipiID, KD.Tarih,
- MD.DuzeyAciklama, KZ.KazanimKodu, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName
+ MD.DuzeyAciklama, KZ.KazanimKodu, FN_KA_FullDugumName(KD.DugumID) AS FullDugumName, DH.SeviyeID
   FROM KA_Dugumler KD
   LEFT JOIN KA_ModelDuzeyleri MD ON MD.DuzeyID = KD.DuzeyID
   LEFT JOIN KA_Kazanimlar KZ ON KZ.KazanimID = KD.KazanimID
+  LEFT JOIN KA_OgretimProgramlari OP ON OP.OgretimProgramiID = KD.OgretimProgramiID
+  LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OP.DersHavuzuID
   WHERE KD.DugumID = DugumID;
 END //
 

@@ -848,7 +848,7 @@ namespace Telerik.Web.UI
             bool showHeader = ShowHeader && (g == null || g.ShowHeader) && (rows.Count > 0 || ShowHeadersWhenNoRecords);
 
             if (CommandItemDisplay == GridCommandItemDisplay.Top || CommandItemDisplay == GridCommandItemDisplay.TopAndBottom)
-                AddCommandItem(cols, dataBinding);
+                AddCommandItem(cols, dataBinding, TableRowSection.TableHeader); // above the header row, in the table's head
             if (showHeader)
             {
                 GridHeaderItem header = new GridHeaderItem(this);
@@ -931,9 +931,9 @@ namespace Telerik.Web.UI
             if (AllowPagingResolved && PagerStyle.Visible && (PageCount > 1 || PagerStyle.AlwaysVisible)) AddPager(cols.Count, dataBinding);
         }
 
-        private void AddCommandItem(List<GridColumn> cols, bool dataBinding)
+        private void AddCommandItem(List<GridColumn> cols, bool dataBinding, TableRowSection section = TableRowSection.TableBody)
         {
-            GridCommandItem item = new GridCommandItem(this);
+            GridCommandItem item = new GridCommandItem(this) { TableSection = section };
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else

@@ -4,11 +4,14 @@
 <%@ Register Src="~/Component/SoruBankasi/KitapcikSorulariSecimi.ascx" TagPrefix="uc" TagName="KitapcikSorulariSecimi" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:MultiView ID="multiViewSoruKitapcigi" runat="server">
-        <asp:View ID="viewKitapcikKonulariSecimi" runat="server" />
-        <asp:View ID="viewKitapcikSorulariSecimi" runat="server" />
-        <asp:View ID="viewKitapcikSorulariKayit" runat="server" />
+        <asp:View ID="viewKitapcikKonulariSecimi" runat="server">
+            <uc:KitapcikKonulariSecimi ID="ucKitapcikKonulariSecimi" runat="server" />
+        </asp:View>
+        <asp:View ID="viewKitapcikSorulariSecimi" runat="server">
+            <uc:KitapcikSorulariSecimi ID="ucKitapcikSorulariSecimi" runat="server" />
+        </asp:View>
+        <asp:View ID="viewKitapcikSorulariKayit" runat="server">
+            <uc:KitapcikSorulariKayit ID="ucKitapcikSorulariKayit" runat="server" />
+        </asp:View>
     </asp:MultiView>
-    <uc:KitapcikKonulariSecimi ID="ucKitapcikKonulariSecimi" runat="server" />
-    <uc:KitapcikSorulariSecimi ID="ucKitapcikSorulariSecimi" runat="server" />
-    <uc:KitapcikSorulariKayit ID="ucKitapcikSorulariKayit" runat="server" />
 </asp:Content>

@@ -6,17 +6,24 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadTabStrip ID="tsSinavYerleri" runat="server" AutoPostBack="true" OnTabClick="tsSinavYerleri_TabClick">
         <Tabs>
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
-            <telerik:RadTab />
+            <telerik:RadTab Value="0" />
+            <telerik:RadTab Value="1" />
+            <telerik:RadTab Value="2" />
+            <telerik:RadTab Value="3" />
         </Tabs>
     </telerik:RadTabStrip>
     <asp:MultiView ID="mvSinavYerleri" runat="server">
-        <asp:View ID="viewSinavGorevlileri" runat="server" />
+        <asp:View ID="viewYerlesimPlaniListesi" runat="server">
+            <uc:YerlesimPlaniListesiRpt ID="YerlesimPlaniListesi" runat="server" />
+        </asp:View>
+        <asp:View ID="viewDagitimOgrenciListesi" runat="server">
+            <uc:DagitimOgrenciListesiRpt ID="DagitimOgrenciListesi" runat="server" />
+        </asp:View>
+        <asp:View ID="viewDagitimGorevlilerListesi" runat="server">
+            <uc:DagitimGorevlilerListesiRpt ID="DagitimGorevlilerListesi" runat="server" />
+        </asp:View>
+        <asp:View ID="viewSinavGorevlileri" runat="server">
+            <uc:DagitimSinavOkullariListesiRpt ID="DagitimSinavOkullariListesi" runat="server" />
+        </asp:View>
     </asp:MultiView>
-    <uc:YerlesimPlaniListesiRpt ID="YerlesimPlaniListesi" runat="server" />
-    <uc:DagitimOgrenciListesiRpt ID="DagitimOgrenciListesi" runat="server" />
-    <uc:DagitimGorevlilerListesiRpt ID="DagitimGorevlilerListesi" runat="server" />
-    <uc:DagitimSinavOkullariListesiRpt ID="DagitimSinavOkullariListesi" runat="server" />
 </asp:Content>

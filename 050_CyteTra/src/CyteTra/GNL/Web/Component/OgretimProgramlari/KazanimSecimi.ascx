@@ -2,7 +2,15 @@
 <telerik:RadAjaxManager ID="RAM" runat="server" />
 <gnl:bActionBar ID="actionBar" runat="server" />
 <div id="divDuzenleme" runat="server"></div>
-<gnl:bGrid ID="grdKazanimlar" runat="server" OnNeedDataSource="grdKazanimlar_NeedDataSource" OnItemDataBound="grdKazanimlar_ItemDataBound" />
+<gnl:bGrid ID="grdKazanimlar" runat="server" OnNeedDataSource="grdKazanimlar_NeedDataSource" OnItemDataBound="grdKazanimlar_ItemDataBound" AutoGenerateColumns="false" AllowPaging="true" PageSize="8">
+    <MasterTableView DataKeyNames="KazanimID">
+        <Columns>
+            <rad:GridBoundColumn DataField="KazanimID" UniqueName="KazanimID" Display="false" />
+            <rad:GridBoundColumn DataField="KazanimAciklama" UniqueName="KazanimAciklama" />
+            <rad:GridBoundColumn DataField="KazanilanBeceri" UniqueName="KazanilanBeceri" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <gnl:bTextBox ID="txtAranacakKelime" runat="server" />
 <asp:TextBox ID="txtBeceri" runat="server" />
 <asp:TextBox ID="txtKazanim" runat="server" />

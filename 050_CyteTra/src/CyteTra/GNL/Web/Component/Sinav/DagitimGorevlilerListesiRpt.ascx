@@ -5,9 +5,16 @@
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
+    <MasterTableView DataKeyNames="OkulID">
+        <Columns>
+            <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
+            <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <uc:OgrenciSinavBilgileri ID="SinavBilgisiViewer" runat="server" />
-<gnl:bGrid ID="grdSinavSorumlulari" runat="server" OnItemDataBound="grdSinavSorumlulari_ItemDataBound" OnItemCommand="grdSinavSorumlulari_ItemCommand" OnNeedDataSource="grdSinavSorumlulari_NeedDataSource">
+<gnl:bGrid ID="grdSinavSorumlulari" runat="server" OnItemDataBound="grdSinavSorumlulari_ItemDataBound" OnItemCommand="grdSinavSorumlulari_ItemCommand" OnNeedDataSource="grdSinavSorumlulari_NeedDataSource" AutoGenerateColumns="false">
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="checkbox">
@@ -15,6 +22,14 @@
                     <gnl:bCheckBox ID="chkSec" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn DataField="SinavSorumluID" UniqueName="SinavSorumluID" Display="false" />
+            <rad:GridTemplateColumn UniqueName="Sira" />
+            <rad:GridBoundColumn DataField="TCKimlikNo" UniqueName="TCKimlikNo" />
+            <rad:GridBoundColumn DataField="Adi" UniqueName="Adi" />
+            <rad:GridBoundColumn DataField="Soyadi" UniqueName="Soyadi" />
+            <rad:GridBoundColumn DataField="CalistigiOlduguKurum" UniqueName="CalistigiOlduguKurum" />
+            <rad:GridBoundColumn DataField="GorevliOlduguKurum" UniqueName="GorevliOlduguKurum" />
+            <rad:GridBoundColumn DataField="MekanAciklama" UniqueName="MekanAciklama" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

@@ -6,7 +6,14 @@
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <asp:Panel ID="pnlOkulSecimi" runat="server" />
 <gnl:bLegendLabel ID="legendLabelOkullar" runat="server" />
-<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" />
+<gnl:bGrid ID="grdKurumOkullariSinavOkullari" runat="server" OnItemDataBound="grdKurumOkullariSinavOkullari_ItemDataBound" OnSelectedIndexChanged="grdKurumOkullariSinavOkullari_SelectedIndexChanged" AutoGenerateColumns="false">
+    <MasterTableView DataKeyNames="OkulID">
+        <Columns>
+            <rad:GridBoundColumn DataField="OkulID" UniqueName="OkulID" Display="false" />
+            <rad:GridBoundColumn DataField="OkulAdi" UniqueName="OkulAdi" />
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
 <uc:OgrenciSinavBilgileri ID="SinavBilgisiViewer" runat="server" />
 <uc:DagitimOkulSinavOgrencileri ID="OkulSinavOgrencileri" runat="server" />
 <gnl:bLabel ID="blabelPrint" runat="server" />

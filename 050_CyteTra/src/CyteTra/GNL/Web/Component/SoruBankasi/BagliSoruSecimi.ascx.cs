@@ -111,7 +111,7 @@ namespace CyteTra.GNL.Web.Component.SoruBankasi
 
             HtmlLink link = new HtmlLink();
 
-            link.Attributes.Add("href", this.Page.ResolveClientUrl("~/App_Themes/WordDoc.css"));
+            link.Attributes.Add("href", this.Page.ResolveUrl("~/App_Themes/WordDoc.css")); // was ResolveClientUrl: the link resolves its href once more when it renders, and under Mono a page-relative "../" then climbs above the site root
 
             link.Attributes.Add("type", "text/css");
 

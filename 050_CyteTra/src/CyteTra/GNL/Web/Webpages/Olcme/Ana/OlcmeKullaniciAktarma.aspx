@@ -13,35 +13,37 @@
     <telerik:RadGrid ID="grdAktarilacakKisiler" runat="server" OnItemDataBound="grdAktarilacakKisiler_ItemDataBound" OnNeedDataSource="grdAktarilacakKisiler_NeedDataSource" OnItemCreated="grdAktarilacakKisiler_ItemCreated">
         <MasterTableView>
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="Column0" />
-                <telerik:GridTemplateColumn UniqueName="Column1" />
-                <telerik:GridTemplateColumn UniqueName="Column2" />
-                <telerik:GridTemplateColumn UniqueName="Column3" />
-                <telerik:GridTemplateColumn UniqueName="Column4" />
-                <telerik:GridTemplateColumn UniqueName="Column5" />
-                <telerik:GridTemplateColumn UniqueName="Column6" />
-                <telerik:GridTemplateColumn UniqueName="Column7" />
-                <telerik:GridTemplateColumn UniqueName="Column8" />
-                <telerik:GridTemplateColumn UniqueName="Column9" />
-                <telerik:GridTemplateColumn UniqueName="Column10" />
-                <telerik:GridTemplateColumn UniqueName="Column11" />
-                <telerik:GridTemplateColumn UniqueName="Column12" />
-                <telerik:GridTemplateColumn UniqueName="Column13" />
-                <telerik:GridTemplateColumn UniqueName="Column14" />
-                <telerik:GridTemplateColumn UniqueName="Column15" />
-                <telerik:GridTemplateColumn UniqueName="Column16" />
-                <telerik:GridTemplateColumn UniqueName="Column17" />
-                <telerik:GridTemplateColumn UniqueName="Column18" />
-                <telerik:GridTemplateColumn UniqueName="Column19" />
-                <telerik:GridTemplateColumn UniqueName="Column20" />
+                <telerik:GridClientSelectColumn UniqueName="Select" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
                         <asp:Label ID="numberLabel" runat="server" />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn DataField="OgrenciSeviyeID" UniqueName="OgrenciSeviyeID" Display="false" />
+                <telerik:GridBoundColumn DataField="OkulOgretmenID" UniqueName="OkulOgretmenID" Display="false" />
+                <telerik:GridBoundColumn DataField="DravitoreGirebilirMi" UniqueName="DravitoreGirebilirMi" />
+                <telerik:GridBoundColumn DataField="DravitorleAyniMi" UniqueName="DravitorleAyniMi" />
+                <telerik:GridBoundColumn DataField="OKTCKimlikNo" UniqueName="OKTCKimlikNo" />
+                <telerik:GridBoundColumn DataField="OkAdiSoyadi" UniqueName="OkAdiSoyadi" />
+                <telerik:GridBoundColumn DataField="OKDogumTarihi" UniqueName="OKDogumTarihi" />
+                <telerik:GridBoundColumn DataField="OKNumarasi" UniqueName="OKNumarasi" />
+                <telerik:GridBoundColumn DataField="OkSinifi" UniqueName="OkSinifi" />
+                <telerik:GridBoundColumn DataField="OKKullaniciAdi" UniqueName="OKKullaniciAdi" />
+                <telerik:GridBoundColumn DataField="OKSifre" UniqueName="OKSifre" />
+                <telerik:GridBoundColumn DataField="OKCepTel" UniqueName="OKCepTel" />
+                <telerik:GridBoundColumn DataField="OKEPosta" UniqueName="OKEPosta" />
+                <telerik:GridBoundColumn DataField="K12TCKimlikNo" UniqueName="K12TCKimlikNo" />
+                <telerik:GridBoundColumn DataField="K12AdiSoyadi" UniqueName="K12AdiSoyadi" />
+                <telerik:GridBoundColumn DataField="K12DogumTarihi" UniqueName="K12DogumTarihi" />
+                <telerik:GridBoundColumn DataField="K12CepTel" UniqueName="K12CepTel" />
+                <telerik:GridBoundColumn DataField="K12Numarasi" UniqueName="K12Numarasi" />
+                <telerik:GridBoundColumn DataField="K12Sinifi" UniqueName="K12Sinifi" />
+                <telerik:GridBoundColumn DataField="K12EPosta" UniqueName="K12EPosta" />
+                <telerik:GridBoundColumn DataField="K12KullaniciAdi" UniqueName="K12KullaniciAdi" />
+                <telerik:GridBoundColumn DataField="K12Sifre" UniqueName="K12Sifre" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadButton ID="btnAktar" runat="server" />
+    <telerik:RadButton ID="btnAktar" runat="server" OnClick="btnAktarClick" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>
