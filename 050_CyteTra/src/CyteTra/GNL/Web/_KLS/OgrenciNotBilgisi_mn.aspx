@@ -3,7 +3,13 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bActionBar ID="BActionBar" runat="server" />
-    <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick" />
+    <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick">
+        <Items>
+            <rad:RadMenuItem ID="DersEkleItem" Text="OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle" />
+            <rad:RadMenuItem ID="SatirSilItem" Text="OgrenciNotBilgisi_mn_DerslerContextMenu_SatirSil" />
+            <rad:RadMenuItem ID="TumDersleriSilItem" Text="OgrenciNotBilgisi_mn_DerslerContextMenu_TumDersleriSil" />
+        </Items>
+    </gnl:bMenu>
     <gnl:bDropDownList ID="DonemDropdown" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DonemDropdown_SelectedIndexChanged" />
     <asp:PlaceHolder ID="NotPlaceHolder" runat="server" />
     <asp:PlaceHolder ID="Not_06_07_PlaceHolder" runat="server" />
