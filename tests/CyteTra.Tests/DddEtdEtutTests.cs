@@ -140,6 +140,33 @@ namespace CyteTra.Tests
             }
         }
 
+        // _DDD/_UNITE/GenelBakis.aspx?dugumID=..&pageType=1 (btnSave, btnDelete): a note saved on the
+        // unit's overview is listed as "Not - <description>" beside the seeded one, and deleted.
+        [Fact]
+        public void UnitOverviewNoteIsSavedListedAndDeleted()
+        {
+            const string Unite = "5a1e0000-0000-4000-8045-000000000101";
+            var dal = new UniteTanimIcerikleriDAL();
+            string id = dal.Save(new UniteTanimIcerikleri
+            {
+                UniteTanimIcerikID = Guid.Empty, UniteTanimSabitID = CyteTra.DDD.Enumeration.UniteTanimSabitleri.Genelbakış, DugumID = new Guid(Unite),
+                UniteTanimIcerikDetayTurID = CyteTra.DDD.Enumeration.UniteTanimIcerikDetayTurleri.Not,
+                UniteTanimIcerikAciklamasi = "Ünite özeti", UniteTanimIcerik = "Doğal sayılar, bölünebilme."
+            });
+            try
+            {
+                Assert.Equal(new[] { "Genel bakış", "Ünite özeti" },
+                    Column(dal.Find(CyteTra.DDD.Enumeration.UniteTanimSabitleri.Genelbakış, Unite), "UniteTanimIcerikAciklamasi").OrderBy(a => a).ToArray());
+                Assert.Equal("Doğal sayılar, bölünebilme.", dal.Get(id).UniteTanimIcerik);
+                dal.Delete(id);
+                Assert.Equal(new[] { "Genel bakış" }, Column(dal.Find(CyteTra.DDD.Enumeration.UniteTanimSabitleri.Genelbakış, Unite), "UniteTanimIcerikAciklamasi"));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_UniteTanimIcerikleri WHERE UniteTanimIcerikID = @id", id);
+            }
+        }
+
         // _DDD/_ETKINLIK/EtkinlikKategorileriIliskilendirme.aspx (btnKaydet_OnClick): a definition
         // whose text stands already, in any case, is refused ("KayitVar").
         [Fact]

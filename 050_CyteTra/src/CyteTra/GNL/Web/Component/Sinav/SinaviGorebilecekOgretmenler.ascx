@@ -7,4 +7,4 @@
 <asp:Button ID="btnTumunuCikar" runat="server" OnClick="btnTumunuCikar_Click" />
 <gnl:bLegendLabel ID="label2" runat="server" />
 <asp:Panel ID="aspPanelSinavOgretmenler" runat="server" />
-<gnl:bActionBar ID="abSinaviGorebilecekOgretmenler" runat="server" />
+<gnl:bActionBar ID="abSinaviGorebilecekOgretmenler" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />

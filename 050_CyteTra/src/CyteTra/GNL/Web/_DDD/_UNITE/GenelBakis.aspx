@@ -16,7 +16,13 @@
         <telerik:RadButton ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
         <telerik:RadButton ID="btnIptal" runat="server" />
         <div id="divIcerikTuru" runat="server"></div>
-        <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged" />
+        <telerik:RadComboBox ID="cmbIcerikTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbIcerikTuru_SelectedIndexChanged">
+            <Items>
+                <telerik:RadComboBoxItem Value="1" Text="Not" />
+                <telerik:RadComboBoxItem Value="2" Text="Url" />
+                <telerik:RadComboBoxItem Value="3" Text="Resim" />
+            </Items>
+        </telerik:RadComboBox>
         <div id="divIcerikTanimi" runat="server"></div>
         <telerik:RadTextBox ID="txtIcerikAciklamasi" runat="server" />
         <div id="divNotlar" runat="server"></div>
