@@ -137,7 +137,7 @@ public partial class Component_OgretimProgramlari_KazanimSecimi : MainUserContro
 
         // The ClientOnClick assignments below address buttons by position, so this add order fixes
         // the indexes: 0 SaveClose, 1 Insert, 2 Update, 3 Delete, 4 Close.
-        actionBar.ButtonList.Add(ActionBarButtonType.Back, "Tamam"); // was ActionBarButtonType.SaveClose
+        actionBar.ButtonList.Add(ActionBarButtonType.Custom1, "Tamam"); // was ActionBarButtonType.SaveClose (Back is the Close button below: two Back buttons gave one control ID twice)
         actionBar.ButtonList.Add(ActionBarButtonType.New); // was ActionBarButtonType.Insert
         actionBar.ButtonList.Add(ActionBarButtonType.Save); // was ActionBarButtonType.Update
         actionBar.ButtonList.Add(ActionBarButtonType.Delete);

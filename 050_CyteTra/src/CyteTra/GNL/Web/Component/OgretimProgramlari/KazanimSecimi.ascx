@@ -1,6 +1,6 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_OgretimProgramlari_KazanimSecimi" %>
 <telerik:RadAjaxManager ID="RAM" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <div id="divDuzenleme" runat="server"></div>
 <gnl:bGrid ID="grdKazanimlar" runat="server" OnNeedDataSource="grdKazanimlar_NeedDataSource" OnItemDataBound="grdKazanimlar_ItemDataBound" AutoGenerateColumns="false" AllowPaging="true" PageSize="8">
     <MasterTableView DataKeyNames="KazanimID">
@@ -8,10 +8,13 @@
             <rad:GridBoundColumn DataField="KazanimID" UniqueName="KazanimID" Display="false" />
             <rad:GridBoundColumn DataField="KazanimAciklama" UniqueName="KazanimAciklama" />
             <rad:GridBoundColumn DataField="KazanilanBeceri" UniqueName="KazanilanBeceri" />
+            <rad:GridBoundColumn DataField="isFenrario" UniqueName="isFenrario" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bTextBox ID="txtAranacakKelime" runat="server" />
+<asp:Button ID="btnAra" runat="server" OnClick="btnAra_Click" />
 <asp:TextBox ID="txtBeceri" runat="server" />
 <asp:TextBox ID="txtKazanim" runat="server" />
 <asp:TextBox ID="txtSure" runat="server" />
+<asp:Button ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />

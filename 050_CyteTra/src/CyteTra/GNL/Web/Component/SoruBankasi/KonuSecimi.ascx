@@ -10,7 +10,7 @@
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bTreeView ID="TKSiniflar" runat="server" OnNodeCheck="TKSiniflar_NodeCheck" />
 <gnl:bLabel ID="lblOgretmenOkulDersleri" runat="server" />
-<gnl:bCheckBoxList ID="cblDersler" runat="server" />
+<gnl:bCheckBoxList ID="cblDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="chkDersler_SelectedIndexChanged" />
 <gnl:bLabel ID="BLabel1" runat="server" />
 <gnl:bTreeView ID="TK" runat="server" OnNodeBound="TK_NodeBound" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
