@@ -794,7 +794,7 @@ public partial class _KRM__SNV_SorumlulukSinaviNotGirisi : ReportMainPage
         GridOgrenciler.MasterTableView.Width = Unit.Percentage(100);
         GridOgrenciler.EnableAJAX = true;
 
-        GridOgrenciler.ColumnList.Add(bGridColumnType.CheckBox, "", // was bGridColumnType.CheckBoxSelect
+        GridOgrenciler.ColumnList.Add(bGridColumnType.SelectionColumn, "", // was bGridColumnType.CheckBoxSelect (a select column: getReportSource takes every template column for a score box)
                "", "Sec", "Sec",
                true, Unit.Percentage(3), HorizontalAlign.Left);
         GridOgrenciler.ColumnList.Add(bGridColumnType.BoundColumn, "SorumlulukSinaviNotGirisi_GrdNo", // was bGridColumnType.Plain

@@ -30,10 +30,16 @@ BEGIN
     ON DUPLICATE KEY UPDATE DersKesimiNotu = VALUES(DersKesimiNotu), DersKesimiAgirlik = VALUES(DersKesimiAgirlik), BeceriNotu = VALUES(BeceriNotu), YilsonuSorumlu = VALUES(YilsonuSorumlu), DersKesimiBasarili = VALUES(DersKesimiBasarili), DersKesimiSorumlu = VALUES(DersKesimiSorumlu), BeceriIsDosyasiPuani = VALUES(BeceriIsDosyasiPuani), BeceriSinavPuani = VALUES(BeceriSinavPuani), DersKesimiPuani = VALUES(DersKesimiPuani), DersKesimiPuanAgirligi = VALUES(DersKesimiPuanAgirligi), YilsonuPuani = VALUES(YilsonuPuani), YilSonuPuanAgirligi = VALUES(YilSonuPuanAgirligi), BeceriPuani = VALUES(BeceriPuani);
 END //
 
--- get: the base row (GNL_OgrenciYilsonuNotlari) with this part's columns.
+-- get: the base row (GNL_OgrenciYilsonuNotlari) with this part's columns; a lesson that has no
+-- part row yet (or empty values) reads 0 / false: convertToEntity unboxes the weights, points and the
+-- pass flag unchecked (the responsibility exam's save reads the row of a lesson carried over).
 CREATE PROCEDURE PRC_KRM_OgrenciYilsonuNot_Get(IN OgrenciDersID CHAR(36))
 BEGIN
-  SELECT B.*, X.DersKesimiNotu, X.DersKesimiAgirlik, X.BeceriNotu, X.YilsonuSorumlu, X.DersKesimiBasarili, X.DersKesimiSorumlu, X.BeceriIsDosyasiPuani, X.BeceriSinavPuani, X.DersKesimiPuani, X.DersKesimiPuanAgirligi, X.YilSonuPuanAgirligi, X.BeceriPuani FROM GNL_OgrenciYilsonuNotlari B LEFT JOIN KRM_OgrenciYilsonuNotlari X ON X.OgrenciDersID = B.OgrenciDersID WHERE B.OgrenciDersID = OgrenciDersID;
+  SELECT B.*, X.DersKesimiNotu, IFNULL(X.DersKesimiAgirlik, 0) AS DersKesimiAgirlik, X.BeceriNotu, X.YilsonuSorumlu,
+         FN_KRM_Bit(IFNULL(X.DersKesimiBasarili, 0)) AS DersKesimiBasarili, X.DersKesimiSorumlu,
+         IFNULL(X.BeceriIsDosyasiPuani, 0) AS BeceriIsDosyasiPuani, IFNULL(X.BeceriSinavPuani, 0) AS BeceriSinavPuani,
+         IFNULL(X.DersKesimiPuani, 0) AS DersKesimiPuani, IFNULL(X.DersKesimiPuanAgirligi, 0) AS DersKesimiPuanAgirligi,
+         IFNULL(X.YilSonuPuanAgirligi, 0) AS YilSonuPuanAgirligi, IFNULL(X.BeceriPuani, 0) AS BeceriPuani FROM GNL_OgrenciYilsonuNotlari B LEFT JOIN KRM_OgrenciYilsonuNotlari X ON X.OgrenciDersID = B.OgrenciDersID WHERE B.OgrenciDersID = OgrenciDersID;
 END //
 
 -- find (PROCEDURE_FIND): the rows of a student's lessons.

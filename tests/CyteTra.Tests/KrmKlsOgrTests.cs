@@ -237,6 +237,20 @@ namespace CyteTra.Tests
             Assert.Single(dal.findSorumluGecenlerBySinifID(IdList(Sinif9B), DersYili, 0, 1, 2).Tables[0].Rows);
         }
 
+        // _SNV_SorumlulukSinaviNotGirisi's save reads the carried lesson's year-end row through the KRM
+        // DAL: Zehra Koç's Fizik has only the base row (no KRM part yet), which reads as zeros.
+        [Fact]
+        public void CarriedLessonsYearEndRowReadsWithoutItsKrmPart()
+        {
+            string ogrenciDersID = new KRMSorumlulukSinaviDAL().findSorumluGecenler_ByOgrenciIDDersYiliID(ZehraKoc, DersYili).Tables[0].Rows[0]["OgrenciDersID"].ToString();
+            var dal = new KRMOgrenciYilsonuNotDAL();
+            var not = (KRMOgrenciYilsonuNot)dal.convertToEntity(dal.get(ogrenciDersID));
+            Assert.Equal(38m, not.YilSonuPuani);
+            Assert.False(not.YilsonuBasarili);
+            Assert.Equal(0m, not.DersKesimiAgirlik);
+            Assert.False(not.DersKesimiBasarili);
+        }
+
         // /_KRM/_SNV_OYS_Sinavina_Girecekler_Ders.aspx: the students of the chosen lessons signed up for
         // the average-raising exam: Can Doğan in Matematik; the responsibility exam's come only when asked.
         [Fact]

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_KRM__SNV_SorumlulukSinaviNotGirisi" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
-    <gnl:bActionBar ID="BActionBar2" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="SorumlulukSinaviRaporDevamBActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="BActionBar2" runat="server" OnActionBarClick="SorumlulukSinaviNotGirisiBActionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
