@@ -1,5 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._SNV.SinavSecimi_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Sinav/SinavSecimi.ascx" TagPrefix="uc" TagName="SinavSecimi" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:SinavSecimi ID="ucSinavSecimi" runat="server" />
     <asp:Panel ID="panel_sinavlar" runat="server" />
     <asp:Panel ID="Panel_OgrenciVeliSinavDurumu" runat="server" />
     <gnl:bLabel ID="BLabel_VeliOgrenciDersNotlariSinavlarAktiflik" runat="server" />
