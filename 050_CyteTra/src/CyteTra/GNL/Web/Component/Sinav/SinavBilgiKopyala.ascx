@@ -4,4 +4,4 @@
 <gnl:bCheckBox ID="chkKurumlarOgrenciler" runat="server" />
 <gnl:bCheckBox ID="chkKitapcikCevapAnahtari" runat="server" />
 <gnl:bCheckBox ID="chkOptikFormParametreleri" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
