@@ -42,12 +42,14 @@ BEGIN
   DELETE FROM GNL_OgrenciOkulBilgileri WHERE GNL_OgrenciOkulBilgileri.OgrenciOkulBilgiID = OgrenciOkulBilgiID;
 END //
 
--- the student's enrolment at the school (the active one when no school is given), with the person.
+-- the student's enrolment at the school (the active one when no school is given), with the person
+-- (the person's columns too: getOgrenci's callers read it through KisiDAL.convertToEntity).
 CREATE PROCEDURE PRC_GNL_OgrenciOkulBilgileri_Get(IN OgrenciID CHAR(36), IN OkulID CHAR(36))
 BEGIN
   SELECT OOB.OgrenciOkulBilgiID, OOB.OgrenciID, OOB.OkulID, CAST(OOB.Numarasi AS SIGNED) AS Numarasi, OOB.KayitTarihi,
          OOB.OgretimSuresi, IFNULL(OOB.YabanciDilID, 0) AS YabanciDilID, OOB.IkinciYabanciDilID, OOB.isAktif,
-         K.Adi, K.Soyadi, K.TCKimlikNo, O.OkulAdi
+         K.Adi, K.Soyadi, K.TCKimlikNo, O.OkulAdi,
+         K.KisiID, K.CinsiyetID, K.ePosta, K.Yasamiyor, K.EPostaSifresi, K.ePosta2
     FROM GNL_OgrenciOkulBilgileri OOB
     INNER JOIN GNL_Kisiler K ON K.KisiID = OOB.OgrenciID
     INNER JOIN GNL_Okullar O ON O.OkulID = OOB.OkulID

@@ -34,7 +34,7 @@ namespace Telerik.Web.UI
     public class NavItem<T> where T : NavItem<T>, new()
     {
         private AttributeCollection attributes;
-        private List<T> children;
+        private NavItemCollection<T> children;
         public NavItem() { Enabled = true; Visible = true; }
         public string Text { get; set; }
         public string Value { get; set; }
@@ -54,7 +54,7 @@ namespace Telerik.Web.UI
         public object DataItem { get; set; }
         public T Owner { get; internal set; }
         public AttributeCollection Attributes { get { return attributes ?? (attributes = new AttributeCollection(new StateBag(true))); } }
-        internal List<T> ChildList { get { return children ?? (children = new List<T>()); } }
+        internal NavItemCollection<T> ChildList { get { return children ?? (children = new NavItemCollection<T>()); } }
         internal object Save()
         {
             string[] keys = attributes == null ? new string[0] : attributes.Keys.Cast<string>().ToArray();
@@ -84,7 +84,7 @@ namespace Telerik.Web.UI
 
     public class TabItemBase : NavItem<TabItem>
     {
-        public NavItemCollection<TabItem> Tabs { get { var c = new NavItemCollection<TabItem>(); c.AddRange(ChildList); return c; } }
+        public NavItemCollection<TabItem> Tabs { get { return ChildList; } }
         public int SelectedIndex { get; set; } = -1;
         public int TabIndex { get; set; }
         public Unit Width { get; set; }
@@ -292,7 +292,7 @@ namespace Telerik.Web.UI
         public RadMenuItem() { }
         public RadMenuItem(string text) { Text = text; }
         public RadMenuItem(string text, string navigateUrl) { Text = text; NavigateUrl = navigateUrl; }
-        public NavItemCollection<RadMenuItem> Items { get { var c = new NavItemCollection<RadMenuItem>(); c.AddRange(ChildList); return c; } }
+        public NavItemCollection<RadMenuItem> Items { get { return ChildList; } }
         public void AddItem(RadMenuItem child) { child.Owner = this; ChildList.Add(child); }
         public string ID { get; set; }
         public Unit Height { get; set; }
