@@ -59,11 +59,13 @@ BEGIN
 END //
 
 -- FindByOkulID: the school's rooms that seat at least Kapasite (a club's members), for a room
--- choice (MekanID, MekanAciklama "building / floor / room").
+-- choice (MekanID, MekanAciklama "building / floor / room"); SeciliMekan 1 for the rooms the club
+-- KulupID already has (GNL_KulupMekanlari, 058 KulupDAL.sql), which the club page ticks.
 CREATE PROCEDURE PRC_SNV_Mekanlar_FindByOkulID(IN OkulID CHAR(36), IN KulupID CHAR(36), IN Kapasite INT)
 BEGIN
   SELECT M.MekanID, M.MekanKodu, M.Kapasite, M.MekanTurID,
-         CONCAT(B.Aciklama, ' / ', K.Aciklama, ' / ', M.MekanAciklama) AS MekanAciklama
+         CONCAT(B.Aciklama, ' / ', K.Aciklama, ' / ', M.MekanAciklama) AS MekanAciklama,
+         EXISTS (SELECT 1 FROM GNL_KulupMekanlari KM WHERE KM.KulupID = KulupID AND KM.MekanID = M.MekanID) AS SeciliMekan
     FROM SNV_Mekanlar M INNER JOIN SNV_Katlar K ON K.KatID = M.KatID INNER JOIN SNV_Binalar B ON B.BinaID = K.BinaID
     WHERE B.OkulID = OkulID AND (Kapasite IS NULL OR IFNULL(M.Kapasite, 0) >= Kapasite)
     ORDER BY B.Aciklama, K.Aciklama, M.MekanAciklama;

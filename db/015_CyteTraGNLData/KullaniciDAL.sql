@@ -2,9 +2,10 @@
 -- the password and its dates encrypted by the DAL (Crypto, stored as text), and the user's roles at
 -- a school (GNL_OkulKullanicilari / GNL_OkulKullaniciRolleri, passed and read as "5,7", Roller).
 -- PRC_GNL_Kullanici_Get and PRC_GNL_KullaniciAlriniaKodu_FindByTcKimlikNo stand in
--- db/020_gnl_procedures.sql; every other procedure the DAL names is here.
+-- db/020_gnl_procedures.sql; every other procedure the DAL names is here. The sign-ins are
+-- GNL_SistemLogin, the name OkulKullaniciIstatistikDAL's SQL and the student merge's table list give.
 
-CREATE TABLE IF NOT EXISTS GNL_SistemLoginleri (
+CREATE TABLE IF NOT EXISTS GNL_SistemLogin (
   SistemLoginID CHAR(36) NOT NULL PRIMARY KEY,
   OkulID CHAR(36) NULL,
   KisiID CHAR(36) NULL,
@@ -195,7 +196,7 @@ BEGIN
     FROM GNL_Kullanicilar U
     INNER JOIN GNL_OkulKullanicilari OK ON OK.KisiID = U.KisiID
     INNER JOIN GNL_Okullar O ON O.OkulID = OK.OkulID
-    LEFT JOIN GNL_SistemLoginleri L ON L.KisiID = U.KisiID AND L.OkulID = O.OkulID
+    LEFT JOIN GNL_SistemLogin L ON L.KisiID = U.KisiID AND L.OkulID = O.OkulID
     WHERE (KisiID IS NULL OR U.KisiID = KisiID) AND (ALRINIAKodu IS NULL OR ALRINIAKodu = 0 OR O.ALRINIAKodu = ALRINIAKodu)
       AND (KullaniciAdi IS NULL OR U.KullaniciAdi = KullaniciAdi) AND (Sifre IS NULL OR U.Sifre = Sifre)
     ORDER BY L.Tarih DESC;
@@ -240,11 +241,11 @@ CREATE PROCEDURE PRC_GNL_SistemLoginSave(IN SistemLoginID CHAR(36), IN OkulID CH
   IN IP VARCHAR(50), IN GIRISYAPILANMENULER TEXT, IN LogoutTarih DATETIME)
 BEGIN
   DECLARE id CHAR(36) DEFAULT IFNULL(SistemLoginID, UUID());
-  INSERT INTO GNL_SistemLoginleri (SistemLoginID, OkulID, KisiID, Tarih, IP, GirisYapilanMenuler, LogoutTarih)
+  INSERT INTO GNL_SistemLogin (SistemLoginID, OkulID, KisiID, Tarih, IP, GirisYapilanMenuler, LogoutTarih)
     VALUES (id, OkulID, KisiID, Tarih, IP, GIRISYAPILANMENULER, LogoutTarih)
-    ON DUPLICATE KEY UPDATE GirisYapilanMenuler = IFNULL(VALUES(GirisYapilanMenuler), GNL_SistemLoginleri.GirisYapilanMenuler),
-      LogoutTarih = IFNULL(VALUES(LogoutTarih), GNL_SistemLoginleri.LogoutTarih);
-  SELECT L.* FROM GNL_SistemLoginleri L WHERE L.SistemLoginID = id;
+    ON DUPLICATE KEY UPDATE GirisYapilanMenuler = IFNULL(VALUES(GirisYapilanMenuler), GNL_SistemLogin.GirisYapilanMenuler),
+      LogoutTarih = IFNULL(VALUES(LogoutTarih), GNL_SistemLogin.LogoutTarih);
+  SELECT L.* FROM GNL_SistemLogin L WHERE L.SistemLoginID = id;
 END //
 
 -- get_KurumKullanici: the institution's user with that user name (as PRC_GNL_Kullanici_Get gives it).

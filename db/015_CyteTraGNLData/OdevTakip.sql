@@ -287,12 +287,16 @@ BEGIN
 END //
 
 -- the students' rows of the homework (at the school) with their answers, evaluations and marks,
--- by number.
+-- by number. Durum is the row's badge on the evaluation page: 0 not seen, 1 seen (working), 2 done,
+-- 3 rejected and seen, 4 rejected and not seen, 5 accepted, 6 not done, 7 done in part.
 CREATE PROCEDURE PRC_GNL_OdevDegerlendirme_Find(IN OdevTanimID CHAR(36), IN OkulID CHAR(36))
 BEGIN
   SELECT OO.OgrenciOdevID, OO.OdevTanimID, OO.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
          SN.SinifKodu, OO.OgrenciGordu, OO.OgrenciOnay, OO.OgrenciCevap, OO.OgrenciTeslimTarihi, OO.OdevOnayID, OO.OgretmenDegerlendirme,
-         OO.OgrDosyaID, D.DosyaAdi, N.OdevNotID, ON2.Puan, OT.OgretmenID AS OdevSahibiOgretmenID, SD.DersHavuzuID, N.DonemID
+         OO.OgrDosyaID, D.DosyaAdi, N.OdevNotID, ON2.Puan, OT.OgretmenID AS OdevSahibiOgretmenID, SD.DersHavuzuID, N.DonemID,
+         CASE OO.OdevOnayID WHEN 1 THEN 5 WHEN 3 THEN 6 WHEN 4 THEN 7
+              WHEN 2 THEN IF(OO.OgrenciGordu = 1, 3, 4)
+              ELSE IF(OO.OgrenciOnay = 1, 2, IF(OO.OgrenciGordu = 1, 1, 0)) END AS Durum
     FROM ODV_OgrenciOdevleri OO
     INNER JOIN ODV_OdevTanimlari OT ON OT.OdevTanimID = OO.OdevTanimID
     INNER JOIN GNL_SinifDersleri SD ON SD.SinifDersID = OT.SinifDersID

@@ -7,13 +7,15 @@
 DELIMITER //
 
 -- findIstatistik: for each listed place (OgrenciSeviyeID) of the school year, the counts of the
--- homework given between BasDate and BitDate: seen, not seen, under way, not done, accepted, not
+-- homework given between BasDate and BitDate: all (Toplam), done (Yapti: handed in, accepted or done
+-- in part; the statistics page reads both), seen, not seen, under way, not done, accepted, not
 -- accepted, not handed in (due date passed) and handed in but not evaluated.
 CREATE PROCEDURE PRC_ODV_OgrenciIstatistikleri(IN BasDate DATETIME, IN BitDate DATETIME, IN SelectedOgrenciXML LONGTEXT, IN EgitimYilID INT)
 BEGIN
   DECLARE yerler TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SelectedOgrenciXML, ''), '//ID/@VALUE')), ' ', ','), '');
   SELECT OS.OgrenciSeviyeID, OS.OgrenciID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi, CAST(OOB.Numarasi AS UNSIGNED) AS Numarasi,
-         S.SinifKodu,
+         S.SinifKodu, COUNT(OO.OgrenciOdevID) AS Toplam,
+         IFNULL(SUM(OO.OgrenciTeslimTarihi IS NOT NULL OR OO.OdevOnayID IN (1, 4)), 0) AS Yapti,
          IFNULL(SUM(OO.OgrenciGordu = 1), 0) AS Gordu,
          IFNULL(SUM(OO.OgrenciGordu = 0), 0) AS Gormedi,
          IFNULL(SUM(OO.OgrenciOnay = 1 AND OO.OgrenciTeslimTarihi IS NULL AND OO.OdevOnayID = 0), 0) AS Yapiyor,

@@ -402,6 +402,10 @@ INSERT INTO ODV_OgrenciOdevleri (OgrenciOdevID, OdevTanimID, OgrenciID, OdevOnay
  ('5a1e0000-0000-4000-8015-000000004043', '5a1e0000-0000-4000-8015-000000004041', '5a1e0000-0000-4000-8000-000000000802', 0, 0, 0,
   NULL, NULL, NULL);
 
+-- The province "not given" (IlID 0, the Iller enum's Belirtilmemis), which the district selector
+-- (IlceSelector) selects before a province is chosen (the transfer certificate, GNL-4).
+INSERT IGNORE INTO GNL_Iller (IlID, IlAdi) VALUES (0, 'Belirtilmemiş');
+
 -- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
 -- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
 CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');

@@ -53,7 +53,7 @@
     <gnl:bDropDownList ID="odevOnayDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="odevOnayDDL_SelectedIndexChanged" />
     <gnl:bLabel ID="OdevNotuLb" runat="server" />
     <gnl:bTextBox ID="OdevNotuTxt" runat="server" />
-    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" />
+    <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" />
     <gnl:bLabel ID="warningLB" runat="server" />
     <gnl:bLabel ID="InfoLb" runat="server" />
     <gnl:bActionBar ID="action" runat="server" />

@@ -28,7 +28,11 @@
     <asp:Panel ID="secenekPnl" runat="server" />
     <div id="LegendHangiArsive" runat="server"></div>
     <gnl:bLabel ID="HangiArsive" runat="server" />
-    <gnl:bRadioButtonList ID="ToList" runat="server" />
+    <gnl:bRadioButtonList ID="ToList" runat="server">
+        <asp:ListItem Text="Aktif Öğrenciler" Value="1" />
+        <asp:ListItem Text="Mezunlar" Value="2" />
+        <asp:ListItem Text="Ayrılanlar" Value="3" />
+    </gnl:bRadioButtonList>
     <div id="TasdiknameSilRow" runat="server"></div>
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
     <gnl:bLabel ID="chkLabel" runat="server" />

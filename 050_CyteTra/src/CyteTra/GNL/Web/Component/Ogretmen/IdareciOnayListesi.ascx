@@ -1,4 +1,3 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Ogretmen_IdareciOnayListesi" %>
 <asp:PlaceHolder ID="IdareciOnayPH" runat="server" />
 <asp:HiddenField ID="OnaySayisi" runat="server" />
-<gnl:bGrid ID="BGrid" runat="server" />

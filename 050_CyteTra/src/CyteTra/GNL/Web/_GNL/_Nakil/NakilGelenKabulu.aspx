@@ -84,7 +84,24 @@
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
-                <rad:GridBoundColumn UniqueName="Delete" DataField="Delete" />
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="NakilGelenOgrenciID" DataField="NakilGelenOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="NakilGelenKabulID" DataField="NakilGelenKabulID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+                <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IlID" DataField="IlID" Display="false" />
+                <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="Cinsiyet" DataField="Cinsiyet" HeaderText="Cinsiyet" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+                <rad:GridBoundColumn UniqueName="SinifSube" DataField="SinifSube" HeaderText="SinifSube" />
+                <rad:GridBoundColumn UniqueName="GeciciSinifAdi" DataField="GeciciSinifAdi" HeaderText="GeciciSinifAdi" />
+                <rad:GridBoundColumn UniqueName="Numara" DataField="Numara" HeaderText="Numara" />
+                <rad:GridBoundColumn UniqueName="YeniSinifi" DataField="YeniSinifi" HeaderText="YeniSinifi" />
+                <rad:GridBoundColumn UniqueName="NakilGeldimi" DataField="NakilGeldimi" HeaderText="NakilGeldimi" />
+                <rad:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
