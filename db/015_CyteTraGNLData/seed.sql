@@ -406,6 +406,19 @@ INSERT INTO ODV_OgrenciOdevleri (OgrenciOdevID, OdevTanimID, OgrenciID, OdevOnay
 -- (IlceSelector) selects before a province is chosen (the transfer certificate, GNL-4).
 INSERT IGNORE INTO GNL_Iller (IlID, IlAdi) VALUES (0, 'Belirtilmemiş');
 
+-- Two parents' education (GNL_Yakinlar.OgrenimDurumuID, OgrenimDurumlari: 6 Lise, 8 Üniversite),
+-- which the parents-by-education report lists (OgrenimDurumlarinaGoreVeliler_rpt).
+UPDATE GNL_Yakinlar SET OgrenimDurumuID = 6 WHERE YakinID = '5a1e0000-0000-4000-8000-000000000831';
+UPDATE GNL_Yakinlar SET OgrenimDurumuID = 8 WHERE YakinID = '5a1e0000-0000-4000-8000-000000000832';
+
+-- Sign-ins at the school (GNL_SistemLogin): the head's and Deneme Öğretmen's of yesterday, which
+-- the sign-in statistics count (OkulKullaniciIstatistikleri; no caller writes them on sign-in).
+INSERT INTO GNL_SistemLogin (SistemLoginID, OkulID, KisiID, Tarih, IP, GirisYapilanMenuler, LogoutTarih) VALUES
+ ('5a1e0000-0000-4000-8015-000000004051', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000101',
+  CURDATE() - INTERVAL 1 DAY + INTERVAL 8 HOUR, '127.0.0.1', NULL, CURDATE() - INTERVAL 1 DAY + INTERVAL 9 HOUR),
+ ('5a1e0000-0000-4000-8015-000000004052', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102',
+  CURDATE() - INTERVAL 1 DAY + INTERVAL 10 HOUR, '127.0.0.1', NULL, NULL);
+
 -- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
 -- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
 CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');

@@ -315,5 +315,59 @@ namespace CyteTra.Tests
                 Assert.True(dal.delete(id));
             }
         }
+
+        // The student pages (OgrenciAciklama_mn, OgrenciAdres_mn, ... ?ID=<OgrenciSeviyeID>) open
+        // with the student's header (OgrenciProfil.load): the enrolment at the school as an entity,
+        // the person's fields read through KisiDAL.convertToEntity.
+        [Fact]
+        public void StudentPagesHeaderReadsTheEnrolmentWithThePerson()
+        {
+            var dal = new OgrenciOkulBilgileriDAL();
+            var bilgi = (OgrenciOkulBilgileri)dal.convertToEntity(dal.getOgrenci(AhmetCelik, Okul).Tables[0].Rows[0]);
+            Assert.Equal(new Guid(AhmetCelik), bilgi.OgrenciID);
+            Assert.Equal("Ahmet", bilgi.Adi);
+            Assert.Equal(10000001068L, bilgi.TCKimlikNo);
+            Assert.Equal(101L, bilgi.Numarasi);
+            Assert.Equal(new Guid(Okul), bilgi.OkulID);
+        }
+
+        // /OdevTakip/OdevDegerlendirme_mn.aspx?OdevTanimID=..: the homework's students with the
+        // badge of each (Durum): Ahmet's answer accepted (5), Elif has not seen it (0); a rejected
+        // answer the student has seen is 3.
+        [Fact]
+        public void HomeworkEvaluationListGivesEachStudentsState()
+        {
+            const string odev = "5a1e0000-0000-4000-8015-000000004041";
+            const string elifinOdevi = "5a1e0000-0000-4000-8015-000000004043";
+            var ta = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevDegerlendirmeTableAdapter();
+            DataTable dt = ta.Find(new Guid(odev), new Guid(Okul));
+            Assert.Equal(new[] { "5", "0" }, Column(dt, "Durum"));
+            Scalar("UPDATE ODV_OgrenciOdevleri SET OdevOnayID = 2, OgrenciGordu = 1 WHERE OgrenciOdevID = '" + elifinOdevi + "'");
+            try
+            {
+                Assert.Equal("3", ta.Find(new Guid(odev), new Guid(Okul)).Rows[1]["Durum"].ToString());
+            }
+            finally
+            {
+                Scalar("UPDATE ODV_OgrenciOdevleri SET OdevOnayID = 0, OgrenciGordu = 0 WHERE OgrenciOdevID = '" + elifinOdevi + "'");
+            }
+        }
+
+        // /_GNL/_OdevTakip/Reports/OdevIstatistikleri.aspx: per chosen student the homework given
+        // (Toplam) and done (Yapti) over the page's open date range.
+        [Fact]
+        public void HomeworkStatisticsCountGivenAndDone()
+        {
+            const string ahmet9A = "5a1e0000-0000-4000-8000-000000000821";
+            const string elif9A = "5a1e0000-0000-4000-8000-000000000822";
+            string xml = "<IDLIST><ID VALUE=\"" + ahmet9A + "\" /><ID VALUE=\"" + elif9A + "\" /></IDLIST>";
+            DataTable dt = new OgrenciOdevleriDAL().findIstatistik(new DateTime(1900, 1, 1), new DateTime(2079, 6, 1, 23, 59, 0), xml, 2025).Tables[0];
+            DataRow ahmet = dt.Select("OgrenciSeviyeID = '" + ahmet9A + "'").Single();
+            DataRow elif = dt.Select("OgrenciSeviyeID = '" + elif9A + "'").Single();
+            Assert.Equal(1, Convert.ToInt32(ahmet["Toplam"]));
+            Assert.Equal(1, Convert.ToInt32(ahmet["Yapti"]));
+            Assert.Equal(1, Convert.ToInt32(elif["Toplam"]));
+            Assert.Equal(0, Convert.ToInt32(elif["Yapti"]));
+        }
     }
 }

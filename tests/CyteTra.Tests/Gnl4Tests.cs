@@ -324,5 +324,77 @@ namespace CyteTra.Tests
             options.Siralama = NotFisiSiralamaTurleri.Adi;
             Assert.Equal(new[] { "Elif Arslan" }, Column(new CyteTra.GNL.Report.GNL.RaporSerbestRaporHazirlama(options).find().Tables[0], "Adi_Soyadi"));
         }
+
+        // /ProgramYetki.aspx: the role matrix of a program's pages saves each page's ticked roles and
+        // the first-level menu's union (Save_Yetki with the page's <MM><ID/><Roles/></MM> list), which
+        // the list then shows (Find_forYetkilendirme).
+        [Fact]
+        public void ProgramPermissionsAreSavedFromTheRoleMatrix()
+        {
+            var dal = new ModulMenuDAL();
+            Func<string, string> roller = id => dal.Find_forYetkilendirme(4).Tables[0].Select("ID = " + id).Single()["Roller"].ToString();
+            Func<string, string, string> xml = (id, roles) =>
+            {
+                var x = new CyteTra.GNL.Business.XMLParameter();
+                var e = x.Add("MM", "");
+                x.Add(e, "ID", id);
+                x.Add(e, "Roles", roles);
+                return x.ToString();
+            };
+            Assert.Equal("5", roller("4011"));
+            dal.Save_Yetki(4, xml("4011", "5,7"));
+            try
+            {
+                Assert.Equal("5,7", roller("4011"));
+                Assert.Equal("5,7", roller("4002"));
+            }
+            finally
+            {
+                dal.Save_Yetki(4, xml("4011", "5"));
+            }
+            Assert.Equal("5", roller("4011"));
+        }
+
+        // /_GNL/OkulKullaniciIstatistikleri.aspx: per role of the school's users, how many signed in
+        // (GNL_SistemLogin, which KullaniciDAL.save_SistemLogin writes): the head and the teacher
+        // (seeded), the student once a sign-in of his is saved.
+        [Fact]
+        public void SignInStatisticsCountTheSchoolsSignIns()
+        {
+            const string okul = "5a1e0000-0000-4000-8000-000000000001";
+            var dal = new CyteTra.SYVORIA.Data.OkulKullaniciIstatistikDAL();
+            Func<int, int> girisYapan = rol => Convert.ToInt32(dal.get_OkulGirisIstatistik(okul, DersYili).Tables[0]
+                .Select("RolID = " + rol).Single()["GirisYapanSayisi"]);
+            Assert.Equal(1, girisYapan(7));
+            Assert.Equal(0, girisYapan(8));
+            string id = Guid.NewGuid().ToString();
+            new KullaniciDAL().save_SistemLogin(id, okul, AhmetCelik, DateTime.Now, "127.0.0.1", null, null);
+            try
+            {
+                Assert.Equal(1, girisYapan(8));
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_SistemLogin WHERE SistemLoginID = '" + id + "'");
+            }
+        }
+
+        // /_GNL/Reports/OgrenimDurumlarinaGoreVeliler_rpt.aspx: the levels of its filter
+        // (OgrenimDurumuDAL) and the report's parents of the ticked levels (Lise: Fatma Çelik,
+        // Ahmet's parent; Üniversite not ticked).
+        [Fact]
+        public void ParentsByEducationListsTheTickedLevels()
+        {
+            DataTable duzeyler = new OgrenimDurumuDAL().Find().Tables[0];
+            string lise = duzeyler.Select("OgrenimDurumu = 'Lise'").Single()["OgrenimDurumuID"].ToString();
+            Assert.Equal(12, duzeyler.Rows.Count);
+            var options = new CyteTra.GNL.Report.GNL.RaporOgrenimDurumlarinaGoreVelilerOptions
+            {
+                OgrenimXML = IdList(lise), DersYiliID = DersYili, OkulID = "5a1e0000-0000-4000-8000-000000000001"
+            };
+            DataTable dt = new CyteTra.GNL.Report.GNL.RaporOgrenimDurumlarinaGoreVeliler(options).find().Tables[0];
+            Assert.Equal(new[] { "Fatma Çelik" }, Column(dt, "VeliAdiSoyadi"));
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(dt, "OgrenciAdiSoyadi"));
+        }
     }
 }

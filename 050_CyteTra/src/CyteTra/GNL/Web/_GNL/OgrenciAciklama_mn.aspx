@@ -9,6 +9,6 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <gnl:bTextBox ID="aciklamaTxt" runat="server" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="TarihValidator" runat="server" ControlToValidate="aciklamaTxt" />
 </asp:Content>

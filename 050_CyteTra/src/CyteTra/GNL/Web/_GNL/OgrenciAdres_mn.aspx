@@ -8,6 +8,6 @@
     <gnl:bPanel ID="mainPnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <uc:Component_Ogrenci_OgrenciIletisimAdres ID="ogrenciAdres" runat="server" />
-    <gnl:bActionBar ID="copyActionBar" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="copyActionBar" runat="server" OnActionBarClick="copyActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
 </asp:Content>

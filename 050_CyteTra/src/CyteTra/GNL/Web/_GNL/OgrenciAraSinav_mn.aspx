@@ -9,5 +9,5 @@
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <uc:Component_Selectors_OgrenciSeviyeDersSelector ID="OgrenciSeviyeDers" runat="server" />
     <uc:OgrenciAraSinavBilgisi ID="OgrenciAraSinav" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
 </asp:Content>

@@ -8,6 +8,6 @@
     <gnl:bPanel ID="mainPnl" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
     <uc:Component_Ogrenci_OgrenciYakiniListe ID="ogrenciYakini" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>
