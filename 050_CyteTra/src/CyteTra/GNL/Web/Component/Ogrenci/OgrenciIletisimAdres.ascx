@@ -55,5 +55,9 @@
 <asp:PlaceHolder ID="phAnneBabaAyri" runat="server" />
 <gnl:bLabel ID="lblAnneBabaAyri" runat="server" />
 <asp:PlaceHolder ID="phVeliListe" runat="server" />
-<asp:Repeater ID="rptVeliler" runat="server" />
+<asp:Repeater ID="rptVeliler" runat="server">
+    <ItemTemplate>
+        <div class="ogk-veli"><%# Eval("AdiSoyadi") %></div>
+    </ItemTemplate>
+</asp:Repeater>
 <asp:PlaceHolder ID="phVeliBos" runat="server" />
