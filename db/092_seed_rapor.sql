@@ -6,7 +6,8 @@
 INSERT INTO GNL_Basliklar (BaslikID, OkulID, Baslik, YabanciDilID) VALUES
  ('5a1e0000-0000-4000-8000-000000000501', '5a1e0000-0000-4000-8000-000000000001', 'DENEME LİSESİ MÜDÜRLÜĞÜ', 0);
 
-INSERT INTO GNL_Iller (IlID, IlAdi) VALUES (6, 'Ankara');
+-- Province 0: the province list's first choice (IlceSelector selects "0" before it binds the list).
+INSERT INTO GNL_Iller (IlID, IlAdi) VALUES (0, 'Belirtilmemiş'), (6, 'Ankara');
 INSERT INTO GNL_Ilceler (IlceID, IlID, IlceAdi) VALUES (1231, 6, 'Çankaya');
 INSERT INTO GNL_Adresler (AdresID, IlceID, Adres, PostaKodu, Semt) VALUES
  ('5a1e0000-0000-4000-8000-000000000511', 1231, 'Deneme Cad. No: 1', '06100', 'Kızılay');

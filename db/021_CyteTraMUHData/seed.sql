@@ -212,3 +212,11 @@ INSERT INTO Muh_FaturaDetay (FaturaDetayID, FaturaBaslikID, TaksitNo, Tutar, KDV
   ('5a1e0000-0000-4000-8021-000000000902', '5a1e0000-0000-4000-8021-000000000901', 1, 8181.82, 10, 818.18, 9000, 'Eğitim 10 Taksit 1. taksit',
    '5a1e0000-0000-4000-8021-000000000601');
 UPDATE MUH_BorcluOdemePlani SET FaturaDetayID = '5a1e0000-0000-4000-8021-000000000902' WHERE BorcluOdemePlaniID = '5a1e0000-0000-4000-8021-000000000711';
+
+-- The groups of the kinds of debt (db/050_CyteTra/BorcTuruTanimlamalari.sql), keyed by
+-- BorcGruplariEnum's values; and what Ahmet Çelik still owes from earlier periods (his 9-A row).
+INSERT INTO MUH_BorcGruplari (BorcGrupID, GrupAdi) VALUES
+  (1000, 'Eğitim'), (2000, 'Kurs'), (3000, 'Yemek'), (4000, 'Kahvaltı'), (5000, 'Servis'), (6000, 'Teşvik'),
+  (7000, 'Eğitim Yemek'), (8000, 'Kitap'), (9000, 'Hepsi'), (10000, 'Diğer'), (11000, 'Yatakhane'),
+  (12000, 'Kıyafet'), (13000, 'Etüt Ücreti'), (14000, 'Bilim Grubu Eğitim Ücreti'), (15000, 'Etkinlik');
+INSERT INTO MUH_GecmisDonemAlacagi (OgrenciSeviyeID, Tutar) VALUES ('5a1e0000-0000-4000-8000-000000000821', 2500);

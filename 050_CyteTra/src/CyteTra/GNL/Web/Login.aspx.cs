@@ -102,7 +102,7 @@ public partial class Login : System.Web.UI.Page
             if (dsOkulModul.Tables[0].Rows.Count > 0)
                 user.SelectedProgram = (Programlar)Convert.ToInt32(dsOkulModul.Tables[0].Rows[0]["ModulID"].ToString());
             Session[SystemUser.SESSIONUSERKEY] = user;
-            Session["Culture"] = System.Threading.Thread.CurrentThread.CurrentCulture;
+            Session["Culture"] = System.Threading.Thread.CurrentThread.CurrentUICulture; // was CurrentCulture: the pages (MainPage, BasePage) run in the Turkish culture, which Web.config keeps off the request itself
             Session["CultureUI"] = System.Threading.Thread.CurrentThread.CurrentUICulture;
             FormsAuthentication.SetAuthCookie(user.Identity.Name, false);
             Response.Redirect("~/_GNL/Default.aspx");

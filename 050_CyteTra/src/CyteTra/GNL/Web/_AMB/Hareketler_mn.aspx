@@ -3,7 +3,21 @@
     <gnl:bActionBar ID="actionBarGoster" runat="server" />
     <gnl:bDropDownList ID="ddlHareketTipi" runat="server" />
     <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
-    <gnl:bGrid ID="GridHareketler" runat="server" OnNeedDataSource="GridHareketler_NeedDataSource" OnItemDataBound="GridHareketler_ItemDataBound" OnItemCreated="GridHareketler_ItemCreated" />
+    <gnl:bGrid ID="GridHareketler" runat="server" OnNeedDataSource="GridHareketler_NeedDataSource" OnItemDataBound="GridHareketler_ItemDataBound" OnItemCreated="GridHareketler_ItemCreated" AllowFilteringByColumn="true" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="MalHareketID">
+            <Columns>
+                <rad:GridBoundColumn UniqueName="MalzemeKodu" DataField="MalzemeKodu" />
+                <rad:GridBoundColumn UniqueName="MalzemeAdi" DataField="MalzemeAdi" />
+                <rad:GridBoundColumn UniqueName="NetMiktar" DataField="NetMiktar" />
+                <rad:GridBoundColumn UniqueName="Miktar" DataField="Miktar" />
+                <rad:GridBoundColumn UniqueName="ToplamTutari" DataField="ToplamTutari" />
+                <rad:GridBoundColumn UniqueName="BelgeTarihi" DataField="BelgeTarihi" DataFormatString="{0:d}" />
+                <rad:GridBoundColumn UniqueName="IsletmeAdi" DataField="IsletmeAdi" />
+                <rad:GridBoundColumn UniqueName="TedarikciAdi" DataField="TedarikciAdi" />
+                <rad:GridBoundColumn UniqueName="IslemTarihi" DataField="IslemTarihi" DataFormatString="{0:d}" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
     <gnl:bDateTimePicker ID="dtpIlkBelgeTarihi" runat="server" />
     <gnl:bDateTimePicker ID="dtpSonBelgeTarihi" runat="server" />
     <asp:TextBox ID="txtGenelToplam" runat="server" />

@@ -4,7 +4,16 @@
     <telerik:RadAjaxPanel ID="RadAjaxPanel1" runat="server" />
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
-    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource" />
+    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource" AllowFilteringByColumn="true" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="AdayOgrenciID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />
+                <telerik:GridBoundColumn UniqueName="SiraNo" DataField="SiraNo" />
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />

@@ -6,9 +6,17 @@
     <telerik:RadButton ID="btnTamam" runat="server" OnClick="btnTamam_Click" />
     <telerik:RadButton ID="btnIptal" runat="server" />
     <asp:Label ID="lblOkulAdi" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
-    <telerik:RadGrid ID="grdPersonel" runat="server" OnItemCreated="grdPersonel_ItemCreated" OnItemCommand="grdPersonel_ItemCommand" OnPreRender="grdPersonel_PreRender" OnNeedDataSource="grdPersonel_NeedDataSource" />
+    <telerik:RadGrid ID="grdPersonel" runat="server" OnItemCreated="grdPersonel_ItemCreated" OnItemCommand="grdPersonel_ItemCommand" OnPreRender="grdPersonel_PreRender" OnNeedDataSource="grdPersonel_NeedDataSource" AllowFilteringByColumn="true" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="KisiID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" />
+                <telerik:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+                <telerik:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
