@@ -35,7 +35,19 @@
     <gnl:bRadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
     <gnl:bRadButton ID="btnSablonAlaniEkle" runat="server" OnClick="btnSablonAlaniEkle_Click" />
     <gnl:bRadButton ID="btnSablonAlanSil" runat="server" OnClick="btnSablonAlanSil_Click" />
-    <telerik:RadGrid ID="grdSablonAlanlari" runat="server" OnNeedDataSource="grdSablonAlanlari_NeedDataSource" OnSelectedIndexChanged="grdSablonAlanlari_SelectedIndexChanged" OnItemDataBound="grdSablonAlanlari_ItemDataBound" />
+    <telerik:RadGrid ID="grdSablonAlanlari" runat="server" OnNeedDataSource="grdSablonAlanlari_NeedDataSource" OnSelectedIndexChanged="grdSablonAlanlari_SelectedIndexChanged" OnItemDataBound="grdSablonAlanlari_ItemDataBound" AutoGenerateColumns="false">
+        <MasterTableView DataKeyNames="SablonDetayID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="AlanTipi" DataField="AlanTipi" />
+                <telerik:GridBoundColumn UniqueName="AlanAdi" DataField="AlanAdi" />
+                <telerik:GridBoundColumn UniqueName="AlanUzunlugu" DataField="AlanUzunlugu" />
+                <telerik:GridBoundColumn UniqueName="TextYonu" DataField="TextYonu" />
+                <telerik:GridBoundColumn UniqueName="BoslukKarakteri" DataField="BoslukKarakteri" />
+                <telerik:GridBoundColumn UniqueName="AlanSirasi" DataField="AlanSirasi" />
+                <telerik:GridBoundColumn UniqueName="SatirAdi" DataField="SatirTipi" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
 </asp:Content>
