@@ -7,13 +7,17 @@
     <telerik:RadButton ID="btnIptal" runat="server" />
     <asp:Label ID="lblOkulAdi" runat="server" />
     <asp:Label ID="lblUyariAdayOgrenci" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" DataTextField="OkulAdi" DataValueField="OkulID" AutoPostBack="true" OnSelectedIndexChanged="cmbOkullar_SelectedIndexChanged" />
     <uc:Fihrist ID="Fihrist" runat="server" OnCharSelected="Fihrist_CharSelected" />
-    <telerik:RadGrid ID="grdOgrenciler" runat="server" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">
-        <MasterTableView>
+    <telerik:RadGrid ID="grdOgrenciler" runat="server" AllowFilteringByColumn="true" OnItemCreated="grdOgrenciler_ItemCreated" OnItemCommand="grdOgrenciler_ItemCommand" OnPreRender="grdOgrenciler_PreRender" OnNeedDataSource="grdOgrenciler_NeedDataSource">
+        <MasterTableView AutoGenerateColumns="false" DataKeyNames="OgrenciID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="Column0" />
-                <telerik:GridTemplateColumn UniqueName="Column1" />
+                <telerik:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TC Kimlik No" />
+                <telerik:GridBoundColumn UniqueName="CariKodu" DataField="CariKodu" HeaderText="Cari Kodu" />
+                <telerik:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="No" />
+                <telerik:GridBoundColumn UniqueName="AdiSoyadi" DataField="AdiSoyadi" HeaderText="Adı Soyadı" />
+                <telerik:GridBoundColumn UniqueName="SinifAdi" DataField="SinifAdi" HeaderText="Sınıf" />
+                <telerik:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="Okul" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>

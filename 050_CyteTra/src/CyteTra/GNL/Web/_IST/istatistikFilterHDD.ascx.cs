@@ -744,7 +744,7 @@ namespace CyteTra.GNL.Web._IST
         /// </summary>
         public DataSet GetDataSet(string SQL)
         {
-            SqlConnection conn1 = new SqlConnection("Server=203.0.113.10;Database=FENRARIO_HDD_MA;Integrated Security=False;User ID=sa;Password=<password>;");
+            SqlConnection conn1 = new SqlConnection(System.Configuration.ConfigurationManager.AppSettings["FenrarioHDDConnectionString"]); // was "Server=203.0.113.10;Database=FENRARIO_HDD_MA;..." (a fixed address: a setting points it at this machine)
 
             SqlDataAdapter objAdapter = new SqlDataAdapter();
             SqlCommand objCommand = conn1.CreateCommand();

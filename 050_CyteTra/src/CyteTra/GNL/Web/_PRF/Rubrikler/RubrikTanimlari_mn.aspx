@@ -9,19 +9,25 @@
         </NodeTemplate>
     </telerik:RadTreeView>
     <telerik:RadGrid ID="grdRubrikler" runat="server" OnNeedDataSource="grdRubrikler_NeedDataSource" OnItemCreated="grdRubrikler_ItemCreated" OnItemCommand="grdRubrikler_ItemCommand">
-        <MasterTableView>
+        <MasterTableView AutoGenerateColumns="false" DataKeyNames="RubrikID">
             <Columns>
-                <telerik:GridTemplateColumn UniqueName="Column0" />
-                <telerik:GridTemplateColumn UniqueName="Column1" />
-                <telerik:GridTemplateColumn UniqueName="Column2" />
-                <telerik:GridTemplateColumn UniqueName="Column3" />
-                <telerik:GridTemplateColumn UniqueName="Column4" />
-                <telerik:GridTemplateColumn UniqueName="Column5" />
-                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Select" />
+                <telerik:GridBoundColumn UniqueName="RubrikID" DataField="RubrikID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="RubrikKodu" DataField="RubrikKodu" />
+                <telerik:GridBoundColumn UniqueName="RubrikAdi" DataField="RubrikAdi" />
+                <telerik:GridBoundColumn UniqueName="SeviyeAdi" DataField="SeviyeAdi" />
+                <telerik:GridBoundColumn UniqueName="DersAdi" DataField="DersAdi" />
+                <telerik:GridButtonColumn UniqueName="Sec" CommandName="Select" Text="Seç" />
+                <telerik:GridButtonColumn UniqueName="Column6" CommandName="Kazanim" />
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server" OnNeedDataSource="grdRubrikKazanimlari_NeedDataSource" OnItemCreated="grdRubrikKazanimlari_ItemCreated" />
+    <telerik:RadGrid ID="grdRubrikKazanimlari" runat="server" OnNeedDataSource="grdRubrikKazanimlari_NeedDataSource" OnItemCreated="grdRubrikKazanimlari_ItemCreated">
+        <MasterTableView AutoGenerateColumns="false">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="KazanimAciklama" DataField="KazanimAciklama" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bDateTimePicker ID="dtpBaslangic" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitis" runat="server" />
