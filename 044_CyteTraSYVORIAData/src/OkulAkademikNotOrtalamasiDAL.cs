@@ -158,10 +158,8 @@ namespace CyteTra.SYVORIA.Data
 		}
 		
 		/// <summary>
-		/// The year and level enums are sent as their underlying integers. okulID goes through
-		/// GuidIDConverter, but sinifId is parsed with new Guid. A null sinifId therefore throws
-		/// ArgumentNullException, and a malformed one throws FormatException, before any database
-		/// call. The Hesapla flag is passed to the procedure as a boolean.
+		/// The year and level enums are sent as their underlying integers; okulID and sinifId go
+		/// through GuidIDConverter. The Hesapla flag is passed to the procedure as a boolean.
 		/// </summary>
 		public DataSet find(String okulID, EgitimYillari egitimYili, Seviyeler seviye, String sinifId, bool hesapla)
 		{
@@ -172,7 +170,7 @@ namespace CyteTra.SYVORIA.Data
 
 			base.AddInParameter(dbCommand, OkulAkademikNotOrtalamasiDAL.FIELD_SEVIYEID, DbType.Int32, (int)seviye);
 
-			base.AddInParameter(dbCommand, OkulAkademikNotOrtalamasiDAL.FIELD_SINIFID, DbType.Guid, new System.Guid(sinifId));
+			base.AddInParameter(dbCommand, OkulAkademikNotOrtalamasiDAL.FIELD_SINIFID, DbType.Guid, GuidIDConverter(sinifId)); // was new System.Guid(sinifId): the pages pass "" (all classes of the level)
 			base.AddInParameter( dbCommand, "Hesapla", DbType.Boolean, hesapla );
 
 			return base.ExecuteDataSet(dbCommand);

@@ -56,6 +56,10 @@ RETURN (KurumID IS NULL OR OkulunKurumID = KurumID OR OkulunID = KurumID)
 CREATE FUNCTION FN_SYVORIA_OkulListede(OkulID CHAR(36), Okullar TEXT) RETURNS TINYINT(1) DETERMINISTIC
 RETURN LOCATE(CONCAT(CHAR(39), LOWER(OkulID), CHAR(39)), LOWER(IFNULL(Okullar, ''))) > 0 //
 
+-- A count typed INT (COUNT gives BIGINT): the class chart of SubelereGore_mn unboxes the counts as int.
+CREATE FUNCTION FN_SYVORIA_Int(Deger BIGINT) RETURNS INT DETERMINISTIC
+RETURN Deger //
+
 -- find: per level of the school's classes of the year (see the head).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla TINYINT(1))
 BEGIN
@@ -121,7 +125,7 @@ CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_CalcBySube(IN OkulID CHAR(36), IN Egitim
 BEGIN
   SELECT C.OkulMevcutID, OkulID AS OkulID, EgitimYilID AS EgitimYilID, H.SeviyeID, FN_SNV_SeviyeKodu(H.SeviyeID) AS SeviyeKodu,
          FN_SNV_SeviyeAdi(H.SeviyeID) AS SeviyeAdi, H.SinifID, S.SinifKodu, S.SinifAdi,
-         H.SubeSayisi, H.ErkekSayisi, H.KizSayisi, H.ErkekSayisi + H.KizSayisi AS Toplam,
+         H.SubeSayisi, FN_SYVORIA_Int(H.ErkekSayisi) AS ErkekSayisi, FN_SYVORIA_Int(H.KizSayisi) AS KizSayisi, H.ErkekSayisi + H.KizSayisi AS Toplam,
          H.YatiliErkekSayisi, H.YatiliKizSayisi, H.YatiliErkekSayisi + H.YatiliKizSayisi AS YatiliToplam,
          H.BursluErkekSayisi, H.BursluKizSayisi, H.BursluErkekSayisi + H.BursluKizSayisi AS BursluToplam
     FROM (SELECT H.SinifID, H.SeviyeID,
@@ -217,7 +221,7 @@ BEGIN
     GROUP BY O.OkulID, O.OkulAdi
     ORDER BY O.OkulAdi;
 END //
--- findIstatistik: per level, the saved figures of the schools the filters pick.
+-- findIstatistik: per level, the saved figures of the schools the filters pick (SinifMevcudu: students per class, as the _info page charts it).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcutIstatistik_Find(IN KurumID CHAR(36), IN OkulID CHAR(36), IN KurumGrupID INT, IN KurumTurID INT, IN EgitimYilID INT)
 BEGIN
   SELECT V.SeviyeID, FN_SNV_SeviyeKodu(V.SeviyeID) AS SeviyeKodu, FN_SNV_SeviyeAdi(V.SeviyeID) AS SeviyeAdi,
@@ -226,7 +230,8 @@ BEGIN
          SUM(V.ErkekSayisi + V.KizSayisi) AS Toplam, SUM(V.YatiliErkekSayisi) AS YatiliErkekSayisi,
          SUM(V.YatiliKizSayisi) AS YatiliKizSayisi, SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi) AS YatiliToplam,
          SUM(V.BursluErkekSayisi) AS BursluErkekSayisi, SUM(V.BursluKizSayisi) AS BursluKizSayisi,
-         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam
+         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam,
+         IFNULL(ROUND(SUM(V.ErkekSayisi + V.KizSayisi) / NULLIF(SUM(V.SubeSayisi), 0), 2), 0) AS SinifMevcudu
     FROM (SELECT DY.OkulID, O.OkulAdi, S.SeviyeID, COUNT(DISTINCT S.SinifID) AS SinifSayisi,
                  IFNULL(MAX(L.SubeSayisi), IFNULL(SUM(C.SubeSayisi), 0)) AS SubeSayisi,
                  IFNULL(MAX(L.ErkekSayisi), IFNULL(SUM(C.ErkekSayisi), 0)) AS ErkekSayisi,
@@ -272,7 +277,7 @@ BEGIN
     GROUP BY V.OkulID, V.OkulAdi
     ORDER BY V.OkulAdi;
 END //
--- FindIstatistikByCalculation: per level, the classes and students counted in the schools the filters pick.
+-- FindIstatistikByCalculation: per level, the classes and students counted in the schools the filters pick (and SinifMevcudu).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcutIstatistik_FindByCalculation(IN KurumID CHAR(36), IN OkulID CHAR(36), IN KurumGrupID INT, IN KurumTurID INT, IN EgitimYilID INT)
 BEGIN
   SELECT V.SeviyeID, FN_SNV_SeviyeKodu(V.SeviyeID) AS SeviyeKodu, FN_SNV_SeviyeAdi(V.SeviyeID) AS SeviyeAdi,
@@ -281,7 +286,8 @@ BEGIN
          SUM(V.ErkekSayisi + V.KizSayisi) AS Toplam, SUM(V.YatiliErkekSayisi) AS YatiliErkekSayisi,
          SUM(V.YatiliKizSayisi) AS YatiliKizSayisi, SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi) AS YatiliToplam,
          SUM(V.BursluErkekSayisi) AS BursluErkekSayisi, SUM(V.BursluKizSayisi) AS BursluKizSayisi,
-         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam
+         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam,
+         IFNULL(ROUND(SUM(V.ErkekSayisi + V.KizSayisi) / NULLIF(SUM(V.SubeSayisi), 0), 2), 0) AS SinifMevcudu
     FROM (SELECT DY.OkulID, O.OkulAdi, S.SeviyeID, COUNT(DISTINCT S.SinifID) AS SinifSayisi,
                  COUNT(DISTINCT S.SinifID) AS SubeSayisi,
                  COUNT(DISTINCT CASE WHEN K.CinsiyetID = 1 THEN OS.OgrenciID END) AS ErkekSayisi,
@@ -321,7 +327,7 @@ BEGIN
     GROUP BY V.OkulID, V.OkulAdi
     ORDER BY V.OkulAdi;
 END //
--- findIlIstatistik / findIlceIstatistik: per level, the saved figures of the schools in the province
+-- findIlIstatistik / findIlceIstatistik: per level (with SinifMevcudu as above), the saved figures of the schools in the province
 -- (IlID) or district (IlceID) of their address (the DAL sends the IDs through GuidIDConverter, so a
 -- number arrives as NULL: no filter).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcutIstatistik_Find_IlIlce(IN IlID CHAR(36), IN IlceID CHAR(36), IN EgitimYilID INT)
@@ -332,7 +338,8 @@ BEGIN
          SUM(V.ErkekSayisi + V.KizSayisi) AS Toplam, SUM(V.YatiliErkekSayisi) AS YatiliErkekSayisi,
          SUM(V.YatiliKizSayisi) AS YatiliKizSayisi, SUM(V.YatiliErkekSayisi + V.YatiliKizSayisi) AS YatiliToplam,
          SUM(V.BursluErkekSayisi) AS BursluErkekSayisi, SUM(V.BursluKizSayisi) AS BursluKizSayisi,
-         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam
+         SUM(V.BursluErkekSayisi + V.BursluKizSayisi) AS BursluToplam,
+         IFNULL(ROUND(SUM(V.ErkekSayisi + V.KizSayisi) / NULLIF(SUM(V.SubeSayisi), 0), 2), 0) AS SinifMevcudu
     FROM (SELECT DY.OkulID, O.OkulAdi, S.SeviyeID, COUNT(DISTINCT S.SinifID) AS SinifSayisi,
                  IFNULL(MAX(L.SubeSayisi), IFNULL(SUM(C.SubeSayisi), 0)) AS SubeSayisi,
                  IFNULL(MAX(L.ErkekSayisi), IFNULL(SUM(C.ErkekSayisi), 0)) AS ErkekSayisi,

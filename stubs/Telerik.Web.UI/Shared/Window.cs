@@ -71,9 +71,11 @@ namespace Telerik.Web.UI
     public class RadWindowCollection : List<RadWindow> { }
     public class WindowManagerLocalization { public string OK { get; set; } public string Cancel { get; set; } public string Yes { get; set; } public string No { get; set; } public string Close { get; set; } }
 
-    /// <summary>Holds the page's windows and shows RadAlert/RadConfirm messages as a message box.</summary>
+    /// <summary>Holds the page's windows and shows RadAlert/RadConfirm messages as a message box.
+    /// A naming container, so the windows it holds (bWindow's MasterWindow) don't clash with a
+    /// window of the same ID beside it.</summary>
     [ParseChildren(true), PersistChildren(false)]
-    public class RadWindowManager : RadWindow
+    public class RadWindowManager : RadWindow, INamingContainer
     {
         private readonly RadWindowCollection windows = new RadWindowCollection();
         private readonly List<string> messages = new List<string>();
