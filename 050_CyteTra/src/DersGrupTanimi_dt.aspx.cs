@@ -185,7 +185,9 @@ public class _GNL_DersGrupTanimi_dt : MainPage
                         btnGrup.Text = ResourceManager.getResourceValue("DersGrupTanimi_dt_GrupDuzenle");
                         btnGrup.ForeColor = Color.White;
                         btnGrup.Style["color"] = "white !important";
-                        btnGrup.Attributes["style"] = btnGrup.Attributes["style"] + " color: white !important;";
+                        // Style["color"] above already sets color: white !important; appending it again to the style
+                        // attribute makes Mono's CssStyleCollection throw (a repeated property): was
+                        // btnGrup.Attributes["style"] = btnGrup.Attributes["style"] + " color: white !important;";
                         btnGrup.ToolTip = ResourceManager.getResourceValue("DersGrupTanimi_dt_GrupDuzenle_Tooltip");
                         // Only the edit case passes the row's OgrenciDersGrupTanimID as
                         // OgrenciDersGrupTanimHavuzID; in the add case src[2] stays null and the
@@ -199,7 +201,9 @@ public class _GNL_DersGrupTanimi_dt : MainPage
                         btnGrup.Text = ResourceManager.getResourceValue("DersGrupTanimi_dt_GrupEkle");
                         btnGrup.ForeColor = Color.White;
                         btnGrup.Style["color"] = "white !important";
-                        btnGrup.Attributes["style"] = btnGrup.Attributes["style"] + " color: white !important;";
+                        // Style["color"] above already sets color: white !important; appending it again to the style
+                        // attribute makes Mono's CssStyleCollection throw (a repeated property): was
+                        // btnGrup.Attributes["style"] = btnGrup.Attributes["style"] + " color: white !important;";
                         btnGrup.ToolTip = ResourceManager.getResourceValue("DersGrupTanimi_dt_GrupEkle_Tooltip");
                         btnGrup.Attributes["onclick"] = string.Format("gridRowClick(" + DerslerBGrid.Items.Count.ToString() + "); return RadShowWindowAutoSize('DersGrupTanimi_mn.aspx?Master=Window&DersHavuzuID={0}&UstDersID={1}');", src);
                     }
@@ -222,7 +226,9 @@ public class _GNL_DersGrupTanimi_dt : MainPage
                     btnOgr.Text = ResourceManager.getResourceValue("DersGrupTanimi_dt_OgrenciEkle");
                     btnOgr.ForeColor = Color.White;
                     btnOgr.Style["color"] = "white !important";
-                    btnOgr.Attributes["style"] = btnOgr.Attributes["style"] + " color: white !important;";
+                    // Style["color"] above already sets color: white !important; appending it again to the style
+                    // attribute makes Mono's CssStyleCollection throw (a repeated property): was
+                    // btnOgr.Attributes["style"] = btnOgr.Attributes["style"] + " color: white !important;";
                     // Opens the student window at a fixed 800 by 500 size, unlike the group
                     // window, which sizes itself.
                     btnOgr.Attributes["onclick"] = string.Format("gridRowClick(" + DerslerBGrid.Items.Count.ToString() + "); return RadShowWindow('DersGrupOgrenciEkle_mn.aspx?Master=Window&DersHavuzuID={0}&UstDersID={1}&OgrenciDersGrupTanimHavuzID={2}',800,500);", src);

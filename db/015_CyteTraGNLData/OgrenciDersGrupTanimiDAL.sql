@@ -16,6 +16,8 @@ CREATE TABLE IF NOT EXISTS GNL_OgrenciDersGrupTanimlari (
   GrupKodu VARCHAR(50) NULL,
   GrupAdi VARCHAR(200) NULL,
   TumOkul TINYINT(1) NOT NULL DEFAULT 0,
+  DersYiliID CHAR(36) NULL,
+  SeviyeID INT NULL,
   KEY IX_GNL_OgrenciDersGrupTanimlari_DersHavuzu (DersHavuzuID)
 );
 
@@ -35,7 +37,9 @@ CREATE TABLE IF NOT EXISTS SNV_SinavDersGruplari (
 
 DELIMITER //
 
--- save: inserts the group (a new key when none is given) or updates it; the key goes back.
+-- save: inserts the group (a new key when none is given) or updates it; the key goes back. The
+-- group's year and level (the DAL's DersYiliID and SeviyeID fields, which the member lists of
+-- OgrenciDersGrubuDAL read) are its lesson's.
 CREATE PROCEDURE PRC_GNL_OgrenciDersGrupTanimi_Save(INOUT OgrenciDersGrupTanimID CHAR(36), IN DersHavuzuID CHAR(36),
   IN OgretmenID CHAR(36), IN GrupKodu VARCHAR(50), IN GrupAdi VARCHAR(200), IN TumOkul TINYINT(1))
 BEGIN
@@ -44,6 +48,9 @@ BEGIN
   VALUES (OgrenciDersGrupTanimID, DersHavuzuID, OgretmenID, GrupKodu, GrupAdi, IFNULL(TumOkul, 0))
   ON DUPLICATE KEY UPDATE DersHavuzuID = VALUES(DersHavuzuID), OgretmenID = VALUES(OgretmenID), GrupKodu = VALUES(GrupKodu),
     GrupAdi = VALUES(GrupAdi), TumOkul = VALUES(TumOkul);
+  UPDATE GNL_OgrenciDersGrupTanimlari G INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = G.DersHavuzuID
+    SET G.DersYiliID = DH.DersYiliID, G.SeviyeID = DH.SeviyeID
+    WHERE G.OgrenciDersGrupTanimID = OgrenciDersGrupTanimID;
 END //
 
 -- getByID: the group.

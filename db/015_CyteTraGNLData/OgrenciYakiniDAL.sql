@@ -268,9 +268,10 @@ END //
 CREATE PROCEDURE PRC_GNL_Yakin_FindByGelirDurumIDXML(IN GelirDurumXML LONGTEXT, IN OkulID CHAR(36))
 BEGIN
   SELECT DY.OkulID, OOB.Numarasi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, S.SinifAdi,
-         CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, Y.GelirDurumuID, CAST(Y.GelirDurumuID AS CHAR) AS GelirDurumu
+         CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, Y.GelirDurumuID, IFNULL(GD.GelirDurumu, CAST(Y.GelirDurumuID AS CHAR)) AS GelirDurumu
     FROM GNL_OgrenciYakinlari OY
     INNER JOIN GNL_Yakinlar Y ON Y.YakinID = OY.YakinID
+    LEFT JOIN GNL_GelirDurumlari GD ON GD.GelirDurumuID = Y.GelirDurumuID
     INNER JOIN GNL_Kisiler V ON V.KisiID = OY.YakinID
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OY.OgrenciID AND OS.OgrenciArsivTurID = 1
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

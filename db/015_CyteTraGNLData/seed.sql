@@ -577,6 +577,23 @@ INSERT INTO GNL_OgrenciDevamsizliklari (OgrenciDevamsizlikID, DersYiliID, Ogrenc
  ('5a1e0000-0000-4000-8015-000200000083', '5a1e0000-0000-4000-8000-000000000d01', '5a1e0000-0000-4000-8000-000000000802', '2025-10-07', 1, 1, NULL);
 INSERT INTO GNL_SinifDevamsizlikKayitlari (SinifDevamsizlikKayitID, OkulOgretmenID, SinifID, YoklamaTarihi, KayitTarihi) VALUES
  ('5a1e0000-0000-4000-8015-000200000084', NULL, '5a1e0000-0000-4000-8000-000000000601', '2025-10-06 09:00:00', '2025-10-06 09:05:00');
+-- A lesson group of Lise_1's Matematik (DersGrupTanimi_dt/_mn, DersGrupOgrenciEkle_mn): "A - İleri
+-- Matematik", taught by Deneme Öğretmen, with Ahmet Çelik (9-A) in it.
+INSERT INTO GNL_OgrenciDersGrupTanimlari (OgrenciDersGrupTanimID, DersHavuzuID, OgretmenID, GrupKodu, GrupAdi, TumOkul, DersYiliID,
+  SeviyeID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000101', '5a1e0000-0000-4000-8000-000000000621', '5a1e0000-0000-4000-8000-000000000102', 'A',
+  'İleri Matematik', 0, '5a1e0000-0000-4000-8000-000000000d01', 11);
+INSERT INTO GNL_OgrenciDersGrupTanimOgretmenleri (OgrenciDersGrupTanimOgretmenID, OgrenciDersGrupTanimID, OgretmenID) VALUES
+ ('5a1e0000-0000-4000-8015-000200000102', '5a1e0000-0000-4000-8015-000200000101', '5a1e0000-0000-4000-8000-000000000102');
+INSERT INTO GNL_OgrenciDersGruplari (OgrenciDersGrupID, OgrenciDersGrupTanimID, OgrenciDersID)
+  SELECT '5a1e0000-0000-4000-8015-000200000103', '5a1e0000-0000-4000-8015-000200000101', OD.OgrenciDersID
+    FROM GNL_OgrenciDersleri OD
+    WHERE OD.OgrenciSeviyeID = '5a1e0000-0000-4000-8000-000000000821' AND OD.DersHavuzuID = '5a1e0000-0000-4000-8000-000000000621';
+-- The income levels (GelirDurumuDAL.sql), one per member of the enum GelirDurumlari; Fatma Çelik's is
+-- Orta (3), so GelirDurumlarinaGoreVeliler_rpt lists her under it.
+INSERT INTO GNL_GelirDurumlari (GelirDurumuID, GelirDurumu) VALUES
+ (0, 'Belirtilmemiş'), (1, 'Geliri yok'), (2, 'Düşük'), (3, 'Orta'), (4, 'Yüksek');
+UPDATE GNL_Yakinlar SET GelirDurumuID = 3 WHERE YakinID = '5a1e0000-0000-4000-8000-000000000831';
 -- GNL-1's rows (keys 5a1e0000-0000-4000-8015-000000001xxx): what the group's list pages show.
 -- The institution's main building (BinaBilgisi_dt/_mn): permanent, the ministry's (ALRINIA), no
 -- rent, central heating (Kaloriferli, fuel Diger), three floors, land bought.

@@ -934,12 +934,17 @@ namespace Telerik.Web.UI
         private void AddCommandItem(List<GridColumn> cols, bool dataBinding)
         {
             GridCommandItem item = new GridCommandItem(this);
+            if (allItems.Count == 0) item.TableSection = TableRowSection.TableHeader; // at the top it stands in the header, before the column headers
             TableCell cell = new TableCell { ColumnSpan = Math.Max(1, cols.Count) };
             if (CommandItemTemplate != null) CommandItemTemplate.InstantiateIn(cell);
             else
             {
-                if (CommandItemSettings.ShowAddNewRecordButton) cell.Controls.Add(new LinkButton { ID = "AddNew", Text = CommandItemSettings.AddNewRecordText, CommandName = RadGrid.InitInsertCommandName, CausesValidation = false });
-                if (CommandItemSettings.ShowRefreshButton) cell.Controls.Add(new LinkButton { ID = "Refresh", Text = CommandItemSettings.RefreshText, CommandName = RadGrid.RebindGridCommandName, CausesValidation = false });
+                // The default layout: a table of one row, the add button's cell then the refresh button's
+                // (pages reach a button as item.Controls[0].Controls[0].Controls[0].Controls[i].Controls[0]).
+                Table layout = new Table(); TableRow row = new TableRow(); TableCell addCell = new TableCell(), refreshCell = new TableCell();
+                layout.Rows.Add(row); row.Cells.Add(addCell); row.Cells.Add(refreshCell); cell.Controls.Add(layout);
+                if (CommandItemSettings.ShowAddNewRecordButton) addCell.Controls.Add(new LinkButton { ID = "AddNew", Text = CommandItemSettings.AddNewRecordText, CommandName = RadGrid.InitInsertCommandName, CausesValidation = false });
+                if (CommandItemSettings.ShowRefreshButton) refreshCell.Controls.Add(new LinkButton { ID = "Refresh", Text = CommandItemSettings.RefreshText, CommandName = RadGrid.RebindGridCommandName, CausesValidation = false });
             }
             item.Cells.Add(cell);
             AddItem(item, null, dataBinding);

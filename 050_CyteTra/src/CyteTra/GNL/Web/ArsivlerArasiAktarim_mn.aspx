@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Label ID="AciklamaLbl" runat="server" />
-    <gnl:bActionBar ID="AktarActionBar" runat="server" />
+    <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="ArsivCV" runat="server" OnServerValidate="ArsivCV_ServerValidate" />
     <div id="TasdiknameSilRow" runat="server"></div>
     <gnl:bRadioButtonList ID="ToList" runat="server">

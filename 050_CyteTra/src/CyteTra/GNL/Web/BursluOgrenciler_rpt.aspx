@@ -14,7 +14,7 @@
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" />
     <gnl:bCheckBox ID="bursluCheck" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bCheckBox ID="gunduzluCheck" runat="server" />
     <gnl:bCheckBox ID="kaynastirmaCheck" runat="server" />
     <gnl:bCheckBox ID="servisliCheck" runat="server" />

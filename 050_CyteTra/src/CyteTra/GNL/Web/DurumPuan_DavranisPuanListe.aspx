@@ -7,6 +7,6 @@
     <gnl:bDropDownList ID="DonemDDL" runat="server" />
     <gnl:bLabel ID="DavranisLb" runat="server" />
     <gnl:bRadioButtonList ID="DavranisRBL" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

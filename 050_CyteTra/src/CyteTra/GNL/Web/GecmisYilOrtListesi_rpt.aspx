@@ -7,7 +7,7 @@
     <gnl:bRadioButton ID="RB_Soyad" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:RadioButton ID="rbPuan" runat="server" />
     <gnl:bRadioButton ID="RB_Ortalama" runat="server" />
     <gnl:bRadioButton ID="RB_SinifKodu" runat="server" />

@@ -15,5 +15,5 @@
     <asp:HiddenField ID="hdnTeknikLiseBolumID" runat="server" />
     <asp:TextBox ID="txtBolumAdi" runat="server" />
     <asp:TextBox ID="txtBolumOrt" runat="server" />
-    <gnl:bActionBar ID="bolumAction" runat="server" />
+    <gnl:bActionBar ID="bolumAction" runat="server" OnActionBarClick="bolumAction_ActionBarClick" />
 </asp:Content>

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="TeknikLiseGecis_HakKazananlar" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bGrid ID="grdInfo" runat="server" OnNeedDataSource="grdInfo_NeedDataSource" />
     <asp:Label ID="lblOgrAdiSoyadi" runat="server" />
     <asp:Label ID="lblOgrNo" runat="server" />

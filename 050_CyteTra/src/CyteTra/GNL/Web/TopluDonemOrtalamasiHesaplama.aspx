@@ -3,8 +3,8 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
     <gnl:bGrid ID="grdDersler" runat="server" OnNeedDataSource="grdDersler_NeedDataSource" />
-    <gnl:bActionBar ID="dersGetir" runat="server" />
-    <gnl:bActionBar ID="hesaplaAction" runat="server" />
+    <gnl:bActionBar ID="dersGetir" runat="server" OnActionBarClick="dersGetir_ActionBarClick" />
+    <gnl:bActionBar ID="hesaplaAction" runat="server" OnActionBarClick="hesaplaAction_ActionBarClick" />
     <gnl:bRadioButton ID="Donem1RB" runat="server" />
     <gnl:bRadioButton ID="Donem2RB" runat="server" />
 </asp:Content>

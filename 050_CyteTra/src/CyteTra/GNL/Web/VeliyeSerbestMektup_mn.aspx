@@ -15,7 +15,7 @@
     <asp:Panel ID="Panel1" runat="server" />
     <gnl:bTextBox ID="SayiBTB" runat="server" />
     <gnl:bRadioButton ID="SolBRadioBtn" runat="server" />
-    <gnl:bActionBar ID="VDMBActionBar" runat="server" />
+    <gnl:bActionBar ID="VDMBActionBar" runat="server" OnActionBarClick="VDMBActionBar_ActionBarClick" />
     <gnl:bDropDownList ID="ddlOkullar" runat="server" />
     <gnl:bDateTimePicker ID="dtpTarih" runat="server" />
     <asp:HiddenField ID="hdnVeliMektupDetayID" runat="server" />

@@ -29,6 +29,6 @@
     <gnl:bRadioButton ID="SagBRadioBtn" runat="server" />
     <gnl:bLabel ID="SinirlarBLabel" runat="server" />
     <asp:Panel ID="SinirlarPnl" runat="server" />
-    <gnl:bActionBar ID="VDMBActionBar" runat="server" />
+    <gnl:bActionBar ID="VDMBActionBar" runat="server" OnActionBarClick="VDMBActionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="BCV" runat="server" />
 </asp:Content>

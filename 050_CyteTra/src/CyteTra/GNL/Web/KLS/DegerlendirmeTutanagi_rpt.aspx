@@ -11,8 +11,8 @@
     <gnl:bGrid ID="oylamaOgrtGrid" runat="server" />
     <gnl:bTextBox ID="sinifRehberOgrtGorusuTextBox" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bActionBar ID="kaydetActionBar" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="kaydetActionBar" runat="server" OnActionBarClick="kaydetActionBar_Click" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:HiddenField ID="KaydetOgrenciSeviyeId" runat="server" />
     <asp:HiddenField ID="GoruslerChanged" runat="server" />
 </asp:Content>

@@ -8,6 +8,6 @@
     <gnl:bActionBar ID="actionBar" runat="server" />
     <gnl:bTextBox ID="dersYiliTextBox" runat="server" />
     <gnl:bCheckBox ID="devamsizCheck" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
-    <gnl:bActionBar ID="onayActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
+    <gnl:bActionBar ID="onayActionBar" runat="server" OnActionBarClick="onayActionBar_Click" />
 </asp:Content>

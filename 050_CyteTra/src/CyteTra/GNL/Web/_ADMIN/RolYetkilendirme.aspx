@@ -18,7 +18,7 @@
     <telerik:RadGrid ID="grdModulAnaMenuleri" runat="server" />
     <gnl:bButton ID="btnGetAllAnaMenu" runat="server" />
     <telerik:RadGrid ID="grdModulAltMenuleri" runat="server" />
-    <gnl:bActionBar ID="abRolYetkilendirme" runat="server" />
+    <gnl:bActionBar ID="abRolYetkilendirme" runat="server" OnActionBarClick="abRolYetkilendirme_OnActionBarClick" />
     <telerik:RadGrid ID="grdKisiRoller" runat="server" />
     <telerik:RadGrid ID="grdOkulKullanicilari" runat="server">
         <MasterTableView>
@@ -42,7 +42,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bActionBar ID="abKisiYetkilendirme" runat="server" />
+    <gnl:bActionBar ID="abKisiYetkilendirme" runat="server" OnActionBarClick="abKisiYetkilendirme_OnActionBarClick" />
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

@@ -31,6 +31,6 @@
     <table><tr id="tr_9SinifOnKayitDurumu" runat="server"></tr></table>
     <gnl:bLabel ID="Blabel2" runat="server" />
     <gnl:bCheckBox ID="bCheckBox_9SinifOnKayitDurumu" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="hdnAdayKayitAyarID" runat="server" />
 </asp:Content>

@@ -32,7 +32,7 @@
     <gnl:bRequiredFieldValidator ID="RFVSeviye" runat="server" ControlToValidate="SeviyeBDropDownList" />
     <gnl:bLabel ID="lbGeldigiOkul" runat="server" />
     <gnl:bTextBox ID="txtGeldigiOkul" runat="server" />
-    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <gnl:bPanel ID="VelikayitPnl" runat="server" />
     <gnl:bLabel ID="VeliTcKimlikNobLabel" runat="server" />
     <gnl:bTextBox ID="VeliTcKimlikBTextBox" runat="server" AutoPostBack="true" OnTextChanged="VeliTcKimlikBTextBox_TextChanged" />
@@ -56,7 +56,7 @@
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bTextBox ID="IsAdresTextBox" runat="server" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtSiraNo" />
-    <gnl:bActionBar ID="OgrenciYakinEkleBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciYakinEkleBActionBar" runat="server" OnActionBarClick="OgrenciYakinEkleBActionBar_ActionBarClick" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <asp:HiddenField ID="meslekIDHdn" runat="server" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />

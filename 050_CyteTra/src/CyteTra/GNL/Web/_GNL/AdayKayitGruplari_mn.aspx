@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/AdayOgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_AdayOgrenciSelector" %>
 <%@ Register Src="~/Component/Selectors/OgretmenSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgretmenSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarGrupKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarGrupKaydet" runat="server" OnActionBarClick="ActionBarGrupKaydet_ActionBarClick" />
     <uc:Component_Selectors_AdayOgrenciSelector ID="AdayOgrenciSelector" runat="server" />
     <asp:ImageButton ID="ImageButtonLeft" runat="server" OnClick="ImageButtonLeft_Click" />
     <asp:ImageButton ID="ImageButtonRight" runat="server" OnClick="ImageButtonRight_Click" />

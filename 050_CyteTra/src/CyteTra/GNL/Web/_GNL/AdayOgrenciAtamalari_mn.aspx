@@ -20,7 +20,7 @@
     <gnl:bDateTimePicker ID="dtpKaporaTarihi" runat="server" />
     <gnl:bLabel ID="lbKaporaTutari" runat="server" />
     <gnl:bTextBox ID="txtKaporaTutari" runat="server" />
-    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <asp:HiddenField ID="AdayOgrenciIDHiddenField" runat="server" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnItemCommand="OgrenciListesiBGrid_ItemCommand" />

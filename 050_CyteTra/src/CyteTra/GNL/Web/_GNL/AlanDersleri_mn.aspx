@@ -12,6 +12,6 @@
     <gnl:bDropDownList ID="derslerDdl" runat="server" />
     <gnl:bLabel ID="seviyelerLbl" runat="server" />
     <gnl:bDropDownList ID="seviyelerDdl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
 </asp:Content>

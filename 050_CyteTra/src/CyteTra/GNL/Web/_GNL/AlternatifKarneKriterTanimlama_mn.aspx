@@ -7,6 +7,6 @@
     <gnl:bLabel ID="lblKriter" runat="server" />
     <gnl:bTextBox ID="txtKriterTanim" runat="server" />
     <gnl:bTextBox ID="txtSiraNo" runat="server" />
-    <gnl:bActionBar ID="abKriter" runat="server" />
+    <gnl:bActionBar ID="abKriter" runat="server" OnActionBarClick="abKriter_ActionBarClick" />
     <gnl:bGrid ID="grdKriterler" runat="server" OnNeedDataSource="grdKriterler_NeedDataSource" OnSelectedIndexChanged="grdKriterler_SelectedIndexChanged" />
 </asp:Content>

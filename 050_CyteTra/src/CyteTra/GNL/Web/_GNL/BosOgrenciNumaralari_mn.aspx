@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bTextBox ID="BasNumaraBTextBox" runat="server" />
     <gnl:bTextBox ID="BitNumaraBTextBox" runat="server" />
-    <gnl:bActionBar ID="BosOgrNoBActionBar" runat="server" />
+    <gnl:bActionBar ID="BosOgrNoBActionBar" runat="server" OnActionBarClick="BosOgrNoBActionBar_OnActionBarClick" />
     <asp:Literal ID="BosOgrenciBLiteral" runat="server" />
     <asp:Panel ID="NumaralarPanel" runat="server" />
     <asp:Table ID="NumralarTable" runat="server" />

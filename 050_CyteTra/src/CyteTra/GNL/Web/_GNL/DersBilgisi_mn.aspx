@@ -6,8 +6,8 @@
     <gnl:bTextBox ID="DersAdi3BTextBox" runat="server" />
     <gnl:bTextBox ID="DersAdi4BTextBox" runat="server" />
     <gnl:bTextBox ID="DersAdiBTextBox" runat="server" />
-    <gnl:bActionBar ID="DersBActionBar" runat="server" />
-    <gnl:bActionBar ID="DersBilgisiBActionBar" runat="server" />
+    <gnl:bActionBar ID="DersBActionBar" runat="server" OnActionBarClick="DersBActionBar_ActionBarClick" />
+    <gnl:bActionBar ID="DersBilgisiBActionBar" runat="server" OnActionBarClick="DersBilgisiBActionBar_ActionBarClick" />
     <asp:PlaceHolder ID="DersGridPlaceHolder" runat="server" />
     <gnl:bDropDownList ID="DersGrubuBDropDownList" runat="server" />
     <asp:HiddenField ID="DersIDHidden" runat="server" />

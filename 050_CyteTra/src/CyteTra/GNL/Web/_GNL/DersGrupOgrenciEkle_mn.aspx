@@ -14,7 +14,7 @@
     <asp:HiddenField ID="HiddenGridSelID" runat="server" />
     <gnl:bPanel ID="bPanel_AyniSeviye" runat="server" />
     <asp:Panel ID="grdPanel" runat="server" />
-    <gnl:bActionBar ID="dgoAB" runat="server" />
+    <gnl:bActionBar ID="dgoAB" runat="server" OnActionBarClick="dgoAB_ActionBarClick" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <asp:HiddenField ID="HiddenDersHavuzuID" runat="server" />
     <asp:HiddenField ID="HiddenUstDersID" runat="server" />

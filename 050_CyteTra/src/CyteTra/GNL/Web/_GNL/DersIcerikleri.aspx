@@ -79,7 +79,7 @@
     <uc:Component_IcerikFileUploader ID="flUploader8" runat="server" />
     <gnl:bRadioButton ID="urlRbt8" runat="server" AutoPostBack="true" OnCheckedChanged="urlRbt8_CheckedChanged" />
     <gnl:bTextBox ID="urlTxt8" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="gridler" runat="server" />
     <telerik:RadGrid ID="IcerikGRD" runat="server" />
     <telerik:RadWindowManager ID="RAW" runat="server" />

@@ -64,10 +64,10 @@
     <gnl:bPanel ID="BPanelActionBar" runat="server" />
     <asp:HiddenField ID="OgrenciIDHiddenField" runat="server" />
     <asp:HiddenField ID="OgrenciSeviyeIDHiddenField" runat="server" />
-    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciEkleBActionBar" runat="server" OnActionBarClick="OgrenciEkleBActionBar_ActionBarClick" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bGrid ID="OgrenciListesiBGrid" runat="server" OnNeedDataSource="OgrenciListesiBGrid_NeedDataSource" OnPageIndexChanged="OgrenciListesiBGrid_PageIndexChanged" OnItemDataBound="OgrenciListesiBGrid_ItemDataBound" OnItemCommand="OgrenciListesiBGrid_ItemCommand" />
-    <gnl:bActionBar ID="OgrenciDuzenleBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciDuzenleBActionBar" runat="server" OnActionBarClick="OgrenciDuzenleBActionBar_ActionBarClick" />
     <gnl:bWindow ID="ogrenciNoBWindow" runat="server" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="RadWindow1" runat="server" />

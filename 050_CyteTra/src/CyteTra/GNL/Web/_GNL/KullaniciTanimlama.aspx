@@ -11,7 +11,7 @@
     <asp:HiddenField ID="CinsiyetHiddenField" runat="server" />
     <asp:HiddenField ID="KisiIDHiddenField" runat="server" />
     <gnl:bLabel ID="KullaniciAdiBTextBox" runat="server" />
-    <gnl:bActionBar ID="KullaniciTanimBActionBar" runat="server" />
+    <gnl:bActionBar ID="KullaniciTanimBActionBar" runat="server" OnActionBarClick="KullaniciTanimBActionBar_ActionBarClick" />
     <asp:Panel ID="OkulPanel" runat="server" />
     <gnl:bTextBox ID="SifreBTextBox" runat="server" />
     <gnl:bTextBox ID="SifreSonGecerlilikBTextBox" runat="server" />

@@ -18,7 +18,7 @@
     <gnl:bDropDownList ID="DonemBDropDownList" runat="server" />
     <table><tr><td id="gridTD" runat="server">        <gnl:bGrid ID="OgretmenGorusuBGrid" runat="server" />
 </td></tr></table>
-    <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" />
+    <gnl:bActionBar ID="GorusIslemeBActionBar" runat="server" OnActionBarClick="GorusIslemeBActionBar_OnActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="Donem1BTextBox" runat="server" />
     <gnl:bButton ID="Temizle1BButton" runat="server" />

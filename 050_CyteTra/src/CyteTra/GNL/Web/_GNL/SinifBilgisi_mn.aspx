@@ -48,7 +48,7 @@
     <gnl:bButton ID="DersEkleBButton" runat="server" />
     <gnl:bButton ID="DersSirasiBButton" runat="server" />
     <gnl:bButton ID="KarneSirasiBButton" runat="server" />
-    <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifBilgisiBActionBar" runat="server" OnActionBarClick="SinifBilgisiBActionBar_ActionBarClick" />
     <asp:Button ID="btnDerslerReload" runat="server" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bWindow ID="bWindowSinifBilgisi" runat="server" />

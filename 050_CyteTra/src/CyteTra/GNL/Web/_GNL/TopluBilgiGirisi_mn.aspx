@@ -6,7 +6,7 @@
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <table id="BilgilerTable" runat="server"></table>
     <asp:HiddenField ID="DalHF" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:CheckBox ID="davranisChk" runat="server" />
     <gnl:bDropDownList ID="davranisDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="davranisDDL_SelectedIndexChanged" />
     <asp:Panel ID="davranisPanel" runat="server" />

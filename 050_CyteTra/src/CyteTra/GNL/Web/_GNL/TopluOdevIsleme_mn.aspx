@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_TopluOdevIsleme_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bActionBar ID="OgrenciBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciBActionBar" runat="server" OnActionBarClick="OgrenciBActionBar_Click" />
     <gnl:bLabel ID="ProjeAciklamaBLabel" runat="server" />
     <gnl:bDropDownList ID="dersDdl" runat="server" />
     <gnl:bDropDownList ID="donemSecDropDownList" runat="server" />

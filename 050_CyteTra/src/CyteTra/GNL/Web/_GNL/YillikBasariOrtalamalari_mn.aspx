@@ -14,6 +14,6 @@
     <gnl:bLabel ID="donemTextBLabel" runat="server" />
     <gnl:bLabel ID="donemBLabel" runat="server" />
     <gnl:bLabel ID="AciklamaLabel" runat="server" />
-    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" />
+    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" OnActionBarClick="iptalDevamActionBar_Click" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

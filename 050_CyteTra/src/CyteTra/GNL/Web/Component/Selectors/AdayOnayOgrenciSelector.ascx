@@ -14,7 +14,10 @@
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
-            <rad:GridTemplateColumn UniqueName="Column1" />
+            <rad:GridTemplateColumn UniqueName="Column1">
+                <HeaderTemplate> <asp:CheckBox ID="chkTumu" runat="server" /></HeaderTemplate>
+                <ItemTemplate> <asp:CheckBox ID="chkSec" runat="server" /></ItemTemplate>
+            </rad:GridTemplateColumn>
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

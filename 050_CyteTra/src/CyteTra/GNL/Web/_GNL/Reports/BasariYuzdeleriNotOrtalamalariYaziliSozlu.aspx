@@ -30,5 +30,5 @@
         <asp:ListItem Value="11" Text="S5" />
         <asp:ListItem Value="12" Text="S6" />
     </gnl:bCheckBoxList>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -23,5 +23,5 @@
     <gnl:bCheckBox ID="rbBasariliKabul" runat="server" />
     <table><tr id="rwYilSonunaGoreKabul" runat="server"></tr></table>
     <gnl:bCheckBox ID="rbYilSonunaGoreKabul" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

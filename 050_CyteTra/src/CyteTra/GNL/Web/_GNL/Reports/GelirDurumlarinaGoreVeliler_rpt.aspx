@@ -3,7 +3,7 @@
     <telerik:RadAjaxManager ID="RadAjaxManager1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <telerik:RadComboBox ID="ddlOkullar" runat="server" />
-    <telerik:RadComboBox ID="ddlGelirDurumlari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlGelirDurumlari_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlGelirDurumlari" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="ddlGelirDurumlari_SelectedIndexChanged" />
     <gnl:bActionBar ID="ActionBar" runat="server" />
     <gnl:bPanel ID="BPanel1" runat="server" />
     <telerik:RadGrid ID="grdVeliListesi" runat="server" />

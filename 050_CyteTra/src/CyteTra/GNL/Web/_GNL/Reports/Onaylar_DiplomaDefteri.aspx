@@ -26,7 +26,7 @@
     <gnl:bLabel ID="BLabel19" runat="server" />
     <gnl:bTextBox ID="ilceSYVORIAMudurUnvaniTextBox" runat="server" />
     <gnl:bLabel ID="label50" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

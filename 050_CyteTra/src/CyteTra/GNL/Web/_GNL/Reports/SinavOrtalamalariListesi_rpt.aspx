@@ -9,6 +9,6 @@
     <gnl:bRadioButtonList ID="DonemRBL" runat="server" />
     <gnl:bLabel ID="SinavTurLb" runat="server" />
     <gnl:bCheckBoxList ID="SinavTurCBL" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -21,7 +21,7 @@
     <gnl:bLabel ID="bLabel_TED" runat="server" />
     <gnl:bTextBox ID="btextbox_MudurAdi" runat="server" />
     <gnl:bTextBox ID="btextbox_ceebCode" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bRadioButton ID="RB_Ad" runat="server" />

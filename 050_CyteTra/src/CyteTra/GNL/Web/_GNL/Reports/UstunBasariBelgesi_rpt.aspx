@@ -18,7 +18,7 @@
     <gnl:bLabel ID="lbSayiGenislik" runat="server" />
     <gnl:bDropDownList ID="dropDownSayi" runat="server" />
     <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bActionBar ID="belowActionBar" runat="server" />
+    <gnl:bActionBar ID="belowActionBar" runat="server" OnActionBarClick="belowActionBar_Clik" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />

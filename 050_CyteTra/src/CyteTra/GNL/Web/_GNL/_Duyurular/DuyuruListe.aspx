@@ -44,6 +44,6 @@
     <telerik:RadButton ID="RadButton_Remove" runat="server" OnClick="RadButton_Remove_Click" />
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
 </asp:Content>

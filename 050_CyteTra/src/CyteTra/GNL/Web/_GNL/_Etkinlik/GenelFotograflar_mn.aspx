@@ -9,7 +9,7 @@
     <gnl:bTextBox ID="AciklamaTxT" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />
     <gnl:bDateTimePicker ID="dtpEklenmeTarihi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick1" />
     <gnl:bGrid ID="BGrid1" runat="server" OnItemDataBound="BGrid1_ItemDataBound" OnNeedDataSource="BGrid1_NeedDataSource" OnItemCommand="BGrid1_ItemCommand">
         <MasterTableView>
             <Columns>

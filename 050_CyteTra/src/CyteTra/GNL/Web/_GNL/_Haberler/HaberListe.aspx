@@ -49,6 +49,6 @@
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
 </asp:Content>
