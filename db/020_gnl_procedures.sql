@@ -71,8 +71,9 @@ END //
 CREATE PROCEDURE PRC_GNL_Okul_Get(IN OkulID CHAR(36))
 BEGIN
   -- with its kind's group (KurumGrupID; GNL_KurumTurleri, db/015_CyteTraGNLData/OkulDAL.sql), which
-  -- the student selector's level list reads
-  SELECT O.*, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID
+  -- the student selector's level list reads, and Checked (1: the school asked for, which the
+  -- announcement and news pages' school lists tick; FN_GNL_Bit, db/015_CyteTraGNLData/OkulDAL.sql)
+  SELECT O.*, KT.KurumGrupID, FN_GNL_Bit(1) AS Checked FROM GNL_Okullar O LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID
    WHERE O.OkulID = OkulID;
 END //
 

@@ -30,6 +30,10 @@ CREATE TABLE IF NOT EXISTS GNL_KurumTurleri (
 
 DELIMITER //
 
+-- FN_GNL_Bit: 0/1 as TINYINT(1), which MySqlConnector hands over as a bool (a column that the pages
+-- read with bool.Parse(...ToString()), as SQL Server's bit gave "True"/"False").
+CREATE FUNCTION FN_GNL_Bit(Deger BIGINT) RETURNS TINYINT(1) DETERMINISTIC RETURN Deger <> 0 //
+
 -- save: inserts the school (a new key when none is given) or updates it; the key goes back.
 -- forCevrim (only save(entity, tr, true) sends it) changes nothing here.
 CREATE PROCEDURE PRC_GNL_Okul_Save(INOUT OkulID CHAR(36), IN KurumID CHAR(36), IN KurumTurID INT, IN AlriniaKurumTurID INT,
@@ -124,7 +128,7 @@ END //
 -- Find_ByKurumID and its library, accounting and statistics forms: the institution's schools.
 CREATE PROCEDURE PRC_GNL_Okul_Find_ByKurumID(IN KurumID CHAR(36))
 BEGIN
-  SELECT V.* FROM (SELECT O.*, A.IlceID, IL.IlceAdi, IL.IlID, KT.KurumTuru, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID LEFT JOIN GNL_Ilceler IL ON IL.IlceID = A.IlceID LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID) V WHERE V.KurumID = KurumID ORDER BY V.Sira, V.OkulAdi;
+  SELECT V.*, FN_GNL_Bit(0) AS Checked FROM (SELECT O.*, A.IlceID, IL.IlceAdi, IL.IlID, KT.KurumTuru, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID LEFT JOIN GNL_Ilceler IL ON IL.IlceID = A.IlceID LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID) V WHERE V.KurumID = KurumID ORDER BY V.Sira, V.OkulAdi;
 END //
 
 CREATE PROCEDURE PRC_GNL_Okul_Find_ByKurumID_Kutuphane(IN KurumID CHAR(36))
@@ -134,7 +138,7 @@ END //
 
 CREATE PROCEDURE PRC_GNL_Okul_Find_ByKurumIDForMuhasebe(IN KurumID CHAR(36))
 BEGIN
-  SELECT V.* FROM (SELECT O.*, A.IlceID, IL.IlceAdi, IL.IlID, KT.KurumTuru, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID LEFT JOIN GNL_Ilceler IL ON IL.IlceID = A.IlceID LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID) V WHERE V.KurumID = KurumID ORDER BY V.Sira, V.OkulAdi;
+  SELECT V.*, FN_GNL_Bit(0) AS Checked FROM (SELECT O.*, A.IlceID, IL.IlceAdi, IL.IlID, KT.KurumTuru, KT.KurumGrupID FROM GNL_Okullar O LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID LEFT JOIN GNL_Ilceler IL ON IL.IlceID = A.IlceID LEFT JOIN GNL_KurumTurleri KT ON KT.KurumTurID = O.KurumTurID) V WHERE V.KurumID = KurumID ORDER BY V.Sira, V.OkulAdi;
 END //
 
 CREATE PROCEDURE PRC_GNL_Okul_Find_ByKurumIDForIstatistik(IN KurumID CHAR(36))

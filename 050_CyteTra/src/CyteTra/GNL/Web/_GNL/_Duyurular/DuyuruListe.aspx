@@ -26,9 +26,9 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" CheckBoxes="true" AutoPostBack="true" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="YetkiLegendLabel1" runat="server" />
-    <telerik:RadComboBox ID="RcbRoller" runat="server" />
+    <telerik:RadComboBox ID="RcbRoller" runat="server" CheckBoxes="true" />
     <gnl:bLiteral ID="bLiteral2" runat="server" />
     <asp:TextBox ID="txtBaslik" runat="server" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />

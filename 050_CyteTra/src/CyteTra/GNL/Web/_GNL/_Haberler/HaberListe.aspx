@@ -26,9 +26,9 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" />
     <gnl:bLiteral ID="bLiteral6" runat="server" />
-    <telerik:RadComboBox ID="RcbRoller" runat="server" />
+    <telerik:RadComboBox ID="RcbRoller" runat="server" CheckBoxes="true" />
     <gnl:bLiteral ID="bLiteral4" runat="server" />
     <asp:TextBox ID="txtBaslik" runat="server" />
     <gnl:bLiteral ID="bLiteral5" runat="server" />
