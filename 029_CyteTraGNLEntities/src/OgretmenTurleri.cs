@@ -35,6 +35,12 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("OgretmenTurleri_Otumlen_Gorevli")]
         Otumlen_Gorevli = 8,
         [DescriptionAttribute("OgretmenTurleri_SinifRehberOgretmenKimligi")]
-        SinifRehberOgretmenKimligi = 9
+        SinifRehberOgretmenKimligi = 9,
+        [DescriptionAttribute("OgretmenTurleri_Idari")]
+        Idari = 10,
+        [DescriptionAttribute("OgretmenTurleri_EvMudiri")]
+        EvMudiri = 11,
+        [DescriptionAttribute("OgretmenTurleri_IdariGonullu")]
+        IdariGonullu = 12
     }
 }

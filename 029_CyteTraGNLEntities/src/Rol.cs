@@ -694,6 +694,24 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Roller_kLTemsilcileri")]
         kLTemsilcileri = 320,
         [DescriptionAttribute("Roller_KatilimciYoneticisi")]
-        KatilimciYoneticisi = 321
+        KatilimciYoneticisi = 321,
+        [DescriptionAttribute("Roller_DataGiris")]
+        DataGiris = 322,
+        [DescriptionAttribute("Roller_SistemKullanicisi")]
+        SistemKullanicisi = 323,
+        [DescriptionAttribute("Roller_Ogrenci_Kaydet_Sil_Guncelle")]
+        Ogrenci_Kaydet_Sil_Guncelle = 324,
+        [DescriptionAttribute("Roller_Ogrenci_Arama_Kaydet_Sil_Guncelle")]
+        Ogrenci_Arama_Kaydet_Sil_Guncelle = 325,
+        [DescriptionAttribute("Roller_Ogrenci_Tasima")]
+        Ogrenci_Tasima = 326,
+        [DescriptionAttribute("Roller_Silme")]
+        Silme = 327,
+        [DescriptionAttribute("Roller_Kopyala")]
+        Kopyala = 328,
+        [DescriptionAttribute("Roller_Ogrenci_Not_Kaydet")]
+        Ogrenci_Not_Kaydet = 329,
+        [DescriptionAttribute("Roller_Ogrenci_Not_Giris")]
+        Ogrenci_Not_Giris = 330
     }
 }

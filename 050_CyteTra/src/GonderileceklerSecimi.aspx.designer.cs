@@ -2,7 +2,7 @@ public partial class GonderileceklerSecimi
 {
     protected global::CyteTra.GNL.UI.Web.bGrid filtrelenenlerBGrid;
 
-    protected global::Telerik.Web.UI.RadGrid kulupGrid;
+    protected global::Telerik.WebControls.RadGrid kulupGrid;
 
     protected global::Telerik.WebControls.RadMultiPage multiPage;
 

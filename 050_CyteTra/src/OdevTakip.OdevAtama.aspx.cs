@@ -370,7 +370,7 @@ public class OdevTakip_OdevAtama : MainPage
         var t = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevTanimlariTableAdapter().Find(id);
         if (t == null || t.Rows.Count == 0) return false;
         if (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
-            CurrentUser.IsInRole(Rol.OkulMudurMudultesi.ToString())) return true;
+            CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) return true; // was Rol.OkulMudurMudultesi
         string ogretmen = Convert.ToString(t[0].OgretmenID);
         if (!string.IsNullOrEmpty(ogretmen))
             return string.Equals(ogretmen, ((Kisi)CurrentUser.Kullanici).ID, StringComparison.OrdinalIgnoreCase);
@@ -555,7 +555,7 @@ public class OdevTakip_OdevAtama : MainPage
             //Yönetici (Müdür Yardımcısı / Müdür) öğretmen seçebilen ekranı açar;
             //öğretmen ise yalnız kendi ödevini hazırlar.
             if (CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString()) || // was Rol.MudurYardimcisi
-                CurrentUser.IsInRole(Rol.OkulMudurMudultesi.ToString()))
+                CurrentUser.IsInRole(Rol.Okul_Yoneticisi.ToString())) // was Rol.OkulMudurMudultesi
             {
                 isYonetici = true;
                 OgretmenAlaniniHazirla();

@@ -98,7 +98,7 @@ public partial class _OGT_Reports_OgretmenListesi_rpt : CyteTra.GNL.UI.Web.Repor
         // is then pinned to their own school.
         if (okulId == "")
         {
-            if (!this.CurrentUser.IsInRole(Rol.Idareci.ToString()))
+            if (!this.CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.Idareci
             {
                 okulId = CurrentUser.OkulID.ToString();
             }
@@ -185,12 +185,12 @@ public partial class _OGT_Reports_OgretmenListesi_rpt : CyteTra.GNL.UI.Web.Repor
         // Column 0 is the SiraNo template column, filled in BGrid_ItemDataBound and styled below
         // by index, so it must stay first.
         BGrid.ColumnList.Add(bGridColumnType.Template, "", "", "SiraNo", true, Unit.Percentage(0), null);
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenID", "", "OgretmenID", "OgretmenID", true, Unit.Percentage(5), false);
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenListesi_rpt_Adi", "", "Adi", "Adi", true, Unit.Percentage(20));
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenListesi_rpt_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20));
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenListesi_rpt_Gorevi", "", "Gorev", "Gorev", true, Unit.Percentage(20));
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenListesi_rpt_Bransi", "", "Brans", "Brans", true, Unit.Percentage(15));
-        BGrid.ColumnList.Add(bGridColumnType.Boundry, "OgretmenListesi_rpt_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20));
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenID", "", "OgretmenID", "OgretmenID", true, Unit.Percentage(5), false); // was bGridColumnType.Boundry
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenListesi_rpt_Adi", "", "Adi", "Adi", true, Unit.Percentage(20)); // was bGridColumnType.Boundry
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenListesi_rpt_Soyadi", "", "Soyadi", "Soyadi", true, Unit.Percentage(20)); // was bGridColumnType.Boundry
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenListesi_rpt_Gorevi", "", "Gorev", "Gorev", true, Unit.Percentage(20)); // was bGridColumnType.Boundry
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenListesi_rpt_Bransi", "", "Brans", "Brans", true, Unit.Percentage(15)); // was bGridColumnType.Boundry
+        BGrid.ColumnList.Add(bGridColumnType.BoundColumn, "OgretmenListesi_rpt_TCKimlikNo", "", "TCKimlikNo", "TCKimlikNo", true, Unit.Percentage(20)); // was bGridColumnType.Boundry
         BGrid.ApplyColumns();
         BGrid.MasterTableView.Columns[0].ItemStyle.HorizontalAlign = HorizontalAlign.Center;
         BGrid.MasterTableView.Columns[0].HeaderStyle.HorizontalAlign = HorizontalAlign.Center;

@@ -63,9 +63,9 @@ public partial class _SGL_Reports_RevirDefteri_rpt : ReportMainPage
         l = this.CurrentUser.Kullanici.Rolleri;
         foreach (Rol r in l)
         {
-            if (r.Equals(Rol.ISGLSaglikPersoneli))
+            if (r.Equals(Rol.saglik)) // was Rol.ISGLSaglikPersoneli
             {
-                KisiTipi = (int)Rol.ISGLSaglikPersoneli;
+                KisiTipi = (int)Rol.saglik; // was Rol.ISGLSaglikPersoneli
             }
         }
 

@@ -155,15 +155,15 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
                     // keeps whatever value PerfOdevOptions already holds.
                     if (perfOdev1Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.ArastirmaOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev1; // was OdevTuru.ArastirmaOdevi
                     }
                     else if (perfOdev2Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.PerformansOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev2; // was OdevTuru.PerformansOdevi
                     }
                     else if (perfOdev3Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.EtkinlikOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev3; // was OdevTuru.EtkinlikOdevi
                     }
 
                     ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
@@ -182,15 +182,15 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
 
                     if (perfOdev1Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.ArastirmaOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev1; // was OdevTuru.ArastirmaOdevi
                     }
                     else if (perfOdev2Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.PerformansOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev2; // was OdevTuru.PerformansOdevi
                     }
                     else if (perfOdev3Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.EtkinlikOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev3; // was OdevTuru.EtkinlikOdevi
                     }
 
                     ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci
@@ -209,15 +209,15 @@ public partial class _GNL_Reports_TopluOdevListesi_rpt : ReportMainPage
 
                     if (perfOdev1Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.ArastirmaOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev1; // was OdevTuru.ArastirmaOdevi
                     }
                     else if (perfOdev2Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.PerformansOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev2; // was OdevTuru.PerformansOdevi
                     }
                     else if (perfOdev3Radio.Checked)
                     {
-                        options.OdevTuru = OdevTuru.EtkinlikOdevi;
+                        options.OdevTuru = OdevTuru.PerfOdev3; // was OdevTuru.EtkinlikOdevi
                     }
 
                     ((PerfOdevOptions)options).Donem = donem1BRadioButton.Checked == true ? Donemler.Donem1 : Donemler.Donem2; // was Donemler.Birinci // was Donemler.Ikinci

@@ -92,9 +92,9 @@ public partial class _KRM_Reports_SinifGecmeDefteri_rpt : ReportMainPage
         SinifGecmeDefteriOptions Opts = new SinifGecmeDefteriOptions();
 
         if (rbt2007YiliFormu.Checked)
-            Opts.CiktiTuru = SinifGecmeDefteriCiktiTurleri.YonetmelikSonraki;
+            Opts.CiktiTuru = SinifGecmeDefteriCiktiTurleri._2007YiliFormu; // was SinifGecmeDefteriCiktiTurleri.YonetmelikSonraki
         else
-            Opts.CiktiTuru = SinifGecmeDefteriCiktiTurleri.YonetmelikOnceki;
+            Opts.CiktiTuru = SinifGecmeDefteriCiktiTurleri._2560TebligiDergisiUyumlu; // was SinifGecmeDefteriCiktiTurleri.YonetmelikOnceki
 
         Opts.DersYili = CurrentUser.DersYiliID;
         // Keeps the text after the first underscore and turns the remaining underscores into
@@ -108,9 +108,9 @@ public partial class _KRM_Reports_SinifGecmeDefteri_rpt : ReportMainPage
         // The principal-based approval is chosen only when its radio is checked. Otherwise the
         // class-teacher approval is used.
         if (rbtMudurYardimcisiOkulMuduru.Checked)
-            Opts.onayTuru = SinifGecmeDefteriOnayTuru.BarkodluMudurYardimcisiOkulMuduru;
+            Opts.onayTuru = SinifGecmeDefteriOnayTuru._MudurMudurYardimcisi; // was SinifGecmeDefteriOnayTuru.BarkodluMudurYardimcisiOkulMuduru
         else
-            Opts.onayTuru = SinifGecmeDefteriOnayTuru.SinifRehberOgretmeniMudurYardimcisi;
+            Opts.onayTuru = SinifGecmeDefteriOnayTuru._MudurYardimcisiSinifRehberOgretmeni; // was SinifGecmeDefteriOnayTuru.SinifRehberOgretmeniMudurYardimcisi
         return Opts;
     }
 

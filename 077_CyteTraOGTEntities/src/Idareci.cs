@@ -29,7 +29,9 @@ namespace CyteTra.OGT.Entities
         [System.ComponentModel.Description("IdareciTurleri_OgretmenGorevlendirme")]
         OgretmenGorevlendirme = 7,
         [System.ComponentModel.Description("IdareciTurleri_MudurVekili")]
-        MudurVekili = 8
+        MudurVekili = 8,
+        [System.ComponentModel.Description("IdareciTurleri_Bilinmiyor")]
+        Bilinmiyor = 9
     }
 
     public class Idareci : CyteTra.GNL.Entities.Entity
