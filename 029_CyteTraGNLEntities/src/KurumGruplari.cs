@@ -187,6 +187,14 @@ namespace CyteTra.GNL.Entities
         [Description("KurumGruplari_ZenrodorOkulu")]
         ZenrodorOkulu = 171,
         [Description("KurumGruplari_Vakif")]
-        Vakif = 172
+        Vakif = 172,
+        [Description("KurumGruplari_Ogretmenevi")]
+        Ogretmenevi = 173,
+        [Description("KurumGruplari_Grup")]
+        Grup = 174,
+        [Description("KurumGruplari_IOI")]
+        IOI = 175,
+        [Description("KurumGruplari_Yetistirme")]
+        Yetistirme = 176
     }
 }

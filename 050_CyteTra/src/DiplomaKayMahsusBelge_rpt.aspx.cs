@@ -100,7 +100,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
                     mezOldOkulBDropDownList.Items.Add(ResourceManager.getResourceValue("Rpt_DiplomaKaybedenBelge_IlkokulText"));
                     break;
 
-                case KurumGruplari.KurslarVeEgitimMerkezleri:
+                case KurumGruplari.Dershane: // was KurumGruplari.KurslarVeEgitimMerkezleri
 
                     ogrDonemiSeriNoBLabel.Text = ResourceManager.getResourceValue("Rpt_TasdiknameKaybeden_BelgeSeriNoLabel");
                     this.KLSDiplomaTabel.Visible = false;
@@ -187,7 +187,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
             m_secenekler.BelgeTarihi = belgeTarihiBDateTimePicker.SelectedDate.Value.ToShortDateString();
         else
             m_secenekler.BelgeTarihi = string.Empty;
-        m_secenekler.KayipBelgeTuru = KayipBelgeTurleri.MezuniyetBelgesi;
+        m_secenekler.KayipBelgeTuru = KayipBelgeTurleri.Diploma; // was KayipBelgeTurleri.MezuniyetBelgesi
        
         if(mezOldOkulBDropDownList.SelectedItem!= null)
             m_secenekler.MezunOkulTuru = mezOldOkulBDropDownList.SelectedItem.Text;
@@ -213,7 +213,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
                 m_secenekler.EgitimYili = ogrDonemiSeriNoBTextBox.Text;
                 m_baseReport = new RaporOgrBelKaybedenBelgesi(this.CurrentUser.DersYiliID,m_secenekler);
                 break;
-            case KurumGruplari.KurslarVeEgitimMerkezleri:
+            case KurumGruplari.Dershane: // was KurumGruplari.KurslarVeEgitimMerkezleri
                 m_secenekler.BelgeSeriNo = ogrDonemiSeriNoBTextBox.Text;
                 m_baseReport = new RaporTasdiknameKaybedenBelgesi(this.CurrentUser.DersYiliID, m_secenekler);
                 break;
@@ -230,7 +230,7 @@ public partial class DiplomaKayMahsusBelge_rpt : ReportMainPage
     /// </summary>
     protected override BaseReport getReport()
     {
-        if(this.CurrentUser.OkulGrubu == KurumGruplari.KurslarVeEgitimMerkezleri)
+        if(this.CurrentUser.OkulGrubu == KurumGruplari.Dershane) // was KurumGruplari.KurslarVeEgitimMerkezleri
             return new RaporTasdiknameKaybedenBelgesi();
         else
             return new RaporOgrBelKaybedenBelgesi();

@@ -1,12 +1,12 @@
 public partial class _GNL_Reports_TesekkurBelgesi_rpt
 {
-    protected global::CyteTra.GNL.UI.Web.bGrid BGrid;
+    protected global::Component_BelgeGrid BGrid;
 
     protected global::System.Web.UI.WebControls.Panel PopUpLiteralPanel;
 
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
 
-    protected global::System.Web.UI.WebControls.TextBox belgeMetinTxt;
+    protected global::CyteTra.GNL.UI.Web.bTextBox belgeMetinTxt;
 
     protected global::System.Web.UI.WebControls.Panel belgeMetniPnl;
 

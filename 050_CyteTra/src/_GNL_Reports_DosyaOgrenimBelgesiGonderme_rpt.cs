@@ -62,7 +62,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 			metinBTextBox.Text = ResourceManager.getResourceValue("Rpt_DosyaOgrenimBelgesiGonderme_MetinText");
 			tarihBDateTimePicker.SelectedDate = DateTime.Now;
 
-			CyteTra.GNL.Report.GeldigiGittigiOkullar okullarInstance = new CyteTra.GNL.Report.GeldigiGittigiOkullar(CurrentUser.OkulID, CurrentUser.DersYiliID, GelisGidisIslemTurleri.GelisIslemleri,CurrentUser.ArsivTuru);
+			CyteTra.GNL.Report.GeldigiGittigiOkullar okullarInstance = new CyteTra.GNL.Report.GeldigiGittigiOkullar(CurrentUser.OkulID, CurrentUser.DersYiliID, GelisGidisIslemTurleri.OkulaGelme,CurrentUser.ArsivTuru); // was GelisGidisIslemTurleri.GelisIslemleri
 			DataTable okullar = okullarInstance.getOkullar();
 
 			// Dropdown values are 1-based positions in this list rather than district IDs. For
@@ -88,7 +88,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 
 			switch (CurrentUser.OkulGrubu)
 			{
-				case KurumGruplari.Merkez:
+				case KurumGruplari.GenelMudurluk: // was KurumGruplari.Merkez
 					break;
 				case KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
 					// Kindergartens don't see the document checkboxes, so buildReport leaves
@@ -171,7 +171,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 			// "2" okulID is the district ID stored at index 1.
 			int okulID = int.Parse(IleceIDList[int.Parse(okullarBDropDownList.SelectedItem.Value) - 1].ToString());
 
-			e.SelectorDALObject = new CyteTra.GNL.Data.OgrenciSelectorByOkul(e.Parameters, okullarBDropDownList.SelectedItem.Text, okulID, GelisGidisIslemTurleri.GelisIslemleri);
+			e.SelectorDALObject = new CyteTra.GNL.Data.OgrenciSelectorByOkul(e.Parameters, okullarBDropDownList.SelectedItem.Text, okulID, GelisGidisIslemTurleri.OkulaGelme); // was GelisGidisIslemTurleri.GelisIslemleri
 		}
 	}
 
@@ -324,7 +324,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt : ReportMainPa
 		// the other groups get neither the flag nor the options.
 		switch (CurrentUser.OkulGrubu)
 		{
-			case KurumGruplari.Merkez:
+			case KurumGruplari.GenelMudurluk: // was KurumGruplari.Merkez
 				options.isKlasik = true;
 				options.klasikOptions = new DosyaOgrenimBelgesiKlasikOptions();
 				options.klasikOptions.Dosyalari = dosyalariniBCheckBox.Checked;

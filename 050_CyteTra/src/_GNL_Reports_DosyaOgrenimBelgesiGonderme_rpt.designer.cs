@@ -44,5 +44,7 @@ public partial class _GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihBDateTimePicker;
 
+    protected global::CyteTra.GNL.UI.Web.bDateTimePicker gelenTarihBDateTimPicker;
+
     protected global::System.Web.UI.HtmlControls.HtmlImage backToDropDownImg;
 }

@@ -1,6 +1,6 @@
 public partial class _GNL_Reports_OnurBelgesi_rpt
 {
-    protected global::CyteTra.GNL.UI.Web.bGrid BelgeGrid;
+    protected global::Component_BelgeGrid BelgeGrid;
 
     protected global::System.Web.UI.WebControls.Panel PopUpLiteralPanel;
 
@@ -8,7 +8,7 @@ public partial class _GNL_Reports_OnurBelgesi_rpt
 
     protected global::CyteTra.GNL.UI.Web.bActionBar actionBar;
 
-    protected global::System.Web.UI.WebControls.TextBox belgeMetinTxt;
+    protected global::CyteTra.GNL.UI.Web.bTextBox belgeMetinTxt;
 
     protected global::System.Web.UI.WebControls.Panel belgeMetniPnl;
 

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_Reports_DosyaOgrenimBelgesiGonderme_rpt" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/IlceSelector.ascx" TagPrefix="uc" TagName="Component_IlceSelector" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <input type="hidden" id="DropDownSelectedIndex" runat="server" />
+    <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
+    <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
+    <table><tr id="actionBarTR" runat="server"></tr></table>
+    <asp:CustomValidator ID="avalidator" runat="server" />
+    <asp:Button ID="devamButton" runat="server" />
+    <gnl:bCheckBox ID="diplomalariniBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="dosyalariniBCheckBox" runat="server" />
+    <gnl:bTextBox ID="gelenSayiBTextBox" runat="server" />
+    <div id="gittigiOkulDiv" runat="server"></div>
+    <asp:Panel ID="gittigiOkulPanel" runat="server" />
+    <div id="gonderilecekBelgelerDiv" runat="server"></div>
+    <gnl:bTextBox ID="konuBTextBox" runat="server" />
+    <gnl:bTextBox ID="metinBTextBox" runat="server" />
+    <gnl:bCheckBox ID="nakilBelgeleriniBCheckBox" runat="server" />
+    <gnl:bCheckBox ID="notlariniBCheckBox" runat="server" />
+    <gnl:bDropDownList ID="okullarBDropDownList" runat="server" />
+    <gnl:bTextBox ID="okullarTextBox" runat="server" />
+    <div id="okullarTextDiv" runat="server"></div>
+    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bTextBox ID="sayiBTextBox" runat="server" />
+    <gnl:bDateTimePicker ID="tarihBDateTimePicker" runat="server" />
+    <gnl:bDateTimePicker ID="gelenTarihBDateTimPicker" runat="server" />
+    <img id="backToDropDownImg" runat="server" />
+</asp:Content>
