@@ -316,6 +316,8 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_AIHL")]
         AIHL = 9958,
         [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
-        ALRINIA_OKULU = 9959
+        ALRINIA_OKULU = 9959,
+        [DescriptionAttribute("KurumTurleri_OGT")]
+        OGT = 9960
     }
 }

@@ -185,7 +185,7 @@ namespace CyteTra.GNL.Web.Component
                     cmRoller.Items.Add(item);
                 }
 
-                var isOloguOkuluMu = (int)CurrentUser.OkulTuru == (int)Institution.OGT;
+                var isOloguOkuluMu = (int)CurrentUser.OkulTuru == (int)KurumTurleri.OGT; // was Institution.OGT
                 if (this.CurrentUser.SelectedProgram == Programlar.MerkezKurum && !isOloguOkuluMu) // was Programlar.Kurum
                     return;
 
@@ -230,7 +230,7 @@ namespace CyteTra.GNL.Web.Component
             {
                 if (this.CurrentUser.SelectedProgram == Programlar.OlimpiyatHazirlik) // OlimpiyatHazirlik porgramýnda Kaymakamlýk veya Ýl Milli Eðitim Kullanýcýsý iþlemleri için
                 {
-                    if ((int)this.CurrentUser.OkulTuru == (int)Institution.KaymakamlikSYVORIA)
+                    if ((int)this.CurrentUser.OkulTuru == (int)KurumTurleri.IlceMilliEgitimMudurlugu) // was Institution.KaymakamlikSYVORIA
                     {
                         for (int i = 1; i <= 2; i++)
                         {
@@ -246,7 +246,7 @@ namespace CyteTra.GNL.Web.Component
                             }
                         }
                     }
-                    if ((int)this.CurrentUser.OkulTuru == (int)Institution.IlSYVORIA)
+                    if ((int)this.CurrentUser.OkulTuru == (int)KurumTurleri.IlMilliEgitimMudurlugu) // was Institution.IlSYVORIA
                     {
                         for (int i = 1; i <= 3; i++)
                         {
@@ -306,7 +306,7 @@ namespace CyteTra.GNL.Web.Component
                 {
                     if (this.CurrentUser.SelectedProgram == Programlar.OlimpiyatHazirlik) // OlimpiyatHazirlik porgramýnda Kaymakamlýk veya Ýl Milli Eðitim Kullanýcýsý iþlemleri için
                     {
-                        if ((int)this.CurrentUser.OkulTuru == (int)Institution.KaymakamlikSYVORIA)
+                        if ((int)this.CurrentUser.OkulTuru == (int)KurumTurleri.IlceMilliEgitimMudurlugu) // was Institution.KaymakamlikSYVORIA
                         {
                             foreach (var rol in Roller)
                             {
@@ -319,7 +319,7 @@ namespace CyteTra.GNL.Web.Component
                             }
                         }
                         //Ýl Milli Eðitim Kullanýcýsý ise 
-                        if ((int)this.CurrentUser.OkulTuru == (int)Institution.IlSYVORIA)
+                        if ((int)this.CurrentUser.OkulTuru == (int)KurumTurleri.IlMilliEgitimMudurlugu) // was Institution.IlSYVORIA
                         {
                             var item = new RadComboBoxItem(ResourceManager.getEnumDescription(typeof(Rol), Rol.Okul_Yoneticisi), ((int)Rol.Okul_Yoneticisi).ToString()); // was Rol.Mudur
                             cmRoller.Items.Add(item);
@@ -352,7 +352,7 @@ namespace CyteTra.GNL.Web.Component
             #endregion
 
             //Yardýmcý Kullanýcýlar ve Öðrencilerde1
-            var isOloguOkulu = (int)CurrentUser.OkulTuru == (int)Institution.OGT;
+            var isOloguOkulu = (int)CurrentUser.OkulTuru == (int)KurumTurleri.OGT; // was Institution.OGT
             var burslularKullaniciAraci = CurrentUser.SelectedProgram == Programlar.MerkezKurum; // was Programlar.Kurum
             if (isOloguOkulu || burslularKullaniciAraci)
             {
