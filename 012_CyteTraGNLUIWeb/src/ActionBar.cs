@@ -41,6 +41,7 @@ namespace CyteTra.GNL.UI.Web
         HOME = 18,
         PREVIEW = 19,
         RaporAnaSayfa = 20,
-        Rpt_Uret = 21
+        Rpt_Uret = 21,
+        Update = 22
     }
 }

@@ -189,6 +189,10 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Modul_Fenrario_NobetEvleri")]
         NobetEvleri = 79,
         [DescriptionAttribute("Modul_Fenrario_OGN")]
-        OGN = 80
+        OGN = 80,
+        [DescriptionAttribute("Modul_Fenrario_Krem")]
+        Krem = 83,
+        [DescriptionAttribute("Modul_Fenrario_MerkeziSinavYonetimi")]
+        MerkeziSinavYonetimi = 84
     }  
 }

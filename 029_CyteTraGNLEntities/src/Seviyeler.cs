@@ -308,6 +308,12 @@ namespace CyteTra.GNL.Entities
         [Description("Seviyeler_Okuloncesi")]
         Okuloncesi = 175,
         [Description("Seviyeler_İkinciKademe")]
-        İkinciKademe = 176
+        İkinciKademe = 176,
+        [Description("Seviyeler_Temel_Hazirlik")]
+        Temel_Hazirlik = 177,
+        [Description("Seviyeler_Selnonia_Hazirlik")]
+        Selnonia_Hazirlik = 178,
+        [Description("Seviyeler_Hazirlik_Ikinci_Donem")]
+        Hazirlik_Ikinci_Donem = 179
     }
 }

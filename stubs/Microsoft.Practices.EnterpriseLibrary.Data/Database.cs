@@ -272,6 +272,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
         public DataSet ExecuteDataSet(DbTransaction transaction, CommandType commandType, string commandText) => ExecuteDataSet(CreateCommand(commandType, commandText), transaction);
         public DataSet ExecuteDataSet(string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(GetStoredProcCommand(storedProcedureName, parameterValues));
         public DataSet ExecuteDataSet(DbTransaction transaction, string storedProcedureName, params object[] parameterValues) => ExecuteDataSet(GetStoredProcCommand(storedProcedureName, parameterValues), transaction);
+        // A page passes its command text with SqlParameters: each is copied into a parameter of this provider.
+        public DataSet ExecuteDataSet(CommandType commandType, string commandText, params DbParameter[] parameters)
+        {
+            DbCommand command = CreateCommand(commandType, commandText);
+            foreach (DbParameter parameter in parameters)
+            {
+                DbParameter copy = command.CreateParameter();
+                copy.ParameterName = parameter.ParameterName;
+                copy.Value = parameter.Value;
+                command.Parameters.Add(copy);
+            }
+            return ExecuteDataSet(command);
+        }
 
         public int UpdateDataSet(DataSet dataSet, string tableName, DbCommand insertCommand, DbCommand updateCommand, DbCommand deleteCommand, DbTransaction transaction)
         {

@@ -1131,7 +1131,7 @@ namespace CyteTra.GNL.Web._DRS
                             // fields are loaded.
                             if (ds.Tables[0].Rows.Count == 0)
                             {
-                                showResultMessage("Aradığınız öğrenci bulunamadı.", ReportMainPage.MesajTipleri.Uyari, vldResultOgr);
+                                showResultMessage("Aradığınız öğrenci bulunamadı.", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResultOgr); // was MesajTipleri.Uyari
                                 txtTcKimlikNo.Focus();
                             }
                             else
@@ -1250,7 +1250,7 @@ namespace CyteTra.GNL.Web._DRS
                         {
                             // Both delete actions need the same action-bar permission. When it is
                             // missing, break leaves the switch and this code shows no message.
-                            if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.SozlesmeHakedisIrsaliyeButon))
+                            if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) // was ActionBarButtonType.SozlesmeHakedisIrsaliyeButon
                             {
                                 break;
                             }
@@ -1272,24 +1272,24 @@ namespace CyteTra.GNL.Web._DRS
                                     grdSozlesmeler.Rebind();
                                     grdBorcluSozlesmesiIndirimleri.Rebind();
 
-                                    showResultMessage("Seçtiğiniz sözleşme silindi.", ReportMainPage.MesajTipleri.Basarili, vldResult);
+                                    showResultMessage("Seçtiğiniz sözleşme silindi.", ReportMainPage.MesajTipleri.EntryLabelSuccess, vldResult); // was MesajTipleri.Basarili
                                 }
                                 else
                                 {
-                                    showResultMessage("Seçtiğiniz sözleşmenin ödeme planına ait senetler bulunmaktadır!\r\nSözleşme başka bir sözleşmenin ödeme planları ile birleştirilmiş ise öncelikle birleştirme silinmelidir. ", ReportMainPage.MesajTipleri.Uyari, vldResult);
+                                    showResultMessage("Seçtiğiniz sözleşmenin ödeme planına ait senetler bulunmaktadır!\r\nSözleşme başka bir sözleşmenin ödeme planları ile birleştirilmiş ise öncelikle birleştirme silinmelidir. ", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                                 }
 
                             }
                             else
                             {
-                                showResultMessage("Silme işlemi yapılamadı. \r\nİlgili kayıt için Yapılan Ödeme/ler mevcut !", ReportMainPage.MesajTipleri.Uyari, vldResult);
+                                showResultMessage("Silme işlemi yapılamadı. \r\nİlgili kayıt için Yapılan Ödeme/ler mevcut !", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                             }
                         }
                         catch(Exception error)
                         {
                             // Any exception from the checks or the delete ends here and is shown
                             // with its message.
-                            showResultMessage("Seçtiğiniz sözleşme silinemedi. \r\n" + error.Message, ReportMainPage.MesajTipleri.Hata, vldResult);
+                            showResultMessage("Seçtiğiniz sözleşme silinemedi. \r\n" + error.Message, ReportMainPage.MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
                         }
                         break;
                     }
@@ -1297,7 +1297,7 @@ namespace CyteTra.GNL.Web._DRS
                     {
                         try
                         {
-                            if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.SozlesmeHakedisIrsaliyeButon))
+                            if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Delete)) // was ActionBarButtonType.SozlesmeHakedisIrsaliyeButon
                             {
                                 break;
                             }
@@ -1343,7 +1343,7 @@ namespace CyteTra.GNL.Web._DRS
                                 {
                                     strMessage += " tespit edildiğinden Toplam Tutarı Etkileyecek indirim değişikliği yapılamaz..";
                                 }
-                                showResultMessage(strMessage, ReportMainPage.MesajTipleri.Uyari, vldResult);
+                                showResultMessage(strMessage, ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                                 // This break leaves the switch before anything is deleted, so a
                                 // blocked discount and its payment plan stay as they were.
                                 break;
@@ -1388,11 +1388,11 @@ namespace CyteTra.GNL.Web._DRS
                             grdSozlesmeler.Rebind();
                             grdBorcluSozlesmesiIndirimleri.Rebind();
 
-                            showResultMessage("Seçtiğiniz indirim silindi.", ReportMainPage.MesajTipleri.Basarili, vldResult);
+                            showResultMessage("Seçtiğiniz indirim silindi.", ReportMainPage.MesajTipleri.EntryLabelSuccess, vldResult); // was MesajTipleri.Basarili
                         }
                         catch(Exception error)
                         {
-                            showResultMessage("Seçtiğiniz indirim silinemedi. \r\n" + error.Message, ReportMainPage.MesajTipleri.Hata, vldResult);
+                            showResultMessage("Seçtiğiniz indirim silinemedi. \r\n" + error.Message, ReportMainPage.MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
                         }
                         break;
                     }
@@ -1416,7 +1416,7 @@ namespace CyteTra.GNL.Web._DRS
                     {
                         // Saving needs the save-button permission, which differs from the one
                         // checked for deletes.
-                        if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.SozlesmeHakedisKaydetButon))
+                        if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Save)) // was ActionBarButtonType.SozlesmeHakedisKaydetButon
                         {
                             break;
                         }
@@ -1447,7 +1447,7 @@ namespace CyteTra.GNL.Web._DRS
                     break;
                 case "MuhasebeOnayDegistir":
                     {
-                        if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.SozlesmeHakedisKaydetButon))
+                        if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Save)) // was ActionBarButtonType.SozlesmeHakedisKaydetButon
                         {
                             break;
                         }
@@ -1472,7 +1472,7 @@ namespace CyteTra.GNL.Web._DRS
                     // Only the first blacklist record is used; its SebepID is looked up to get the
                     // description text for the label.
                     BLabelKaraListeSebebi.Text = new KaraListeSebepleriDAL().find_by_SebepID(dsKaraListeBilgileri.Tables[0].Rows[0]["SebepID"].ToString()).Tables[0].Rows[0]["SebepAciklama"].ToString();
-                    showResultMessage("Öğrenci kara listededir. Hizmet kayıt edilemez.", ReportMainPage.MesajTipleri.Hata, vldResult);
+                    showResultMessage("Öğrenci kara listededir. Hizmet kayıt edilemez.", ReportMainPage.MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
 
                     KaraListede = true;
                 }
@@ -2634,7 +2634,7 @@ namespace CyteTra.GNL.Web._DRS
             {
                 bedel = 0;
                 txtNetTutar.Value = bedel;
-                showResultMessage("Peşinat için yazılan tutar ödenecek tutarı aşıyor !", CyteTra.GNL.UI.Web.ReportMainPage.MesajTipleri.Insert, vldResult);
+                showResultMessage("Peşinat için yazılan tutar ödenecek tutarı aşıyor !", CyteTra.GNL.UI.Web.ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Insert
                 isOk = false;
                 return isOk;
             }
@@ -2905,18 +2905,18 @@ namespace CyteTra.GNL.Web._DRS
             bool isKaydet = false;
             if (SelectedBorcluSozlesmesiID == "")
             {
-                this.showResultMessage("Indirim Uygulamak için sözleşmeyi kaydetmelisiniz...", ReportMainPage.MesajTipleri.WARNING, vldResult);
+                this.showResultMessage("Indirim Uygulamak için sözleşmeyi kaydetmelisiniz...", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.WARNING
                 return isKaydet;
             }
             else if (cmbIndirimGrup.SelectedValue == "")
             {
-                this.showResultMessage("İndirim Grubu Seçiniz...", ReportMainPage.MesajTipleri.WARNING, vldResult);
+                this.showResultMessage("İndirim Grubu Seçiniz...", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.WARNING
                 cmbIndirimGrup.Focus();
                 return isKaydet;
             }
             else if (cmbIndirimDinamik.SelectedValue == "")
             {
-                this.showResultMessage("İndirim Seçiniz...", ReportMainPage.MesajTipleri.WARNING, vldResult);
+                this.showResultMessage("İndirim Seçiniz...", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.WARNING
                 cmbIndirimDinamik.Focus();
                 return isKaydet;
             }
@@ -2960,7 +2960,7 @@ namespace CyteTra.GNL.Web._DRS
                 {
                     msg += " tespit edildiğinden Toplam Tutarı Etkileyecek indirim değişikliği yapılamaz..";
                 }
-                this.showResultMessage("Yapılan ödeme tutarları ve ödeme tarihleri, yeni yapılan indirimli ödeme planına göre değişiklik gösterebilir.  ", ReportMainPage.MesajTipleri.WARNING, vldResult);
+                this.showResultMessage("Yapılan ödeme tutarları ve ödeme tarihleri, yeni yapılan indirimli ödeme planına göre değişiklik gösterebilir.  ", ReportMainPage.MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.WARNING
                 new CyteTra.GNL.Data.DAL().DALDatabase.ExecuteDataSet(CommandType.Text, "EXEC PRC_MUH_BorcluOdemePlani_YenidenOlusturmaSave '" + EscapeSqlLiteral(this.SelectedBorcluSozlesmesiID) + "'");
 
 
@@ -3071,11 +3071,11 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 grdSozlesmeler.Rebind();
                 grdBorcluSozlesmesiIndirimleri.Rebind();
-                this.showResultMessage("Kaydetme işlemi tamamlandı.", ReportMainPage.MesajTipleri.SUCCESS, vldResult);
+                this.showResultMessage("Kaydetme işlemi tamamlandı.", ReportMainPage.MesajTipleri.EntryLabelSuccess, vldResult); // was MesajTipleri.SUCCESS
             }
             catch (Exception ex)
             {
-                this.showResultMessage("Kaydetme işlemi yapılamadı. \r\n" + ex.Message, ReportMainPage.MesajTipleri.FAIL, vldResult);
+                this.showResultMessage("Kaydetme işlemi yapılamadı. \r\n" + ex.Message, ReportMainPage.MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.FAIL
 
             }
             return isKaydet;
@@ -3118,41 +3118,41 @@ namespace CyteTra.GNL.Web._DRS
 
             if (KaraListede)
             {
-                showResultMessage("Öğrenci kara listededir.", MesajTipleri.Hata,
+                showResultMessage("Öğrenci kara listededir.", MesajTipleri.EntryLabelError, // was MesajTipleri.Hata
                                    vldResult);
                 return dongu;
             }
 
             if (SelectedOgrenciID == "")
             {
-                showResultMessage("Sözleşme oluşturabilmek için öğrenci seçmelisiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Sözleşme oluşturabilmek için öğrenci seçmelisiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 return dongu;
             }
 
             if (cmbSozlesmeler.SelectedValue == "" && !isFL)
             {
-                showResultMessage("Sözleşme Seçiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Sözleşme Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 cmbSozlesmeler.Focus();
                 return dongu;
             }
 
             if (cmbBorcTuru.SelectedValue == "" && !isFL)
             {
-                showResultMessage("Borç Türünü Seçiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Borç Türünü Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 cmbBorcTuru.Focus();
                 return dongu;
             }
 
             if (cmbOdemePlani.SelectedValue == "")
             {
-                showResultMessage("Ödeme Planı Seçiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Ödeme Planı Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 cmbOdemePlani.Focus();
                 return dongu;
             }
 
             if (cmdSozlesmeyeAitYakin.SelectedValue == "" && !isFL)
             {
-                showResultMessage("Sözleşmenin Ait olduğu Kişiyi Seçiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Sözleşmenin Ait olduğu Kişiyi Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 cmdSozlesmeyeAitYakin.Focus();
                 return dongu;
             }
@@ -3174,7 +3174,7 @@ namespace CyteTra.GNL.Web._DRS
                         if ((txtKrediKarti.Value.Value + txtNakit.Value.Value + txtHavale.Value.Value)
                             != txtToplamPesinatTutari.Value.Value)
                         {
-                            showResultMessage("Sözleşme oluşturabilmek için sözleşme peşinat toplamını kontrol edin...", MesajTipleri.Uyari, vldResult);
+                            showResultMessage("Sözleşme oluşturabilmek için sözleşme peşinat toplamını kontrol edin...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                             return dongu;
                         }
                         else
@@ -3189,7 +3189,7 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    showResultMessage("Ödeme Şekli Seçiniz...", MesajTipleri.Uyari, vldResult);
+                    showResultMessage("Ödeme Şekli Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                     cmbOdemeSekli.Focus();
                     return dongu;
                 }
@@ -3197,7 +3197,7 @@ namespace CyteTra.GNL.Web._DRS
 
             if (dtpSozlesmeTarihi.SelectedDate == null)
             {
-                showResultMessage("Sözleşme Tarihi Seçiniz...", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Sözleşme Tarihi Seçiniz...", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 dtpSozlesmeTarihi.Focus();
                 return dongu;
             }
@@ -3543,11 +3543,11 @@ namespace CyteTra.GNL.Web._DRS
                 // text is not.
                 if (odendiSayisi == 0)
                 {
-                    showResultMessage("Kaydetme işlemi tamamlandı.", MesajTipleri.Bilgi, vldResult);
+                    showResultMessage("Kaydetme işlemi tamamlandı.", MesajTipleri.EntryLabelSuccess, vldResult); // was MesajTipleri.Bilgi
                 }
                 else
                 {
-                    showResultMessage("Kaydetme işlemi tamamlandı. " + OdemeHataMesaji, MesajTipleri.Uyari, vldResult);
+                    showResultMessage("Kaydetme işlemi tamamlandı. " + OdemeHataMesaji, MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
 
                 }
 
@@ -3566,7 +3566,7 @@ namespace CyteTra.GNL.Web._DRS
             }
             catch (Exception ex)
             {
-                showResultMessage("Kaydetme işlemi yapılamadı. \r\n" + ex.Message, MesajTipleri.Hata, vldResult);
+                showResultMessage("Kaydetme işlemi yapılamadı. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
             }
 
 
@@ -4207,13 +4207,13 @@ namespace CyteTra.GNL.Web._DRS
                 if (cmbSozlesmeIndirim.SelectedValue == cmbSozlesmeIndirim2.SelectedValue)
                 {
                     cmbSozlesmeIndirim.SelectedValue = IndirimID1;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
                 else if (cmbSozlesmeIndirim.SelectedValue == cmbSozlesmeIndirim3.SelectedValue)
                 {
                     cmbSozlesmeIndirim.SelectedValue = IndirimID1;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4225,7 +4225,7 @@ namespace CyteTra.GNL.Web._DRS
                     if (cmbSozlesmeIndirim2.SelectedIndex > 0)
                     {
                         cmbSozlesmeIndirim.SelectedValue = IndirimID1;
-                        showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                        showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                         return;
                     }
                     else
@@ -4269,7 +4269,7 @@ namespace CyteTra.GNL.Web._DRS
                     cmbIndirimDinamik.SelectedIndex = 0;
                     txtIndirimOraniDinamik.Value = 0;
 
-                    showResultMessage("Kayıtlı indirimler mevcut. Tek İndirim olarak seçilmiş bir indirimi seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Kayıtlı indirimler mevcut. Tek İndirim olarak seçilmiş bir indirimi seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4279,7 +4279,7 @@ namespace CyteTra.GNL.Web._DRS
 
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    showResultMessage("Bu indirimi daha önce eklediniz! ", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Bu indirimi daha önce eklediniz! ", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                 }
 
                 txtIndirimSerbestTutar.Visible = true;
@@ -4358,13 +4358,13 @@ namespace CyteTra.GNL.Web._DRS
                 if (cmbSozlesmeIndirim2.SelectedValue == cmbSozlesmeIndirim.SelectedValue)
                 {
                     cmbSozlesmeIndirim2.SelectedValue = IndirimID2;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
                 else if (cmbSozlesmeIndirim2.SelectedValue == cmbSozlesmeIndirim3.SelectedValue)
                 {
                     cmbSozlesmeIndirim2.SelectedValue = IndirimID2;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4374,7 +4374,7 @@ namespace CyteTra.GNL.Web._DRS
                 if (indirim.Tek.Value)
                 {
                     cmbSozlesmeIndirim2.SelectedValue = IndirimID2;
-                    showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4401,13 +4401,13 @@ namespace CyteTra.GNL.Web._DRS
                 if (cmbSozlesmeIndirim3.SelectedValue == cmbSozlesmeIndirim.SelectedValue)
                 {
                     cmbSozlesmeIndirim3.SelectedValue = IndirimID3;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
                 else if (cmbSozlesmeIndirim3.SelectedValue == cmbSozlesmeIndirim2.SelectedValue)
                 {
                     cmbSozlesmeIndirim3.SelectedValue = IndirimID3;
-                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Aynı indirim türünü 2 kez seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4418,7 +4418,7 @@ namespace CyteTra.GNL.Web._DRS
                 if (indirim.Tek.Value)
                 {
                     cmbSozlesmeIndirim3.SelectedValue = IndirimID3;
-                    showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.Warning, vldResult);
+                    showResultMessage("Tek İndirim olarak seçilmiş bir indirimi 2. indirim olarak seçemezsiniz !", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Warning
                     return;
                 }
 
@@ -4484,7 +4484,7 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Info) + ";}";
+                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.Info, getWarningMessage without buttonEnableDuration
                 }
             }
             else if (!isAlriniaSozlesme)
@@ -4503,7 +4503,7 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Info) + ";}";
+                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.Info, getWarningMessage without buttonEnableDuration
                 }
             }
             else
@@ -4515,7 +4515,7 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Info) + ";}";
+                    pom = "function(s,e){ " + new bMessageBox(this.Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz ", "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.Info, getWarningMessage without buttonEnableDuration
                 }
             }
 
@@ -4742,7 +4742,7 @@ namespace CyteTra.GNL.Web._DRS
                         if (objOgrenciDetay != null)
                         {
                             chkServis.Checked = false;
-                            if (objOgrenciDetay.UlasimSekli == UlasimSekilleri.Var)
+                            if (objOgrenciDetay.UlasimSekli == UlasimSekilleri.Servis_Ile) // was UlasimSekilleri.Var
                             {
                                 chkServis.Checked = true;
                             }
@@ -4836,7 +4836,7 @@ namespace CyteTra.GNL.Web._DRS
             }
             else
             {
-                showResultMessage("Öğrenci bulunamadı.", MesajTipleri.Warning, vldResultOgr);
+                showResultMessage("Öğrenci bulunamadı.", MesajTipleri.EntryLabelWarning, vldResultOgr); // was MesajTipleri.Warning
             }
         }
 
@@ -4867,7 +4867,7 @@ namespace CyteTra.GNL.Web._DRS
             }
             else
             {
-                showResultMessage("Öğrenci bulunamadı.", MesajTipleri.Warning, vldResultOgr);
+                showResultMessage("Öğrenci bulunamadı.", MesajTipleri.EntryLabelWarning, vldResultOgr); // was MesajTipleri.Warning
             }
         }
 
@@ -4888,7 +4888,7 @@ namespace CyteTra.GNL.Web._DRS
             }
             else
                 _OgrenciID = SelectedOgrenciID;
-            ds = new OgrenciYakiniDAL().findOgrencininKardesi(_OgrenciID);
+            ds = new OgrenciYakiniDAL().findOgrencininKardesi(_OgrenciID, null); // was findOgrencininKardesi(_OgrenciID)
             grdKardesler.DataSource = ds;
         }
 
@@ -5284,7 +5284,7 @@ namespace CyteTra.GNL.Web._DRS
 
             if (cmbYakinTurleri.SelectedIndex == -1)
             {
-                showResultMessage("Lütfen Öğrencinin Yakınını Seçiniz", MesajTipleri.Uyari, vldResultBorclu);
+                showResultMessage("Lütfen Öğrencinin Yakınını Seçiniz", MesajTipleri.EntryLabelWarning, vldResultBorclu); // was MesajTipleri.Uyari
                 return false;
             }
 
@@ -5386,10 +5386,10 @@ namespace CyteTra.GNL.Web._DRS
                     if (n == null) { n = new Nufus(); }
                     n.ID = os.OgrenciID;
 
-                    n.MedeniHali = MedeniHaller.Bekar2;
+                    n.MedeniHali = MedeniHaller.Bekar; // was MedeniHaller.Bekar2
                     n.Uyruk = Uyruklar.TC;
-                    n.KanGrubu = KanGruplari.BelirsizA;
-                    n.Dini = Dinler.Belirsiz;
+                    n.KanGrubu = KanGruplari.Belirtilmemis; // was KanGruplari.BelirsizA
+                    n.Dini = Dinler.Belirtilmemis; // was Dinler.Belirsiz
                     n.CuzdanSeri = "";
                     n.CuzdanNo = "";
 
@@ -5458,7 +5458,7 @@ namespace CyteTra.GNL.Web._DRS
                             kul.Sifre = IlkSifre.Uret(rd["TCKimlikNo"].ToString());
                             kul.Adi = rd["Adi"].ToString();
                             kul.Soyadi = rd["Soyadi"].ToString();
-                            kul.TCKimlikNo = Converter.stringToInt64(rd["TCKimlikNo"].ToString());
+                            kul.TCKimlikNo = CyteTra.GNL.Business.Converter.stringToInt64(rd["TCKimlikNo"].ToString()); // was Converter.stringToInt64
                             kul.ePosta = rd["ePosta"].ToString();
                             kul.Yasamiyor = false;
                             kul.ID = rd["YakinID"].ToString();
@@ -5468,7 +5468,7 @@ namespace CyteTra.GNL.Web._DRS
                             kul.OkulID = DY.OkulID.ToString();
                             kul.KurumID = CurrentUser.KurumID;
                             kul.Rolleri = new List<Rol>();
-                            kul.Rolleri.Add(Rol.OgrenciVeli);
+                            kul.Rolleri.Add(Rol.Yakin); // was Rol.OgrenciVeli
                             kullaniciDAL.save(kul, tr);
                         }
                         else
@@ -5481,15 +5481,15 @@ namespace CyteTra.GNL.Web._DRS
                                 bool isExist = false;
                                 foreach (Rol item in okulKullanici.Roller)
                                 {
-                                    if (item == Rol.OgrenciVeli)
+                                    if (item == Rol.Yakin) // was Rol.OgrenciVeli
                                     {
                                         isExist = true;
                                     }
                                 }
                                 if (!isExist)
                                 {
-                                    okulKullanici.Rol = Rol.OgrenciVeli;
-                                    okulKullanici.Roller.Add(Rol.OgrenciVeli);
+                                    okulKullanici.Rol = Rol.Yakin; // was Rol.OgrenciVeli
+                                    okulKullanici.Roller.Add(Rol.Yakin); // was Rol.OgrenciVeli
                                 }
                             }
                             else
@@ -5497,8 +5497,8 @@ namespace CyteTra.GNL.Web._DRS
                                 okulKullanici = new OkulKullanici();
                                 okulKullanici.KisiID = rd["YakinID"].ToString();
                                 okulKullanici.OkulID = DY.OkulID.ToString();
-                                okulKullanici.Rol = Rol.OgrenciVeli;
-                                okulKullanici.Roller.Add(Rol.OgrenciVeli);
+                                okulKullanici.Rol = Rol.Yakin; // was Rol.OgrenciVeli
+                                okulKullanici.Roller.Add(Rol.Yakin); // was Rol.OgrenciVeli
                             }
                             //Okul Kullanýcý Bilgileri
                             new OkulKullaniciDAL().save(okulKullanici, tr);
@@ -5522,18 +5522,18 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 catch (Exception ex)
                 {
-                    showResultMessage("Aday Öğrenci için Kesin Kayıt Yapılamadı \r\n" + ex.Message, MesajTipleri.Hata, vldResult);
+                    showResultMessage("Aday Öğrenci için Kesin Kayıt Yapılamadı \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
                     tr.Rollback();
                 }
                 try
                 {
-                    showResultMessage("Aday öğrencinin kesin kaydı ve velisinin borçlu kaydı yapılmıştır. Öğrenciyi aktifleştirmek için sözleşme yapınız ve peşinat alınız.", MesajTipleri.Basarili, vldResultBorclu);
+                    showResultMessage("Aday öğrencinin kesin kaydı ve velisinin borçlu kaydı yapılmıştır. Öğrenciyi aktifleştirmek için sözleşme yapınız ve peşinat alınız.", MesajTipleri.EntryLabelSuccess, vldResultBorclu); // was MesajTipleri.Basarili
                     kesinKayit = true;
                     AdayOgrenciOnayID = string.Empty;
                 }
                 catch (Exception ex)
                 {
-                    showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, MesajTipleri.Hata, vldResultBorclu);
+                    showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldResultBorclu); // was MesajTipleri.Hata
                 }
             }
             Kullanici kullanici = new Kullanici();
@@ -5554,19 +5554,19 @@ namespace CyteTra.GNL.Web._DRS
             }
             if (txtBorcluAdi.Text == string.Empty)
             {
-                showResultMessage("Borçlu Adı boş geçilemez.", MesajTipleri.Uyari, vldResultBorclu);
+                showResultMessage("Borçlu Adı boş geçilemez.", MesajTipleri.EntryLabelWarning, vldResultBorclu); // was MesajTipleri.Uyari
                 return false;
             }
             SelectedOgrenciBorcluBilgileri.Adi = txtBorcluAdi.Text.ToString();
             if (txtBorcluSoyadi.Text == string.Empty)
             {
-                showResultMessage("Borçlu Soyadı boş geçilemez.", MesajTipleri.Uyari, vldResultBorclu);
+                showResultMessage("Borçlu Soyadı boş geçilemez.", MesajTipleri.EntryLabelWarning, vldResultBorclu); // was MesajTipleri.Uyari
                 return false;
             }
             SelectedOgrenciBorcluBilgileri.Soyadi = txtBorcluSoyadi.Text.ToString();
             if (txtBorcluTcKimlikNo.Text == string.Empty)
             {
-                showResultMessage("Borçlu Tc.Kimlik No boş geçilemez.", MesajTipleri.Uyari, vldResultBorclu);
+                showResultMessage("Borçlu Tc.Kimlik No boş geçilemez.", MesajTipleri.EntryLabelWarning, vldResultBorclu); // was MesajTipleri.Uyari
                 return false;
             }
             SelectedOgrenciBorcluBilgileri.TCKimlikNo = txtBorcluTcKimlikNo.Text.ToString();
@@ -5651,7 +5651,7 @@ namespace CyteTra.GNL.Web._DRS
                     string sql = "SELECT  KT.*"
                         + "  FROM  GNL_KisiTelefonlari KT "
                         + "  WHERE  KT.KisiID = @KisiID"
-                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.CepTelefonu).ToString();
+                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.CepTelefon).ToString(); // was KisiTelefonTurleri.CepTelefonu
                     DAL dalTelefon = new DAL();
                     DbCommand cmdTelefon = dalTelefon.DALDatabase.GetSqlStringCommand(sql);
                     dalTelefon.DALDatabase.AddInParameter(cmdTelefon, "@KisiID", DbType.String, kisiiD);
@@ -5673,7 +5673,7 @@ namespace CyteTra.GNL.Web._DRS
 
                     kt.ID = telefonID;
                     kt.KisiID = kisiiD;
-                    kt.TelefonTuru = KisiTelefonTurleri.CepTelefonu;
+                    kt.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.CepTelefonu
                     kt.UlkeKodu = telefon.UlkeKodu;
                     kt.AlanKodu = telefon.AlanKodu;
                     kt.TelefonNo = telefon.TelefonNo;
@@ -5698,7 +5698,7 @@ namespace CyteTra.GNL.Web._DRS
                     string sql = "SELECT  KT.*"
                         + "  FROM  GNL_KisiTelefonlari KT "
                         + "  WHERE  KT.KisiID = @KisiID"
-                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.EvTelefonu).ToString();
+                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.EvTelefon).ToString(); // was KisiTelefonTurleri.EvTelefonu
                     DAL dalTelefon = new DAL();
                     DbCommand cmdTelefon = dalTelefon.DALDatabase.GetSqlStringCommand(sql);
                     dalTelefon.DALDatabase.AddInParameter(cmdTelefon, "@KisiID", DbType.String, kisiiD);
@@ -5720,7 +5720,7 @@ namespace CyteTra.GNL.Web._DRS
 
                     kt.ID = telefonID;
                     kt.KisiID = kisiiD;
-                    kt.TelefonTuru = KisiTelefonTurleri.EvTelefonu;
+                    kt.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.EvTelefonu
                     kt.UlkeKodu = telefon.UlkeKodu;
                     kt.AlanKodu = telefon.AlanKodu;
                     kt.TelefonNo = telefon.TelefonNo;
@@ -5744,7 +5744,7 @@ namespace CyteTra.GNL.Web._DRS
                     string sql = "SELECT  KT.*"
                         + "  FROM  GNL_KisiTelefonlari KT "
                         + "  WHERE  KT.KisiID = @KisiID"
-                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsTelefonu).ToString();
+                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsTelefon).ToString(); // was KisiTelefonTurleri.IsTelefonu
                     DAL dalTelefon = new DAL();
                     DbCommand cmdTelefon = dalTelefon.DALDatabase.GetSqlStringCommand(sql);
                     dalTelefon.DALDatabase.AddInParameter(cmdTelefon, "@KisiID", DbType.String, kisiiD);
@@ -5766,7 +5766,7 @@ namespace CyteTra.GNL.Web._DRS
 
                     kt.ID = telefonID;
                     kt.KisiID = kisiiD;
-                    kt.TelefonTuru = KisiTelefonTurleri.IsTelefonu;
+                    kt.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.IsTelefonu
                     kt.UlkeKodu = telefon.UlkeKodu;
                     kt.AlanKodu = telefon.AlanKodu;
                     kt.TelefonNo = telefon.TelefonNo;
@@ -5790,7 +5790,7 @@ namespace CyteTra.GNL.Web._DRS
                     string sql = "SELECT  KT.*"
                         + "  FROM  GNL_KisiTelefonlari KT "
                         + "  WHERE  KT.KisiID = @KisiID"
-                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.Fax).ToString();
+                        + " AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsFaks).ToString(); // was KisiTelefonTurleri.Fax
                     DAL dalTelefon = new DAL();
                     DbCommand cmdTelefon = dalTelefon.DALDatabase.GetSqlStringCommand(sql);
                     dalTelefon.DALDatabase.AddInParameter(cmdTelefon, "@KisiID", DbType.String, kisiiD);
@@ -5812,7 +5812,7 @@ namespace CyteTra.GNL.Web._DRS
 
                     kt.ID = telefonID;
                     kt.KisiID = kisiiD;
-                    kt.TelefonTuru = KisiTelefonTurleri.Fax;
+                    kt.TelefonTuru = KisiTelefonTurleri.IsFaks; // was KisiTelefonTurleri.Fax
                     kt.UlkeKodu = telefon.UlkeKodu;
                     kt.AlanKodu = telefon.AlanKodu;
                     kt.TelefonNo = telefon.TelefonNo;
@@ -5833,7 +5833,7 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    showResultMessage("Lütfen Öğrenci Yakını Seçiniz", MesajTipleri.Hata, vldResultBorclu);
+                    showResultMessage("Lütfen Öğrenci Yakını Seçiniz", MesajTipleri.EntryLabelError, vldResultBorclu); // was MesajTipleri.Hata
                     return false;
                 }
             }
@@ -5937,11 +5937,11 @@ namespace CyteTra.GNL.Web._DRS
                     SelectedOgrenciBorcluBilgileriDAL.saveBorcluKendisi(SelectedBorcluBilgiID, isBorcluKendi);
                     if (uyari == "")
                     {
-                        showResultMessage("Kaydetme işlemi tamamlandı.", MesajTipleri.Basarili, vldResultBorclu);
+                        showResultMessage("Kaydetme işlemi tamamlandı.", MesajTipleri.EntryLabelSuccess, vldResultBorclu); // was MesajTipleri.Basarili
                     }
                     else
                     {
-                        showResultMessage("Kaydetme işlemi tamamlandı. \r\n" + uyari, MesajTipleri.Uyari, vldResultBorclu);
+                        showResultMessage("Kaydetme işlemi tamamlandı. \r\n" + uyari, MesajTipleri.EntryLabelWarning, vldResultBorclu); // was MesajTipleri.Uyari
                     }
 
                     fillOgrenciBilgileri();
@@ -5953,12 +5953,12 @@ namespace CyteTra.GNL.Web._DRS
                 }
                 else
                 {
-                    showResultMessage("Kaydetme işlemi tamamlanamadı. \r\nÖğrenci seçilmedi.", MesajTipleri.Hata, vldResultBorclu);
+                    showResultMessage("Kaydetme işlemi tamamlanamadı. \r\nÖğrenci seçilmedi.", MesajTipleri.EntryLabelError, vldResultBorclu); // was MesajTipleri.Hata
                 }
             }
             catch (Exception ex)
             {
-                showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, MesajTipleri.Hata, vldResultBorclu);
+                showResultMessage("Kaydetme işlemi tamamlanamadı. \r\n" + ex.Message, MesajTipleri.EntryLabelError, vldResultBorclu); // was MesajTipleri.Hata
             }
             return kesinKayit;
         }
@@ -6028,11 +6028,11 @@ namespace CyteTra.GNL.Web._DRS
                     {
                         if (chkServis.Checked)
                         {
-                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Servis;
+                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Servis_Ile; // was GNLEntities.UlasimSekilleri.Servis
                         }
                         else
                         {
-                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Yok;
+                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Belirtilmemis; // was GNLEntities.UlasimSekilleri.Yok
                         }
                         
                         oDetay.ID = ogrenciDetayDAL.save(oDetay);
@@ -6045,16 +6045,16 @@ namespace CyteTra.GNL.Web._DRS
                         oDetay = new GNL.Entities.OgrenciDetay();
 
                         oDetay.ID = entDers.OgrenciID;
-                        oDetay.OgrenciDurumu = OgrenciDurumlari.Normal;
-                        oDetay.KaynastirmaTuru = KaynastirmaTurleri.Hayir;
+                        oDetay.OgrenciDurumu = OgrenciDurumlari.KayitliOgrenci; // was OgrenciDurumlari.Normal
+                        oDetay.KaynastirmaTuru = KaynastirmaTurleri.Yok; // was KaynastirmaTurleri.Hayir
 
                         if (chkServis.Checked)
                         {
-                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Servis;
+                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Servis_Ile; // was GNLEntities.UlasimSekilleri.Servis
                         }
                         else
                         {
-                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Yok;
+                            oDetay.UlasimSekli = GNLEntities.UlasimSekilleri.Belirtilmemis; // was GNLEntities.UlasimSekilleri.Yok
                         }
 
                         oDetay.ServisID = "";
@@ -6742,10 +6742,10 @@ namespace CyteTra.GNL.Web._DRS
             {
                 if (Kaydet())
                 {
-                    showResultMessage("", MesajTipleri.Basarili, vldResult);
+                    showResultMessage("", MesajTipleri.EntryLabelSuccess, vldResult); // was MesajTipleri.Basarili
                     return;
                 }
-                showResultMessage("İndirim bilgilerini girip kaydı tamamlayın.", MesajTipleri.Uyari, vldResult);
+                showResultMessage("İndirim bilgilerini girip kaydı tamamlayın.", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
             }
         }
 
@@ -6928,7 +6928,7 @@ namespace CyteTra.GNL.Web._DRS
                 // This runs only after the contract update; if it throws, the failure message is
                 // shown even though the first update was already executed.
                 dal.DALDatabase.ExecuteDataSet(CommandType.Text, " UPDATE dbo.GNL_OgrenciSeviyeleri SET OgrenciArsivTurID=1 WHERE OgrenciSeviyeID='" + new Guid(SelectedOgrenciSeviyeID).ToString() + "'");
-                showResultMessage("Onaylandı.", MesajTipleri.Uyari, vldResult);
+                showResultMessage("Onaylandı.", MesajTipleri.EntryLabelWarning, vldResult); // was MesajTipleri.Uyari
                 // Disabling the button and relabelling it shows the approved state for the rest of
                 // this page view.
                 btnOnayla.Enabled = false;
@@ -6936,7 +6936,7 @@ namespace CyteTra.GNL.Web._DRS
             }
             catch
             {
-                showResultMessage("Onaylanmadı.", MesajTipleri.Hata, vldResult);
+                showResultMessage("Onaylanmadı.", MesajTipleri.EntryLabelError, vldResult); // was MesajTipleri.Hata
             }
         }
 

@@ -74,7 +74,7 @@ namespace CyteTra.GNL.Web._SMS
             ddlKurumlar.DataValueField = "KurumID";
             ddlKurumlar.DataTextField = "KurumAdi";
             DataSet KurumlarDt = new DataSet();
-            if (CurrentUser.SelectedProgram == Programlar.MerkeziSinavYonetimi || CurrentUser.Kullanici.IsInRole(Rol.İl) || CurrentUser.Kullanici.IsInRole(Rol.İlce))
+            if (CurrentUser.SelectedProgram == Programlar.MerkeziSinavYonetimi || CurrentUser.Kullanici.IsInRole(Rol.Il_ALRINIA_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.İl, Rol.İlce
             {
                 KurumlarDt = new KurumDAL().findBagliKurum(CurrentUser.KurumID);
 
@@ -117,7 +117,7 @@ namespace CyteTra.GNL.Web._SMS
 
             if (ddlKurumlar.SelectedValue != "0")
             {
-                if (CurrentUser.SelectedProgram == Programlar.MerkeziSinavYonetimi || CurrentUser.Kullanici.IsInRole(Rol.İl) || CurrentUser.Kullanici.IsInRole(Rol.İlce))
+                if (CurrentUser.SelectedProgram == Programlar.MerkeziSinavYonetimi || CurrentUser.Kullanici.IsInRole(Rol.Il_ALRINIA_Yoneticisi) || CurrentUser.Kullanici.IsInRole(Rol.Ilce_ALRINIA_Yoneticisi)) // was Rol.İl, Rol.İlce
                     dt = new OkulDAL().Find_ByKurumID(ddlKurumlar.SelectedValue);
                 else
                     dt = new KullaniciDAL().FindOkulByKullaniciMesajKime(CurrentUser.UserID, ddlKurumlar.SelectedValue);

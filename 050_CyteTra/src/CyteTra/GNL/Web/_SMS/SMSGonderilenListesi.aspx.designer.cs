@@ -12,7 +12,7 @@ namespace CyteTra.GNL.Web._SMS
 
         protected global::Telerik.Web.UI.RadDateTimePicker dtpBitisTarihi;
 
-        protected global::CyteTra.GNL.UI.Web.bGrid mesajOgrenciGrid;
+        protected global::Telerik.Web.UI.RadGrid mesajOgrenciGrid;
 
     }
 }

@@ -790,7 +790,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 // These button types are never added to the bar in Page_Load, so they do nothing.
                 case ActionBarButtonType.Cancel:
                 case ActionBarButtonType.Delete:
-                case ActionBarButtonType.Save: // was ActionBarButtonType.Save // was ActionBarButtonType.Update
+                case ActionBarButtonType.Update:
                     break;
                 #endregion
             }

@@ -358,7 +358,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
             for (int j = 0; j < dsDersYili.Tables[0].Rows.Count; j++)
             {
                 DataSet ds = null;
-                if (CurrentUser.Kullanici.IsInRole(Rol.OgretmenBey) && !CurrentUser.Kullanici.IsInRole(Rol.Yonetici))
+                if (CurrentUser.Kullanici.IsInRole(Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(Rol.Okul_Yoneticisi)) // was Rol.OgretmenBey, Rol.Yonetici
                 {
                     ds = new SinifDAL().Find_forDersYiliIDSeviyeIDOgretmenID(dsDersYili.Tables[0].Rows[j]["DersYiliID"].ToString(), (Seviyeler)Convert.ToInt32(ddlseviyeler.SelectedValue), ((Kisi)CurrentUser.Kullanici).ID);
                 }
@@ -389,22 +389,22 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             if (!isForMezuniyetIslemleri)
             {
-                if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokullari)
+                if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokullari
                 {
-                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Ana_Sinif).ToString()).Value;
+                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.AnaSinifi).ToString()).Value; // was Seviyeler.Ana_Sinif
                 }
-                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.HazirlikliOzelOkullar)
+                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.HazirlikSinifiBulunanOzelAnadoluLisesi) // was KurumTurleri.HazirlikliOzelOkullar
                 {
                     ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Temel_Hazirlik).ToString()).Value;
                 }
 
-                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.OrtaOgretim)
+                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.OrtaOgretim
                 {
-                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Anadolu_Lisesi_Hazirlik).ToString()).Value;
+                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.LiseHazirlik).ToString()).Value; // was Seviyeler.Anadolu_Lisesi_Hazirlik
                 }
                 else
                 {
-                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Birinci_Sinif).ToString()).Value;
+                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Ilkokul_1).ToString()).Value; // was Seviyeler.Birinci_Sinif
                 }
             }
             else
@@ -413,18 +413,18 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
 
 
-                if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Anaokullari)
+                if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.AnaOkulu) // was KurumTurleri.Anaokullari
                 {
-                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Hazirlik).ToString()).Value;
+                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.LiseHazirlik).ToString()).Value; // was Seviyeler.Hazirlik
                 }
-                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.HazirlikliOzelOkullar)
+                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.HazirlikSinifiBulunanOzelAnadoluLisesi) // was KurumTurleri.HazirlikliOzelOkullar
                 {
                     ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Selnonia_Hazirlik).ToString()).Value;
                 }
 
-                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.OrtaOgretim)
+                else if (Convert.ToInt32(okullardt.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Genel_Lise) // was KurumTurleri.OrtaOgretim
                 {
-                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Anadolu_Lisesi_9_Sinif).ToString()).Value;
+                    ddlseviyeler.SelectedValue = ddlseviyeler.Items.FindItemByValue(Convert.ToInt32(Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.Anadolu_Lisesi_9_Sinif
                 }
                 else
                 {

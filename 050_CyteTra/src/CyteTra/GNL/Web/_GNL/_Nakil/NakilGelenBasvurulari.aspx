@@ -1,0 +1,95 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL._Nakil.NakilGelenBasvurulari" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bPanel ID="MainBPanel" runat="server" />
+    <asp:CustomValidator ID="CV" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bPanel ID="PanelGrup" runat="server" />
+    <gnl:bLabel ID="TcKimlikNoBLabel" runat="server" />
+    <telerik:RadNumericTextBox ID="TcKimlikBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="TcKimlikNoRFV" runat="server" ControlToValidate="TcKimlikBTextBox" />
+    <gnl:bLabel ID="AdiBLabel" runat="server" />
+    <telerik:RadTextBox ID="AdiBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="AdiRFV" runat="server" ControlToValidate="AdiBTextBox" />
+    <gnl:bLabel ID="SoyadiBLabel" runat="server" />
+    <telerik:RadTextBox ID="SoyadiBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="SoyadiRFV" runat="server" ControlToValidate="SoyadiBTextBox" />
+    <gnl:bLabel ID="NakilGeldigiOkulTurBLabel" runat="server" />
+    <telerik:RadComboBox ID="NakilGeldigiOkulTurBDropDownList" runat="server" />
+    <gnl:bLabel ID="OkulAdiBLabel" runat="server" />
+    <telerik:RadTextBox ID="GeldigiOkulBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulRFV" runat="server" ControlToValidate="GeldigiOkulBTextBox" />
+    <gnl:bButton ID="GelisOkulSecBtn" runat="server" />
+    <gnl:bLabel ID="AlriniaKoduBLabel" runat="server" />
+    <telerik:RadTextBox ID="AlriniaKoduBTextBox" runat="server" />
+    <gnl:bLabel ID="AdresBLabel" runat="server" />
+    <telerik:RadTextBox ID="AdresBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="AdresRFV" runat="server" ControlToValidate="AdresBTextBox" />
+    <gnl:bLabel ID="OkulIliBLabel" runat="server" />
+    <gnl:bDropDownList ID="IlBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="IlBDropDownList_SelectedIndexChanged" />
+    <gnl:bLabel ID="OkulTelefonuBLabel" runat="server" />
+    <telerik:RadMaskedTextBox ID="OkulTelefonuRTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="OkulTelefonuRFV" runat="server" ControlToValidate="OkulTelefonuRTextBox" />
+    <gnl:bLabel ID="OkulEmailBLabel" runat="server" />
+    <telerik:RadTextBox ID="OkulEmailBTextBox" runat="server" />
+    <gnl:bLabel ID="OkulIlcesiBLabel" runat="server" />
+    <gnl:bDropDownList ID="IlceBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="IlceBDropDownList_SelectedIndexChanged" />
+    <gnl:bDropDownList ID="TumIlcelerBDropDownList" runat="server" />
+    <gnl:bTextBox ID="BTextBoxIlID" runat="server" />
+    <gnl:bTextBox ID="BTextBoxIlceID" runat="server" />
+    <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
+    <gnl:bLabel ID="OkulFaksiBLabel" runat="server" />
+    <telerik:RadMaskedTextBox ID="OkulFaksiRTextBox" runat="server" />
+    <gnl:bLabel ID="GeldigiOkulSubeBLabel" runat="server" />
+    <telerik:RadTextBox ID="GeldigiOkulSubeBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulSubeRFV" runat="server" ControlToValidate="GeldigiOkulSubeBTextBox" />
+    <gnl:bLabel ID="GeldigiOkulNoBLabel" runat="server" />
+    <telerik:RadNumericTextBox ID="GeldigiOkulNoBTextBox" runat="server" />
+    <gnl:bRequiredFieldValidator ID="GeldigiOkulNoRFV" runat="server" ControlToValidate="GeldigiOkulNoBTextBox" />
+    <gnl:bLabel ID="CinsiyetBLabel" runat="server" />
+    <telerik:RadComboBox ID="CinsiyetBDropDownList" runat="server" />
+    <gnl:bLabel ID="YabanciDilLabel" runat="server" />
+    <telerik:RadComboBox ID="YabanciDilBDropDownList" runat="server" />
+    <gnl:bLabel ID="YabanciDilLabel2" runat="server" />
+    <telerik:RadComboBox ID="YabanciDil2BDropDownList" runat="server" />
+    <gnl:bLabel ID="BelgeTarihiBLabel" runat="server" />
+    <telerik:RadDateTimePicker ID="BelgeTarihiBDateTimePicker" runat="server" />
+    <gnl:bLabel ID="BelgeVerilisTarihiBLabel" runat="server" />
+    <telerik:RadDateTimePicker ID="BelgeVerilisTarihiBDateTimePicker" runat="server" />
+    <gnl:bLabel ID="BelgeSayiBLabel" runat="server" />
+    <telerik:RadTextBox ID="BelgeSayiBTextBox" runat="server" />
+    <gnl:bLabel ID="OzlukBelgesiBLabel" runat="server" />
+    <gnl:bCheckBox ID="OzlukBelgesiGeldimiBCheckBox" runat="server" />
+    <gnl:bLabel ID="NakilNedeniBLabel" runat="server" />
+    <telerik:RadComboBox ID="NakilNedeniBDropDownList" runat="server" />
+    <table><tr><td id="BolumuLabelCol" runat="server"></td></tr></table>
+    <gnl:bLabel ID="BolumuBLabel" runat="server" />
+    <table><tr><td id="BolumuDataCol" runat="server"></td></tr></table>
+    <gnl:bDropDownList ID="BolumuBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="BolumuBDropDownList_SelectedIndexChanged" />
+    <table><tr><td id="DalLabelCol" runat="server"></td></tr></table>
+    <gnl:bLabel ID="DalBLabel" runat="server" />
+    <table><tr><td id="DalDataCol" runat="server"></td></tr></table>
+    <gnl:bDropDownList ID="DalDdl" runat="server" />
+    <gnl:bPanel ID="PanelGrup2" runat="server" />
+    <gnl:bLabel ID="BasvuruTarihiBLabel" runat="server" />
+    <telerik:RadDateTimePicker ID="BasvuruTarihiBDateTimePicker" runat="server" />
+    <gnl:bLabel ID="GeciciSubeBLabel" runat="server" />
+    <telerik:RadComboBox ID="ddlGeciciSinif" runat="server" />
+    <gnl:bLabel ID="NakilGelebilirBLabel" runat="server" />
+    <gnl:bCheckBox ID="NakilGelebilirbCheckbox" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bPanel ID="PanelListe" runat="server" />
+    <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
+        <MasterTableView>
+            <Columns>
+                <rad:GridButtonColumn UniqueName="Delete" />
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <asp:HiddenField ID="IlHidden" runat="server" />
+    <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
+    <asp:HiddenField ID="NakilGelenIDHiddenNew" runat="server" />
+    <asp:HiddenField ID="IlceHidden" runat="server" />
+    <asp:PlaceHolder ID="PH" runat="server" />
+    <gnl:bWindow ID="GelisGidisBWindow" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+</asp:Content>
