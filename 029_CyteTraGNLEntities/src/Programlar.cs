@@ -193,6 +193,10 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("Modul_Fenrario_SBSISLEM")]
         SBSISLEM = 81,
         [DescriptionAttribute("Modul_Fenrario_GonulluOgretmenSistemi")]
-        GonulluOgretmenSistemi = 82
+        GonulluOgretmenSistemi = 82,
+        [DescriptionAttribute("Modul_Fenrario_Krem")]
+        Krem = 83,
+        [DescriptionAttribute("Modul_Fenrario_MerkeziSinavYonetimi")]
+        MerkeziSinavYonetimi = 84
     }  
 }
