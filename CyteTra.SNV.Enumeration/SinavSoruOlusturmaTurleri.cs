@@ -11,6 +11,12 @@ namespace CyteTra.SNV.Enumeration
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
         Hepsi = 3,
-        OdevTest = 4
+        OdevTest = 4,
+        SorulariKendimSecerim = 5,
+        KonularindanEsitOlarakSec = 6,
+        // Question counts chosen by topic (the KonuKazanimSoruSayilari step creates the questions
+        // from topic counts) and by outcome (from outcome counts).
+        SoruSayiIsteyerekeOlushtur = 7,
+        BirBirindenFarkliKitapciklar = 8
     }
 }

@@ -220,6 +220,19 @@ namespace CyteTra.SNV.Enumeration
         TekDersSinavi = 495,
         ULUSAL_TERFI_KOMISYONU = 496,
         UYLAMA_SINAVI = 497,
-        YARIYIL_SONU_YAZILI_SINAVI = 498
+        YARIYIL_SONU_YAZILI_SINAVI = 498,
+        // Named by the booklet wizard (SinavKitapcigiOlusturma): LYS, LYSGirisSinavi, VZ and KYT
+        // limit the foreign-language lessons; DSSinavi and DSSinav stand in one switch, so each
+        // has its own member.
+        LYS = 499,
+        LYSGirisSinavi = 500,
+        VZ = 501,
+        KYT = 502,
+        KYT69 = 503,
+        Akilli = 504,
+        Sarsici = 505,
+        DSSinavi = 506,
+        DSSinav = 507,
+        OYM = 508
     }
 }

@@ -43,6 +43,7 @@ namespace CyteTra.SNV.Data
         private const string PROCEDURE_FIND_BYSINAVKATEGORIID = "PRC_SNV_SinavDersleri_Find_BySinavKategoriID";
         private const string PROCEDURE_FIND_BYSINAVKATEGORIID_WITHHASYETKI = "PRC_SNV_SinavDersleri_Find_BySinavKategoriID_WithHasYetki";
         private const string PROCEDURE_FIND_DERSADLARI_BYSINAVTUR = "PRC_SNV_SinavDersleri_Find_DersAdlari_BySinavTur";
+        private const string PROCEDURE_CHECK_SINAVSORUSAYILARI = "PRC_SNV_SinavDersleri_Check_SinavSoruSayilari";
 
         public readonly string FIELD_SINAVDERSID = "SinavDersID";
         public readonly string FIELD_SINAVKATEGORIID = "SinavKategoriID";
@@ -53,6 +54,10 @@ namespace CyteTra.SNV.Data
         public readonly string FIELD_BASARIPUANI = "BasariPuani";
         public readonly string FIELD_ISPRINTABLE = "IsPrintable";
         public readonly string FIELD_ACIKUCLUSORUSAYISI = "AcikUcluSoruSayisi";
+        // Columns of the topic and question-count lists (Find_BySinavIDSinavDersID,
+        // SinavSorulari FindForCreateBosSorular_SoruSayilari) that the exam pages read.
+        public readonly string SP_FIELD_SORUKONUSU = "SoruKonusu";
+        public readonly string SP_FIELD_SORUSAYISI = "SoruSayisi";
 
         private const string SP_FIELD_SINAVID = "SinavID";
         private const string SP_FIELD_SINAVIDS = "SinavIDs";
@@ -110,6 +115,17 @@ namespace CyteTra.SNV.Data
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND_BYSINAVIDS);
             AddInParameter(cmd, SP_FIELD_SINAVIDS, DbType.String, sinavIDs);
             return ExecuteDataSet(cmd);
+        }
+
+        /// <summary>
+        /// True when every lesson of the exam has as many questions as its question count
+        /// (DersSoruSayisi); false when one has more or fewer.
+        /// </summary>
+        public bool checkSinavSoruSayilari(string sinavID)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_CHECK_SINAVSORUSAYILARI);
+            AddInParameter(cmd, SP_FIELD_SINAVID, DbType.Guid, GuidIDConverter(sinavID));
+            return Convert.ToInt32(ExecuteScalar(cmd)) == 0;
         }
 
         public DataSet FindBySinavID(string sinavID)

@@ -522,4 +522,15 @@ BEGIN
     ORDER BY Sira, DersAdi;
 END //
 
+-- Check_SinavSoruSayilari: how many lessons of the exam have more or fewer questions
+-- (SNV_SinavSorulari) than their question count (DersSoruSayisi); 0 when all match.
+CREATE PROCEDURE PRC_SNV_SinavDersleri_Check_SinavSoruSayilari(IN SinavID CHAR(36))
+BEGIN
+  SELECT COUNT(*) AS YanlisDersSayisi
+    FROM SNV_SinavDersleri SD
+    INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
+    WHERE SK.SinavID = SinavID
+      AND IFNULL(SD.DersSoruSayisi, 0) <> (SELECT COUNT(*) FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID);
+END //
+
 DELIMITER ;

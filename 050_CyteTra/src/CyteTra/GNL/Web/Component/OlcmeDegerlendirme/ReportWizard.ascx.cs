@@ -5019,7 +5019,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
         MaintainableDAL dal = new DersHavuzuDAL();
         // The single item that replaces the list takes its value from the pool course's ID, not
         // from a SinavDersID.
-        DersHavuzu ders = (DersHavuzu)dal.convertToEntity(dal.getByID(sinavlarBLL.YaziliStsSinavDersiDersHavuzuID));
+        CyteTra.GNL.Entities.DersHavuzu ders = (CyteTra.GNL.Entities.DersHavuzu)dal.convertToEntity(dal.getByID(sinavlarBLL.YaziliStsSinavDersiDersHavuzuID)); // was DersHavuzu
         if (ders == null)
             return;
 

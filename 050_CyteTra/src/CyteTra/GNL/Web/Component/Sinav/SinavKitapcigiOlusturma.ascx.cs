@@ -650,7 +650,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     // exams. The wizard then stays on KONULAR, overriding the
                                     // SORULAR set just above. Any other user gets random questions
                                     // and moves on to SORULAR.
-                                    if (CurrentUser.Kullanici.IsInRole(Rol.Idareci) && SinavKonulari.isTopluSinav)
+                                    if (CurrentUser.Kullanici.IsInRole(Rol.Okul_Yonetici_Yardimcisi) && SinavKonulari.isTopluSinav) // was Rol.Idareci
                                     {
                                         SinavSorulariBLL.createMultipleSinav(
                                             DugumIdsXml,
@@ -789,7 +789,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                                     // case loadTab then shows the chosen step.
                                     if (!AktifSinav.IsKayitliSoru)
                                     {
-                                        if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.OnlineSinav) // Online İse
+                                        if (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Online) // Online İse // was SinavUygulamaSekilleri.OnlineSinav
                                         {
                                             ActiveKitapcikTab = KitapcikTabs.SORULAR;
                                             SinavClientDialog.RegisterKeyedLegacyInformation(this, GetType(), "SinavYeniKitapcikOlusturma_KitapcikSorulariKaydedildiMsg", "SinavYeniKitapcikOlusturma_KitapcikSorulariKaydedildiMsg");
@@ -942,11 +942,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             optikiKagitTurID = 4; // İlköğretim ve Lise
                             break;
 
-                        case KurumGruplari.Ortaogretim:
+                        case KurumGruplari.OrtaOgretim: // was KurumGruplari.Ortaogretim
                             optikiKagitTurID = 5;
                             break;
 
-                        case KurumGruplari.DigerOkullarSinavlariniIdareEdenKurumlar:
+                        case KurumGruplari.OlcmeDegerlendirme: // was KurumGruplari.DigerOkullarSinavlariniIdareEdenKurumlar
                             switch (AktifSinav.SinavTurID)
                             {
                                 case SinavTurleri.LYS:
@@ -1247,7 +1247,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (cys)
             {
-                case CevapYerlesimSekilleri.AltaltaTablosu:
+                case CevapYerlesimSekilleri.AyriSatirlarda: // was AltaltaTablosu
                     secenekNoTdAltAlta1.InnerHtml = "A)";
                     secenekNoTdAltAlta2.InnerHtml = "B)";
                     secenekNoTdAltAlta3.InnerHtml = "C)";
@@ -1256,7 +1256,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                     break;
 
-                case CevapYerlesimSekilleri.IkiliTablo:
+                case CevapYerlesimSekilleri.IkiliGruplama: // was IkiliTablo
                     secenekNoTdIkili1.InnerHtml = "A)";
                     secenekNoTdIkili2.InnerHtml = "B)";
                     secenekNoTdIkili3.InnerHtml = "C)";
@@ -1265,7 +1265,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
                     break;
 
-                case CevapYerlesimSekilleri.YanYanaTablosu:
+                case CevapYerlesimSekilleri.TekSatirda: // was YanYanaTablosu
                     secenekNoTdYanYana1.InnerHtml = "A)";
                     secenekNoTdYanYana2.InnerHtml = "B)";
                     secenekNoTdYanYana3.InnerHtml = "C)";
@@ -1289,7 +1289,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 _result = true;
             }
-            if(CurrentUser.IsInRole(Rol.Idareci.ToString()))
+            if(CurrentUser.IsInRole(Rol.Okul_Yonetici_Yardimcisi.ToString())) // was Rol.Idareci
             {
                 _result=true;
             }
@@ -1318,7 +1318,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         /// </summary>
         private SinavTabs.radTabs KitapciktanSonrakiSekme()
         {
-            return (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.OptikForm) ? SinavTabs.radTabs.OptikForm : SinavTabs.radTabs.CevapAnahtari;
+            return (AktifSinav.SinavUygulamaSekliID == SinavUygulamaSekilleri.Optik) ? SinavTabs.radTabs.OptikForm : SinavTabs.radTabs.CevapAnahtari; // was SinavUygulamaSekilleri.OptikForm
         }
 
         #endregion

@@ -212,7 +212,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 if (ViewState["SinavSoruOlusturmaTurleri"] != null)
                     return (SinavSoruOlusturmaTurleri)ViewState["SinavSoruOlusturmaTurleri"];
-                return SinavSoruOlusturmaTurleri.Template_T1;
+                return SinavSoruOlusturmaTurleri.SoruSayiIsteyerekeOlushtur; // was Template_T1
             }
             set { ViewState["SinavSoruOlusturmaTurleri"] = value; }
         }
@@ -239,7 +239,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (SinavSoruOlusturmaTurleri)
             {
-                case SinavSoruOlusturmaTurleri.Template_T1:
+                case SinavSoruOlusturmaTurleri.SoruSayiIsteyerekeOlushtur: // was Template_T1
                     if (SinavSorulariBLL.CreateSinavSorulariRandomByKonuSoruSayilari(xmlDoc.InnerXml, SinavID, SoruYazarlari, SoruTarihBaslangic, SoruTarihBitis, WhereClauseForSoru))
                     {
                         CyteTra.GNL.UI.Web.SinavClientDialog.RegisterFromShowMessage(this, "SinavKitapcigiOlusturma_KonuKazanimSoruSayilari_SorularOlusturuldu");
@@ -254,7 +254,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     }
                     break;
 
-                case SinavSoruOlusturmaTurleri.Template_T2:
+                case SinavSoruOlusturmaTurleri.BirBirindenFarkliKitapciklar: // was Template_T2
                     if (SinavSorulariBLL.CreateSinavSorulariRandomByKazanimSoruSayilari(xmlDoc.InnerXml, SinavID, SoruYazarlari, SoruTarihBaslangic, SoruTarihBitis, WhereClauseForSoru))
                     {
                         CyteTra.GNL.UI.Web.SinavClientDialog.RegisterFromShowMessage(this, "SinavKitapcigiOlusturma_KonuKazanimSoruSayilari_SorularOlusturuldu");
@@ -360,11 +360,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 // the question counts are grouped by differs.
                 switch (SinavSoruOlusturmaTurleri)
                 {
-                    case SinavSoruOlusturmaTurleri.Template_T1:
+                    case SinavSoruOlusturmaTurleri.SoruSayiIsteyerekeOlushtur: // was Template_T1
                         e.DetailTableView.DataSource = CyteTra.KA.Business.DugumBLL.FindSoruSayilariWithZorlukDereceleri(SoruYazarlari, YillikPlanTarihBaslangic, YillikPlanTarihBitis, SoruTarihBaslangic, SoruTarihBitis, WhereClauseForSoru, DugumIDsXML, (parentItem as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text);
                         break;
 
-                    case SinavSoruOlusturmaTurleri.Template_T2:
+                    case SinavSoruOlusturmaTurleri.BirBirindenFarkliKitapciklar: // was Template_T2
                         e.DetailTableView.DataSource = KazanimlarBLL.FindSoruSayilariWithZorlukDereceleri(SoruYazarlari, YillikPlanTarihBaslangic, YillikPlanTarihBitis, SoruTarihBaslangic, SoruTarihBitis, WhereClauseForSoru, DugumIDsXML, (parentItem as Telerik.WebControls.GridEditableItem)[SinavDersleriBLL.DAL.FIELD_SINAVDERSID].Text);
                         break;
                 }
@@ -428,11 +428,11 @@ namespace CyteTra.GNL.Web.Component.Sinav
             // the learning-outcome ID for outcomes.
             switch (SinavSoruOlusturmaTurleri)
             {
-                case SinavSoruOlusturmaTurleri.Template_T1:
+                case SinavSoruOlusturmaTurleri.SoruSayiIsteyerekeOlushtur: // was Template_T1
                     idFieldName = DugumBLL.DAL.FIELD_DUGUMID;
                     break;
 
-                case SinavSoruOlusturmaTurleri.Template_T2:
+                case SinavSoruOlusturmaTurleri.BirBirindenFarkliKitapciklar: // was Template_T2
                     idFieldName = KazanimlarBLL.DAL.FIELD_KAZANIMID;
                     break;
             }

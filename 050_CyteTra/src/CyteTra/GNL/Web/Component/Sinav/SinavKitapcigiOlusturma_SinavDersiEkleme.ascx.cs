@@ -155,7 +155,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
             {
                 var dal = new DersHavuzuDAL();
                 var _enSonDsv = dal.getByID(sinav.YaziliStsSinavDersiDersHavuzuID);
-                var _dersHavuzu = (DersHavuzu)dal.convertToEntity(_enSonDsv);
+                var _dersHavuzu = (CyteTra.GNL.Entities.DersHavuzu)dal.convertToEntity(_enSonDsv); // was DersHavuzu
 
                 DataSet dsSinavDersleri = SinavDersleriBLL.FindBySinavID(SinavID);
 
@@ -507,12 +507,12 @@ namespace CyteTra.GNL.Web.Component.Sinav
             try
             {
                 DersHavuzuDAL dal = new DersHavuzuDAL();
-                DersHavuzu satir = dal.convertToEntity(dal.getByID(dersHavuzuID)) as DersHavuzu;
+                CyteTra.GNL.Entities.DersHavuzu satir = dal.convertToEntity(dal.getByID(dersHavuzuID)) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu
                 // The parent is found by loading the pool row named in UstDersID. Its DersID
                 // replaces the row's own only when that value is non-empty.
                 if (satir != null && !string.IsNullOrEmpty(satir.UstDersID) && satir.UstDersID.Trim().Length > 0)
                 {
-                    DersHavuzu ust = dal.convertToEntity(dal.getByID(satir.UstDersID.Trim())) as DersHavuzu;
+                    CyteTra.GNL.Entities.DersHavuzu ust = dal.convertToEntity(dal.getByID(satir.UstDersID.Trim())) as CyteTra.GNL.Entities.DersHavuzu; // was DersHavuzu
                     if (ust != null && !string.IsNullOrEmpty(ust.DersID))
                         sonuc = ust.DersID.Trim();
                 }

@@ -1082,7 +1082,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 soruBaslamaSutun = optikFormRow[snvOptFormlar.FIELD_SORUBASLAMASUTUN] != DBNull.Value ? Convert.ToInt32(optikFormRow[snvOptFormlar.FIELD_SORUBASLAMASUTUN]) : snvSinavOptFrmDetay.GetYeniBaslamaNumarasi(optikFormId);
             }
 
-            DataTable snvSinavDersTbl = snvSinavDersleri.GetSinavDersleriBySinavID(AktifSinav.SinavID);
+            DataTable snvSinavDersTbl = snvSinavDersleri.FindBySinavID(AktifSinav.SinavID).Tables[0]; // was GetSinavDersleriBySinavID(AktifSinav.SinavID)
             List<SinavOptikFormDetaylariBLL> lstSinavOptFrmDetaylar = new List<SinavOptikFormDetaylariBLL>();
 
             //Create "Türetilen Form" for DersBagimsiz forms

@@ -1988,7 +1988,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     return false;
                 }
 
-                int sabit = CyteTra.SNV.Business.SinavDersleriBLL.DAL.find_DersSabitIDBySinavDersID(SinavDersId);
+                int sabit = CyteTra.SNV.Business.SinavDersleriBLL.DAL.find_DersSabitID(SinavDersId); // was find_DersSabitIDBySinavDersID
                 return sabit == 108 || sabit == 223;
             }
             catch

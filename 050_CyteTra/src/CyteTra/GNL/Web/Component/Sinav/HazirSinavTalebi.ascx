@@ -1,0 +1,27 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.HazirSinavTalebi" %>
+<gnl:bCustomValidator ID="cvSinavTarihi" runat="server" OnServerValidate="cvSinavTarihi_ServerValidate" />
+<gnl:bCustomValidator ID="cvYayinevi" runat="server" OnServerValidate="cvYayinevi_ServerValidate" />
+<gnl:bCustomValidator ID="cvCevapAnahtariDosyasi" runat="server" OnServerValidate="cvCevapAnahtariDosyasi_ServerValidate" />
+<gnl:bDropDownList ID="ddlSinavTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinavTuru_SelectedIndexChanged" />
+<gnl:bRequiredFieldValidator ID="rfvSinavTuru" runat="server" ControlToValidate="ddlSinavTuru" />
+<gnl:bDropDownList ID="ddlSeviye" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvSeviye" runat="server" ControlToValidate="ddlSeviye" />
+<gnl:bDropDownList ID="ddlKitapcikSayisi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlKitapcikSayisi_SelectedIndexChanged" />
+<gnl:bRequiredFieldValidator ID="rfvKitapcikSayisi" runat="server" ControlToValidate="ddlKitapcikSayisi" />
+<gnl:bTextBox ID="txtSoruSayisi" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvSoruSayisi" runat="server" ControlToValidate="txtSoruSayisi" />
+<telerik:RadDatePicker ID="radDatePickerSinavTarihi" runat="server" />
+<telerik:RadComboBox ID="ddlYayinevi" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlYayinevi_SelectedIndexChanged" />
+<gnl:bCheckBox ID="chkYeniYayinevi" runat="server" AutoPostBack="true" OnCheckedChanged="chkYeniYayinevi_CheckedChanged" />
+<gnl:bTextBox ID="txtKacinciSayi" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvKacinciSayi" runat="server" ControlToValidate="txtKacinciSayi" />
+<div id="trYeniYayineviAdi" runat="server"></div>
+<gnl:bTextBox ID="txtYeniYayineviAdi" runat="server" />
+<gnl:bRequiredFieldValidator ID="rfvYeniYayineviAdi" runat="server" ControlToValidate="txtYeniYayineviAdi" />
+<gnl:bCheckBox ID="chkKazanimlariVarMi" runat="server" AutoPostBack="true" OnCheckedChanged="chkKazanimlariVarMi_CheckedChanged" />
+<telerik:RadAsyncUpload ID="radUploadCevapAnahtari" runat="server" OnFileUploaded="radUploadCevapAnahtari_FileUploaded" />
+<asp:LinkButton ID="btnDosyalariAl" runat="server" />
+<asp:Repeater ID="rptDosyalar" runat="server" OnItemCommand="rptDosyalar_ItemCommand" />
+<asp:Label ID="lblCevapAnahtariDurum" runat="server" />
+<asp:Label ID="lblCevapAnahtariBilgi" runat="server" />
+<gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />

@@ -1,0 +1,34 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavDuyurulari" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<gnl:bLabel ID="lblDuyuruTuru" runat="server" />
+<gnl:bDropDownList ID="ddlDuyuruTuru" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDuyuruTuru_SelectedIndexChanged" />
+<div id="divMesaj" runat="server"></div>
+<gnl:bLabel ID="lblMesajBaslik" runat="server" />
+<gnl:bTextBox ID="txtMesajBaslik" runat="server" />
+<gnl:bLabel ID="lblMesaj" runat="server" />
+<gnl:bTextBox ID="txtMesaj" runat="server" />
+<div id="divX" runat="server"></div>
+<asp:MultiView ID="mView" runat="server">
+    <asp:View ID="viewOgrenci" runat="server" />
+    <asp:View ID="viewOlcmeDegerlendirme" runat="server" />
+    <asp:View ID="viewKurum" runat="server" />
+    <asp:View ID="viewGorevli" runat="server" />
+</asp:MultiView>
+<gnl:bLegendLabel ID="lLblOgrenciyeDuyuru" runat="server" />
+<asp:Panel ID="pnlOgrenciler" runat="server" />
+<gnl:bGrid ID="grdOgrenciler" runat="server" OnItemDataBound="grdOgrenciler_ItemDataBound" />
+<gnl:bCheckBox ID="chkVeliEmail" runat="server" />
+<gnl:bCheckBox ID="chkOgrenciEMail" runat="server" />
+<gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
+<asp:Panel ID="pnlOlcmeDegerlendirme" runat="server" />
+<gnl:bGrid ID="grdOlcmeDegerlendirme" runat="server" OnItemDataBound="grdOlcmeDegerlendirme_ItemDataBound" />
+<gnl:bLegendLabel ID="lLblKurumaDuyuru" runat="server" />
+<asp:Panel ID="pnlKurumlar" runat="server" />
+<gnl:bLegendLabel ID="lLblGorevliyeDuyuru" runat="server" />
+<asp:Panel ID="pnlSinavSorumlulari" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" />
+<asp:HiddenField ID="hdnSinavID" runat="server" />
+<gnl:bLoadingPanel ID="lpSinavDuyurulari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -1,0 +1,30 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.SoruBankasi.SoruOnayi" %>
+<%@ Register Src="~/Component/SoruBankasi/SoruGoster.ascx" TagPrefix="uc" TagName="SoruGoster" %>
+<gnl:bWindow ID="BWindow1" runat="server" />
+<gnl:bLabel ID="lblSoruKonumu" runat="server" />
+<gnl:bLegendLabel ID="lblFullDugumName" runat="server" />
+<asp:Panel ID="pnlSoru" runat="server" />
+<uc:SoruGoster ID="SoruGoster" runat="server" />
+<gnl:bLabel ID="lblSoruDogruCevabi" runat="server" />
+<gnl:bDropDownList ID="ddlSoruDogruCevaplari" runat="server" />
+<gnl:bLegendLabel ID="lblSoruBenzerlikleri" runat="server" />
+<div id="menuPanel" runat="server"></div>
+<gnl:bLinkButton ID="bLinkButtonYuzde_1" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_2" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_3" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_4" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_5" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_6" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_7" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_8" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_9" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_10" runat="server" />
+<gnl:bLegendLabel ID="lblIslemAciklamasi" runat="server" />
+<gnl:bTextBox ID="txtIslemAciklamasi" runat="server" />
+<gnl:bActionBar ID="abIade" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bCheckBox ID="bcheckbox_moveSoru" runat="server" />
+<gnl:bListBox ID="lbSoruKazanimlari" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" />
+<asp:HiddenField ID="hdnCokluOrtamURL" runat="server" />
+<gnl:bLinkButton ID="bLinkButtonYuzde_" runat="server" />
