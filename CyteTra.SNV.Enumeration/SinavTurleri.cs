@@ -233,6 +233,8 @@ namespace CyteTra.SNV.Enumeration
         Sarsici = 505,
         DSSinavi = 506,
         DSSinav = 507,
-        OYM = 508
+        OYM = 508,
+        // The result-sheet page (ExternalReports) prints SBA exams on the parents' sheet of SBS/TEOG.
+        SBA = 509
     }
 }

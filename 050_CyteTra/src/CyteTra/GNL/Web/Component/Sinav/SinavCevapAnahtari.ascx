@@ -1,0 +1,119 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavCevapAnahtari" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
+<asp:HiddenField ID="soruGirisURL" runat="server" />
+<asp:HiddenField ID="soruKazanimURL" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<gnl:bLoadingPanel ID="loadingPanel" runat="server" />
+<gnl:bGrid ID="C2" runat="server" OnNeedDataSource="C2_NeedDataSource" OnDetailTableDataBind="C2_DetailTableDataBind" OnItemDataBound="C2_ItemDataBound" OnItemCommand="C2_ItemCommand">
+    <MasterTableView>
+        <Columns>
+            <rad:GridBoundColumn UniqueName="S2" DataField="S2" />
+            <rad:GridBoundColumn UniqueName="U2" DataField="U2" />
+            <rad:GridBoundColumn UniqueName="S3" DataField="S3" />
+            <rad:GridBoundColumn UniqueName="U3" DataField="U3" />
+            <rad:GridBoundColumn UniqueName="S4" DataField="S4" />
+            <rad:GridBoundColumn UniqueName="U4" DataField="U4" />
+            <rad:GridBoundColumn UniqueName="CevapSiklariSirasi" DataField="CevapSiklariSirasi" />
+            <rad:GridBoundColumn UniqueName="U1" DataField="U1" />
+            <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                <ItemTemplate>
+                    <asp:PlaceHolder ID="CA" runat="server" />
+                    <asp:PlaceHolder ID="CB" runat="server" />
+                    <asp:PlaceHolder ID="CC" runat="server" />
+                    <asp:PlaceHolder ID="CD" runat="server" />
+                    <asp:PlaceHolder ID="b" runat="server" />
+                    <asp:Literal ID="ltrCevapSikki" runat="server" />
+                    <gnl:bTextBox ID="txtAcikUcluCevap" runat="server" />
+                    <gnl:bTextBox ID="txtBilisselDuzey" runat="server" />
+                    <gnl:bTextBox ID="txtDugumKodu" runat="server" />
+                    <gnl:bTextBox ID="txtPuan" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="TemplateColumnKaydet">
+                <ItemTemplate>
+                    <gnl:bLinkButton ID="bLinkButtonKaydet" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bLegendLabel ID="lblDosyadanCevapAnahtariYukleme" runat="server" />
+<gnl:bLabel ID="BLabel2" runat="server" />
+<upload:bUpload ID="cevapAnahtariUploader" runat="server" />
+<gnl:bLabel ID="BLabel3" runat="server" />
+<gnl:bDropDownList ID="ddlSinavOptikFormlari" runat="server" />
+<gnl:bButton ID="btnCevapAnahtariYukle" runat="server" OnClick="btnCevapAnahtariYukle_Click" />
+<gnl:bHelpLabel ID="lblCevapAnahtariYuklemeHelp" runat="server" />
+<gnl:bLegendLabel ID="BLegendLabel3" runat="server" />
+<gnl:bButton ID="btnSinavCevapAnahtariVer" runat="server" OnClick="btnSinavCevapAnahtariVer_Click" />
+<div id="divDosyadanSinavKonulariYukleme" runat="server"></div>
+<gnl:bLegendLabel ID="BLegendLabel1" runat="server" />
+<gnl:bLabel ID="BLabel4" runat="server" />
+<upload:bUpload ID="BUploadSinavDosyasi" runat="server" />
+<gnl:bButton ID="BButton_SinavCSVYukle" runat="server" />
+<gnl:bHelpLabel ID="BHelpLabel1" runat="server" />
+<gnl:bLegendLabel ID="bLinkButton_CsvOrnek" runat="server" />
+<gnl:bButton ID="bButton_Liste" runat="server" OnClick="bButton_Liste_Click" />
+<gnl:bButton ID="bButton_ListeOzet" runat="server" OnClick="bButton_ListeOzet_Click" />
+<div id="divDisaridanSinavKitapcigiYukleme" runat="server"></div>
+<gnl:bLegendLabel ID="BLegendLabel2" runat="server" />
+<table><tr id="trKitapcikA" runat="server"></tr></table>
+<gnl:bLabel ID="lblKitapcikA" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikA" runat="server" />
+<upload:bUpload ID="buKitapcikA" runat="server" />
+<table><tr id="trKitapcikB" runat="server"></tr></table>
+<gnl:bLabel ID="lblKitapcikB" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikB" runat="server" />
+<upload:bUpload ID="buKitapcikB" runat="server" />
+<table><tr id="trKitapcikC" runat="server"></tr></table>
+<gnl:bLabel ID="lblKitapcikC" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikC" runat="server" />
+<upload:bUpload ID="buKitapcikC" runat="server" />
+<table><tr id="trKitapcikD" runat="server"></tr></table>
+<gnl:bLabel ID="lblKitapcikD" runat="server" />
+<gnl:bLinkButton ID="lnkKitapcikD" runat="server" />
+<upload:bUpload ID="buKitapcikD" runat="server" />
+<table><tr id="trKitapciklariYukle" runat="server"></tr></table>
+<gnl:bButton ID="btnKitapciklariYukle" runat="server" />
+<gnl:bGrid ID="grdSinavDersKitapciklari" runat="server" OnNeedDataSource="grdSinavDersKitapciklari_NeedDataSource" OnItemDataBound="grdSinavDersKitapciklari_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="AKitapcigi">
+                <ItemTemplate>
+                    <asp:HiddenField ID="AKitabiDosyaID" runat="server" />
+                    <upload:bUpload ID="dersKitapcikA" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirA" runat="server" />
+                    <gnl:bLinkButton ID="lbSilA" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="BKitapcigi">
+                <ItemTemplate>
+                    <asp:HiddenField ID="BKitabiDosyaID" runat="server" />
+                    <upload:bUpload ID="dersKitapcikB" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirB" runat="server" />
+                    <gnl:bLinkButton ID="lbSilB" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="CKitapcigi">
+                <ItemTemplate>
+                    <asp:HiddenField ID="CKitabiDosyaID" runat="server" />
+                    <upload:bUpload ID="dersKitapcikC" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirC" runat="server" />
+                    <gnl:bLinkButton ID="lbSilC" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+            <rad:GridTemplateColumn UniqueName="DKitapcigi">
+                <ItemTemplate>
+                    <asp:HiddenField ID="DKitabiDosyaID" runat="server" />
+                    <upload:bUpload ID="dersKitapcikD" runat="server" />
+                    <gnl:bLinkButton ID="lbIndirD" runat="server" />
+                    <gnl:bLinkButton ID="lbSilD" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<gnl:bButton ID="btnDersKitapcikSave" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

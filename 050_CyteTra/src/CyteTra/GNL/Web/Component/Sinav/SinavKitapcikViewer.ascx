@@ -1,0 +1,63 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavKitapcikViewer" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<gnl:bDropDownList ID="ddlSinavKitapciklari" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSinavKitapciklari_SelectedIndexChanged" />
+<gnl:bLinkButton ID="lBtnKitapcikDuzenle" runat="server" OnClick="lBtnKitapcikDuzenle_Click" />
+<gnl:bLinkButton ID="BLinkButtonKitapciklar" runat="server" OnClick="BLinkButtonKitapciklar_Click" />
+<gnl:bLinkButton ID="lBtnKitapcikSil" runat="server" OnClick="lBtnKitapcikSil_Click" />
+<gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
+<gnl:bCheckBox ID="bCheckBox_TasnifNo" runat="server" />
+<gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource" OnItemDataBound="grdKitapcikSorulari_ItemDataBound">
+    <MasterTableView>
+        <Columns>
+            <rad:GridTemplateColumn UniqueName="SoruKokeni">
+                <ItemTemplate>
+                    <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
+                </ItemTemplate>
+            </rad:GridTemplateColumn>
+        </Columns>
+    </MasterTableView>
+</gnl:bGrid>
+<div id="divSoru" runat="server"></div>
+<gnl:bLinkButton ID="lnkKapat" runat="server" />
+<table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariAltAlta" runat="server" />
+<table><tr><td id="secenekNoTdAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdAltAlta5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapAltAlta5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariIkili" runat="server" />
+<table><tr><td id="secenekNoTdIkili1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdIkili5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapIkili5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariYanYana" runat="server" />
+<table><tr><td id="secenekNoTdYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana1" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana2" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana3" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana4" runat="server"></td></tr></table>
+<table><tr><td id="secenekNoTdYanYana5" runat="server"></td></tr></table>
+<table><tr><td id="tdCevapYanYana5" runat="server"></td></tr></table>
+<asp:Panel ID="PanelCevapSiklariSutunlu" runat="server" />
+<asp:PlaceHolder ID="sutunluPH" runat="server" />
+<gnl:bLegendLabel ID="lblSoruKazanimlari" runat="server" />
+<asp:HiddenField ID="hdnIndex" runat="server" />
+<rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

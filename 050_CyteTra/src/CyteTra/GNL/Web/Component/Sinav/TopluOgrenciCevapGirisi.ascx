@@ -1,0 +1,49 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.TopluOgrenciCevapGirisi" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<%@ Register Assembly="CyteTra.GNL.UI.Web" Namespace="CyteTra.GNL.UI.Web.Component.Upload" TagPrefix="upload" %>
+<gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
+<table><tr><td id="tdSinavTabs" runat="server"></td></tr></table>
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<asp:Panel ID="pnlMain" runat="server" />
+<gnl:bPanel ID="pnl" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<gnl:bLabel ID="lblOkul" runat="server" />
+<gnl:bDropDownList ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbOkul_SelectedIndexChanged" />
+<gnl:bLabel ID="BLabel1" runat="server" />
+<gnl:bLabel ID="lblWarning" runat="server" />
+<gnl:bLabel ID="lblDersler" runat="server" />
+<table><tr id="trAnaDers" runat="server"></tr></table>
+<gnl:bLabel ID="lblAnaDers" runat="server" />
+<gnl:bDropDownList ID="cmbAnaDers" runat="server" />
+<gnl:bDropDownList ID="cmbDersler" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbDersler_SelectedIndexChanged" />
+<gnl:bDropDownList ID="cmbDerslerInfo" runat="server" />
+<gnl:bLabel ID="lblSinifx" runat="server" />
+<gnl:bDropDownList ID="cmbSinif" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbSinif_SelectedIndexChanged" />
+<gnl:bLabel ID="lblDersGrubu" runat="server" />
+<gnl:bDropDownList ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
+<gnl:bLabel ID="lblSubeDersGrubuOgretmeni" runat="server" />
+<gnl:bLabel ID="lblSubeDersGrubuOgretmeniAd" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel5" runat="server" />
+<telerik:RadChart ID="chartIstatistikSinifNot" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel4" runat="server" />
+<asp:Panel ID="pnlistatistikNotPuan" runat="server" />
+<asp:Panel ID="pnlistatistikSinifNot" runat="server" />
+<asp:Panel ID="pnlistatistikSinifPuan" runat="server" />
+<gnl:bPanel ID="pnl1" runat="server" />
+<asp:Panel ID="pnlSoruNumaralari" runat="server" />
+<gnl:bLabel ID="lblsorupuanlari" runat="server" />
+<gnl:bPanel ID="BPanel1" runat="server" />
+<asp:Panel ID="pnlTopluOgrenciCevaplari" runat="server" />
+<asp:Panel ID="Panel2" runat="server" />
+<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" />
+<table><tr id="trCSV" runat="server"></tr></table>
+<gnl:bLegendLabel ID="bLegendLabel3" runat="server" />
+<asp:Panel ID="Panel3" runat="server" />
+<gnl:bLegendLabel ID="bLinkButton_CsvOrnek" runat="server" />
+<gnl:bLabel ID="BLabel4" runat="server" />
+<upload:bUpload ID="BUploadOgrenciYanitlari" runat="server" />
+<gnl:bActionBar ID="actionBarUpload" runat="server" />
+<gnl:bLegendLabel ID="bLinkButton_CsvYuklemeAciklama" runat="server" />
+<telerik:RadButton ID="btnYazdir" runat="server" />
+<telerik:RadButton ID="RadButton_OP_CSVye_Gonder" runat="server" OnClick="RadButton_OP_CSVye_Gonder_Click" />
+<gnl:bLoadingPanel ID="blpSinavOgrencisi" runat="server" />
