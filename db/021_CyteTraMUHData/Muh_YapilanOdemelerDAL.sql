@@ -107,7 +107,7 @@ BEGIN
     ' OSK.Aciklama AS OdemeSekli, OSK.Aciklama AS OdemeSekli_Aciklama, BNK.Aciklama AS Banka_Aciklama,',
     ' KS.Aciklama AS Kasa_Aciklama, OP.Aciklama AS Aidat_Tanimi, OP.Aciklama AS OdemePlaniAciklama, OP.BorcTurID, BS.OdemePlanID,',
     ' BS.OgrenciID, BS.DersYiliID, BS.SozlesmeID, BS.TaahhutNameNo, DY.EgitimYilID, DY.OkulID, OKL.OkulAdi, OOB.Numarasi,',
-    ' SNF.SinifKodu, K.TCKimlikNo AS Tc, CONCAT(K.Adi, '' '', K.Soyadi) AS OgrenciAdiSoyadi, FB.FaturaSeri, FB.FaturaNo',
+    ' SNF.SinifKodu, K.TCKimlikNo AS Tc, CONCAT(K.Adi, '' '', K.Soyadi) AS OgrenciAdiSoyadi, FD.FaturaBaslikID, FB.FaturaSeri, FB.FaturaNo',
     ' FROM MUH_YapilanOdemeler',
     ' LEFT JOIN MUH_BorcluSozlesmeleri BS ON BS.BorcluSozlesmeID = MUH_YapilanOdemeler.BorclusozlesmeID',
     ' LEFT JOIN MUH_OdemePlanlari OP ON OP.OdemePlanID = BS.OdemePlanID',

@@ -82,7 +82,7 @@ INSERT INTO MUH_Sozlesmeler (SozlesmeID, Aciklama, SozlesmeMetniHtml, EgitimYilI
   ('5a1e0000-0000-4000-8021-000000000121', '2025-2026 Eğitim Sözleşmesi',
    CONVERT('<p>[OgrenciAdiSoyadi] için [EgitimYili] eğitim sözleşmesi. Toplam: [ToplamTutar]</p>' USING utf8mb4), 2025, 0, 0),
   ('5a1e0000-0000-4000-8021-000000000122', '2025-2026 Kayıt Formu',
-   CONVERT('<p>Kayıt formu: [OgrenciAdiSoyadi]</p>' USING utf8mb4), 2025, 1, 0);
+   CONVERT('<p>Kayıt formu: [OgrenciAdiSoyadi]</p>' USING utf8mb4), 2025, 1, 1);
 INSERT INTO MUH_KayitFormlari (KayitFormuID, Aciklama, KayitFormuMetniHtml) VALUES
   ('5a1e0000-0000-4000-8021-000000000131', 'Kayıt Formu', CONVERT('<p>Öğrenci: [OgrenciAdiSoyadi]</p>' USING utf8mb4));
 INSERT INTO MUH_Makbuzlar (MakbuzID, Aciklama, MakbuzMetniHtml) VALUES
@@ -162,14 +162,15 @@ SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 500 + S.seq), OY.OgrenciID, K
 
 -- A tuition contract of the year for each of the four students on the ten-instalment plan
 -- (100.000, Elif Arslan with the 10 % sibling discount), 10.000 down payment taken, the rest in ten
--- instalments due on the 5th from October; a meal contract for Ahmet Çelik.
+-- instalments due on the 5th from October (Ahmet Çelik's approved through the parents' online form); a
+-- meal contract for Ahmet Çelik.
 INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatOdemeTarihi, PesinatAlindi,
   DersYiliID, SozlesmeID, OgrenciID, IndirimOrani, IndirimID, NetTutar, OdemePlanID, GelecekYil, SozlesmeIptalEdildi, OdemeSekliID, TaksitSayisi,
   ToplamTutar, isIndirimKullansin, isAlriniaFormu, BorcluKisiID, Onaylandi)
 SELECT CONCAT('5a1e0000-0000-4000-8021-000000000', 600 + S.seq), S.seq, S.seq, CONCAT('2025-09-0', S.seq, ' 10:00:00'), 10000, CONCAT('2025-09-0', S.seq), 1,
        @dy, '5a1e0000-0000-4000-8021-000000000121', CONCAT('5a1e0000-0000-4000-8000-00000000080', S.seq),
        IF(S.seq = 2, 10, 0), IF(S.seq = 2, '5a1e0000-0000-4000-8021-000000000151', NULL), IF(S.seq = 2, 80000, 90000),
-       '5a1e0000-0000-4000-8021-000000000111', 0, 0, 1, 10, 100000, IF(S.seq = 2, 1, 0), 0,
+       '5a1e0000-0000-4000-8021-000000000111', 0, 0, 1, 10, 100000, IF(S.seq = 2, 1, 0), IF(S.seq = 1, 1, 0),
        (SELECT OY.YakinID FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciYakinID = CONCAT('5a1e0000-0000-4000-8000-00000000084', S.seq)), 1
   FROM seq_1_to_4 S;
 INSERT INTO MUH_BorcluSozlesmeleri (BorcluSozlesmeID, TaahhutNameNo, IslemNumarasi, TaahhutNameTarihi, Pesinat, PesinatAlindi, DersYiliID, SozlesmeID,

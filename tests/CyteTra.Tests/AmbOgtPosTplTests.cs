@@ -298,5 +298,19 @@ namespace CyteTra.Tests
             DataTable urunler = dal.HareketDetaylari_FindByTarih(Okul, "5a1e0000-0000-4000-8063-000000000001", new DateTime(2025, 10, 1), new DateTime(2025, 10, 1), 1);
             Assert.Equal("Su 0,5 L", urunler.Rows.Cast<DataRow>().Single()["UrunAdi"].ToString());
         }
+
+        // Hareketler_mn: every movement with its material, business and supplier by document day,
+        // narrowed by the material's name and the movement kind (-1: every kind), as the search
+        // box sends them; the page adds up their totals.
+        [Fact]
+        public void GoodsMovementsAreSearched()
+        {
+            var dal = new MalHareketDAL();
+            DataSet hepsi = dal.FindHareketler("", "", "", "", "", "", "", "", -1, null, null, null, 0, 0);
+            Assert.Equal(new[] { "Beyaz Peynir", "Su 0,5 L", "Su 0,5 L", "Su 0,5 L" }, Column(hepsi, "MalzemeAdi").OrderBy(a => a, StringComparer.Ordinal));
+            Assert.Equal(2486m, hepsi.Tables[0].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["ToplamTutari"])));
+            DataSet su = dal.FindHareketler("", "su 0", "", "", "", "", "", "", 2, null, null, null, 0, 0);
+            Assert.Equal(new[] { "Ana Kantin" }, Column(su, "IsletmeAdi"));
+        }
     }
 }

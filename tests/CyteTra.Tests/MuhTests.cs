@@ -269,5 +269,63 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Nakit", "Kredi Kartı", "Banka Havalesi" }, Column(ds.Tables[1], "OdemeSekli"));
             Assert.Equal(new[] { 21500m, 9000m, 9000m }, ds.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Tutar"])).ToArray());
         }
+
+        // SabitBilgiler/BorcTuruTanimlamalari: a kind of debt is saved in its group (the page's group
+        // combo lists MUH_BorcGruplari) and read back for the form; a group of 0 is stored as none.
+        [Fact]
+        public void KindOfDebtIsSavedInItsGroup()
+        {
+            var dal = new MUH_BorcTurleriDAL();
+            string id = Guid.NewGuid().ToString();
+            try
+            {
+                dal.save(new Muh_BorcTurleri { BorcTurID = id, Kod = "KRS", Aciklama = "Kurs Ücreti", EgitimYilID = 2025, BorcGrupID = 2000 });
+                var saved = (Muh_BorcTurleri)dal.convertToEntity(dal.getByID(id));
+                Assert.Equal(2000, saved.BorcGrupID);
+                Assert.Equal("Kurs", Scalar("SELECT GrupAdi FROM MUH_BorcGruplari WHERE BorcGrupID = " + saved.BorcGrupID));
+                saved.BorcGrupID = 0;
+                dal.save(saved);
+                Assert.Null(((Muh_BorcTurleri)dal.convertToEntity(dal.getByID(id))).BorcGrupID);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+        }
+
+        // GenelBilgiRapor_mn: the year's contracts made between the dates, on the chosen level (9th
+        // grade), with their plans and amounts after discount (the page's list and Excel export).
+        [Fact]
+        public void GeneralInformationReportListsTheContracts()
+        {
+            DataTable t = new Muh_BorcluSozlesmeleriDAL().getGenelBilgiRaporData(new DateTime(2025, 9, 1), new DateTime(2026, 6, 30), 2025,
+                null, "<IDLIST><ID VALUE=\"11\" /></IDLIST>").Tables[0];
+            Assert.Equal(new[] { "Ahmet Çelik", "Ahmet Çelik", "Elif Arslan", "Can Doğan", "Zehra Koç" }, Column(t, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { 90000m, 24000m, 80000m, 90000m, 90000m }, t.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["NetTutar"])).ToArray());
+            Assert.Empty(new Muh_BorcluSozlesmeleriDAL().getGenelBilgiRaporData(new DateTime(2025, 10, 1), new DateTime(2026, 6, 30), 2025).Tables[0].Rows);
+        }
+
+        // IndirimListesi-mn: the contracts with a discount between the dates, with the discount's
+        // name and amount.
+        [Fact]
+        public void DiscountListShowsTheDiscountedContracts()
+        {
+            DataTable t = new Muh_BorcluSozlesmeleriDAL().getIndirimListesiData(2025, Kurum, new DateTime(2025, 9, 1), new DateTime(2026, 6, 30)).Tables[0];
+            Assert.Equal(new[] { ElifArslan }, Column(t, "OgrenciID"));
+            Assert.Contains("Kardeş İndirimi", t.Rows[0]["Indirimler"].ToString());
+            Assert.Equal(10000m, Convert.ToDecimal(t.Rows[0]["ToplamIndirim"]));
+        }
+
+        // Reports/OdemeTuruneGoreYapilanOdemelerRaporu_rpt: the payments between the dates on the
+        // chosen contract template and kind of debt, per payment kind and month.
+        [Fact]
+        public void PaymentsPerPaymentKindOfTheChosenContracts()
+        {
+            DataTable t = new Muh_YapilanOdemelerDAL().GetOdemeTuruneGoreYapilanOdemelerRaporu(new DateTime(2025, 9, 1), new DateTime(2026, 6, 30),
+                "<IDLIST><ID VALUE=\"" + EgitimSozlesmesi + "\" /></IDLIST>", "<IDLIST><ID VALUE=\"" + EgitimUcreti + "\" /></IDLIST>",
+                null, null, null, null, false, false).Tables[0];
+            Assert.Equal(new[] { "Nakit", "Kredi Kartı", "Banka Havalesi" }, Column(t, "OdemeSekli_Aciklama"));
+            Assert.Equal(39500m, t.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["OdemeTutari"])));
+        }
     }
 }
