@@ -128,6 +128,41 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { 6, 2 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["2"])).ToArray());
         }
 
+        // _SYVORIA/SYVORIAOkulMevcudu_info.aspx: the school roll per level, saved and counted, with
+        // the students per class (SinifMevcudu) its chart plots.
+        [Fact]
+        public void SchoolRollByLevelGivesStudentsPerClass()
+        {
+            var dal = new OkulMevcuduDAL();
+            foreach (DataSet ds in new[] { dal.findOkulIstatistik(Okul, EgitimYillari.Yil_2025_2026),
+                                           dal.FindIstatistikByCalculation(null, null, null, Okul, EgitimYillari.Yil_2025_2026, false) })
+            {
+                DataRow[] r = Rows(ds);
+                Assert.Equal(new[] { 2.0, 1.0 }, r.Select(x => Convert.ToDouble(x["SubeSayisi"])).ToArray());
+                Assert.Equal(new[] { 6.0, 2.0 }, r.Select(x => Convert.ToDouble(x["Toplam"])).ToArray());
+                Assert.Equal(new[] { 3.0, 2.0 }, r.Select(x => Convert.ToDouble(x["SinifMevcudu"])).ToArray());
+            }
+        }
+
+        // _SYVORIA/SYVORIAOkulMevcuduSubelereGore_mn.aspx: the class chart adds each class's girls
+        // and boys unboxed as int.
+        [Fact]
+        public void ClassChartAddsEachClassesGirlsAndBoys()
+        {
+            DataRow[] r = Rows(new OkulMevcuduDAL().findForSubeler(Okul, EgitimYillari.Yil_2025_2026, true));
+            Assert.Equal(new[] { "9-A", "9-B", "10-A" }, r.Select(x => x["SinifKodu"].ToString()).ToArray());
+            Assert.Equal(new[] { 3, 3, 2 }, r.Select(x => (int)x["KizSayisi"] + (int)x["ErkekSayisi"]).ToArray());
+        }
+
+        // _SYVORIA/SYVORIAOkulAkademikNotOrtalamalari_mn.aspx: a level's lessons with their averages,
+        // asked for without a class ("" as the page passes it).
+        [Fact]
+        public void AcademicAveragesOfALevelListItsLessons()
+        {
+            DataRow[] r = Rows(new OkulAkademikNotOrtalamasiDAL().find(Okul, EgitimYillari.Yil_2025_2026, Seviyeler.Lise_1, "", true));
+            Assert.Contains("Matematik", r.Select(x => x["DersAdi"].ToString()));
+        }
+
         // _KTP/Rezervasyonlar_mn.aspx: the library's reservations with the reader and the book.
         [Fact]
         public void ReservationsListTheReaderAndTheBook()

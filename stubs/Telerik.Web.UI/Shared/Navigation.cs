@@ -36,6 +36,8 @@ namespace Telerik.Web.UI
         private AttributeCollection attributes;
         private List<T> children;
         public NavItem() { Enabled = true; Visible = true; }
+        /// <summary>The markup's ID: the page's field of that name is given this item.</summary>
+        public string ID { get; set; }
         public string Text { get; set; }
         public string Value { get; set; }
         public string NavigateUrl { get; set; }

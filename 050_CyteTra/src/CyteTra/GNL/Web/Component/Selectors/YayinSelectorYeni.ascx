@@ -50,7 +50,7 @@
             <rad:GridBoundColumn UniqueName="OduncDurumu" DataField="OduncDurumu" />
             <rad:GridBoundColumn UniqueName="Iceride" DataField="Iceride" />
             <rad:GridBoundColumn UniqueName="Rezerve" DataField="Rezerve" />
-            <rad:GridTemplateColumn UniqueName="TemplateColumn">
+            <rad:GridTemplateColumn UniqueName="İslemler">
                 <ItemTemplate>
                     <telerik:RadButton ID="btnYayinOdunc" runat="server" />
                     <telerik:RadButton ID="btnYayinRezerve" runat="server" />
