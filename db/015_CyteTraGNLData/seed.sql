@@ -419,6 +419,14 @@ INSERT INTO GNL_SistemLogin (SistemLoginID, OkulID, KisiID, Tarih, IP, GirisYapi
  ('5a1e0000-0000-4000-8015-000000004052', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000102',
   CURDATE() - INTERVAL 1 DAY + INTERVAL 10 HOUR, '127.0.0.1', NULL, NULL);
 
+-- The homework notice settings (ODV_Parametreler, OdevTanimlariDAL), which OdevParametre lists as
+-- channels (e-mail, SMS) and recipients (student, parent) and OdevAtama reads (e-mail and SMS offered).
+INSERT INTO ODV_Parametreler (OdevParametreID, ParametreAdi, isAktif) VALUES
+ ('5a1e0000-0000-4000-8015-000000004061', 'EPosta', 1),
+ ('5a1e0000-0000-4000-8015-000000004062', 'SMS', 0),
+ ('5a1e0000-0000-4000-8015-000000004063', 'Ogrenci', 1),
+ ('5a1e0000-0000-4000-8015-000000004064', 'Veli', 0);
+
 -- DersYiliHaftalariDAL (group DDD-ETD-ETUT): the weeks of the seeded school year (42, from the week
 -- of 2025-09-08 to that of 2026-06-26), as its procedure makes them.
 CALL PRC_UTL_GNL_DersYiliHaftalari_Save('5a1e0000-0000-4000-8000-000000000d01');

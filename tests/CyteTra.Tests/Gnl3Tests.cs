@@ -369,5 +369,27 @@ namespace CyteTra.Tests
             Assert.Equal(1, Convert.ToInt32(elif["Toplam"]));
             Assert.Equal(0, Convert.ToInt32(elif["Yapti"]));
         }
+
+        // /_GNL/_OdevTakip/OdevParametre.aspx: the homework notice settings are listed and each
+        // check box saved back by its key and name (the SMS channel switched on, then off again).
+        [Fact]
+        public void HomeworkNoticeSettingIsSwitched()
+        {
+            var dal = new OdevTanimlariDAL();
+            Func<bool> smsAcik = () => Convert.ToBoolean(dal.findParametre().Tables[0].Select("ParametreAdi = 'SMS'").Single()["isAktif"]);
+            var sms = new OdevTanimlariDAL.OdevParameters { OdevParametreId = new Guid("5a1e0000-0000-4000-8015-000000004062"), ParametreAdi = "SMS", isAktif = true };
+            Assert.False(smsAcik());
+            dal.Save(sms);
+            try
+            {
+                Assert.True(smsAcik());
+            }
+            finally
+            {
+                sms.isAktif = false;
+                dal.Save(sms);
+            }
+            Assert.False(smsAcik());
+        }
     }
 }

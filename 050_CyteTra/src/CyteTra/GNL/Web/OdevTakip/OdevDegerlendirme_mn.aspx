@@ -16,10 +16,11 @@
         <ItemTemplate>
             <asp:RadioButton ID="degerlendirilmemisRbl" runat="server" />
             <asp:RadioButton ID="eksikYaptiRbl" runat="server" />
-            <asp:HiddenField ID="hfAdi" runat="server" />
-            <asp:HiddenField ID="hfDurum" runat="server" />
-            <asp:HiddenField ID="hfNo" runat="server" />
-            <asp:HiddenField ID="hfOId" runat="server" />
+            <asp:HiddenField ID="hfAdi" runat="server" Value='<%# Eval("AdiSoyadi") %>' />
+            <asp:HiddenField ID="hfDurum" runat="server" Value='<%# Eval("Durum") %>' />
+            <asp:HiddenField ID="hfNo" runat="server" Value='<%# Eval("Numarasi") %>' />
+            <asp:HiddenField ID="hfOId" runat="server" Value='<%# Eval("OgrenciOdevID") %>' />
+            <span class='<%# EvalRowCls(Eval("OgrenciOdevID")) %>'><%# Eval("Numarasi") %> <%# Eval("AdiSoyadi") %></span>
             <asp:RadioButton ID="kabulRbl" runat="server" />
             <asp:Literal ID="ltNotHucre" runat="server" />
             <asp:Literal ID="ltTeslim" runat="server" />
@@ -35,7 +36,7 @@
     <gnl:bRadioButton ID="redRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="redRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="yapmadiRblAll" runat="server" AutoPostBack="true" OnCheckedChanged="yapmadiRblAll_CheckedChanged" />
     <gnl:bRadioButton ID="eksikYaptiRbAll" runat="server" AutoPostBack="true" OnCheckedChanged="eksikYaptiRbAll_CheckedChanged" />
-    <gnl:bActionBar ID="bActionGridSave" runat="server" />
+    <gnl:bActionBar ID="bActionGridSave" runat="server" OnActionBarClick="bActionGridSave_Click" />
     <asp:Panel ID="updatedPnl" runat="server" />
     <gnl:bPanel ID="pnlCevap" runat="server" />
     <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
@@ -56,7 +57,7 @@
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator3" runat="server" ControlToValidate="OdevNotuTxt" />
     <gnl:bLabel ID="warningLB" runat="server" />
     <gnl:bLabel ID="InfoLb" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="pnlDegerlendirme_Admin" runat="server" />
     <asp:Panel ID="pnlOgtDegerlendirmesi" runat="server" />
     <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
