@@ -120,9 +120,13 @@ namespace CyteTra.GNL.Data
                 yield return (TRow)row;
         }
 
+        /// <summary>Taken as a plain list (a Repeater's or DataList's DataSource), the table gives its
+        /// DefaultView's DataRowViews, as a DataTable bound through IListSource does: Mono's data
+        /// binding enumerates an IEnumerable before it asks IListSource, and the pages' ItemDataBound
+        /// handlers read (e.Item.DataItem as DataRowView).Row.</summary>
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return GetEnumerator();
+            return ((IEnumerable)DefaultView).GetEnumerator();
         }
     }
 }

@@ -43,6 +43,10 @@ ALTER TABLE GNL_OgrenciSeviyeleri
 
 DELIMITER //
 
+-- FN_GNL_Int: a count as INT (MariaDB's COUNT is BIGINT; the paged lists' callers unbox Toplam as int,
+-- e.g. YillikBasariOrtalamalari_mn's (int)ds.Tables[1].Rows[0][0]).
+CREATE FUNCTION FN_GNL_Int(Deger BIGINT) RETURNS INT DETERMINISTIC RETURN Deger //
+
 -- ---------------------------------------------------------------- save, get, delete
 
 -- save: inserts the place (a new key when none is given) or updates it; the key goes back.
@@ -379,7 +383,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -412,7 +416,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -446,7 +450,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -481,7 +485,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -524,7 +528,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -553,7 +557,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -582,7 +586,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -608,7 +612,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -634,7 +638,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -662,7 +666,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -685,7 +689,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT COUNT(*) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 

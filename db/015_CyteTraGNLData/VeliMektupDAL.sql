@@ -32,10 +32,10 @@ BEGIN
   DELETE FROM GNL_VeliMektuplari WHERE GNL_VeliMektuplari.VeliMektupID = VeliMektupID;
 END //
 
--- the year's letters, newest first (the old letters' list).
+-- the year's letters, newest first (the old letters' list, which shows TarihKonu: date and subject).
 CREATE PROCEDURE PRC_GNL_VeliMektuplari_FindByDersYiliID(IN DersYiliID CHAR(36))
 BEGIN
-  SELECT M.*, CONCAT(DATE_FORMAT(M.Tarih, '%d.%m.%Y'), ' ', IFNULL(M.Konu, '')) AS MektupAdi
+  SELECT M.*, CONCAT(DATE_FORMAT(M.Tarih, '%d.%m.%Y'), ' ', IFNULL(M.Konu, '')) AS TarihKonu
     FROM GNL_VeliMektuplari M WHERE M.DersYiliID = DersYiliID ORDER BY M.Tarih DESC;
 END //
 
