@@ -12,9 +12,11 @@ namespace CyteTra.GNL.Data
     public class KurumOkullariDAL : DAL
     {
         private const string PROCEDURE_FIND = "PRC_GNL_KurumOkullari_Find";
+        private const string PROCEDURE_GET_KURUMGRUPID_BY_OKULID = "PRC_GNL_KurumOkullari_getKurumGrupIdByOkulID";
 
         public const string FIELD_KURUMID = "KurumID";
         public const string FIELD_EGITIMYILID = "EgitimYilID";
+        public const string FIELD_OKULID = "OkulID";
 
         public DataSet find(string kurumID, EgitimYillari egitimYili)
         {
@@ -22,6 +24,16 @@ namespace CyteTra.GNL.Data
             AddInParameter(cmd, FIELD_KURUMID, DbType.Guid, GuidIDConverter(kurumID));
             AddInParameter(cmd, FIELD_EGITIMYILID, DbType.Int32, (int)egitimYili);
             return ExecuteDataSet(cmd);
+        }
+    
+        // The school's row with its institution group (KurumGrupID), or null when no school has
+        // the ID.
+        public DataRow getKurumGrupIdByOkulID(string okulID)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_GET_KURUMGRUPID_BY_OKULID);
+            AddInParameter(cmd, FIELD_OKULID, DbType.Guid, GuidIDConverter(okulID));
+            DataSet ds = ExecuteDataSet(cmd);
+            return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0] : null;
         }
     }
 }

@@ -316,6 +316,12 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_AIHL")]
         AIHL = 9958,
         [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
-        ALRINIA_OKULU = 9959
+        ALRINIA_OKULU = 9959,
+        [DescriptionAttribute("KurumTurleri_MYO")]
+        MYO = 9961,
+        [DescriptionAttribute("KurumTurleri_Surucu_Hazirlama")]
+        Surucu_Hazirlama = 9962,
+        [DescriptionAttribute("KurumTurleri_Egitim_Merkezi")]
+        Egitim_Merkezi = 9963
     }
 }

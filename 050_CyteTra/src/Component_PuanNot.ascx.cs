@@ -240,8 +240,8 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     ((bLabel)this.FindControl("PuanNot" + Convert.ToString(i + 1) + "BLabel")).Text = Convert.ToInt32(ds.Tables[0].Rows[i]["Notu"]).ToString();
-                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = ds.Tables[0].Rows[i]["BaslangicPuan"].ToString().ToStringWithDecimals4();
-                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = ds.Tables[0].Rows[i]["BitisPuan"].ToString().ToStringWithDecimals4();
+                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = Puanlar.ToStringWithDecimals4(ds.Tables[0].Rows[i]["BaslangicPuan"].ToString()); // was x.ToStringWithDecimals4()
+                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = Puanlar.ToStringWithDecimals4(ds.Tables[0].Rows[i]["BitisPuan"].ToString()); // was x.ToStringWithDecimals4()
                     ((bLabel)this.FindControl("PuanNotAciklama" + Convert.ToString(i + 1) + "BLabel")).Text = ds.Tables[0].Rows[i]["Aciklama"].ToString();
                 }
             }
@@ -255,8 +255,8 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                 for (int i = 0; i < ds.Tables["PuanNot"].Rows.Count; i++)
                 {
                     ((bLabel)this.FindControl("PuanNot" + Convert.ToString(i + 1) + "BLabel")).Text = Convert.ToInt32(ds.Tables["PuanNot"].Rows[i]["Notu"].ToString()).ToString();
-                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = ds.Tables["PuanNot"].Rows[i]["BaslangicPuan"].ToString().ToStringWithDecimals4();
-                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = ds.Tables["PuanNot"].Rows[i]["BitisPuan"].ToString().ToStringWithDecimals4();
+                    ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = Puanlar.ToStringWithDecimals4(ds.Tables["PuanNot"].Rows[i]["BaslangicPuan"].ToString()); // was x.ToStringWithDecimals4()
+                    ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = Puanlar.ToStringWithDecimals4(ds.Tables["PuanNot"].Rows[i]["BitisPuan"].ToString()); // was x.ToStringWithDecimals4()
                     ((bLabel)this.FindControl("PuanNotAciklama" + Convert.ToString(i + 1) + "BLabel")).Text = ResourceManager.getResourceValue("PuanNotComponent_XML_" + ds.Tables["PuanNot"].Rows[i]["Aciklama"].ToString());
                 }
             }
@@ -387,8 +387,8 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
 
                 puanNot.DersYiliID = ds.Tables[0].Rows[0]["DersYiliID"].ToString();
                 puanNot.Notu = (Notlar)((bLabel)this.FindControl("PuanNot" + Convert.ToString(i) + "BLabel")).Text;
-                puanNot.BaslangicPuan = ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim().stringToDecimal();
-                puanNot.BitisPuan = ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim().stringToDecimal();
+                puanNot.BaslangicPuan = Converter.stringToDecimal(((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim()); // was x.stringToDecimal()
+                puanNot.BitisPuan = Converter.stringToDecimal(((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim()); // was x.stringToDecimal()
                 puanNot.Aciklama = ((bLabel)this.FindControl("PuanNotAciklama" + Convert.ToString(i) + "BLabel")).Text;
                 puanNot.Sira = i;
                 puanNot.ID = dal.save(puanNot, transaction);
@@ -419,14 +419,14 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                 
                 // MYO schools get no exam grade table copy; every other school gets one row per
                 // grade, each with a new Guid as its ID.
-                if (sysUser.OkulTuru != OkulTuru.MYO)
+                if (sysUser.OkulTuru != KurumTurleri.MYO) // was OkulTuru.MYO
                 {
                     sinavPuanNot = new SinavPuanNotTablolari();
                     sinavPuanNot.EgitimYilID = _EgitimYili;
                     sinavPuanNot.KurumGrupID = Int32.Parse(dr["KurumGrupID"].ToString());
                     sinavPuanNot.Notu = ((bLabel)this.FindControl("PuanNot" + Convert.ToString(i) + "BLabel")).Text;
-                    sinavPuanNot.BaslangicPuan = ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim().stringToDecimal();
-                    sinavPuanNot.BitisPuan = ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim().stringToDecimal();
+                    sinavPuanNot.BaslangicPuan = Converter.stringToDecimal(((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim()); // was x.stringToDecimal()
+                    sinavPuanNot.BitisPuan = Converter.stringToDecimal(((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i) + "BTextBox")).Text.Trim()); // was x.stringToDecimal()
                     sinavPuanNot.Aciklama = ((bLabel)this.FindControl("PuanNotAciklama" + Convert.ToString(i) + "BLabel")).Text;
                     sinavPuanNot.Sira = i;
                     sinavPuanNot.PuanNotID = Guid.NewGuid();
@@ -505,7 +505,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
             else
                 firstStartValueBTextBox = (bTextBox)this.FindControl("PuanNotBaslangicPuan" + 5 + "BTextBox");
 
-            startValue = firstStartValueBTextBox.Text.stringToDecimal();
+            startValue = Converter.stringToDecimal(firstStartValueBTextBox.Text); // was x.stringToDecimal()
             if (startValue != 0)
             {
                 ValidatorText = ValidatorText + "</br>" + ResourceManager.getResourceValue("PuanNotComponent_HATA_BaslangicDegeri0olmalidir");
@@ -526,7 +526,7 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                     {
                         // Years before 2006 use a gap of 1 between rows; later years use 0.01.
                         string Tolerance = EgitimYili < 2006 ? "1" : "0.01";
-                        if ((endValue + Tolerance.FromString()) != startValue)
+                        if ((endValue + Puanlar.FromString(Tolerance)) != startValue) // was x.FromString()
                         {
                             // The message arguments count from the bottom row: with five rows and
                             // i = 1 they are 3 and 4.
@@ -594,12 +594,12 @@ public partial class Component_PuanNot : System.Web.UI.UserControl
                 ((bLabel)this.FindControl("PuanNot" + Convert.ToString(i + 1) + "BLabel")).Style.Add("display", "none");
             }
 
-            Decimal pt = ds.Tables["PuanNot"].Rows[i]["BaslangicPuan"].ToString().FromString();
+            Decimal pt = Puanlar.FromString(ds.Tables["PuanNot"].Rows[i]["BaslangicPuan"].ToString()); // was x.FromString()
             // Zero is written as "0" because formatStr would render it as ".00".
             String deger = (pt == 0) ? "0" : pt.ToString(formatStr);
 
             ((bTextBox)this.FindControl("PuanNotBaslangicPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = deger;
-            ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = ds.Tables["PuanNot"].Rows[i]["BitisPuan"].ToString().FromString().ToString(formatStr);
+            ((bTextBox)this.FindControl("PuanNotBitisPuan" + Convert.ToString(i + 1) + "BTextBox")).Text = Puanlar.FromString(ds.Tables["PuanNot"].Rows[i]["BitisPuan"].ToString()).ToString(formatStr); // was x.FromString()
             ((bLabel)this.FindControl("PuanNotAciklama" + Convert.ToString(i + 1) + "BLabel")).Text = ds.Tables["PuanNot"].Rows[i]["Aciklama"].ToString();
         }
 

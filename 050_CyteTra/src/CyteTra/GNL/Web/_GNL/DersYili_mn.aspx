@@ -1,0 +1,52 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="DersYili_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/DersYili.ascx" TagPrefix="uc" TagName="Component_DersYili" %>
+<%@ Register Src="~/Component/Devamsizlik.ascx" TagPrefix="uc" TagName="Component_Devamsizlik" %>
+<%@ Register Src="~/Component/Ogretmen/IdareciListe.ascx" TagPrefix="uc" TagName="Component_Ogretmen_IdareciListe" %>
+<%@ Register Src="~/Component/PuanNot.ascx" TagPrefix="uc" TagName="Component_PuanNot" %>
+<%@ Register Src="~/Component/TakdirTesekkur.ascx" TagPrefix="uc" TagName="Component_TakdirTesekkur" %>
+<%@ Register Src="~/Component/VeliDegerlendirmeMadde.ascx" TagPrefix="uc" TagName="Component_VeliDegerlendirmeMadde" %>
+<%@ Register Src="~/Component/DersUygulamaSureleri.ascx" TagPrefix="uc" TagName="DersUygulamaSureleri" %>
+<%@ Register Src="~/Component/ZamanTabloControl.ascx" TagPrefix="uc" TagName="ZamanTabloControl" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <asp:Panel ID="updatePanel" runat="server" />
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <gnl:bLabel ID="EgitimYilIDBLabel" runat="server" />
+    <gnl:bDropDownList ID="EgitimYilIDBDropDownList" runat="server" AutoPostBack="true" OnSelectedIndexChanged="EgitimYilIDBDropDownList_SelectedIndexChanged" />
+    <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
+    <asp:HiddenField ID="hfSekme" runat="server" />
+    <div id="kartSekme" runat="server"></div>
+    <asp:Literal ID="ltSekmeBaslik" runat="server" />
+    <asp:Panel ID="DersYiliPanel" runat="server" />
+    <uc:Component_DersYili ID="DersYiliUC" runat="server" />
+    <gnl:bActionBar ID="abGecmisYilIslemleri" runat="server" />
+    <asp:Panel ID="IdareciListePanel" runat="server" />
+    <uc:Component_Ogretmen_IdareciListe ID="IdareciListeUC" runat="server" />
+    <asp:Panel ID="PuanNotPanel" runat="server" />
+    <uc:Component_PuanNot ID="PuanNotUC" runat="server" />
+    <asp:Panel ID="DevamsizlikPanel" runat="server" />
+    <uc:Component_Devamsizlik ID="DevamsizlikUC" runat="server" />
+    <asp:Panel ID="TakdirTesekkurPanel" runat="server" />
+    <uc:Component_TakdirTesekkur ID="TakdirTesekkurUC" runat="server" />
+    <asp:Panel ID="TakvimPanel" runat="server" />
+    <gnl:bLabel ID="Component_Takvim_LegendLabel" runat="server" />
+    <asp:PlaceHolder ID="TakvimPlaceHolder" runat="server">
+        <asp:Table ID="TakvimTable" runat="server" />
+    </asp:PlaceHolder>
+    <gnl:bLabel ID="Component_Takvim_LegendLgnLabel" runat="server" />
+    <asp:PlaceHolder ID="TakvimLegendPlaceHolder" runat="server" />
+    <asp:Panel ID="VeliDegerlendirmeMaddePanel" runat="server" />
+    <uc:Component_VeliDegerlendirmeMadde ID="VeliDegerlendirmeMaddeUC" runat="server" />
+    <asp:Panel ID="DersSaatleriPanel" runat="server" />
+    <uc:ZamanTabloControl ID="DersSaatleriUC" runat="server" />
+    <asp:Panel ID="DersUygulamaSureleriPanel" runat="server" />
+    <uc:DersUygulamaSureleri ID="DersUygulamaSureUC" runat="server" />
+    <gnl:bCustomValidator ID="BCustomValidator" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="BWindow" runat="server" />
+    <asp:Literal ID="ltAltBaslik" runat="server" />
+    <asp:Literal ID="ltSekmeler" runat="server" />
+    <asp:Literal ID="ltAltBar" runat="server" />
+    <asp:Panel ID="pnlEskiLejant" runat="server" />
+    <asp:Literal ID="ltTakvimLejant" runat="server" />
+</asp:Content>
