@@ -39,4 +39,13 @@ namespace CyteTra.GNL.UI.Web
     {
         public const int DoNothing = 0;
     }
+
+    // The message window's durations (AdayKayitSinifDegistirme_mn); Standart is 5, what TopluSinifDegistirme_mn
+    // passes for the same message.
+    public static class msgWindow
+    {
+        public const int Standart = 5;
+        public const int Soru = 0;
+        public const int Ajax = 0;
+    }
 }

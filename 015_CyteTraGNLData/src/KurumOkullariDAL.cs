@@ -15,6 +15,28 @@ namespace CyteTra.GNL.Data
 
         public const string FIELD_KURUMID = "KurumID";
         public const string FIELD_EGITIMYILID = "EgitimYilID";
+        public const string FIELD_KURUMGRUPID = "KurumGrupID";
+        private const string PROCEDURE_FIND_KURUMGRUPLARI = "PRC_GNL_KurumOkullari_FindKurumGruplari";
+        private const string PROCEDURE_FIND_BYKURUMGRUP = "PRC_GNL_KurumOkullari_FindByKurumGrup";
+
+        // The school groups that have schools under the institution in the year (KurumID, KurumGrupID, KurumGrupAdi).
+        public DataSet find_KurumGruplari(string kurumID, EgitimYillari egitimYili)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND_KURUMGRUPLARI);
+            AddInParameter(cmd, FIELD_KURUMID, DbType.Guid, GuidIDConverter(kurumID));
+            AddInParameter(cmd, FIELD_EGITIMYILID, DbType.Int32, (int)egitimYili);
+            return ExecuteDataSet(cmd);
+        }
+
+        // The institution's schools of one group with their school year (KurumID, OkulID, DersYiliID, AlriniaKodu, OkulAdi).
+        public DataSet find(string kurumID, KurumGruplari kurumGrubu, EgitimYillari egitimYili)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FIND_BYKURUMGRUP);
+            AddInParameter(cmd, FIELD_KURUMID, DbType.Guid, GuidIDConverter(kurumID));
+            AddInParameter(cmd, FIELD_KURUMGRUPID, DbType.Int32, (int)kurumGrubu);
+            AddInParameter(cmd, FIELD_EGITIMYILID, DbType.Int32, (int)egitimYili);
+            return ExecuteDataSet(cmd);
+        }
 
         public DataSet find(string kurumID, EgitimYillari egitimYili)
         {

@@ -386,12 +386,22 @@ namespace CyteTra.GNL.Data.OdevTakipTableAdapters
     public class OdevAlanOgrencilerTableAdapter : TableAdapterDAL
     {
         private const string PROCEDURE_FILLALL = "PRC_GNL_OdevAlanOgrenciler_FillAll";
+        private const string PROCEDURE_FINDBYODEVDURUMU = "PRC_GNL_OdevAlanOgrenciler_FindByOdevDurumu";
 
         /// <summary>The students the homework was handed to.</summary>
         public OdevTakip.OdevAlanOgrencilerDataTable FillAll(Guid? odevTanimID)
         {
             DbCommand cmd = GetStoredProcCommand(PROCEDURE_FILLALL);
             AddInParameter(cmd, "OdevTanimID", DbType.Guid, odevTanimID);
+            return Fill(new OdevTakip.OdevAlanOgrencilerDataTable(), cmd);
+        }
+
+        /// <summary>The students of the homework in the given status (OdevOgrenciDurumlari; 0 = all), with the columns of the student list.</summary>
+        public OdevTakip.OdevAlanOgrencilerDataTable FindByOdevDurumu(Guid? odevTanimID, int? odevDurumu)
+        {
+            DbCommand cmd = GetStoredProcCommand(PROCEDURE_FINDBYODEVDURUMU);
+            AddInParameter(cmd, "OdevTanimID", DbType.Guid, odevTanimID);
+            AddInParameter(cmd, "OdevDurumu", DbType.Int32, odevDurumu);
             return Fill(new OdevTakip.OdevAlanOgrencilerDataTable(), cmd);
         }
     }

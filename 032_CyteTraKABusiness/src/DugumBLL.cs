@@ -490,6 +490,28 @@ namespace CyteTra.KA.Business
         }
 
         /// <summary>
+        /// Saves a node tree for a course and level as Save(xmlDocDugum) does, through the PRF data
+        /// layer's course-level save, in one transaction; String.Empty on failure.
+        /// </summary>
+        public static string Save(string xmlDocDugum, string dersID, int seviyeID)
+        {
+            using (System.Data.Common.DbTransaction transaction = new CyteTra.GNL.Data.DAL().getTransaction())
+            {
+                try
+                {
+                    string dugumID = new CyteTra.PRF.Data.DugumDAL().Save(xmlDocDugum, transaction, dersID, seviyeID);
+                    transaction.Commit();
+                    return dugumID;
+                }
+                catch
+                {
+                    transaction.Rollback();
+                    return String.Empty;
+                }
+            }
+        }
+
+        /// <summary>
         /// Web servis tarafından yapýlan deðiþiklikleri dersin ilgili alanlarýna aktarmak için
         /// </summary>
         /// <param name="dersHavuzuId"></param>

@@ -22,6 +22,7 @@ namespace CyteTra.GNL.Web._GNL
     using System.Xml;
     using Telerik.WebControls;
     using UI.Web;
+    using DersIcerikleriTableAdapters = CyteTra.GNL.Data.DersIcerikleriTableAdapters;
 
     public class DersIcerikEkle : MainPage
     {
@@ -557,7 +558,7 @@ namespace CyteTra.GNL.Web._GNL
             DataSet myDataSet = new DataSet();
             // Links already stored for the current content record, used below to pre-check the new
             // children.
-            DersIcerikleri.DersIcerikDugumleriDataTable DT = new DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter().Find(Converter.GuidIDConverter(DersIcerikIDDegeri));
+            CyteTra.GNL.Data.DersIcerikleri.DersIcerikDugumleriDataTable DT = new DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter().Find(Converter.GuidIDConverter(DersIcerikIDDegeri)); // was DersIcerikleri.DersIcerikDugumleriDataTable
             myDataSet.Tables.Add(DT);
 
             string dugumID = "";
@@ -623,7 +624,7 @@ namespace CyteTra.GNL.Web._GNL
         /// </summary>
         private void CheckTreeViewNodes()
         {
-            DersIcerikleri.DersIcerikDugumleriDataTable DT = new DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter().Find(Converter.GuidIDConverter(DersIcerikIDDegeri));
+            CyteTra.GNL.Data.DersIcerikleri.DersIcerikDugumleriDataTable DT = new DersIcerikleriTableAdapters.DersIcerikDugumleriTableAdapter().Find(Converter.GuidIDConverter(DersIcerikIDDegeri)); // was DersIcerikleri.DersIcerikDugumleriDataTable
             DataSet myDataSet = new DataSet();
             myDataSet.Tables.Add(DT);
             string dugumID = "";
@@ -957,7 +958,7 @@ namespace CyteTra.GNL.Web._GNL
 
                 da.Delete(dersIcerikID);
 
-                DersIcerikleri.DersIcerikDosyalariDataTable DT = dIDT.FindByDersIcerikID(dersIcerikID);
+                CyteTra.GNL.Data.DersIcerikleri.DersIcerikDosyalariDataTable DT = dIDT.FindByDersIcerikID(dersIcerikID); // was DersIcerikleri.DersIcerikDosyalariDataTable
                 for (int i = 0; i < DT.Rows.Count; i++)
                 {
                     if (File.Exists(Server.MapPath(DT.Rows[i]["DosyaUrl"].ToString())))

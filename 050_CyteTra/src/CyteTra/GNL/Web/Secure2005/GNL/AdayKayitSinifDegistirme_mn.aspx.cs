@@ -149,12 +149,12 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
         {
             bMessageBox msg = new bMessageBox(this);
 
-            string mesajKaynakOgrenci = msg.getInformationMessage("TopluSinifDegistirme_mn_AktarilacakOgrencilerSecilmeli", "", msgWindow.Standart, false);
-            string mesajHedefSinif = msg.getInformationMessage("TopluSinifDegistirme_mn_AktarilacakSinifSecilmeli", "", msgWindow.Standart, false);
+            string mesajKaynakOgrenci = msg.getInformationMessage("TopluSinifDegistirme_mn_AktarilacakOgrencilerSecilmeli", "", CyteTra.GNL.UI.Web.msgWindow.Standart, false); // was msgWindow.Standart (the page's RadWindow field of that name hides the class)
+            string mesajHedefSinif = msg.getInformationMessage("TopluSinifDegistirme_mn_AktarilacakSinifSecilmeli", "", CyteTra.GNL.UI.Web.msgWindow.Standart, false); // was msgWindow.Standart (the page's RadWindow field of that name hides the class)
             // The confirm text's placeholders are filled with JavaScript concatenation fragments,
             // so the browser inserts live values. For example, 3 selected rows and 20 rows in the
             // target grid give a total of 23.
-            string mesajOnay = String.Format(msg.getConfirmMessage("TopluSinifDegistirme_mn_AktarimOnayi", "", msgWindow.Soru), "\"+aktarilacakSayi+\"", "\"+hedefSinifKodu+\"", "\"+(aktarilacakSayi+hedefSayi)+\"");
+            string mesajOnay = String.Format(msg.getConfirmMessage("TopluSinifDegistirme_mn_AktarimOnayi", "", CyteTra.GNL.UI.Web.msgWindow.Soru), "\"+aktarilacakSayi+\"", "\"+hedefSinifKodu+\"", "\"+(aktarilacakSayi+hedefSayi)+\""); // was msgWindow.Soru (the page's RadWindow field of that name hides the class)
 
             StringBuilder validateFormJS = new StringBuilder();
             validateFormJS.AppendLine("function validateForm()");
@@ -317,7 +317,7 @@ namespace CyteTra.GNL.Web.Secure2005.GNL
 
                 // transfer tamamlandi bilgisi
                 bMessageBox msg = new bMessageBox(this);
-                string mesaj = msg.getInformationMessage("AdayKayit_mn_AktarimTamamlandi", "", msgWindow.Ajax, false);
+                string mesaj = msg.getInformationMessage("AdayKayit_mn_AktarimTamamlandi", "", CyteTra.GNL.UI.Web.msgWindow.Ajax, false); // was msgWindow.Ajax (the page's RadWindow field of that name hides the class)
                 // The message is wrapped in a function that is called through the Ajax manager's
                 // response scripts, so it runs in the browser once the Ajax response arrives.
                 RAM.ResponseScripts.Add("function ProcessCompleted(){" + mesaj + "} ProcessCompleted();");

@@ -24,9 +24,9 @@ namespace CyteTra.GNL.Web._DDD._ODP
 
         protected global::System.Web.UI.WebControls.HiddenField hdnSelectedType;
 
-        protected global::System.Web.UI.WebControls.Label lbNotlar;
+        protected global::Telerik.Web.UI.RadListBox lbNotlar;
 
-        protected global::System.Web.UI.WebControls.Label lbYorumlar;
+        protected global::Telerik.Web.UI.RadListBox lbYorumlar;
 
         protected global::CyteTra.GNL.UI.Web.bLabel lblError;
 

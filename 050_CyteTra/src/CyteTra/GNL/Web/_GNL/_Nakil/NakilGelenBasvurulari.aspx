@@ -88,6 +88,7 @@
     <asp:HiddenField ID="IlHidden" runat="server" />
     <asp:LinkButton ID="DersleriAtaBLinkButton" runat="server" OnClick="DersleriAtaBLinkButton_Click" />
     <asp:HiddenField ID="NakilGelenIDHiddenNew" runat="server" />
+    <asp:HiddenField ID="NakilGelenIDHidden" runat="server" />
     <asp:HiddenField ID="IlceHidden" runat="server" />
     <asp:PlaceHolder ID="PH" runat="server" />
     <gnl:bWindow ID="GelisGidisBWindow" runat="server" />

@@ -121,7 +121,7 @@ namespace CyteTra.GNL.Web._SGL.Reports
             KurumAdi = (_kurumDAL.getByID(base.CurrentUser.KurumID)).Table.Rows[0]["KurumAdi"].ToString();
 
             RaporOgrenciBelgesiOptions opt = new RaporOgrenciBelgesiOptions { KurumAdi = KurumAdi };
-            OgrenciSaglikBilgileri _OgrenciSaglikBilgileri = new OgrenciSaglikBilgileri(OgrenciSelector.SelectedDersYiliID, opt);
+            CyteTra.SGL.Report.OgrenciSaglikBilgileri _OgrenciSaglikBilgileri = new CyteTra.SGL.Report.OgrenciSaglikBilgileri(OgrenciSelector.SelectedDersYiliID, opt); // was OgrenciSaglikBilgileri (CyteTra.GNL.Data now holds the health-record DataSet of that name)
             if (!_bosgelsin)
             {
                _OgrenciSaglikBilgileri.IDList.AddRange(OgrenciSelector.SelectedIDList);

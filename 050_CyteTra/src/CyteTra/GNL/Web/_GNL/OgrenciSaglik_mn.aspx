@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciSaglik_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciSaglikBilgisi.ascx" TagPrefix="uc" TagName="OgrenciSaglikBilgisi" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciTabs.ascx" TagPrefix="uc" TagName="OgrenciTabs" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:OgrenciTabs ID="ogrenciTabs" runat="server" />
+    <gnl:bPanel ID="mainPnl" runat="server" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="ogrenciProfil" runat="server" />
+    <uc:OgrenciSaglikBilgisi ID="OgrenciSaglik" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" />
+</asp:Content>
