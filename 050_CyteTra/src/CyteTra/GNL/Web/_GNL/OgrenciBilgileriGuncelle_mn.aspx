@@ -1,0 +1,25 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.OgrenciBilgileriGuncelle_mn" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bCustomValidator ID="customValidator" runat="server" />
+    <gnl:bLabel ID="lblSinif" runat="server" />
+    <gnl:bDropDownList ID="cmbSinif" runat="server" />
+    <gnl:bLabel ID="lblSiralama" runat="server" />
+    <gnl:bRadioButtonList ID="rdSiralama" runat="server" />
+    <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
+    <gnl:bGrid ID="grdOgrenciler" runat="server" OnNeedDataSource="grdOgrenciler_NeedDataSource" OnItemDataBound="grdOgrenciler_ItemDataBound">
+        <MasterTableView>
+            <Columns>
+                <rad:GridTemplateColumn UniqueName="TemplateColumn">
+                    <ItemTemplate>
+                        <gnl:bDropDownList ID="cmbSinifInGrd" runat="server" />
+                        <asp:HiddenField ID="hdSinif" runat="server" />
+                        <gnl:bTextBox ID="txtAdi" runat="server" />
+                        <gnl:bTextBox ID="txtNumarasi" runat="server" />
+                        <gnl:bTextBox ID="txtSoyadi" runat="server" />
+                    </ItemTemplate>
+                </rad:GridTemplateColumn>
+            </Columns>
+        </MasterTableView>
+    </gnl:bGrid>
+    <gnl:bButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
+</asp:Content>

@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._GNL.SecmeliDersKarne_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <uc:Component_Selectors_OgrenciSelector ID="ucSelector" runat="server" />
+    <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
+    <gnl:bButton ID="btnYazdir" runat="server" OnClick="btnYazdir_Click" />
+    <gnl:bGrid ID="grdSecmeliDersler" runat="server" OnNeedDataSource="grdSecmeliDersler_NeedDataSource" />
+    <gnl:bLabel ID="lblRaporParametreleri" runat="server" />
+    <gnl:bCustomValidator ID="RaporParametreleriValidator" runat="server" />
+    <gnl:bLabel ID="lblRaporBaslik1" runat="server" />
+    <gnl:bTextBox ID="txtRaporBaslik1" runat="server" />
+    <gnl:bLabel ID="lblRaporBaslik2" runat="server" />
+    <gnl:bTextBox ID="txtRaporBaslik2" runat="server" />
+    <gnl:bLabel ID="lblImzaSahibi" runat="server" />
+    <gnl:bTextBox ID="txtImzaSahibi" runat="server" />
+    <gnl:bLabel ID="lblImzaSahibiUnvani" runat="server" />
+    <gnl:bTextBox ID="txtImzaSahibiUnvani" runat="server" />
+    <gnl:bButton ID="btnRaporParametreKaydet" runat="server" OnClick="btnRaporParametreKaydet_Click" />
+    <asp:Panel ID="PopUpLiteralPanel" runat="server" />
+</asp:Content>
