@@ -221,20 +221,24 @@ namespace CyteTra.SNV.Enumeration
         ULUSAL_TERFI_KOMISYONU = 496,
         UYLAMA_SINAVI = 497,
         YARIYIL_SONU_YAZILI_SINAVI = 498,
-        // Named by the booklet wizard (SinavKitapcigiOlusturma): LYS, LYSGirisSinavi, VZ and KYT
+        // Named by the booklet wizard (SinavKitapcigiOlusturma): LYSGirisSinavi, VZ and KYT
         // limit the foreign-language lessons; DSSinavi and DSSinav stand in one switch, so each
         // has its own member.
-        LYS = 499,
-        LYSGirisSinavi = 500,
-        VZ = 501,
-        KYT = 502,
-        KYT69 = 503,
-        Akilli = 504,
-        Sarsici = 505,
-        DSSinavi = 506,
-        DSSinav = 507,
-        OYM = 508,
+        LYSGirisSinavi = 499,
+        VZ = 500,
+        KYT = 501,
+        KYT69 = 502,
+        Akilli = 503,
+        Sarsici = 504,
+        DSSinavi = 505,
+        DSSinav = 506,
+        OYM = 507,
         // The result-sheet page (ExternalReports) prints SBA exams on the parents' sheet of SBS/TEOG.
-        SBA = 509
+        SBA = 508,
+        // The four subject exams of the STS whose lessons the exam report wizard lists.
+        StsFenBilgisi = 509,
+        StsMatematik = 510,
+        StsSosyalBilgiler = 511,
+        StsTurkce = 512
     }
 }

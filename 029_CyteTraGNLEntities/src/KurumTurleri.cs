@@ -318,6 +318,9 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
         ALRINIA_OKULU = 9959,
         [DescriptionAttribute("KurumTurleri_OGT")]
-        OGT = 9960
+        OGT = 9960,
+        // The institution itself (the exam report wizard loads all its classes, not one school's).
+        [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
+        KurumunKendisi = 9961
     }
 }

@@ -1165,7 +1165,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             Microsoft.Reporting.WebForms.ReportParameter[] reportParams = new Microsoft.Reporting.WebForms.ReportParameter[5];
             reportParams[0] = new Microsoft.Reporting.WebForms.ReportParameter("SiniflarXML", SinifSelector.SelectedXML);
             reportParams[1] = new Microsoft.Reporting.WebForms.ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, CurrentUser.AktifSinavID);
-            reportParams[2] = new Microsoft.Reporting.WebForms.ReportParameter("SiralamaTipi", ((int)SiralamaTipi.SinifSubesindeSiralama).ToString());
+            reportParams[2] = new Microsoft.Reporting.WebForms.ReportParameter("SiralamaTipi", ((int)SiralamaTipleri.SinifSubesindeSiralama).ToString()); // was SiralamaTipi
             if (!string.IsNullOrEmpty(OgrenciSeviyeID))
             {
                 reportParams[3] = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciSeviyeID", OgrenciSeviyeID);
@@ -1193,7 +1193,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             Microsoft.Reporting.WebForms.ReportParameter[] reportParams = new Microsoft.Reporting.WebForms.ReportParameter[10];
             reportParams[0] = new Microsoft.Reporting.WebForms.ReportParameter("SiniflarXML", SinifSelector.SelectedXML);
             reportParams[1] = new Microsoft.Reporting.WebForms.ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, CurrentUser.AktifSinavID);
-            reportParams[2] = new Microsoft.Reporting.WebForms.ReportParameter("SiralamaTipi", ((int)SiralamaTipi.SinifSubesindeSiralama).ToString());
+            reportParams[2] = new Microsoft.Reporting.WebForms.ReportParameter("SiralamaTipi", ((int)SiralamaTipleri.SinifSubesindeSiralama).ToString()); // was SiralamaTipi
             if (!string.IsNullOrEmpty(OgrenciSeviyeID))
             {
                 reportParams[3] = new Microsoft.Reporting.WebForms.ReportParameter("OgrenciSeviyeID", OgrenciSeviyeID);
@@ -1262,7 +1262,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             rptParameters.RptParameters = new ReportParameter[]{
                 new ReportParameter("SiniflarXML",this.SinifSelector.SelectedXML),
                 new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID),
-                new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString()),
+                new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()), // was ReportSiralamaTipi
                 new ReportParameter("OgrenciSeviyeID", string.IsNullOrEmpty(this.OgrenciSeviyeID)?((Kisi)this.CurrentUser.Kullanici).ID:this.OgrenciSeviyeID),
                 new ReportParameter("OkulID",this.CurrentUser.OkulID),                
                 new ReportParameter("ListeBasligi", ResourceManager.getResourceValue("GecmisSinavAnalizleri_Ogrenci_YGS")),
@@ -1295,7 +1295,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             rptParameters.RptParameters = new ReportParameter[] {
                 new ReportParameter("SiniflarXML",this.SinifSelector.SelectedXML),
                 new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID),
-                new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString()),
+                new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()), // was ReportSiralamaTipi
                 new ReportParameter("OgrenciSeviyeID", string.IsNullOrEmpty(this.OgrenciSeviyeID)?((Kisi)this.CurrentUser.Kullanici).ID:this.OgrenciSeviyeID),
                 (this.CurrentUser.Kullanici.Rolleri.Count==1&&this.CurrentUser.IsInRole(Rol.Ogrenci.ToString()))||(this.CurrentUser.Kullanici.Rolleri.Count == 1 && this.CurrentUser.IsInRole(Rol.Yakin.ToString()))? new ReportParameter("isOgrenciVeli", "1"):new ReportParameter("isOgrenciVeli", "0"), // was Rol.Veli
                  new ReportParameter("OkulID",this.CurrentUser.OkulID),
@@ -1325,7 +1325,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             rptParameters.RptParameters = new ReportParameter[]{
                 new ReportParameter("SiniflarXML",this.SinifSelector.SelectedXML),
                 new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID),
-                new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString()),
+                new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()), // was ReportSiralamaTipi
                 new ReportParameter("OgrenciSeviyeID", string.IsNullOrEmpty(this.OgrenciSeviyeID)?((Kisi)this.CurrentUser.Kullanici).ID:this.OgrenciSeviyeID),
                 new ReportParameter("OkulID",this.CurrentUser.OkulID),                    
                 new ReportParameter("ListeBasligi", ResourceManager.getResourceValue("GecmisSinavAnalizleri_Ogrenci_YKS")),
@@ -1372,7 +1372,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             rptParameters.RptParameters = new ReportParameter[]{
                 new ReportParameter("SiniflarXML",this.SinifSelector.SelectedXML),
                 new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID),
-                new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString()),
+                new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()), // was ReportSiralamaTipi
                 new ReportParameter("OgrenciSeviyeID", string.IsNullOrEmpty(this.OgrenciSeviyeID)?((Kisi)this.CurrentUser.Kullanici).ID:this.OgrenciSeviyeID),
                 new ReportParameter("OkulID",this.CurrentUser.OkulID),                
                 new ReportParameter("ListeBasligi", ResourceManager.getResourceValue("GecmisSinavAnalizleri_Ogrenci_LYS")),
@@ -1440,7 +1440,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             // must leave them empty.
             parameters[0] = new ReportParameter("SiniflarXML", this.SinifSelector.SelectedXML);
             parameters[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID);
-            parameters[2] = new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString());
+            parameters[2] = new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()); // was ReportSiralamaTipi
 
             if (!string.IsNullOrEmpty(this.OgrenciSeviyeID))
             {
@@ -1477,7 +1477,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             ReportParameter[] parameters = new ReportParameter[6];
             parameters[0] = new ReportParameter("SiniflarXML", this.SinifSelector.SelectedXML);
             parameters[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID);
-            parameters[2] = new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString());
+            parameters[2] = new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()); // was ReportSiralamaTipi
 
             if (!string.IsNullOrEmpty(this.OgrenciSeviyeID))
             {
@@ -1517,7 +1517,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
             ReportParameter[] parameters = new ReportParameter[7];
             parameters[0] = new ReportParameter("SiniflarXML", this.SinifSelector.SelectedXML);
             parameters[1] = new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID, this.CurrentUser.AktifSinavID);
-            parameters[2] = new ReportParameter("SiralamaTipi",((int)ReportSiralamaTipi.Kademe).ToString());
+            parameters[2] = new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Kademe).ToString()); // was ReportSiralamaTipi
 
             if (!string.IsNullOrEmpty(this.OgrenciSeviyeID))
             {
@@ -4600,7 +4600,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
         rptParam.RptParameters = new ReportParameter[]{
                     new ReportParameter("SiniflarXML",SinifSelector.SelectedXML),
                     new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID,CurrentUser.AktifSinavID),
-                    new ReportParameter("SiralamaTipi",((int)OKSiralamaFormati.Net).ToString()),
+                    new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Net).ToString()), // was OKSiralamaFormati
                     string.IsNullOrEmpty(OgrenciSeviyeID)? new ReportParameter("OgrenciSeviyeID",new string[1]) : new ReportParameter("OgrenciSeviyeID",this.OgrenciSeviyeID),
                     new ReportParameter("OkulID",CurrentUser.OkulID),
                     new ReportParameter("ListeBasligi",ResourceManager.getResourceValue(@"GecmisSinavAnalizleri_Ogrenci_STS")),
@@ -4654,7 +4654,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
         rptParam.RptParameters = new ReportParameter[]{
                     new ReportParameter("SiniflarXML",SinifSelector.SelectedXML),
                     new ReportParameter(SinavlarBLL.DAL.FIELD_SINAVID,CurrentUser.AktifSinavID),
-                    new ReportParameter("SiralamaTipi",((int)OKSiralamaFormati.Net).ToString()),
+                    new ReportParameter("SiralamaTipi",((int)SiralamaTipleri.Net).ToString()), // was OKSiralamaFormati
                     string.IsNullOrEmpty(OgrenciSeviyeID)? new ReportParameter("OgrenciSeviyeID",((Kisi)CurrentUser.Kullanici).ID) : new ReportParameter("OgrenciSeviyeID",this.OgrenciSeviyeID),
                     new ReportParameter("OkulID",CurrentUser.OkulID),
                     new ReportParameter("ListeBasligi",ResourceManager.getResourceValue(@"ReportWizard_TumListeler_OgrenciDetayliDurumBelgesi")),

@@ -997,7 +997,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                             // Only the StsFenBilgisi and StsSosyalBilgiler exam types get the
                             // extra choice. An empty score-type list gets nothing, so the list
                             // never holds only the extra choice.
-                            if ((sinavlarBLL.SinavTurID == SinavTipleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTipleri.StsSosyalBilgiler) && bDropDownList_EnBasariliOgrenci_PuanTuru.Items.Count > 0)
+                            if ((sinavlarBLL.SinavTurID == SinavTurleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTurleri.StsSosyalBilgiler) && bDropDownList_EnBasariliOgrenci_PuanTuru.Items.Count > 0) // was SinavTipleri
                             {
                                 // The all-scores choice has value "-1" and is inserted at index 0
                                 // after DataBind, so it sits above the bound score types. Code
@@ -1310,7 +1310,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                             // Same exam-type test as case 1. The two Sts types get a "-1"
                             // all-scores choice at index 0 when the list is not empty.
                             sinavlarBLL.Get(CurrentUser.AktifSinavID);
-                            if ((sinavlarBLL.SinavTurID == SinavTipleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTipleri.StsSosyalBilgiler) && bDropDownList_OkulIciListeler_OgrenciListeleriDers_OkulSiraliListe.Items.Count > 0)
+                            if ((sinavlarBLL.SinavTurID == SinavTurleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTurleri.StsSosyalBilgiler) && bDropDownList_OkulIciListeler_OgrenciListeleriDers_OkulSiraliListe.Items.Count > 0) // was SinavTipleri
                             {
                                 bDropDownList_OkulIciListeler_OgrenciListeleriDers_OkulSiraliListe.Items.Insert(
                                     0, new System.Web.UI.WebControls.ListItem(ResourceManager.getResourceValue("SinavBazindaListe_EnBasariliOgrenci_TumPuanlar"), "-1"));
@@ -1385,7 +1385,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                             // A third copy of the Sts test from case 1, with the same "-1" choice
                             // at index 0.
                             sinavlarBLL.Get(CurrentUser.AktifSinavID);
-                            if ((sinavlarBLL.SinavTurID == SinavTipleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTipleri.StsSosyalBilgiler) && bDropDownList_OkulIciListeler_OgrenciListeleriDers_PuanSiraliListe.Items.Count > 0)
+                            if ((sinavlarBLL.SinavTurID == SinavTurleri.StsFenBilgisi || sinavlarBLL.SinavTurID == SinavTurleri.StsSosyalBilgiler) && bDropDownList_OkulIciListeler_OgrenciListeleriDers_PuanSiraliListe.Items.Count > 0) // was SinavTipleri
                             {
                                 bDropDownList_OkulIciListeler_OgrenciListeleriDers_PuanSiraliListe.Items.Insert(
                                     0, new System.Web.UI.WebControls.ListItem(ResourceManager.getResourceValue("SinavBazindaListe_EnBasariliOgrenci_TumPuanlar"), "-1"));
@@ -1442,10 +1442,10 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
                                 // Only the four Sts exam types build the lesson list. Any other
                                 // type leaves the row hidden and the list untouched.
-                                if (sinavlarBLL.SinavTurID == SinavTipleri.StsFenBilgisi
-                                    || sinavlarBLL.SinavTurID == SinavTipleri.StsSosyalBilgiler
-                                    || sinavlarBLL.SinavTurID == SinavTipleri.StsTurkce
-                                    || sinavlarBLL.SinavTurID == SinavTipleri.StsMatematik)
+                                if (sinavlarBLL.SinavTurID == SinavTurleri.StsFenBilgisi // was SinavTipleri
+                                    || sinavlarBLL.SinavTurID == SinavTurleri.StsSosyalBilgiler // was SinavTipleri
+                                    || sinavlarBLL.SinavTurID == SinavTurleri.StsTurkce // was SinavTipleri
+                                    || sinavlarBLL.SinavTurID == SinavTurleri.StsMatematik) // was SinavTipleri
                                 {
                                     if (!string.IsNullOrEmpty(sinavlarBLL.YaziliStsSinavDersiDersHavuzuID))
                                     {
@@ -1626,7 +1626,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                             // showEntry is false only for StsTurkce and StsMatematik. For example,
                             // an StsFenBilgisi exam leaves both radio buttons visible, while an
                             // StsTurkce exam hides them.
-                            bool showEntry = !(sinavlarBLL.SinavTurID == SinavTipleri.StsTurkce || sinavlarBLL.SinavTurID == SinavTipleri.StsMatematik);
+                            bool showEntry = !(sinavlarBLL.SinavTurID == SinavTurleri.StsTurkce || sinavlarBLL.SinavTurID == SinavTurleri.StsMatematik); // was SinavTipleri
                             BRadioButton_Net.Visible = showEntry;
                             BRadioButton_Dogru.Visible = showEntry;
                             break;
@@ -1634,12 +1634,12 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
 
                     case 724://Ölçme Değerlendirme Raporu
                         {
-                            // OkulTuru is cast to EgitimKurumTurleri. KurumunKendisi calls Load()
+                            // OkulTuru is cast to KurumTurleri. KurumunKendisi calls Load()
                             // with no arguments; any other value loads by the user's school and
                             // education year. SinavSelector.loadKlasik then runs for the school in
                             // both branches. Cases 724 to 727 do not call
                             // setSinifSelectorVisibleForOgrenci.
-                            if ((EgitimKurumTurleri)CurrentUser.OkulTuru == EgitimKurumTurleri.KurumunKendisi)
+                            if ((KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.KurumunKendisi) // was EgitimKurumTurleri
                                 SS.Load();
                             else
                                 SS.LoadOkulSiniflari(CurrentUser.OkulID, CurrentUser.EgitimYili);
@@ -1651,7 +1651,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                         {
                             // Same branch on the institution type as case 724, on a different
                             // selector and without the SinavSelector call.
-                            if ((EgitimKurumTurleri)CurrentUser.OkulTuru == EgitimKurumTurleri.KurumunKendisi)
+                            if ((KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.KurumunKendisi) // was EgitimKurumTurleri
                                 SSDersBazindaOrtalama.Load();
                             else
                                 SSDersBazindaOrtalama.LoadOkulSiniflari(CurrentUser.OkulID, CurrentUser.EgitimYili);
@@ -1661,7 +1661,7 @@ namespace CyteTra.GNL.Web.Component.OlcmeDegerlendirme
                     case 727:
                         {
                             // A third selector loaded with the same institution-type branch.
-                            if ((EgitimKurumTurleri)CurrentUser.OkulTuru == EgitimKurumTurleri.KurumunKendisi)
+                            if ((KurumTurleri)CurrentUser.OkulTuru == KurumTurleri.KurumunKendisi) // was EgitimKurumTurleri
                                 SSDersPuan.Load();
                             else
                                 SSDersPuan.LoadOkulSiniflari(CurrentUser.OkulID, CurrentUser.EgitimYili);

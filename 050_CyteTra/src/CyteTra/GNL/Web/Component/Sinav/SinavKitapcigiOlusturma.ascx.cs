@@ -418,7 +418,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                     // Yabancı Dil sınavlarında birden fazla ders eklenemesin
                     switch (CurrentUser.AktifSinavTuru)
                     {
-                        case SinavTurleri.LYS:
+                        case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                         case SinavTurleri.LYSGirisSinavi:
                         case SinavTurleri.VZ:
                         case SinavTurleri.YKS:
@@ -431,7 +431,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             List<SinavDersSabitleriBLL> ydilDersleri = new List<SinavDersSabitleriBLL>();
                             switch (CurrentUser.AktifSinavTuru)
                             {
-                                case SinavTurleri.LYS: // LYSYdilDersi
+                                case SinavTurleri.AYT_YKS: // LYSYdilDersi // was SinavTurleri.LYS
                                     ydilDersleri = tumDersler.FindAll(delegate(SinavDersSabitleriBLL sinavDersi) { return (sinavDersi.BolumKategoriID == (Int32)LYSKategori.YabanciDil); });
                                     break;
                                 case SinavTurleri.LYSGirisSinavi: // LYSGirisYdilDersi
@@ -515,7 +515,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                             SinavPuanHesaplamaDAL sinavPuanhesaplamaDAL = new SinavPuanHesaplamaDAL();
                             switch (CurrentUser.AktifSinavTuru)
                             {
-                                case SinavTurleri.LYS:
+                                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                                 case SinavTurleri.VZ:
                                 case SinavTurleri.YKS:
                                 case SinavTurleri.LYSGirisSinavi:
@@ -949,7 +949,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         case KurumGruplari.OlcmeDegerlendirme: // was KurumGruplari.DigerOkullarSinavlariniIdareEdenKurumlar
                             switch (AktifSinav.SinavTurID)
                             {
-                                case SinavTurleri.LYS:
+                                case SinavTurleri.AYT_YKS: // was SinavTurleri.LYS
                                 case SinavTurleri.LYSGirisSinavi:
                                 case SinavTurleri.VZ:
                                 case SinavTurleri.YKS:
