@@ -324,6 +324,9 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_Surucu_Hazirlama")]
         Surucu_Hazirlama = 9962,
         [DescriptionAttribute("KurumTurleri_Egitim_Merkezi")]
-        Egitim_Merkezi = 9963
+        Egitim_Merkezi = 9963,
+        // The institution itself (the exam report wizard loads all its classes, not one school's).
+        [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
+        KurumunKendisi = 9964
     }
 }
