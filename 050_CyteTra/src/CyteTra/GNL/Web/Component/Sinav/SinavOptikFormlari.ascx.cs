@@ -1199,7 +1199,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         byte[] fileBytes = new byte[uploadedFile.InputStream.Length];
                         uploadedFile.InputStream.Read(fileBytes, 0, uploadedFile.ContentLength);
 
-                        fileBytes = SinavOgrenciSoruCevaplari.OptikDosyaKodlamasiniDuzelt(fileBytes);
+                        fileBytes = SinavOgrenciSoruCevaplariBLL.OptikDosyaKodlamasiniDuzelt(fileBytes); // was SinavOgrenciSoruCevaplari.OptikDosyaKodlamasiniDuzelt
 
                         // 32 is the ASCII space.
                         for (int i = 0; i < fileBytes.Length; i++)
@@ -1209,7 +1209,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                         // found anywhere the separator is 2 bytes, otherwise 1.
                         int newlineSize = System.Text.Encoding.GetEncoding("iso-8859-9").GetString(fileBytes).IndexOf("\r\n") != -1 ? "\r\n".Length : "\n".Length;
 
-                        string[] fileLines = SinavOgrenciSoruCevaplari.SplitOptikDosya(fileBytes);
+                        string[] fileLines = SinavOgrenciSoruCevaplariBLL.SplitOptikDosya(fileBytes); // was SinavOgrenciSoruCevaplari.SplitOptikDosya
                         string[] sortedFileLines = new string[fileLines.Length];
 
                         // Sorting by length puts the longest line last, so its length becomes the

@@ -1,0 +1,19 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web.Component.Sinav.SinavOptikFormlari" %>
+<%@ Register Src="~/Component/Sinav/SinavTabs.ascx" TagPrefix="uc" TagName="SinavTabs" %>
+<gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
+<uc:SinavTabs ID="sinavTab" runat="server" />
+<gnl:bLoadingPanel ID="blpOptikFormTanimlari" runat="server" />
+<gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
+<gnl:bDropDownList ID="ddlOptikFormlar" runat="server" />
+<gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
+<asp:Panel ID="pnlSinavOptikFormlari" runat="server" />
+<asp:Panel ID="pnlSinavOptikFormDetaylari" runat="server" />
+<gnl:bActionBar ID="bActionBarOptikFormTanimlari" runat="server" />
+<asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
+<gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" />
+<gnl:bLabel ID="bLabel61" runat="server" />
+<gnl:bTextBox ID="bTextBox_TopMargin" runat="server" />
+<gnl:bLabel ID="bLabel62" runat="server" />
+<gnl:bTextBox ID="bTextBox_LeftMargin" runat="server" />
+<gnl:bButton ID="btnOptik" runat="server" OnClick="btnOptik_Click" />
+<rad:RadAjaxManager ID="RAM" runat="server" />
