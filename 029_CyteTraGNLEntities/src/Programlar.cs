@@ -190,6 +190,10 @@ namespace CyteTra.GNL.Entities
         NobetEvleri = 79,
         [DescriptionAttribute("Modul_Fenrario_OGN")]
         OGN = 80,
+        [DescriptionAttribute("Modul_Fenrario_SBSISLEM")]
+        SBSISLEM = 81,
+        [DescriptionAttribute("Modul_Fenrario_GonulluOgretmenSistemi")]
+        GonulluOgretmenSistemi = 82,
         [DescriptionAttribute("Modul_Fenrario_Krem")]
         Krem = 83,
         [DescriptionAttribute("Modul_Fenrario_MerkeziSinavYonetimi")]

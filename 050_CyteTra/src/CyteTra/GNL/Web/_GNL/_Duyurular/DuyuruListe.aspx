@@ -26,9 +26,9 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" CheckBoxes="true" AutoPostBack="true" OnItemDataBound="ddlOkullar_ItemDataBound" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
     <gnl:bLabel ID="YetkiLegendLabel1" runat="server" />
-    <telerik:RadComboBox ID="RcbRoller" runat="server" />
+    <telerik:RadComboBox ID="RcbRoller" runat="server" CheckBoxes="true" />
     <gnl:bLiteral ID="bLiteral2" runat="server" />
     <asp:TextBox ID="txtBaslik" runat="server" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />
@@ -44,6 +44,6 @@
     <telerik:RadButton ID="RadButton_Remove" runat="server" OnClick="RadButton_Remove_Click" />
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
 </asp:Content>

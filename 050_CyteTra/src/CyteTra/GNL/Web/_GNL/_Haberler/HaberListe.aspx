@@ -26,9 +26,9 @@
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLiteral ID="bLiteral1" runat="server" />
-    <telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" />
+    <telerik:RadComboBox ID="ddlOkullar" runat="server" CheckBoxes="true" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" OnItemDataBound="ddlOkullar_ItemDataBound" />
     <gnl:bLiteral ID="bLiteral6" runat="server" />
-    <telerik:RadComboBox ID="RcbRoller" runat="server" />
+    <telerik:RadComboBox ID="RcbRoller" runat="server" CheckBoxes="true" />
     <gnl:bLiteral ID="bLiteral4" runat="server" />
     <asp:TextBox ID="txtBaslik" runat="server" />
     <gnl:bLiteral ID="bLiteral5" runat="server" />
@@ -49,6 +49,6 @@
     <telerik:RadFormDecorator ID="RadFormDecorator1" runat="server" />
     <gnl:bLiteral ID="bLiteral3" runat="server" />
     <telerik:RadEditor ID="radText" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="BRequiredFieldValidator1" runat="server" ControlToValidate="txtBaslik" />
 </asp:Content>
