@@ -318,6 +318,15 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_ALRINIA_OKULU")]
         ALRINIA_OKULU = 9959,
         [DescriptionAttribute("KurumTurleri_OGT")]
-        OGT = 9960
+        OGT = 9960,
+        [DescriptionAttribute("KurumTurleri_MYO")]
+        MYO = 9961,
+        [DescriptionAttribute("KurumTurleri_Surucu_Hazirlama")]
+        Surucu_Hazirlama = 9962,
+        [DescriptionAttribute("KurumTurleri_Egitim_Merkezi")]
+        Egitim_Merkezi = 9963,
+        // The institution itself (the exam report wizard loads all its classes, not one school's).
+        [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
+        KurumunKendisi = 9964
     }
 }
