@@ -308,6 +308,12 @@ namespace CyteTra.GNL.Entities
         [Description("Seviyeler_Okuloncesi")]
         Okuloncesi = 175,
         [Description("Seviyeler_İkinciKademe")]
-        İkinciKademe = 176
+        İkinciKademe = 176,
+        [Description("Seviyeler_AnaokuluOrta")]
+        AnaokuluOrta = 180,
+        [Description("Seviyeler_SurucuKursuBirinci")]
+        SurucuKursuBirinci = 181,
+        [Description("Seviyeler_SurucuKursu3s")]
+        SurucuKursu3s = 182
     }
 }

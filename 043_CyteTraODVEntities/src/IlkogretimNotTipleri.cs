@@ -15,7 +15,13 @@ namespace CyteTra.ODV.Entities
         [Description("IlkogretimNotTipleri_Projeler")]
         Projeler = 4,
         [Description("IlkogretimNotTipleri_PerformansGorevi")]
-        PerformansGorevi = 7
+        PerformansGorevi = 7,
+        [Description("IlkogretimNotTipleri__123")]
+        _123 = 8,
+        [Description("IlkogretimNotTipleri__2")]
+        _2 = 9,
+        [Description("IlkogretimNotTipleri_Paraf")]
+        Paraf = 10
     }
 
 }

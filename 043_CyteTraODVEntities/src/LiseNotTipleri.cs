@@ -15,7 +15,13 @@ namespace CyteTra.ODV.Entities
         [Description("LiseNotTipleri_TPU")]
         TPU = 4,
         [Description("LiseNotTipleri_Proje")]
-        Proje = 5
+        Proje = 5,
+        [Description("LiseNotTipleri__123")]
+        _123 = 6,
+        [Description("LiseNotTipleri__4")]
+        _4 = 7,
+        [Description("LiseNotTipleri_Paraf")]
+        Paraf = 8
     }
 
 }

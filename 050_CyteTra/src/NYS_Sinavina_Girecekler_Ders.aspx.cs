@@ -96,7 +96,7 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
 
     protected void DersBGrid_NeedDataSource(object source, Telerik.WebControls.GridNeedDataSourceEventArgs e)
     {
-        NotYukseltmeSinavinaGireceklerTableAdapter notYukseltmeSinavinaGireceklerTableAdapter = new NotYukseltmeSinavinaGireceklerTableAdapter();
+        CyteTra.KRM.Data.NotYukseltmeSinaviDersleriTableAdapter notYukseltmeSinavinaGireceklerTableAdapter = new CyteTra.KRM.Data.NotYukseltmeSinaviDersleriTableAdapter(); // was NotYukseltmeSinavinaGireceklerTableAdapter notYukseltmeSinavinaGireceklerTableAdapter = new NotYukseltmeSinavinaGireceklerTableAdapter()
         string IDListXML = CyteTra.GNL.Business.XMLList.getIDListAsXML(SeviyeBGrid.SelectedIDs);
         // 1 and 4 are the same values that buildReport sets as minDersSayisi and maxDersSayisi for
         // the student list.

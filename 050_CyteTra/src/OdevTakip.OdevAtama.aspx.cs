@@ -1187,7 +1187,7 @@ public class OdevTakip_OdevAtama : MainPage
 
     bool OrtaokulMu()
     {
-        return CurrentUser.OkulTuru == KurumTurleri.Ortaokul || CurrentUser.OkulTuru == KurumTurleri.Imam_Hatip_Ortaokulu;
+        return CurrentUser.OkulTuru == KurumTurleri.Ortaokul || CurrentUser.OkulTuru == KurumTurleri.ImamHatipOrtaokul; // was KurumTurleri.Imam_Hatip_Ortaokulu
     }
 
     bool IlkogretimMi()
@@ -1352,7 +1352,7 @@ public class OdevTakip_OdevAtama : MainPage
         OdevTipiDDL.DataSourceEnum = typeof(OdevTipleri);
         if (OrtaokulMu())
         {
-            ListItem emptyItem = OdevTipiDDL.Items.FindByValue(((byte)OdevTipleri.Performans).ToString());
+            ListItem emptyItem = OdevTipiDDL.Items.FindByValue(((byte)OdevTipleri.Performans_Odevi).ToString()); // was OdevTipleri.Performans
             if (emptyItem != null)
                 OdevTipiDDL.Items.Remove(emptyItem);
         }
@@ -1836,7 +1836,7 @@ public class OdevTakip_OdevAtama : MainPage
         {
             var list = getSelectedPhoneItems();
             var sms = new SMSManager();
-            sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.OdevBilgi, list, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli
+            sms.sendSms(this, CurrentUser.KurumID, CurrentUser.OkulID, CurrentUser.DersYiliID, SMSMesajTipleri.Odev, list, MesajGonderimTipleri.VeliyeGonder); // was MesajGonderimTipleri.Veli // was SMSMesajTipleri.OdevBilgi
         }
         else
             new bMessageBox(this).showMessage("Lütfen Öğrenci Seçimi Yapınız!");
@@ -1858,7 +1858,7 @@ public class OdevTakip_OdevAtama : MainPage
         string mesaj =
         gonderimTipi == MesajGonderimTipleri.VeliyeGonder ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) : // was MesajGonderimTipleri.Veli
             gonderimTipi == MesajGonderimTipleri.VeliOgretmen ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) :
-            gonderimTipi == MesajGonderimTipleri.VeliOgrenci ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) :
+            gonderimTipi == MesajGonderimTipleri.TumuneGonder ? string.Format(GetResValue("SMSOdev_mn_VeliMesajYeni"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text) : // was MesajGonderimTipleri.VeliOgrenci
             string.Format(GetResValue("SMSOdev_mn_OgrenciMesaj"), ogrenciAdi, tezSonuclar, sinifDersAdi, TanimTxt.Text);
         return mesaj;
     }
@@ -2058,16 +2058,19 @@ public class OdevTakip_OdevAtama : MainPage
         try
         {
             if (conn.State != ConnectionState.Open) { conn.Open(); opened = true; }
-            using (var cmd = new SqlCommand(sql, conn))
-            using (var r = cmd.ExecuteReader())
+            using (var cmd = conn.CreateCommand()) // was new SqlCommand(sql, conn)
             {
-                while (r.Read())
+                cmd.CommandText = sql;
+                using (var r = cmd.ExecuteReader())
                 {
-                    var sid = Convert.ToString(r["SinifDersID"]).ToLowerInvariant();
-                    var hds = Convert.ToString(r["HDS"]);
-                    decimal hdsd;
-                    if (decimal.TryParse(hds, out hdsd)) hds = ((int)hdsd).ToString();
-                    map[sid] = new string[] { hds, Convert.ToString(r["Ogr"]) };
+                    while (r.Read())
+                    {
+                        var sid = Convert.ToString(r["SinifDersID"]).ToLowerInvariant();
+                        var hds = Convert.ToString(r["HDS"]);
+                        decimal hdsd;
+                        if (decimal.TryParse(hds, out hdsd)) hds = ((int)hdsd).ToString();
+                        map[sid] = new string[] { hds, Convert.ToString(r["Ogr"]) };
+                    }
                 }
             }
         }

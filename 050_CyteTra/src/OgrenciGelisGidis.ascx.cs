@@ -674,11 +674,11 @@ public class Component_Ogrenci_OgrenciGelisGidis : MainUserControl
         if (CurrentUser == null || String.IsNullOrEmpty(CurrentUser.OkulID) || String.IsNullOrEmpty(CurrentUser.DersYiliID))
             return "[]";
 
-        GelisGidisBilgileri.GeldigiGittigiOkullarDataTable tablo = new GelisGidisBilgileriTableAdapters.GeldigiGittigiOkullarTableAdapter().Find(
-            new Guid(CurrentUser.OkulID),
-            new Guid(CurrentUser.DersYiliID),
-            (int)CurrentUser.ArsivTuru,
-            (byte)islemTuru);
+        DataTable tablo = new CyteTra.GNL.Report.GeldigiGittigiOkullar( // was GelisGidisBilgileri.GeldigiGittigiOkullarDataTable tablo = new GelisGidisBilgileriTableAdapters.GeldigiGittigiOkullarTableAdapter().Find(
+            CurrentUser.OkulID, // was new Guid(CurrentUser.OkulID)
+            CurrentUser.DersYiliID, // was new Guid(CurrentUser.DersYiliID)
+            islemTuru, // was (int)CurrentUser.ArsivTuru, (byte)islemTuru: the same procedure's parameters
+            CurrentUser.ArsivTuru).getOkullar();
 
         // The builder starts with "[", so a length above 1 means an entry has already been written
         // and a comma is needed before the next one.

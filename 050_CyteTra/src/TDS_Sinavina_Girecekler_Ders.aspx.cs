@@ -108,7 +108,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ders : ReportMainPage
     protected void DersBGrid_NeedDataSource(object source, GridNeedDataSourceEventArgs e)
     {
 
-        CyteTra.KRM.Data.TdsDerslerTableAdapters.TekDersSinavinaGireceklerTableAdapter adap = new CyteTra.KRM.Data.TdsDerslerTableAdapters.TekDersSinavinaGireceklerTableAdapter();
+        CyteTra.KRM.Data.TekDersSinaviDersleriTableAdapter adap = new CyteTra.KRM.Data.TekDersSinaviDersleriTableAdapter(); // was CyteTra.KRM.Data.TdsDerslerTableAdapters.TekDersSinavinaGireceklerTableAdapter adap = new CyteTra.KRM.Data.TdsDerslerTableAdapters.TekDersSinavinaGireceklerTableAdapter()
         
         DersBGrid.DataSource = adap.Find(XMLList.getIDListAsXML(SeviyeBGrid.SelectedIDs),1,1,1,1);
     }

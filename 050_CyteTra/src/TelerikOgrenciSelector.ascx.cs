@@ -545,7 +545,7 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
         this.ddlOkullar.DataValueField = FIELD_OKUL_ID;
         this.ddlOkullar.DataTextField = FIELD_OKUL_ADI;
 
-        Kurum kurum = new KurumDAL().find(CurrentUser.KurumID);
+        Kurum kurum = (Kurum)new KurumDAL().convertToEntity(new KurumDAL().getByID(CurrentUser.KurumID)); // was new KurumDAL().find(CurrentUser.KurumID)
 
         DataSet dsOkullar = new DataSet();
         dsOkullar = new OkulDAL().Find_ByKurumID(CurrentUser.KurumID);
@@ -785,7 +785,7 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Ilkokul)
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.OrtaOkulDokuzuncu).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.Lise_1).ToString()).Value; // was Seviyeler.OrtaOkulDokuzuncu
             }
             else if (Convert.ToInt32(ds_Okul.Tables[0].Rows[0]["KurumTurID"]) == (int)KurumTurleri.Surucu_Hazirlama)
             {
@@ -793,7 +793,7 @@ public partial class Component_Selectors_TelerikOgrenciSelector : MainUserContro
             }
             else
             {
-                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.OrtaOkulMezun).ToString()).Value;
+                this.seviyeDdl.SelectedValue = this.seviyeDdl.Items.FindItemByValue(((int)Seviyeler.MEZUNLAR).ToString()).Value; // was Seviyeler.OrtaOkulMezun
             }
         }
 

@@ -20,7 +20,7 @@ public partial class Component_Selectors_TelerikOgrenciSelector
 
     protected global::CyteTra.GNL.UI.Web.bCheckBox chksiniftumu;
 
-    protected global::CyteTra.GNL.UI.Web.bDropDownList ddlOkullar;
+    protected global::Telerik.Web.UI.RadComboBox ddlOkullar;
 
-    protected global::CyteTra.GNL.UI.Web.bDropDownList seviyeDdl;
+    protected global::Telerik.Web.UI.RadComboBox seviyeDdl;
 }

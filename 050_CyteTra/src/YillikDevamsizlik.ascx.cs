@@ -31,6 +31,8 @@ using CyteTra.GNL.Data;
 using CyteTra.GNL.Entities;
 using CyteTra.GNL.Business;
 using CyteTra.GNL.UI.Web;
+using DersSatleriTableAdapters = CyteTra.GNL.Data.DersSatleriTableAdapters; // the page names the adapters' namespace unqualified
+using OgrenciDevamsizlikSaatleriTableAdapters = CyteTra.GNL.Data.OgrenciDevamsizlikSaatleriTableAdapters;
 
 
 public partial class Component_YillikDevamsizlik : System.Web.UI.UserControl

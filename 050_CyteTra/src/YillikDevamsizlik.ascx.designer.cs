@@ -54,7 +54,9 @@ public partial class Component_YillikDevamsizlik
 
     protected global::System.Web.UI.WebControls.Panel ozursuzPnl;
 
-    protected global::System.Web.UI.WebControls.Panel pnlDevamsizlikDetay;
+    protected global::CyteTra.GNL.UI.Web.bPanel pnlDevamsizlikDetay;
+
+    protected global::System.Web.UI.WebControls.HiddenField DevamsizGunSayisi;
 
     protected global::System.Web.UI.WebControls.TextBox txtEtkisiz;
 

@@ -49,6 +49,8 @@ namespace CyteTra.GNL.Business
         [Description("VeliyeOzelMesajGonderme_mn_DevamSizlik")]
         DevamSizlik = 16,
         [Description("VeliyeOzelMesajGonderme_mn_Sms")]
-        Sms = 17
+        Sms = 17,
+        [Description("VeliyeOzelMesajGonderme_mn_VeliOgretmen")]
+        VeliOgretmen = 18
     }
 }

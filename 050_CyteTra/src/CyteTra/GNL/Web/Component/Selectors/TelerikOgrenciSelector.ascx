@@ -1,0 +1,13 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_TelerikOgrenciSelector" %>
+<telerik:RadGrid ID="BGrid" runat="server" />
+<gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
+<telerik:RadComboBox ID="cmbEgitimYili" runat="server" AutoPostBack="true" OnSelectedIndexChanged="cmbEgitimYili_SelectedIndexChanged" />
+<gnl:bButton ID="AraBButton" runat="server" OnClick="AraBButton_Click" />
+<gnl:bTextBox ID="OgrenciAdiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciNumarasiBTextBox" runat="server" />
+<gnl:bTextBox ID="OgrenciSoyadiBTextBox" runat="server" />
+<telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+<gnl:bTextBox ID="TcKimlikNumarasiBTextBox" runat="server" />
+<gnl:bCheckBox ID="chksiniftumu" runat="server" />
+<telerik:RadComboBox ID="ddlOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOkullar_SelectedIndexChanged" />
+<telerik:RadComboBox ID="seviyeDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="seviyeDdl_SelectedIndexChanged" />

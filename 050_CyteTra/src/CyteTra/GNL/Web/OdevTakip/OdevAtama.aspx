@@ -1,0 +1,108 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="OdevTakip_OdevAtama" MasterPageFile="~/Masters/Master.master" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
+    <gnl:bPanel ID="pnlOdevler" runat="server" />
+    <gnl:bLabel ID="odevlerLb" runat="server" />
+    <gnl:bDropDownList ID="odevlerDDL" runat="server" />
+    <gnl:bActionBar ID="odevSecAction" runat="server" />
+    <asp:Panel ID="pnlDetay" runat="server" />
+    <gnl:bPanel ID="PanelSinifDers" runat="server" />
+    <gnl:bLabel ID="SinifDersLb" runat="server" />
+    <telerik:RadComboBox ID="RadComboBox_SinifDers" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadComboBox_SinifDers_SelectedIndexChanged" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bDropDownList ID="ddlDersGrubu" runat="server" />
+    <gnl:bPanel ID="PanelGrupOgrencileri" runat="server" />
+    <rad:RadTreeView ID="btvOgretimProgrami" runat="server" OnNodeExpand="btvOgretimProgrami_NodeExpand" />
+    <asp:Button ID="btnKazanimSync" runat="server" />
+    <asp:Literal ID="ltAgacBos" runat="server" />
+    <gnl:bPanel ID="pnlOdevTanim" runat="server" />
+    <asp:HiddenField ID="OdevTanimIDHF" runat="server" />
+    <gnl:bLabel ID="TanimLb" runat="server" />
+    <gnl:bRequiredFieldValidator ID="RFVTanim" runat="server" ControlToValidate="TanimTxt" />
+    <gnl:bTextBox ID="TanimTxt" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <telerik:RadEditor ID="odevText2" runat="server" />
+    <gnl:bRequiredFieldValidator ID="RFVAciklama" runat="server" ControlToValidate="odevlerDDL" />
+    <gnl:bLabel ID="TarihLb" runat="server" />
+    <gnl:bRequiredFieldValidator ID="RFVTarih" runat="server" ControlToValidate="TarihDTP" />
+    <input type="text" id="TarihDTP" runat="server" />
+    <gnl:bLabel ID="TeslimTrhLb" runat="server" />
+    <gnl:bRequiredFieldValidator ID="RFVTeslimTrh" runat="server" ControlToValidate="TeslimTrhDTP" />
+    <input type="text" id="TeslimTrhDTP" runat="server" />
+    <gnl:bLabel ID="OdevTipiLb" runat="server" />
+    <gnl:bRequiredFieldValidator ID="RFVOdevTipi" runat="server" ControlToValidate="OdevTipiDDL" />
+    <gnl:bDropDownList ID="OdevTipiDDL" runat="server" />
+    <gnl:bCheckBox ID="NotIleDegerlendirmeCB" runat="server" AutoPostBack="true" OnCheckedChanged="NotIleDegerlendirmeCB_CheckedChanged" />
+    <gnl:bLabel ID="NotIleDegerlendirmeLb" runat="server" />
+    <gnl:bCheckBox ID="DonemNotunaEtkiEtsinCB" runat="server" AutoPostBack="true" OnCheckedChanged="DonemNotunaEtkiEtsinCB_CheckedChanged" />
+    <gnl:bLabel ID="DonemNotunaEtkiEtsinLb" runat="server" />
+    <gnl:bLabel ID="NotTipiLb" runat="server" />
+    <gnl:bDropDownList ID="NotTipiDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="NotTipiDDL_SelectedIndexChanged" />
+    <gnl:bLabel ID="NotSirasiLb" runat="server" />
+    <gnl:bDropDownList ID="NotSirasiDDL" runat="server" />
+    <gnl:bLabel ID="BLabel12" runat="server" />
+    <input type="file" id="fuOdevDosya" runat="server" />
+    <asp:Literal ID="ltBekleyenDosya" runat="server" />
+    <div id="trSms" runat="server"></div>
+    <gnl:bLabel ID="lblSmsKime" runat="server" />
+    <gnl:bCheckBox ID="chkSms" runat="server" />
+    <div id="trEposta" runat="server"></div>
+    <gnl:bLabel ID="lblEpostaKime" runat="server" />
+    <gnl:bCheckBox ID="chkEPosta" runat="server" />
+    <gnl:bLabel ID="BLabel_BildirimGonder" runat="server" />
+    <gnl:bCheckBox ID="BCheckBox_BildirimGonder" runat="server" />
+    <asp:Repeater ID="rptDosya" runat="server" OnItemCommand="rptDosya_ItemCommand" />
+    <gnl:bPanel ID="PnlOgrenci" runat="server" />
+    <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
+    <gnl:bLabel ID="ErrorLB" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" />
+    <asp:Panel ID="pnlListe" runat="server" />
+    <asp:Literal ID="ltKpiOdev" runat="server" />
+    <asp:LinkButton ID="btnYeniOdev" runat="server" OnClick="btnYeniOdev_Click" />
+    <asp:LinkButton ID="btnVazgec" runat="server" OnClick="btnVazgec_Click" />
+    <asp:Literal ID="ltYonBadge" runat="server" />
+    <asp:TextBox ID="txtAraOdev" runat="server" />
+    <asp:DropDownList ID="ddlOgretmenL" runat="server" />
+    <asp:DropDownList ID="ddlSinifL" runat="server" />
+    <asp:DropDownList ID="ddlDersL" runat="server" />
+    <asp:DropDownList ID="ddlTipL" runat="server" />
+    <asp:LinkButton ID="btnUygulaOdev" runat="server" OnClick="btnUygulaOdev_Click" />
+    <asp:Repeater ID="rptOdevler" runat="server" OnItemCommand="rptOdevler_ItemCommand" />
+    <asp:Literal ID="ltOdevFoot" runat="server" />
+    <asp:Literal ID="ltOdevInfo" runat="server" />
+    <asp:Literal ID="ltOdevPager" runat="server" />
+    <asp:HiddenField ID="hfOdevSayfa" runat="server" />
+    <asp:LinkButton ID="btnOdevSayfaGit" runat="server" OnClick="btnOdevSayfaGit_Click" />
+    <div id="divBaslik" runat="server"></div>
+    <asp:Literal ID="ltWizTitle" runat="server" />
+    <asp:MultiView ID="wizMV" runat="server" ActiveViewIndex="0">
+        <asp:View ID="wizV1" runat="server" />
+        <asp:View ID="wizV2" runat="server" />
+        <asp:View ID="wizV3" runat="server" />
+        <asp:View ID="wizV4" runat="server" />
+        <asp:View ID="wizV5" runat="server" />
+    </asp:MultiView>
+    <asp:Literal ID="ltStepNow" runat="server" />
+    <asp:Literal ID="ltStepCtx" runat="server" />
+    <asp:LinkButton ID="stp1" runat="server" />
+    <asp:LinkButton ID="stp2" runat="server" />
+    <asp:LinkButton ID="stp3" runat="server" />
+    <asp:LinkButton ID="stp4" runat="server" />
+    <asp:LinkButton ID="stp5" runat="server" />
+    <asp:LinkButton ID="btnBack" runat="server" OnClick="btnBack_Click" />
+    <asp:LinkButton ID="btnSkip" runat="server" OnClick="btnSkip_Click" />
+    <asp:LinkButton ID="btnNext" runat="server" OnClick="btnNext_Click" />
+    <asp:LinkButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+    <asp:TextBox ID="txtOgretmenRO" runat="server" />
+    <asp:DropDownList ID="ddlOgretmenSec" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlOgretmenSec_SelectedIndexChanged" />
+    <asp:DropDownList ID="ddlYilDonem" runat="server" />
+    <div id="notCheckRow" runat="server"></div>
+    <div id="notFieldsRow" runat="server"></div>
+    <asp:CheckBox ID="cbPickAll" runat="server" AutoPostBack="true" OnCheckedChanged="cbPickAll_CheckedChanged" />
+    <asp:Repeater ID="rptPick" runat="server" />
+    <asp:Literal ID="ltPickChips" runat="server" />
+    <asp:Repeater ID="rptKazanim" runat="server" OnItemCommand="rptKazanim_ItemCommand" />
+    <asp:Literal ID="ltKazanimBos" runat="server" />
+    <asp:Literal ID="ltOgrGroups" runat="server" />
+    <asp:HiddenField ID="hfSelectedOgr" runat="server" />
+</asp:Content>

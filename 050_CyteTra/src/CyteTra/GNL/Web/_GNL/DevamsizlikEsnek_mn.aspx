@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_GNL_DevamsizlikEsnek_mn" MasterPageFile="~/Masters/Master.master" %>
+<%@ Register Src="~/Component/KursDevamsizlik.ascx" TagPrefix="uc" TagName="Component_KursDevamsizlik" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciFihrist.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciFihrist" %>
+<%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
+<%@ Register Src="~/Component/YillikDevamsizlik.ascx" TagPrefix="uc" TagName="Component_YillikDevamsizlik" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
+    <gnl:bLoadingPanel ID="loading" runat="server" />
+    <asp:Label ID="lblOgrenciAlt" runat="server" />
+    <a id="geriBar" runat="server"></a>
+    <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
+    <asp:Label ID="lblUyari" runat="server" />
+    <asp:HiddenField ID="hdnUyari" runat="server" />
+    <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />
+    <gnl:bPanel ID="Pnl" runat="server" />
+    <asp:Panel ID="updatePnl" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
+    <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
+    <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />
+    <gnl:bRequiredFieldValidator ID="OgrenciNumarasiRequiredFieldValidator" runat="server" ControlToValidate="OgrenciNoTextBox" />
+    <gnl:bButton ID="araBtn" runat="server" OnClick="araBtn_Click" />
+    <table><tr id="IkiliTedrisatRow" runat="server"></tr></table>
+    <gnl:bLabel ID="DevamsizlikPeriyodLabel" runat="server" />
+    <gnl:bDropDownList ID="DevamsizlikPeriyodDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DevamsizlikPeriyodDDL_SelectedIndexChanged" />
+    <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
+    <asp:HiddenField ID="HiddenOgrenciID" runat="server" />
+    <uc:Component_YillikDevamsizlik ID="D" runat="server" />
+    <uc:Component_KursDevamsizlik ID="K" runat="server" />
+    <gnl:bPanel ID="BPanel1" runat="server" />
+    <gnl:bLabel ID="BLabel1" runat="server" />
+    <gnl:bLabel ID="BLabel2" runat="server" />
+    <gnl:bLabel ID="BLabel3" runat="server" />
+    <gnl:bLabel ID="BLabel4" runat="server" />
+    <gnl:bTextBox ID="Uyari1" runat="server" />
+    <gnl:bTextBox ID="Uyari2" runat="server" />
+    <gnl:bTextBox ID="Uyari3" runat="server" />
+    <gnl:bTextBox ID="Uyari4" runat="server" />
+    <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
+    <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
+    <gnl:bLabel ID="Seviye" runat="server" />
+</asp:Content>
