@@ -220,6 +220,25 @@ namespace CyteTra.SNV.Enumeration
         TekDersSinavi = 495,
         ULUSAL_TERFI_KOMISYONU = 496,
         UYLAMA_SINAVI = 497,
-        YARIYIL_SONU_YAZILI_SINAVI = 498
+        YARIYIL_SONU_YAZILI_SINAVI = 498,
+        // Named by the booklet wizard (SinavKitapcigiOlusturma): LYSGirisSinavi, VZ and KYT
+        // limit the foreign-language lessons; DSSinavi and DSSinav stand in one switch, so each
+        // has its own member.
+        LYSGirisSinavi = 499,
+        VZ = 500,
+        KYT = 501,
+        KYT69 = 502,
+        Akilli = 503,
+        Sarsici = 504,
+        DSSinavi = 505,
+        DSSinav = 506,
+        OYM = 507,
+        // The result-sheet page (ExternalReports) prints SBA exams on the parents' sheet of SBS/TEOG.
+        SBA = 508,
+        // The four subject exams of the STS whose lessons the exam report wizard lists.
+        StsFenBilgisi = 509,
+        StsMatematik = 510,
+        StsSosyalBilgiler = 511,
+        StsTurkce = 512
     }
 }

@@ -309,6 +309,12 @@ namespace CyteTra.GNL.Entities
         Okuloncesi = 175,
         [Description("Seviyeler_İkinciKademe")]
         İkinciKademe = 176,
+        [Description("Seviyeler_Temel_Hazirlik")]
+        Temel_Hazirlik = 177,
+        [Description("Seviyeler_Selnonia_Hazirlik")]
+        Selnonia_Hazirlik = 178,
+        [Description("Seviyeler_Hazirlik_Ikinci_Donem")]
+        Hazirlik_Ikinci_Donem = 179,
         [Description("Seviyeler_AnaokuluOrta")]
         AnaokuluOrta = 180,
         [Description("Seviyeler_SurucuKursuBirinci")]
