@@ -327,6 +327,8 @@ namespace CyteTra.GNL.Entities
         Egitim_Merkezi = 9963,
         // The institution itself (the exam report wizard loads all its classes, not one school's).
         [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
-        KurumunKendisi = 9964
+        KurumunKendisi = 9964,
+        [DescriptionAttribute("KurumTurleri_Kutuphane")]
+        Kutuphane = 9965
     }
 }

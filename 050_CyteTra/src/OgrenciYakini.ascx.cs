@@ -592,7 +592,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
         // Library-type schools skip this check; for them, a new person later gets a generated
         // number.
-        if (CurrentUser.OkulTuru != OkulTurleri.Kütüphane)
+        if (CurrentUser.OkulTuru != KurumTurleri.Kutuphane) // was OkulTurleri.Kütüphane
         {
             // Goes through Int64, so leading zeros drop out. For example, a number like
             // 12345678901 has 11 digits and passes, while 123 fails.
@@ -709,7 +709,7 @@ public partial class Component_Yakin_OgrenciYakini : CyteTra.GNL.UI.Web.MainUser
 
             // Library schools may add a relative without a real ID number: a new person gets one
             // prepared by TCkimlikHazirla.
-            if (CurrentUser.OkulTuru == OkulTurleri.Kütüphane)
+            if (CurrentUser.OkulTuru == KurumTurleri.Kutuphane) // was OkulTurleri.Kütüphane
             {
                 if (YakinKisiBilgisi.Kisi.ID == "")
                 {

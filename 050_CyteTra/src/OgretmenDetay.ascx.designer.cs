@@ -54,7 +54,7 @@ public partial class Component_Ogretmen_OgretmenDetay
 
     protected global::Component_Kisi_Kisi Kisi1;
 
-    protected global::Component_KullaniciBilgi kullaniciBilgi;
+    protected global::CyteTra.GNL.Web.Component.KullaniciBilgisi kullaniciBilgi;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl grvkurum;
 }
