@@ -314,6 +314,12 @@ namespace CyteTra.GNL.Entities
         [Description("Seviyeler_Selnonia_Hazirlik")]
         Selnonia_Hazirlik = 178,
         [Description("Seviyeler_Hazirlik_Ikinci_Donem")]
-        Hazirlik_Ikinci_Donem = 179
+        Hazirlik_Ikinci_Donem = 179,
+        [Description("Seviyeler_AnaokuluOrta")]
+        AnaokuluOrta = 180,
+        [Description("Seviyeler_SurucuKursuBirinci")]
+        SurucuKursuBirinci = 181,
+        [Description("Seviyeler_SurucuKursu3s")]
+        SurucuKursu3s = 182
     }
 }
