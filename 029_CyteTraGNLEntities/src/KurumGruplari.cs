@@ -195,6 +195,8 @@ namespace CyteTra.GNL.Entities
         [Description("KurumGruplari_IOI")]
         IOI = 175,
         [Description("KurumGruplari_Yetistirme")]
-        Yetistirme = 176
+        Yetistirme = 176,
+        [Description("KurumGruplari_IsLetmesi")]
+        IsLetmesi = 177
     }
 }

@@ -327,6 +327,9 @@ namespace CyteTra.GNL.Entities
         Egitim_Merkezi = 9963,
         // The institution itself (the exam report wizard loads all its classes, not one school's).
         [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
-        KurumunKendisi = 9964
+        KurumunKendisi = 9964,
+        // Businesses (YoneticiRaporu gives them their own level list); 9965 is taken on branch types.
+        [DescriptionAttribute("KurumTurleri_IsLetmesi")]
+        IsLetmesi = 9966
     }
 }

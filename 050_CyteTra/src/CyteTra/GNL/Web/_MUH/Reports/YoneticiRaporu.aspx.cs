@@ -10,6 +10,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Microsoft.Reporting.WebForms;
 using Telerik.Web.UI;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
 using System.IO;
 
 using CyteTra.GNL.Report;
@@ -498,7 +500,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
                 {
                     PdfPCell cell = new PdfPCell(new Phrase(h, colHeaderFont));
                     cell.Border = Rectangle.BOX;
-                    cell.BackgroundColor = BaseColor.LIGHT_GRAY;
+                    cell.BackgroundColor = BaseColor.LightGray; // was LIGHT_GRAY
                     cell.Padding = 4f;
                     table.AddCell(cell);
                 }
@@ -711,17 +713,17 @@ namespace CyteTra.GNL.Web._MUH.Reports
             if (cmbOkul.SelectedValue != "")
             {
                 Okul tmpOkul = (Okul)(new OkulDAL().convertToEntity(new OkulDAL().getByID(cmbOkul.SelectedValue)));
-                if ((int)(tmpOkul.KurumTuru) == (int)(KurumTurleri.Anokulu))
+                if ((int)(tmpOkul.KurumTuru) == (int)(KurumTurleri.AnaOkulu)) // was KurumTurleri.Anokulu
                 {
-                    this.SelectedKurumTurID = (int)(KurumGruplari.Anaokulu);
+                    this.SelectedKurumTurID = (int)(KurumGruplari.OkulOncesi); // was KurumGruplari.Anaokulu
                 }
                 if ((int)(tmpOkul.KurumTuru) >= (int)(KurumTurleri.Ilkokul) && (int)(tmpOkul.KurumTuru) <= (int)(KurumTurleri.Ortaokul))
                 {
                     this.SelectedKurumTurID = (int)(KurumGruplari.Ilkokul);
                 }
-                if ((int)(tmpOkul.KurumTuru) >= (int)(KurumTurleri.Lise) && (int)(tmpOkul.KurumTuru) <= (int)(KurumTurleri.Resmi_Kurum))
+                if ((int)(tmpOkul.KurumTuru) >= (int)(KurumTurleri.Anadolu_Lisesi) && (int)(tmpOkul.KurumTuru) <= (int)(KurumTurleri.Diger_Lise)) // was KurumTurleri.Lise, KurumTurleri.Resmi_Kurum
                 {
-                    this.SelectedKurumTurID = (int)(KurumGruplari.Lise);
+                    this.SelectedKurumTurID = (int)(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
                 }
                 if ((int)(tmpOkul.KurumTuru) == (int)(KurumTurleri.IsLetmesi))
                 {
@@ -745,7 +747,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
 
             switch (SelectedKurumTurID)
             {
-                case (int)KurumGruplari.Anaokulu:
+                case (int)KurumGruplari.OkulOncesi: // was KurumGruplari.Anaokulu
                     query += " SeviyeID IN (2,3,4,5) ";
                     query += "ORDER BY SeviyeID ";
                     break;
@@ -753,7 +755,7 @@ namespace CyteTra.GNL.Web._MUH.Reports
                     query += " SeviyeID IN (6,7,8,9) ";
                     query += "ORDER BY SeviyeID ";
                     break;
-                case (int)KurumGruplari.Lise:
+                case (int)KurumGruplari.OrtaOgretim: // was KurumGruplari.Lise
                     query += " SeviyeID IN (10,11,12,13,14)";
                     query += "ORDER BY SeviyeID ";
                     break;
