@@ -329,6 +329,9 @@ namespace CyteTra.GNL.Entities
         [DescriptionAttribute("KurumTurleri_KurumunKendisi")]
         KurumunKendisi = 9964,
         [DescriptionAttribute("KurumTurleri_Kutuphane")]
-        Kutuphane = 9965
+        Kutuphane = 9965,
+        // Businesses (YoneticiRaporu gives them their own level list).
+        [DescriptionAttribute("KurumTurleri_IsLetmesi")]
+        IsLetmesi = 9966
     }
 }
