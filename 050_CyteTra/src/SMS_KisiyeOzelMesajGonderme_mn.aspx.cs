@@ -93,7 +93,7 @@ public partial class _SMS_KisiyeOzelMesajGonderme_mn : CyteTra.GNL.UI.Web.MainPa
 
             fillDropDownList();
             KurumDAL kurumDal = new KurumDAL();
-            txtMsgHeader.Text = kurumDal.find(CurrentUser.KurumID).Tables[0].Rows[0]["KurumKisa"].ToString();
+            txtMsgHeader.Text = kurumDal.find(CurrentUser.KurumID).Tables[0].Rows[0]["KurumKisaAdi"].ToString(); // was "KurumKisa" (KurumDAL.FIELD_KURUMKISAADI)
             txtMsjBody.Attributes.Add("onkeyup", "kelimeKontrol();");
             txtMsgHeader.Attributes.Add("onkeyup", "kelimeKontrol();");
 

@@ -4,6 +4,10 @@
 -- rights on the menu rows (GNL_KisiMenuYetkileri). Save_Yetki takes the program-rights page's
 -- <Table><MM><ID>menu id</ID><Roles>1,5,..</Roles></MM>..</Table>.
 
+-- The menu row's icon class, which the DAL's own SQL (FindModulMenuByModulID, MenuRoller) and
+-- KisiMenuYetkileriDAL read.
+ALTER TABLE GNL_ModulMenuleri ADD COLUMN IF NOT EXISTS faIcon VARCHAR(100) NULL;
+
 DELIMITER //
 
 -- getByModulMenuIDModulID: the URL of the module's menu row.

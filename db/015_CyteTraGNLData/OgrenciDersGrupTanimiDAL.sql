@@ -75,14 +75,17 @@ BEGIN
     ORDER BY DH.Sira, D.DersAdi, G.GrupKodu, G.GrupAdi;
 END //
 
--- FindAll: every group of the year, by level and lesson.
+-- FindAll: every group of the year, by level and lesson, with the level's name (Seviye, the group list's level filter), its teacher and number of students.
 CREATE PROCEDURE PRC_GNL_OgrenciDersGrupTanimi_Find_All(IN DersYiliID CHAR(36))
 BEGIN
   SELECT G.OgrenciDersGrupTanimID, G.DersHavuzuID, G.OgretmenID, G.GrupKodu, G.GrupAdi, G.TumOkul, DH.DersKodu, D.DersAdi,
-         DH.SeviyeID, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi
+         DH.SeviyeID, SEV.SeviyeAdi AS Seviye, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+         CONCAT(K.Adi, ' ', K.Soyadi) AS OgretmenAdiSoyadi,
+         (SELECT COUNT(*) FROM GNL_OgrenciDersGruplari OG WHERE OG.OgrenciDersGrupTanimID = G.OgrenciDersGrupTanimID) AS Sayi
     FROM GNL_OgrenciDersGrupTanimlari G
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = G.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
+    LEFT JOIN GNL_Seviyeler SEV ON SEV.SeviyeID = DH.SeviyeID
     LEFT JOIN GNL_Kisiler K ON K.KisiID = G.OgretmenID
     WHERE DH.DersYiliID = DersYiliID
     ORDER BY DH.SeviyeID, DH.Sira, D.DersAdi, G.GrupKodu, G.GrupAdi;

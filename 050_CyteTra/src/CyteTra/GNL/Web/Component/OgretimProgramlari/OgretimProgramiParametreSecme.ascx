@@ -17,7 +17,6 @@
 <gnl:bButton ID="btnVazgec2" runat="server" />
 <gnl:bButton ID="btnSeviyeDersModelSec" runat="server" OnClick="btnSeviyeDersModelSec_Click" />
 <gnl:bWindow ID="bWndModelEkle" runat="server" />
-<rad:RadWindow ID="MasterWindow" runat="server" />
 <gnl:bCustomValidator ID="cValParametreSec" runat="server" />
 <asp:HiddenField ID="hdnSureModelDuzey" runat="server" />
 <asp:HiddenField ID="hdnModelDuzeySayisi" runat="server" />
