@@ -23,7 +23,11 @@
     <gnl:bPanel ID="secenekPnl" runat="server" />
     <div id="LegendHangiArsive" runat="server"></div>
     <gnl:bLabel ID="HangiArsive" runat="server" />
-    <gnl:bRadioButtonList ID="ToList" runat="server" />
+    <gnl:bRadioButtonList ID="ToList" runat="server">
+        <asp:ListItem Value="1" Text="Aktif" />
+        <asp:ListItem Value="2" Text="Mezunlar" />
+        <asp:ListItem Value="3" Text="Ayrılanlar" />
+    </gnl:bRadioButtonList>
     <table><tr id="TasdiknameSilRow" runat="server"></tr></table>
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
     <gnl:bLabel ID="chkLabel" runat="server" />

@@ -4,7 +4,9 @@
     <asp:Image ID="imgSoruResim" runat="server" />
     <asp:DataList ID="dlSecenekler" runat="server" OnItemCommand="dlSecenekler_ItemCommand" OnItemDataBound="dlSecenekler_ItemDataBound">
         <ItemTemplate>
-            <asp:ImageButton ID="imgbtnSecenek" runat="server" />
+            <asp:ImageButton ID="imgbtnSecenek" runat="server" CommandArgument='<%# Eval("SecenekID") %>' />
         </ItemTemplate>
     </asp:DataList>
+    <input type="hidden" id="txtGecenSure" name="txtGecenSure" value="0" />
+    <script type="text/javascript">setInterval(function () { var t = document.getElementById('txtGecenSure'); t.value = parseInt(t.value, 10) + 1; }, 1000);</script>
 </asp:Content>
