@@ -215,6 +215,21 @@ namespace CyteTra.Tests
             Assert.Equal(84.25m, System.Convert.ToDecimal(r["YilsonuAgirlikliOrtalama"]));
         }
 
+        [Fact]
+        public void SinavOrtalamalariAveragesTheSelectedExamBlocksPerClassLesson()
+        {
+            DataSet ds = Build(new SinavOrtalamaListesi(new SinavOrtalamaListesiOptions {
+                SinifXML = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000601\"/></IDLIST>",
+                DersYiliID = new System.Guid(DersYiliID), OgrenciArsivTuru = 1, DonemID = 1, SinavTur = "1000" }));
+
+            DataRow r = Assert.Single(ds.Tables["DATA"].Select("N1 IS NOT NULL"));
+            Assert.Equal("9-A", r["SinifKodu"]);
+            Assert.Equal(80m, System.Convert.ToDecimal(r["N1"]));
+            Assert.Equal(90m, System.Convert.ToDecimal(r["N2"]));
+            Assert.False(ds.Tables["DATA"].Columns.Contains("N7"));
+            Assert.Equal(1, ds.Tables["OKULBASLIK"].Rows.Count);
+        }
+
         static DataSet Build(object report)
         {
             return (DataSet)report.GetType().GetMethod("buildDataset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, null);
