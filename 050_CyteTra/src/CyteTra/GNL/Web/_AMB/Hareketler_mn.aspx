@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_Hareketler_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="actionBarGoster" runat="server" />
+    <gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="actionBarGoster_ActionBarClick" />
     <gnl:bDropDownList ID="ddlHareketTipi" runat="server" />
     <gnl:bDateTimePicker ID="dtpBelgeTarihi" runat="server" />
     <gnl:bGrid ID="GridHareketler" runat="server" OnNeedDataSource="GridHareketler_NeedDataSource" OnItemDataBound="GridHareketler_ItemDataBound" OnItemCreated="GridHareketler_ItemCreated" AllowFilteringByColumn="true" AutoGenerateColumns="false">

@@ -34,7 +34,7 @@
     <gnl:bTextBox ID="txtKDV" runat="server" />
     <gnl:bLabel ID="lbKar" runat="server" />
     <gnl:bTextBox ID="txtKar" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
     <gnl:bButton ID="btnYaz1" runat="server" OnClick="btnYaz1_Click" />
     <gnl:bButton ID="btnYaz2" runat="server" OnClick="btnYaz2_Click" />

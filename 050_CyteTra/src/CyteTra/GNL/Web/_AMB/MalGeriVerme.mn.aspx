@@ -28,7 +28,7 @@
     <gnl:bTextBox ID="txtAlisFiyati" runat="server" />
     <gnl:bLabel ID="lbMiktar" runat="server" />
     <gnl:bTextBox ID="txtMiktar" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
     <gnl:bButton ID="btnYaz" runat="server" OnClick="btnYaz_Click" />
     <gnl:bPanel ID="ListePnl" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_MalGiris_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="TutarInfo" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="btnSil" runat="server" OnClick="btnSil_Click" />
     <gnl:bCheckBox ID="ckFiyat" runat="server" />
     <gnl:bDropDownList ID="ddlAlinmaSuretleri" runat="server" />

@@ -25,7 +25,7 @@
     <gnl:bTextBox ID="txtMuhasebeKodu" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bTextBox ID="txtMalzemeAdet" runat="server" />
-    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <gnl:bRequiredFieldValidator ID="RFVKod" runat="server" ControlToValidate="txtMalzemeKodu" />
     <gnl:bRequiredFieldValidator ID="RFVAd" runat="server" ControlToValidate="txtMalzemeAdi" />

@@ -10,5 +10,5 @@
     <gnl:bTextBox ID="txtOnayKisi" runat="server" />
     <gnl:bLabel ID="lbOnayBaslik" runat="server" />
     <gnl:bTextBox ID="txtOnayBaslik" runat="server" />
-    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
 </asp:Content>

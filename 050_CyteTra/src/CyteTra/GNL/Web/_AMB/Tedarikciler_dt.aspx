@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_AMB_Tedarikciler_dt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
-    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <telerik:RadTextBox ID="txtAciklama" runat="server" />
     <asp:TextBox ID="txtAdres" runat="server" />
     <asp:TextBox ID="txtEmail" runat="server" />

@@ -11,5 +11,5 @@
     <uc:Component_Kisi_Kisi ID="ogretmenKisi" runat="server" />
     <uc:Component_Ogretmen_Dersler ID="ogretmenDersler" runat="server" />
     <uc:OgretmenDersProgrami ID="ogretmenDersProgrami" runat="server" />
-    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
 </asp:Content>

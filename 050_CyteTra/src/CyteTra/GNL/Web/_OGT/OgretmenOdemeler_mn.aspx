@@ -50,7 +50,7 @@
     <gnl:bTextBox ID="txtEkDersBirimUcret" runat="server" />
     <asp:LinkButton ID="lnkKaydetSozlesme" runat="server" OnClick="lnkKaydetSozlesme_Click" />
     <asp:LinkButton ID="lnkYazdirSozlesme" runat="server" OnClick="lnkYazdirSozlesme_Click" />
-    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
     <asp:Panel ID="pnlMaaslar" runat="server" />
     <asp:Literal ID="litMaaslarBaslik" runat="server" />
     <asp:LinkButton ID="lnkMaasEkle" runat="server" OnClick="lnkMaasEkle_Click" />

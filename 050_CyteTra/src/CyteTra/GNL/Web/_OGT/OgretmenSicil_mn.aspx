@@ -9,5 +9,5 @@
     <gnl:bPanel ID="mainPnl" runat="server" />
     <uc:Component_Kisi_Kisi ID="ogretmenKisi" runat="server" />
     <uc:Component_Ogretmen_Sicil ID="ogretmenSicil" runat="server" />
-    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
 </asp:Content>

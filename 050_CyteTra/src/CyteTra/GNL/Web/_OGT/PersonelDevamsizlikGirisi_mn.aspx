@@ -30,6 +30,6 @@
     <gnl:bLabel ID="lblLegendEtutSerit" runat="server" />
     <asp:HiddenField ID="hfCellState" runat="server" />
     <asp:Literal ID="litGrid" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <asp:Panel ID="pnlPopupDur6Btn" runat="server" />
 </asp:Content>

@@ -20,5 +20,5 @@
         </MasterTableView>
     </gnl:bGrid>
     <gnl:bCustomValidator ID="kartIDCheckCv" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -15,6 +15,6 @@
     <gnl:bTextBox ID="macTxt" runat="server" />
     <gnl:bTextBox ID="ipTxt" runat="server" />
     <gnl:bTextBox ID="comPortTxt" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bGrid ID="terminalGrid" runat="server" OnNeedDataSource="terminalGrid_NeedDataSource" OnItemCommand="terminalGrid_ItemCommand" />
 </asp:Content>

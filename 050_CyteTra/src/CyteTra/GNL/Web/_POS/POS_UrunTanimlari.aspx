@@ -29,7 +29,7 @@
     <gnl:bTextBox ID="alisFiyatiTxt" runat="server" />
     <gnl:bLabel ID="kdvLbl" runat="server" />
     <gnl:bTextBox ID="kdvTxt" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bButton ID="listeBtn" runat="server" OnClick="listeBtn_Click" />
     <gnl:bButton ID="grupBtn" runat="server" OnClick="grupBtn_Click" />
     <gnl:bHyperlink ID="excelBtn" runat="server" />

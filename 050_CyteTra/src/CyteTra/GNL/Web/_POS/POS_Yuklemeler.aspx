@@ -22,7 +22,7 @@
     <gnl:bTextBox ID="gunlukLimitTxt" runat="server" />
     <gnl:bLabel ID="lblBakiye" runat="server" />
     <gnl:bTextBox ID="bakiyeTxt" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="hesapPnl" runat="server" />
     <gnl:bPanel ID="kisitlamaPnl" runat="server" />
     <gnl:bLabel ID="grupLbl" runat="server" />
@@ -30,7 +30,7 @@
     <gnl:bLabel ID="urunLbl" runat="server" />
     <gnl:bDropDownList ID="grupDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="grupDdl_SelectedIndexChanged" />
     <gnl:bDropDownList ID="urunDdl" runat="server" />
-    <gnl:bActionBar ID="urunActionBar" runat="server" />
+    <gnl:bActionBar ID="urunActionBar" runat="server" OnActionBarClick="urunActionBar_ActionBarClick" />
     <gnl:bGrid ID="kisitlamaGrid" runat="server" OnNeedDataSource="kisitlamaGrid_NeedDataSource" OnItemCommand="kisitlamaGrid_ItemCommand">
         <MasterTableView>
             <Columns>
@@ -45,7 +45,7 @@
     <gnl:bRequiredFieldValidator ID="tutarRfv" runat="server" ControlToValidate="tutarTxt" />
     <gnl:bDateTimePicker ID="tarihDtp" runat="server" />
     <gnl:bTextBox ID="tutarTxt" runat="server" />
-    <gnl:bActionBar ID="yuklemeActionBar" runat="server" />
+    <gnl:bActionBar ID="yuklemeActionBar" runat="server" OnActionBarClick="yuklemeActionBar_ActionBarClick" />
     <gnl:bGrid ID="yuklemeGrid" runat="server" OnNeedDataSource="yuklemeGrid_NeedDataSource" OnItemCommand="yuklemeGrid_ItemCommand" OnItemDataBound="yuklemeGrid_ItemDataBound">
         <MasterTableView>
             <Columns>
@@ -58,7 +58,7 @@
     <telerik:RadDatePicker ID="rdBasTarih" runat="server" />
     <gnl:bLabel ID="BLabel8" runat="server" />
     <telerik:RadDatePicker ID="rdBitTarih" runat="server" />
-    <gnl:bActionBar ID="bActionBarKisiYukleme" runat="server" />
+    <gnl:bActionBar ID="bActionBarKisiYukleme" runat="server" OnActionBarClick="bActionBarKisiYukleme_ActionBarClick" />
     <telerik:RadGrid ID="grdKisiYukleme" runat="server">
         <MasterTableView>
             <Columns>

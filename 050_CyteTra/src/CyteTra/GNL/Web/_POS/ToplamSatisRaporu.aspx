@@ -12,7 +12,7 @@
     <gnl:bLabel ID="TarihBitisLB" runat="server" />
     <gnl:bDateTimePicker ID="TarihBitisDTP" runat="server" />
     <gnl:bCheckBox ID="chkGrupla" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bPanel ID="pnlSonuclar" runat="server" />
     <gnl:bLabel ID="ToplamSatisLB" runat="server" />
     <gnl:bTextBox ID="ToplamSatisTXT" runat="server" />

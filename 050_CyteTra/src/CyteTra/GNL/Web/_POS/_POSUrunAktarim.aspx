@@ -7,7 +7,7 @@
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
     <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <gnl:bCustomValidator ID="excelCv" runat="server" />
     <gnl:bGrid ID="excelGrid" runat="server" OnNeedDataSource="excelGrid_NeedDataSource" OnItemCreated="excelGrid_ItemCreated" OnItemDataBound="excelGrid_ItemDataBound" OnDataBound="excelGrid_DataBound">

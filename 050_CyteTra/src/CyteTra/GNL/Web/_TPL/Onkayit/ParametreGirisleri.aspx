@@ -30,7 +30,7 @@
     <asp:CheckBox ID="CheckBox7" runat="server" />
     <telerik:RadEditor ID="txtOnKayitKosullari" runat="server" />
     <telerik:RadEditor ID="RadEditor_KVKK" runat="server" />
-    <gnl:bActionBar ID="ActionBar1" runat="server" />
+    <gnl:bActionBar ID="ActionBar1" runat="server" OnActionBarClick="ActionBar1_ActionBarClick" />
     <gnl:bLabel ID="b1" runat="server" />
     <div id="divRandevular" runat="server"></div>
     <gnl:bPanel ID="bPanelRandevuTarihleri" runat="server" />

@@ -32,5 +32,5 @@
     <gnl:bTextBox ID="txtOgrenciGorusleri" runat="server" />
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bRadioButtonList ID="bRadiobuttonList1" runat="server" />
-    <gnl:bActionBar ID="bactionBar" runat="server" />
+    <gnl:bActionBar ID="bactionBar" runat="server" OnActionBarClick="bactionBar_ActionBarClick1" />
 </asp:Content>
