@@ -12,7 +12,7 @@
     <telerik:RadAjaxManager ID="RAM" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <gnl:bCheckBoxList ID="SinifBCheckBoxList" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bCheckBox ID="bursluCheck" runat="server" />
     <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bCheckBox ID="gunduzluCheck" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bRadioButton ID="RB_Numara" runat="server" />
     <gnl:bRadioButton ID="RB_Soyad" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:RadioButton ID="rbPuan" runat="server" />
     <gnl:bRadioButton ID="RB_Ortalama" runat="server" />

@@ -17,7 +17,7 @@
             <rad:Tab />
         </Tabs>
     </rad:RadTabStrip>
-    <gnl:bActionBar ID="filtreAB" runat="server" />
+    <gnl:bActionBar ID="filtreAB" runat="server" OnActionBarClick="filtreAB_ActionBarClick" />
     <gnl:bCheckBoxList ID="rolCBL" runat="server" />
     <gnl:bCheckBoxList ID="sinifRolCBL" runat="server" />
     <gnl:bCheckBoxList ID="ogretmenTurCBL" runat="server" />

@@ -3,7 +3,7 @@
 <%@ Register Src="~/Component/Selectors/MezunOgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_MezunOgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Panel ID="AciklamaPanel" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <gnl:bCheckBox ID="BCheckBox_TED" runat="server" />
     <uc:Component_Selectors_MezunOgrenciSelector ID="MezunOgrenciSelector" runat="server" OnSelectedSeviye="MezunOgrenciSelector_SelectedSeviye" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />

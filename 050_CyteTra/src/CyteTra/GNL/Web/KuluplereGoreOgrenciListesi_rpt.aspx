@@ -27,6 +27,6 @@
     <gnl:bCheckBox ID="herSiniftaSayfaBasiCheck" runat="server" />
     <gnl:bLabel ID="dersYiliLabel" runat="server" />
     <gnl:bDateTimePicker ID="tarihDateTimePicker" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/OgrenciSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_OgrenciSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_OgrenciSelector ID="OgrenciSelector" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:RadioButton ID="rbDonem1" runat="server" />
     <asp:RadioButton ID="rbDonem2" runat="server" />
     <asp:RadioButton ID="rbNot" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="RevirHastaListesi_rpt" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bRadioButton ID="TumHastalarRB" runat="server" AutoPostBack="true" OnCheckedChanged="TumHastalarRB_CheckedChanged" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bDropDownList ID="RevirDDL" runat="server" />
     <gnl:bCheckBox ID="OgrenciCB" runat="server" />
     <gnl:bCheckBox ID="OgtPerCB" runat="server" />

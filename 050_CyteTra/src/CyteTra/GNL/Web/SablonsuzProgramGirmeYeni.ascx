@@ -25,7 +25,7 @@
 <gnl:bTextBox ID="txtKazanimSure" runat="server" />
 <gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
 <gnl:bButton ID="btnDuzenle" runat="server" />
-<gnl:bActionBar ID="bActionBarOgrPrg" runat="server" />
+<gnl:bActionBar ID="bActionBarOgrPrg" runat="server" OnActionBarClick="bActionBarOgrPrg_Click" />
 <gnl:bCheckBox ID="chkSilinenleriGetir" runat="server" AutoPostBack="true" OnCheckedChanged="chkSilinenleriGetir_CheckedChanged" />
 <div id="divSiraGuncelle" runat="server"></div>
 <gnl:bButton ID="btnSiraGuncelle" runat="server" OnClick="btnSiraGuncelle_Click" />

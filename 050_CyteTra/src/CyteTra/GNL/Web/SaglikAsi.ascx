@@ -28,5 +28,5 @@
 <gnl:bDateTimePicker ID="Asi1RapelDTP" runat="server" />
 <gnl:bLabel ID="Asi2Rapel" runat="server" />
 <gnl:bDateTimePicker ID="Asi2RapelDTP" runat="server" />
-<gnl:bActionBar ID="action" runat="server" />
+<gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 <asp:HiddenField ID="asiIDHF" runat="server" />

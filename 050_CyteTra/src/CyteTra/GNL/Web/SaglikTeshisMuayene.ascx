@@ -55,7 +55,7 @@
 <gnl:bDateTimePicker ID="RaporTrhDTP" runat="server" />
 <gnl:bLabel ID="RaporSureLb" runat="server" />
 <gnl:bTextBox ID="RaporSureTxt" runat="server" />
-<gnl:bActionBar ID="action" runat="server" />
+<gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 <gnl:bPanel ID="pnlSaglikGecmisi" runat="server" />
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnSelectedIndexChanged="grid_SelectedIndexChanged" />
 <asp:HiddenField ID="teshisTedaviIDHF" runat="server" />

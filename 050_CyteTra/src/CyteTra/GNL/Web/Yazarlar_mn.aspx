@@ -8,7 +8,7 @@
     <asp:HiddenField ID="yazarIDHdn" runat="server" />
     <gnl:bLabel ID="lbSoyadi" runat="server" />
     <gnl:bTextBox ID="txtSoyadi" runat="server" />
-    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bGrid ID="grdYazarlar" runat="server" OnItemDataBound="grdYazarlar_ItemDataBound" OnNeedDataSource="grdYazarlar_NeedDataSource" OnPageIndexChanged="grdYazarlar_PageIndexChanged" OnItemCommand="grdYazarlar_ItemCommand">
         <MasterTableView>
             <Columns>

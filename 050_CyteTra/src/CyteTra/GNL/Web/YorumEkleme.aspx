@@ -4,5 +4,5 @@
     <uc:Component_Selectors_YayinSelector ID="yayinSelector" runat="server" />
     <gnl:bTextBox ID="txtYorum" runat="server" />
     <gnl:bRequiredFieldValidator ID="rfvYorum" runat="server" ControlToValidate="txtYorum" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

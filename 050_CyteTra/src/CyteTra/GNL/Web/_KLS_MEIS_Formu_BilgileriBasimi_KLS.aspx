@@ -18,6 +18,6 @@
     <gnl:bLabel ID="lbYetistirmeKurslarininBasariDurumu" runat="server" />
     <gnl:bCheckBox ID="cbMezunOlanOgrenciSayilari" runat="server" />
     <gnl:bLabel ID="lbMezunOlanOgrenciSayilari" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

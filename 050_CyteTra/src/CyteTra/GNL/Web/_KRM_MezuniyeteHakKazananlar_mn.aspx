@@ -12,8 +12,8 @@
     <gnl:bLabel ID="DiplomaTarihiBLabel" runat="server" />
     <gnl:bDateTimePicker ID="DiplomaTarihiBDateTimePicker" runat="server" />
     <gnl:bButton ID="btnGoster" runat="server" OnClick="btnGoster_Click" />
-    <gnl:bActionBar ID="actionBarReport" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBarReport" runat="server" OnActionBarClick="actionBarReport_ActionBarClick" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="pnlGrid" runat="server" />
     <gnl:bLinkButton ID="lnkHarcListesiYaz" runat="server" OnClick="lnkHarcListesiYaz_Click" />
     <gnl:bLinkButton ID="lnkDiplomaHakKazananlarListesi" runat="server" OnClick="lnkDiplomaHakKazananlarListesi_Click" />

@@ -10,7 +10,7 @@
     <div id="oylamaOgrtDiv" runat="server"></div>
     <gnl:bGrid ID="oylamaOgrtGrid" runat="server" />
     <gnl:bTextBox ID="sinifRehberOgrtGorusuTextBox" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bActionBar ID="kaydetActionBar" runat="server" OnActionBarClick="kaydetActionBar_Click" />
     <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:HiddenField ID="KaydetOgrenciSeviyeId" runat="server" />

@@ -5,7 +5,7 @@
     <asp:DropDownList ID="SOKKKarariDropDown" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
     <gnl:bCheckBox ID="devamsizCheck" runat="server" />
     <gnl:bActionBar ID="gosterActionBar" runat="server" />
     <asp:HiddenField ID="KaydetOgrenciSeviyeId" runat="server" />

@@ -4,7 +4,7 @@
     <gnl:bGrid ID="BGridOgrenci" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <asp:BulletedList ID="SOKKGirecegiDersler" runat="server" />
 </asp:Content>

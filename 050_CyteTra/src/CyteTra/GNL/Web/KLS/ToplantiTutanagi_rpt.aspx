@@ -5,7 +5,7 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bTextBox ID="dersYiliTextBox" runat="server" />
     <gnl:bCheckBox ID="devamsizCheck" runat="server" />
     <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />

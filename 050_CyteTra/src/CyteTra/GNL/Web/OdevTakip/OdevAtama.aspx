@@ -4,7 +4,7 @@
     <gnl:bPanel ID="pnlOdevler" runat="server" />
     <gnl:bLabel ID="odevlerLb" runat="server" />
     <gnl:bDropDownList ID="odevlerDDL" runat="server" />
-    <gnl:bActionBar ID="odevSecAction" runat="server" />
+    <gnl:bActionBar ID="odevSecAction" runat="server" OnActionBarClick="odevSecAction_ActionBarClick" />
     <asp:Panel ID="pnlDetay" runat="server" />
     <gnl:bPanel ID="PanelSinifDers" runat="server" />
     <gnl:bLabel ID="SinifDersLb" runat="server" />
@@ -55,7 +55,7 @@
     <gnl:bPanel ID="PnlOgrenci" runat="server" />
     <gnl:bGrid ID="ogrenciGrid" runat="server" OnNeedDataSource="ogrenciGrid_NeedDataSource" OnItemDataBound="ogrenciGrid_ItemDataBound" />
     <gnl:bLabel ID="ErrorLB" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="pnlListe" runat="server" />
     <asp:Literal ID="ltKpiOdev" runat="server" />
     <asp:LinkButton ID="btnYeniOdev" runat="server" OnClick="btnYeniOdev_Click" />

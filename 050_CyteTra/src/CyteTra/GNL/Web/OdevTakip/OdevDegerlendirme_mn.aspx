@@ -63,7 +63,7 @@
     <asp:Literal ID="OgtDegerlendirmeInfo" runat="server" />
     <gnl:bLabel ID="OgtOnayLb" runat="server" />
     <gnl:bLabel ID="OgtOnayInfo" runat="server" />
-    <gnl:bActionBar ID="adminAction" runat="server" />
+    <gnl:bActionBar ID="adminAction" runat="server" OnActionBarClick="adminAction_ActionBarClick" />
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <asp:Literal ID="ltEvTitle" runat="server" />
     <asp:Literal ID="ltEvMeta" runat="server" />

@@ -21,7 +21,7 @@
     <asp:TextBox ID="TextBox_Cevap" runat="server" />
     <gnl:bLabel ID="TumSec" runat="server" />
     <gnl:bCheckBox ID="SnvCheckbox" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bLabel ID="kaydedildiLbl" runat="server" />
     <gnl:bLabel ID="ltrUyari" runat="server" />

@@ -3,7 +3,7 @@
     <asp:HiddenField ID="AnketSoruIDHF" runat="server" />
     <telerik:RadComboBox ID="RadComboBox1" runat="server" />
     <telerik:RadComboBox ID="RadComboBox_KurumAdi" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <gnl:bGrid ID="grdSoruTanimlama" runat="server" />
     <asp:TextBox ID="TextBox_Aciklama" runat="server" />

@@ -9,7 +9,7 @@
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BaslamaTarihi" runat="server" />
     <telerik:RadDateTimePicker ID="RadDateTimePicker_BitisTarihi" runat="server" />
     <asp:CheckBox ID="SilinsinMiCheckBox" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="anketIDHdn" runat="server" />
     <gnl:bLabel ID="eksikbilgiLbl" runat="server" />
     <telerik:RadGrid ID="grdAnketTanimlama" runat="server" OnNeedDataSource="grdAnketTanimlama_NeedDataSource" OnItemCommand="grdAnketTanimlama_ItemCommand" />

@@ -64,5 +64,5 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="atfActionBar" runat="server" />
+    <gnl:bActionBar ID="atfActionBar" runat="server" OnActionBarClick="atfActionBar_ActionBarClick" />
 </asp:Content>

@@ -15,5 +15,5 @@
     <gnl:bButton ID="VazgecButton" runat="server" OnClick="VazgecButton_Click" />
     <gnl:bPanel ID="HizmetListesiPanel" runat="server" />
     <gnl:bGrid ID="HizmetlerGrid" runat="server" OnNeedDataSource="HizmetlerGrid_NeedDataSource" OnItemCommand="HizmetlerGrid_ItemCommand" OnItemDataBound="HizmetlerGrid_ItemDataBound" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
 </asp:Content>

@@ -15,7 +15,7 @@
     <gnl:bPanel ID="pnlControls" runat="server">
         <uc:Component_Ogrenci_OgrenciIletisimAdres ID="Ogrenci_OgrenciIletisimAdres" runat="server" />
     </gnl:bPanel>
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />
     <gnl:bPanel ID="pnlArsiveAktar" runat="server" />
     <gnl:bCustomValidator ID="ArsivCV" runat="server" />
@@ -31,7 +31,7 @@
     <table><tr id="TasdiknameSilRow" runat="server"></tr></table>
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
     <gnl:bLabel ID="chkLabel" runat="server" />
-    <gnl:bActionBar ID="AktarActionBar" runat="server" />
+    <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
     <asp:HiddenField ID="HiddenField_kitapDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SinavDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SozlesmeSenetFaturaDurumu" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Kisi/Foto.ascx" TagPrefix="uc" TagName="Component_Kisi_Foto" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <telerik:RadAjaxLoadingPanel ID="Loading" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlOgrenci" runat="server" />
     <asp:CustomValidator ID="vldResultOgr" runat="server" />
     <uc:Component_Kisi_Foto ID="Fotograf1" runat="server" />

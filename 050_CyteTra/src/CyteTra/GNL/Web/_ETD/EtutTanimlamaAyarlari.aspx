@@ -26,7 +26,7 @@
     <gnl:bLabel ID="MektupMetinBLabel" runat="server" />
     <asp:TextBox ID="txtAciklama" runat="server" />
     <div id="gizle" runat="server"></div>
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <asp:HiddenField ID="hfAktifSekme" runat="server" />
     <button id="tabZaman" runat="server"></button>
     <button id="tabBildirim" runat="server"></button>

@@ -4,7 +4,7 @@
     <gnl:bCustomValidator ID="CV" runat="server" OnServerValidate="CV_ServerValidate" />
     <gnl:bTextBox ID="DersAgirligiBTextBox" runat="server" />
     <gnl:bDropDownList ID="DersBDropDownList" runat="server" />
-    <gnl:bActionBar ID="DersHavuzuBActionBar" runat="server" />
+    <gnl:bActionBar ID="DersHavuzuBActionBar" runat="server" OnActionBarClick="DersHavuzuBActionBar_ActionBarClick" />
     <gnl:bTextBox ID="DersKoduBTextBox" runat="server" />
     <gnl:bTextBox ID="HDSBTextBox" runat="server" />
     <asp:CheckBox ID="HesabaGirsinCheckBox" runat="server" />

@@ -18,7 +18,7 @@
     <asp:Literal ID="ltSekmeBaslik" runat="server" />
     <asp:Panel ID="DersYiliPanel" runat="server" />
     <uc:Component_DersYili ID="DersYiliUC" runat="server" />
-    <gnl:bActionBar ID="abGecmisYilIslemleri" runat="server" />
+    <gnl:bActionBar ID="abGecmisYilIslemleri" runat="server" OnActionBarClick="abGecmisYilIslemleri_ActionBarClick" />
     <asp:Panel ID="IdareciListePanel" runat="server" />
     <uc:Component_Ogretmen_IdareciListe ID="IdareciListeUC" runat="server" />
     <asp:Panel ID="PuanNotPanel" runat="server" />
@@ -41,7 +41,7 @@
     <asp:Panel ID="DersUygulamaSureleriPanel" runat="server" />
     <uc:DersUygulamaSureleri ID="DersUygulamaSureUC" runat="server" />
     <gnl:bCustomValidator ID="BCustomValidator" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bWindow ID="BWindow" runat="server" />
     <asp:Literal ID="ltAltBaslik" runat="server" />

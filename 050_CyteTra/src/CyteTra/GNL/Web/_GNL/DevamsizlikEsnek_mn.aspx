@@ -13,7 +13,7 @@
     <uc:Component_Ogrenci_OgrenciFihrist ID="OgrenciFihrist1" runat="server" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Panel ID="updatePnl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="OgrenciNoLabel" runat="server" />
     <gnl:bTextBox ID="OgrenciNoTextBox" runat="server" />
     <gnl:bCustomValidator ID="OgrenciNumarasiBCustomValidator" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bTextBox ID="KisiAdiBTextBox" runat="server" />
     <gnl:bTextBox ID="KisiSoyadiBTextBox" runat="server" />
     <gnl:bTextBox ID="KullaniciAdiBTextBox" runat="server" AutoPostBack="true" OnTextChanged="KullaniciAdiBTextBox_TextChanged" />
-    <gnl:bActionBar ID="KullaniciBActionBar" runat="server" />
+    <gnl:bActionBar ID="KullaniciBActionBar" runat="server" OnActionBarClick="KullaniciBActionBar_ActionBarClick" />
     <asp:CustomValidator ID="KullaniciValidator" runat="server" OnServerValidate="KullaniciValidator_ServerValidate" />
     <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
     <gnl:bTextBox ID="SifreSonGecerlilikBTextBox" runat="server" />

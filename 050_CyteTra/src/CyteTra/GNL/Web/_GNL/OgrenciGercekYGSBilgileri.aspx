@@ -24,7 +24,7 @@
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <telerik:RadGrid ID="RadGrid_Excel_Ygs_Bilgileri" runat="server" OnNeedDataSource="RadGrid_Excel_Ygs_Bilgileri_NeedDataSource">
         <MasterTableView>

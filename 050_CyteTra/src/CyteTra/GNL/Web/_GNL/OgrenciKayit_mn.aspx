@@ -20,7 +20,7 @@
     </asp:Panel>
     <asp:PlaceHolder ID="phSekmeBos" runat="server" />
     <asp:Literal ID="ltAltBar" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="OgrenciDeleteBWindow" runat="server" />
     <asp:Panel ID="pnlArsiveAktar" runat="server" />
     <gnl:bLabel ID="ArsivBaslikBLabel" runat="server" />
@@ -36,7 +36,7 @@
     <div id="TasdiknameSilRow" runat="server"></div>
     <gnl:bCheckBox ID="chkTasdiknameSil" runat="server" />
     <gnl:bLabel ID="chkLabel" runat="server" />
-    <gnl:bActionBar ID="AktarActionBar" runat="server" />
+    <gnl:bActionBar ID="AktarActionBar" runat="server" OnActionBarClick="AktarActionBar_ActionBarClick" />
     <asp:HiddenField ID="HiddenField_kitapDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SinavDurumu" runat="server" />
     <asp:HiddenField ID="HiddenField_SozlesmeSenetFaturaDurumu" runat="server" />

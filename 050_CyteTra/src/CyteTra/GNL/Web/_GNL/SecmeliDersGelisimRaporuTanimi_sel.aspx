@@ -2,9 +2,9 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BeceriBLabel" runat="server" />
     <gnl:bTextBox ID="BeceriBTextBox" runat="server" />
-    <gnl:bActionBar ID="BeceriEkleBActionBar" runat="server" />
+    <gnl:bActionBar ID="BeceriEkleBActionBar" runat="server" OnActionBarClick="BeceriEkleBActionBar_ActionBarClick" />
     <gnl:bLabel ID="CVBLabel" runat="server" />
-    <gnl:bActionBar ID="SecmeliDersBActionBar" runat="server" />
+    <gnl:bActionBar ID="SecmeliDersBActionBar" runat="server" OnActionBarClick="SecmeliDersBActionBar_ActionBarClick" />
     <rad:RadTabStrip ID="SecmeliDersGelisimRaporuBTabStript" runat="server">
         <Tabs>
             <rad:Tab />

@@ -83,7 +83,7 @@
     <gnl:bLabel ID="CinsiyetBLabel" runat="server" />
     <gnl:bDropDownList ID="soforYrdCinsiyetDdl" runat="server" />
     <asp:HiddenField ID="soforYardimcisiID" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="servisPnl" runat="server" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemCommand="grid_ItemCommand" />
     <gnl:bGrid ID="gridHat" runat="server" OnItemCommand="gridHat_ItemCommand" OnNeedDataSource="gridHat_NeedDataSource" />

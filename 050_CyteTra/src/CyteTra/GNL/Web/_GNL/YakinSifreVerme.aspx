@@ -19,7 +19,7 @@
     <gnl:bButton ID="SifreSifirlaBButton" runat="server" OnClick="SifreSifirlaBButton_Click" />
     <gnl:bLabel ID="SifreGizliBLabel" runat="server" />
     <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" OnItemDataBound="grid_ItemDataBound" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bTextBox ID="smsMetni" runat="server" />
     <gnl:bButton ID="smsGonder" runat="server" OnClick="smsGonder_Click" />
     <gnl:bButton ID="formGoster" runat="server" OnClick="formGoster_Click" />

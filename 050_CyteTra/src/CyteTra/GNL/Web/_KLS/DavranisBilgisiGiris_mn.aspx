@@ -9,7 +9,7 @@
         </Tabs>
     </gnl:bTabStript>
     <gnl:bCustomValidator ID="CV" runat="server" />
-    <gnl:bActionBar ID="DavranisGirisBActionBar" runat="server" />
+    <gnl:bActionBar ID="DavranisGirisBActionBar" runat="server" OnActionBarClick="DavranisGirisBActionBar_OnActionBarClick" />
     <div id="DavranisGridDiv" runat="server"></div>
     <gnl:bTextBox ID="Not1BTextBox" runat="server" />
     <gnl:bTextBox ID="Not2BTextBox" runat="server" />
@@ -19,7 +19,7 @@
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="Panel1" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
     <div id="SinifSecDiv" runat="server"></div>
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />

@@ -41,7 +41,7 @@
     <gnl:bLabel ID="BLabel4" runat="server" />
     <gnl:bLabel ID="lbIptalAciklama" runat="server" />
     <gnl:bTextBox ID="txtIptalAciklama" runat="server" />
-    <gnl:bActionBar ID="Ceza_BActionBar" runat="server" />
+    <gnl:bActionBar ID="Ceza_BActionBar" runat="server" OnActionBarClick="Ceza_BActionBar_ActionBarClick" />
     <gnl:bLabel ID="ListeBaslikBLabel" runat="server" />
     <telerik:RadGrid ID="VCezalarBGrid" runat="server" OnNeedDataSource="VCezalarBGrid_NeedDataSource" OnItemDataBound="VCezalarBGrid_ItemDataBound" OnItemCreated="VCezalarBGrid_ItemCreated">
         <MasterTableView>
@@ -64,7 +64,7 @@
             </Columns>
         </MasterTableView>
     </telerik:RadGrid>
-    <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" OnActionBarClick="OgrenciCeza_mn_BActionBar_ActionBarClick" />
     <asp:PlaceHolder ID="PH" runat="server" />
     <asp:HiddenField ID="HF_OgrenciCezaID" runat="server" />
 </asp:Content>

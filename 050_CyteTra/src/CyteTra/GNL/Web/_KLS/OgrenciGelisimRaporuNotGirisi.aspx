@@ -17,7 +17,7 @@
     <gnl:bPanel ID="dersGrubuPanel" runat="server" />
     <gnl:bLabel ID="lblDersGrubu" runat="server" />
     <gnl:bDropDownList ID="ddlDersGrubu" runat="server" OnDataBound="ddlDersGrubu_DataBound" />
-    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" />
+    <gnl:bActionBar ID="SinifSecBActionBar" runat="server" OnActionBarClick="SinifSecBActionBar_OnActionBarClick" />
     <div id="OgrenciSecDiv" runat="server"></div>
     <asp:Panel ID="OgrenciGridDiv" runat="server">
         <gnl:bGrid ID="OgrenciSecBGrid" runat="server" />
@@ -33,7 +33,7 @@
     <gnl:bTextBox ID="Not2BTextBox" runat="server" />
     <gnl:bLabel ID="AciklamaBLabel" runat="server" />
     <gnl:bLiteral ID="scriptIsleBLiteral" runat="server" />
-    <gnl:bActionBar ID="GelisimGirisBActionBar" runat="server" />
+    <gnl:bActionBar ID="GelisimGirisBActionBar" runat="server" OnActionBarClick="GelisimGirisBActionBar_OnActionBarClick" />
     <asp:HiddenField ID="secilimiHiddenField" runat="server" />
     <asp:HiddenField ID="egitimYiliIDHiddenField" runat="server" />
     <asp:HiddenField ID="ogrenciseviyeHDN" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Ogrenci/OgrenciNotOrtalamalari.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciNotOrtalamalari" %>
 <%@ Register Src="~/Component/Ogrenci/OgrenciProfil.ascx" TagPrefix="uc" TagName="Component_Ogrenci_OgrenciProfil" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick">
         <Items>
             <rad:RadMenuItem ID="DersEkleItem" Text="OgrenciNotBilgisi_mn_DerslerContextMenu_DersEkle" />

@@ -18,5 +18,5 @@
     <gnl:bLabel ID="lbDortYillikSureyiDolduranOgrenciSayilari" runat="server" />
     <gnl:bCheckBox ID="cbGeldigiYereGoreOgrenciSayilari" runat="server" />
     <gnl:bLabel ID="lbGeldigiYereGoreOgrenciSayilari" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <asp:Literal ID="ltOgrenciBaslik" runat="server" />
     <asp:HyperLink ID="lnkGeriDon" runat="server" />
-    <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" />
+    <gnl:bActionBar ID="OgrenciCeza_mn_BActionBar" runat="server" OnActionBarClick="OgrenciCeza_mn_BActionBar_ActionBarClick" />
     <uc:Component_Ogrenci_OgrenciProfil ID="OgrenciProfil" runat="server" />
     <div id="Pnl" runat="server"></div>
     <gnl:bLabel ID="lbDavranisPuani" runat="server" />
@@ -43,7 +43,7 @@
     <gnl:bCheckBox ID="chkIptal" runat="server" />
     <gnl:bLabel ID="lbIptalAciklama" runat="server" />
     <gnl:bTextBox ID="txtIptalAciklama" runat="server" />
-    <gnl:bActionBar ID="Ceza_BActionBar" runat="server" />
+    <gnl:bActionBar ID="Ceza_BActionBar" runat="server" OnActionBarClick="Ceza_BActionBar_ActionBarClick" />
     <gnl:bLabel ID="ListeBaslikBLabel" runat="server" />
     <telerik:RadGrid ID="VCezalarBGrid" runat="server" OnNeedDataSource="VCezalarBGrid_NeedDataSource" OnItemDataBound="VCezalarBGrid_ItemDataBound" OnItemCreated="VCezalarBGrid_ItemCreated">
         <MasterTableView>

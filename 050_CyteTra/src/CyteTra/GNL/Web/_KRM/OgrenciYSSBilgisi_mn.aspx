@@ -13,7 +13,7 @@
     <asp:PlaceHolder ID="Not_06_07_PlaceHolder" runat="server" />
     <gnl:bActionBar ID="dersActionBar" runat="server" />
     <uc:Component_Ogrenci_OgrenciNotOrtalamalari ID="OgrenciNotOrtalamalari" runat="server" />
-    <gnl:bActionBar ID="BActionBar" runat="server" />
+    <gnl:bActionBar ID="BActionBar" runat="server" OnActionBarClick="BActionBar_ActionBarClick" />
     <gnl:bWindow ID="window" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <gnl:bMenu ID="DerslerContextMenu" runat="server" OnItemClick="DerslerContextMenu_ItemClick" />

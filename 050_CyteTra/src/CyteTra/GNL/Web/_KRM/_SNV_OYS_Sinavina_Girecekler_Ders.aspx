@@ -20,7 +20,7 @@
     <gnl:bPanel ID="PanelOgrenci" runat="server" />
     <gnl:bLoadingPanel ID="OgrenciLoadingPanel" runat="server" />
     <asp:Panel ID="PanelOgrenciDersleri" runat="server" />
-    <gnl:bActionBar ID="mainActionBar" runat="server" />
+    <gnl:bActionBar ID="mainActionBar" runat="server" OnActionBarClick="mainActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

@@ -18,5 +18,5 @@
     <gnl:bLabel ID="lbCezaYasakSuresiGun" runat="server" />
     <gnl:bRequiredFieldValidator ID="RFVCezaYasakSuresiGun" runat="server" ControlToValidate="txtCezaYasakSuresiGun" />
     <gnl:bTextBox ID="txtCezaYasakSuresiGun" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>

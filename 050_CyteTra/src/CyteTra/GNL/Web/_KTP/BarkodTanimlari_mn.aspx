@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_KTP_BarkodTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarBarkodDizayn" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarBarkodDizayn" runat="server" OnActionBarClick="ActionBarBarkodDizayn_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:Button ID="btnKagitKaydet" runat="server" />
     <asp:DropDownList ID="ddlBarCodeTipi" runat="server" />

@@ -5,7 +5,7 @@
     <asp:Image ID="image" runat="server" />
     <gnl:bLabel ID="DosyaAdiBLabel" runat="server" />
     <upload:bUpload ID="bUploadResim" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" OnServerValidate="DosyaBCustomValidator_ServerValidate" />
     <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" OnServerValidate="KaydetBCustomValidator_ServerValidate" />
 </asp:Content>

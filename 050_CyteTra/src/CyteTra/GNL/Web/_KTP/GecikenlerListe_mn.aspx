@@ -11,6 +11,6 @@
     <gnl:bDateTimePicker ID="dtpIadeAlinacagiTarih" runat="server" />
     <gnl:bLabel ID="lblYayinAdi" runat="server" />
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" />
 </asp:Content>

@@ -12,6 +12,6 @@
     <gnl:bTextBox ID="txtYayinAdi" runat="server" />
     <gnl:bLabel ID="lblOkul" runat="server" />
     <gnl:bDropDownList ID="ddlBagliOkullar" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlBagliOkullar_SelectedIndexChanged" />
-    <gnl:bActionBar ID="BActionBar1" runat="server" />
+    <gnl:bActionBar ID="BActionBar1" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bGrid ID="OdunclerGrid" runat="server" OnSelectedIndexChanged="OdunclerGrid_SelectedIndexChanged" />
 </asp:Content>

@@ -3,5 +3,5 @@
     <gnl:bPanel ID="Pnl" runat="server" />
     <gnl:bLabel ID="lblWarning" runat="server" />
     <asp:PlaceHolder ID="oklGRD" runat="server" />
-    <gnl:bActionBar ID="koAB" runat="server" />
+    <gnl:bActionBar ID="koAB" runat="server" OnActionBarClick="koAB_ActionBarClick" />
 </asp:Content>

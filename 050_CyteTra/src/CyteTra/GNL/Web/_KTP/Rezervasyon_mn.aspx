@@ -60,14 +60,14 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="Pnl" runat="server" />
     <asp:Panel ID="subjectPnl" runat="server" />
     <gnl:bLabel ID="lbOduncVerilme" runat="server" />
     <gnl:bDateTimePicker ID="dtpOduncVerilmeTarihi" runat="server" />
     <gnl:bLabel ID="lbOduncIade" runat="server" />
     <gnl:bDateTimePicker ID="dtpOduncIadeAlinacagiTarihi" runat="server" />
-    <gnl:bActionBar ID="actionPanel" runat="server" />
+    <gnl:bActionBar ID="actionPanel" runat="server" OnActionBarClick="actionPanel_ActionBarClick" />
     <asp:HiddenField ID="oduncYayinIDHdn" runat="server" />
     <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

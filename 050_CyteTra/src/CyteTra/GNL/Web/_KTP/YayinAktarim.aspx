@@ -6,7 +6,7 @@
     <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="filesizeCvl" runat="server" />
     <gnl:bCustomValidator ID="excelCv" runat="server" />
     <asp:ObjectDataSource ID="urunGruplariOds" runat="server" />

@@ -5,7 +5,7 @@
     <gnl:bDropDownList ID="BDropDownList_OkuyucuGrubu" runat="server" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <telerik:RadBarcode ID="RadBarcode1" runat="server" />
-    <gnl:bActionBar ID="actionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="actionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bDropDownList ID="ddlYayinevi" runat="server" />
     <gnl:bDropDownList ID="dropArsiv" runat="server" />
     <gnl:bDropDownList ID="dropDiller" runat="server" />

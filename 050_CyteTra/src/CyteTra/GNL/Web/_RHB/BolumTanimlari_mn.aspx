@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_BolumTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:HiddenField ID="BolumTanimIDHdn" runat="server" />
     <gnl:bCustomValidator ID="cvError" runat="server" />

@@ -35,7 +35,7 @@
     <gnl:bButton ID="btnOgrenciSecimi" runat="server" OnClick="btnOgrenciSecimi_Click" />
     <gnl:bButton ID="btnOgrenciCikar" runat="server" OnClick="btnOgrenciCikar_Click" />
     <gnl:bGrid ID="grdOgrenciSecimi" runat="server" OnNeedDataSource="grdOgrenciSecimi_NeedDataSource" />
-    <gnl:bActionBar ID="ActionBarYKS" runat="server" />
+    <gnl:bActionBar ID="ActionBarYKS" runat="server" OnActionBarClick="ActionBarYKS_ActionBarClick" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
     <telerik:RadCodeBlock ID="RCB" runat="server" />
 </asp:Content>

@@ -43,7 +43,7 @@
     <telerik:RadEditor ID="txtAciklama2" runat="server" />
     <gnl:bLabel ID="lbGorusmeOzeti" runat="server" />
     <telerik:RadEditor ID="txtGorusmeOzeti2" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlOgrencininTumGorusmeleri" runat="server" />
     <gnl:bGrid ID="RehberlikGorusmeleriGrid" runat="server" OnNeedDataSource="RehberlikGorusmeleriGrid_NeedDataSource" OnItemCommand="RehberlikGorusmeleriGrid_ItemCommand" OnItemDataBound="RehberlikGorusmeleriGrid_ItemDataBound" />
     <asp:HiddenField ID="hdOgrenciID" runat="server" />

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_GrupTanimlari_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarKategori" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
-    <gnl:bActionBar ID="ActionBarYorum" runat="server" />
+    <gnl:bActionBar ID="ActionBarKategori" runat="server" OnActionBarClick="ActionBarKategori_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBarYorum" runat="server" OnActionBarClick="ActionBarYorum_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <asp:Button ID="btnKategoriDetayKaydet" runat="server" OnClick="btnKategoriDetayKaydet_Click" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />

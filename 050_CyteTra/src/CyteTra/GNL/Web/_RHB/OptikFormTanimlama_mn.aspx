@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_RHB_OptikFormTanimlama_mn" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
-    <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
+    <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" OnActionBarClick="ActionBarOptikDetay_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
     <gnl:bDropDownList ID="ddlTestTurleri" runat="server" />

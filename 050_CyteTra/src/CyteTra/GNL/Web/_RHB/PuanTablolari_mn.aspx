@@ -59,7 +59,7 @@
     <gnl:bTextBox ID="txtSeviye14" runat="server" />
     <gnl:bLabel ID="lbSeviye21" runat="server" />
     <gnl:bTextBox ID="txtSeviye21" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bPanel ID="pnlPuanTablosu" runat="server" />
     <asp:HiddenField ID="hdnPuanTabloID" runat="server" />
     <asp:HiddenField ID="hdnTestTurID" runat="server" />

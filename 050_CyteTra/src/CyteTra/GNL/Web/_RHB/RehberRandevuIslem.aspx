@@ -10,7 +10,7 @@
     <gnl:bTextBox ID="txtBaslik" runat="server" />
     <asp:Label ID="lblKonu" runat="server" />
     <gnl:bTextBox ID="txtKonu" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bWindow ID="bWindowOgrenciSecim" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <asp:HiddenField ID="hdnID" runat="server" />

@@ -6,7 +6,7 @@
     <gnl:bLabel ID="lblError" runat="server" />
     <gnl:bPanel ID="pnl" runat="server" />
     <gnl:bGrid ID="BekleyenSevklerGrid" runat="server" OnNeedDataSource="BekleyenSevklerGrid_NeedDataSource" OnItemCommand="BekleyenSevklerGrid_ItemCommand" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="pnlGorusmeDetaylari" runat="server" />
     <gnl:bPanel ID="pnlGorusmeDetaylari1" runat="server" />
     <gnl:bLabel ID="BLabel2" runat="server" />

@@ -14,7 +14,7 @@
     <gnl:bTextBox ID="txtSoruNo" runat="server" />
     <gnl:bLabel ID="lbSoruMetni" runat="server" />
     <gnl:bTextBox ID="edtSoruMetni" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
     <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand">
         <MasterTableView>

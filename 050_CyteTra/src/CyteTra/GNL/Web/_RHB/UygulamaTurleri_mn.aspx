@@ -29,5 +29,5 @@
     <gnl:bCheckBox ID="chkNumerik" runat="server" />
     <gnl:bCheckBox ID="chkPuanTersDeger" runat="server" />
     <gnl:bCheckBox ID="chkKarakter" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
 </asp:Content>

@@ -35,7 +35,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:HiddenField ID="testIDHdn" runat="server" />
     <asp:HiddenField ID="ogrenciIDHdn" runat="server" />
     <asp:HiddenField ID="hdnOgrenciTestID" runat="server" />

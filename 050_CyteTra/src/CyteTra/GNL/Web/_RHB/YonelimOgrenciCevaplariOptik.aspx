@@ -25,8 +25,8 @@
     <gnl:bTextBox ID="txtOkulKodu" runat="server" />
     <gnl:bLabel ID="lbCevaplar" runat="server" />
     <gnl:bTextBox ID="txtCevaplar" runat="server" />
-    <gnl:bActionBar ID="actionBarOptik" runat="server" />
-    <gnl:bActionBar ID="actionBarOptikAktar" runat="server" />
+    <gnl:bActionBar ID="actionBarOptik" runat="server" OnActionBarClick="actionBarOptik_ActionBarClick" />
+    <gnl:bActionBar ID="actionBarOptikAktar" runat="server" OnActionBarClick="actionBarOptikAktar_ActionBarClick" />
     <gnl:bCustomValidator ID="DosyaBCustomValidator" runat="server" />
     <gnl:bCustomValidator ID="KaydetBCustomValidator" runat="server" />
     <asp:HiddenField ID="testIDHdn" runat="server" />

@@ -19,7 +19,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" />
+    <gnl:bActionBar ID="ActionBarOptikDetay" runat="server" OnActionBarClick="ActionBarOptikDetay_ActionBarClick" />
     <asp:HiddenField ID="optikFormDetayIDHdn" runat="server" />
     <gnl:bCustomValidator ID="cvGenelError" runat="server" />
 </asp:Content>

@@ -13,7 +13,7 @@
     <gnl:bTextBox ID="BTextBox2" runat="server" />
     <gnl:bLabel ID="lbPuanYorum" runat="server" />
     <gnl:bTextBox ID="txtPuanYorum" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bGrid ID="grdPuanYorum" runat="server" OnItemCommand="grdPuanYorum_ItemCommand" OnNeedDataSource="grdPuanYorum_NeedDataSource">
         <MasterTableView DataKeyNames="TestPuanID">
             <Columns>

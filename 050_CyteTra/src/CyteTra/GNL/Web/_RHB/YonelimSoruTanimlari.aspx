@@ -16,7 +16,7 @@
     <gnl:bCheckBoxList ID="chkAlanlar" runat="server" />
     <gnl:bLabel ID="BLabel3" runat="server" />
     <gnl:bTextBox ID="txtAlan" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bPanel ID="pnlTanimlanmisSorular" runat="server" />
     <gnl:bGrid ID="grdSoruTanimlari" runat="server" OnNeedDataSource="grdSoruTanimlari_NeedDataSource" OnItemDataBound="grdSoruTanimlari_ItemDataBound" OnItemCommand="grdSoruTanimlari_ItemCommand">
         <MasterTableView DataKeyNames="SoruID">

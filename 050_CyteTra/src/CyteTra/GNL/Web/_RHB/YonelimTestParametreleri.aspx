@@ -13,7 +13,7 @@
     <gnl:bCheckBox ID="chkOlumluMu" runat="server" />
     <gnl:bCheckBox ID="chkSinifaBagliMi" runat="server" />
     <gnl:bCheckBox ID="chkPuanTabloBagliMi" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bPanel ID="pnlAciklamalar" runat="server" />
     <gnl:bLabel ID="lbSoruAciklama" runat="server" />
     <gnl:bTextBox ID="txtNedirNicin" runat="server" />

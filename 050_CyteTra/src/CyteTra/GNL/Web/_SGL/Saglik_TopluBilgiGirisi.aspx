@@ -16,7 +16,7 @@
     <gnl:bDropDownList ID="TanimDDL" runat="server" />
     <gnl:bLabel ID="TarihLb" runat="server" />
     <gnl:bDateTimePicker ID="TarihDTP" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="OgrenciIDHF" runat="server" />
     <asp:HiddenField ID="KategoriIDHF" runat="server" />
 </asp:Content>

@@ -20,10 +20,10 @@
     </asp:MultiView>
     <gnl:bLabel ID="lblKayitliPlanlar" runat="server" />
     <gnl:bGrid ID="grdSinavYeriPlanlari_ForMekan" runat="server" OnSelectedIndexChanged="grdSinavYeriPlanlari_ForMekan_SelectedIndexChanged" OnItemDataBound="grdSinavYeriPlanlari_ForMekan_ItemDataBound" />
-    <gnl:bActionBar ID="actionBarPlanSinav" runat="server" />
+    <gnl:bActionBar ID="actionBarPlanSinav" runat="server" OnActionBarClick="actionBarPlanSinav_ActionBarClick" />
     <uc:SinavGorevlisiTanimlari ID="SinavGorevlisiTanimlari" runat="server" />
     <asp:RadioButtonList ID="rblSecenek" runat="server" />
     <asp:RadioButtonList ID="rblMevcut" runat="server" />
-    <gnl:bActionBar ID="actionBarDagitim" runat="server" />
+    <gnl:bActionBar ID="actionBarDagitim" runat="server" OnActionBarClick="actionBarDagitim_ActionBarClick" />
     <uc:DagitimSinavOgrencileri ID="DagitimSinavOgrencileri" runat="server" />
 </asp:Content>

@@ -4,7 +4,7 @@
     <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
     <asp:Panel ID="NormPanel" runat="server" />
     <asp:Table ID="NormTable" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <asp:PlaceHolder ID="PH" runat="server" />
     <asp:Panel ID="BransPanel" runat="server" />
     <gnl:bLabel ID="BransLegend" runat="server" />

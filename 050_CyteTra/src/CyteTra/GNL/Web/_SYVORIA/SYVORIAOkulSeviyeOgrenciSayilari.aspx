@@ -4,6 +4,6 @@
     <gnl:bLabel ID="OkulSeviyeOgrenciSayilariLegendBLabel" runat="server" />
     <asp:Panel ID="OkulSeviyeOgrenciSayilariPanel" runat="server" />
     <asp:PlaceHolder ID="OkulSeviyeOgrenciSayilariPh" runat="server" />
-    <gnl:bActionBar ID="ogrenciSayActionBar" runat="server" />
+    <gnl:bActionBar ID="ogrenciSayActionBar" runat="server" OnActionBarClick="ogrenciSayActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="OkulSeviyeOgrenciSayilariRadAjaxManager" runat="server" />
 </asp:Content>

@@ -11,6 +11,6 @@
 <gnl:bDateTimePicker ID="MezuniyetTarihBDateTimePicker" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />
 <gnl:bTextBox ID="EgitimSuresiBTextBox" runat="server" />
-<gnl:bActionBar ID="EgitimNewBActionBar" runat="server" />
+<gnl:bActionBar ID="EgitimNewBActionBar" runat="server" OnActionBarClick="EgitimNewBActionBar_ActionBarClick" />
 <asp:HiddenField ID="HiddenFieldEntityID" runat="server" />
 <asp:HiddenField ID="HiddenFieldOgretmenID" runat="server" />

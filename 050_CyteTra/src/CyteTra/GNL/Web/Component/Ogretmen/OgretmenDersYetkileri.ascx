@@ -6,6 +6,6 @@
 <gnl:bDropDownList ID="ogretmenActiveDDL" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ogretmenActiveDDL_SelectedIndexChanged" />
 <asp:Panel ID="pnlOgretmenler" runat="server" />
 <asp:Panel ID="panelOgretmenDersYetkileri" runat="server" />
-<gnl:bActionBar ID="actionBarOgretmenDersYetkileri" runat="server" />
+<gnl:bActionBar ID="actionBarOgretmenDersYetkileri" runat="server" OnActionBarClick="actionBarOgretmenDersYetkileri_ActionBarClick" />
 <asp:Panel ID="pnlOgretmenDersYetkileri" runat="server" />
 <asp:HiddenField ID="divOgretmenDersYetkileriHF" runat="server" />

@@ -12,7 +12,7 @@
 <gnl:bTextBox ID="txtBelgeNo" runat="server" />
 <gnl:bLabel ID="lbSonBelgeTarihi" runat="server" />
 <gnl:bDateTimePicker ID="dtpSonBelgeTarihi" runat="server" />
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bLabel ID="lblMalHareketleri" runat="server" />
 <asp:Panel ID="grdPanel" runat="server" />
 <asp:HiddenField ID="hdnSelectedMalHareketID" runat="server" />

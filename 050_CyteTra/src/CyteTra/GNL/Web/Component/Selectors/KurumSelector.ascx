@@ -11,7 +11,7 @@
 <gnl:bTextBox ID="txtAlriniaKodu" runat="server" />
 <gnl:bDropDownList ID="ddlKurumTuru" runat="server" />
 <uc:Component_IlceSelector ID="IlceSelector1" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 <gnl:bLoadingPanel ID="loadingPanelKurum" runat="server" />
 <gnl:bGrid ID="kurumGrid" runat="server">
     <MasterTableView>

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_MalzemeSelector" %>
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <asp:Panel ID="grdPanel" runat="server" />
 <asp:HiddenField ID="hdnSelectedMalzemeID" runat="server" />
 <telerik:RadTextBox ID="txtAciklama" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" Inherits="Component_Selectors_TestSelector" %>
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bDropDownList ID="ddlTestTurleri" runat="server" />
 <gnl:bDateTimePicker ID="dtpIlkTestTarihi" runat="server" />
 <gnl:bDateTimePicker ID="dtpSonTestTarihi" runat="server" />

@@ -59,7 +59,7 @@
 <gnl:bDropDownList ID="dropRezervasyon" runat="server" />
 <gnl:bLabel ID="lbArsivTuru" runat="server" />
 <gnl:bDropDownList ID="dropArsiv" runat="server" />
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bLabel ID="lblYayinlar" runat="server" />
 <asp:Panel ID="grdPanel" runat="server" />
 <asp:Button ID="btnIlkSayfa" runat="server" OnClick="btnIlkSayfa_Click" />

@@ -59,7 +59,7 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bActionBar ID="actionBarGoster" runat="server" />
+<gnl:bActionBar ID="actionBarGoster" runat="server" OnActionBarClick="ActionBarGoster_ActionBarClick" />
 <gnl:bGrid ID="grid" runat="server" OnNeedDataSource="grid_NeedDataSource" />
 <asp:HiddenField ID="hdnSelectedYayinID" runat="server" />
 <div id="sayfaGit" runat="server"></div>

@@ -4,4 +4,4 @@
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <gnl:bLabel ID="bLabelGrupOgrenciSayisi" runat="server" />
 <gnl:bTextBox ID="bTextBox_GruptakiOgrenciSayisi" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />

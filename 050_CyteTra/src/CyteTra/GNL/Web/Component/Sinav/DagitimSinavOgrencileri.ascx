@@ -12,7 +12,7 @@
 <gnl:bDropDownList ID="bDropDownList_Mekan" runat="server" />
 <gnl:bLabel ID="Label1" runat="server" />
 <gnl:bTextBox ID="bTextBox_MekanSiraNo" runat="server" />
-<gnl:bActionBar ID="bActionBar_OgrenciEdit" runat="server" />
+<gnl:bActionBar ID="bActionBar_OgrenciEdit" runat="server" OnActionBarClick="bActionBar_OgrenciEdit_Click" />
 <asp:HiddenField ID="hiddenField_SinavOgrenciID" runat="server" />
 <asp:Panel ID="aspPanelOgrenciler" runat="server" />
-<gnl:bActionBar ID="BActionBarOgrenci" runat="server" />
+<gnl:bActionBar ID="BActionBarOgrenci" runat="server" OnActionBarClick="BActionBarOgrenci_Click" />

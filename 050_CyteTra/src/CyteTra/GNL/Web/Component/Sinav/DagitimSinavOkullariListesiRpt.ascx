@@ -17,4 +17,4 @@
 <gnl:bLabel ID="lblSinavAciklamasi" runat="server" />
 <gnl:bTextBox ID="txtSinavAciklamasi" runat="server" />
 <asp:Table ID="tblOkullar" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

@@ -65,7 +65,7 @@
 <gnl:bCheckBox ID="chkIsOlcmeDegerlendirmeRolesAdd" runat="server" />
 <gnl:bLabel ID="BLabel27" runat="server" />
 <gnl:bCheckBox ID="chkIsOkulKitapcikCevapAnahtariOptikFormVisible" runat="server" />
-<gnl:bActionBar ID="abKlasikSinav" runat="server" />
+<gnl:bActionBar ID="abKlasikSinav" runat="server" OnActionBarClick="abKlasikSinav_ActionBarClick" />
 <gnl:bButton ID="btnSinavSil" runat="server" OnClick="btnSinavSil_Click" />
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" OnClick="btnSinavBilgileriKopyala_Click" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />

@@ -43,7 +43,7 @@
 <table><tr><td id="tdCevap" runat="server"></td></tr></table>
 <gnl:bLegendLabel ID="bLegendLabel5" runat="server" />
 <div id="yanitDiv" runat="server"></div>
-<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" />
+<gnl:bActionBar ID="actionBarOgrenciCevaplari" runat="server" OnActionBarClick="actionBarOgrenciCevaplari_ActionBarClick" />
 <table><tr id="trCSV" runat="server"></tr></table>
 <gnl:bLegendLabel ID="bLinkButton_CsvOrnek" runat="server" />
 <gnl:bLabel ID="BLabel4" runat="server" />

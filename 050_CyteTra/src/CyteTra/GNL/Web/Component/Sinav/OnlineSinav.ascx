@@ -121,7 +121,7 @@
 <gnl:bLabel ID="BLabel_isOnKayitSinavi" runat="server" />
 <gnl:bCheckBox ID="BCheckBox_isOnKayitSinavi" runat="server" />
 <gnl:bLinkButton ID="btnSinavBilgileriKopyala" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <gnl:bLegendLabel ID="blegendLabelDisable" runat="server" />
 <gnl:bLegendLabel ID="legendLabelSinaviAcanKisi" runat="server" />
 <telerik:RadTabStrip ID="RadTabSinavTanim" runat="server">

@@ -12,7 +12,7 @@
 <asp:CheckBox ID="chbDersBagimsizForm" runat="server" />
 <gnl:bLabel ID="lblSoruBaslamaSutunu" runat="server" />
 <gnl:bTextBox ID="txtSoruBaslamSutun" runat="server" />
-<gnl:bActionBar ID="abOptikFormKopyala" runat="server" />
+<gnl:bActionBar ID="abOptikFormKopyala" runat="server" OnActionBarClick="abOptikFormKopyala_ActionBarClick" />
 <gnl:bActionBar ID="BActionBar1" runat="server" />
 <gnl:bGrid ID="grdOptikFormlar" runat="server" OnNeedDataSource="grdOptikFormlar_NeedDataSource" OnItemCommand="grdOptikFormlar_ItemCommand" />
 <asp:Literal ID="litSecilenOptikFormAdi" runat="server" />
@@ -29,6 +29,6 @@
     </MasterTableView>
 </gnl:bGrid>
 <gnl:bActionBar ID="abOptikFormKaydet" runat="server" />
-<gnl:bActionBar ID="abOptikFormTanimlari" runat="server" />
+<gnl:bActionBar ID="abOptikFormTanimlari" runat="server" OnActionBarClick="abOptikFormTanimlari_ActionBarClick" />
 <gnl:bLoadingPanel ID="lpOft" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

@@ -3,5 +3,5 @@
 <gnl:bLinkButton ID="btnSinavSecimi" runat="server" />
 <gnl:bLegendLabel ID="lblSinavSecimAciklama" runat="server" />
 <gnl:bTreeView ID="tvSinavlar" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <gnl:bHelpLabel ID="bHelpLabel" runat="server" />

@@ -28,7 +28,7 @@
 <asp:Panel ID="pnlKurumlar" runat="server" />
 <gnl:bLegendLabel ID="lLblGorevliyeDuyuru" runat="server" />
 <asp:Panel ID="pnlSinavSorumlulari" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <asp:HiddenField ID="hdnSinavID" runat="server" />
 <gnl:bLoadingPanel ID="lpSinavDuyurulari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

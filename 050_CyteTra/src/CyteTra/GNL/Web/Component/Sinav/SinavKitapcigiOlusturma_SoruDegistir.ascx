@@ -16,6 +16,6 @@
 <gnl:bButton ID="bButton_KonuSec" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel_SoruDurumu" runat="server" />
 <uc:SoruViewerWord ID="SoruGoster" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <gnl:bWindow ID="BWindow" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

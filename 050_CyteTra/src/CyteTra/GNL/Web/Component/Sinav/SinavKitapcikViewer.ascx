@@ -6,7 +6,7 @@
 <gnl:bLinkButton ID="BLinkButtonKitapciklar" runat="server" OnClick="BLinkButtonKitapciklar_Click" />
 <gnl:bLinkButton ID="lBtnKitapcikSil" runat="server" OnClick="lBtnKitapcikSil_Click" />
 <gnl:bRadioButtonList ID="rbSoruNumaralandirma" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <gnl:bCheckBox ID="bCheckbox_ZipFile" runat="server" />
 <gnl:bCheckBox ID="bCheckBox_TasnifNo" runat="server" />
 <gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource" OnItemDataBound="grdKitapcikSorulari_ItemDataBound">

@@ -32,6 +32,6 @@
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />
 <gnl:bLegendLabel ID="blabel4" runat="server" />
 <gnl:bGrid ID="grdSinavOgrencileri" runat="server" OnNeedDataSource="grdSinavOgrencileri_NeedDataSource" OnItemDataBound="grdSinavOgrencileri_ItemDataBound" />

@@ -3,4 +3,4 @@
 <gnl:bLegendLabel ID="bLegendLabel_AktifSinav" runat="server" />
 <uc:SinavTabs ID="sinavTab" runat="server" />
 <asp:Panel ID="aspPanelKurumlar" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />

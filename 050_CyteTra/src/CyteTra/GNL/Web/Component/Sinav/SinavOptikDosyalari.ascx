@@ -12,7 +12,7 @@
 <gnl:bButton ID="btnZipUploader" runat="server" OnClick="btnZipUploader_Click" />
 <gnl:bLegendLabel ID="bLegendLabel1" runat="server" />
 <asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
-<gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" />
+<gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" OnActionBarClick="actionBarSinavOptikDosyalari_ActionBarClick" />
 <gnl:bLegendLabel ID="bLegendLabel2" runat="server" />
 <gnl:bListBox ID="lbAktarilanDosyalar" runat="server" />
 <gnl:bLegendLabel ID="bLegendLabel3" runat="server" />

@@ -8,9 +8,9 @@
 <gnl:bButton ID="btnEkle" runat="server" OnClick="btnEkle_Click" />
 <asp:Panel ID="pnlSinavOptikFormlari" runat="server" />
 <asp:Panel ID="pnlSinavOptikFormDetaylari" runat="server" />
-<gnl:bActionBar ID="bActionBarOptikFormTanimlari" runat="server" />
+<gnl:bActionBar ID="bActionBarOptikFormTanimlari" runat="server" OnActionBarClick="bActionBarOptikFormTanimlari_ActionBarClick" />
 <asp:Panel ID="pnlSinavOptikDosyalari" runat="server" />
-<gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" />
+<gnl:bActionBar ID="actionBarSinavOptikDosyalari" runat="server" OnActionBarClick="actionBarSinavOptikDosyalari_ActionBarClick" />
 <gnl:bLabel ID="bLabel61" runat="server" />
 <gnl:bTextBox ID="bTextBox_TopMargin" runat="server" />
 <gnl:bLabel ID="bLabel62" runat="server" />

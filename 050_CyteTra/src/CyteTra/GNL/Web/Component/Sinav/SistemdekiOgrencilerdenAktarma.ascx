@@ -11,5 +11,5 @@
 <gnl:bLabel ID="lblDersGrubu" runat="server" />
 <telerik:RadComboBox ID="ddlDersGrubu" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlDersGrubu_SelectedIndexChanged" />
 <asp:Panel ID="pnlOgrenciler" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_OnClick" />
 <uc:SinavOgrencileri ID="SinavOgrencileri" runat="server" />

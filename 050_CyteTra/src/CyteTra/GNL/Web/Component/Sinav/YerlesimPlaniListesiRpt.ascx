@@ -17,7 +17,7 @@
 <uc:OgrenciSinavBilgileri ID="SinavBilgisiViewer" runat="server" />
 <uc:DagitimOkulSinavOgrencileri ID="OkulSinavOgrencileri" runat="server" />
 <gnl:bLabel ID="blabelPrint" runat="server" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_Click" />
 <gnl:bLabel ID="blabel1" runat="server" />
 <gnl:bActionBar ID="bActionBar1" runat="server" />
 <gnl:bLabel ID="blabel2" runat="server" />

@@ -17,9 +17,9 @@
 <gnl:bLoadingPanel ID="loadKazanim" runat="server" />
 <gnl:bLegendLabel ID="lblKazanimlar" runat="server" />
 <gnl:bGrid ID="grdKazanim" runat="server" OnNeedDataSource="grdKazanim_NeedDataSource" />
-<gnl:bActionBar ID="abEkleSil" runat="server" />
+<gnl:bActionBar ID="abEkleSil" runat="server" OnActionBarClick="abEkleSil_ActionBarClick" />
 <gnl:bLegendLabel ID="lblSecilenKazanimlar" runat="server" />
 <gnl:bGrid ID="grdSecilenKazanimlar" runat="server" OnNeedDataSource="grdSecilenKazanimlar_NeedDataSource" />
 <gnl:bCustomValidator ID="kazanimRv" runat="server" OnServerValidate="kazanimRv_ServerValidate" />
-<gnl:bActionBar ID="bActionBar" runat="server" />
+<gnl:bActionBar ID="bActionBar" runat="server" OnActionBarClick="bActionBar_ActionBarClick" />
 <rad:RadAjaxManager ID="RAM" runat="server" />

@@ -35,7 +35,7 @@
 <gnl:bDropDownList ID="bDropDownList_TasnifNo" runat="server" />
 <gnl:bCheckBox ID="bCheckbox_Kazanim" runat="server" />
 <gnl:bCheckBox ID="bCheckbox_Cozum" runat="server" />
-<gnl:bActionBar ID="actionBarKitapcikSorulari" runat="server" />
+<gnl:bActionBar ID="actionBarKitapcikSorulari" runat="server" OnActionBarClick="actionBarKitapcikSorulari_ActionBarClick" />
 <gnl:bWindow ID="BWindow1" runat="server" />
 <gnl:bLoadingPanel ID="lpKitapcikSorulari" runat="server" />
 <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

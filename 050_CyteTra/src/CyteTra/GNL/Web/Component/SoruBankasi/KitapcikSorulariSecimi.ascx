@@ -12,4 +12,4 @@
 <gnl:bCheckBox ID="bCheckBox_SinavdaKullanilanSorularGelmesin" runat="server" />
 <gnl:bLoadingPanel ID="lpKitapcikSorulariSecimi" runat="server" />
 <asp:Panel ID="pnlKitapcikSorulariSecimi" runat="server" />
-<gnl:bActionBar ID="actionBarKitapcikSorulariSecimi" runat="server" />
+<gnl:bActionBar ID="actionBarKitapcikSorulariSecimi" runat="server" OnActionBarClick="actionBarKitapcikSorulariSecimi_ActionBarClick" />

@@ -2,4 +2,4 @@
 <gnl:bLabel ID="lblKomisyonAdi" runat="server" />
 <gnl:bTextBox ID="txtKomisyonAdi" runat="server" />
 <gnl:bRequiredFieldValidator ID="rfvKomisyonAdi" runat="server" ControlToValidate="txtKomisyonAdi" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

@@ -6,25 +6,25 @@
 <table><tr id="trKomisyon" runat="server"></tr></table>
 <gnl:bLabel ID="lblKomisyonAdi" runat="server" />
 <gnl:bTextBox ID="txtKomisyonAdi" runat="server" />
-<gnl:bActionBar ID="abKomisyon" runat="server" />
+<gnl:bActionBar ID="abKomisyon" runat="server" OnActionBarClick="abKomisyon_Click" />
 <gnl:bPanel ID="BPanel1" runat="server" />
 <gnl:bLoadingPanel ID="loadingKomisyonUyeleri" runat="server" />
 <asp:Panel ID="pnlKomisyonUyeleri" runat="server" />
 <gnl:bGrid ID="grdKomisyonUyeleri" runat="server" OnNeedDataSource="grdKomisyonUyeleri_NeedDataSource" OnItemDataBound="grdKomisyonUyeleri_ItemDataBound" />
-<gnl:bActionBar ID="actionBarUyeler" runat="server" />
+<gnl:bActionBar ID="actionBarUyeler" runat="server" OnActionBarClick="actionBarUyeler_Click" />
 <table><tr id="trUyeler" runat="server"></tr></table>
 <asp:Panel ID="pnlOgretmenler" runat="server" />
 <gnl:bGrid ID="grdOgretmenler" runat="server" OnNeedDataSource="grdOgretmenler_NeedDataSource" />
-<gnl:bActionBar ID="abUyeler" runat="server" />
+<gnl:bActionBar ID="abUyeler" runat="server" OnActionBarClick="abUyeler_Click" />
 <gnl:bLegendLabel ID="lblKomisyonDersleri" runat="server" />
 <gnl:bLoadingPanel ID="loadingKomisyonDersleri" runat="server" />
 <asp:Panel ID="pnlKomisyonDersleri" runat="server" />
 <gnl:bGrid ID="grdKomisyonDersleri" runat="server" OnNeedDataSource="grdKomisyonDersleri_NeedDataSource" OnItemDataBound="grdKomisyonDersleri_ItemDataBound" />
-<gnl:bActionBar ID="actionBarDersler" runat="server" />
+<gnl:bActionBar ID="actionBarDersler" runat="server" OnActionBarClick="actionBarDersler_Click" />
 <table><tr id="trDersler" runat="server"></tr></table>
 <gnl:bLabel ID="lblSeviye" runat="server" />
 <gnl:bDropDownList ID="ddlSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSeviye_SelectedIndexChanged" />
 <asp:Panel ID="pnlDersHavuzlari" runat="server" />
 <gnl:bGrid ID="grdDersHavuzlari" runat="server" OnNeedDataSource="grdDersHavuzlari_NeedDataSource" />
-<gnl:bActionBar ID="abDersler" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="abDersler" runat="server" OnActionBarClick="abDersler_Click" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

@@ -36,7 +36,7 @@
 <gnl:bDropDownList ID="ddlTasnifNo" runat="server" />
 <gnl:bCheckBox ID="chkKazanim" runat="server" />
 <gnl:bCheckBox ID="chkCozum" runat="server" />
-<gnl:bActionBar ID="abOgretmenSorulariGunluk" runat="server" />
+<gnl:bActionBar ID="abOgretmenSorulariGunluk" runat="server" OnActionBarClick="abOgretmenSorulariGunluk_ActionBarClick" />
 <div id="divSoru" runat="server"></div>
 <gnl:bLinkButton ID="lnkKapat" runat="server" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>

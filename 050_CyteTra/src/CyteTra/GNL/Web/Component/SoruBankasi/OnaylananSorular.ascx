@@ -7,4 +7,4 @@
 </gnl:bWindow>
 <gnl:bDropDownList ID="soruBankalariDdl" runat="server" AutoPostBack="true" OnSelectedIndexChanged="soruBankalariDdl_SelectedIndexChanged" />
 <asp:Panel ID="pnlSorular" runat="server" />
-<gnl:bActionBar ID="actionBar" runat="server" />
+<gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_Click" />

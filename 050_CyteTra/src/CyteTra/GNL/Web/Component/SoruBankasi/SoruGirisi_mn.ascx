@@ -85,8 +85,8 @@
 <gnl:bTextBox ID="bTextBox_ZorlukDereceleri" runat="server" />
 <gnl:bListBox ID="bListBoxSoruKazanimlari" runat="server" />
 <gnl:bButton ID="btnSoruKazanimEkle" runat="server" />
-<gnl:bActionBar ID="abCustom" runat="server" />
-<gnl:bActionBar ID="abSoruGirisi" runat="server" />
+<gnl:bActionBar ID="abCustom" runat="server" OnActionBarClick="abCustom_ActionBarClick" />
+<gnl:bActionBar ID="abSoruGirisi" runat="server" OnActionBarClick="abSoruGirisi_ActionBarClick" />
 <gnl:bLegendLabel ID="bLegendSoruLisans" runat="server" />
 <gnl:bCustomValidator ID="tasnifNoCv" runat="server" OnServerValidate="tasnifNoCv_ServerValidate" />
 <gnl:bLinkButton ID="bLinkButtonHelp" runat="server" />

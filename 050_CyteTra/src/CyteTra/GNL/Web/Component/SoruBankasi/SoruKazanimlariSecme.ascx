@@ -4,6 +4,6 @@
 <gnl:bTextBox ID="txtAranacakKelime" runat="server" />
 <gnl:bButton ID="btnAra" runat="server" OnClick="btnAra_Click" />
 <gnl:bLabel ID="lblAciklama" runat="server" />
-<gnl:bActionBar ID="bActionBarSoruKazanimlariUst" runat="server" />
+<gnl:bActionBar ID="bActionBarSoruKazanimlariUst" runat="server" OnActionBarClick="bActionBarSoruKazanimlariUst_ActionBarClick" />
 <asp:Panel ID="panelSoruKazanimlari" runat="server" />
-<gnl:bActionBar ID="bActionBarSoruKazanimlari" runat="server" />
+<gnl:bActionBar ID="bActionBarSoruKazanimlari" runat="server" OnActionBarClick="bActionBarSoruKazanimlari_ActionBarClick" />

@@ -9,6 +9,6 @@
     <gnl:bRadioButton ID="rbYilsonu" runat="server" />
     <gnl:bLabel ID="BLabel_Siralama" runat="server" />
     <gnl:bRadioButtonList ID="BRadioButtonList_Siralama" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -15,5 +15,5 @@
     <gnl:bDropDownList ID="ddl_Mudur" runat="server" />
     <gnl:bLabel ID="blabel2" runat="server" />
     <gnl:bDropDownList ID="ddl_MudurYardimcisi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
 </asp:Content>

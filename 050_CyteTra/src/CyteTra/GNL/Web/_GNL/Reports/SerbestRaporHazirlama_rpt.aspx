@@ -34,7 +34,7 @@
     <gnl:bRadioButtonList ID="BRadioButtonList_Siralama" runat="server" />
     <gnl:bCheckBox ID="BCheckBoxSinifBazinda" runat="server" />
     <gnl:bCheckBox ID="chkExcelExport" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <telerik:RadGrid ID="excelGrid" runat="server" />
     <asp:HiddenField ID="hiddenValues" runat="server" />
     <asp:HiddenField ID="hiddenTexts" runat="server" />

@@ -12,6 +12,6 @@
     <gnl:bDropDownList ID="ddlDers" runat="server" />
     <gnl:bLabel ID="lbSinav" runat="server" />
     <gnl:bDropDownList ID="ddlSinav" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

@@ -17,7 +17,7 @@
     <gnl:bCheckBox ID="chkBelgeSayi" runat="server" />
     <gnl:bLabel ID="lbSayiGenislik" runat="server" />
     <gnl:bDropDownList ID="dropDownSayi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <gnl:bActionBar ID="belowActionBar" runat="server" OnActionBarClick="belowActionBar_Clik" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="ReportViewerWindow" runat="server" />

@@ -13,5 +13,5 @@
     <gnl:bTextBox ID="bTextTxt" runat="server" />
     <asp:Panel ID="pnlEklentiler" runat="server" />
     <asp:Label ID="lblEklentiLink" runat="server" />
-    <gnl:bActionBar ID="actionbarBottom" runat="server" />
+    <gnl:bActionBar ID="actionbarBottom" runat="server" OnActionBarClick="actionbarBottom_ActionBarClick" />
 </asp:Content>

@@ -8,5 +8,5 @@
     <gnl:bLabel ID="subjectLbl" runat="server" />
     <gnl:bTextBox ID="subjectTxt" runat="server" />
     <telerik:RadEditor ID="textRed" runat="server" />
-    <gnl:bActionBar ID="actionbarBottom" runat="server" />
+    <gnl:bActionBar ID="actionbarBottom" runat="server" OnActionBarClick="actionbarBottom_ActionBarClick" />
 </asp:Content>

@@ -76,7 +76,7 @@
     <telerik:RadComboBox ID="ddlGeciciSinif" runat="server" />
     <gnl:bLabel ID="NakilGelebilirBLabel" runat="server" />
     <gnl:bCheckBox ID="NakilGelebilirbCheckbox" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
         <MasterTableView>

@@ -79,7 +79,7 @@
     <gnl:bTextBox ID="OgrenciNoBTextBox" runat="server" />
     <asp:ImageButton ID="OkulNoBulImageButton" runat="server" />
     <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound">
         <MasterTableView>

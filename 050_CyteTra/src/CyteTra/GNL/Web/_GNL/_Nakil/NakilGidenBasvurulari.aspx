@@ -57,7 +57,7 @@
     <gnl:bDateTimePicker ID="BasvuruTarihiBDateTimePicker" runat="server" />
     <gnl:bLabel ID="NakilGelebilirBLabel" runat="server" />
     <gnl:bCheckBox ID="NakilGidebilirbCheckbox" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bPanel ID="PanelListe" runat="server" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
         <MasterTableView>

@@ -49,7 +49,7 @@
     <gnl:bTextBox ID="BTextBoxIlceID" runat="server" />
     <gnl:bCheckBox ID="NakilGidebilirbCheckbox" runat="server" />
     <gnl:bButton ID="bReddet" runat="server" OnClick="bReddet_Click" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand" OnItemDataBound="nakilGrid_ItemDataBound" />
     <gnl:bLoadingPanel ID="LoadingPanel" runat="server" />
     <gnl:bWindow ID="GelisGidisBWindow" runat="server" />

@@ -12,6 +12,6 @@
     <gnl:bTextBox ID="txtDilekceTarihi" runat="server" />
     <gnl:bLabel ID="lbKurumAdi" runat="server" />
     <gnl:bTextBox ID="txtKurumAdi" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bWindow ID="ReportWindow" runat="server" />
 </asp:Content>

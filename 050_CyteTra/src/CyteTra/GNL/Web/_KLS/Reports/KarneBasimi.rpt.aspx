@@ -25,7 +25,7 @@
     <div id="alriniaKarne" runat="server"></div>
     <gnl:bLabel ID="KarneTuruLabel" runat="server" />
     <gnl:bRadioButton ID="ALRINIA2007MatrixKarneRadioButton" runat="server" />
-    <gnl:bActionBar ID="KarneActionBar" runat="server" />
+    <gnl:bActionBar ID="KarneActionBar" runat="server" OnActionBarClick="KarneActionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bWindow ID="RaporWindow" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />

@@ -21,7 +21,7 @@
     <gnl:bDropDownList ID="ddlIstekNedeni" runat="server" />
     <gnl:bTextBox ID="txtDipNot" runat="server" />
     <asp:HiddenField ID="hfOgrenciID" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bCustomValidator ID="CV" runat="server" />
     <gnl:bWindow ID="BWindow1" runat="server" />
 </asp:Content>

@@ -13,8 +13,8 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <asp:HiddenField ID="SelectedRowsCount" runat="server" />
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bDropDownList ID="BDropOkul" runat="server" />
     <gnl:bDropDownList ID="BDropSemt" runat="server" />
     <gnl:bTextBox ID="BTextTarih" runat="server" />

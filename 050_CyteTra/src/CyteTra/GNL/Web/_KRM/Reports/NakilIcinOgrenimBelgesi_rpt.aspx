@@ -23,7 +23,7 @@
     <gnl:bTextBox ID="sayiBTextBox" runat="server" />
     <gnl:bLabel ID="konuBLabel" runat="server" />
     <gnl:bTextBox ID="konuBTextBox" runat="server" />
-    <gnl:bActionBar ID="ActionBar" runat="server" />
+    <gnl:bActionBar ID="ActionBar" runat="server" OnActionBarClick="ActionBar_ActionBarClick" />
     <asp:Panel ID="EklerPanel" runat="server">
         <gnl:bTextBox ID="Ekler" runat="server" />
     </asp:Panel>
@@ -39,7 +39,7 @@
     <gnl:bTextBox ID="Ekler10BTextBox" runat="server" />
     <gnl:bLabel ID="NakilMaddeBLabel" runat="server" />
     <gnl:bTextBox ID="MaddeNoBTextBox" runat="server" />
-    <gnl:bActionBar ID="EklerActionBar" runat="server" />
+    <gnl:bActionBar ID="EklerActionBar" runat="server" OnActionBarClick="EklerActionBar_ActionBarClick" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

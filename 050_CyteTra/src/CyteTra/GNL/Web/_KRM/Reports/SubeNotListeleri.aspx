@@ -11,6 +11,6 @@
     <gnl:bLabel ID="BLabel_ListeTuru" runat="server" />
     <gnl:bRadioButton ID="rbNotliste" runat="server" />
     <gnl:bRadioButton ID="rbPuanliste" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>

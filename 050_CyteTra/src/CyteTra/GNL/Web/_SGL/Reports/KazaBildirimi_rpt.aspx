@@ -11,10 +11,10 @@
     <uc:Component_Selectors_OgrenciOkulSelector ID="ogrenciSelector" runat="server" />
     <gnl:bPanel ID="pnlDetaylar" runat="server" />
     <asp:ListBox ID="WarningLb" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <gnl:bCheckBox ID="bosChb" runat="server" AutoPostBack="true" OnCheckedChanged="bosChb_CheckedChanged" />
     <asp:TextBox ID="AciklamaTxt1" runat="server" />
     <asp:TextBox ID="AciklamaTxt2" runat="server" />
     <asp:TextBox ID="AciklamaTxt3" runat="server" />
-    <gnl:bActionBar ID="ogrenciSelectorAction" runat="server" />
+    <gnl:bActionBar ID="ogrenciSelectorAction" runat="server" OnActionBarClick="ogrenciSelectorAction_ActionBarClick" />
 </asp:Content>

@@ -7,6 +7,6 @@
     <gnl:bTextBox ID="HemsireTxt" runat="server" />
     <gnl:bLabel ID="HemsireTelLb" runat="server" />
     <gnl:bTextBox ID="HemsireTelTxt" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:Panel ID="ScriptPanel" runat="server" />
 </asp:Content>
