@@ -11,14 +11,17 @@
     <gnl:bLabel ID="BazKulupLb" runat="server" />
     <gnl:bDropDownList ID="BazKulupDDL" runat="server" />
     <gnl:bLabel ID="OgrSayLb" runat="server" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
     <asp:HiddenField ID="KulupIDHF" runat="server" />
     <gnl:bPanel ID="KuluplerPnl" runat="server" />
-    <gnl:bGrid ID="grid" runat="server" OnItemCommand="grid_ItemCommand" OnNeedDataSource="grid_NeedDataSource">
+    <gnl:bGrid ID="grid" runat="server" SelectedIDUniqueName="KulupID" OnItemCommand="grid_ItemCommand" OnNeedDataSource="grid_NeedDataSource">
         <MasterTableView>
             <Columns>
-                <rad:GridTemplateColumn UniqueName="Column0" />
+                <rad:GridBoundColumn UniqueName="KulupAdi" DataField="KulupAdi" HeaderText="KulupAdi" />
                 <rad:GridButtonColumn UniqueName="Column1" CommandName="Select" />
+                <rad:GridBoundColumn UniqueName="Kontenjan" DataField="Kontenjan" HeaderText="Kontenjan" />
+                <rad:GridBoundColumn UniqueName="OgrenciSayisi" DataField="OgrenciSayisi" HeaderText="OgrenciSayisi" />
+                <rad:GridBoundColumn UniqueName="KulupID" DataField="KulupID" Display="false" />
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
