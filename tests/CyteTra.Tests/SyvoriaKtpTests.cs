@@ -120,6 +120,18 @@ namespace CyteTra.Tests
 
         // _SYVORIA/Performans/SeviyelereGoreOkulOgrenciSayilari.aspx: the school's students by level
         // (column "2": new this year), from the seeded classes.
+        // The SYVORIA user screen (SYVORIAKullaniciEkrani_info): one profile per school of the
+        // institution, with its principal and the school's group placing it.
+        [Fact]
+        public void InstitutionSchoolsComeWithTheirPrincipal()
+        {
+            DataRow r = Assert.Single(new KurumOkullariDAL().find("5a1e0000-0000-4000-8000-0000000000a1", EgitimYillari.Yil_2025_2026).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(Okul, r["KurumID"].ToString());
+            Assert.Equal("Deneme Lisesi", r["OkulAdi"]);
+            Assert.Equal((int)KurumGruplari.OrtaOgretim, Convert.ToInt32(r["KurumGrupID"]));
+            Assert.Equal("Okul Yöneticisi", r["AdiSoyadi"]);
+        }
+
         [Fact]
         public void StudentCountsByLevel()
         {
