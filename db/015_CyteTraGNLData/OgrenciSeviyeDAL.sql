@@ -43,10 +43,6 @@ ALTER TABLE GNL_OgrenciSeviyeleri
 
 DELIMITER //
 
--- FN_GNL_Int: a count as INT (MariaDB's COUNT is BIGINT; the paged lists' callers unbox Toplam as int,
--- e.g. YillikBasariOrtalamalari_mn's (int)ds.Tables[1].Rows[0][0]).
-CREATE FUNCTION FN_GNL_Int(Deger BIGINT) RETURNS INT DETERMINISTIC RETURN Deger //
-
 -- ---------------------------------------------------------------- save, get, delete
 
 -- save: inserts the place (a new key when none is given) or updates it; the key goes back.
@@ -383,7 +379,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -416,7 +412,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -450,7 +446,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -485,7 +481,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -528,7 +524,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -557,7 +553,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -586,7 +582,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -612,7 +608,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -638,7 +634,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -666,7 +662,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 
@@ -689,7 +685,7 @@ BEGIN
   PREPARE osv FROM @osv_sql;
   EXECUTE osv USING @osv_adet, @osv_sayfa, @osv_adet, @osv_sayfa, @osv_adet;
   DEALLOCATE PREPARE osv;
-  SELECT FN_GNL_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
+  SELECT FN_SNV_Int(COUNT(*)) AS Toplam FROM tmp_ogrenci_seviye;
   DROP TEMPORARY TABLE tmp_ogrenci_seviye;
 END //
 

@@ -56,10 +56,6 @@ RETURN (KurumID IS NULL OR OkulunKurumID = KurumID OR OkulunID = KurumID)
 CREATE FUNCTION FN_SYVORIA_OkulListede(OkulID CHAR(36), Okullar TEXT) RETURNS TINYINT(1) DETERMINISTIC
 RETURN LOCATE(CONCAT(CHAR(39), LOWER(OkulID), CHAR(39)), LOWER(IFNULL(Okullar, ''))) > 0 //
 
--- A count typed INT (COUNT gives BIGINT): the class chart of SubelereGore_mn unboxes the counts as int.
-CREATE FUNCTION FN_SYVORIA_Int(Deger BIGINT) RETURNS INT DETERMINISTIC
-RETURN Deger //
-
 -- find: per level of the school's classes of the year (see the head).
 CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_Find(IN OkulID CHAR(36), IN EgitimYilID INT, IN Hesapla TINYINT(1))
 BEGIN
@@ -125,7 +121,7 @@ CREATE PROCEDURE PRC_SYVORIA_OkulMevcut_CalcBySube(IN OkulID CHAR(36), IN Egitim
 BEGIN
   SELECT C.OkulMevcutID, OkulID AS OkulID, EgitimYilID AS EgitimYilID, H.SeviyeID, FN_SNV_SeviyeKodu(H.SeviyeID) AS SeviyeKodu,
          FN_SNV_SeviyeAdi(H.SeviyeID) AS SeviyeAdi, H.SinifID, S.SinifKodu, S.SinifAdi,
-         H.SubeSayisi, FN_SYVORIA_Int(H.ErkekSayisi) AS ErkekSayisi, FN_SYVORIA_Int(H.KizSayisi) AS KizSayisi, H.ErkekSayisi + H.KizSayisi AS Toplam,
+         H.SubeSayisi, FN_SNV_Int(H.ErkekSayisi) AS ErkekSayisi, FN_SNV_Int(H.KizSayisi) AS KizSayisi, H.ErkekSayisi + H.KizSayisi AS Toplam,
          H.YatiliErkekSayisi, H.YatiliKizSayisi, H.YatiliErkekSayisi + H.YatiliKizSayisi AS YatiliToplam,
          H.BursluErkekSayisi, H.BursluKizSayisi, H.BursluErkekSayisi + H.BursluKizSayisi AS BursluToplam
     FROM (SELECT H.SinifID, H.SeviyeID,
