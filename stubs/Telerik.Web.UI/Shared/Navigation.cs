@@ -296,7 +296,6 @@ namespace Telerik.Web.UI
         public RadMenuItem(string text, string navigateUrl) { Text = text; NavigateUrl = navigateUrl; }
         public NavItemCollection<RadMenuItem> Items { get { return ChildList; } }
         public void AddItem(RadMenuItem child) { child.Owner = this; ChildList.Add(child); }
-        public string ID { get; set; }
         public Unit Height { get; set; }
         public Unit Width { get; set; }
     }
