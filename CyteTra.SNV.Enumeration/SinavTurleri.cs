@@ -239,6 +239,10 @@ namespace CyteTra.SNV.Enumeration
         StsFenBilgisi = 509,
         StsMatematik = 510,
         StsSosyalBilgiler = 511,
-        StsTurkce = 512
+        StsTurkce = 512,
+        // The BYS trial exam and its approval (the candidate registration page leaves the right/wrong
+        // columns out of their lesson grid).
+        BYSDeneme = 513,
+        BYSDenemeOnay = 514
     }
 }

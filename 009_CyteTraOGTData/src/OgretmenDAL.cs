@@ -60,6 +60,7 @@ namespace CyteTra.OGT.Data
         private const string PROCEDURE_FIND_BYOGRETMENIDDERSYILIIDDONEMID = "PRC_GNL_DersProgrami_FindByOgretmenIDDersYiliIDDonemID";
         private const string PROCEDURE_FIND_BYOGRETMENIDDERSYILIIDDONEMIDD = "PRC_GNL_DersProgrami_FindByOgretmenIDDersYiliIDDonemIDD";
         private const string PROCEDURE_FIND_BYOKULID = "PRC_OGT_Ogretmen_Find_ByOkulID";
+        private const string PROCEDURE_FIND_BYPASIFOGRETMENTCKIMLIKNO = "PRC_OGT_Ogretmen_Find_ByPasifOgretmenTCKimlikNo";
 
         /// <summary>
         /// Each field constant is at once a DataRow column name in convertToEntity and a procedure
@@ -462,6 +463,17 @@ namespace CyteTra.OGT.Data
             {                
                 throw;
             }
+        }
+
+        /// <summary>
+        /// The passive teachers (the archive, OgretmenArsivTurleri.Arsiv) with the given national ID.
+        /// </summary>
+        public DataSet find_ByPasifOgretmenTCKimlikNo(long TCKimlikNo)
+        {
+            DbCommand _cmd = GetStoredProcCommand(PROCEDURE_FIND_BYPASIFOGRETMENTCKIMLIKNO);
+            AddInParameter(_cmd, "TCKimlikNo", DbType.Int64, TCKimlikNo);
+            AddInParameter(_cmd, FIELD_ARSIVTURU, DbType.Int32, (int)OgretmenArsivTurleri.Arsiv);
+            return ExecuteDataSet(_cmd);
         }
 
         /// <summary>

@@ -332,6 +332,9 @@ namespace CyteTra.GNL.Entities
         Kutuphane = 9965,
         // Businesses (YoneticiRaporu gives them their own level list).
         [DescriptionAttribute("KurumTurleri_IsLetmesi")]
-        IsLetmesi = 9966
+        IsLetmesi = 9966,
+        // Clubs (the candidate registration page hides the previous-school field for them).
+        [DescriptionAttribute("KurumTurleri_Kulupler")]
+        Kulupler = 9967
     }
 }

@@ -34,6 +34,12 @@ namespace CyteTra.GNL.Entities
         Kurumsal = 25,
         Babaanne = 26,
         Buyukbaba = 27,
-        Yenge = 28
+        Yenge = 28,
+        // The candidate registration page's relative choice names these in one switch with Kuzen's
+        // and Yenge's kin, so each is its own member.
+        KuzenErkek = 29,
+        YengeErkek = 30,
+        KuzenKiz = 31,
+        Eniste = 32
     }
 }

@@ -592,12 +592,12 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
             case YakinTurleri.Baba: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.Dede: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Yenge: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
-            case YakinTurleri.Erkekkardes: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
-            case YakinTurleri.Kayinvaide: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
+            case YakinTurleri.Kardes: VeliCinsiyetBDropDownList.SelectedIndex = 0; break; // was YakinTurleri.Erkekkardes
+            case YakinTurleri.EsAnne: VeliCinsiyetBDropDownList.SelectedIndex = 1; break; // was YakinTurleri.Kayinvaide
             case YakinTurleri.KuzenErkek: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.YengeErkek: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.KuzenKiz: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
-            case YakinTurleri.AbiErkek: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
+            case YakinTurleri.Agabey: VeliCinsiyetBDropDownList.SelectedIndex = 0; break; // was YakinTurleri.AbiErkek
             case YakinTurleri.Amca: VeliCinsiyetBDropDownList.SelectedIndex = 1; break;
             case YakinTurleri.Hala: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;
             case YakinTurleri.Eniste: VeliCinsiyetBDropDownList.SelectedIndex = 0; break;

@@ -737,7 +737,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
     private int getLicenseOkulSayisi()
     {
         string sql = "SELECT Count(*) as OkulSayisi FROM GNL_Okullar WHERE LisansOkulTurID IN (1,2,3,4)";
-        return (int)CurrentUser.lisans.SQLReturnDataSet(sql).Tables[0].Rows[0]["OkulSayisi"];
+        return (int)mFenrarioLisansFunctions.SQLReturnDataSet(CurrentUser.lisans, sql).Tables[0].Rows[0]["OkulSayisi"]; // was CurrentUser.lisans.SQLReturnDataSet(sql)
     }
 
     // --------------------------------------------------------------
@@ -1120,7 +1120,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
 
         // Dosya, adres, okul ve başlık aynı transaction'da kaydedilir
         dosyaAdapter.BeginTransaction();
-        SqlTransaction transaction = dosyaAdapter.GetTransaction();
+        System.Data.Common.DbTransaction transaction = dosyaAdapter.GetTransaction(); // was SqlTransaction
         dosyaAdapter.SetTransaction(ref transaction);
 
         try
@@ -1237,7 +1237,7 @@ public class _GNL_OkulBilgisi_mn : MainPage
 
         try
         {
-            CurrentUser.lisans.SQLexecute("exec PRC_GNL_AddAdminUserIntoNewSchools");
+            mFenrarioLisansFunctions.SQLexecute(CurrentUser.lisans, "exec PRC_GNL_AddAdminUserIntoNewSchools"); // was CurrentUser.lisans.SQLexecute(...)
         }
         catch { }
 

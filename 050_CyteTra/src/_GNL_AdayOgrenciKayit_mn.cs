@@ -275,8 +275,8 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         {
 
             ds = new SeviyeDAL().find(KurumGruplari.OrtaOgretim); // was KurumGruplari.Lise
-        }else if(CurrentUser.OkulGrubu == KurumGruplari.Kurs){
-            ds = new SeviyeDAL().find(KurumGruplari.Kurs);
+        }else if(CurrentUser.OkulGrubu == KurumGruplari.Dershane){ // was KurumGruplari.Kurs
+            ds = new SeviyeDAL().find(KurumGruplari.Dershane); // was KurumGruplari.Kurs
         }
         else if (CurrentUser.OkulGrubu == KurumGruplari.OkulOncesi) // was KurumGruplari.Anaokulu
         {
@@ -310,13 +310,13 @@ public partial class _GNL_AdayOgrenciKayit_mn : MainPage
         OgrenciSeviyeID = "";
 
         ddlYabanciDiller.DataSourceEnum = typeof(YabanciDiller);
-        ddlYabanciDiller.SelectedValue = YabanciDiller.Null.ToString();
+        ddlYabanciDiller.SelectedValue = YabanciDiller.Belirtilmemis.ToString(); // was YabanciDiller.Null
 
         ddlIkinciYabanciDil.DataSourceEnum = typeof(YabanciDiller);
-        ddlIkinciYabanciDil.SelectedValue = YabanciDiller.Null.ToString();
+        ddlIkinciYabanciDil.SelectedValue = YabanciDiller.Belirtilmemis.ToString(); // was YabanciDiller.Null
 
         ddlTercihYabanciDil.DataSourceEnum = typeof(YabanciDiller);
-        ddlTercihYabanciDil.SelectedValue = YabanciDiller.Null.ToString();
+        ddlTercihYabanciDil.SelectedValue = YabanciDiller.Belirtilmemis.ToString(); // was YabanciDiller.Null
 
         DataSet mesleklerDs = new MeslekDAL().Find();
         foreach (DataRow row in mesleklerDs.Tables[0].Rows)

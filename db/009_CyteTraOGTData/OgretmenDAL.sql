@@ -457,6 +457,18 @@ BEGIN
     WHERE O.OgretmenID = OgretmenID AND (KurumID IS NULL OR OK.KurumID = KurumID);
 END //
 
+-- find_ByPasifOgretmenTCKimlikNo: the teachers of the archive type given (the passive archive) whose
+-- person has the national ID given (the teacher form checks it before saving).
+CREATE PROCEDURE PRC_OGT_Ogretmen_Find_ByPasifOgretmenTCKimlikNo(IN TCKimlikNo BIGINT, IN ArsivTurID INT)
+BEGIN
+  SELECT O.OgretmenID, K.KisiID, K.TCKimlikNo, K.Adi, K.Soyadi, CONCAT(K.Adi, ' ', K.Soyadi) AS AdiSoyadi,
+           K.CinsiyetID, K.ePosta, O.ArsivTurID, O.OgrenimDurumID, O.GorevDurumID, O.HizmetSinifID, O.GorevID,
+           O.BransID, O.OgretmenTurID
+    FROM OGT_Ogretmenler O
+      INNER JOIN GNL_Kisiler K ON K.KisiID = O.OgretmenID
+    WHERE K.TCKimlikNo = TCKimlikNo AND O.ArsivTurID = ArsivTurID;
+END //
+
 -- find_ByOgrenciSeviyeID: the teachers of the student's class (its SinifOgretmen rows: class
 -- teacher, lesson teachers ...), each as the lesson and the name (Dersi_Adi_Soyadi; the role's
 -- number where there is no lesson), class teacher first.

@@ -53,4 +53,8 @@ INSERT IGNORE INTO GNL_YakinTurleri (YakinTurID, YakinTuru) VALUES
   (25, 'Kurumsal'),
   (26, 'Babaanne'),
   (27, 'Buyukbaba'),
-  (28, 'Yenge');
+  (28, 'Yenge'),
+  (29, 'KuzenErkek'),
+  (30, 'YengeErkek'),
+  (31, 'KuzenKiz'),
+  (32, 'Eniste');
