@@ -66,8 +66,9 @@ BEGIN
   DELETE FROM GNL_Kullanicilar WHERE GNL_Kullanicilar.KisiID = KisiID;
 END //
 
--- the users of an institution / a school, a page of them, with the name, their schools and
--- whether the user is a parent (VeliMi).
+-- the users of an institution / a school, a page of them, with the name, their schools, their
+-- role numbers ("5,7", at that school when OkulID is given; Kullanici_dt names them) and whether
+-- the user is a parent (VeliMi, a bool: the page compares it with "True").
 CREATE PROCEDURE PRC_GNL_Kullanici_Find(IN KurumID CHAR(36), IN OkulID CHAR(36), IN pageNo INT, IN pageRecCount INT)
 BEGIN
   DECLARE n INT DEFAULT IF(IFNULL(pageRecCount, 0) = 0, 2147483647, pageRecCount);
@@ -77,7 +78,10 @@ BEGIN
          K.TCKimlikNo, OkulID AS OkulID,
          (SELECT GROUP_CONCAT(O.OkulAdi ORDER BY O.OkulAdi SEPARATOR ', ') FROM GNL_OkulKullanicilari OK
             INNER JOIN GNL_Okullar O ON O.OkulID = OK.OkulID WHERE OK.KisiID = U.KisiID) AS Okullar,
-         EXISTS (SELECT 1 FROM GNL_OgrenciYakinlari OY WHERE OY.YakinID = U.KisiID) AS VeliMi
+         (SELECT GROUP_CONCAT(DISTINCT R.RolID ORDER BY R.RolID SEPARATOR ',') FROM GNL_OkulKullanicilari OK
+            INNER JOIN GNL_OkulKullaniciRolleri R ON R.OkulKullaniciID = OK.OkulKullaniciID
+            WHERE OK.KisiID = U.KisiID AND (OkulID IS NULL OR OK.OkulID = OkulID)) AS Rolleri,
+         FN_GNL_Bit(EXISTS (SELECT 1 FROM GNL_OgrenciYakinlari OY WHERE OY.YakinID = U.KisiID)) AS VeliMi
     FROM GNL_Kullanicilar U
     INNER JOIN GNL_Kisiler K ON K.KisiID = U.KisiID
     WHERE (KurumID IS NULL OR U.KurumID = KurumID)

@@ -44,6 +44,8 @@ BEGIN
     ORDER BY V.GorevID;
 END //
 
+-- CAST(... AS CHAR) in a routine takes the collation of the client that loaded it (utf8mb4_general_ci),
+-- the parameters the database's (utf8mb4_turkish_ci): COLLATE makes the two comparable.
 CREATE PROCEDURE PRC_SYVORIA_PersonelDurumIstatistik_Find(IN KurumID CHAR(36), IN OkulID CHAR(36), IN KurumGrupID INT, IN KurumTurID INT,
   IN EgitimYilID INT, IN IlID CHAR(36), IN IlceID CHAR(36), IN GorevTipi TINYINT UNSIGNED)
 BEGIN
@@ -59,8 +61,8 @@ BEGIN
                          LEFT JOIN GNL_Ilceler I ON I.IlceID = A.IlceID
                          WHERE X.EgitimYilID = EgitimYilID
                            AND FN_SYVORIA_OkulSecili(O.OkulID, O.KurumID, O.KurumTurID, KurumID, OkulID, KurumGrupID, KurumTurID)
-                           AND (IlID IS NULL OR CAST(I.IlID AS CHAR) = IlID)
-                           AND (IlceID IS NULL OR CAST(A.IlceID AS CHAR) = IlceID)) P ON P.GorevID = G.GorevID
+                           AND (IlID IS NULL OR CAST(I.IlID AS CHAR) COLLATE utf8mb4_turkish_ci = IlID)
+                           AND (IlceID IS NULL OR CAST(A.IlceID AS CHAR) COLLATE utf8mb4_turkish_ci = IlceID)) P ON P.GorevID = G.GorevID
             WHERE FN_SYVORIA_GorevTipinde(G.HizmetSinifID, GorevTipi)
             GROUP BY G.GorevID, G.GorevKodu, G.Gorev) V
     ORDER BY V.GorevID;

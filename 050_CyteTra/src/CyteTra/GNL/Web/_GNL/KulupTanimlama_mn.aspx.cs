@@ -153,6 +153,7 @@ namespace CyteTra.GNL.Web._GNL
             short.TryParse(KontenjanTxt.Text, out kont);
             kulup.Kontenjan = kont;
             kulup.OkulID = CurrentUser.OkulID;
+            kulup.EgitimYilID = (int)CurrentUser.EgitimYili; // was left 0: the club was saved outside the year the list shows
 
             if (BazKulupDDL.SelectedValue != "00000000-0000-0000-0000-000000000000")
             {
