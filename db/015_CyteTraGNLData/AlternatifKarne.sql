@@ -100,4 +100,20 @@ BEGIN
     ORDER BY S.SinifAdi, OOB.Numarasi, K.Adi, DR.DersAdi, AKK.Kriter;
 END //
 
+-- GetAlternatifKarneArkaSayfa: the back pages, one per student of the classes in the list (the page's
+-- <IDLIST><ID VALUE='..'/>..</IDLIST>), by class and number; the back-page layouts print Numarasi, Adi
+-- and Soyadi. (GetAlternatifKarneGirisYapmayanlar's name has 66 characters: SQL Server only.)
+CREATE PROCEDURE PRC_GNL_AlternatifKarneListeler_GetAlternatifKarneArkaSayfa(IN SinifIDListesi LONGTEXT)
+BEGIN
+  DECLARE siniflar TEXT DEFAULT NULLIF(REPLACE(TRIM(ExtractValue(IFNULL(SinifIDListesi, ''), '//ID/@VALUE')), ' ', ','), '');
+  SELECT OS.OgrenciID, OOB.Numarasi, K.Adi, K.Soyadi, S.SinifAdi
+    FROM GNL_OgrenciSeviyeleri OS
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OS.OgrenciID
+    INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID
+    INNER JOIN GNL_DersYillari DY ON DY.DersYiliID = S.DersYiliID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OS.OgrenciID AND OOB.OkulID = DY.OkulID
+    WHERE FIND_IN_SET(OS.SinifID, IFNULL(siniflar, '')) > 0
+    ORDER BY S.SinifAdi, CAST(OOB.Numarasi AS UNSIGNED), K.Adi;
+END //
+
 DELIMITER ;

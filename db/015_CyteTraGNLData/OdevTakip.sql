@@ -57,6 +57,12 @@ CREATE TABLE IF NOT EXISTS ODV_OgrenciOdevNotlari (
 
 DELIMITER //
 
+-- FN_ODV_CepTelefonu: a person's first mobile number (GNL_KisiTelefonlari of kind 5, CepTelefon), with its area code.
+CREATE FUNCTION FN_ODV_CepTelefonu(KisiID CHAR(36)) RETURNS VARCHAR(50) READS SQL DATA
+RETURN (SELECT MIN(CONCAT(IFNULL(TL.AlanKodu, ''), TL.Telefon)) FROM GNL_KisiTelefonlari KT
+          INNER JOIN GNL_Telefonlar TL ON TL.TelefonID = KT.TelefonID WHERE KT.KisiID = KisiID AND KT.KisiTelefonTuru = 5) //
+
+
 -- the student's homework row with the homework's due date and the answer's file.
 CREATE PROCEDURE PRC_GNL_OgrenciOdevleri_Find(IN OgrenciOdevID CHAR(36))
 BEGIN
@@ -245,6 +251,41 @@ END //
 CREATE PROCEDURE PRC_GNL_OdevAlanOgrenciler_FillAll(IN OdevTanimID CHAR(36))
 BEGIN
   SELECT OO.OgrenciID, OO.OgrenciOdevID FROM ODV_OgrenciOdevleri OO WHERE OO.OdevTanimID = OdevTanimID;
+END //
+
+-- FindByOdevDurumu: the homework's students in one status, as OgrenciOdevListesi_rpt's choice numbers
+-- them (0 all, 1 not seen, 2 seen, 3 accepted, 4 rejected, 5 working: seen, not handed in, not yet
+-- evaluated, 6 handed in, 9 not handed in; 7 and 8 name no status the rows hold: all), with the
+-- student list's columns (class, name, number, e-mail of the student and of the guardian, mobile
+-- numbers of the student, the guardian, the mother and the father), by class and number.
+CREATE PROCEDURE PRC_GNL_OdevAlanOgrenciler_FindByOdevDurumu(IN OdevTanimID CHAR(36), IN OdevDurumu INT)
+BEGIN
+  SELECT OO.OgrenciID, OO.OgrenciOdevID, SN.SinifAdi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, OOB.Numarasi,
+         K.ePosta AS EPosta,
+         (SELECT VK.ePosta FROM GNL_OgrenciYakinlari OY INNER JOIN GNL_Kisiler VK ON VK.KisiID = OY.YakinID
+           WHERE OY.OgrenciID = OO.OgrenciID AND OY.Veli = 1 LIMIT 1) AS EPostaVeli,
+         FN_ODV_CepTelefonu(OO.OgrenciID) AS CepTelefonu,
+         (SELECT FN_ODV_CepTelefonu(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OO.OgrenciID AND OY.Veli = 1 LIMIT 1) AS VeliCepTelefonu,
+         (SELECT FN_ODV_CepTelefonu(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OO.OgrenciID AND OY.YakinTurID = 1 LIMIT 1) AS AnneCepTelefonu,
+         (SELECT FN_ODV_CepTelefonu(OY.YakinID) FROM GNL_OgrenciYakinlari OY WHERE OY.OgrenciID = OO.OgrenciID AND OY.YakinTurID = 2 LIMIT 1) AS BabaCepTelefonu
+    FROM ODV_OgrenciOdevleri OO
+    INNER JOIN ODV_OdevTanimlari OT ON OT.OdevTanimID = OO.OdevTanimID
+    INNER JOIN GNL_Kisiler K ON K.KisiID = OO.OgrenciID
+    LEFT JOIN GNL_SinifDersleri SD ON SD.SinifDersID = OT.SinifDersID
+    LEFT JOIN GNL_Siniflar SN ON SN.SinifID = SD.SinifID
+    LEFT JOIN GNL_DersYillari DY ON DY.DersYiliID = SN.DersYiliID
+    LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = OO.OgrenciID AND OOB.OkulID = DY.OkulID
+   WHERE OO.OdevTanimID = OdevTanimID
+     AND CASE IFNULL(OdevDurumu, 0)
+           WHEN 1 THEN IFNULL(OO.OgrenciGordu, 0) = 0
+           WHEN 2 THEN IFNULL(OO.OgrenciGordu, 0) = 1
+           WHEN 3 THEN IFNULL(OO.OdevOnayID, 0) = 1
+           WHEN 4 THEN IFNULL(OO.OdevOnayID, 0) = 2
+           WHEN 5 THEN IFNULL(OO.OgrenciGordu, 0) = 1 AND IFNULL(OO.OgrenciOnay, 0) = 0 AND OO.OdevOnayID IS NULL
+           WHEN 6 THEN IFNULL(OO.OgrenciOnay, 0) = 1
+           WHEN 9 THEN IFNULL(OO.OgrenciOnay, 0) = 0
+           ELSE 1 END
+   ORDER BY SN.SinifAdi, CAST(OOB.Numarasi AS UNSIGNED), K.Adi;
 END //
 
 -- PRC_GNL_SinifDers_Find, which SinifDersTableAdapter.Find calls with (DersYiliID, OgretmenID) for
