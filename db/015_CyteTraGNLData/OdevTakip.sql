@@ -281,7 +281,7 @@ BEGIN
            WHEN 2 THEN IFNULL(OO.OgrenciGordu, 0) = 1
            WHEN 3 THEN IFNULL(OO.OdevOnayID, 0) = 1
            WHEN 4 THEN IFNULL(OO.OdevOnayID, 0) = 2
-           WHEN 5 THEN IFNULL(OO.OgrenciGordu, 0) = 1 AND IFNULL(OO.OgrenciOnay, 0) = 0 AND OO.OdevOnayID IS NULL
+           WHEN 5 THEN IFNULL(OO.OgrenciGordu, 0) = 1 AND IFNULL(OO.OgrenciOnay, 0) = 0 AND IFNULL(OO.OdevOnayID, 0) = 0
            WHEN 6 THEN IFNULL(OO.OgrenciOnay, 0) = 1
            WHEN 9 THEN IFNULL(OO.OgrenciOnay, 0) = 0
            ELSE 1 END

@@ -259,5 +259,36 @@ namespace CyteTra.Tests
             Assert.Contains("10000001068", Column(ds.Tables[2], "TCKimlikNo"));
             Assert.Equal(12, ds.Tables[3].Rows.Count);
         }
-    }
+    
+        // _KRM/SinifNotAnalizi_KRM (the class grade analysis): for 9-A's year-end grades each lesson
+        // row counts the students per grade and who passed or failed, by sex.
+        [Fact]
+        public void ClassGradeAnalysisCountsTheYearEndGradesPerLesson()
+        {
+            var options = new CyteTra.GNL.Report.GNL.RaporSinifNotAnaliziOptions
+            {
+                SiniflarXML = "<IDLIST><ID VALUE='" + DokuzA + "'/></IDLIST>", DersYiliID = DersYili,
+                NotTuru = 3, listeTuru = 1, ogrenciArsivTuru = 1, isKlasik = false
+            };
+            DataTable liste = new CyteTra.GNL.Report.GNL.RaporSinifNotAnalizi(options).find().Tables["LISTE"];
+            DataRow matematik = liste.Select("DersAdi = 'Matematik'").Single();
+
+            Assert.Equal(3, Convert.ToInt32(matematik["ToplamOgrenciSayisi"]));
+            Assert.Equal(1, Convert.ToInt32(matematik["_1_say"]));
+            Assert.Equal(1, Convert.ToInt32(matematik["BasarisizToplam"]));
+            Assert.Equal(0, Convert.ToInt32(liste.Select("DersAdi = 'Fizik'").Single()["BasarisizToplam"]));
+        }
+
+        // AlternatifKarneListe_mn, report type "back pages": one row per student of the chosen
+        // classes, by number.
+        [Fact]
+        public void AlternativeReportCardBackPagesListTheClassesStudents()
+        {
+            DataTable dt = new CyteTra.GNL.Data.AlternatifKarneTableAdapters.AlternatifKarneListelerTableAdapter()
+                .GetAlternatifKarneArkaSayfa("<IDLIST><ID VALUE='" + DokuzA + "'/></IDLIST>");
+
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi"));
+            Assert.Equal("Ahmet", dt.Rows[0]["Adi"].ToString());
+        }
+}
 }

@@ -391,5 +391,37 @@ namespace CyteTra.Tests
             }
             Assert.False(smsAcik());
         }
-    }
+    
+        // Kullanici_dt (the users of the institution): each row gives the user's role numbers, which
+        // the grid turns into role names one by one, and whether the user is a parent as a bool (the
+        // grid compares it with "True").
+        [Fact]
+        public void UserListGivesEachUsersRolesAndWhetherAParent()
+        {
+            DataTable dt = new KullaniciDAL().Find_ByKurum("5a1e0000-0000-4000-8000-0000000000a1", 1, 0).Tables[0];
+            DataRow yonetici = dt.Select("KisiID = '" + Yonetici + "'").Single();
+            DataRow veli = dt.Select("KisiID = '" + FatmaCelik + "'").Single();
+
+            Assert.Equal("5", yonetici["Rolleri"].ToString());
+            Assert.Equal("9", veli["Rolleri"].ToString());
+            Assert.Equal("True", veli["VeliMi"].ToString());
+            Assert.Equal("False", yonetici["VeliMi"].ToString());
+            Assert.Equal(new[] { "5" }, Column(new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").CopyToDataTable(), "Rolleri"));
+        }
+
+        // OgrenciOdevListesi_rpt's student list of a homework by status: 0 all (with the student's and the
+        // parents' mobile numbers), 1 not seen, 6 handed in.
+        [Fact]
+        public void HomeworkStudentsAreListedByStatus()
+        {
+            var ta = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevAlanOgrencilerTableAdapter();
+            Guid odev = new Guid("5a1e0000-0000-4000-8015-000000004041");
+            DataTable hepsi = ta.FindByOdevDurumu(odev, 0);
+
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, Column(hepsi, "OgrenciAdiSoyadi"));
+            Assert.Equal("5325550101", hepsi.Rows[0]["AnneCepTelefonu"].ToString());
+            Assert.Equal(new[] { "Elif Arslan" }, Column(ta.FindByOdevDurumu(odev, 1), "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(ta.FindByOdevDurumu(odev, 6), "OgrenciAdiSoyadi"));
+        }
+}
 }

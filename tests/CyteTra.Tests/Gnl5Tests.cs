@@ -196,5 +196,21 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Deneme Lisesi" }, Column(dt, "OkulAdi"));
             Assert.Empty(new KullaniciDAL().FindOkulByKullaniciMesajKime(Guid.NewGuid().ToString(), kurum).Tables[0].Rows);
         }
-    }
+    
+        // SYVORIAPersonelDurumu_info (the staff figures of the institution's schools): the teachers'
+        // posts summed over the schools, with the total of teachers in post (it stopped on the
+        // collations of a text comparison before).
+        [Fact]
+        public void StaffFiguresOfTheInstitutionAreSummedPerPost()
+        {
+            DataTable dt = new CyteTra.SYVORIA.Data.PersonelDurumuDal().findKurumIstatistik("5a1e0000-0000-4000-8000-0000000000a1",
+                EgitimYillari.Yil_2025_2026, CyteTra.SYVORIA.Entities.PersonelGorevTipleri.Ogretmen).Tables[0];
+            DataRow ogretmen = dt.Select("GorevKodu = 'OGT'").Single();
+
+            Assert.Equal(1, Convert.ToInt32(ogretmen["OkulSayisi"]));
+            Assert.Equal(2, Convert.ToInt32(ogretmen["AsilSayisi"]));
+            Assert.Equal(4, Convert.ToInt32(ogretmen["Toplam"]));
+            Assert.Equal(3, Convert.ToInt32(ogretmen["OgretmenToplam"]));
+        }
+}
 }
