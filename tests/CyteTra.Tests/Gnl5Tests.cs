@@ -212,5 +212,30 @@ namespace CyteTra.Tests
             Assert.Equal(4, Convert.ToInt32(ogretmen["Toplam"]));
             Assert.Equal(3, Convert.ToInt32(ogretmen["OgretmenToplam"]));
         }
+
+        // _GNL/_YemekListeleri/YemekListesiTanimlama: a meal-list file saved for the school is listed with
+        // its title and period, and the grid's delete removes it again.
+        [Fact]
+        public void MealListFileIsSavedListedAndDeleted()
+        {
+            var dal = new YemekEklentileriDAL();
+            Guid id = Guid.NewGuid();
+            dal.save(new YemekEklentileri
+            {
+                YemekEklentiID = id, Baslik = "Ocak yemek listesi", Tarih = new DateTime(2027, 1, 1), BitisTarihi = new DateTime(2027, 1, 31),
+                DosyaAdi = "ocak.txt", DosyaBoyutu = 5, Dosya = new byte[] { 1, 2, 3, 4, 5 }, OkulID = Okul
+            });
+            try
+            {
+                DataRow row = dal.getYemekEklenti().Tables[0].Select("YemekEklentiID = '" + id + "'").Single();
+                Assert.Equal("Ocak yemek listesi", row["Baslik"].ToString());
+                Assert.Equal(new DateTime(2027, 1, 31), Convert.ToDateTime(row["BitisTarihi"]));
+            }
+            finally
+            {
+                dal.DeleteYemekEklentiByID(id.ToString(), Okul);
+            }
+            Assert.Empty(dal.getYemekEklenti().Tables[0].Select("YemekEklentiID = '" + id + "'"));
+        }
 }
 }

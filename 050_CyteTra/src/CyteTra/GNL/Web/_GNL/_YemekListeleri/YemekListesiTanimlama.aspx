@@ -12,7 +12,7 @@
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bDateTimePicker ID="dtpBitisTarihi" runat="server" />
     <gnl:bLabel ID="lblOkul" runat="server" />
-    <telerik:RadComboBox ID="cmbOkullar" runat="server" />
+    <telerik:RadComboBox ID="cmbOkullar" runat="server" CheckBoxes="true" />
     <gnl:bLabel ID="lblBaslik" runat="server" />
     <gnl:bTextBox ID="txtBaslik" runat="server" />
     <gnl:bLabel ID="BLabel12" runat="server" />
@@ -20,5 +20,17 @@
     <telerik:RadButton ID="btnYeni" runat="server" OnClick="btnYeni_Click" />
     <telerik:RadButton ID="btnKaydet" runat="server" OnClick="btnKaydet_Click" />
     <gnl:bPanel ID="YemekListeleri" runat="server" />
-    <telerik:RadGrid ID="grdYemekListesi" runat="server" OnNeedDataSource="grdYemekListesi_NeedDataSource" OnItemCommand="grdYemekListesi_ItemCommand" />
+    <telerik:RadGrid ID="grdYemekListesi" runat="server" AutoGenerateColumns="false" OnNeedDataSource="grdYemekListesi_NeedDataSource" OnItemCommand="grdYemekListesi_ItemCommand">
+        <MasterTableView DataKeyNames="YemekEklentiID">
+            <Columns>
+                <telerik:GridBoundColumn UniqueName="Baslik" DataField="Baslik" HeaderText="Baslik" />
+                <telerik:GridBoundColumn UniqueName="Tarih" DataField="Tarih" HeaderText="Tarih" DataFormatString="{0:dd.MM.yyyy}" />
+                <telerik:GridBoundColumn UniqueName="BitisTarihi" DataField="BitisTarihi" HeaderText="BitisTarihi" DataFormatString="{0:dd.MM.yyyy}" />
+                <telerik:GridBoundColumn UniqueName="DosyaAdi" DataField="DosyaAdi" HeaderText="DosyaAdi" />
+                <telerik:GridBoundColumn UniqueName="YemekEklentiID" DataField="YemekEklentiID" Display="false" />
+                <telerik:GridBoundColumn UniqueName="OkulID" DataField="OkulID" Display="false" />
+                <telerik:GridButtonColumn UniqueName="Delete" CommandName="Delete" Text="Sil" />
+            </Columns>
+        </MasterTableView>
+    </telerik:RadGrid>
 </asp:Content>
