@@ -230,5 +230,27 @@ namespace CyteTra.Tests
                 dal.delete(id);
             }
         }
-    }
+    
+        // _GNL/AdayKayitGruplari_mn (candidate registration groups): a group saved for the school and year
+        // is listed in the school's groups of that year, found by its key, and deleted.
+        [Fact]
+        public void CandidateGroupIsSavedListedAndDeleted()
+        {
+            var dal = new AdayKayitGrupDAL();
+            string id = Guid.NewGuid().ToString();
+            dal.save(new AdayKayitGruplari { AdayKayitGrupID = id, AdayKayitGrupAdi = "Fen Lisesi Adayları", OkulID = Okul, EgitimYili = EgitimYillari.Yil_2025_2026 });
+            try
+            {
+                DataTable dt = dal.FindByOkulIDEgitimYilID(Okul, EgitimYillari.Yil_2025_2026).Tables[0];
+                Assert.Contains("Fen Lisesi Adayları", dt.Rows.Cast<DataRow>().Select(r => r["AdayKayitGrupAdi"].ToString()));
+                Assert.Empty(dal.FindByOkulIDEgitimYilID(Okul, EgitimYillari.Yil_2024_2025).Tables[0].Select("AdayKayitGrupID = '" + id + "'"));
+                Assert.Equal("Fen Lisesi Adayları", dal.FindById(id).Tables[0].Rows[0]["AdayKayitGrupAdi"].ToString());
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.Empty(dal.FindById(id).Tables[0].Rows);
+        }
+}
 }
