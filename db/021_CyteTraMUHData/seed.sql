@@ -221,3 +221,10 @@ INSERT INTO MUH_BorcGruplari (BorcGrupID, GrupAdi) VALUES
   (7000, 'Eğitim Yemek'), (8000, 'Kitap'), (9000, 'Hepsi'), (10000, 'Diğer'), (11000, 'Yatakhane'),
   (12000, 'Kıyafet'), (13000, 'Etüt Ücreti'), (14000, 'Bilim Grubu Eğitim Ücreti'), (15000, 'Etkinlik');
 INSERT INTO MUH_GecmisDonemAlacagi (OgrenciSeviyeID, Tutar) VALUES ('5a1e0000-0000-4000-8000-000000000821', 2500);
+
+-- The head (Okul Yöneticisi) is on the school's staff: the accounting pages list, in their school
+-- filter and reports, only the schools where the signed-in user is on the staff
+-- (MuhasebeOkulYetkisi.YetkiliOkulIDleri reads OGT_OkulOgretmenleri), unless the user is an
+-- accounting head or system admin.
+INSERT IGNORE INTO OGT_OkulOgretmenleri (OkulOgretmenID, OkulID, OgretmenID) VALUES
+  ('5a1e0000-0000-4000-8021-000000000a01', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000101');

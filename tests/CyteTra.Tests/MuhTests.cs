@@ -327,5 +327,34 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Nakit", "Kredi Kartı", "Banka Havalesi" }, Column(t, "OdemeSekli_Aciklama"));
             Assert.Equal(39500m, t.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["OdemeTutari"])));
         }
+
+        // Reports/SozlesmeAdetleriveToplamlari: the Excel export runs the report procedure as the page
+        // does (its own command on the DAL's Database): the contracts made between the dates, per
+        // level and contract template, with their count, net amount and down payments.
+        [Fact]
+        public void ContractCountsAndTotalsPerLevelAndTemplate()
+        {
+            Func<DateTime, DataTable> rapor = bas =>
+            {
+                DAL dal = new DAL();
+                System.Data.Common.DbCommand cmd = dal.DALDatabase.GetStoredProcCommand("PRC_MUH_SozlesmeAdetleriveToplamlari_rpt");
+                dal.DALDatabase.AddInParameter(cmd, "BaslangicTarihi", DbType.DateTime, bas);
+                dal.DALDatabase.AddInParameter(cmd, "BitisTarihi", DbType.DateTime, new DateTime(2025, 12, 31));
+                dal.DALDatabase.AddInParameter(cmd, "EgitimYilID", DbType.Int32, 2025);
+                dal.DALDatabase.AddInParameter(cmd, "KurumID", DbType.Guid, new Guid(Kurum));
+                dal.DALDatabase.AddInParameter(cmd, "OkulXML", DbType.Xml, "<IDLIST><ID VALUE=\"" + Okul + "\" /></IDLIST>");
+                dal.DALDatabase.AddInParameter(cmd, "SozlesmeXML", DbType.Xml, "<IDLIST />");
+                dal.DALDatabase.AddInParameter(cmd, "SeviyeXML", DbType.Xml, DBNull.Value);
+                dal.DALDatabase.AddInParameter(cmd, "TahsilatAraligiGosterGizle", DbType.Boolean, false);
+                return dal.DALDatabase.ExecuteDataSet(cmd).Tables[0];
+            };
+            DataTable t = rapor(new DateTime(2025, 8, 1));
+            Assert.Equal(new[] { "9. Sınıf" }, Column(t, "SeviyeAdi"));
+            Assert.Equal(new[] { "2025-2026 Eğitim Sözleşmesi" }, Column(t, "SozlesmeAdi"));
+            Assert.Equal(5, Convert.ToInt32(t.Rows[0]["Adet"]));
+            Assert.Equal(374000m, Convert.ToDecimal(t.Rows[0]["ToplamTutar"]));
+            Assert.Equal(40000m, Convert.ToDecimal(t.Rows[0]["ToplamPesinat"]));
+            Assert.Equal(3, Convert.ToInt32(rapor(new DateTime(2025, 9, 2)).Rows[0]["Adet"]));
+        }
     }
 }
