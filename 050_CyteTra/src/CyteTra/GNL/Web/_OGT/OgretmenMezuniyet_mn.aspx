@@ -4,7 +4,7 @@
 <%@ Register Src="~/Component/Ogretmen/OgretmenTabs.ascx" TagPrefix="uc" TagName="OgretmenTabs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
-    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" />
+    <gnl:bActionBar ID="OgretmenBActionBar" runat="server" OnActionBarClick="OgretmenBActionBar_ActionBarClick" />
     <uc:Component_Kisi_Kisi ID="ogretmenKisi" runat="server" />
     <uc:OgretmenTabs ID="ogretmenTabs" runat="server" />
     <uc:Component_Ogretmen_Egitim ID="ogretmenEgitim" runat="server" />
