@@ -11,6 +11,6 @@
     <gnl:bTextBox ID="txtYayinevi" runat="server" />
     <gnl:bLabel ID="lblKonusu" runat="server" />
     <gnl:bTextBox ID="txtKonusu" runat="server" />
-    <gnl:bActionBar ID="BActionBar11" runat="server" />
+    <gnl:bActionBar ID="BActionBar11" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bGrid ID="OdunclerGrid1" runat="server" />
 </asp:Content>

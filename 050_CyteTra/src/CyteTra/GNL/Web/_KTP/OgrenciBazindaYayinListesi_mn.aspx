@@ -35,7 +35,7 @@
             </Columns>
         </MasterTableView>
     </gnl:bGrid>
-    <gnl:bActionBar ID="BActionBar11" runat="server" />
+    <gnl:bActionBar ID="BActionBar11" runat="server" OnActionBarClick="BActionBar1_ActionBarClick" />
     <gnl:bRequiredFieldValidator ID="KisiValidator" runat="server" ControlToValidate="txtTcKimlikNo" />
     <rad:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />
 </asp:Content>

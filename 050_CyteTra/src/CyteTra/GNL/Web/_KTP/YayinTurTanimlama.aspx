@@ -14,5 +14,5 @@
     <gnl:bTextBox ID="txtRezervasyonSuresi" runat="server" />
     <gnl:bLabel ID="lbYayinTurleri" runat="server" />
     <gnl:bGrid ID="grdYayinTurleri" runat="server" OnPageIndexChanged="grdYayinTurleri_PageIndexChanged" OnNeedDataSource="grdYayinTurleri_NeedDataSource" OnItemCommand="grdYayinTurleri_ItemCommand" />
-    <gnl:bActionBar ID="action" runat="server" />
+    <gnl:bActionBar ID="action" runat="server" OnActionBarClick="action_ActionBarClick" />
 </asp:Content>

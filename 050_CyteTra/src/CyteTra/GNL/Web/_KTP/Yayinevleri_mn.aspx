@@ -4,7 +4,7 @@
     <gnl:bLabel ID="lbYayinevi" runat="server" />
     <gnl:bTextBox ID="txtYayinevi" runat="server" />
     <asp:HiddenField ID="yayineviIDHdn" runat="server" />
-    <gnl:bActionBar ID="ActionBarKaydet" runat="server" />
+    <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
     <gnl:bGrid ID="grdYayinEvleri" runat="server">
         <MasterTableView>

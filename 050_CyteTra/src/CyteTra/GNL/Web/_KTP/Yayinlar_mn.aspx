@@ -4,6 +4,6 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_YayinSelectorYeni ID="ys" runat="server" />
     <uc:Component_Selectors_YayinSelector ID="ysEski" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="actionBar_ActionBarClick" />
     <gnl:bLabel ID="BLabelKaydedildi" runat="server" />
 </asp:Content>
