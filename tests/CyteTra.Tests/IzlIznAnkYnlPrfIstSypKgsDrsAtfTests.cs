@@ -261,5 +261,21 @@ namespace CyteTra.Tests
             DataSet ds = new PerformansDAL().Ogrenci_Find_BySinifIDEgitimYilID(Sinif9A, 2025);
             Assert.Equal(new[] { "101 - Ahmet Çelik", "102 - Elif Arslan", "103 - Can Doğan" }, Column(ds, "OgrenciNoAdSoyad"));
         }
+    
+
+        // _IZN/CezaDurum's student selector (CezaOgrenciSelector): the year's boarding students, a
+        // page of them, and their count, which the control unboxes as int.
+        [Fact]
+        public void PenaltySelectorListsBoardersAndCountsThemAsInt()
+        {
+            var p = new OgrenciSelectorParameters
+            {
+                DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.None,
+                SinifXML = "", Adi = "", Soyadi = "", OrderKey = "", PageIndex = 1, PageSize = 4
+            };
+            DataSet ds = new CezaYatiliOgrenciSelectorDAL(p).find();
+            Assert.Equal(4, ds.Tables[0].Rows.Count);
+            Assert.Equal(6, (int)ds.Tables[1].Rows[0][0]);
+        }
     }
 }

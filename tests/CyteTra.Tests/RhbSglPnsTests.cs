@@ -706,5 +706,30 @@ namespace CyteTra.Tests
             DataRow r = new MatrixTestleriDAL().GetMatrixTestOgrenciSonuclari(1, DersYili).Rows.Cast<DataRow>().Single();
             Assert.Equal("Ahmet / 2 / 1 / 5", r["Adi"] + " / " + r["CevapSayisi"] + " / " + r["DogruSayisi"] + " / " + r["Puan"]);
         }
+    
+
+        // _SGL/Reports/SerbestRaporHazirlama_rpt: the free health report through its report class
+        // as the page sets it up: the chosen columns of the chosen class's students, class first
+        // when grouped by class, the latest height, yes/no as True/False, an unknown key empty.
+        [Fact]
+        public void FreeHealthReportGivesTheChosenColumns()
+        {
+            var columns = new CyteTra.SGL.Report.SerbestSaglikRapor_ColumnArray();
+            foreach (string key in new[] { "Adi_Soyadi", "Boy", "Gozluk", "Yok" })
+                columns.Add(new CyteTra.SGL.Report.SerbestSaglikRapor_Column { ColValue = key, ColText = key });
+            var options = new CyteTra.SGL.Report.RaporSerbestSaglikRaporHazirlamaOptions
+            {
+                DersYiliID = DersYili,
+                SiniflarXML = "<IDLIST><ID VALUE=\"5a1e0000-0000-4000-8000-000000000601\" /></IDLIST>",
+                ArsivTuru = CyteTra.GNL.Entities.OgrenciArsivTurleri.Normal,
+                ColumnArray = columns,
+                Siralama = CyteTra.GNL.Entities.NotFisiSiralamaTurleri.Numarasi,
+                IsSinifBazinda = true
+            };
+            DataTable t = new CyteTra.SGL.Report.RaporSerbestSaglikRaporHazirlama(options).find().Tables[0];
+            Assert.Equal(new[] { "Sinif", "Adi_Soyadi", "Boy", "Gozluk", "Yok" }, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(new[] { "9-A Ahmet Çelik 167 True ", "9-A Elif Arslan 158 False ", "9-A Can Doğan   " },
+                t.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray());
+        }
     }
 }
