@@ -14,6 +14,8 @@ namespace CyteTra.GNL.Entities
         Is = 2,
         // Members that pages name and no member above means, numbered after the last one (the
         // code shows no value for them).
-        Diger = 3
+        Diger = 3,
+
+        Irtibat = 4
     }
 }

@@ -1185,7 +1185,7 @@ namespace CyteTra.GNL.Web._MUH
                         if (!CheckAuthorizationActionForMuhasebe(ActionBarButtonType.Save)) return;
                         if (BorcluKaydet() == true)
                         {
-                            ((RadAjaxManager)RadAjaxManager.GetCurrent((System.Web.UI.Control)Page)).ResponseScripts.Add(new bMessageBox((System.Web.UI.Control)Page).getInformationMessage("İşlem yapılan öğrenci aday havuzundan alınarak başvurulan eğitim yılının normal havuzuna atılmıştır. Sözleşme Bilgilerini kaydetme işlemini yapmayı unutmayınız.."));
+                            ((RadAjaxManager)RadAjaxManager.GetCurrent(Page)).ResponseScripts.Add(new bMessageBox((System.Web.UI.Control)Page).getInformationMessage("İşlem yapılan öğrenci aday havuzundan alınarak başvurulan eğitim yılının normal havuzuna atılmıştır. Sözleşme Bilgilerini kaydetme işlemini yapmayı unutmayınız..")); // was RadAjaxManager.GetCurrent((System.Web.UI.Control)Page)
                             if (!string.IsNullOrEmpty(WebConfigurationManager.AppSettings["isBRALATIX"]))
                             {
                                 if (Convert.ToBoolean(WebConfigurationManager.AppSettings["isBRALATIX"]))
@@ -3964,7 +3964,7 @@ namespace CyteTra.GNL.Web._MUH
                 // contract ID is searched as an empty value, so it matches no saved row.
                 DataSet daSozlesmeIndirim =
                     new Muh_BorcluSozlesmesiIndirimleriDAL().getBySorgu(" BSI.BorcluSozlesmeID ='" + (SelectedBorcluSozlesmesiID ?? string.Empty).Replace("'", "''") +
-                                                                         "' AND BSI.IndirimID='" + cmbIndirimDinamik.SelectedValue.Replace("'", "''") + "'");
+                                                                         "' AND BSI.IndirimID='" + cmbIndirimDinamik.SelectedValue.Replace("'", "''") + "'", ""); // was getBySorgu without StrOrder
 
 
                 // A duplicate only produces a warning; the method goes on and still fills the rate
@@ -4200,7 +4200,7 @@ namespace CyteTra.GNL.Web._MUH
                     script = "function(s,e){" + string.Format("window.open('KayitFormuGoster.aspx?BorcluSozlesmeID={0}&P=2&DersYiliID={1}&SinifKodu={2}&KayitFormuID={3}&OgrenciID={4}&type={5}','KayitFormuYazdir');", UrlDegeri(SelectedBorcluSozlesmesiID), UrlDegeri(SelectedDersYiliID), UrlDegeri(txtSinifi.Text), UrlDegeri(CmbKayitFormu.SelectedValue), UrlDegeri(SelectedOgrenciID), UrlDegeri(CmdOpsiyon.SelectedValue)) + "}";
                 else
                     script = "function(s,e){ " + new bMessageBox(Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz "
-                                                                                           , "", WarningMessageType.DoIT, 0) + ";}";
+                                                                                           , "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.DoIT
             }
             else if (!isAlriniaSozlesme)
             {
@@ -4221,7 +4221,7 @@ namespace CyteTra.GNL.Web._MUH
 
                 else
                     script = "function(s,e){ " + new bMessageBox(Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz "
-                                                                                           , "", WarningMessageType.DoIT, 0) + ";}";
+                                                                                           , "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.DoIT
             }
             else
             {
@@ -4231,7 +4231,7 @@ namespace CyteTra.GNL.Web._MUH
                     script = "function(s,e){" + string.Format("window.open('KayitFormuGoster.aspx?BorcluSozlesmeID={0}&P=2&DersYiliID={1}&SinifKodu={2}&KayitFormuID={3}&OgrenciID={4}&type={5}&isGelecekYil={6}','KayitFormuYazdir');", UrlDegeri(SelectedBorcluSozlesmesiID), UrlDegeri(SelectedDersYiliID), UrlDegeri(txtSinifi.Text), UrlDegeri(CmbKayitFormu.SelectedValue), UrlDegeri(SelectedOgrenciID), "all", UrlDegeri(isGelecekYil)) + "}";
                 else
                     script = "function(s,e){ " + new bMessageBox(Parent).getWarningMessage("Lütfen Kayıtlı Sözleşmelerden Birini Seçiniz "
-                                                                                                                             , "", WarningMessageType.DoIT, 0) + ";}";
+                                                                                                                             , "", WarningMessageType.Low, 0) + ";}"; // was WarningMessageType.DoIT
 
             }
             // The IDs are fixed into the URL when the script is built, so this method must run
@@ -4462,7 +4462,7 @@ namespace CyteTra.GNL.Web._MUH
                             if (kendisi != null)
                             {
                                 chkServis.Checked = false;
-                                if (kendisi.UlasimSekli == UlasimSekilleri.Servis)
+                                if (kendisi.UlasimSekli == UlasimSekilleri.Servis_Ile) // was UlasimSekilleri.Servis
                                 {
                                     chkServis.Checked = true;
                                 }
@@ -4755,19 +4755,19 @@ namespace CyteTra.GNL.Web._MUH
 
                     foreach (DataRow drTelefon in ds.Tables[0].Rows)
                     {
-                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.Cep))
+                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.CepTelefon)) // was KisiTelefonTurleri.Cep
                         {
                             txtBorcluCepTelefonu.Text = drTelefon["AlanKodu"].ToString() + drTelefon["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.Ev))
+                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.EvTelefon)) // was KisiTelefonTurleri.Ev
                         {
                             txtBorcluEvTelefonu.Text = drTelefon["AlanKodu"].ToString() + drTelefon["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.Is))
+                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.IsTelefon)) // was KisiTelefonTurleri.Is
                         {
                             txtBorcluIsTelefonu.Text = drTelefon["AlanKodu"].ToString() + drTelefon["Telefon"].ToString();
                         }
-                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.Faks))
+                        if (Convert.ToInt32(drTelefon["KisiTelefonTuru"]) == Convert.ToInt32(KisiTelefonTurleri.IsFaks)) // was KisiTelefonTurleri.Faks
                         {
                             txtBorcluFaxNumarasi.Text = drTelefon["AlanKodu"].ToString() + drTelefon["Telefon"].ToString();
                         }
@@ -5096,9 +5096,9 @@ namespace CyteTra.GNL.Web._MUH
 
                     nufus.ID = ogrenciSeviye.OgrenciID;
                     nufus.MedeniHali = MedeniHaller.Bekar;
-                    nufus.Uyruk = Uyruklar.TC_VATANDASI;
-                    nufus.KanGrubu = KanGruplari.Bilinmiyor;
-                    nufus.Dini = Dinler.Bilinmiyor;
+                    nufus.Uyruk = Uyruklar.TC; // was Uyruklar.TC_VATANDASI
+                    nufus.KanGrubu = KanGruplari.Belirtilmemis; // was KanGruplari.Bilinmiyor
+                    nufus.Dini = Dinler.Belirtilmemis; // was Dinler.Bilinmiyor
 
                     nufus.CuzdanSeri = "";
                     nufus.CuzdanNo = "";
@@ -5179,10 +5179,10 @@ namespace CyteTra.GNL.Web._MUH
                         {
                             yakinKayit.ID = adayOgrenciYakinu["YakinID"].ToString();
                             yakinKayit.KullaniciAdi = adayOgrenciYakinu["TCKimlikNo"].ToString();
-                            yakinKayit.Sifre = Cryptography.IlkSifre.Uret(adayOgrenciYakinu["TCKimlikNo"].ToString());
+                            yakinKayit.Sifre = CyteTra.GNL.Security.Cryptography.IlkSifre.Uret(adayOgrenciYakinu["TCKimlikNo"].ToString()); // was Cryptography.IlkSifre
                             yakinKayit.Adi = adayOgrenciYakinu["Adi"].ToString();
                             yakinKayit.Soyadi = adayOgrenciYakinu["Soyadi"].ToString();
-                            yakinKayit.TCKimlikNo = Converter.stringToInt64(adayOgrenciYakinu["TCKimlikNo"].ToString());
+                            yakinKayit.TCKimlikNo = CyteTra.GNL.Business.Converter.stringToInt64(adayOgrenciYakinu["TCKimlikNo"].ToString()); // was Converter.stringToInt64
                             yakinKayit.ePosta = adayOgrenciYakinu["ePosta"].ToString();
                             yakinKayit.Yasamiyor = false;
                             yakinKayit.ID = adayOgrenciYakinu["YakinID"].ToString();
@@ -5192,7 +5192,7 @@ namespace CyteTra.GNL.Web._MUH
                             yakinKayit.OkulID = aktifDersyili.OkulID.ToString();
                             yakinKayit.KurumID = base.CurrentUser.KurumID;
                             yakinKayit.Rolleri = new List<Rol>();
-                            yakinKayit.Rolleri.Add(Rol.Veli);
+                            yakinKayit.Rolleri.Add(Rol.Yakin); // was Rol.Veli
                             kullaniciDAL.save(yakinKayit, trans);
 
                         }
@@ -5206,15 +5206,15 @@ namespace CyteTra.GNL.Web._MUH
                                 bool rolIcerik = false;
                                 foreach (Rol r2 in okulYakini.Roller)
                                 {
-                                    if (r2 == Rol.Veli)
+                                    if (r2 == Rol.Yakin) // was Rol.Veli
                                     {
                                         rolIcerik = true;
                                     }
                                 }
                                 if (!rolIcerik)
                                 {
-                                    okulYakini.Rol = Rol.Veli;
-                                    okulYakini.Roller.Add(Rol.Veli);
+                                    okulYakini.Rol = Rol.Yakin; // was Rol.Veli
+                                    okulYakini.Roller.Add(Rol.Yakin); // was Rol.Veli
                                 }
                             }
                             else
@@ -5222,8 +5222,8 @@ namespace CyteTra.GNL.Web._MUH
                                 okulYakini = new OkulKullanici();
                                 okulYakini.KisiID = adayOgrenciYakinu["YakinID"].ToString();
                                 okulYakini.OkulID = aktifDersyili.OkulID.ToString();
-                                okulYakini.Rol = Rol.Veli;
-                                okulYakini.Roller.Add(Rol.Veli);
+                                okulYakini.Rol = Rol.Yakin; // was Rol.Veli
+                                okulYakini.Roller.Add(Rol.Yakin); // was Rol.Veli
                             }
                             new OkulKullaniciDAL().save(okulYakini, trans);
 
@@ -5385,7 +5385,7 @@ namespace CyteTra.GNL.Web._MUH
                     Telefon telefon2 = new Telefon();
                     TelefonDAL tDAL = new TelefonDAL();
                     string telefonIdBul = "";
-                    string sqlSorucoattt = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.CepTelefonu).ToString();
+                    string sqlSorucoattt = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.CepTelefon).ToString(); // was KisiTelefonTurleri.CepTelefonu
                     DAL sorguDal = new DAL();
                     DbCommand sorguKomutu = sorguDal.DALDatabase.GetSqlStringCommand(sqlSorucoattt);
                     sorguDal.DALDatabase.AddInParameter(sorguKomutu, "@KisiID", DbType.String, ogrenciYakiniID);
@@ -5410,7 +5410,7 @@ namespace CyteTra.GNL.Web._MUH
 
                     kisiTelefon2.ID = telefonIdBul;
                     kisiTelefon2.KisiID = ogrenciYakiniID;
-                    kisiTelefon2.TelefonTuru = KisiTelefonTurleri.CepTelefonu;
+                    kisiTelefon2.TelefonTuru = KisiTelefonTurleri.CepTelefon; // was KisiTelefonTurleri.CepTelefonu
                     kisiTelefon2.UlkeKodu = telefon2.UlkeKodu;
                     kisiTelefon2.AlanKodu = telefon2.AlanKodu;
                     kisiTelefon2.TelefonNo = telefon2.TelefonNo;
@@ -5432,7 +5432,7 @@ namespace CyteTra.GNL.Web._MUH
                     Telefon telefon2 = new Telefon();
                     TelefonDAL tDAL = new TelefonDAL();
                     string telefonIdBul = "";
-                    string sqlSoru = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.Ev).ToString();
+                    string sqlSoru = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.EvTelefon).ToString(); // was KisiTelefonTurleri.Ev
                     DAL sorguDal = new DAL();
                     DbCommand sorguKomutu = sorguDal.DALDatabase.GetSqlStringCommand(sqlSoru);
                     sorguDal.DALDatabase.AddInParameter(sorguKomutu, "@KisiID", DbType.String, ogrenciYakiniID);
@@ -5456,7 +5456,7 @@ namespace CyteTra.GNL.Web._MUH
 
                     ktEv2.ID = telefonIdBul;
                     ktEv2.KisiID = ogrenciYakiniID;
-                    ktEv2.TelefonTuru = KisiTelefonTurleri.Ev;
+                    ktEv2.TelefonTuru = KisiTelefonTurleri.EvTelefon; // was KisiTelefonTurleri.Ev
                     ktEv2.UlkeKodu = telefon2.UlkeKodu;
                     ktEv2.AlanKodu = telefon2.AlanKodu;
                     ktEv2.TelefonNo = telefon2.TelefonNo;
@@ -5477,7 +5477,7 @@ namespace CyteTra.GNL.Web._MUH
                     Telefon telefon2 = new Telefon();
                     TelefonDAL tDAL = new TelefonDAL();
                     string telefonIdBul = "";
-                    string sqlSoru = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsTelefonu).ToString();
+                    string sqlSoru = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsTelefon).ToString(); // was KisiTelefonTurleri.IsTelefonu
                     DAL sorguDal = new DAL();
                     DbCommand sorguKomutu = sorguDal.DALDatabase.GetSqlStringCommand(sqlSoru);
                     sorguDal.DALDatabase.AddInParameter(sorguKomutu, "@KisiID", DbType.String, ogrenciYakiniID);
@@ -5501,7 +5501,7 @@ namespace CyteTra.GNL.Web._MUH
 
                     ktIs2.ID = telefonIdBul;
                     ktIs2.KisiID = ogrenciYakiniID;
-                    ktIs2.TelefonTuru = KisiTelefonTurleri.IsTelefonu;
+                    ktIs2.TelefonTuru = KisiTelefonTurleri.IsTelefon; // was KisiTelefonTurleri.IsTelefonu
                     ktIs2.UlkeKodu = telefon2.UlkeKodu;
                     ktIs2.AlanKodu = telefon2.AlanKodu;
                     ktIs2.TelefonNo = telefon2.TelefonNo;
@@ -5523,7 +5523,7 @@ namespace CyteTra.GNL.Web._MUH
                     Telefon TlfFax = new Telefon();
                     TelefonDAL tDalFax = new TelefonDAL();
                     string telefonIdBul = "";
-                    string sqlSorukkk = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.Fax).ToString();
+                    string sqlSorukkk = "SELECT  KT.*  FROM  GNL_KisiTelefonlari KT  WHERE  KT.KisiID = @KisiID AND KT.KisiTelefonTuru = " + ((int)KisiTelefonTurleri.IsFaks).ToString(); // was KisiTelefonTurleri.Fax
                     DAL sorguDal = new DAL();
                     DbCommand sorguKomutu = sorguDal.DALDatabase.GetSqlStringCommand(sqlSorukkk);
                     sorguDal.DALDatabase.AddInParameter(sorguKomutu, "@KisiID", DbType.String, ogrenciYakiniID);
@@ -5546,7 +5546,7 @@ namespace CyteTra.GNL.Web._MUH
 
                     faxTlf.ID = telefonIdBul;
                     faxTlf.KisiID = ogrenciYakiniID;
-                    faxTlf.TelefonTuru = KisiTelefonTurleri.Fax;
+                    faxTlf.TelefonTuru = KisiTelefonTurleri.IsFaks; // was KisiTelefonTurleri.Fax
                     faxTlf.UlkeKodu = TlfFax.UlkeKodu;
                     faxTlf.AlanKodu = TlfFax.AlanKodu;
                     faxTlf.TelefonNo = TlfFax.TelefonNo;
@@ -5769,9 +5769,9 @@ namespace CyteTra.GNL.Web._MUH
                     if (ogrenciDetay != null)
                     {
                         if (chkServis.Checked)
-                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Servis;
+                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Servis_Ile; // was UlasimSekilleri.Servis
                         else
-                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Normal;
+                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Belirtilmemis; // was UlasimSekilleri.Normal
 
                         ogrenciDetay.ID = ogrenciDetayDal.save(ogrenciDetay);
                     }
@@ -5779,12 +5779,12 @@ namespace CyteTra.GNL.Web._MUH
                     {
                         ogrenciDetay = new OgrenciDetay();
                         ogrenciDetay.ID = ogrenciSeviye.OgrenciID;
-                        ogrenciDetay.OgrenciDurumu = OgrenciDurumlari.KAYITLI;
-                        ogrenciDetay.KaynastirmaTuru = KaynastirmaTurleri.NORMAL_YERLESME;
+                        ogrenciDetay.OgrenciDurumu = OgrenciDurumlari.KayitliOgrenci; // was OgrenciDurumlari.KAYITLI
+                        ogrenciDetay.KaynastirmaTuru = KaynastirmaTurleri.Yok; // was KaynastirmaTurleri.NORMAL_YERLESME
                         if (chkServis.Checked)
-                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Servis;
+                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Servis_Ile; // was UlasimSekilleri.Servis
                         else
-                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Normal;
+                            ogrenciDetay.UlasimSekli = UlasimSekilleri.Belirtilmemis; // was UlasimSekilleri.Normal
 
                         ogrenciDetay.ServisID = "";
                         ogrenciDetay.AnneBabaAyri = false;
@@ -5914,8 +5914,8 @@ namespace CyteTra.GNL.Web._MUH
         private void OgrenciKullaniciKaydiYarat(string EntityID)
         {
             Kullanici kullanici = new Kullanici();
-            int PersonelOkulID = CurrentUser.OkulID;
-            FenrarioUser LoginUser = ((MainPage)Page).CurrentUser;
+            string PersonelOkulID = CurrentUser.OkulID; // was int PersonelOkulID
+            SystemUser LoginUser = ((MainPage)Page).CurrentUser; // was FenrarioUser
             KullaniciDAL kullaniciDAL = new KullaniciDAL();
             KisiDAL kisiDAL = new KisiDAL();
             Kisi kisi = (Kisi)kisiDAL.convertToEntity(kisiDAL.getByID(EntityID));
@@ -5941,7 +5941,7 @@ namespace CyteTra.GNL.Web._MUH
             DataSet ds = okulDal.findbyokul(kullanici.OkulID);
             kullanici.KurumID = ds.Tables[0].Rows[0]["KurumID"].ToString();
             kullanici.Rolleri = new System.Collections.Generic.List<Rol>();
-            kullanici.Rolleri.Add(Rol.ÖĞRENCİ);
+            kullanici.Rolleri.Add(Rol.Ogrenci); // was Rol.ÖĞRENCİ
             kullaniciDAL.save(kullanici);
         }
 
