@@ -146,6 +146,14 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi : KlasikGo
         registerVariables(Sinif(), BLabelHDS.Text);
     }
 
+    // The counts of the grade columns drawGrid adds besides its four fixed term and year-end
+    // columns, which the width formula shares the grid among: the performance block (3 marks and
+    // their average), the homework block (the same), the project column; no course-group columns.
+    private const int SGeneratedKayitSayisi = 4;
+    private const int DGeneratedKayitSayisi = 4;
+    private const int BelirsizGeneratedKayitSayisi = 1;
+    private const int DistributedColumnOfDersGrups = 0;
+
     private void drawGrid(Sinif sinif)
     {
         // Each grade column gets an equal share of what is left after one percent per column: with
@@ -182,34 +190,34 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi : KlasikGo
         ogrenciAdiColumn = t = t + 1;
         notGrid.ColumnList.Add(bGridColumnType.BoundColumn, "KlasikTopluNotGirisi_AdiSoyadi", "", "AdiSoyadi", "AdiSoyadi", true, Unit.Percentage(15)); // was bGridColumnType.text
         d1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D1, "", "Donem1_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem1_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.OnDortKatli
         d2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, RESOURCEKEY_D2, "", "Donem2_DonemNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "Donem2_DonemNotu"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.OnDortKatli
         ysNotColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.OnDortKatli, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YS", "", "YilSonuNotu", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilSonuNotu", false), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.OnDortKatli
         agColumn = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.RakamliNot, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_YSA", "", "YilsonuToplamAgirligi", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Not, "YilsonuToplamAgirligi", false), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.RakamliNot
         proje1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_Proje", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "GorselSanatlarNotGirisi_Proje", "", "Proje1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Proje1"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performans1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans1", "", "Perf1", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performans2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans2", "", "Perf2", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performans3Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_Performans3", "", "Perf3", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performansOrtalamaColumn = t = t + 1;
         // This template has an empty field name, so it is not tied to any column of the data set.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOrtalama", "", "PerformansOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performansOdev1Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf1Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev1", "", "Perf1Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf1Odev"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performansOdev2Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf2Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev2", "", "Perf2Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf2Odev"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performansOdev3Column = t = t + 1;
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, "Perf3Odev"), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdev3", "", "Perf3Odev", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, "Perf3Odev"), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
         performansOdevOrtalamaColumn = t = t + 1;
         // Same as the performance average column: an empty field name, so nothing is read from the
         // row for it.
-        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Sinav, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated
+        notGrid.ColumnList.Add(bGridColumnType.Template, "KlasikTopluNotGirisi_PerformansOdevOrtalama", "", "PerformansOdevOrtalama", true, width, new BGridPuanEditColumnTemplate(bNotTextBox.FormatType.Puan, string.Empty, false), HorizontalAlign.Center); // was bGridColumnType.templated, FormatType.Sinav
 
 
         // These three columns are hidden and carry the row's IDs; OgrenciSeviyeID is also the key
@@ -286,7 +294,7 @@ public partial class Component_Ogrenci_Klasik_GorselSanatlarNotGirisi : KlasikGo
         // course, with students sorted by number in ascending order.
         OgrenciNotlariDAL dal = new OgrenciNotlariDAL();
         // Convert.ToInt32 throws a FormatException if the selected value is not numeric.
-        DataSet ds = dal.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.NumarayaGoreArtan);
+        DataSet ds = dal.find(SinifID, (Donemler)Convert.ToInt32(BDropDownListDonem.SelectedValue), CurrentUser.ArsivTuru, DersHavuzuID, NotFisiSiralamaTurleri.Numarasi); // was NotFisiSiralamaTurleri.NumarayaGoreArtan
 
         notGrid.DataSource = ds;
         // Binding raises ItemDataBound once for each row, which runs NotGrid_ItemDataBound.

@@ -387,13 +387,13 @@ protected void Page_Load(object sender, EventArgs e)
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_OrtNot", "", FIELD_ORTALAMANOTU, FIELD_ORTALAMANOTU, true, Unit.Percentage(5), HorizontalAlign.Left); // was bGridColumnType.TemplateColumn
 
         //beceri sınav puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCSinav", "", "BeceriSinavPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriSinavPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCSinav", "", "BeceriSinavPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriSinavPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn, FormatType.ABCsiniavPuan
 
         //beceri iş dosyası puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCIs", "", "BeceriIsDosyasiPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriIsDosyasiPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_BCIs", "", "BeceriIsDosyasiPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriIsDosyasiPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn, FormatType.ABCsiniavPuan
 
         //Puan
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSivavi_Puan", "", "BeceriPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "BeceriPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSivavi_Puan", "", "BeceriPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.Puan, "BeceriPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn, FormatType.ABCsiniavPuan
 
         //Not
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_Not", "", "BeceriNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "BeceriNotu"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
@@ -401,7 +401,7 @@ protected void Page_Load(object sender, EventArgs e)
 
 
         //yıl sonu puanı
-        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_YSPuan", "", "YilsonuPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.ABCsiniavPuan, "YilsonuPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
+        GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_YSPuan", "", "YilsonuPuani", true, Unit.Percentage(7), new ColumnTemplate(bNotTextBox.FormatType.Puan, "YilsonuPuani"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn, FormatType.ABCsiniavPuan
 
         //yıl sonu notu
         GridOgrenciler.ColumnList.Add(bGridColumnType.Template, "BeceriSinavi_YSNot", "", "YilsonuNotu", true, Unit.Percentage(5), new ColumnTemplate(bNotTextBox.FormatType.Not, "YilsonuNotu"), HorizontalAlign.Left); // was bGridColumnType.ControlColumn
@@ -489,6 +489,64 @@ protected void Page_Load(object sender, EventArgs e)
     }
 
     #endregion
+
+    /// <summary>
+    /// Saves the two skill scores that can be typed (exam and portfolio) of every row whose boxes
+    /// were changed into the lesson's KRM year-end record, all rows in one transaction; the
+    /// lesson's general year-end values are read first, so saving keeps them. A box left empty
+    /// saves 0. The grid is then loaded again.
+    /// </summary>
+    private void BeceriNotlariniKaydet()
+    {
+        KRMOgrenciYilsonuNotDAL dal = new KRMOgrenciYilsonuNotDAL();
+        OgrenciYilsonuNotDAL genelDal = new OgrenciYilsonuNotDAL();
+        System.Data.Common.DbTransaction transaction = dal.getTransaction();
+        try
+        {
+            foreach (GridDataItem item in GridOgrenciler.Items)
+            {
+                bNotTextBox sinavPuani = item["BeceriSinavPuani"].FindControl("BeceriSinavPuani_txt") as bNotTextBox;
+                bNotTextBox isDosyasiPuani = item["BeceriIsDosyasiPuani"].FindControl("BeceriIsDosyasiPuani_txt") as bNotTextBox;
+                if (sinavPuani.Text.Trim() == sinavPuani.Value.Trim() && isDosyasiPuani.Text.Trim() == isDosyasiPuani.Value.Trim())
+                    continue;
+
+                string ogrenciDersID = Server.HtmlDecode(item["OgrenciDersID"].Text).Trim();
+                KRMOgrenciYilsonuNot not = (KRMOgrenciYilsonuNot)dal.convertToEntity(dal.get(ogrenciDersID));
+                if (not == null)
+                {
+                    not = (KRMOgrenciYilsonuNot)dal.getInstance();
+                    not.ID = ogrenciDersID;
+                }
+                OgrenciYilsonuNot genel = genelDal.convertToEntity(genelDal.getByID(ogrenciDersID)) as OgrenciYilsonuNot;
+                if (genel != null)
+                {
+                    not.YilsonuNotu = genel.YilsonuNotu;
+                    not.YetistirmeKursuNotu = genel.YetistirmeKursuNotu;
+                    not.YilsonuToplamAgirligi = genel.YilsonuToplamAgirligi;
+                    not.YilsonuBasarili = genel.YilsonuBasarili;
+                    not.YetistirmeKursunaGirecek = genel.YetistirmeKursunaGirecek;
+                    not.YetistirmeKursuAgirligi = genel.YetistirmeKursuAgirligi;
+                    not.YetistirmeKursuBasarili = genel.YetistirmeKursuBasarili;
+                }
+                not.BeceriSinavPuani = beceriPuaniOku(sinavPuani);
+                not.BeceriIsDosyasiPuani = beceriPuaniOku(isDosyasiPuani);
+                dal.save(not, transaction);
+            }
+            transaction.Commit();
+        }
+        catch
+        {
+            transaction.Rollback();
+            throw;
+        }
+        GridOgrenciler.Rebind();
+    }
+
+    private static decimal beceriPuaniOku(bNotTextBox kutu)
+    {
+        string puan = kutu.Text.Trim().Replace(',', '.');
+        return puan != string.Empty && Converter.IsNumeric(puan) ? Converter.stringToDecimal(puan) : 0;
+    }
 
     #region Raporlama
 
