@@ -11,7 +11,10 @@ CREATE TABLE IF NOT EXISTS GNL_NakilGelenKabulu (
   SinifID CHAR(36) NOT NULL,
   Numarasi INT NOT NULL DEFAULT 0,
   NakilGelenID CHAR(36) NOT NULL,
-  OgrenciSeviyeID CHAR(36) NULL
+  OgrenciSeviyeID CHAR(36) NULL,
+  -- when the acceptance was made: NakilGelenKabulu's grid shows it as IslemTarih and allows undoing an
+  -- acceptance only on its day (no column of the DAL carries it; the row's insert stamps it).
+  IslemTarihi DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
 
 DELIMITER //

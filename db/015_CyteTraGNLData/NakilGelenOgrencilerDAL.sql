@@ -110,12 +110,22 @@ BEGIN
     ORDER BY N.BasvuruTarihi DESC;
 END //
 
+-- the applicants who may come, for NakilGelenKabulu's grid: with an acceptance, its class row (OgrenciSeviyeID,
+-- OgrenciID), class (SinifID, YeniSinifi), number (Numara) and day (IslemTarih); the former school's
+-- province (IlID), the sex's name and the state the grid colours (NakilGeldimi: Onaylandı, Reddedildi,
+-- Beklemede).
 CREATE PROCEDURE PRC_GNL_NakilGelenOgrenciler_GET_DersYili_NakilGelebilir(IN DersYiliID VARCHAR(36))
 BEGIN
-  SELECT N.*, S.SinifAdi AS GeciciSinifAdi, NK.NakilGelenKabulID, (NK.NakilGelenKabulID IS NOT NULL) AS Kabul
+  SELECT N.*, S.SinifAdi AS GeciciSinifAdi, NK.NakilGelenKabulID, (NK.NakilGelenKabulID IS NOT NULL) AS Kabul,
+         NK.OgrenciSeviyeID, OS.OgrenciID, NK.SinifID, NK.Numarasi AS Numara, YS.SinifAdi AS YeniSinifi, NK.IslemTarihi AS IslemTarih,
+         IL.IlID, ELT(N.CinsiyetID, 'Erkek', 'Kız') AS Cinsiyet,
+         IF(NK.NakilGelenKabulID IS NOT NULL, 'Onaylandı', IF(N.NakilGelebilirMi = 0, 'Reddedildi', 'Beklemede')) AS NakilGeldimi
     FROM GNL_NakilGelenOgrenciler N
     INNER JOIN GNL_Siniflar S ON S.SinifID = N.GeciciSinifID
     LEFT JOIN GNL_NakilGelenKabulu NK ON NK.NakilGelenID = N.NakilGelenOgrenciID
+    LEFT JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = NK.OgrenciSeviyeID
+    LEFT JOIN GNL_Siniflar YS ON YS.SinifID = NK.SinifID
+    LEFT JOIN GNL_Ilceler IL ON IL.IlceID = N.OkulIlceID
     WHERE S.DersYiliID = DersYiliID AND N.NakilGelebilirMi = 1
     ORDER BY N.BasvuruTarihi DESC;
 END //

@@ -423,5 +423,36 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Elif Arslan" }, Column(ta.FindByOdevDurumu(odev, 1), "OgrenciAdiSoyadi"));
             Assert.Equal(new[] { "Ahmet Çelik" }, Column(ta.FindByOdevDurumu(odev, 6), "OgrenciAdiSoyadi"));
         }
+
+        // _GNL/_Nakil/NakilGelenKabulu: the applicants' grid gives a pending applicant as "Beklemede" and an
+        // accepted one with its new class, number, class row, student and the acceptance's day, which the
+        // grid's Select and Delete read.
+        [Fact]
+        public void TransferApplicantShowsItsAcceptance()
+        {
+            const string basvuru = "5a1e0000-0000-4000-8015-000000005041";
+            var ogrenciler = new CyteTra.GNL.Data.Nakil.NakilGelenOgrencilerDAL();
+            Func<DataRow> satir = () => ogrenciler.GetAllDersYiliNakilGelebilir(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + basvuru + "'").Single();
+            Assert.Equal("Beklemede", satir()["NakilGeldimi"].ToString());
+            Assert.Equal("Erkek", satir()["Cinsiyet"].ToString());
+
+            string kabul = new CyteTra.GNL.Data.Nakil.NakilGelenKabuluDAL().save(new CyteTra.GNL.Entities._Nakil.NakilGelenKabul
+            {
+                SinifID = DokuzA, Numarasi = 150, NakilGelenID = basvuru, OgrenciSeviyeID = "5a1e0000-0000-4000-8000-000000000821"
+            });
+            try
+            {
+                DataRow r = satir();
+                Assert.Equal("Onaylandı", r["NakilGeldimi"].ToString());
+                Assert.Equal("150", r["Numara"].ToString());
+                Assert.Equal("9. Sınıf A Şubesi", r["YeniSinifi"].ToString());
+                Assert.Equal(AhmetCelik, r["OgrenciID"].ToString());
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(r["IslemTarih"]).Date);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_NakilGelenKabulu WHERE NakilGelenKabulID = '" + kabul + "'");
+            }
+        }
 }
 }

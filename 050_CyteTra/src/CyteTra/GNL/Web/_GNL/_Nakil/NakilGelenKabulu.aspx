@@ -91,6 +91,7 @@
                 <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
                 <rad:GridBoundColumn UniqueName="IlID" DataField="IlID" Display="false" />
                 <rad:GridBoundColumn UniqueName="SinifID" DataField="SinifID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IslemTarih" DataField="IslemTarih" Display="false" />
                 <rad:GridBoundColumn UniqueName="TCKimlikNo" DataField="TCKimlikNo" HeaderText="TCKimlikNo" />
                 <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
                 <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
