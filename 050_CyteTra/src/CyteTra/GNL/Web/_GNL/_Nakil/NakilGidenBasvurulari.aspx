@@ -62,6 +62,16 @@
     <gnl:bGrid ID="nakilGrid" runat="server" OnNeedDataSource="nakilGrid_NeedDataSource" OnItemCommand="nakilGrid_ItemCommand">
         <MasterTableView>
             <Columns>
+                <rad:GridButtonColumn UniqueName="Select" CommandName="Select" Text="Seç" />
+                <rad:GridBoundColumn UniqueName="NakilGidenOgrenciID" DataField="NakilGidenOgrenciID" Display="false" />
+                <rad:GridBoundColumn UniqueName="IlID" DataField="IlID" Display="false" />
+                <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" HeaderText="Numarasi" />
+                <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" HeaderText="Adi" />
+                <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" HeaderText="Soyadi" />
+                <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" HeaderText="SinifKodu" />
+                <rad:GridBoundColumn UniqueName="OkulAdi" DataField="OkulAdi" HeaderText="OkulAdi" />
+                <rad:GridBoundColumn UniqueName="IlceAdi" DataField="IlceAdi" HeaderText="IlceAdi" />
+                <rad:GridBoundColumn UniqueName="BasvuruTarihi" DataField="BasvuruTarihi" HeaderText="BasvuruTarihi" DataFormatString="{0:dd.MM.yyyy}" />
                 <rad:GridButtonColumn UniqueName="Delete" />
             </Columns>
         </MasterTableView>
