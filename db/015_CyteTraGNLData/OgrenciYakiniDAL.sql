@@ -286,9 +286,10 @@ END //
 CREATE PROCEDURE PRC_GNL_Yakin_FindByOgrenimDurumIDXML(IN OgrenimDurumXML LONGTEXT, IN OkulID CHAR(36))
 BEGIN
   SELECT DY.OkulID, OOB.Numarasi, CONCAT(K.Adi, ' ', K.Soyadi) AS OgrenciAdiSoyadi, S.SinifAdi,
-         CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, Y.OgrenimDurumuID, CAST(Y.OgrenimDurumuID AS CHAR) AS OgrenimDurumu
+         CONCAT(V.Adi, ' ', V.Soyadi) AS VeliAdiSoyadi, Y.OgrenimDurumuID, OD.OgrenimDurumu
     FROM GNL_OgrenciYakinlari OY
     INNER JOIN GNL_Yakinlar Y ON Y.YakinID = OY.YakinID
+    LEFT JOIN GNL_OgrenimDurumlari OD ON OD.OgrenimDurumuID = Y.OgrenimDurumuID
     INNER JOIN GNL_Kisiler V ON V.KisiID = OY.YakinID
     INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciID = OY.OgrenciID AND OS.OgrenciArsivTurID = 1
     INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID

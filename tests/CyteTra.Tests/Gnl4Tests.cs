@@ -395,6 +395,7 @@ namespace CyteTra.Tests
             DataTable dt = new CyteTra.GNL.Report.GNL.RaporOgrenimDurumlarinaGoreVeliler(options).find().Tables[0];
             Assert.Equal(new[] { "Fatma Çelik" }, Column(dt, "VeliAdiSoyadi"));
             Assert.Equal(new[] { "Ahmet Çelik" }, Column(dt, "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { "Lise" }, Column(dt, "OgrenimDurumu")); // the level's name, which the report prints
         }
     }
 }
