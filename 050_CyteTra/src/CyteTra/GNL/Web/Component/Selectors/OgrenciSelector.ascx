@@ -22,8 +22,13 @@
     <MasterTableView>
         <Columns>
             <rad:GridTemplateColumn UniqueName="Column0" />
-            <rad:GridTemplateColumn UniqueName="Column1" />
+            <rad:GridClientSelectColumn UniqueName="Column1" />
+            <rad:GridBoundColumn UniqueName="SinifKodu" DataField="SinifKodu" />
             <rad:GridBoundColumn UniqueName="Numarasi" DataField="Numarasi" />
+            <rad:GridBoundColumn UniqueName="Adi" DataField="Adi" />
+            <rad:GridBoundColumn UniqueName="Soyadi" DataField="Soyadi" />
+            <rad:GridBoundColumn UniqueName="OgrenciSeviyeID" DataField="OgrenciSeviyeID" Display="false" />
+            <rad:GridBoundColumn UniqueName="OgrenciID" DataField="OgrenciID" Display="false" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>

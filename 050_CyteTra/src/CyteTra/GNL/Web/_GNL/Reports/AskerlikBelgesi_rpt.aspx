@@ -24,6 +24,6 @@
     <gnl:bTextBox ID="notlar1BTextBox" runat="server" />
     <gnl:bTextBox ID="notlar2BTextBox" runat="server" />
     <gnl:bCheckBox ID="sorumluOgrGECTICheckBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
