@@ -290,5 +290,28 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi"));
             Assert.Equal("Ahmet", dt.Rows[0]["Adi"].ToString());
         }
+
+        // The student selector by scholarship (OgrenciSelectorByBursluDurumu; the hospital-referral report's
+        // choice): with a scholarship only the class rows marked Burslu, without one the others.
+        [Fact]
+        public void StudentSelectorByScholarshipSplitsTheClass()
+        {
+            Func<bool, string[]> ogrenciler = burslu => Column(new OgrenciSelectorByBursluDurumu(new OgrenciSelectorParameters
+            {
+                DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.None,
+                SinifXML = "<IDLIST><ID VALUE=\"" + DokuzA + "\" /></IDLIST>", OrderKey = ""
+            }, burslu).find().Tables[0], "Numarasi");
+            Assert.Empty(ogrenciler(true));
+            Scalar("UPDATE GNL_OgrenciSeviyeleri SET Burslu = 1 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            try
+            {
+                Assert.Equal(new[] { "101" }, ogrenciler(true));
+                Assert.Equal(new[] { "102", "103" }, ogrenciler(false));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_OgrenciSeviyeleri SET Burslu = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            }
+        }
 }
 }
