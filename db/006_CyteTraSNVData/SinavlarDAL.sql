@@ -33,14 +33,14 @@ CREATE TABLE IF NOT EXISTS SNV_Sinavlar (
   isOgrenciSinavSoruVisible TINYINT(1) NOT NULL DEFAULT 0,
   isKayitliSoru TINYINT(1) NOT NULL DEFAULT 0,
   isKayitliKonu TINYINT(1) NOT NULL DEFAULT 0,
-  SoruNumaralandirmaBicimleriID SMALLINT NULL,
+  SoruNumaralandirmaBicimleriID INT NULL,
   EgitimYilID INT NULL,
   isOgrenciVeliSinavVisible TINYINT(1) NOT NULL DEFAULT 0,
   isSinavOgrencisiToOgrenciSave TINYINT(1) NOT NULL DEFAULT 0,
   isDersGrubuGozArdiEdilsin TINYINT(1) NOT NULL DEFAULT 0,
   isVeliSiralamaHidden TINYINT(1) NOT NULL DEFAULT 0,
   isPuanaGoreSiralama TINYINT(1) NOT NULL DEFAULT 0,
-  SinavSoruSecimTurID SMALLINT NULL,
+  SinavSoruSecimTurID INT NULL,
   isAltKurumHidden TINYINT(1) NOT NULL DEFAULT 0,
   sonBasilabilirOnayTarihi DATETIME NULL,
   isTelafiSinavi TINYINT(1) NOT NULL DEFAULT 0,
@@ -55,8 +55,8 @@ CREATE TABLE IF NOT EXISTS SNV_Sinavlar (
   isGercekYGSKullanilsin TINYINT(1) NOT NULL DEFAULT 0,
   isOnlineSinavSonucuOgrenciyeGosterilsin TINYINT(1) NOT NULL DEFAULT 0,
   isOnKayitSinavi TINYINT(1) NOT NULL DEFAULT 0,
-  isOgrenciVeliOrtalamaHidden TINYINT(1) NULL,
-  OnlineSinavDegerlendirmeDurumu INT NOT NULL DEFAULT 0,
+  isOgrenciVeliOrtalamaHidden TINYINT(1) NOT NULL DEFAULT 0,
+  OnlineSinavDegerlendirmeDurumu TINYINT UNSIGNED NOT NULL DEFAULT 0,
   BasariSiniri DECIMAL(9,2) NULL,
   KEY IX_SNV_Sinavlar_Okul (OkulID, EgitimYilID)
 );
@@ -195,11 +195,13 @@ BEGIN
     isOnKayitSinavi = VALUES(isOnKayitSinavi), isOgrenciVeliOrtalamaHidden = VALUES(isOgrenciVeliOrtalamaHidden);
 END //
 
--- base getByID: the exam with its type's name.
+-- base getByID: the exam with its type's name and the person who opened it (KisiID: the exam
+-- pages let only that teacher change the answer key).
 CREATE PROCEDURE PRC_SNV_Sinavlar_Get(IN SinavID CHAR(36))
 BEGIN
-  SELECT S.*, ST.SinavTurAdi
+  SELECT S.*, ST.SinavTurAdi, OO.OgretmenID AS KisiID
     FROM SNV_Sinavlar S LEFT JOIN SNV_SinavTurleri ST ON ST.SinavTurID = S.SinavTurID
+    LEFT JOIN OGT_OkulOgretmenleri OO ON OO.OkulOgretmenID = S.OkulOgretmenID
     WHERE S.SinavID = SinavID;
 END //
 

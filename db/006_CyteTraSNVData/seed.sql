@@ -63,9 +63,9 @@ INSERT INTO SNV_Mekanlar (MekanID, KatID, MekanTurID, MekanKodu, MekanAciklama, 
  ('5a1e0000-0000-4000-8006-000000000005', '5a1e0000-0000-4000-8006-000000000003', 1, '101', '9-A Sınıfı', 30, 5, 3, 2, 1, 0),
  ('5a1e0000-0000-4000-8006-000000000006', '5a1e0000-0000-4000-8006-000000000003', 1, '102', '9-B Sınıfı', 30, 5, 3, 2, 1, 0);
 
-INSERT INTO SNV_Sinavlar (SinavID, OkulID, OkulOgretmenID, SinavTurID, SeviyeID, SinavUygulamaSekliID, KitapcikTurID, SinavKodu, SinavAciklamasi, SinavTarihi, SinavBitisTarihi, SinavSuresi, KitapcikSayisi, DogruSilenYanlisSayisi, EgitimYilID, SoruNumaralandirmaBicimleriID, isOgrenciVeliSinavVisible, NotDonemID, YaziliStsSinavDersiDersHavuzuID) VALUES
- ('5a1e0000-0000-4000-8006-000000000101', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 1, 11, 3, 1, 'MAT9-Y1', '9. Sınıf Matematik 1. Yazılı', '2025-10-20 09:00', '2025-10-20 09:40', 40, 1, NULL, 2025, 1, 1, 1, '5a1e0000-0000-4000-8000-000000000621'),
- ('5a1e0000-0000-4000-8006-000000000201', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 2, 11, 1, 1, 'DNM9-1', '9. Sınıf Deneme Sınavı 1', '2025-11-15 10:00', '2025-11-15 11:00', 60, 1, 4, 2025, 1, 1, 1, NULL);
+INSERT INTO SNV_Sinavlar (SinavID, OkulID, OkulOgretmenID, SinavTurID, SeviyeID, SinavUygulamaSekliID, KitapcikTurID, SinavKodu, SinavAciklamasi, SinavTarihi, SinavBitisTarihi, SinavSuresi, KitapcikSayisi, DogruSilenYanlisSayisi, EgitimYilID, SoruNumaralandirmaBicimleriID, isOgrenciVeliSinavVisible, NotDonemID, YaziliStsSinavDersiDersHavuzuID, SinavSoruSecimTurID) VALUES
+ ('5a1e0000-0000-4000-8006-000000000101', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 1, 11, 3, 1, 'MAT9-Y1', '9. Sınıf Matematik 1. Yazılı', '2025-10-20 09:00', '2025-10-20 09:40', 40, 1, 0, 2025, 1, 1, 1, '5a1e0000-0000-4000-8000-000000000621', 1),
+ ('5a1e0000-0000-4000-8006-000000000201', '5a1e0000-0000-4000-8000-000000000001', '5a1e0000-0000-4000-8000-000000000551', 2, 11, 1, 1, 'DNM9-1', '9. Sınıf Deneme Sınavı 1', '2025-11-15 10:00', '2025-11-15 11:00', 60, 1, 4, 2025, 1, 1, 1, NULL, 1);
 
 INSERT INTO SNV_SinavOkullari (SinavOkulID, SinavID, OkulID) VALUES
  ('5a1e0000-0000-4000-8006-000000000111', '5a1e0000-0000-4000-8006-000000000101', '5a1e0000-0000-4000-8000-000000000001'),

@@ -11,26 +11,32 @@
 <gnl:bLoadingPanel ID="loadingMain" runat="server" />
 <div id="divMain" runat="server"></div>
 <asp:MultiView ID="mView" runat="server">
-    <asp:View ID="vwDersler" runat="server" />
-    <asp:View ID="vwKonular" runat="server" />
-    <asp:View ID="vwSoruSoruSayilari" runat="server" />
-    <asp:View ID="vwYeniSinavSorusuEkleme" runat="server" />
-    <asp:View ID="vwSorular" runat="server" />
-    <asp:View ID="vwSinavKitapciklari" runat="server" />
+    <asp:View ID="vwDersler" runat="server">
+        <gnl:bLabel ID="lblBirinciAdim" runat="server" />
+        <uc:SinavKitapcigiOlusturma_SinavDersiEkleme ID="SinavDers" runat="server" />
+        <gnl:bHelpLabel ID="lblSoruOlusturmaAciklama" runat="server" />
+    </asp:View>
+    <asp:View ID="vwKonular" runat="server">
+        <gnl:bLabel ID="lblKonuSecimi" runat="server" />
+        <uc:SinavKitapcigiOlusturma_SinavKonulariSecimi ID="SinavKonulari" runat="server" />
+    </asp:View>
+    <asp:View ID="vwSoruSoruSayilari" runat="server">
+        <gnl:bLabel ID="lblKonuKazanimSoruSayilariSecimi" runat="server" />
+        <uc:SinavKitapcigiOlusturma_KonuKazanimSoruSayilari ID="KonuKazanimSoruSayilari" runat="server" />
+    </asp:View>
+    <asp:View ID="vwYeniSinavSorusuEkleme" runat="server">
+        <gnl:bLabel ID="lblYeniSoruEkleme" runat="server" />
+        <uc:SinavKitapcigiOlusturma_YeniSoruOlusturma ID="YeniSinavSorusuEkleme" runat="server" />
+    </asp:View>
+    <asp:View ID="vwSorular" runat="server">
+        <gnl:bLabel ID="lblSinavSoruSecimi" runat="server" />
+        <uc:SinavKitapcigiOlusturma_SinavSorulari ID="SinavSorulari" runat="server" />
+    </asp:View>
+    <asp:View ID="vwSinavKitapciklari" runat="server">
+        <gnl:bLabel ID="lblSinavKitapciklariOlusturma" runat="server" />
+        <uc:SinavKitapcigiOlusturma_KitapcikSorulari ID="KitapcikSorulari" runat="server" />
+    </asp:View>
 </asp:MultiView>
-<gnl:bLabel ID="lblBirinciAdim" runat="server" />
-<uc:SinavKitapcigiOlusturma_SinavDersiEkleme ID="SinavDers" runat="server" />
-<gnl:bHelpLabel ID="lblSoruOlusturmaAciklama" runat="server" />
-<gnl:bLabel ID="lblKonuSecimi" runat="server" />
-<uc:SinavKitapcigiOlusturma_SinavKonulariSecimi ID="SinavKonulari" runat="server" />
-<gnl:bLabel ID="lblKonuKazanimSoruSayilariSecimi" runat="server" />
-<uc:SinavKitapcigiOlusturma_KonuKazanimSoruSayilari ID="KonuKazanimSoruSayilari" runat="server" />
-<gnl:bLabel ID="lblYeniSoruEkleme" runat="server" />
-<uc:SinavKitapcigiOlusturma_YeniSoruOlusturma ID="YeniSinavSorusuEkleme" runat="server" />
-<gnl:bLabel ID="lblSinavSoruSecimi" runat="server" />
-<uc:SinavKitapcigiOlusturma_SinavSorulari ID="SinavSorulari" runat="server" />
-<gnl:bLabel ID="lblSinavKitapciklariOlusturma" runat="server" />
-<uc:SinavKitapcigiOlusturma_KitapcikSorulari ID="KitapcikSorulari" runat="server" />
 <div id="divSoru" runat="server"></div>
 <gnl:bLinkButton ID="lnkKapat" runat="server" />
 <table><tr><td id="tdSoruMetni" runat="server"></td></tr></table>
