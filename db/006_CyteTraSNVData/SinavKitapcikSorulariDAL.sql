@@ -88,17 +88,20 @@ BEGIN
   ORDER BY K.KitapcikTurID, KS.Sira;
 END //
 
--- Find: the booklet's questions in order.
+-- Find: the booklet's questions in order, with the lesson, the question's difficulty and
+-- discrimination (0 when not measured) and its topic (DugumKoken), which the booklet grids show.
 CREATE PROCEDURE PRC_SNV_SinavKitapcikSorulari_Find(IN SinavKitapcikID CHAR(36))
 BEGIN
   SELECT KS.SinavKitapcikSoruID, KS.SinavKitapcikID, KS.SinavSoruID, KS.Sira, K.SinavID, K.KitapcikTurID, K.KitapcikAdi,
  SS.SoruID, SS.SinavDersID, SS.SoruPuani, SS.SinavSoruDurumID, SS.AcikUcluCevap, SR.SoruTurID, SR.BilgisayarNo, SR.DugumID,
  FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
- IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi
+ IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
+ IFNULL(SR.ZorlukDerecesi, 0) AS ZorlukDerecesi, IFNULL(SR.AyirtEtmeGuclugu, 0) AS AyirtEtmeGuclugu, KD.DugumAciklama AS DugumKoken
   FROM SNV_SinavKitapcikSorulari KS
   INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
   INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = KS.SinavSoruID
   LEFT JOIN SB_Sorular SR ON SR.SoruID = SS.SoruID
+  LEFT JOIN KA_Dugumler KD ON KD.DugumID = IFNULL(SS.DugumID, SR.DugumID)
   LEFT JOIN SNV_SinavDersleri SD ON SD.SinavDersID = SS.SinavDersID
   LEFT JOIN SNV_SinavDersSabitleri SDS ON SDS.SinavDersSabitID = SD.SinavDersSabitID
   LEFT JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = SD.DersHavuzuID
@@ -174,13 +177,17 @@ BEGIN
   ORDER BY KS.Sira;
 END //
 
--- FindBySinavKitapcikIDUseReader: the booklet's questions in order.
+-- FindBySinavKitapcikIDUseReader: the booklet's questions in order, numbered 1.. in that order
+-- (RowNumber, which the reader takes as the question's number), with the bank question's right
+-- answer (SoruCevaplariID); a question without a score or a state reads 0 (the reader converts both).
 CREATE PROCEDURE PRC_SNV_SinavKitapcikSorulari_FindBySinavKitapcikID(IN SinavKitapcikID CHAR(36))
 BEGIN
   SELECT KS.SinavKitapcikSoruID, KS.SinavKitapcikID, KS.SinavSoruID, KS.Sira, K.SinavID, K.KitapcikTurID, K.KitapcikAdi,
- SS.SoruID, SS.SinavDersID, SS.SoruPuani, SS.SinavSoruDurumID, SS.AcikUcluCevap, SR.SoruTurID, SR.BilgisayarNo, SR.DugumID,
+ SS.SoruID, SS.SinavDersID, IFNULL(SS.SoruPuani, 0) AS SoruPuani, IFNULL(SS.SinavSoruDurumID, 0) AS SinavSoruDurumID, SS.AcikUcluCevap, SR.SoruTurID, SR.BilgisayarNo, SR.DugumID,
  FN_SNV_DogruCevap(KS.SinavKitapcikSoruID) AS DogruCevap, SD.SinavDersSabitID,
- IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi
+ IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
+ ROW_NUMBER() OVER (ORDER BY KS.Sira) AS RowNumber,
+ (SELECT SI.SoruCevaplariID FROM SB_SoruIcerikleri SI WHERE SI.SoruID = SS.SoruID AND SI.isDogru = 1 LIMIT 1) AS SoruCevaplariID
   FROM SNV_SinavKitapcikSorulari KS
   INNER JOIN SNV_SinavKitapciklari K ON K.SinavKitapcikID = KS.SinavKitapcikID
   INNER JOIN SNV_SinavSorulari SS ON SS.SinavSoruID = KS.SinavSoruID

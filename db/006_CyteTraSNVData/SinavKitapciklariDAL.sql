@@ -74,10 +74,11 @@ BEGIN
   DROP TEMPORARY TABLE TmpYeni;
 END //
 
--- Find / FindBySinavIDUseReader: the exam's booklets in A, B, C order, with their question counts.
+-- Find / FindBySinavIDUseReader: the exam's booklets in A, B, C order, with their question counts
+-- and their stored document (KitapcikIcerigi, which the reader overloads load into the booklet).
 CREATE PROCEDURE PRC_SNV_SinavKitapciklari_Find_BySinavID(IN SinavID CHAR(36))
 BEGIN
-  SELECT K.SinavKitapcikID, K.SinavID, K.KitapcikTurID, K.KitapcikAdi, K.KitapcikAciklamasi, K.OlusturulmaTarihi,
+  SELECT K.SinavKitapcikID, K.SinavID, K.KitapcikTurID, K.KitapcikAdi, K.KitapcikAciklamasi, K.OlusturulmaTarihi, K.KitapcikIcerigi,
          FN_SNV_Int((SELECT COUNT(*) FROM SNV_SinavKitapcikSorulari KS WHERE KS.SinavKitapcikID = K.SinavKitapcikID)) AS SoruSayisi
     FROM SNV_SinavKitapciklari K
     WHERE K.SinavID = SinavID

@@ -12,11 +12,15 @@
 <gnl:bGrid ID="grdKitapcikSorulari" runat="server" OnNeedDataSource="grdKitapcikSorulari_NeedDataSource" OnItemDataBound="grdKitapcikSorulari_ItemDataBound">
     <MasterTableView>
         <Columns>
+            <rad:GridBoundColumn DataField="DersAdi" UniqueName="DersAdi" />
+            <rad:GridBoundColumn DataField="DugumKoken" UniqueName="DugumKoken" Display="false" />
             <rad:GridTemplateColumn UniqueName="SoruKokeni">
                 <ItemTemplate>
                     <gnl:bLabel ID="lblKitapcikSoruKokeni" runat="server" />
                 </ItemTemplate>
             </rad:GridTemplateColumn>
+            <rad:GridBoundColumn DataField="ZorlukDerecesi" UniqueName="ZorlukDerecesi" />
+            <rad:GridBoundColumn DataField="AyirtEtmeGuclugu" UniqueName="AyirtEtmeGuclugu" />
         </Columns>
     </MasterTableView>
 </gnl:bGrid>
