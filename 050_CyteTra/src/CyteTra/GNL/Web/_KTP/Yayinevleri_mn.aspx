@@ -6,9 +6,12 @@
     <asp:HiddenField ID="yayineviIDHdn" runat="server" />
     <gnl:bActionBar ID="ActionBarKaydet" runat="server" OnActionBarClick="ActionBarKaydet_ActionBarClick" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <gnl:bGrid ID="grdYayinEvleri" runat="server">
+    <gnl:bGrid ID="grdYayinEvleri" runat="server" AllowPaging="true" AllowCustomPaging="true" OnNeedDataSource="GridYayinevleri_NeedDataSource" OnItemDataBound="GridYayinevleri_ItemDataBound" OnItemCommand="GridYayinevleri_ItemCommand">
         <MasterTableView>
             <Columns>
+                <rad:GridBoundColumn DataField="YayineviID" UniqueName="YayineviID" Display="false" />
+                <rad:GridButtonColumn CommandName="Select" DataTextField="Yayinevi" UniqueName="Sec" />
+                <rad:GridBoundColumn DataField="Yayinevi" UniqueName="Yayinevi" />
                 <rad:GridTemplateColumn UniqueName="Sil">
                     <ItemTemplate>
                         <gnl:bButton ID="bE" runat="server" OnClick="bE_Click" />
