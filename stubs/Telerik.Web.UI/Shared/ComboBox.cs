@@ -197,7 +197,7 @@ namespace Telerik.Web.UI
             int index;
             if (int.TryParse(posted[0], out index) && index >= 0 && index < items.Count)
             {
-                bool changed = !items[index].Selected;
+                bool changed = index != SelectedIndex; // the item shown (a RadComboBox shows its first item when none is marked), not the mark
                 SelectedIndex = index;
                 return changed;
             }

@@ -6,7 +6,7 @@
     <gnl:bLabel ID="label1" runat="server" />
     <telerik:RadTextBox ID="txtSonGirisSaati" runat="server" />
     <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btn_Kaydet" runat="server" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" />
     <gnl:bButton ID="btnCikis" runat="server" OnClick="btnCikis_Click" />
     <telerik:RadWindowManager ID="RAW" runat="server" />
     <telerik:RadWindow ID="wndPersonelSec" runat="server" />

@@ -5,9 +5,9 @@
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel6" runat="server" />
     <telerik:RadComboBox ID="CmbSeviye" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbSeviye_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel5" runat="server" />
@@ -16,15 +16,20 @@
     <gnl:bLabel ID="label1" runat="server" />
     <telerik:RadTextBox ID="txtTCKimlikNo" runat="server" />
     <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btn_Kaydet" runat="server" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdOgrenciKartlari" runat="server" OnNeedDataSource="grdOgrenciKartlari_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn DataField="KisiKartID" Display="false" />
+                <telerik:GridBoundColumn DataField="OgrenciId" Display="false" />
+                <telerik:GridBoundColumn DataField="Numarasi" HeaderText="Numarası" />
+                <telerik:GridBoundColumn DataField="AdiSoyadi" HeaderText="Adı Soyadı" />
+                <telerik:GridBoundColumn DataField="SinifAdi" HeaderText="Sınıf" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="chkAktif" runat="server" />
-                        <telerik:RadTextBox ID="txtKartNumarasi" runat="server" />
+                        <asp:CheckBox ID="chkAktif" runat="server" Checked='<%# Convert.ToBoolean(Eval("Aktif")) %>' />
+                        <telerik:RadTextBox ID="txtKartNumarasi" runat="server" Text='<%# Eval("KartNumarasi") %>' />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn UniqueName="SeciliMi">

@@ -256,7 +256,7 @@ namespace CyteTra.GNL.Web._KGS
                 {
                     SelectedKurumTurID = 2;
                 }
-                if (SelectedOkul.KurumTuru >= KurumTurleri.Anadolu_Lisesi && SelectedOkul.KurumTuru <= KurumTurleri.Ortaokul) // was KurumTurleri.Yatılı_Bölge_Okulu
+                if (SelectedOkul.KurumTuru >= KurumTurleri.Anadolu_Lisesi && SelectedOkul.KurumTuru <= KurumTurleri.YBO) // was KurumTurleri.Yatılı_Bölge_Okulu
                 {
                     SelectedKurumTurID = 3;
                 }

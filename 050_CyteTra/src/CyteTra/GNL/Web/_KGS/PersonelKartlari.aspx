@@ -4,23 +4,27 @@
     <gnl:bPanel ID="pnlPersonelKartlari" runat="server" />
     <gnl:bPanel ID="pnlKurumOkul" runat="server" />
     <gnl:bLabel ID="Blabel1" runat="server" />
-    <telerik:RadComboBox ID="cmbKurum" runat="server" />
+    <telerik:RadComboBox ID="cmbKurum" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbKurum_SelectedIndexChanged" />
     <gnl:bLabel ID="BLabel2" runat="server" />
-    <telerik:RadComboBox ID="cmbOkul" runat="server" />
+    <telerik:RadComboBox ID="cmbOkul" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CmbOkul_SelectedIndexChanged" />
     <gnl:bPanel ID="pnlKasaHareketleri" runat="server" />
     <gnl:bLabel ID="label1" runat="server" />
     <telerik:RadTextBox ID="txtTCKimlikNo" runat="server" />
     <gnl:bButton ID="btnListele" runat="server" OnClick="btnListele_Click" />
-    <gnl:bButton ID="btn_Kaydet" runat="server" />
+    <gnl:bButton ID="btn_Kaydet" runat="server" OnClick="btnKaydet_Click" />
     <asp:CustomValidator ID="vldTopluOdeme" runat="server" />
     <gnl:bPanel ID="pnlTaksitListesi" runat="server" />
     <telerik:RadGrid ID="grdPersonelKartlari" runat="server" OnNeedDataSource="grdPersonelKartlari_NeedDataSource">
         <MasterTableView>
             <Columns>
+                <telerik:GridBoundColumn DataField="KisiKartID" Display="false" />
+                <telerik:GridBoundColumn DataField="OgretmenId" Display="false" />
+                <telerik:GridBoundColumn DataField="AdiSoyadi" HeaderText="Adı Soyadı" />
+                <telerik:GridBoundColumn DataField="Brans" HeaderText="Branş" />
                 <telerik:GridTemplateColumn UniqueName="TemplateColumn">
                     <ItemTemplate>
-                        <asp:CheckBox ID="chkAktif" runat="server" />
-                        <telerik:RadTextBox ID="txtKartNumarasi" runat="server" />
+                        <asp:CheckBox ID="chkAktif" runat="server" Checked='<%# Convert.ToBoolean(Eval("Aktif")) %>' />
+                        <telerik:RadTextBox ID="txtKartNumarasi" runat="server" Text='<%# Eval("KartNumarasi") %>' />
                     </ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridTemplateColumn UniqueName="SeciliMi">
