@@ -8,17 +8,17 @@ public partial class _GNL_Reports_AraKarne_rpt
 
     protected global::CyteTra.GNL.UI.Web.bCheckBox DonemNotlariBCheckBox;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormBRadioButton;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormBRadioButton;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormBRadioButton2;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormBRadioButton2;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormBasariOranliBRadioButton;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormBasariOranliBRadioButton;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormOrtalamaliBRadioButton;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormOrtalamaliBRadioButton;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormYatayOzelRadioButton;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormYatayOzelRadioButton;
 
-    protected global::System.Web.UI.WebControls.Button DuzFormYatayRadioButton;
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormYatayRadioButton;
 
     protected global::CyteTra.GNL.UI.Web.bCheckBox KarneOgretmenGorusleriCiksinBCheckBox;
 
@@ -30,7 +30,7 @@ public partial class _GNL_Reports_AraKarne_rpt
 
     protected global::CyteTra.GNL.UI.Web.bTextBox aciklamaBTextBox;
 
-    protected global::System.Web.UI.WebControls.DropDownList belgeTuruDdl;
+    protected global::CyteTra.GNL.UI.Web.bDropDownList belgeTuruDdl;
 
     protected global::CyteTra.GNL.UI.Web.bDropDownList donemBDropDownList;
 
@@ -42,4 +42,14 @@ public partial class _GNL_Reports_AraKarne_rpt
 
     protected global::CyteTra.GNL.UI.Web.bDateTimePicker tarihBDateTimePicker;
 
+
+    protected global::System.Web.UI.WebControls.RadioButton DuzFormBRadioButtonKLS;
+
+    protected global::CyteTra.GNL.UI.Web.bCheckBox DusuncelerGoster;
+
+    protected global::System.Web.UI.WebControls.DropDownList drpKarneDili;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl imzaFS;
+
+    protected global::System.Web.UI.WebControls.CheckBoxList imzaList;
 }
