@@ -196,5 +196,46 @@ namespace CyteTra.Tests
             Assert.Equal(new[] { "Deneme Lisesi" }, Column(dt, "OkulAdi"));
             Assert.Empty(new KullaniciDAL().FindOkulByKullaniciMesajKime(Guid.NewGuid().ToString(), kurum).Tables[0].Rows);
         }
-    }
+    
+        // SYVORIAPersonelDurumu_info (the staff figures of the institution's schools): the teachers'
+        // posts summed over the schools, with the total of teachers in post (it stopped on the
+        // collations of a text comparison before).
+        [Fact]
+        public void StaffFiguresOfTheInstitutionAreSummedPerPost()
+        {
+            DataTable dt = new CyteTra.SYVORIA.Data.PersonelDurumuDal().findKurumIstatistik("5a1e0000-0000-4000-8000-0000000000a1",
+                EgitimYillari.Yil_2025_2026, CyteTra.SYVORIA.Entities.PersonelGorevTipleri.Ogretmen).Tables[0];
+            DataRow ogretmen = dt.Select("GorevKodu = 'OGT'").Single();
+
+            Assert.Equal(1, Convert.ToInt32(ogretmen["OkulSayisi"]));
+            Assert.Equal(2, Convert.ToInt32(ogretmen["AsilSayisi"]));
+            Assert.Equal(4, Convert.ToInt32(ogretmen["Toplam"]));
+            Assert.Equal(3, Convert.ToInt32(ogretmen["OgretmenToplam"]));
+        }
+
+        // _GNL/_YemekListeleri/YemekListesiTanimlama: a meal-list file saved for the school is listed with
+        // its title and period, and the grid's delete removes it again.
+        [Fact]
+        public void MealListFileIsSavedListedAndDeleted()
+        {
+            var dal = new YemekEklentileriDAL();
+            Guid id = Guid.NewGuid();
+            dal.save(new YemekEklentileri
+            {
+                YemekEklentiID = id, Baslik = "Ocak yemek listesi", Tarih = new DateTime(2027, 1, 1), BitisTarihi = new DateTime(2027, 1, 31),
+                DosyaAdi = "ocak.txt", DosyaBoyutu = 5, Dosya = new byte[] { 1, 2, 3, 4, 5 }, OkulID = Okul
+            });
+            try
+            {
+                DataRow row = dal.getYemekEklenti().Tables[0].Select("YemekEklentiID = '" + id + "'").Single();
+                Assert.Equal("Ocak yemek listesi", row["Baslik"].ToString());
+                Assert.Equal(new DateTime(2027, 1, 31), Convert.ToDateTime(row["BitisTarihi"]));
+            }
+            finally
+            {
+                dal.DeleteYemekEklentiByID(id.ToString(), Okul);
+            }
+            Assert.Empty(dal.getYemekEklenti().Tables[0].Select("YemekEklentiID = '" + id + "'"));
+        }
+}
 }
