@@ -356,5 +356,19 @@ namespace CyteTra.Tests
             Assert.Equal(40000m, Convert.ToDecimal(t.Rows[0]["ToplamPesinat"]));
             Assert.Equal(3, Convert.ToInt32(rapor(new DateTime(2025, 9, 2)).Rows[0]["Adet"]));
         }
+
+        // Reports/MuhasebeOzetBilgileri: the year's discounts at the institution and its contracts
+        // per kind of debt (count, total, down payments, paid, left), as the page lists them.
+        [Fact]
+        public void AccountingSummaryOfTheYear()
+        {
+            var dal = new Muh_BorcluSozlesmeleriDAL();
+            DataTable indirimler = dal.getMuhasebeOzetBilgileri(2025, Kurum).Tables[0];
+            Assert.Equal(new[] { "Kardeş İndirimi %10" }, Column(indirimler, "Aciklama"));
+            Assert.Equal(10000m, Convert.ToDecimal(indirimler.Rows[0]["ToplamIndirim"]));
+            DataTable toplamlar = dal.getMuhasebeSozlesmeToplamlari(2025, Kurum).Tables[0];
+            Assert.Equal(new[] { "Eğitim Ücreti", "Yemek Ücreti" }, Column(toplamlar, "BorcTuru"));
+            Assert.Equal(new[] { 310500m, 24000m }, toplamlar.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kalan"])).ToArray());
+        }
     }
 }

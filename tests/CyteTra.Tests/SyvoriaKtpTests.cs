@@ -183,5 +183,25 @@ namespace CyteTra.Tests
             Assert.Equal("Kaşağı", r["YayinAdi"]);
             Assert.Equal("Elif", r["Adi"]);
         }
+
+        // _KTP/Yayinevleri_mn: a publisher saved as the page saves it (no key yet) is listed on the
+        // school's paged list, whose count the page casts to int, and its delete removes it.
+        [Fact]
+        public void PublisherIsSavedListedAndDeleted()
+        {
+            var dal = new YayineviDAL();
+            string id = dal.save(new CyteTra.KTP.Entities.Yayinevi { YayineviID = "", OkulID = Okul, yayinevi = "Test Yayınevi" });
+            try
+            {
+                DataSet ds = dal.Find(Okul, 1, 10);
+                Assert.Contains("Test Yayınevi", ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["Yayinevi"].ToString()));
+                Assert.Equal(3, (int)ds.Tables[1].Rows[0][0]);
+            }
+            finally
+            {
+                dal.delete(id);
+            }
+            Assert.DoesNotContain(id, new YayineviDAL().Find(Okul, 1, 10).Tables[0].Rows.Cast<DataRow>().Select(r => r["YayineviID"].ToString()));
+        }
     }
 }
