@@ -259,5 +259,59 @@ namespace CyteTra.Tests
             Assert.Contains("10000001068", Column(ds.Tables[2], "TCKimlikNo"));
             Assert.Equal(12, ds.Tables[3].Rows.Count);
         }
-    }
+    
+        // _KRM/SinifNotAnalizi_KRM (the class grade analysis): for 9-A's year-end grades each lesson
+        // row counts the students per grade and who passed or failed, by sex.
+        [Fact]
+        public void ClassGradeAnalysisCountsTheYearEndGradesPerLesson()
+        {
+            var options = new CyteTra.GNL.Report.GNL.RaporSinifNotAnaliziOptions
+            {
+                SiniflarXML = "<IDLIST><ID VALUE='" + DokuzA + "'/></IDLIST>", DersYiliID = DersYili,
+                NotTuru = 3, listeTuru = 1, ogrenciArsivTuru = 1, isKlasik = false
+            };
+            DataTable liste = new CyteTra.GNL.Report.GNL.RaporSinifNotAnalizi(options).find().Tables["LISTE"];
+            DataRow matematik = liste.Select("DersAdi = 'Matematik'").Single();
+
+            Assert.Equal(3, Convert.ToInt32(matematik["ToplamOgrenciSayisi"]));
+            Assert.Equal(1, Convert.ToInt32(matematik["_1_say"]));
+            Assert.Equal(1, Convert.ToInt32(matematik["BasarisizToplam"]));
+            Assert.Equal(0, Convert.ToInt32(liste.Select("DersAdi = 'Fizik'").Single()["BasarisizToplam"]));
+        }
+
+        // AlternatifKarneListe_mn, report type "back pages": one row per student of the chosen
+        // classes, by number.
+        [Fact]
+        public void AlternativeReportCardBackPagesListTheClassesStudents()
+        {
+            DataTable dt = new CyteTra.GNL.Data.AlternatifKarneTableAdapters.AlternatifKarneListelerTableAdapter()
+                .GetAlternatifKarneArkaSayfa("<IDLIST><ID VALUE='" + DokuzA + "'/></IDLIST>");
+
+            Assert.Equal(new[] { "101", "102", "103" }, Column(dt, "Numarasi"));
+            Assert.Equal("Ahmet", dt.Rows[0]["Adi"].ToString());
+        }
+
+        // The student selector by scholarship (OgrenciSelectorByBursluDurumu; the hospital-referral report's
+        // choice): with a scholarship only the class rows marked Burslu, without one the others.
+        [Fact]
+        public void StudentSelectorByScholarshipSplitsTheClass()
+        {
+            Func<bool, string[]> ogrenciler = burslu => Column(new OgrenciSelectorByBursluDurumu(new OgrenciSelectorParameters
+            {
+                DersYiliID = DersYili, OgrenciArsivTuru = OgrenciArsivTurleri.Normal, Seviye = Seviyeler.None,
+                SinifXML = "<IDLIST><ID VALUE=\"" + DokuzA + "\" /></IDLIST>", OrderKey = ""
+            }, burslu).find().Tables[0], "Numarasi");
+            Assert.Empty(ogrenciler(true));
+            Scalar("UPDATE GNL_OgrenciSeviyeleri SET Burslu = 1 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            try
+            {
+                Assert.Equal(new[] { "101" }, ogrenciler(true));
+                Assert.Equal(new[] { "102", "103" }, ogrenciler(false));
+            }
+            finally
+            {
+                Scalar("UPDATE GNL_OgrenciSeviyeleri SET Burslu = 0 WHERE OgrenciSeviyeID = '" + AhmetCelikSeviye + "'");
+            }
+        }
+}
 }

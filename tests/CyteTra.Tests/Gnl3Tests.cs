@@ -391,5 +391,68 @@ namespace CyteTra.Tests
             }
             Assert.False(smsAcik());
         }
-    }
+    
+        // Kullanici_dt (the users of the institution): each row gives the user's role numbers, which
+        // the grid turns into role names one by one, and whether the user is a parent as a bool (the
+        // grid compares it with "True").
+        [Fact]
+        public void UserListGivesEachUsersRolesAndWhetherAParent()
+        {
+            DataTable dt = new KullaniciDAL().Find_ByKurum("5a1e0000-0000-4000-8000-0000000000a1", 1, 0).Tables[0];
+            DataRow yonetici = dt.Select("KisiID = '" + Yonetici + "'").Single();
+            DataRow veli = dt.Select("KisiID = '" + FatmaCelik + "'").Single();
+
+            Assert.Equal("5", yonetici["Rolleri"].ToString());
+            Assert.Equal("9", veli["Rolleri"].ToString());
+            Assert.Equal("True", veli["VeliMi"].ToString());
+            Assert.Equal("False", yonetici["VeliMi"].ToString());
+            Assert.Equal(new[] { "5" }, Column(new KullaniciDAL().Find_ByOkul(Okul, 1, 0).Tables[0].Select("KisiID = '" + Yonetici + "'").CopyToDataTable(), "Rolleri"));
+        }
+
+        // OgrenciOdevListesi_rpt's student list of a homework by status: 0 all (with the student's and the
+        // parents' mobile numbers), 1 not seen, 6 handed in.
+        [Fact]
+        public void HomeworkStudentsAreListedByStatus()
+        {
+            var ta = new CyteTra.GNL.Data.OdevTakipTableAdapters.OdevAlanOgrencilerTableAdapter();
+            Guid odev = new Guid("5a1e0000-0000-4000-8015-000000004041");
+            DataTable hepsi = ta.FindByOdevDurumu(odev, 0);
+
+            Assert.Equal(new[] { "Ahmet Çelik", "Elif Arslan" }, Column(hepsi, "OgrenciAdiSoyadi"));
+            Assert.Equal("5325550101", hepsi.Rows[0]["AnneCepTelefonu"].ToString());
+            Assert.Equal(new[] { "Elif Arslan" }, Column(ta.FindByOdevDurumu(odev, 1), "OgrenciAdiSoyadi"));
+            Assert.Equal(new[] { "Ahmet Çelik" }, Column(ta.FindByOdevDurumu(odev, 6), "OgrenciAdiSoyadi"));
+        }
+
+        // _GNL/_Nakil/NakilGelenKabulu: the applicants' grid gives a pending applicant as "Beklemede" and an
+        // accepted one with its new class, number, class row, student and the acceptance's day, which the
+        // grid's Select and Delete read.
+        [Fact]
+        public void TransferApplicantShowsItsAcceptance()
+        {
+            const string basvuru = "5a1e0000-0000-4000-8015-000000005041";
+            var ogrenciler = new CyteTra.GNL.Data.Nakil.NakilGelenOgrencilerDAL();
+            Func<DataRow> satir = () => ogrenciler.GetAllDersYiliNakilGelebilir(DersYili).Tables[0].Select("NakilGelenOgrenciID = '" + basvuru + "'").Single();
+            Assert.Equal("Beklemede", satir()["NakilGeldimi"].ToString());
+            Assert.Equal("Erkek", satir()["Cinsiyet"].ToString());
+
+            string kabul = new CyteTra.GNL.Data.Nakil.NakilGelenKabuluDAL().save(new CyteTra.GNL.Entities._Nakil.NakilGelenKabul
+            {
+                SinifID = DokuzA, Numarasi = 150, NakilGelenID = basvuru, OgrenciSeviyeID = "5a1e0000-0000-4000-8000-000000000821"
+            });
+            try
+            {
+                DataRow r = satir();
+                Assert.Equal("Onaylandı", r["NakilGeldimi"].ToString());
+                Assert.Equal("150", r["Numara"].ToString());
+                Assert.Equal("9. Sınıf A Şubesi", r["YeniSinifi"].ToString());
+                Assert.Equal(AhmetCelik, r["OgrenciID"].ToString());
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(r["IslemTarih"]).Date);
+            }
+            finally
+            {
+                Scalar("DELETE FROM GNL_NakilGelenKabulu WHERE NakilGelenKabulID = '" + kabul + "'");
+            }
+        }
+}
 }
