@@ -350,8 +350,8 @@ BEGIN
             LEFT JOIN SYVORIA_OkulMevcutlari C ON C.OkulID = DY.OkulID AND C.EgitimYilID = DY.EgitimYilID AND C.SinifID = S.SinifID
             LEFT JOIN SYVORIA_OkulMevcutlari L ON L.OkulID = DY.OkulID AND L.EgitimYilID = DY.EgitimYilID AND L.SeviyeID = S.SeviyeID AND L.SinifID IS NULL
             WHERE DY.EgitimYilID = EgitimYilID AND EXISTS (SELECT 1 FROM GNL_Adresler A LEFT JOIN GNL_Ilceler I ON I.IlceID = A.IlceID
-                      WHERE A.AdresID = O.AdresID AND (IlID IS NULL OR CAST(I.IlID AS CHAR) = IlID)
-                        AND (IlceID IS NULL OR CAST(A.IlceID AS CHAR) = IlceID))
+                      WHERE A.AdresID = O.AdresID AND (IlID IS NULL OR CAST(I.IlID AS CHAR) COLLATE utf8mb4_turkish_ci = IlID)
+                        AND (IlceID IS NULL OR CAST(A.IlceID AS CHAR) COLLATE utf8mb4_turkish_ci = IlceID))
                    OR (IlID IS NULL AND IlceID IS NULL)
             GROUP BY DY.OkulID, O.OkulAdi, S.SeviyeID) V
     GROUP BY V.SeviyeID
