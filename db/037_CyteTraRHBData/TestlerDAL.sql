@@ -99,7 +99,7 @@ END //
 -- Get, base getByID(ID)
 CREATE PROCEDURE PRC_RHB_Testler_Get(IN TestID CHAR(36))
 BEGIN
-  SELECT T.*, TT.TestTuru, TT.UygulamaTurID, TT.HesaplamaTurID, TT.GrubaBagliMi, TT.BolumeBagliMi, TT.SinifaBagliMi, SNF.SinifKodu,
+  SELECT T.*, TT.TestTuru, TT.UygulamaTurID, TT.HesaplamaTurID, TT.GrubaBagliMi, TT.BolumeBagliMi, TT.SinifaBagliMi, SNF.SinifKodu, SNF.SinifKodu AS SinifAdi,
          CONCAT(RO.Adi, ' ', RO.Soyadi) AS RehberAdiSoyadi, CONCAT(T.TestNo, ' - ', DATE_FORMAT(T.TestTarihi, '%d.%m.%Y')) AS TestNoTarihi,
          (SELECT COUNT(*) FROM RHB_TestSorulari TS WHERE TS.TestID = T.TestID) AS SoruSayisi,
          (SELECT COUNT(*) FROM RHB_OgrenciTestleri OT WHERE OT.TestID = T.TestID) + (SELECT COUNT(*) FROM RHB_KisiTestleri KT WHERE KT.TestID = T.TestID) AS Katilimci
