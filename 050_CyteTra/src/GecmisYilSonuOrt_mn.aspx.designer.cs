@@ -9,4 +9,6 @@ public partial class _GNL_GecmisYilSonuOrt_mn
     protected global::CyteTra.GNL.UI.Web.bPanel pnl;
 
     protected global::Component_Ogrenci_OgrenciProfil OgrenciProfil;
+
+    protected global::Component_Ogrenci_YilSonuNot YSNot;
 }
