@@ -67,7 +67,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                 OgrenciProfil.load(OgrenciSeviyeID);
                
             }
-            raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
+            raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.View
             raporActionBar.add(ActionBarButtonType.Cancel);
             raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
             raporActionBar.ApplytoForm();
@@ -378,7 +378,7 @@ public partial class _GNL_Reports_OgrenciBelgesi_rpt : ReportMainPage
                     this.RedirectPage(URL_OGRENCIKAYIT + "?ID=" + OgrenciSeviyeID);
                 }
                 break;
-            case ActionBarButtonType.Custom1:             // was ActionBarButtonType.View
+            case ActionBarButtonType.Print:               // was ActionBarButtonType.View
                 this.printReport();
                 break;
             case ActionBarButtonType.Save: // was ActionBarButtonType.Onay

@@ -37,6 +37,6 @@
     <telerik:RadComboBox ID="cmbMudurYardimci" runat="server" />
     <gnl:bCheckBox ID="chkImzaGoster" runat="server" />
     <gnl:bLabel ID="blabel4" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
