@@ -1,6 +1,8 @@
 -- RaporAskerlikBelgesi (081, with its year-by-year sub-report): the military-service certificate of the
 -- listed students (OgrenciIDXML) and each year's result at the school. The registry data (place of
--- birth, military office, ...) is held by no table here (NULL).
+-- birth, military office, ...) is held by no table here (NULL). Then the school's three tables as
+-- PRC_GNL_Rapor_OkulBilgisi_Find gives them (OKUL, TEL, IDARECI: buildDataset names them by position,
+-- the layout's ReportOkulBilgileri reads them).
 
 DELIMITER //
 
@@ -11,6 +13,8 @@ BEGIN
     LEFT JOIN GNL_OgrenciOkulBilgileri OOB ON OOB.OgrenciID = V.OgrenciID AND OOB.OkulID = V.OkulID
     WHERE V.DersYiliID = DersYiliID AND FN_KRM_XmlIcinde(OgrenciIDXML, V.OgrenciID)
     ORDER BY V.SinifKodu, CAST(V.Numarasi AS UNSIGNED);
+
+  CALL PRC_GNL_Rapor_OkulBilgisi_Find(DersYiliID);
 END //
 
 CREATE PROCEDURE PRC_KRM_Rapor_SubReportAskerlikBelgesiYilYilBasariDurumu_Report(IN OgrenciID CHAR(36))

@@ -454,5 +454,19 @@ namespace CyteTra.Tests
                 Scalar("DELETE FROM GNL_NakilGelenKabulu WHERE NakilGelenKabulID = '" + kabul + "'");
             }
         }
+
+        // /_GNL/Reports/AskerlikBelgesi_rpt.aspx: the military-service certificate of a ticked student
+        // (Ahmet Çelik of 9-A), with the school, its phones and its heads behind the student's row, in the
+        // order RaporAskerlikBelgesi.buildDataset names them (OGR, OKUL, TEL, IDARECI).
+        [Fact]
+        public void AskerlikBelgesiGivesTheStudentThenTheSchoolPhonesAndHeads()
+        {
+            DataSet ds = new CyteTra.KRM.Report.RaporAskerlikBelgesi(DersYili, new CyteTra.KRM.Report.AskerlikBelgesiOptions())
+                .find("<IDLIST><ID VALUE='" + AhmetCelik + "'/></IDLIST>", DersYili);
+
+            Assert.Equal(4, ds.Tables.Count);
+            Assert.Equal(AhmetCelik, ds.Tables[0].Rows.Cast<DataRow>().Single()["OgrenciID"].ToString());
+            Assert.Equal(Okul, ds.Tables[1].Rows[0]["OkulID"].ToString());
+        }
 }
 }
