@@ -15,7 +15,7 @@ scripts/db.sh
 dotnet build 050_CyteTra/CyteTra.GNL.Web.csproj -v q -clp:NoSummary -nologo
 
 stop() { [ -f "$RUN/$1.pid" ] && kill "$(cat "$RUN/$1.pid")" 2>/dev/null || true; rm -f "$RUN/$1.pid"; }
-stop licence; stop payment; stop sms; stop fastcgi
+stop licence; stop payment; stop sms; stop report; stop fastcgi
 [ -f "$RUN/nginx.pid" ] && nginx -p "$RUN" -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
 
 python3 stubs/LicenceServer/licence_server.py 8091 >"$RUN/licence.log" 2>&1 &
@@ -24,6 +24,8 @@ python3 stubs/PaymentService/payment_server.py 8093 >"$RUN/payment.log" 2>&1 &
 echo $! >"$RUN/payment.pid"
 python3 stubs/SmsGateway/sms_server.py 8094 "$RUN/sms.log" >"$RUN/sms.out" 2>&1 &
 echo $! >"$RUN/sms.pid"
+python3 stubs/ReportServer/report_server.py 8095 >"$RUN/report.log" 2>&1 &
+echo $! >"$RUN/report.pid"
 
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:9000 \
   /loglevels=Standard /logfile="$RUN/fastcgi.log" >"$RUN/fastcgi.out" 2>&1 &
