@@ -335,6 +335,9 @@ namespace CyteTra.GNL.Entities
         IsLetmesi = 9966,
         // Clubs (the candidate registration page hides the previous-school field for them).
         [DescriptionAttribute("KurumTurleri_Kulupler")]
-        Kulupler = 9967
+        Kulupler = 9967,
+        // Village pre-school (the Excel student import gives its students a 13-year schooling).
+        [DescriptionAttribute("KurumTurleri_Koyaltıokulöncesi")]
+        Koyaltıokulöncesi = 9968
     }
 }

@@ -40,6 +40,8 @@ namespace CyteTra.GNL.Entities
         KuzenErkek = 29,
         YengeErkek = 30,
         KuzenKiz = 31,
-        Eniste = 32
+        Eniste = 32,
+        // The Excel student import links the sheet's relative (YAKIN columns) as guardian kin.
+        Veli = 33
     }
 }

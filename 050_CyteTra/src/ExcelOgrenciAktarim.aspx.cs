@@ -292,7 +292,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                 gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("DersGrupOgrenciEkle_mn_AdiSoyadi"), "3"));
                 // The two branches differ only in the caption of item 4. Its value stays 4, so
                 // preselection and any use of the value work the same either way.
-                if (CurrentUser.OkulTuru != 200)
+                if ((int)CurrentUser.OkulTuru != 200)
                 {
                     // Shown when OkulTuru is anything other than 200. It uses the same resource
                     // key that the pre-scan and the identity branch of the chain test against.
@@ -318,7 +318,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                 // Items 16 to 18 keep their values in both branches, and only their captions
                 // change. The chain relies on this when it maps the Bolge and Sube captions to 17
                 // and 18.
-                if (CurrentUser.OkulTuru != 200)
+                if ((int)CurrentUser.OkulTuru != 200)
                 {
                     gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("Addresser_Semt"), "16"));
                     gridDropDown.Items.Add(new ListItem(ResourceManager.getResourceValue("DiplomaBasimi_IlLabelText"), "17"));
@@ -1296,7 +1296,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         sinif.SinifKodu = kod;
         sinif.SinifAdi = kodDisplay;
         sinif.Sanal = false;
-        sinif.SubeGrubu = SubeGruplari.Sube;
+        sinif.SubeGrubu = SubeGruplari.TamGun; // was SubeGruplari.Sube
 
         string saved = dal.save(sinif, trans);
         if (string.IsNullOrEmpty(saved))
@@ -3164,7 +3164,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                                 // A new arrival record sets only the student, the type, the
                                 // school-info ID and the school name.
                                 ggb.OgrenciID = öðrenciID;
-                                ggb.GelisGidisIslemTuru = GelisGidisIslemTurleri.ÖğrenciIçinGeliş;
+                                ggb.GelisGidisIslemTuru = GelisGidisIslemTurleri.OkulaGelme; // was GelisGidisIslemTurleri.ÖğrenciIçinGeliş
                                 ggb.OgrenciOkulBilgiID = öðrenciOkulBilgiID;
                                 ggb.Okul = ExcelAktarimSaveCellText(item, sGeldigi);
 
@@ -3308,7 +3308,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             anne.Soyadi = AnneSoyadi;
                             // Gender is fixed by role: the mother is always Bayan and the father
                             // always Erkek, whatever the sheet says.
-                            anne.Cinsiyeti = Cinsiyetler.Bayan;
+                            anne.Cinsiyeti = Cinsiyetler.Kiz; // was Cinsiyetler.Bayan
                             anne.Yasamiyor = !sagAnne;
 
                             if (AnneEposta != "")
@@ -3354,19 +3354,19 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             // Turns the education code into the enum. Code 0 leaves whatever value
                             // the record already had.
                             if (iAnneEgitimDurumu == 1)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Okumamis;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmiyor; // was OgrenimDurumlari.Okumamis
                             else if (iAnneEgitimDurumu == 2)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmez;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBiliyor; // was OgrenimDurumlari.OkumaYazmaBilmez
                             else if (iAnneEgitimDurumu == 3)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Ilkokul;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkOkul; // was OgrenimDurumlari.Ilkokul
                             else if (iAnneEgitimDurumu == 4)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkogretimOkulu;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.IlkogretimOkulu
                             else if (iAnneEgitimDurumu == 5)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Ortaokul;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.OrtaOkul; // was OgrenimDurumlari.Ortaokul
                             else if (iAnneEgitimDurumu == 6)
                                 anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Lise;
                             else if (iAnneEgitimDurumu == 7)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Yuksekokul;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.YuksekOkul; // was OgrenimDurumlari.Yuksekokul
                             else if (iAnneEgitimDurumu == 8)
                                 anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Universite;
                             else if (iAnneEgitimDurumu == 9)
@@ -3374,7 +3374,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             else if (iAnneEgitimDurumu == 10)
                                 anneYakinlik.OgrenimDurumu = OgrenimDurumlari.Doktora;
                             else if (iAnneEgitimDurumu == 11)
-                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu;
+                                anneYakinlik.OgrenimDurumu = OgrenimDurumlari.UcYillikEgitimEnstitusu; // was OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu
 
                             anneYakinlikDal.save(anneYakinlik);
 
@@ -3748,19 +3748,19 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             babaYakinlik.MeslekAciklama = ExcelAktarimSaveCellText(item, sBabasonuIsi);
 
                             if (iBabaEgitimDurumu == 1)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Okumamis;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmiyor; // was OgrenimDurumlari.Okumamis
                             else if (iBabaEgitimDurumu == 2)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmez;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBiliyor; // was OgrenimDurumlari.OkumaYazmaBilmez
                             else if (iBabaEgitimDurumu == 3)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Ilkokul;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkOkul; // was OgrenimDurumlari.Ilkokul
                             else if (iBabaEgitimDurumu == 4)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkogretimOkulu;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.IlkogretimOkulu
                             else if (iBabaEgitimDurumu == 5)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Ortaokul;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.OrtaOkul; // was OgrenimDurumlari.Ortaokul
                             else if (iBabaEgitimDurumu == 6)
                                 babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Lise;
                             else if (iBabaEgitimDurumu == 7)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Yuksekokul;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.YuksekOkul; // was OgrenimDurumlari.Yuksekokul
                             else if (iBabaEgitimDurumu == 8)
                                 babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Universite;
                             else if (iBabaEgitimDurumu == 9)
@@ -3768,7 +3768,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             else if (iBabaEgitimDurumu == 10)
                                 babaYakinlik.OgrenimDurumu = OgrenimDurumlari.Doktora;
                             else if (iBabaEgitimDurumu == 11)
-                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu;
+                                babaYakinlik.OgrenimDurumu = OgrenimDurumlari.UcYillikEgitimEnstitusu; // was OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu
 
                             babaYakinlikDal.save(babaYakinlik);
 
@@ -4126,19 +4126,19 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             yakinCocugu.MeslekAciklama = ExcelAktarimSaveCellText(item, sYakinMeslek);
 
                             if (iAcilKisiEgitimDurumu == 1)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Okumamis;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmiyor; // was OgrenimDurumlari.Okumamis
                             else if (iAcilKisiEgitimDurumu == 2)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBilmez;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.OkumaYazmaBiliyor; // was OgrenimDurumlari.OkumaYazmaBilmez
                             else if (iAcilKisiEgitimDurumu == 3)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Ilkokul;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.IlkOkul; // was OgrenimDurumlari.Ilkokul
                             else if (iAcilKisiEgitimDurumu == 4)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.IlkogretimOkulu;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.IlkOgretim; // was OgrenimDurumlari.IlkogretimOkulu
                             else if (iAcilKisiEgitimDurumu == 5)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Ortaokul;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.OrtaOkul; // was OgrenimDurumlari.Ortaokul
                             else if (iAcilKisiEgitimDurumu == 6)
                                 yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Lise;
                             else if (iAcilKisiEgitimDurumu == 7)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Yuksekokul;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.YuksekOkul; // was OgrenimDurumlari.Yuksekokul
                             else if (iAcilKisiEgitimDurumu == 8)
                                 yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Universite;
                             else if (iAcilKisiEgitimDurumu == 9)
@@ -4146,7 +4146,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
                             else if (iAcilKisiEgitimDurumu == 10)
                                 yakinCocugu.OgrenimDurumu = OgrenimDurumlari.Doktora;
                             else if (iAcilKisiEgitimDurumu == 11)
-                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu;
+                                yakinCocugu.OgrenimDurumu = OgrenimDurumlari.UcYillikEgitimEnstitusu; // was OgrenimDurumlari.KısaDonemliMeslekEgitimiEnstitusu
 
                             YakinCocuguDal.save(yakinCocugu);
 
@@ -4480,7 +4480,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
 
                         if (ExcelAktarimSaveCellText(item, sAnneAdiSoyadi) != "&nbsp;")
                         {
-                            ExcelVeliEkle(ogrenciVelileri, YakinTurleri.Anne, rexAnne, AnneAdi, AnneSoyadi, Cinsiyetler.Bayan, !sagAnne, AyriYasayan, AnneEposta, ExcelAktarimSaveCellText(item, sAnneCep));
+                            ExcelVeliEkle(ogrenciVelileri, YakinTurleri.Anne, rexAnne, AnneAdi, AnneSoyadi, Cinsiyetler.Kiz, !sagAnne, AyriYasayan, AnneEposta, ExcelAktarimSaveCellText(item, sAnneCep)); // was Cinsiyetler.Bayan
                         }
                         if (ExcelAktarimSaveCellText(item, sBabaAdiSoyadi) != "&nbsp;")
                         {
@@ -5492,7 +5492,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         sinif.SinifKodu = subeKodu;
         sinif.SinifAdi = subeAdiTam;
         sinif.Sanal = false;
-        sinif.SubeGrubu = SubeGruplari.Sube;
+        sinif.SubeGrubu = SubeGruplari.TamGun; // was SubeGruplari.Sube
 
         string saved = dal.save(sinif, trans);
         // An empty ID from save is the only failure signal checked here.
@@ -5712,4 +5712,475 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
             get { return OgrenciNo >= 0 && KimlikNo >= 0 && (AdSoyad >= 0 || (Ad >= 0 && Soyad >= 0)); }
         }
     }
+
+    /// <summary>
+    /// The action bar's buttons in the order Page_Load adds them; aktar is the save (Kaydet).
+    /// </summary>
+    enum excelOgrenciActionButtons
+    {
+        aktar = 1
+    }
+
+    /// <summary>
+    /// MESEM mode is the page's second tab: the same page with mesem=1 in its query string.
+    /// </summary>
+    bool MesemModu
+    {
+        get { return Request.QueryString["mesem"] == "1"; }
+    }
+
+    string MesemSekmeUrl(bool mesem)
+    {
+        return Request.Path + (mesem ? "?mesem=1" : string.Empty);
+    }
+
+    void MesemSekmeleriniHazirla()
+    {
+        sekmeExcel.HRef = MesemSekmeUrl(false);
+        sekmeMesem.HRef = MesemSekmeUrl(true);
+        sekmeExcel.Attributes["class"] = MesemModu ? string.Empty : "selected";
+        sekmeMesem.Attributes["class"] = MesemModu ? "selected" : string.Empty;
+        ltlBaslik.Text = MesemModu ? sekmeMesem.InnerText : sekmeExcel.InnerText;
+    }
+
+    /// <summary>
+    /// The MESEM sheet's own columns that map to no student field: they are shown, and read by
+    /// the section and enrolment-date steps, but their header dropdowns start unmapped.
+    /// </summary>
+    static bool MesemBilgiSutunuMu(string headerText)
+    {
+        return headerText == MesemSutunKayitTarihi || headerText == MesemSutunEgitimTuru
+            || headerText == MesemSutunDalAdi || headerText == MesemSutunSubeAdi;
+    }
+
+    /// <summary>
+    /// Reads a MESEM student list (an .xlsx workbook, or the HTML, XML spreadsheet or text that is
+    /// saved as .xls) into one table with the columns the grid and the save read: the section code
+    /// first, then school number, name and T.C. number under their resource captions in upper case,
+    /// then the MESEM-only columns. The header row is the first one whose captions give a complete
+    /// MesemSutunlari. Returns null with the reason in mesaj when the file can't be read or has no
+    /// such header.
+    /// </summary>
+    DataSet MesemExcelOku(string dosyaYolu, string dosyaAdi, out string mesaj)
+    {
+        mesaj = string.Empty;
+        List<DataTable> tablolar;
+        try
+        {
+            byte[] icerik = System.IO.File.ReadAllBytes(dosyaYolu);
+            if (icerik.Length > 1 && icerik[0] == (byte)'P' && icerik[1] == (byte)'K')
+            {
+                tablolar = MesemXlsxOku(dosyaYolu);
+            }
+            else if (icerik.Length > 3 && icerik[0] == 0xD0 && icerik[1] == 0xCF && icerik[2] == 0x11 && icerik[3] == 0xE0)
+            {
+                mesaj = dosyaAdi + ": eski Excel (.xls) biçimi okunamıyor; dosyayı .xlsx olarak kaydedip yükleyin.";
+                return null;
+            }
+            else
+            {
+                string metin;
+                using (System.IO.StreamReader sr = new System.IO.StreamReader(new System.IO.MemoryStream(icerik), Encoding.UTF8, true))
+                {
+                    metin = sr.ReadToEnd();
+                }
+                if (Regex.IsMatch(metin, "<table\\b", RegexOptions.IgnoreCase))
+                    tablolar = MesemHtmlOku(metin);
+                else if (metin.IndexOf("urn:schemas-microsoft-com:office:spreadsheet", StringComparison.Ordinal) >= 0)
+                    tablolar = MesemXmlSpreadsheetOku(metin);
+                else
+                    tablolar = MesemMetinTablosuOku(metin);
+            }
+        }
+        catch (Exception ex)
+        {
+            mesaj = dosyaAdi + " okunamadı: " + ex.Message;
+            return null;
+        }
+
+        string noSutunu = ResourceManager.getResourceValue("Diploma_OkulNo").ToUpper();
+        string adSutunu = ResourceManager.getResourceValue("DersGrupOgrenciEkle_mn_AdiSoyadi").ToUpper();
+        string tcSutunu = ResourceManager.getResourceValue("Rehberlik_OgrenciProfil_TcKimlikNo").ToUpper();
+
+        foreach (DataTable tablo in tablolar)
+        {
+            for (int baslik = 0; baslik < tablo.Rows.Count; baslik++)
+            {
+                MesemSutunlari s = MesemSutunlariBul(tablo.Rows[baslik]);
+                if (!s.Tamam)
+                {
+                    continue;
+                }
+
+                DataTable tbl = new DataTable();
+                foreach (string ad in new string[] { MesemSutunSubeKodu, noSutunu, adSutunu, tcSutunu, MesemSutunKayitTarihi, MesemSutunEgitimTuru, MesemSutunDalAdi, MesemSutunSubeAdi })
+                {
+                    tbl.Columns.Add(ad, typeof(string));
+                }
+
+                for (int r = baslik + 1; r < tablo.Rows.Count; r++)
+                {
+                    DataRow row = tablo.Rows[r];
+                    string no = MesemSayiMetni(MesemHucre(row, s.OgrenciNo));
+                    string tc = MesemSayiMetni(MesemHucre(row, s.KimlikNo));
+                    string adSoyad = s.AdSoyad >= 0 ? MesemHucre(row, s.AdSoyad) : (MesemHucre(row, s.Ad) + " " + MesemHucre(row, s.Soyad)).Trim();
+                    // Blank lines and the footer lines of an export carry none of the three.
+                    if (no.Length == 0 && tc.Length == 0 && adSoyad.Length == 0)
+                    {
+                        continue;
+                    }
+
+                    string subeAdi = MesemHucre(row, s.SubeAdi);
+                    string sube = subeAdi.Length > 0 ? subeAdi : MesemHucre(row, s.SinifNo);
+                    tbl.Rows.Add(MesemSubeAdi(sube), no, adSoyad, tc, MesemTarihMetni(MesemHucre(row, s.KayitTarihi)),
+                        MesemHucre(row, s.EgitimTuru), MesemHucre(row, s.DalAdi), subeAdi);
+                }
+
+                DataSet ds = new DataSet();
+                ds.Tables.Add(tbl);
+                return ds;
+            }
+        }
+
+        mesaj = dosyaAdi + ": öğrenci no, T.C. kimlik no ve adı soyadı sütunları bulunamadı.";
+        return null;
+    }
+
+    /// <summary>
+    /// The positions of the MESEM captions in one row; a caption is compared in upper case
+    /// (Turkish rules) with dots and runs of spaces removed.
+    /// </summary>
+    static MesemSutunlari MesemSutunlariBul(DataRow row)
+    {
+        CultureInfo tr = new CultureInfo("tr-TR");
+        MesemSutunlari s = new MesemSutunlari();
+        for (int i = 0; i < row.Table.Columns.Count; i++)
+        {
+            string b = Regex.Replace(MesemHucre(row, i).Replace(".", " ").ToUpper(tr), "\\s+", " ").Trim();
+            if (b.Length == 0)
+                continue;
+            if (b.Contains("KİMLİK"))
+            {
+                if (s.KimlikNo < 0) s.KimlikNo = i;
+            }
+            else if (b.Contains("KAYIT") && b.Contains("TARİH"))
+            {
+                if (s.KayitTarihi < 0) s.KayitTarihi = i;
+            }
+            else if (b.Contains("EĞİTİM") && b.Contains("TÜR"))
+            {
+                if (s.EgitimTuru < 0) s.EgitimTuru = i;
+            }
+            else if (b.StartsWith("DAL"))
+            {
+                if (s.DalAdi < 0) s.DalAdi = i;
+            }
+            else if (b.Contains("ŞUBE"))
+            {
+                if (s.SubeAdi < 0) s.SubeAdi = i;
+            }
+            else if (b.StartsWith("SINIF"))
+            {
+                if (s.SinifNo < 0) s.SinifNo = i;
+            }
+            else if (b.Contains("SOYAD") && b.StartsWith("AD"))
+            {
+                if (s.AdSoyad < 0) s.AdSoyad = i;
+            }
+            else if (b == "AD" || b == "ADI")
+            {
+                if (s.Ad < 0) s.Ad = i;
+            }
+            else if (b == "SOYAD" || b == "SOYADI")
+            {
+                if (s.Soyad < 0) s.Soyad = i;
+            }
+            else if (b == "NO" || b.Contains("NUMARA") || b.EndsWith(" NO"))
+            {
+                if (s.OgrenciNo < 0) s.OgrenciNo = i;
+            }
+        }
+        return s;
+    }
+
+    /// <summary>
+    /// The first worksheet of an .xlsx workbook as rows of cell texts (shared and inline strings
+    /// resolved, numbers as stored).
+    /// </summary>
+    static List<DataTable> MesemXlsxOku(string dosyaYolu)
+    {
+        const string ns = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
+        List<string> paylasilan = new List<string>();
+        List<List<string>> satirlar = new List<List<string>>();
+        using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(dosyaYolu))
+        {
+            Ionic.Zip.ZipEntry ssEntry = zip["xl/sharedStrings.xml"];
+            if (ssEntry != null)
+            {
+                XmlDocument ss = MesemZipXml(ssEntry);
+                XmlNamespaceManager m = new XmlNamespaceManager(ss.NameTable);
+                m.AddNamespace("m", ns);
+                foreach (XmlNode si in ss.SelectNodes("/m:sst/m:si", m))
+                {
+                    StringBuilder sb = new StringBuilder();
+                    foreach (XmlNode t in si.SelectNodes(".//m:t[not(ancestor::m:rPh)]", m))
+                        sb.Append(t.InnerText);
+                    paylasilan.Add(sb.ToString());
+                }
+            }
+
+            XmlDocument sheet = MesemZipXml(zip["xl/worksheets/sheet1.xml"]);
+            XmlNamespaceManager mgr = new XmlNamespaceManager(sheet.NameTable);
+            mgr.AddNamespace("m", ns);
+            foreach (XmlNode rowNode in sheet.SelectNodes("/m:worksheet/m:sheetData/m:row", mgr))
+            {
+                XmlAttribute r = rowNode.Attributes["r"];
+                if (r != null)
+                {
+                    int hedef = Math.Min(Convert.ToInt32(r.Value) - 1, MesemAzamiSatir);
+                    while (satirlar.Count < hedef)
+                        satirlar.Add(new List<string>());
+                }
+
+                List<string> satir = new List<string>();
+                foreach (XmlNode c in rowNode.SelectNodes("m:c", mgr))
+                {
+                    XmlAttribute cr = c.Attributes["r"];
+                    if (cr != null)
+                    {
+                        int kolon = 0;
+                        foreach (char ch in cr.Value)
+                        {
+                            if (ch < 'A' || ch > 'Z') break;
+                            kolon = kolon * 26 + (ch - 'A' + 1);
+                        }
+                        int hedef = Math.Min(kolon - 1, MesemAzamiKolon);
+                        while (satir.Count < hedef)
+                            satir.Add(string.Empty);
+                    }
+
+                    XmlAttribute tur = c.Attributes["t"];
+                    XmlNode v = c.SelectSingleNode("m:v", mgr);
+                    string deger;
+                    if (tur != null && tur.Value == "s" && v != null)
+                        deger = paylasilan[Convert.ToInt32(v.InnerText)];
+                    else if (tur != null && tur.Value == "inlineStr")
+                        deger = c.InnerText;
+                    else
+                        deger = v == null ? string.Empty : v.InnerText;
+                    satir.Add(Regex.Replace(deger, "\\s+", " ").Trim());
+                }
+                satirlar.Add(satir);
+            }
+        }
+        return new List<DataTable> { MesemSatirlardanTablo(satirlar) };
+    }
+
+    static XmlDocument MesemZipXml(Ionic.Zip.ZipEntry entry)
+    {
+        XmlDocument doc = new XmlDocument();
+        doc.XmlResolver = null;
+        using (System.IO.Stream st = entry.OpenReader())
+        {
+            doc.Load(st);
+        }
+        return doc;
+    }
+
+    /// <summary>
+    /// Adds one parent of a new student to the list that ExcelVeliKayitlariniTamamla completes
+    /// once the student batches are written.
+    /// </summary>
+    void ExcelVeliEkle(ExcelOgrenciVelileri ogrenciVelileri, YakinTurleri yakinTuru, long tcKimlikNo, string adi, string soyadi, Cinsiyetler cinsiyeti, bool yasamiyor, bool veli, string ePosta, string cepTelefonu)
+    {
+        ExcelVeliBilgisi v = new ExcelVeliBilgisi();
+        v.YakinTuru = yakinTuru;
+        v.TCKimlikNo = tcKimlikNo;
+        v.Adi = adi;
+        v.Soyadi = soyadi;
+        v.Cinsiyeti = cinsiyeti;
+        v.Yasamiyor = yasamiyor;
+        v.Veli = veli;
+        v.EPosta = ePosta;
+        v.CepTelefonu = cepTelefonu;
+        ogrenciVelileri.Veliler.Add(v);
+    }
+
+    /// <summary>
+    /// For each new student of the chunk, each parent with a T.C. number: the person (found by that
+    /// number, else created with the relative record and the mobile phone), the student's link of
+    /// that kind with the guardian mark from the sheet, and the parent's user account.
+    /// </summary>
+    void ExcelVeliKayitlariniTamamla(List<ExcelOgrenciVelileri> ogrenciVelileriListesi)
+    {
+        KisiDAL kisiDal = new KisiDAL();
+        OgrenciYakiniDAL ogrenciYakiniDal = new OgrenciYakiniDAL();
+        foreach (ExcelOgrenciVelileri ogrenciVelileri in ogrenciVelileriListesi)
+        {
+            foreach (ExcelVeliBilgisi v in ogrenciVelileri.Veliler)
+            {
+                if (v.TCKimlikNo <= 0)
+                    continue;
+
+                string yakinID;
+                DataSet dsKisi = kisiDal.find_byTCKimlikNo(v.TCKimlikNo, null);
+                if (dsKisi.Tables[0].Rows.Count > 0)
+                {
+                    yakinID = dsKisi.Tables[0].Rows[0]["KisiID"].ToString();
+                }
+                else
+                {
+                    Yakin yakin = new Yakin();
+                    yakinID = Guid.NewGuid().ToString();
+                    yakin.ID = yakinID;
+                    yakin.TCKimlikNo = v.TCKimlikNo;
+                    yakin.Adi = v.Adi;
+                    yakin.Soyadi = v.Soyadi;
+                    yakin.Cinsiyeti = v.Cinsiyeti;
+                    yakin.Yasamiyor = v.Yasamiyor;
+                    if (!string.IsNullOrEmpty(v.EPosta))
+                        yakin.ePosta = v.EPosta;
+                    yakin.IsyeriUnvani = "";
+                    yakin.VergiNo = "";
+                    yakin.CalismaStatusu = CalismaStatuleri.Calismiyor;
+                    kisiDal.save(yakin);
+                    new YakinDAL().save(yakin);
+
+                    if (!string.IsNullOrEmpty(v.CepTelefonu) && v.CepTelefonu != "&nbsp;")
+                    {
+                        Telefon tel = new Telefon();
+                        string ulkeKodu, alanKodu, telefonNo;
+                        ExcelAktarimTelefonParcala(v.CepTelefonu, out ulkeKodu, out alanKodu, out telefonNo);
+                        tel.ID = Guid.NewGuid().ToString();
+                        tel.UlkeKodu = ulkeKodu;
+                        tel.AlanKodu = alanKodu;
+                        tel.TelefonNo = telefonNo;
+                        new TelefonDAL().save(tel);
+
+                        KisiTelefon ktel = new KisiTelefon();
+                        ktel.ID = tel.ID;
+                        ktel.KisiID = yakinID;
+                        ktel.TelefonTuru = KisiTelefonTurleri.CepTelefon;
+                        ktel.UlkeKodu = tel.UlkeKodu;
+                        ktel.AlanKodu = tel.AlanKodu;
+                        ktel.TelefonNo = tel.TelefonNo;
+                        new KisiTelefonDAL().save(ktel);
+                    }
+                }
+
+                OgrenciYakini ogrenciYakini = new OgrenciYakini();
+                DataSet dsLink = ogrenciYakiniDal.findOgrenciIDYakinID(ogrenciVelileri.OgrenciKisiID, yakinID);
+                if (dsLink.Tables[0].Rows.Count > 0)
+                {
+                    ogrenciYakini = (OgrenciYakini)ogrenciYakiniDal.convertToEntity(dsLink.Tables[0].Rows[0]);
+                }
+                else
+                {
+                    ogrenciYakini.ID = Guid.NewGuid().ToString();
+                    ogrenciYakini.OgrenciID = ogrenciVelileri.OgrenciKisiID;
+                    ogrenciYakini.YakinID = yakinID;
+                    ogrenciYakini.YakinTuru = v.YakinTuru;
+                    ogrenciYakini.TCKimlikNo = v.TCKimlikNo;
+                    ogrenciYakini.Adi = v.Adi;
+                    ogrenciYakini.Soyadi = v.Soyadi;
+                    ogrenciYakini.Cinsiyeti = v.Cinsiyeti;
+                }
+                ogrenciYakini.Veli = v.Veli;
+                ogrenciYakiniDal.save(ogrenciYakini);
+
+                ExcelVeliKullanicisiniGarantiEt(yakinID);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Gives a parent a user account (user name the T.C. number, first password from IlkSifre,
+    /// role Yakin) unless the person has one already or has no T.C. number.
+    /// </summary>
+    void ExcelVeliKullanicisiniGarantiEt(string kisiID)
+    {
+        KullaniciDAL kullaniciDal = new KullaniciDAL();
+        DataRow mevcut = kullaniciDal.getByID(kisiID);
+        if (mevcut != null && mevcut["KullaniciAdi"] != DBNull.Value && mevcut["KullaniciAdi"].ToString().Trim().Length > 0)
+            return;
+
+        KisiDAL kisiDal = new KisiDAL();
+        Kisi kisi = (Kisi)kisiDal.convertToEntity(kisiDal.getByID(kisiID));
+        if (kisi == null || kisi.TCKimlikNo <= 0)
+            return;
+
+        Kullanici kullanici = new Kullanici();
+        kullanici.ID = kisi.ID;
+        kullanici.Adi = kisi.Adi;
+        kullanici.Soyadi = kisi.Soyadi;
+        kullanici.TCKimlikNo = kisi.TCKimlikNo;
+        kullanici.Cinsiyeti = kisi.Cinsiyeti;
+        kullanici.ePosta = kisi.ePosta;
+        kullanici.Yasamiyor = kisi.Yasamiyor;
+        kullanici.KurumID = ExcelOkulKurumID();
+        kullanici.OkulID = CurrentUser.OkulID;
+        kullanici.KullaniciAdi = kisi.TCKimlikNo.ToString();
+        kullanici.Sifre = CyteTra.GNL.Security.Cryptography.IlkSifre.Uret(kisi.TCKimlikNo);
+        kullanici.SifreSurekliGecerli = true;
+        kullanici.Aktif = true;
+        kullanici.Rolleri = new List<Rol>();
+        kullanici.Rolleri.Add(Rol.Yakin);
+        kullaniciDal.save(kullanici);
+    }
+
+    /// <summary>
+    /// The user account of a student the batch has just created (user name the T.C. number, first
+    /// password from IlkSifre, role Ogrenci), as the quick registration page makes it.
+    /// </summary>
+    void KullaniciKaydiYarat(string kisiID)
+    {
+        KullaniciDAL kullaniciDal = new KullaniciDAL();
+        KisiDAL kisiDal = new KisiDAL();
+        Kisi kisi = (Kisi)kisiDal.convertToEntity(kisiDal.getByID(kisiID));
+        if (kisi == null || kisi.TCKimlikNo <= 0)
+            return;
+
+        DataRow mevcut = kullaniciDal.getByID(kisiID);
+        Kullanici kullanici = mevcut != null ? (Kullanici)kullaniciDal.convertToEntity(mevcut) : new Kullanici();
+        kullanici.ID = kisi.ID;
+        kullanici.Adi = kisi.Adi;
+        kullanici.Soyadi = kisi.Soyadi;
+        kullanici.Cinsiyeti = kisi.Cinsiyeti;
+        kullanici.TCKimlikNo = kisi.TCKimlikNo;
+        kullanici.ePosta = kisi.ePosta;
+        kullanici.ePostaSifresi = kisi.ePostaSifresi;
+        kullanici.Yasamiyor = kisi.Yasamiyor;
+        kullanici.KullaniciAdi = kisi.TCKimlikNo.ToString();
+        kullanici.Sifre = CyteTra.GNL.Security.Cryptography.IlkSifre.Uret(kisi.TCKimlikNo);
+        kullanici.Aktif = true;
+        kullanici.SifreSurekliGecerli = true;
+        kullanici.OkulID = CurrentUser.OkulID;
+        kullanici.KurumID = ExcelOkulKurumID();
+        kullanici.Rolleri = new List<Rol>();
+        kullanici.Rolleri.Add(Rol.Ogrenci);
+        kullaniciDal.save(kullanici);
+    }
+
+    /// <summary>
+    /// Gives a new student the relatives of the students who share its mother, father or relative
+    /// (its siblings) that it isn't linked to yet, with the same kind and guardian mark.
+    /// </summary>
+    void OgrenciDigerOgrenciYakininaYakinAra(string ogrenciID, string anneID, string babaID, string yakinID)
+    {
+        DataSet dsKardesler = new AktarimDAL().Find_forOgrenciDigerOgrenciYakininaYakinAra(anneID, babaID, yakinID, ogrenciID);
+        OgrenciYakiniDAL dal = new OgrenciYakiniDAL();
+        foreach (DataRow kardes in dsKardesler.Tables[0].Rows)
+        {
+            foreach (DataRow row in dal.find(kardes["OgrenciID"].ToString()).Tables[0].Rows)
+            {
+                OgrenciYakini kardesYakini = (OgrenciYakini)dal.convertToEntity(row);
+                if (kardesYakini.YakinID == ogrenciID || dal.findOgrenciIDYakinID(ogrenciID, kardesYakini.YakinID).Tables[0].Rows.Count > 0)
+                    continue;
+                kardesYakini.ID = Guid.NewGuid().ToString();
+                kardesYakini.OgrenciID = ogrenciID;
+                dal.save(kardesYakini);
+            }
+        }
+    }
 }
+

@@ -116,7 +116,7 @@ public partial class _Aktarim_ExcelOgrenciAktarim : CyteTra.GNL.UI.Web.MainPage
         string sablon = "";
         if (MesemModu)
             sablon = "MesemOgrenciAktarimSablon.xlsx";
-        else if (base.CurrentUser.OkulTuru != CyteTra.GNL.Business.OkulTuruKodlari.IMAM_HATIPOKULU)
+        else if (base.CurrentUser.OkulTuru != KurumTurleri.MILEVIO) // was CyteTra.GNL.Business.OkulTuruKodlari.IMAM_HATIPOKULU
             sablon = "ExcelAktarimSablon.xls";
         else
             sablon = "ExcelAktarimSablonMILEVIO.xls";
