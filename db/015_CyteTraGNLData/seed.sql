@@ -841,3 +841,6 @@ INSERT INTO GNL_Duzensizlikler (DuzensizlikID, OkulID, DuzensizlikTurID, Aciklam
 INSERT INTO GNL_OgrenciDuzensizlikleri (OgrenciDuzensizlikID, OgrenciSeviyeID, DuzensizlikID, DonemID, Puan, Tarih, Aciklama, Ders, Sure, OgretmenID) VALUES
  ('5a1e0000-0000-4000-8015-0000000d0101', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0001', 1, 5.00, '2025-10-15', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102'),
  ('5a1e0000-0000-4000-8015-0000000d0102', '5a1e0000-0000-4000-8000-000000000821', '5a1e0000-0000-4000-8015-0000000d0002', 1, 3.00, '2025-11-05', '', 0, 0, '5a1e0000-0000-4000-8000-000000000102');
+
+-- The relative of the Excel student import (YakinTurleri.Veli, aktarim).
+INSERT IGNORE INTO GNL_YakinTurleri (YakinTurID, YakinTuru) VALUES (33, 'Veli');
