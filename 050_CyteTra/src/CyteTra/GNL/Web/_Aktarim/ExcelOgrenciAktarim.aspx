@@ -9,7 +9,7 @@
     <gnl:bLabel ID="lblSaveProgress" runat="server" />
     <gnl:bLabel ID="lblImportProgress" runat="server" />
     <gnl:bLabel ID="BLabel1" runat="server" />
-    <upload:bUpload ID="DosyaLoad" runat="server" OnValidatingFile="DosyaLoad_ValidatingFile" />
+    <upload:bUpload ID="DosyaLoad" runat="server" MaxFileSize="4194304" OnValidatingFile="DosyaLoad_ValidatingFile" />
     <gnl:bLabel ID="dosyaAdiLbl" runat="server" />
     <gnl:bLinkButton ID="lnkSablon" runat="server" OnClick="lnkSablon_Click" />
     <gnl:bLabel ID="aciklamaLbl" runat="server" />
