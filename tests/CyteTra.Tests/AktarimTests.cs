@@ -103,5 +103,51 @@ namespace CyteTra.Tests
             }
             finally { Temizle(); }
         }
+
+        private const string K12Okul = "bbbb0000-0000-4000-8000-000000000001";
+        private const string K12DersYili = "bbbb0000-0000-4000-8000-000000000003";
+
+        private static System.Data.DataRow Ahmet(System.Data.DataSet ds)
+        {
+            foreach (System.Data.DataRow r in ds.Tables[0].Rows)
+                if (r["OKTCKimlikNo"].ToString() == "10000001068") return r;
+            return null;
+        }
+
+        // OlcmeKullaniciAktarma (students, "Aktar"): a K12KDS school of the same kind lists the
+        // Dravitor school's students; a ticked student is moved into it with the same number and
+        // class, and the list then shows the student there and the same (the page disables the row).
+        [Fact]
+        public void DravitorStudentIsTransferredToTheK12KDSSchool()
+        {
+            try
+            {
+                Scalar("INSERT INTO GNL_Okullar (OkulID, KurumID, KurumTurID, OkulAdi, ALRINIAKodu) VALUES ('" + K12Okul + "', '5a1e0000-0000-4000-8000-0000000000a1', 52, 'K12KDS', '999999')");
+                Scalar("INSERT INTO GNL_OkulModulleri (OkulModulID, OkulID, ModulID) VALUES ('bbbb0000-0000-4000-8000-000000000002', '" + K12Okul + "', 5)");
+                Scalar("INSERT INTO GNL_DersYillari (DersYiliID, OkulID, EgitimYilID, DonemID, TedrisatID, Aktif) VALUES ('" + K12DersYili + "', '" + K12Okul + "', 2025, 1, 1, 1)");
+                var dal = new AktarimDAL();
+                Assert.Equal(K12Okul, dal.FindK12KDSOkulByKurumTurID(52).Tables[0].Rows[0]["OkulID"].ToString());
+
+                var once = Ahmet(dal.FindDravitorK12KDSKullanicilar(2025, "5a1e0000-0000-4000-8000-000000000001", K12Okul, 4, 1));
+                Assert.Equal("False", once["DravitoreGirebilirMi"]);
+                XMLParameter xml = new XMLParameter();
+                xml.AddAttribute(xml.Add("OKOgrenciler", ""), "OgrenciSeviyeID", once["OgrenciSeviyeID"].ToString());
+                dal.SaveXMLForDravitorK12AktarimOgrenci(xml.ToString(), K12Okul);
+
+                var sonra = Ahmet(dal.FindDravitorK12KDSKullanicilar(2025, "5a1e0000-0000-4000-8000-000000000001", K12Okul, 4, 1));
+                Assert.Equal("True True 101 9-A", sonra["DravitoreGirebilirMi"] + " " + sonra["DravitorleAyniMi"] + " " + sonra["K12Numarasi"] + " " + sonra["K12Sinifi"]);
+            }
+            finally
+            {
+                Scalar("DELETE R FROM GNL_OkulKullaniciRolleri R INNER JOIN GNL_OkulKullanicilari O ON O.OkulKullaniciID = R.OkulKullaniciID WHERE O.OkulID = '" + K12Okul + "'");
+                Scalar("DELETE FROM GNL_OkulKullanicilari WHERE OkulID = '" + K12Okul + "'");
+                Scalar("DELETE OS FROM GNL_OgrenciSeviyeleri OS INNER JOIN GNL_Siniflar S ON S.SinifID = OS.SinifID WHERE S.DersYiliID = '" + K12DersYili + "'");
+                Scalar("DELETE FROM GNL_Siniflar WHERE DersYiliID = '" + K12DersYili + "'");
+                Scalar("DELETE FROM GNL_OgrenciOkulBilgileri WHERE OkulID = '" + K12Okul + "'");
+                Scalar("DELETE FROM GNL_DersYillari WHERE OkulID = '" + K12Okul + "'");
+                Scalar("DELETE FROM GNL_OkulModulleri WHERE OkulID = '" + K12Okul + "'");
+                Scalar("DELETE FROM GNL_Okullar WHERE OkulID = '" + K12Okul + "'");
+            }
+        }
     }
 }
