@@ -42,6 +42,7 @@ namespace CyteTra.GNL.UI.Web
         PREVIEW = 19,
         RaporAnaSayfa = 20,
         Rpt_Uret = 21,
-        Update = 22
+        Update = 22,
+        Excell_Gonder3 = 23
     }
 }

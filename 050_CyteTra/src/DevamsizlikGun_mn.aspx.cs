@@ -305,7 +305,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
     private void addBactionBarValues()
     {
         DevamsizlikGun_BActionBar.add(ActionBarButtonType.Save, null, true, null, true, null, null, true);
-        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Help
+        DevamsizlikGun_BActionBar.add(ActionBarButtonType.Help);
         DevamsizlikGun_BActionBar.add(ActionBarButtonType.Back, null, true, null, true, null, null, false); // was ActionBarButtonType.Exit
         DevamsizlikGun_BActionBar.ApplytoForm();
         DevamsizlikGun_BActionBar.ButtonList[0].ClientOnClick = "if (document.getElementById('" + OgrenciID.ClientID + "').value == '') return false;";
@@ -736,7 +736,7 @@ public partial class _GNL_DevamsizlikGun_mn : CyteTra.GNL.UI.Web.ReportMainPage
                 saveOgrenciDevamsizlik();
                 this.CheckForm = false;
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Help
+            case ActionBarButtonType.Help:
                 Preview(this);
                 break;
             case ActionBarButtonType.Back: // was ActionBarButtonType.Exit

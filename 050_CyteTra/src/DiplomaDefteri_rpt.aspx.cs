@@ -145,7 +145,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.View
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Return
             actionBar.ApplytoForm();
             
@@ -264,7 +264,7 @@ public partial class DiplomaDefteri_rpt : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.View
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Print: // was ActionBarButtonType.View
                 // With no grid row selected the View button does nothing, so an empty report is
                 // never requested.
                 if (BGrid.SelectedItems.Count > 0)

@@ -43,7 +43,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
 
             ActionBarKategori.add(ActionBarButtonType.Save);
             ActionBarKategori.add(ActionBarButtonType.Delete, null, true, null, true, "Rehberlik_RehberlikGorusmeleri_mn_GrupKategoriSilinsinmi");
-            ActionBarKategori.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Update
+            ActionBarKategori.add(ActionBarButtonType.Update);
             ActionBarKategori.ApplytoForm();
 
             ActionBarYorum.add(ActionBarButtonType.Save);
@@ -78,7 +78,7 @@ public partial class _RHB_GrupTanimlari_mn : MainPage
                 // grupKategoriKaydet picks its branch from this box's visibility.
                 txtGrupKategoriDuzenle.Visible = false;
                 break;
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.Update
+            case ActionBarButtonType.Update:
                 // The box is shown before grupKategoriDuzenle loads the name, and its visibility
                 // is what sends the next Save to the rename branch.
                 txtGrupKategoriDuzenle.Visible = true;

@@ -29,8 +29,8 @@ using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.R
 				OgrenciSelector.AjaxUpdatedControl = kayitliSinifiBTextBox;
 
 				if (!IsPostBack) {
-					raporActionBar.add(ActionBarButtonType.Print, "Rpt_Onay"); // was ActionBarButtonType.Preview
-					raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+					raporActionBar.add(ActionBarButtonType.Custom1, "Rpt_Onay"); // was ActionBarButtonType.Preview
+					raporActionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
 					raporActionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Close
 					raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Right
 					raporActionBar.ApplytoForm();
@@ -118,10 +118,10 @@ using static CyteTra.GNL.Report.ReportSayfaSabitleri; // was using CyteTra.GNL.R
 				  case ActionBarButtonType.Back : // was ActionBarButtonType.Close
 					RedirectHomePage();
 					break;
-				  case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Report
+				  case ActionBarButtonType.Print : // was ActionBarButtonType.Report
 					Preview(PopUpLiteralPanel);
 					break;
-				  case ActionBarButtonType.Print : // was ActionBarButtonType.Preview
+				  case ActionBarButtonType.Custom1 : // was ActionBarButtonType.Preview
 					OnayShow(PopUpLiteralPanel);
 					break;
 				  default :

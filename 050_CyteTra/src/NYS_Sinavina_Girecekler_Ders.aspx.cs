@@ -32,8 +32,8 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
             // In actionBar_ActionBarClick, MIN7 leads to the course list, MIN6 to the student list
             // and MIN4 back to the home page.
             actionBar.add(ActionBarButtonType.Custom1, "NYS_Sinavina_Girecekler_Ders_SinavYapilacakDersleriListele"); // was ActionBarButtonType.MIN7
-            actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.MIN6
-            actionBar.add(ActionBarButtonType.Custom3); // was ActionBarButtonType.MIN4
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.MIN6
+            actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.MIN4
             tarihDtp.SelectedDate = DateTime.Today;
             fillSeviyeBox();
         }
@@ -107,10 +107,10 @@ public partial class _KRM__SNV_NYS_Sinavina_Girecekler_Ders : ReportMainPage
     {
         switch (e.Button.Type)
         {
-            case ActionBarButtonType.Custom3: // was ActionBarButtonType.MIN4
+            case ActionBarButtonType.Back: // was ActionBarButtonType.MIN4
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom2: // was ActionBarButtonType.MIN6
+            case ActionBarButtonType.Print: // was ActionBarButtonType.MIN6
                 // The student list needs at least one class and one course selected, while the
                 // course list needs only courses. Otherwise an alert is registered and no preview
                 // starts.

@@ -133,7 +133,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
             else
             {
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.New); // was ActionBarButtonType.Insert
-                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Update);
                 OgrenciCeza_mn_BActionBar.add(ActionBarButtonType.Print);
                 OgrenciCeza_mn_BActionBar.ButtonList[1].ValidatioGroup = "diger";
                 Ceza_BActionBar.add(ActionBarButtonType.Save);
@@ -173,7 +173,7 @@ public class _KRM_OgrenciCeza_mn : MainPage
 
                 dropCezaTuru.Focus();
                 break;
-            case CyteTra.GNL.UI.Web.ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
+            case CyteTra.GNL.UI.Web.ActionBarButtonType.Update:
                 if (VCezalarBGrid.SelectedValues == null) return;
                 if (VCezalarBGrid.SelectedValues.Count > 0)
                 {

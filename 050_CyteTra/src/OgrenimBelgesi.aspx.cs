@@ -46,7 +46,7 @@ using CyteTra.KLS.Report;
             if (!this.IsPostBack)
             {
                 this.raporActionBar.add(ActionBarButtonType.Print);
-                this.raporActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Report
+                this.raporActionBar.add(ActionBarButtonType.RaporAnaSayfa); // was ActionBarButtonType.Report
                 this.raporActionBar.Alignment = ActionBarAlignment.Horizontal; // was ActionBarAlignment.Center
                 this.raporActionBar.ApplytoForm();
 
@@ -159,7 +159,7 @@ using CyteTra.KLS.Report;
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Report
+                case ActionBarButtonType.RaporAnaSayfa: // was ActionBarButtonType.Report
                     RedirectHomePage();
                     break;
                 case ActionBarButtonType.Print:

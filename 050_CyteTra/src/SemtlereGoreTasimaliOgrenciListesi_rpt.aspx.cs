@@ -98,7 +98,7 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
     {
         if (!IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Till
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Till
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
 
@@ -154,7 +154,7 @@ public partial class _KLS_Reports_SemtlereGoreTasimaliOgrenciListesi_rpt : Repor
             case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                 RedirectHomePage();
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Till
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Till
                 Preview(PopUpLiteralPanel);
                 break;
         }

@@ -63,8 +63,8 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
         if (!IsPostBack)
         {
 
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Execute
-            actionBar.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Reset
+            actionBar.ButtonList.Add(ActionBarButtonType.Print); // was ActionBarButtonType.Execute
+            actionBar.ButtonList.Add(ActionBarButtonType.Clear); // was ActionBarButtonType.Reset
 
             bMessageBox mb = new bMessageBox(this);
             // The client script reads the Telerik grid's MasterTableView selected rows and shows
@@ -93,7 +93,7 @@ public partial class _GNL_Reports_SinifBasariAnalizi_rpt : ReportMainPage
 
     protected void actionBar_ActionBarClick(ActionBarEventArgs e)
     {
-        if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.Execute
+        if (e.Button.Type == ActionBarButtonType.Print) // was ActionBarButtonType.Execute
         {
             printReport();
         }

@@ -27,7 +27,7 @@ public partial class SinifGecmeDefteri_rpt : ReportMainPage
         OgrenciSelector.SelectorIDField = Component_Selectors_OgrenciSelector.KeyField.OgrenciSeviyeID;
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Till
+            actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Till
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
             actionBar.ApplytoForm();
 
@@ -64,7 +64,7 @@ public partial class SinifGecmeDefteri_rpt : ReportMainPage
                 RedirectHomePage();
 
                 break;
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.Till
+            case ActionBarButtonType.Print: // was ActionBarButtonType.Till
 
                 // The server repeats the selection check, so no window opens with an empty list.
                 if (OgrenciSelector.SelectedIDList.Count > 0)

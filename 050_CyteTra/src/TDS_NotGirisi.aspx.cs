@@ -79,7 +79,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
 
             this.mainActionBar.ButtonList.Add(ActionBarButtonType.Save);
             this.mainActionBar.ButtonList.Add(ActionBarButtonType.Print);
-            this.mainActionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.NavigateMenu
+            this.mainActionBar.ButtonList.Add(ActionBarButtonType.HOME); // was ActionBarButtonType.NavigateMenu
             hdnSozluChk.Value = "0";          
             // Rebind raises NeedDataSource, which at this point has no checked class and no chosen
             // course.
@@ -145,7 +145,7 @@ public partial class _KRM__SNV_TDS_NotGirisi : CyteTra.GNL.UI.Web.ReportMainPage
                     
                     break;
                 }
-            case ActionBarButtonType.Custom1: // was ActionBarButtonType.NavigateMenu
+            case ActionBarButtonType.HOME: // was ActionBarButtonType.NavigateMenu
                 {
                     RedirectPage("~/_GNL/KullaniciEkrani_info.aspx");
 

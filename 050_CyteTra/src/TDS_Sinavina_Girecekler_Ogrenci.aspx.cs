@@ -20,7 +20,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     {
         if (!Page.IsPostBack)
         {
-            actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.LISTELE
+            actionBar.add(ActionBarButtonType.List); // was ActionBarButtonType.LISTELE
             actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.ANASAYFA
 
             tarihDtp.SelectedDate = DateTime.Today;
@@ -31,7 +31,7 @@ public partial class _KRM__SNV_TDS_Sinavina_Girecekler_Ogrenci : ReportMainPage
     {
     	switch (e.Button.Type)
     	{
-    		case ActionBarButtonType.Custom1: // was ActionBarButtonType.LISTELE
+    		case ActionBarButtonType.List: // was ActionBarButtonType.LISTELE
     			// Unlike the course page, nothing here checks that a class is selected before
     			// previewing.
     			Preview(Page);

@@ -75,7 +75,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
         if(!Page.IsPostBack)
         {
             #region ACTION BAR
-            DevamTakipCizelgesiBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.List
+            DevamTakipCizelgesiBActionBar.add(ActionBarButtonType.List);
             // The List button is reused as the recalculate button; its text is a key string and
             // its click asks for confirmation first.
             DevamTakipCizelgesiBActionBar.ButtonList[0].Text = "SYVORIADevamTakipCizelgesi_mn_Hesapla";
@@ -203,7 +203,7 @@ public class _SYVORIA_SYVORIADevamTakipCizelgesi_mn:CyteTra.GNL.UI.Web.MainPage
     {
         switch(e.Button.Type)
         {
-            case ActionBarButtonType.Custom1 : // was ActionBarButtonType.List
+            case ActionBarButtonType.List :
                 // The extra true argument asks the data layer for recalculated figures. The result
                 // is bound directly rather than going through NeedDataSource.
                 DevamTakipCizelgesiBGrid.DataSource = new DevamTakipCizelgesiDAL().find(CurrentUser.OkulID,EgitimYiliSelector.EgitimYili,true);

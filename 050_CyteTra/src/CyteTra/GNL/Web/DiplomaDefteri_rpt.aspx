@@ -2,7 +2,7 @@
 <%@ Register Src="~/Component/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="Component_Selectors_SinifSelector" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
     <uc:Component_Selectors_SinifSelector ID="SinifSelector1" runat="server" />
-    <gnl:bActionBar ID="gosterActionBar" runat="server" />
+    <gnl:bActionBar ID="gosterActionBar" runat="server" OnActionBarClick="gosterActionBar_Click" />
     <gnl:bPanel ID="ogrenciPnl" runat="server" />
     <gnl:bLoadingPanel ID="loading" runat="server" />
     <gnl:bGrid ID="BGrid" runat="server" />
@@ -17,11 +17,11 @@
     <gnl:bTextBox ID="listeSonuAciklamTextBox" runat="server" />
     <gnl:bLabel ID="s" runat="server" />
     <gnl:bTextBox ID="ilkSayfaNoTextBox" runat="server" />
-    <gnl:bActionBar ID="onayActionBar" runat="server" />
-    <gnl:bActionBar ID="actionBar" runat="server" />
+    <gnl:bActionBar ID="onayActionBar" runat="server" OnActionBarClick="onayActionBar_Click" />
+    <gnl:bActionBar ID="actionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <div id="IptalDevamDiv" runat="server"></div>
     <gnl:bLabel ID="uyariLabel" runat="server" />
     <gnl:bLabel ID="AciklamaLabel" runat="server" />
-    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" />
+    <gnl:bActionBar ID="iptalDevamActionBar" runat="server" OnActionBarClick="iptalDevamActionBar_Click" />
     <gnl:bWindow ID="window" runat="server" />
 </asp:Content>

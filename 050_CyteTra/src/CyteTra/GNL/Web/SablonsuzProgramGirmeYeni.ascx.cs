@@ -119,7 +119,7 @@ namespace CyteTra.GNL.Web
                 bActionBarOgrPrg.add(ActionBarButtonType.Edit); // was ActionBarButtonType.Duzenle
                 bActionBarOgrPrg.add(ActionBarButtonType.Delete); // was ActionBarButtonType.Sil
                 bActionBarOgrPrg.add(ActionBarButtonType.Back); // was ActionBarButtonType.Geri
-                bActionBarOgrPrg.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Excell_Gonder3
+                bActionBarOgrPrg.add(ActionBarButtonType.Excell_Gonder3);
 
 
 
@@ -226,7 +226,7 @@ namespace CyteTra.GNL.Web
                         RAM.ResponseScripts.Add("setVisibleDugumForDuzenleme();");
 
                         break;
-                    case ActionBarButtonType.Custom1: // was ActionBarButtonType.Excell_Gonder3
+                    case ActionBarButtonType.Excell_Gonder3:
                         Response.Redirect("~/_PRF/Rubrikler/OgretimProgramiTanimlama_mn.aspx");
                         break;
                     case ActionBarButtonType.Custom2: // was ActionBarButtonType.SiraTasi_Yukari

@@ -27,7 +27,7 @@ namespace CyteTra.GNL.Web
             if (!Page.IsPostBack)
             {
 
-                this.davranisAction.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.clear
+                this.davranisAction.add(ActionBarButtonType.Clear); // was ActionBarButtonType.clear
                 this.davranisAction.add(ActionBarButtonType.Save); // was ActionBarButtonType.save
                 this.davranisAction.add(ActionBarButtonType.Delete); // was ActionBarButtonType.delete
                 this.davranisAction.add(ActionBarButtonType.Back); // was ActionBarButtonType.back
@@ -171,7 +171,7 @@ namespace CyteTra.GNL.Web
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.clear
+                case ActionBarButtonType.Clear: // was ActionBarButtonType.clear
                     emptyScreen();
                     break;
                 case ActionBarButtonType.Save: // was ActionBarButtonType.save

@@ -364,7 +364,7 @@ namespace CyteTra.GNL.Web._ANK {
             {
                 action.add(ActionBarButtonType.New);
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Update);
                 action.add(ActionBarButtonType.Custom2, "Geri"); // was ActionBarButtonType.Other
 
                 fillAnket(AnketID);
@@ -498,7 +498,7 @@ namespace CyteTra.GNL.Web._ANK {
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
+                case ActionBarButtonType.Update:
                     updateAnketSoru();
                     break;
 

@@ -59,7 +59,7 @@ namespace CyteTra.GNL.Web._ANK
             {
                 action.add(ActionBarButtonType.Back); // was ActionBarButtonType.CloseWindow
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Update);
                 action.add(ActionBarButtonType.Custom2, "Geri"); // was ActionBarButtonType.GoBack
                 // Index 1 is the second button added, Save. This ties it to validation group "1".
                 action.ButtonList[1].ValidatioGroup = "1";
@@ -106,7 +106,7 @@ namespace CyteTra.GNL.Web._ANK
                 case ActionBarButtonType.Save:
                     saveAnketSoru();
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
+                case ActionBarButtonType.Update:
                     updateAnketSoru();
                     break;
                 case ActionBarButtonType.Back: // was ActionBarButtonType.CloseWindow

@@ -45,7 +45,7 @@ namespace CyteTra.GNL.Web._ANK
             {
                 action.add(ActionBarButtonType.New);
                 action.add(ActionBarButtonType.Save);
-                action.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Update
+                action.add(ActionBarButtonType.Update);
                 action.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
                 action.ButtonList[1].ValidatioGroup = "1";
                 KimeUygulanacakDoldur();
@@ -182,7 +182,7 @@ namespace CyteTra.GNL.Web._ANK
                 case ActionBarButtonType.Back: // was ActionBarButtonType.Exit
                     RedirectPage("~/_GNL/Default.aspx");
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Update
+                case ActionBarButtonType.Update:
                     updateAnket();
                     break;
             }

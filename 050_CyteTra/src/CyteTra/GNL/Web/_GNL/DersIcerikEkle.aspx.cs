@@ -202,7 +202,7 @@ namespace CyteTra.GNL.Web._GNL
                 // the course list holds only its own placeholder.
                 fillDropSinif();
                 fillDropDers();
-                actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
+                actionBar.add(ActionBarButtonType.Clear);
                 actionBar.add(ActionBarButtonType.Save);
                 actionBar.add(ActionBarButtonType.Back);
                 flUploader1.DosyaTuru = DosyaTurleri.E_icerik; // was DosyaTurleri.EIcerik
@@ -311,7 +311,7 @@ namespace CyteTra.GNL.Web._GNL
 
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
+                case ActionBarButtonType.Clear:
                     clear();
                     break;
 

@@ -46,7 +46,7 @@ namespace CyteTra.GNL.Web._KTP
                 // dispatches on their types.
                 this.actionBar.add(ActionBarButtonType.Custom1, "YayinAktarim_Yukle");
                 this.actionBar.add(ActionBarButtonType.Save);
-                this.actionBar.add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
+                this.actionBar.add(ActionBarButtonType.Clear);
             }
         }
 
@@ -134,7 +134,7 @@ namespace CyteTra.GNL.Web._KTP
                     break;
                 case ActionBarButtonType.Cancel:
                     break;
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
+                case ActionBarButtonType.Clear:
                     break;
                 case ActionBarButtonType.Print:
                     break;

@@ -40,7 +40,7 @@ namespace CyteTra.GNL.Web._OGT
                 {
                     if (CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.Ogretmen) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani) && !CurrentUser.Kullanici.IsInRole(CyteTra.GNL.Entities.Rol.PDR_Uzmani)) // was Rol.PDHDanismani, Rol.Danisman
                     {
-                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
+                        OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Close
                         OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     }
                     else
@@ -57,7 +57,7 @@ namespace CyteTra.GNL.Web._OGT
                         OgretmenBActionBar.add(ActionBarButtonType.Save);
                         OgretmenBActionBar.ButtonList[1].CausesValidation = true;
                         
-                        OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
+                        OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Close
                         OgretmenBActionBar.ButtonList[2].CausesValidation = false;
                         EnableCheckForm = true;
                         CheckForm = false;
@@ -73,7 +73,7 @@ namespace CyteTra.GNL.Web._OGT
                     OgretmenBActionBar.ButtonList[0].CausesValidation = false;
                     OgretmenBActionBar.add(ActionBarButtonType.Save);
                     OgretmenBActionBar.ButtonList[1].CausesValidation = true;
-                    OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Close
+                    OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Close
                     OgretmenBActionBar.ButtonList[2].CausesValidation = false; 
                     OgretmenBActionBar.ButtonList[0].ClientOnClick = getCheckFormMessageScript();
                     OgretmenBActionBar.ButtonList[2].ClientOnClick = getCheckFormMessageScript();
@@ -128,7 +128,7 @@ namespace CyteTra.GNL.Web._OGT
                         SystemError(SystemErrorMessage.generalError, exc); // was SystemErrorMessage.SystemError
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Close
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.Close
                     RedirectHomePage();
                     break;
             }         

@@ -33,7 +33,7 @@ namespace CyteTra.GNL.Web._OGT
                             OgretmenBActionBar.ButtonList[0].Visible = false;
                     }
 
-                    OgretmenBActionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Quit
+                    OgretmenBActionBar.add(ActionBarButtonType.HOME); // was ActionBarButtonType.Quit
                     OgretmenBActionBar.ButtonList[1].CausesValidation = false;
                 }
                 #endregion
@@ -77,7 +77,7 @@ namespace CyteTra.GNL.Web._OGT
                 case ActionBarButtonType.Back:
                     Response.Redirect("~/_OGT/OgretmenBilgisi_mn.aspx");
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Quit
+                case ActionBarButtonType.HOME: // was ActionBarButtonType.Quit
                     RedirectHomePage();
                     break;
             }

@@ -55,7 +55,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 return;
 
             this.actionBar.ButtonList.Add(ActionBarButtonType.Print);
-            this.actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.View
+            this.actionBar.ButtonList.Add(ActionBarButtonType.PREVIEW); // was ActionBarButtonType.View
 
             if (!string.IsNullOrEmpty(this.Request.QueryString["sid"]))
             {
@@ -149,7 +149,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
                 case ActionBarButtonType.Print:
                     this.printReport();
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.View
+                case ActionBarButtonType.PREVIEW: // was ActionBarButtonType.View
                     break;
             }
         }

@@ -276,7 +276,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
 
         void createKlasikSinavActionBarButtons()
         {
-            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Custom2); // was ActionBarButtonType.Clear
+            abKlasikSinav.ButtonList.Add(ActionBarButtonType.Clear);
             abKlasikSinav.ButtonList[0].CausesValidation = false;
             abKlasikSinav.ButtonList.Add(ActionBarButtonType.Delete);
             abKlasikSinav.ButtonList[1].ConfirmationMessage = "Sinav_DeleteMsg";
@@ -648,7 +648,7 @@ namespace CyteTra.GNL.Web.Component.Sinav
         {
             switch (e.Button.Type)
             {
-                case ActionBarButtonType.Custom2: // was ActionBarButtonType.Clear
+                case ActionBarButtonType.Clear:
                     clearPropertiesAndControls();
                     break;
                 case ActionBarButtonType.Delete:

@@ -33,7 +33,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
             {
                 // Button order matters: index 0 is the List button, which gets the client-side
                 // check below.
-                actionBar.ButtonList.Add(ActionBarButtonType.Custom1); // was ActionBarButtonType.List
+                actionBar.ButtonList.Add(ActionBarButtonType.List);
                 actionBar.ButtonList.Add(ActionBarButtonType.Cancel);
 
                 tarihDtp.SelectedDate = DateTime.Today;
@@ -86,7 +86,7 @@ namespace CyteTra.GNL.Web._GNL.Reports
 
         protected void actionBar_ActionBarClick(ActionBarEventArgs e)
         {
-            if (e.Button.Type == ActionBarButtonType.Custom1) // was ActionBarButtonType.List
+            if (e.Button.Type == ActionBarButtonType.List)
             {
                 // An empty SelectedValue on both lists means nothing is ticked in either, so one
                 // score type from either list is enough; a term and at least one class are also

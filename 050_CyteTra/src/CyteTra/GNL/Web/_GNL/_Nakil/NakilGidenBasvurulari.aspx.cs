@@ -36,7 +36,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                 NakilGidenIDHidden.Value = null;
                 (nakilGrid.Columns.FindByUniqueName("Delete") as GridButtonColumn).ConfirmText = ResourceManager.getResourceValue("NakilGelenBasvurulari_SilmekIstiyorMusunuz");
                 BasvuruTarihiBDateTimePicker.SelectedDate = DateTime.Now;
-                actionBar.add(ActionBarButtonType.Custom1); // was ActionBarButtonType.Clear
+                actionBar.add(ActionBarButtonType.Clear);
                 actionBar.add(ActionBarButtonType.Save);
                 actionBar.add(ActionBarButtonType.Print); // was ActionBarButtonType.Report
                 actionBar.add(ActionBarButtonType.Back); // was ActionBarButtonType.Exit
@@ -180,7 +180,7 @@ namespace CyteTra.GNL.Web._GNL._Nakil
                         return;
                     }
                     break;
-                case ActionBarButtonType.Custom1: // was ActionBarButtonType.Clear
+                case ActionBarButtonType.Clear:
                     yeniNakil();
                     break;
                 case ActionBarButtonType.Back: // was ActionBarButtonType.Exit

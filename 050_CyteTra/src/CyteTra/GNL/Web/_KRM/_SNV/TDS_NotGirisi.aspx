@@ -22,7 +22,7 @@
     <gnl:bLoadingPanel ID="loadingPanelOgrenciDersleri" runat="server" />
     <asp:Panel ID="PanelOgrenciDersleri" runat="server" />
     <gnl:bDateTimePicker ID="sinavTarihiDtp" runat="server" />
-    <gnl:bActionBar ID="mainActionBar" runat="server" />
+    <gnl:bActionBar ID="mainActionBar" runat="server" OnActionBarClick="mainActionBar_Click" />
     <asp:HiddenField ID="hdnSozluChk" runat="server" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
