@@ -176,14 +176,21 @@ BEGIN
   ORDER BY BS.BolumSabitID, BK.BolumKategoriID, IFNULL(SDS.Sira, SD.Sira), DersAdi;
 END //
 
--- FindBySinavID / FindBySinavIDUseReader: the exam's lessons.
+-- FindBySinavID / FindBySinavIDUseReader: the exam's lessons; the booklet wizard's lesson step also reads
+-- isSinavDersID (1: the exam's lesson), isSoruExist (the lesson has exam questions), isUsable (the
+-- lesson is known) and isKonuAgaciExists ('True' when the lesson has a curriculum topic tree).
 CREATE PROCEDURE PRC_SNV_SinavDersleri_Find_BySinavID(IN SinavID CHAR(36))
 BEGIN
   SELECT SD.SinavDersID, SD.SinavKategoriID, SD.SinavDersSabitID, SD.DersHavuzuID, SD.UstSinavDersID, SD.isAltDers,
  SD.AritmetikOrtalama, SD.StandartSapma, SD.DersSoruSayisi, SD.BasariPuani, SD.IsPrintable, SD.AcikUcluSoruSayisi,
  SK.SinavID, SK.BolumKategoriID, BK.BolumKategoriAdi, BK.BolumSabitID, BS.BolumAdi, BS.BolumKodu,
  SDS.DersSabitID, SDS.DersKodu, IFNULL(SDS.Sira, SD.Sira) AS Sira, SDS.SoruSayisi,
- IFNULL(D.DersID, D2.DersID) AS DersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi
+ IFNULL(D.DersID, D2.DersID) AS DersID, IFNULL(D.DersAdi, IFNULL(D2.DersAdi, SDS.DersKodu)) AS DersAdi,
+ 1 AS isSinavDersID,
+ CASE WHEN EXISTS (SELECT 1 FROM SNV_SinavSorulari SS WHERE SS.SinavDersID = SD.SinavDersID) THEN 1 ELSE 0 END AS isSoruExist,
+ CASE WHEN IFNULL(D.DersID, D2.DersID) IS NULL THEN 0 ELSE 1 END AS isUsable,
+ CASE WHEN EXISTS (SELECT 1 FROM KA_OgretimProgramlari OP INNER JOIN GNL_DersHavuzlari OH ON OH.DersHavuzuID = OP.DersHavuzuID
+                    WHERE OH.DersID = IFNULL(D.DersID, D2.DersID)) THEN 'True' ELSE 'False' END AS isKonuAgaciExists
   FROM SNV_SinavDersleri SD
   INNER JOIN SNV_SinavKategorileri SK ON SK.SinavKategoriID = SD.SinavKategoriID
   LEFT JOIN SNV_BolumKategorileri BK ON BK.BolumKategoriID = SK.BolumKategoriID

@@ -727,37 +727,47 @@ END //
 
 -- FindBySinavIDOkulIDUserIDOkulGrubu_Rpt: the exam's halls at the school (or at every school of the
 -- user's group) for the hall list report: school, hall (SinavSinifID, SinifKodu), room and how many
--- students sit in it.
+-- students sit in it; the report wizard's class selector also reads SinavOkulID, the school's province
+-- and district (IlAdi, IlceAdi) and its kind (AlriniaKurumTurID, AlriniaKurumTuru).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_SinavSiniflari_FindByOkulGrubu(IN SinavID CHAR(36), IN OkulID CHAR(36), IN KisiID CHAR(36),
   IN OkulOgretmenID CHAR(36), IN OkulNitelikID INT)
 BEGIN
-  SELECT SO.OkulID, O.OkulAdi, O.ALRINIAKodu, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama,
+  SELECT SO.OkulID, SO.SinavOkulID, O.OkulAdi, O.ALRINIAKodu, O.AlriniaKurumTurID, AKT.AlriniaKurumTuru, IL.IlAdi, ILCE.IlceAdi, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama,
          FN_SNV_Int(COUNT(SOG.SinavOgrenciID)) AS OgrenciSayisi
     FROM SNV_SinavOkullari SO
     INNER JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
     INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOkulID = SO.SinavOkulID
     INNER JOIN SNV_SinavSiniflari SS ON SS.SinavSinifID = SOG.SinavSinifID
     LEFT JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
+    LEFT JOIN GNL_AlriniaKurumTurleri AKT ON AKT.AlriniaKurumTurID = O.AlriniaKurumTurID
+    LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID
+    LEFT JOIN GNL_Ilceler ILCE ON ILCE.IlceID = A.IlceID
+    LEFT JOIN GNL_Iller IL ON IL.IlID = ILCE.IlID
     WHERE SO.SinavID = SinavID
       AND (OkulID IS NULL OR SO.OkulID = OkulID
            OR (KisiID IS NOT NULL AND EXISTS (SELECT 1 FROM GNL_OkulKullanicilari OK WHERE OK.OkulID = SO.OkulID AND OK.KisiID = KisiID)))
-    GROUP BY SO.OkulID, O.OkulAdi, O.ALRINIAKodu, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama
+    GROUP BY SO.OkulID, SO.SinavOkulID, O.OkulAdi, O.ALRINIAKodu, O.AlriniaKurumTurID, AKT.AlriniaKurumTuru, IL.IlAdi, ILCE.IlceAdi, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama
     ORDER BY O.OkulAdi, SS.SinifKodu;
 END //
 
--- FindBySinavIDOkulIDUserID_Rpt: the exam's halls at the school with their students' count.
+-- FindBySinavIDOkulIDUserID_Rpt: the exam's halls at the school with their students' count (and the
+-- same school columns as the group version).
 CREATE PROCEDURE PRC_SNV_SinavOgrencileri_SinavSiniflari_Find(IN SinavID CHAR(36), IN OkulID CHAR(36), IN KisiID CHAR(36),
   IN OkulOgretmenID CHAR(36), IN OkulNitelikID INT)
 BEGIN
-  SELECT SO.OkulID, O.OkulAdi, O.ALRINIAKodu, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama,
+  SELECT SO.OkulID, SO.SinavOkulID, O.OkulAdi, O.ALRINIAKodu, O.AlriniaKurumTurID, AKT.AlriniaKurumTuru, IL.IlAdi, ILCE.IlceAdi, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama,
          FN_SNV_Int(COUNT(SOG.SinavOgrenciID)) AS OgrenciSayisi
     FROM SNV_SinavOkullari SO
     INNER JOIN GNL_Okullar O ON O.OkulID = SO.OkulID
     INNER JOIN SNV_SinavOgrencileri SOG ON SOG.SinavOkulID = SO.SinavOkulID
     INNER JOIN SNV_SinavSiniflari SS ON SS.SinavSinifID = SOG.SinavSinifID
     LEFT JOIN SNV_Mekanlar M ON M.MekanID = SS.MekanID
+    LEFT JOIN GNL_AlriniaKurumTurleri AKT ON AKT.AlriniaKurumTurID = O.AlriniaKurumTurID
+    LEFT JOIN GNL_Adresler A ON A.AdresID = O.AdresID
+    LEFT JOIN GNL_Ilceler ILCE ON ILCE.IlceID = A.IlceID
+    LEFT JOIN GNL_Iller IL ON IL.IlID = ILCE.IlID
     WHERE SO.SinavID = SinavID AND (OkulID IS NULL OR SO.OkulID = OkulID)
-    GROUP BY SO.OkulID, O.OkulAdi, O.ALRINIAKodu, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama
+    GROUP BY SO.OkulID, SO.SinavOkulID, O.OkulAdi, O.ALRINIAKodu, O.AlriniaKurumTurID, AKT.AlriniaKurumTuru, IL.IlAdi, ILCE.IlceAdi, SS.SinavSinifID, SS.SinifKodu, SS.SinavTarihi, M.MekanKodu, M.MekanAciklama
     ORDER BY O.OkulAdi, SS.SinifKodu;
 END //
 

@@ -2,7 +2,9 @@
 -- in one call, and the class success reports. The marks are GNL_OgrenciDonemNotDetaylari (one per
 -- kind of exam, SinavTanimID of GNL_SinavTanimlari) on the term grade GNL_OgrenciDonemNotlari of
 -- each lesson (GNL_OgrenciDersleri). The slip has one row per lesson, its marks pivoted: Yazili1..6
--- (exams 1..6), Sozlu1..6 (7..12), Odev1 (13), Proje1 (19) and K<n> for each kind n. The slip's save
+-- (exams 1..6), Sozlu1..6 (7..12), Odev1 (13), Proje1 (19); K<n> is kind n's entry permission for
+-- Functions.NotKontrol: '0' (no restriction) unless the class lesson's GNL_SinavTarihleri row checks
+-- entry dates or is closed, then 'start$end$closed' (closed 1 refuses, 0 allows between the dates). The slip's save
 -- writes the grades of each lesson (the entry page's XML).
 -- Every procedure KRMOgrenciNotlariDAL names.
 
@@ -35,51 +37,28 @@ BEGIN
          MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS Sozlu6,
          MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS Odev1,
          MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS Proje1,
-         MAX(CASE WHEN ND.SinavTanimID = 1 THEN ND.Puan END) AS K1,
-         MAX(CASE WHEN ND.SinavTanimID = 2 THEN ND.Puan END) AS K2,
-         MAX(CASE WHEN ND.SinavTanimID = 3 THEN ND.Puan END) AS K3,
-         MAX(CASE WHEN ND.SinavTanimID = 4 THEN ND.Puan END) AS K4,
-         MAX(CASE WHEN ND.SinavTanimID = 5 THEN ND.Puan END) AS K5,
-         MAX(CASE WHEN ND.SinavTanimID = 6 THEN ND.Puan END) AS K6,
-         MAX(CASE WHEN ND.SinavTanimID = 7 THEN ND.Puan END) AS K7,
-         MAX(CASE WHEN ND.SinavTanimID = 8 THEN ND.Puan END) AS K8,
-         MAX(CASE WHEN ND.SinavTanimID = 9 THEN ND.Puan END) AS K9,
-         MAX(CASE WHEN ND.SinavTanimID = 10 THEN ND.Puan END) AS K10,
-         MAX(CASE WHEN ND.SinavTanimID = 11 THEN ND.Puan END) AS K11,
-         MAX(CASE WHEN ND.SinavTanimID = 12 THEN ND.Puan END) AS K12,
-         MAX(CASE WHEN ND.SinavTanimID = 13 THEN ND.Puan END) AS K13,
-         MAX(CASE WHEN ND.SinavTanimID = 14 THEN ND.Puan END) AS K14,
-         MAX(CASE WHEN ND.SinavTanimID = 15 THEN ND.Puan END) AS K15,
-         MAX(CASE WHEN ND.SinavTanimID = 16 THEN ND.Puan END) AS K16,
-         MAX(CASE WHEN ND.SinavTanimID = 17 THEN ND.Puan END) AS K17,
-         MAX(CASE WHEN ND.SinavTanimID = 18 THEN ND.Puan END) AS K18,
-         MAX(CASE WHEN ND.SinavTanimID = 19 THEN ND.Puan END) AS K19,
-         MAX(CASE WHEN ND.SinavTanimID = 20 THEN ND.Puan END) AS K20,
-         MAX(CASE WHEN ND.SinavTanimID = 21 THEN ND.Puan END) AS K21,
-         MAX(CASE WHEN ND.SinavTanimID = 22 THEN ND.Puan END) AS K22,
-         MAX(CASE WHEN ND.SinavTanimID = 23 THEN ND.Puan END) AS K23,
-         MAX(CASE WHEN ND.SinavTanimID = 24 THEN ND.Puan END) AS K24,
-         MAX(CASE WHEN ND.SinavTanimID = 25 THEN ND.Puan END) AS K25,
-         MAX(CASE WHEN ND.SinavTanimID = 26 THEN ND.Puan END) AS K26,
-         MAX(CASE WHEN ND.SinavTanimID = 27 THEN ND.Puan END) AS K27,
-         MAX(CASE WHEN ND.SinavTanimID = 28 THEN ND.Puan END) AS K28,
-         MAX(CASE WHEN ND.SinavTanimID = 29 THEN ND.Puan END) AS K29,
-         MAX(CASE WHEN ND.SinavTanimID = 30 THEN ND.Puan END) AS K30,
-         MAX(CASE WHEN ND.SinavTanimID = 31 THEN ND.Puan END) AS K31,
-         MAX(CASE WHEN ND.SinavTanimID = 32 THEN ND.Puan END) AS K32,
-         MAX(CASE WHEN ND.SinavTanimID = 33 THEN ND.Puan END) AS K33,
-         MAX(CASE WHEN ND.SinavTanimID = 34 THEN ND.Puan END) AS K34,
-         MAX(CASE WHEN ND.SinavTanimID = 35 THEN ND.Puan END) AS K35,
-         MAX(CASE WHEN ND.SinavTanimID = 36 THEN ND.Puan END) AS K36,
-         MAX(CASE WHEN ND.SinavTanimID = 37 THEN ND.Puan END) AS K37,
-         MAX(CASE WHEN ND.SinavTanimID = 38 THEN ND.Puan END) AS K38,
-         MAX(CASE WHEN ND.SinavTanimID = 39 THEN ND.Puan END) AS K39,
-         MAX(CASE WHEN ND.SinavTanimID = 40 THEN ND.Puan END) AS K40
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 1 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K1,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 2 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K2,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 3 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K3,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 4 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K4,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 5 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K5,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 6 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K6,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 7 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K7,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 8 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K8,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 9 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K9,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 10 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K10,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 11 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K11,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 12 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K12,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 13 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K13,
+         IFNULL(MAX(CASE WHEN ST.SinavTanimID = 19 THEN CASE WHEN ST.NotGirisKontrolu = 1 OR ST.isTamamenKapali = 1 THEN CONCAT(IFNULL(ST.NotGirisBaslamaTarihi, ''), '$', IFNULL(ST.NotGirisBitisTarihi, ''), '$', ST.isTamamenKapali) ELSE '0' END END), '0') AS K19
     FROM GNL_OgrenciDersleri OD
     INNER JOIN GNL_DersHavuzlari DH ON DH.DersHavuzuID = OD.DersHavuzuID
     INNER JOIN GNL_Dersler D ON D.DersID = DH.DersID
     LEFT JOIN GNL_OgrenciDonemNotlari DN ON DN.OgrenciDersID = OD.OgrenciDersID AND DN.DonemID = DonemID
     LEFT JOIN GNL_OgrenciDonemNotDetaylari ND ON ND.OgrenciDonemNotID = DN.OgrenciDonemNotID
+    INNER JOIN GNL_OgrenciSeviyeleri OS ON OS.OgrenciSeviyeID = OD.OgrenciSeviyeID
+    LEFT JOIN GNL_SinifDersleri SD ON SD.SinifID = OS.SinifID AND SD.DersHavuzuID = OD.DersHavuzuID
+    LEFT JOIN GNL_SinavTarihleri ST ON ST.SinifDersID = SD.SinifDersID AND ST.DonemID = DonemID
     WHERE OD.OgrenciSeviyeID = OgrenciSeviyeID
     GROUP BY OD.OgrenciDersID, OD.OgrenciSeviyeID, OD.DersHavuzuID, D.DersID, D.DersAdi, DH.HaftalikDersSaati, DH.DersAgirligi,
              DH.DersKodu, DH.isPuanNotHesapDahil, DN.OgrenciDonemNotID, DN.DonemNotu, DN.PuanOrtalamasi, DN.KanaatNotu, DN.OdevAldi, DN.ProjeAldi, DH.Sira

@@ -93,6 +93,34 @@ namespace CyteTra.Tests
             }
         }
 
+        // The slip's grid (Component_Karma_OgrenciNotFisiGirisi_06_07) opens each mark's input through
+        // Functions.NotKontrol on the row's K<n> code: open while the class lesson has no entry dates,
+        // shut once its exam is closed, open again inside an entry window (threw IndexOutOfRange on
+        // the marks' own values before).
+        [Fact]
+        public void SlipMarkInputFollowsTheLessonsEntryDates()
+        {
+            var dal = new KRMOgrenciNotlariDAL();
+            Func<string> k1 = () => Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9)["K1"].ToString();
+            Assert.Equal("0", k1());
+            Assert.True(CyteTra.GNL.Business.Functions.NotKontrol(k1()));
+            const string id = "5a1e0000-0000-4000-8027-00000000f001";
+            Execute("INSERT INTO GNL_SinavTarihleri (SinavTarihID, SinifDersID, SinavTanimID, DonemID, NotGirisKontrolu, isTamamenKapali) " +
+                    "VALUES ('" + id + "', '5a1e0000-0000-4000-8000-000000000631', 1, 1, 1, 1)");
+            try
+            {
+                Assert.False(CyteTra.GNL.Business.Functions.NotKontrol(k1()));
+                Execute("UPDATE GNL_SinavTarihleri SET isTamamenKapali = 0, NotGirisBaslamaTarihi = NOW() - INTERVAL 1 DAY, " +
+                        "NotGirisBitisTarihi = NOW() + INTERVAL 1 DAY WHERE SinavTarihID = '" + id + "'");
+                Assert.True(CyteTra.GNL.Business.Functions.NotKontrol(k1()));
+                Assert.Equal("0", Row(dal.Find(AhmetCelik9A, 1).Tables[0], "DersHavuzuID", Matematik9)["K2"].ToString());
+            }
+            finally
+            {
+                Execute("DELETE FROM GNL_SinavTarihleri WHERE SinavTarihID = '" + id + "'");
+            }
+        }
+
         // /_KRM/OgrenciCeza_mn.aspx: a penalty is saved for the student, the grid lists it with the
         // year, the penalty and the deed's article, and the delete removes it.
         [Fact]

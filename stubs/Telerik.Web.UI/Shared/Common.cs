@@ -46,6 +46,7 @@ namespace Telerik.Web.UI
         public static object Eval(object dataItem, string field)
         {
             if (dataItem == null || string.IsNullOrEmpty(field)) return null;
+            field = field.Trim(); // as DataBinder.Eval: a data field "K7 " reads column K7
             DataRowView drv = dataItem as DataRowView;
             if (drv != null) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
             DataRow dr = dataItem as DataRow;

@@ -2,6 +2,7 @@
 <%@ Register Src="~/Component/OlcmeDegerlendirme/Selectors/KategoriSelector.ascx" TagPrefix="uc" TagName="KategoriSelector" %>
 <%@ Register Src="~/Component/OlcmeDegerlendirme/Selectors/SinavSelector.ascx" TagPrefix="uc" TagName="SinavSelector" %>
 <%@ Register Src="~/Component/Izleme/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="SinifSelector" %>
+<%@ Register Src="~/Component/OlcmeDegerlendirme/Selectors/SinifSelector.ascx" TagPrefix="uc" TagName="OdSinifSelector" %>
 <telerik:RadWindowManager ID="rwm" runat="server" />
 <telerik:RadWindow ID="wndSinavSec" runat="server" />
 <telerik:RadWindow ID="RadWindow1" runat="server" />
@@ -22,7 +23,7 @@
 <rad:RadPane ID="radpaneSelectors" runat="server" />
 <uc:KategoriSelector ID="KategoriSelectorMain" runat="server" />
 <div id="divSinifSelector" runat="server"></div>
-<uc:SinifSelector ID="SinifSelector" runat="server" />
+<uc:OdSinifSelector ID="SinifSelector" runat="server" />
 <rad:RadPane ID="radPaneListe" runat="server" />
 <div id="divBlank" runat="server"></div>
 <gnl:bLabel ID="bLabelblank" runat="server" />
