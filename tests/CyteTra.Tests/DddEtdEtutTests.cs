@@ -140,6 +140,33 @@ namespace CyteTra.Tests
             }
         }
 
+        // _DDD/_ETKINLIK/EtkinlikBilgisi.aspx (btnEtkinlikNew, btnEtkinlikSave, btnEtkinlikDelete): a new
+        // activity is saved "in preparation" in the school's bank with its kind and duration, read back
+        // for the form, and deleted.
+        [Fact]
+        public void ActivityIsSavedReadAndDeleted()
+        {
+            var dal = new EtkinliklerDAL();
+            string id = dal.Save(new Etkinlik
+            {
+                EtkinlikID = Guid.Empty, EtkinlikDurumID = CyteTra.DDD.Enumeration.EtkinlikDurumlari.Hazirlaniyor,
+                OkulOgretmenID = new Guid("5a1e0000-0000-4000-8000-000000000551"), EtkinlikBankaID = new Guid("5a1e0000-0000-4000-8001-000000000021"),
+                Kodu = "ETK-T1", Adi = "Kesir Kartları", EtkinlikTurID = new Guid("5a1e0000-0000-4000-8001-000000000011"),
+                DersUygulamaSureID = new Guid("5a1e0000-0000-4000-8001-000000000001")
+            }, null);
+            try
+            {
+                Etkinlik e = dal.Get(id);
+                Assert.Equal("ETK-T1 Kesir Kartları Hazirlaniyor", e.Kodu + " " + e.Adi + " " + e.EtkinlikDurumID);
+                dal.Delete(id);
+                Assert.Null(dal.Get(id));
+            }
+            finally
+            {
+                Sql("DELETE FROM DDD_Etkinlikler WHERE EtkinlikID = @id", id);
+            }
+        }
+
         // _DDD/_UNITE/GenelBakis.aspx?dugumID=..&pageType=1 (btnSave, btnDelete): a note saved on the
         // unit's overview is listed as "Not - <description>" beside the seeded one, and deleted.
         [Fact]

@@ -14,5 +14,5 @@
     <gnl:bDropDownList ID="kayitTuruBDropDownList" runat="server" />
     <gnl:bTextBox ID="kayitliSinifiBTextBox" runat="server" />
     <gnl:bTextBox ID="mektupMetinBTextBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

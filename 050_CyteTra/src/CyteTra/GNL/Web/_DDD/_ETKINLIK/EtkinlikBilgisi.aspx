@@ -6,8 +6,8 @@
     <asp:Label ID="lblEtkinlikDurumu" runat="server" />
     <telerik:RadTextBox ID="txtEtkinlikKodu" runat="server" />
     <telerik:RadTextBox ID="txtEtkinlikAdi" runat="server" />
-    <telerik:RadComboBox ID="cmbEtkinlikTuru" runat="server" />
-    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" />
+    <telerik:RadComboBox ID="cmbEtkinlikTuru" runat="server" DataTextField="EtkinlikTurAciklama" DataValueField="EtkinlikTurID" />
+    <telerik:RadComboBox ID="cmbUygulamaSuresi" runat="server" DataTextField="Aciklama" DataValueField="DersUygulamaSureID" />
     <telerik:RadButton ID="btnEtkinlikNew" runat="server" OnClick="btnEtkinlikNew_Click" />
     <telerik:RadButton ID="btnEtkinlikSave" runat="server" OnClick="btnEtkinlikSave_Click" />
     <telerik:RadButton ID="btnEtkinlikOnayaGonder" runat="server" OnClick="btnEtkinlikOnayaGonder_Click" />

@@ -1,12 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyteTra.GNL.Web._DDD._ETKINLIK.EtkinlikKategorileri" MasterPageFile="~/Masters/Master.master" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="CPH" runat="server">
-    <telerik:RadListBox ID="lbTemelBeceriler" runat="server" />
+    <telerik:RadListBox ID="lbTemelBeceriler" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
     <asp:Button ID="btnTemelBeceriAdd" runat="server" />
-    <telerik:RadListBox ID="lbKavramlar" runat="server" />
+    <telerik:RadListBox ID="lbKavramlar" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
     <asp:Button ID="btnKavramlarAdd" runat="server" />
-    <telerik:RadListBox ID="lbMateryaller" runat="server" />
+    <telerik:RadListBox ID="lbMateryaller" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
     <asp:Button ID="btnMateryallerAdd" runat="server" />
-    <telerik:RadListBox ID="lbKaynaklar" runat="server" />
+    <telerik:RadListBox ID="lbKaynaklar" runat="server" DataTextField="EtkinlikKategoriTanimAciklamasi" DataValueField="EtkinlikKategoriID" />
     <asp:Button ID="btnKaynaklarAdd" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="alp" runat="server" />
     <telerik:RadAjaxManager ID="RAM" runat="server" OnAjaxRequest="RAM_AjaxRequest" />

@@ -5,11 +5,11 @@
     <asp:Button ID="btnOgretmenAracGerecKaynak" runat="server" />
     <asp:Button ID="btnUniteKavramSembol" runat="server" />
     <asp:Button ID="btnYontemTeknik" runat="server" />
-    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" />
-    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" />
-    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" />
-    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" />
-    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" />
+    <telerik:RadListBox ID="lbGuvenlikOnlemleri" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
+    <telerik:RadListBox ID="lbOgrenciAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
+    <telerik:RadListBox ID="lbOgrenmeOgretmenYontemTeknik" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
+    <telerik:RadListBox ID="lbOgretmenAracGerecKaynak" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
+    <telerik:RadListBox ID="lbUniteKavramSembol" runat="server" DataTextField="KavramAracTanimAciklamasi" DataValueField="KavramAracID" />
     <telerik:RadWindow ID="wndGuvenlikOnlemleri" runat="server" />
     <telerik:RadWindow ID="wndOgrenciAracGerecKaynak" runat="server" />
     <telerik:RadWindow ID="wndOgretmenAracGerecKaynak" runat="server" />

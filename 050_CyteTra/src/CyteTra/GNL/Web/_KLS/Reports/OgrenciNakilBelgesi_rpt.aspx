@@ -42,5 +42,5 @@
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <gnl:bTextBox ID="istekBTextBox" runat="server" />
     <gnl:bTextBox ID="kayitTuruBTextBox" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

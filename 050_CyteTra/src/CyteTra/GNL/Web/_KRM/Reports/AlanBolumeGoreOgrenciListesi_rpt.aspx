@@ -14,7 +14,7 @@
     <gnl:bRadioButton ID="yilsonuBasariOrtaGoreBRadioButton" runat="server" />
     <gnl:bLabel ID="tarihLabel" runat="server" />
     <gnl:bDateTimePicker ID="tarihDateTimPicker" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
     <rad:RadAjaxManager ID="RAM" runat="server" />
 </asp:Content>

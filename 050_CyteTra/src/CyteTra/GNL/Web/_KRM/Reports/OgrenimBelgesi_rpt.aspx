@@ -14,5 +14,5 @@
     <gnl:bDateTimePicker ID="belgeTarihiBDateTimePicker" runat="server" />
     <gnl:bTextBox ID="okulTuruBTextBox" runat="server" />
     <div id="okulTuruDiv" runat="server"></div>
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

@@ -11,5 +11,5 @@
     <gnl:bLabel ID="belgeSeriNoBLabel" runat="server" />
     <gnl:bTextBox ID="belgeSeriNoBTextBox" runat="server" />
     <gnl:bCheckBox ID="belgeKaydetCheck" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
 </asp:Content>

@@ -44,6 +44,6 @@
     <gnl:bTextBox ID="okulTuruBTextBox" runat="server" />
     <gnl:bCheckBox ID="TasdiknameArsiviBCheckBox" runat="server" />
     <gnl:bCheckBox ID="belgeNedenKaydet" runat="server" />
-    <gnl:bActionBar ID="raporActionBar" runat="server" />
+    <gnl:bActionBar ID="raporActionBar" runat="server" OnActionBarClick="ActionBar_Click" />
     <asp:Panel ID="PopUpLiteralPanel" runat="server" />
 </asp:Content>
